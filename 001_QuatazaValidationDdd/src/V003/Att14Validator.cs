@@ -1,0 +1,17 @@
+/*
+ * Registers a validator for attachment 14 whose validation adds nothing, because its body is
+ * empty.
+ */
+using Quataza.Classes.Common;
+using Quataza.Classes.Ddd.V003;
+using Quataza.Common;
+using Quataza.Common.CommonData;
+using Quataza.Validations.Common;
+
+namespace Quataza.Validation.Ddd.V003
+{
+    class Att14Validator : Validator {
+        public override void ValidateInternal() {
+        }
+}
+}

@@ -1,0 +1,817 @@
+/*
+ * Builds part of the return form's layout: the table B grid, and table A rows whose fair value,
+ * tax value and reserve/loss cells each bind to their own row binding source.
+ */
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Quataza.Common;
+using Quataza.Classes.Ddd.V006;
+using Infragistics.Win.UltraWinEditors;
+using Quataza.Validation.Common;
+using Quataza.UI.Common.Interfaces;
+using Infragistics.Win.UltraWinGrid;
+
+namespace Quataza.UI.Ddd.V006
+{
+    public partial class Att14a : UI.Common.BaseFormControl, UI.Common.Interfaces.IDocumentContainerControl
+    {
+        #region Init Components
+
+        /// <summary>
+        /// Difference cells and the row 8 total cells are read-only, so those values come from the
+        /// bound objects rather than from typing.
+        /// </summary>
+        private void InitializeComponentPart4()
+        {
+            // 
+            // tlpTabelaB
+            // 
+            this.tlpTabelaB.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+            this.tlpTabelaB.ColumnCount = 5;
+            this.tlpTabelaB.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40.00F));
+            this.tlpTabelaB.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 300.0F));
+            this.tlpTabelaB.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 120.0F));
+            this.tlpTabelaB.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 120.0F));
+            this.tlpTabelaB.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 135.0F));
+
+            this.tlpTabelaB.Controls.Add(this.silTextBox62, 4, 16);
+            this.tlpTabelaB.Controls.Add(this.silTextBox61, 4, 15);
+            this.tlpTabelaB.Controls.Add(this.silLabel81, 1, 16);
+            this.tlpTabelaB.Controls.Add(this.silLabel80, 1, 15);
+            this.tlpTabelaB.Controls.Add(this.silLabel79, 0, 16);
+            this.tlpTabelaB.Controls.Add(this.silLabel77, 0, 15);
+            this.tlpTabelaB.Controls.Add(this.label23, 1, 14);
+            this.tlpTabelaB.Controls.Add(this.label21, 4, 11);
+            this.tlpTabelaB.Controls.Add(this.label22, 4, 14);
+            this.tlpTabelaB.Controls.Add(this.silTextBox59, 4, 17);
+            this.tlpTabelaB.Controls.Add(this.silLabel74, 1, 17);
+            this.tlpTabelaB.Controls.Add(this.silLabel75, 0, 17);
+            this.tlpTabelaB.Controls.Add(this.silLabel76, 0, 12);
+            this.tlpTabelaB.Controls.Add(this.silLabel78, 1, 12);
+            this.tlpTabelaB.Controls.Add(this.silTextBox60, 4, 12);
+            this.tlpTabelaB.Controls.Add(this.silLabel87, 1, 11);
+            this.tlpTabelaB.Controls.Add(this.silLabel88, 0, 11);
+            this.tlpTabelaB.Controls.Add(this.silLabel89, 0, 13);
+            this.tlpTabelaB.Controls.Add(this.silLabel90, 1, 13);
+            this.tlpTabelaB.Controls.Add(this.label28, 1, 2);
+            this.tlpTabelaB.Controls.Add(this.silLabel108, 4, 2);
+            this.tlpTabelaB.Controls.Add(this.silLabel109, 4, 1);
+            this.tlpTabelaB.Controls.Add(this.silLabel110, 3, 1);
+            this.tlpTabelaB.Controls.Add(this.silLabel111, 3, 2);
+            this.tlpTabelaB.Controls.Add(this.silLabel112, 2, 2);
+            this.tlpTabelaB.Controls.Add(this.silLabel113, 0, 0);
+            this.tlpTabelaB.Controls.Add(this.silLabel114, 1, 0);
+            this.tlpTabelaB.Controls.Add(this.silLabel115, 2, 1);
+            this.tlpTabelaB.Controls.Add(this.label29, 1, 1);
+            this.tlpTabelaB.Controls.Add(this.silLabel116, 0, 3);
+            this.tlpTabelaB.Controls.Add(this.silLabel117, 0, 4);
+            this.tlpTabelaB.Controls.Add(this.silLabel118, 0, 5);
+            this.tlpTabelaB.Controls.Add(this.silLabel119, 0, 6);
+            this.tlpTabelaB.Controls.Add(this.silLabel120, 0, 7);
+            this.tlpTabelaB.Controls.Add(this.silLabel121, 0, 8);
+            this.tlpTabelaB.Controls.Add(this.silLabel122, 0, 9);
+            this.tlpTabelaB.Controls.Add(this.silLabel123, 0, 10);
+            this.tlpTabelaB.Controls.Add(this.silLabel124, 1, 3);
+            this.tlpTabelaB.Controls.Add(this.silLabel125, 1, 4);
+            this.tlpTabelaB.Controls.Add(this.silLabel126, 1, 5);
+            this.tlpTabelaB.Controls.Add(this.silLabel127, 1, 6);
+            this.tlpTabelaB.Controls.Add(this.silLabel128, 1, 7);
+            this.tlpTabelaB.Controls.Add(this.silLabel129, 1, 9);
+            this.tlpTabelaB.Controls.Add(this.silLabel130, 1, 10);
+            this.tlpTabelaB.Controls.Add(this.silTextBox87, 2, 3);
+            this.tlpTabelaB.Controls.Add(this.silTextBox88, 3, 3);
+            this.tlpTabelaB.Controls.Add(this.silTextBox89, 4, 3);
+            this.tlpTabelaB.Controls.Add(this.silLabel131, 1, 8);
+            this.tlpTabelaB.Controls.Add(this.silTextBox90, 2, 4);
+            this.tlpTabelaB.Controls.Add(this.silTextBox91, 2, 5);
+            this.tlpTabelaB.Controls.Add(this.silTextBox92, 2, 6);
+            this.tlpTabelaB.Controls.Add(this.silTextBox93, 2, 7);
+            this.tlpTabelaB.Controls.Add(this.silTextBox94, 2, 8);
+            this.tlpTabelaB.Controls.Add(this.silTextBox95, 2, 9);
+            this.tlpTabelaB.Controls.Add(this.silTextBox96, 2, 10);
+            this.tlpTabelaB.Controls.Add(this.silTextBox97, 3, 4);
+            this.tlpTabelaB.Controls.Add(this.silTextBox98, 3, 5);
+            this.tlpTabelaB.Controls.Add(this.silTextBox99, 3, 6);
+            this.tlpTabelaB.Controls.Add(this.silTextBox100, 3, 7);
+            this.tlpTabelaB.Controls.Add(this.silTextBox101, 3, 8);
+            this.tlpTabelaB.Controls.Add(this.silTextBox102, 3, 9);
+            this.tlpTabelaB.Controls.Add(this.silTextBox103, 3, 10);
+            this.tlpTabelaB.Controls.Add(this.silTextBox104, 4, 4);
+            this.tlpTabelaB.Controls.Add(this.silTextBox105, 4, 5);
+            this.tlpTabelaB.Controls.Add(this.silTextBox106, 4, 6);
+            this.tlpTabelaB.Controls.Add(this.silTextBox107, 4, 7);
+            this.tlpTabelaB.Controls.Add(this.silTextBox108, 4, 9);
+            this.tlpTabelaB.Controls.Add(this.silTextBox109, 4, 8);
+            this.tlpTabelaB.Controls.Add(this.silTextBox110, 4, 10);
+            this.tlpTabelaB.Location = new System.Drawing.Point(3, 1619);
+            this.tlpTabelaB.Name = "tlpTabelaB";
+            this.tlpTabelaB.RowCount = 18;
+            this.tlpTabelaB.RowStyles.Add(new RowStyle(SizeType.Absolute, 40.0F));
+            this.tlpTabelaB.RowStyles.Add(new RowStyle(SizeType.Absolute, 41.0F));
+            this.tlpTabelaB.RowStyles.Add(new RowStyle(SizeType.Absolute, 17.0F));
+            this.tlpTabelaB.RowStyles.Add(new RowStyle(SizeType.Absolute, 21.0F));
+            this.tlpTabelaB.RowStyles.Add(new RowStyle(SizeType.Absolute, 21.0F));
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Dock = DockStyle.Fill;
+            this.label9.Location = new System.Drawing.Point(45, 68);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(294, 17);
+            this.label9.TabIndex = 6;
+            this.label9.Text = "1";
+            this.label9.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel11
+            // 
+            this.silLabel11.AttributeIndex = 2;
+            this.silLabel11.AutoSize = true;
+            this.silLabel11.DataBindings.Add(new Binding("Text", this.tAv1BS, "ReserveLoss", true));
+            this.silLabel11.Dock = DockStyle.Fill;
+            this.silLabel11.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel11.Location = new System.Drawing.Point(585, 68);
+            this.silLabel11.Margin = new Padding(0);
+            this.silLabel11.Name = "silLabel11";
+            this.silLabel11.Size = new System.Drawing.Size(136, 17);
+            this.silLabel11.TabIndex = 9;
+            this.silLabel11.Text = "4 (2-3)";
+            this.silLabel11.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel10
+            // 
+            this.silLabel10.AttributeIndex = 3;
+            this.silLabel10.AutoSize = true;
+            this.silLabel10.DataBindings.Add(new Binding("Text", this.tAv1BS, "ReserveLoss", true));
+            this.silLabel10.Dock = DockStyle.Fill;
+            this.silLabel10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel10.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel10.Location = new System.Drawing.Point(585, 26);
+            this.silLabel10.Margin = new Padding(0);
+            this.silLabel10.Name = "silLabel10";
+            this.silLabel10.Size = new System.Drawing.Size(136, 41);
+            this.silLabel10.TabIndex = 5;
+            this.silLabel10.Text = "Znesek skrite rezerve oziroma skrite izgube";
+            this.silLabel10.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel9
+            // 
+            this.silLabel9.AutoSize = true;
+            this.silLabel9.DataBindings.Add(new Binding("Text", this.tAv1BS, "TaxValue", true));
+            this.silLabel9.Dock = DockStyle.Fill;
+            this.silLabel9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel9.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel9.Location = new System.Drawing.Point(464, 26);
+            this.silLabel9.Margin = new Padding(0);
+            this.silLabel9.Name = "silLabel9";
+            this.silLabel9.Size = new System.Drawing.Size(120, 41);
+            this.silLabel9.TabIndex = 4;
+            this.silLabel9.Text = "Davčna vrednost";
+            this.silLabel9.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel8
+            // 
+            this.silLabel8.AttributeIndex = 2;
+            this.silLabel8.AutoSize = true;
+            this.silLabel8.DataBindings.Add(new Binding("Text", this.tAv1BS, "TaxValue", true));
+            this.silLabel8.Dock = DockStyle.Fill;
+            this.silLabel8.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel8.Location = new System.Drawing.Point(464, 68);
+            this.silLabel8.Margin = new Padding(0);
+            this.silLabel8.Name = "silLabel8";
+            this.silLabel8.Size = new System.Drawing.Size(120, 17);
+            this.silLabel8.TabIndex = 8;
+            this.silLabel8.Text = "3";
+            this.silLabel8.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel7
+            // 
+            this.silLabel7.AttributeIndex = 2;
+            this.silLabel7.AutoSize = true;
+            this.silLabel7.DataBindings.Add(new Binding("Text", this.tAv1BS, "FairValue", true));
+            this.silLabel7.Dock = DockStyle.Fill;
+            this.silLabel7.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel7.Location = new System.Drawing.Point(343, 68);
+            this.silLabel7.Margin = new Padding(0);
+            this.silLabel7.Name = "silLabel7";
+            this.silLabel7.Size = new System.Drawing.Size(120, 17);
+            this.silLabel7.TabIndex = 7;
+            this.silLabel7.Text = "2";
+            this.silLabel7.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel4
+            // 
+            this.silLabel4.AttributeIndex = 2;
+            this.silLabel4.AutoSize = true;
+            this.silLabel4.DataBindings.Add(new Binding("Text", this.Att14aBS, "TableA", true));
+            this.silLabel4.Dock = DockStyle.Fill;
+            this.silLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel4.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel4.Location = new System.Drawing.Point(4, 7);
+            this.silLabel4.Name = "silLabel4";
+            this.silLabel4.Size = new System.Drawing.Size(34, 15);
+            this.silLabel4.TabIndex = 0;
+            this.silLabel4.Text = "I.";
+            this.silLabel4.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel5
+            // 
+            this.silLabel5.AttributeIndex = 3;
+            this.silLabel5.AutoSize = true;
+            this.silTableLayoutPanel2.SetColumnSpan(this.silLabel5, 4);
+            this.silLabel5.DataBindings.Add(new Binding("Text", this.Att14aBS, "TableA", true));
+            this.silLabel5.Dock = DockStyle.Fill;
+            this.silLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel5.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel5.Location = new System.Drawing.Point(43, 1);
+            this.silLabel5.Margin = new Padding(1, 0, 1, 0);
+            this.silLabel5.Name = "silLabel5";
+            this.silLabel5.Size = new System.Drawing.Size(677, 24);
+            this.silLabel5.TabIndex = 1;
+            this.silLabel5.Text = "Podatki o celotnih skritih rezervah oziroma skritih izgubah ob prenehanju";
+            this.silLabel5.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // silLabel6
+            // 
+            this.silLabel6.AttributeIndex = 1;
+            this.silLabel6.AutoSize = true;
+            this.silLabel6.DataBindings.Add(new Binding("Text", this.tAv1BS, "FairValue", true));
+            this.silLabel6.Dock = DockStyle.Fill;
+            this.silLabel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel6.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel6.Location = new System.Drawing.Point(343, 26);
+            this.silLabel6.Margin = new Padding(0);
+            this.silLabel6.Name = "silLabel6";
+            this.silLabel6.Size = new System.Drawing.Size(120, 41);
+            this.silLabel6.TabIndex = 3;
+            this.silLabel6.Text = "Poštena vrednost / primerljiva tržna cena";
+            this.silLabel6.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Dock = DockStyle.Fill;
+            this.label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.label8.Location = new System.Drawing.Point(45, 26);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(294, 41);
+            this.label8.TabIndex = 2;
+            this.label8.Text = "Vrsta sredstev, pri katerih so ugotovljene skrite rezerve oz. skrite izgube ";
+            this.label8.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // label10
+            // 
+            this.label10.Size = new System.Drawing.Size(294, 41);
+            this.label10.TabIndex = 50;
+            this.label10.Text = "Vrsta obveznosti, pri katerih so ugotovljene skrite rezerve oz. skrite izgube ";
+            this.label10.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // silLabel12
+            // 
+            this.silLabel12.AutoSize = true;
+            this.silLabel12.DataBindings.Add(new Binding("Text", this.tableAData, "E10", true));
+            this.silLabel12.Dock = DockStyle.Fill;
+            this.silLabel12.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel12.Location = new System.Drawing.Point(1, 86);
+            this.silLabel12.Margin = new Padding(0);
+            this.silLabel12.Name = "silLabel12";
+            this.silLabel12.Size = new System.Drawing.Size(40, 21);
+            this.silLabel12.TabIndex = 10;
+            this.silLabel12.Text = "1";
+            this.silLabel12.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel13
+            // 
+            this.silLabel13.AutoSize = true;
+            this.silLabel13.DataBindings.Add(new Binding("Text", this.tableAData, "E20", true));
+            this.silLabel13.Dock = DockStyle.Fill;
+            this.silLabel13.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel13.Location = new System.Drawing.Point(1, 108);
+            this.silLabel13.Margin = new Padding(0);
+            this.silLabel13.Name = "silLabel13";
+            this.silLabel13.Size = new System.Drawing.Size(40, 21);
+            this.silLabel13.TabIndex = 15;
+            this.silLabel13.Text = "2";
+            this.silLabel13.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel14
+            // 
+            this.silLabel14.AutoSize = true;
+            this.silLabel14.DataBindings.Add(new Binding("Text", this.tableAData, "E30", true));
+            this.silLabel14.Dock = DockStyle.Fill;
+            this.silLabel14.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel14.Location = new System.Drawing.Point(1, 130);
+            this.silLabel14.Margin = new Padding(0);
+            this.silLabel14.Name = "silLabel14";
+            this.silLabel14.Size = new System.Drawing.Size(40, 21);
+            this.silLabel14.TabIndex = 20;
+            this.silLabel14.Text = "3";
+            this.silLabel14.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel15
+            // 
+            this.silLabel15.AutoSize = true;
+            this.silLabel15.DataBindings.Add(new Binding("Text", this.tableAData, "E40", true));
+            this.silLabel15.Dock = DockStyle.Fill;
+            this.silLabel15.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel15.Location = new System.Drawing.Point(1, 152);
+            this.silLabel15.Margin = new Padding(0);
+            this.silLabel15.Name = "silLabel15";
+            this.silLabel15.Size = new System.Drawing.Size(40, 21);
+            this.silLabel15.TabIndex = 25;
+            this.silLabel15.Text = "4";
+            this.silLabel15.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel16
+            // 
+            this.silLabel16.AutoSize = true;
+            this.silLabel16.DataBindings.Add(new Binding("Text", this.tableAData, "E50", true));
+            this.silLabel16.Dock = DockStyle.Fill;
+            this.silLabel16.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel16.Location = new System.Drawing.Point(1, 174);
+            this.silLabel16.Margin = new Padding(0);
+            this.silLabel16.Name = "silLabel16";
+            this.silLabel16.Size = new System.Drawing.Size(40, 21);
+            this.silLabel16.TabIndex = 30;
+            this.silLabel16.Text = "5";
+            this.silLabel16.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel17
+            // 
+            this.silLabel17.AutoSize = true;
+            this.silLabel17.DataBindings.Add(new Binding("Text", this.tableAData, "E60", true));
+            this.silLabel17.Dock = DockStyle.Fill;
+            this.silLabel17.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel17.Location = new System.Drawing.Point(1, 196);
+            this.silLabel17.Margin = new Padding(0);
+            this.silLabel17.Name = "silLabel17";
+            this.silLabel17.Size = new System.Drawing.Size(40, 21);
+            this.silLabel17.TabIndex = 35;
+            this.silLabel17.Text = "6";
+            this.silLabel17.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel18
+            // 
+            this.silLabel18.AutoSize = true;
+            this.silLabel18.DataBindings.Add(new Binding("Text", this.tableAData, "E70", true));
+            this.silLabel18.Dock = DockStyle.Fill;
+            this.silLabel18.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel18.Location = new System.Drawing.Point(1, 218);
+            this.silLabel18.Margin = new Padding(0);
+            this.silLabel18.Name = "silLabel18";
+            this.silLabel18.Size = new System.Drawing.Size(40, 21);
+            this.silLabel18.TabIndex = 40;
+            this.silLabel18.Text = "7";
+            this.silLabel18.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel19
+            // 
+            this.silLabel19.AutoSize = true;
+            this.silLabel19.DataBindings.Add(new Binding("Text", this.tableAData, "E80", true));
+            this.silLabel19.Dock = DockStyle.Fill;
+            this.silLabel19.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel19.Location = new System.Drawing.Point(1, 240);
+            this.silLabel19.Margin = new Padding(0);
+            this.silLabel19.Name = "silLabel19";
+            this.silLabel19.Size = new System.Drawing.Size(40, 21);
+            this.silLabel19.TabIndex = 45;
+            this.silLabel19.Text = "8";
+            this.silLabel19.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // silLabel20
+            // 
+            this.silLabel20.AttributeIndex = 1;
+            this.silLabel20.AutoSize = true;
+            this.silLabel20.DataBindings.Add(new Binding("Text", this.tableAData, "E10", true));
+            this.silLabel20.Dock = DockStyle.Fill;
+            this.silLabel20.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel20.Location = new System.Drawing.Point(42, 86);
+            this.silLabel20.Margin = new Padding(0);
+            this.silLabel20.Name = "silLabel20";
+            this.silLabel20.Size = new System.Drawing.Size(300, 21);
+            this.silLabel20.TabIndex = 11;
+            this.silLabel20.Text = "Zemljišča";
+            this.silLabel20.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // silLabel21
+            // 
+            this.silLabel21.AttributeIndex = 1;
+            this.silLabel21.AutoSize = true;
+            this.silLabel21.DataBindings.Add(new Binding("Text", this.tableAData, "E20", true));
+            this.silLabel21.Dock = DockStyle.Fill;
+            this.silLabel21.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel21.Location = new System.Drawing.Point(42, 108);
+            this.silLabel21.Margin = new Padding(0);
+            this.silLabel21.Name = "silLabel21";
+            this.silLabel21.Size = new System.Drawing.Size(300, 21);
+            this.silLabel21.TabIndex = 16;
+            this.silLabel21.Text = "Zgradbe";
+            this.silLabel21.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // silLabel22
+            // 
+            this.silLabel22.AttributeIndex = 1;
+            this.silLabel22.AutoSize = true;
+            this.silLabel22.DataBindings.Add(new Binding("Text", this.tableAData, "E30", true));
+            this.silLabel22.Dock = DockStyle.Fill;
+            this.silLabel22.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel22.Location = new System.Drawing.Point(42, 130);
+            this.silLabel22.Margin = new Padding(0);
+            this.silLabel22.Name = "silLabel22";
+            this.silLabel22.Size = new System.Drawing.Size(300, 21);
+            this.silLabel22.TabIndex = 21;
+            this.silLabel22.Text = "Oprema in nadomestni deli";
+            this.silLabel22.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // silLabel23
+            // 
+            this.silLabel23.AttributeIndex = 1;
+            this.silLabel23.AutoSize = true;
+            this.silLabel23.DataBindings.Add(new Binding("Text", this.tableAData, "E40", true));
+            this.silLabel23.Dock = DockStyle.Fill;
+            this.silLabel23.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel23.Location = new System.Drawing.Point(42, 152);
+            this.silLabel23.Margin = new Padding(0);
+            this.silLabel23.Name = "silLabel23";
+            this.silLabel23.Size = new System.Drawing.Size(300, 21);
+            this.silLabel23.TabIndex = 26;
+            this.silLabel23.Text = "Neopredmetena sredstva";
+            this.silLabel23.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // silLabel25
+            // 
+            this.silLabel25.AttributeIndex = 1;
+            this.silLabel25.AutoSize = true;
+            this.silLabel25.DataBindings.Add(new Binding("Text", this.tableAData, "E50", true));
+            this.silLabel25.Dock = DockStyle.Fill;
+            this.silLabel25.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel25.Location = new System.Drawing.Point(42, 174);
+            this.silLabel25.Margin = new Padding(0);
+            this.silLabel25.Name = "silLabel25";
+            this.silLabel25.Size = new System.Drawing.Size(300, 21);
+            this.silLabel25.TabIndex = 31;
+            this.silLabel25.Text = "Naložbene nepremičnine";
+            this.silLabel25.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // silLabel27
+            // 
+            this.silLabel27.AttributeIndex = 1;
+            this.silLabel27.AutoSize = true;
+            this.silLabel27.DataBindings.Add(new Binding("Text", this.tableAData, "E70", true));
+            this.silLabel27.Dock = DockStyle.Fill;
+            this.silLabel27.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel27.Location = new System.Drawing.Point(42, 218);
+            this.silLabel27.Margin = new Padding(0);
+            this.silLabel27.Name = "silLabel27";
+            this.silLabel27.Size = new System.Drawing.Size(300, 21);
+            this.silLabel27.TabIndex = 41;
+            this.silLabel27.Text = "Druga sredstva";
+            this.silLabel27.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // silLabel28
+            // 
+            this.silLabel28.AttributeIndex = 1;
+            this.silLabel28.AutoSize = true;
+            this.silLabel28.DataBindings.Add(new Binding("Text", this.tableAData, "E80", true));
+            this.silLabel28.Dock = DockStyle.Fill;
+            this.silLabel28.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel28.Location = new System.Drawing.Point(42, 240);
+            this.silLabel28.Margin = new Padding(0);
+            this.silLabel28.Name = "silLabel28";
+            this.silLabel28.Size = new System.Drawing.Size(300, 21);
+            this.silLabel28.TabIndex = 46;
+            this.silLabel28.Text = "SKUPAJ sredstva (1 do 7)";
+            this.silLabel28.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // silTextBox1
+            // 
+            this.silTextBox1.DataBindings.Add(new Binding("Text", this.tAv1BS, "FairValue", true));
+            this.silTextBox1.Dock = DockStyle.Fill;
+            this.silTextBox1.Location = new System.Drawing.Point(343, 86);
+            this.silTextBox1.Margin = new Padding(0);
+            this.silTextBox1.Name = "silTextBox1";
+            this.silTextBox1.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox1.TabIndex = 12;
+            // 
+            // silTextBox2
+            // 
+            this.silTextBox2.DataBindings.Add(new Binding("Text", this.tAv1BS, "TaxValue", true));
+            this.silTextBox2.Dock = DockStyle.Fill;
+            this.silTextBox2.Location = new System.Drawing.Point(464, 86);
+            this.silTextBox2.Margin = new Padding(0);
+            this.silTextBox2.Name = "silTextBox2";
+            this.silTextBox2.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox2.TabIndex = 13;
+            // 
+            // silTextBox3
+            // 
+            this.silTextBox3.DataBindings.Add(new Binding("Text", this.tAv1BS, "ReserveLoss", true));
+            this.silTextBox3.Dock = DockStyle.Fill;
+            this.silTextBox3.Location = new System.Drawing.Point(585, 86);
+            this.silTextBox3.Margin = new Padding(0);
+            this.silTextBox3.Name = "silTextBox3";
+            this.silTextBox3.ReadOnly = true;
+            this.silTextBox3.Size = new System.Drawing.Size(136, 20);
+            this.silTextBox3.TabIndex = 14;
+            // 
+            // silLabel26
+            // 
+            this.silLabel26.AttributeIndex = 1;
+            this.silLabel26.AutoSize = true;
+            this.silLabel26.DataBindings.Add(new Binding("Text", this.tableAData, "E60", true));
+            this.silLabel26.Dock = DockStyle.Fill;
+            this.silLabel26.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel26.Location = new System.Drawing.Point(42, 196);
+            this.silLabel26.Margin = new Padding(0);
+            this.silLabel26.Name = "silLabel26";
+            this.silLabel26.Size = new System.Drawing.Size(300, 21);
+            this.silLabel26.TabIndex = 36;
+            this.silLabel26.Text = "Finančne naložbe";
+            this.silLabel26.TextAlign = ContentAlignment.MiddleLeft;
+            // 
+            // silTextBox4
+            // 
+            this.silTextBox4.DataBindings.Add(new Binding("Text", this.tAv2BS, "FairValue", true));
+            this.silTextBox4.Dock = DockStyle.Fill;
+            this.silTextBox4.Location = new System.Drawing.Point(343, 108);
+            this.silTextBox4.Margin = new Padding(0);
+            this.silTextBox4.Name = "silTextBox4";
+            this.silTextBox4.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox4.TabIndex = 17;
+
+            this.tAv2BS.DataSource = typeof(Quataza.Classes.Ddd.V006.Att14a.Att14aValues);
+            // 
+            // silTextBox5
+            // 
+            this.silTextBox5.DataBindings.Add(new Binding("Text", this.tAv3BS, "FairValue", true));
+            this.silTextBox5.Dock = DockStyle.Fill;
+            this.silTextBox5.Location = new System.Drawing.Point(343, 130);
+            this.silTextBox5.Margin = new Padding(0);
+            this.silTextBox5.Name = "silTextBox5";
+            this.silTextBox5.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox5.TabIndex = 22;
+
+            this.tAv3BS.DataSource = typeof(Quataza.Classes.Ddd.V006.Att14a.Att14aValues);
+            // 
+            // silTextBox6
+            // 
+            this.silTextBox6.DataBindings.Add(new Binding("Text", this.tAv4BS, "FairValue", true));
+            this.silTextBox6.Dock = DockStyle.Fill;
+            this.silTextBox6.Location = new System.Drawing.Point(343, 152);
+            this.silTextBox6.Margin = new Padding(0);
+            this.silTextBox6.Name = "silTextBox6";
+            this.silTextBox6.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox6.TabIndex = 27;
+
+            this.tAv4BS.DataSource = typeof(Quataza.Classes.Ddd.V006.Att14a.Att14aValues);
+            // 
+            // silTextBox7
+            // 
+            this.silTextBox7.DataBindings.Add(new Binding("Text", this.tAv5BS, "FairValue", true));
+            this.silTextBox7.Dock = DockStyle.Fill;
+            this.silTextBox7.Location = new System.Drawing.Point(343, 174);
+            this.silTextBox7.Margin = new Padding(0);
+            this.silTextBox7.Name = "silTextBox7";
+            this.silTextBox7.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox7.TabIndex = 32;
+
+            this.tAv5BS.DataSource = typeof(Quataza.Classes.Ddd.V006.Att14a.Att14aValues);
+            // 
+            // silTextBox8
+            // 
+            this.silTextBox8.DataBindings.Add(new Binding("Text", this.tAv6BS, "FairValue", true));
+            this.silTextBox8.Dock = DockStyle.Fill;
+            this.silTextBox8.Location = new System.Drawing.Point(343, 196);
+            this.silTextBox8.Margin = new Padding(0);
+            this.silTextBox8.Name = "silTextBox8";
+            this.silTextBox8.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox8.TabIndex = 37;
+
+            this.tAv6BS.DataSource = typeof(Quataza.Classes.Ddd.V006.Att14a.Att14aValues);
+            // 
+            // silTextBox9
+            // 
+            this.silTextBox9.DataBindings.Add(new Binding("Text", this.tAv7BS, "FairValue", true));
+            this.silTextBox9.Dock = DockStyle.Fill;
+            this.silTextBox9.Location = new System.Drawing.Point(343, 218);
+            this.silTextBox9.Margin = new Padding(0);
+            this.silTextBox9.Name = "silTextBox9";
+            this.silTextBox9.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox9.TabIndex = 42;
+
+            this.tAv7BS.DataSource = typeof(Quataza.Classes.Ddd.V006.Att14a.Att14aValues);
+            // 
+            // silTextBox10
+            // 
+            this.silTextBox10.DataBindings.Add(new Binding("Text", this.tAv8BS, "FairValue", true));
+            this.silTextBox10.Dock = DockStyle.Fill;
+            this.silTextBox10.Location = new System.Drawing.Point(343, 240);
+            this.silTextBox10.Margin = new Padding(0);
+            this.silTextBox10.Name = "silTextBox10";
+            this.silTextBox10.ReadOnly = true;
+            this.silTextBox10.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox10.TabIndex = 47;
+
+            this.tAv8BS.DataSource = typeof(Quataza.Classes.Ddd.V006.Att14a.Att14aValues);
+            // 
+            // silTextBox11
+            // 
+            this.silTextBox11.DataBindings.Add(new Binding("Text", this.tAv2BS, "TaxValue", true));
+            this.silTextBox11.Dock = DockStyle.Fill;
+            this.silTextBox11.Location = new System.Drawing.Point(464, 108);
+            this.silTextBox11.Margin = new Padding(0);
+            this.silTextBox11.Name = "silTextBox11";
+            this.silTextBox11.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox11.TabIndex = 18;
+            // 
+            // silTextBox12
+            // 
+            this.silTextBox12.DataBindings.Add(new Binding("Text", this.tAv3BS, "TaxValue", true));
+            this.silTextBox12.Dock = DockStyle.Fill;
+            this.silTextBox12.Location = new System.Drawing.Point(464, 130);
+            this.silTextBox12.Margin = new Padding(0);
+            this.silTextBox12.Name = "silTextBox12";
+            this.silTextBox12.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox12.TabIndex = 23;
+            // 
+            // silTextBox13
+            // 
+            this.silTextBox13.DataBindings.Add(new Binding("Text", this.tAv4BS, "TaxValue", true));
+            this.silTextBox13.Dock = DockStyle.Fill;
+            this.silTextBox13.Location = new System.Drawing.Point(464, 152);
+            this.silTextBox13.Margin = new Padding(0);
+            this.silTextBox13.Name = "silTextBox13";
+            this.silTextBox13.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox13.TabIndex = 28;
+            // 
+            // silTextBox14
+            // 
+            this.silTextBox14.DataBindings.Add(new Binding("Text", this.tAv5BS, "TaxValue", true));
+            this.silTextBox14.Dock = DockStyle.Fill;
+            this.silTextBox14.Location = new System.Drawing.Point(464, 174);
+            this.silTextBox14.Margin = new Padding(0);
+            this.silTextBox14.Name = "silTextBox14";
+            this.silTextBox14.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox14.TabIndex = 33;
+            // 
+            // silTextBox15
+            // 
+            this.silTextBox15.DataBindings.Add(new Binding("Text", this.tAv6BS, "TaxValue", true));
+            this.silTextBox15.Dock = DockStyle.Fill;
+            this.silTextBox15.Location = new System.Drawing.Point(464, 196);
+            this.silTextBox15.Margin = new Padding(0);
+            this.silTextBox15.Name = "silTextBox15";
+            this.silTextBox15.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox15.TabIndex = 38;
+            // 
+            // silTextBox16
+            // 
+            this.silTextBox16.DataBindings.Add(new Binding("Text", this.tAv7BS, "TaxValue", true));
+            this.silTextBox16.Dock = DockStyle.Fill;
+            this.silTextBox16.Location = new System.Drawing.Point(464, 218);
+            this.silTextBox16.Margin = new Padding(0);
+            this.silTextBox16.Name = "silTextBox16";
+            this.silTextBox16.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox16.TabIndex = 43;
+            // 
+            // silTextBox17
+            // 
+            this.silTextBox17.DataBindings.Add(new Binding("Text", this.tAv8BS, "TaxValue", true));
+            this.silTextBox17.Dock = DockStyle.Fill;
+            this.silTextBox17.Location = new System.Drawing.Point(464, 240);
+            this.silTextBox17.Margin = new Padding(0);
+            this.silTextBox17.Name = "silTextBox17";
+            this.silTextBox17.ReadOnly = true;
+            this.silTextBox17.Size = new System.Drawing.Size(120, 20);
+            this.silTextBox17.TabIndex = 48;
+            // 
+            // silTextBox18
+            // 
+            this.silTextBox18.DataBindings.Add(new Binding("Text", this.tAv2BS, "ReserveLoss", true));
+            this.silTextBox18.Dock = DockStyle.Fill;
+            this.silTextBox18.Location = new System.Drawing.Point(585, 108);
+            this.silTextBox18.Margin = new Padding(0);
+            this.silTextBox18.Name = "silTextBox18";
+            this.silTextBox18.ReadOnly = true;
+            this.silTextBox18.Size = new System.Drawing.Size(136, 20);
+            this.silTextBox18.TabIndex = 19;
+            // 
+            // silTextBox19
+            // 
+            this.silTextBox19.DataBindings.Add(new Binding("Text", this.tAv3BS, "ReserveLoss", true));
+            this.silTextBox19.Dock = DockStyle.Fill;
+            this.silTextBox19.Location = new System.Drawing.Point(585, 130);
+            this.silTextBox19.Margin = new Padding(0);
+            this.silTextBox19.Name = "silTextBox19";
+            this.silTextBox19.ReadOnly = true;
+            this.silTextBox19.Size = new System.Drawing.Size(136, 20);
+            this.silTextBox19.TabIndex = 24;
+            // 
+            // silTextBox20
+            // 
+            this.silTextBox20.DataBindings.Add(new Binding("Text", this.tAv4BS, "ReserveLoss", true));
+            this.silTextBox20.Dock = DockStyle.Fill;
+            this.silTextBox20.Location = new System.Drawing.Point(585, 152);
+            this.silTextBox20.Margin = new Padding(0);
+            this.silTextBox20.Name = "silTextBox20";
+            this.silTextBox20.ReadOnly = true;
+            this.silTextBox20.Size = new System.Drawing.Size(136, 20);
+            this.silTextBox20.TabIndex = 29;
+            // 
+            // silTextBox21
+            // 
+            this.silTextBox21.DataBindings.Add(new Binding("Text", this.tAv5BS, "ReserveLoss", true));
+            this.silTextBox21.Dock = DockStyle.Fill;
+            this.silTextBox21.Location = new System.Drawing.Point(585, 174);
+            this.silTextBox21.Margin = new Padding(0);
+            this.silTextBox21.Name = "silTextBox21";
+            this.silTextBox21.ReadOnly = true;
+            this.silTextBox21.Size = new System.Drawing.Size(136, 20);
+            this.silTextBox21.TabIndex = 34;
+            // 
+            // silTextBox22
+            // 
+            this.silTextBox22.DataBindings.Add(new Binding("Text", this.tAv7BS, "ReserveLoss", true));
+            this.silTextBox22.Dock = DockStyle.Fill;
+            this.silTextBox22.Location = new System.Drawing.Point(585, 218);
+            this.silTextBox22.Margin = new Padding(0);
+            this.silTextBox22.Name = "silTextBox22";
+            this.silTextBox22.ReadOnly = true;
+            this.silTextBox22.Size = new System.Drawing.Size(136, 20);
+            this.silTextBox22.TabIndex = 44;
+            // 
+            // silTextBox23
+            // 
+            this.silTextBox23.DataBindings.Add(new Binding("Text", this.tAv6BS, "ReserveLoss", true));
+            this.silTextBox23.Dock = DockStyle.Fill;
+            this.silTextBox23.Location = new System.Drawing.Point(585, 196);
+            this.silTextBox23.Margin = new Padding(0);
+            this.silTextBox23.Name = "silTextBox23";
+            this.silTextBox23.ReadOnly = true;
+            this.silTextBox23.Size = new System.Drawing.Size(136, 20);
+            this.silTextBox23.TabIndex = 39;
+            // 
+            // silTextBox24
+            // 
+            this.silTextBox24.DataBindings.Add(new Binding("Text", this.tAv8BS, "ReserveLoss", true));
+            this.silTextBox24.Dock = DockStyle.Fill;
+            this.silTextBox24.Location = new System.Drawing.Point(585, 240);
+            this.silTextBox24.Margin = new Padding(0);
+            this.silTextBox24.Name = "silTextBox24";
+            this.silTextBox24.ReadOnly = true;
+            this.silTextBox24.Size = new System.Drawing.Size(136, 20);
+            this.silTextBox24.TabIndex = 49;
+            // 
+            // silEmptyLine4
+            // 
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silEmptyLine4, true);
+            this.silEmptyLine4.Location = new System.Drawing.Point(3, 1523);
+            this.silEmptyLine4.Name = "silEmptyLine4";
+            this.SetPageBreak(this.silEmptyLine4, true);
+            this.silEmptyLine4.Size = new System.Drawing.Size(300, 13);
+            this.silEmptyLine4.TabIndex = 152;
+            this.silEmptyLine4.Text = null;
+            // 
+            // silLabel58
+            // 
+            this.silLabel58.AutoSize = true;
+            this.silLabel58.DataBindings.Add(new Binding("Text", this.Att14aBS, "TableB", true));
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silLabel58, true);
+            this.silLabel58.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel58.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel58.Location = new System.Drawing.Point(3, 1552);
+            this.silLabel58.Name = "silLabel58";
+            this.silLabel58.Size = new System.Drawing.Size(82, 17);
+            this.silLabel58.TabIndex = 159;
+            this.silLabel58.Text = "TABELA B";
+            // 
+            // silLabel73
+            // 
+            this.silLabel73.AttributeIndex = 1;
+            this.silLabel73.AutoSize = true;
+            this.silLabel73.DataBindings.Add(new Binding("Text", this.Att14aBS, "TableB", true));
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silLabel73, true);
+            this.silLabel73.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel73.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel73.Location = new System.Drawing.Point(3, 1578);
+            this.silLabel73.Name = "silLabel73";
+            this.silLabel73.Size = new System.Drawing.Size(703, 13);
+            this.silLabel73.TabIndex = 160;
+            this.silLabel73.Text = "Podatki o učinkih na davčno osnovo zaradi uveljavljanja posebne davčne obravnave ob prenehanju opravljanja dejavnosti";
+            // 
+            // euLab2
+            // 
+            this.euLab2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.5F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Regular))), System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.euLab2.Location = new System.Drawing.Point(3, 1594);
+            this.euLab2.Name = "euLab2";
+            this.euLab2.Size = new System.Drawing.Size(719, 22);
+            this.euLab2.TabIndex = 158;
+            this.euLab2.Text = "Zneski v eurih s centi";
+            this.euLab2.TextAlign = ContentAlignment.BottomRight;
+        }
+
+        #endregion
+    }
+}

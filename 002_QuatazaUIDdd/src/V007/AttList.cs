@@ -1,0 +1,461 @@
+/*
+ * A user control that ties a column of attachment checkboxes to boolean properties of the document
+ * body, and ties a date editor to the metadata's ReceivedOn value, through two binding sources.
+ * BindControls must run once Root is set, so that both sources point at live objects instead of
+ * their design-time types. EndEdit then commits pending edits from both sources back to those
+ * objects.
+ */
+namespace Quataza.UI.Ddd.V007
+{
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using System.Xml.Serialization;
+    using Quataza.Classes.Ddd.V007;
+    using Quataza.Common;
+    using Quataza.UI.Common;
+
+    public class AttList : BaseFormControl
+    {
+        public AttList()
+        {
+            this.InitializeComponent();
+        }
+
+        public override void EndEdit()
+        {
+            base.EndEdit();
+            // Both sources are committed because the date editor writes to the metadata object,
+            // not to the document body.
+            this.dddBS.EndEdit();
+            this.metaDataBS.EndEdit();
+        }
+
+        public override void BindControls()
+        {
+            // Root must be the Root type from this namespace's imports, or the cast throws
+            // InvalidCastException.
+            Root root = (Root)Root;
+            this.dddBS.DataSource = root.Envelope.Body.DDD_DDD;
+            this.metaDataBS.DataSource = root.MetaData;
+        }
+
+        /// <summary>
+        /// Returns the same object dddBS binds to, read from Root on each call.
+        /// </summary>
+        public DocumentBaseClass Document
+        {
+            get
+            {
+                Root root = (Root)Root;
+                return root.Envelope.Body.DDD_DDD;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.silCheckBox1 = new SilCheckBox();
+            this.dddBS = new SilBindingSource();
+            this.silCheckBox2 = new SilCheckBox();
+            this.silFlowLayoutPanel1 = new SilFlowLayoutPanel();
+            this.silCheckBox3 = new SilCheckBox();
+            this.silCheckBox4 = new SilCheckBox();
+            this.silCheckBox5 = new SilCheckBox();
+            this.silCheckBox15 = new SilCheckBox();
+            this.silCheckBox13 = new SilCheckBox();
+            this.silCheckBox16 = new SilCheckBox();
+            this.silCheckBox6 = new SilCheckBox();
+            this.silCheckBox17 = new SilCheckBox();
+            this.silCheckBox7 = new SilCheckBox();
+            this.silCheckBox8 = new SilCheckBox();
+            this.silCheckBox9 = new SilCheckBox();
+            this.silCheckBox10 = new SilCheckBox();
+            this.silCheckBox11 = new SilCheckBox();
+            this.silCheckBox14 = new SilCheckBox();
+            this.silCheckBox12 = new SilCheckBox();
+            this.silPanel1 = new SilPanel();
+            this.silDateTimeEditor1 = new SilDateTimeEditor();
+            this.metaDataBS = new SilBindingSource();
+            this.label1 = new Label();
+            this.label2 = new Label();
+            this.silTextBox2 = new SilTextBox();
+            ((ISupportInitialize)(this.silCheckBox1)).BeginInit();
+            ((ISupportInitialize)(this.dddBS)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox2)).BeginInit();
+            this.silFlowLayoutPanel1.SuspendLayout();
+            ((ISupportInitialize)(this.silCheckBox3)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox4)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox5)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox15)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox13)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox16)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox6)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox17)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox7)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox8)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox9)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox10)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox11)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox14)).BeginInit();
+            ((ISupportInitialize)(this.silCheckBox12)).BeginInit();
+            this.silPanel1.SuspendLayout();
+            ((ISupportInitialize)(this.silDateTimeEditor1)).BeginInit();
+            ((ISupportInitialize)(this.metaDataBS)).BeginInit();
+            ((ISupportInitialize)(this.silTextBox2)).BeginInit();
+            base.SuspendLayout();
+            // 
+            // silCheckBox1
+            // 
+            this.silCheckBox1.AttributeIndex = 1;
+            this.silCheckBox1.BindingInProgress = false;
+            this.silCheckBox1.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt03", true));
+            this.silCheckBox1.ForeColor = SystemColors.ControlText;
+            this.silCheckBox1.Location = new Point(3, 6);
+            this.silCheckBox1.Name = "silCheckBox1";
+            this.silCheckBox1.Size = new Size(676, 20);
+            this.silCheckBox1.TabIndex = 0;
+            this.silCheckBox1.Text = "PRILOGA 3: Bilanca stanja";
+            // 
+            // dddBS
+            // 
+            this.dddBS.DataSource = typeof(DDD_DDD);
+            // 
+            // silCheckBox2
+            // 
+            this.silCheckBox2.AttributeIndex = 1;
+            this.silCheckBox2.BindingInProgress = false;
+            this.silCheckBox2.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt04", true));
+            this.silCheckBox2.ForeColor = SystemColors.ControlText;
+            this.silCheckBox2.Location = new Point(3, 35);
+            this.silCheckBox2.Name = "silCheckBox2";
+            this.silCheckBox2.Size = new Size(676, 20);
+            this.silCheckBox2.TabIndex = 1;
+            this.silCheckBox2.Text = "PRILOGA 4: Izkaz poslovnega izida";
+            // 
+            // silFlowLayoutPanel1
+            // 
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox1);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox2);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox3);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox4);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox5);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox15);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox13);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox16);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox6);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox17);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox7);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox8);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox9);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox10);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox11);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox14);
+            this.silFlowLayoutPanel1.Controls.Add(this.silCheckBox12);
+            this.silFlowLayoutPanel1.Controls.Add(this.silPanel1);
+            this.silFlowLayoutPanel1.Dock = DockStyle.Fill;
+            this.silFlowLayoutPanel1.Location = new Point(0, 0);
+            this.silFlowLayoutPanel1.Name = "silFlowLayoutPanel1";
+            this.silFlowLayoutPanel1.Size = new Size(748, 667);
+            this.silFlowLayoutPanel1.TabIndex = 2;
+            // 
+            // silCheckBox3
+            // 
+            this.silCheckBox3.AttributeIndex = 1;
+            this.silCheckBox3.BindingInProgress = false;
+            this.silCheckBox3.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt05", true));
+            this.silCheckBox3.ForeColor = SystemColors.ControlText;
+            this.silCheckBox3.Location = new Point(3, 64);
+            this.silCheckBox3.Name = "silCheckBox3";
+            this.silCheckBox3.Size = new Size(683, 22);
+            this.silCheckBox3.TabIndex = 2;
+            this.silCheckBox3.Text = "PRILOGA 5: Podatki v zvezi z izvzetjem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja";
+            // 
+            // silCheckBox4
+            // 
+            this.silCheckBox4.AttributeIndex = 1;
+            this.silCheckBox4.BindingInProgress = false;
+            this.silCheckBox4.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt06", true));
+            this.silCheckBox4.ForeColor = SystemColors.ControlText;
+            this.silCheckBox4.Location = new Point(3, 95);
+            this.silCheckBox4.Name = "silCheckBox4";
+            this.silCheckBox4.Size = new Size(704, 27);
+            this.silCheckBox4.TabIndex = 3;
+            this.silCheckBox4.Text = "PRILOGA 6: Podatki v zvezi s pokrivanjem davčne izgube";
+            // 
+            // silCheckBox5
+            // 
+            this.silCheckBox5.AttributeIndex = 1;
+            this.silCheckBox5.BindingInProgress = false;
+            this.silCheckBox5.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt07", true));
+            this.silCheckBox5.ForeColor = SystemColors.ControlText;
+            this.silCheckBox5.Location = new Point(3, 131);
+            this.silCheckBox5.Name = "silCheckBox5";
+            this.silCheckBox5.Size = new Size(702, 22);
+            this.silCheckBox5.TabIndex = 4;
+            this.silCheckBox5.Text = "PRILOGA 7: Podatki v zvezi z olajšavo za investiranje";
+            // 
+            // silCheckBox15
+            // 
+            this.silCheckBox15.AttributeIndex = 1;
+            this.silCheckBox15.BindingInProgress = false;
+            this.silCheckBox15.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt07a", true));
+            this.silCheckBox15.ForeColor = SystemColors.ControlText;
+            this.silCheckBox15.Location = new Point(3, 162);
+            this.silCheckBox15.Name = "silCheckBox15";
+            this.silCheckBox15.Size = new Size(702, 22);
+            this.silCheckBox15.TabIndex = 18;
+            this.silCheckBox15.Text = "PRILOGA 7a: Podatki v zvezi z olajšavo za investiranje po 66. a členu ZDoh-2";
+            // 
+            // silCheckBox13
+            // 
+            this.silCheckBox13.AttributeIndex = 1;
+            this.silCheckBox13.BindingInProgress = false;
+            this.silCheckBox13.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt08a", true));
+            this.silCheckBox13.ForeColor = SystemColors.ControlText;
+            this.silCheckBox13.Location = new Point(3, 193);
+            this.silCheckBox13.Name = "silCheckBox13";
+            this.silCheckBox13.Size = new Size(697, 20);
+            this.silCheckBox13.TabIndex = 13;
+            this.silCheckBox13.Text = "PRILOGA 8a: Podatki v zvezi z olajšavo za vlaganja v raziskave in razvoj (prvi stavek prvega odstavka 61. člena ZDoh-2)";
+            // 
+            // silCheckBox16
+            // 
+            this.silCheckBox16.AttributeIndex = 1;
+            this.silCheckBox16.BindingInProgress = false;
+            this.silCheckBox16.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt08a1", true));
+            this.silCheckBox16.ForeColor = SystemColors.ControlText;
+            this.silCheckBox16.Location = new Point(3, 222);
+            this.silCheckBox16.Name = "silCheckBox16";
+            this.silCheckBox16.Size = new Size(702, 23);
+            this.silCheckBox16.TabIndex = 16;
+            this.silCheckBox16.Text = "PRILOGA Pravilnik (za 8a): – Obrazec za uveljavljanje davčnih olajšav za vlaganja v raziskave in razvoj";
+            // 
+            // silCheckBox6
+            // 
+            this.silCheckBox6.AttributeIndex = 1;
+            this.silCheckBox6.BindingInProgress = false;
+            this.silCheckBox6.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt08b", true));
+            this.silCheckBox6.ForeColor = SystemColors.ControlText;
+            this.silCheckBox6.Location = new Point(3, 254);
+            this.silCheckBox6.Name = "silCheckBox6";
+            this.silCheckBox6.Size = new Size(710, 22);
+            this.silCheckBox6.TabIndex = 5;
+            this.silCheckBox6.Text = "PRILOGA 8b: Podatki v zvezi z regijsko olajšavo za vlaganja v raziskave in razvoj (tretji stavek prvega odstavka 61. člena ZDoh-2)";
+            // 
+            // silCheckBox17
+            // 
+            this.silCheckBox17.AttributeIndex = 1;
+            this.silCheckBox17.BindingInProgress = false;
+            this.silCheckBox17.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt08b1", true));
+            this.silCheckBox17.ForeColor = SystemColors.ControlText;
+            this.silCheckBox17.Location = new Point(3, 285);
+            this.silCheckBox17.Name = "silCheckBox17";
+            this.silCheckBox17.Size = new Size(724, 24);
+            this.silCheckBox17.TabIndex = 17;
+            this.silCheckBox17.Text = "PRILOGA Uredba (za 8b) – Obrazec za uveljavljanje davčne regijske olajšave za vlaganje v raziskave in razvoj";
+            // 
+            // silCheckBox7
+            // 
+            this.silCheckBox7.AttributeIndex = 1;
+            this.silCheckBox7.BindingInProgress = false;
+            this.silCheckBox7.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt09", true));
+            this.silCheckBox7.ForeColor = SystemColors.ControlText;
+            this.silCheckBox7.Location = new Point(3, 318);
+            this.silCheckBox7.Name = "silCheckBox7";
+            this.silCheckBox7.Size = new Size(716, 21);
+            this.silCheckBox7.TabIndex = 6;
+            this.silCheckBox7.Text = "PRILOGA 9: Podatki v zvezi z olajšavo za zaposlovanje";
+            // 
+            // silCheckBox8
+            // 
+            this.silCheckBox8.AttributeIndex = 1;
+            this.silCheckBox8.BindingInProgress = false;
+            this.silCheckBox8.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt10", true));
+            this.silCheckBox8.ForeColor = SystemColors.ControlText;
+            this.silCheckBox8.Location = new Point(3, 348);
+            this.silCheckBox8.Name = "silCheckBox8";
+            this.silCheckBox8.Size = new Size(724, 19);
+            this.silCheckBox8.TabIndex = 7;
+            this.silCheckBox8.Text = "PRILOGA 10: Podatki v zvezi z olajšavo za donacije";
+            // 
+            // silCheckBox9
+            // 
+            this.silCheckBox9.AttributeIndex = 1;
+            this.silCheckBox9.BindingInProgress = false;
+            this.silCheckBox9.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt11", true));
+            this.silCheckBox9.ForeColor = SystemColors.ControlText;
+            this.silCheckBox9.Location = new Point(3, 376);
+            this.silCheckBox9.Name = "silCheckBox9";
+            this.silCheckBox9.Size = new Size(697, 21);
+            this.silCheckBox9.TabIndex = 8;
+            this.silCheckBox9.Text = "PRILOGA 11: Podatki v zvezi z odbitkom tujega davka";
+            // 
+            // silCheckBox10
+            // 
+            this.silCheckBox10.AttributeIndex = 1;
+            this.silCheckBox10.BindingInProgress = false;
+            this.silCheckBox10.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt12", true));
+            this.silCheckBox10.ForeColor = SystemColors.ControlText;
+            this.silCheckBox10.Location = new Point(3, 406);
+            this.silCheckBox10.Name = "silCheckBox10";
+            this.silCheckBox10.Size = new Size(713, 21);
+            this.silCheckBox10.TabIndex = 9;
+            this.silCheckBox10.Text = "PRILOGA 12: Podatki v zvezi s povečanjem davka zaradi sprememb odbitka tujega davka";
+            // 
+            // silCheckBox11
+            // 
+            this.silCheckBox11.AttributeIndex = 1;
+            this.silCheckBox11.BindingInProgress = false;
+            this.silCheckBox11.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt13", true));
+            this.silCheckBox11.ForeColor = SystemColors.ControlText;
+            this.silCheckBox11.Location = new Point(3, 436);
+            this.silCheckBox11.Name = "silCheckBox11";
+            this.silCheckBox11.Size = new Size(646, 22);
+            this.silCheckBox11.TabIndex = 10;
+            this.silCheckBox11.Text = "PRILOGA 13: Obvestilo o uveljavljanju olajšave za vzdrževane družinske člane pri izračunu akontacije dohodnine";
+            // 
+            // silCheckBox14
+            // 
+            this.silCheckBox14.AttributeIndex = 1;
+            this.silCheckBox14.BindingInProgress = false;
+            this.silCheckBox14.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt13a", true));
+            this.silCheckBox14.ForeColor = SystemColors.ControlText;
+            this.silCheckBox14.Location = new Point(3, 467);
+            this.silCheckBox14.Name = "silCheckBox14";
+            this.silCheckBox14.Size = new Size(676, 28);
+            this.silCheckBox14.TabIndex = 14;
+            this.silCheckBox14.Text = "PRILOGA 13a: Izračun povprečne stopnje akontacije dohodnine od dohodka iz dejavnosti za zavezance iz drugega odstavka 47. člena ZDoh-2";
+            // 
+            // silCheckBox12
+            // 
+            this.silCheckBox12.AttributeIndex = 1;
+            this.silCheckBox12.BindingInProgress = false;
+            this.silCheckBox12.DataBindings.Add(new Binding("Checked", this.dddBS, "EnclosedAtt14", true));
+            this.silCheckBox12.ForeColor = SystemColors.ControlText;
+            this.silCheckBox12.Location = new Point(3, 504);
+            this.silCheckBox12.Name = "silCheckBox12";
+            this.silCheckBox12.Size = new Size(676, 20);
+            this.silCheckBox12.TabIndex = 12;
+            this.silCheckBox12.Text = "PRILOGA 14: Podatki o davčni obravnavi po četrtem odstavku 51. člena ZDoh-2";
+            // 
+            // silPanel1
+            // 
+            this.silPanel1.Controls.Add(this.silDateTimeEditor1);
+            this.silPanel1.Controls.Add(this.label1);
+            this.silPanel1.Controls.Add(this.label2);
+            this.silPanel1.Controls.Add(this.silTextBox2);
+            this.silPanel1.Location = new Point(3, 530);
+            this.silPanel1.Name = "silPanel1";
+            this.silPanel1.Size = new Size(676, 90);
+            this.silPanel1.TabIndex = 11;
+            // 
+            // silDateTimeEditor1
+            // 
+            this.silDateTimeEditor1.DataBindings.Add(new Binding("Value", this.metaDataBS, "ReceivedOn", true));
+            this.silDateTimeEditor1.Location = new Point(55, 22);
+            this.silDateTimeEditor1.Name = "silDateTimeEditor1";
+            this.silDateTimeEditor1.Size = new Size(144, 21);
+            this.silDateTimeEditor1.TabIndex = 11;
+            // 
+            // metaDataBS
+            // 
+            this.metaDataBS.DataSource = typeof(MetaData);
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(8, 26);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(41, 13);
+            this.label1.TabIndex = 9;
+            this.label1.Text = "Datum:";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new Point(381, 26);
+            this.label2.Name = "label2";
+            this.label2.Size = new Size(50, 13);
+            this.label2.TabIndex = 10;
+            this.label2.Text = "Vlagatelj:";
+            // 
+            // silTextBox2
+            // 
+            this.silTextBox2.Location = new Point(437, 23);
+            this.silTextBox2.Name = "silTextBox2";
+            this.silTextBox2.Size = new Size(209, 20);
+            this.silTextBox2.TabIndex = 8;
+            // 
+            // AttList
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.Controls.Add(this.silFlowLayoutPanel1);
+            this.Name = "AttList";
+            this.Size = new Size(748, 667);
+            ((ISupportInitialize)(this.silCheckBox1)).EndInit();
+            ((ISupportInitialize)(this.dddBS)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox2)).EndInit();
+            this.silFlowLayoutPanel1.ResumeLayout(false);
+            ((ISupportInitialize)(this.silCheckBox3)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox4)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox5)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox15)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox13)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox16)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox6)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox17)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox7)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox8)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox9)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox10)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox11)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox14)).EndInit();
+            ((ISupportInitialize)(this.silCheckBox12)).EndInit();
+            this.silPanel1.ResumeLayout(false);
+            this.silPanel1.PerformLayout();
+            ((ISupportInitialize)(this.silDateTimeEditor1)).EndInit();
+            ((ISupportInitialize)(this.metaDataBS)).EndInit();
+            ((ISupportInitialize)(this.silTextBox2)).EndInit();
+            base.ResumeLayout(false);
+        }
+        /// <summary>
+        /// InitializeComponent never assigns this, so Dispose skips it while it is null.
+        /// </summary>
+        private IContainer components;
+        private SilBindingSource dddBS;
+        private SilCheckBox silCheckBox1;
+        private SilCheckBox silCheckBox2;
+        private SilFlowLayoutPanel silFlowLayoutPanel1;
+        private SilCheckBox silCheckBox3;
+        private SilCheckBox silCheckBox4;
+        private SilCheckBox silCheckBox5;
+        private SilCheckBox silCheckBox6;
+        private SilCheckBox silCheckBox7;
+        private SilCheckBox silCheckBox8;
+        private SilCheckBox silCheckBox9;
+        private SilCheckBox silCheckBox10;
+        private SilCheckBox silCheckBox11;
+        private SilPanel silPanel1;
+        private SilDateTimeEditor silDateTimeEditor1;
+        private Label label1;
+        private Label label2;
+        private SilTextBox silTextBox2;
+        private SilBindingSource metaDataBS;
+        private SilCheckBox silCheckBox12;
+        private SilCheckBox silCheckBox13;
+        private SilCheckBox silCheckBox14;
+        private SilCheckBox silCheckBox16;
+        private SilCheckBox silCheckBox17;
+        private SilCheckBox silCheckBox15;
+    }
+}

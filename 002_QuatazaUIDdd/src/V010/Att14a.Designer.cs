@@ -1,0 +1,878 @@
+namespace Quataza.UI.Ddd.V010
+{
+    public partial class Att14a : Quataza.UI.Common.BaseFormControl, Quataza.UI.Common.Interfaces.IDocumentContainerControl
+    {
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance appearance99 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand22 = new Infragistics.Win.UltraWinGrid.UltraGridBand("TransferData", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn199 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Name");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn200 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Address");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn201 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TaxNumber");
+            this.silFlowLayoutPanel1 = new Quataza.UI.Common.SilFlowLayoutPanel();
+            this.silLabel24 = new Quataza.UI.Common.SilLabel();
+            this.Att14aBS = new Quataza.UI.Common.SilBindingSource();
+            this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
+            this.silLabel1 = new Quataza.UI.Common.SilLabel();
+            this.silPanel1 = new Quataza.UI.Common.SilPanel();
+            this.label19 = new System.Windows.Forms.Label();
+            this.silPanel4 = new Quataza.UI.Common.SilPanel();
+            this.silTextBox64 = new Quataza.UI.Common.SilTextBox();
+            this.transferData3BS = new Quataza.UI.Common.SilBindingSource();
+            this.silLabel57 = new Quataza.UI.Common.SilLabel();
+            this.transferData1BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox65 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel86 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox66 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel91 = new Quataza.UI.Common.SilLabel();
+            this.label20 = new System.Windows.Forms.Label();
+            this.cbPrenosZGD = new Quataza.UI.Common.SilCheckBox();
+            this.silEmptyLine7 = new Quataza.UI.Common.SilEmptyLine();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.silDeleteGridLine2 = new Quataza.UI.Common.SilDeleteGridLine();
+            this.gridTransferData2 = new Quataza.UI.Common.SilGrid();
+            this.transferDataTableBS2 = new Quataza.UI.Common.SilBindingSource();
+            this.silDeleteGridLine1 = new Quataza.UI.Common.SilDeleteGridLine();
+            this.gridTranferData1 = new Quataza.UI.Common.SilGrid();
+            this.transferDataTableBS1 = new Quataza.UI.Common.SilBindingSource();
+            this.silLabel56 = new Quataza.UI.Common.SilLabel();
+            this.cbIzjava2 = new Quataza.UI.Common.SilCheckBox();
+            this.cbPrenosPravna = new Quataza.UI.Common.SilCheckBox();
+            this.silEmptyLine3 = new Quataza.UI.Common.SilEmptyLine();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.silPanel3 = new Quataza.UI.Common.SilPanel();
+            this.silTextBox56 = new Quataza.UI.Common.SilTextBox();
+            this.transferData2BS = new Quataza.UI.Common.SilBindingSource();
+            this.silLabel70 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox57 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel71 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox58 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel72 = new Quataza.UI.Common.SilLabel();
+            this.silPanel2 = new Quataza.UI.Common.SilPanel();
+            this.silTextBox55 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel69 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox54 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel68 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox53 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel34 = new Quataza.UI.Common.SilLabel();
+            this.label1 = new System.Windows.Forms.Label();
+            this.cbIzjava1IzbrisIzRegistra = new Quataza.UI.Common.SilCheckBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.cbPrenos = new Quataza.UI.Common.SilCheckBox();
+            this.cbPripojitevKapitalska = new Quataza.UI.Common.SilCheckBox();
+            this.cbNovaKapitalska = new Quataza.UI.Common.SilCheckBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.silLabel2 = new Quataza.UI.Common.SilLabel();
+            this.cbIzjava1Priloga = new Quataza.UI.Common.SilCheckBox();
+            this.silEmptyLine2 = new Quataza.UI.Common.SilEmptyLine();
+            this.silLabel3 = new Quataza.UI.Common.SilLabel();
+            this.silLabel29 = new Quataza.UI.Common.SilLabel();
+            this.euLab = new System.Windows.Forms.Label();
+            this.silTableLayoutPanel2 = new Quataza.UI.Common.SilTableLayoutPanel();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.silTextBox52 = new Quataza.UI.Common.SilTextBox();
+            this.tableAData = new Quataza.UI.Common.SilBindingSource();
+            this.silLabel67 = new Quataza.UI.Common.SilLabel();
+            this.silLabel66 = new Quataza.UI.Common.SilLabel();
+            this.silLabel65 = new Quataza.UI.Common.SilLabel();
+            this.silLabel64 = new Quataza.UI.Common.SilLabel();
+            this.silLabel63 = new Quataza.UI.Common.SilLabel();
+            this.silLabel62 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox51 = new Quataza.UI.Common.SilTextBox();
+            this.tAv17BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox50 = new Quataza.UI.Common.SilTextBox();
+            this.tAv16BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox49 = new Quataza.UI.Common.SilTextBox();
+            this.tAv15BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox48 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox47 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox46 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox45 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox44 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox43 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox42 = new Quataza.UI.Common.SilTextBox();
+            this.tAv13BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox41 = new Quataza.UI.Common.SilTextBox();
+            this.tAv14BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox40 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox39 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox38 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel61 = new Quataza.UI.Common.SilLabel();
+            this.silLabel60 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox37 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel59 = new Quataza.UI.Common.SilLabel();
+            this.tAv1BS = new Quataza.UI.Common.SilBindingSource();
+            this.silLabel55 = new Quataza.UI.Common.SilLabel();
+            this.silLabel52 = new Quataza.UI.Common.SilLabel();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.silLabel54 = new Quataza.UI.Common.SilLabel();
+            this.silLabel53 = new Quataza.UI.Common.SilLabel();
+            this.silLabel51 = new Quataza.UI.Common.SilLabel();
+            this.silLabel50 = new Quataza.UI.Common.SilLabel();
+            this.silLabel48 = new Quataza.UI.Common.SilLabel();
+            this.silLabel49 = new Quataza.UI.Common.SilLabel();
+            this.silLabel47 = new Quataza.UI.Common.SilLabel();
+            this.silLabel46 = new Quataza.UI.Common.SilLabel();
+            this.silLabel45 = new Quataza.UI.Common.SilLabel();
+            this.silLabel44 = new Quataza.UI.Common.SilLabel();
+            this.silLabel42 = new Quataza.UI.Common.SilLabel();
+            this.silLabel43 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox34 = new Quataza.UI.Common.SilTextBox();
+            this.tAv12BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox35 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox36 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel40 = new Quataza.UI.Common.SilLabel();
+            this.silLabel41 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox31 = new Quataza.UI.Common.SilTextBox();
+            this.tAv11BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox32 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox33 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel38 = new Quataza.UI.Common.SilLabel();
+            this.silLabel39 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox28 = new Quataza.UI.Common.SilTextBox();
+            this.tAv10BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox29 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox30 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel36 = new Quataza.UI.Common.SilLabel();
+            this.silLabel37 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox25 = new Quataza.UI.Common.SilTextBox();
+            this.tAv9BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox26 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox27 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel35 = new Quataza.UI.Common.SilLabel();
+            this.silLabel33 = new Quataza.UI.Common.SilLabel();
+            this.silLabel32 = new Quataza.UI.Common.SilLabel();
+            this.silLabel31 = new Quataza.UI.Common.SilLabel();
+            this.silLabel30 = new Quataza.UI.Common.SilLabel();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.silLabel11 = new Quataza.UI.Common.SilLabel();
+            this.silLabel10 = new Quataza.UI.Common.SilLabel();
+            this.silLabel9 = new Quataza.UI.Common.SilLabel();
+            this.silLabel8 = new Quataza.UI.Common.SilLabel();
+            this.silLabel7 = new Quataza.UI.Common.SilLabel();
+            this.silLabel4 = new Quataza.UI.Common.SilLabel();
+            this.silLabel5 = new Quataza.UI.Common.SilLabel();
+            this.silLabel6 = new Quataza.UI.Common.SilLabel();
+            this.label8 = new System.Windows.Forms.Label();
+            this.silLabel12 = new Quataza.UI.Common.SilLabel();
+            this.silLabel13 = new Quataza.UI.Common.SilLabel();
+            this.silLabel14 = new Quataza.UI.Common.SilLabel();
+            this.silLabel15 = new Quataza.UI.Common.SilLabel();
+            this.silLabel16 = new Quataza.UI.Common.SilLabel();
+            this.silLabel17 = new Quataza.UI.Common.SilLabel();
+            this.silLabel18 = new Quataza.UI.Common.SilLabel();
+            this.silLabel19 = new Quataza.UI.Common.SilLabel();
+            this.silLabel20 = new Quataza.UI.Common.SilLabel();
+            this.silLabel21 = new Quataza.UI.Common.SilLabel();
+            this.silLabel22 = new Quataza.UI.Common.SilLabel();
+            this.silLabel23 = new Quataza.UI.Common.SilLabel();
+            this.silLabel25 = new Quataza.UI.Common.SilLabel();
+            this.silLabel27 = new Quataza.UI.Common.SilLabel();
+            this.silLabel28 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox1 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox2 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox3 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel26 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox4 = new Quataza.UI.Common.SilTextBox();
+            this.tAv2BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox5 = new Quataza.UI.Common.SilTextBox();
+            this.tAv3BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox6 = new Quataza.UI.Common.SilTextBox();
+            this.tAv4BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox7 = new Quataza.UI.Common.SilTextBox();
+            this.tAv5BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox8 = new Quataza.UI.Common.SilTextBox();
+            this.tAv6BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox9 = new Quataza.UI.Common.SilTextBox();
+            this.tAv7BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox10 = new Quataza.UI.Common.SilTextBox();
+            this.tAv8BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox11 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox12 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox13 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox14 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox15 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox16 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox17 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox18 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox19 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox20 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox21 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox22 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox23 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox24 = new Quataza.UI.Common.SilTextBox();
+            this.silEmptyLine4 = new Quataza.UI.Common.SilEmptyLine();
+            this.silLabel58 = new Quataza.UI.Common.SilLabel();
+            this.silLabel73 = new Quataza.UI.Common.SilLabel();
+            this.euLab2 = new System.Windows.Forms.Label();
+            this.tlpTabelaB = new Quataza.UI.Common.SilTableLayoutPanel();
+            this.silTextBox67 = new Quataza.UI.Common.SilTextBox();
+            this.tableBData = new Quataza.UI.Common.SilBindingSource();
+            this.silLabel93 = new Quataza.UI.Common.SilLabel();
+            this.silLabel92 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox62 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox61 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel81 = new Quataza.UI.Common.SilLabel();
+            this.silLabel80 = new Quataza.UI.Common.SilLabel();
+            this.silLabel79 = new Quataza.UI.Common.SilLabel();
+            this.silLabel77 = new Quataza.UI.Common.SilLabel();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.silTextBox59 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel74 = new Quataza.UI.Common.SilLabel();
+            this.silLabel75 = new Quataza.UI.Common.SilLabel();
+            this.silLabel76 = new Quataza.UI.Common.SilLabel();
+            this.silLabel78 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox60 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel87 = new Quataza.UI.Common.SilLabel();
+            this.silLabel88 = new Quataza.UI.Common.SilLabel();
+            this.silLabel89 = new Quataza.UI.Common.SilLabel();
+            this.silLabel90 = new Quataza.UI.Common.SilLabel();
+            this.label28 = new System.Windows.Forms.Label();
+            this.silLabel108 = new Quataza.UI.Common.SilLabel();
+            this.tBv1BS = new Quataza.UI.Common.SilBindingSource();
+            this.silLabel109 = new Quataza.UI.Common.SilLabel();
+            this.silLabel110 = new Quataza.UI.Common.SilLabel();
+            this.silLabel111 = new Quataza.UI.Common.SilLabel();
+            this.silLabel112 = new Quataza.UI.Common.SilLabel();
+            this.silLabel113 = new Quataza.UI.Common.SilLabel();
+            this.silLabel114 = new Quataza.UI.Common.SilLabel();
+            this.silLabel115 = new Quataza.UI.Common.SilLabel();
+            this.label29 = new System.Windows.Forms.Label();
+            this.silLabel116 = new Quataza.UI.Common.SilLabel();
+            this.silLabel117 = new Quataza.UI.Common.SilLabel();
+            this.silLabel118 = new Quataza.UI.Common.SilLabel();
+            this.silLabel119 = new Quataza.UI.Common.SilLabel();
+            this.silLabel120 = new Quataza.UI.Common.SilLabel();
+            this.silLabel121 = new Quataza.UI.Common.SilLabel();
+            this.silLabel122 = new Quataza.UI.Common.SilLabel();
+            this.silLabel123 = new Quataza.UI.Common.SilLabel();
+            this.silLabel124 = new Quataza.UI.Common.SilLabel();
+            this.silLabel125 = new Quataza.UI.Common.SilLabel();
+            this.silLabel126 = new Quataza.UI.Common.SilLabel();
+            this.silLabel127 = new Quataza.UI.Common.SilLabel();
+            this.silLabel128 = new Quataza.UI.Common.SilLabel();
+            this.silLabel129 = new Quataza.UI.Common.SilLabel();
+            this.silLabel130 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox87 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox88 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox89 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel131 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox90 = new Quataza.UI.Common.SilTextBox();
+            this.tBv2BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox91 = new Quataza.UI.Common.SilTextBox();
+            this.tBv3BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox92 = new Quataza.UI.Common.SilTextBox();
+            this.tBv4BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox93 = new Quataza.UI.Common.SilTextBox();
+            this.tBv5BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox94 = new Quataza.UI.Common.SilTextBox();
+            this.tBv6BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox95 = new Quataza.UI.Common.SilTextBox();
+            this.tBv7BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox96 = new Quataza.UI.Common.SilTextBox();
+            this.tBv8BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox97 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox98 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox99 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox100 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox101 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox102 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox103 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox104 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox105 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox106 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox107 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox108 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox109 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox110 = new Quataza.UI.Common.SilTextBox();
+            this.silEmptyLine5 = new Quataza.UI.Common.SilEmptyLine();
+            this.silLabel82 = new Quataza.UI.Common.SilLabel();
+            this.euLab3 = new System.Windows.Forms.Label();
+            this.tlpTableC = new Quataza.UI.Common.SilTableLayoutPanel();
+            this.label25 = new System.Windows.Forms.Label();
+            this.silLabel85 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox63 = new Quataza.UI.Common.SilTextBox();
+            this.tableCData = new Quataza.UI.Common.SilBindingSource();
+            this.silLabel84 = new Quataza.UI.Common.SilLabel();
+            this.silLabel83 = new Quataza.UI.Common.SilLabel();
+            this.silEmptyLine6 = new Quataza.UI.Common.SilEmptyLine();
+            this.Statement1DataBS = new Quataza.UI.Common.SilBindingSource();
+            this.silFlowLayoutPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Att14aBS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();
+            this.silPanel1.SuspendLayout();
+            this.silPanel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox64)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.transferData3BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel57)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.transferData1BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox65)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel86)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox66)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel91)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbPrenosZGD)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridTransferData2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.transferDataTableBS2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridTranferData1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.transferDataTableBS1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel56)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbIzjava2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbPrenosPravna)).BeginInit();
+            this.silPanel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox56)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.transferData2BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel70)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox57)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel71)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox58)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel72)).BeginInit();
+            this.silPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox55)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel69)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox54)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel68)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox53)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel34)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbIzjava1IzbrisIzRegistra)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbPrenos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbPripojitevKapitalska)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbNovaKapitalska)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbIzjava1Priloga)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel29)).BeginInit();
+            this.silTableLayoutPanel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox52)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tableAData)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel67)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel66)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel65)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel64)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel63)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel62)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox51)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv17BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox50)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv16BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox49)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv15BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox48)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox47)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox46)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox45)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox44)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox43)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox42)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv13BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox41)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv14BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox40)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox39)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox38)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel61)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel60)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox37)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel59)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv1BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel55)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel52)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel54)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel53)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel51)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel50)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel48)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel49)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel47)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel46)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel45)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel44)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel42)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel43)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox34)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv12BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox35)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox36)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel40)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel41)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv11BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox33)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel38)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel39)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv10BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox30)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel36)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel37)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv9BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel35)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel33)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel30)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv2BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv3BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv4BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv5BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv6BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv7BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tAv8BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel58)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel73)).BeginInit();
+            this.tlpTabelaB.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox67)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tableBData)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel93)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel92)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox62)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox61)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel81)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel80)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel79)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel77)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox59)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel74)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel75)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel76)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel78)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox60)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel87)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel88)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel89)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel90)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel108)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tBv1BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel109)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel110)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel111)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel112)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel113)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel114)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel115)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel116)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel117)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel118)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel119)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel120)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel121)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel122)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel123)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel124)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel125)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel126)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel127)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel128)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel129)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel130)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox87)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox88)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox89)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel131)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox90)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tBv2BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox91)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tBv3BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox92)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tBv4BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox93)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tBv5BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox94)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tBv6BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox95)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tBv7BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox96)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tBv8BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox97)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox98)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox99)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox100)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox101)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox102)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox103)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox104)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox105)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox106)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox107)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox108)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox109)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox110)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel82)).BeginInit();
+            this.tlpTableC.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel85)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox63)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tableCData)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel84)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel83)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Statement1DataBS)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // silFlowLayoutPanel1
+            // 
+            this.silFlowLayoutPanel1.AutoScroll = true;
+            this.silFlowLayoutPanel1.AutoSize = true;
+            this.silFlowLayoutPanel1.Controls.Add(this.silLabel24);
+            this.silFlowLayoutPanel1.Controls.Add(this.silEmptyLine1);
+            this.silFlowLayoutPanel1.Controls.Add(this.silLabel1);
+            this.silFlowLayoutPanel1.Controls.Add(this.silPanel1);
+            this.silFlowLayoutPanel1.Controls.Add(this.silEmptyLine2);
+            this.silFlowLayoutPanel1.Controls.Add(this.silLabel3);
+            this.silFlowLayoutPanel1.Controls.Add(this.silLabel29);
+            this.silFlowLayoutPanel1.Controls.Add(this.euLab);
+            this.silFlowLayoutPanel1.Controls.Add(this.silTableLayoutPanel2);
+            this.silFlowLayoutPanel1.Controls.Add(this.silEmptyLine4);
+            this.silFlowLayoutPanel1.Controls.Add(this.silLabel58);
+            this.silFlowLayoutPanel1.Controls.Add(this.silLabel73);
+            this.silFlowLayoutPanel1.Controls.Add(this.euLab2);
+            this.silFlowLayoutPanel1.Controls.Add(this.tlpTabelaB);
+            this.silFlowLayoutPanel1.Controls.Add(this.silEmptyLine5);
+            this.silFlowLayoutPanel1.Controls.Add(this.silLabel82);
+            this.silFlowLayoutPanel1.Controls.Add(this.euLab3);
+            this.silFlowLayoutPanel1.Controls.Add(this.tlpTableC);
+            this.silFlowLayoutPanel1.Controls.Add(this.silEmptyLine6);
+            this.silFlowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silFlowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
+            this.silFlowLayoutPanel1.Margin = new System.Windows.Forms.Padding(0);
+            this.silFlowLayoutPanel1.Name = "silFlowLayoutPanel1";
+            this.silFlowLayoutPanel1.Size = new System.Drawing.Size(886, 2415);
+            this.silFlowLayoutPanel1.TabIndex = 0;
+            // 
+            // silLabel24
+            // 
+            this.silLabel24.AttributeIndex = 1;
+            this.silLabel24.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.Att14aBS, "ObjectBinding", true));
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silLabel24, true);
+            this.silLabel24.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel24.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel24.Location = new System.Drawing.Point(3, 6);
+            this.silLabel24.Name = "silLabel24";
+            this.silLabel24.Size = new System.Drawing.Size(754, 32);
+            this.silLabel24.TabIndex = 0;
+            this.silLabel24.Text = "Priloga 14a";
+            this.silLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // Att14aBS
+            // 
+            this.Att14aBS.DataSource = typeof(Quataza.Classes.Ddd.V010.Att14a);
+            // 
+            // silEmptyLine1
+            // 
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silEmptyLine1, true);
+            this.silEmptyLine1.Location = new System.Drawing.Point(3, 44);
+            this.silEmptyLine1.Name = "silEmptyLine1";
+            this.silEmptyLine1.Size = new System.Drawing.Size(300, 13);
+            this.silEmptyLine1.TabIndex = 16;
+            this.silEmptyLine1.Text = null;
+            // 
+            // silLabel1
+            // 
+            this.silLabel1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.Att14aBS, "ObjectBinding", true));
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silLabel1, true);
+            this.silLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel1.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel1.Location = new System.Drawing.Point(3, 60);
+            this.silLabel1.Margin = new System.Windows.Forms.Padding(3, 0, 0, 0);
+            this.silLabel1.Name = "silLabel1";
+            this.silLabel1.Size = new System.Drawing.Size(710, 35);
+            this.silLabel1.TabIndex = 1;
+            this.silLabel1.Text = "PODATKI O UČINKIH NA DAVČNO OSNOVO PRI ZAVEZANCU, KI PRENEHA Z OPRAVLJANJEM DEJAVNO" +
+                "STI";
+            // 
+            // silPanel1
+            // 
+            this.silPanel1.Controls.Add(this.label19);
+            this.silPanel1.Controls.Add(this.silPanel4);
+            this.silPanel1.Controls.Add(this.label20);
+            this.silPanel1.Controls.Add(this.cbPrenosZGD);
+            this.silPanel1.Controls.Add(this.silEmptyLine7);
+            this.silPanel1.Controls.Add(this.label18);
+            this.silPanel1.Controls.Add(this.label17);
+            this.silPanel1.Controls.Add(this.label2);
+            this.silPanel1.Controls.Add(this.silDeleteGridLine2);
+            this.silPanel1.Controls.Add(this.silDeleteGridLine1);
+            this.silPanel1.Controls.Add(this.silLabel56);
+            this.silPanel1.Controls.Add(this.cbIzjava2);
+            this.silPanel1.Controls.Add(this.gridTransferData2);
+            this.silPanel1.Controls.Add(this.cbPrenosPravna);
+            this.silPanel1.Controls.Add(this.gridTranferData1);
+            this.silPanel1.Controls.Add(this.silEmptyLine3);
+            this.silPanel1.Controls.Add(this.label7);
+            this.silPanel1.Controls.Add(this.label6);
+            this.silPanel1.Controls.Add(this.silPanel3);
+            this.silPanel1.Controls.Add(this.silPanel2);
+            this.silPanel1.Controls.Add(this.label1);
+            this.silPanel1.Controls.Add(this.cbIzjava1IzbrisIzRegistra);
+            this.silPanel1.Controls.Add(this.label5);
+            this.silPanel1.Controls.Add(this.label4);
+            this.silPanel1.Controls.Add(this.cbPrenos);
+            this.silPanel1.Controls.Add(this.cbPripojitevKapitalska);
+            this.silPanel1.Controls.Add(this.cbNovaKapitalska);
+            this.silPanel1.Controls.Add(this.label3);
+            this.silPanel1.Controls.Add(this.silLabel2);
+            this.silPanel1.Controls.Add(this.cbIzjava1Priloga);
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silPanel1, true);
+            this.silPanel1.Location = new System.Drawing.Point(3, 98);
+            this.silPanel1.Name = "silPanel1";
+            this.silPanel1.Size = new System.Drawing.Size(754, 651);
+            this.silPanel1.TabIndex = 0;
+            // 
+            // label19
+            // 
+            this.label19.AutoSize = true;
+            this.label19.Location = new System.Drawing.Point(4, 260);
+            this.label19.Margin = new System.Windows.Forms.Padding(3);
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(31, 13);
+            this.label19.TabIndex = 230;
+            this.label19.Text = "        ";
+            // 
+            // silPanel4
+            // 
+            this.silPanel4.Controls.Add(this.silTextBox64);
+            this.silPanel4.Controls.Add(this.silLabel57);
+            this.silPanel4.Controls.Add(this.silTextBox65);
+            this.silPanel4.Controls.Add(this.silLabel86);
+            this.silPanel4.Controls.Add(this.silTextBox66);
+            this.silPanel4.Controls.Add(this.silLabel91);
+            this.silPanel4.Location = new System.Drawing.Point(77, 254);
+            this.silPanel4.Name = "silPanel4";
+            this.silPanel4.Size = new System.Drawing.Size(621, 27);
+            this.silPanel4.TabIndex = 228;
+            // 
+            // silTextBox64
+            // 
+            this.silTextBox64.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData3BS, "TaxNumber", true));
+            this.silTextBox64.Location = new System.Drawing.Point(482, 3);
+            this.silTextBox64.Name = "silTextBox64";
+            this.silTextBox64.Size = new System.Drawing.Size(129, 20);
+            this.silTextBox64.TabIndex = 2;
+            // 
+            // transferData3BS
+            // 
+            this.transferData3BS.DataSource = typeof(Quataza.Classes.Ddd.V010.Att14a.TransferData);
+            // 
+            // silLabel57
+            // 
+            this.silLabel57.AutoSize = true;
+            this.silLabel57.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData1BS, "TaxNumber", true));
+            this.silLabel57.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel57.Location = new System.Drawing.Point(389, 6);
+            this.silLabel57.Name = "silLabel57";
+            this.silLabel57.Size = new System.Drawing.Size(87, 13);
+            this.silLabel57.TabIndex = 4;
+            this.silLabel57.Text = "Davčna številka:";
+            // 
+            // transferData1BS
+            // 
+            this.transferData1BS.DataSource = typeof(Quataza.Classes.Ddd.V010.Att14a.TransferData);
+            // 
+            // silTextBox65
+            // 
+            this.silTextBox65.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData3BS, "Address", true));
+            this.silTextBox65.Location = new System.Drawing.Point(254, 3);
+            this.silTextBox65.Name = "silTextBox65";
+            this.silTextBox65.Size = new System.Drawing.Size(129, 20);
+            this.silTextBox65.TabIndex = 1;
+            // 
+            // silLabel86
+            // 
+            this.silLabel86.AutoSize = true;
+            this.silLabel86.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData1BS, "Address", true));
+            this.silLabel86.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel86.Location = new System.Drawing.Point(205, 6);
+            this.silLabel86.Name = "silLabel86";
+            this.silLabel86.Size = new System.Drawing.Size(43, 13);
+            this.silLabel86.TabIndex = 2;
+            this.silLabel86.Text = "Naslov:";
+            // 
+            // silTextBox66
+            // 
+            this.silTextBox66.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData3BS, "Name", true));
+            this.silTextBox66.Location = new System.Drawing.Point(46, 3);
+            this.silTextBox66.Name = "silTextBox66";
+            this.silTextBox66.Size = new System.Drawing.Size(153, 20);
+            this.silTextBox66.TabIndex = 0;
+            // 
+            // silLabel91
+            // 
+            this.silLabel91.AutoSize = true;
+            this.silLabel91.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData1BS, "Name", true));
+            this.silLabel91.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel91.Location = new System.Drawing.Point(3, 6);
+            this.silLabel91.Name = "silLabel91";
+            this.silLabel91.Size = new System.Drawing.Size(37, 13);
+            this.silLabel91.TabIndex = 0;
+            this.silLabel91.Text = "Naziv:";
+            // 
+            // label20
+            // 
+            this.label20.AutoSize = true;
+            this.label20.Location = new System.Drawing.Point(4, 222);
+            this.label20.Margin = new System.Windows.Forms.Padding(3);
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.Size(19, 13);
+            this.label20.TabIndex = 229;
+            this.label20.Text = "    ";
+            // 
+            // cbPrenosZGD
+            // 
+            this.cbPrenosZGD.BindingInProgress = false;
+            this.cbPrenosZGD.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.cbPrenosZGD.Location = new System.Drawing.Point(62, 222);
+            this.cbPrenosZGD.Name = "cbPrenosZGD";
+            this.cbPrenosZGD.Size = new System.Drawing.Size(569, 26);
+            this.cbPrenosZGD.TabIndex = 227;
+            this.cbPrenosZGD.Text = "prenosa podjetja na podjetnika prevzemnika v skladu z Zakonom o gospodarskih druž" +
+                "bah s podatki:";
+            this.cbPrenosZGD.CheckedChanged += new System.EventHandler(this.cbPrenosZGD_CheckedChanged);
+            // 
+            // silEmptyLine7
+            // 
+            this.silEmptyLine7.Location = new System.Drawing.Point(7, 589);
+            this.silEmptyLine7.Name = "silEmptyLine7";
+            this.silEmptyLine7.Size = new System.Drawing.Size(354, 12);
+            this.silEmptyLine7.TabIndex = 226;
+            this.silEmptyLine7.Text = null;
+            // 
+            // label18
+            // 
+            this.label18.AutoSize = true;
+            this.label18.Location = new System.Drawing.Point(4, 471);
+            this.label18.Margin = new System.Windows.Forms.Padding(3);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(31, 13);
+            this.label18.TabIndex = 225;
+            this.label18.Text = "        ";
+            // 
+            // label17
+            // 
+            this.label17.AutoSize = true;
+            this.label17.Location = new System.Drawing.Point(4, 319);
+            this.label17.Margin = new System.Windows.Forms.Padding(3);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(31, 13);
+            this.label17.TabIndex = 224;
+            this.label17.Text = "        ";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(4, 443);
+            this.label2.Margin = new System.Windows.Forms.Padding(3);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(19, 13);
+            this.label2.TabIndex = 223;
+            this.label2.Text = "    ";
+            // 
+            // silDeleteGridLine2
+            // 
+            this.silDeleteGridLine2.Enabled = false;
+            this.silDeleteGridLine2.Location = new System.Drawing.Point(622, 462);
+            this.silDeleteGridLine2.Name = "silDeleteGridLine2";
+            this.silDeleteGridLine2.SilGrid = this.gridTransferData2;
+            this.silDeleteGridLine2.Size = new System.Drawing.Size(74, 13);
+            this.silDeleteGridLine2.TabIndex = 222;
+            // 
+            // gridTransferData2
+            // 
+            this.gridTransferData2.DataSource = this.transferDataTableBS2;
+            appearance99.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(237)))), ((int)(((byte)(242)))));
+            this.gridTransferData2.DisplayLayout.Appearance = appearance99;
+            this.gridTransferData2.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            ultraGridColumn199.Header.Caption = "Ime in Priimek:\r\nNaziv:";
+            ultraGridColumn199.Header.VisiblePosition = 0;
+            ultraGridColumn199.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
+            ultraGridColumn199.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
+            ultraGridColumn199.Width = 117;
+            ultraGridColumn200.Header.Caption = "Naslov:";
+            ultraGridColumn200.Header.VisiblePosition = 1;
+            ultraGridColumn200.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
+            ultraGridColumn200.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
+            ultraGridColumn200.Width = 261;
+            ultraGridColumn201.Header.Caption = "Davčna številka:";
+            ultraGridColumn201.Header.VisiblePosition = 2;
+            ultraGridColumn201.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
+            ultraGridColumn201.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
+            ultraGridColumn201.Width = 159;
+            ultraGridBand22.Columns.AddRange(new object[] {
+            ultraGridColumn199,
+            ultraGridColumn200,
+            ultraGridColumn201});
+            ultraGridBand22.Override.RowSizing = Infragistics.Win.UltraWinGrid.RowSizing.AutoFree;
+            ultraGridBand22.SummaryFooterCaption = "Skupaj";
+            this.gridTransferData2.DisplayLayout.BandsSerializer.Add(ultraGridBand22);
+            this.gridTransferData2.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.gridTransferData2.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            this.gridTransferData2.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+/*
+ * Declares an empty XML-serialisable attachment type with no members or base class.
+ */
+using System.Xml.Serialization;
+using Quataza.Classes.Common.ExmlLib;
+
+namespace Quataza.Classes.Ddd.V007
+{
+    [XmlType(AnonymousType = true)]
+    public class AttDradetro
+    {
+    }
+}

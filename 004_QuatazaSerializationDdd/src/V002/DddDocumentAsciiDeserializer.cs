@@ -1,0 +1,479 @@
+/*
+ * Reads one fixed-width text line at a time into an existing return object, choosing by the three
+ * characters at offset 11. "001" fills the taxpayer number, period, name and receipt metadata, and
+ * "002" fills the registration number, residence, activity, accounting type and the
+ * social-security and benefit flags. "003" and "004" fill benefit occupation and evidence texts.
+ * "010" carries one amount, routed by a nine-character key into a numbered field or one of two
+ * advance-tax rows. Lines may come in any order; a later line overwrites what an earlier one set
+ * in the same field, and lines of any other type are ignored.
+ */
+namespace Quataza.Serialization.Ddd.V002
+{
+    using Quataza.Common;
+    using Quataza.Classes.Ddd.V002;
+    using System;
+
+    /// <summary>
+    /// Turns each fixed-width slice into a value through the static readers of AsciDeserializer
+    /// (String, Date, Bool, Amount, OE); this class supplies the offsets and the mapping onto the
+    /// return's fields.
+    /// </summary>
+    public class DddDocumentAsciiDeserializer : AsciDeserializer
+    {
+        /// <summary>
+        /// Precondition: root already has its Envelope, Header, taxpayer, Body, DDD_DDD, MetaData
+        /// and AdvanceIncomeTax list in place, because only advance-tax rows are ever created here.
+        /// Every line needs at least 14 characters for the type test, or Substring throws
+        /// ArgumentOutOfRangeException, and each branch then needs the line to reach its own
+        /// furthest offset.
+        /// </summary>
+        public void DeserializeLine(string line, Root root)
+        {
+            //Obrazec
+            if (line.Substring(11, 3) == "001")
+            {
+                // Offsets 0 to 7 hold the taxpayer item; apart from the type code, nothing between
+                // here and the period dates at 32 and 40 is read.
+                root.Envelope.Header.taxpayer.Item = AsciDeserializer.String(line.Substring(0, 8));
+                root.Envelope.Body.DDD_DDD.PeriodStart = AsciDeserializer.Date(line.Substring(32, 8));
+                root.Envelope.Body.DDD_DDD.PeriodEnd = AsciDeserializer.Date(line.Substring(40, 8));
+                // The name is one 116-character slice from offset 48, its width written as the sum
+                // of three parts; a "002" line read later replaces it with its own 23-character
+                // name.
+                root.Envelope.Header.taxpayer.name = AsciDeserializer.String(line.Substring(48, 40 + 40 + 36));
+                //NZ
+                root.MetaData.CreationOrgin = AsciDeserializer.OE(line.Substring(162, 1));
+                // Any exception from the receipt date, whether unreadable text or a line shorter
+                // than 172 characters, is swallowed and leaves FirstReceivedOn null. The fields
+                // assigned above stay set, so a short header line still loads.
+                try
+                {
+                    root.MetaData.FirstReceivedOn = AsciDeserializer.Date(line.Substring(164, 8));
+                }
+                catch
+                {
+                    root.MetaData.FirstReceivedOn = null;
+                }
+            }
+            //ZRP1
+            if (line.Substring(11, 3) == "002")
+            {
+                // Seven zeros mean no registration number and store null; any other seven
+                // characters are kept as text, so "0000000" gives null while "1234567" is stored
+                // through String.
+                if (line.Substring(23, 7) == "0000000")
+                    root.Envelope.Header.taxpayer.maticnaStevilka = null;
+                else
+                    root.Envelope.Header.taxpayer.maticnaStevilka = AsciDeserializer.String(line.Substring(23, 7));
+                // Overwrites the name read from a "001" line, so whichever of the two lines comes
+                // last decides the stored name.
+                root.Envelope.Header.taxpayer.name = AsciDeserializer.String(line.Substring(30, 23));
+                // Every flag on this record is a two-character field read by Bool; this one
+                // decides whether the country code is read next.
+                root.Envelope.Header.taxpayer.resident = AsciDeserializer.Bool(line.Substring(53, 2));
+                // A resident gets countryID cleared and offsets 55 to 57 ignored, so only a
+                // non-resident line has its country read.
+                if (root.Envelope.Header.taxpayer.resident)
+                    root.Envelope.Header.taxpayer.countryID = null;
+                else
+                    root.Envelope.Header.taxpayer.countryID = AsciDeserializer.String(line.Substring(55, 3));
+                
+                // The five-character activity code at 58 is followed directly by the one-character
+                // accounting flag at 63.
+                root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = AsciDeserializer.String(line.Substring(58, 5));
+                // Only "1" maps to Cash; every other value, blank included, maps to Profit, so an
+                // unexpected code silently becomes Profit.
+                root.Envelope.Body.DDD_DDD.AccountingType = AsciDeserializer.String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.Cash : DDD_DDD.AccountingTypeEnum.Profit;
+                // The four social-security flags sit in consecutive two-character fields from
+                // offset 64 through 71.
+                root.Envelope.Body.DDD_DDD.SocialSecurityType1 = AsciDeserializer.Bool(line.Substring(64, 2));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType2 = AsciDeserializer.Bool(line.Substring(66, 2));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType3 = AsciDeserializer.Bool(line.Substring(68, 2));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType4 = AsciDeserializer.Bool(line.Substring(70, 2));
+                // Two 15-character amounts follow at 72 and 87 for types 1 and 3, and the type 3
+                // country code comes right after at 102.
+                root.Envelope.Body.DDD_DDD.SocialSecurityType1Amount = AsciDeserializer.Amount(line.Substring(72, 15));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType3Amount = AsciDeserializer.Amount(line.Substring(87, 15));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType3Country = AsciDeserializer.String(line.Substring(102, 3));
+                // Three two-character benefit flags at 105, 107 and 109 close the record, so the
+                // line must be at least 111 characters long.
+                root.Envelope.Body.DDD_DDD.BenefitType1 = AsciDeserializer.Bool(line.Substring(105, 2));
+                root.Envelope.Body.DDD_DDD.BenefitType2 = AsciDeserializer.Bool(line.Substring(107, 2));
+                root.Envelope.Body.DDD_DDD.BenefitType3 = AsciDeserializer.Bool(line.Substring(109, 2));
+                // Set to true on every "002" line whatever the line holds; no character of the
+                // record controls it.
+                root.Envelope.Body.DDD_DDD.StatementSendToDradetro = true; // Ker stara ddd obrazca ne vključujejo nesečnih dohodkov
+            }
+            //ZRP2a
+            if (line.Substring(11, 3) == "003")
+            {
+                // Occupation and evidence are two 75-character texts at 23 and 98, so the line
+                // must be at least 173 characters long; the "004" branch below reads the same
+                // layout into the type 2 fields.
+                root.Envelope.Body.DDD_DDD.BenefitType1Occupation = AsciDeserializer.String(line.Substring(23, 75));
+                root.Envelope.Body.DDD_DDD.BenefitType1Evidence = AsciDeserializer.String(line.Substring(98, 75));
+            }
+            //ZRP2b
+            if (line.Substring(11, 3) == "004")
+            {
+                root.Envelope.Body.DDD_DDD.BenefitType2Occupation = AsciDeserializer.String(line.Substring(23, 75));
+                root.Envelope.Body.DDD_DDD.BenefitType2Evidence = AsciDeserializer.String(line.Substring(98, 75));
+            }
+            //D
+            if (line.Substring(11, 3) == "010")
+            {
+                //001
+                switch (line.Substring(14, 9))
+                {
+                    // Within a "010" line the nine characters at 14 form the key, read as three
+                    // groups of three, and the amount is always the 15 characters at 23. Example:
+                    // key "002001000" stores its amount in E40, and a second line with the same
+                    // key overwrites the first.
+                    case "001000000":
+                        root.Envelope.Body.DDD_DDD.E10 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "001001000":
+                        root.Envelope.Body.DDD_DDD.E20 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //002
+                    case "002000000":
+                        // Group 002 shows the common pattern: the middle three digits count up
+                        // from 000 and each step moves to the next property in tens, so 000 to 005
+                        // fill E30 through E80.
+                        root.Envelope.Body.DDD_DDD.E30 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "002001000":
+                        root.Envelope.Body.DDD_DDD.E40 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "002002000":
+                        root.Envelope.Body.DDD_DDD.E50 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "002003000":
+                        root.Envelope.Body.DDD_DDD.E60 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "002004000":
+                        root.Envelope.Body.DDD_DDD.E70 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "002005000":
+                        root.Envelope.Body.DDD_DDD.E80 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //003
+                    case "003000000":
+                        root.Envelope.Body.DDD_DDD.E90 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "003001000":
+                        root.Envelope.Body.DDD_DDD.E100 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "003002000":
+                        root.Envelope.Body.DDD_DDD.E110 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //004
+                    case "004000000":
+                        // E-properties whose key never appears in the input keep whatever value
+                        // root already had, since nothing here clears them.
+                        root.Envelope.Body.DDD_DDD.E130 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //005
+                    case "005000000":
+                        root.Envelope.Body.DDD_DDD.E140 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //006
+                    case "006000000":
+                        root.Envelope.Body.DDD_DDD.E150 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006001000":
+                        root.Envelope.Body.DDD_DDD.E160 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006002000":
+                        root.Envelope.Body.DDD_DDD.E170 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006003000":
+                        root.Envelope.Body.DDD_DDD.E180 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    // Keys not listed, such as "006004000" between this case and the one above,
+                    // are not matched and reach the default, which throws.
+                    case "006005000":
+                        root.Envelope.Body.DDD_DDD.E200 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006006000":
+                        root.Envelope.Body.DDD_DDD.E210 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006007000":
+                        root.Envelope.Body.DDD_DDD.E220 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006009000":
+                        root.Envelope.Body.DDD_DDD.E240 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006010000":
+                        root.Envelope.Body.DDD_DDD.E250 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006011000":
+                        root.Envelope.Body.DDD_DDD.E260 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006012000":
+                        root.Envelope.Body.DDD_DDD.E270 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006013000":
+                        root.Envelope.Body.DDD_DDD.E280 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006014000":
+                        root.Envelope.Body.DDD_DDD.E290 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006015000":
+                        root.Envelope.Body.DDD_DDD.E300 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006016000":
+                        root.Envelope.Body.DDD_DDD.E310 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006017000":
+                        root.Envelope.Body.DDD_DDD.E320 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006018000":
+                        root.Envelope.Body.DDD_DDD.E330 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //34 TJA
+                    case "006020000":
+                        root.Envelope.Body.DDD_DDD.E350 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //37 TJA
+                    case "006022000":
+                        root.Envelope.Body.DDD_DDD.E370 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006023000":
+                        root.Envelope.Body.DDD_DDD.E380 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006026000":
+                        root.Envelope.Body.DDD_DDD.E410 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "006027000":
+                        root.Envelope.Body.DDD_DDD.E420 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //007
+                    case "007000000":
+                        // In group 007 the key "007003000" has no case either, so a line carrying
+                        // it aborts at the default.
+                        root.Envelope.Body.DDD_DDD.E430 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "007001000":
+                        root.Envelope.Body.DDD_DDD.E440 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "007002000":
+                        root.Envelope.Body.DDD_DDD.E450 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //47 TJA
+                    case "007004000":
+                        root.Envelope.Body.DDD_DDD.E470 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "007005000":
+                        root.Envelope.Body.DDD_DDD.E480 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "007006000":
+                        root.Envelope.Body.DDD_DDD.E490 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //008
+                    case "008000000":
+                        root.Envelope.Body.DDD_DDD.E500 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //009
+                    case "009000000":
+                        root.Envelope.Body.DDD_DDD.E510 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //010
+                    case "010000000":
+                        root.Envelope.Body.DDD_DDD.E520 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //011
+                    case "011000000":
+                        root.Envelope.Body.DDD_DDD.E530 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "011001000":
+                        root.Envelope.Body.DDD_DDD.E540 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "011002000":
+                        root.Envelope.Body.DDD_DDD.E550 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "011003000":
+                        root.Envelope.Body.DDD_DDD.E560 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "011004000":
+                        root.Envelope.Body.DDD_DDD.E570 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "011005000":
+                        root.Envelope.Body.DDD_DDD.E580 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //012
+                    case "012000000":
+                        root.Envelope.Body.DDD_DDD.E590 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "012001000":
+                        root.Envelope.Body.DDD_DDD.E600 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "012002000":
+                        root.Envelope.Body.DDD_DDD.E610 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "012003000":
+                        root.Envelope.Body.DDD_DDD.E620 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //013
+                    case "013000000":
+                        root.Envelope.Body.DDD_DDD.E630 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //014
+                    case "014000000":
+                        root.Envelope.Body.DDD_DDD.E640 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //015
+                    case "015000000":
+                        root.Envelope.Body.DDD_DDD.E650 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "015001000":
+                        root.Envelope.Body.DDD_DDD.E660 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //67
+                    case "015003000":
+                        root.Envelope.Body.DDD_DDD.E680 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "015004000":
+                        root.Envelope.Body.DDD_DDD.E690 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "015005000":
+                        root.Envelope.Body.DDD_DDD.E700 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "015006000":
+                        root.Envelope.Body.DDD_DDD.E710 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "015007000":
+                        root.Envelope.Body.DDD_DDD.E720 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "015008000":
+                        root.Envelope.Body.DDD_DDD.E730 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "015009000":
+                        root.Envelope.Body.DDD_DDD.E740 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "015010000":
+                        root.Envelope.Body.DDD_DDD.E750 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "015011000":
+                        root.Envelope.Body.DDD_DDD.E760 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //016
+                    case "016000000":
+                        root.Envelope.Body.DDD_DDD.E770 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //017
+                    case "017000000":
+                        root.Envelope.Body.DDD_DDD.E780 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    // Keys starting "017001" fill advance-tax row 0 and keys starting "017002"
+                    // fill row 1, with the last three digits choosing E10, E20, E30 or E40. Row 0
+                    // is created on first need, and a single Add is enough because only one row
+                    // must exist here.
+                    case "017001001":
+                        if (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 1)
+                            root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
+                        // No key reaches beyond index 1, so at most two advance-tax rows are ever
+                        // created by this method.
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[0].E10 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "017001002":
+                        if (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 1)
+                            root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[0].E20 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "017001003":
+                        if (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 1)
+                            root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[0].E30 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "017001004":
+                        if (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 1)
+                            root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[0].E40 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "017002001":
+                        // A loop rather than one Add: if a row-1 key arrives before any row-0 key,
+                        // two blank rows are added so index 1 exists, and later row-0 lines fill
+                        // the first one. Example: Count 0 becomes 2, then E10 goes into row 1.
+                        while (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 2)
+                            root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[1].E10 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "017002002":
+                        while (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 2)
+                            root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[1].E20 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "017002003":
+                        while (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 2)
+                            root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[1].E30 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    case "017002004":
+                        while (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 2)
+                            root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[1].E40 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //018
+                    case "018000000":
+                        // Groups 018 to 028 each carry a single key whose last six digits are
+                        // zero, and each fills one property; their order in the input does not
+                        // matter.
+                        root.Envelope.Body.DDD_DDD.E790 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //019
+                    case "019000000":
+                        root.Envelope.Body.DDD_DDD.E800 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //020
+                    case "020000000":
+                        root.Envelope.Body.DDD_DDD.E810 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //021
+                    case "021000000":
+                        root.Envelope.Body.DDD_DDD.E820 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //022
+                    case "022000000":
+                        root.Envelope.Body.DDD_DDD.E830 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //023
+                    case "023000000":
+                        root.Envelope.Body.DDD_DDD.E840 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //024
+                    case "024000000":
+                        root.Envelope.Body.DDD_DDD.E850 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //025
+                    case "025000000":
+                        root.Envelope.Body.DDD_DDD.E860 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //026
+                    case "026000000":
+                        root.Envelope.Body.DDD_DDD.E870 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //027
+                    case "027000000":
+                        root.Envelope.Body.DDD_DDD.E880 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    //028
+                    case "028000000":
+                        root.Envelope.Body.DDD_DDD.E890 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        break;
+                    default:
+                        // Unlike unknown record types, which are skipped, an unknown key on a
+                        // "010" line aborts with a plain Exception whose message ends with the
+                        // nine-character key. Fields set by earlier lines stay in root.
+                        throw new Exception("Neustrezna vrstica: " + line.Substring(14, 9));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Returns the 15-character slice at 23 after String, which every caller then passes to
+        /// Amount; a "010" line shorter than 38 characters makes Substring throw here.
+        /// </summary>
+        private string GetAmountFromLine(string line) => AsciDeserializer.String(line.Substring(23, 15));
+    }
+}

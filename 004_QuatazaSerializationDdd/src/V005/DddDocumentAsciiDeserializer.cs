@@ -1,0 +1,109 @@
+/*
+ * Reads one line of a return's header records and copies its fields into an existing Root. The
+ * three-character code at offset 11 selects the record type: 001 gives the taxpayer item, period
+ * and receipt data; 002 gives taxpayer and insurance details; 003 and 004 give the occupation and
+ * evidence texts for benefit types 1 and 2. Any other code is ignored. Lines may arrive in any
+ * order, but where two records set the same field, the later call wins.
+ */
+namespace Quataza.Serialization.Ddd.V005
+{
+    using System;
+    using Quataza.Common.Interfaces;
+    using Quataza.Classes.Ddd.V005;
+    using Quataza.Common;
+
+    public class DddDocumentAsciiDeserializer : AsciDeserializer
+    {
+        /// <summary>
+        /// Root must already have Envelope.Header.taxpayer, Envelope.Body.DDD_DDD with
+        /// TaxSubjectExt, and MetaData in place. Each Substring takes an offset and a length, so a
+        /// line shorter than a field's end throws ArgumentOutOfRangeException.
+        /// </summary>
+        public void DeserializeLine(string line, Root root)
+        {
+            if (line.Substring(11, 3) == "001")
+            {
+                root.Envelope.Header.taxpayer.Item = String(line.Substring(0, 8)); // 8
+                root.Envelope.Body.DDD_DDD.PeriodStart = Date(line.Substring(32, 8)); // 40
+                root.Envelope.Body.DDD_DDD.PeriodEnd = Date(line.Substring(40, 8)); // 48
+                // This name is replaced if a 002 record is processed afterwards.
+                root.Envelope.Header.taxpayer.name = String(line.Substring(48, 116)); // 164
+                root.MetaData.CreationOrgin = OE(line.Substring(162, 1));
+
+                // Any exception while reading the receipt date, whether from a line shorter than
+                // 172 characters or from inside Date, sets FirstReceivedOn to null instead of
+                // failing the whole line.
+                try
+                {
+                    root.MetaData.FirstReceivedOn = Date(line.Substring(164, 8)); // 172
+                }
+                catch
+                {
+                    root.MetaData.FirstReceivedOn = null;
+                }
+            }
+            else if (line.Substring(11, 3) == "002")
+            {
+                // Seven zeros mean there is no registration number and map to null; any other
+                // value is kept as text.
+                if (line.Substring(23, 7) == "0000000")
+                {
+                    root.Envelope.Header.taxpayer.maticnaStevilka = null;
+                }
+                else
+                {
+                    root.Envelope.Header.taxpayer.maticnaStevilka = String(line.Substring(23, 7));
+                }
+
+                root.Envelope.Header.taxpayer.name = String(line.Substring(30, 23));
+                root.Envelope.Header.taxpayer.resident = Bool(line.Substring(53, 2));
+
+                // Residents get no country. The three-character code at offset 55 is read only for
+                // non-residents.
+                if (root.Envelope.Header.taxpayer.resident)
+                {
+                    root.Envelope.Header.taxpayer.countryID = null;
+                }
+                else
+                {
+                    root.Envelope.Header.taxpayer.countryID = String(line.Substring(55, 3));
+                }
+
+                root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = String(line.Substring(58, 5));
+                // Only a String result of "1" selects MestoIzročitve; any other value, blank
+                // included, selects DavčniZavezanec.
+                root.Envelope.Body.DDD_DDD.AccountingType = String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.MestoIzročitve : DDD_DDD.AccountingTypeEnum.DavčniZavezanec;
+                root.Envelope.Body.DDD_DDD.SocialSecurityType1 = Bool(line.Substring(64, 2));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType2 = Bool(line.Substring(66, 2));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType3 = Bool(line.Substring(68, 2));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType4 = Bool(line.Substring(70, 2));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType1Amount = Amount(line.Substring(72, 15));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType3Amount = Amount(line.Substring(87, 15));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType3Country = String(line.Substring(102, 3));
+                root.Envelope.Body.DDD_DDD.BenefitType1 = Bool(line.Substring(105, 2));
+                root.Envelope.Body.DDD_DDD.BenefitType2 = Bool(line.Substring(107, 2));
+                root.Envelope.Body.DDD_DDD.BenefitType3 = Bool(line.Substring(109, 2));
+                // Set to true on every 002 record, whatever the line contains.
+                root.Envelope.Body.DDD_DDD.StatementSendToDradetro = true;
+            }
+            else if (line.Substring(11, 3) == "003")
+            {
+                root.Envelope.Body.DDD_DDD.BenefitType1Occupation = String(line.Substring(23, 75)); // 98
+                root.Envelope.Body.DDD_DDD.BenefitType1Evidence = String(line.Substring(98, 75)); // 173
+            }
+            else if (line.Substring(11, 3) == "004")
+            {
+                root.Envelope.Body.DDD_DDD.BenefitType2Occupation = String(line.Substring(23, 75)); // 98
+                root.Envelope.Body.DDD_DDD.BenefitType2Evidence = String(line.Substring(98, 75)); // 173
+            }
+        }
+
+        /// <summary>
+        /// Returns the 15 characters at offsets 23 to 37, converted by String.
+        /// </summary>
+        private string GetAmountFromLine(string line)
+        {
+            return String(line.Substring(23, 15));
+        }
+    }
+}

@@ -1,0 +1,1988 @@
+namespace Quataza.UI.Ddpo.V002
+{
+    partial class Att06
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.silFlowLayoutPanel1 = new Quataza.UI.Common.SilFlowLayoutPanel();
+            this.silLabel32 = new Quataza.UI.Common.SilLabel();
+            this.att006BS = new Quataza.UI.Common.SilBindingSource();
+            this.silLabel27 = new Quataza.UI.Common.SilLabel();
+            this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
+            this.silTableLayoutPanel1 = new Quataza.UI.Common.SilTableLayoutPanel();
+            this.silLabel5 = new Quataza.UI.Common.SilLabel();
+            this.n6BS = new Quataza.UI.Common.SilBindingSource();
+            this.silLabel6 = new Quataza.UI.Common.SilLabel();
+            this.silLabel7 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox7 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox32 = new Quataza.UI.Common.SilTextBox();
+            this.n5BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox33 = new Quataza.UI.Common.SilTextBox();
+            this.n4BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox34 = new Quataza.UI.Common.SilTextBox();
+            this.n3BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox35 = new Quataza.UI.Common.SilTextBox();
+            this.n2BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox36 = new Quataza.UI.Common.SilTextBox();
+            this.n1BS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox41 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox42 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox43 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox47 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox48 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox50 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox49 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox51 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox52 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel3 = new Quataza.UI.Common.SilLabel();
+            this.silLabel2 = new Quataza.UI.Common.SilLabel();
+            this.silLabel8 = new Quataza.UI.Common.SilLabel();
+            this.silLabel10 = new Quataza.UI.Common.SilLabel();
+            this.silLabel11 = new Quataza.UI.Common.SilLabel();
+            this.silLabel12 = new Quataza.UI.Common.SilLabel();
+            this.silLabel13 = new Quataza.UI.Common.SilLabel();
+            this.silLabel1 = new Quataza.UI.Common.SilLabel();
+            this.silLabel17 = new Quataza.UI.Common.SilLabel();
+            this.silLabel18 = new Quataza.UI.Common.SilLabel();
+            this.silLabel20 = new Quataza.UI.Common.SilLabel();
+            this.silLabel21 = new Quataza.UI.Common.SilLabel();
+            this.silLabel22 = new Quataza.UI.Common.SilLabel();
+            this.silLabel23 = new Quataza.UI.Common.SilLabel();
+            this.silLabel24 = new Quataza.UI.Common.SilLabel();
+            this.silLabel26 = new Quataza.UI.Common.SilLabel();
+            this.silLabel25 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox1 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox3 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox5 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox8 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox9 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox46 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox64 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox65 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox66 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox67 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox68 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox69 = new Quataza.UI.Common.SilTextBox();
+            this.nBS = new Quataza.UI.Common.SilBindingSource();
+            this.silTextBox70 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox72 = new Quataza.UI.Common.SilTextBox();
+            this.silDateTimeEditor1 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor2 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor3 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor4 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor5 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor6 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor7 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor8 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor10 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor11 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor9 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor12 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor13 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silDateTimeEditor14 = new Quataza.UI.Common.SilDateTimeEditor();
+            this.silLabel14 = new Quataza.UI.Common.SilLabel();
+            this.silLabel15 = new Quataza.UI.Common.SilLabel();
+            this.silLabel16 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox2 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox4 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox12 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox14 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox16 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox18 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox17 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox19 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox20 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox21 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox15 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox22 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox13 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox29 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox30 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox31 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox45 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox38 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox54 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox55 = new Quataza.UI.Common.SilTextBox();
+            this.silLabel29 = new Quataza.UI.Common.SilLabel();
+            this.silLabel28 = new Quataza.UI.Common.SilLabel();
+            this.silLabel30 = new Quataza.UI.Common.SilLabel();
+            this.silLabel31 = new Quataza.UI.Common.SilLabel();
+            this.silTextBox23 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox24 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox25 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox26 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox27 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox28 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox37 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox39 = new Quataza.UI.Common.SilTextBox();
+            this.silPanel6 = new Quataza.UI.Common.SilPanel();
+            this.silPanel7 = new Quataza.UI.Common.SilPanel();
+            this.silPanel8 = new Quataza.UI.Common.SilPanel();
+            this.silLabel9 = new Quataza.UI.Common.SilLabel();
+            this.silPanel11 = new Quataza.UI.Common.SilPanel();
+            this.silPanel12 = new Quataza.UI.Common.SilPanel();
+            this.silTextBox11 = new Quataza.UI.Common.SilTextBox();
+            this.silTextBox6 = new Quataza.UI.Common.SilTextBox();
+            this.silFlowLayoutPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.att006BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel27)).BeginInit();
+            this.silTableLayoutPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.n6BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.n5BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox33)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.n4BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox34)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.n3BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox35)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.n2BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox36)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.n1BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox41)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox42)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox43)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox47)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox48)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox50)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox49)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox51)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox52)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox46)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox64)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox65)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox66)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox67)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox68)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox69)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nBS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox70)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox72)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox30)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox45)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox38)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox54)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox55)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel30)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox37)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox39)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox6)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // silFlowLayoutPanel1
+            // 
+            this.silFlowLayoutPanel1.AutoScroll = true;
+            this.silFlowLayoutPanel1.AutoSize = true;
+            this.silFlowLayoutPanel1.Controls.Add(this.silLabel32);
+            this.silFlowLayoutPanel1.Controls.Add(this.silLabel27);
+            this.silFlowLayoutPanel1.Controls.Add(this.silEmptyLine1);
+            this.silFlowLayoutPanel1.Controls.Add(this.silTableLayoutPanel1);
+            this.silFlowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silFlowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
+            this.silFlowLayoutPanel1.Margin = new System.Windows.Forms.Padding(0);
+            this.silFlowLayoutPanel1.Name = "silFlowLayoutPanel1";
+            this.SetPageBreak(this.silFlowLayoutPanel1, false);
+            this.silFlowLayoutPanel1.Size = new System.Drawing.Size(1101, 542);
+            this.silFlowLayoutPanel1.TabIndex = 0;
+            // 
+            // silLabel32
+            // 
+            this.silLabel32.AttributeIndex = 1;
+            this.silLabel32.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "ObjectBinding", true));
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silLabel32, true);
+            this.silLabel32.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel32.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel32.Location = new System.Drawing.Point(3, 6);
+            this.silLabel32.Name = "silLabel32";
+            this.SetPageBreak(this.silLabel32, false);
+            this.silLabel32.Size = new System.Drawing.Size(1075, 32);
+            this.silLabel32.TabIndex = 14;
+            this.silLabel32.Text = "Priloga 6";
+            this.silLabel32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // att006BS
+            // 
+            this.att006BS.DataSource = typeof(Quataza.Classes.Ddpo.V002.Att06);
+            // 
+            // silLabel27
+            // 
+            this.silLabel27.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "ObjectBinding", true));
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silLabel27, true);
+            this.silLabel27.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel27.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel27.Location = new System.Drawing.Point(3, 47);
+            this.silLabel27.Name = "silLabel27";
+            this.SetPageBreak(this.silLabel27, false);
+            this.silLabel27.Size = new System.Drawing.Size(836, 23);
+            this.silLabel27.TabIndex = 2;
+            this.silLabel27.Text = "PODATKI V ZVEZI Z OLAJŠAVO ZA INVESTIRANJE (drugi odstavek 77. člena ZDDPO-2 v pov" +
+                "ezavi s prvim odstavkom 49. člena ZDDPO-1)";
+            // 
+            // silEmptyLine1
+            // 
+            this.silEmptyLine1.Location = new System.Drawing.Point(3, 76);
+            this.silEmptyLine1.Name = "silEmptyLine1";
+            this.SetPageBreak(this.silEmptyLine1, false);
+            this.silEmptyLine1.Size = new System.Drawing.Size(300, 13);
+            this.silEmptyLine1.TabIndex = 15;
+            this.silEmptyLine1.Text = null;
+            // 
+            // silTableLayoutPanel1
+            // 
+            this.silTableLayoutPanel1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+            this.silTableLayoutPanel1.ColumnCount = 11;
+            this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 84F));
+            this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 84F));
+            this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+            this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+            this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+            this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+            this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+            this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+            this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+            this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 203F));
+            this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel5, 3, 0);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel6, 4, 0);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel7, 5, 0);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox7, 3, 3);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox32, 3, 4);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox33, 3, 5);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox34, 3, 6);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox35, 3, 7);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox36, 3, 8);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox41, 4, 6);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox42, 4, 7);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox43, 4, 8);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox47, 5, 3);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox48, 5, 4);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox50, 5, 6);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox49, 5, 7);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox51, 5, 5);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox52, 5, 8);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel3, 2, 1);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel2, 0, 3);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel8, 0, 4);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel10, 0, 6);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel11, 0, 7);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel12, 0, 8);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel13, 0, 9);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel1, 1, 1);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel17, 0, 0);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel18, 0, 2);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel20, 3, 2);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel21, 4, 2);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel22, 5, 2);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel23, 6, 0);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel24, 7, 0);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel26, 7, 2);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel25, 6, 2);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox1, 6, 3);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox3, 7, 3);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox5, 7, 4);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox8, 6, 4);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox9, 6, 5);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox46, 7, 5);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox64, 6, 6);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox65, 7, 6);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox66, 6, 7);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox67, 7, 7);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox68, 6, 8);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox69, 7, 9);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox70, 7, 8);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox72, 6, 9);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor1, 1, 3);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor2, 2, 3);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor3, 1, 4);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor4, 2, 4);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor5, 1, 5);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor6, 2, 5);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor7, 2, 6);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor8, 1, 7);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor10, 2, 8);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor11, 1, 6);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor9, 2, 7);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor12, 1, 8);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor13, 1, 9);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor14, 2, 9);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel14, 8, 0);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel15, 9, 0);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel16, 10, 0);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox2, 8, 3);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox4, 9, 3);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox12, 9, 4);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox14, 8, 5);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox16, 8, 7);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox18, 8, 9);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox17, 8, 8);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox19, 9, 5);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox20, 9, 7);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox21, 9, 6);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox15, 8, 6);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox22, 10, 4);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox13, 8, 4);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox29, 10, 5);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox30, 10, 6);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox31, 10, 7);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox45, 10, 9);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox38, 10, 8);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox54, 9, 8);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox55, 9, 9);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel29, 10, 2);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel28, 8, 2);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel30, 9, 2);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel31, 0, 5);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox23, 3, 10);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox24, 4, 10);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox25, 5, 10);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox26, 6, 10);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox27, 7, 10);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox28, 8, 10);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox37, 9, 10);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox39, 10, 10);
+            this.silTableLayoutPanel1.Controls.Add(this.silPanel6, 4, 3);
+            this.silTableLayoutPanel1.Controls.Add(this.silPanel7, 4, 4);
+            this.silTableLayoutPanel1.Controls.Add(this.silPanel8, 4, 5);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel9, 0, 10);
+            this.silTableLayoutPanel1.Controls.Add(this.silPanel11, 4, 9);
+            this.silTableLayoutPanel1.Controls.Add(this.silPanel12, 5, 9);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox11, 10, 3);
+            this.silTableLayoutPanel1.Controls.Add(this.silTextBox6, 3, 9);
+            this.silTableLayoutPanel1.Location = new System.Drawing.Point(3, 92);
+            this.silTableLayoutPanel1.Margin = new System.Windows.Forms.Padding(3, 0, 0, 0);
+            this.silTableLayoutPanel1.Name = "silTableLayoutPanel1";
+            this.SetPageBreak(this.silTableLayoutPanel1, false);
+            this.silTableLayoutPanel1.RowCount = 10;
+            this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 90F));
+            this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+            this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+            this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+            this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+            this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+            this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+            this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+            this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+            this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+            this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+            this.silTableLayoutPanel1.Size = new System.Drawing.Size(982, 312);
+            this.silTableLayoutPanel1.TabIndex = 1;
+            // 
+            // silLabel5
+            // 
+            this.silLabel5.AttributeIndex = 1;
+            this.silLabel5.AutoSize = true;
+            this.silLabel5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E20", true));
+            this.silLabel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel5.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel5.Location = new System.Drawing.Point(204, 1);
+            this.silLabel5.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel5.Name = "silLabel5";
+            this.SetPageBreak(this.silLabel5, false);
+            this.silTableLayoutPanel1.SetRowSpan(this.silLabel5, 2);
+            this.silLabel5.Size = new System.Drawing.Size(96, 112);
+            this.silLabel5.TabIndex = 4;
+            this.silLabel5.Text = "Neizkoriščeni del dav.ol. preteklega obd.";
+            this.silLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // n6BS
+            // 
+            this.n6BS.DataSource = typeof(Quataza.Classes.Ddpo.V002.Att06.PeriodAtt06Data);
+            // 
+            // silLabel6
+            // 
+            this.silLabel6.AttributeIndex = 1;
+            this.silLabel6.AutoSize = true;
+            this.silLabel6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E30", true));
+            this.silLabel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel6.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel6.Location = new System.Drawing.Point(301, 1);
+            this.silLabel6.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel6.Name = "silLabel6";
+            this.SetPageBreak(this.silLabel6, false);
+            this.silTableLayoutPanel1.SetRowSpan(this.silLabel6, 2);
+            this.silLabel6.Size = new System.Drawing.Size(96, 112);
+            this.silLabel6.TabIndex = 5;
+            this.silLabel6.Text = "Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali p" +
+                "renosa izven Slovenije pred potekom treh let";
+            this.silLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel7
+            // 
+            this.silLabel7.AttributeIndex = 1;
+            this.silLabel7.AutoSize = true;
+            this.silLabel7.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E40", true));
+            this.silLabel7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel7.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel7.Location = new System.Drawing.Point(398, 1);
+            this.silLabel7.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel7.Name = "silLabel7";
+            this.SetPageBreak(this.silLabel7, false);
+            this.silTableLayoutPanel1.SetRowSpan(this.silLabel7, 2);
+            this.silLabel7.Size = new System.Drawing.Size(96, 112);
+            this.silLabel7.TabIndex = 6;
+            this.silLabel7.Text = "Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po od" +
+                "ločbi";
+            this.silLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silTextBox7
+            // 
+            this.silTextBox7.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E20", true));
+            this.silTextBox7.Location = new System.Drawing.Point(204, 136);
+            this.silTextBox7.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox7.Name = "silTextBox7";
+            this.SetPageBreak(this.silTextBox7, false);
+            this.silTextBox7.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox7.TabIndex = 2;
+            // 
+            // silTextBox32
+            // 
+            this.silTextBox32.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E20", true));
+            this.silTextBox32.Location = new System.Drawing.Point(204, 158);
+            this.silTextBox32.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox32.Name = "silTextBox32";
+            this.SetPageBreak(this.silTextBox32, false);
+            this.silTextBox32.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox32.TabIndex = 9;
+            // 
+            // n5BS
+            // 
+            this.n5BS.DataSource = typeof(Quataza.Classes.Ddpo.V002.Att06.PeriodAtt06Data);
+            // 
+            // silTextBox33
+            // 
+            this.silTextBox33.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E20", true));
+            this.silTextBox33.Location = new System.Drawing.Point(204, 180);
+            this.silTextBox33.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox33.Name = "silTextBox33";
+            this.SetPageBreak(this.silTextBox33, false);
+            this.silTextBox33.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox33.TabIndex = 16;
+            // 
+            // n4BS
+            // 
+            this.n4BS.DataSource = typeof(Quataza.Classes.Ddpo.V002.Att06.PeriodAtt06Data);
+            // 
+            // silTextBox34
+            // 
+            this.silTextBox34.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E20", true));
+            this.silTextBox34.Location = new System.Drawing.Point(204, 202);
+            this.silTextBox34.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox34.Name = "silTextBox34";
+            this.SetPageBreak(this.silTextBox34, false);
+            this.silTextBox34.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox34.TabIndex = 23;
+            // 
+            // n3BS
+            // 
+            this.n3BS.DataSource = typeof(Quataza.Classes.Ddpo.V002.Att06.PeriodAtt06Data);
+            // 
+            // silTextBox35
+            // 
+            this.silTextBox35.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E20", true));
+            this.silTextBox35.Location = new System.Drawing.Point(204, 224);
+            this.silTextBox35.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox35.Name = "silTextBox35";
+            this.SetPageBreak(this.silTextBox35, false);
+            this.silTextBox35.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox35.TabIndex = 31;
+            // 
+            // n2BS
+            // 
+            this.n2BS.DataSource = typeof(Quataza.Classes.Ddpo.V002.Att06.PeriodAtt06Data);
+            // 
+            // silTextBox36
+            // 
+            this.silTextBox36.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n1BS, "E20", true));
+            this.silTextBox36.Location = new System.Drawing.Point(204, 246);
+            this.silTextBox36.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox36.Name = "silTextBox36";
+            this.SetPageBreak(this.silTextBox36, false);
+            this.silTextBox36.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox36.TabIndex = 39;
+            // 
+            // n1BS
+            // 
+            this.n1BS.DataSource = typeof(Quataza.Classes.Ddpo.V002.Att06.PeriodAtt06Data);
+            // 
+            // silTextBox41
+            // 
+            this.silTextBox41.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E30", true));
+            this.silTextBox41.Location = new System.Drawing.Point(301, 202);
+            this.silTextBox41.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox41.Name = "silTextBox41";
+            this.SetPageBreak(this.silTextBox41, false);
+            this.silTextBox41.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox41.TabIndex = 24;
+            // 
+            // silTextBox42
+            // 
+            this.silTextBox42.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E30", true));
+            this.silTextBox42.Location = new System.Drawing.Point(301, 224);
+            this.silTextBox42.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox42.Name = "silTextBox42";
+            this.SetPageBreak(this.silTextBox42, false);
+            this.silTextBox42.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox42.TabIndex = 32;
+            // 
+            // silTextBox43
+            // 
+            this.silTextBox43.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n1BS, "E30", true));
+            this.silTextBox43.Location = new System.Drawing.Point(301, 246);
+            this.silTextBox43.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox43.Name = "silTextBox43";
+            this.SetPageBreak(this.silTextBox43, false);
+            this.silTextBox43.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox43.TabIndex = 40;
+            // 
+            // silTextBox47
+            // 
+            this.silTextBox47.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E40", true));
+            this.silTextBox47.Location = new System.Drawing.Point(398, 136);
+            this.silTextBox47.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox47.Name = "silTextBox47";
+            this.SetPageBreak(this.silTextBox47, false);
+            this.silTextBox47.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox47.TabIndex = 3;
+            // 
+            // silTextBox48
+            // 
+            this.silTextBox48.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E40", true));
+            this.silTextBox48.Location = new System.Drawing.Point(398, 158);
+            this.silTextBox48.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox48.Name = "silTextBox48";
+            this.SetPageBreak(this.silTextBox48, false);
+            this.silTextBox48.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox48.TabIndex = 10;
+            // 
+            // silTextBox50
+            // 
+            this.silTextBox50.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E40", true));
+            this.silTextBox50.Location = new System.Drawing.Point(398, 202);
+            this.silTextBox50.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox50.Name = "silTextBox50";
+            this.SetPageBreak(this.silTextBox50, false);
+            this.silTextBox50.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox50.TabIndex = 25;
+            // 
+            // silTextBox49
+            // 
+            this.silTextBox49.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E40", true));
+            this.silTextBox49.Location = new System.Drawing.Point(398, 224);
+            this.silTextBox49.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox49.Name = "silTextBox49";
+            this.SetPageBreak(this.silTextBox49, false);
+            this.silTextBox49.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox49.TabIndex = 33;
+            // 
+            // silTextBox51
+            // 
+            this.silTextBox51.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E40", true));
+            this.silTextBox51.Location = new System.Drawing.Point(398, 180);
+            this.silTextBox51.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox51.Name = "silTextBox51";
+            this.SetPageBreak(this.silTextBox51, false);
+            this.silTextBox51.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox51.TabIndex = 17;
+            // 
+            // silTextBox52
+            // 
+            this.silTextBox52.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n1BS, "E40", true));
+            this.silTextBox52.Location = new System.Drawing.Point(398, 246);
+            this.silTextBox52.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox52.Name = "silTextBox52";
+            this.SetPageBreak(this.silTextBox52, false);
+            this.silTextBox52.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox52.TabIndex = 41;
+            // 
+            // silLabel3
+            // 
+            this.silLabel3.AutoSize = true;
+            this.silLabel3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "PeriodEnd", true));
+            this.silLabel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel3.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel3.Location = new System.Drawing.Point(119, 92);
+            this.silLabel3.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel3.Name = "silLabel3";
+            this.SetPageBreak(this.silLabel3, false);
+            this.silLabel3.Size = new System.Drawing.Size(84, 21);
+            this.silLabel3.TabIndex = 99;
+            this.silLabel3.Text = "Do";
+            this.silLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel2
+            // 
+            this.silLabel2.AutoSize = true;
+            this.silLabel2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "N6", true));
+            this.silLabel2.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel2.Location = new System.Drawing.Point(1, 136);
+            this.silLabel2.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel2.Name = "silLabel2";
+            this.SetPageBreak(this.silLabel2, false);
+            this.silLabel2.Size = new System.Drawing.Size(22, 13);
+            this.silLabel2.TabIndex = 100;
+            this.silLabel2.Text = "n-6";
+            // 
+            // silLabel8
+            // 
+            this.silLabel8.AutoSize = true;
+            this.silLabel8.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "N5", true));
+            this.silLabel8.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel8.Location = new System.Drawing.Point(1, 158);
+            this.silLabel8.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel8.Name = "silLabel8";
+            this.SetPageBreak(this.silLabel8, false);
+            this.silLabel8.Size = new System.Drawing.Size(22, 13);
+            this.silLabel8.TabIndex = 101;
+            this.silLabel8.Text = "n-5";
+            // 
+            // silLabel10
+            // 
+            this.silLabel10.AutoSize = true;
+            this.silLabel10.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "N3", true));
+            this.silLabel10.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel10.Location = new System.Drawing.Point(1, 202);
+            this.silLabel10.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel10.Name = "silLabel10";
+            this.SetPageBreak(this.silLabel10, false);
+            this.silLabel10.Size = new System.Drawing.Size(22, 13);
+            this.silLabel10.TabIndex = 103;
+            this.silLabel10.Text = "n-3";
+            // 
+            // silLabel11
+            // 
+            this.silLabel11.AutoSize = true;
+            this.silLabel11.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "N2", true));
+            this.silLabel11.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel11.Location = new System.Drawing.Point(1, 224);
+            this.silLabel11.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel11.Name = "silLabel11";
+            this.SetPageBreak(this.silLabel11, false);
+            this.silLabel11.Size = new System.Drawing.Size(22, 13);
+            this.silLabel11.TabIndex = 104;
+            this.silLabel11.Text = "n-2";
+            // 
+            // silLabel12
+            // 
+            this.silLabel12.AutoSize = true;
+            this.silLabel12.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "N1", true));
+            this.silLabel12.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel12.Location = new System.Drawing.Point(1, 246);
+            this.silLabel12.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel12.Name = "silLabel12";
+            this.SetPageBreak(this.silLabel12, false);
+            this.silLabel12.Size = new System.Drawing.Size(22, 13);
+            this.silLabel12.TabIndex = 105;
+            this.silLabel12.Text = "n-1";
+            // 
+            // silLabel13
+            // 
+            this.silLabel13.AutoSize = true;
+            this.silLabel13.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "N", true));
+            this.silLabel13.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel13.Location = new System.Drawing.Point(1, 268);
+            this.silLabel13.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel13.Name = "silLabel13";
+            this.SetPageBreak(this.silLabel13, false);
+            this.silLabel13.Size = new System.Drawing.Size(13, 13);
+            this.silLabel13.TabIndex = 106;
+            this.silLabel13.Text = "n";
+            // 
+            // silLabel1
+            // 
+            this.silLabel1.AttributeIndex = 2;
+            this.silLabel1.AutoSize = true;
+            this.silLabel1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "PeriodStart", true));
+            this.silLabel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel1.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel1.Location = new System.Drawing.Point(34, 92);
+            this.silLabel1.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel1.Name = "silLabel1";
+            this.SetPageBreak(this.silLabel1, false);
+            this.silLabel1.Size = new System.Drawing.Size(84, 21);
+            this.silLabel1.TabIndex = 110;
+            this.silLabel1.Text = "Od";
+            this.silLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel17
+            // 
+            this.silLabel17.AutoSize = true;
+            this.silTableLayoutPanel1.SetColumnSpan(this.silLabel17, 3);
+            this.silLabel17.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "PeriodStart", true));
+            this.silLabel17.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel17.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel17.Location = new System.Drawing.Point(1, 1);
+            this.silLabel17.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel17.Name = "silLabel17";
+            this.SetPageBreak(this.silLabel17, false);
+            this.silLabel17.Size = new System.Drawing.Size(202, 90);
+            this.silLabel17.TabIndex = 111;
+            this.silLabel17.Text = "Davčno obdobje";
+            this.silLabel17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel18
+            // 
+            this.silLabel18.AttributeIndex = 1;
+            this.silLabel18.AutoSize = true;
+            this.silTableLayoutPanel1.SetColumnSpan(this.silLabel18, 3);
+            this.silLabel18.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "PeriodStart", true));
+            this.silLabel18.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel18.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel18.Location = new System.Drawing.Point(1, 114);
+            this.silLabel18.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel18.Name = "silLabel18";
+            this.SetPageBreak(this.silLabel18, false);
+            this.silLabel18.Size = new System.Drawing.Size(202, 21);
+            this.silLabel18.TabIndex = 112;
+            this.silLabel18.Text = "1";
+            this.silLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel20
+            // 
+            this.silLabel20.AutoSize = true;
+            this.silLabel20.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E20", true));
+            this.silLabel20.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel20.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel20.Location = new System.Drawing.Point(204, 114);
+            this.silLabel20.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel20.Name = "silLabel20";
+            this.SetPageBreak(this.silLabel20, false);
+            this.silLabel20.Size = new System.Drawing.Size(96, 21);
+            this.silLabel20.TabIndex = 114;
+            this.silLabel20.Text = "2";
+            this.silLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel21
+            // 
+            this.silLabel21.AutoSize = true;
+            this.silLabel21.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E30", true));
+            this.silLabel21.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel21.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel21.Location = new System.Drawing.Point(301, 114);
+            this.silLabel21.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel21.Name = "silLabel21";
+            this.SetPageBreak(this.silLabel21, false);
+            this.silLabel21.Size = new System.Drawing.Size(96, 21);
+            this.silLabel21.TabIndex = 115;
+            this.silLabel21.Text = "3";
+            this.silLabel21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel22
+            // 
+            this.silLabel22.AutoSize = true;
+            this.silLabel22.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E40", true));
+            this.silLabel22.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel22.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel22.Location = new System.Drawing.Point(398, 114);
+            this.silLabel22.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel22.Name = "silLabel22";
+            this.SetPageBreak(this.silLabel22, false);
+            this.silLabel22.Size = new System.Drawing.Size(96, 21);
+            this.silLabel22.TabIndex = 116;
+            this.silLabel22.Text = "4";
+            this.silLabel22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel23
+            // 
+            this.silLabel23.AttributeIndex = 1;
+            this.silLabel23.AutoSize = true;
+            this.silLabel23.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E50", true));
+            this.silLabel23.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel23.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel23.Location = new System.Drawing.Point(495, 1);
+            this.silLabel23.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel23.Name = "silLabel23";
+            this.SetPageBreak(this.silLabel23, false);
+            this.silTableLayoutPanel1.SetRowSpan(this.silLabel23, 2);
+            this.silLabel23.Size = new System.Drawing.Size(96, 112);
+            this.silLabel23.TabIndex = 117;
+            this.silLabel23.Text = "Prenos ol. zaradi prenosa premoženja, združitve ali delitve";
+            this.silLabel23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel24
+            // 
+            this.silLabel24.AttributeIndex = 1;
+            this.silLabel24.AutoSize = true;
+            this.silLabel24.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E60", true));
+            this.silLabel24.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel24.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel24.Location = new System.Drawing.Point(592, 1);
+            this.silLabel24.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel24.Name = "silLabel24";
+            this.SetPageBreak(this.silLabel24, false);
+            this.silTableLayoutPanel1.SetRowSpan(this.silLabel24, 2);
+            this.silLabel24.Size = new System.Drawing.Size(96, 112);
+            this.silLabel24.TabIndex = 118;
+            this.silLabel24.Text = "Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem d" +
+                "ejavnosti, v pravno osebo";
+            this.silLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel26
+            // 
+            this.silLabel26.AutoSize = true;
+            this.silLabel26.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E60", true));
+            this.silLabel26.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel26.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel26.Location = new System.Drawing.Point(592, 114);
+            this.silLabel26.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel26.Name = "silLabel26";
+            this.SetPageBreak(this.silLabel26, false);
+            this.silLabel26.Size = new System.Drawing.Size(96, 21);
+            this.silLabel26.TabIndex = 120;
+            this.silLabel26.Text = "6";
+            this.silLabel26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel25
+            // 
+            this.silLabel25.AutoSize = true;
+            this.silLabel25.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E50", true));
+            this.silLabel25.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel25.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel25.Location = new System.Drawing.Point(495, 114);
+            this.silLabel25.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel25.Name = "silLabel25";
+            this.SetPageBreak(this.silLabel25, false);
+            this.silLabel25.Size = new System.Drawing.Size(96, 21);
+            this.silLabel25.TabIndex = 119;
+            this.silLabel25.Text = "5";
+            this.silLabel25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silTextBox1
+            // 
+            this.silTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E50", true));
+            this.silTextBox1.Location = new System.Drawing.Point(495, 136);
+            this.silTextBox1.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox1.Name = "silTextBox1";
+            this.SetPageBreak(this.silTextBox1, false);
+            this.silTextBox1.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox1.TabIndex = 4;
+            // 
+            // silTextBox3
+            // 
+            this.silTextBox3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E60", true));
+            this.silTextBox3.Location = new System.Drawing.Point(592, 136);
+            this.silTextBox3.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox3.Name = "silTextBox3";
+            this.SetPageBreak(this.silTextBox3, false);
+            this.silTextBox3.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox3.TabIndex = 5;
+            // 
+            // silTextBox5
+            // 
+            this.silTextBox5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E60", true));
+            this.silTextBox5.Location = new System.Drawing.Point(592, 158);
+            this.silTextBox5.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox5.Name = "silTextBox5";
+            this.SetPageBreak(this.silTextBox5, false);
+            this.silTextBox5.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox5.TabIndex = 12;
+            // 
+            // silTextBox8
+            // 
+            this.silTextBox8.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E50", true));
+            this.silTextBox8.Location = new System.Drawing.Point(495, 158);
+            this.silTextBox8.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox8.Name = "silTextBox8";
+            this.SetPageBreak(this.silTextBox8, false);
+            this.silTextBox8.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox8.TabIndex = 11;
+            // 
+            // silTextBox9
+            // 
+            this.silTextBox9.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E50", true));
+            this.silTextBox9.Location = new System.Drawing.Point(495, 180);
+            this.silTextBox9.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox9.Name = "silTextBox9";
+            this.SetPageBreak(this.silTextBox9, false);
+            this.silTextBox9.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox9.TabIndex = 18;
+            // 
+            // silTextBox46
+            // 
+            this.silTextBox46.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E60", true));
+            this.silTextBox46.Location = new System.Drawing.Point(592, 180);
+            this.silTextBox46.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox46.Name = "silTextBox46";
+            this.SetPageBreak(this.silTextBox46, false);
+            this.silTextBox46.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox46.TabIndex = 19;
+            // 
+            // silTextBox64
+            // 
+            this.silTextBox64.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E50", true));
+            this.silTextBox64.Location = new System.Drawing.Point(495, 202);
+            this.silTextBox64.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox64.Name = "silTextBox64";
+            this.SetPageBreak(this.silTextBox64, false);
+            this.silTextBox64.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox64.TabIndex = 26;
+            // 
+            // silTextBox65
+            // 
+            this.silTextBox65.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E60", true));
+            this.silTextBox65.Location = new System.Drawing.Point(592, 202);
+            this.silTextBox65.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox65.Name = "silTextBox65";
+            this.SetPageBreak(this.silTextBox65, false);
+            this.silTextBox65.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox65.TabIndex = 27;
+            // 
+            // silTextBox66
+            // 
+            this.silTextBox66.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E50", true));
+            this.silTextBox66.Location = new System.Drawing.Point(495, 224);
+            this.silTextBox66.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox66.Name = "silTextBox66";
+            this.SetPageBreak(this.silTextBox66, false);
+            this.silTextBox66.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox66.TabIndex = 34;
+            // 
+            // silTextBox67
+            // 
+            this.silTextBox67.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E60", true));
+            this.silTextBox67.Location = new System.Drawing.Point(592, 224);
+            this.silTextBox67.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox67.Name = "silTextBox67";
+            this.SetPageBreak(this.silTextBox67, false);
+            this.silTextBox67.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox67.TabIndex = 35;
+            // 
+            // silTextBox68
+            // 
+            this.silTextBox68.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n1BS, "E50", true));
+            this.silTextBox68.Location = new System.Drawing.Point(495, 246);
+            this.silTextBox68.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox68.Name = "silTextBox68";
+            this.SetPageBreak(this.silTextBox68, false);
+            this.silTextBox68.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox68.TabIndex = 42;
+            // 
+            // silTextBox69
+            // 
+            this.silTextBox69.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.nBS, "E60", true));
+            this.silTextBox69.Location = new System.Drawing.Point(592, 268);
+            this.silTextBox69.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox69.Name = "silTextBox69";
+            this.SetPageBreak(this.silTextBox69, false);
+            this.silTextBox69.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox69.TabIndex = 49;
+            // 
+            // nBS
+            // 
+            this.nBS.DataSource = typeof(Quataza.Classes.Ddpo.V002.Att06.PeriodAtt06Data);
+            // 
+            // silTextBox70
+            // 
+            this.silTextBox70.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n1BS, "E60", true));
+            this.silTextBox70.Location = new System.Drawing.Point(592, 246);
+            this.silTextBox70.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox70.Name = "silTextBox70";
+            this.SetPageBreak(this.silTextBox70, false);
+            this.silTextBox70.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox70.TabIndex = 43;
+            // 
+            // silTextBox72
+            // 
+            this.silTextBox72.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.nBS, "E50", true));
+            this.silTextBox72.Location = new System.Drawing.Point(495, 268);
+            this.silTextBox72.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox72.Name = "silTextBox72";
+            this.SetPageBreak(this.silTextBox72, false);
+            this.silTextBox72.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox72.TabIndex = 48;
+            // 
+            // silDateTimeEditor1
+            // 
+            this.silDateTimeEditor1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n6BS, "PeriodStart", true));
+            this.silDateTimeEditor1.Location = new System.Drawing.Point(34, 136);
+            this.silDateTimeEditor1.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor1.Name = "silDateTimeEditor1";
+            this.SetPageBreak(this.silDateTimeEditor1, false);
+            this.silDateTimeEditor1.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor1.TabIndex = 0;
+            // 
+            // silDateTimeEditor2
+            // 
+            this.silDateTimeEditor2.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n6BS, "PeriodEnd", true));
+            this.silDateTimeEditor2.Location = new System.Drawing.Point(119, 136);
+            this.silDateTimeEditor2.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor2.Name = "silDateTimeEditor2";
+            this.SetPageBreak(this.silDateTimeEditor2, false);
+            this.silDateTimeEditor2.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor2.TabIndex = 1;
+            // 
+            // silDateTimeEditor3
+            // 
+            this.silDateTimeEditor3.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n5BS, "PeriodStart", true));
+            this.silDateTimeEditor3.Location = new System.Drawing.Point(34, 158);
+            this.silDateTimeEditor3.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor3.Name = "silDateTimeEditor3";
+            this.SetPageBreak(this.silDateTimeEditor3, false);
+            this.silDateTimeEditor3.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor3.TabIndex = 7;
+            // 
+            // silDateTimeEditor4
+            // 
+            this.silDateTimeEditor4.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n5BS, "PeriodEnd", true));
+            this.silDateTimeEditor4.Location = new System.Drawing.Point(119, 158);
+            this.silDateTimeEditor4.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor4.Name = "silDateTimeEditor4";
+            this.SetPageBreak(this.silDateTimeEditor4, false);
+            this.silDateTimeEditor4.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor4.TabIndex = 8;
+            // 
+            // silDateTimeEditor5
+            // 
+            this.silDateTimeEditor5.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n4BS, "PeriodStart", true));
+            this.silDateTimeEditor5.Location = new System.Drawing.Point(34, 180);
+            this.silDateTimeEditor5.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor5.Name = "silDateTimeEditor5";
+            this.SetPageBreak(this.silDateTimeEditor5, false);
+            this.silDateTimeEditor5.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor5.TabIndex = 14;
+            // 
+            // silDateTimeEditor6
+            // 
+            this.silDateTimeEditor6.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n4BS, "PeriodEnd", true));
+            this.silDateTimeEditor6.Location = new System.Drawing.Point(119, 180);
+            this.silDateTimeEditor6.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor6.Name = "silDateTimeEditor6";
+            this.SetPageBreak(this.silDateTimeEditor6, false);
+            this.silDateTimeEditor6.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor6.TabIndex = 15;
+            // 
+            // silDateTimeEditor7
+            // 
+            this.silDateTimeEditor7.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n3BS, "PeriodEnd", true));
+            this.silDateTimeEditor7.Location = new System.Drawing.Point(119, 202);
+            this.silDateTimeEditor7.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor7.Name = "silDateTimeEditor7";
+            this.SetPageBreak(this.silDateTimeEditor7, false);
+            this.silDateTimeEditor7.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor7.TabIndex = 22;
+            // 
+            // silDateTimeEditor8
+            // 
+            this.silDateTimeEditor8.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n2BS, "PeriodStart", true));
+            this.silDateTimeEditor8.Location = new System.Drawing.Point(34, 224);
+            this.silDateTimeEditor8.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor8.Name = "silDateTimeEditor8";
+            this.SetPageBreak(this.silDateTimeEditor8, false);
+            this.silDateTimeEditor8.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor8.TabIndex = 29;
+            // 
+            // silDateTimeEditor10
+            // 
+            this.silDateTimeEditor10.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n1BS, "PeriodEnd", true));
+            this.silDateTimeEditor10.Location = new System.Drawing.Point(119, 246);
+            this.silDateTimeEditor10.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor10.Name = "silDateTimeEditor10";
+            this.SetPageBreak(this.silDateTimeEditor10, false);
+            this.silDateTimeEditor10.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor10.TabIndex = 38;
+            // 
+            // silDateTimeEditor11
+            // 
+            this.silDateTimeEditor11.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n3BS, "PeriodStart", true));
+            this.silDateTimeEditor11.Location = new System.Drawing.Point(34, 202);
+            this.silDateTimeEditor11.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor11.Name = "silDateTimeEditor11";
+            this.SetPageBreak(this.silDateTimeEditor11, false);
+            this.silDateTimeEditor11.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor11.TabIndex = 21;
+            // 
+            // silDateTimeEditor9
+            // 
+            this.silDateTimeEditor9.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n2BS, "PeriodEnd", true));
+            this.silDateTimeEditor9.Location = new System.Drawing.Point(119, 224);
+            this.silDateTimeEditor9.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor9.Name = "silDateTimeEditor9";
+            this.SetPageBreak(this.silDateTimeEditor9, false);
+            this.silDateTimeEditor9.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor9.TabIndex = 30;
+            // 
+            // silDateTimeEditor12
+            // 
+            this.silDateTimeEditor12.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n1BS, "PeriodStart", true));
+            this.silDateTimeEditor12.Location = new System.Drawing.Point(34, 246);
+            this.silDateTimeEditor12.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor12.Name = "silDateTimeEditor12";
+            this.SetPageBreak(this.silDateTimeEditor12, false);
+            this.silDateTimeEditor12.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor12.TabIndex = 37;
+            // 
+            // silDateTimeEditor13
+            // 
+            this.silDateTimeEditor13.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.nBS, "PeriodStart", true));
+            this.silDateTimeEditor13.Location = new System.Drawing.Point(34, 268);
+            this.silDateTimeEditor13.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor13.Name = "silDateTimeEditor13";
+            this.SetPageBreak(this.silDateTimeEditor13, false);
+            this.silDateTimeEditor13.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor13.TabIndex = 45;
+            // 
+            // silDateTimeEditor14
+            // 
+            this.silDateTimeEditor14.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.nBS, "PeriodEnd", true));
+            this.silDateTimeEditor14.Location = new System.Drawing.Point(119, 268);
+            this.silDateTimeEditor14.Margin = new System.Windows.Forms.Padding(0);
+            this.silDateTimeEditor14.Name = "silDateTimeEditor14";
+            this.SetPageBreak(this.silDateTimeEditor14, false);
+            this.silDateTimeEditor14.Size = new System.Drawing.Size(84, 21);
+            this.silDateTimeEditor14.TabIndex = 46;
+            // 
+            // silLabel14
+            // 
+            this.silLabel14.AttributeIndex = 1;
+            this.silLabel14.AutoSize = true;
+            this.silLabel14.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E70", true));
+            this.silLabel14.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel14.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel14.Location = new System.Drawing.Point(689, 1);
+            this.silLabel14.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel14.Name = "silLabel14";
+            this.SetPageBreak(this.silLabel14, false);
+            this.silTableLayoutPanel1.SetRowSpan(this.silLabel14, 2);
+            this.silLabel14.Size = new System.Drawing.Size(96, 112);
+            this.silLabel14.TabIndex = 164;
+            this.silLabel14.Text = "Skupaj neizkoriščeni del davčne olajšave";
+            this.silLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel15
+            // 
+            this.silLabel15.AttributeIndex = 1;
+            this.silLabel15.AutoSize = true;
+            this.silLabel15.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E80", true));
+            this.silLabel15.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel15.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel15.Location = new System.Drawing.Point(786, 1);
+            this.silLabel15.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel15.Name = "silLabel15";
+            this.SetPageBreak(this.silLabel15, false);
+            this.silTableLayoutPanel1.SetRowSpan(this.silLabel15, 2);
+            this.silLabel15.Size = new System.Drawing.Size(96, 112);
+            this.silLabel15.TabIndex = 165;
+            this.silLabel15.Text = "Koriščenje davčne olajšave v dav. obdobju n";
+            this.silLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel16
+            // 
+            this.silLabel16.AttributeIndex = 1;
+            this.silLabel16.AutoSize = true;
+            this.silLabel16.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E90", true));
+            this.silLabel16.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel16.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel16.Location = new System.Drawing.Point(883, 1);
+            this.silLabel16.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel16.MaximumSize = new System.Drawing.Size(96, 0);
+            this.silLabel16.Name = "silLabel16";
+            this.SetPageBreak(this.silLabel16, false);
+            this.silTableLayoutPanel1.SetRowSpan(this.silLabel16, 2);
+            this.silLabel16.Size = new System.Drawing.Size(96, 112);
+            this.silLabel16.TabIndex = 166;
+            this.silLabel16.Text = "Neizkoriščeni del dav. olajšave";
+            this.silLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silTextBox2
+            // 
+            this.silTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E70", true));
+            this.silTextBox2.Location = new System.Drawing.Point(689, 136);
+            this.silTextBox2.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox2.Name = "silTextBox2";
+            this.SetPageBreak(this.silTextBox2, false);
+            this.silTextBox2.ReadOnly = true;
+            this.silTextBox2.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox2.TabIndex = 6;
+            // 
+            // silTextBox4
+            // 
+            this.silTextBox4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E80", true));
+            this.silTextBox4.Location = new System.Drawing.Point(786, 136);
+            this.silTextBox4.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox4.Name = "silTextBox4";
+            this.SetPageBreak(this.silTextBox4, false);
+            this.silTextBox4.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox4.TabIndex = 6;
+            // 
+            // silTextBox12
+            // 
+            this.silTextBox12.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E80", true));
+            this.silTextBox12.Location = new System.Drawing.Point(786, 158);
+            this.silTextBox12.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox12.Name = "silTextBox12";
+            this.SetPageBreak(this.silTextBox12, false);
+            this.silTextBox12.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox12.TabIndex = 13;
+            // 
+            // silTextBox14
+            // 
+            this.silTextBox14.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E70", true));
+            this.silTextBox14.Location = new System.Drawing.Point(689, 180);
+            this.silTextBox14.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox14.Name = "silTextBox14";
+            this.SetPageBreak(this.silTextBox14, false);
+            this.silTextBox14.ReadOnly = true;
+            this.silTextBox14.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox14.TabIndex = 24;
+            // 
+            // silTextBox16
+            // 
+            this.silTextBox16.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E70", true));
+            this.silTextBox16.Location = new System.Drawing.Point(689, 224);
+            this.silTextBox16.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox16.Name = "silTextBox16";
+            this.SetPageBreak(this.silTextBox16, false);
+            this.silTextBox16.ReadOnly = true;
+            this.silTextBox16.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox16.TabIndex = 44;
+            // 
+            // silTextBox18
+            // 
+            this.silTextBox18.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.nBS, "E70", true));
+            this.silTextBox18.Location = new System.Drawing.Point(689, 268);
+            this.silTextBox18.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox18.Name = "silTextBox18";
+            this.SetPageBreak(this.silTextBox18, false);
+            this.silTextBox18.ReadOnly = true;
+            this.silTextBox18.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox18.TabIndex = 62;
+            // 
+            // silTextBox17
+            // 
+            this.silTextBox17.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n1BS, "E70", true));
+            this.silTextBox17.Location = new System.Drawing.Point(689, 246);
+            this.silTextBox17.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox17.Name = "silTextBox17";
+            this.SetPageBreak(this.silTextBox17, false);
+            this.silTextBox17.ReadOnly = true;
+            this.silTextBox17.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox17.TabIndex = 54;
+            // 
+            // silTextBox19
+            // 
+            this.silTextBox19.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E80", true));
+            this.silTextBox19.Location = new System.Drawing.Point(786, 180);
+            this.silTextBox19.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox19.Name = "silTextBox19";
+            this.SetPageBreak(this.silTextBox19, false);
+            this.silTextBox19.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox19.TabIndex = 20;
+            // 
+            // silTextBox20
+            // 
+            this.silTextBox20.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E80", true));
+            this.silTextBox20.Location = new System.Drawing.Point(786, 224);
+            this.silTextBox20.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox20.Name = "silTextBox20";
+            this.SetPageBreak(this.silTextBox20, false);
+            this.silTextBox20.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox20.TabIndex = 36;
+            // 
+            // silTextBox21
+            // 
+            this.silTextBox21.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E80", true));
+            this.silTextBox21.Location = new System.Drawing.Point(786, 202);
+            this.silTextBox21.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox21.Name = "silTextBox21";
+            this.SetPageBreak(this.silTextBox21, false);
+            this.silTextBox21.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox21.TabIndex = 28;
+            // 
+            // silTextBox15
+            // 
+            this.silTextBox15.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E70", true));
+            this.silTextBox15.Location = new System.Drawing.Point(689, 202);
+            this.silTextBox15.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox15.Name = "silTextBox15";
+            this.SetPageBreak(this.silTextBox15, false);
+            this.silTextBox15.ReadOnly = true;
+            this.silTextBox15.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox15.TabIndex = 34;
+            // 
+            // silTextBox22
+            // 
+            this.silTextBox22.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E90", true));
+            this.silTextBox22.Location = new System.Drawing.Point(883, 158);
+            this.silTextBox22.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox22.MaximumSize = new System.Drawing.Size(96, 20);
+            this.silTextBox22.Name = "silTextBox22";
+            this.SetPageBreak(this.silTextBox22, false);
+            this.silTextBox22.ReadOnly = true;
+            this.silTextBox22.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox22.TabIndex = 17;
+            // 
+            // silTextBox13
+            // 
+            this.silTextBox13.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E70", true));
+            this.silTextBox13.Location = new System.Drawing.Point(689, 158);
+            this.silTextBox13.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox13.Name = "silTextBox13";
+            this.SetPageBreak(this.silTextBox13, false);
+            this.silTextBox13.ReadOnly = true;
+            this.silTextBox13.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox13.TabIndex = 15;
+            // 
+            // silTextBox29
+            // 
+            this.silTextBox29.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E90", true));
+            this.silTextBox29.Location = new System.Drawing.Point(883, 180);
+            this.silTextBox29.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox29.MaximumSize = new System.Drawing.Size(96, 20);
+            this.silTextBox29.Name = "silTextBox29";
+            this.SetPageBreak(this.silTextBox29, false);
+            this.silTextBox29.ReadOnly = true;
+            this.silTextBox29.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox29.TabIndex = 26;
+            // 
+            // silTextBox30
+            // 
+            this.silTextBox30.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E90", true));
+            this.silTextBox30.Location = new System.Drawing.Point(883, 202);
+            this.silTextBox30.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox30.MaximumSize = new System.Drawing.Size(96, 20);
+            this.silTextBox30.Name = "silTextBox30";
+            this.SetPageBreak(this.silTextBox30, false);
+            this.silTextBox30.ReadOnly = true;
+            this.silTextBox30.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox30.TabIndex = 36;
+            // 
+            // silTextBox31
+            // 
+            this.silTextBox31.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E90", true));
+            this.silTextBox31.Location = new System.Drawing.Point(883, 224);
+            this.silTextBox31.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox31.MaximumSize = new System.Drawing.Size(96, 20);
+            this.silTextBox31.Name = "silTextBox31";
+            this.SetPageBreak(this.silTextBox31, false);
+            this.silTextBox31.ReadOnly = true;
+            this.silTextBox31.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox31.TabIndex = 46;
+            // 
+            // silTextBox45
+            // 
+            this.silTextBox45.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.nBS, "E90", true));
+            this.silTextBox45.Location = new System.Drawing.Point(883, 268);
+            this.silTextBox45.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox45.MaximumSize = new System.Drawing.Size(96, 20);
+            this.silTextBox45.Name = "silTextBox45";
+            this.SetPageBreak(this.silTextBox45, false);
+            this.silTextBox45.ReadOnly = true;
+            this.silTextBox45.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox45.TabIndex = 64;
+            // 
+            // silTextBox38
+            // 
+            this.silTextBox38.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n1BS, "E90", true));
+            this.silTextBox38.Location = new System.Drawing.Point(883, 246);
+            this.silTextBox38.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox38.MaximumSize = new System.Drawing.Size(96, 20);
+            this.silTextBox38.Name = "silTextBox38";
+            this.SetPageBreak(this.silTextBox38, false);
+            this.silTextBox38.ReadOnly = true;
+            this.silTextBox38.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox38.TabIndex = 56;
+            // 
+            // silTextBox54
+            // 
+            this.silTextBox54.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n1BS, "E80", true));
+            this.silTextBox54.Location = new System.Drawing.Point(786, 246);
+            this.silTextBox54.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox54.Name = "silTextBox54";
+            this.SetPageBreak(this.silTextBox54, false);
+            this.silTextBox54.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox54.TabIndex = 44;
+            // 
+            // silTextBox55
+            // 
+            this.silTextBox55.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.nBS, "E80", true));
+            this.silTextBox55.Location = new System.Drawing.Point(786, 268);
+            this.silTextBox55.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox55.Name = "silTextBox55";
+            this.SetPageBreak(this.silTextBox55, false);
+            this.silTextBox55.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox55.TabIndex = 50;
+            // 
+            // silLabel29
+            // 
+            this.silLabel29.AttributeIndex = 2;
+            this.silLabel29.AutoSize = true;
+            this.silLabel29.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E90", true));
+            this.silLabel29.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel29.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel29.Location = new System.Drawing.Point(883, 114);
+            this.silLabel29.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel29.MaximumSize = new System.Drawing.Size(96, 0);
+            this.silLabel29.Name = "silLabel29";
+            this.SetPageBreak(this.silLabel29, false);
+            this.silLabel29.Size = new System.Drawing.Size(96, 21);
+            this.silLabel29.TabIndex = 194;
+            this.silLabel29.Text = "9 = 7 - 8 ";
+            this.silLabel29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel28
+            // 
+            this.silLabel28.AttributeIndex = 3;
+            this.silLabel28.AutoSize = true;
+            this.silLabel28.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E70", true));
+            this.silLabel28.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel28.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel28.Location = new System.Drawing.Point(689, 114);
+            this.silLabel28.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel28.Name = "silLabel28";
+            this.SetPageBreak(this.silLabel28, false);
+            this.silLabel28.Size = new System.Drawing.Size(96, 21);
+            this.silLabel28.TabIndex = 193;
+            this.silLabel28.Text = "7=2-3+4+5+6";
+            this.silLabel28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel30
+            // 
+            this.silLabel30.AutoSize = true;
+            this.silLabel30.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E80", true));
+            this.silLabel30.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel30.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel30.Location = new System.Drawing.Point(786, 114);
+            this.silLabel30.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel30.Name = "silLabel30";
+            this.SetPageBreak(this.silLabel30, false);
+            this.silLabel30.Size = new System.Drawing.Size(96, 21);
+            this.silLabel30.TabIndex = 2;
+            this.silLabel30.Text = "8";
+            this.silLabel30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // silLabel31
+            // 
+            this.silLabel31.AutoSize = true;
+            this.silLabel31.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "N4", true));
+            this.silLabel31.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel31.Location = new System.Drawing.Point(1, 180);
+            this.silLabel31.Margin = new System.Windows.Forms.Padding(0);
+            this.silLabel31.Name = "silLabel31";
+            this.SetPageBreak(this.silLabel31, false);
+            this.silLabel31.Size = new System.Drawing.Size(22, 13);
+            this.silLabel31.TabIndex = 195;
+            this.silLabel31.Text = "n-4";
+            // 
+            // silTextBox23
+            // 
+            this.silTextBox23.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "E20Sum", true));
+            this.silTextBox23.Location = new System.Drawing.Point(204, 290);
+            this.silTextBox23.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox23.Name = "silTextBox23";
+            this.SetPageBreak(this.silTextBox23, false);
+            this.silTextBox23.ReadOnly = true;
+            this.silTextBox23.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox23.TabIndex = 51;
+            // 
+            // silTextBox24
+            // 
+            this.silTextBox24.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "E30Sum", true));
+            this.silTextBox24.Location = new System.Drawing.Point(301, 290);
+            this.silTextBox24.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox24.Name = "silTextBox24";
+            this.SetPageBreak(this.silTextBox24, false);
+            this.silTextBox24.ReadOnly = true;
+            this.silTextBox24.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox24.TabIndex = 52;
+            // 
+            // silTextBox25
+            // 
+            this.silTextBox25.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "E40Sum", true));
+            this.silTextBox25.Location = new System.Drawing.Point(398, 290);
+            this.silTextBox25.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox25.Name = "silTextBox25";
+            this.SetPageBreak(this.silTextBox25, false);
+            this.silTextBox25.ReadOnly = true;
+            this.silTextBox25.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox25.TabIndex = 53;
+            // 
+            // silTextBox26
+            // 
+            this.silTextBox26.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "E50Sum", true));
+            this.silTextBox26.Location = new System.Drawing.Point(495, 290);
+            this.silTextBox26.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox26.Name = "silTextBox26";
+            this.SetPageBreak(this.silTextBox26, false);
+            this.silTextBox26.ReadOnly = true;
+            this.silTextBox26.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox26.TabIndex = 54;
+            // 
+            // silTextBox27
+            // 
+            this.silTextBox27.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "E60Sum", true));
+            this.silTextBox27.Location = new System.Drawing.Point(592, 290);
+            this.silTextBox27.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox27.Name = "silTextBox27";
+            this.SetPageBreak(this.silTextBox27, false);
+            this.silTextBox27.ReadOnly = true;
+            this.silTextBox27.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox27.TabIndex = 55;
+            // 
+            // silTextBox28
+            // 
+            this.silTextBox28.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "E70Sum", true));
+            this.silTextBox28.Location = new System.Drawing.Point(689, 290);
+            this.silTextBox28.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox28.Name = "silTextBox28";
+            this.SetPageBreak(this.silTextBox28, false);
+            this.silTextBox28.ReadOnly = true;
+            this.silTextBox28.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox28.TabIndex = 56;
+            // 
+            // silTextBox37
+            // 
+            this.silTextBox37.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "E80Sum", true));
+            this.silTextBox37.Location = new System.Drawing.Point(786, 290);
+            this.silTextBox37.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox37.Name = "silTextBox37";
+            this.SetPageBreak(this.silTextBox37, false);
+            this.silTextBox37.ReadOnly = true;
+            this.silTextBox37.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox37.TabIndex = 57;
+            // 
+            // silTextBox39
+            // 
+            this.silTextBox39.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "E90Sum", true));
+            this.silTextBox39.Location = new System.Drawing.Point(883, 290);
+            this.silTextBox39.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox39.MaximumSize = new System.Drawing.Size(96, 20);
+            this.silTextBox39.Name = "silTextBox39";
+            this.SetPageBreak(this.silTextBox39, false);
+            this.silTextBox39.ReadOnly = true;
+            this.silTextBox39.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox39.TabIndex = 58;
+            // 
+            // silPanel6
+            // 
+            this.silPanel6.BackColor = System.Drawing.Color.LightGray;
+            this.silPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silPanel6.Location = new System.Drawing.Point(301, 136);
+            this.silPanel6.Margin = new System.Windows.Forms.Padding(0);
+            this.silPanel6.Name = "silPanel6";
+            this.SetPageBreak(this.silPanel6, false);
+            this.silPanel6.Size = new System.Drawing.Size(96, 21);
+            this.silPanel6.TabIndex = 212;
+            // 
+            // silPanel7
+            // 
+            this.silPanel7.BackColor = System.Drawing.Color.LightGray;
+            this.silPanel7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silPanel7.Location = new System.Drawing.Point(301, 158);
+            this.silPanel7.Margin = new System.Windows.Forms.Padding(0);
+            this.silPanel7.Name = "silPanel7";
+            this.SetPageBreak(this.silPanel7, false);
+            this.silPanel7.Size = new System.Drawing.Size(96, 21);
+            this.silPanel7.TabIndex = 213;
+            // 
+            // silPanel8
+            // 
+            this.silPanel8.BackColor = System.Drawing.Color.LightGray;
+            this.silPanel8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silPanel8.Location = new System.Drawing.Point(301, 180);
+            this.silPanel8.Margin = new System.Windows.Forms.Padding(0);
+            this.silPanel8.Name = "silPanel8";
+            this.SetPageBreak(this.silPanel8, false);
+            this.silPanel8.Size = new System.Drawing.Size(96, 21);
+            this.silPanel8.TabIndex = 214;
+            // 
+            // silLabel9
+            // 
+            this.silLabel9.AttributeIndex = 3;
+            this.silLabel9.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att006BS, "E10Sum", true));
+            this.silLabel9.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silLabel9.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel9.Location = new System.Drawing.Point(4, 290);
+            this.silLabel9.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
+            this.silLabel9.Name = "silLabel9";
+            this.SetPageBreak(this.silLabel9, false);
+            this.silTableLayoutPanel1.SetColumnSpan(this.silLabel9, 3);
+            this.silLabel9.Size = new System.Drawing.Size(196, 21);
+            this.silLabel9.TabIndex = 102;
+            this.silLabel9.Text = "Skupaj";
+            this.silLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // silPanel11
+            // 
+            this.silPanel11.BackColor = System.Drawing.Color.LightGray;
+            this.silPanel11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silPanel11.Location = new System.Drawing.Point(301, 268);
+            this.silPanel11.Margin = new System.Windows.Forms.Padding(0);
+            this.silPanel11.Name = "silPanel11";
+            this.SetPageBreak(this.silPanel11, false);
+            this.silPanel11.Size = new System.Drawing.Size(96, 21);
+            this.silPanel11.TabIndex = 217;
+            // 
+            // silPanel12
+            // 
+            this.silPanel12.BackColor = System.Drawing.Color.LightGray;
+            this.silPanel12.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silPanel12.Location = new System.Drawing.Point(398, 268);
+            this.silPanel12.Margin = new System.Windows.Forms.Padding(0);
+            this.silPanel12.Name = "silPanel12";
+            this.SetPageBreak(this.silPanel12, false);
+            this.silPanel12.Size = new System.Drawing.Size(96, 21);
+            this.silPanel12.TabIndex = 218;
+            // 
+            // silTextBox11
+            // 
+            this.silTextBox11.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E90", true));
+            this.silTextBox11.Location = new System.Drawing.Point(883, 136);
+            this.silTextBox11.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox11.MaximumSize = new System.Drawing.Size(96, 20);
+            this.silTextBox11.Name = "silTextBox11";
+            this.SetPageBreak(this.silTextBox11, false);
+            this.silTextBox11.ReadOnly = true;
+            this.silTextBox11.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox11.TabIndex = 8;
+            // 
+            // silTextBox6
+            // 
+            this.silTextBox6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.nBS, "E20", true));
+            this.silTextBox6.Location = new System.Drawing.Point(204, 268);
+            this.silTextBox6.Margin = new System.Windows.Forms.Padding(0);
+            this.silTextBox6.Name = "silTextBox6";
+            this.SetPageBreak(this.silTextBox6, false);
+            this.silTextBox6.Size = new System.Drawing.Size(96, 20);
+            this.silTextBox6.TabIndex = 47;
+            // 
+            // Att06
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.silFlowLayoutPanel1);
+            this.Name = "Att06";
+            this.Size = new System.Drawing.Size(1101, 542);
+            this.silFlowLayoutPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.att006BS)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel27)).EndInit();
+            this.silTableLayoutPanel1.ResumeLayout(false);
+            this.silTableLayoutPanel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.n6BS)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.n5BS)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox33)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.n4BS)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox34)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.n3BS)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox35)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.n2BS)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox36)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.n1BS)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox41)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox42)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox43)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox47)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox48)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox50)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox49)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox51)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox52)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox46)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox64)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox65)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox66)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox67)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox68)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox69)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nBS)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox70)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox72)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox45)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox38)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox54)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox55)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel28)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox27)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox28)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox37)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox39)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silTextBox6)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        private Common.SilFlowLayoutPanel silFlowLayoutPanel1;
+        private Common.SilTableLayoutPanel silTableLayoutPanel1;
+        private Common.SilLabel silLabel5;
+        private Common.SilLabel silLabel6;
+        private Common.SilLabel silLabel7;
+        private Common.SilTextBox silTextBox7;
+        private Common.SilTextBox silTextBox32;
+        private Common.SilTextBox silTextBox33;
+        private Common.SilTextBox silTextBox34;
+        private Common.SilTextBox silTextBox35;
+        private Common.SilTextBox silTextBox36;
+        private Common.SilTextBox silTextBox41;
+        private Common.SilTextBox silTextBox42;
+        private Common.SilTextBox silTextBox43;
+        private Common.SilTextBox silTextBox47;
+        private Common.SilTextBox silTextBox48;
+        private Common.SilTextBox silTextBox50;
+        private Common.SilTextBox silTextBox49;
+        private Common.SilTextBox silTextBox51;
+        private Common.SilTextBox silTextBox52;
+        private Common.SilLabel silLabel3;
+        private Common.SilLabel silLabel2;
+        private Common.SilLabel silLabel8;
+        private Common.SilLabel silLabel10;
+        private Common.SilLabel silLabel11;
+        private Common.SilLabel silLabel12;
+        private Common.SilLabel silLabel13;
+        private Common.SilLabel silLabel1;
+        private Common.SilLabel silLabel17;
+        private Common.SilLabel silLabel18;
+        private Common.SilLabel silLabel20;
+        private Common.SilLabel silLabel21;
+        private Common.SilLabel silLabel22;
+        private Common.SilLabel silLabel23;
+        private Common.SilLabel silLabel24;
+        private Common.SilLabel silLabel26;
+        private Common.SilLabel silLabel25;
+        private Common.SilTextBox silTextBox1;
+        private Common.SilTextBox silTextBox3;
+        private Common.SilTextBox silTextBox5;
+        private Common.SilTextBox silTextBox8;
+        private Common.SilTextBox silTextBox9;
+        private Common.SilTextBox silTextBox46;
+        private Common.SilTextBox silTextBox64;
+        private Common.SilTextBox silTextBox65;
+        private Common.SilTextBox silTextBox66;
+        private Common.SilTextBox silTextBox67;
+        private Common.SilTextBox silTextBox68;
+        private Common.SilTextBox silTextBox69;
+        private Common.SilTextBox silTextBox70;
+        private Common.SilTextBox silTextBox72;
+        private Common.SilDateTimeEditor silDateTimeEditor1;
+        private Common.SilDateTimeEditor silDateTimeEditor2;
+        private Common.SilDateTimeEditor silDateTimeEditor3;
+        private Common.SilDateTimeEditor silDateTimeEditor4;
+        private Common.SilDateTimeEditor silDateTimeEditor5;
+        private Common.SilDateTimeEditor silDateTimeEditor6;
+        private Common.SilDateTimeEditor silDateTimeEditor7;
+        private Common.SilDateTimeEditor silDateTimeEditor8;
+        private Common.SilDateTimeEditor silDateTimeEditor10;
+        private Common.SilDateTimeEditor silDateTimeEditor11;
+        private Common.SilDateTimeEditor silDateTimeEditor9;
+        private Common.SilDateTimeEditor silDateTimeEditor12;
+        private Common.SilDateTimeEditor silDateTimeEditor13;
+        private Common.SilDateTimeEditor silDateTimeEditor14;
+        private Common.SilBindingSource att006BS;
+        private Common.SilBindingSource n6BS;
+        private Common.SilBindingSource n5BS;
+        private Common.SilBindingSource n4BS;
+        private Common.SilBindingSource n3BS;
+        private Common.SilBindingSource n2BS;
+        private Common.SilBindingSource n1BS;
+        private Common.SilBindingSource nBS;
+        private Common.SilLabel silLabel14;
+        private Common.SilLabel silLabel15;
+        private Common.SilLabel silLabel16;
+        private Common.SilTextBox silTextBox2;
+        private Common.SilTextBox silTextBox4;
+        private Common.SilTextBox silTextBox11;
+        private Common.SilTextBox silTextBox12;
+        private Common.SilTextBox silTextBox14;
+        private Common.SilTextBox silTextBox16;
+        private Common.SilTextBox silTextBox18;
+        private Common.SilTextBox silTextBox17;
+        private Common.SilTextBox silTextBox19;
+        private Common.SilTextBox silTextBox20;
+        private Common.SilTextBox silTextBox21;
+        private Common.SilTextBox silTextBox15;
+        private Common.SilTextBox silTextBox22;
+        private Common.SilTextBox silTextBox13;
+        private Common.SilTextBox silTextBox29;
+        private Common.SilTextBox silTextBox30;
+        private Common.SilTextBox silTextBox31;
+        private Common.SilTextBox silTextBox45;
+        private Common.SilTextBox silTextBox38;
+        private Common.SilTextBox silTextBox54;
+        private Common.SilTextBox silTextBox55;
+        private Common.SilLabel silLabel29;
+        private Common.SilLabel silLabel28;
+        private Common.SilLabel silLabel30;
+        private Common.SilLabel silLabel31;
+        private Common.SilTextBox silTextBox23;
+        private Common.SilTextBox silTextBox24;
+        private Common.SilTextBox silTextBox25;
+        private Common.SilTextBox silTextBox26;
+        private Common.SilTextBox silTextBox27;
+        private Common.SilTextBox silTextBox28;
+        private Common.SilTextBox silTextBox37;
+        private Common.SilTextBox silTextBox39;
+        private Common.SilPanel silPanel6;
+        private Common.SilPanel silPanel7;
+        private Common.SilPanel silPanel8;
+        private Common.SilLabel silLabel9;
+        private Common.SilPanel silPanel11;
+        private Common.SilPanel silPanel12;
+        private Common.SilLabel silLabel27;
+        private Common.SilLabel silLabel32;
+        private Common.SilEmptyLine silEmptyLine1;
+        private Common.SilTextBox silTextBox6;
+    }
+}

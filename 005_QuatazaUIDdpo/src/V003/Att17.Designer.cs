@@ -1,0 +1,299 @@
+using Quataza.Classes.Ddpo.V003;
+using Quataza.UI.Common;
+using System;
+using System.Collections.Generic;
+namespace Quataza.UI.Ddpo.V003
+{
+    partial class Att17
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("RowData", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn RelationA = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RelationA");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn RelationB = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RelationB");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn RelatedPersonName = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RelatedPersonName");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn E10 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("E10");
+            Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn E20 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("E20");
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.UltraWinGrid.UltraGridColumn TaxNo = new Infragistics.Win.UltraWinGrid.UltraGridColumn("TaxNo");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn NoAdjustment = new Infragistics.Win.UltraWinGrid.UltraGridColumn("NoAdjustment");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn RelationC = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RelationC");
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Att17));
+            Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            this.silFlowLayoutPanel1 = new Quataza.UI.Common.SilFlowLayoutPanel();
+            this.silLabel5 = new Quataza.UI.Common.SilLabel();
+            this.att17BS = new Quataza.UI.Common.SilBindingSource();
+            this.silLabel1 = new Quataza.UI.Common.SilLabel();
+            this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
+            this.silLabel2 = new Quataza.UI.Common.SilLabel();
+            this.silDeleteGridLine1 = new Quataza.UI.Common.SilDeleteGridLine();
+            this.silGrid1 = new Quataza.UI.Common.SilGrid();
+            this.tableBS = new Quataza.UI.Common.SilBindingSource();
+            this.silFlowLayoutPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.att17BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silGrid1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tableBS)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // silFlowLayoutPanel1
+            // 
+            this.silFlowLayoutPanel1.Controls.Add(this.silLabel5);
+            this.silFlowLayoutPanel1.Controls.Add(this.silLabel1);
+            this.silFlowLayoutPanel1.Controls.Add(this.silEmptyLine1);
+            this.silFlowLayoutPanel1.Controls.Add(this.silLabel2);
+            this.silFlowLayoutPanel1.Controls.Add(this.silDeleteGridLine1);
+            this.silFlowLayoutPanel1.Controls.Add(this.silGrid1);
+            this.silFlowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.silFlowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
+            this.silFlowLayoutPanel1.Name = "silFlowLayoutPanel1";
+            this.SetPageBreak(this.silFlowLayoutPanel1, false);
+            this.silFlowLayoutPanel1.RuntimeOptimization = false;
+            this.silFlowLayoutPanel1.Size = new System.Drawing.Size(1088, 569);
+            this.silFlowLayoutPanel1.TabIndex = 0;
+            // 
+            // silLabel5
+            // 
+            this.silLabel5.AttributeIndex = 1;
+            this.silLabel5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att17BS, "ObjectBinding", true));
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silLabel5, true);
+            this.silLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel5.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel5.Location = new System.Drawing.Point(3, 6);
+            this.silLabel5.Name = "silLabel5";
+            this.SetPageBreak(this.silLabel5, false);
+            this.silLabel5.Size = new System.Drawing.Size(703, 32);
+            this.silLabel5.TabIndex = 23;
+            this.silLabel5.Text = "Priloga 17";
+            this.silLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // att17BS
+            // 
+            this.att17BS.DataSource = typeof(Quataza.Classes.Ddpo.V003.Att17);
+            // 
+            // silLabel1
+            // 
+            this.silLabel1.AutoSize = true;
+            this.silLabel1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att17BS, "ObjectBinding", true));
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silLabel1, true);
+            this.silLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel1.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel1.Location = new System.Drawing.Point(3, 47);
+            this.silLabel1.Name = "silLabel1";
+            this.SetPageBreak(this.silLabel1, false);
+            this.silLabel1.Size = new System.Drawing.Size(699, 13);
+            this.silLabel1.TabIndex = 24;
+            this.silLabel1.Text = "PODATKI V ZVEZI S TRANSFERNIMI CENAMI PRI POSLOVANJU MED POVEZANIMI OSEBAMI PO 17." +
+                " ČLENU ZDDPO-2";
+            // 
+            // silEmptyLine1
+            // 
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silEmptyLine1, true);
+            this.silEmptyLine1.Location = new System.Drawing.Point(3, 66);
+            this.silEmptyLine1.Name = "silEmptyLine1";
+            this.SetPageBreak(this.silEmptyLine1, false);
+            this.silEmptyLine1.Size = new System.Drawing.Size(300, 13);
+            this.silEmptyLine1.TabIndex = 29;
+            this.silEmptyLine1.Text = null;
+            // 
+            // silLabel2
+            // 
+            this.silLabel2.AttributeIndex = 3;
+            this.silLabel2.AutoSize = true;
+            this.silLabel2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att17BS, "ObjectBinding", true));
+            this.silFlowLayoutPanel1.SetFlowBreak(this.silLabel2, true);
+            this.silLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silLabel2.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.silLabel2.Location = new System.Drawing.Point(3, 91);
+            this.silLabel2.Name = "silLabel2";
+            this.SetPageBreak(this.silLabel2, false);
+            this.silLabel2.Size = new System.Drawing.Size(442, 13);
+            this.silLabel2.TabIndex = 26;
+            this.silLabel2.Text = "Podatki v zvezi s transakcijami med povezanimi osebami po 17. čl. ZDDPO-2";
+            // 
+            // silDeleteGridLine1
+            // 
+            this.silDeleteGridLine1.Location = new System.Drawing.Point(3, 107);
+            this.silDeleteGridLine1.Name = "silDeleteGridLine1";
+            this.SetPageBreak(this.silDeleteGridLine1, false);
+            this.silDeleteGridLine1.SilGrid = this.silGrid1;
+            this.silDeleteGridLine1.Size = new System.Drawing.Size(1082, 13);
+            this.silDeleteGridLine1.TabIndex = 28;
+            // 
+            // silGrid1
+            // 
+            this.silGrid1.DataSource = this.tableBS;
+            appearance1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(237)))), ((int)(((byte)(242)))));
+            this.silGrid1.DisplayLayout.Appearance = appearance1;
+            RelationA.Header.Caption = "A";
+            RelationA.Header.VisiblePosition = 2;
+            RelationA.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
+            RelationA.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
+            RelationA.Width = 38;
+            RelationB.Header.Caption = "B";
+            RelationB.Header.VisiblePosition = 3;
+            RelationB.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
+            RelationB.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
+            RelationB.Width = 37;
+            RelatedPersonName.CellMultiLine = Infragistics.Win.DefaultableBoolean.True;
+            RelatedPersonName.Header.Caption = "Naziv povezane osebe";
+            RelatedPersonName.Header.VisiblePosition = 0;
+            RelatedPersonName.MaxLength = 93;
+            RelatedPersonName.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
+            RelatedPersonName.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
+            RelatedPersonName.Width = 173;
+            appearance2.TextHAlignAsString = "Right";
+            E10.CellAppearance = appearance2;
+            E10.Format = "N0";
+            E10.Header.Caption = "Kumulativni promet terjatev";
+            E10.Header.VisiblePosition = 6;
+            E10.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
+            E10.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
+            E10.Width = 96;
+            appearance3.TextHAlignAsString = "Right";
+            E20.CellAppearance = appearance3;
+            E20.Format = "N0";
+            E20.Header.Caption = "Kumulativni promet obveznosti";
+            E20.Header.VisiblePosition = 7;
+            E20.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
+            E20.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
+            E20.Width = 96;
+            TaxNo.CellMultiLine = Infragistics.Win.DefaultableBoolean.True;
+            TaxNo.Format = "";
+            TaxNo.Header.Caption = "Davčna številka";
+            TaxNo.Header.VisiblePosition = 1;
+            TaxNo.MaxLength = 20;
+            TaxNo.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
+            TaxNo.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
+            TaxNo.Width = 94;
+            NoAdjustment.Header.Caption = "Ni prilagoditve davčne osnove";
+            NoAdjustment.Header.VisiblePosition = 5;
+            NoAdjustment.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
+            NoAdjustment.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
+            NoAdjustment.Width = 97;
+            RelationC.Header.Caption = "C";
+            RelationC.Header.VisiblePosition = 4;
+            RelationC.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
+            RelationC.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
+            RelationC.Width = 38;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            RelationA,
+            RelationB,
+            RelatedPersonName,
+            E10,
+            E20,
+            TaxNo,
+            NoAdjustment,
+            RelationC});
+            ultraGridBand1.Override.RowSizing = Infragistics.Win.UltraWinGrid.RowSizing.AutoFree;
+            ultraGridBand1.SummaryFooterCaption = "Skupaj";
+            this.silGrid1.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.silGrid1.DisplayLayout.MaxColScrollRegions = 1;
+            this.silGrid1.DisplayLayout.MaxRowScrollRegions = 1;
+            this.silGrid1.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.FixedAddRowOnTop;
+            this.silGrid1.DisplayLayout.Override.AllowColMoving = Infragistics.Win.UltraWinGrid.AllowColMoving.NotAllowed;
+            this.silGrid1.DisplayLayout.Override.AllowColSizing = Infragistics.Win.UltraWinGrid.AllowColSizing.None;
+            this.silGrid1.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
+            this.silGrid1.DisplayLayout.Override.AllowRowSummaries = Infragistics.Win.UltraWinGrid.AllowRowSummaries.BasedOnDataType;
+            this.silGrid1.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
+            this.silGrid1.DisplayLayout.Override.BorderStyleHeader = Infragistics.Win.UIElementBorderStyle.Raised;
+            this.silGrid1.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
+            appearance4.Image = ((object)(resources.GetObject("appearance4.Image")));
+            this.silGrid1.DisplayLayout.Override.DataErrorCellAppearance = appearance4;
+            this.silGrid1.DisplayLayout.Override.DataErrorRowAppearance = appearance4;
+            appearance5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(211)))), ((int)(((byte)(211)))));
+            appearance5.TextHAlignAsString = "Center";
+            this.silGrid1.DisplayLayout.Override.HeaderAppearance = appearance5;
+            this.silGrid1.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortSingle;
+            appearance6.BackColor = System.Drawing.Color.White;
+            appearance6.BorderColor = System.Drawing.Color.LightGray;
+            this.silGrid1.DisplayLayout.Override.RowAppearance = appearance6;
+            this.silGrid1.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            appearance7.BackColor = System.Drawing.Color.Navy;
+            appearance7.ForeColor = System.Drawing.Color.White;
+            this.silGrid1.DisplayLayout.Override.SelectedRowAppearance = appearance7;
+            this.silGrid1.DisplayLayout.Override.SummaryDisplayArea = Infragistics.Win.UltraWinGrid.SummaryDisplayAreas.BottomFixed;
+            this.silGrid1.DisplayLayout.Override.SupportDataErrorInfo = Infragistics.Win.UltraWinGrid.SupportDataErrorInfo.RowsAndCells;
+            this.silGrid1.DisplayLayout.Override.WrapHeaderText = Infragistics.Win.DefaultableBoolean.True;
+            this.silGrid1.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
+            this.silGrid1.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+            this.silGrid1.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.Horizontal;
+            this.silGrid1.FirstHeaderLineAttributeIndex = 0;
+            this.silGrid1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.silGrid1.Location = new System.Drawing.Point(3, 123);
+            this.silGrid1.Name = "silGrid1";
+            this.SetPageBreak(this.silGrid1, false);
+            this.silGrid1.SecondHeaderLineAttributeIndex = 3;
+            this.silGrid1.Size = new System.Drawing.Size(690, 350);
+            this.silGrid1.TabIndex = 22;
+            this.silGrid1.UseFlatMode = Infragistics.Win.DefaultableBoolean.True;
+            this.silGrid1.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            // 
+            // tableBS
+            // 
+            this.tableBS.DataSource = typeof(Quataza.Classes.Ddpo.V003.Att17.TableData);
+            // 
+            // Att17
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.silFlowLayoutPanel1);
+            this.Name = "Att17";
+            this.Size = new System.Drawing.Size(1088, 569);
+            this.silFlowLayoutPanel1.ResumeLayout(false);
+            this.silFlowLayoutPanel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.att17BS)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silLabel2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.silGrid1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tableBS)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private SilFlowLayoutPanel silFlowLayoutPanel1;
+        private SilLabel silLabel5;
+        private SilLabel silLabel1;
+        private SilLabel silLabel2;
+        private SilDeleteGridLine silDeleteGridLine1;
+        private SilGrid silGrid1;
+        private SilBindingSource att17BS;
+        private SilBindingSource tableBS;
+        private SilEmptyLine silEmptyLine1;
+        
+    }
+}

@@ -1,0 +1,2354 @@
+using System;
+using Quataza.UI.Common;
+using Quataza.UI.Common.Interfaces;
+using Quataza.Common;
+using DdpoTypes = Quataza.Classes.Ddpo.V008;
+
+namespace Quataza.UI.Ddpo.V008
+{
+  public class Att07b : BaseFormControl, IDocumentContainerControl
+  {
+    #region - Constructors -
+    public Att07b()
+    {
+      // Must run first: the panel fields are null until the designer code creates them.
+      InitializeComponent();
+      // Panels 1 to 14 are repainted here, replacing the LightGray set in the designer. Panels 15
+      // to 34 keep LightGray, so the two groups can look different on screen.
+      silPanel1.BackColor = SilColors.InactiveFieldR;
+      silPanel2.BackColor = SilColors.InactiveFieldR;
+      silPanel3.BackColor = SilColors.InactiveFieldR;
+      silPanel4.BackColor = SilColors.InactiveFieldR;
+      silPanel5.BackColor = SilColors.InactiveFieldR;
+      silPanel6.BackColor = SilColors.InactiveFieldR;
+      silPanel7.BackColor = SilColors.InactiveFieldR;
+      silPanel8.BackColor = SilColors.InactiveFieldR;
+      silPanel9.BackColor = SilColors.InactiveFieldR;
+      silPanel10.BackColor = SilColors.InactiveFieldR;
+      silPanel11.BackColor = SilColors.InactiveFieldR;
+      silPanel12.BackColor = SilColors.InactiveFieldR;
+      silPanel13.BackColor = SilColors.InactiveFieldR;
+      silPanel14.BackColor = SilColors.InactiveFieldR;
+      // The attachment background is set last and applies to this control, not to the inner
+      // panels.
+      BackColor = SilColors.AttBlueBackground;
+    }
+    #endregion - Constructors -
+
+    #region - BaseControl Implementation -
+
+    #region - Print implementation -
+    public override IPrintHandler GetPrintHandler()
+    {
+      // A new handler is created on every call, so callers get no shared print state.
+      return new Quataza.UI.Common.PrintHandlers.PrintHandler(true);
+    }
+    #endregion
+
+    /// <summary>
+    /// Apply controls changes to Root object
+    /// </summary>
+    public override void EndEdit()
+    {
+      // The base commit runs before the binding sources, so its work is done before the period
+      // rows are committed.
+      base.EndEdit();
+      // Each binding source is committed separately. A source left out here would keep an
+      // unfinished cell edit out of the return document.
+      att07bBS.EndEdit();
+      n7BS.EndEdit();
+      n6BS.EndEdit();
+      n5BS.EndEdit();
+      n4BS.EndEdit();
+      n3BS.EndEdit();
+      n2BS.EndEdit();
+      n1BS.EndEdit();
+      nBS.EndEdit();
+    }
+
+    /// <summary>
+    /// Init form controls
+    /// </summary>
+    public override void BindControls()
+    {
+      // The cast throws InvalidCastException if Root is a different document type. Att07b must not
+      // be null, or reading N7 below throws.
+      DdpoTypes.Root root = (DdpoTypes.Root)Root;
+      // This replaces the type-only data source set in the designer with the live object, so
+      // bindings only show data after this call.
+      att07bBS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b;
+      // Row order on screen is n-7 at the top down to n at the bottom; see the table rows in
+      // InitializeComponent.
+      n7BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N7;
+      n6BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N6;
+      n5BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N5;
+      n4BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N4;
+      n3BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N3;
+      n2BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N2;
+      n1BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N1;
+      nBS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N;
+    }
+    #endregion - BaseControl Implementation -
+
+
+    #region - IDocumentContainerControl -
+
+    public Quataza.Common.DocumentBaseClass Document
+    {
+      // Returns null before a root is assigned. Otherwise it returns the same Att07b object that
+      // BindControls binds.
+      get { return Root == null ? null
+                  : ((DdpoTypes.Root)Root).Envelope.Body.DOD_DDPO.Att07b; }
+    }
+
+    #endregion
+
+    #region - Component Designer generated code -
+
+    private System.ComponentModel.IContainer components;
+
+    protected override void Dispose(bool disposing)
+    {
+      // Only disposes components when called from Dispose(); on finalization, other managed
+      // objects may already be gone.
+      if (disposing && components != null)
+      {
+        components.Dispose();
+      }
+      // The base call must always run so the control itself releases its handle.
+      base.Dispose(disposing);
+    }
+
+    /// <summary>
+    /// Table layout: row 0 holds the column headings, row 1 holds From/To, and row 2 holds the
+    /// column numbers. Rows 3 to 10 are periods n-7 to n, and row 11 holds the totals bound to the
+    /// E..Sum properties. Gray panels fill cells that take no entry for that period.
+    /// </summary>
+    private void InitializeComponent()
+    {
+      this.silFlowLayoutPanel1 = new Quataza.UI.Common.SilFlowLayoutPanel();
+      this.silLabel29 = new Quataza.UI.Common.SilLabel();
+      this.att07bBS = new Quataza.UI.Common.SilBindingSource();
+      this.silLabel27 = new Quataza.UI.Common.SilLabel();
+      this.silEmptyLine2 = new Quataza.UI.Common.SilEmptyLine();
+      this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
+      this.silLabel35 = new Quataza.UI.Common.SilLabel();
+      this.silTableLayoutPanel2 = new Quataza.UI.Common.SilTableLayoutPanel();
+      this.silLabel16 = new Quataza.UI.Common.SilLabel();
+      this.silRadioButton2 = new Quataza.UI.Common.SilRadioButton();
+      this.silRadioButton1 = new Quataza.UI.Common.SilRadioButton();
+      this.euLab = new System.Windows.Forms.Label();
+      this.silTableLayoutPanel1 = new Quataza.UI.Common.SilTableLayoutPanel();
+      this.silPanel34 = new Quataza.UI.Common.SilPanel();
+      this.silPanel33 = new Quataza.UI.Common.SilPanel();
+      this.silPanel32 = new Quataza.UI.Common.SilPanel();
+      this.silPanel31 = new Quataza.UI.Common.SilPanel();
+      this.silPanel30 = new Quataza.UI.Common.SilPanel();
+      this.silPanel29 = new Quataza.UI.Common.SilPanel();
+      this.silPanel28 = new Quataza.UI.Common.SilPanel();
+      this.silPanel27 = new Quataza.UI.Common.SilPanel();
+      this.silPanel26 = new Quataza.UI.Common.SilPanel();
+      this.silPanel25 = new Quataza.UI.Common.SilPanel();
+      this.silPanel24 = new Quataza.UI.Common.SilPanel();
+      this.silPanel23 = new Quataza.UI.Common.SilPanel();
+      this.silPanel22 = new Quataza.UI.Common.SilPanel();
+      this.silPanel21 = new Quataza.UI.Common.SilPanel();
+      this.silPanel20 = new Quataza.UI.Common.SilPanel();
+      this.silPanel19 = new Quataza.UI.Common.SilPanel();
+      this.silPanel17 = new Quataza.UI.Common.SilPanel();
+      this.silPanel16 = new Quataza.UI.Common.SilPanel();
+      this.silPanel15 = new Quataza.UI.Common.SilPanel();
+      this.silLabel4 = new Quataza.UI.Common.SilLabel();
+      this.n6BS = new Quataza.UI.Common.SilBindingSource();
+      this.silLabel5 = new Quataza.UI.Common.SilLabel();
+      this.silLabel6 = new Quataza.UI.Common.SilLabel();
+      this.silLabel7 = new Quataza.UI.Common.SilLabel();
+      this.silTextBox7 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox32 = new Quataza.UI.Common.SilTextBox();
+      this.n5BS = new Quataza.UI.Common.SilBindingSource();
+      this.silTextBox33 = new Quataza.UI.Common.SilTextBox();
+      this.n4BS = new Quataza.UI.Common.SilBindingSource();
+      this.silTextBox34 = new Quataza.UI.Common.SilTextBox();
+      this.n3BS = new Quataza.UI.Common.SilBindingSource();
+      this.silTextBox35 = new Quataza.UI.Common.SilTextBox();
+      this.n2BS = new Quataza.UI.Common.SilBindingSource();
+      this.silTextBox47 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox48 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox50 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox49 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox51 = new Quataza.UI.Common.SilTextBox();
+      this.silLabel3 = new Quataza.UI.Common.SilLabel();
+      this.silLabel2 = new Quataza.UI.Common.SilLabel();
+      this.silLabel8 = new Quataza.UI.Common.SilLabel();
+      this.silLabel10 = new Quataza.UI.Common.SilLabel();
+      this.silLabel11 = new Quataza.UI.Common.SilLabel();
+      this.silLabel12 = new Quataza.UI.Common.SilLabel();
+      this.silLabel13 = new Quataza.UI.Common.SilLabel();
+      this.silLabel1 = new Quataza.UI.Common.SilLabel();
+      this.silLabel17 = new Quataza.UI.Common.SilLabel();
+      this.silLabel18 = new Quataza.UI.Common.SilLabel();
+      this.silLabel19 = new Quataza.UI.Common.SilLabel();
+      this.silLabel20 = new Quataza.UI.Common.SilLabel();
+      this.silLabel21 = new Quataza.UI.Common.SilLabel();
+      this.silLabel22 = new Quataza.UI.Common.SilLabel();
+      this.silLabel23 = new Quataza.UI.Common.SilLabel();
+      this.silLabel24 = new Quataza.UI.Common.SilLabel();
+      this.silLabel26 = new Quataza.UI.Common.SilLabel();
+      this.silLabel25 = new Quataza.UI.Common.SilLabel();
+      this.silTextBox1 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox3 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox5 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox8 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox9 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox46 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox64 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox65 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox66 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox67 = new Quataza.UI.Common.SilTextBox();
+      this.silDateTimeEditor1 = new Quataza.UI.Common.SilDateTimeEditor();
+      this.silDateTimeEditor2 = new Quataza.UI.Common.SilDateTimeEditor();
+      this.silDateTimeEditor3 = new Quataza.UI.Common.SilDateTimeEditor();
+      this.silDateTimeEditor4 = new Quataza.UI.Common.SilDateTimeEditor();
+      this.silDateTimeEditor5 = new Quataza.UI.Common.SilDateTimeEditor();
+      this.silDateTimeEditor6 = new Quataza.UI.Common.SilDateTimeEditor();
+      this.silDateTimeEditor7 = new Quataza.UI.Common.SilDateTimeEditor();
+      this.silDateTimeEditor8 = new Quataza.UI.Common.SilDateTimeEditor();
+      this.silDateTimeEditor11 = new Quataza.UI.Common.SilDateTimeEditor();
+      this.silDateTimeEditor9 = new Quataza.UI.Common.SilDateTimeEditor();
+      this.silLabel14 = new Quataza.UI.Common.SilLabel();
+      this.silLabel15 = new Quataza.UI.Common.SilLabel();
+      this.silTextBox2 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox4 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox12 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox14 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox16 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox19 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox20 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox21 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox15 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox13 = new Quataza.UI.Common.SilTextBox();
+      this.silLabel28 = new Quataza.UI.Common.SilLabel();
+      this.silLabel30 = new Quataza.UI.Common.SilLabel();
+      this.silLabel9 = new Quataza.UI.Common.SilLabel();
+      this.silLabel31 = new Quataza.UI.Common.SilLabel();
+      this.silTextBox23 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox24 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox10 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox25 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox26 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox27 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox28 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox37 = new Quataza.UI.Common.SilTextBox();
+      this.silPanel1 = new Quataza.UI.Common.SilPanel();
+      this.silPanel2 = new Quataza.UI.Common.SilPanel();
+      this.silPanel3 = new Quataza.UI.Common.SilPanel();
+      this.silPanel4 = new Quataza.UI.Common.SilPanel();
+      this.silPanel5 = new Quataza.UI.Common.SilPanel();
+      this.silPanel6 = new Quataza.UI.Common.SilPanel();
+      this.silPanel7 = new Quataza.UI.Common.SilPanel();
+      this.silPanel8 = new Quataza.UI.Common.SilPanel();
+      this.silPanel9 = new Quataza.UI.Common.SilPanel();
+      this.silPanel10 = new Quataza.UI.Common.SilPanel();
+      this.silPanel11 = new Quataza.UI.Common.SilPanel();
+      this.silPanel12 = new Quataza.UI.Common.SilPanel();
+      this.silDateTimeEditor15 = new Quataza.UI.Common.SilDateTimeEditor();
+      this.n7BS = new Quataza.UI.Common.SilBindingSource();
+      this.silDateTimeEditor16 = new Quataza.UI.Common.SilDateTimeEditor();
+      this.silLabel32 = new Quataza.UI.Common.SilLabel();
+      this.silPanel13 = new Quataza.UI.Common.SilPanel();
+      this.silPanel14 = new Quataza.UI.Common.SilPanel();
+      this.silTextBox11 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox22 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox29 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox30 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox31 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox38 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox39 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox40 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox44 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox45 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox53 = new Quataza.UI.Common.SilTextBox();
+      this.silTextBox56 = new Quataza.UI.Common.SilTextBox();
+      this.silLabel33 = new Quataza.UI.Common.SilLabel();
+      this.silLabel34 = new Quataza.UI.Common.SilLabel();
+      this.silTextBox59 = new Quataza.UI.Common.SilTextBox();
+      this.silPanel18 = new Quataza.UI.Common.SilPanel();
+      this.n1BS = new Quataza.UI.Common.SilBindingSource();
+      this.nBS = new Quataza.UI.Common.SilBindingSource();
+      this.silFlowLayoutPanel1.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel29)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.att07bBS)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel27)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel35)).BeginInit();
+      this.silTableLayoutPanel2.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel16)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silRadioButton2)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silRadioButton1)).BeginInit();
+      this.silTableLayoutPanel1.SuspendLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel4)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n6BS)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel5)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel6)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel7)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox7)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox32)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n5BS)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox33)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n4BS)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox34)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n3BS)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox35)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n2BS)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox47)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox48)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox50)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox49)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox51)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel3)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel2)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel8)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel10)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel11)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel12)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel13)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel17)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel18)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel19)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel20)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel21)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel22)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel23)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel24)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel26)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel25)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox1)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox3)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox5)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox8)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox9)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox46)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox64)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox65)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox66)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox67)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor1)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor2)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor3)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor4)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor5)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor6)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor7)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor8)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor11)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor9)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel14)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel15)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox2)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox4)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox12)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox14)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox16)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox19)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox20)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox21)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox15)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox13)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel28)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel30)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel9)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel31)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox23)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox24)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox10)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox25)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox26)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox27)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox28)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox37)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor15)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n7BS)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor16)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel32)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox11)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox22)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox29)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox30)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox31)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox38)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox39)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox40)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox44)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox45)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox53)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox56)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel33)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel34)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox59)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n1BS)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.nBS)).BeginInit();
+      this.SuspendLayout();
+      // 
+      // silFlowLayoutPanel1
+      // 
+      this.silFlowLayoutPanel1.AutoScroll = true;
+      this.silFlowLayoutPanel1.AutoSize = true;
+      this.silFlowLayoutPanel1.Controls.Add(this.silLabel29);
+      this.silFlowLayoutPanel1.Controls.Add(this.silLabel27);
+      this.silFlowLayoutPanel1.Controls.Add(this.silEmptyLine2);
+      this.silFlowLayoutPanel1.Controls.Add(this.silEmptyLine1);
+      this.silFlowLayoutPanel1.Controls.Add(this.silLabel35);
+      this.silFlowLayoutPanel1.Controls.Add(this.silTableLayoutPanel2);
+      this.silFlowLayoutPanel1.Controls.Add(this.euLab);
+      this.silFlowLayoutPanel1.Controls.Add(this.silTableLayoutPanel1);
+      this.silFlowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silFlowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
+      this.silFlowLayoutPanel1.Name = "silFlowLayoutPanel1";
+      this.silFlowLayoutPanel1.Size = new System.Drawing.Size(1154, 631);
+      this.silFlowLayoutPanel1.TabIndex = 0;
+      // 
+      // silLabel29
+      // 
+      this.silLabel29.AttributeIndex = 1;
+      this.silLabel29.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "ObjectBinding", true));
+      this.silFlowLayoutPanel1.SetFlowBreak(this.silLabel29, true);
+      this.silLabel29.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+      this.silLabel29.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel29.Location = new System.Drawing.Point(3, 6);
+      this.silLabel29.Name = "silLabel29";
+      this.silLabel29.Size = new System.Drawing.Size(981, 45);
+      this.silLabel29.TabIndex = 0;
+      this.silLabel29.Text = "Priloga 7b";
+      this.silLabel29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // att07bBS
+      // 
+      this.att07bBS.DataSource = typeof(DdpoTypes.Att07b);
+      // 
+      // silLabel27
+      // 
+      this.silLabel27.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "ObjectBinding", true));
+      this.silFlowLayoutPanel1.SetFlowBreak(this.silLabel27, true);
+      this.silLabel27.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+      this.silLabel27.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel27.Location = new System.Drawing.Point(3, 60);
+      this.silLabel27.Name = "silLabel27";
+      this.silLabel27.Size = new System.Drawing.Size(821, 35);
+      this.silLabel27.TabIndex = 5;
+      this.silLabel27.Text = "PODATKI V ZVEZI Z REGIJSKO OLAJŠAVO ZA VLAGANJA V RAZISKAVE IN RAZVOJ po tretjem stavku prvega odstavka 55. člena ZDDPO-2 v povezavi s 4., 6. in 7. členom ZDDPO-2H";
+      // 
+      // silEmptyLine2
+      // 
+      this.silEmptyLine2.Location = new System.Drawing.Point(3, 101);
+      this.silEmptyLine2.Name = "silEmptyLine2";
+      this.silEmptyLine2.Size = new System.Drawing.Size(688, 13);
+      this.silEmptyLine2.TabIndex = 9;
+      this.silEmptyLine2.Text = null;
+      // 
+      // silEmptyLine1
+      // 
+      this.silFlowLayoutPanel1.SetFlowBreak(this.silEmptyLine1, true);
+      this.silEmptyLine1.Location = new System.Drawing.Point(697, 101);
+      this.silEmptyLine1.Name = "silEmptyLine1";
+      this.silEmptyLine1.Size = new System.Drawing.Size(300, 13);
+      this.silEmptyLine1.TabIndex = 8;
+      this.silEmptyLine1.Text = null;
+      // 
+      // silLabel35
+      // 
+      this.silLabel35.AttributeIndex = 2;
+      this.silLabel35.AutoSize = true;
+      this.silLabel35.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "ObjectBinding", true));
+      this.silFlowLayoutPanel1.SetFlowBreak(this.silLabel35, true);
+      this.silLabel35.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+      this.silLabel35.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel35.Location = new System.Drawing.Point(3, 123);
+      this.silLabel35.Name = "silLabel35";
+      this.silLabel35.Size = new System.Drawing.Size(252, 13);
+      this.silLabel35.TabIndex = 145;
+      this.silLabel35.Text = "PODATEK POD ZAP. ŠT. 15.7 OBRAČUNA";
+      // 
+      // silTableLayoutPanel2
+      // 
+      this.silTableLayoutPanel2.BackColor = System.Drawing.Color.LightGray;
+      this.silTableLayoutPanel2.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+      this.silTableLayoutPanel2.ColumnCount = 3;
+      this.silTableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+      this.silTableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+      this.silTableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 210F));
+      this.silTableLayoutPanel2.Controls.Add(this.silLabel16, 0, 0);
+      this.silTableLayoutPanel2.Controls.Add(this.silRadioButton2, 2, 0);
+      this.silTableLayoutPanel2.Controls.Add(this.silRadioButton1, 1, 0);
+      this.silTableLayoutPanel2.Location = new System.Drawing.Point(3, 179);
+      this.silTableLayoutPanel2.Name = "silTableLayoutPanel2";
+      this.silTableLayoutPanel2.RowCount = 1;
+      this.silTableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 106F));
+      this.silTableLayoutPanel2.Size = new System.Drawing.Size(300, 53);
+      this.silTableLayoutPanel2.TabIndex = 0;
+      // 
+      // silLabel16
+      // 
+      this.silLabel16.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "ReliefType", true));
+      this.silLabel16.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel16.Location = new System.Drawing.Point(4, 7);
+      this.silLabel16.Name = "silLabel16";
+      this.silLabel16.Size = new System.Drawing.Size(83, 41);
+      this.silLabel16.TabIndex = 0;
+      this.silLabel16.Text = "Odstotek uveljavljanja olajšave";
+      this.silLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silRadioButton2
+      // 
+      this.silRadioButton2.CheckedValue = "Relief20";
+      this.silRadioButton2.DataBindings.Add(new System.Windows.Forms.Binding("CheckedEnumValue", this.att07bBS, "ReliefType", true));
+      this.silRadioButton2.Enabled = false;
+      this.silRadioButton2.Location = new System.Drawing.Point(206, 4);
+      this.silRadioButton2.Name = "silRadioButton2";
+      this.silRadioButton2.Size = new System.Drawing.Size(58, 44);
+      this.silRadioButton2.TabIndex = 1;
+      this.silRadioButton2.TabStop = true;
+      this.silRadioButton2.UseVisualStyleBackColor = true;
+      // 
+      // silRadioButton1
+      // 
+      this.silRadioButton1.CheckedValue = "Relief10";
+      this.silRadioButton1.DataBindings.Add(new System.Windows.Forms.Binding("CheckedEnumValue", this.att07bBS, "ReliefType", true));
+      this.silRadioButton1.Enabled = false;
+      this.silRadioButton1.Location = new System.Drawing.Point(105, 4);
+      this.silRadioButton1.Name = "silRadioButton1";
+      this.silRadioButton1.Size = new System.Drawing.Size(72, 44);
+      this.silRadioButton1.TabIndex = 0;
+      this.silRadioButton1.TabStop = true;
+      this.silRadioButton1.UseVisualStyleBackColor = true;
+      // 
+      // euLab
+      // 
+      this.silFlowLayoutPanel1.SetFlowBreak(this.euLab, true);
+      this.euLab.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+      this.euLab.Location = new System.Drawing.Point(309, 176);
+      this.euLab.Name = "euLab";
+      this.euLab.Size = new System.Drawing.Size(771, 56);
+      this.euLab.TabIndex = 146;
+      this.euLab.Text = "Zneski v eurih s centi";
+      this.euLab.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      // 
+      // silTableLayoutPanel1
+      // 
+      this.silTableLayoutPanel1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Single;
+      this.silTableLayoutPanel1.ColumnCount = 12;
+      this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+      this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 84F));
+      this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 84F));
+      this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+      this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+      this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+      this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+      this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+      this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+      this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+      this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 96F));
+      this.silTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 127F));
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel34, 1, 10);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel33, 2, 10);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel32, 2, 9);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel31, 1, 9);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel30, 11, 10);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel29, 11, 9);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel28, 9, 10);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel27, 10, 10);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel26, 10, 9);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel25, 9, 9);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel24, 8, 10);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel23, 8, 9);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel22, 7, 10);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel21, 7, 9);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel20, 6, 9);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel19, 3, 10);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel17, 5, 9);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel16, 5, 8);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel15, 5, 7);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel4, 3, 0);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel5, 4, 0);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel6, 5, 0);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel7, 6, 0);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox7, 4, 4);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox32, 4, 5);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox33, 4, 6);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox34, 4, 7);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox35, 4, 8);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox47, 6, 4);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox48, 6, 5);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox50, 6, 7);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox49, 6, 8);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox51, 6, 6);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel3, 2, 1);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel2, 0, 4);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel8, 0, 5);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel10, 0, 7);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel11, 0, 8);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel12, 0, 9);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel13, 0, 10);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel1, 1, 1);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel17, 0, 0);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel18, 0, 2);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel19, 3, 2);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel20, 4, 2);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel21, 5, 2);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel22, 6, 2);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel23, 7, 0);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel24, 9, 0);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel26, 9, 2);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel25, 7, 2);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox1, 7, 4);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox3, 9, 4);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox5, 9, 5);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox8, 7, 5);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox9, 7, 6);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox46, 9, 6);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox64, 7, 7);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox65, 9, 7);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox66, 7, 8);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox67, 9, 8);
+      this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor1, 1, 4);
+      this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor2, 2, 4);
+      this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor3, 1, 5);
+      this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor4, 2, 5);
+      this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor5, 1, 6);
+      this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor6, 2, 6);
+      this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor7, 2, 7);
+      this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor8, 1, 8);
+      this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor11, 1, 7);
+      this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor9, 2, 8);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel14, 10, 0);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel15, 11, 0);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox2, 10, 4);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox4, 11, 4);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox12, 11, 5);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox14, 10, 6);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox16, 10, 8);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox19, 11, 6);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox20, 11, 8);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox21, 11, 7);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox15, 10, 7);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox13, 10, 5);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel28, 10, 2);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel30, 11, 2);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel9, 0, 11);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel31, 0, 6);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox23, 4, 11);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox24, 5, 11);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox10, 3, 11);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox25, 6, 11);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox26, 7, 11);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox27, 9, 11);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox28, 10, 11);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox37, 11, 11);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel1, 5, 4);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel2, 3, 4);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel3, 3, 6);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel4, 3, 7);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel5, 3, 8);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel6, 3, 9);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel7, 4, 10);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel8, 5, 5);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel9, 5, 6);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel10, 5, 10);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel11, 6, 10);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel12, 3, 5);
+      this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor15, 1, 3);
+      this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor16, 2, 3);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel32, 0, 3);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel13, 3, 3);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel14, 5, 3);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox11, 4, 3);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox22, 6, 3);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox29, 7, 3);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox30, 8, 3);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox31, 9, 3);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox38, 10, 3);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox39, 11, 3);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox40, 8, 4);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox44, 8, 5);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox45, 8, 6);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox53, 8, 7);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox56, 8, 8);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel33, 8, 0);
+      this.silTableLayoutPanel1.Controls.Add(this.silLabel34, 8, 2);
+      this.silTableLayoutPanel1.Controls.Add(this.silTextBox59, 8, 11);
+      this.silTableLayoutPanel1.Controls.Add(this.silPanel18, 4, 9);
+      this.silTableLayoutPanel1.Location = new System.Drawing.Point(3, 238);
+      this.silTableLayoutPanel1.Name = "silTableLayoutPanel1";
+      this.silTableLayoutPanel1.RowCount = 11;
+      this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 110F));
+      this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+      this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+      this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+      this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+      this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+      this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+      this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+      this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+      this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+      this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+      this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
+      this.silTableLayoutPanel1.Size = new System.Drawing.Size(1078, 355);
+      this.silTableLayoutPanel1.TabIndex = 1;
+      // 
+      // silPanel34
+      // 
+      this.silPanel34.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel34.Location = new System.Drawing.Point(34, 310);
+      this.silPanel34.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel34.Name = "silPanel34";
+      this.silPanel34.Size = new System.Drawing.Size(84, 21);
+      this.silPanel34.TabIndex = 212;
+      // 
+      // silPanel33
+      // 
+      this.silPanel33.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel33.Location = new System.Drawing.Point(119, 310);
+      this.silPanel33.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel33.Name = "silPanel33";
+      this.silPanel33.Size = new System.Drawing.Size(84, 21);
+      this.silPanel33.TabIndex = 212;
+      // 
+      // silPanel32
+      // 
+      this.silPanel32.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel32.Location = new System.Drawing.Point(119, 288);
+      this.silPanel32.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel32.Name = "silPanel32";
+      this.silPanel32.Size = new System.Drawing.Size(84, 21);
+      this.silPanel32.TabIndex = 212;
+      // 
+      // silPanel31
+      // 
+      this.silPanel31.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel31.Location = new System.Drawing.Point(34, 288);
+      this.silPanel31.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel31.Name = "silPanel31";
+      this.silPanel31.Size = new System.Drawing.Size(84, 21);
+      this.silPanel31.TabIndex = 212;
+      // 
+      // silPanel30
+      // 
+      this.silPanel30.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel30.Location = new System.Drawing.Point(980, 310);
+      this.silPanel30.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel30.Name = "silPanel30";
+      this.silPanel30.Size = new System.Drawing.Size(96, 21);
+      this.silPanel30.TabIndex = 217;
+      // 
+      // silPanel29
+      // 
+      this.silPanel29.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel29.Location = new System.Drawing.Point(980, 288);
+      this.silPanel29.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel29.Name = "silPanel29";
+      this.silPanel29.Size = new System.Drawing.Size(96, 21);
+      this.silPanel29.TabIndex = 217;
+      // 
+      // silPanel28
+      // 
+      this.silPanel28.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel28.Location = new System.Drawing.Point(786, 310);
+      this.silPanel28.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel28.Name = "silPanel28";
+      this.silPanel28.Size = new System.Drawing.Size(96, 21);
+      this.silPanel28.TabIndex = 217;
+      // 
+      // silPanel27
+      // 
+      this.silPanel27.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel27.Location = new System.Drawing.Point(883, 310);
+      this.silPanel27.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel27.Name = "silPanel27";
+      this.silPanel27.Size = new System.Drawing.Size(96, 21);
+      this.silPanel27.TabIndex = 217;
+      // 
+      // silPanel26
+      // 
+      this.silPanel26.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel26.Location = new System.Drawing.Point(883, 288);
+      this.silPanel26.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel26.Name = "silPanel26";
+      this.silPanel26.Size = new System.Drawing.Size(96, 21);
+      this.silPanel26.TabIndex = 217;
+      // 
+      // silPanel25
+      // 
+      this.silPanel25.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel25.Location = new System.Drawing.Point(786, 288);
+      this.silPanel25.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel25.Name = "silPanel25";
+      this.silPanel25.Size = new System.Drawing.Size(96, 21);
+      this.silPanel25.TabIndex = 217;
+      // 
+      // silPanel24
+      // 
+      this.silPanel24.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel24.Location = new System.Drawing.Point(689, 310);
+      this.silPanel24.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel24.Name = "silPanel24";
+      this.silPanel24.Size = new System.Drawing.Size(96, 21);
+      this.silPanel24.TabIndex = 217;
+      // 
+      // silPanel23
+      // 
+      this.silPanel23.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel23.Location = new System.Drawing.Point(689, 288);
+      this.silPanel23.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel23.Name = "silPanel23";
+      this.silPanel23.Size = new System.Drawing.Size(96, 21);
+      this.silPanel23.TabIndex = 217;
+      // 
+      // silPanel22
+      // 
+      this.silPanel22.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel22.Location = new System.Drawing.Point(592, 310);
+      this.silPanel22.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel22.Name = "silPanel22";
+      this.silPanel22.Size = new System.Drawing.Size(96, 21);
+      this.silPanel22.TabIndex = 217;
+      // 
+      // silPanel21
+      // 
+      this.silPanel21.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel21.Location = new System.Drawing.Point(592, 288);
+      this.silPanel21.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel21.Name = "silPanel21";
+      this.silPanel21.Size = new System.Drawing.Size(96, 21);
+      this.silPanel21.TabIndex = 217;
+      // 
+      // silPanel20
+      // 
+      this.silPanel20.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel20.Location = new System.Drawing.Point(495, 288);
+      this.silPanel20.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel20.Name = "silPanel20";
+      this.silPanel20.Size = new System.Drawing.Size(96, 21);
+      this.silPanel20.TabIndex = 217;
+      // 
+      // silPanel19
+      // 
+      this.silPanel19.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel19.Location = new System.Drawing.Point(204, 310);
+      this.silPanel19.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel19.Name = "silPanel19";
+      this.silPanel19.Size = new System.Drawing.Size(96, 21);
+      this.silPanel19.TabIndex = 217;
+      // 
+      // silPanel17
+      // 
+      this.silPanel17.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel17.Location = new System.Drawing.Point(398, 288);
+      this.silPanel17.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel17.Name = "silPanel17";
+      this.silPanel17.Size = new System.Drawing.Size(96, 21);
+      this.silPanel17.TabIndex = 215;
+      // 
+      // silPanel16
+      // 
+      this.silPanel16.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel16.Location = new System.Drawing.Point(398, 266);
+      this.silPanel16.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel16.Name = "silPanel16";
+      this.silPanel16.Size = new System.Drawing.Size(96, 21);
+      this.silPanel16.TabIndex = 215;
+      // 
+      // silPanel15
+      // 
+      this.silPanel15.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel15.Location = new System.Drawing.Point(398, 244);
+      this.silPanel15.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel15.Name = "silPanel15";
+      this.silPanel15.Size = new System.Drawing.Size(96, 21);
+      this.silPanel15.TabIndex = 215;
+      // 
+      // silLabel4
+      // 
+      this.silLabel4.AttributeIndex = 1;
+      this.silLabel4.AutoSize = true;
+      this.silLabel4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E10", true));
+      this.silLabel4.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel4.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel4.Location = new System.Drawing.Point(204, 1);
+      this.silLabel4.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel4.Name = "silLabel4";
+      this.silTableLayoutPanel1.SetRowSpan(this.silLabel4, 2);
+      this.silLabel4.Size = new System.Drawing.Size(96, 132);
+      this.silLabel4.TabIndex = 3;
+      this.silLabel4.Text = "10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja";
+      this.silLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // n6BS
+      // 
+      this.n6BS.DataSource = typeof(DdpoTypes.Att07b.PeriodAtt07bData);
+      // 
+      // silLabel5
+      // 
+      this.silLabel5.AttributeIndex = 1;
+      this.silLabel5.AutoSize = true;
+      this.silLabel5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E20", true));
+      this.silLabel5.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel5.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel5.Location = new System.Drawing.Point(301, 1);
+      this.silLabel5.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel5.Name = "silLabel5";
+      this.silTableLayoutPanel1.SetRowSpan(this.silLabel5, 2);
+      this.silLabel5.Size = new System.Drawing.Size(96, 132);
+      this.silLabel5.TabIndex = 4;
+      this.silLabel5.Text = "Neizkoriščeni del davčne olajšave preteklega obdobja";
+      this.silLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel6
+      // 
+      this.silLabel6.AttributeIndex = 1;
+      this.silLabel6.AutoSize = true;
+      this.silLabel6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E30", true));
+      this.silLabel6.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel6.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel6.Location = new System.Drawing.Point(398, 1);
+      this.silLabel6.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel6.Name = "silLabel6";
+      this.silTableLayoutPanel1.SetRowSpan(this.silLabel6, 2);
+      this.silLabel6.Size = new System.Drawing.Size(96, 132);
+      this.silLabel6.TabIndex = 5;
+      this.silLabel6.Text = "Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let";
+      this.silLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel7
+      // 
+      this.silLabel7.AttributeIndex = 1;
+      this.silLabel7.AutoSize = true;
+      this.silLabel7.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E40", true));
+      this.silLabel7.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel7.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel7.Location = new System.Drawing.Point(495, 1);
+      this.silLabel7.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel7.Name = "silLabel7";
+      this.silTableLayoutPanel1.SetRowSpan(this.silLabel7, 2);
+      this.silLabel7.Size = new System.Drawing.Size(96, 132);
+      this.silLabel7.TabIndex = 6;
+      this.silLabel7.Text = "Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi";
+      this.silLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silTextBox7
+      // 
+      this.silTextBox7.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E20", true));
+      this.silTextBox7.Location = new System.Drawing.Point(301, 178);
+      this.silTextBox7.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox7.Name = "silTextBox7";
+      this.silTextBox7.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox7.TabIndex = 9;
+      // 
+      // silTextBox32
+      // 
+      this.silTextBox32.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E20", true));
+      this.silTextBox32.Location = new System.Drawing.Point(301, 200);
+      this.silTextBox32.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox32.Name = "silTextBox32";
+      this.silTextBox32.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox32.TabIndex = 16;
+      // 
+      // n5BS
+      // 
+      this.n5BS.DataSource = typeof(DdpoTypes.Att07b.PeriodAtt07bData);
+      // 
+      // silTextBox33
+      // 
+      this.silTextBox33.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E20", true));
+      this.silTextBox33.Location = new System.Drawing.Point(301, 222);
+      this.silTextBox33.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox33.Name = "silTextBox33";
+      this.silTextBox33.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox33.TabIndex = 23;
+      // 
+      // n4BS
+      // 
+      this.n4BS.DataSource = typeof(DdpoTypes.Att07b.PeriodAtt07bData);
+      // 
+      // silTextBox34
+      // 
+      this.silTextBox34.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E20", true));
+      this.silTextBox34.Location = new System.Drawing.Point(301, 244);
+      this.silTextBox34.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox34.Name = "silTextBox34";
+      this.silTextBox34.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox34.TabIndex = 30;
+      // 
+      // n3BS
+      // 
+      this.n3BS.DataSource = typeof(DdpoTypes.Att07b.PeriodAtt07bData);
+      // 
+      // silTextBox35
+      // 
+      this.silTextBox35.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E20", true));
+      this.silTextBox35.Location = new System.Drawing.Point(301, 266);
+      this.silTextBox35.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox35.Name = "silTextBox35";
+      this.silTextBox35.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox35.TabIndex = 38;
+      // 
+      // n2BS
+      // 
+      this.n2BS.DataSource = typeof(DdpoTypes.Att07b.PeriodAtt07bData);
+      // 
+      // silTextBox47
+      // 
+      this.silTextBox47.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E40", true));
+      this.silTextBox47.Location = new System.Drawing.Point(495, 178);
+      this.silTextBox47.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox47.Name = "silTextBox47";
+      this.silTextBox47.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox47.TabIndex = 10;
+      // 
+      // silTextBox48
+      // 
+      this.silTextBox48.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E40", true));
+      this.silTextBox48.Location = new System.Drawing.Point(495, 200);
+      this.silTextBox48.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox48.Name = "silTextBox48";
+      this.silTextBox48.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox48.TabIndex = 17;
+      // 
+      // silTextBox50
+      // 
+      this.silTextBox50.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E40", true));
+      this.silTextBox50.Location = new System.Drawing.Point(495, 244);
+      this.silTextBox50.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox50.Name = "silTextBox50";
+      this.silTextBox50.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox50.TabIndex = 32;
+      // 
+      // silTextBox49
+      // 
+      this.silTextBox49.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E40", true));
+      this.silTextBox49.Location = new System.Drawing.Point(495, 266);
+      this.silTextBox49.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox49.Name = "silTextBox49";
+      this.silTextBox49.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox49.TabIndex = 40;
+      // 
+      // silTextBox51
+      // 
+      this.silTextBox51.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E40", true));
+      this.silTextBox51.Location = new System.Drawing.Point(495, 222);
+      this.silTextBox51.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox51.Name = "silTextBox51";
+      this.silTextBox51.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox51.TabIndex = 24;
+      // 
+      // silLabel3
+      // 
+      this.silLabel3.AutoSize = true;
+      this.silLabel3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "PeriodEnd", true));
+      this.silLabel3.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel3.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel3.Location = new System.Drawing.Point(119, 112);
+      this.silLabel3.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel3.Name = "silLabel3";
+      this.silLabel3.Size = new System.Drawing.Size(84, 21);
+      this.silLabel3.TabIndex = 99;
+      this.silLabel3.Text = "Do";
+      this.silLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel2
+      // 
+      this.silLabel2.AutoSize = true;
+      this.silLabel2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "N6", true));
+      this.silLabel2.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel2.Location = new System.Drawing.Point(1, 178);
+      this.silLabel2.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel2.Name = "silLabel2";
+      this.silLabel2.Size = new System.Drawing.Size(22, 13);
+      this.silLabel2.TabIndex = 100;
+      this.silLabel2.Text = "n-6";
+      // 
+      // silLabel8
+      // 
+      this.silLabel8.AutoSize = true;
+      this.silLabel8.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "N5", true));
+      this.silLabel8.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel8.Location = new System.Drawing.Point(1, 200);
+      this.silLabel8.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel8.Name = "silLabel8";
+      this.silLabel8.Size = new System.Drawing.Size(22, 13);
+      this.silLabel8.TabIndex = 101;
+      this.silLabel8.Text = "n-5";
+      // 
+      // silLabel10
+      // 
+      this.silLabel10.AutoSize = true;
+      this.silLabel10.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "N3", true));
+      this.silLabel10.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel10.Location = new System.Drawing.Point(1, 244);
+      this.silLabel10.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel10.Name = "silLabel10";
+      this.silLabel10.Size = new System.Drawing.Size(22, 13);
+      this.silLabel10.TabIndex = 103;
+      this.silLabel10.Text = "n-3";
+      // 
+      // silLabel11
+      // 
+      this.silLabel11.AutoSize = true;
+      this.silLabel11.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "N2", true));
+      this.silLabel11.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel11.Location = new System.Drawing.Point(1, 266);
+      this.silLabel11.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel11.Name = "silLabel11";
+      this.silLabel11.Size = new System.Drawing.Size(22, 13);
+      this.silLabel11.TabIndex = 104;
+      this.silLabel11.Text = "n-2";
+      // 
+      // silLabel12
+      // 
+      this.silLabel12.AutoSize = true;
+      this.silLabel12.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "N1", true));
+      this.silLabel12.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel12.Location = new System.Drawing.Point(1, 288);
+      this.silLabel12.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel12.Name = "silLabel12";
+      this.silLabel12.Size = new System.Drawing.Size(22, 13);
+      this.silLabel12.TabIndex = 105;
+      this.silLabel12.Text = "n-1";
+      // 
+      // silLabel13
+      // 
+      this.silLabel13.AutoSize = true;
+      this.silLabel13.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "N", true));
+      this.silLabel13.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel13.Location = new System.Drawing.Point(1, 310);
+      this.silLabel13.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel13.Name = "silLabel13";
+      this.silLabel13.Size = new System.Drawing.Size(13, 13);
+      this.silLabel13.TabIndex = 106;
+      this.silLabel13.Text = "n";
+      // 
+      // silLabel1
+      // 
+      this.silLabel1.AttributeIndex = 2;
+      this.silLabel1.AutoSize = true;
+      this.silLabel1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "PeriodStart", true));
+      this.silLabel1.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel1.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel1.Location = new System.Drawing.Point(34, 112);
+      this.silLabel1.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel1.Name = "silLabel1";
+      this.silLabel1.Size = new System.Drawing.Size(84, 21);
+      this.silLabel1.TabIndex = 110;
+      this.silLabel1.Text = "Od";
+      this.silLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel17
+      // 
+      this.silLabel17.AutoSize = true;
+      this.silTableLayoutPanel1.SetColumnSpan(this.silLabel17, 3);
+      this.silLabel17.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "PeriodStart", true));
+      this.silLabel17.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel17.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel17.Location = new System.Drawing.Point(1, 1);
+      this.silLabel17.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel17.Name = "silLabel17";
+      this.silLabel17.Size = new System.Drawing.Size(202, 110);
+      this.silLabel17.TabIndex = 111;
+      this.silLabel17.Text = "Davčno obdobje";
+      this.silLabel17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel18
+      // 
+      this.silLabel18.AttributeIndex = 1;
+      this.silLabel18.AutoSize = true;
+      this.silTableLayoutPanel1.SetColumnSpan(this.silLabel18, 3);
+      this.silLabel18.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "PeriodStart", true));
+      this.silLabel18.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel18.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel18.Location = new System.Drawing.Point(1, 134);
+      this.silLabel18.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel18.Name = "silLabel18";
+      this.silLabel18.Size = new System.Drawing.Size(202, 21);
+      this.silLabel18.TabIndex = 112;
+      this.silLabel18.Text = "1";
+      this.silLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel19
+      // 
+      this.silLabel19.AutoSize = true;
+      this.silLabel19.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E10", true));
+      this.silLabel19.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel19.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel19.Location = new System.Drawing.Point(204, 134);
+      this.silLabel19.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel19.Name = "silLabel19";
+      this.silLabel19.Size = new System.Drawing.Size(96, 21);
+      this.silLabel19.TabIndex = 113;
+      this.silLabel19.Text = "2";
+      this.silLabel19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel20
+      // 
+      this.silLabel20.AutoSize = true;
+      this.silLabel20.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E20", true));
+      this.silLabel20.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel20.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel20.Location = new System.Drawing.Point(301, 134);
+      this.silLabel20.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel20.Name = "silLabel20";
+      this.silLabel20.Size = new System.Drawing.Size(96, 21);
+      this.silLabel20.TabIndex = 114;
+      this.silLabel20.Text = "3";
+      this.silLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel21
+      // 
+      this.silLabel21.AutoSize = true;
+      this.silLabel21.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E30", true));
+      this.silLabel21.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel21.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel21.Location = new System.Drawing.Point(398, 134);
+      this.silLabel21.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel21.Name = "silLabel21";
+      this.silLabel21.Size = new System.Drawing.Size(96, 21);
+      this.silLabel21.TabIndex = 115;
+      this.silLabel21.Text = "4";
+      this.silLabel21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel22
+      // 
+      this.silLabel22.AutoSize = true;
+      this.silLabel22.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E40", true));
+      this.silLabel22.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel22.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel22.Location = new System.Drawing.Point(495, 134);
+      this.silLabel22.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel22.Name = "silLabel22";
+      this.silLabel22.Size = new System.Drawing.Size(96, 21);
+      this.silLabel22.TabIndex = 116;
+      this.silLabel22.Text = "5";
+      this.silLabel22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel23
+      // 
+      this.silLabel23.AttributeIndex = 1;
+      this.silLabel23.AutoSize = true;
+      this.silLabel23.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E50", true));
+      this.silLabel23.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel23.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel23.Location = new System.Drawing.Point(592, 1);
+      this.silLabel23.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel23.Name = "silLabel23";
+      this.silTableLayoutPanel1.SetRowSpan(this.silLabel23, 2);
+      this.silLabel23.Size = new System.Drawing.Size(96, 132);
+      this.silLabel23.TabIndex = 117;
+      this.silLabel23.Text = "Prenos olajšave zaradi prenosa premoženja, združitve ali delitve";
+      this.silLabel23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel24
+      // 
+      this.silLabel24.AttributeIndex = 1;
+      this.silLabel24.AutoSize = true;
+      this.silLabel24.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E60", true));
+      this.silLabel24.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel24.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel24.Location = new System.Drawing.Point(786, 1);
+      this.silLabel24.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel24.Name = "silLabel24";
+      this.silTableLayoutPanel1.SetRowSpan(this.silLabel24, 2);
+      this.silLabel24.Size = new System.Drawing.Size(96, 132);
+      this.silLabel24.TabIndex = 118;
+      this.silLabel24.Text = "Skupaj neizkoriščeni del davčne olajšave";
+      this.silLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel26
+      // 
+      this.silLabel26.AttributeIndex = 3;
+      this.silLabel26.AutoSize = true;
+      this.silLabel26.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E60", true));
+      this.silLabel26.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel26.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel26.Location = new System.Drawing.Point(786, 134);
+      this.silLabel26.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel26.Name = "silLabel26";
+      this.silLabel26.Size = new System.Drawing.Size(96, 21);
+      this.silLabel26.TabIndex = 120;
+      this.silLabel26.Text = "8=2+3-4+5+6+7";
+      this.silLabel26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel25
+      // 
+      this.silLabel25.AutoSize = true;
+      this.silLabel25.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E50", true));
+      this.silLabel25.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel25.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel25.Location = new System.Drawing.Point(592, 134);
+      this.silLabel25.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel25.Name = "silLabel25";
+      this.silLabel25.Size = new System.Drawing.Size(96, 21);
+      this.silLabel25.TabIndex = 119;
+      this.silLabel25.Text = "6";
+      this.silLabel25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silTextBox1
+      // 
+      this.silTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E50", true));
+      this.silTextBox1.Location = new System.Drawing.Point(592, 178);
+      this.silTextBox1.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox1.Name = "silTextBox1";
+      this.silTextBox1.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox1.TabIndex = 11;
+      // 
+      // silTextBox3
+      // 
+      this.silTextBox3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E60", true));
+      this.silTextBox3.Location = new System.Drawing.Point(786, 178);
+      this.silTextBox3.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox3.Name = "silTextBox3";
+      this.silTextBox3.ReadOnly = true;
+      this.silTextBox3.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox3.TabIndex = 5;
+      // 
+      // silTextBox5
+      // 
+      this.silTextBox5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E60", true));
+      this.silTextBox5.Location = new System.Drawing.Point(786, 200);
+      this.silTextBox5.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox5.Name = "silTextBox5";
+      this.silTextBox5.ReadOnly = true;
+      this.silTextBox5.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox5.TabIndex = 13;
+      // 
+      // silTextBox8
+      // 
+      this.silTextBox8.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E50", true));
+      this.silTextBox8.Location = new System.Drawing.Point(592, 200);
+      this.silTextBox8.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox8.Name = "silTextBox8";
+      this.silTextBox8.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox8.TabIndex = 18;
+      // 
+      // silTextBox9
+      // 
+      this.silTextBox9.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E50", true));
+      this.silTextBox9.Location = new System.Drawing.Point(592, 222);
+      this.silTextBox9.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox9.Name = "silTextBox9";
+      this.silTextBox9.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox9.TabIndex = 25;
+      // 
+      // silTextBox46
+      // 
+      this.silTextBox46.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E60", true));
+      this.silTextBox46.Location = new System.Drawing.Point(786, 222);
+      this.silTextBox46.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox46.Name = "silTextBox46";
+      this.silTextBox46.ReadOnly = true;
+      this.silTextBox46.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox46.TabIndex = 21;
+      // 
+      // silTextBox64
+      // 
+      this.silTextBox64.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E50", true));
+      this.silTextBox64.Location = new System.Drawing.Point(592, 244);
+      this.silTextBox64.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox64.Name = "silTextBox64";
+      this.silTextBox64.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox64.TabIndex = 33;
+      // 
+      // silTextBox65
+      // 
+      this.silTextBox65.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E60", true));
+      this.silTextBox65.Location = new System.Drawing.Point(786, 244);
+      this.silTextBox65.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox65.Name = "silTextBox65";
+      this.silTextBox65.ReadOnly = true;
+      this.silTextBox65.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox65.TabIndex = 30;
+      // 
+      // silTextBox66
+      // 
+      this.silTextBox66.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E50", true));
+      this.silTextBox66.Location = new System.Drawing.Point(592, 266);
+      this.silTextBox66.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox66.Name = "silTextBox66";
+      this.silTextBox66.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox66.TabIndex = 41;
+      // 
+      // silTextBox67
+      // 
+      this.silTextBox67.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E60", true));
+      this.silTextBox67.Location = new System.Drawing.Point(786, 266);
+      this.silTextBox67.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox67.Name = "silTextBox67";
+      this.silTextBox67.ReadOnly = true;
+      this.silTextBox67.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox67.TabIndex = 40;
+      // 
+      // silDateTimeEditor1
+      // 
+      this.silDateTimeEditor1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n6BS, "PeriodStart", true));
+      this.silDateTimeEditor1.Location = new System.Drawing.Point(34, 178);
+      this.silDateTimeEditor1.Margin = new System.Windows.Forms.Padding(0);
+      this.silDateTimeEditor1.Name = "silDateTimeEditor1";
+      this.silDateTimeEditor1.Size = new System.Drawing.Size(84, 21);
+      this.silDateTimeEditor1.TabIndex = 7;
+      // 
+      // silDateTimeEditor2
+      // 
+      this.silDateTimeEditor2.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n6BS, "PeriodEnd", true));
+      this.silDateTimeEditor2.Location = new System.Drawing.Point(119, 178);
+      this.silDateTimeEditor2.Margin = new System.Windows.Forms.Padding(0);
+      this.silDateTimeEditor2.Name = "silDateTimeEditor2";
+      this.silDateTimeEditor2.Size = new System.Drawing.Size(84, 21);
+      this.silDateTimeEditor2.TabIndex = 8;
+      // 
+      // silDateTimeEditor3
+      // 
+      this.silDateTimeEditor3.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n5BS, "PeriodStart", true));
+      this.silDateTimeEditor3.Location = new System.Drawing.Point(34, 200);
+      this.silDateTimeEditor3.Margin = new System.Windows.Forms.Padding(0);
+      this.silDateTimeEditor3.Name = "silDateTimeEditor3";
+      this.silDateTimeEditor3.Size = new System.Drawing.Size(84, 21);
+      this.silDateTimeEditor3.TabIndex = 14;
+      // 
+      // silDateTimeEditor4
+      // 
+      this.silDateTimeEditor4.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n5BS, "PeriodEnd", true));
+      this.silDateTimeEditor4.Location = new System.Drawing.Point(119, 200);
+      this.silDateTimeEditor4.Margin = new System.Windows.Forms.Padding(0);
+      this.silDateTimeEditor4.Name = "silDateTimeEditor4";
+      this.silDateTimeEditor4.Size = new System.Drawing.Size(84, 21);
+      this.silDateTimeEditor4.TabIndex = 15;
+      // 
+      // silDateTimeEditor5
+      // 
+      this.silDateTimeEditor5.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n4BS, "PeriodStart", true));
+      this.silDateTimeEditor5.Location = new System.Drawing.Point(34, 222);
+      this.silDateTimeEditor5.Margin = new System.Windows.Forms.Padding(0);
+      this.silDateTimeEditor5.Name = "silDateTimeEditor5";
+      this.silDateTimeEditor5.Size = new System.Drawing.Size(84, 21);
+      this.silDateTimeEditor5.TabIndex = 21;
+      // 
+      // silDateTimeEditor6
+      // 
+      this.silDateTimeEditor6.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n4BS, "PeriodEnd", true));
+      this.silDateTimeEditor6.Location = new System.Drawing.Point(119, 222);
+      this.silDateTimeEditor6.Margin = new System.Windows.Forms.Padding(0);
+      this.silDateTimeEditor6.Name = "silDateTimeEditor6";
+      this.silDateTimeEditor6.Size = new System.Drawing.Size(84, 21);
+      this.silDateTimeEditor6.TabIndex = 22;
+      // 
+      // silDateTimeEditor7
+      // 
+      this.silDateTimeEditor7.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n3BS, "PeriodEnd", true));
+      this.silDateTimeEditor7.Location = new System.Drawing.Point(119, 244);
+      this.silDateTimeEditor7.Margin = new System.Windows.Forms.Padding(0);
+      this.silDateTimeEditor7.Name = "silDateTimeEditor7";
+      this.silDateTimeEditor7.Size = new System.Drawing.Size(84, 21);
+      this.silDateTimeEditor7.TabIndex = 29;
+      // 
+      // silDateTimeEditor8
+      // 
+      this.silDateTimeEditor8.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n2BS, "PeriodStart", true));
+      this.silDateTimeEditor8.Location = new System.Drawing.Point(34, 266);
+      this.silDateTimeEditor8.Margin = new System.Windows.Forms.Padding(0);
+      this.silDateTimeEditor8.Name = "silDateTimeEditor8";
+      this.silDateTimeEditor8.Size = new System.Drawing.Size(84, 21);
+      this.silDateTimeEditor8.TabIndex = 36;
+      // 
+      // silDateTimeEditor11
+      // 
+      this.silDateTimeEditor11.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n3BS, "PeriodStart", true));
+      this.silDateTimeEditor11.Location = new System.Drawing.Point(34, 244);
+      this.silDateTimeEditor11.Margin = new System.Windows.Forms.Padding(0);
+      this.silDateTimeEditor11.Name = "silDateTimeEditor11";
+      this.silDateTimeEditor11.Size = new System.Drawing.Size(84, 21);
+      this.silDateTimeEditor11.TabIndex = 28;
+      // 
+      // silDateTimeEditor9
+      // 
+      this.silDateTimeEditor9.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n2BS, "PeriodEnd", true));
+      this.silDateTimeEditor9.Location = new System.Drawing.Point(119, 266);
+      this.silDateTimeEditor9.Margin = new System.Windows.Forms.Padding(0);
+      this.silDateTimeEditor9.Name = "silDateTimeEditor9";
+      this.silDateTimeEditor9.Size = new System.Drawing.Size(84, 21);
+      this.silDateTimeEditor9.TabIndex = 37;
+      // 
+      // silLabel14
+      // 
+      this.silLabel14.AttributeIndex = 1;
+      this.silLabel14.AutoSize = true;
+      this.silLabel14.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E70", true));
+      this.silLabel14.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel14.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel14.Location = new System.Drawing.Point(883, 1);
+      this.silLabel14.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel14.Name = "silLabel14";
+      this.silTableLayoutPanel1.SetRowSpan(this.silLabel14, 2);
+      this.silLabel14.Size = new System.Drawing.Size(96, 132);
+      this.silLabel14.TabIndex = 164;
+      this.silLabel14.Text = "Koriščenje davčne olajšave v davčnem obdobju n";
+      this.silLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel15
+      // 
+      this.silLabel15.AttributeIndex = 1;
+      this.silLabel15.AutoSize = true;
+      this.silLabel15.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E80", true));
+      this.silLabel15.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel15.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel15.Location = new System.Drawing.Point(980, 1);
+      this.silLabel15.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel15.MaximumSize = new System.Drawing.Size(97, 0);
+      this.silLabel15.Name = "silLabel15";
+      this.silTableLayoutPanel1.SetRowSpan(this.silLabel15, 2);
+      this.silLabel15.Size = new System.Drawing.Size(97, 132);
+      this.silLabel15.TabIndex = 165;
+      this.silLabel15.Text = "Neizkoriščeni del dav. olajšave";
+      this.silLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silTextBox2
+      // 
+      this.silTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E70", true));
+      this.silTextBox2.Location = new System.Drawing.Point(883, 178);
+      this.silTextBox2.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox2.Name = "silTextBox2";
+      this.silTextBox2.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox2.TabIndex = 13;
+      // 
+      // silTextBox4
+      // 
+      this.silTextBox4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E80", true));
+      this.silTextBox4.Location = new System.Drawing.Point(980, 178);
+      this.silTextBox4.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox4.Name = "silTextBox4";
+      this.silTextBox4.ReadOnly = true;
+      this.silTextBox4.Size = new System.Drawing.Size(97, 20);
+      this.silTextBox4.TabIndex = 7;
+      // 
+      // silTextBox12
+      // 
+      this.silTextBox12.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E80", true));
+      this.silTextBox12.Location = new System.Drawing.Point(980, 200);
+      this.silTextBox12.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox12.Name = "silTextBox12";
+      this.silTextBox12.ReadOnly = true;
+      this.silTextBox12.Size = new System.Drawing.Size(97, 20);
+      this.silTextBox12.TabIndex = 15;
+      // 
+      // silTextBox14
+      // 
+      this.silTextBox14.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E70", true));
+      this.silTextBox14.Location = new System.Drawing.Point(883, 222);
+      this.silTextBox14.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox14.Name = "silTextBox14";
+      this.silTextBox14.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox14.TabIndex = 27;
+      // 
+      // silTextBox16
+      // 
+      this.silTextBox16.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E70", true));
+      this.silTextBox16.Location = new System.Drawing.Point(883, 266);
+      this.silTextBox16.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox16.Name = "silTextBox16";
+      this.silTextBox16.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox16.TabIndex = 43;
+      // 
+      // silTextBox19
+      // 
+      this.silTextBox19.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E80", true));
+      this.silTextBox19.Location = new System.Drawing.Point(980, 222);
+      this.silTextBox19.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox19.Name = "silTextBox19";
+      this.silTextBox19.ReadOnly = true;
+      this.silTextBox19.Size = new System.Drawing.Size(97, 20);
+      this.silTextBox19.TabIndex = 23;
+      // 
+      // silTextBox20
+      // 
+      this.silTextBox20.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E80", true));
+      this.silTextBox20.Location = new System.Drawing.Point(980, 266);
+      this.silTextBox20.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox20.Name = "silTextBox20";
+      this.silTextBox20.ReadOnly = true;
+      this.silTextBox20.Size = new System.Drawing.Size(97, 20);
+      this.silTextBox20.TabIndex = 42;
+      // 
+      // silTextBox21
+      // 
+      this.silTextBox21.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E80", true));
+      this.silTextBox21.Location = new System.Drawing.Point(980, 244);
+      this.silTextBox21.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox21.Name = "silTextBox21";
+      this.silTextBox21.ReadOnly = true;
+      this.silTextBox21.Size = new System.Drawing.Size(97, 20);
+      this.silTextBox21.TabIndex = 32;
+      // 
+      // silTextBox15
+      // 
+      this.silTextBox15.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E70", true));
+      this.silTextBox15.Location = new System.Drawing.Point(883, 244);
+      this.silTextBox15.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox15.Name = "silTextBox15";
+      this.silTextBox15.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox15.TabIndex = 35;
+      // 
+      // silTextBox13
+      // 
+      this.silTextBox13.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E70", true));
+      this.silTextBox13.Location = new System.Drawing.Point(883, 200);
+      this.silTextBox13.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox13.Name = "silTextBox13";
+      this.silTextBox13.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox13.TabIndex = 20;
+      // 
+      // silLabel28
+      // 
+      this.silLabel28.AutoSize = true;
+      this.silLabel28.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E70", true));
+      this.silLabel28.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel28.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel28.Location = new System.Drawing.Point(883, 134);
+      this.silLabel28.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel28.Name = "silLabel28";
+      this.silLabel28.Size = new System.Drawing.Size(96, 21);
+      this.silLabel28.TabIndex = 193;
+      this.silLabel28.Text = "9";
+      this.silLabel28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel30
+      // 
+      this.silLabel30.AttributeIndex = 2;
+      this.silLabel30.AutoSize = true;
+      this.silLabel30.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E80", true));
+      this.silLabel30.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel30.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel30.Location = new System.Drawing.Point(980, 134);
+      this.silLabel30.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel30.MaximumSize = new System.Drawing.Size(97, 0);
+      this.silLabel30.Name = "silLabel30";
+      this.silLabel30.Size = new System.Drawing.Size(97, 21);
+      this.silLabel30.TabIndex = 2;
+      this.silLabel30.Text = "10 = 8 - 9";
+      this.silLabel30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel9
+      // 
+      this.silLabel9.AttributeIndex = 3;
+      this.silLabel9.AutoSize = true;
+      this.silTableLayoutPanel1.SetColumnSpan(this.silLabel9, 3);
+      this.silLabel9.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "E10Sum", true));
+      this.silLabel9.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel9.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel9.Location = new System.Drawing.Point(1, 332);
+      this.silLabel9.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel9.Name = "silLabel9";
+      this.silLabel9.Size = new System.Drawing.Size(202, 22);
+      this.silLabel9.TabIndex = 102;
+      this.silLabel9.Text = "Skupaj";
+      this.silLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+      // 
+      // silLabel31
+      // 
+      this.silLabel31.AutoSize = true;
+      this.silLabel31.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "N4", true));
+      this.silLabel31.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel31.Location = new System.Drawing.Point(1, 222);
+      this.silLabel31.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel31.Name = "silLabel31";
+      this.silLabel31.Size = new System.Drawing.Size(22, 13);
+      this.silLabel31.TabIndex = 195;
+      this.silLabel31.Text = "n-4";
+      // 
+      // silTextBox23
+      // 
+      this.silTextBox23.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "E20Sum", true));
+      this.silTextBox23.Location = new System.Drawing.Point(301, 332);
+      this.silTextBox23.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox23.Name = "silTextBox23";
+      this.silTextBox23.ReadOnly = true;
+      this.silTextBox23.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox23.TabIndex = 59;
+      // 
+      // silTextBox24
+      // 
+      this.silTextBox24.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "E30Sum", true));
+      this.silTextBox24.Location = new System.Drawing.Point(398, 332);
+      this.silTextBox24.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox24.Name = "silTextBox24";
+      this.silTextBox24.ReadOnly = true;
+      this.silTextBox24.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox24.TabIndex = 60;
+      // 
+      // silTextBox10
+      // 
+      this.silTextBox10.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "E10Sum", true));
+      this.silTextBox10.Location = new System.Drawing.Point(204, 332);
+      this.silTextBox10.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox10.Name = "silTextBox10";
+      this.silTextBox10.ReadOnly = true;
+      this.silTextBox10.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox10.TabIndex = 58;
+      // 
+      // silTextBox25
+      // 
+      this.silTextBox25.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "E40Sum", true));
+      this.silTextBox25.Location = new System.Drawing.Point(495, 332);
+      this.silTextBox25.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox25.Name = "silTextBox25";
+      this.silTextBox25.ReadOnly = true;
+      this.silTextBox25.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox25.TabIndex = 61;
+      // 
+      // silTextBox26
+      // 
+      this.silTextBox26.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "E50Sum", true));
+      this.silTextBox26.Location = new System.Drawing.Point(592, 332);
+      this.silTextBox26.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox26.Name = "silTextBox26";
+      this.silTextBox26.ReadOnly = true;
+      this.silTextBox26.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox26.TabIndex = 62;
+      // 
+      // silTextBox27
+      // 
+      this.silTextBox27.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "E60Sum", true));
+      this.silTextBox27.Location = new System.Drawing.Point(786, 332);
+      this.silTextBox27.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox27.Name = "silTextBox27";
+      this.silTextBox27.ReadOnly = true;
+      this.silTextBox27.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox27.TabIndex = 64;
+      // 
+      // silTextBox28
+      // 
+      this.silTextBox28.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "E70Sum", true));
+      this.silTextBox28.Location = new System.Drawing.Point(883, 332);
+      this.silTextBox28.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox28.Name = "silTextBox28";
+      this.silTextBox28.ReadOnly = true;
+      this.silTextBox28.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox28.TabIndex = 65;
+      // 
+      // silTextBox37
+      // 
+      this.silTextBox37.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "E80Sum", true));
+      this.silTextBox37.Location = new System.Drawing.Point(980, 332);
+      this.silTextBox37.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox37.Name = "silTextBox37";
+      this.silTextBox37.ReadOnly = true;
+      this.silTextBox37.Size = new System.Drawing.Size(97, 20);
+      this.silTextBox37.TabIndex = 66;
+      // 
+      // silPanel1
+      // 
+      this.silPanel1.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel1.Location = new System.Drawing.Point(398, 178);
+      this.silPanel1.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel1.Name = "silPanel1";
+      this.silPanel1.Size = new System.Drawing.Size(96, 21);
+      this.silPanel1.TabIndex = 206;
+      // 
+      // silPanel2
+      // 
+      this.silPanel2.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel2.Location = new System.Drawing.Point(204, 178);
+      this.silPanel2.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel2.Name = "silPanel2";
+      this.silPanel2.Size = new System.Drawing.Size(96, 21);
+      this.silPanel2.TabIndex = 207;
+      // 
+      // silPanel3
+      // 
+      this.silPanel3.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel3.Location = new System.Drawing.Point(204, 222);
+      this.silPanel3.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel3.Name = "silPanel3";
+      this.silPanel3.Size = new System.Drawing.Size(96, 21);
+      this.silPanel3.TabIndex = 208;
+      // 
+      // silPanel4
+      // 
+      this.silPanel4.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel4.Location = new System.Drawing.Point(204, 244);
+      this.silPanel4.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel4.Name = "silPanel4";
+      this.silPanel4.Size = new System.Drawing.Size(96, 21);
+      this.silPanel4.TabIndex = 209;
+      // 
+      // silPanel5
+      // 
+      this.silPanel5.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel5.Location = new System.Drawing.Point(204, 266);
+      this.silPanel5.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel5.Name = "silPanel5";
+      this.silPanel5.Size = new System.Drawing.Size(96, 21);
+      this.silPanel5.TabIndex = 210;
+      // 
+      // silPanel6
+      // 
+      this.silPanel6.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel6.Location = new System.Drawing.Point(204, 288);
+      this.silPanel6.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel6.Name = "silPanel6";
+      this.silPanel6.Size = new System.Drawing.Size(96, 21);
+      this.silPanel6.TabIndex = 211;
+      // 
+      // silPanel7
+      // 
+      this.silPanel7.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel7.Location = new System.Drawing.Point(301, 310);
+      this.silPanel7.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel7.Name = "silPanel7";
+      this.silPanel7.Size = new System.Drawing.Size(96, 21);
+      this.silPanel7.TabIndex = 212;
+      // 
+      // silPanel8
+      // 
+      this.silPanel8.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel8.Location = new System.Drawing.Point(398, 200);
+      this.silPanel8.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel8.Name = "silPanel8";
+      this.silPanel8.Size = new System.Drawing.Size(96, 21);
+      this.silPanel8.TabIndex = 213;
+      // 
+      // silPanel9
+      // 
+      this.silPanel9.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel9.Location = new System.Drawing.Point(398, 222);
+      this.silPanel9.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel9.Name = "silPanel9";
+      this.silPanel9.Size = new System.Drawing.Size(96, 21);
+      this.silPanel9.TabIndex = 214;
+      // 
+      // silPanel10
+      // 
+      this.silPanel10.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel10.Location = new System.Drawing.Point(398, 310);
+      this.silPanel10.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel10.Name = "silPanel10";
+      this.silPanel10.Size = new System.Drawing.Size(96, 21);
+      this.silPanel10.TabIndex = 215;
+      // 
+      // silPanel11
+      // 
+      this.silPanel11.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel11.Location = new System.Drawing.Point(495, 310);
+      this.silPanel11.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel11.Name = "silPanel11";
+      this.silPanel11.Size = new System.Drawing.Size(96, 21);
+      this.silPanel11.TabIndex = 216;
+      // 
+      // silPanel12
+      // 
+      this.silPanel12.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel12.Location = new System.Drawing.Point(204, 200);
+      this.silPanel12.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel12.Name = "silPanel12";
+      this.silPanel12.Size = new System.Drawing.Size(96, 21);
+      this.silPanel12.TabIndex = 217;
+      // 
+      // silDateTimeEditor15
+      // 
+      this.silDateTimeEditor15.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n7BS, "PeriodStart", true));
+      this.silDateTimeEditor15.Location = new System.Drawing.Point(34, 156);
+      this.silDateTimeEditor15.Margin = new System.Windows.Forms.Padding(0);
+      this.silDateTimeEditor15.Name = "silDateTimeEditor15";
+      this.silDateTimeEditor15.Size = new System.Drawing.Size(84, 21);
+      this.silDateTimeEditor15.TabIndex = 0;
+      // 
+      // n7BS
+      // 
+      this.n7BS.DataSource = typeof(DdpoTypes.Att07b.PeriodAtt07bData);
+      // 
+      // silDateTimeEditor16
+      // 
+      this.silDateTimeEditor16.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.n7BS, "PeriodEnd", true));
+      this.silDateTimeEditor16.Location = new System.Drawing.Point(119, 156);
+      this.silDateTimeEditor16.Margin = new System.Windows.Forms.Padding(0);
+      this.silDateTimeEditor16.Name = "silDateTimeEditor16";
+      this.silDateTimeEditor16.Size = new System.Drawing.Size(84, 21);
+      this.silDateTimeEditor16.TabIndex = 1;
+      // 
+      // silLabel32
+      // 
+      this.silLabel32.AutoSize = true;
+      this.silLabel32.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "N7", true));
+      this.silLabel32.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel32.Location = new System.Drawing.Point(1, 156);
+      this.silLabel32.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel32.Name = "silLabel32";
+      this.silLabel32.Size = new System.Drawing.Size(22, 13);
+      this.silLabel32.TabIndex = 220;
+      this.silLabel32.Text = "n-7";
+      // 
+      // silPanel13
+      // 
+      this.silPanel13.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel13.Location = new System.Drawing.Point(204, 156);
+      this.silPanel13.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel13.Name = "silPanel13";
+      this.silPanel13.Size = new System.Drawing.Size(96, 21);
+      this.silPanel13.TabIndex = 221;
+      // 
+      // silPanel14
+      // 
+      this.silPanel14.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel14.Location = new System.Drawing.Point(398, 156);
+      this.silPanel14.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel14.Name = "silPanel14";
+      this.silPanel14.Size = new System.Drawing.Size(96, 21);
+      this.silPanel14.TabIndex = 222;
+      // 
+      // silTextBox11
+      // 
+      this.silTextBox11.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n7BS, "E20", true));
+      this.silTextBox11.Location = new System.Drawing.Point(301, 156);
+      this.silTextBox11.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox11.Name = "silTextBox11";
+      this.silTextBox11.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox11.TabIndex = 2;
+      // 
+      // silTextBox22
+      // 
+      this.silTextBox22.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n7BS, "E40", true));
+      this.silTextBox22.Location = new System.Drawing.Point(495, 156);
+      this.silTextBox22.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox22.Name = "silTextBox22";
+      this.silTextBox22.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox22.TabIndex = 3;
+      // 
+      // silTextBox29
+      // 
+      this.silTextBox29.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n7BS, "E50", true));
+      this.silTextBox29.Location = new System.Drawing.Point(592, 156);
+      this.silTextBox29.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox29.Name = "silTextBox29";
+      this.silTextBox29.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox29.TabIndex = 4;
+      // 
+      // silTextBox30
+      // 
+      this.silTextBox30.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n7BS, "E55", true));
+      this.silTextBox30.Location = new System.Drawing.Point(689, 156);
+      this.silTextBox30.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox30.Name = "silTextBox30";
+      this.silTextBox30.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox30.TabIndex = 5;
+      // 
+      // silTextBox31
+      // 
+      this.silTextBox31.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n7BS, "E60", true));
+      this.silTextBox31.Location = new System.Drawing.Point(786, 156);
+      this.silTextBox31.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox31.Name = "silTextBox31";
+      this.silTextBox31.ReadOnly = true;
+      this.silTextBox31.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox31.TabIndex = 227;
+      // 
+      // silTextBox38
+      // 
+      this.silTextBox38.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n7BS, "E70", true));
+      this.silTextBox38.Location = new System.Drawing.Point(883, 156);
+      this.silTextBox38.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox38.Name = "silTextBox38";
+      this.silTextBox38.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox38.TabIndex = 6;
+      // 
+      // silTextBox39
+      // 
+      this.silTextBox39.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n7BS, "E80", true));
+      this.silTextBox39.Location = new System.Drawing.Point(980, 156);
+      this.silTextBox39.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox39.Name = "silTextBox39";
+      this.silTextBox39.ReadOnly = true;
+      this.silTextBox39.Size = new System.Drawing.Size(97, 20);
+      this.silTextBox39.TabIndex = 229;
+      // 
+      // silTextBox40
+      // 
+      this.silTextBox40.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E55", true));
+      this.silTextBox40.Location = new System.Drawing.Point(689, 178);
+      this.silTextBox40.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox40.Name = "silTextBox40";
+      this.silTextBox40.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox40.TabIndex = 12;
+      // 
+      // silTextBox44
+      // 
+      this.silTextBox44.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n5BS, "E55", true));
+      this.silTextBox44.Location = new System.Drawing.Point(689, 200);
+      this.silTextBox44.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox44.Name = "silTextBox44";
+      this.silTextBox44.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox44.TabIndex = 19;
+      // 
+      // silTextBox45
+      // 
+      this.silTextBox45.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n4BS, "E55", true));
+      this.silTextBox45.Location = new System.Drawing.Point(689, 222);
+      this.silTextBox45.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox45.Name = "silTextBox45";
+      this.silTextBox45.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox45.TabIndex = 26;
+      // 
+      // silTextBox53
+      // 
+      this.silTextBox53.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n3BS, "E55", true));
+      this.silTextBox53.Location = new System.Drawing.Point(689, 244);
+      this.silTextBox53.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox53.Name = "silTextBox53";
+      this.silTextBox53.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox53.TabIndex = 34;
+      // 
+      // silTextBox56
+      // 
+      this.silTextBox56.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n2BS, "E55", true));
+      this.silTextBox56.Location = new System.Drawing.Point(689, 266);
+      this.silTextBox56.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox56.Name = "silTextBox56";
+      this.silTextBox56.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox56.TabIndex = 42;
+      // 
+      // silLabel33
+      // 
+      this.silLabel33.AttributeIndex = 1;
+      this.silLabel33.AutoSize = true;
+      this.silLabel33.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E55", true));
+      this.silLabel33.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel33.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel33.Location = new System.Drawing.Point(689, 1);
+      this.silLabel33.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel33.Name = "silLabel33";
+      this.silTableLayoutPanel1.SetRowSpan(this.silLabel33, 2);
+      this.silLabel33.Size = new System.Drawing.Size(96, 132);
+      this.silLabel33.TabIndex = 237;
+      this.silLabel33.Text = "Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo ";
+      this.silLabel33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silLabel34
+      // 
+      this.silLabel34.AutoSize = true;
+      this.silLabel34.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E55", true));
+      this.silLabel34.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.silLabel34.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.silLabel34.Location = new System.Drawing.Point(689, 134);
+      this.silLabel34.Margin = new System.Windows.Forms.Padding(0);
+      this.silLabel34.Name = "silLabel34";
+      this.silLabel34.Size = new System.Drawing.Size(96, 21);
+      this.silLabel34.TabIndex = 238;
+      this.silLabel34.Text = "7";
+      this.silLabel34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      // 
+      // silTextBox59
+      // 
+      this.silTextBox59.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.att07bBS, "E55Sum", true));
+      this.silTextBox59.Location = new System.Drawing.Point(689, 332);
+      this.silTextBox59.Margin = new System.Windows.Forms.Padding(0);
+      this.silTextBox59.Name = "silTextBox59";
+      this.silTextBox59.ReadOnly = true;
+      this.silTextBox59.Size = new System.Drawing.Size(96, 20);
+      this.silTextBox59.TabIndex = 63;
+      // 
+      // silPanel18
+      // 
+      this.silPanel18.BackColor = System.Drawing.Color.LightGray;
+      this.silPanel18.Location = new System.Drawing.Point(301, 288);
+      this.silPanel18.Margin = new System.Windows.Forms.Padding(0);
+      this.silPanel18.Name = "silPanel18";
+      this.silPanel18.Size = new System.Drawing.Size(96, 21);
+      this.silPanel18.TabIndex = 216;
+      // 
+      // n1BS
+      // 
+      this.n1BS.DataSource = typeof(DdpoTypes.Att07b.PeriodAtt07bData);
+      // 
+      // nBS
+      // 
+      this.nBS.DataSource = typeof(DdpoTypes.Att07b.PeriodAtt07bData);
+      // 
+      // Att07b
+      // 
+      this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+      this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+      this.Controls.Add(this.silFlowLayoutPanel1);
+      this.Name = "Att07b";
+      this.Size = new System.Drawing.Size(1154, 631);
+      this.silFlowLayoutPanel1.ResumeLayout(false);
+      this.silFlowLayoutPanel1.PerformLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel29)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.att07bBS)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel27)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel35)).EndInit();
+      this.silTableLayoutPanel2.ResumeLayout(false);
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel16)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silRadioButton2)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silRadioButton1)).EndInit();
+      this.silTableLayoutPanel1.ResumeLayout(false);
+      this.silTableLayoutPanel1.PerformLayout();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel4)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n6BS)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel5)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel6)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel7)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox7)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox32)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n5BS)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox33)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n4BS)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox34)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n3BS)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox35)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n2BS)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox47)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox48)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox50)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox49)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox51)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel3)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel2)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel8)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel10)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel11)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel12)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel13)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel17)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel18)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel19)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel20)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel21)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel22)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel23)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel24)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel26)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel25)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox1)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox3)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox5)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox8)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox9)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox46)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox64)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox65)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox66)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox67)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor1)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor2)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor3)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor4)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor5)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor6)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor7)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor8)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor11)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor9)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel14)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel15)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox2)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox4)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox12)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox14)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox16)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox19)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox20)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox21)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox15)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox13)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel28)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel30)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel9)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel31)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox23)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox24)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox10)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox25)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox26)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox27)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox28)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox37)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor15)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n7BS)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silDateTimeEditor16)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel32)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox11)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox22)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox29)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox30)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox31)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox38)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox39)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox40)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox44)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox45)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox53)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox56)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel33)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silLabel34)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.silTextBox59)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.n1BS)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.nBS)).EndInit();
+      this.ResumeLayout(false);
+      this.PerformLayout();
+    }
+
+    private Quataza.UI.Common.SilFlowLayoutPanel silFlowLayoutPanel1;
+    private Quataza.UI.Common.SilTableLayoutPanel silTableLayoutPanel1;
+    private Quataza.UI.Common.SilLabel silLabel4;
+    private Quataza.UI.Common.SilLabel silLabel5;
+    private Quataza.UI.Common.SilLabel silLabel6;
+    private Quataza.UI.Common.SilLabel silLabel7;
+    private Quataza.UI.Common.SilTextBox silTextBox7;
+    private Quataza.UI.Common.SilTextBox silTextBox32;
+    private Quataza.UI.Common.SilTextBox silTextBox33;
+    private Quataza.UI.Common.SilTextBox silTextBox34;
+    private Quataza.UI.Common.SilTextBox silTextBox35;
+    private Quataza.UI.Common.SilTextBox silTextBox47;
+    private Quataza.UI.Common.SilTextBox silTextBox48;
+    private Quataza.UI.Common.SilTextBox silTextBox50;
+    private Quataza.UI.Common.SilTextBox silTextBox49;
+    private Quataza.UI.Common.SilTextBox silTextBox51;
+    private Quataza.UI.Common.SilLabel silLabel3;
+    private Quataza.UI.Common.SilLabel silLabel2;
+    private Quataza.UI.Common.SilLabel silLabel8;
+    private Quataza.UI.Common.SilLabel silLabel10;
+    private Quataza.UI.Common.SilLabel silLabel11;
+    private Quataza.UI.Common.SilLabel silLabel12;
+    private Quataza.UI.Common.SilLabel silLabel13;
+    private Quataza.UI.Common.SilLabel silLabel1;
+    private Quataza.UI.Common.SilLabel silLabel17;
+    private Quataza.UI.Common.SilLabel silLabel18;
+    private Quataza.UI.Common.SilLabel silLabel19;
+    private Quataza.UI.Common.SilLabel silLabel20;
+    private Quataza.UI.Common.SilLabel silLabel21;
+    private Quataza.UI.Common.SilLabel silLabel22;
+    private Quataza.UI.Common.SilLabel silLabel23;
+    private Quataza.UI.Common.SilLabel silLabel24;
+    private Quataza.UI.Common.SilLabel silLabel26;
+    private Quataza.UI.Common.SilLabel silLabel25;
+    private Quataza.UI.Common.SilTextBox silTextBox1;
+    private Quataza.UI.Common.SilTextBox silTextBox3;
+    private Quataza.UI.Common.SilTextBox silTextBox5;
+    private Quataza.UI.Common.SilTextBox silTextBox8;
+    private Quataza.UI.Common.SilTextBox silTextBox9;
+    private Quataza.UI.Common.SilTextBox silTextBox46;
+    private Quataza.UI.Common.SilTextBox silTextBox64;
+    private Quataza.UI.Common.SilTextBox silTextBox65;
+    private Quataza.UI.Common.SilTextBox silTextBox66;
+    private Quataza.UI.Common.SilTextBox silTextBox67;
+    private Quataza.UI.Common.SilDateTimeEditor silDateTimeEditor1;
+    private Quataza.UI.Common.SilDateTimeEditor silDateTimeEditor2;
+    private Quataza.UI.Common.SilDateTimeEditor silDateTimeEditor3;
+    private Quataza.UI.Common.SilDateTimeEditor silDateTimeEditor4;
+    private Quataza.UI.Common.SilDateTimeEditor silDateTimeEditor5;
+    private Quataza.UI.Common.SilDateTimeEditor silDateTimeEditor6;
+    private Quataza.UI.Common.SilDateTimeEditor silDateTimeEditor7;
+    private Quataza.UI.Common.SilDateTimeEditor silDateTimeEditor8;
+    private Quataza.UI.Common.SilDateTimeEditor silDateTimeEditor11;
+    private Quataza.UI.Common.SilDateTimeEditor silDateTimeEditor9;
+    private Quataza.UI.Common.SilLabel silLabel14;
+    private Quataza.UI.Common.SilLabel silLabel15;
+    private Quataza.UI.Common.SilTextBox silTextBox2;
+    private Quataza.UI.Common.SilTextBox silTextBox4;
+    private Quataza.UI.Common.SilTextBox silTextBox12;
+    private Quataza.UI.Common.SilTextBox silTextBox14;
+    private Quataza.UI.Common.SilTextBox silTextBox16;
+    private Quataza.UI.Common.SilTextBox silTextBox19;
+    private Quataza.UI.Common.SilTextBox silTextBox20;
+    private Quataza.UI.Common.SilTextBox silTextBox21;
+    private Quataza.UI.Common.SilTextBox silTextBox15;
+    private Quataza.UI.Common.SilTextBox silTextBox13;
+    private Quataza.UI.Common.SilLabel silLabel28;
+    private Quataza.UI.Common.SilLabel silLabel30;
+    private Quataza.UI.Common.SilLabel silLabel9;
+    private Quataza.UI.Common.SilLabel silLabel31;
+    private Quataza.UI.Common.SilTextBox silTextBox23;
+    private Quataza.UI.Common.SilTextBox silTextBox24;
+    private Quataza.UI.Common.SilTextBox silTextBox10;
+    private Quataza.UI.Common.SilTextBox silTextBox25;
+    private Quataza.UI.Common.SilTextBox silTextBox26;
+    private Quataza.UI.Common.SilTextBox silTextBox27;
+    private Quataza.UI.Common.SilTextBox silTextBox28;
+    private Quataza.UI.Common.SilTextBox silTextBox37;
+    /// <summary>
+    /// The designer sets att07bBS to the Att07b type. BindControls then points it at the live
+    /// Att07b object.
+    /// </summary>
+    private Quataza.UI.Common.SilBindingSource att07bBS;
+    /// <summary>
+    /// n7BS to nBS each hold one PeriodAtt07bData. They are typed in the designer and bound to N7
+    /// through N in BindControls.
+    /// </summary>
+    private Quataza.UI.Common.SilBindingSource n6BS;
+    private Quataza.UI.Common.SilBindingSource n5BS;
+    private Quataza.UI.Common.SilBindingSource n4BS;
+    private Quataza.UI.Common.SilBindingSource n3BS;
+    private Quataza.UI.Common.SilBindingSource n2BS;
+    private Quataza.UI.Common.SilBindingSource n1BS;
+    private Quataza.UI.Common.SilBindingSource nBS;
+    private Quataza.UI.Common.SilTableLayoutPanel silTableLayoutPanel2;
+    private Quataza.UI.Common.SilLabel silLabel16;
+    private Quataza.UI.Common.SilRadioButton silRadioButton1;
+    private Quataza.UI.Common.SilRadioButton silRadioButton2;
+    private Quataza.UI.Common.SilPanel silPanel1;
+    private Quataza.UI.Common.SilPanel silPanel2;
+    private Quataza.UI.Common.SilPanel silPanel3;
+    private Quataza.UI.Common.SilPanel silPanel4;
+    private Quataza.UI.Common.SilPanel silPanel5;
+    private Quataza.UI.Common.SilPanel silPanel6;
+    private Quataza.UI.Common.SilPanel silPanel7;
+    private Quataza.UI.Common.SilPanel silPanel8;
+    private Quataza.UI.Common.SilPanel silPanel9;
+    private Quataza.UI.Common.SilPanel silPanel10;
+    private Quataza.UI.Common.SilPanel silPanel11;
+    private Quataza.UI.Common.SilPanel silPanel12;
+    private Quataza.UI.Common.SilLabel silLabel27;
+    private Quataza.UI.Common.SilLabel silLabel29;
+    private Quataza.UI.Common.SilEmptyLine silEmptyLine1;
+    private Quataza.UI.Common.SilEmptyLine silEmptyLine2;
+    private Quataza.UI.Common.SilDateTimeEditor silDateTimeEditor15;
+    private Quataza.UI.Common.SilDateTimeEditor silDateTimeEditor16;
+    private Quataza.UI.Common.SilLabel silLabel32;
+    private Quataza.UI.Common.SilPanel silPanel13;
+    private Quataza.UI.Common.SilPanel silPanel14;
+    private Quataza.UI.Common.SilTextBox silTextBox11;
+    private Quataza.UI.Common.SilTextBox silTextBox22;
+    private Quataza.UI.Common.SilTextBox silTextBox29;
+    private Quataza.UI.Common.SilTextBox silTextBox30;
+    private Quataza.UI.Common.SilTextBox silTextBox31;
+    private Quataza.UI.Common.SilTextBox silTextBox38;
+    private Quataza.UI.Common.SilTextBox silTextBox39;
+    private Quataza.UI.Common.SilTextBox silTextBox40;
+    private Quataza.UI.Common.SilTextBox silTextBox44;
+    private Quataza.UI.Common.SilTextBox silTextBox45;
+    private Quataza.UI.Common.SilTextBox silTextBox53;
+    private Quataza.UI.Common.SilTextBox silTextBox56;
+    private Quataza.UI.Common.SilLabel silLabel33;
+    private Quataza.UI.Common.SilLabel silLabel34;
+    private Quataza.UI.Common.SilBindingSource n7BS;
+    private Quataza.UI.Common.SilTextBox silTextBox59;
+    private Quataza.UI.Common.SilLabel silLabel35;
+    private System.Windows.Forms.Label euLab;
+    private Quataza.UI.Common.SilPanel silPanel17;
+    private Quataza.UI.Common.SilPanel silPanel16;
+    private Quataza.UI.Common.SilPanel silPanel15;
+    private Quataza.UI.Common.SilPanel silPanel30;
+    private Quataza.UI.Common.SilPanel silPanel29;
+    private Quataza.UI.Common.SilPanel silPanel28;
+    private Quataza.UI.Common.SilPanel silPanel27;
+    private Quataza.UI.Common.SilPanel silPanel26;
+    private Quataza.UI.Common.SilPanel silPanel25;
+    private Quataza.UI.Common.SilPanel silPanel24;
+    private Quataza.UI.Common.SilPanel silPanel23;
+    private Quataza.UI.Common.SilPanel silPanel22;
+    private Quataza.UI.Common.SilPanel silPanel21;
+    private Quataza.UI.Common.SilPanel silPanel20;
+    private Quataza.UI.Common.SilPanel silPanel19;
+    private Quataza.UI.Common.SilPanel silPanel18;
+    private Quataza.UI.Common.SilPanel silPanel34;
+    private Quataza.UI.Common.SilPanel silPanel33;
+    private Quataza.UI.Common.SilPanel silPanel32;
+    private Quataza.UI.Common.SilPanel silPanel31;
+
+    #endregion
+  }
+}

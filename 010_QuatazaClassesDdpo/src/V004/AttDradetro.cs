@@ -1,0 +1,25 @@
+using Quataza.Common;
+using Quataza.Common.Validation;
+using Quataza.Classes.Ddpo.Samples;
+using Quataza.Classes.Ddpo.VerificationHelpers;
+using Quataza.Classes.Ddpo.XmlHelpers;
+using Quataza.Classes.Common.DocPoypExplanation;
+using Quataza.Common.Enumerators;
+
+namespace Quataza.Classes.Ddpo.V004
+{
+    /// <summary>
+    /// Anonymous XML type. All of its content comes from Attachment3SampleList.
+    /// </summary>
+    [System.Xml.Serialization.XmlType(AnonymousType = true)]
+    public class AttDradetro : Attachment3SampleList
+    {
+        /// <summary>
+        /// An explicit parameterless constructor, as XmlSerializer needs one to create the type.
+        /// </summary>
+        public AttDradetro()
+        {
+        }
+    }
+
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+using System.Windows.Forms;
+using Quataza.Common;
+using Quataza.Classes.Ddpo.Samples;
+using Quataza.Common.Extensions;
+
+namespace Quataza.Classes.Ddpo.V008
+{
+	/// <summary>
+	/// Adds no members of its own; all content comes from Attachment3SampleList.
+	/// </summary>
+	[XmlType (AnonymousType = true)]
+	public class AttDradetro: Attachment3SampleList
+	{
+
+	}
+}

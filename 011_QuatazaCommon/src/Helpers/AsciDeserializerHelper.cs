@@ -1,0 +1,30 @@
+using System;
+using System.IO;
+
+namespace Quataza.Common.Helpers
+{
+    public static class AsciDeserializerHelper
+    {
+        /// <summary>
+        /// Scans lines until the first one that carries the marker "001001000000000" at position 8.
+        /// The five characters at positions 23 to 27 of that line are then returned.
+        /// </summary>
+        public static string GetCobolVersion(TextReader reader)
+        {
+            string line;
+            while ((line = reader.ReadLine()) != null)
+            {
+                // The length check of 28 covers both substrings, so shorter lines are skipped
+                // instead of throwing.
+                if (line.Length >= 28 && line.Substring(8, 15) == "001001000000000")
+                {
+                    string cobolVersion = line.Substring(23, 5);
+                    return cobolVersion;
+                }
+            }
+            // Reaching the end of the reader without a marker line is treated as an unknown
+            // document version.
+            throw new ApplicationException("Neznana verzija dokumenta");
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+namespace Quataza.Common.Interfaces
+{
+	/// <summary>
+	/// Row for this attachment with optional employment date.
+	/// </summary>
+	public interface IAtt08Row
+	{
+		string NameSurname{get;}
+		string TaxNo{get;}
+		DateTime? EmploymentDate{get;}
+	}
+}

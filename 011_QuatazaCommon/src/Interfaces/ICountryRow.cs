@@ -1,0 +1,10 @@
+namespace Quataza.Common.Interfaces
+{
+	/// <summary>
+	/// Country row exposing its code.
+	/// </summary>
+	public interface ICountryRow
+	{
+		string CountryCode{get;set;}
+	}
+}

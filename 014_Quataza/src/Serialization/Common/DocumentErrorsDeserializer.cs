@@ -1,0 +1,47 @@
+using System;
+using System.Text;
+using Quataza.Common;
+
+namespace Quataza.Serialization.Common {
+  public class DocumentErrorsDeserializer {
+    /// <summary>
+    /// Reading stops at the first all-blank line or after this many lines, whichever comes first.
+    /// </summary>
+    private const int maxVrstic = 5000;
+    private int _lineLength;
+
+    public DocumentErrorsDeserializer(int lineLength) {
+      _lineLength = lineLength;
+    }
+
+    public void Deserialize(DocumentErrors documentErrors, StringBuilder sbVsebina) {
+      for (int i = 0; i < maxVrstic; i++) {
+        // The content must hold whole lines of _lineLength; a shorter remainder makes Substring
+        // throw instead of ending the loop.
+        string line = sbVsebina.ToString().Substring(i * _lineLength, _lineLength);
+        if (line == new string(' ', _lineLength)) return;
+
+        DeserializeLine(documentErrors, line);
+      }
+    }
+
+    /// <summary>
+    /// Uses the layout DocumentErrorsSerializer writes: content type at offset 14, message from
+    /// offset 23; any code other than "001" becomes a warning.
+    /// </summary>
+    public void DeserializeLine(DocumentErrors documentErrors, string line) {
+      DocumentErrorsError documentErrorsError = new DocumentErrorsError();
+
+      // ContentType
+      if (line.Substring(14, 3) == "001")
+        documentErrorsError.Type = ErrorType.Error;
+      else
+        documentErrorsError.Type = ErrorType.Warning;
+
+      // Message
+      documentErrorsError.Message = AsciDeserializer.String(line.Substring(23, _lineLength - 23));
+
+      documentErrors.AddError(documentErrorsError);
+    }
+  }
+}

@@ -1,0 +1,5 @@
+namespace Quataza.Classes.Ddpo.V006 {
+    using System.Xml.Serialization;
+    
+
+}

@@ -1,0 +1,70 @@
+using System;
+using Quataza.Classes.Ddpo.V003;
+using Quataza.Common;
+using Quataza.Common.Interfaces;
+using Quataza.Serialization.Common;
+
+namespace Quataza.Serialization.Ddpo.V003
+{
+	/// <summary>
+	/// Reads the fixed-width text back. Rows whose code at offset 8 is "001" are data rows, and
+	/// "999" rows are metadata or control rows. Any other code throws.
+	/// </summary>
+	internal class DdpoAsciiDeserializer : AsciDeserializerBase, IAsciDeserializer
+	{
+		public override IRoot Deserialize(System.IO.TextReader reader)
+		{
+			string tmp;
+			Root myRoot = new Root();
+			DdpoDocumentAsciiDeserializer myDocumentDeserializer = new DdpoDocumentAsciiDeserializer();
+
+			decimal rowCounter = 0;
+			bool isControlRow = false; // da vemo, če je bila v podatkih kontrolna vrstica
+
+			while ((tmp = reader.ReadLine()) != null)
+			{
+				rowCounter++;
+				string x = tmp.Substring(8, 3);
+
+				// Padding to 249 characters keeps the later Substring calls in range for rows with
+				// trailing spaces trimmed.
+				if (tmp.Length < 249)
+					tmp = tmp + new string(' ', 249 - tmp.Length);
+
+				switch (x)
+				{
+					case "001":
+						{
+							myDocumentDeserializer.DeserializeLine(tmp, myRoot);
+							break;
+						}
+					case "999":
+						{
+							if (tmp.Substring(8, 6) == "999000")
+								myRoot.MetaData.QuatazaID = tmp.Substring(38, 36); // QuatazaID
+							// The control row holds the expected row count at offset 24, 15
+							// digits, and that count includes the control row itself. For example,
+							// 2 data rows plus the control row gives 3.
+							if (tmp.Substring(8, 15) == "999999999999999")
+							{
+								isControlRow = true;
+								decimal tmpF = Decimal.Parse(tmp.Substring(24, 15));
+								if (rowCounter != tmpF)
+									throw new Exception(@"Število vrstic se ne ujema s številom v kontrolni vrstici!");
+							}
+							break;
+						}
+					default:
+						{
+							throw new Exception(@"Neustrezna vrstica!");
+						}
+				}
+			}
+			// A file with no control row is rejected even if every row parsed.
+			if (!isControlRow)
+				throw new Exception(@"V podatkih ni kontrolne vrstice");
+
+			return myRoot;
+		}
+	}
+}

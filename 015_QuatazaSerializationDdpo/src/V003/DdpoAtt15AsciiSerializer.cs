@@ -1,0 +1,101 @@
+using Quataza.Classes.Ddpo.V003;
+using Quataza.Common;
+using Quataza.Common.Helpers;
+using Quataza.Common.Interfaces;
+using Quataza.Serialization.Common;
+using Att15 = Quataza.Classes.Ddpo.V003.Att15;
+
+namespace Quataza.Serialization.Ddpo.V003
+{
+    /// <summary>
+    /// Writes annex 15: a header record, then one record per related person. There is no totals
+    /// record.
+    /// </summary>
+    internal class DdpoAtt15AsciiSerializer : AsciSerializer
+    {
+        public void Serialize(IAsciiStringWriter writer, IRoot root)
+        {
+            var ddpoRoot = (Classes.Ddpo.V003.Root)root;
+            var ddpo = ddpoRoot.Envelope.Body.DOD_DDPO;
+            var att = ddpo.Att15;
+                
+            var edpIdPlusYearMonth = ddpoRoot.GetEdpTaxPayer().Item + FixedLengthInt(ddpo.EconomicZoneNo, 1) + Date(ddpo.PeriodEnd);
+                
+            string brz = edpIdPlusYearMonth;
+            brz += "015"; //вид на строка: запись 015
+
+            // - Вид строка – 015 -  {0-3}      015
+            // - Пореден номер на вид строки – 001 - 001
+            // - Вид строка – 000 - 000
+            // - Пореден номе на раздел – 000 - 000
+            // - Пореден номер на приложение - 000 - 000
+            // - Пореден номер на лист – 000 - 000
+            // - Кодирана версия на образеца, база за които коректност да проверява входния файл - A7A4
+            // - Начало на данъчен период – 20110201
+            // - Край на данъчен период – 20110210
+            // - Филлер
+
+            brz += "001"; // обединен в едно поле: Пореден номер на вид строки
+            brz += "000"; // обединен в едно поле: Пореден номе на раздел
+            brz += "000"; // обединен в едно поле: Пореден номер на приложение
+            brz += "000"; // обединен в едно поле: Пореден номер на лист 
+            brz += "000"; // обединен в едно поле: ?
+            brz += "000"; // обединен в едно поле: ?
+            brz += "000"; // обединен в едно поле: ?
+            brz += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца.
+            brz += Date(ddpo.PeriodStart); // начало на данъчен период
+            brz += Date(ddpo.PeriodEnd); // край на данъчен период
+            brz += "  ";
+            brz += FixedLengthString(" ", 185); //185х  "  {235}185"
+            writer.WriteLine(brz);
+
+            // Rows are numbered from 1 in table order, written as three digits.
+            int rowCode = 0;
+            foreach (var r in att.Table)
+            {
+                rowCode++;
+                brz = edpIdPlusYearMonth;
+                brz += "015"; //вид на строка: запись 015
+                brz += "002";
+
+                brz += FixedLengthInt(rowCode, 3);
+
+                brz += "000"; // обединен в едно поле: вид на строка + пореден номер на раздел
+                brz += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
+                brz += "000"; // обединен в едно поле: ? + ?
+                brz += "000";
+                brz += "000";
+
+                brz += FixedLengthString(r.RelatedPersonName, 100);
+                brz += FixedLengthString(r.TaxNo, 20);
+                // int.Parse throws if CountryCode is null, empty or not numeric. The code is
+                // rewritten as three zero-padded digits.
+                brz += FixedLengthInt(int.Parse(r.CountryCode), 3);
+
+                // There is one column per relation, A to G. Each holds its letter when the flag is
+                // set, or a space otherwise, so each letter stays in a fixed position.
+                brz += r.RelationA ? "A" : " ";
+                brz += r.RelationB ? "B" : " ";
+                brz += r.RelationC ? "C" : " ";
+                brz += r.RelationD ? "D" : " ";
+                brz += r.RelationE ? "E" : " ";
+                brz += r.RelationF ? "F" : " ";
+                brz += r.RelationG ? "G" : " ";
+                // The no-adjustment flag occupies the single position after the seven relation
+                // columns.
+                brz += Bool1(r.NoAdjustment);
+                brz += FixedLengthString(" ", 13);
+
+                brz += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
+                brz += CobolHelper.DecToDecNOverpunch(r.E20, 14, 2);
+                // Only E10 and E20 carry amounts. The last two amount columns are always zero.
+                brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                writer.WriteLine(brz);
+            }
+        }
+        public DdpoAtt15AsciiSerializer()
+        {
+        }
+    }
+}

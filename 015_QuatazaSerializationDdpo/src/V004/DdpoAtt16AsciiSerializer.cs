@@ -1,0 +1,76 @@
+using System;
+using Quataza.Serialization.Common;
+
+namespace Quataza.Serialization.Ddpo.V004
+{
+	/// <summary>
+	/// Writes attachment 16 with the same layout as attachment 15, but with only relation flags A
+	/// to D.
+	/// </summary>
+	internal class DdpoAtt16AsciiSerializer : Quataza.Serialization.Common.AsciSerializer
+	{
+		public void Serialize(Quataza.Common.Interfaces.IAsciiStringWriter writer, Quataza.Common.Interfaces.IRoot root)
+		{
+			Quataza.Classes.Ddpo.V004.Root ddpo = (Quataza.Classes.Ddpo.V004.Root)root;
+
+			Quataza.Classes.Ddpo.V004.Att16 att16 = ddpo.Envelope.Body.DOD_DDPO.Att16;
+			string edpTaxPayer = ddpo.GetEdpTaxPayer().Item;
+
+			string line;
+			string common = ddpo.GetEdpTaxPayer().Item
+				+ Quataza.Serialization.Common.AsciSerializer.FixedLengthInt(ddpo.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1)
+				+ Quataza.Serialization.Common.AsciSerializer.Date(ddpo.Envelope.Body.DOD_DDPO.PeriodEnd);
+
+			line = common;
+			line += "016";
+			line += "001";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription((Quataza.Common.Interfaces.IRoot)ddpo).CobolVersion, 5);
+			line += AsciSerializer.Date(ddpo.Envelope.Body.DOD_DDPO.PeriodStart);
+			line += AsciSerializer.Date(ddpo.Envelope.Body.DOD_DDPO.PeriodEnd);
+			line += "  ";
+			line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(" ", 185);
+			writer.WriteLine(line);
+
+			int tableRowNo = 0;
+			foreach (Quataza.Classes.Ddpo.V004.Att16.RowData row in ddpo.Envelope.Body.DOD_DDPO.Att16.Table)
+			{
+				tableRowNo = tableRowNo + 1;
+
+				line = common;
+				line += "016";
+				line += "002";
+				line += AsciSerializer.FixedLengthInt(tableRowNo, 3);
+				line += "000";
+				line += "000";
+				line += "000";
+				line += "000";
+				line += "000";
+				line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(row.RelatedPersonName, 100);
+				line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(row.TaxNo, 20);
+				line += AsciSerializer.FixedLengthInt(Int32.Parse(row.CountryCode), 3);
+				line += row.RelationA ? "A" : " ";
+				line += row.RelationB ? "B" : " ";
+				line += row.RelationC ? "C" : " ";
+				line += row.RelationD ? "D" : " ";
+				// Positions E to G are left blank so the amounts stay aligned with attachment 15.
+				line += " ";
+				line += " ";
+				line += " ";
+				line += " ";
+				line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(" ", 13);
+				line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(row.E10, 14, 2);
+				line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(row.E20, 14, 2);
+				line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+				line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+
+				writer.WriteLine(line);
+			}
+		}
+	}
+}

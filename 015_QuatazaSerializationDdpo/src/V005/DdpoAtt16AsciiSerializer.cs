@@ -1,0 +1,71 @@
+using Quataza.Common.Helpers;
+using Quataza.Common.Interfaces;
+using Quataza.Serialization.Common;
+
+namespace Quataza.Serialization.Ddpo.V005
+{
+    /// <summary>
+    /// Writes attachment 16: a header, then one record per related person, numbered from 001.
+    /// </summary>
+    internal class DdpoAtt16AsciiSerializer : AsciSerializer
+    {
+        public void Serialize(IAsciiStringWriter writer, IRoot root)
+        {
+            var df = (Quataza.Classes.Ddpo.V005.Root)root;
+            var t = df.Envelope.Body.DOD_DDPO.Att16;
+            var regon = df.GetEdpTaxPayer().Item;
+            var u = df.GetEdpTaxPayer().Item + FixedLengthInt(df.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(df.Envelope.Body.DOD_DDPO.PeriodEnd);
+            var s = "";
+            s = u;
+            s += "016";
+            s += "001";
+            s += "000";
+            s += "000";
+            s += "000";
+            s += "000";
+            s += "000";
+            s += "000";
+            s += FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(df).CobolVersion, 5);
+            s += Date(df.Envelope.Body.DOD_DDPO.PeriodStart);
+            s += Date(df.Envelope.Body.DOD_DDPO.PeriodEnd);
+            s += "  ";
+            s += FixedLengthString(" ", 185);
+            writer.WriteLine(s);
+            var row = 0;
+            foreach (var ro in df.Envelope.Body.DOD_DDPO.Att16.Table)
+            {
+                row++;
+                s = u;
+                s += "016";
+                s += "002";
+                s += FixedLengthInt(row, 3);
+                s += "000";
+                s += "000";
+                s += "000";
+                s += "000";
+                s += "000";
+                s += FixedLengthString(ro.RelatedPersonName, 100);
+                s += FixedLengthString(ro.TaxNo, 20);
+                // int.Parse throws on a country code that is empty or not numeric.
+                s += FixedLengthInt(int.Parse(ro.CountryCode), 3);
+                s += (ro.RelationA ? "A" : " ");
+                s += (ro.RelationB ? "B" : " ");
+                s += (ro.RelationC ? "C" : " ");
+                s += (ro.RelationD ? "D" : " ");
+                // Only relations A to D exist here. The next four positions are blanks so that the
+                // record keeps the same layout as attachment 15.
+                s += (" ");
+                s += (" ");
+                s += (" ");
+                s += (" ");
+                s += FixedLengthString(" ", 13);
+                s += CobolHelper.DecToDecNOverpunch(ro.E10, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(ro.E20, 14, 2);
+                // The last two amount columns are always zero.
+                s += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                writer.WriteLine(s);
+            }
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using Quataza.Common;
+using Quataza.Common.Helpers;
+using Quataza.Common.Interfaces;
+using Quataza.Common.Util;
+using Quataza.Classes.Common;
+using Quataza.Classes.Ddpo.V007;
+using Quataza.Serialization.Common;
+
+namespace Quataza.Serialization.Ddpo.V007
+{
+    /// <summary>
+    /// Writes attachment 16 with the same layout as attachment 15. Only relations A to D exist
+    /// here.
+    /// </summary>
+    internal class DdpoAtt16AsciiSerializer : AsciSerializer
+    {
+        public void Serialize(IAsciiStringWriter writer,IRoot root)
+        {
+            var root2=(Quataza.Classes.Ddpo.V007.Root)root;
+            var t=root2.Envelope.Body.DOD_DDPO.Att16;
+
+            var edp=root2.GetEdpTaxPayer().Item;
+
+            string x=""
+                +root2.GetEdpTaxPayer().Item
+                +AsciSerializer.FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo,1)
+                +AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+
+            string s="";
+            s=x;
+            s+="016";
+            s+="001";
+            s+="000";
+            s+="000";
+            s+="000";
+            s+="000";
+            s+="000";
+            s+="000";
+            s+=AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion,5);
+            s+=AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
+            s+=AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+            s+="  ";
+            s+=AsciSerializer.FixedLengthString(" ",185);
+
+            writer.WriteLine(s);
+
+            int rowNo=0;
+            foreach(Att16.RowData row in root2.Envelope.Body.DOD_DDPO.Att16.Table)
+            {
+                rowNo++;
+                s=x;
+                s+="016";
+                s+="002";
+                s+=AsciSerializer.FixedLengthInt(rowNo,3);
+                s+="000";
+                s+="000";
+                s+="000";
+                s+="000";
+                s+="000";
+                s+=AsciSerializer.FixedLengthString(row.RelatedPersonName,100);
+                s+=AsciSerializer.FixedLengthString(row.TaxNo,20);
+                // The country code must parse as an integer, or int.Parse throws and stops
+                // serialization.
+                s+=AsciSerializer.FixedLengthInt(int.Parse(row.CountryCode),3);
+                s+=row.RelationA?"A":" ";
+                s+=row.RelationB?"B":" ";
+                s+=row.RelationC?"C":" ";
+                s+=row.RelationD?"D":" ";
+                // Relation columns E to G and the following flag column are always blank, so the
+                // 13-blank filler and the amounts stay at the same offsets as in attachment 15.
+                s+=" ";
+                s+=" ";
+                s+=" ";
+                s+=" ";
+                s+=AsciSerializer.FixedLengthString(" ",13);
+                s+=CobolHelper.DecToDecNOverpunch(row.E10,14,2);
+                s+=CobolHelper.DecToDecNOverpunch(row.E20,14,2);
+                // Only E10 and E20 carry values. The last two amount columns are zero.
+                s+=CobolHelper.DecToDecNOverpunch(0,14,2);
+                s+=CobolHelper.DecToDecNOverpunch(0,14,2);
+
+                writer.WriteLine(s);
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using Quataza.Classes.Ddpo.V008;
+using Quataza.Validations.Common;
+
+namespace Quataza.Validation.Ddpo.V008
+{
+	public class Att11Calculator : Calculator
+	{
+		/// <summary>
+		/// Each row sets E30 = E10 - E20, and E30Sum adds up the rows. For example, rows (100, 40)
+		/// and (10, 30) give 60 and -20, so the sum is 40. An empty table gives 0, not null.
+		/// </summary>
+		protected override void CalculateInternal()
+		{
+			Root root = (Root)base.Root;
+			Att11.TableData table = root.Envelope.Body.DOD_DDPO.Att11.Table;
+			Att11 att = root.Envelope.Body.DOD_DDPO.Att11;
+			decimal? num = 0m;
+			foreach (Att11.RowData item in table)
+			{
+				item.E30 = base.NullToZero(item.E10) - base.NullToZero(item.E20);
+				decimal? num2 = num;
+				decimal? num3 = base.NullToZero(item.E30);
+				num = num2 + num3;
+			}
+			att.E30Sum = num;
+		}
+	}
+}
