@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 
-using Quataza.Common.Interfaces.UIDocumentControler;
 
 namespace Quataza.UI.Common
 {

@@ -24,8 +24,8 @@ namespace Quataza.UI.Common
             get { return _countryRow;}
         }
 
-        private SilCountriesGrid _silCountriesControl;
-        internal SilCountriesGrid SilCountriesControl
+        private SoltatroCountriesGrid _silCountriesControl;
+        internal SoltatroCountriesGrid SilCountriesControl
         {
             get { return _silCountriesControl; }
         }
@@ -38,7 +38,7 @@ namespace Quataza.UI.Common
         private object _data;
         private bool _fucusedLine;
         
-        public GridCountryLine(object data, GridCountryRow countryRow, SilCountriesGrid silCountriesControl)
+        public GridCountryLine(object data, GridCountryRow countryRow, SoltatroCountriesGrid silCountriesControl)
         {
             _countryRow = countryRow;
             _silCountriesControl = silCountriesControl;

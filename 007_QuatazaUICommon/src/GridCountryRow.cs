@@ -18,14 +18,13 @@ using Quataza.Common.Interfaces;
 using Quataza.Common.Registers;
 using Quataza.UI.Common.Helpers;
 using Quataza.Common;
-using Quataza.Common.UI;
 
 namespace Quataza.UI.Common
 {
     public class GridCountryRow
     {
-        private SilCountriesGrid _silCountriesControl;
-        internal SilCountriesGrid SilCountriesControl
+        private SoltatroCountriesGrid _silCountriesControl;
+        internal SoltatroCountriesGrid SilCountriesControl
         {
             get { return _silCountriesControl;}
         }
@@ -52,7 +51,7 @@ namespace Quataza.UI.Common
         private IList _listData;
         private bool _deleted;
 
-        public GridCountryRow(ICountryRow data, GridCountryRows gridCountryRows, SilCountriesGrid silCountriesControl)
+        public GridCountryRow(ICountryRow data, GridCountryRows gridCountryRows, SoltatroCountriesGrid silCountriesControl)
         {
             _bindingCountryCombo = true;
             

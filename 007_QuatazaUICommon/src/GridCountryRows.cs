@@ -18,7 +18,7 @@ namespace Quataza.UI.Common
 {
     public class GridCountryRows : List<GridCountryRow>
     {
-        private SilCountriesGrid _silCountriesControl;
+        private SoltatroCountriesGrid _silCountriesControl;
         private object _data;
 
         private Label _sumLabel;
@@ -29,7 +29,7 @@ namespace Quataza.UI.Common
             get { return _data; }
         }
         
-        internal SilCountriesGrid SilCountriesControl
+        internal SoltatroCountriesGrid SilCountriesControl
         {
             get { return _silCountriesControl; }
         }
@@ -40,7 +40,7 @@ namespace Quataza.UI.Common
         /// The grid's Columns must already be set, or CreateSumControls throws. The total controls
         /// are created before ListData is read.
         /// </summary>
-        public GridCountryRows(object data, SilCountriesGrid silCountriesControl)
+        public GridCountryRows(object data, SoltatroCountriesGrid silCountriesControl)
         {
             _silCountriesControl = silCountriesControl;
 

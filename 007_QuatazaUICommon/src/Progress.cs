@@ -10,7 +10,6 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
-using Quataza.UI.Common.Classes;
 using System.Drawing;
 using Quataza.UI.Common.Forms;
 

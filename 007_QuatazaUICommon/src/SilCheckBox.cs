@@ -14,7 +14,7 @@ using System.Reflection;
 using Quataza.Common;
 using System.Drawing;
 using System.ComponentModel;
-using Quataza.Classes.Common.Interfaces;
+using Quataza.UI.Common.Interfaces;
 
 namespace Quataza.UI.Common
 {

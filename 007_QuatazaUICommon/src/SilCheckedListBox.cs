@@ -13,7 +13,6 @@ using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Quataza.Classes.Common.Utils;
 
 namespace Quataza.UI.Common
 {

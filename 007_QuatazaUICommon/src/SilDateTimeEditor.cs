@@ -10,7 +10,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using Quataza.Classes.Common.Interfaces;
 using Quataza.UI.Common.Interfaces;
 
 namespace Quataza.UI.Common

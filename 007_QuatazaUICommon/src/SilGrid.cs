@@ -15,7 +15,7 @@ using System.Drawing;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Quataza.Common.Util;
-using Quataza.Classes.Common.Interfaces;
+using Quataza.UI.Common.Interfaces;
 using Quataza.Classes.Common.Enumerators;
 using Quataza.Common;
 using Quataza.Common.Registers;

@@ -5,7 +5,7 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Quataza.Classes.Common.Interfaces;
+using Quataza.UI.Common.Interfaces;
 
 namespace Quataza.UI.Common
 {

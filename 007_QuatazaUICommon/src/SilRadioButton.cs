@@ -5,7 +5,6 @@
  * comparison. A user check writes the button's value back to the source. When Editable is false,
  * unchecking the selected button is undone.
  */
-using Quataza.Classes.Common.Interfaces;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System;

@@ -16,7 +16,7 @@ namespace Quataza.UI.Common
 {
 	
 
-	public class SilTableProperty : UserControl, ISupportInitialize, Quataza.Classes.Common.Interfaces.IEditable
+	public class SilTableProperty : UserControl, ISupportInitialize, Quataza.UI.Common.Interfaces.IEditable
 	{	
 		private Label lblEur;
 		private SilTextBox silTextBoxEur;

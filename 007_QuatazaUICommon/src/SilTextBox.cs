@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Quataza.Common;
-using Quataza.Classes.Common.Interfaces;
 using Quataza.UI.Common.Interfaces;
 using System.Drawing;
 using System.Reflection;

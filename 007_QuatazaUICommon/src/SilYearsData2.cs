@@ -15,7 +15,7 @@ using Quataza.Classes.Common;
 
 namespace Quataza.UI.Common
 {
-    public class SilYearsData2 : UserControl, ISupportInitialize, Quataza.Classes.Common.Interfaces.IEditable
+    public class SilYearsData2 : UserControl, ISupportInitialize, Quataza.UI.Common.Interfaces.IEditable
     {
         #region Attributes and overriden poperties
 

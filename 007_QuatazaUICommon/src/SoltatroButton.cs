@@ -7,9 +7,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Resources;
-using Quataza.UI.Common.Localization; 
-using Quataza.UI.Common.UIControler;
-using Quataza.Classes.Common.Interfaces;
+
+using Quataza.UI.Common.Interfaces;
 
 namespace Quataza.UI.Common
 {

@@ -16,7 +16,6 @@ namespace Quataza.UI.Common
     using System.Drawing;
     using System.Drawing.Design;
     using System.Windows.Forms;
-    using Quataza.Classes.Common.Enums;
 
     public class SoltatroCountriesGrid : Control, ISupportInitialize
     {
@@ -366,7 +365,7 @@ namespace Quataza.UI.Common
 
              //HEADER
 
-                            SoltatroLabel header1lbl = new SoltatroLabel();
+                            SilLabel header1lbl = new SilLabel();
                             // The two country header cells bind the same CountryCode member of the
                             // country type and differ only in AttributeIndex and row.
                             header1lbl.DataBindings.Add("Text", _countryType, "CountryCode");
@@ -380,7 +379,7 @@ namespace Quataza.UI.Common
                             // in tab order, followed by body controls in layout order.
                             AddControl(header1lbl, ref extensionLine);
 
-                            SoltatroLabel header2lbl = new SoltatroLabel();
+                            SilLabel header2lbl = new SilLabel();
                             header2lbl.DataBindings.Add("Text", _countryType, "CountryCode");
                             header2lbl.AttributeIndex = SecondCountryHeaderLineAttributeIndex;
                             header2lbl.Location = new Point(1, FirstHeaderRowHeight + 2);
@@ -400,7 +399,7 @@ namespace Quataza.UI.Common
                                 // lines are taken to share these column widths.
                                 Control c = _countries[0].CountryLines[0].Controls[columnCount];
                                 
-                                    SoltatroLabel hlbl = new SoltatroLabel();
+                                    SilLabel hlbl = new SilLabel();
                                     hlbl.DataBindings.Add("Text", _lineDataType, Columns[columnCount]); 
                                     hlbl.AttributeIndex = FirstHeaderLineAttributeIndex;
                                     hlbl.Location = new Point(location, 1);
@@ -410,7 +409,7 @@ namespace Quataza.UI.Common
                                     Header1Labels.Add(hlbl);
                                     AddControl(hlbl, ref extensionLine);
 
-                                    SoltatroLabel h2lbl = new SoltatroLabel();
+                                    SilLabel h2lbl = new SilLabel();
                                     h2lbl.DataBindings.Add("Text", _lineDataType, Columns[columnCount]); 
                                     h2lbl.AttributeIndex = SecondHeaderLineAttributeIndex;
                                     h2lbl.Location = new Point(location, FirstHeaderRowHeight + 2);
@@ -600,12 +599,12 @@ namespace Quataza.UI.Common
         }
 
         /// <summary>
-        /// Needs DataSource to be a SoltatroBindingSource, or the cast throws; it passes along the
+        /// Needs DataSource to be a SilBindingSource, or the cast throws; it passes along the
         /// manager whose current item changed.
         /// </summary>
         private void BindingCurrentItemChanged(object sender, EventArgs e)
         {
-            ((SoltatroBindingSource)DataSource).ShowErrorIcon((BindingManagerBase)sender);
+            ((SilBindingSource)DataSource).ShowErrorIcon((BindingManagerBase)sender);
         }
 
         // Properties

@@ -5,12 +5,9 @@
  */
 using System.Windows.Forms;
 
-using Quataza.Classes.Common.Enums;
 
-using Quataza.Classes.Common.Interfaces;
 using Quataza.Common.Registers;
 using Quataza.Common;
-using Quataza.UI.Common.Classes;
 
 using System.ComponentModel;
 using System.CodeDom;
@@ -18,7 +15,7 @@ using System.Collections;
 
 namespace Quataza.UI.Common
 {
-    public class SoltatroCountryComboBox : SoltatroComboBox, System.ComponentModel.ISupportInitialize
+    public class SoltatroCountryComboBox : SilComboBox, System.ComponentModel.ISupportInitialize
     {
        public SoltatroCountryComboBox()
        {

@@ -23,7 +23,6 @@ using Quataza.UI.Common.Interfaces;
 using Quataza.Common.Log;
 using Quataza.Common.Reports;
 using Quataza.Common.UserSettings;
-using Quataza.Common.UserSettings.UserSettings;
 using Quataza.Classes.Common;
 using Quataza.Classes.Common.Enumerators;
 using Quataza.UI.Common.Helpers;

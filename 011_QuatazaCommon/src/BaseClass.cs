@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Errors;
 
 namespace Quataza.Common
 {
@@ -11,7 +10,7 @@ namespace Quataza.Common
 	/// and per object, and forwards change notifications to the global calculator when one is set.
 	/// </summary>
 	[XmlType(IncludeInSchema = false)]
-	public abstract class BaseClass : IDataObject, System.ComponentModel.IDataErrorInfo
+	public abstract class BaseClass : IDataObject, System.ComponentModel.IDataErrorInfo, IPropertyChangeNotification
 	{
 		/// <summary>
 		/// Rounding is delegated to the global calculator; with no calculator set, the value comes
@@ -62,7 +61,7 @@ namespace Quataza.Common
 		/// Object-level errors are not tied to a property, so no change notification is raised for
 		/// them.
 		/// </summary>
-		public void AddObjectError( string errorMessage, Errors.ErrorType errorType )
+		public void AddObjectError( string errorMessage, ErrorType errorType = ErrorType.Critical )
 		{
 			DocumentErrorsError error = new DocumentErrorsError();
 			error.Message = errorMessage;
@@ -71,9 +70,9 @@ namespace Quataza.Common
 			ObjectErrors.Add( error );
 		}
 
-		public Errors.DocumentErrorsError[] GetObjectErrors()
+		public DocumentErrorsError[] GetObjectErrors()
 		{
-			return (Errors.DocumentErrorsError[])ObjectErrors.ToArray( typeof( Errors.DocumentErrorsError ) );
+			return (DocumentErrorsError[])ObjectErrors.ToArray( typeof( DocumentErrorsError ) );
 		}
 
 		/// <summary>
@@ -81,7 +80,7 @@ namespace Quataza.Common
 		/// messages all appear. Raising OnPropertyChanged lets bound controls re-query
 		/// IDataErrorInfo and redraw the error state.
 		/// </summary>
-		public void AddPropertyError( string property, string errorMessage, Errors.ErrorType errorType )
+		public void AddPropertyError( string property, string errorMessage, ErrorType errorType = ErrorType.Critical )
 		{
 			DocumentErrorsError error = new DocumentErrorsError();
 			error.Message = errorMessage;
@@ -134,9 +133,9 @@ namespace Quataza.Common
 				return Enumerators.ErrorIconEnum.None;
 			}
 
-			foreach( Errors.DocumentErrorsError error in errors )
+			foreach( DocumentErrorsError error in errors )
 			{
-				if( error.Type == Errors.ErrorType.Critical )
+				if( error.Type == ErrorType.Critical )
 				{
 					return Enumerators.ErrorIconEnum.Critical;
 				}
@@ -148,11 +147,11 @@ namespace Quataza.Common
 		/// Returns null, not an empty array, when the property never had an error. Callers must
 		/// check for null.
 		/// </summary>
-		public Errors.DocumentErrorsError[] GetPropertyErrors( string property )
+		public DocumentErrorsError[] GetPropertyErrors( string property )
 		{
 			if( PropertyErrors.Contains( property ) )
 			{
-				return (Errors.DocumentErrorsError[])((System.Collections.ArrayList)PropertyErrors[ property ]).ToArray( typeof( Errors.DocumentErrorsError ) );
+				return (DocumentErrorsError[])((System.Collections.ArrayList)PropertyErrors[ property ]).ToArray( typeof( DocumentErrorsError ) );
 			}
 			return null;
 		}

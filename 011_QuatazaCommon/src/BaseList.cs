@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Collections;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Errors;
 using System.Collections.Generic;
 
 namespace Quataza.Common
@@ -118,7 +117,7 @@ namespace Quataza.Common
 
 		#endregion
 
-		public void AddObjectError(string errorMessage, Errors.ErrorType errorType)
+		public void AddObjectError(string errorMessage, ErrorType errorType)
 		{
 			DocumentErrorsError error = new DocumentErrorsError();
 			error.Message = errorMessage;
@@ -127,16 +126,16 @@ namespace Quataza.Common
 			ObjectErrors.Add(error);
 		}
 
-		public Errors.DocumentErrorsError[] GetObjectErrors()
+		public DocumentErrorsError[] GetObjectErrors()
 		{
-			return (Errors.DocumentErrorsError[])ObjectErrors.ToArray(typeof(Errors.DocumentErrorsError));
+			return (DocumentErrorsError[])ObjectErrors.ToArray(typeof(DocumentErrorsError));
 		}
 
 		/// <summary>
 		/// Same storage rules as BaseClass.AddPropertyError: a list per property, duplicates kept.
 		/// The notification goes to the local OnPropertyChanged, whose body is empty.
 		/// </summary>
-		public void AddPropertyError(string property, string errorMessage, Errors.ErrorType errorType)
+		public void AddPropertyError(string property, string errorMessage, ErrorType errorType)
 		{
 			DocumentErrorsError error = new DocumentErrorsError();
 			error.Message = errorMessage;
@@ -171,11 +170,11 @@ namespace Quataza.Common
 
 		}
 
-		public Errors.DocumentErrorsError[] GetPropertyErrors(string property)
+		public DocumentErrorsError[] GetPropertyErrors(string property)
 		{
 			if (PropertyErrors.Contains(property))
 			{
-				return (Errors.DocumentErrorsError[])((System.Collections.ArrayList)PropertyErrors[property]).ToArray(typeof(Errors.DocumentErrorsError));
+				return (DocumentErrorsError[])((System.Collections.ArrayList)PropertyErrors[property]).ToArray(typeof(DocumentErrorsError));
 			}
 			return null;
 		}

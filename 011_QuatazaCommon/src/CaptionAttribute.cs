@@ -39,6 +39,14 @@ namespace Quataza.Common
             }
 		}
 
+		public string Name
+		{
+			get { return _caption; }
+			set { _caption = value; }
+		}
+
+		public string Id { get; set; }
+
 		public bool ShortCut
 		{
 			get { return _shortCut; }
@@ -48,15 +56,29 @@ namespace Quataza.Common
 		public int Order
 		{
 			get { return _index; }
+			set { _index = value; }
 		}
 
+		public int Level { get { return Order; } set { Order = value; } }
+		public int Position { get { return Order; } set { Order = value; } }
+		public int Group { get { return Order; } set { Order = value; } }
+		public int ShortDefault { get { return Order; } set { Order = value; } }
+
 		/// <summary>
-		/// Caption and order can only be set here. The index is exposed as Order.
+		/// The index is exposed as Order.
 		/// </summary>
-		public CaptionAttribute(string caption, int index)
+		public CaptionAttribute(string caption, int order)
 		{
 			_caption = caption;
-			_index = index;
+			_index = order;
+		}
+
+		public CaptionAttribute(string caption) : this(caption, 0)
+		{
+		}
+
+		public CaptionAttribute(int order) : this(null, order)
+		{
 		}
 	}
 }

@@ -260,7 +260,7 @@ namespace Quataza.Common
 		}
 
 		/// <summary>
-		/// CodeBase is a URI, so GetDirectoryName leaves a "file:\" prefix that is cut off here.
+		/// CodeBase is a URI, read through its local path; a "file:\" prefix is cut off here.
 		/// The result always ends with a backslash.
 		/// </summary>
 		public static string ApplicationFolder
@@ -269,7 +269,7 @@ namespace Quataza.Common
 			{
 				string path = null;
 
-				path = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().CodeBase);
+				path = System.IO.Path.GetDirectoryName(new System.Uri(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath);
 				if (path.ToLower().StartsWith("file:\\"))
 				{
 					path = path.Remove(0,"file:\\".Length);

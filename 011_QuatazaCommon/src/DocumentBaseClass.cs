@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Quataza.Common.Interfaces;
 using System.Xml.Serialization;
 using Quataza.Common.Enumerators;
-using Quataza.Common.Errors;
 
 namespace Quataza.Common
 {
@@ -14,7 +13,7 @@ namespace Quataza.Common
     [XmlType(IncludeInSchema = false)]
     public abstract class DocumentBaseClass : BaseClass, IDataObject
     {
-        private List<Quataza.Common.Errors.DocumentErrorsError> summaryErrors = new List<Quataza.Common.Errors.DocumentErrorsError>();
+        private List<DocumentErrorsError> summaryErrors = new List<DocumentErrorsError>();
         /// <summary>
         /// ErrorIcon is computed from summary errors only and is left out of XML serialization.
         /// </summary>
@@ -28,9 +27,9 @@ namespace Quataza.Common
                     return Quataza.Common.Enumerators.ErrorIconEnum.None;
                 }
 
-                foreach (Quataza.Common.Errors.DocumentErrorsError error in summaryErrors)
+                foreach (DocumentErrorsError error in summaryErrors)
                 {
-                    if (error.Type == Quataza.Common.Errors.ErrorType.Critical)
+                    if (error.Type == ErrorType.Critical)
                     {
                         return Quataza.Common.Enumerators.ErrorIconEnum.Critical;
                     }
@@ -50,7 +49,7 @@ namespace Quataza.Common
             }
         }
 
-        public void AddSummaryError(Quataza.Common.Errors.DocumentErrorsError documentErrorsError)
+        public void AddSummaryError(DocumentErrorsError documentErrorsError)
         {
             summaryErrors.Add(documentErrorsError);
         }
@@ -68,7 +67,7 @@ namespace Quataza.Common
         /// <summary>
         /// Returns the live list, so callers can add or remove entries directly.
         /// </summary>
-        public List<Quataza.Common.Errors.DocumentErrorsError> GetSummaryErrors()
+        public List<DocumentErrorsError> GetSummaryErrors()
         {
             return this.summaryErrors;
         }

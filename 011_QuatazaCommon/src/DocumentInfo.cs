@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Quataza.Common.Interfaces;
 using Quataza.Classes.Common.Enumerators;
 using System.Data.OleDb;
-using ConnectionManager;
 
 namespace Quataza.Common
 {

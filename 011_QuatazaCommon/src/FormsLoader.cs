@@ -8,7 +8,6 @@ namespace Quataza.Common
     using System.Windows.Forms;
     using System.Xml;
     using System.Collections;
-    using Utility;
     using Quataza.Common.Interfaces;
     using Quataza.Common.Helpers;
     
@@ -22,7 +21,7 @@ namespace Quataza.Common
         {
             _formsPath = String.Empty;
             
-            string executableDirectory = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
+            string executableDirectory = System.IO.Path.GetDirectoryName(new System.Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
             if (executableDirectory.ToLower().StartsWith(@"file:\"))
                 executableDirectory = executableDirectory.Remove(0, 6);
             
@@ -225,7 +224,7 @@ namespace Quataza.Common
             {
                 FormDescription form = formDescriptions[i];
 
-                if (Config.FormType == FormType.Durs)
+                if (Config.FormType == Quataza.Classes.Common.Enumerators.FormTypeEnum.Ddpo)
                 {
                     if (form.VersionNumber == 1)
                     {

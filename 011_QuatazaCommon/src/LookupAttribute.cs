@@ -3,9 +3,6 @@ using Quataza.Classes.Common.Enumerators;
 using Quataza.Common.Enumerators;
 using System.Xml.Schema;
 using Quataza.Common.Helpers;
-using Quataza.Common.Exceptions;
-using Quataza.Common.Models.BusinessModels.FormPod;
-using Rrc.RrcSystem.IO;
 
 namespace Quataza.Common
 {

@@ -1,14 +1,4 @@
 using Quataza.Common.Enumerators;
-using Quataza.Common.Models;
-using Quataza.Common.Models.BusinessModels.Aop;
-using Quataza.Common.Models.BusinessModels.Aop.Constants;
-using Rrc.RrcSystem.IO;
-using Quataza.Common.Models.BusinessModels.DynamicForms;
-using Quataza.Common.Models.BusinessModels.ExternalApps.EDavkiServices.AopApplication.com.edavki.ereg;
-using Quataza.Common.Models.BusinessModels.FormPod;
-using Quataza.Common.Models.BusinessModels.FormPod.Helpers;
-using Quataza.Common.Models.BusinessModels.RequestResponse;
-using Quataza.Common.Exceptions;
 using Quataza.Common.Helpers;
 
 namespace Quataza.Common

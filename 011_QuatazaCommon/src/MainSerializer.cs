@@ -171,12 +171,12 @@ namespace Quataza.Common
         /// <summary>
         /// Consumes the reader to its end; the caller cannot read it again afterwards.
         /// </summary>
-        public static Core.DocumentErrors ValidateAnySchema(TextReader textReader)
+        public static DocumentErrors ValidateAnySchema(TextReader textReader)
         {
             return ValidateAnySchema(textReader.ReadToEnd());
         }
 
-        public static Core.DocumentErrors ValidateAnySchemaFile(string fileName)
+        public static DocumentErrors ValidateAnySchemaFile(string fileName)
         {
             TextReader textReader = new StreamReader(fileName);
             try
@@ -193,7 +193,7 @@ namespace Quataza.Common
         /// Both branches validate the same way; the root/envelope flag is read only because
         /// GetFormDescriptionFromXml returns it.
         /// </summary>
-        public static Core.DocumentErrors ValidateAnySchema(string xml)
+        public static DocumentErrors ValidateAnySchema(string xml)
         {
             bool deserializeRootRequested;
 
@@ -201,7 +201,7 @@ namespace Quataza.Common
             TextReader tmp = new StringReader(xml);
             FormDescription formDescription = FormsLoader.GetFormDescriptionFromXml(tmp, out deserializeRootRequested);
 
-            Core.DocumentErrors documentErrors;
+            DocumentErrors documentErrors;
             if (deserializeRootRequested)
             {
                 tmp = new StringReader(xml);
@@ -283,7 +283,7 @@ namespace Quataza.Common
         /// <summary>
         /// Overload that also passes a DocumentErrors instance to the form serializer.
         /// </summary>
-        public static void SerializeAnyToAsci(IAsciiStringWriter sw, IRoot root, Core.DocumentErrors documentErrors)
+        public static void SerializeAnyToAsci(IAsciiStringWriter sw, IRoot root, DocumentErrors documentErrors)
         {
             //Prebrusi pomembne podatke iz dokumenta:
             FormDescription formDescription = FormsLoader.GetFormDescription(root);

@@ -1,9 +1,7 @@
 using System.IO;
 
 using Quataza.Classes.Common;
-using Quataza.Common.Core;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Xsd.Ddd.Sifrant;
 
 namespace Quataza.Common
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Quataza.Common.Interfaces;
-using Quataza.Classes.Common.Utils;
 using Quataza.Classes.Common.Enumerators;
 
 namespace Quataza.Common

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Quataza.Classes.Common.Utils;
 
 namespace Quataza.Common
 {

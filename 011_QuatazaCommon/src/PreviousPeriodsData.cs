@@ -1,4 +1,3 @@
-using Quataza.Classes.Common.Utils;
 
 namespace Quataza.Common
 {

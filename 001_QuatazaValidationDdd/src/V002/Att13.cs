@@ -11,7 +11,7 @@ namespace Quataza.Validation.Ddd.V002
     using Quataza.Classes.Common;
     using Quataza.Classes.Ddd.V002;
     using Quataza.Common;
-    using Quataza.Common.ExternalDataControler;
+    using static Quataza.Common.ExternalDataControler;
     using Quataza.Validation.Common.Helpers;
     using Quataza.Validations.Common;
     using System;

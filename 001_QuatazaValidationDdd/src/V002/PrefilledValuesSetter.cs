@@ -5,7 +5,7 @@
  */
 using System;
 using Quataza.Classes.Ddd.V002;
-using Quataza.Classes.Ddd.V002.Att08b;
+using static Quataza.Classes.Ddd.V002.Att08b;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Common.Registers;

@@ -10,7 +10,7 @@ using System.Collections.Generic;
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddd.V003;
 using Quataza.Common;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 using Quataza.Validations.Common;
 
 namespace Quataza.Validation.Ddd.V003 {

@@ -11,7 +11,7 @@ using System;
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddd.V003;
 using Quataza.Common;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 using Quataza.Validation.Common.Helpers;
 using Quataza.Validations.Common;
 

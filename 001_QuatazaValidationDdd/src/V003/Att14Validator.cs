@@ -5,7 +5,6 @@
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddd.V003;
 using Quataza.Common;
-using Quataza.Common.CommonData;
 using Quataza.Validations.Common;
 
 namespace Quataza.Validation.Ddd.V003

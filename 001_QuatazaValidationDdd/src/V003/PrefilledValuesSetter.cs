@@ -16,7 +16,7 @@ namespace Quataza.Validation.Ddd.V003
     /// <summary>
     /// Class for set prefilled values
     /// </summary>
-    class PrefilledValuesSetter :Common.Interfaces.IPrefilledValuesSetter
+    class PrefilledValuesSetter :Quataza.Common.Interfaces.IPrefilledValuesSetter
     {
         public void PrefillValues(IRoot rootInt)
         {

@@ -53,7 +53,7 @@ namespace Quataza.Validation.Ddd.V003
                 // Rows are listed from the oldest period, N7, to the current period, N. The order
                 // does not change the result, because every row is compared with every earlier
                 // value.
-                Common.Interfaces.INPeriodRow[] inPrd = new Common.Interfaces.INPeriodRow[8];
+                Quataza.Common.Interfaces.INPeriodRow[] inPrd = new Quataza.Common.Interfaces.INPeriodRow[8];
                 inPrd[0] = ddd.Att06.N7;
                 inPrd[1] = ddd.Att06.N6;
                 inPrd[2] = ddd.Att06.N5;
@@ -86,7 +86,7 @@ namespace Quataza.Validation.Ddd.V003
             if (prevPerData.PeriodsOfAtt07Values != null && prevPerData.PeriodsOfAtt07Values.Length > 0 && ddd.EnclosedAtt07)
             {
                 Classes.Ddd.V003.Att07.PeriodAtt007Data prd;              
-                Common.Interfaces.INPeriodRow[] inPrd = new Common.Interfaces.INPeriodRow[6];
+                Quataza.Common.Interfaces.INPeriodRow[] inPrd = new Quataza.Common.Interfaces.INPeriodRow[6];
                 inPrd[0] = ddd.Att07.N5;
                 inPrd[1] = ddd.Att07.N4;
                 inPrd[2] = ddd.Att07.N3;
@@ -110,7 +110,7 @@ namespace Quataza.Validation.Ddd.V003
             if (prevPerData.PeriodsOfAtt08aValues != null && prevPerData.PeriodsOfAtt08aValues.Length > 0 && ddd.EnclosedAtt08a)
             {
                 Classes.Ddd.V003.Att08a.PeriodAtt008aData prd;              
-                Common.Interfaces.INPeriodRow[] inPrd = new Common.Interfaces.INPeriodRow[6];
+                Quataza.Common.Interfaces.INPeriodRow[] inPrd = new Quataza.Common.Interfaces.INPeriodRow[6];
                 inPrd[0] = ddd.Att08a.N5;
                 inPrd[1] = ddd.Att08a.N4;
                 inPrd[2] = ddd.Att08a.N3;
@@ -134,7 +134,7 @@ namespace Quataza.Validation.Ddd.V003
             if (prevPerData.PeriodsOfAtt08bValues != null && prevPerData.PeriodsOfAtt08bValues.Length > 0 && ddd.EnclosedAtt08b)
             {
                 Classes.Ddd.V003.Att08b.PeriodAtt008bData prd;                
-                Common.Interfaces.INPeriodRow[] inPrd = new Common.Interfaces.INPeriodRow[6];
+                Quataza.Common.Interfaces.INPeriodRow[] inPrd = new Quataza.Common.Interfaces.INPeriodRow[6];
                 inPrd[0] = ddd.Att08b.N5;
                 inPrd[1] = ddd.Att08b.N4;
                 inPrd[2] = ddd.Att08b.N3;
@@ -159,7 +159,7 @@ namespace Quataza.Validation.Ddd.V003
             {
                            Classes.Ddd.V003.Att10.TableBData.PeriodAtt10Data prd;
     
-                Common.Interfaces.INPeriodRow[] inPrd = new Common.Interfaces.INPeriodRow[4];
+                Quataza.Common.Interfaces.INPeriodRow[] inPrd = new Quataza.Common.Interfaces.INPeriodRow[4];
                 inPrd[0] = ddd.Att10.TableB.N3;
                 inPrd[1] = ddd.Att10.TableB.N2;
                 inPrd[2] = ddd.Att10.TableB.N1;

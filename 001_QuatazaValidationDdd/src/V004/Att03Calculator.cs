@@ -4,7 +4,7 @@
  * lines on every run and overwrites any value that was entered.
  */
 using Quataza.Classes.Common;
-using Quataza.Classes.Ddd.V004.Att03;
+using static Quataza.Classes.Ddd.V004.Att03;
 using Quataza.Validations.Common;
 
 namespace Quataza.Validation.Ddd.V004

@@ -6,7 +6,7 @@
 using Quataza.Common.Interfaces;
 using Quataza.Common.Registers;
 using Quataza.Classes.Ddd.V004;
-using Quataza.Classes.Ddd.V004.Att08b;
+using static Quataza.Classes.Ddd.V004.Att08b;
 
 namespace Quataza.Validation.Ddd.V004
 {

@@ -7,7 +7,7 @@ using Quataza.Classes.Common;
 using Quataza.Classes.Ddd;
 using Quataza.Classes.Ddd.V005;
 using Quataza.Validations.Common;
-using Quataza.Classes.Ddd.V005.Att03;
+using static Quataza.Classes.Ddd.V005.Att03;
 
 namespace Quataza.Validation.Ddd.V005
 {

@@ -11,8 +11,8 @@ namespace Quataza.Validation.Ddd.V005
     using Quataza.Classes.Common;
     using Quataza.Common;
     using Quataza.Classes.Ddd.V005;
-    using Quataza.Classes.Ddd.V005.Att09;
-    using Quataza.Common.ExternalDataControler;
+    using static Quataza.Classes.Ddd.V005.Att09;
+    using static Quataza.Common.ExternalDataControler;
     using Quataza.Validations.Common;
     using System;
 
@@ -54,11 +54,11 @@ namespace Quataza.Validation.Ddd.V005
                         }
                     }
                 }
-                // Only WorkPosition earns 50%. Every other value earns 70%, including the
+                // Only type C earns 50%. Every other value earns 70%, including the
                 // disability types and any unexpected value the validator later flags. For
-                // example, a salary of 1000 gives 500 and 0 for WorkPosition, and 0 and 700
+                // example, a salary of 1000 gives 500 and 0 for type C, and 0 and 700
                 // otherwise.
-                if (row.ReliefType == RowAData.ReliefTypeEnum.WorkPosition)
+                if (row.ReliefType == RowAData.ReliefTypeEnum.C)
                 {
                     row.FifthyPerSalary = new decimal?(base.NullToZero(row.Salary) * 0.5M);
                     row.SeventyPerSalary = 0;

@@ -11,7 +11,7 @@ namespace Quataza.Validation.Ddd.V005
 {
     using Quataza.Common;
     using Quataza.Classes.Ddd.V005;
-    using Quataza.Classes.Ddd.V005.Att09;
+    using static Quataza.Classes.Ddd.V005.Att09;
     using Quataza.Validations.Common;
     using Quataza.Validations.Common.Helpers;
     using System.Collections;
@@ -90,7 +90,7 @@ namespace Quataza.Validation.Ddd.V005
             {
                 // Only the three listed relief types pass. The calculator still computed a 70%
                 // share for any other value.
-                if (rowa.ReliefType != RowAData.ReliefTypeEnum.WorkPosition && rowa.ReliefType != RowAData.ReliefTypeEnum.Disability5Perc && rowa.ReliefType != RowAData.ReliefTypeEnum.Disability5_7Perc)
+                if (rowa.ReliefType != RowAData.ReliefTypeEnum.C && rowa.ReliefType != RowAData.ReliefTypeEnum.D && rowa.ReliefType != RowAData.ReliefTypeEnum.E)
                 {
                     rowa.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", base.WarningForBackEndAndErrorForOther);
                 }

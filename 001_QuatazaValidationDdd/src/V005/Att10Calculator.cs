@@ -10,8 +10,8 @@ namespace Quataza.Validation.Ddd.V005
     using Quataza.Classes.Common;
     using Quataza.Common;
     using Quataza.Classes.Ddd.V005;
-    using Quataza.Classes.Ddd.V005.Att10;
-    using Quataza.Common.ExternalDataControler;
+    using static Quataza.Classes.Ddd.V005.Att10;
+    using static Quataza.Common.ExternalDataControler;
     using Quataza.Validations.Common;
 
     public class Att10Calculator : Quataza.Validations.Common.Calculator

@@ -13,7 +13,7 @@ namespace Quataza.Validation.Ddd.V005
     using Quataza.Classes.Common;
     using Quataza.Classes.Ddd.V005;
     using Quataza.Common;
-    using Quataza.Common.ExternalDataControler;
+    using static Quataza.Common.ExternalDataControler;
     using Quataza.Validation.Common.Helpers;
     using Quataza.Validations.Common;
 

@@ -9,7 +9,7 @@ namespace Quataza.Validation.Ddd.V005
 {
     using Quataza.Classes.Common;
     using Quataza.Classes.Ddd.V005;
-    using Quataza.Common.ExternalDataControler;
+    using static Quataza.Common.ExternalDataControler;
     using Quataza.Validations.Common;
 
     /// <summary>

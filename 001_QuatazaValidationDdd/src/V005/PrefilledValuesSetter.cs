@@ -5,7 +5,7 @@
 using Quataza.Common.Interfaces;
 using Quataza.Classes.Ddd.V005;
 using Quataza.Common;
-using Quataza.Classes.Ddd.V005.Att08b;
+using static Quataza.Classes.Ddd.V005.Att08b;
 using Quataza.Common.Registers;
 
 namespace Quataza.Validation.Ddd.V005 {

@@ -11,13 +11,13 @@ using System;
 using Quataza.Common.Interfaces;
 using Quataza.Validations.Common;
 using Quataza.Classes.Ddd.V005;
-using Quataza.Classes.Ddd.V005.Att06;
+using static Quataza.Classes.Ddd.V005.Att06;
 using Quataza.Common;
-using Quataza.Classes.Ddd.V005.Att07;
-using Quataza.Classes.Ddd.V005.Att08a;
-using Quataza.Classes.Ddd.V005.Att08b;
-using Quataza.Classes.Ddd.V005.Att10.TableBData;
-using Quataza.Classes.Ddd.V005.Att07a;
+using static Quataza.Classes.Ddd.V005.Att07;
+using static Quataza.Classes.Ddd.V005.Att08a;
+using static Quataza.Classes.Ddd.V005.Att08b;
+using static Quataza.Classes.Ddd.V005.Att10.TableBData;
+using static Quataza.Classes.Ddd.V005.Att07a;
 
 namespace Quataza.Validation.Ddd.V005
 {

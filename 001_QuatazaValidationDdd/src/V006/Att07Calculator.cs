@@ -9,9 +9,7 @@ using Quataza.Validations.Common;
 using Quataza.Classes.Ddd.V006;
 using Quataza.Common.Helpers;
 using Quataza.Common;
-using Quataza.Common.ReflectionUtil;
 using Quataza.Common.Interfaces;
-using Quataza.Classes.Ddd.V006.Limits;
 
 namespace Quataza.Validation.Ddd.V006
 {

@@ -73,24 +73,24 @@ namespace Quataza.Validation.Ddd.V006
                     // 20 warns on anything but twenty. For example, relief 10 with twenty declared
                     // gives the "only 10% allowed" message. A null relief matches none of these
                     // comparisons, so no check fires.
-                    if (relief == 0 && att08b.ReliefType != Att08b.ReliefTypeEnum.zero)
+                    if (relief == 0 && att08b.ReliefType != Att08b.ReliefTypeEnum.Relief0)
                     {
                         att08b.AddPropertyError("ReliefType", String.Format("Za regijo {0} regijska olajšava ni dovoljena", registrationObjectsCode), WarningForBackEndAndErrorForOther);
 
                     }
-                    if (relief == 10 && att08b.ReliefType == Att08b.ReliefTypeEnum.twenty)
+                    if (relief == 10 && att08b.ReliefType == Att08b.ReliefTypeEnum.Relief20)
                     {
                         att08b.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena le 10% regijska olajšava", registrationObjectsCode), WarningForBackEndAndErrorForOther);
 
                     }
-                    if (relief == 10 && att08b.ReliefType == Att08b.ReliefTypeEnum.zero)
+                    if (relief == 10 && att08b.ReliefType == Att08b.ReliefTypeEnum.Relief0)
                     {
                         // Claiming less than the region allows is only a warning, unlike claiming
                         // more.
                         att08b.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena 10% regijska olajšava", registrationObjectsCode), ErrorType.WarningForAll);
 
                     }
-                    if (relief == 20 && att08b.ReliefType != Att08b.ReliefTypeEnum.twenty)
+                    if (relief == 20 && att08b.ReliefType != Att08b.ReliefTypeEnum.Relief20)
                     {
                         att08b.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena 20% regijska olajšava", registrationObjectsCode), ErrorType.WarningForAll);
 
@@ -99,7 +99,7 @@ namespace Quataza.Validation.Ddd.V006
                 else
                 {
                     //od 2012 dalje mora biti relief 0
-                    if (att08b.ReliefType != Att08b.ReliefTypeEnum.zero)
+                    if (att08b.ReliefType != Att08b.ReliefTypeEnum.Relief0)
                     {
                         att08b.AddPropertyError("ReliefType", String.Format("Od leta 2012 dalje regijska olajšava ni dovoljena", registrationObjectsCode), WarningForBackEndAndErrorForOther);
                     }
@@ -139,7 +139,7 @@ namespace Quataza.Validation.Ddd.V006
             }
             // NullToZero counts an empty E10 as 0, so only a positive amount in row N fails when
             // zero relief is declared.
-            if (att08b.ReliefType == Att08b.ReliefTypeEnum.zero && this.NullToZero(att08b.N.E10) > 0)
+            if (att08b.ReliefType == Att08b.ReliefTypeEnum.Relief0 && this.NullToZero(att08b.N.E10) > 0)
             {
                 att08b.N.AddPropertyError("E10", "Za regijo brez olajšave kolona 2 v vrstici n ne sme biti izpolnjena", ErrorType.Error);
             }

@@ -5,7 +5,7 @@
  */
 using Quataza.Classes.Ddd.V006;
 using Quataza.Classes.Common;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 using Quataza.Validations.Common;
 
 namespace Quataza.Validation.Ddd.V006

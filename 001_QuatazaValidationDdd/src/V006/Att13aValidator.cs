@@ -8,7 +8,7 @@
  */
 using Quataza.Classes.Common;
 using Quataza.Common;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 using Quataza.Validation.Common;
 using Quataza.Validations.Common;
 

@@ -14,7 +14,7 @@ namespace Quataza.Validation.Ddd.V006
     {
         #region IPrefilledValuesSetter Members
 
-        public void PrefillValues(Common.Interfaces.IRoot rootInt)
+        public void PrefillValues(Quataza.Common.Interfaces.IRoot rootInt)
         {
             Root root = (Root)rootInt;
 

@@ -13,12 +13,12 @@ using Quataza.Validations.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Classes.Ddd.V006;
 using Quataza.Common;
-using Quataza.Classes.Ddd.V006.Att06;
-using Quataza.Classes.Ddd.V006.Att07;
-using Quataza.Classes.Ddd.V006.Att07a;
-using Quataza.Classes.Ddd.V006.Att08a;
-using Quataza.Classes.Ddd.V006.Att08b;
-using Quataza.Classes.Ddd.V006.Att10;
+using static Quataza.Classes.Ddd.V006.Att06;
+using static Quataza.Classes.Ddd.V006.Att07;
+using static Quataza.Classes.Ddd.V006.Att07a;
+using static Quataza.Classes.Ddd.V006.Att08a;
+using static Quataza.Classes.Ddd.V006.Att08b;
+using static Quataza.Classes.Ddd.V006.Att10;
 
 
 namespace Quataza.Validation.Ddd.V006

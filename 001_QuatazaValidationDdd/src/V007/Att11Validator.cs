@@ -69,7 +69,7 @@ namespace Quataza.Validation.Ddd.V007
 
 			foreach (Classes.Ddd.V007.Att11.CountryRowData ctrda in countryTableData)
 			{
-				if (!Common.Registers.Registers.IsCountryCodeValid(ctrda.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
+				if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(ctrda.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
 				{
 					ctrda.AddPropertyError("CountryCode", string.Format("{0} Napačna šifra države", obdobje), Quataza.Common.ErrorType.Error);
 				}

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 using Quataza.Classes.Ddd.V007;
-using Quataza.Classes.Ddd.V007.Att14a;
+using static Quataza.Classes.Ddd.V007.Att14a;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Validations.Common;

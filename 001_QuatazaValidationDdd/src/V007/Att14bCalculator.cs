@@ -1,5 +1,5 @@
 using Quataza.Classes.Ddd.V007;
-using Quataza.Classes.Ddd.V007.Att14b;
+using static Quataza.Classes.Ddd.V007.Att14b;
 using Quataza.Validations.Common;
 
 namespace Quataza.Validation.Ddd.V007

@@ -9,7 +9,7 @@
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddd.V007;
 using Quataza.Common;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 using Quataza.Common.Registers;
 using Quataza.Validations.Common;
 

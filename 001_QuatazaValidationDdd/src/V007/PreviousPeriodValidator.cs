@@ -15,11 +15,11 @@ namespace Quataza.Validation.Ddd.V007
   
   using Quataza.Classes.Ddd.V007;
   
-  using Quataza.Classes.Ddd.V007.Att06;
-  using Quataza.Classes.Ddd.V007.Att07a;
-  using Quataza.Classes.Ddd.V007.Att08a;
-  using Quataza.Classes.Ddd.V007.Att08b;
-  using Quataza.Classes.Ddd.V007.Att10.TableBData;
+  using static Quataza.Classes.Ddd.V007.Att06;
+  using static Quataza.Classes.Ddd.V007.Att07a;
+  using static Quataza.Classes.Ddd.V007.Att08a;
+  using static Quataza.Classes.Ddd.V007.Att08b;
+  using static Quataza.Classes.Ddd.V007.Att10.TableBData;
   
   using Quataza.Validations.Common;
   

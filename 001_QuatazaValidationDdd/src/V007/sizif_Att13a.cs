@@ -9,7 +9,7 @@ namespace Quataza.Validation.Ddd.V007
 {
 	using Quataza.Validations.Common;
 	using Quataza.Common;
-	using Quataza.Common.ExternalDataControler;
+	using static Quataza.Common.ExternalDataControler;
 	using Quataza.Classes.Common;
 	using Quataza.Classes.Ddd.V007;
 

@@ -7,7 +7,7 @@
 using Quataza.Validations.Common;
 using Quataza.Common;
 using Quataza.Classes.Common;
-using Quataza.Classes.Ddd.V008.Att03;
+using static Quataza.Classes.Ddd.V008.Att03;
 
 namespace Quataza.Validation.Ddd.V008
 {

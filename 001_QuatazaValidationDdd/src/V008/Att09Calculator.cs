@@ -8,7 +8,7 @@
  * this calculation has run.
  */
 using Quataza.Classes.Common;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 using Quataza.Validations.Common;
 
 namespace Quataza.Validation.Ddd.V008

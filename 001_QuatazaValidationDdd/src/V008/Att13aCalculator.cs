@@ -6,7 +6,7 @@
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddd.V008;
 using Quataza.Common.DataAccessLayer;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 using Quataza.Validations.Common;
 
 namespace Quataza.Validation.Ddd.V008

@@ -11,7 +11,7 @@ using Quataza.Classes.Ddd.V008;
 using Quataza.Validations.Common;
 using Quataza.Common.Registers;
 using Quataza.Common;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 using Quataza.Common.Helpers;
 
 
@@ -228,7 +228,7 @@ namespace Quataza.Validation.Ddd.V008
 
                     // The scheme window comes from the settlement register. If the entry or either
                     // bound is missing, only the period-end limit above applies.
-                    Common.Registers.RRSettlement porobm = RRSettlementLoader.GetRRSettlementByCode(att.Settlement, att.Community);
+                    Quataza.Common.Registers.RRSettlement porobm = RRSettlementLoader.GetRRSettlementByCode(att.Settlement, att.Community);
 
                     if( porobm != null &&
                         porobm.PeriodStartZap != null && 

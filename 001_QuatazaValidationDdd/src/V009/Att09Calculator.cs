@@ -8,7 +8,7 @@ using System;
 
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddd.V009;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 using Quataza.Validations.Common;
 
 namespace Quataza.Validation.Ddd.V009

@@ -8,7 +8,7 @@
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddd.V009;
 using Quataza.Common;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 using Quataza.Validations.Common;
 using Quataza.Validations.Common.Helpers;
 

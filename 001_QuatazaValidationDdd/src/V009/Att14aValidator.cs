@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Quataza.Validations.Common;
-using Quataza.Classes.Ddd.V009.Att14a;
+using static Quataza.Classes.Ddd.V009.Att14a;
 using Quataza.Classes.Ddd.V009;
 using Quataza.Common;
 

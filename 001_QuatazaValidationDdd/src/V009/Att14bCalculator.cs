@@ -1,5 +1,5 @@
 using Quataza.Validations.Common;
-using Quataza.Classes.Ddd.V009.Att14b;
+using static Quataza.Classes.Ddd.V009.Att14b;
 using Quataza.Classes.Ddd.V009;
 
 namespace Quataza.Validation.Ddd.V009

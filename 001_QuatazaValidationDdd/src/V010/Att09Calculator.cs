@@ -11,10 +11,10 @@ namespace Quataza.Validation.Ddd.V010
 {
     using System;
     using System.Linq;
-    using Quataza.Classes.Ddd.V010.Att09;
+    using static Quataza.Classes.Ddd.V010.Att09;
     using Quataza.Classes.Ddd.V010;
     using Quataza.Validations.Common;
-    using Quataza.Common.ExternalDataControler;
+    using static Quataza.Common.ExternalDataControler;
     using Quataza.Classes.Common;
 
     public class Att09Calculator : Calculator
@@ -126,13 +126,13 @@ namespace Quataza.Validation.Ddd.V010
 
 namespace Quataza.Validation.Ddd.V010
 {
-    using Quataza.Classes.Ddd.V010.Att09;
+    using static Quataza.Classes.Ddd.V010.Att09;
     using Quataza.Classes.Ddd.V010;
     using System.Linq;
     using Quataza.Validations.Common.Helpers;
     using Quataza.Validations.Common;
     using Quataza.Common;
-    using Quataza.Common.ExternalDataControler;
+    using static Quataza.Common.ExternalDataControler;
     using Quataza.Classes.Common;
 
     class Att09Validator : Validator
@@ -199,10 +199,10 @@ namespace Quataza.Validation.Ddd.V010
                 else               
                 {
                     if (rowb.TaxNo.Length < 8)
-                        rowb.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", Common.ErrorType.Warning);
+                        rowb.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", Quataza.Common.ErrorType.Warning);
 
                     if (!NumberValidator.ValidateDS(rowb.TaxNo))
-                        rowb.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", Common.ErrorType.Warning);
+                        rowb.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", Quataza.Common.ErrorType.Warning);
                 }
 
                 // The month limit is the span of months in the period. Example: period start month
@@ -217,7 +217,7 @@ namespace Quataza.Validation.Ddd.V010
                 {
                     if (!RdzfoDataManager.CheckDs(rowb.TaxNo))
                     {
-                        rowb.AddPropertyError("TaxNo", "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.", Common.ErrorType.Warning);
+                        rowb.AddPropertyError("TaxNo", "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.", Quataza.Common.ErrorType.Warning);
                     }
                     else
                     {
@@ -229,12 +229,12 @@ namespace Quataza.Validation.Ddd.V010
                             age = ddddd.PeriodEnd.Value.Year - yob;
                             if (age < 16)
                             {
-                                rowb.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", Common.ErrorType.Warning);
+                                rowb.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", Quataza.Common.ErrorType.Warning);
                             }
                         }
                         else
                         {
-                            rowb.AddPropertyError("TaxNo", "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.", Common.ErrorType.Warning);
+                            rowb.AddPropertyError("TaxNo", "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.", Quataza.Common.ErrorType.Warning);
                         }
                     }
                 }
@@ -286,8 +286,8 @@ namespace Quataza.Validation.Ddd.V010
                foreach (var valuec in ddddd.Att09.TableC)
                     if (valuea.TaxNo == valuec.TaxNo)
                      {
-                        valuea.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Common.ErrorType.Warning);
-                        valuec.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Common.ErrorType.Warning);
+                        valuea.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.Warning);
+                        valuec.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.Warning);
                      }
 
 
@@ -298,8 +298,8 @@ namespace Quataza.Validation.Ddd.V010
                     foreach (var valued in ddddd.AttZSRR1.Table)
                         if (valuec.TaxNo == valued.TaxNo)
                         {
-                            valuec.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Common.ErrorType.Warning);
-                            valued.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Common.ErrorType.Warning);
+                            valuec.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.Warning);
+                            valued.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.Warning);
                         }                       
         }
     }

@@ -6,7 +6,7 @@
  */
 namespace Quataza.Validation.Ddd.V010
 {
-    using Quataza.Classes.Ddd.V010.Att10;
+    using static Quataza.Classes.Ddd.V010.Att10;
     using Quataza.Classes.Ddd.V010;
     using Quataza.Validations.Common;
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Quataza.Classes.Ddd.V010;
-using Quataza.Classes.Ddd.V010.Att14a;
+using static Quataza.Classes.Ddd.V010.Att14a;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Validations.Common;

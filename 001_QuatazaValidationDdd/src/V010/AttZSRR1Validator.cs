@@ -79,13 +79,13 @@ namespace Quataza.Validation.Ddd.V010
                     // number.
                     if (this.ValidationMode == ValidationMode.Server)
                     {
-                        if (!Common.ExternalDataControler.RdzfoDataManager.CheckDs(rp.TaxNo))
+                        if (!Quataza.Common.ExternalDataControler.RdzfoDataManager.CheckDs(rp.TaxNo))
                         {
                             rp.AddPropertyError("TaxNo", "Po podatkih v RDZ navedena DŠ ne pripada fizični osebi, pa bi morala.", ErrorType.Warning);
                         }
                         else
                         {
-                            int yearOfBirth = Common.ExternalDataControler.RdzfoDataManager.YearOfBirth(rp.TaxNo);
+                            int yearOfBirth = Quataza.Common.ExternalDataControler.RdzfoDataManager.YearOfBirth(rp.TaxNo);
                             // A year of birth of 0 or less is treated as no record. Age is the
                             // difference in calendar years only, so someone whose birthday in the
                             // period's final year is still ahead already counts as that age. Being

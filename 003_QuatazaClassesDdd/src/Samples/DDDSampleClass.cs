@@ -56,7 +56,7 @@ namespace Quataza.Classes.Ddd.Samples
             // element name to write this value under. The two must be set together, or the value
             // ends up under the wrong element.
             _root.Envelope.Header.taxpayer.Item = "11111111";
-            _root.Envelope.Header.taxpayer.ItemElementName = ItemChoiceType.davcna;
+            _root.Envelope.Header.taxpayer.ItemElementName = ItemChoiceType.taxNumber;
             _root.Envelope.Header.taxpayer.maticnaStevilka = "0212979";
             _root.Envelope.Header.taxpayer.name = "Marko Vzorec";
             _root.Envelope.Header.taxpayer.postName = "Ljubljana";
@@ -64,7 +64,7 @@ namespace Quataza.Classes.Ddd.Samples
             _root.Envelope.Header.taxpayer.resident = true;
             _root.Envelope.Header.taxpayer.residentSpecified = true;
             // The enum member name is used exactly as the serialization types define it.
-            _root.Envelope.Header.taxpayer.taxpayerType = Quataza.Common.taxpayerTypeType.Item3;
+            _root.Envelope.Header.taxpayer.taxpayerType = Quataza.Common.taxpayerTypeType.FO;
             _root.Envelope.Header.taxpayer.taxpayerTypeSpecified = true;
 
             _root.MetaData.CreatedBy = "MV";
@@ -72,21 +72,21 @@ namespace Quataza.Classes.Ddd.Samples
             // the order created, modified, sent, received, so repeated runs produce identical
             // dates.
             _root.MetaData.CreatedOn = new DateTime(2006, 11, 1);
-            _root.MetaData.CreationOrgin = OrginEnum.EDavki;
+            _root.MetaData.CreationOrgin = OrginEnum.EDavkiP;
             // Each of the four identifier fields gets a new GUID string on every construction. Two
             // sample instances therefore never share DocID, DocChangedID, RowGuid or QuatazaID,
             // and tests comparing two samples should not expect those to match.
             _root.MetaData.DocChangedID = Guid.NewGuid().ToString();
             _root.MetaData.DocID = Guid.NewGuid().ToString();
-            _root.MetaData.DocStatus = DocStatusEnum.Waiting;
-            _root.MetaData.EDavkiOrgin = EDavkiOrginEnum.Real;
+            _root.MetaData.DocStatus = DocStatusEnum.Sent;
+            _root.MetaData.EDavkiOrgin = EDavkiOrginEnum.P;
             // Set to an empty string rather than left unset, so readers of the metadata see an
             // explicit empty error text.
             _root.MetaData.ErrorString = "";
-            _root.MetaData.ModificationOrgin = OrginEnum.EDavki;
+            _root.MetaData.ModificationOrgin = OrginEnum.EDavkiP;
             _root.MetaData.ModifiedBy = "MV";
             _root.MetaData.ModifiedOn = new DateTime(2006, 11, 3);
-            _root.MetaData.ProcessingType = ProcessingTypeEnum.Regular;
+            _root.MetaData.ProcessingType = ProcessingTypeEnum.O;
             _root.MetaData.ReceivedOn = new DateTime(2006, 11, 10);
             _root.MetaData.RowGuid = Guid.NewGuid().ToString();
             _root.MetaData.SentOn = new DateTime(2006, 11, 9);

@@ -179,7 +179,7 @@ namespace Quataza.Classes.Ddd.V001
 					// Rounding happens before the change check. Both the comparison in
 					// OnPropertyChanging and the stored field see the rounded figure, never the
 					// raw input.
-					value = RoundUp(value);
+					value = RoundUp(value, "Salary");
 					if (OnPropertyChanging("Salary", (object)_salary, (object)value))
 					{
 						_salary = value;
@@ -203,7 +203,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _thirtyPerSalary; }
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, "ThirtyPerSalary");
 					if (OnPropertyChanging("ThirtyPerSalary", (object)_thirtyPerSalary, (object)value))
 					{
 						_thirtyPerSalary = value;
@@ -297,7 +297,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _salary; }
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, "Salary");
 					if (OnPropertyChanging("Salary", (object)_salary, (object)value))
 					{
 						_salary = value;
@@ -320,7 +320,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _thirtyPerSalary; }
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, "ThirtyPerSalary");
 					if (OnPropertyChanging("ThirtyPerSalary", (object)_thirtyPerSalary, (object)value))
 					{
 						_thirtyPerSalary = value;
@@ -451,7 +451,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _salary; }
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, "Salary");
 					if (OnPropertyChanging("Salary", (object)_salary, (object)value))
 					{
 						_salary = value;
@@ -473,7 +473,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _fifthyPerSalary; }
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, "FifthyPerSalary");
 					// The property name strings passed to OnPropertyChanging and OnPropertyChanged
 					// are plain literals that the compiler does not check. They must stay
 					// identical to the property name they belong to.
@@ -499,7 +499,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _seventyPerSalary; }
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, "SeventyPerSalary");
 					if (OnPropertyChanging("SeventyPerSalary", (object)_seventyPerSalary, (object)value))
 					{
 						_seventyPerSalary = value;
@@ -587,7 +587,7 @@ namespace Quataza.Classes.Ddd.V001
 			get { return _tableASalarySum; }
 			set
 			{
-				value = RoundUp(value);
+				value = RoundUp(value, "TableASalarySum");
 				if (OnPropertyChanging("TableASalarySum", (object)_tableASalarySum, (object)value))
 				{
 					_tableASalarySum = value;
@@ -610,7 +610,7 @@ namespace Quataza.Classes.Ddd.V001
 			get { return _tableAThirtyPerSalarySum; }
 			set
 			{
-				value = RoundUp(value);
+				value = RoundUp(value, "TableAThirtyPerSalarySum");
 				if (OnPropertyChanging("TableAThirtyPerSalarySum", (object)_tableAThirtyPerSalarySum, (object)value))
 				{
 					_tableAThirtyPerSalarySum = value;
@@ -629,7 +629,7 @@ namespace Quataza.Classes.Ddd.V001
 			get { return _tableBSalarySum; }
 			set
 			{
-				value = RoundUp(value);
+				value = RoundUp(value, "TableBSalarySum");
 				if (OnPropertyChanging("TableBSalarySum", (object)_tableBSalarySum, (object)value))
 				{
 					_tableBSalarySum = value;
@@ -652,7 +652,7 @@ namespace Quataza.Classes.Ddd.V001
 			get { return _tableBThirtyPerSalarySum; }
 			set
 			{
-				value = RoundUp(value);
+				value = RoundUp(value, "TableBThirtyPerSalarySum");
 				if (OnPropertyChanging("TableBThirtyPerSalarySum", (object)_tableBThirtyPerSalarySum, (object)value))
 				{
 					_tableBThirtyPerSalarySum = value;
@@ -675,7 +675,7 @@ namespace Quataza.Classes.Ddd.V001
 			get { return _tableCSalarySum; }
 			set
 			{
-				value = RoundUp(value);
+				value = RoundUp(value, "TableCSalarySum");
 				if (OnPropertyChanging("TableCSalarySum", (object)_tableCSalarySum, (object)value))
 				{
 					_tableCSalarySum = value;
@@ -694,7 +694,7 @@ namespace Quataza.Classes.Ddd.V001
 			get { return _tableCFifthyPerSalarySum; }
 			set
 			{
-				value = RoundUp(value);
+				value = RoundUp(value, "TableCFifthyPerSalarySum");
 				if (OnPropertyChanging("TableCFifthyPerSalarySum", (object)_tableCFifthyPerSalarySum, (object)value))
 				{
 					_tableCFifthyPerSalarySum = value;
@@ -713,7 +713,7 @@ namespace Quataza.Classes.Ddd.V001
 			get { return _tableCSeventyPerSalarySum; }
 			set
 			{
-				value = RoundUp(value);
+				value = RoundUp(value, "TableCSeventyPerSalarySum");
 				if (OnPropertyChanging("TableCSeventyPerSalarySum", (object)_tableCSeventyPerSalarySum, (object)value))
 				{
 					_tableCSeventyPerSalarySum = value;

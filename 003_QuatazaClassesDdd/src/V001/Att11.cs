@@ -8,9 +8,7 @@
 using System;
 using System.Xml.Serialization;
 using Quataza.Common;
-using Quataza.Common.Extensions;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Xml;
 
 namespace Quataza.Classes.Ddd.V001
 {

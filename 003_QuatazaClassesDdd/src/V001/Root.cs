@@ -103,7 +103,7 @@ namespace Quataza.Classes.Ddd.V001
         /// </summary>
         public Quataza.Classes.Common.Enumerators.EconomicZoneEnum GetEconomicZone()
         {
-            return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.CorporateTax;
+            return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.NoZone;
         }
 
 
@@ -391,7 +391,7 @@ namespace Quataza.Classes.Ddd.V001
         /// </summary>
         public void SetTaxPayerTypeType()
         {
-            Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PP;
+            Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.FO;
         }
 
 
@@ -402,7 +402,7 @@ namespace Quataza.Classes.Ddd.V001
         /// </summary>
         public void SetEconomicZone(Quataza.Classes.Common.Enumerators.EconomicZoneEnum economicZone)
         {
-            if (economicZone != Quataza.Classes.Common.Enumerators.EconomicZoneEnum.CorporateTax)
+            if (economicZone != Quataza.Classes.Common.Enumerators.EconomicZoneEnum.NoZone)
                 throw new ApplicationException("Ekonomske cone niso podprte.");
         }
 
@@ -447,7 +447,7 @@ namespace Quataza.Classes.Ddd.V001
 
 
             // Set here as well, so callers need not call SetTaxPayerTypeType after this method.
-            Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PP;
+            Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.FO;
 
 
             // The four listed codes, one of them three spaces, mark the taxpayer as resident and

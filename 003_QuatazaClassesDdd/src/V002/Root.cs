@@ -74,7 +74,7 @@ namespace Quataza.Classes.Ddd.V002 {
         /// other zone.
         /// </summary>
         public Quataza.Classes.Common.Enumerators.EconomicZoneEnum GetEconomicZone() {
-            return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.None;
+            return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.NoZone;
         }
         
         /// <summary>
@@ -320,7 +320,7 @@ namespace Quataza.Classes.Ddd.V002 {
         /// both does no harm.
         /// </summary>
         public void SetTaxPayerTypeType() {
-            this.Envelope.Header.taxpayer.taxpayerType = Quataza.Common.taxpayerTypeType.TAXPAYER;
+            this.Envelope.Header.taxpayer.taxpayerType = Quataza.Common.taxpayerTypeType.FO;
         }
         
         /// <summary>
@@ -328,7 +328,7 @@ namespace Quataza.Classes.Ddd.V002 {
         /// None.
         /// </summary>
         public void SetEconomicZone(Quataza.Classes.Common.Enumerators.EconomicZoneEnum economicZone) {
-            if ((economicZone != Quataza.Classes.Common.Enumerators.EconomicZoneEnum.None)) {
+            if ((economicZone != Quataza.Classes.Common.Enumerators.EconomicZoneEnum.NoZone)) {
                 throw new System.ApplicationException("Ekonomske cone niso podprte.");
             }
         }
@@ -366,7 +366,7 @@ namespace Quataza.Classes.Ddd.V002 {
                 else {
                     this.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = taxSubjectData.ActivityCode;
                 }
-                this.Envelope.Header.taxpayer.taxpayerType = Quataza.Common.taxpayerTypeType.TAXPAYER;
+                this.Envelope.Header.taxpayer.taxpayerType = Quataza.Common.taxpayerTypeType.FO;
                 // Codes "000", "999", "705" and three spaces all mark the taxpayer as resident
                 // with no country ID. Other codes are looked up in the registers: a valid code
                 // makes the taxpayer non-resident and stores that code, and an unknown code falls

@@ -84,7 +84,7 @@ namespace Quataza.Classes.Ddd.V003
 		/// </summary>
 		public EconomicZoneEnum GetEconomicZone()
 		{
-			return EconomicZoneEnum.Undefined;
+			return EconomicZoneEnum.NoZone;
 		}
 
 		/// <summary>
@@ -343,7 +343,7 @@ namespace Quataza.Classes.Ddd.V003
 		/// </summary>
 		public void SetTaxPayerTypeType()
 		{
-			this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.Item20;
+			this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.FO;
 		}
 
 		/// <summary>
@@ -352,7 +352,7 @@ namespace Quataza.Classes.Ddd.V003
 		/// </summary>
 		public void SetEconomicZone(EconomicZoneEnum economicZone)
 		{
-			if (economicZone != EconomicZoneEnum.Undefined) {
+			if (economicZone != EconomicZoneEnum.NoZone) {
 				throw new System.ApplicationException("Ekonomske cone niso podprte.");
 			}
 		}
@@ -395,7 +395,7 @@ namespace Quataza.Classes.Ddd.V003
 			// An unset PeriodEnd falls back to new DateTime(), year 1, which is below the
 			// threshold, so it takes ActivityCodeOld; a period ending in the threshold year or
 			// later takes ActivityCode.
-			if (base.NVL(this.Envelope.Body.DDD_DDD.PeriodEnd, new System.DateTime()).Year < 2008)
+			if ((this.Envelope.Body.DDD_DDD.PeriodEnd ?? new System.DateTime()).Year < 2008)
 			{
 				this.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = naturalTaxSubjectActivityHistory.ActivityCodeOld;
 			}
@@ -404,7 +404,7 @@ namespace Quataza.Classes.Ddd.V003
 				this.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = naturalTaxSubjectActivityHistory.ActivityCode;
 			}
 			//Benefit
-			this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.Item20;
+			this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.FO;
 
 			// Treated as resident when the country code is domestic, resident, Slovenia, blank, or
 			// not valid for this form version; a valid foreign code such as a neighbouring

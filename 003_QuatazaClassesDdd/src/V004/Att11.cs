@@ -12,10 +12,6 @@ using System;
 using System.Xml.Serialization;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
-using Quataza.Classes.Obracun;
-using Quataza.Common.Validation;
-using Quataza.Common.Validation.ValidationMessages;
-using Quataza.Common.Validation.ValidationRules;
 using Quataza.Classes.Ddd.V004;
 
 namespace Quataza.Classes.Ddd.V004

@@ -9,7 +9,6 @@ using System;
 using System.Xml.Serialization;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
-using Quataza.Classes.Obracun;
 using Quataza.Classes.Ddd.V004;
 
 namespace Quataza.Classes.Ddd.V004

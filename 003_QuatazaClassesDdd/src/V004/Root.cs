@@ -89,7 +89,7 @@ namespace Quataza.Classes.Ddd.V004
         {
             // Always Domestic, whatever was passed to SetDocumentKey or SetEconomicZone, because
             // this return supports no other zone.
-            return Classes.Common.Enumerators.EconomicZoneEnum.Domestic;
+            return Classes.Common.Enumerators.EconomicZoneEnum.NoZone;
         }
 
         /// <summary>
@@ -414,7 +414,7 @@ namespace Quataza.Classes.Ddd.V004
         {
             // Only checks the zone and stores nothing. Any zone other than Domestic throws, which
             // keeps this in line with GetEconomicZone.
-            if (economicZone != Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Domestic)
+            if (economicZone != Quataza.Classes.Common.Enumerators.EconomicZoneEnum.NoZone)
                 throw new ApplicationException("Ekonomske cone niso podprte.");
         }
 

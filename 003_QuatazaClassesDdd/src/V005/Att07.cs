@@ -15,8 +15,8 @@ using Quataza.Common.Interfaces;
 namespace Quataza.Classes.Ddd.V005
 {	
 	[Caption("PODATKI V ZVEZI Z OLAJŠAVO ZA INVESTIRANJE (po tretjem in šestem odstavku 47. člena ZDoh-1 v skladu z drugim odstavkom 147. člena ZDoh-2)")]
-   [Caption("PODATEK POD ZAP. ŠT. 15.3 OBRAČUNA", opOrder: 2)]
-   [Caption("Priloga 7", opOrder: 1, Doc=true, ShortDoc=true)]
+   [Caption("PODATEK POD ZAP. ŠT. 15.3 OBRAČUNA", order: 2)]
+   [Caption("Priloga 7", order: 1, Doc=true, ShortDoc=true)]
 	public class Att07 : AttachmentBaseClass
 	{
       #region Private Fields
@@ -147,9 +147,9 @@ namespace Quataza.Classes.Ddd.V005
 		}
 
 		[XmlElement(Order=6)]
-		[Caption("Skupaj 2", opOrder: 2, ShortDoc=true)]
+		[Caption("Skupaj 2", order: 2, ShortDoc=true)]
       [Caption("2", ShortCut = true)]
-      [Caption("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", opOrder: 1, Doc = true)]
+      [Caption("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", order: 1, Doc = true)]
       [Format(FormatTypeEnum.FixedDecimal)]
       public Decimal? E20Sum
 		{
@@ -169,9 +169,9 @@ namespace Quataza.Classes.Ddd.V005
 		}
 
 		[XmlElement(Order=7)]
-		[Caption("Skupaj 3", opOrder: 2, ShortDoc=true)]
+		[Caption("Skupaj 3", order: 2, ShortDoc=true)]
       [Caption("3", ShortCut = true)]
-      [Caption("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let ", opOrder: 1, Doc = true)]
+      [Caption("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let ", order: 1, Doc = true)]
       [Format(FormatTypeEnum.FixedDecimal)]
       public Decimal? E30Sum
 		{
@@ -188,9 +188,9 @@ namespace Quataza.Classes.Ddd.V005
 		}
 
 		[XmlElement(Order=8)]
-		[Caption("Skupaj 4", opOrder: 3, ShortDoc=true)]
+		[Caption("Skupaj 4", order: 3, ShortDoc=true)]
       [Caption("4", ShortCut = true)]
-      [Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", opOrder: 2, Doc = true)]
+      [Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", order: 2, Doc = true)]
       [Format(FormatTypeEnum.FixedDecimal)]
       public Decimal? E40Sum
 		{
@@ -207,9 +207,9 @@ namespace Quataza.Classes.Ddd.V005
 		}
 
 		[XmlElement(Order=9)]
-		[Caption("Skupaj 5", opOrder: 2, ShortDoc=true)]
+		[Caption("Skupaj 5", order: 2, ShortDoc=true)]
       [Caption("5", ShortCut = true)]
-      [Caption("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", opOrder: 1, Doc = true)]
+      [Caption("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", order: 1, Doc = true)]
       [Format(FormatTypeEnum.FixedDecimal)]
       public Decimal? E50Sum
 		{
@@ -226,9 +226,9 @@ namespace Quataza.Classes.Ddd.V005
 		}
 
 		[XmlElement(Order=10)]
-		[Caption("Skupaj 6", opOrder: 3, ShortDoc=true)]
+		[Caption("Skupaj 6", order: 3, ShortDoc=true)]
       [Caption("6", ShortCut = true)]
-      [Caption("Skupaj - Skupaj neizkoriščeni del  davčne olajšave", opOrder: 2, Doc = true)]
+      [Caption("Skupaj - Skupaj neizkoriščeni del  davčne olajšave", order: 2, Doc = true)]
       [Format(FormatTypeEnum.FixedDecimal)]
       public Decimal? E60Sum
 		{
@@ -245,9 +245,9 @@ namespace Quataza.Classes.Ddd.V005
 		}
 
 		[XmlElement(Order=11)]
-		[Caption("Skupaj 7", opOrder: 3, ShortDoc=true)]
+		[Caption("Skupaj 7", order: 3, ShortDoc=true)]
       [Caption("7", ShortCut = true)]
-		[Caption("Skupaj - Koriščenje  davčne olajšave v letu n", opOrder: 2, Doc=true)]
+		[Caption("Skupaj - Koriščenje  davčne olajšave v letu n", order: 2, Doc=true)]
 		[Format(FormatTypeEnum.FixedDecimal)]
 		public Decimal? E70Sum
 		{
@@ -264,10 +264,10 @@ namespace Quataza.Classes.Ddd.V005
 		}
 
 		[XmlElement(Order=12)]
-      [Caption("8 = 6 - 7", opOrder: 1)]
-		[Caption("Skupaj 8", opOrder: 3, ShortDoc=true)]
+      [Caption("8 = 6 - 7", order: 1)]
+		[Caption("Skupaj 8", order: 3, ShortDoc=true)]
       [Caption("8", ShortCut = true)]
-      [Caption("Skupaj - Neizkoriščeni del dav. olajšave", opOrder: 2, Doc = true)]
+      [Caption("Skupaj - Neizkoriščeni del dav. olajšave", order: 2, Doc = true)]
       [Format(FormatTypeEnum.FixedDecimal)]
       public Decimal? E80Sum
 		{
@@ -441,7 +441,7 @@ namespace Quataza.Classes.Ddd.V005
 			}
 
          [XmlElement(Order=6)]
-         [Caption("6=2-3+4+5", opOrder: 1)]
+         [Caption("6=2-3+4+5", order: 1)]
          [Caption("Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
          [Caption("6", ShortCut=true, ShortDoc = true)]
          [Format(FormatTypeEnum.FixedDecimal)]
@@ -481,7 +481,7 @@ namespace Quataza.Classes.Ddd.V005
 			}
 
 			[XmlElement(Order=8)]
-         [Caption("8 = 6 - 7", opOrder: 1)]
+         [Caption("8 = 6 - 7", order: 1)]
          [Caption("Neizkoriščeni del dav. olajšave", 2, Doc=true)]
          [Caption("8", ShortCut = true, ShortDoc = true)]
          [Format(FormatTypeEnum.FixedDecimal)]

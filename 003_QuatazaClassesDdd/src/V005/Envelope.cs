@@ -7,7 +7,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Utilities;
 
 namespace Quataza.Classes.Ddd.V005
 {

@@ -70,7 +70,7 @@ namespace Quataza.Classes.Ddd.V005
         {
             // Fixed at Default, which matches SetEconomicZone rejecting every other zone, so the
             // key from GetDocumentKey always carries Default.
-            return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Default;
+            return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.NoZone;
         }
 
         /// <remarks/>
@@ -383,7 +383,7 @@ namespace Quataza.Classes.Ddd.V005
         {
             // Only Default is accepted and nothing is stored, since GetEconomicZone always returns
             // Default anyway.
-            if (economicZone != Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Default) 
+            if (economicZone != Quataza.Classes.Common.Enumerators.EconomicZoneEnum.NoZone) 
             {
                 throw new System.ApplicationException("Ekonomske cone niso podprte."); 
             }

@@ -85,7 +85,7 @@ namespace Quataza.Classes.Ddd.V006
 		{
 			// Economic zones are not supported here: this getter always reports None and
 			// SetEconomicZone rejects any other value.
-			return EconomicZoneEnum.None;
+			return EconomicZoneEnum.NoZone;
 		}
 		/// <summary>
 		/// Returns the tax payer for this EDP declaration.
@@ -517,7 +517,7 @@ namespace Quataza.Classes.Ddd.V006
 		{
 			// None is the only accepted zone. The method only validates its argument and stores
 			// nothing.
-			if (economicZone != EconomicZoneEnum.None)
+			if (economicZone != EconomicZoneEnum.NoZone)
 			{
 				throw new ApplicationException("Ekonomske cone niso podprte.");
 			}

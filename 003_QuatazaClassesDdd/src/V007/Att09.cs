@@ -10,7 +10,6 @@
 using System;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Xsd;
 using System.Xml.Serialization;
 
 namespace Quataza.Classes.Ddd.V007

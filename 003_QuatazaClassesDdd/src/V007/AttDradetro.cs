@@ -2,7 +2,6 @@
  * Declares an empty XML-serialisable attachment type with no members or base class.
  */
 using System.Xml.Serialization;
-using Quataza.Classes.Common.ExmlLib;
 
 namespace Quataza.Classes.Ddd.V007
 {

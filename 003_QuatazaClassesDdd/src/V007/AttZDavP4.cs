@@ -24,7 +24,7 @@ namespace Quataza.Classes.Ddd.V007 {
 
         /// Samo prijava na podlagi obračuna
         [XmlElement(Order = 0)]
-        [Format()]
+        [Format(FormatTypeEnum.String)]
         [Caption("Samoprijava na podlagi obračuna:", 0, Doc = true, ShortDoc = true)]
         public string Settlement {
             get { return _settlement; }
@@ -219,7 +219,7 @@ namespace Quataza.Classes.Ddd.V007 {
 
             /// Vrsta obveznosti
             [Caption("Vrsta obveznosti", 0, ShortDoc = true, Doc = true)]
-            [Format()]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             [Caption("1", 1)]
             public string KindOfObligation {

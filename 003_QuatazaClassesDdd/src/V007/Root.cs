@@ -76,7 +76,7 @@ namespace Quataza.Classes.Ddd.V007 {
         /// other values.
         /// </summary>
         public Classes.Common.Enumerators.EconomicZoneEnum GetEconomicZone() {
-            return Classes.Common.Enumerators.EconomicZoneEnum.NoEconomicZone;
+            return Classes.Common.Enumerators.EconomicZoneEnum.NoZone;
         }
 
 
@@ -431,7 +431,7 @@ namespace Quataza.Classes.Ddd.V007 {
         /// ApplicationException, and NoEconomicZone returns without effect.
         /// </summary>
         public void SetEconomicZone(Classes.Common.Enumerators.EconomicZoneEnum economicZone) {
-            if (economicZone != Classes.Common.Enumerators.EconomicZoneEnum.NoEconomicZone) {
+            if (economicZone != Classes.Common.Enumerators.EconomicZoneEnum.NoZone) {
                 throw new ApplicationException("Ekonomske cone niso podprte.");
             }
         }

@@ -11,10 +11,8 @@ using System;
 using System.Xml.Serialization;
 using Quataza.Common;
 using Quataza.Classes.Common;
-using Quataza.Classes.Common.CommonTypes;
 using Quataza.Common.Interfaces;
 using Quataza.Classes.Ddd;
-using Quataza.Common.Extensions;
 
 #region Code Behind
 

@@ -102,7 +102,7 @@ namespace Quataza.Classes.Ddd.V008
 					// Rounding happens before the change check, so OnPropertyChanging compares the
 					// rounded amount and the field stores it. An input that rounds to the current
 					// value still reaches OnPropertyChanging, with equal old and new values.
-					value = RoundUp(value);
+					value = RoundUp(value, nameof(E10));
 					if (OnPropertyChanging(nameof(E10), _e10, value))
 					{
 						_e10 = value;
@@ -126,7 +126,7 @@ namespace Quataza.Classes.Ddd.V008
 				get => _checkE10;
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, nameof(CheckE10));
 					if (OnPropertyChanging(nameof(CheckE10), _checkE10, value))
 					{
 						_checkE10 = value;
@@ -150,7 +150,7 @@ namespace Quataza.Classes.Ddd.V008
 				get => _reliefE10;
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, nameof(ReliefE10));
 					if (OnPropertyChanging(nameof(ReliefE10), _reliefE10, value))
 					{
 						_reliefE10 = value;
@@ -174,7 +174,7 @@ namespace Quataza.Classes.Ddd.V008
 				get => _e20;
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, nameof(E20));
 					if (OnPropertyChanging(nameof(E20), _e20, value))
 					{
 						_e20 = value;
@@ -198,7 +198,7 @@ namespace Quataza.Classes.Ddd.V008
 				get => _e30;
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, nameof(E30));
 					if (OnPropertyChanging(nameof(E30), _e30, value))
 					{
 						_e30 = value;
@@ -219,7 +219,7 @@ namespace Quataza.Classes.Ddd.V008
 				get => _checkE30;
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, nameof(CheckE30));
 					if (OnPropertyChanging(nameof(CheckE30), _checkE30, value))
 					{
 						_checkE30 = value;
@@ -349,7 +349,7 @@ namespace Quataza.Classes.Ddd.V008
 				get => _e10Sum;
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, nameof(E10Sum));
 					if (OnPropertyChanging(nameof(E10Sum), _e10Sum, value))
 					{
 						_e10Sum = value;
@@ -371,7 +371,7 @@ namespace Quataza.Classes.Ddd.V008
 				get => _e20Sum;
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, nameof(E20Sum));
 					if (OnPropertyChanging(nameof(E20Sum), _e20Sum, value))
 					{
 						_e20Sum = value;
@@ -393,7 +393,7 @@ namespace Quataza.Classes.Ddd.V008
 				get => _e30Sum;
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, nameof(E30Sum));
 					if (OnPropertyChanging(nameof(E30Sum), _e30Sum, value))
 					{
 						_e30Sum = value;
@@ -417,7 +417,7 @@ namespace Quataza.Classes.Ddd.V008
 				get => _e40Sum;
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, nameof(E40Sum));
 					if (OnPropertyChanging(nameof(E40Sum), _e40Sum, value))
 					{
 						_e40Sum = value;
@@ -441,7 +441,7 @@ namespace Quataza.Classes.Ddd.V008
 				get => _e50Sum;
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, nameof(E50Sum));
 					if (OnPropertyChanging(nameof(E50Sum), _e50Sum, value))
 					{
 						_e50Sum = value;
@@ -465,7 +465,7 @@ namespace Quataza.Classes.Ddd.V008
 				get => _e60Sum;
 				set
 				{
-					value = RoundUp(value);
+					value = RoundUp(value, nameof(E60Sum));
 					if (OnPropertyChanging(nameof(E60Sum), _e60Sum, value))
 					{
 						_e60Sum = value;
@@ -559,7 +559,7 @@ namespace Quataza.Classes.Ddd.V008
 					get => _e10;
 					set
 					{
-						value = RoundUp(value);
+						value = RoundUp(value, nameof(E10));
 						if (OnPropertyChanging(nameof(E10), _e10, value))
 						{
 							_e10 = value;
@@ -580,7 +580,7 @@ namespace Quataza.Classes.Ddd.V008
 					get => _e20;
 					set
 					{
-						value = RoundUp(value);
+						value = RoundUp(value, nameof(E20));
 						if (OnPropertyChanging(nameof(E20), _e20, value))
 						{
 							_e20 = value;
@@ -601,7 +601,7 @@ namespace Quataza.Classes.Ddd.V008
 					get => _e30;
 					set
 					{
-						value = RoundUp(value);
+						value = RoundUp(value, nameof(E30));
 						if (OnPropertyChanging(nameof(E30), _e30, value))
 						{
 							_e30 = value;
@@ -624,7 +624,7 @@ namespace Quataza.Classes.Ddd.V008
 					get => _e40;
 					set
 					{
-						value = RoundUp(value);
+						value = RoundUp(value, nameof(E40));
 						if (OnPropertyChanging(nameof(E40), _e40, value))
 						{
 							_e40 = value;
@@ -646,7 +646,7 @@ namespace Quataza.Classes.Ddd.V008
 					get => _e50;
 					set
 					{
-						value = RoundUp(value);
+						value = RoundUp(value, nameof(E50));
 						if (OnPropertyChanging(nameof(E50), _e50, value))
 						{
 							_e50 = value;
@@ -669,7 +669,7 @@ namespace Quataza.Classes.Ddd.V008
 					get => _e60;
 					set
 					{
-						value = RoundUp(value);
+						value = RoundUp(value, nameof(E60));
 						if (OnPropertyChanging(nameof(E60), _e60, value))
 						{
 							_e60 = value;

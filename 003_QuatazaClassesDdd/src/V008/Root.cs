@@ -13,17 +13,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
-using eDavki.Quataza.Classes.Common.FixedSetData;
 using Quataza.Common;
-using Quataza.Common.Attachments;
-using Quataza.Common.FixedSetData;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;
 using Quataza.Common.Registers;
-using Quataza.Common.Validator;
-using Quataza.Common.Plugins;
-using Quataza.Classes.Common.TransferData;
-using Quataza.Classes.Common.HealthInsurance;
 using Quataza.Classes.Common.Enumerators;
 
 namespace Quataza.Classes.Ddd.V008
@@ -76,7 +69,7 @@ namespace Quataza.Classes.Ddd.V008
 		/// </summary>
 		public EconomicZoneEnum GetEconomicZone()
 		{
-			EconomicZoneEnum economicZone = EconomicZoneEnum.notEcEnabled;
+			EconomicZoneEnum economicZone = EconomicZoneEnum.NoZone;
 			return economicZone;
 		}
 
@@ -372,7 +365,7 @@ namespace Quataza.Classes.Ddd.V008
 		/// </summary>
 		public void SetEconomicZone(EconomicZoneEnum economicZone)
 		{
-			if (economicZone != EconomicZoneEnum.notEcEnabled)
+			if (economicZone != EconomicZoneEnum.NoZone)
 				throw new ApplicationException("Ekonomske cone niso podprte.");
 		}
 
@@ -495,7 +488,7 @@ namespace Quataza.Classes.Ddd.V008
 		/// </summary>
 		public decimal ReturnOfAdvancedPaymentAmount()
 		{
-			if (Envelope.Body.DDD_DDD.VrstaOdhodkov == VrstaOdhodkovEnum.dejanski)
+			if (Envelope.Body.DDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				if (Envelope.Body.DDD_DDD.Att01d.E850 != null)
 				{
@@ -522,7 +515,7 @@ namespace Quataza.Classes.Ddd.V008
 		/// </summary>
 		public decimal PaymentAmmount()
 		{
-			if (Envelope.Body.DDD_DDD.VrstaOdhodkov == VrstaOdhodkovEnum.dejanski)
+			if (Envelope.Body.DDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				if (Envelope.Body.DDD_DDD.Att01d.E840 != null)
 				{
@@ -801,9 +794,9 @@ namespace Quataza.Classes.Ddd.V008
 			// dejanski reads every figure from Att01d; any other value reads the same E-fields
 			// from Att01n and also sets IsNorm, so IsNorm is true only on the normativni side. The
 			// figures are read whether or not the attachment is enclosed.
-			if (Envelope.Body.DDD_DDD.VrstaOdhodkov == VrstaOdhodkovEnum.dejanski)
+			if (Envelope.Body.DDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
-				returnValue.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.dejanski;
+				returnValue.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.Dejanski;
 				returnValue.Prihodki = dddDDD.Att01d.E10;
 				returnValue.DavcnoPriznaniPrihodki = dddDDD.Att01d.E130;
 				returnValue.Odhodki = dddDDD.Att01d.E140;
@@ -822,7 +815,7 @@ namespace Quataza.Classes.Ddd.V008
 			}
 			else
 			{
-				returnValue.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.normativni;
+				returnValue.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.Normirani;
 				returnValue.Prihodki = dddDDD.Att01n.E10;
 				returnValue.DavcnoPriznaniPrihodki = dddDDD.Att01n.E130;
 				returnValue.Odhodki = dddDDD.Att01n.E140;

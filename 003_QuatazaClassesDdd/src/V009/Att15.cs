@@ -11,6 +11,7 @@
 using System.Xml.Serialization;
 using Quataza.Common;
 using Quataza.Classes.Common;
+using Enumerators = Quataza.Classes.Common.Enumerators;
 
 namespace Quataza.Classes.Ddd.V009
 {
@@ -135,7 +136,7 @@ namespace Quataza.Classes.Ddd.V009
                     // to true first sets IsII_B to false. Because that value is false, the IsII_B
                     // setter does not cascade back. Then Is2_b_5_2 is cleared. On Windows nothing
                     // is cleared, so both statements can be true at once.
-                    if (value && Config.AppType != Enumerators.AppTypeEnum.Windows)
+                    if (value && Config.AppType != Enumerators.AppTypeEnum.FrontEnd)
                     {
                         IsII_B = false;
                         // The chained assignment calls the setters from the innermost out:
@@ -187,7 +188,7 @@ namespace Quataza.Classes.Ddd.V009
                     // Outside Windows, checking II.B unchecks II.A and clears every A threshold in
                     // the order Is2_a_5_3, Is2_a_5_2, Is2_a_5_1. TableAStatements must be non-null
                     // for this step. Setting IsII_B to false clears nothing.
-                    if (value && Config.AppType != Enumerators.AppTypeEnum.Windows)
+                    if (value && Config.AppType != Enumerators.AppTypeEnum.FrontEnd)
                     {
                         IsII_A = false;
                         TableAStatements.Is2_a_5_1 = TableAStatements.Is2_a_5_2 = TableAStatements.Is2_a_5_3 = false;
@@ -278,7 +279,7 @@ namespace Quataza.Classes.Ddd.V009
                         // setting Is2_a_5_1 to true sets Is2_a_5_2 to false and then Is2_a_5_3 to
                         // false. Those false assignments do not cascade again. Unchecking never
                         // turns another option on, so all three can be false at once.
-                        if (value && Config.AppType != Enumerators.AppTypeEnum.Windows)
+                        if (value && Config.AppType != Enumerators.AppTypeEnum.FrontEnd)
                         {
                             Is2_a_5_2 = false;
                             Is2_a_5_3 = false;
@@ -301,7 +302,7 @@ namespace Quataza.Classes.Ddd.V009
                         OnPropertyChanged("Is2_a_5_2");
                         // Same mutual exclusion as above: the second threshold clears the first
                         // and third.
-                        if (value && Config.AppType != Enumerators.AppTypeEnum.Windows)
+                        if (value && Config.AppType != Enumerators.AppTypeEnum.FrontEnd)
                         {
                             Is2_a_5_1 = false;
                             Is2_a_5_3 = false;
@@ -324,7 +325,7 @@ namespace Quataza.Classes.Ddd.V009
                         OnPropertyChanged("Is2_a_5_3");
                         // Checking the third threshold clears the first two. Nothing here touches
                         // IsII_A, so a threshold can be checked while II.A itself is unchecked.
-                        if (value && Config.AppType != Enumerators.AppTypeEnum.Windows)
+                        if (value && Config.AppType != Enumerators.AppTypeEnum.FrontEnd)
                         {
                             Is2_a_5_1 = false;
                             Is2_a_5_2 = false;
@@ -359,7 +360,7 @@ namespace Quataza.Classes.Ddd.V009
                         OnPropertyChanged("Is2_b_5_1");
                         // Outside Windows this keeps at most one B threshold true. Only setting a
                         // value to true clears the others.
-                        if (value && Config.AppType != Enumerators.AppTypeEnum.Windows)
+                        if (value && Config.AppType != Enumerators.AppTypeEnum.FrontEnd)
                         {
                             Is2_b_5_2 = false;
                             Is2_b_5_3 = false;
@@ -382,7 +383,7 @@ namespace Quataza.Classes.Ddd.V009
                         OnPropertyChanged("Is2_b_5_2");
                         // The second B threshold clears the first and third. It does not touch
                         // IsII_B or the A table.
-                        if (value && Config.AppType != Enumerators.AppTypeEnum.Windows)
+                        if (value && Config.AppType != Enumerators.AppTypeEnum.FrontEnd)
                         {
                             Is2_b_5_1 = false;
                             Is2_b_5_3 = false;
@@ -406,7 +407,7 @@ namespace Quataza.Classes.Ddd.V009
                         OnPropertyChanged("Is2_b_5_3");
                         // The third B threshold clears the first two. Setting it to false leaves
                         // the others unchanged.
-                        if (value && Config.AppType != Enumerators.AppTypeEnum.Windows)
+                        if (value && Config.AppType != Enumerators.AppTypeEnum.FrontEnd)
                         {
                             Is2_b_5_1 = false;
                             Is2_b_5_2 = false;

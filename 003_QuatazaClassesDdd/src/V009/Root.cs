@@ -67,7 +67,7 @@ namespace Quataza.Classes.Ddd.V009
 			// The zone is fixed and is not read from any stored field; SetEconomicZone rejects
 			// every other zone, so the value reported here and the value accepted there always
 			// agree.
-			return Classes.Common.Enumerators.EconomicZoneEnum.SlovenskoOzemlje;
+			return Classes.Common.Enumerators.EconomicZoneEnum.NoZone;
 		}
 
 		public Quataza.Common.taxPayerType GetEdpTaxPayer()
@@ -298,14 +298,14 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		public void SetTaxPayerTypeType()
 		{
-			this.Envelope.Header.taxpayer.taxpayerType = Quataza.Common.taxpayerTypeType.RESIDENT;
+			this.Envelope.Header.taxpayer.taxpayerType = Quataza.Common.taxpayerTypeType.FO;
 		}
 
 		public void SetEconomicZone(Classes.Common.Enumerators.EconomicZoneEnum economicZone)
 		{
 			// The only zone accepted is also the only one GetEconomicZone reports, and accepting
 			// it stores nothing.
-			if (economicZone != Classes.Common.Enumerators.EconomicZoneEnum.SlovenskoOzemlje) throw new System.ApplicationException("Ekonomske cone niso podprte.");
+			if (economicZone != Classes.Common.Enumerators.EconomicZoneEnum.NoZone) throw new System.ApplicationException("Ekonomske cone niso podprte.");
 		}
 
 		/// <summary>
@@ -424,7 +424,7 @@ namespace Quataza.Classes.Ddd.V009
 
 			// Set in both branches above. Setting the Specified flag makes XmlSerializer write the
 			// type element.
-			this.Envelope.Header.taxpayer.taxpayerType = Quataza.Common.taxpayerTypeType.RESIDENT;
+			this.Envelope.Header.taxpayer.taxpayerType = Quataza.Common.taxpayerTypeType.FO;
 			this.Envelope.Header.taxpayer.taxpayerTypeSpecified = true;
 		}
 
@@ -435,7 +435,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		public decimal ReturnOfAdvancedPaymentAmount()
 		{
-			if (this.Envelope.Body.DDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Item1)
+			if (this.Envelope.Body.DDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				if (this.Envelope.Body.DDD_DDD.Att01d.E850 != null && this.Envelope.Body.DDD_DDD.Att01d.E850 > 0m && this.Envelope.Body.DDD_DDD.Att01d.E850 != null) return this.Envelope.Body.DDD_DDD.Att01d.E850.Value;
 				else return 0m;
@@ -452,7 +452,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		public decimal PaymentAmmount()
 		{
-			if (this.Envelope.Body.DDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Item1)
+			if (this.Envelope.Body.DDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				if (this.Envelope.Body.DDD_DDD.Att01d.E840 != null && this.Envelope.Body.DDD_DDD.Att01d.E840 > 0m && this.Envelope.Body.DDD_DDD.Att01d.E840 != null) return this.Envelope.Body.DDD_DDD.Att01d.E840.Value;
 				else return 0m;
@@ -650,9 +650,9 @@ namespace Quataza.Classes.Ddd.V009
 
 			// Item1 selects Att01d; every other value of VrstaOdhodkov falls through to the Att01n
 			// branch.
-			if (this.Envelope.Body.DDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Item1)
+			if (this.Envelope.Body.DDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
-				ret.VrstaOdhodkov = Quataza.Common.ImportantData.VrstaOdhodkovEnum.Item1;
+				ret.VrstaOdhodkov = Quataza.Common.ImportantData.VrstaOdhodkovEnum.Dejanski;
 				// Figures are copied as stored, nullable and unfiltered, so unlike
 				// ReturnOfAdvancedPaymentAmount a zero or negative Vracilo can come through here.
 				ret.Prihodki = doc.Att01d.E10;
@@ -675,7 +675,7 @@ namespace Quataza.Classes.Ddd.V009
 			{
 				// Same fifteen fields in the same order as the Att01d branch, read from Att01n
 				// instead.
-				ret.VrstaOdhodkov = Quataza.Common.ImportantData.VrstaOdhodkovEnum.Item2;
+				ret.VrstaOdhodkov = Quataza.Common.ImportantData.VrstaOdhodkovEnum.Normirani;
 				ret.Prihodki = doc.Att01n.E10;
 				ret.DavcnoPriznaniPrihodki = doc.Att01n.E130;
 				ret.Odhodki = doc.Att01n.E140;

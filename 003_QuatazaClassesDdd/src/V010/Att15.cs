@@ -69,7 +69,7 @@ namespace Quataza.Classes.Ddd.V010
         [XmlElement(Order = 3)]
         [Caption("Izjava II.A", 0, Doc = true, ShortDoc = true)]
         [Caption("A. da nisem v 18 mesecih pred priglasitvijo ugotavljanja davčne osnove na podlagi dejanskih prihodkov in normiranih odhodkov:", 1)]
-        public bool IsII_A { get { return _isII_A; } set { if (OnPropertyChanging("IsII_A", _isII_A, value)) { _isII_A = value; OnPropertyChanged("IsII_A"); if (value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.Individual) { IsII_B = false; TableBStatements.Is2_b_5_1 = TableBStatements.Is2_b_5_2 = TableBStatements.Is2_b_5_3 = false; } } } }
+        public bool IsII_A { get { return _isII_A; } set { if (OnPropertyChanging("IsII_A", _isII_A, value)) { _isII_A = value; OnPropertyChanged("IsII_A"); if (value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.FrontEnd) { IsII_B = false; TableBStatements.Is2_b_5_1 = TableBStatements.Is2_b_5_2 = TableBStatements.Is2_b_5_3 = false; } } } }
 
 
 		/// <summary>
@@ -99,7 +99,7 @@ namespace Quataza.Classes.Ddd.V010
         [XmlElement(Order = 5)]
         [Caption("Izjava II.B", 0, Doc = true, ShortDoc = true)]
         [Caption("B. da sem v 18. mesecih pred priglasitvijo ugotavljanja davčne osnove na podlagi dejanskih prihodkov in normiranih odhodkov:", 1)]
-        public bool IsII_B { get { return _isII_B; } set { if (OnPropertyChanging("IsII_B", _isII_B, value)) { _isII_B = value; OnPropertyChanged("IsII_B"); if (value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.Individual) { IsII_A = false; TableAStatements.Is2_a_5_1 = TableAStatements.Is2_a_5_2 = TableAStatements.Is2_a_5_3 = false; } } } }
+        public bool IsII_B { get { return _isII_B; } set { if (OnPropertyChanging("IsII_B", _isII_B, value)) { _isII_B = value; OnPropertyChanged("IsII_B"); if (value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.FrontEnd) { IsII_A = false; TableAStatements.Is2_a_5_1 = TableAStatements.Is2_a_5_2 = TableAStatements.Is2_a_5_3 = false; } } } }
 
         /// <summary>
         /// Eagerly created like TableAStatements; the IsII_A setter relies on it being non-null.
@@ -150,7 +150,7 @@ namespace Quataza.Classes.Ddd.V010
             [Caption("Izjava II.A, prihodki ne presegajo 50.000 eurov,", 0, ShortDoc = true)]
             [XmlElement(Order = 4)]
             [Caption("ne presegajo 50.000 eurov,", 1, Doc = true)]
-            public bool Is2_a_5_1 { get { return _is2_a_5_1; } set { if (OnPropertyChanging("Is2_a_5_1", _is2_a_5_1, value)) { _is2_a_5_1 = value; OnPropertyChanged("Is2_a_5_1"); if(value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.Individual) { Is2_a_5_2 = false; Is2_a_5_3 = false; } } } }
+            public bool Is2_a_5_1 { get { return _is2_a_5_1; } set { if (OnPropertyChanging("Is2_a_5_1", _is2_a_5_1, value)) { _is2_a_5_1 = value; OnPropertyChanged("Is2_a_5_1"); if(value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.FrontEnd) { Is2_a_5_2 = false; Is2_a_5_3 = false; } } } }
 
             private bool _is2_a_5_2;
             /// <summary>
@@ -159,7 +159,7 @@ namespace Quataza.Classes.Ddd.V010
             [XmlElement(Order = 5)]
             [Caption("Izjava II.A, prihodki med 50.000 in 100.000 eurov, zavarovane osebe", 0, ShortDoc = true)]
 			[Caption("presegajo 50.000 eurov vendar ne presegajo 100.000 eurov in sem imel v preteklem koledarskem letu v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, obvezno zavarovano eno ali več oseb za polni delovni čas, neprekinjeno najmanj pet mesecev,", 1, Doc = true)]
-            public bool Is2_a_5_2 { get { return _is2_a_5_2; } set { if (OnPropertyChanging("Is2_a_5_2", _is2_a_5_2, value)) { _is2_a_5_2 = value; OnPropertyChanged("Is2_a_5_2"); if(value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.Individual) { Is2_a_5_1 = false; Is2_a_5_3 = false; } } } }
+            public bool Is2_a_5_2 { get { return _is2_a_5_2; } set { if (OnPropertyChanging("Is2_a_5_2", _is2_a_5_2, value)) { _is2_a_5_2 = value; OnPropertyChanged("Is2_a_5_2"); if(value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.FrontEnd) { Is2_a_5_1 = false; Is2_a_5_3 = false; } } } }
 
             private bool _is2_a_5_3;
             /// <summary>
@@ -168,7 +168,7 @@ namespace Quataza.Classes.Ddd.V010
             [XmlElement(Order = 6)]
 			[Caption("Izjava II.A, prihodki do 100.000 eurov, kmečko gospodinjstvo", 0, ShortDoc = true)]
 			[Caption("ne presegajo 100.000 eurov na nosilca in na drugega člana kmečkega gospodinjstva, ki je vključen v obvezno pokojninsko in invalidsko zavarovanje kot kmet oziroma član kmečkega gospodarstva, v skladu z zakonom, ki ureja obvezno pokojninsko in invalidsko zavarovanje;", 1, Doc = true)]
-			public bool Is2_a_5_3 { get { return _is2_a_5_3; } set { if (OnPropertyChanging("Is2_a_5_3", _is2_a_5_3, value)) { _is2_a_5_3 = value; OnPropertyChanged("Is2_a_5_3"); if(value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.Individual) { Is2_a_5_1 = false; Is2_a_5_2 = false; } } } }
+			public bool Is2_a_5_3 { get { return _is2_a_5_3; } set { if (OnPropertyChanging("Is2_a_5_3", _is2_a_5_3, value)) { _is2_a_5_3 = value; OnPropertyChanged("Is2_a_5_3"); if(value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.FrontEnd) { Is2_a_5_1 = false; Is2_a_5_2 = false; } } } }
 
 
         }
@@ -188,7 +188,7 @@ namespace Quataza.Classes.Ddd.V010
             [Caption("Izjava II.B, prihodki ne presegajo 50.000 eurov,", 0, ShortDoc = true)]
             [XmlElement(Order = 4)]
 			[Caption("ne presegajo 50.000 eurov,", 1, Doc = true)]
-            public bool Is2_b_5_1 { get { return _is2_b_5_1; } set { if (OnPropertyChanging("Is2_b_5_1", _is2_b_5_1, value)) { _is2_b_5_1 = value; OnPropertyChanged("Is2_b_5_1"); if(value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.Individual) { Is2_b_5_2 = false; Is2_b_5_3 = false; } } } }
+            public bool Is2_b_5_1 { get { return _is2_b_5_1; } set { if (OnPropertyChanging("Is2_b_5_1", _is2_b_5_1, value)) { _is2_b_5_1 = value; OnPropertyChanged("Is2_b_5_1"); if(value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.FrontEnd) { Is2_b_5_2 = false; Is2_b_5_3 = false; } } } }
 
             private bool _is2_b_5_2;
             /// <summary>
@@ -197,7 +197,7 @@ namespace Quataza.Classes.Ddd.V010
             [XmlElement(Order = 5)]
             [Caption("Izjava II.B, prihodki med 50.000 in 100.000 eurov, zavarovane osebe", 0, ShortDoc = true)]
 			[Caption("presegajo 50.000 eurov vendar ne presegajo 100.000 eurov in je bila v preteklem koledarskem letu v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, obvezno zavarovana ena ali več oseb za polni delovni čas, neprekinjeno najmanj pet mesecev,", 1, Doc = true)]
-            public bool Is2_b_5_2 { get { return _is2_b_5_2; } set { if (OnPropertyChanging("Is2_b_5_2", _is2_b_5_2, value)) { _is2_b_5_2 = value; OnPropertyChanged("Is2_b_5_2"); if(value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.Individual) { Is2_b_5_1 = false; Is2_b_5_3 = false; } } } }
+            public bool Is2_b_5_2 { get { return _is2_b_5_2; } set { if (OnPropertyChanging("Is2_b_5_2", _is2_b_5_2, value)) { _is2_b_5_2 = value; OnPropertyChanged("Is2_b_5_2"); if(value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.FrontEnd) { Is2_b_5_1 = false; Is2_b_5_3 = false; } } } }
 
             private bool _is2_b_5_3;
             /// <summary>
@@ -206,7 +206,7 @@ namespace Quataza.Classes.Ddd.V010
             [XmlElement(Order = 6)]
 			[Caption("Izjava II.B, prihodki do 100.000 eurov, kmečko gospodinjstvo", 0, ShortDoc = true)]
 			[Caption("ne presegajo 100.000 eurov na nosilca in na drugega člana kmečkega gospodinjstva, ki je vključen v obvezno pokojninsko in invalidsko zavarovanje kot kmet oziroma član kmečkega gospodarstva, v skladu z zakonom, ki ureja obvezno pokojninsko in invalidsko zavarovanje.", 1, Doc = true)]
-			public bool Is2_b_5_3 { get { return _is2_b_5_3; } set { if (OnPropertyChanging("Is2_b_5_3", _is2_b_5_3, value)) { _is2_b_5_3 = value; OnPropertyChanged("Is2_b_5_3"); if(value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.Individual) { Is2_b_5_1 = false; Is2_b_5_2 = false; } } } }
+			public bool Is2_b_5_3 { get { return _is2_b_5_3; } set { if (OnPropertyChanging("Is2_b_5_3", _is2_b_5_3, value)) { _is2_b_5_3 = value; OnPropertyChanged("Is2_b_5_3"); if(value && Config.AppType != Classes.Common.Enumerators.AppTypeEnum.FrontEnd) { Is2_b_5_1 = false; Is2_b_5_2 = false; } } } }
 
 
         }

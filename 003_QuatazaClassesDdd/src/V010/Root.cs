@@ -75,7 +75,7 @@ namespace Quataza.Classes.Ddd.V010
         {
             // The zone is fixed; SetEconomicZone accepts only this value, so a get after a
             // successful set always returns the same zone.
-            return EconomicZoneEnum.DavcnaNezIzven;
+            return EconomicZoneEnum.NoZone;
         }
 
         public taxPayerType GetEdpTaxPayer()
@@ -409,7 +409,7 @@ namespace Quataza.Classes.Ddd.V010
         {
             // Validation only: any other zone throws ApplicationException, and the accepted zone
             // needs no write because GetEconomicZone returns it as a constant.
-            if (economicZone != EconomicZoneEnum.DavcnaNezIzven)
+            if (economicZone != EconomicZoneEnum.NoZone)
                 throw new ApplicationException("Ekonomske cone niso podprte.");
         }
 
@@ -537,13 +537,13 @@ namespace Quataza.Classes.Ddd.V010
         }
 
         /// <summary>
-        /// Reads E850 from Att01d when VrstaOdhodkov is NormiraniOdhodki and from Att01n otherwise;
+        /// Reads E850 from Att01d when VrstaOdhodkov is Dejanski and from Att01n otherwise;
         /// a missing, zero or negative value gives 0, so E850 = -15.50 returns 0 and E850 = 120.00
         /// returns 120.00.
         /// </summary>
         public decimal ReturnOfAdvancedPaymentAmount()
         {
-            if (this.Envelope.Body.DDD_DDD.VrstaOdhodkov == Doh_Div.VrstaOdhodkovEnum.NormiraniOdhodki)
+            if (this.Envelope.Body.DDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 return (this.Envelope.Body.DDD_DDD.Att01d.E850.HasValue && this.Envelope.Body.DDD_DDD.Att01d.E850 > 0) ? this.Envelope.Body.DDD_DDD.Att01d.E850.Value : 0;
             else
                 return (this.Envelope.Body.DDD_DDD.Att01n.E850.HasValue && this.Envelope.Body.DDD_DDD.Att01n.E850 > 0) ? this.Envelope.Body.DDD_DDD.Att01n.E850.Value : 0;
@@ -555,7 +555,7 @@ namespace Quataza.Classes.Ddd.V010
         /// </summary>
         public decimal PaymentAmmount()
         {
-            if (this.Envelope.Body.DDD_DDD.VrstaOdhodkov == Doh_Div.VrstaOdhodkovEnum.NormiraniOdhodki)
+            if (this.Envelope.Body.DDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 return (this.Envelope.Body.DDD_DDD.Att01d.E840.HasValue && this.Envelope.Body.DDD_DDD.Att01d.E840 > 0) ? this.Envelope.Body.DDD_DDD.Att01d.E840.Value : 0;
             else
                 return (this.Envelope.Body.DDD_DDD.Att01n.E840.HasValue && this.Envelope.Body.DDD_DDD.Att01n.E840 > 0) ? this.Envelope.Body.DDD_DDD.Att01n.E840.Value : 0;
@@ -798,12 +798,12 @@ namespace Quataza.Classes.Ddd.V010
             ImportantData result = new ImportantData();
             DDD_DDD obrazec = this.Envelope.Body.DDD_DDD;
 
-            // Att01d is read when VrstaOdhodkov equals NormiraniOdhodki and Att01n otherwise; both
+            // Att01d is read when VrstaOdhodkov equals Dejanski and Att01n otherwise; both
             // branches copy the same E-codes into the same result fields, and only the Att01n
             // branch sets IsNorm.
-            if (this.Envelope.Body.DDD_DDD.VrstaOdhodkov == Doh_Div.VrstaOdhodkovEnum.NormiraniOdhodki)
+            if (this.Envelope.Body.DDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
-                result.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.DejanskiOdhodki;
+                result.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.Dejanski;
                 result.Prihodki = obrazec.Att01d.E10;
                 result.DavcnoPriznaniPrihodki = obrazec.Att01d.E130;
                 result.Odhodki = obrazec.Att01d.E140;
@@ -822,7 +822,7 @@ namespace Quataza.Classes.Ddd.V010
             }
             else
             {
-                result.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.NormiraniOdhodki;
+                result.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.Normirani;
                 result.Prihodki = obrazec.Att01n.E10;
                 result.DavcnoPriznaniPrihodki = obrazec.Att01n.E130;
                 result.Odhodki = obrazec.Att01n.E140;

@@ -30,7 +30,7 @@ namespace Quataza.Serialization.Ddd.V001
             // On PRED the method returns right after the cancellation records. No attachments,
             // errors or closing records are then written by this method, and documentErrors is
             // ignored.
-            if (dddRoot.MetaData.ProcessingType == ProcessingTypeEnum.PRED)
+            if (dddRoot.MetaData.ProcessingType == ProcessingTypeEnum.S)
             {
                 DddStornoAsciiSerializer serializerStorno = new DddStornoAsciiSerializer();
                 serializerStorno.Serialize(writer, root);

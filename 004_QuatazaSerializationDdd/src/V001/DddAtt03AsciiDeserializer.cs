@@ -9,7 +9,6 @@
 using System;
 using Quataza.Common;
 using Quataza.Classes.Ddd.V001;
-using Quataza.Classes.Ddd.V001.Attachment03;
 
 namespace Quataza.Serialization.Ddd.V001
 {

@@ -38,9 +38,9 @@ namespace Quataza.Serialization.Ddd.V001
                 {
                     if (AsciDeserializer.String(line.Substring(17, 3)) == "   ")
                     {
-                        root.Envelope.Body.DDD_DDD.Att05.Table.ExcludedIncomeSum = Decimal.Parse(line.Substring(
+                        root.Envelope.Body.DDD_DDD.Att05.Table.ExcludedIncomeSum = decimal.Parse(line.Substring(
                                     123, 15));
-                        root.Envelope.Body.DDD_DDD.Att05.Table.ExcludedExpensesSum = Decimal.Parse(line.Substring(
+                        root.Envelope.Body.DDD_DDD.Att05.Table.ExcludedExpensesSum = decimal.Parse(line.Substring(
                                     138, 15));
                     }
                     else
@@ -48,8 +48,8 @@ namespace Quataza.Serialization.Ddd.V001
                         newRow = false;
                         DoubleTaxTableData.CountryRowData countryRow = this.GetCountryRow(line, root);
                         countryRow.CountryCode = AsciDeserializer.String(line.Substring(17, 3));
-                        countryRow.ExcludedExpensesSum = Decimal.Parse(line.Substring(138, 15));
-                        countryRow.ExcludedIncomeSum = Decimal.Parse(line.Substring(123, 15));
+                        countryRow.ExcludedExpensesSum = decimal.Parse(line.Substring(138, 15));
+                        countryRow.ExcludedIncomeSum = decimal.Parse(line.Substring(123, 15));
                         if (newRow)
                         {
                             root.Envelope.Body.DDD_DDD.Att05.Table.CountryList.Add(countryRow);
@@ -65,8 +65,8 @@ namespace Quataza.Serialization.Ddd.V001
                     // The income type spans 100 characters (23–122), which is why the amounts
                     // begin at 123.
                     row.IncomeType = AsciDeserializer.String(line.Substring(23, 100));
-                    row.ExcludedIncome = Decimal.Parse(line.Substring(123, 15));
-                    row.ExcludedExpenses = Decimal.Parse(line.Substring(138, 15));
+                    row.ExcludedIncome = decimal.Parse(line.Substring(123, 15));
+                    row.ExcludedExpenses = decimal.Parse(line.Substring(138, 15));
                     countryRow.IncomeList.Add(row);
                     // For example, the first income line for a code creates the row and adds it. A
                     // second line for that code finds the row, appends its income and skips the
@@ -82,9 +82,9 @@ namespace Quataza.Serialization.Ddd.V001
                 // This point is reached when the type is not 001 and either it is not 002 or
                 // columns 17–22 hold 999999. Only the 999999 case sets the grand totals, whatever
                 // the type; other lines are ignored.
-                root.Envelope.Body.DDD_DDD.Att05.Table.ExcludedIncomeSum = Decimal.Parse(line.Substring(
+                root.Envelope.Body.DDD_DDD.Att05.Table.ExcludedIncomeSum = decimal.Parse(line.Substring(
                             123, 15));
-                root.Envelope.Body.DDD_DDD.Att05.Table.ExcludedExpensesSum = Decimal.Parse(line.Substring(
+                root.Envelope.Body.DDD_DDD.Att05.Table.ExcludedExpensesSum = decimal.Parse(line.Substring(
                             138, 15));
             }
         }

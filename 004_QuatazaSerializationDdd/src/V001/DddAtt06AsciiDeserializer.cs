@@ -44,13 +44,13 @@ namespace Quataza.Serialization.Ddd.V001
                                 31, 8));
                     // The five 15-character amounts follow back to back at 39, 54, 69, 84 and 99,
                     // so a year line must be at least 114 characters. If a blank or non-numeric
-                    // amount makes Decimal.Parse throw, the fields of this slot assigned earlier
+                    // amount makes decimal.Parse throw, the fields of this slot assigned earlier
                     // stay set.
-                    root.Envelope.Body.DDD_DDD.Att06.N7.E10 = Decimal.Parse(line.Substring(39, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N7.E20 = Decimal.Parse(line.Substring(54, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N7.E30 = Decimal.Parse(line.Substring(69, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N7.E40 = Decimal.Parse(line.Substring(84, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N7.E50 = Decimal.Parse(line.Substring(99, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N7.E10 = decimal.Parse(line.Substring(39, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N7.E20 = decimal.Parse(line.Substring(54, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N7.E30 = decimal.Parse(line.Substring(69, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N7.E40 = decimal.Parse(line.Substring(84, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N7.E50 = decimal.Parse(line.Substring(99, 15));
                 }
                 else if (line.Substring(14, 3) == "002")
                 {
@@ -59,11 +59,11 @@ namespace Quataza.Serialization.Ddd.V001
                                 23, 8));
                     root.Envelope.Body.DDD_DDD.Att06.N6.PeriodEnd = AsciDeserializer.Date(line.Substring(
                                 31, 8));
-                    root.Envelope.Body.DDD_DDD.Att06.N6.E10 = Decimal.Parse(line.Substring(39, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N6.E20 = Decimal.Parse(line.Substring(54, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N6.E30 = Decimal.Parse(line.Substring(69, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N6.E40 = Decimal.Parse(line.Substring(84, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N6.E50 = Decimal.Parse(line.Substring(99, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N6.E10 = decimal.Parse(line.Substring(39, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N6.E20 = decimal.Parse(line.Substring(54, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N6.E30 = decimal.Parse(line.Substring(69, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N6.E40 = decimal.Parse(line.Substring(84, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N6.E50 = decimal.Parse(line.Substring(99, 15));
                 }
                 else if (line.Substring(14, 3) == "003")
                 {
@@ -73,11 +73,11 @@ namespace Quataza.Serialization.Ddd.V001
                                 23, 8));
                     root.Envelope.Body.DDD_DDD.Att06.N5.PeriodEnd = AsciDeserializer.Date(line.Substring(
                                 31, 8));
-                    root.Envelope.Body.DDD_DDD.Att06.N5.E10 = Decimal.Parse(line.Substring(39, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N5.E20 = Decimal.Parse(line.Substring(54, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N5.E30 = Decimal.Parse(line.Substring(69, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N5.E40 = Decimal.Parse(line.Substring(84, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N5.E50 = Decimal.Parse(line.Substring(99, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N5.E10 = decimal.Parse(line.Substring(39, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N5.E20 = decimal.Parse(line.Substring(54, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N5.E30 = decimal.Parse(line.Substring(69, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N5.E40 = decimal.Parse(line.Substring(84, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N5.E50 = decimal.Parse(line.Substring(99, 15));
                 }
                 else if (line.Substring(14, 3) == "004")
                 {
@@ -85,11 +85,11 @@ namespace Quataza.Serialization.Ddd.V001
                                 23, 8));
                     root.Envelope.Body.DDD_DDD.Att06.N4.PeriodEnd = AsciDeserializer.Date(line.Substring(
                                 31, 8));
-                    root.Envelope.Body.DDD_DDD.Att06.N4.E10 = Decimal.Parse(line.Substring(39, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N4.E20 = Decimal.Parse(line.Substring(54, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N4.E30 = Decimal.Parse(line.Substring(69, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N4.E40 = Decimal.Parse(line.Substring(84, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N4.E50 = Decimal.Parse(line.Substring(99, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N4.E10 = decimal.Parse(line.Substring(39, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N4.E20 = decimal.Parse(line.Substring(54, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N4.E30 = decimal.Parse(line.Substring(69, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N4.E40 = decimal.Parse(line.Substring(84, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N4.E50 = decimal.Parse(line.Substring(99, 15));
                 }
                 else if (line.Substring(14, 3) == "005")
                 {
@@ -97,11 +97,11 @@ namespace Quataza.Serialization.Ddd.V001
                                 23, 8));
                     root.Envelope.Body.DDD_DDD.Att06.N3.PeriodEnd = AsciDeserializer.Date(line.Substring(
                                 31, 8));
-                    root.Envelope.Body.DDD_DDD.Att06.N3.E10 = Decimal.Parse(line.Substring(39, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N3.E20 = Decimal.Parse(line.Substring(54, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N3.E30 = Decimal.Parse(line.Substring(69, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N3.E40 = Decimal.Parse(line.Substring(84, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N3.E50 = Decimal.Parse(line.Substring(99, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N3.E10 = decimal.Parse(line.Substring(39, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N3.E20 = decimal.Parse(line.Substring(54, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N3.E30 = decimal.Parse(line.Substring(69, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N3.E40 = decimal.Parse(line.Substring(84, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N3.E50 = decimal.Parse(line.Substring(99, 15));
                 }
                 else if (line.Substring(14, 3) == "006")
                 {
@@ -109,13 +109,13 @@ namespace Quataza.Serialization.Ddd.V001
                                 23, 8));
                     root.Envelope.Body.DDD_DDD.Att06.N2.PeriodEnd = AsciDeserializer.Date(line.Substring(
                                 31, 8));
-                    // Decimal.Parse follows the current thread culture, so the decimal separator
+                    // decimal.Parse follows the current thread culture, so the decimal separator
                     // and sign in the amounts must suit that culture or parsing fails.
-                    root.Envelope.Body.DDD_DDD.Att06.N2.E10 = Decimal.Parse(line.Substring(39, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N2.E20 = Decimal.Parse(line.Substring(54, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N2.E30 = Decimal.Parse(line.Substring(69, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N2.E40 = Decimal.Parse(line.Substring(84, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N2.E50 = Decimal.Parse(line.Substring(99, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N2.E10 = decimal.Parse(line.Substring(39, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N2.E20 = decimal.Parse(line.Substring(54, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N2.E30 = decimal.Parse(line.Substring(69, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N2.E40 = decimal.Parse(line.Substring(84, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N2.E50 = decimal.Parse(line.Substring(99, 15));
                 }
                 else if (line.Substring(14, 3) == "007")
                 {
@@ -125,11 +125,11 @@ namespace Quataza.Serialization.Ddd.V001
                                 23, 8));
                     root.Envelope.Body.DDD_DDD.Att06.N1.PeriodEnd = AsciDeserializer.Date(line.Substring(
                                 31, 8));
-                    root.Envelope.Body.DDD_DDD.Att06.N1.E10 = Decimal.Parse(line.Substring(39, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N1.E20 = Decimal.Parse(line.Substring(54, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N1.E30 = Decimal.Parse(line.Substring(69, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N1.E40 = Decimal.Parse(line.Substring(84, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N1.E50 = Decimal.Parse(line.Substring(99, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N1.E10 = decimal.Parse(line.Substring(39, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N1.E20 = decimal.Parse(line.Substring(54, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N1.E30 = decimal.Parse(line.Substring(69, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N1.E40 = decimal.Parse(line.Substring(84, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N1.E50 = decimal.Parse(line.Substring(99, 15));
                 }
                 else if (line.Substring(14, 3) == "008")
                 {
@@ -139,22 +139,22 @@ namespace Quataza.Serialization.Ddd.V001
                                 23, 8));
                     root.Envelope.Body.DDD_DDD.Att06.N.PeriodEnd = AsciDeserializer.Date(line.Substring(
                                 31, 8));
-                    root.Envelope.Body.DDD_DDD.Att06.N.E10 = Decimal.Parse(line.Substring(39, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N.E20 = Decimal.Parse(line.Substring(54, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N.E30 = Decimal.Parse(line.Substring(69, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N.E40 = Decimal.Parse(line.Substring(84, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.N.E50 = Decimal.Parse(line.Substring(99, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N.E10 = decimal.Parse(line.Substring(39, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N.E20 = decimal.Parse(line.Substring(54, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N.E30 = decimal.Parse(line.Substring(69, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N.E40 = decimal.Parse(line.Substring(84, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.N.E50 = decimal.Parse(line.Substring(99, 15));
                 }
                 else if (line.Substring(14, 3) == "999")
                 {
                     // The totals line reuses the amount offsets 39–113 but reads no dates, so
                     // columns 23–38 are skipped. The sums are stored as given and are not checked
                     // against the eight slots.
-                    root.Envelope.Body.DDD_DDD.Att06.E10Sum = Decimal.Parse(line.Substring(39, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.E20Sum = Decimal.Parse(line.Substring(54, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.E30Sum = Decimal.Parse(line.Substring(69, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.E40Sum = Decimal.Parse(line.Substring(84, 15));
-                    root.Envelope.Body.DDD_DDD.Att06.E50Sum = Decimal.Parse(line.Substring(99, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.E10Sum = decimal.Parse(line.Substring(39, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.E20Sum = decimal.Parse(line.Substring(54, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.E30Sum = decimal.Parse(line.Substring(69, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.E40Sum = decimal.Parse(line.Substring(84, 15));
+                    root.Envelope.Body.DDD_DDD.Att06.E50Sum = decimal.Parse(line.Substring(99, 15));
                 }
             }
         }

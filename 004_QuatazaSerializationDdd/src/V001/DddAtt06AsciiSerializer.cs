@@ -9,11 +9,9 @@
  */
 using System;
 using Quataza.Common;
-using Quataza.Common.Extensions;
 using Quataza.Classes.Ddd.V001;
 using Quataza.Common.Interfaces;
 using Quataza.Serialization.Common;
-using Quataza.Common.Exceptions;
 
 namespace Quataza.Serialization.Ddd.V001
 {

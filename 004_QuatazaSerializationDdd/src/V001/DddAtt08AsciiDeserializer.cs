@@ -32,13 +32,13 @@ namespace Quataza.Serialization.Ddd.V001
                 if (line.Substring(14, 3) == "  A")
                 {
                     // A 999 item number marks the table's totals line, which sets the sums and
-                    // adds no row. Decimal.Parse throws FormatException on a blank or non-numeric
+                    // adds no row. decimal.Parse throws FormatException on a blank or non-numeric
                     // 15-character field.
                     if (line.Substring(17, 3) == "999")
                     {
-                        root.Envelope.Body.DDD_DDD.Att08.TableASalarySum = Decimal.Parse(line.Substring(
+                        root.Envelope.Body.DDD_DDD.Att08.TableASalarySum = decimal.Parse(line.Substring(
                                     63, 15));
-                        root.Envelope.Body.DDD_DDD.Att08.TableAThirtyPerSalarySum = Decimal.Parse(line.Substring(
+                        root.Envelope.Body.DDD_DDD.Att08.TableAThirtyPerSalarySum = decimal.Parse(line.Substring(
                                     78, 15));
                     }
                     else
@@ -49,18 +49,18 @@ namespace Quataza.Serialization.Ddd.V001
                         Att08.RowAData row = new Att08.RowAData();
                         row.NameSurname = AsciDeserializer.String(line.Substring(23, 23));
                         row.TaxNo = AsciDeserializer.String(line.Substring(46, 8));
-                        // Any flag other than A, including a blank, yields C.
+                        // Any flag other than A, including a blank, yields B.
                         if (AsciDeserializer.String(line.Substring(54, 1)) == "A")
                         {
-                            row.ReliefType = Att08.RowAData.ReliefTypeEnum.B;
+                            row.ReliefType = Att08.RowAData.ReliefTypeEnum.A;
                         }
                         else
                         {
-                            row.ReliefType = Att08.RowAData.ReliefTypeEnum.C;
+                            row.ReliefType = Att08.RowAData.ReliefTypeEnum.B;
                         }
                         row.EmploymentDate = AsciDeserializer.Date(line.Substring(55, 8));
-                        row.Salary = Decimal.Parse(line.Substring(63, 15));
-                        row.ThirtyPerSalary = Decimal.Parse(line.Substring(78, 15));
+                        row.Salary = decimal.Parse(line.Substring(63, 15));
+                        row.ThirtyPerSalary = decimal.Parse(line.Substring(78, 15));
                         root.Envelope.Body.DDD_DDD.Att08.TableA.Add(row);
                     }
                 }
@@ -68,9 +68,9 @@ namespace Quataza.Serialization.Ddd.V001
                 {
                     if (line.Substring(17, 3) == "999")
                     {
-                        root.Envelope.Body.DDD_DDD.Att08.TableBSalarySum = Decimal.Parse(line.Substring(
+                        root.Envelope.Body.DDD_DDD.Att08.TableBSalarySum = decimal.Parse(line.Substring(
                                     62, 15));
-                        root.Envelope.Body.DDD_DDD.Att08.TableBThirtyPerSalarySum = Decimal.Parse(line.Substring(
+                        root.Envelope.Body.DDD_DDD.Att08.TableBThirtyPerSalarySum = decimal.Parse(line.Substring(
                                     78, 15));
                     }
                     else
@@ -82,8 +82,8 @@ namespace Quataza.Serialization.Ddd.V001
                         row.NameSurname = AsciDeserializer.String(line.Substring(23, 23));
                         row.TaxNo = AsciDeserializer.String(line.Substring(46, 8));
                         row.EmploymentDate = AsciDeserializer.Date(line.Substring(54, 8));
-                        row.Salary = Decimal.Parse(line.Substring(62, 15));
-                        row.ThirtyPerSalary = Decimal.Parse(line.Substring(78, 15));
+                        row.Salary = decimal.Parse(line.Substring(62, 15));
+                        row.ThirtyPerSalary = decimal.Parse(line.Substring(78, 15));
                         root.Envelope.Body.DDD_DDD.Att08.TableB.Add(row);
                     }
                 }
@@ -91,11 +91,11 @@ namespace Quataza.Serialization.Ddd.V001
                 {
                     if (line.Substring(17, 3) == "999")
                     {
-                        root.Envelope.Body.DDD_DDD.Att08.TableCSalarySum = Decimal.Parse(line.Substring(
+                        root.Envelope.Body.DDD_DDD.Att08.TableCSalarySum = decimal.Parse(line.Substring(
                                     63, 15));
-                        root.Envelope.Body.DDD_DDD.Att08.TableCFifthyPerSalarySum = Decimal.Parse(line.Substring(
+                        root.Envelope.Body.DDD_DDD.Att08.TableCFifthyPerSalarySum = decimal.Parse(line.Substring(
                                     78, 15));
-                        root.Envelope.Body.DDD_DDD.Att08.TableCSeventyPerSalarySum = Decimal.Parse(line.Substring(
+                        root.Envelope.Body.DDD_DDD.Att08.TableCSeventyPerSalarySum = decimal.Parse(line.Substring(
                                     93, 15));
                     }
                     else
@@ -123,9 +123,9 @@ namespace Quataza.Serialization.Ddd.V001
                         row.EmploymentDate = AsciDeserializer.Date(line.Substring(55, 8));
                         // Table C carries three amounts, starting at 63, 78 and 93, so its lines
                         // must reach at least column 107.
-                        row.Salary = Decimal.Parse(line.Substring(63, 15));
-                        row.FifthyPerSalary = Decimal.Parse(line.Substring(78, 15));
-                        row.SeventyPerSalary = Decimal.Parse(line.Substring(93, 15));
+                        row.Salary = decimal.Parse(line.Substring(63, 15));
+                        row.FifthyPerSalary = decimal.Parse(line.Substring(78, 15));
+                        row.SeventyPerSalary = decimal.Parse(line.Substring(93, 15));
                         root.Envelope.Body.DDD_DDD.Att08.TableC.Add(row);
                     }
                 }

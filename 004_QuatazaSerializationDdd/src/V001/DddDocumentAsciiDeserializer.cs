@@ -11,7 +11,7 @@ using System;
 using System.Linq;
 using Quataza.Common;
 using Quataza.Classes.Ddd.V001;
-using Quataza.Classes.Ddd.V001.DDD_DDD;
+using static Quataza.Classes.Ddd.V001.DDD_DDD;
 
 namespace Quataza.Serialization.Ddd.V001
 {
@@ -89,7 +89,7 @@ namespace Quataza.Serialization.Ddd.V001
                 // Only a result equal to "1" gives Adbsolute. Any other character, a blank
                 // included, falls to Normative, so the field never stays unset once a 002 record
                 // is read.
-                root.Envelope.Body.DDD_DDD.AccountingType = String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.Adbsolute : DDD_DDD.AccountingTypeEnum.Normative;
+                root.Envelope.Body.DDD_DDD.AccountingType = String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.SingleEntry : DDD_DDD.AccountingTypeEnum.DoubleEntry;
                 // Four adjacent two-character flags run from column 64 to 71. Only types 1 and 3
                 // get an amount and, for type 3, a country code from this record.
                 root.Envelope.Body.DDD_DDD.SocialSecurityType1 = Bool(line.Substring(64, 2));

@@ -71,9 +71,9 @@ namespace Quataza.Serialization.Ddd.V001
             // The exposure date comes from MetaData.FirstReceivedOn, whereas the cancellation
             // header uses the current day.
             outputLine = outputLine + Date(root1.MetaData.FirstReceivedOn); // DatumIzpostavitve
-            // A PRED processing type gives "S" and any other type gives a single space, so the
+            // An S (storno) processing type gives "S" and any other type gives a single space, so the
             // field is always one character.
-            outputLine = outputLine + ((root1.MetaData.ProcessingType == ProcessingTypeEnum.PRED) ? "S" : " "); // PrvoTrenutnoRedno
+            outputLine = outputLine + ((root1.MetaData.ProcessingType == ProcessingTypeEnum.S) ? "S" : " "); // PrvoTrenutnoRedno
 
             writer.WriteLine(outputLine);
 

@@ -29,7 +29,7 @@ namespace Quataza.Serialization.Ddd.V002
 
             // A cancellation uses a separate layout. On this path no document, schedule, error or
             // closing records are written; the Storno serializer alone decides the output.
-            if (ddd.MetaData.ProcessingType == Classes.Common.Enumerators.ProcessingTypeEnum.Storno)
+            if (ddd.MetaData.ProcessingType == Classes.Common.Enumerators.ProcessingTypeEnum.S)
             {
                 var stornoSerializer = new DddStornoAsciiSerializer();
                 stornoSerializer.Serialize(writer, root);

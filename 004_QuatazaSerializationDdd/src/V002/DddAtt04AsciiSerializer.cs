@@ -8,7 +8,7 @@
  */
 using Quataza.Common.Interfaces;
 using Quataza.Serialization.Common;
-using Quataza.Serialization.Common.Interfaces;
+using Quataza.Common.Interfaces;
 
 namespace Quataza.Serialization.Ddd.V002
 {

@@ -9,9 +9,7 @@
 using System.Xml.Serialization;
 
 using Quataza.Common;
-using Quataza.Common.Enums;
 using Quataza.Common.Interfaces;
-using Quataza.Common.QuatazaCode;
 using Quataza.Serialization.Common;
 using Quataza.Common.Helpers;
 using Quataza.Classes.Ddd.V002;

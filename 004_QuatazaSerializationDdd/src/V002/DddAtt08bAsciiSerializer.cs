@@ -57,11 +57,11 @@ namespace Quataza.Serialization.Ddd.V002
             ascii += "  ";
             // Only two relief types are accepted. Item10 is written as the amount 10 and Item20 as
             // the amount 20, with the same width arguments used for every amount in these records.
-            if (myAtt.ReliefType == Classes.Ddd.V002.Att08b.ReliefTypeEnum.Item10)
+            if (myAtt.ReliefType == Classes.Ddd.V002.Att08b.ReliefTypeEnum.Relief10)
             {
                 ascii += CobolHelper.DecToDecNOverpunch(10, 14, 2);
             }
-            else if (myAtt.ReliefType == Classes.Ddd.V002.Att08b.ReliefTypeEnum.Item20)
+            else if (myAtt.ReliefType == Classes.Ddd.V002.Att08b.ReliefTypeEnum.Relief20)
             {
                 ascii += CobolHelper.DecToDecNOverpunch(20, 14, 2);
             }

@@ -83,7 +83,7 @@ namespace Quataza.Serialization.Ddd.V002
                 root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = AsciDeserializer.String(line.Substring(58, 5));
                 // Only "1" maps to Cash; every other value, blank included, maps to Profit, so an
                 // unexpected code silently becomes Profit.
-                root.Envelope.Body.DDD_DDD.AccountingType = AsciDeserializer.String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.Cash : DDD_DDD.AccountingTypeEnum.Profit;
+                root.Envelope.Body.DDD_DDD.AccountingType = AsciDeserializer.String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.SingleEntry : DDD_DDD.AccountingTypeEnum.DoubleEntry;
                 // The four social-security flags sit in consecutive two-character fields from
                 // offset 64 through 71.
                 root.Envelope.Body.DDD_DDD.SocialSecurityType1 = AsciDeserializer.Bool(line.Substring(64, 2));

@@ -1,7 +1,7 @@
 /*
  * Selects, by Config.AppType, which generated model classes a V002 DDD_DDD document is read into,
  * and then upgrades the result. The schema file names and namespaces never change, but
- * EnvelopeType and RootType point to the V002, V003 or V004 classes. In every mode except Pryda,
+ * EnvelopeType and RootType point to the V002, V003 or V004 classes. In every mode except FrontEnd,
  * three things differ: an extra override binds the Envelope element to the newer Root type,
  * serializer caching is switched off, and the object from the base deserializer is patched by
  * TransformV002ToV003 or TransformV002ToV004. ASCII output is handed to DddAsciiSerializer.
@@ -112,16 +112,16 @@ namespace Quataza.Serialization.Ddd.V002
 		{
 			get
 			{
-				// Development maps to V004, Bambus to V003 and Pryda to V002. Any other AppType
+				// EDavki maps to V004, BackEnd to V003 and FrontEnd to V002. Any other AppType
 				// throws, so every member that reads EnvelopeType or RootType fails the same way
 				// in an unsupported mode.
 				switch(Config.AppType)
 				{
-					case AppTypeEnum.Development:
+					case AppTypeEnum.EDavki:
 						return typeof(Quataza.Classes.Ddd.V004.Envelope);
-					case AppTypeEnum.Bambus:
+					case AppTypeEnum.BackEnd:
 						return typeof(Quataza.Classes.Ddd.V003.Envelope);
-					case AppTypeEnum.Pryda:
+					case AppTypeEnum.FrontEnd:
 						return typeof(Quataza.Classes.Ddd.V002.Envelope);
 					default:
 						throw new Exception($"Nepodprt tip AppType='{Config.AppType}'.");
@@ -142,11 +142,11 @@ namespace Quataza.Serialization.Ddd.V002
 				// cast the result to the Root class of the version chosen here.
 				switch(Config.AppType)
 				{
-					case AppTypeEnum.Development:
+					case AppTypeEnum.EDavki:
 						return typeof(Quataza.Classes.Ddd.V004.Root);
-					case AppTypeEnum.Bambus:
+					case AppTypeEnum.BackEnd:
 						return typeof(Quataza.Classes.Ddd.V003.Root);
-					case AppTypeEnum.Pryda:
+					case AppTypeEnum.FrontEnd:
 						return typeof(Quataza.Classes.Ddd.V002.Root);
 					default:
 						throw new Exception($"Nepodprt tip AppType='{Config.AppType}'.");
@@ -167,15 +167,15 @@ namespace Quataza.Serialization.Ddd.V002
 		//------------------------------------------------------------------------------------------
 		public override bool IsSuitableType(Type type)
 		{
-			// In Pryda mode the configured types are the V002 classes themselves, so the base
+			// In FrontEnd mode the configured types are the V002 classes themselves, so the base
 			// check applies unchanged.
-			if (Config.AppType == AppTypeEnum.Pryda)
+			if (Config.AppType == AppTypeEnum.FrontEnd)
 			{
 				return base.IsSuitableType(type);
 			}
 			else
 			{
-				// Outside Pryda, only the V002 Envelope and Root count as suitable, because V002
+				// Outside FrontEnd, only the V002 Envelope and Root count as suitable, because V002
 				// is the incoming format this serializer reads. The configured V003 or V004 types
 				// are rejected, even though deserialization produces them.
 				if (EnvelopeType == type)
@@ -238,9 +238,9 @@ namespace Quataza.Serialization.Ddd.V002
 		//------------------------------------------------------------------------------------------
 		protected override void AddExtraAtributeOverridesForDeserialize(XmlAttributeOverrides xmlAttributeOverrides)
 		{
-			// Pryda reads into the V002 classes, whose own attributes already match the document,
+			// FrontEnd reads into the V002 classes, whose own attributes already match the document,
 			// so no override is added.
-			if (Config.AppType == AppTypeEnum.Pryda)
+			if (Config.AppType == AppTypeEnum.FrontEnd)
 			{
 				return;
 			}
@@ -267,9 +267,9 @@ namespace Quataza.Serialization.Ddd.V002
 		{
 			get
 			{
-				// Outside Pryda the deserializer depends on the AppType-specific overrides above,
-				// so caching is turned off. Pryda keeps the base rule.
-				return Config.AppType == AppTypeEnum.Pryda ? base.CanCacheXmlSerializers : false;
+				// Outside FrontEnd the deserializer depends on the AppType-specific overrides above,
+				// so caching is turned off. FrontEnd keeps the base rule.
+				return Config.AppType == AppTypeEnum.FrontEnd ? base.CanCacheXmlSerializers : false;
 			}
 		}
 		#endregion CanCacheXmlSerializers
@@ -277,14 +277,14 @@ namespace Quataza.Serialization.Ddd.V002
 		public override IRoot DeserializeEnvelopeFromXml(TextReader reader)
 		{
 			// The base call must return an instance of RootType, because the casts below throw
-			// InvalidCastException for any other Root version. Pryda gets the object back
+			// InvalidCastException for any other Root version. FrontEnd gets the object back
 			// untouched.
 			IRoot ret = base.DeserializeEnvelopeFromXml(reader);
-			if (Config.AppType == AppTypeEnum.Bambus)
+			if (Config.AppType == AppTypeEnum.BackEnd)
 			{
 				TransformV002ToV003((Quataza.Classes.Ddd.V003.Root)ret);
 			}
-			else if (Config.AppType == AppTypeEnum.Development)
+			else if (Config.AppType == AppTypeEnum.EDavki)
 			{
 				TransformV002ToV004((Quataza.Classes.Ddd.V004.Root)ret);
 			}
@@ -297,11 +297,11 @@ namespace Quataza.Serialization.Ddd.V002
 			// Uses the same post-processing as DeserializeEnvelopeFromXml, so both entry points
 			// return an object upgraded to the configured version.
 			IRoot ret = base.DeserializeRootFromXml(reader);
-			if (Config.AppType == AppTypeEnum.Bambus)
+			if (Config.AppType == AppTypeEnum.BackEnd)
 			{
 				TransformV002ToV003((Quataza.Classes.Ddd.V003.Root)ret);
 			}
-			else if (Config.AppType == AppTypeEnum.Development)
+			else if (Config.AppType == AppTypeEnum.EDavki)
 			{
 				TransformV002ToV004((Quataza.Classes.Ddd.V004.Root)ret);
 			}

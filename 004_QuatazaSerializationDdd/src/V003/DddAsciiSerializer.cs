@@ -12,11 +12,9 @@ using Quataza.Common;
 using Quataza.Classes.Ddd.V003;
 using Quataza.Serialization.Common;
 using Quataza.Common.Interfaces;
-using Quataza.Serialization.Common.Interfaces;
+using Quataza.Common.Interfaces;
 using Quataza.Common.Helpers;
-using Quataza.Classes.Common.Interfaces;
 using Quataza.Classes.Common.Enumerators;
-using Quataza.Classes.Common.Types;
 
 
 namespace Quataza.Serialization.Ddd.V003
@@ -37,7 +35,7 @@ namespace Quataza.Serialization.Ddd.V003
             var envelope = ((Root)root).Envelope;
 
             // STORNO
-            if (root1.MetaData.ProcessingType == ProcessingTypeEnum.Storno)
+            if (root1.MetaData.ProcessingType == ProcessingTypeEnum.S)
             {
                 // Returning here means a cancellation gets no header, attachments, error records
                 // or footer from this method, and documentErrors is never written for it. The

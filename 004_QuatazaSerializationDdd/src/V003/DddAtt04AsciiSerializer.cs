@@ -13,9 +13,8 @@ using Quataza.Classes.Ddd.V003;
 using Quataza.Common;
 using Quataza.Serialization.Common;
 using Quataza.Common.Interfaces;
-using Quataza.Serialization.Common.Interfaces;
+using Quataza.Common.Interfaces;
 using Quataza.Common.Helpers;
-using Quataza.Classes.Common.Interfaces;
 
 
 namespace Quataza.Serialization.Ddd.V003

@@ -7,7 +7,6 @@
  * carries five amounts (E10 to E50) and zero filler. The totals line takes its five sums from the
  * model rather than adding up the lines written here.
  */
-using Quataza.Classes.Common.V003.IncomeParasiteStaticParameters;
 using Quataza.Classes.Ddd.V003;
 using Quataza.Common;
 using Quataza.Common.Helpers;

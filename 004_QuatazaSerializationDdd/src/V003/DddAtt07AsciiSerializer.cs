@@ -6,7 +6,6 @@
  * fixed sequence code. Period lines carry seven amounts, E20 to E80, and the totals line carries
  * the matching sums read from the model.
  */
-using Quataza.Classes.Common.V003.IncomeParasiteStaticParameters;
 using Quataza.Classes.Ddd.V003;
 using Quataza.Common;
 using Quataza.Common.Helpers;

@@ -57,7 +57,7 @@ namespace Quataza.Serialization.Ddd.V003
             line += "000";
             // The header holds the form's CobolVersion in a field of width 5, then the
             // document-level period start and end. It does not use the dates of any period block.
-            line += FixedLengthString(r.GetFormDescription().CobolVersion, 5);
+            line += FixedLengthString(FormsLoader.GetFormDescription(r).CobolVersion, 5);
             line += Date(doc.PeriodStart);
             line += Date(doc.PeriodEnd);
             line += "  ";

@@ -56,7 +56,7 @@ namespace Quataza.Serialization.Ddd.V003
             line += "000";
             line += "000";
             // Header fields use the document-level period, not the dates of any period block.
-            line += FixedLengthString(r.GetFormDescription().CobolVersion, 5);
+            line += FixedLengthString(FormsLoader.GetFormDescription(r).CobolVersion, 5);
             line += Date(doc.PeriodStart);
             line += Date(doc.PeriodEnd);
             line += "  ";
@@ -65,12 +65,12 @@ namespace Quataza.Serialization.Ddd.V003
             // DecToDecNOverpunch with 14 and 2, like the amounts. Any other value throws
             // ApplicationException. At that point the header has not reached WriteLine yet, so the
             // attachment produces no lines at all.
-            if (xmlRec.ReliefType == Att08b.ReliefTypeEnum.Item10)
+            if (xmlRec.ReliefType == Att08b.ReliefTypeEnum.Relief10)
             {
                 line += CobolHelper.DecToDecNOverpunch(10, 14, 2);
             }
             else
-                if (xmlRec.ReliefType == Att08b.ReliefTypeEnum.Item20)
+                if (xmlRec.ReliefType == Att08b.ReliefTypeEnum.Relief20)
                 {
                     line += CobolHelper.DecToDecNOverpunch(20, 14, 2);
                 }

@@ -63,7 +63,7 @@ public class DddDocumentAsciiDeserializer : AsciDeserializer
             root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = String(line.Substring(58, 5));
             // Only "1" maps to SIMPLIFIED; any other character, including a blank, yields BOOK.
             root.Envelope.Body.DDD_DDD.AccountingType =
-                (String(line.Substring(63, 1)) == "1") ? DDD_DDD.AccountingTypeEnum.SIMPLIFIED : DDD_DDD.AccountingTypeEnum.BOOK;
+                (String(line.Substring(63, 1)) == "1") ? DDD_DDD.AccountingTypeEnum.SingleEntry : DDD_DDD.AccountingTypeEnum.DoubleEntry;
 
             root.Envelope.Body.DDD_DDD.SocialSecurityType1 = Bool(line.Substring(64, 2));
             root.Envelope.Body.DDD_DDD.SocialSecurityType2 = Bool(line.Substring(66, 2));

@@ -26,7 +26,7 @@ namespace Quataza.Serialization.Ddd.V004
             DDD_DDD data = form.Envelope.Body.DDD_DDD;
             Att10 p = data.Att10;
 
-            EdpTaxPayer edpTaxPayer = form.GetEdpTaxPayer();
+            taxPayerType edpTaxPayer = form.GetEdpTaxPayer();
 
             // Key that starts every record: the taxpayer Item, the year of PeriodEnd fitted to
             // four characters, then "01". PeriodEnd must have a value, because reading Value on an

@@ -22,7 +22,7 @@ namespace Quataza.Serialization.Ddd.V004
             DDD_DDD data = form.Envelope.Body.DDD_DDD;
             Att11 p = data.Att11;
 
-            EdpTaxPayer edpTaxPayer = form.GetEdpTaxPayer();
+            taxPayerType edpTaxPayer = form.GetEdpTaxPayer();
 
             // Same key layout as the other attachments: Item, the year of PeriodEnd fitted to four
             // characters, and "01"; PeriodEnd must have a value.

@@ -19,7 +19,7 @@ namespace Quataza.Serialization.Ddd.V004
             DDD_DDD data = form.Envelope.Body.DDD_DDD;
             Att12 p = data.Att12;
 
-            EdpTaxPayer edpTaxPayer = form.GetEdpTaxPayer();
+            taxPayerType edpTaxPayer = form.GetEdpTaxPayer();
 
             var strKey = edpTaxPayer.Item + FixedLengthString(data.PeriodEnd.Value.Year.ToString(), 4) + "01";
             var strLine = "";

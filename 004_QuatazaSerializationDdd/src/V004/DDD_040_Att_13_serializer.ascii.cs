@@ -20,7 +20,7 @@ namespace Quataza.Serialization.Ddd.V004
             DDD_DDD data = form.Envelope.Body.DDD_DDD;
             Att13 p = data.Att13;
 
-            EdpTaxPayer edpTaxPayer = form.GetEdpTaxPayer();
+            taxPayerType edpTaxPayer = form.GetEdpTaxPayer();
 
             var ddd12Key = edpTaxPayer.Item + FixedLengthString(data.PeriodEnd.Value.Year.ToString(), 4) + "01";
             var strLine = "";

@@ -23,7 +23,7 @@ namespace Quataza.Serialization.Ddd.V004
             DDD_DDD data = form.Envelope.Body.DDD_DDD;
             Att13a p = data.Att13a;
 
-            EdpTaxPayer edpTaxPayer = form.GetEdpTaxPayer();
+            taxPayerType edpTaxPayer = form.GetEdpTaxPayer();
 
             var strKey = "";
             var strLine = "";

@@ -19,7 +19,7 @@ namespace Quataza.Serialization.Ddd.V004
             DDD_DDD data = form.Envelope.Body.DDD_DDD;
             Att14 p = data.Att14;
 
-            EdpTaxPayer edpTaxPayer = form.GetEdpTaxPayer();
+            taxPayerType edpTaxPayer = form.GetEdpTaxPayer();
 
             // Key: Item, the year of PeriodEnd fitted to four characters, and "01"; PeriodEnd must
             // have a value.

@@ -33,7 +33,7 @@ namespace Quataza.Serialization.Ddd.V004
 
             // This branch returns at once, so a cancelled filing never gets document, attachment,
             // error or final records, even when documentErrors is not null.
-            if (ddd.MetaData.ProcessingType == ProcessingTypeEnum.Cancellation)
+            if (ddd.MetaData.ProcessingType == ProcessingTypeEnum.S)
             {
                 var sd = new DddStornoAsciiSerializer();
                 sd.Serialize(writer, root);

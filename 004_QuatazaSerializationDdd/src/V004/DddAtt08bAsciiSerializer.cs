@@ -56,11 +56,11 @@ namespace Quataza.Serialization.Ddd.V004
             // The relief type is written as the constant 10 or 20 in an amount field. Any other
             // value throws ApplicationException before this method has written any line, so no
             // partial annex is produced.
-            if (att08b.ReliefType == Att08b.ReliefTypeEnum.ClassA)
+            if (att08b.ReliefType == Att08b.ReliefTypeEnum.Relief10)
             {
                 s += CobolHelper.DecToDecNOverpunch(10, 14, 2);
             }
-            else if (att08b.ReliefType == Att08b.ReliefTypeEnum.ClassB)
+            else if (att08b.ReliefType == Att08b.ReliefTypeEnum.Relief20)
             {
                 s += CobolHelper.DecToDecNOverpunch(20, 14, 2);
             }
@@ -203,11 +203,11 @@ namespace Quataza.Serialization.Ddd.V004
             s += "000"; // Grp5         married   +30 
             s += Date(rootd.MetaData.FirstReceivedOn); // Prva predloga +38
             // The same relief code as the header, here in a three-digit field.
-            if (att08b.ReliefType == Att08b.ReliefTypeEnum.ClassA)
+            if (att08b.ReliefType == Att08b.ReliefTypeEnum.Relief10)
             {
                 s += CobolHelper.DecToDecNOverpunch(10, 3, 2);
             }
-            else if (att08b.ReliefType == Att08b.ReliefTypeEnum.ClassB)
+            else if (att08b.ReliefType == Att08b.ReliefTypeEnum.Relief20)
             {
                 s += CobolHelper.DecToDecNOverpunch(20, 3, 2);
             }

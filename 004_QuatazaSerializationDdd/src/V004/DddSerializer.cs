@@ -6,7 +6,6 @@ using System;
 using System.Xml.Serialization;
 
 using Quataza.Common.Interfaces;
-using Quataza.Common.Features;
 using Quataza.Common.Helpers;
 using Quataza.Classes.Ddd;
 using Quataza.Serialization.Common;

@@ -13,7 +13,6 @@ using System;
 using System.Collections.Generic;
 
 using Quataza.Common;
-using Quataza.Common.Properties;
 using Quataza.Common.Interfaces;
 using Quataza.Common.Helpers;
 using Quataza.Serialization.Common;
@@ -62,17 +61,17 @@ namespace Quataza.Serialization.Ddd.V005
 			// and REJECTED writes 0, each as 16 characters. Any other value throws
 			// ApplicationException before this header reaches WriteLine, so in that case this
 			// method writes no record at all.
-			if (specific.ReliefType == Quataza.Classes.Ddd.V005.Att08b.ReliefTypeEnum.FIRST)
+			if (specific.ReliefType == Quataza.Classes.Ddd.V005.Att08b.ReliefTypeEnum.Relief10)
 			{
 				fixedHeaderTxt +=
 					CobolHelper.DecToDecNOverpunch(10, 14, 2); //  062 16.2 9(14)V99 Vrsta uvelddddjavljive olajsave
 			}
-			else if (specific.ReliefType == Quataza.Classes.Ddd.V005.Att08b.ReliefTypeEnum.SECOND)
+			else if (specific.ReliefType == Quataza.Classes.Ddd.V005.Att08b.ReliefTypeEnum.Relief20)
 			{
 				fixedHeaderTxt +=
 					CobolHelper.DecToDecNOverpunch(20, 14, 2); //  062 17.2 9(14)V99 Vrsta uvelddddjavljive olajsave
 			}
-			else if (specific.ReliefType == Quataza.Classes.Ddd.V005.Att08b.ReliefTypeEnum.REJECTED)
+			else if (specific.ReliefType == Quataza.Classes.Ddd.V005.Att08b.ReliefTypeEnum.Relief0)
 			{
 				fixedHeaderTxt +=
 					CobolHelper.DecToDecNOverpunch(0, 14, 2); //  062 17.2 9(14)V99 Vrsta uvelddddjavljive olajsave
@@ -290,11 +289,11 @@ namespace Quataza.Serialization.Ddd.V005
 			// Only FIRST and SECOND are tested here. The header already threw for anything other
 			// than FIRST, SECOND and REJECTED, so the else branch is reached only for REJECTED and
 			// writes 0.
-			if (specific.ReliefType == Quataza.Classes.Ddd.V005.Att08b.ReliefTypeEnum.FIRST)
+			if (specific.ReliefType == Quataza.Classes.Ddd.V005.Att08b.ReliefTypeEnum.Relief10)
 			{
 				fixedHeaderTxt += CobolHelper.DecToDecNOverpunch(10, 3, 2);
 			}
-			else if (specific.ReliefType == Quataza.Classes.Ddd.V005.Att08b.ReliefTypeEnum.SECOND)
+			else if (specific.ReliefType == Quataza.Classes.Ddd.V005.Att08b.ReliefTypeEnum.Relief20)
 			{
 				fixedHeaderTxt += CobolHelper.DecToDecNOverpunch(20, 3, 2);
 			}

@@ -8,7 +8,6 @@
  * 232 characters after the key.
  */
 using Quataza.Common;
-using Quataza.Common.Properties;
 using Quataza.Common.Interfaces;
 using Quataza.Common.Helpers;
 using Quataza.Serialization.Common;

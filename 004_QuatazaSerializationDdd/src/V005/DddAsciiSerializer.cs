@@ -26,7 +26,7 @@ namespace Quataza.Serialization.Ddd.V005
 
             // In the storno branch documentErrors is never written and no closing record follows;
             // only the storno output reaches the writer.
-            if (root005.MetaData.ProcessingType == ProcessingTypeEnum.StornoProcessing)  // storno
+            if (root005.MetaData.ProcessingType == ProcessingTypeEnum.S)  // storno
             {
                 var serializerStorno = new DddStornoAsciiSerializer();
                 serializerStorno.Serialize(writer, root);

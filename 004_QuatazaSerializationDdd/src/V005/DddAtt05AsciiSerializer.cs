@@ -7,7 +7,7 @@
  * not added up here. For example, two countries with two entries and one entry give: header, 001,
  * 002, 999, 001, 999, then 999/999.
  */
-using Quataza.Classes.Common.V005.DoubleTaxTableData;
+using static Quataza.Classes.Common.V005.DoubleTaxTableData;
 using Quataza.Classes.Ddd.V005;
 using Quataza.Common;
 using Quataza.Common.Helpers;

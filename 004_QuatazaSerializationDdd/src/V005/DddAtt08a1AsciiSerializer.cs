@@ -9,7 +9,6 @@
  */
 using Quataza.Classes.Ddd.V005;
 using Quataza.Common;
-using Quataza.Common.Enums;
 using Quataza.Common.Helpers;
 using Quataza.Serialization.Common;
 using Quataza.Common.Interfaces;
@@ -34,7 +33,7 @@ namespace Quataza.Serialization.Ddd.V005
             // flags are all read from each project object.
             var part = Root.Envelope.Body.DDD_DDD.Att08a1;
             var odkDavPar = Root.GetEdpTaxPayer();
-            int odkEmSif = odkDavPar.Item;
+            string odkEmSif = odkDavPar.Item;
             string DOK;
 
             // DOK prefixes every line: the taxpayer Item number as plain digits, then the

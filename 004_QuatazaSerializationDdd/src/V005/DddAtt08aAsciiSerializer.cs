@@ -8,7 +8,6 @@
  */
 using Quataza.Classes.Ddd.V005;
 using Quataza.Common;
-using Quataza.Common.Enums;
 using Quataza.Common.Helpers;
 using Quataza.Serialization.Common;
 using Quataza.Common.Interfaces;
@@ -29,7 +28,7 @@ namespace Quataza.Serialization.Ddd.V005
             var part = Root.Envelope.Body.DDD_DDD.Att08a;
 
             var odkDavPar = Root.GetEdpTaxPayer();
-            int odkEmSif = odkDavPar.Item;
+            string odkEmSif = odkDavPar.Item;
             string DOK;
 
             // The prefix matches the per-project lines. PeriodEnd must be set because its Year is

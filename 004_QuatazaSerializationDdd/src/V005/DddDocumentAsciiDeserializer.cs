@@ -72,7 +72,7 @@ namespace Quataza.Serialization.Ddd.V005
                 root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = String(line.Substring(58, 5));
                 // Only a String result of "1" selects MestoIzročitve; any other value, blank
                 // included, selects DavčniZavezanec.
-                root.Envelope.Body.DDD_DDD.AccountingType = String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.MestoIzročitve : DDD_DDD.AccountingTypeEnum.DavčniZavezanec;
+                root.Envelope.Body.DDD_DDD.AccountingType = String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.SingleEntry : DDD_DDD.AccountingTypeEnum.DoubleEntry;
                 root.Envelope.Body.DDD_DDD.SocialSecurityType1 = Bool(line.Substring(64, 2));
                 root.Envelope.Body.DDD_DDD.SocialSecurityType2 = Bool(line.Substring(66, 2));
                 root.Envelope.Body.DDD_DDD.SocialSecurityType3 = Bool(line.Substring(68, 2));

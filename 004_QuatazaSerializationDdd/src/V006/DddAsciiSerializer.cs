@@ -31,7 +31,7 @@ namespace Quataza.Serialization.Ddd.V006
 
       // The return inside this branch leaves before the closing serializer at the end of the
       // method, so a cancellation's output is only what the storno serializer writes.
-      if (inputroot.MetaData.ProcessingType == ProcessingTypeEnum.Storno)
+      if (inputroot.MetaData.ProcessingType == ProcessingTypeEnum.S)
       {
         DddStornoAsciiSerializer items = new DddStornoAsciiSerializer();
         items.Serialize(writer, root);

@@ -11,7 +11,6 @@
 using Quataza.Serialization.Common;
 using Quataza.Classes.Ddd.V006;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Classes;
 using Quataza.Common;
 using Quataza.Common.Helpers;
 

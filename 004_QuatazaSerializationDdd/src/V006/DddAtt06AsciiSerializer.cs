@@ -11,7 +11,6 @@ using Quataza.Common.Interfaces;
 using Quataza.Serialization.Common;
 using Quataza.Classes.Ddd.V006;
 using System.Xml.Serialization;
-using Quataza.Common.Serialization;
 using Quataza.Common.Helpers;
 using Quataza.Classes.Common.V006;
 

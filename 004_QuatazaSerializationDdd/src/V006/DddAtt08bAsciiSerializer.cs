@@ -70,11 +70,11 @@ namespace Quataza.Serialization.Ddd.V006
             // ReliefType maps to the code 10, 20 or 0, written in the amount format. Any other
             // value throws ApplicationException here, before WriteLine, so no record of this
             // attachment reaches the writer.
-            if (att8b.ReliefType == Att08b.ReliefTypeEnum.Polovicni)
+            if (att8b.ReliefType == Att08b.ReliefTypeEnum.Relief10)
                 vrsta += CobolHelper.DecToDecNOverpunch(10, 14, 2);
-            else if (att8b.ReliefType == Att08b.ReliefTypeEnum.Polni)
+            else if (att8b.ReliefType == Att08b.ReliefTypeEnum.Relief20)
                 vrsta += CobolHelper.DecToDecNOverpunch(20, 14, 2);
-            else if (att8b.ReliefType == Att08b.ReliefTypeEnum.Nepriznani)
+            else if (att8b.ReliefType == Att08b.ReliefTypeEnum.Relief0)
                 vrsta += CobolHelper.DecToDecNOverpunch(0, 14, 2);
             else
                 throw new ApplicationException("Nepravilen zapis \"Att08b.ReliefTypeEnum\"");
@@ -277,9 +277,9 @@ namespace Quataza.Serialization.Ddd.V006
             // The relief code again, this time in a narrower 3,2 amount format. The header has
             // already thrown for any unknown ReliefType, so this else branch only ever sees
             // Nepriznani and writes 0.
-            if (att8b.ReliefType == Att08b.ReliefTypeEnum.Polovicni)
+            if (att8b.ReliefType == Att08b.ReliefTypeEnum.Relief10)
                 vrsta += CobolHelper.DecToDecNOverpunch(10, 3, 2);
-            else if (att8b.ReliefType == Att08b.ReliefTypeEnum.Polni)
+            else if (att8b.ReliefType == Att08b.ReliefTypeEnum.Relief20)
                 vrsta += CobolHelper.DecToDecNOverpunch(20, 3, 2);
             else
                 vrsta += CobolHelper.DecToDecNOverpunch(0, 3, 2);

@@ -8,7 +8,6 @@
  */
 using Quataza.Classes.Ddd.V006;
 using Quataza.Common;
-using Quataza.Common.Extensions;
 using Quataza.Common.Helpers;
 using Quataza.Serialization.Common;
 
@@ -16,7 +15,7 @@ namespace Quataza.Serialization.Ddd.V006
 {
     internal class DddAtt11AsciiSerializer:AsciSerializer
     {
-        public void Serialize( Common.Interfaces.IAsciiStringWriter writer, Common.Interfaces.IRoot root )
+        public void Serialize( Quataza.Common.Interfaces.IAsciiStringWriter writer, Quataza.Common.Interfaces.IRoot root )
         {
             var doc = (Root)root;
             var ddd = doc.Envelope.Body.DDD_DDD;

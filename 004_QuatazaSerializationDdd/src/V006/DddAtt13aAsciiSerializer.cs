@@ -9,7 +9,6 @@ using System;
 using System.Linq;
 using Quataza.Classes.Ddd.V006;
 using Quataza.Common;
-using Quataza.Common.Extensions;
 using Quataza.Common.Helpers;
 using Quataza.Serialization.Common;
 
@@ -17,7 +16,7 @@ namespace Quataza.Serialization.Ddd.V006
 {
     internal class DddAtt13aAsciiSerializer:AsciSerializer
     {
-        public void Serialize( Common.Interfaces.IAsciiStringWriter writer, Common.Interfaces.IRoot root )
+        public void Serialize( Quataza.Common.Interfaces.IAsciiStringWriter writer, Quataza.Common.Interfaces.IRoot root )
         {
             var doc = ( Root )root;
             var ddd = doc.Envelope.Body.DDD_DDD;

@@ -65,7 +65,7 @@ namespace Quataza.Serialization.Ddd.V006
             {
                 line += "NE";
             }
-            if (att.StatementII == Att14a.StatementIIEnum.Final)
+            if (att.StatementII == Att14a.StatementIIEnum.Yes)
             {
                 line += "DA";
             }

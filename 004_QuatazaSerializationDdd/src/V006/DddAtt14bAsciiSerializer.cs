@@ -45,7 +45,7 @@ namespace Quataza.Serialization.Ddd.V006
                 line += "NE";
             }
             // Statement II answers DA only for Final, and any other enum value gives NE.
-            if (att.StatementII == Att14b.StatementIIEnum.Final)
+            if (att.StatementII == Att14b.StatementIIEnum.Yes)
             {
                 line += "DA";
             }
@@ -56,15 +56,15 @@ namespace Quataza.Serialization.Ddd.V006
 
             // Acquisition code: inheritance 1, gift 2, survivance 3, and any other enum value
             // gives 0.
-            if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Inheritance)
+            if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Transmission)
             {
                 line += "1";
             }
-            else if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Gift)
+            else if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Retirement)
             {
                 line += "2";
             }
-            else if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Survivance)
+            else if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Death)
             {
                 line += "3";
             }

@@ -67,7 +67,7 @@ namespace Quataza.Serialization.Ddd.V006
                 }
                 root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = AsciDeserializer.String(line.Substring(58, 5));
                 // Accounting type: "1" gives Cash, and any other value gives Tax.
-                root.Envelope.Body.DDD_DDD.AccountingType = AsciDeserializer.String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.Cash : DDD_DDD.AccountingTypeEnum.Tax;
+                root.Envelope.Body.DDD_DDD.AccountingType = AsciDeserializer.String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.SingleEntry : DDD_DDD.AccountingTypeEnum.DoubleEntry;
                 root.Envelope.Body.DDD_DDD.SocialSecurityType1 = AsciDeserializer.Bool(line.Substring(64, 2));
                 root.Envelope.Body.DDD_DDD.SocialSecurityType2 = AsciDeserializer.Bool(line.Substring(66, 2));
                 root.Envelope.Body.DDD_DDD.SocialSecurityType3 = AsciDeserializer.Bool(line.Substring(68, 2));

@@ -33,9 +33,9 @@ namespace Quataza.Serialization.Ddd.V007
             var ddd = ((Classes.Ddd.V007.Root)root).Envelope;
 
             // storno serialization only storno header
-            if (doc.MetaData.ProcessingType == ProcessingTypeEnum.Storno)
+            if (doc.MetaData.ProcessingType == ProcessingTypeEnum.S)
             {
-                // Only ProcessingTypeEnum.Storno takes this path; every other processing type gets
+                // Only ProcessingTypeEnum.S takes this path; every other processing type gets
                 // the full output below.
                 new DddStornoAsciiSerializer().Serialize(writer, root);
                 return;

@@ -70,7 +70,7 @@ namespace Quataza.Serialization.Ddd.V007
 				root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = String(line.Substring(58, 5));
 				// Only "1" maps to Monthly, and every other value in that position yields
 				// Quarterly.
-				root.Envelope.Body.DDD_DDD.AccountingType = (String(line.Substring(63, 1)) == "1") ? DDD_DDD.AccountingTypeEnum.Monthly : DDD_DDD.AccountingTypeEnum.Quarterly;
+				root.Envelope.Body.DDD_DDD.AccountingType = (String(line.Substring(63, 1)) == "1") ? DDD_DDD.AccountingTypeEnum.SingleEntry : DDD_DDD.AccountingTypeEnum.DoubleEntry;
 
 				root.Envelope.Body.DDD_DDD.SocialSecurityType1 = Bool(line.Substring(64, 2));
 				root.Envelope.Body.DDD_DDD.SocialSecurityType2 = Bool(line.Substring(66, 2));

@@ -39,7 +39,7 @@ namespace Quataza.Serialization.Ddd.V008
             Classes.Ddd.V008.Envelope e = (Classes.Ddd.V008.Envelope)((Classes.Ddd.V008.Root)root).Envelope;
 
             // Storno
-            if (r.MetaData.ProcessingType == Classes.Common.Enumerators.ProcessingTypeEnum.Annul)
+            if (r.MetaData.ProcessingType == Classes.Common.Enumerators.ProcessingTypeEnum.S)
             {
                 // Annulment is decided only from MetaData.ProcessingType, whatever the body
                 // contains.

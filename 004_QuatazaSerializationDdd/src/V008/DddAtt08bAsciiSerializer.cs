@@ -14,7 +14,6 @@ using Quataza.Serialization.Common;
 using Quataza.Common.Helpers;
 using Quataza.Common;
 using Quataza.Common.Registers;
-using Quataza.Common.ModelExtensions;
 
 namespace Quataza.Serialization.Ddd.V008
 {

@@ -8,13 +8,12 @@
  * AsciSerializer.
  */
 using System.Xml.Serialization;
-using Quataza.Classes.Common.Interfaces;
 using Quataza.Classes.Ddd.V008;
 using Quataza.Common;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;
 using Quataza.Serialization.Common;
-using Quataza.Serialization.Common.Interfaces;
+using Quataza.Common.Interfaces;
 
 namespace Quataza.Serialization.Ddd.V008
 {

@@ -1,11 +1,10 @@
 using System.Xml.Serialization;
-using Quataza.Classes.Common.Interfaces;
 using Quataza.Classes.Ddd.V008;
 using Quataza.Common;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;
 using Quataza.Serialization.Common;
-using Quataza.Serialization.Common.Interfaces;
+using Quataza.Common.Interfaces;
 
 namespace Quataza.Serialization.Ddd.V008
 {
@@ -48,13 +47,13 @@ namespace Quataza.Serialization.Ddd.V008
 
             // Each recognised acquisition type maps to a code from 1 to 4. Any other value gives
             // 0.
-            if (att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.DedovanjeSZakonom)
+            if (att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Transmission)
                 rowData += "1";
-            else if(att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.DedovanjeSZavestjo)
+            else if(att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.TransmissionZGD)
                 rowData += "2";
-            else if (att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.DedovanjeSPogodbo)
+            else if (att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Retirement)
                 rowData += "3";
-            else if (att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.DedovanjeSklenjenoSPogodbo)
+            else if (att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Death)
                 rowData += "4";
             else
                 rowData += "0";

@@ -55,7 +55,7 @@ namespace Quataza.Serialization.Ddd.V008 {
                 root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList.Add(ActivityCode);
                 // Only "1" gives double entry; any other value, blank included, falls to single
                 // entry.
-                root.Envelope.Body.DDD_DDD.AccountingType = (String(line.Substring(63, 1)) == "1") ? DDD_DDD.AccountingTypeEnum.doubleEntry : DDD_DDD.AccountingTypeEnum.singleEntry;
+                root.Envelope.Body.DDD_DDD.AccountingType = (String(line.Substring(63, 1)) == "1") ? DDD_DDD.AccountingTypeEnum.SingleEntry : DDD_DDD.AccountingTypeEnum.DoubleEntry;
 
                 root.Envelope.Body.DDD_DDD.SocialSecurityType1 = Bool(line.Substring(64, 2));
                 root.Envelope.Body.DDD_DDD.SocialSecurityType2 = Bool(line.Substring(66, 2));

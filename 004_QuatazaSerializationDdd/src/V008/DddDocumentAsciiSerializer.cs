@@ -109,14 +109,14 @@ namespace Quataza.Serialization.Ddd.V008
             // date from metadata.
             title += AsciSerializer.FixedLengthString(ddd.TypeOfDocument, 10);
             title += AsciSerializer.Date(rootFin.MetaData.ReceivedOn);
-            // Expense-type flag: Normiranih gives "D", Dejanskih gives "N", and any other value
+            // Expense-type flag: Dejanski gives "D", Normirani gives "N", and any other value
             // gives a blank. The same enum later chooses which attachment feeds the amount
             // records, so the flag and the amount section always agree.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normiranih)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 title += "D";
             }
-            else if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanskih)
+            else if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
             {
                 title += "N";
             }
@@ -761,10 +761,10 @@ namespace Quataza.Serialization.Ddd.V008
 
             #endregion
 
-            // Selects the amount source. Normiranih reads att01d and writes the full line list,
-            // the advance-tax records and, when applicable, record 011. Dejanskih and an unset
+            // Selects the amount source. Dejanski reads att01d and writes the full line list,
+            // the advance-tax records and, when applicable, record 011. Normirani and an unset
             // value both read att01n and write a shorter list.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normiranih)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 #region Podatki za odmero 
                 // Each call passes the key prefix, the record code "001010", the name of an att01d

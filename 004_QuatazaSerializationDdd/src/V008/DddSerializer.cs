@@ -5,7 +5,6 @@
  */
 using System;
 using Quataza.Classes.Ddd.V008;
-using Quataza.Classes.Ddd.V008.Att;
 using Quataza.Common.Interfaces;
 using Quataza.Serialization.Common;
 using Quataza.Serialization.Ddd.V001;

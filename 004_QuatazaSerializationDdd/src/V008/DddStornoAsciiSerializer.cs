@@ -56,11 +56,11 @@ namespace Quataza.Serialization.Ddd.V008
             line += "S";
             line += FixedLengthString(" ", 9);
             line += Date(rootCasted.MetaData.ReceivedOn);
-            // Only urnaPostavka and paušali map to a letter. Any other VrstaOdhodkov value becomes
+            // Only Dejanski and Normirani map to a letter. Any other VrstaOdhodkov value becomes
             // a single space, so the position is still filled.
-            if(body.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.urnaPostavka)
+            if(body.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 line += "D";
-            else if (body.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.paušali)
+            else if (body.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
                 line += "N";
             else
                 line += " ";

@@ -26,7 +26,7 @@ namespace Quataza.Serialization.Ddd.V009
             var envelope = ((Classes.Ddd.V009.Root)root).Envelope;
             // Returning here skips the document records, attachments, error records and the final
             // total, because the storno writer emits its own closing record.
-            if (rootCasted.MetaData.ProcessingType == ProcessingTypeEnum.Storno)
+            if (rootCasted.MetaData.ProcessingType == ProcessingTypeEnum.S)
             {
                 var serializer = new DddStornoAsciiSerializer();
                 serializer.Serialize(writer, root);

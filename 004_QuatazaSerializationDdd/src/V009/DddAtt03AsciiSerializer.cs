@@ -9,7 +9,6 @@
 using Quataza.Classes.Ddd.V009;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Validation;
 using Quataza.Serialization.Common;
 using Quataza.Common.Helpers;
 

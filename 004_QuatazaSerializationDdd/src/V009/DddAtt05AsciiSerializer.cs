@@ -10,7 +10,7 @@ using Quataza.Common;
 using Quataza.Classes.Ddd.V009;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;
-using Quataza.Classes.Common.V009.DoubleTaxTableData;
+using static Quataza.Classes.Common.V009.DoubleTaxTableData;
 
 namespace Quataza.Serialization.Ddd.V009
 {

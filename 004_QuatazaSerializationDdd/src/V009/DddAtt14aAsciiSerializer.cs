@@ -60,7 +60,7 @@ namespace Quataza.Serialization.Ddd.V009
             {
                 value += "NE";
             }
-            if (object_Att14a.StatementII == Att14a.StatementIIEnum.YES)
+            if (object_Att14a.StatementII == Att14a.StatementIIEnum.Yes)
             {
                 value += "DA";
             }

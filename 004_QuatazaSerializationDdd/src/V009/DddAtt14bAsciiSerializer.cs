@@ -44,7 +44,7 @@ namespace Quataza.Serialization.Ddd.V009
             {
                 value += "NE";
             }
-            if (object_Att14b.StatementII == Att14b.StatementIIEnum.YES)
+            if (object_Att14b.StatementII == Att14b.StatementIIEnum.Yes)
             {
                 value += "DA";
             }
@@ -54,19 +54,19 @@ namespace Quataza.Serialization.Ddd.V009
             }
 
             // TypeOfAcquiring maps G, P, D and O to 1 to 4, and any other enum value gives 0.
-            if (object_Att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.G)
+            if (object_Att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Transmission)
             {
                 value += "1";
             }
-            else if (object_Att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.P)
+            else if (object_Att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.TransmissionZGD)
             {
                 value += "2";
             }
-            else if (object_Att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.D)
+            else if (object_Att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Retirement)
             {
                 value += "3";
             }
-            else if (object_Att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.O)
+            else if (object_Att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Death)
             {
                 value += "4";
             }

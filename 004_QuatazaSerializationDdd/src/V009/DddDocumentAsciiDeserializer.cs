@@ -9,7 +9,7 @@ namespace Quataza.Serialization.Ddd.V009
     using System;
     using Quataza.Classes.Ddd.V009;
 
-    using Quataza.Classes.Ddd.V009.DDD_DDD;
+    using static Quataza.Classes.Ddd.V009.DDD_DDD;
     using Quataza.Common;
 
     public class DddDocumentAsciiDeserializer : AsciDeserializer
@@ -67,7 +67,7 @@ namespace Quataza.Serialization.Ddd.V009
                 root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList.Add(ac);
 
                 // Only the text "1" gives Single, so a blank or any other character gives Double.
-                root.Envelope.Body.DDD_DDD.AccountingType = AsciDeserializer.String(line.Substring(63, 1)) == "1" ? AccountingTypeEnum.Single : AccountingTypeEnum.Double;
+                root.Envelope.Body.DDD_DDD.AccountingType = AsciDeserializer.String(line.Substring(63, 1)) == "1" ? AccountingTypeEnum.SingleEntry : AccountingTypeEnum.DoubleEntry;
                 root.Envelope.Body.DDD_DDD.SocialSecurityType1 = AsciDeserializer.Bool(line.Substring(64, 2));
                 root.Envelope.Body.DDD_DDD.SocialSecurityType2 = AsciDeserializer.Bool(line.Substring(66, 2));
                 root.Envelope.Body.DDD_DDD.SocialSecurityType3 = AsciDeserializer.Bool(line.Substring(68, 2));

@@ -65,11 +65,11 @@ namespace Quataza.Serialization.Ddd.V009
 
             // Item0 becomes "D", Item1 becomes "N" and any other value becomes a blank, so this
             // field is always one character wide.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Item0)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 finalString += "D";
             }
-            else if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Item1)
+            else if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
             {
                 finalString += "N";
             }

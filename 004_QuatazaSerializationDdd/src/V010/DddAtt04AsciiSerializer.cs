@@ -7,7 +7,6 @@
  * CobolHelper. Nothing is stored on the instance, so each call rebuilds everything from the root
  * it is given.
  */
-using Quataza.Classes.Common.V010.AttachmentData;
 using Quataza.Classes.Ddd.V010;
 using Quataza.Common;
 using Quataza.Common.Helpers;

@@ -7,7 +7,6 @@
  * data objects rather than added up here.
  */
 using Quataza.Classes.Common.V010;
-using Quataza.Classes.Common.V010.AttachmentData;
 using Quataza.Classes.Ddd.V010;
 using Quataza.Common;
 using Quataza.Common.Helpers;

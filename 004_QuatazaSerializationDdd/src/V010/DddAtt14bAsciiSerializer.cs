@@ -57,19 +57,19 @@ namespace Quataza.Serialization.Ddd.V010
 			}
 
 			// FirstAccuiring through Couple map to 1–4; any other value gives "0".
-			if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.FirstAccuiring)
+			if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Transmission)
 			{
 				line += "1";
 			}
-			else if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.DoubleAcquiring)
+			else if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.TransmissionZGD)
 			{
 				line += "2";
 			}
-			else if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.FinalAcquiring)
+			else if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Retirement)
 			{
 				line += "3";
 			}
-			else if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Couple)
+			else if (att.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Death)
 			{
 				line += "4";
 			}

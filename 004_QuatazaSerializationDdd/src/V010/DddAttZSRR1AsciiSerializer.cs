@@ -62,19 +62,19 @@ namespace Quataza.Serialization.Ddd.V010
             try
             {
                 settlement = RRSettlementLoader.GetRRSettlementByCode(com.Settlement, com.Community);
-                if (settlement.Obmocje == RRSettlement.ObmocjeEnum.POMURSKA)
+                if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Pokolpje)
                 {
                     line += "PO";
                 }
-                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.PODRAVSKA)
+                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Maribor)
                 {
                     line += "MB";
                 }
-                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.GORENJSKA)
+                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Hrastnik)
                 {
                     line += "HR";
                 }
-                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.GORISKA)
+                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Pomurje)
                 {
                     line += "MU";
                 }

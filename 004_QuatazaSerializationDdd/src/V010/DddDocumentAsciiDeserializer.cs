@@ -52,7 +52,7 @@ namespace Quataza.Serialization.Ddd.V010
                 // leaves two entries.
                 root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList.Add(activity);
                 // Only "1" means accrual; any other value, blank included, becomes cash.
-                root.Envelope.Body.DDD_DDD.AccountingType = AsciDeserializer.String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.Accrual : DDD_DDD.AccountingTypeEnum.Cash;
+                root.Envelope.Body.DDD_DDD.AccountingType = AsciDeserializer.String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.SingleEntry : DDD_DDD.AccountingTypeEnum.DoubleEntry;
                 root.Envelope.Body.DDD_DDD.SocialSecurityType1 = AsciDeserializer.Bool(line.Substring(64, 2));
                 root.Envelope.Body.DDD_DDD.SocialSecurityType2 = AsciDeserializer.Bool(line.Substring(66, 2));
                 root.Envelope.Body.DDD_DDD.SocialSecurityType3 = AsciDeserializer.Bool(line.Substring(68, 2));

@@ -94,7 +94,7 @@ namespace Quataza.Serialization.Ddd.V010
             {
                 row += "D";
             }
-            else if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.ZaNaravo)
+            else if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
             {
                 row += "N";
             }

@@ -38,7 +38,7 @@ namespace Quataza.Serialization.Ddd.V010
             temp += "000";
             temp += Date(document.PeriodStart); // Datum zacetka
             temp += Date(document.PeriodEnd); // Datum konca
-            temp += FixedLengthString(rootDdd.GetFormDescription().CobolVersion, 5);
+            temp += FixedLengthString(FormsLoader.GetFormDescription(rootDdd).CobolVersion, 5);
             temp += Origin(rootDdd.MetaData.CreationOrgin); // Channel
             temp += "0"; // Type Of Invoice
             temp += "S"; // Status
@@ -57,11 +57,11 @@ namespace Quataza.Serialization.Ddd.V010
             temp += Date(rootDdd.MetaData.ReceivedOn);
             // Item1 gives D and Item2 gives N, and any other value writes a space so the field
             // still takes one column.
-            if (document.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Item1)
+            if (document.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 temp += "D";
             }
-            else if (document.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Item2)
+            else if (document.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
             {
                 temp += "N";
             }

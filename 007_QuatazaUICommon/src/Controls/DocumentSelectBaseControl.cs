@@ -13,10 +13,8 @@ namespace Quataza.UI.Common.Controls
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using Quataza.Common;
-	using Quataza.Common.Exceptions;
 	using Quataza.BLL.Common;
 	using Classes = Quataza.Classes;
-	using Quataza.Common.Util.UI;
 	using Quataza.Common.Util;
 	using Quataza.UI.Common.Helpers;
 	using Quataza.UI.Common.Forms;
@@ -317,7 +315,7 @@ namespace Quataza.UI.Common.Controls
 
 		void UIControler_UIStateChanged()
 		{
-			if (UIControler.UIState  != Quataza.Common.Enumerators.UIStateEnum.Idle)
+			if (UIControler.UIState  != UIStateEnum.DocumentSelect)
 			{
 				return;
 			}
@@ -557,7 +555,7 @@ namespace Quataza.UI.Common.Controls
 
 		private void UIControler_StateChanged()
 		{
-			if (UIControler.UIState != Quataza.Common.Enumerators.UIStateEnum.Idle)
+			if (UIControler.UIState != UIStateEnum.DocumentSelect)
 			{
 				return;
 			}
@@ -727,8 +725,8 @@ namespace Quataza.UI.Common.Controls
 			this.gbEconomicZone = new System.Windows.Forms.GroupBox();
 			this.gbPeriod = new System.Windows.Forms.GroupBox();
 			this.cbSuggestedPeriods = new System.Windows.Forms.ComboBox();
-			this.dtPeriodEnd = new Quataza.UI.Common.Controls.SilDateTimeEditor();
-			this.dtPeriodStart = new Quataza.UI.Common.Controls.SilDateTimeEditor();
+			this.dtPeriodEnd = new Quataza.UI.Common.SilDateTimeEditor();
+			this.dtPeriodStart = new Quataza.UI.Common.SilDateTimeEditor();
 			this.rbNewPeriod = new System.Windows.Forms.RadioButton();
 			this.rbSuggestedPeriods = new System.Windows.Forms.RadioButton();
 			this.lblPeriodStart = new System.Windows.Forms.Label();
@@ -1299,8 +1297,8 @@ namespace Quataza.UI.Common.Controls
 		private System.Windows.Forms.RadioButton rbEconomicZone2;
 		private System.Windows.Forms.RadioButton rbEconomicZoneSumma;
 		private System.Windows.Forms.ComboBox cbSuggestedPeriods;
-		private Quataza.UI.Common.Controls.SilDateTimeEditor dtPeriodEnd;
-		private Quataza.UI.Common.Controls.SilDateTimeEditor dtPeriodStart;
+		private Quataza.UI.Common.SilDateTimeEditor dtPeriodEnd;
+		private Quataza.UI.Common.SilDateTimeEditor dtPeriodStart;
 		private System.Windows.Forms.RadioButton rbNewPeriod;
 		private System.Windows.Forms.RadioButton rbSuggestedPeriods;
 		private System.Windows.Forms.Label lblPeriodStart;

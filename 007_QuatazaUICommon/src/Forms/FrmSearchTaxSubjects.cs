@@ -14,11 +14,9 @@ using System.Windows.Forms;
 
 using Quataza.BLL.Common;
 using Quataza.Classes.Common;
-using Quataza.Classes.Common.Exceptions;
 using Quataza.Common;
 
 using Infragistics.Win.UltraWinGrid;
-using Quataza.UI.Common.Repository;
 using Quataza.UI.Common.Controls;
 using Quataza.UI.Common.Enumerators;
 

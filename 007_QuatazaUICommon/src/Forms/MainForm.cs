@@ -11,12 +11,8 @@ using System;
 using System.Windows.Forms;
 using Quataza.Common.Helpers;
 using System.Xml.Schema;
-using Quataza.BLL.Common.Managers;
 using Quataza.UI.Common.Helpers;
-using Quataza.Classes.Common.Entities;
 using System.Collections.Generic;
-using Quataza.Common.Lookup.Tables;
-using Quataza.Common.Lookup;
 using Quataza.Classes.Common.Enumerators;
 using Quataza.Common;
 

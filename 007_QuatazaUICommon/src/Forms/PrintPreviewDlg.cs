@@ -19,10 +19,8 @@ using Quataza.Classes.Common;
 using Quataza.BLL.Common;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Classes;
 using Quataza.UI.Common.PrintHandlers;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.BasicContols;
 
 
 namespace Quataza.UI.Common.Forms

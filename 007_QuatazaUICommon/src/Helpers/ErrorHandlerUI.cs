@@ -6,8 +6,6 @@ using System;
 using System.Windows.Forms;
 using Quataza.Classes.Common;
 using Quataza.Classes.Common.Enumerators;
-using Quataza.Classes.Integration;
-using Quataza.Common.Exceptions;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.UI.Common.Forms;

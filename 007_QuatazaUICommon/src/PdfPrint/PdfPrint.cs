@@ -351,7 +351,7 @@ namespace Quataza.UI.Common.PdfPrint
                 {
                     str += cont.Text + "    ";
                 }
-                else if (cont is SilCountryComboBox)
+                else if (cont is SoltatroCountryComboBox)
                 {
                     str += cont.Text + "    ";
                 }
@@ -359,7 +359,7 @@ namespace Quataza.UI.Common.PdfPrint
                 {
                     CheckUltraGrid(cont);
                 }
-                else if (cont is SilCountriesGrid)
+                else if (cont is SoltatroCountriesGrid)
                 {
                     CheckSilCountriesGrid(cont);
                 }
@@ -554,7 +554,7 @@ namespace Quataza.UI.Common.PdfPrint
             {
                 // Every TableLayoutPanel or grid sets the page size, so the last one found
                 // decides: landscape A4 if it is wider than 880 pixels, portrait otherwise.
-                if (tmp is TableLayoutPanel || tmp is UltraGrid || tmp is SilCountriesGrid)
+                if (tmp is TableLayoutPanel || tmp is UltraGrid || tmp is SoltatroCountriesGrid)
                 {
                     if (tmp.Width > 880)
                     {
@@ -576,7 +576,7 @@ namespace Quataza.UI.Common.PdfPrint
                 }
                 // Composite controls that their own Check* helper renders as a whole are not
                 // opened, so their inner labels are not printed a second time.
-                if (!(tmp is SilTableProperty || tmp is SilCountriesGrid) && !(tmp is SilYearsData) && !(tmp is SilYearsData2) && tmp.Controls.Count != 0)
+                if (!(tmp is SilTableProperty || tmp is SoltatroCountriesGrid) && !(tmp is SilYearsData) && !(tmp is SilYearsData2) && tmp.Controls.Count != 0)
                 {
                     depth++;
                     CheckAllControls(tmp, x, y, depth, baseFormControl);
@@ -770,13 +770,13 @@ namespace Quataza.UI.Common.PdfPrint
             }
         }
         /// <summary>
-        /// Prints a SilCountriesGrid: two header rows, then one block per country with its lines
+        /// Prints a SoltatroCountriesGrid: two header rows, then one block per country with its lines
         /// and a subtotal row, and a grand total row at the end. Cells are added one after another,
         /// so every row must fill exactly the number of columns of the table.
         /// </summary>
         private void CheckSilCountriesGrid(Control inCon)
         {
-            SilCountriesGrid con = (SilCountriesGrid)inCon;
+            SoltatroCountriesGrid con = (SoltatroCountriesGrid)inCon;
             // Narrow grids get four columns in the fixed proportion 225:225:108:108; grids 700
             // pixels or wider get twelve equal columns.
             int[] tabwidth = {225, 225, 108,108};

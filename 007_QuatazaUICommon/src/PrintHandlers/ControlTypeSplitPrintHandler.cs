@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using Quataza.UI.Common.BasicContols;
 
 namespace Quataza.UI.Common.PrintHandlers
 {

@@ -12,8 +12,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Drawing;
 using Quataza.UI.Common.Forms;
-using Quataza.UI.Common.BasicContols;
-using Quataza.Common.Exceptions;
 
 namespace Quataza.UI.Common.PrintHandlers
 {

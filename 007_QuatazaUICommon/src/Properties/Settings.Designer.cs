@@ -16,7 +16,7 @@ namespace Quataza.UI.Common.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://bugreport.example/BugReport/BugReport.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:47311/BugReport/BugReport.asmx")]
         public string Quataza_UI_Common_WSBugReport_BuggReport {
             get {
                 return ((string)(this["Quataza_UI_Common_WSBugReport_BuggReport"]));

@@ -20,7 +20,6 @@ namespace Quataza.Classes.Ddpo.V007 {
         private System.Nullable<decimal> _e936;
         private System.Nullable<decimal> _e940;
         private System.Nullable<decimal> _e950;
-        private System.Nullable<decimal> _e950Per;
         private System.Nullable<decimal> _e960;
         private System.Nullable<decimal> _e970;
         private System.Nullable<decimal> _e980;
@@ -30,7 +29,6 @@ namespace Quataza.Classes.Ddpo.V007 {
         private System.Nullable<decimal> _e1020;
         private System.Nullable<decimal> _e1030;
         private System.Nullable<decimal> _e1040;
-        private System.Nullable<decimal> _e1040Per;
         private System.Nullable<decimal> _e1050;
         private System.Nullable<decimal> _e1060;
         /// <summary>
@@ -47,31 +45,18 @@ namespace Quataza.Classes.Ddpo.V007 {
         private bool _statementSendToDradetro;
         private System.Nullable<System.DateTime> _submitedToDRADETROOnDate;
         private bool _enclosedAtt03a;
-        private Att03a _att03a;
         private bool _enclosedAtt04;
-        private Att04 _att04;
         private bool _enclosedAtt05;
-        private Att05 _att05;
         private bool _enclosedAtt06a;
-        private Att06a _att06a;
         private bool _enclosedAtt07a;
-        private Att07a _att07a;
         private bool _enclosedAtt07a1;
-        private Att07a1 _att07a1;
         private bool _enclosedAtt07b;
-        private Att07b _att07b;
         private bool _enclosedAtt08;
-        private Att08 _att08;
         private bool _enclosedAtt09;
-        private Att09 _att09;
         private bool _enclosedAtt10;
-        private Att10 _att10;
         private bool _enclosedAtt11;
-        private Att11 _att11;
         private bool _enclosedAtt12;
-        private Att12 _att12;
         private bool _enclosedAtt13;
-        private Att13 _att13;
         private bool _enclosedAtt14;
 
         #endregion Private data

@@ -82,42 +82,6 @@ namespace Quataza.Classes.Ddpo.V007
         private decimal? _e380;
         private decimal? _e390;
         private decimal? _e400;
-        private decimal? _e410;
-        private decimal? _e430;
-        private decimal? _e420;
-        private decimal? _e423;
-        private decimal? _e440;
-        private decimal? _e450;
-        private decimal? _e460;
-        private decimal? _e480;
-        private decimal? _e490;
-        private decimal? _e510;
-        private decimal? _e570;
-        private decimal? _e515;
-        private decimal? _e520;
-        private decimal? _e530;
-        private decimal? _e535;
-        private decimal? _e540;
-        private decimal? _e545;
-        private decimal? _e550;
-        private decimal? _e555;
-        private decimal? _e567;
-        private decimal? _e569;
-        private decimal? _e571;
-        private decimal? _e573;
-        private decimal? _e578;
-        private decimal? _e579;
-        private decimal? _e580;
-        private decimal? _e590;
-        private decimal? _e600;
-        private decimal? _e605;
-        private decimal? _e615;
-        private decimal? _e625;
-        private decimal? _e630;
-        private decimal? _e620;
-        private decimal? _e640;
-        private decimal? _e645;
-        private decimal? _e646;
         private decimal? _e647;
         private decimal? _e648;
         private decimal? _e650;
@@ -156,48 +120,10 @@ namespace Quataza.Classes.Ddpo.V007
         private decimal? _e860;
         private decimal? _e890;
         private decimal? _e900;
-        private decimal? _e903;
-        private decimal? _e910;
-        private decimal? _e920;
-        private decimal? _e930;
-        private decimal? _e932;
-        private decimal? _e934;
-        private decimal? _e936;
-        private decimal? _e940;
-        private decimal? _e950;
-        private decimal? _e960;
-        private decimal? _e970;
-        private decimal? _e980;
-        private decimal? _e990;
-        private decimal? _e1000;
-        private decimal? _e1010;
-        private decimal? _e1020;
-        private decimal? _e1030;
-        private decimal? _e1040;
-        private decimal? _e1050;
-        private decimal? _e1060;
         /// <summary>
         /// The attachment, signature and remaining row fields are kept for members declared
         /// elsewhere in this partial class.
         /// </summary>
-        private bool _enclosedAttDradetro;
-        private object _attDradetro;
-        private bool _statementSendToDradetro;
-        private DateTime? _submitedToDRADETROOnDate;
-        private bool _enclosedAtt03a;
-        private bool _enclosedAtt04;
-        private bool _enclosedAtt05;
-        private bool _enclosedAtt06a;
-        private bool _enclosedAtt07a;
-        private bool _enclosedAtt07a1;
-        private bool _enclosedAtt07b;
-        private bool _enclosedAtt08;
-        private bool _enclosedAtt09;
-        private bool _enclosedAtt10;
-        private bool _enclosedAtt11;
-        private bool _enclosedAtt12;
-        private bool _enclosedAtt13;
-        private bool _enclosedAtt14;
         private bool _enclosedAtt15;
         private bool _enclosedAtt16;
         private bool _enclosedAtt17;
@@ -211,9 +137,6 @@ namespace Quataza.Classes.Ddpo.V007
         private bool _enclosedAttZDavP4;
         private string _typeOfDocument;
         private string _programSignature;
-        private TaxSubjectExtData _taxSubjectExt;
-        private VrstaOdhodkovData _ugotavljanjeNorm;
-        private AssessmentOfTaxStatusData _assessmentOfTaxStatus;
         
         #region IZPOLNJUJE DAVČNI ZAVEZANEC
 

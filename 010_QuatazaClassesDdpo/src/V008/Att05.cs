@@ -327,7 +327,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     /// shortcut, and the Doc and ShortDoc ones are the long and short print labels. Currency format
     /// governs display only; the precision comes from RoundUp.
     /// </summary>
-    [Caption("2", 0, ShortCut = true), Caption("Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true), Caption("Skupaj 2", 2, ShortDoc = true), Caption("Skupaj", 3), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("2", 0, ShortCut = true), Caption("Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true), Caption("Skupaj 2", 2, ShortDoc = true), Caption("Skupaj", 3), Format(Quataza.Common.FormatTypeEnum.Currency)]
     [System.Xml.Serialization.XmlElementAttribute(Order = 22)]
     public decimal? E10Sum {
       get { return this._e10Sum; }
@@ -344,7 +344,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     }
     
     private decimal? _e20Sum;
-    [Caption("3", 0, ShortCut = true), Caption("Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true), Caption("Skupaj 3", 2, ShortDoc = true), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("3", 0, ShortCut = true), Caption("Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true), Caption("Skupaj 3", 2, ShortDoc = true), Format(Quataza.Common.FormatTypeEnum.Currency)]
     [System.Xml.Serialization.XmlElementAttribute(Order = 23)]
     public decimal? E20Sum {
       get { return this._e20Sum; }
@@ -358,7 +358,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     }
     
     private decimal? _e30Sum;
-    [Caption("4", 0, ShortCut = true), Caption("Skupaj - Prenos izgub zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true), Caption("Skupaj 4", 2, ShortDoc = true), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("4", 0, ShortCut = true), Caption("Skupaj - Prenos izgub zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true), Caption("Skupaj 4", 2, ShortDoc = true), Format(Quataza.Common.FormatTypeEnum.Currency)]
     [System.Xml.Serialization.XmlElementAttribute(Order = 24)]
     public decimal? E30Sum {
       get { return this._e30Sum; }
@@ -372,7 +372,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     }
     
     private decimal? _e35Sum;
-    [Caption("5", 0, ShortCut = true), Caption("Skupaj - Zmanjšanje nepokrite davčne izgube iz ostalih razlogov ", 1, Doc = true), Caption("Skupaj 5", 2, ShortDoc = true), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("5", 0, ShortCut = true), Caption("Skupaj - Zmanjšanje nepokrite davčne izgube iz ostalih razlogov ", 1, Doc = true), Caption("Skupaj 5", 2, ShortDoc = true), Format(Quataza.Common.FormatTypeEnum.Currency)]
     [System.Xml.Serialization.XmlElementAttribute(Order = 25)]
     public decimal? E35Sum {
       get { return this._e35Sum; }
@@ -391,7 +391,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     /// + E20Sum + E30Sum - E35Sum. The setter does not enforce it. For example, 1000 + 200 + 0 -
     /// 150 gives 1050.
     /// </summary>
-    [Caption("6", 0, ShortCut = true), Caption("Skupaj - Skupaj nepokrita davčna izguba", 2, Doc = true), Caption("Skupaj 6", 3, ShortDoc = true), Caption("6 = 2 + 3 + 4 - 5", 1), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("6", 0, ShortCut = true), Caption("Skupaj - Skupaj nepokrita davčna izguba", 2, Doc = true), Caption("Skupaj 6", 3, ShortDoc = true), Caption("6 = 2 + 3 + 4 - 5", 1), Format(Quataza.Common.FormatTypeEnum.Currency)]
     [System.Xml.Serialization.XmlElementAttribute(Order = 26)]
     public decimal? E40Sum {
       get { return this._e40Sum; }
@@ -409,7 +409,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     /// Index 1 and index 2 carry the same text differing only in spacing. They serve different
     /// outputs, so they are not interchangeable.
     /// </summary>
-    [Caption("7", 0, ShortCut = true), Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju, za katero se sestavlja obračun    (n)", 1), Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju, za katero se sestavlja obračun (n)", 2, Doc = true), Caption("Skupaj 7", 3, ShortDoc = true), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("7", 0, ShortCut = true), Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju, za katero se sestavlja obračun    (n)", 1), Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju, za katero se sestavlja obračun (n)", 2, Doc = true), Caption("Skupaj 7", 3, ShortDoc = true), Format(Quataza.Common.FormatTypeEnum.Currency)]
     [System.Xml.Serialization.XmlElementAttribute(Order = 27)]
     public decimal? E50Sum {
       get { return this._e50Sum; }
@@ -427,7 +427,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     /// The caption "8 = 6 - 7" states E60Sum = E40Sum - E50Sum; only the caller keeps this. For
     /// example, 1050 - 300 gives 750.
     /// </summary>
-    [Caption("8", 0, ShortCut = true), Caption("Skupaj - Ostanek nepokrite davčne izgube", 2, Doc = true), Caption("Skupaj 8", 3, ShortDoc = true), Caption("8 = 6 - 7 ", 1), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("8", 0, ShortCut = true), Caption("Skupaj - Ostanek nepokrite davčne izgube", 2, Doc = true), Caption("Skupaj 8", 3, ShortDoc = true), Caption("8 = 6 - 7 ", 1), Format(Quataza.Common.FormatTypeEnum.Currency)]
     [System.Xml.Serialization.XmlElementAttribute(Order = 28)]
     public decimal? E60Sum {
       get { return this._e60Sum; }
@@ -463,7 +463,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// still stored and serialized.
       /// </summary>
       [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-      [Caption("Davčno obdobje", 0), Caption("1", 1), Caption("Od", 2), Caption("Obdobje od", 3, ShortDoc = true, Doc = true), Format(Common.FormatTypeEnum.MonthYear)]
+      [Caption("Davčno obdobje", 0), Caption("1", 1), Caption("Od", 2), Caption("Obdobje od", 3, ShortDoc = true, Doc = true), Format(Quataza.Common.FormatTypeEnum.MonthYear)]
       public DateTime? PeriodStart { 
         get { return this._periodStart; } 
         set  { 
@@ -476,7 +476,7 @@ namespace Quataza.Classes.Ddpo.V008 {
   
       private DateTime? _periodEnd;
       [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
-      [Caption("Do", 0), Caption("Obdobje do", 1, ShortDoc = true, Doc = true), Format(Common.FormatTypeEnum.MonthYear)]
+      [Caption("Do", 0), Caption("Obdobje do", 1, ShortDoc = true, Doc = true), Format(Quataza.Common.FormatTypeEnum.MonthYear)]
       public DateTime? PeriodEnd { 
         get { return this._periodEnd; } 
         set  { 
@@ -493,7 +493,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     /// first and then columns 2-8 in order.
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
-    [Caption("2", 0, ShortCut = true, ShortDoc = true), Caption("Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("2", 0, ShortCut = true, ShortDoc = true), Caption("Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true), Format(Quataza.Common.FormatTypeEnum.Currency)]
     public decimal? E10 { 
       get { return this._e10;  } 
       set  { 
@@ -509,7 +509,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
     private decimal? _e20;
     [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
-    [Caption("3", 0, ShortCut = true, ShortDoc = true), Caption("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("3", 0, ShortCut = true, ShortDoc = true), Caption("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true), Format(Quataza.Common.FormatTypeEnum.Currency)]
     public decimal? E20 { 
       get { return this._e20;  } 
       set  { 
@@ -523,7 +523,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
     private decimal? _e30;
     [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
-    [Caption("4", 0, ShortCut = true, ShortDoc = true), Caption("Prenos izgub zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("4", 0, ShortCut = true, ShortDoc = true), Caption("Prenos izgub zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true), Format(Quataza.Common.FormatTypeEnum.Currency)]
     public decimal? E30 { 
       get { return this._e30;  } 
       set  { 
@@ -537,7 +537,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
     private decimal? _e35;
     [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
-    [Caption("5", 0, ShortCut = true, ShortDoc = true), Caption("Zmanjšanje nepokrite davčne izgube iz ostalih razlogov ", 1, Doc = true), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("5", 0, ShortCut = true, ShortDoc = true), Caption("Zmanjšanje nepokrite davčne izgube iz ostalih razlogov ", 1, Doc = true), Format(Quataza.Common.FormatTypeEnum.Currency)]
     public decimal? E35 { 
       get { return this._e35;  } 
       set  { 
@@ -555,7 +555,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     /// shown in captions only and is not computed here.
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
-    [Caption("6", 0, ShortCut = true, ShortDoc = true), Caption("Skupaj nepokrita davčna izguba", 2, Doc = true), Caption("6 = 2 + 3 + 4 - 5", 1), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("6", 0, ShortCut = true, ShortDoc = true), Caption("Skupaj nepokrita davčna izguba", 2, Doc = true), Caption("6 = 2 + 3 + 4 - 5", 1), Format(Quataza.Common.FormatTypeEnum.Currency)]
     public decimal? E40 { 
       get { return this._e40;  } 
       set  { 
@@ -569,7 +569,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
     private decimal? _e50;
     [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
-    [Caption("7", 0, ShortCut = true, ShortDoc = true), Caption("Pokrivanje davčne izgube v davčnem obdobju, za katero se sestavlja obračun (n)", 1, Doc = true), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("7", 0, ShortCut = true, ShortDoc = true), Caption("Pokrivanje davčne izgube v davčnem obdobju, za katero se sestavlja obračun (n)", 1, Doc = true), Format(Quataza.Common.FormatTypeEnum.Currency)]
     public decimal? E50 { 
       get { return this._e50;  } 
       set  { 
@@ -587,7 +587,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     /// 500, E60 is 0. Nothing here enforces it.
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
-    [Caption("8", 0, ShortCut = true, ShortDoc = true), Caption("Ostanek nepokrite davčne izgube", 2, Doc = true), Caption("8 = 6 - 7", 1), Format(Common.FormatTypeEnum.Currency)]
+    [Caption("8", 0, ShortCut = true, ShortDoc = true), Caption("Ostanek nepokrite davčne izgube", 2, Doc = true), Caption("8 = 6 - 7", 1), Format(Quataza.Common.FormatTypeEnum.Currency)]
     public decimal? E60 { 
       get { return this._e60;  } 
       set  { 

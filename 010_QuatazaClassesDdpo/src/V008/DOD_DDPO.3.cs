@@ -14,8 +14,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// serialized members. Reusing a number or leaving one off will break the serializer.
       /// </summary>
       [System.Xml.Serialization.XmlElement(Order = 104)]
-      [Quataza.Common.CaptionAttribute("7.10", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Povečanje odhodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neupoštevane izgube pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("7.10", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Povečanje odhodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neupoštevane izgube pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       public System.Nullable<decimal> E646 {
@@ -42,8 +42,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       [Quataza.Common.NormAttribute(false)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 105)]
-      [Quataza.Common.CaptionAttribute("7.11", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Povečanje odhodkov za razliko v amortizaciji pri prevzemni družbi glede na določbe VII. poglavja ZDDPO-2 ter pri novi pravni osebi oziroma prevzemni pravni osebi glede na določbe 2. točke četrtega odstavka  51. člena ZDoh-2.", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("7.11", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Povečanje odhodkov za razliko v amortizaciji pri prevzemni družbi glede na določbe VII. poglavja ZDDPO-2 ter pri novi pravni osebi oziroma prevzemni pravni osebi glede na določbe 2. točke četrtega odstavka  51. člena ZDoh-2.", 1, Doc=true)]
       public System.Nullable<decimal> E647 {
          get {
             return _e647;
@@ -59,8 +59,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       [Quataza.Common.NormAttribute(false)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 106)]
-      [Quataza.Common.CaptionAttribute("7.12", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Povečanje odhodkov v skladu s šestim odstavkom 31. člena ZUDDob", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("7.12", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Povečanje odhodkov v skladu s šestim odstavkom 31. člena ZUDDob", 1, Doc=true)]
       public System.Nullable<decimal> E648 {
          get {
             return _e648;
@@ -77,8 +77,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// 1500 + 300 = 8800. The setter does not compute it, so the caller must keep it consistent
       /// with those lines.
       /// </summary>
-      [Quataza.Common.CaptionAttribute("8.", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7) oziroma 5.N", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("8.", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7) oziroma 5.N", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 107)]
       public System.Nullable<decimal> E650 {
@@ -97,8 +97,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// With 4 = 9000 and 8 = 8800, line 9 is 200. Line 10 would apply only if expenses exceeded
       /// revenues.
       /// </summary>
-      [Quataza.Common.CaptionAttribute("9.", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("9.", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 108)]
       public System.Nullable<decimal> E660 {
@@ -112,8 +112,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E660");}
          }
       }
-      [Quataza.Common.CaptionAttribute("10.", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("10.", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 109)]
       public System.Nullable<decimal> E670 {
@@ -131,8 +131,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// Line 11 combines its sub-lines as 11.1 − 11.2 + 11.3 − 11.4 + 11.5 − 11.6. For example,
       /// 100 − 30 + 0 − 20 + 10 − 5 = 55. Nothing here enforces that sum.
       /// </summary>
-      [Quataza.Common.CaptionAttribute("11.", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Sprememba davčne osnove zaradi prehoda na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih (11.1 – 11.2 + 11.3 – 11.4 + 11.5 - 11.6)", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("11.", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Sprememba davčne osnove zaradi prehoda na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih (11.1 – 11.2 + 11.3 – 11.4 + 11.5 - 11.6)", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 110)]
       public System.Nullable<decimal> E680 {
@@ -146,8 +146,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E680");}
          }
       }
-      [Quataza.Common.CaptionAttribute("11.N", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Sprememba davčne osnove zaradi prehoda na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih za zavezanca, ki ugotavlja davčno osnovo z upoštevanjem normiranih odhodkov", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("11.N", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Sprememba davčne osnove zaradi prehoda na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih za zavezanca, ki ugotavlja davčno osnovo z upoštevanjem normiranih odhodkov", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(OnlyNorm=true)]
       [System.Xml.Serialization.XmlElement(Order = 111)]
@@ -162,8 +162,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E682");}
          }
       }
-      [Quataza.Common.CaptionAttribute("11.1", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("11.1", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 112)]
       public System.Nullable<decimal> E690 {
@@ -179,8 +179,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
-      [Quataza.Common.CaptionAttribute("11.2", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("11.2", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc=true)]
       [System.Xml.Serialization.XmlElement(Order = 113)]
       public System.Nullable<decimal> E700 {
          get {
@@ -193,8 +193,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E700");}
          }
       }
-      [Quataza.Common.CaptionAttribute("11.3", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("11.3", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 114)]
       public System.Nullable<decimal> E710 {
@@ -208,8 +208,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E710");}
          }
       }
-      [Quataza.Common.CaptionAttribute("11.4", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak, vključno z rezervacijami za pokojnine, jubilejne nagrade in odpravnine", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("11.4", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak, vključno z rezervacijami za pokojnine, jubilejne nagrade in odpravnine", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 115)]
@@ -224,8 +224,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E720");}
          }
       }
-      [Quataza.Common.CaptionAttribute("11.5", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo, ter za delež zneska odprave rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki je zmanjševal davčno osnovo ob oblikovanju", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("11.5", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo, ter za delež zneska odprave rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki je zmanjševal davčno osnovo ob oblikovanju", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 116)]
       public System.Nullable<decimal> E730 {
@@ -239,8 +239,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E730");}
          }
       }
-      [Quataza.Common.CaptionAttribute("11.6", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za že obdavčene dolgoročne rezervacije za pokojnine, jubilejne nagrade in za odpravnine pri prehodu na nov način računovodenja ter za 50 odstotkov zneska oblikovanih rezervacij, pripoznanih v drugem vseobsegajočem donosu, oziroma za delež zneska porabljenih rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki ob oblikovanju ni zmanjševal davčne osnove", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("11.6", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za že obdavčene dolgoročne rezervacije za pokojnine, jubilejne nagrade in za odpravnine pri prehodu na nov način računovodenja ter za 50 odstotkov zneska oblikovanih rezervacij, pripoznanih v drugem vseobsegajočem donosu, oziroma za delež zneska porabljenih rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki ob oblikovanju ni zmanjševal davčne osnove", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 117)]
@@ -259,8 +259,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// Line 12 is captioned as the sum of 12.1 to 12.8. The sub-lines' XML order (119–126)
       /// follows the form's line numbers, not the property names. E750 and E760 come before E743.
       /// </summary>
-      [Quataza.Common.CaptionAttribute("12.", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove (vsota 12.1 do 12.8)", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("12.", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove (vsota 12.1 do 12.8)", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 118)]
       public System.Nullable<decimal> E740 {
@@ -274,8 +274,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E740");}
          }
       }
-      [Quataza.Common.CaptionAttribute("12.1", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Znesek izkoriščene davčne olajšave za investiranje zaradi prodaje ali odtujitve sredstva pred predpisanim rokom", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("12.1", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Znesek izkoriščene davčne olajšave za investiranje zaradi prodaje ali odtujitve sredstva pred predpisanim rokom", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 119)]
       public System.Nullable<decimal> E750 {
@@ -289,8 +289,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E750");}
          }
       }
-      [Quataza.Common.CaptionAttribute("12.2", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Znesek izkoriščene davčne olajšave za investiranje zaradi odsvojitve ali prenosa sredstva iz Pomurske regije oz. iz problemskega območja z visoko brezposelnostjo pred predpisanim rokom", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("12.2", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Znesek izkoriščene davčne olajšave za investiranje zaradi odsvojitve ali prenosa sredstva iz Pomurske regije oz. iz problemskega območja z visoko brezposelnostjo pred predpisanim rokom", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 120)]
       public System.Nullable<decimal> E760 {
@@ -308,8 +308,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// E743 is serialized after E760 even though its name sorts earlier. The Order value decides
       /// the XML position, not the name.
       /// </summary>
-      [Quataza.Common.CaptionAttribute("12.3", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Izvzem odhodkov, ki zadevajo izvzete dividende in dohodke, podobne dividendam, v višini 5 odstotkov izvzetih dohodkov", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("12.3", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Izvzem odhodkov, ki zadevajo izvzete dividende in dohodke, podobne dividendam, v višini 5 odstotkov izvzetih dohodkov", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 121)]
       public System.Nullable<decimal> E743 {
@@ -323,8 +323,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E743");}
          }
       }
-      [Quataza.Common.CaptionAttribute("12.4", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Izvzem odhodkov, ki zadevajo izvzem dobičkov iz odsvojitve lastniških deležev, v višini 5 odstotkov izvzetih dohodkov", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("12.4", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Izvzem odhodkov, ki zadevajo izvzem dobičkov iz odsvojitve lastniških deležev, v višini 5 odstotkov izvzetih dohodkov", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 122)]
       public System.Nullable<decimal> E746 {
@@ -338,8 +338,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E746");}
          }
       }
-      [Quataza.Common.CaptionAttribute("12.5", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za izvzeti del dobičkov iz odsvojitve lastniških deležev v primeru likvidacije oz. prenehanja zavezanca v obdobju 10 let po ustanovitvi", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("12.5", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za izvzeti del dobičkov iz odsvojitve lastniških deležev v primeru likvidacije oz. prenehanja zavezanca v obdobju 10 let po ustanovitvi", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 123)]
       public System.Nullable<decimal> E753 {
@@ -353,8 +353,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E753");}
          }
       }
-      [Quataza.Common.CaptionAttribute("12.6", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za že uveljavljene davčne izgube zaradi bistvene spremembe dejavnosti v dveh letih po spremembi lastništva", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("12.6", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za že uveljavljene davčne izgube zaradi bistvene spremembe dejavnosti v dveh letih po spremembi lastništva", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 124)]
       public System.Nullable<decimal> E756 {
@@ -368,8 +368,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E756");}
          }
       }
-      [Quataza.Common.CaptionAttribute("12.7", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za skrite rezerve prenosne družbe pri združitvah in delitvah, v skladu z 38. člena ZDDPO-2", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("12.7", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za skrite rezerve prenosne družbe pri združitvah in delitvah, v skladu z 38. člena ZDDPO-2", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 125)]
       public System.Nullable<decimal> E763 {
@@ -383,8 +383,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E763");}
          }
       }
-      [Quataza.Common.CaptionAttribute("12.8", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za predhodno davčno priznane odhodke iz oslabitve terjatev, zaradi neizpolnitve pogojev za odpis", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("12.8", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za predhodno davčno priznane odhodke iz oslabitve terjatev, zaradi neizpolnitve pogojev za odpis", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 126)]
       public System.Nullable<decimal> E766 {
@@ -404,8 +404,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// instead. The caption also allows 11 + 12 − 10 when line 10 is used, or 11.N in place of
       /// 11.
       /// </summary>
-      [Quataza.Common.CaptionAttribute("13.", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("DAVČNA OSNOVA (9 + 11 + 12) ali (11 + 12 – 10), če > 0 oziroma (9 + 11.N + 12)", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("13.", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("DAVČNA OSNOVA (9 + 11 + 12) ali (11 + 12 – 10), če > 0 oziroma (9 + 11.N + 12)", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 127)]
       public System.Nullable<decimal> E780 {
@@ -423,8 +423,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// Per the caption, this line takes the negative outcome of the same formula used for line
       /// 13. Both lines are stored independently, so nothing here stops both from being set.
       /// </summary>
-      [Quataza.Common.CaptionAttribute("14.", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("DAVČNA IZGUBA (9 + 11 + 12) ali (11 + 12 – 10), če < 0", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("14.", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("DAVČNA IZGUBA (9 + 11 + 12) ali (11 + 12 – 10), če < 0", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 128)]
       public System.Nullable<decimal> E790 {
@@ -443,8 +443,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// For example, reductions of 1200 against a base of 855 give 855. The cap is not applied in
       /// this setter.
       /// </summary>
-      [Quataza.Common.CaptionAttribute("15.", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.20, vendar največ do višine davčne osnove pod zap. št. 13) ", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.20, vendar največ do višine davčne osnove pod zap. št. 13) ", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [System.Xml.Serialization.XmlElement(Order = 129)]
       public System.Nullable<decimal> E800 {
@@ -462,8 +462,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// The 15.x sub-lines run from Order 130 to 141 in the form's line sequence. Property names
       /// are out of numeric order here too: E843 and E846 follow E850, and E860 follows E880.
       /// </summary>
-      [Quataza.Common.CaptionAttribute("15.1", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za prejete obresti od kratkoročnih in dolgoročnih vrednostnih papirjev, ki so jih do 8. aprila 1995 izdale Republika Slovenija, občine ali javna podjetja, ki so jih ustanovile Republika Slovenija ali občine", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.1", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za prejete obresti od kratkoročnih in dolgoročnih vrednostnih papirjev, ki so jih do 8. aprila 1995 izdale Republika Slovenija, občine ali javna podjetja, ki so jih ustanovile Republika Slovenija ali občine", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 130)]
@@ -478,8 +478,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E810");}
          }
       }
-      [Quataza.Common.CaptionAttribute("15.2", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.2", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 131)]
@@ -494,8 +494,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E815");}
          }
       }
-      [Quataza.Common.CaptionAttribute("15.3", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Pokrivanje izgube ", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.3", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Pokrivanje izgube ", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 132)]
@@ -510,8 +510,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E820");}
          }
       }
-      [Quataza.Common.CaptionAttribute("15.4", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.4", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 133)]
@@ -526,8 +526,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E830");}
          }
       }
-      [Quataza.Common.CaptionAttribute("15.5", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.5", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 134)]
@@ -546,8 +546,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// E843 is placed between E850 and E846 by Order 135. Renumbering to match the names would
       /// change the XML element sequence.
       /// </summary>
-      [Quataza.Common.CaptionAttribute("15.6", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Olajšava za vlaganja v raziskave in razvoj po prvem stavku 1. odst. 55. člena ZDDPO-2", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.6", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Olajšava za vlaganja v raziskave in razvoj po prvem stavku 1. odst. 55. člena ZDDPO-2", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 135)]
@@ -562,8 +562,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E843");}
          }
       }
-      [Quataza.Common.CaptionAttribute("15.7", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za koriščenje regijske olajšave za vlaganja v raziskave in razvoj po 55. členu ZDDPO-2", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.7", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za koriščenje regijske olajšave za vlaganja v raziskave in razvoj po 55. členu ZDDPO-2", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 136)]
@@ -578,8 +578,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E846");}
          }
       }
-      [Quataza.Common.CaptionAttribute("15.8", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Olajšava za investiranje po 55.a členu ZDDPO-2", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.8", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Olajšava za investiranje po 55.a členu ZDDPO-2", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 137)]
@@ -594,8 +594,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E853");}
          }
       }
-      [Quataza.Common.CaptionAttribute("15.9", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Olajšava za pripadajoči znesek dobička, ki se izplača delavcem", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.9", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Olajšava za pripadajoči znesek dobička, ki se izplača delavcem", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 138)]
@@ -610,8 +610,8 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E870");}
          }
       }
-      [Quataza.Common.CaptionAttribute("15.10", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Olajšava za zaposlovanje invalidov ", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.10", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Olajšava za zaposlovanje invalidov ", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 139)]
@@ -629,8 +629,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// <summary>
       /// E860 is line 15.11 and serializes after E880 (15.10), as set by Order 140.
       /// </summary>
-      [Quataza.Common.CaptionAttribute("15.11", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Olajšava za izvajanje praktičnega dela v strokovnem izobraževanju", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.11", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Olajšava za izvajanje praktičnega dela v strokovnem izobraževanju", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 140)]
@@ -649,8 +649,8 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// E890 carries Order 141, the last value in this part. New lines must continue the sequence
       /// without clashing.
       /// </summary>
-      [Quataza.Common.CaptionAttribute("15.12", (Quataza.Common.DefaultLanguageEnum)(0), ShortCut=true, ShortDoc=true)]
-      [Quataza.Common.CaptionAttribute("Olajšava za prostovoljno dodatno pokojninsko zavarovanje", (Quataza.Common.DefaultLanguageEnum)(1), Doc=true)]
+      [Quataza.Common.CaptionAttribute("15.12", 0, ShortCut=true, ShortDoc=true)]
+      [Quataza.Common.CaptionAttribute("Olajšava za prostovoljno dodatno pokojninsko zavarovanje", 1, Doc=true)]
       [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 141)]

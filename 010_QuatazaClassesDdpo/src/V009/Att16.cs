@@ -71,7 +71,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 0)]
             [Caption("Naziv povezane osebe", 0, ShortDoc = true, Doc = true)]
-            [Format(Common.FormatTypeEnum.Text, MaxChars = 93)]
+            [Format(Quataza.Common.FormatTypeEnum.Text, MaxChars = 93)]
             public string RelatedPersonName
             {
                 get { return _relatedPersonName; }
@@ -91,7 +91,7 @@ namespace Quataza.Classes.Ddpo.V009
             [System.Xml.Serialization.XmlElement(Order = 1)]
             [Caption("Država", 1, ShortDoc = true)]
             [Caption("Država sedeža", 0, Doc = true)]
-            [Format(Common.FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
+            [Format(Quataza.Common.FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
             [Lookup(Enumerators.LookupTypeEnum.Country)]
             public string CountryCode
             {
@@ -113,7 +113,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 2)]
             [Caption("Davčna številka", 0, ShortDoc = true, Doc = true)]
-            [Format(Common.FormatTypeEnum.Text, MaxChars = 20)]
+            [Format(Quataza.Common.FormatTypeEnum.Text, MaxChars = 20)]
             public string TaxNo
             {
                 get { return _taxNo; }
@@ -211,7 +211,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 7)]
             [Caption("Kumulativni promet terjatev", 0, Doc = true, ShortDoc = true)]
-            [Format(Common.FormatTypeEnum.Decimal)]
+            [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -234,7 +234,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 8)]
             [Caption("Kumulativni promet obveznosti", 0, Doc = true, ShortDoc = true)]
-            [Format(Common.FormatTypeEnum.Decimal)]
+            [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             public decimal? E20
             {
                 get { return _e20; }

@@ -71,7 +71,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 0)]
             [Caption("Naziv povezane osebe", 0, Doc = true, ShortDoc = true)]
-            [Format(Common.FormatTypeEnum.Text, MaxChars = 93)]
+            [Format(Quataza.Common.FormatTypeEnum.Text, MaxChars = 93)]
             public string RelatedPersonName
             {
                 get { return _relatedPersonName; }
@@ -92,7 +92,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 1)]
             [Caption("Davčna številka", 0, Doc = true, ShortDoc = true)]
-            [Format(Common.FormatTypeEnum.Text, MaxChars = 8)]
+            [Format(Quataza.Common.FormatTypeEnum.Text, MaxChars = 8)]
             public string TaxNo
             {
                 get { return _taxNo; }
@@ -190,7 +190,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 6)]
             [Caption("Kumulativni promet terjatev", 0, Doc = true, ShortDoc = true)]
-            [Format(Common.FormatTypeEnum.Decimal)]
+            [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -213,7 +213,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 7)]
             [Caption("Kumulativni promet obveznosti", 0, Doc = true, ShortDoc = true)]
-            [Format(Common.FormatTypeEnum.Decimal)]
+            [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             public decimal? E20
             {
                 get { return _e20; }

@@ -4,7 +4,7 @@ namespace Quataza.Common.Interfaces
 	/// <summary>
 	/// Row for this attachment with optional employment date.
 	/// </summary>
-	public interface IAtt08Row
+	public interface IAtt08Row : IDataObject
 	{
 		string NameSurname{get;}
 		string TaxNo{get;}

@@ -6,8 +6,8 @@ namespace Quataza.Common.Interfaces
 	public interface IDataObject
 	{
 		void ClearErrors();
-		void AddObjectError(string errorMessage, ErrorType errorType);	
-		void AddPropertyError(string property, string errorMessage, ErrorType errorType);
+		void AddObjectError(string errorMessage, ErrorType errorType = ErrorType.Critical);	
+		void AddPropertyError(string property, string errorMessage, ErrorType errorType = ErrorType.Critical);
 		System.Collections.IDictionary GetPropertyErrors();
 		DocumentErrorsError[] GetObjectErrors();
 		DocumentErrorsError[] GetPropertyErrors(string property);

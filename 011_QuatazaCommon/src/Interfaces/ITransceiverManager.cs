@@ -1,5 +1,4 @@
 using Quataza.Classes.Common;
-using Quataza.Classes.Common.Interfaces;
 
 namespace Quataza.Common.Interfaces
 {

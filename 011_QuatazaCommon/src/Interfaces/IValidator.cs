@@ -1,6 +1,4 @@
 using Quataza.Classes.Common;
-using Quataza.Classes.Common.Interfaces;
-using Quataza.Common.Globalization;
 
 namespace Quataza.Common.Interfaces
 {

@@ -1,6 +1,5 @@
 using System;
 using Quataza.Common.Enumerators;
-using IE = Quataza.Common.Exceptions.BLLInformationalException;
 using Quataza.Common.Helpers;
 
 namespace Quataza.Common.Log

@@ -1,5 +1,4 @@
 using System;
-using IE = Quataza.Common.Exceptions.UIInformationalException;
 
 namespace Quataza.Common.Log
 {

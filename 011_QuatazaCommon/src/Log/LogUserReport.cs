@@ -1,7 +1,5 @@
 using System;
 using Quataza.Common.Enumerators;
-using IE = Quataza.Common.Exceptions.BLLInformationalException;
-using UIEx = Quataza.Common.Exceptions.UIInformationalException;
 
 namespace Quataza.Common.Log
 {

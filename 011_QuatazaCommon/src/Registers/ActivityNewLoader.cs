@@ -30,7 +30,7 @@ namespace Quataza.Common.Registers
 
             // CodeBase is a URI, so the directory starts with a file prefix that is stripped to
             // get a local path.
-            string curPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
+            string curPath = Path.GetDirectoryName(new System.Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
             if (curPath.ToLower().StartsWith("file:\\")) curPath = curPath.Remove(0, 6);
             _activityPath = curPath + @"\Quataza.ActivityNew.xml";
 

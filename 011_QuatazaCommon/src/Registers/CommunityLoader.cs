@@ -22,7 +22,7 @@ namespace Quataza.Common.Registers
 		static CommunityLoader()
 		{
 			// Get the full path and file name
-			string location = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
+			string location = Path.GetDirectoryName(new System.Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
 			// CodeBase is a URI, and after GetDirectoryName it starts with "file:\", which is
 			// stripped to leave a plain path.
 			if (location.ToLower().StartsWith(@"file:\"))

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
 using System.Reflection;
-using Quataza.Classes.Common.Utils;
 
 namespace Quataza.Common.Registers
 {
@@ -83,7 +82,7 @@ namespace Quataza.Common.Registers
         static FamilyReliefLoader()
         {
             _familyReliefPath = string.Empty;
-            string codeBase = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
+            string codeBase = Path.GetDirectoryName(new System.Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
             if (codeBase.ToLower().StartsWith(@"file:\"))
             {
                 codeBase = codeBase.Remove(0, 6);

@@ -22,7 +22,7 @@ namespace Quataza.Common.Registers
 		static NormRateLoader()
 		{
 			//find bin directory
-			string _path = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
+			string _path = System.IO.Path.GetDirectoryName(new System.Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
 			// CodeBase is a URI, so the directory name keeps a "file:\" prefix that must be cut
 			// before the path can be opened as a file.
 			if (_path.ToLower().StartsWith(@"file:\"))

@@ -30,7 +30,7 @@ namespace Quataza.Common.Registers
 		static RRSettlementLoader()
 		{
 			//find bin directory
-			string _path = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
+			string _path = System.IO.Path.GetDirectoryName(new System.Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
 			RRSettlement[] rs;
 			ArrayList rrSettlements = new ArrayList();
 

@@ -192,7 +192,7 @@ namespace Quataza.Common.Registers
 		private string _registersPath = string.Empty;
 		public RegistersLoader()
 		{
-			string location = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
+			string location = Path.GetDirectoryName(new System.Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
 			if (location.ToLower().StartsWith(@"file:\"))
 			{
 				location = location.Remove(0, 6);

@@ -27,7 +27,7 @@ namespace Quataza.Common.Registers
 		static SettlementLoader()
 		{
 			//find bin directory
-			string _path = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
+			string _path = System.IO.Path.GetDirectoryName(new System.Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
 			Settlement[] s;
 			ArrayList setl = new ArrayList();
 

@@ -16,7 +16,7 @@ namespace Quataza.Common.Registers
 		static TaxLoader()
 		{
 			// Get the full path and file name
-			string location = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
+			string location = Path.GetDirectoryName(new System.Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
 			if (location.ToLower().StartsWith(@"file:\"))
 			{
 				location = location.Remove(0, 6);

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Reflection;
 using Quataza.Common.Helpers;
-using Quataza.Classes.Common.Utils;
 
 namespace Quataza.Common.Registers
 {
@@ -21,7 +20,7 @@ namespace Quataza.Common.Registers
         static TypeOfDocumentLoader()
         {
             _typeOfDocumentPath = string.Empty;
-            string codeBase = Path.GetDirectoryName(Assembly.GetExecutingAssembly().CodeBase);
+            string codeBase = Path.GetDirectoryName(new System.Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath);
             // CodeBase is a URI; after GetDirectoryName it starts with "file:\", and those six
             // characters are stripped to leave a plain file path.
             if (codeBase.ToLower().StartsWith(@"file:\"))

@@ -150,34 +150,31 @@ namespace Quataza.Common
 			switch(ez)
 			{
 				case "0":
-					return EconomicZoneEnum.Zero;
+					return EconomicZoneEnum.NoZone;
 				case "1":
-					return EconomicZoneEnum.One;
+					return EconomicZoneEnum.Zone1;
 				case "2":
-					return EconomicZoneEnum.Two;
+					return EconomicZoneEnum.Zone2;
 				case "3":
-					return EconomicZoneEnum.Three;
+					return EconomicZoneEnum.Summa;
 				default:
 					throw new Exception("Neustrezen EconomicZoneEnum zapis!");
 			}
 		}
 
 		/// <summary>
-		/// Any code other than E, V or M, including null, falls back to OriginalFormSheetManual
-		/// rather than throwing.
+		/// E and V (made on a computer) give AsciiImport; M and any other code, including null,
+		/// give Manual rather than throwing.
 		/// </summary>
 		public static OrginEnum OE(string oe)
 		{
 			switch(oe)
 			{
 				case "E":
-					return OrginEnum.OriginalFormSheetComputer;
 				case "V":
-					return OrginEnum.SubstituteFormSheetHandle;
-				case "M":
-					return OrginEnum.SubstituteFormSheetManual;
+					return OrginEnum.AsciiImport;
 				default:
-                    return OrginEnum.OriginalFormSheetManual;
+                    return OrginEnum.Manual;
 			}
 		}
 

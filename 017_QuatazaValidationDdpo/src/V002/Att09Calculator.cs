@@ -1,5 +1,5 @@
 using Quataza.Validations.Common;
-using Quataza.Classes.Ddpo.V002.Att09;
+using static Quataza.Classes.Ddpo.V002.Att09;
 using Quataza.Classes.Ddpo.V002;
 
 namespace Quataza.Validation.Ddpo.V002

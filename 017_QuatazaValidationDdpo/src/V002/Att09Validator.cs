@@ -1,7 +1,7 @@
 using Quataza.Validations.Common;
 
 using Quataza.Classes.Ddpo.V002;
-using Quataza.Classes.Ddpo.V002.Att09;
+using static Quataza.Classes.Ddpo.V002.Att09;
 using Quataza.Classes.Common;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;

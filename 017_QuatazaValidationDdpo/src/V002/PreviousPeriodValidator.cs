@@ -3,11 +3,11 @@ using Quataza.Classes.Ddpo.V002;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Validations.Common;
-using Quataza.Classes.Ddpo.V002.Att05;
-using Quataza.Classes.Ddpo.V002.Att06;
-using Quataza.Classes.Ddpo.V002.Att07a;
-using Quataza.Classes.Ddpo.V002.Att07b;
-using Quataza.Classes.Ddpo.V002.Att09.TableBData;
+using static Quataza.Classes.Ddpo.V002.Att05;
+using static Quataza.Classes.Ddpo.V002.Att06;
+using static Quataza.Classes.Ddpo.V002.Att07a;
+using static Quataza.Classes.Ddpo.V002.Att07b;
+using static Quataza.Classes.Ddpo.V002.Att09.TableBData;
 
 namespace Quataza.Validation.Ddpo.V002
 {

@@ -1,7 +1,7 @@
 using Quataza.Classes.Ddpo.V003; using Quataza.Common.Registers; using Quataza.Common.Helpers;
 namespace Quataza.Validation.Ddpo.V003 {
 	public class PrefilledValuesSetter : Quataza.Common.Interfaces.IPrefilledValuesSetter {
-		public void PrefillValues(Common.Interfaces.IRoot rootInt) {
+		public void PrefillValues(Quataza.Common.Interfaces.IRoot rootInt) {
 			Root root = (Root)rootInt;
 			DOD_DDPO ddpo = root.Envelope.Body.DOD_DDPO;
 			// Zone 1 gets a fixed rate of 10. Other single-year periods get that year's rate, and
@@ -20,7 +20,7 @@ namespace Quataza.Validation.Ddpo.V003 {
 				ddpo.Att07b.ReliefType = Quataza.Classes.Ddpo.V003.Att07b.ReliefTypeEnum.Item10;
 			} else {
 				var community =
-					Common.Registers.CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode);
+					Quataza.Common.Registers.CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode);
 				string regionCode = community.RegionCode;
 				// Only a regional relief of exactly 20 selects Item20. Any other value gives
 				// Item10.

@@ -21,7 +21,7 @@ namespace Quataza.Validation.Ddpo.V004
 				if (rowData.TaxNo==null) { rowData.AddPropertyError("TaxNo", "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko, ki se uporablja za davčne namene v državi, katere rezident je povezana oseba", WarningForBackEndAndErrorForOther); }
 				// Country codes are checked against the register for this form's version and
 				// application type.
-				if (!Common.Registers.Registers.IsCountryCodeValid(rowData.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType)) { rowData.AddPropertyError("CountryCode", string.Format("{0} - Napačna šifra države", rowData.CountryCode)); }
+				if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(rowData.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType)) { rowData.AddPropertyError("CountryCode", string.Format("{0} - Napačna šifra države", rowData.CountryCode)); }
 
 				// The count includes the row itself, so a value of more than one means the number
 				// repeats. Every row sharing it is flagged.

@@ -17,7 +17,7 @@ namespace Quataza.Validation.Ddpo.V004
 
 			foreach (Att15.RowData rowData in att15.Table) {
 				if (rowData.RelatedPersonName==null) { rowData.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan"); }
-				if (!Common.Registers.Registers.IsCountryCodeValid(rowData.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType)) { rowData.AddPropertyError("CountryCode", string.Format("{0} - Napačna šifra države", rowData.CountryCode)); }
+				if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(rowData.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType)) { rowData.AddPropertyError("CountryCode", string.Format("{0} - Napačna šifra države", rowData.CountryCode)); }
 				if (rowData.TaxNo==null) { rowData.AddPropertyError("TaxNo", "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko", WarningForBackEndAndErrorForOther); }
 				// At least one of the seven relation flags A to G must be set.
 				if (!rowData.RelationA && !rowData.RelationB && !rowData.RelationC && !rowData.RelationD && !rowData.RelationE && !rowData.RelationF && !rowData.RelationG) { rowData.AddObjectError("Izbrana mora biti vsaj ena oznaka povezanosti", WarningForBackEndAndErrorForOther); }

@@ -19,7 +19,7 @@ namespace Quataza.Validation.Ddpo.V004
 			foreach (Att16.RowData rowData in att16.Table) {
 				if (rowData.RelatedPersonName==null) { rowData.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan"); }
 				if (rowData.TaxNo==null) { rowData.AddPropertyError("TaxNo", "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko", WarningForBackEndAndErrorForOther); }
-				if (!Common.Registers.Registers.IsCountryCodeValid(rowData.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType)) { rowData.AddPropertyError("CountryCode", string.Format("{0} - Napačna šifra države", rowData.CountryCode)); }
+				if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(rowData.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType)) { rowData.AddPropertyError("CountryCode", string.Format("{0} - Napačna šifra države", rowData.CountryCode)); }
 				// At least one of the relation flags A to D must be set.
 				if (!rowData.RelationA && !rowData.RelationB && !rowData.RelationC && !rowData.RelationD) { rowData.AddObjectError("Izbrana mora biti vsaj ena oznaka povezanosti", WarningForBackEndAndErrorForOther); }
 				// Flagged only when both E10 and E20 are at most 50000, with nulls as zero.

@@ -34,16 +34,16 @@ namespace Quataza.Validation.Ddpo.V005
                 att.AddObjectError("Ni podatka o občini zavezanca, preverjanje regije ni možno", WarningForBackEndAndErrorForOther);
                 root.MetaData.AddPropertyError("CommunityCode", "Določite občino zavezanca", base.WarningForBackEndAndErrorForOther);
             }
-            else if (Common.Registers.CommunityLoader.GetCommunityByCode(base.ValidationExtraData.CommunityCode) == null)
+            else if (Quataza.Common.Registers.CommunityLoader.GetCommunityByCode(base.ValidationExtraData.CommunityCode) == null)
             {
                 att.AddObjectError("Občine zavezanca ni v šifrantu, preverjanje regije ni možno", WarningForBackEndAndErrorForOther);
                 root.MetaData.AddPropertyError("CommunityCode", "Občine zavezanca ni v šifrantu", WarningForBackEndAndErrorForOther);
             }
             else if (ddpo.PeriodStart.Value.Year < 2012)
             {
-                String region = Common.Registers.CommunityLoader.GetCommunityByCode(base.ValidationExtraData.CommunityCode).RegionCode;
+                String region = Quataza.Common.Registers.CommunityLoader.GetCommunityByCode(base.ValidationExtraData.CommunityCode).RegionCode;
 
-                decimal relief = Common.Registers.RegionReliefLoader.GetRegionReliefByYearCode(ddpo.PeriodEnd.Value.Year, region);
+                decimal relief = Quataza.Common.Registers.RegionReliefLoader.GetRegionReliefByYearCode(ddpo.PeriodEnd.Value.Year, region);
                 // A rate of 0 means the region gets no regional relief, so any relief type is
                 // flagged.
                 if (relief == 0)

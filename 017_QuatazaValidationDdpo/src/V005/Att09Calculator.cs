@@ -1,5 +1,5 @@
 using Quataza.Classes.Ddpo.V005;
-using Quataza.Classes.Ddpo.V005.Att09;
+using static Quataza.Classes.Ddpo.V005.Att09;
 using Quataza.Validations.Common;
 
 namespace Quataza.Validation.Ddpo.V005

@@ -5,14 +5,14 @@ using Quataza.Common;
 using Quataza.Validation.Common;
 using Quataza.Classes.Ddpo.V005;
 using Quataza.Common.Interfaces;
-using Quataza.Classes.Ddpo.V005.Att05;
-using Quataza.Classes.Ddpo.V005.Att06;
-using Quataza.Classes.Ddpo.V005.Att06a;
-using Quataza.Classes.Ddpo.V005.Att07a;
-using Quataza.Classes.Ddpo.V005.Att07b;
-using Quataza.Classes.Ddpo.V005.Att09.TableBData;
+using static Quataza.Classes.Ddpo.V005.Att05;
+using static Quataza.Classes.Ddpo.V005.Att06;
+using static Quataza.Classes.Ddpo.V005.Att06a;
+using static Quataza.Classes.Ddpo.V005.Att07a;
+using static Quataza.Classes.Ddpo.V005.Att07b;
+using static Quataza.Classes.Ddpo.V005.Att09.TableBData;
 using Quataza.Validations.Common;
-using Quataza.Classes.Ddpo.V005.Att18;
+using static Quataza.Classes.Ddpo.V005.Att18;
 
 namespace Quataza.Validation.Ddpo.V005
 {

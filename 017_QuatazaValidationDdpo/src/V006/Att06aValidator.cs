@@ -23,8 +23,8 @@ namespace Quataza.Validation.Ddpo.V006
       // in only one of them.
       if (root.Envelope.Body.DOD_DDPO.EnclosedAtt07a == true)
       {
-        att06a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", Common.ErrorType.Warning);
-        root.Envelope.Body.DOD_DDPO.Att07a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", Common.ErrorType.Warning);
+        att06a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", Quataza.Common.ErrorType.Warning);
+        root.Envelope.Body.DOD_DDPO.Att07a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", Quataza.Common.ErrorType.Warning);
       }
 
       // Basic checks

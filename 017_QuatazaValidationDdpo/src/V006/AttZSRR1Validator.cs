@@ -3,7 +3,7 @@ using Quataza.Validations.Common;
 using Quataza.Classes.Ddpo.V006;
 using Quataza.Common;
 using Quataza.Common.Registers;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 
 namespace Quataza.Validation.Ddpo.V006
 {

@@ -138,7 +138,7 @@ namespace Quataza.Validation.Ddpo.V006
                             // year's rate applies.
                             if ((((DateTime)root.Envelope.Body.DOD_DDPO.PeriodEnd).AddDays(1)).Year == ((DateTime)root.Envelope.Body.DOD_DDPO.PeriodEnd).AddYears(1).Year)
                             {
-                                P1SM = Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYearDate(((DateTime)root.Envelope.Body.DOD_DDPO.PeriodEnd).AddDays(1).Year, timestamp).TaxRate;
+                                P1SM = Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYearDate(((DateTime)root.Envelope.Body.DOD_DDPO.PeriodEnd).AddDays(1).Year, timestamp).TaxRate;
                             }
                             else
                             {
@@ -147,10 +147,10 @@ namespace Quataza.Validation.Ddpo.V006
                                 // TaxDegreeRoundUp. For example, P100 = 12, P130 = 9, P140 = 3
                                 // with rates 19 and 22 gives 9/12*19 + 3/12*22 = 19.75 before
                                 // rounding.
-                                P1SM = Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYearDate(((DateTime)root.Envelope.Body.DOD_DDPO.PeriodEnd).AddDays(1).Year, timestamp).TaxRate;
-                                P1SP = Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYearDate(((DateTime)root.Envelope.Body.DOD_DDPO.PeriodEnd).AddYears(1).Year, timestamp).TaxRate;
+                                P1SM = Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYearDate(((DateTime)root.Envelope.Body.DOD_DDPO.PeriodEnd).AddDays(1).Year, timestamp).TaxRate;
+                                P1SP = Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYearDate(((DateTime)root.Envelope.Body.DOD_DDPO.PeriodEnd).AddYears(1).Year, timestamp).TaxRate;
                                 P1SM = ((decimal)P130) / (decimal)P100 * P1SM + ((decimal)P140) / (decimal)P100 * P1SP;
-                                P1SM = Common.Helpers.CurrencyHelper.TaxDegreeRoundUp(P1SM);
+                                P1SM = Quataza.Common.Helpers.CurrencyHelper.TaxDegreeRoundUp(P1SM);
                             }
                             // E1040Per is only set when the computed rate differs from E1040.
                             if (P1SM != NullToZero(root.Envelope.Body.DOD_DDPO.E1040))
@@ -181,7 +181,7 @@ namespace Quataza.Validation.Ddpo.V006
             }
             // The version is stamped only for the Pelias app type, when ClickOnce network-deployed
             // and in server validation. Otherwise ProgramSignature is left unchanged.
-            if (Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Pelias && System.Deployment.Application.ApplicationDeployment.IsNetworkDeployed && ValidationMode == Classes.Common.ValidationMode.Server)
+            if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Pelias && System.Deployment.Application.ApplicationDeployment.IsNetworkDeployed && ValidationMode == Classes.Common.ValidationMode.Server)
             {
                 // Reading CurrentDeployment can throw. Any failure falls back to an
                 // unknown-version signature instead of aborting the calculation.

@@ -7,14 +7,14 @@ using Quataza.Common.Interfaces;
 using Quataza.Validations.Common;
 using Quataza.Classes.Common.Data;
 using Quataza.Classes.Ddpo.V006;
-using Quataza.Classes.Ddpo.V006.Att05;
-using Quataza.Classes.Ddpo.V006.Att06;
-using Quataza.Classes.Ddpo.V006.Att06a;
-using Quataza.Classes.Ddpo.V006.Att07a;
-using Quataza.Classes.Ddpo.V006.Att07b;
-using Quataza.Classes.Ddpo.V006.Att09;
-using Quataza.Classes.Ddpo.V006.Att09.TableBData;
-using Quataza.Classes.Ddpo.V006.Att18;
+using static Quataza.Classes.Ddpo.V006.Att05;
+using static Quataza.Classes.Ddpo.V006.Att06;
+using static Quataza.Classes.Ddpo.V006.Att06a;
+using static Quataza.Classes.Ddpo.V006.Att07a;
+using static Quataza.Classes.Ddpo.V006.Att07b;
+using static Quataza.Classes.Ddpo.V006.Att09;
+using static Quataza.Classes.Ddpo.V006.Att09.TableBData;
+using static Quataza.Classes.Ddpo.V006.Att18;
 using Quataza.Classes.Edp;
 
 namespace Quataza.Validation.Ddpo.V006

@@ -37,7 +37,7 @@ namespace Quataza.Validation.Ddpo.V007
             {
                 // Validity of a country code depends on the form version and application type, so
                 // the same code can pass on one form and fail on another.
-                if (!Common.Registers.Registers.IsCountryCodeValid(countryRow.CountryCode,this.FormDescription.VersionNumber,this.FormDescription.ApplicationType))
+                if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(countryRow.CountryCode,this.FormDescription.VersionNumber,this.FormDescription.ApplicationType))
                     countryRow.AddPropertyError("CountryCode", "Napačna šifra države v vrstici");
                 if (countryRow.IncomeList.Count == 0)
                     countryRow.AddPropertyError("CountryCode", "Država nima nobene vrstice s podatki");
@@ -61,7 +61,7 @@ namespace Quataza.Validation.Ddpo.V007
             // Table B gets the same checks as table A; duplicates are found only within one table.
             foreach (var countryRow in ddpoD_2_5.TableB.CountryList)
             {
-                if (!Common.Registers.Registers.IsCountryCodeValid(countryRow.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
+                if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(countryRow.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
                     countryRow.AddPropertyError("CountryCode", "Napačna šifra države v vrstici");
                 if (countryRow.IncomeList.Count == 0)
                     countryRow.AddPropertyError("CountryCode", "Država nima nobene vrstice s podatki");

@@ -1,7 +1,7 @@
 namespace Quataza.Validation.Ddpo.V007
 {
 	using Classes.Ddpo.V007;
-	using Classes.Ddpo.V007.DOD_DDPO;
+	using static Classes.Ddpo.V007.DOD_DDPO;
 	using Common.Helpers;
 	using Validations.Common;
 

@@ -5,7 +5,7 @@ using Quataza.Common;
 using Quataza.Common.Helpers;
 using Quataza.Validations.Common;
 using Quataza.Common.Registers;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 
 namespace Quataza.Validation.Ddpo.V007
 {

@@ -4,13 +4,13 @@ using Quataza.Validations.Common;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Classes.Ddpo.V007;
-using Quataza.Classes.Ddpo.V007.Att05;
-using Quataza.Classes.Ddpo.V007.Att06a;
-using Quataza.Classes.Ddpo.V007.Att07a;
-using Quataza.Classes.Ddpo.V007.Att07b;
-using Quataza.Classes.Ddpo.V007.Att08;
-using Quataza.Classes.Ddpo.V007.Att09.TableBData;
-using Quataza.Classes.Ddpo.V007.Att18;
+using static Quataza.Classes.Ddpo.V007.Att05;
+using static Quataza.Classes.Ddpo.V007.Att06a;
+using static Quataza.Classes.Ddpo.V007.Att07a;
+using static Quataza.Classes.Ddpo.V007.Att07b;
+using static Quataza.Classes.Ddpo.V007.Att08;
+using static Quataza.Classes.Ddpo.V007.Att09.TableBData;
+using static Quataza.Classes.Ddpo.V007.Att18;
 
 namespace Quataza.Validation.Ddpo.V007
 {

@@ -1,6 +1,6 @@
 using Quataza.Common.Helpers;
 using Quataza.Classes.Ddpo.V008;
-using Quataza.Classes.Ddpo.V008.DOD_DDPO;
+using static Quataza.Classes.Ddpo.V008.DOD_DDPO;
 using Quataza.Validations.Common;
 
 namespace Quataza.Validation.Ddpo.V008

@@ -1,4 +1,4 @@
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Common.ExternalDataControler;
 using Quataza.Common.Helpers;
 using Quataza.Validations.Common;
 using System;

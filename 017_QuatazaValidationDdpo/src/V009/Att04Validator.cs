@@ -1,6 +1,6 @@
 using Quataza.Validations.Common;
 using Quataza.Classes.Ddpo.V009;
-using Quataza.Classes.Common.V009.DoubleTaxTableData;
+using static Quataza.Classes.Common.V009.DoubleTaxTableData;
 using Quataza.Common.Registers;
 
 namespace Quataza.Validation.Ddpo.V009

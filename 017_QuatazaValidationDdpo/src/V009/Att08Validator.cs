@@ -100,8 +100,8 @@ namespace Quataza.Validation.Ddpo.V009
                     // rather than an error.
                     if (rowA.TaxNo == rowC.TaxNo)
                     {
-                        rowA.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Common.ErrorType.Warning);
-                        rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Common.ErrorType.Warning);
+                        rowA.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
+                        rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
                     }
                 }
 
@@ -113,8 +113,8 @@ namespace Quataza.Validation.Ddpo.V009
                     {
                         if (rowC.TaxNo == rowPomur1.TaxNo)
                         {
-                            rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Common.ErrorType.Warning);
-                            rowPomur1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Common.ErrorType.Warning);
+                            rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
+                            rowPomur1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
                         }
                     }
                 }
@@ -130,8 +130,8 @@ namespace Quataza.Validation.Ddpo.V009
                     {
                         if (rowA08.TaxNo == rowZsrr1.TaxNo)
                         {
-                            rowA08.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Common.ErrorType.Warning);
-                            rowZsrr1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Common.ErrorType.Warning);
+                            rowA08.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
+                            rowZsrr1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
                         }
                     }
 
@@ -139,8 +139,8 @@ namespace Quataza.Validation.Ddpo.V009
                     {
                         if (rowC.TaxNo == rowZsrr1.TaxNo)
                         {
-                            rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Common.ErrorType.Warning);
-                            rowZsrr1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Common.ErrorType.Warning);
+                            rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
+                            rowZsrr1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
                         }
                     }
                 }

@@ -25,7 +25,7 @@ namespace Quataza.Validation.Ddpo.V009
                     // Each row's 70% is rounded before it is summed, so SeventyPerSalarySum is the
                     // sum of rounded values.
                     reliefSum = NullToZero(row.Salary) * 0.7M;
-                    reliefSum = Common.Helpers.CurrencyHelper.EURRoundUp(reliefSum);
+                    reliefSum = Quataza.Common.Helpers.CurrencyHelper.EURRoundUp(reliefSum);
 
                     row.SeventyPerSalary = reliefSum;
 
@@ -40,7 +40,7 @@ namespace Quataza.Validation.Ddpo.V009
                         // Example: salary 1,000 of a SalarySum of 4,000 with ReliefSum 2,000 gives
                         // 500.
                         reliefSum = NullToZero(row.Salary) / NullToZero(attPomur1.SalarySum) * NullToZero(attPomur1.ReliefSum);
-                        reliefSum = Common.Helpers.CurrencyHelper.EURRoundUp(reliefSum);
+                        reliefSum = Quataza.Common.Helpers.CurrencyHelper.EURRoundUp(reliefSum);
 
                         // The last row is found by reference; it gets no share here because it
                         // absorbs the rounding remainder below.

@@ -1,6 +1,6 @@
 using System;
 using Quataza.Classes.Ddpo.V009;
-using Quataza.Classes.Ddpo.V009.AttZDavP4;
+using static Quataza.Classes.Ddpo.V009.AttZDavP4;
 using Quataza.Common;
 using Quataza.Common.Helpers;
 using Quataza.Validations.Common;

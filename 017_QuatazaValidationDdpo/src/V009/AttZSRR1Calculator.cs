@@ -2,8 +2,8 @@ using System;
 using Quataza.Classes;
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddpo.V009;
-using Quataza.Classes.Ddpo.V009.AttZSRR1;
-using Quataza.Common.ExternalDataControler;
+using static Quataza.Classes.Ddpo.V009.AttZSRR1;
+using static Quataza.Common.ExternalDataControler;
 using Quataza.Common.Helpers;
 using Quataza.Validations.Common;
 

@@ -201,23 +201,22 @@ namespace Quataza.Serialization.Common
         }
 
 		/// <summary>
-		/// Several enum values share a code, so the mapping cannot be reversed exactly: "M" always
-		/// reads back as OriginalFormSheetManual.
+		/// Several enum values share a code, so the mapping cannot be reversed exactly: "E" always
+		/// reads back as AsciiImport.
 		/// </summary>
 		public static string Origin(OrginEnum orginEnum)
 		{
 			switch (orginEnum)
 			{
-				case OrginEnum.OriginalFormSheetManual:
+				case OrginEnum.Manual:
 					return "M"; 
-                case OrginEnum.OriginalFormSheetPrinter:
+                case OrginEnum.AsciiImport:
 					return "E"; 
-                case OrginEnum.OriginalFormSheetComputer:
+                case OrginEnum.XmlImport:
                     return "E"; 
-                case OrginEnum.SubstituteFormSheetHandle:
-                    return "V"; 
-                case OrginEnum.SubstituteFormSheetManual:
-                    return "M";
+                case OrginEnum.EDavkiO:
+                case OrginEnum.EDavkiP:
+                    return "E";
                 default:
 					throw new Exception("Enum presega dano velikost!");
 			}
@@ -227,13 +226,13 @@ namespace Quataza.Serialization.Common
 		{
 			switch(economicZoneEnum)
 			{
-				case EconomicZoneEnum.Zero:
+				case EconomicZoneEnum.NoZone:
 					return "0";
-				case EconomicZoneEnum.One:
+				case EconomicZoneEnum.Zone1:
 					return "1";
-				case EconomicZoneEnum.Two:
+				case EconomicZoneEnum.Zone2:
 					return "2";
-				case EconomicZoneEnum.Three:
+				case EconomicZoneEnum.Summa:
 					return "3";
                 default:
 					throw new ApplicationException(string.Format("Nepodprta vrednost '{0}' za tip 'EconomicZoneEnum'.", economicZoneEnum));

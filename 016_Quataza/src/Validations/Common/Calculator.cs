@@ -72,19 +72,19 @@ namespace Quataza.Validations.Common
         }
 
         /// <summary>
-        /// Desktop only validates, Batch validates and imports; any other application type is
+        /// The front end validates in FrontEnd mode, the back end in BackEnd mode; any other application type is
         /// rejected before events are wired.
         /// </summary>
         public void WireEvents(IRoot root, CalculateModeEnum calculateMode)
         {
             ValidationMode validationMode;
-            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.Desktop)
+            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
             {
-                validationMode = ValidationMode.ValidateOnly;
+                validationMode = ValidationMode.FrontEnd;
             }
-            else if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Batch)
+            else if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
             {
-                validationMode = ValidationMode.ValidateAndImport;
+                validationMode = ValidationMode.BackEnd;
             }
             else
             {
@@ -94,7 +94,7 @@ namespace Quataza.Validations.Common
         }
 
         /// <summary>
-        /// This must be called with the same root and Dynamic mode used for wiring, so the same
+        /// This must be called with the same root and Validate mode used for wiring, so the same
         /// objects are found and their handlers removed.
         /// </summary>
         public void UnwireEvents(IRoot root, CalculateModeEnum calculateMode, ValidationMode validationMode)
@@ -103,7 +103,7 @@ namespace Quataza.Validations.Common
             CalculateMode = calculateMode;
             ValidationMode = validationMode;
 
-            if (CalculateMode == CalculateModeEnum.Dynamic)
+            if (CalculateMode == CalculateModeEnum.Validate)
             {
                 ArrayList objects = new ArrayList();
                 GetDataObjectsForCalculator(root, objects);
@@ -121,11 +121,11 @@ namespace Quataza.Validations.Common
             _root = root;
             CalculateMode = calculateMode;
             ValidationMode = validationMode;
-            // The attachment validator has to exist before Static mode calls
+            // The attachment validator has to exist before Calculate mode calls
             // MarkRequiredAttachments below.
             SetRequiredAttValidator();
 
-            if (CalculateMode == CalculateModeEnum.Dynamic)
+            if (CalculateMode == CalculateModeEnum.Validate)
             {
                 ArrayList objects = new ArrayList();
                 GetDataObjectsForCalculator(root, objects);
@@ -138,9 +138,9 @@ namespace Quataza.Validations.Common
 
 
 
-            // Static mode marks attachments once here; Dynamic mode marks them on every
+            // Calculate mode marks attachments once here; Validate mode marks them on every
             // RunCalculator run.
-            if (calculateMode == CalculateModeEnum.Static)
+            if (calculateMode == CalculateModeEnum.Calculate)
             {
                 MarkRequiredAttachments();
             }
@@ -331,18 +331,17 @@ namespace Quataza.Validations.Common
                     validateCalculation = formatAttribute.ValidateCalculation;
                     switch (formatAttribute.FormatType)
                     {
-                        case FormatTypeEnum.Integer:
-                        case FormatTypeEnum.None:
-                        case FormatTypeEnum.Percentage:
-                        case FormatTypeEnum.ShortDate:
-                        case FormatTypeEnum.ShortText:
+                        case FormatTypeEnum.Int:
+                        case FormatTypeEnum.Any:
+                        case FormatTypeEnum.PositivePercent:
+                        case FormatTypeEnum.DateWithoutTime:
+                        case FormatTypeEnum.TaxNo:
                         case FormatTypeEnum.String:
-                        case FormatTypeEnum.Text:
                             break;
                         case FormatTypeEnum.Currency:
                             valueRounded = CurrencyRoundUp(value.Value);
                             break;
-                        case FormatTypeEnum.Fraction:
+                        case FormatTypeEnum.Decimal:
                             if (formatAttribute.FractionDigitsNullable != null)
                             {
                                 Quataza.Common.FormDescription formDescription = FormsLoader.GetFormDescription(Root);
@@ -358,10 +357,8 @@ namespace Quataza.Validations.Common
                                     valueRounded = Quataza.Common.Helpers.CurrencyHelper.RoundUp(value.Value, formatAttribute.FractionDigits);
                                 }
                             }
-                            break;
-                        case FormatTypeEnum.Money:
+                            else
                             {
-                                
                                 Quataza.Common.FormDescription formDescription = FormsLoader.GetFormDescription(Root);
                                 if (formDescription.VersionNumber == 1)
 								{
@@ -373,7 +370,7 @@ namespace Quataza.Validations.Common
 								}
 							}
 							break;
-						case FormatTypeEnum.Fraction4:
+						case FormatTypeEnum.PositivePercent4:
 							valueRounded = Quataza.Common.Helpers.CurrencyHelper.RoundUp(value.Value, 4);
 							break;
 						default:

@@ -91,7 +91,7 @@ namespace Quataza.Validations.Common
 			get 
 			{
 				// Backend mode downgrades to NonCritical; every other mode yields Critical.
-				if (ValidationMode == ValidationMode.Backend)
+				if (ValidationMode == ValidationMode.BackEnd)
 				{
 					return ErrorType.NonCritical;
 				}

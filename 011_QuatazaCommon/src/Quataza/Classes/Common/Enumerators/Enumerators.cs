@@ -9,13 +9,18 @@ namespace Quataza.Classes.Common.Enumerators
 	{
 		FrontEnd,
 		BackEnd,
-		EDavki
+		EDavki,
+		Enterprise = FrontEnd,
+		Organisation = BackEnd,
+		Portal = EDavki
 	}
 
 	public enum AssessmentTypeEnum
 	{
 		PartPayement,
-		Standardization
+		Standardization,
+		FinancialAccounts = PartPayement,
+		Ddv = PartPayement
 	}
 
 	public enum CurrencyTypeEnum
@@ -37,7 +42,11 @@ namespace Quataza.Classes.Common.Enumerators
 		[Quataza.Common.Caption("Prenesen", 0, Doc = true)]
 		Sent = 2,
 		[Quataza.Common.Caption("Arhiviran", 0, Doc = true)]
-		Archived = 3
+		Archived = 3,
+		Send = Sent,
+		Unknown = Importing,
+		DraftImported = Importing,
+		DraftProcessed = Draft
 	}
 
 	[XmlType(AnonymousType = true)]
@@ -48,7 +57,8 @@ namespace Quataza.Classes.Common.Enumerators
 		/// </summary>
 		P = 0,
 		O = 1,
-		U = 1
+		U = 1,
+		NonEDavki = P
 	}
 
 	/// <summary>
@@ -63,7 +73,12 @@ namespace Quataza.Classes.Common.Enumerators
 		[Quataza.Common.Caption("Izven cone", 0, Doc = true)]
 		Zone2 = 2,
 		[Quataza.Common.Caption("Skupaj", 0, Doc = true)]
-		Summa = 3
+		Summa = 3,
+		NonEconomicZone = NoZone,
+		PERMANENT_RES = NoZone,
+		PERMANENT = Zone1,
+		TO_EU = Zone2,
+		VAT_EXEMPTED = Summa
 	}
 
 	[XmlType(AnonymousType = true)]
@@ -78,7 +93,10 @@ namespace Quataza.Classes.Common.Enumerators
 	public enum FormTypeEnum
 	{
 		Ddpo,
-		Ddd
+		Ddd,
+		PostZaInvBirokracijo,
+		DDPO = Ddpo,
+		DDD = Ddd
 	}
 
 	/// <summary>
@@ -96,7 +114,10 @@ namespace Quataza.Classes.Common.Enumerators
 		[Quataza.Common.Caption("eDakvi odprti portal", 0, Doc = true)]
 		EDavkiO = 3,
 		[Quataza.Common.Caption("eDakvi", 0, Doc = true)]
-		EDavkiP = 4
+		EDavkiP = 4,
+		Local = Manual,
+		ImportXml = XmlImport,
+		ImportAsci = AsciiImport
 	}
 
 	/// <summary>
@@ -110,12 +131,21 @@ namespace Quataza.Classes.Common.Enumerators
 		[Quataza.Common.Caption("Storniran", 0, Doc = true)]
 		S = 1,
 		[Quataza.Common.Caption("Popravek", 0, Doc = true)]
-		P = 2
+		P = 2,
+		OriginEntry = O,
+		Reverse = S,
+		StandardCorrecting = P,
+		MachControl = O,
+		Offline = S,
+		Online = P
 	}
 
 	public enum TransceiverVersionEnum
 	{
 		V001,
-		Latest
+		Latest,
+		Empty,
+		ATransceiverManager = V001,
+		CTransceiverManager = Latest
 	}
 }

@@ -122,9 +122,9 @@ namespace Quataza.Serialization.Ddd.V009
             // The enum values are compared as ints: D for EnakPrejsnjemuLetu, N for DrugacnaNorma,
             // a blank for any other value. The same EnakPrejsnjemuLetu test later selects the
             // Att01d amounts, so a D here always goes with the longer amount section.
-            if ((int)dddDdd.VrstaOdhodkov == (int)DDD_DDD.VrstaOdhodkovEnum.EnakPrejsnjemuLetu)
+            if ((int)dddDdd.VrstaOdhodkov == (int)DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 cob += "D";
-            else if ((int)dddDdd.VrstaOdhodkov == (int)DDD_DDD.VrstaOdhodkovEnum.DrugacnaNorma)
+            else if ((int)dddDdd.VrstaOdhodkov == (int)DDD_DDD.VrstaOdhodkovEnum.Normirani)
                 cob += "N";
             else
                 cob += " ";
@@ -854,7 +854,7 @@ namespace Quataza.Serialization.Ddd.V009
 
             // The amount section depends on VrstaOdhodkov: only EnakPrejsnjemuLetu takes the
             // Att01d path, while DrugacnaNorma and every other value take the Att01n path.
-            if ((int)dddDdd.VrstaOdhodkov == (int)DDD_DDD.VrstaOdhodkovEnum.EnakPrejsnjemuLetu)
+            if ((int)dddDdd.VrstaOdhodkov == (int)DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 /* *********************** E10-E170 ********************************************** */
 

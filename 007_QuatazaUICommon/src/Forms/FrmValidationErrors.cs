@@ -1,0 +1,162 @@
+/*
+ * Lists the errors and warnings of a check. The caller decides what they mean: with
+ * ContinueVisible the Continue button ends the dialog with DialogResult.Yes, and any other close
+ * means No. When the errors belong to the open document, double-clicking one opens the attachment
+ * whose CobolId it names, where the marked fields show it.
+ */
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Quataza.Common;
+using Quataza.Common.Interfaces;
+using Quataza.UI.Common.Interfaces;
+
+namespace Quataza.UI.Common.Forms
+{
+	public class FrmValidationErrors : Form
+	{
+		private Label lblMessage;
+		private ListView lvErrors;
+		private Button bContinue;
+		private Button bClose;
+		private IRoot _root;
+
+		public FrmValidationErrors()
+		{
+			lblMessage = new Label();
+			lblMessage.Dock = DockStyle.Top;
+			lblMessage.Height = 48;
+			lblMessage.Padding = new Padding(6);
+
+			lvErrors = new ListView();
+			lvErrors.Dock = DockStyle.Fill;
+			lvErrors.View = View.Details;
+			lvErrors.FullRowSelect = true;
+			lvErrors.GridLines = true;
+			lvErrors.Columns.Add("Vrsta", 90);
+			lvErrors.Columns.Add("Šifra", 70);
+			lvErrors.Columns.Add("Priloga", 120);
+			lvErrors.Columns.Add("Opis", 440);
+			lvErrors.DoubleClick += new EventHandler(lvErrors_DoubleClick);
+
+			bContinue = new Button();
+			bContinue.Text = "Nadaljuj";
+			bContinue.DialogResult = DialogResult.Yes;
+			bContinue.Visible = false;
+			bContinue.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			bContinue.Location = new Point(560, 8);
+
+			bClose = new Button();
+			bClose.Text = "Zapri";
+			bClose.DialogResult = DialogResult.No;
+			bClose.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			bClose.Location = new Point(645, 8);
+
+			Panel pnlButtons = new Panel();
+			pnlButtons.Dock = DockStyle.Bottom;
+			pnlButtons.Height = 40;
+			pnlButtons.Controls.Add(bContinue);
+			pnlButtons.Controls.Add(bClose);
+
+			Text = "Napake in opozorila";
+			StartPosition = FormStartPosition.CenterParent;
+			ShowInTaskbar = false;
+			MinimizeBox = false;
+			ClientSize = new Size(730, 380);
+			CancelButton = bClose;
+			Controls.Add(lvErrors);
+			Controls.Add(lblMessage);
+			Controls.Add(pnlButtons);
+		}
+
+		public bool ContinueVisible
+		{
+			get { return bContinue.Visible; }
+			set { bContinue.Visible = value; }
+		}
+
+		public void ShowErrors(DocumentErrors documentErrors, IRoot root)
+		{
+			ShowErrors("Napake in opozorila:", documentErrors, root);
+		}
+
+		public void ShowErrors(string message, DocumentErrors documentErrors)
+		{
+			ShowErrors(message, documentErrors, null);
+		}
+
+		public void ShowErrors(string message, DocumentErrors documentErrors, IRoot root)
+		{
+			ShowErrors(message, documentErrors, root, false);
+		}
+
+		/// <summary>
+		/// warningsOnly titles the dialog as a list of warnings.
+		/// </summary>
+		public void ShowErrors(string message, DocumentErrors documentErrors, IRoot root, bool warningsOnly)
+		{
+			_root = root;
+			if (warningsOnly)
+			{
+				Text = "Opozorila";
+			}
+			lblMessage.Text = message;
+			lvErrors.Items.Clear();
+			if (documentErrors != null && documentErrors.Error != null)
+			{
+				foreach (DocumentErrorsError error in documentErrors.Error)
+				{
+					ListViewItem item = new ListViewItem(error.Type == ErrorType.Critical ? "Napaka" : "Opozorilo");
+					item.SubItems.Add(error.Code);
+					item.SubItems.Add(GetAttachmentName(error.CobolId));
+					item.SubItems.Add(error.Message);
+					item.ForeColor = error.Type == ErrorType.Critical ? Color.DarkRed : Color.Black;
+					item.Tag = error;
+					lvErrors.Items.Add(item);
+				}
+			}
+			ShowDialog(UIControler.MainForm);
+		}
+
+		/// <summary>
+		/// The open attachment with the given CobolId, or null when the errors are not of the open
+		/// document.
+		/// </summary>
+		private UIAttachment FindAttachment(string cobolId)
+		{
+			if (_root == null || string.IsNullOrEmpty(cobolId) || UIControler.UIState != UIStateEnum.DocumentView
+				|| UIControler.UIDocumentControler.Root != _root)
+			{
+				return null;
+			}
+			foreach (UIAttachment uiAttachment in UIControler.UIDocumentControler.UIAttachments)
+			{
+				if (uiAttachment.Control is IDocumentContainerControl
+					&& uiAttachment.GetDocumentBaseClass().CobolId == cobolId)
+				{
+					return uiAttachment;
+				}
+			}
+			return null;
+		}
+
+		private string GetAttachmentName(string cobolId)
+		{
+			UIAttachment uiAttachment = FindAttachment(cobolId);
+			return uiAttachment == null ? "" : uiAttachment.Name;
+		}
+
+		private void lvErrors_DoubleClick(object sender, EventArgs e)
+		{
+			if (lvErrors.SelectedItems.Count == 0)
+			{
+				return;
+			}
+			UIAttachment uiAttachment = FindAttachment(((DocumentErrorsError)lvErrors.SelectedItems[0].Tag).CobolId);
+			if (uiAttachment != null && UIControler.UIDocumentControler.OpenAttachment(uiAttachment))
+			{
+				DialogResult = DialogResult.No;
+			}
+		}
+	}
+}

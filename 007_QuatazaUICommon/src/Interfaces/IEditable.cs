@@ -1,0 +1,10 @@
+namespace Quataza.UI.Common.Interfaces
+{
+	/// <summary>
+	/// A control whose editing can be switched on and off.
+	/// </summary>
+	public interface IEditable
+	{
+		bool Editable { get; set; }
+	}
+}

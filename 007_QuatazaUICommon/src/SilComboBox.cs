@@ -1,0 +1,77 @@
+/*
+ * A drop-down list bound through SelectedValue. Value reads and writes the selected value,
+ * SelectionChanged and ValueChanged report a new selection, and Editable switches the list on
+ * and off. The register lists (tax offices, activities, countries) derive from it and fill
+ * themselves in EndInit.
+ */
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Quataza.UI.Common.Interfaces;
+
+namespace Quataza.UI.Common
+{
+	public class SilComboBox : ComboBox, ISupportInitialize, IEditable
+	{
+		private bool _editable = true;
+
+		public SilComboBox()
+		{
+			DropDownStyle = ComboBoxStyle.DropDownList;
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public object Value
+		{
+			get { return SelectedValue; }
+			set { SelectedValue = value; }
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public bool Editable
+		{
+			get { return _editable; }
+			set
+			{
+				_editable = value;
+				Enabled = value;
+			}
+		}
+
+		public event EventHandler SelectionChanged;
+		public event EventHandler ValueChanged;
+
+		protected override void OnSelectedIndexChanged(EventArgs e)
+		{
+			base.OnSelectedIndexChanged(e);
+			if (SelectionChanged != null)
+			{
+				SelectionChanged(this, e);
+			}
+		}
+
+		protected override void OnSelectedValueChanged(EventArgs e)
+		{
+			base.OnSelectedValueChanged(e);
+			if (ValueChanged != null)
+			{
+				ValueChanged(this, e);
+			}
+		}
+
+		public void CloseUp()
+		{
+			DroppedDown = false;
+		}
+
+		public void BeginInit()
+		{
+		}
+
+		public void EndInit()
+		{
+		}
+	}
+}

@@ -1,0 +1,162 @@
+// Stands in for the Infragistics WinForms editors, built on the Windows Forms ComboBox, DateTimePicker, CheckBox and ListBox.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    /// <summary>A drop-down list whose Value is the selected item's value (ValueMember of the bound list, or the item's DataValue).</summary>
+    public class UltraComboEditor : ComboBox
+    {
+        object _last;
+        public event EventHandler ValueChanged, SelectionChanged;
+
+        [Bindable(true), DefaultValue(null)]
+        public object Value
+        {
+            get
+            {
+                if (SelectedIndex < 0) return null;
+                if (DataSource != null && ValueMember != "") return SelectedValue;
+                return base.SelectedItem is ValueListItem v ? v.DataValue : base.SelectedItem;
+            }
+            set
+            {
+                if (value == null || value is DBNull) SelectedIndex = -1;
+                else if (DataSource != null && ValueMember != "") SelectedValue = value;
+                else
+                {
+                    int i = 0;
+                    for (; i < Items.Count; i++) if (Equals(Items[i] is ValueListItem v ? v.DataValue : Items[i], value)) break;
+                    SelectedIndex = i < Items.Count ? i : -1;
+                }
+                OnValueChanged();
+            }
+        }
+
+        public new ValueListItem SelectedItem
+        {
+            get
+            {
+                var o = base.SelectedItem;
+                return o == null ? null : o as ValueListItem ?? new ValueListItem(Value, GetItemText(o)) { ListObject = o };
+            }
+            set => base.SelectedItem = value?.ListObject ?? value;
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            SelectionChanged?.Invoke(this, e);
+            OnValueChanged();
+        }
+
+        void OnValueChanged()
+        {
+            var v = Value;
+            if (Equals(v, _last)) return;
+            _last = v;
+            ValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>A date picker whose Value may be null (shown empty).</summary>
+    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        bool _null = true, _cancelDrop;
+        DateTime _dropValue;
+
+        public UltraDateTimeEditor() { base.Format = DateTimePickerFormat.Custom; ShowEmpty(); }
+
+        void ShowEmpty() => CustomFormat = _null ? " " : MaskInput == "{date}" || MaskInput == null ? "dd.MM.yyyy" : MaskInput;
+
+        [Bindable(true), DefaultValue(null)]
+        public new object Value
+        {
+            get => _null ? null : (object)base.Value;
+            set
+            {
+                bool n = value == null || value is DBNull;
+                bool changed = n != _null || !n && base.Value != (DateTime)value;
+                _null = n;
+                ShowEmpty();
+                if (!n && base.Value != (DateTime)value) base.Value = (DateTime)value;
+                else if (changed) OnValueChanged(EventArgs.Empty);
+            }
+        }
+
+        public DateTime DateTime { get => base.Value; set => Value = value; }
+        public string MaskInput { get; set; }
+        public bool ReadOnly { get => !Enabled; set => Enabled = !value; }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            if (_null && !_cancelDrop) { _null = false; ShowEmpty(); }
+            base.OnValueChanged(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && !_null) { Value = null; e.Handled = true; }
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnDropDown(EventArgs e)
+        {
+            var a = new CancelEventArgs();
+            OnBeforeDropDown(this, a);
+            _cancelDrop = a.Cancel;
+            _dropValue = base.Value;
+            base.OnDropDown(e);
+        }
+
+        protected override void OnCloseUp(EventArgs e)
+        {
+            if (_cancelDrop) { base.Value = _dropValue; _cancelDrop = false; }
+            base.OnCloseUp(e);
+        }
+
+        public event CancelEventHandler BeforeDropDown;
+        protected virtual void OnBeforeDropDown(object sender, CancelEventArgs args) => BeforeDropDown?.Invoke(sender, args);
+    }
+
+    /// <summary>A check box that asks BeforeCheckStateChanged before every change of its state.</summary>
+    public class UltraCheckEditor : CheckBox
+    {
+        public event CheckEditor.BeforeCheckStateChangedHandler BeforeCheckStateChanged;
+        public event EventHandler CheckedValueChanged;
+        public new Appearance Appearance { get; set; } = new Appearance();
+
+        bool Allowed()
+        {
+            var a = new CancelEventArgs();
+            BeforeCheckStateChanged?.Invoke(this, a);
+            return !a.Cancel;
+        }
+
+        [Bindable(true)]
+        public new bool Checked { get => base.Checked; set { if (value != base.Checked && Allowed()) base.Checked = value; } }
+
+        public new CheckState CheckState { get => base.CheckState; set { if (value != base.CheckState && Allowed()) base.CheckState = value; } }
+
+        protected override void OnClick(EventArgs e) { if (!AutoCheck || Allowed()) base.OnClick(e); }
+
+        protected override void OnCheckedChanged(EventArgs e) => OnCheckedValueChanged();
+
+        protected virtual void OnCheckedValueChanged()
+        {
+            base.OnCheckedChanged(EventArgs.Empty);
+            CheckedValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    public class UltraTextEditor : TextBox { public object Value { get => Text; set => Text = value?.ToString() ?? ""; } }
+
+    public class UltraNumericEditor : NumericUpDown { }
+
+    /// <summary>A set of options of which one may be checked.</summary>
+    public class UltraOptionSet : ListBox { public int CheckedIndex { get => SelectedIndex; set => SelectedIndex = value; } }
+}

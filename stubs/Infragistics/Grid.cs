@@ -1,0 +1,829 @@
+// Stands in for the Infragistics WinForms grid (UltraGrid), built on the Windows Forms DataGridView.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum SortIndicator { Default, None, Ascending, Descending, Disabled }
+    public enum Nullable { Automatic, Null, EmptyString, Nothing, DBNull, Disallow }
+    public enum ScrollStyle { Default, Deferred, Immediate }
+    public enum AllowColMoving { Default, NotAllowed, WithinBand, WithinGroup }
+    public enum AllowColSizing { Default, None, Free, Synchronized }
+    public enum SupportDataErrorInfo { Default, None, RowsOnly, CellsOnly, RowsAndCells }
+    public enum RowSizing { Default, Fixed, Free, Sychronized, AutoFixed, AutoFree }
+    public enum SummaryType { Average, Count, Custom, Formula, Maximum, Minimum, Sum }
+    public enum CellClickAction { Default, Edit, RowSelect, CellSelect, EditAndSelectText }
+    public enum HeaderClickAction { Default, Select, SortSingle, SortMulti, ExternalSortSingle, ExternalSortMulti }
+    public enum SummaryPosition { Left, Center, Right, UseSummaryPositionColumn }
+    public enum AllowRowSummaries { Default, False, True, SingleSummary, BasedOnDataType, BelowCells }
+    [Flags] public enum SummaryDisplayAreas { Default = 0, None = 1, Top = 2, TopFixed = 4, Bottom = 8, BottomFixed = 16, InGroupByRows = 32, GroupByRowsFooter = 64 }
+    public enum AllowAddNew { Default, Yes, No, TemplateOnBottom, TemplateOnTop, TemplateOnTopWithTabRepeat, TemplateOnBottomWithTabRepeat, FixedAddRowOnTop, FixedAddRowOnBottom }
+    public enum ScrollBounds { ScrollToLastItem, ScrollToFill, MaintainPageLock }
+    public enum ViewStyleBand { Vertical, Horizontal, OutlookGroupBy }
+    public enum Activation { AllowEdit, ActivateOnly, NoEdit, Disabled }
+    public enum AutoFitStyle { None, ResizeAllColumns, ExtendLastColumn }
+    public enum RowConnectorStyle { Default, None, Dotted, Dashed, Solid, Inset, Raised }
+    public enum ColumnStyle { Default, Edit, EditButton, CheckBox, DropDown, DropDownList, DropDownValidate, Button, DropDownCalendar, Date }
+    public enum ButtonDisplayStyle { Always, OnMouseEnter, OnCellActivate, OnRowActivate }
+    public enum Scrollbars { Default, None, Horizontal, Vertical, Both, Automatic }
+    public enum RefreshRow { RefreshDisplay, FireInitializeRow, ReloadData }
+    public enum SelectType { Default, None, Single, Extended, ExtendedAutoDrag, SingleAutoDrag }
+    public enum CardStyle { MergedLabels, StandardLabels, VariableHeight, Compressed }
+    public enum UpdateMode { OnRowChange, OnCellChange, OnUpdate, OnRowChangeOrLostFocus, OnCellChangeOrLostFocus }
+
+    public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
+    public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
+    public delegate void CellEventHandler(object sender, CellEventArgs e);
+    public delegate void CancelableCellEventHandler(object sender, CancelableCellEventArgs e);
+    public delegate void BeforeCellUpdateEventHandler(object sender, BeforeCellUpdateEventArgs e);
+    public delegate void BeforeRowInsertEventHandler(object sender, BeforeRowInsertEventArgs e);
+    public delegate void RowEventHandler(object sender, RowEventArgs e);
+    public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
+    public delegate void CellDataErrorEventHandler(object sender, CellDataErrorEventArgs e);
+    public delegate void AfterSelectChangeEventHandler(object sender, AfterSelectChangeEventArgs e);
+    public delegate void DoubleClickRowEventHandler(object sender, DoubleClickRowEventArgs e);
+    public delegate void ErrorEventHandler(object sender, ErrorEventArgs e);
+
+    public class InitializeLayoutEventArgs : EventArgs { public InitializeLayoutEventArgs(UltraGridLayout l) { Layout = l; } public UltraGridLayout Layout { get; } }
+    public class InitializeRowEventArgs : EventArgs { public InitializeRowEventArgs(UltraGridRow r, bool re) { Row = r; ReInitialize = re; } public UltraGridRow Row { get; } public bool ReInitialize { get; } }
+    public class CellEventArgs : EventArgs { public CellEventArgs(UltraGridCell c) { Cell = c; } public UltraGridCell Cell { get; } }
+    public class CancelableCellEventArgs : CancelEventArgs { public CancelableCellEventArgs(UltraGridCell c) { Cell = c; } public UltraGridCell Cell { get; } }
+    public class BeforeCellUpdateEventArgs : CancelableCellEventArgs { public BeforeCellUpdateEventArgs(UltraGridCell c, object v) : base(c) { NewValue = v; } public object NewValue { get; } }
+    public class BeforeRowInsertEventArgs : CancelEventArgs { public BeforeRowInsertEventArgs(UltraGridBand b) { Band = b; } public UltraGridBand Band { get; } public UltraGridRow ParentRow => null; }
+    public class RowEventArgs : EventArgs { public RowEventArgs(UltraGridRow r) { Row = r; } public UltraGridRow Row { get; } }
+    public class DoubleClickRowEventArgs : RowEventArgs { public DoubleClickRowEventArgs(UltraGridRow r) : base(r) { } }
+    public class BeforeRowsDeletedEventArgs : CancelEventArgs { public BeforeRowsDeletedEventArgs(UltraGridRow[] r) { Rows = r; } public UltraGridRow[] Rows { get; } public bool DisplayPromptMsg { get; set; } = true; }
+    public class AfterSelectChangeEventArgs : EventArgs { public AfterSelectChangeEventArgs(Type t) { Type = t; } public Type Type { get; } }
+    public class ErrorEventArgs : CancelEventArgs { public ErrorEventArgs(string t, Exception x) { ErrorText = t; Exception = x; } public string ErrorText { get; set; } public Exception Exception { get; } }
+    public class CellDataErrorEventArgs : EventArgs
+    {
+        public CellDataErrorEventArgs(bool forceExit) { ForceExit = forceExit; }
+        public bool ForceExit { get; }
+        public bool RaiseErrorEvent { get; set; } = true;
+        public bool RestoreOriginalValue { get; set; } = true;
+        public bool StayInEditMode { get; set; } = true;
+    }
+
+    public class UltraGridOverride
+    {
+        internal UltraGridBase G;
+        AllowAddNew _add; DefaultableBoolean _del, _upd, _sel; CellClickAction _click;
+        public AllowAddNew AllowAddNew { get => _add; set { _add = value; G?.ApplyLayout(); } }
+        public DefaultableBoolean AllowDelete { get => _del; set { _del = value; G?.ApplyLayout(); } }
+        public DefaultableBoolean AllowUpdate { get => _upd; set { _upd = value; G?.ApplyLayout(); } }
+        public DefaultableBoolean RowSelectors { get => _sel; set { _sel = value; G?.ApplyLayout(); } }
+        public CellClickAction CellClickAction { get => _click; set { _click = value; G?.ApplyLayout(); } }
+        public AllowColMoving AllowColMoving { get; set; }
+        public AllowColSizing AllowColSizing { get; set; }
+        public AllowRowSummaries AllowRowSummaries { get; set; }
+        public SummaryDisplayAreas SummaryDisplayArea { get; set; }
+        public SupportDataErrorInfo SupportDataErrorInfo { get; set; }
+        public HeaderClickAction HeaderClickAction { get; set; }
+        public HeaderStyle HeaderStyle { get; set; }
+        public RowSizing RowSizing { get; set; }
+        public DefaultableBoolean WrapHeaderText { get; set; }
+        public UIElementBorderStyle BorderStyleCell { get; set; }
+        public UIElementBorderStyle BorderStyleHeader { get; set; }
+        public UIElementBorderStyle BorderStyleRow { get; set; }
+        public int CellPadding { get; set; }
+        public SelectType SelectTypeRow { get; set; }
+        public SelectType SelectTypeCol { get; set; }
+        public SelectType SelectTypeCell { get; set; }
+        public Appearance ActiveCellAppearance { get; set; }
+        public Appearance ActiveRowAppearance { get; set; }
+        public Appearance CardAreaAppearance { get; set; }
+        public Appearance CellAppearance { get; set; }
+        public Appearance DataErrorCellAppearance { get; set; }
+        public Appearance DataErrorRowAppearance { get; set; }
+        public Appearance GroupByRowAppearance { get; set; }
+        public Appearance HeaderAppearance { get; set; }
+        public Appearance RowAppearance { get; set; }
+        public Appearance SelectedRowAppearance { get; set; }
+        public Appearance TemplateAddRowAppearance { get; set; }
+    }
+
+    public class GroupByBox
+    {
+        public bool Hidden { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public Appearance Appearance { get; set; }
+        public Appearance BandLabelAppearance { get; set; }
+        public Appearance PromptAppearance { get; set; }
+    }
+
+    public class RowLayoutColumnInfo
+    {
+        public int OriginX { get; set; }
+        public int OriginY { get; set; }
+        public int SpanX { get; set; }
+        public int SpanY { get; set; }
+        public Size PreferredLabelSize { get; set; }
+        public Size PreferredCellSize { get; set; }
+        public Size ActualLabelSize { get; set; }
+        public Size ActualCellSize { get; set; }
+    }
+
+    public class CardSettings { public CardStyle Style { get; set; } }
+
+    public class BandHeader
+    {
+        readonly UltraGridBand _b;
+        internal BandHeader(UltraGridBand b) { _b = b; }
+        public UIElement GetUIElement() { var g = _b.Layout?.G; return g == null || !g.ColumnHeadersVisible ? null : new UIElement { ClipRect = new Rectangle(0, 0, g.Width, g.ColumnHeadersHeight) }; }
+    }
+
+    public class HeaderBase
+    {
+        internal UltraGridColumn Col;
+        string _caption; int _pos;
+        public string Caption { get => _caption; set { _caption = value; Col?.Apply(); } }
+        public int VisiblePosition { get => _pos; set { _pos = value; Col?.Band?.Layout?.G?.Rebuild(); } }
+        public Appearance Appearance { get; set; } = new Appearance();
+    }
+
+    public class ColumnHeader : HeaderBase { }
+
+    public class UltraGridColumn
+    {
+        public UltraGridColumn(string key) { Key = key; Header.Col = this; }
+        public UltraGridColumn(string key, int visiblePosition, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden) : this(key)
+        {
+            if (visiblePosition >= 0) Header.VisiblePosition = visiblePosition;
+            ValueList = valueList as ValueList; SortIndicator = sortIndicator; Hidden = hidden;
+        }
+        internal UltraGridBand Band;
+        internal void Apply() => Band?.Layout?.G?.ApplyColumn(this);
+        bool _hidden; int _width, _maxLength; string _format; Activation _act; DefaultableBoolean _multi; Nullable _null; Control _editor; ColumnStyle _style; ValueList _vl;
+        public string Key { get; }
+        public int Index => Band == null ? -1 : Band.Columns.IndexOf(this);
+        public bool IsBound => Band?.Layout?.G?.Prop(Key) != null;
+        public ColumnHeader Header { get; } = new ColumnHeader();
+        public bool Hidden { get => _hidden; set { _hidden = value; Apply(); } }
+        public int Width { get => _width; set { _width = value; Apply(); } }
+        public string Format { get => _format; set { _format = value; Apply(); } }
+        public int MaxLength { get => _maxLength; set { _maxLength = value; Apply(); } }
+        public Activation CellActivation { get => _act; set { _act = value; Apply(); } }
+        public DefaultableBoolean CellMultiLine { get => _multi; set { _multi = value; Apply(); } }
+        public Nullable Nullable { get => _null; set { _null = value; Apply(); } }
+        public Control EditorControl { get => _editor; set { _editor = value; Apply(); } }
+        public ColumnStyle Style { get => _style; set { _style = value; Apply(); } }
+        public ValueList ValueList { get => _vl; set { _vl = value; Apply(); } }
+        public SortIndicator SortIndicator { get; set; }
+        public Appearance CellAppearance { get; set; } = new Appearance();
+        public Appearance GroupBySummaryValueAppearance { get; set; }
+        public bool AutoEdit { get; set; } = true;
+        public DefaultableBoolean AutoSizeEdit { get; set; }
+        public object DefaultCellValue { get; set; }
+        public string ColumnChooserCaption { get; set; }
+        public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
+        public AllowRowSummaries AllowRowSummaries { get; set; }
+        public bool TabStop { get; set; } = true;
+        public RowLayoutColumnInfo RowLayoutColumnInfo { get; } = new RowLayoutColumnInfo();
+        public Size CellSizeResolved { get { var g = Band?.Layout?.G; var c = g?.DgvColumn(this); return new Size(c?.Width ?? Width, g?.RowTemplate.Height ?? 0); } }
+    }
+
+    public class ColumnsCollection : IEnumerable
+    {
+        readonly List<UltraGridColumn> _l = new List<UltraGridColumn>();
+        internal UltraGridBand Band;
+        public int Count => _l.Count;
+        public UltraGridColumn this[int i] => _l[i];
+        public UltraGridColumn this[string key] => _l.Find(c => c.Key == key) ?? throw new ArgumentException("Key not found: " + key);
+        public bool Exists(string key) => _l.Exists(c => c.Key == key);
+        public bool Contains(string key) => Exists(key);
+        public int IndexOf(UltraGridColumn c) => _l.IndexOf(c);
+        public UltraGridColumn Add(string key) { var c = new UltraGridColumn(key); Add(c); return c; }
+        internal void Add(UltraGridColumn c) { c.Band = Band; _l.Add(c); }
+        public void AddRange(object[] cols) { foreach (UltraGridColumn c in cols) Add(c); }
+        public IEnumerator GetEnumerator() => _l.GetEnumerator();
+    }
+
+    public class SummarySettings
+    {
+        readonly string _src, _pos;
+        public SummarySettings(string key, SummaryType summaryType, object customSummaryCalculator, string sourceColumn, int sourceColumnIndex, bool sourceColumnIsRelative,
+            string band, int bandIndex, SummaryPosition summaryPosition, string summaryPositionColumn, int summaryPositionColumnIndex, bool summaryPositionColumnIsRelative)
+        { Key = key; SummaryType = summaryType; _src = sourceColumn; _pos = summaryPositionColumn; SummaryPosition = summaryPosition; }
+        internal UltraGridBand Band;
+        public string Key { get; set; }
+        public SummaryType SummaryType { get; set; }
+        public SummaryPosition SummaryPosition { get; set; }
+        public string DisplayFormat { get; set; } = "{0}";
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance GroupBySummaryValueAppearance { get; set; }
+        public UltraGridColumn SourceColumn => Band != null && Band.Columns.Exists(_src) ? Band.Columns[_src] : null;
+        public UltraGridColumn SummaryPositionColumn => Band != null && Band.Columns.Exists(_pos ?? "") ? Band.Columns[_pos] : SourceColumn;
+
+        /// <summary>The sum or count of the source column over the rows of the grid.</summary>
+        public object Value
+        {
+            get
+            {
+                var g = Band?.Layout?.G;
+                if (g == null || SourceColumn == null) return null;
+                decimal s = 0; int n = 0;
+                foreach (UltraGridRow r in g.Rows)
+                {
+                    var v = r.Cells[_src].Value;
+                    if (v == null || v is DBNull) continue;
+                    n++;
+                    if (SummaryType != SummaryType.Count) try { s += Convert.ToDecimal(v); } catch (FormatException) { } catch (InvalidCastException) { }
+                }
+                return SummaryType == SummaryType.Count ? (object)n : s;
+            }
+        }
+        public string Text => string.Format(DisplayFormat ?? "{0}", Value);
+    }
+
+    public class SummarySettingsCollection : IEnumerable
+    {
+        readonly List<SummarySettings> _l = new List<SummarySettings>();
+        internal UltraGridBand Band;
+        public int Count => _l.Count;
+        public SummarySettings this[int i] => _l[i];
+        public void AddRange(SummarySettings[] s) { foreach (var x in s) { x.Band = Band; _l.Add(x); } }
+        public IEnumerator GetEnumerator() => _l.GetEnumerator();
+    }
+
+    public class UltraGridBand
+    {
+        public UltraGridBand(string key, int parentIndex) { Key = key; Columns.Band = this; Summaries.Band = this; }
+        internal UltraGridLayout Layout;
+        public string Key { get; }
+        public int Index => Layout == null ? -1 : Layout.BandsSerializer.IndexOf(this);
+        public ColumnsCollection Columns { get; } = new ColumnsCollection();
+        public SummarySettingsCollection Summaries { get; } = new SummarySettingsCollection();
+        public UltraGridOverride Override { get; } = new UltraGridOverride();
+        public CardSettings CardSettings { get; } = new CardSettings();
+        public BandHeader Header => new BandHeader(this);
+        public string SummaryFooterCaption { get; set; }
+        public bool Hidden { get; set; }
+        public bool UseRowLayout { get; set; }
+    }
+
+    public class BandsCollection : IEnumerable
+    {
+        readonly List<UltraGridBand> _l = new List<UltraGridBand>();
+        internal UltraGridLayout Layout;
+        public int Count => _l.Count;
+        public UltraGridBand this[int i] => _l[i];
+        public UltraGridBand this[string key] => _l.Find(b => b.Key == key);
+        public int IndexOf(UltraGridBand b) => _l.IndexOf(b);
+        public void Add(UltraGridBand b) { b.Layout = Layout; _l.Add(b); }
+        public void Clear() => _l.Clear();
+        public IEnumerator GetEnumerator() => _l.GetEnumerator();
+    }
+
+    public class UltraGridLayout
+    {
+        internal UltraGridBase G;
+        public UltraGridLayout(UltraGridBase g) { G = g; BandsSerializer.Layout = this; Override.G = g; }
+        public UltraGridOverride Override { get; } = new UltraGridOverride();
+        public BandsCollection BandsSerializer { get; } = new BandsCollection();
+        /// <summary>The bands, the first one completed with the columns of the bound list.</summary>
+        public BandsCollection Bands { get { G?.SyncBand(); return BandsSerializer; } }
+        public RowsCollection Rows => G.Rows;
+        public ValueListsCollection ValueLists { get; } = new ValueListsCollection();
+        public GroupByBox GroupByBox { get; } = new GroupByBox();
+        public ArrayList RowScrollRegions { get; } = new ArrayList();
+        public ArrayList ColScrollRegions { get; } = new ArrayList();
+        public Appearance Appearance { get; set; } = new Appearance();
+        public int MaxColScrollRegions { get; set; }
+        public int MaxRowScrollRegions { get; set; }
+        public ScrollBounds ScrollBounds { get; set; }
+        public ScrollStyle ScrollStyle { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public DefaultableBoolean CaptionVisible { get; set; }
+        public ViewStyleBand ViewStyleBand { get; set; }
+        public RowConnectorStyle RowConnectorStyle { get; set; }
+        public Scrollbars Scrollbars { get; set; }
+        AutoFitStyle _fit;
+        public AutoFitStyle AutoFitStyle { get => _fit; set { _fit = value; G?.ApplyLayout(); } }
+    }
+
+    public class CellUIElement : UIElement { }
+    public class DataErrorIconUIElement : UIElement { }
+
+    public class EmbeddableEditor
+    {
+        readonly UltraGridBase _g;
+        internal EmbeddableEditor(UltraGridBase g) { _g = g; }
+        public bool ExitEditMode(bool forceExit, bool applyChanges) => applyChanges ? _g.EndEdit() || forceExit : _g.CancelEdit();
+    }
+
+    public class UltraGridCell
+    {
+        internal UltraGridCell(UltraGridRow r, UltraGridColumn c) { Row = r; Column = c; }
+        public UltraGridRow Row { get; }
+        public UltraGridColumn Column { get; }
+        internal DataGridViewCell C { get { var c = Row.G.DgvColumn(Column); return c == null ? null : Row.R.Cells[c.Index]; } }
+        PropertyDescriptor P => Row.G.Prop(Column.Key);
+        public object Value
+        {
+            get { var c = C; if (c != null) return c.Value; var o = Row.ListObject; return o == null || P == null ? null : P.GetValue(o); }
+            set { var c = C; if (c != null) c.Value = value; else if (Row.ListObject != null && P != null) { P.SetValue(Row.ListObject, value); Row.G.InvalidateRow(Row.Index); } }
+        }
+        public string Text
+        {
+            get
+            {
+                var c = C;
+                if (c == null) return Value?.ToString() ?? "";
+                if (c.IsInEditMode && Row.G.EditingControl != null) return Row.G.EditingControl.Text;
+                return c.FormattedValue?.ToString() ?? "";
+            }
+        }
+        Activation _act;
+        public Activation Activation { get => _act; set { _act = value; var c = C; if (c != null && !Row.G.ReadOnly) c.ReadOnly = value != Activation.AllowEdit || c.OwningColumn.ReadOnly; } }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public bool Hidden => Column.Hidden;
+        public DefaultableBoolean TabStop { get; set; }
+        public bool Selected { get => C?.Selected ?? false; set { var c = C; if (c != null) c.Selected = value; } }
+        public EmbeddableEditor EditorResolved => new EmbeddableEditor(Row.G);
+        public void CancelUpdate() { if (C != null && C.IsInEditMode) Row.G.CancelEdit(); }
+        public void Activate() { var c = C; if (c != null && c.Visible) Row.G.CurrentCell = c; }
+
+        /// <summary>The cell's element while it is on screen, with the data error icon when its row object reports an error.</summary>
+        public UIElement GetUIElement()
+        {
+            var c = C;
+            if (c == null || !c.Displayed) return null;
+            var e = new CellUIElement();
+            var o = Row.G.DisplayLayout.Override;
+            if (o.SupportDataErrorInfo == SupportDataErrorInfo.RowsAndCells || o.SupportDataErrorInfo == SupportDataErrorInfo.CellsOnly)
+                if (Row.ListObject is IDataErrorInfo d && !string.IsNullOrEmpty(d[Column.Key]))
+                {
+                    var i = new DataErrorIconUIElement();
+                    i.ChildElements.Add(new ImageUIElement(o.DataErrorCellAppearance?.Image as Image));
+                    e.ChildElements.Add(i);
+                }
+            return e;
+        }
+    }
+
+    public class CellsCollection : IEnumerable
+    {
+        readonly UltraGridRow _r;
+        readonly Dictionary<UltraGridColumn, UltraGridCell> _d = new Dictionary<UltraGridColumn, UltraGridCell>();
+        internal CellsCollection(UltraGridRow r) { _r = r; }
+        public UltraGridCell this[UltraGridColumn c] { get { if (!_d.TryGetValue(c, out var x)) _d[c] = x = new UltraGridCell(_r, c); return x; } }
+        public UltraGridCell this[string key] => this[_r.Band.Columns[key]];
+        public UltraGridCell this[int i] => this[_r.Band.Columns[i]];
+        public int Count => _r.Band.Columns.Count;
+        public IEnumerator GetEnumerator() { foreach (UltraGridColumn c in _r.Band.Columns) yield return this[c]; }
+    }
+
+    public class UltraGridRow
+    {
+        internal readonly UltraGridBase G;
+        internal readonly DataGridViewRow R;
+        internal bool Initialized;
+        internal UltraGridRow(UltraGridBase g, DataGridViewRow r) { G = g; R = r; Cells = new CellsCollection(this); }
+        public CellsCollection Cells { get; }
+        public UltraGridBand Band => G.DisplayLayout.Bands[0];
+        public int Index => R.Index;
+        public int ListIndex => R.IsNewRow ? -1 : R.Index;
+        public object ListObject => R.DataBoundItem;
+        public bool IsAddRow => R.IsNewRow;
+        public bool IsUnmodifiedTemplateAddRow => R.IsNewRow;
+        public bool Selected { get => R.Selected; set => R.Selected = value; }
+        public bool Hidden { get => !R.Visible; set => R.Visible = !value; }
+        public Activation Activation { get => R.ReadOnly ? Activation.NoEdit : Activation.AllowEdit; set => R.ReadOnly = value != Activation.AllowEdit; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public int Height { get => R.Height; set => R.Height = value; }
+        public bool Activate() { G.ActiveRow = this; return G.ActiveRow == this; }
+        public string GetCellText(UltraGridColumn c) => Cells[c].Text;
+        public void PerformAutoSize() { if (R.Index >= 0) G.AutoResizeRow(R.Index); }
+        public bool Update() => G.EndEdit();
+        public void CancelUpdate() { G.CancelEdit(); G.CM?.CancelCurrentEdit(); }
+        public bool Delete() { if (R.IsNewRow || R.Index < 0) return false; G.DeleteRows(new[] { this }); return true; }
+        public void Refresh(RefreshRow action = RefreshRow.RefreshDisplay)
+        {
+            if (action == RefreshRow.FireInitializeRow) G.FireInitializeRow(this, true);
+            G.InvalidateRow(R.Index);
+        }
+    }
+
+    public class RowsCollection : ICollection
+    {
+        readonly UltraGridBase _g;
+        internal RowsCollection(UltraGridBase g) { _g = g; }
+        DataGridViewRowCollection B => _g.BaseRows;
+        public int Count => B.Count - (_g.NewRowIndex >= 0 ? 1 : 0);
+        public UltraGridRow this[int i] => _g.Wrap(B[i]);
+        public UltraGridBand Band => _g.DisplayLayout.Bands[0];
+        public int IndexOf(UltraGridRow r) => r == null || r.R.IsNewRow ? -1 : r.Index;
+        public UltraGridRow GetRowWithListIndex(int i) => i >= 0 && i < Count ? this[i] : null;
+        public void Refresh(RefreshRow action) { foreach (UltraGridRow r in this) r.Refresh(action); }
+        public IEnumerator GetEnumerator() { for (int i = 0; i < Count; i++) yield return this[i]; }
+        public void CopyTo(Array a, int i) { foreach (var r in this) a.SetValue(r, i++); }
+        public object SyncRoot => this;
+        public bool IsSynchronized => false;
+    }
+
+    public class SelectedRowsCollection : ICollection
+    {
+        readonly UltraGridBase _g;
+        internal SelectedRowsCollection(UltraGridBase g) { _g = g; }
+        internal List<UltraGridRow> L { get { var l = new List<UltraGridRow>(); foreach (DataGridViewRow r in _g.SelectedRows) if (!r.IsNewRow) l.Add(_g.Wrap(r)); l.Sort((a, b) => a.Index - b.Index); return l; } }
+        public int Count => L.Count;
+        public UltraGridRow this[int i] => L[i];
+        public void Clear() => _g.ClearSelection();
+        public void Add(UltraGridRow r) => r.Selected = true;
+        public IEnumerator GetEnumerator() => L.GetEnumerator();
+        public void CopyTo(Array a, int i) { foreach (var r in L) a.SetValue(r, i++); }
+        public object SyncRoot => this;
+        public bool IsSynchronized => false;
+    }
+
+    public class Selected
+    {
+        internal Selected(UltraGridBase g) { Rows = new SelectedRowsCollection(g); }
+        public SelectedRowsCollection Rows { get; }
+    }
+
+    public class UltraControlBase : DataGridView
+    {
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+    }
+
+    /// <summary>
+    /// Shows and edits the rows of its data source in a DataGridView: the layout's first band
+    /// names the columns, and the DataGridView events are raised as the grid's own events.
+    /// </summary>
+    public class UltraGridBase : UltraControlBase
+    {
+        bool _built, _cancelCommit, _layoutOk, _deleting;
+        int _activeRow = -1;
+
+        public UltraGridBase()
+        {
+            DisplayLayout = new UltraGridLayout(this);
+            Rows = new RowsCollection(this);
+            Selected = new Selected(this);
+            AutoGenerateColumns = false;
+            BackgroundColor = SystemColors.Window;
+        }
+
+        public UltraGridLayout DisplayLayout { get; }
+        public new RowsCollection Rows { get; }
+        internal DataGridViewRowCollection BaseRows => base.Rows;
+        public Selected Selected { get; }
+        public UpdateMode UpdateMode { get; set; }
+        public event InitializeLayoutEventHandler InitializeLayout;
+        public event InitializeRowEventHandler InitializeRow;
+        public event CellEventHandler AfterCellUpdate, CellChange, ClickCellButton;
+        public event BeforeCellUpdateEventHandler BeforeCellUpdate;
+        public event CancelableCellEventHandler BeforeCellActivate, BeforeCellListDropDown;
+        public event BeforeRowInsertEventHandler BeforeRowInsert;
+        public event RowEventHandler AfterRowInsert;
+        public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+        public event EventHandler AfterRowsDeleted, AfterRowActivate, AfterCellActivate;
+        public event CellDataErrorEventHandler CellDataError;
+        public event AfterSelectChangeEventHandler AfterSelectChange;
+        public event DoubleClickRowEventHandler DoubleClickRow;
+        public event ErrorEventHandler Error;
+
+        internal CurrencyManager CM => DataSource != null && BindingContext != null ? BindingContext[DataSource, DataMember] as CurrencyManager : null;
+
+        PropertyDescriptorCollection _props;
+        internal PropertyDescriptorCollection Props()
+        {
+            if (_props == null && DataSource != null)
+                try { _props = ((BindingContext ?? new BindingContext())[DataSource, DataMember]).GetItemProperties(); } catch (ArgumentException) { }
+            return _props;
+        }
+
+        internal PropertyDescriptor Prop(string key) => key == null ? null : Props()?.Find(key, false);
+
+        internal DataGridViewColumn DgvColumn(UltraGridColumn c)
+        {
+            foreach (DataGridViewColumn x in Columns) if (x.DataPropertyName == c.Key || x.DataPropertyName == "" && x.Name == c.Key) return x;
+            return null;
+        }
+
+        internal UltraGridColumn UColumn(DataGridViewColumn c)
+        {
+            var b = DisplayLayout.Bands[0];
+            string k = c.DataPropertyName != "" ? c.DataPropertyName : c.Name;
+            return b.Columns.Exists(k) ? b.Columns[k] : null;
+        }
+
+        internal UltraGridRow Wrap(DataGridViewRow r)
+        {
+            if (r.Index >= 0 && r.Tag == null) r = base.Rows[r.Index];
+            if (!(r.Tag is UltraGridRow u)) r.Tag = u = new UltraGridRow(this, r);
+            return u;
+        }
+
+        internal UltraGridCell Wrap(DataGridViewCell c)
+        {
+            var col = c == null || c.RowIndex < 0 ? null : UColumn(c.OwningColumn);
+            return col == null ? null : Wrap(base.Rows[c.RowIndex]).Cells[col];
+        }
+
+        /// <summary>Makes sure the first band exists and holds a column for each property of the bound list.</summary>
+        internal void SyncBand()
+        {
+            var bands = DisplayLayout.BandsSerializer;
+            if (bands.Count == 0) bands.Add(new UltraGridBand(DataMember, -1));
+            if (DataSource == null) return;
+            var ps = Props();
+            if (ps == null) return;
+            var b = bands[0];
+            foreach (PropertyDescriptor p in ps)
+                if (!b.Columns.Exists(p.Name) && !typeof(IList).IsAssignableFrom(p.PropertyType)) { var c = b.Columns.Add(p.Name); c.Header.VisiblePosition = b.Columns.Count - 1; }
+        }
+
+        internal void ApplyLayout()
+        {
+            var o = DisplayLayout.Override;
+            bool ro = o.AllowUpdate == DefaultableBoolean.False, roChanged = base.ReadOnly != ro;
+            base.ReadOnly = ro;
+            bool canAdd = o.AllowAddNew != AllowAddNew.No && o.AllowAddNew != AllowAddNew.Default && (CM == null || (CM.List as IBindingList)?.AllowNew != false);
+            try { AllowUserToAddRows = canAdd; } catch (InvalidOperationException) { }
+            AllowUserToDeleteRows = o.AllowDelete != DefaultableBoolean.False;
+            RowHeadersVisible = o.RowSelectors != DefaultableBoolean.False;
+            SelectionMode = o.CellClickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
+            AutoSizeColumnsMode = DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            if (!_layoutOk) return;
+            if (!_built) BuildColumns();
+            else if (roChanged) foreach (UltraGridColumn c in DisplayLayout.BandsSerializer[0].Columns) ApplyColumn(c);
+        }
+
+        internal void Rebuild() { _built = false; if (_layoutOk) BuildColumns(); }
+
+        /// <summary>Makes one DataGridView column for each column of the first band that the bound list has, in VisiblePosition order.</summary>
+        void BuildColumns()
+        {
+            _built = true;
+            var cols = new List<UltraGridColumn>();
+            foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns) if (Prop(c.Key) != null) cols.Add(c);
+            cols = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(cols, c => c.Header.VisiblePosition));
+            bool same = cols.Count == Columns.Count;
+            for (int i = 0; same && i < cols.Count; i++) same = Columns[i].DataPropertyName == cols[i].Key;
+            if (!same)
+            {
+                Columns.Clear();
+                foreach (var u in cols) Columns.Add(NewColumn(u));
+                // the DataGridView makes its rows only while it has columns
+                if (base.Rows.Count == 0 && CM?.Count > 0) CM.Refresh();
+            }
+            foreach (var u in cols) ApplyColumn(u);
+        }
+
+        DataGridViewColumn NewColumn(UltraGridColumn u)
+        {
+            var t = Prop(u.Key).PropertyType;
+            DataGridViewColumn n = u.ValueList != null || u.EditorControl is ComboBox ? new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing }
+                : u.Style == ColumnStyle.Button ? new DataGridViewButtonColumn()
+                : (System.Nullable.GetUnderlyingType(t) ?? t) == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+            n.DataPropertyName = n.Name = u.Key;
+            n.ValueType = t;
+            n.SortMode = DataGridViewColumnSortMode.NotSortable;
+            return n;
+        }
+
+        /// <summary>Copies the column's settings onto its DataGridView column.</summary>
+        internal void ApplyColumn(UltraGridColumn u)
+        {
+            var c = DgvColumn(u);
+            if (c == null || u.Band != DisplayLayout.BandsSerializer[0]) return;
+            var n = NewColumn(u);
+            if (n.GetType() != c.GetType()) { int i = c.Index; Columns.RemoveAt(i); Columns.Insert(i, n); c = n; }
+            var cb = u.EditorControl as ComboBox;
+            if (c is DataGridViewComboBoxColumn cc)
+            {
+                bool items = u.ValueList != null || cb.DataSource == null;
+                object src = u.ValueList != null ? new ArrayList(u.ValueList.ValueListItems) : cb.DataSource ?? new ArrayList(cb.Items);
+                string key = u.ValueList?.GetHashCode() + "/" + cb?.DataSource?.GetHashCode() + "/" + cb?.DisplayMember + "/" + cb?.ValueMember + "/" + ((ICollection)src).Count;
+                if (!Equals(c.Tag, key))
+                {
+                    c.Tag = key;
+                    cc.DataSource = null; cc.DisplayMember = cc.ValueMember = "";
+                    cc.DataSource = src;
+                    cc.DisplayMember = items ? "DisplayText" : cb.DisplayMember;
+                    cc.ValueMember = items ? "DataValue" : cb.ValueMember;
+                }
+            }
+            var p = Prop(u.Key);
+            c.HeaderText = u.Header.Caption ?? u.Key;
+            c.Visible = !u.Hidden && !u.Band.Hidden;
+            if (u.Width > 0) c.Width = u.Width;
+            var s = c.DefaultCellStyle;
+            s.Format = u.Format;
+            s.WrapMode = u.CellMultiLine == DefaultableBoolean.True ? DataGridViewTriState.True : DataGridViewTriState.NotSet;
+            s.DataSourceNullValue = u.Nullable == Nullable.Nothing || u.Nullable == Nullable.Null ? null : u.Nullable == Nullable.EmptyString ? "" :
+                u.Nullable == Nullable.DBNull || CM?.List is DataView ? (object)DBNull.Value : null;
+            var h = u.CellAppearance.TextHAlign;
+            s.Alignment = h == HAlign.Right ? DataGridViewContentAlignment.MiddleRight : h == HAlign.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.NotSet;
+            if (c is DataGridViewTextBoxColumn t && u.MaxLength > 0) t.MaxInputLength = u.MaxLength;
+            if (!base.ReadOnly) c.ReadOnly = u.CellActivation != Activation.AllowEdit || p != null && p.IsReadOnly;
+        }
+
+        internal void FireInitializeRow(UltraGridRow r, bool re)
+        {
+            r.Initialized = true;
+            InitializeRow?.Invoke(this, new InitializeRowEventArgs(r, re));
+        }
+
+        void InitRows()
+        {
+            if (!_layoutOk) return;
+            foreach (DataGridViewRow r in base.Rows)
+                if (!r.IsNewRow) { var u = Wrap(r); if (!u.Initialized) FireInitializeRow(u, false); }
+        }
+
+        public UltraGridRow ActiveRow
+        {
+            get => CurrentCell == null ? null : Wrap(base.Rows[CurrentCell.RowIndex]);
+            set
+            {
+                if (value == null) { CurrentCell = null; return; }
+                foreach (DataGridViewCell c in value.R.Cells) if (c.Visible) { CurrentCell = c; return; }
+            }
+        }
+
+        public UltraGridCell ActiveCell { get => Wrap(CurrentCell); set => CurrentCell = value?.C; }
+
+        public void BeginInit() => ((ISupportInitialize)this).BeginInit();
+        public void EndInit() => ((ISupportInitialize)this).EndInit();
+        public void UpdateData() { EndEdit(); CM?.EndCurrentEdit(); }
+
+        public void DataBind() { _layoutOk = false; var ds = DataSource; DataSource = null; DataSource = ds; }
+
+        internal void DeleteRows(UltraGridRow[] rows)
+        {
+            var a = new BeforeRowsDeletedEventArgs(rows);
+            BeforeRowsDeleted?.Invoke(this, a);
+            if (a.Cancel || a.DisplayPromptMsg && MessageBox.Show(this, rows.Length + " vrstic(a) bo izbrisanih. Nadaljujem?", "", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            for (int i = rows.Length - 1; i >= 0; i--) if (rows[i].R.Index >= 0) { if (CM != null) CM.RemoveAt(rows[i].R.Index); else base.Rows.Remove(rows[i].R); }
+            AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnDataSourceChanged(EventArgs e) { _layoutOk = false; _props = null; base.OnDataSourceChanged(e); }
+        protected override void OnDataMemberChanged(EventArgs e) { _layoutOk = false; _props = null; base.OnDataMemberChanged(e); }
+
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            base.OnDataBindingComplete(e);
+            if (e.ListChangedType == ListChangedType.Reset || !_layoutOk)
+            {
+                bool first = !_layoutOk;
+                _layoutOk = true; _built = false; _props = null;
+                SyncBand();
+                ApplyLayout();
+                if (first) InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+            }
+            InitRows();
+        }
+
+        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e) { base.OnRowsAdded(e); InitRows(); }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            var cell = Wrap(CurrentCell);
+            if (e.Cancel || cell == null) return;
+            var a = new CancelableCellEventArgs(cell);
+            BeforeCellActivate?.Invoke(this, a);
+            if (!a.Cancel && base.Rows[e.RowIndex].IsNewRow) { var b = new BeforeRowInsertEventArgs(DisplayLayout.Bands[0]); OnBeforeRowInsert(b); a.Cancel = b.Cancel; }
+            if (!a.Cancel && CurrentCell is DataGridViewComboBoxCell) OnBeforeCellListDropDown(a);
+            e.Cancel = a.Cancel;
+        }
+
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            base.OnEditingControlShowing(e);
+            e.Control.TextChanged -= EditTextChanged;
+            e.Control.TextChanged += EditTextChanged;
+        }
+
+        void EditTextChanged(object sender, EventArgs e)
+        {
+            var c = ActiveCell;
+            if (c != null && IsCurrentCellInEditMode) OnCellChange(new CellEventArgs(c));
+        }
+
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            base.OnCellValidating(e);
+            if (e.Cancel || !IsCurrentCellInEditMode || !IsCurrentCellDirty || e.RowIndex < 0) return;
+            var cell = Wrap(CurrentCell);
+            if (cell == null) return;
+            object v;
+            try { v = CurrentCell.ParseFormattedValue(e.FormattedValue, CurrentCell.InheritedStyle, null, null); }
+            catch (Exception) { return; }
+            var a = new BeforeCellUpdateEventArgs(cell, v);
+            OnBeforeCellUpdate(a);
+            _cancelCommit = a.Cancel;
+        }
+
+        protected override void OnCellParsing(DataGridViewCellParsingEventArgs e)
+        {
+            base.OnCellParsing(e);
+            if (!_cancelCommit) return;
+            _cancelCommit = false;
+            e.Value = base.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            e.ParsingApplied = true;
+        }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            if (e.RowIndex < 0 || !_layoutOk) return;
+            var c = Wrap(base.Rows[e.RowIndex].Cells[e.ColumnIndex]);
+            if (c == null) return;
+            OnAfterCellUpdate(new CellEventArgs(c));
+            FireInitializeRow(c.Row, true);
+            if (DisplayLayout.BandsSerializer[0].Summaries.Count > 0) Invalidate();
+        }
+
+        protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+            var a = new CellDataErrorEventArgs(false);
+            if (e.RowIndex >= 0 && Wrap(base.Rows[e.RowIndex].Cells[e.ColumnIndex]) != null) OnCellDataError(a);
+            if (a.RestoreOriginalValue || !a.StayInEditMode) CancelEdit();
+            e.Cancel = a.StayInEditMode && !a.RestoreOriginalValue;
+            if (!a.RaiseErrorEvent) return;
+            var x = new ErrorEventArgs(e.Exception?.Message, e.Exception);
+            Error?.Invoke(this, x);
+            if (!x.Cancel) MessageBox.Show(this, x.ErrorText, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            base.OnUserAddedRow(e);
+            if (CurrentRow != null) AfterRowInsert?.Invoke(this, new RowEventArgs(Wrap(CurrentRow)));
+        }
+
+        protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
+        {
+            base.OnUserDeletingRow(e);
+            e.Cancel = true;
+            if (_deleting) return;
+            _deleting = true;
+            var row = Wrap(e.Row);
+            BeginInvoke((Action)(() => { _deleting = false; var l = Selected.Rows.L; if (l.Count == 0) l.Add(row); DeleteRows(l.ToArray()); }));
+        }
+
+        protected override void OnSelectionChanged(EventArgs e) { base.OnSelectionChanged(e); AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow))); }
+
+        protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellDoubleClick(e);
+            if (e.RowIndex >= 0) DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(Wrap(base.Rows[e.RowIndex])));
+        }
+
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellContentClick(e);
+            if (e.RowIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewButtonColumn) ClickCellButton?.Invoke(this, new CellEventArgs(Wrap(base.Rows[e.RowIndex].Cells[e.ColumnIndex])));
+        }
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            int i = CurrentCell?.RowIndex ?? -1;
+            if (i != _activeRow) { _activeRow = i; if (i >= 0) AfterRowActivate?.Invoke(this, EventArgs.Empty); }
+            if (CurrentCell != null) AfterCellActivate?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Draws the band's summaries ("SummaryFooterCaption" and each value under its column) along the bottom.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            InitRows();
+            base.OnPaint(e);
+            if (DisplayLayout.BandsSerializer.Count == 0 || !_layoutOk) return;
+            var b = DisplayLayout.BandsSerializer[0];
+            if (b.Summaries.Count == 0) return;
+            int h = RowTemplate.Height, y = DisplayRectangle.Bottom - h - (HorizontalScrollBar.Visible ? HorizontalScrollBar.Height : 0);
+            var r = new Rectangle(0, y, DisplayRectangle.Width - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0), h);
+            e.Graphics.FillRectangle(SystemBrushes.Control, r);
+            TextRenderer.DrawText(e.Graphics, b.SummaryFooterCaption, Font, r, ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+            foreach (SummarySettings s in b.Summaries)
+            {
+                var c = s.SourceColumn == null ? null : DgvColumn(s.SourceColumn);
+                if (c == null || !c.Visible) continue;
+                var cr = GetColumnDisplayRectangle(c.Index, false);
+                if (cr.Width > 0) TextRenderer.DrawText(e.Graphics, s.Text, Font, new Rectangle(cr.X, y, cr.Width, h), ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+            }
+        }
+
+        protected virtual void OnAfterCellUpdate(CellEventArgs e) => AfterCellUpdate?.Invoke(this, e);
+        protected virtual void OnBeforeCellUpdate(BeforeCellUpdateEventArgs e) => BeforeCellUpdate?.Invoke(this, e);
+        protected virtual void OnCellChange(CellEventArgs e) => CellChange?.Invoke(this, e);
+        protected virtual void OnBeforeRowInsert(BeforeRowInsertEventArgs e) => BeforeRowInsert?.Invoke(this, e);
+        protected virtual void OnCellDataError(CellDataErrorEventArgs e) => CellDataError?.Invoke(this, e);
+        protected virtual void OnBeforeCellListDropDown(CancelableCellEventArgs e) => BeforeCellListDropDown?.Invoke(this, e);
+    }
+
+    public class UltraGrid : UltraGridBase { }
+}
