@@ -45,7 +45,7 @@ namespace Quataza.UI.Common
                 // Pelias builds take the ClickOnce deployment version when network deployed, and
                 // other types use Config.Verzija. Either path falls back to a fixed string when no
                 // version is known.
-                if (Config.AppType == AppTypeEnum.Pelias)
+                if (Config.AppType == AppTypeEnum.FrontEnd)
 				{
 					if (ApplicationDeployment.IsNetworkDeployed)
 					{

@@ -107,7 +107,7 @@ namespace Quataza.UI.Common
                             // any other non-None value the warning provider.
                             string errorMessage = (sourceObject as IDataErrorInfo)[field];
 
-                            if (errorIcon == ErrorIconEnum.Error)
+                            if (errorIcon == ErrorIconEnum.Critical)
                                 SetError(control, errorMessage);
                             else
                                 SetWarning(control, errorMessage);

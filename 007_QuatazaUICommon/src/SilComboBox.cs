@@ -1,8 +1,8 @@
 /*
  * A drop-down list bound through SelectedValue. Value reads and writes the selected value,
- * SelectionChanged and ValueChanged report a new selection, and Editable switches the list on
- * and off. The register lists (tax offices, activities, countries) derive from it and fill
- * themselves in EndInit.
+ * SelectionChanged and ValueChanged report a new selection, Editable switches the list on and off
+ * and ResetColor restores its back colour after a mark. The register lists (tax offices,
+ * activities, countries) derive from it and fill themselves in EndInit.
  */
 using System;
 using System.ComponentModel;
@@ -11,7 +11,7 @@ using Quataza.UI.Common.Interfaces;
 
 namespace Quataza.UI.Common
 {
-	public class SilComboBox : ComboBox, ISupportInitialize, IEditable
+	public class SilComboBox : ComboBox, ISupportInitialize, IEditable, IResetColor
 	{
 		private bool _editable = true;
 
@@ -59,6 +59,11 @@ namespace Quataza.UI.Common
 			{
 				ValueChanged(this, e);
 			}
+		}
+
+		public void ResetColor()
+		{
+			BackColor = Enabled ? SilColors.EditableField : System.Drawing.SystemColors.Control;
 		}
 
 		public void CloseUp()

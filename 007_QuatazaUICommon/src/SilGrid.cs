@@ -324,10 +324,10 @@ namespace Quataza.UI.Common
                                     // width.
                                     switch (UIControler.UIDocumentControler.FormDescription.Currency)
                                     {
-                                        case CurrencyTypeEnum.SLOLAR:
+                                        case CurrencyTypeEnum.SIT:
                                             col.Format = "N0";
                                             break;
-                                        case CurrencyTypeEnum.EURO:
+                                        case CurrencyTypeEnum.EUR:
                                             col.Format = "N2";
                                             break;
                                         default:
@@ -389,7 +389,7 @@ namespace Quataza.UI.Common
                         {
                             switch (lookupAttribute.LookupType)
                             {
-                                case LookupTypeEnum.COUNTRIES:
+                                case LookupTypeEnum.Country:
                                     SilSimpleComboBox silComboEditor = new SilSimpleComboBox();
                                     col.EditorControl = silComboEditor;
                                     silComboEditor.DataSource = new System.Collections.ArrayList(
@@ -679,7 +679,7 @@ namespace Quataza.UI.Common
                                     // warning color. An error keeps the GridError image and uses
                                     // the error color. Any other result leaves the color
                                     // unchanged.
-                                    if (errorIconType == ErrorIconEnum.WARNING)
+                                    if (errorIconType == ErrorIconEnum.NonCritical)
                                     {
                                         DataErrorIconUIElement derrorIcon =
                                             (DataErrorIconUIElement)cellUie.ChildElements[0];
@@ -689,7 +689,7 @@ namespace Quataza.UI.Common
                                             iconImage.Image = _warningImage;
                                         cell.Appearance.BackColor = SilColors.ControlWarningBackColor;
                                     }
-                                    else if (errorIconType == ErrorIconEnum.ERROR)
+                                    else if (errorIconType == ErrorIconEnum.Critical)
                                         cell.Appearance.BackColor = SilColors.ControlErrorBackColor;
 
                                 }

@@ -29,7 +29,7 @@ namespace Quataza.UI.Common
         /// </summary>
         protected override void OnClick(EventArgs e)
         {
-            if (UIDocumentControler.UIControlReportEdit())
+            if (UIControler.UIDocumentControler.UIControlReportEdit())
             {
                 base.OnClick(e);
             }

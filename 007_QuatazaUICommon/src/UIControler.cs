@@ -507,7 +507,7 @@ namespace Quataza.UI.Common
         {
             get
             {
-                if (Config.AppType == AppTypeEnum.Server)
+                if (Config.AppType == AppTypeEnum.BackEnd)
                 {
                     return true;
                 }
@@ -546,7 +546,7 @@ namespace Quataza.UI.Common
         {
             get
             {
-                if (Config.AppType == AppTypeEnum.Client)
+                if (Config.AppType == AppTypeEnum.FrontEnd)
                 {
                     return false;
                 }
@@ -564,7 +564,7 @@ namespace Quataza.UI.Common
         {
             get
             {
-                if (Config.AppType == AppTypeEnum.Client)
+                if (Config.AppType == AppTypeEnum.FrontEnd)
                 {
                     return true;
                 }
@@ -645,7 +645,7 @@ namespace Quataza.UI.Common
         {
             get
             {
-                if (Config.AppType == AppTypeEnum.Client)
+                if (Config.AppType == AppTypeEnum.FrontEnd)
                 {
                     return false;
                 }
@@ -909,7 +909,7 @@ namespace Quataza.UI.Common
             string progressMessage;
             // The client app type gets a generic wait message, any other type the transfer
             // message.
-            if (Config.AppType == AppTypeEnum.Client)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 progressMessage = "Počakajte trenutek";
             }
@@ -945,7 +945,7 @@ namespace Quataza.UI.Common
             }
             else
             {
-                if (Config.AppType == AppTypeEnum.Server)
+                if (Config.AppType == AppTypeEnum.BackEnd)
                 {
                     MessageBox.Show("Prenos je bil uspešen.", "Quataza", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -1121,7 +1121,7 @@ namespace Quataza.UI.Common
                     // the tax subject; other form types keep what ReadTaxSubject leaves.
                     string svm = root.GetEdpTaxPayer().maticnaStevilka;
                     root.ReadTaxSubject(taxSubject, new Period(root.GetPeriodStart(), root.GetPeriodEnd()));
-                    if (Config.FormType == FormTypeEnum.P)
+                    if (Config.FormType == FormTypeEnum.Ddpo)
                     {
                         root.GetEdpTaxPayer().maticnaStevilka = svm;
                     }
@@ -1175,7 +1175,7 @@ namespace Quataza.UI.Common
             if (!string.IsNullOrEmpty(Config.LogManager))
             {
                 Type logManagerType = Type.GetType(Config.LogManager);
-                if ((logManagerType == null) && (Config.AppType == AppTypeEnum.Server))
+                if ((logManagerType == null) && (Config.AppType == AppTypeEnum.BackEnd))
                 {
                     throw new ApplicationException(string.Format("Ne najdem tipa '{0}', ki služi za: LogManager.", Config.LogManager));
                 }
@@ -1188,7 +1188,7 @@ namespace Quataza.UI.Common
             }
             else
             {
-                if (Config.AppType == AppTypeEnum.Server)
+                if (Config.AppType == AppTypeEnum.BackEnd)
                 {
                     throw new ApplicationException("Ni določen LogManager.");
                 }
@@ -1203,7 +1203,7 @@ namespace Quataza.UI.Common
             {
                 // Each form's serializer caches its XML serializers at startup instead of on first
                 // use.
-                IListSerializer listSerializer = form.CreateSerializer();
+                ISerializer listSerializer = form.CreateSerializer();
                 listSerializer.CacheXmlSerializers();
             }
 
@@ -1323,7 +1323,7 @@ namespace Quataza.UI.Common
         /// </summary>
         internal static void ReverseDocument(IRoot root, string EDPstorno)
         {
-            if (Config.AppType == AppTypeEnum.Client)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 throw new ApplicationException("Stornacija ni dovoljena.");
             }            
@@ -1350,7 +1350,7 @@ namespace Quataza.UI.Common
             }
             else
             {
-                if (Config.AppType == AppTypeEnum.Server)
+                if (Config.AppType == AppTypeEnum.BackEnd)
                 {
                     MessageBox.Show("Stornacija je bila uspešna.", "Quataza", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -1415,13 +1415,13 @@ namespace Quataza.UI.Common
         {
             get
             {
-                if (Config.AppType == AppTypeEnum.Client)
+                if (Config.AppType == AppTypeEnum.FrontEnd)
                 {
-                    return ValidationMode.Online;
+                    return ValidationMode.FrontEnd;
                 }
-                else if (Config.AppType == AppTypeEnum.Server)
+                else if (Config.AppType == AppTypeEnum.BackEnd)
                 {
-                    return ValidationMode.Offline;
+                    return ValidationMode.BackEnd;
                 }
                 else
                 {
@@ -1469,7 +1469,7 @@ namespace Quataza.UI.Common
         /// </summary>
         private static void InitializeUIReports()
         {
-            if (Config.AppType == AppTypeEnum.Client)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 return;
             }
@@ -1504,7 +1504,7 @@ namespace Quataza.UI.Common
         /// </summary>
         public static void ShowUrgentReportMessages()
         {
-            if (Config.AppType == AppTypeEnum.Client)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 return;
             }

@@ -249,7 +249,7 @@ namespace Quataza.UI.Common
             {
                 // Only draft and declined documents can be sent, the same statuses that Send
                 // checks before it throws.
-                if ((this.Root.MetaData.DocStatus == DocStatusEnum.eDraft) || (this.Root.MetaData.DocStatus == DocStatusEnum.eDeclined))
+                if ((this.Root.MetaData.DocStatus == DocStatusEnum.Draft) || (this.Root.MetaData.DocStatus == DocStatusEnum.Declined))
                 {
                     return true;
                 }
@@ -269,7 +269,7 @@ namespace Quataza.UI.Common
             {
                 // Only a stored draft can be deleted. A new document has nothing stored, although
                 // Delete itself still handles new documents by going back to the selection screen.
-                if (!IsNewDocument && (this.Root.MetaData.DocStatus == DocStatusEnum.eDraft))
+                if (!IsNewDocument && (this.Root.MetaData.DocStatus == DocStatusEnum.Draft))
                 {
                     return true;
                 }
@@ -293,7 +293,7 @@ namespace Quataza.UI.Common
                 {
                     return false;
                 }
-                if (this.Root.MetaData.DocStatus != DocStatusEnum.eDraft)
+                if (this.Root.MetaData.DocStatus != DocStatusEnum.Draft)
                 {
                     return false;
                 }
@@ -332,7 +332,7 @@ namespace Quataza.UI.Common
             {
                 // Reversal is allowed only for sent documents whose processing type is not
                 // eAdvance.
-                if (this.Root.MetaData.DocStatus == DocStatusEnum.eSend && (this.Root.MetaData.ProcessingType != ProcessingTypeEnum.eAdvance))
+                if (this.Root.MetaData.DocStatus == DocStatusEnum.Sent && (this.Root.MetaData.ProcessingType != ProcessingTypeEnum.S))
                 {
                     return true;
                 }
@@ -524,7 +524,7 @@ namespace Quataza.UI.Common
                     CalculatorControler.GlobalCalculator.WireEvents(Root, CalculateModeEnum.eNormal);
 
                     //obrazec na novo odprt ali izbran iz kataloga
-                    if (root.MetaData.DocStatus == DocStatusEnum.eDraft)
+                    if (root.MetaData.DocStatus == DocStatusEnum.Draft)
                     {
                         // Drafts open editable and every other status opens read-only until
                         // RequestEdit switches it. The setter also runs SetupTrackingChanges.
@@ -1005,7 +1005,7 @@ namespace Quataza.UI.Common
             ActiveUIAttachment.Control.EndEdit();
 
             // pri oddanih dokumentih izračuna ne poženemo
-            if (Root.MetaData.DocStatus != DocStatusEnum.eSend)
+            if (Root.MetaData.DocStatus != DocStatusEnum.Sent)
             {
                 // Sent documents are not recalculated. For the others, ignoreDocumentChanges makes
                 // the calculator's own writes leave DocumentChanged alone and bypass RequestEdit,
@@ -1044,7 +1044,7 @@ namespace Quataza.UI.Common
             EndEditAndCalculate();
             // The same statuses as AllowSend. This ApplicationException is thrown outside the try,
             // so it reaches the caller.
-            if ((this.Root.MetaData.DocStatus != DocStatusEnum.eDraft) && (this.Root.MetaData.DocStatus != DocStatusEnum.eDeclined))
+            if ((this.Root.MetaData.DocStatus != DocStatusEnum.Draft) && (this.Root.MetaData.DocStatus != DocStatusEnum.Declined))
             {
                 throw new System.ApplicationException(string.Format("Ni mogoče poslati dokumentov s statusom '{0}'.", Root.MetaData.DocStatus));
             }
@@ -1060,7 +1060,7 @@ namespace Quataza.UI.Common
                 // In the central-database setup the user chooses the destination, and closing that
                 // dialog without OK sends nothing. Other setups send straight through
                 // SendIndernal.
-                if (Config.AppType == AppTypeEnum.eCentralDataBase)
+                if (Config.AppType == AppTypeEnum.FrontEnd)
                 {
                     FrmSendLocation FSL = new FrmSendLocation();
 
@@ -1267,7 +1267,7 @@ namespace Quataza.UI.Common
         public void Delete()
         {
             // Only drafts can be deleted. Other statuses throw instead of asking.
-            if (this.Root.MetaData.DocStatus != DocStatusEnum.eDraft)
+            if (this.Root.MetaData.DocStatus != DocStatusEnum.Draft)
             {
                 throw new System.ApplicationException(string.Format("Ni mogoče brisati dokumentov s statusom '{0}'.", Root.MetaData.DocStatus));
             }
@@ -1318,7 +1318,7 @@ namespace Quataza.UI.Common
 
                 // Declined documents are validated with checkDocument set; every other status
                 // without it.
-                if (Root.MetaData.DocStatus == DocStatusEnum.eDeclined)
+                if (Root.MetaData.DocStatus == DocStatusEnum.Declined)
                 {
                     checkDocument = true;
                 }
@@ -1452,27 +1452,27 @@ namespace Quataza.UI.Common
 
             // The question depends on the status. For sent documents it also depends on
             // Config.AppType and on where the data came from (CreationOrgin).
-            if (Root.MetaData.DocStatus == DocStatusEnum.eDraft && showMessageForDraft != false)
+            if (Root.MetaData.DocStatus == DocStatusEnum.Draft && showMessageForDraft != false)
             {
                 message = "Trenutno ne morete urejati podatkov. Želite preiti v stanje za urejanje?";
                 defaultButton = MessageBoxDefaultButton.Button1;
             }
-            else if (Root.MetaData.DocStatus == DocStatusEnum.eDeclined)
+            else if (Root.MetaData.DocStatus == DocStatusEnum.Declined)
             {
                 message = "Trenutno ne morete urejati podatkov. Želite preiti v stanje za urejanje?";
                 defaultButton = MessageBoxDefaultButton.Button1;
             }
-            else if (Root.MetaData.DocStatus == DocStatusEnum.eSend)
+            else if (Root.MetaData.DocStatus == DocStatusEnum.Sent)
             {
-                if (Config.AppType == AppTypeEnum.eCentralDataBase)
+                if (Config.AppType == AppTypeEnum.FrontEnd)
                 {
                     message = " Podatki so bili že pripravljeni za FURS. Če jih boste spremenili, bo potrebna ponovna priprava. \n\n Ali jih res nameravate spremeniti?";
                 }
-                else if (Root.MetaData.CreationOrgin == OrginEnum.eMedia || Root.MetaData.CreationOrgin == OrginEnum.ePrint)
+                else if (Root.MetaData.CreationOrgin == OrginEnum.AsciiImport || Root.MetaData.CreationOrgin == OrginEnum.XmlImport)
                 {
                     message = " Podatki so bili uvoženi z medija in preneseni v sistem DP. Če jih boste spremenili, bo potreben ponoven prenos. \n\n Po popravljanju bo obrazec dobil status, da je ta verzija ročno vnesena. \n\n\n Ali jih res nameravate spremeniti?";
                 }
-                else if (Root.MetaData.CreationOrgin == OrginEnum.eOnlineData || Root.MetaData.CreationOrgin == OrginEnum.eFinancniUrad)
+                else if (Root.MetaData.CreationOrgin == OrginEnum.EDavkiP || Root.MetaData.CreationOrgin == OrginEnum.EDavkiO)
                 {
                     message = " Podatki so bili uvoženi iz sistema eDavki in preneseni v sistem DP. Če jih boste spremenili, bo potreben ponoven prenos. \n\n Po popravljanju bo obrazec dobil status, da je ta verzija ročno vnesena. \n\n\n Ali jih res nameravate spremeniti?";
                 }
@@ -1483,7 +1483,7 @@ namespace Quataza.UI.Common
                 // Changing sent or replaced data is risky, so those questions default to No.
                 defaultButton = MessageBoxDefaultButton.Button2;
             }
-            else if (Root.MetaData.DocStatus == DocStatusEnum.eRepleced)
+            else if (Root.MetaData.DocStatus == DocStatusEnum.Archived)
             {
                 message = "Pregledujete arhivski dokument. Dokument je že bil oddan in kasneje nadomeščen z drugim dokumentom. Če ga želite lahko naredite kopijo tega arhivskega dokumenta, ki jo boste ponovno oddali.\n\nAli želite narediti kopijo?";
                 defaultButton = MessageBoxDefaultButton.Button2;
@@ -1497,7 +1497,7 @@ namespace Quataza.UI.Common
             // Edit passes false, so a declined document goes to editing without the question.
             if (showMessageForDraft==false)
             {
-                if (Root.MetaData.DocStatus == DocStatusEnum.eDraft || Root.MetaData.DocStatus == DocStatusEnum.eDeclined)
+                if (Root.MetaData.DocStatus == DocStatusEnum.Draft || Root.MetaData.DocStatus == DocStatusEnum.Declined)
                 {
                     ChangeToEditable();
                     return true;
@@ -1508,7 +1508,7 @@ namespace Quataza.UI.Common
             if (dr == DialogResult.Yes)
             {
                 // Yes on a draft or declined document switches it to editing in place.
-                if (Root.MetaData.DocStatus == DocStatusEnum.eDraft || Root.MetaData.DocStatus == DocStatusEnum.eDeclined)
+                if (Root.MetaData.DocStatus == DocStatusEnum.Draft || Root.MetaData.DocStatus == DocStatusEnum.Declined)
                 {
                     ChangeToEditable();
                     return true;
@@ -1533,15 +1533,15 @@ namespace Quataza.UI.Common
             {
                 // A declined document becomes a draft again and is flagged as new. That enables
                 // Save and Cancel, and Cancel then goes to the selection screen.
-                if (this.Root.MetaData.DocStatus == DocStatusEnum.eDeclined)
+                if (this.Root.MetaData.DocStatus == DocStatusEnum.Declined)
                 {
-                    this.Root.MetaData.DocStatus = DocStatusEnum.eDraft;
+                    this.Root.MetaData.DocStatus = DocStatusEnum.Draft;
                     this.Root.MetaData.NewDocument = true;
                 }
                 // Both origins are set to manual, because from here on the data is entered by
                 // hand.
-                Root.MetaData.CreationOrgin = OrginEnum.eManual;
-                Root.MetaData.ModificationOrgin = OrginEnum.eManual;
+                Root.MetaData.CreationOrgin = OrginEnum.Manual;
+                Root.MetaData.ModificationOrgin = OrginEnum.Manual;
             }
 
             // The setter makes the calculator writable, updates the view and attaches change
@@ -1625,7 +1625,7 @@ namespace Quataza.UI.Common
             {
                 // Only sent documents can be reversed. This ApplicationException is not caught
                 // below, so it reaches the caller after the finally block.
-                if (this.Root.MetaData.DocStatus != DocStatusEnum.eSend)
+                if (this.Root.MetaData.DocStatus != DocStatusEnum.Sent)
                 {
                     throw new System.ApplicationException(string.Format("Ni mogoče stornirati dokumenta s statusom '{0}'.", this.Root.MetaData.DocStatus));
                 }
@@ -1669,7 +1669,7 @@ namespace Quataza.UI.Common
             {
                 // Novi način tiskanja.
                 string message;
-                if (Config.AppType == AppTypeEnum.eCentralDataBase)
+                if (Config.AppType == AppTypeEnum.FrontEnd)
                 {
                     message = "Za oddajo na mediju je dovolj priložen le osnovni obrazec. Z izborom »Ne« pa natisnete cel obračun.";
                     message += "\r\n\r\nŽelite natisniti samo osnovni obrazec?";
@@ -1698,7 +1698,7 @@ namespace Quataza.UI.Common
                     
                     string message;
                     string noteForPrepare="\r\n\r\nOpozorilo: Priprava tiskanja lahko traja dalj časa na slabših računalnikih.";
-                    if (Config.AppType == AppTypeEnum.eCentralDataBase)
+                    if (Config.AppType == AppTypeEnum.FrontEnd)
                     {
                         message = "Za oddajo na mediju je dovolj priložen le osnovni obrazec. Z izborom »Ne« pa natisnete cel obračun.";
                         message += noteForPrepare;

@@ -66,7 +66,7 @@ namespace Quataza.BLL.Common
         public virtual IRoot GetDocument(DocumentKey documentKey)
         {
             IRoot result = _formsManager.GetDocument(documentKey);
-            if (Config.AppType == AppTypeEnum.Organisation &&
+            if (Config.AppType == AppTypeEnum.BackEnd &&
                 result.MetaData.DocStatus == DocStatusEnum.Draft)
             {
                 if (!result.MetaData.FirstReceivedOn.HasValue)
@@ -104,7 +104,7 @@ namespace Quataza.BLL.Common
                     draftKey = key;
                     break;
                 }
-                else if (key.DocStatus == DocStatusEnum.Send)
+                else if (key.DocStatus == DocStatusEnum.Sent)
                 {
                     sendKey = key;
                 }
@@ -114,7 +114,7 @@ namespace Quataza.BLL.Common
             {
                 return draftKey;
             }
-            else if (sendKey != null && sendKey.ProcessingType != ProcessingTypeEnum.Reverse)
+            else if (sendKey != null && sendKey.ProcessingType != ProcessingTypeEnum.S)
             {
                 return sendKey;
             }
@@ -127,7 +127,7 @@ namespace Quataza.BLL.Common
 
         public IRoot SaveSend_DO_NOT_USE_FOR_FIX_ONLY(IRoot root)
         {
-            if (root.MetaData.DocStatus != DocStatusEnum.Send)
+            if (root.MetaData.DocStatus != DocStatusEnum.Sent)
             {
                 throw new ApplicationException(String.Format("Podprti so samo Send statusi. Dokument {0} ni mogoče shraniti.", root.GetDocumentKey()));
             }
@@ -143,7 +143,7 @@ namespace Quataza.BLL.Common
             DocumentKey key = root.GetDocumentKey();
 
             if (root.MetaData.DocStatus == DocStatusEnum.Archived &&
-                root.MetaData.DocStatus == DocStatusEnum.Send)
+                root.MetaData.DocStatus == DocStatusEnum.Sent)
             {
                 throw new ApplicationException(String.Format("Ne morem shraniti dokumenta, kot 'Draft', če ima status '{0}'.", root.MetaData.DocStatus));
             }
@@ -154,9 +154,9 @@ namespace Quataza.BLL.Common
             }
             root.MetaData.ModifiedBy = Config.Username;
             root.MetaData.ModifiedOn = DateTime.Now;
-            root.MetaData.ModificationOrgin = OrginEnum.Local;
+            root.MetaData.ModificationOrgin = OrginEnum.Manual;
             root.MetaData.DocStatus = DocStatusEnum.Draft;
-            root.MetaData.ProcessingType = ProcessingTypeEnum.OriginEntry;
+            root.MetaData.ProcessingType = ProcessingTypeEnum.O;
 
             return _formsManager.Save(root, false, key);
         }
@@ -164,13 +164,13 @@ namespace Quataza.BLL.Common
         protected virtual IRoot Archive(IRoot root)
         {
             DocumentKey key = root.GetDocumentKey();
-            if (root.MetaData.DocStatus != DocStatusEnum.Send)
+            if (root.MetaData.DocStatus != DocStatusEnum.Sent)
             {
                 throw new ApplicationException(String.Format("Arhivirati je mogoče le dokumente, ki imajo status 'Send' in ne '{0}'", root.MetaData.DocStatus));
             }
             root.MetaData.ModifiedBy = Config.Username;
             root.MetaData.ModifiedOn = DateTime.Now;
-            root.MetaData.ModificationOrgin = OrginEnum.Local;
+            root.MetaData.ModificationOrgin = OrginEnum.Manual;
             root.MetaData.DocStatus = DocStatusEnum.Archived;
 
             return _formsManager.Save(root, false, key);
@@ -214,16 +214,16 @@ namespace Quataza.BLL.Common
             ValidationMode validationMode;
             switch (Config.AppType)
             {
-                case AppTypeEnum.Enterprise:
+                case AppTypeEnum.FrontEnd:
 #if(MI)
                     validationMode = ValidationMode.MEInputAssistant_DoNotValidateCalculations;
                     break;
 #else
-                    validationMode = ValidationMode.MEInputAssistant;
+                    validationMode = ValidationMode.FrontEnd;
                     break;
 #endif
-                case AppTypeEnum.Organisation:
-                    validationMode = ValidationMode.MEFullService;
+                case AppTypeEnum.BackEnd:
+                    validationMode = ValidationMode.BackEnd;
                     break;
                 default:
                     throw new ApplicationException(String.Format("Nepravilen tip aplikacije '{0}'.", Config.AppType));
@@ -241,11 +241,11 @@ namespace Quataza.BLL.Common
             DocumentKey newDocumentKey = root.GetDocumentKey();
             FormDescription fd = FormsLoader.GetFormDescription(root);
             ValidateSchema(root);
-            ProcessingTypeEnum processingType = ProcessingTypeEnum.OriginEntry;
+            ProcessingTypeEnum processingType = ProcessingTypeEnum.O;
             IRoot rootToReverse = null;
 
             if (root.MetaData.DocStatus == DocStatusEnum.Archived &&
-                root.MetaData.DocStatus == DocStatusEnum.Send)
+                root.MetaData.DocStatus == DocStatusEnum.Sent)
             {
                 throw new ApplicationException(String.Format("Dokumenta s statusom '{0}' ni mogoče poslati.", root.MetaData.DocStatus));
             }
@@ -284,7 +284,7 @@ namespace Quataza.BLL.Common
                 {
                     Reverse(rootToReverse.GetDocumentKey(), "");
                 }
-                processingType = ProcessingTypeEnum.StandardCorrecting;
+                processingType = ProcessingTypeEnum.P;
             }
 
             //Send To External System
@@ -312,8 +312,8 @@ namespace Quataza.BLL.Common
             root.MetaData.ReceivedOn = now;
             root.MetaData.ModifiedBy = Config.Username;
             root.MetaData.ModifiedOn = now;
-            root.MetaData.ModificationOrgin = OrginEnum.Local;
-            root.MetaData.DocStatus = DocStatusEnum.Send;
+            root.MetaData.ModificationOrgin = OrginEnum.Manual;
+            root.MetaData.DocStatus = DocStatusEnum.Sent;
             root.MetaData.ProcessingType = processingType;
 
             String xml;
@@ -332,7 +332,7 @@ namespace Quataza.BLL.Common
             List<DocumentKey> newDocumentKeys = new List<DocumentKey>();
             foreach (DocumentKey documentKey in documentKeys)
             {
-                if (documentKey.ProcessingType != ProcessingTypeEnum.Reverse)
+                if (documentKey.ProcessingType != ProcessingTypeEnum.S)
                 {
                     newDocumentKeys.Add(documentKey);
                 }
@@ -351,10 +351,10 @@ namespace Quataza.BLL.Common
             DocumentKey newDocumentKey = root.GetDocumentKey();
             FormDescription fd = FormsLoader.GetFormDescription(root);
             ValidateSchema(root);
-            ProcessingTypeEnum processingType = ProcessingTypeEnum.OriginEntry;
+            ProcessingTypeEnum processingType = ProcessingTypeEnum.O;
 
             if (root.MetaData.DocStatus == DocStatusEnum.Archived &&
-                root.MetaData.DocStatus == DocStatusEnum.Send)
+                root.MetaData.DocStatus == DocStatusEnum.Sent)
             {
                 throw new ApplicationException(String.Format("Dokumenta s statusom '{0}' ni mogoče poslati.", root.MetaData.DocStatus));
             }
@@ -362,16 +362,16 @@ namespace Quataza.BLL.Common
             ValidationMode validationMode;
             switch (Config.AppType)
             {
-                case AppTypeEnum.Enterprise:
+                case AppTypeEnum.FrontEnd:
 #if(MI)
                     validationMode = ValidationMode.MEInputAssistant_DoNotValidateCalculations;
                     break;
 #else
-                    validationMode = ValidationMode.MEInputAssistant;
+                    validationMode = ValidationMode.FrontEnd;
                     break;
 #endif
-                case AppTypeEnum.Organisation:
-                    validationMode = ValidationMode.MEFullService;
+                case AppTypeEnum.BackEnd:
+                    validationMode = ValidationMode.BackEnd;
                     break;
                 default:
                     throw new ApplicationException(String.Format("Nepravilen tip aplikacije '{0}'.", Config.AppType));
@@ -403,22 +403,22 @@ namespace Quataza.BLL.Common
                     throw new DocumentFlowException("Dokumenta ne morete oddati, ker ima drugo verzijo kot dokument, ki je že poslan. Že poslani dokument morate stornirati.");
                 }
 
-                processingType = ProcessingTypeEnum.StandardCorrecting;
+                processingType = ProcessingTypeEnum.P;
             }
 
             DateTime now = DateTime.Now;
             root.MetaData.SentOn = now;
             root.MetaData.ModifiedBy = Config.Username;
             root.MetaData.ModifiedOn = now;
-            root.MetaData.ModificationOrgin = OrginEnum.Local;
-            root.MetaData.DocStatus = DocStatusEnum.Send;
+            root.MetaData.ModificationOrgin = OrginEnum.Manual;
+            root.MetaData.DocStatus = DocStatusEnum.Sent;
             root.MetaData.ProcessingType = processingType;
             return new ProcessResult(root, errors);
         }
 
         public virtual ProcessResult SendFinal(IRoot root, DocumentErrors documentErrorsFromExtSys)
         {
-            if (root.MetaData.DocStatus != DocStatusEnum.Send)
+            if (root.MetaData.DocStatus != DocStatusEnum.Sent)
             {
                 throw new ApplicationException(String.Format("Statusi na dokumentu '{0}' niso pravilno nastavljeni.", root.GetDocumentKey()));
             }
@@ -436,7 +436,7 @@ namespace Quataza.BLL.Common
             }
             if (rootToReverse != null)
             {
-                if (rootToReverse.MetaData.ProcessingType == ProcessingTypeEnum.Reverse)
+                if (rootToReverse.MetaData.ProcessingType == ProcessingTypeEnum.S)
                 {
                     Thread.Sleep(500);
                 }
@@ -473,7 +473,7 @@ namespace Quataza.BLL.Common
         public virtual IRoot ReversePrepare(DocumentKey documentKey)
         {
             if (documentKey.DocStatus == DocStatusEnum.Draft &&
-                documentKey.DocStatus == DocStatusEnum.DraftImported)
+                documentKey.DocStatus == DocStatusEnum.Importing)
             {
                 throw new ApplicationException(String.Format("Dokumenta s statusom '{0}' ni mogoče stornirati.", documentKey.DocStatus));
             }
@@ -484,8 +484,8 @@ namespace Quataza.BLL.Common
             root.MetaData.SentOn = now;
             root.MetaData.ModifiedBy = Config.Username;
             root.MetaData.ModifiedOn = now;
-            root.MetaData.ModificationOrgin = OrginEnum.Local;
-            root.MetaData.ProcessingType = ProcessingTypeEnum.Reverse;
+            root.MetaData.ModificationOrgin = OrginEnum.Manual;
+            root.MetaData.ProcessingType = ProcessingTypeEnum.S;
             return root;
         }
 
@@ -498,13 +498,13 @@ namespace Quataza.BLL.Common
         {
             //Check
             if (documentKey.DocStatus == DocStatusEnum.Draft ||
-                documentKey.DocStatus == DocStatusEnum.DraftProcessed ||
-                documentKey.DocStatus == DocStatusEnum.DraftImported)
+                documentKey.DocStatus == DocStatusEnum.Draft ||
+                documentKey.DocStatus == DocStatusEnum.Importing)
             {
                 throw new ApplicationException(String.Format("Dokumenta s statusom '{0}' ni mogoče stornirati.", documentKey.DocStatus));
             }
 
-            if (root.MetaData.ProcessingType != ProcessingTypeEnum.Reverse)
+            if (root.MetaData.ProcessingType != ProcessingTypeEnum.S)
             {
                 throw new ApplicationException(String.Format("Statusi na dokumentu '{0}' niso pravilno nastavljeni.", documentKey));
             }
@@ -525,8 +525,8 @@ namespace Quataza.BLL.Common
         {
             //Check
             if (documentKey.DocStatus == DocStatusEnum.Draft ||
-                documentKey.DocStatus == DocStatusEnum.DraftProcessed ||
-                documentKey.DocStatus == DocStatusEnum.DraftImported)
+                documentKey.DocStatus == DocStatusEnum.Draft ||
+                documentKey.DocStatus == DocStatusEnum.Importing)
             {
                 throw new ApplicationException(String.Format("Dokumenta s statusom '{0}' ni mogoče stornirati.", documentKey.DocStatus));
             }
@@ -541,8 +541,8 @@ namespace Quataza.BLL.Common
             root.MetaData.ReceivedOn = now;
             root.MetaData.ModifiedBy = Config.Username;
             root.MetaData.ModifiedOn = now;
-            root.MetaData.ModificationOrgin = OrginEnum.Local;
-            root.MetaData.ProcessingType = ProcessingTypeEnum.Reverse;
+            root.MetaData.ModificationOrgin = OrginEnum.Manual;
+            root.MetaData.ProcessingType = ProcessingTypeEnum.S;
             root.MetaData.DocChangedID = EDPstorno;
 
             DocumentErrors documentErrorsFromExtSys = SendToExternalSystem(root, new DocumentErrors());
@@ -586,11 +586,11 @@ namespace Quataza.BLL.Common
             root.MetaData.SentOn = null;
             root.MetaData.ModifiedBy = Config.Username;
             root.MetaData.ModifiedOn = now;
-            root.MetaData.CreationOrgin = OrginEnum.Local;
-            root.MetaData.EDavkiOrgin = EDavkiOrginEnum.NonEDavki;
-            root.MetaData.ModificationOrgin = OrginEnum.Local;
+            root.MetaData.CreationOrgin = OrginEnum.Manual;
+            root.MetaData.EDavkiOrgin = EDavkiOrginEnum.P;
+            root.MetaData.ModificationOrgin = OrginEnum.Manual;
             root.MetaData.DocStatus = DocStatusEnum.Draft;
-            root.MetaData.ProcessingType = ProcessingTypeEnum.OriginEntry;
+            root.MetaData.ProcessingType = ProcessingTypeEnum.O;
             root.MetaData.ErrorString = null;
             root.MetaData.ErrorType = null;
             root.MetaData.ArchiveNo = null;
@@ -622,7 +622,7 @@ namespace Quataza.BLL.Common
 
         public virtual IRoot CopyToNew(DocumentKey documentKey)
         {
-            if (documentKey.DocStatus != DocStatusEnum.Send &&
+            if (documentKey.DocStatus != DocStatusEnum.Sent &&
                 documentKey.DocStatus != DocStatusEnum.Archived)
             {
                 throw new ApplicationException(String.Format("Dokumenta s statusom '{0}' ni mogoče kopirati v novega.", documentKey.DocStatus));
@@ -632,10 +632,10 @@ namespace Quataza.BLL.Common
             root.MetaData.QuatazaID = Guid.NewGuid().ToString();
             root.MetaData.ModifiedBy = Config.Username;
             root.MetaData.ModifiedOn = DateTime.Now;
-            root.MetaData.CreationOrgin = OrginEnum.Local;
-            root.MetaData.ModificationOrgin = OrginEnum.Local;
+            root.MetaData.CreationOrgin = OrginEnum.Manual;
+            root.MetaData.ModificationOrgin = OrginEnum.Manual;
             root.MetaData.DocStatus = DocStatusEnum.Draft;
-            root.MetaData.ProcessingType = ProcessingTypeEnum.OriginEntry;
+            root.MetaData.ProcessingType = ProcessingTypeEnum.O;
             root.MetaData.ErrorString = null;
             root.MetaData.ErrorType = null;
             root.MetaData.ArchiveNo = null;
@@ -692,15 +692,15 @@ namespace Quataza.BLL.Common
             bool outputOther = false;
             foreach (DocumentKey key in keys)
             {
-                if (key.ProcessingType == ProcessingTypeEnum.Reverse)
+                if (key.ProcessingType == ProcessingTypeEnum.S)
                 {
                     //NOP
                 }
                 else if (documentPartKey.Period.Equals(key.Period))
                 {
-                    if (documentPartKey.EconomicZone == EconomicZoneEnum.NonEconomicZone)
+                    if (documentPartKey.EconomicZone == EconomicZoneEnum.NoZone)
                     {
-                        if (key.EconomicZone != EconomicZoneEnum.NonEconomicZone)
+                        if (key.EconomicZone != EconomicZoneEnum.NoZone)
                         {
                             if (!outputEconomicZone)
                             {
@@ -725,7 +725,7 @@ namespace Quataza.BLL.Common
                     }
                     else
                     {
-                        if (key.EconomicZone == EconomicZoneEnum.NonEconomicZone)
+                        if (key.EconomicZone == EconomicZoneEnum.NoZone)
                         {
                             if (!outputEconomicZone)
                             {
@@ -793,10 +793,10 @@ namespace Quataza.BLL.Common
             root.MetaData.ModifiedBy = Config.Username;
             root.MetaData.ModifiedOn = now;
             root.MetaData.CreationOrgin = orgin;
-            root.MetaData.EDavkiOrgin = EDavkiOrginEnum.NonEDavki;
+            root.MetaData.EDavkiOrgin = EDavkiOrginEnum.P;
             root.MetaData.ModificationOrgin = orgin;
-            root.MetaData.DocStatus = DocStatusEnum.DraftImported;
-            root.MetaData.ProcessingType = ProcessingTypeEnum.OriginEntry;
+            root.MetaData.DocStatus = DocStatusEnum.Importing;
+            root.MetaData.ProcessingType = ProcessingTypeEnum.O;
             root.MetaData.ErrorString = null;
             root.MetaData.ErrorType = null;
             root.MetaData.ArchiveNo = null;
@@ -808,7 +808,7 @@ namespace Quataza.BLL.Common
             ValidateSchema(xml);
             StringReader reader = new StringReader(xml);
             IRoot root = MainSerializer.DeserializeAnyXml(reader);
-            ImportInternal(root, OrginEnum.ImportXml);
+            ImportInternal(root, OrginEnum.XmlImport);
             return root;
         }
 
@@ -817,7 +817,7 @@ namespace Quataza.BLL.Common
         {
             StringReader reader = new StringReader(ascii);
             IRoot root = MainSerializer.DeserializeAnyAsci(reader);
-            ImportInternal(root, OrginEnum.ImportAsci);
+            ImportInternal(root, OrginEnum.AsciiImport);
             return root;
         }
 
@@ -872,7 +872,7 @@ namespace Quataza.BLL.Common
             DocumentInfo firstReceivedDocumentInfo = GetFirstReceivedDocumentInfo(docPartKey);
             if (firstReceivedDocumentInfo != null)
             {
-                if (firstReceivedDocumentInfo.DocStatus == DocStatusEnum.Send && firstReceivedDocumentInfo.FirstReceivedOn != null)
+                if (firstReceivedDocumentInfo.DocStatus == DocStatusEnum.Sent && firstReceivedDocumentInfo.FirstReceivedOn != null)
                 {
                     return firstReceivedDocumentInfo.FirstReceivedOn;
                 }

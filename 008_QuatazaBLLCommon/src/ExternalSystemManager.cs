@@ -30,15 +30,15 @@ namespace Quataza.BLL.Common
 					if (_transceiverManager == null)
 					{
 						_transceiverManager = (ITransceiverManager)Activator.CreateInstance(Type.GetType(Config.TransceiverManager));
-						_transceiverManager.Inicializiraj(TransceiverVersionEnum.ATransceiverManager);
+						_transceiverManager.Inicializiraj(TransceiverVersionEnum.V001);
 					}
-					else if (_transceiverManager.TransceiverVersion != TransceiverVersionEnum.ATransceiverManager)
+					else if (_transceiverManager.TransceiverVersion != TransceiverVersionEnum.V001)
 					{
 						// A manager initialised for the other version is disposed and replaced,
 						// because its version is fixed at Inicializiraj.
 						_transceiverManager.Dispose();
 						_transceiverManager = (ITransceiverManager)Activator.CreateInstance(Type.GetType(Config.TransceiverManager));
-						_transceiverManager.Inicializiraj(TransceiverVersionEnum.ATransceiverManager);
+						_transceiverManager.Inicializiraj(TransceiverVersionEnum.V001);
 					}
 				}
 				else
@@ -46,13 +46,13 @@ namespace Quataza.BLL.Common
 					if (_transceiverManager == null)
 					{
 						_transceiverManager = (ITransceiverManager)Activator.CreateInstance(Type.GetType(Config.TransceiverManager));
-						_transceiverManager.Inicializiraj(TransceiverVersionEnum.CTransceiverManager);
+						_transceiverManager.Inicializiraj(TransceiverVersionEnum.Latest);
 					}
-					else if (_transceiverManager.TransceiverVersion != TransceiverVersionEnum.CTransceiverManager)
+					else if (_transceiverManager.TransceiverVersion != TransceiverVersionEnum.Latest)
 					{
 						_transceiverManager.Dispose();
 						_transceiverManager = (ITransceiverManager)Activator.CreateInstance(Type.GetType(Config.TransceiverManager));
-						_transceiverManager.Inicializiraj(TransceiverVersionEnum.CTransceiverManager);
+						_transceiverManager.Inicializiraj(TransceiverVersionEnum.Latest);
 					}
 
 				}

@@ -113,11 +113,11 @@ namespace Quataza.Common
 					}
 					else
 					{
-						if (appType == AppTypeEnum.FrontEnd.ToString())
+						if (appType == nameof(AppTypeEnum.FrontEnd))
 						{
 							_appType = AppTypeEnum.FrontEnd;
 						}
-						else if (appType == AppTypeEnum.BackEnd.ToString())
+						else if (appType == nameof(AppTypeEnum.BackEnd))
 						{
 							_appType = AppTypeEnum.BackEnd;
 						}
@@ -146,11 +146,11 @@ namespace Quataza.Common
 						throw new ApplicationException("Manjkajoča nastavitev 'FormType' v konfuguracijski datoteki.");
 					}
 					
-					if (formType == FormTypeEnum.Ddpo.ToString())
+					if (formType == nameof(FormTypeEnum.Ddpo))
 					{
 								_formType = FormTypeEnum.Ddpo;
 							}
-					else if (formType == FormTypeEnum.Ddd.ToString())
+					else if (formType == nameof(FormTypeEnum.Ddd))
 					{
 						_formType = FormTypeEnum.Ddd;
 					}

@@ -36,16 +36,16 @@ namespace Quataza.DAL
             fileName = fileName + dtPeriodEnd.ToString("yyyyMMdd") + "_";
 			switch (zone)
             {
-                case EconomicZoneEnum.PERMANENT_RES:
+                case EconomicZoneEnum.NoZone:
                     fileName += "0";
                     break;
-                case EconomicZoneEnum.PERMANENT:
+                case EconomicZoneEnum.Zone1:
                     fileName += "1";
                     break;
-                case EconomicZoneEnum.TO_EU:
+                case EconomicZoneEnum.Zone2:
                     fileName += "2";
                     break;
-                case EconomicZoneEnum.VAT_EXEMPTED:
+                case EconomicZoneEnum.Summa:
                     fileName += "3";
                     break;
                 default:
@@ -112,7 +112,7 @@ namespace Quataza.DAL
                 Directory.CreateDirectory(migrationArchive);
             }
 
-            if (Config.AppType == AppTypeEnum.Portal && !Directory.Exists(files))
+            if (Config.AppType == AppTypeEnum.EDavki && !Directory.Exists(files))
             {
                 Directory.CreateDirectory(files);
             }
@@ -192,7 +192,7 @@ namespace Quataza.DAL
             int? fileNo;
             string currFileName = GetFileName(root, out fileNo);
             string oldFileName = null;
-            if (oldDocumentKey.DocStatus != DocStatusEnum.Unknown)
+            if (oldDocumentKey.DocStatus != DocStatusEnum.Importing)
             {
                 oldFileName = FileNameHelper.GetFileNameWithStatusFolderAndExtension(oldDocumentKey);
             }
@@ -469,17 +469,17 @@ namespace Quataza.DAL
             // Any token that matches none of the three processing types throws instead of skipping
             // the file, so one unexpected name aborts the whole listing.
             string pt_str = fileName.Substring(pti, ds_j - pti);
-            if (pt_str == FileNameHelper.GetFileNamePartForProcessingType(ProcessingTypeEnum.MachControl))
+            if (pt_str == FileNameHelper.GetFileNamePartForProcessingType(ProcessingTypeEnum.O))
             {
-                procTypeEnum = ProcessingTypeEnum.MachControl;
+                procTypeEnum = ProcessingTypeEnum.O;
             }
-            else if (pt_str == FileNameHelper.GetFileNamePartForProcessingType(ProcessingTypeEnum.Offline))
+            else if (pt_str == FileNameHelper.GetFileNamePartForProcessingType(ProcessingTypeEnum.S))
             {
-                procTypeEnum = ProcessingTypeEnum.Offline;
+                procTypeEnum = ProcessingTypeEnum.S;
             }
-            else if (pt_str == FileNameHelper.GetFileNamePartForProcessingType(ProcessingTypeEnum.Online))
+            else if (pt_str == FileNameHelper.GetFileNamePartForProcessingType(ProcessingTypeEnum.P))
             {
-                procTypeEnum = ProcessingTypeEnum.Online;
+                procTypeEnum = ProcessingTypeEnum.P;
             }
             else
             {

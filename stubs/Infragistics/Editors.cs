@@ -5,11 +5,25 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
+    static class Bindings
+    {
+        /// <summary>An empty Value stores null in the bound property, unless it is a data table column (DBNull).</summary>
+        internal static void NullAsNull(Control c)
+        {
+            foreach (Binding b in c.DataBindings)
+            {
+                var src = (b.DataSource as BindingSource)?.List ?? b.DataSource;
+                if (b.PropertyName == "Value" && b.DataSourceNullValue is DBNull && !(src is System.Data.DataView || src is System.Data.DataTable || src is System.Data.DataSet)) b.DataSourceNullValue = null;
+            }
+        }
+    }
+
     /// <summary>A drop-down list whose Value is the selected item's value (ValueMember of the bound list, or the item's DataValue).</summary>
     public class UltraComboEditor : ComboBox
     {
         object _last;
         public event EventHandler ValueChanged, SelectionChanged;
+        public UltraComboEditor() { DataBindings.CollectionChanged += (s, e) => Bindings.NullAsNull(this); }
 
         [Bindable(true), DefaultValue(null)]
         public object Value
@@ -66,10 +80,10 @@ namespace Infragistics.Win.UltraWinEditors
         public void BeginInit() { }
         public void EndInit() { }
 
-        bool _null = true, _cancelDrop;
+        bool _null = true, _setting, _cancelDrop;
         DateTime _dropValue;
 
-        public UltraDateTimeEditor() { base.Format = DateTimePickerFormat.Custom; ShowEmpty(); }
+        public UltraDateTimeEditor() { base.Format = DateTimePickerFormat.Custom; ShowEmpty(); DataBindings.CollectionChanged += (s, e) => Bindings.NullAsNull(this); }
 
         void ShowEmpty() => CustomFormat = _null ? " " : MaskInput == "{date}" || MaskInput == null ? "dd.MM.yyyy" : MaskInput;
 
@@ -79,12 +93,16 @@ namespace Infragistics.Win.UltraWinEditors
             get => _null ? null : (object)base.Value;
             set
             {
-                bool n = value == null || value is DBNull;
-                bool changed = n != _null || !n && base.Value != (DateTime)value;
-                _null = n;
-                ShowEmpty();
-                if (!n && base.Value != (DateTime)value) base.Value = (DateTime)value;
-                else if (changed) OnValueChanged(EventArgs.Empty);
+                var old = Value;
+                _setting = true;
+                try
+                {
+                    _null = value == null || value is DBNull;
+                    if (!_null) base.Value = (DateTime)value;
+                    ShowEmpty();
+                }
+                finally { _setting = false; }
+                if (!Equals(old, Value)) base.OnValueChanged(EventArgs.Empty);
             }
         }
 
@@ -94,6 +112,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnValueChanged(EventArgs e)
         {
+            if (_setting) return;
             if (_null && !_cancelDrop) { _null = false; ShowEmpty(); }
             base.OnValueChanged(e);
         }

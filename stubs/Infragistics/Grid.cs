@@ -141,7 +141,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         internal UltraGridColumn Col;
         string _caption; int _pos;
-        public string Caption { get => _caption; set { _caption = value; Col?.Apply(); } }
+        public string Caption { get => _caption ?? Col?.Key; set { _caption = value; Col?.Apply(); } }
         public int VisiblePosition { get => _pos; set { _pos = value; Col?.Band?.Layout?.G?.Rebuild(); } }
         public Appearance Appearance { get; set; } = new Appearance();
     }
@@ -164,7 +164,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool IsBound => Band?.Layout?.G?.Prop(Key) != null;
         public ColumnHeader Header { get; } = new ColumnHeader();
         public bool Hidden { get => _hidden; set { _hidden = value; Apply(); } }
-        public int Width { get => _width; set { _width = value; Apply(); } }
+        public int Width { get => _width > 0 ? _width : Band?.Layout?.G?.DgvColumn(this)?.Width ?? 100; set { _width = value; Apply(); } }
         public string Format { get => _format; set { _format = value; Apply(); } }
         public int MaxLength { get => _maxLength; set { _maxLength = value; Apply(); } }
         public Activation CellActivation { get => _act; set { _act = value; Apply(); } }
@@ -254,6 +254,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public UltraGridBand(string key, int parentIndex) { Key = key; Columns.Band = this; Summaries.Band = this; }
         internal UltraGridLayout Layout;
+        internal bool Auto;
         public string Key { get; }
         public int Index => Layout == null ? -1 : Layout.BandsSerializer.IndexOf(this);
         public ColumnsCollection Columns { get; } = new ColumnsCollection();
@@ -274,7 +275,12 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridBand this[int i] => _l[i];
         public UltraGridBand this[string key] => _l.Find(b => b.Key == key);
         public int IndexOf(UltraGridBand b) => _l.IndexOf(b);
-        public void Add(UltraGridBand b) { b.Layout = Layout; _l.Add(b); }
+        public void Add(UltraGridBand b)
+        {
+            if (_l.Count == 1 && _l[0].Auto) _l.Clear();
+            b.Layout = Layout; _l.Add(b);
+            Layout?.G?.Rebuild();
+        }
         public void Clear() => _l.Clear();
         public IEnumerator GetEnumerator() => _l.GetEnumerator();
     }
@@ -321,13 +327,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridCell(UltraGridRow r, UltraGridColumn c) { Row = r; Column = c; }
         public UltraGridRow Row { get; }
         public UltraGridColumn Column { get; }
-        internal DataGridViewCell C { get { var c = Row.G.DgvColumn(Column); return c == null ? null : Row.R.Cells[c.Index]; } }
-        PropertyDescriptor P => Row.G.Prop(Column.Key);
-        public object Value
-        {
-            get { var c = C; if (c != null) return c.Value; var o = Row.ListObject; return o == null || P == null ? null : P.GetValue(o); }
-            set { var c = C; if (c != null) c.Value = value; else if (Row.ListObject != null && P != null) { P.SetValue(Row.ListObject, value); Row.G.InvalidateRow(Row.Index); } }
-        }
+        internal DataGridViewCell C { get { var c = Row.G.DgvColumn(Column); return c == null || Row.R.Index < 0 ? null : Row.R.Cells[c.Index]; } }
+        public object Value { get => Row.G.Read(Row.Index, Column.Key); set => Row.G.Write(this, value); }
         public string Text
         {
             get
@@ -387,10 +388,10 @@ namespace Infragistics.Win.UltraWinGrid
         public CellsCollection Cells { get; }
         public UltraGridBand Band => G.DisplayLayout.Bands[0];
         public int Index => R.Index;
-        public int ListIndex => R.IsNewRow ? -1 : R.Index;
-        public object ListObject => R.DataBoundItem;
-        public bool IsAddRow => R.IsNewRow;
-        public bool IsUnmodifiedTemplateAddRow => R.IsNewRow;
+        public int ListIndex => IsAddRow ? -1 : R.Index;
+        public object ListObject => G.Item(R.Index);
+        public bool IsAddRow => G.IsTemplate(R.Index);
+        public bool IsUnmodifiedTemplateAddRow => IsAddRow;
         public bool Selected { get => R.Selected; set => R.Selected = value; }
         public bool Hidden { get => !R.Visible; set => R.Visible = !value; }
         public Activation Activation { get => R.ReadOnly ? Activation.NoEdit : Activation.AllowEdit; set => R.ReadOnly = value != Activation.AllowEdit; }
@@ -399,13 +400,14 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Activate() { G.ActiveRow = this; return G.ActiveRow == this; }
         public string GetCellText(UltraGridColumn c) => Cells[c].Text;
         public void PerformAutoSize() { if (R.Index >= 0) G.AutoResizeRow(R.Index); }
-        public bool Update() => G.EndEdit();
+        public bool Update() { G.EndEdit(); G.CM?.EndCurrentEdit(); return true; }
         public void CancelUpdate() { G.CancelEdit(); G.CM?.CancelCurrentEdit(); }
-        public bool Delete() { if (R.IsNewRow || R.Index < 0) return false; G.DeleteRows(new[] { this }); return true; }
+        public bool Delete() { if (IsAddRow || R.Index < 0) return false; G.DeleteRows(new[] { this }); return true; }
+        public bool Delete(bool displayPrompt) => Delete();
         public void Refresh(RefreshRow action = RefreshRow.RefreshDisplay)
         {
             if (action == RefreshRow.FireInitializeRow) G.FireInitializeRow(this, true);
-            G.InvalidateRow(R.Index);
+            if (R.Index >= 0) G.InvalidateRow(R.Index);
         }
     }
 
@@ -413,11 +415,10 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly UltraGridBase _g;
         internal RowsCollection(UltraGridBase g) { _g = g; }
-        DataGridViewRowCollection B => _g.BaseRows;
-        public int Count => B.Count - (_g.NewRowIndex >= 0 ? 1 : 0);
-        public UltraGridRow this[int i] => _g.Wrap(B[i]);
+        public int Count => _g.BaseRows.Count - (_g.IsTemplate(_g.BaseRows.Count - 1) ? 1 : 0);
+        public UltraGridRow this[int i] => _g.Wrap(_g.BaseRows[i]);
         public UltraGridBand Band => _g.DisplayLayout.Bands[0];
-        public int IndexOf(UltraGridRow r) => r == null || r.R.IsNewRow ? -1 : r.Index;
+        public int IndexOf(UltraGridRow r) => r == null || r.IsAddRow ? -1 : r.Index;
         public UltraGridRow GetRowWithListIndex(int i) => i >= 0 && i < Count ? this[i] : null;
         public void Refresh(RefreshRow action) { foreach (UltraGridRow r in this) r.Refresh(action); }
         public IEnumerator GetEnumerator() { for (int i = 0; i < Count; i++) yield return this[i]; }
@@ -430,7 +431,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly UltraGridBase _g;
         internal SelectedRowsCollection(UltraGridBase g) { _g = g; }
-        internal List<UltraGridRow> L { get { var l = new List<UltraGridRow>(); foreach (DataGridViewRow r in _g.SelectedRows) if (!r.IsNewRow) l.Add(_g.Wrap(r)); l.Sort((a, b) => a.Index - b.Index); return l; } }
+        internal List<UltraGridRow> L { get { var l = new List<UltraGridRow>(); foreach (DataGridViewRow r in _g.SelectedRows) if (!_g.IsTemplate(r.Index)) l.Add(_g.Wrap(r)); l.Sort((a, b) => a.Index - b.Index); return l; } }
         public int Count => L.Count;
         public UltraGridRow this[int i] => L[i];
         public void Clear() => _g.ClearSelection();
@@ -454,12 +455,19 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>
-    /// Shows and edits the rows of its data source in a DataGridView: the layout's first band
-    /// names the columns, and the DataGridView events are raised as the grid's own events.
+    /// Shows and edits the items of its data source in a DataGridView in virtual mode: the layout's
+    /// first band names the columns, values are read from and written to the list items, and the
+    /// DataGridView events are raised as the grid's own events. The last row is the add row when
+    /// the layout allows adding.
     /// </summary>
     public class UltraGridBase : UltraControlBase
     {
-        bool _built, _cancelCommit, _layoutOk, _deleting;
+        object _ds;
+        string _dm = "";
+        CurrencyManager _cm;
+        BindingContext _bc;
+        PropertyDescriptorCollection _props;
+        bool _built, _layoutOk, _writing, _deleting;
         int _activeRow = -1;
 
         public UltraGridBase()
@@ -467,7 +475,8 @@ namespace Infragistics.Win.UltraWinGrid
             DisplayLayout = new UltraGridLayout(this);
             Rows = new RowsCollection(this);
             Selected = new Selected(this);
-            AutoGenerateColumns = false;
+            VirtualMode = true;
+            AllowUserToAddRows = false;
             BackgroundColor = SystemColors.Window;
         }
 
@@ -490,13 +499,74 @@ namespace Infragistics.Win.UltraWinGrid
         public event DoubleClickRowEventHandler DoubleClickRow;
         public event ErrorEventHandler Error;
 
-        internal CurrencyManager CM => DataSource != null && BindingContext != null ? BindingContext[DataSource, DataMember] as CurrencyManager : null;
+        [AttributeProvider(typeof(IListSource)), DefaultValue(null)]
+        public new object DataSource { get => _ds; set { if (_ds == value) return; _ds = value; Rebind(); } }
+        [DefaultValue("")]
+        public new string DataMember { get => _dm; set { _dm = value ?? ""; Rebind(); } }
 
-        PropertyDescriptorCollection _props;
-        internal PropertyDescriptorCollection Props()
+        internal CurrencyManager CM => _cm;
+        int N => _cm?.Count ?? 0;
+        bool Template
         {
-            if (_props == null && DataSource != null)
-                try { _props = ((BindingContext ?? new BindingContext())[DataSource, DataMember]).GetItemProperties(); } catch (ArgumentException) { }
+            get
+            {
+                var a = DisplayLayout.Override.AllowAddNew;
+                return a != AllowAddNew.No && a != AllowAddNew.Default && !base.ReadOnly && _cm?.List is IBindingList b && b.AllowNew;
+            }
+        }
+        internal bool IsTemplate(int i) => i >= 0 && i == N && Template;
+        internal object Item(int i) => i >= 0 && i < N ? _cm.List[i] : null;
+
+        void Rebind()
+        {
+            if (_cm != null) _cm.ListChanged -= OnListChanged;
+            _cm = null; _props = null; _built = _layoutOk = false;
+            if (_ds != null) try { _cm = (BindingContext ?? (_bc = _bc ?? new BindingContext()))[_ds, _dm] as CurrencyManager; } catch (ArgumentException) { }
+            if (_cm != null) _cm.ListChanged += OnListChanged;
+            SyncBand();
+            ApplyLayout();
+            ResetRows();
+            FireLayout();
+        }
+
+        void FireLayout()
+        {
+            if (_layoutOk || _cm == null || !IsHandleCreated) return;
+            _layoutOk = true;
+            InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
+            InitRows();
+        }
+
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); FireLayout(); }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            if (_ds == null || BindingContext == null) return;
+            try { if (BindingContext[_ds, _dm] != _cm) Rebind(); } catch (ArgumentException) { }
+        }
+
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged)
+            {
+                if (e.NewIndex >= 0 && e.NewIndex < base.Rows.Count) InvalidateRow(e.NewIndex);
+                if (DisplayLayout.BandsSerializer[0].Summaries.Count > 0) Invalidate();
+                return;
+            }
+            if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex == N - 1 && Columns.Count > 0) { ResetRowsIfShort(); InitRows(); Invalidate(); return; }
+            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType >= ListChangedType.PropertyDescriptorAdded)
+            {
+                _props = null;
+                SyncBand();
+                BuildColumns();
+            }
+            ResetRows();
+        }
+
+        PropertyDescriptorCollection Props()
+        {
+            if (_props == null && _cm != null) _props = _cm.GetItemProperties();
             return _props;
         }
 
@@ -504,15 +574,14 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal DataGridViewColumn DgvColumn(UltraGridColumn c)
         {
-            foreach (DataGridViewColumn x in Columns) if (x.DataPropertyName == c.Key || x.DataPropertyName == "" && x.Name == c.Key) return x;
+            foreach (DataGridViewColumn x in Columns) if (x.DataPropertyName == c.Key) return x;
             return null;
         }
 
         internal UltraGridColumn UColumn(DataGridViewColumn c)
         {
             var b = DisplayLayout.Bands[0];
-            string k = c.DataPropertyName != "" ? c.DataPropertyName : c.Name;
-            return b.Columns.Exists(k) ? b.Columns[k] : null;
+            return b.Columns.Exists(c.DataPropertyName) ? b.Columns[c.DataPropertyName] : null;
         }
 
         internal UltraGridRow Wrap(DataGridViewRow r)
@@ -532,8 +601,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal void SyncBand()
         {
             var bands = DisplayLayout.BandsSerializer;
-            if (bands.Count == 0) bands.Add(new UltraGridBand(DataMember, -1));
-            if (DataSource == null) return;
+            if (bands.Count == 0) bands.Add(new UltraGridBand(_dm, -1) { Auto = true });
             var ps = Props();
             if (ps == null) return;
             var b = bands[0];
@@ -546,18 +614,17 @@ namespace Infragistics.Win.UltraWinGrid
             var o = DisplayLayout.Override;
             bool ro = o.AllowUpdate == DefaultableBoolean.False, roChanged = base.ReadOnly != ro;
             base.ReadOnly = ro;
-            bool canAdd = o.AllowAddNew != AllowAddNew.No && o.AllowAddNew != AllowAddNew.Default && (CM == null || (CM.List as IBindingList)?.AllowNew != false);
-            try { AllowUserToAddRows = canAdd; } catch (InvalidOperationException) { }
             AllowUserToDeleteRows = o.AllowDelete != DefaultableBoolean.False;
             RowHeadersVisible = o.RowSelectors != DefaultableBoolean.False;
             SelectionMode = o.CellClickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
             AutoSizeColumnsMode = DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            if (!_layoutOk) return;
+            if (_cm == null) return;
             if (!_built) BuildColumns();
             else if (roChanged) foreach (UltraGridColumn c in DisplayLayout.BandsSerializer[0].Columns) ApplyColumn(c);
+            if (Columns.Count > 0 && base.Rows.Count != N + (Template ? 1 : 0)) ResetRows();
         }
 
-        internal void Rebuild() { _built = false; if (_layoutOk) BuildColumns(); }
+        internal void Rebuild() { _built = false; if (_cm != null) BuildColumns(); }
 
         /// <summary>Makes one DataGridView column for each column of the first band that the bound list has, in VisiblePosition order.</summary>
         void BuildColumns()
@@ -572,8 +639,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 Columns.Clear();
                 foreach (var u in cols) Columns.Add(NewColumn(u));
-                // the DataGridView makes its rows only while it has columns
-                if (base.Rows.Count == 0 && CM?.Count > 0) CM.Refresh();
+                ResetRows();
             }
             foreach (var u in cols) ApplyColumn(u);
         }
@@ -585,7 +651,7 @@ namespace Infragistics.Win.UltraWinGrid
                 : u.Style == ColumnStyle.Button ? new DataGridViewButtonColumn()
                 : (System.Nullable.GetUnderlyingType(t) ?? t) == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
             n.DataPropertyName = n.Name = u.Key;
-            n.ValueType = t;
+            n.ValueType = n is DataGridViewCheckBoxColumn ? t : typeof(object); // the grid parses edits itself
             n.SortMode = DataGridViewColumnSortMode.NotSortable;
             return n;
         }
@@ -613,18 +679,34 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
             var p = Prop(u.Key);
-            c.HeaderText = u.Header.Caption ?? u.Key;
+            c.HeaderText = u.Header.Caption;
             c.Visible = !u.Hidden && !u.Band.Hidden;
-            if (u.Width > 0) c.Width = u.Width;
+            if (u.Width != c.Width) c.Width = u.Width;
             var s = c.DefaultCellStyle;
             s.Format = u.Format;
             s.WrapMode = u.CellMultiLine == DefaultableBoolean.True ? DataGridViewTriState.True : DataGridViewTriState.NotSet;
-            s.DataSourceNullValue = u.Nullable == Nullable.Nothing || u.Nullable == Nullable.Null ? null : u.Nullable == Nullable.EmptyString ? "" :
-                u.Nullable == Nullable.DBNull || CM?.List is DataView ? (object)DBNull.Value : null;
             var h = u.CellAppearance.TextHAlign;
             s.Alignment = h == HAlign.Right ? DataGridViewContentAlignment.MiddleRight : h == HAlign.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.NotSet;
             if (c is DataGridViewTextBoxColumn t && u.MaxLength > 0) t.MaxInputLength = u.MaxLength;
-            if (!base.ReadOnly) c.ReadOnly = u.CellActivation != Activation.AllowEdit || p != null && p.IsReadOnly;
+            if (!base.ReadOnly) c.ReadOnly = u.CellActivation != Activation.AllowEdit || p.IsReadOnly;
+        }
+
+        /// <summary>Gives the grid one row per list item, and the add row when adding is allowed.</summary>
+        internal void ResetRows()
+        {
+            int n = _cm == null || Columns.Count == 0 ? 0 : N + (Template ? 1 : 0);
+            if (_writing) { if (base.Rows.Count < n) RowCount = n; return; }
+            var cc = CurrentCellAddress;
+            if (IsCurrentCellInEditMode) CancelEdit();
+            try
+            {
+                RowCount = 0;
+                if (n > 0) RowCount = n;
+                if (cc.Y >= 0 && cc.Y < n && Columns[cc.X].Visible) CurrentCell = this[cc.X, cc.Y];
+            }
+            catch (InvalidOperationException) { }
+            InitRows();
+            Invalidate();
         }
 
         internal void FireInitializeRow(UltraGridRow r, bool re)
@@ -636,9 +718,67 @@ namespace Infragistics.Win.UltraWinGrid
         void InitRows()
         {
             if (!_layoutOk) return;
-            foreach (DataGridViewRow r in base.Rows)
-                if (!r.IsNewRow) { var u = Wrap(r); if (!u.Initialized) FireInitializeRow(u, false); }
+            for (int i = 0; i < base.Rows.Count && i < N; i++) { var u = Wrap(base.Rows[i]); if (!u.Initialized) FireInitializeRow(u, false); }
         }
+
+        internal object Read(int row, string key)
+        {
+            var o = Item(row);
+            var p = Prop(key);
+            return o == null || p == null ? null : p.GetValue(o);
+        }
+
+        /// <summary>Stores a cell's value in its list item (adding the item first when the cell is in the add row).</summary>
+        internal void Write(UltraGridCell cell, object v)
+        {
+            var p = Prop(cell.Column.Key);
+            if (p == null) return;
+            var r = cell.Row;
+            bool add = r.IsAddRow;
+            if (add)
+            {
+                _writing = true;
+                try
+                {
+                    _cm.AddNew();
+                    foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns)
+                        if (c.DefaultCellValue != null && Prop(c.Key) != null) Prop(c.Key).SetValue(Item(r.Index), c.DefaultCellValue);
+                }
+                finally { _writing = false; }
+            }
+            p.SetValue(Item(r.Index), v is DBNull && !(_cm.List is DataView) ? null : v);
+            if (add) { _cm.EndCurrentEdit(); ResetRowsIfShort(); AfterRowInsert?.Invoke(this, new RowEventArgs(r)); }
+            InvalidateRow(r.Index);
+            OnAfterCellUpdate(new CellEventArgs(cell));
+            FireInitializeRow(r, true);
+            if (DisplayLayout.BandsSerializer[0].Summaries.Count > 0) Invalidate();
+        }
+
+        void ResetRowsIfShort() { int n = N + (Template ? 1 : 0); if (base.Rows.Count < n) RowCount = n; }
+
+        /// <summary>Turns an edited text into a value of the column's type; throws when it cannot.</summary>
+        object Parse(UltraGridColumn u, DataGridViewColumn c, object fv)
+        {
+            var t = Prop(u.Key).PropertyType;
+            var bt = System.Nullable.GetUnderlyingType(t) ?? t;
+            if (fv is CheckState cs) fv = cs == CheckState.Checked;
+            if (fv == null || fv is string e && e.Trim() == "")
+            {
+                if (u.Nullable == Nullable.EmptyString && t == typeof(string)) return "";
+                if (bt.IsValueType && bt == t) throw new FormatException(u.Header.Caption + ": vrednost je obvezna.");
+                return _cm.List is DataView ? DBNull.Value : null;
+            }
+            if (c is DataGridViewComboBoxColumn cc)
+            {
+                foreach (var i in (IEnumerable)cc.DataSource)
+                    if (Equals(Member(i, cc.DisplayMember)?.ToString(), fv.ToString())) return Member(i, cc.ValueMember);
+                throw new FormatException(fv + ": ni na seznamu.");
+            }
+            if (bt.IsInstanceOfType(fv)) return fv;
+            return TypeDescriptor.GetConverter(bt).ConvertFromString(null, System.Globalization.CultureInfo.CurrentCulture, fv.ToString());
+        }
+
+        static object Member(object o, string m) => string.IsNullOrEmpty(m) ? o : TypeDescriptor.GetProperties(o).Find(m, false)?.GetValue(o);
 
         public UltraGridRow ActiveRow
         {
@@ -654,37 +794,32 @@ namespace Infragistics.Win.UltraWinGrid
 
         public void BeginInit() => ((ISupportInitialize)this).BeginInit();
         public void EndInit() => ((ISupportInitialize)this).EndInit();
-        public void UpdateData() { EndEdit(); CM?.EndCurrentEdit(); }
-
-        public void DataBind() { _layoutOk = false; var ds = DataSource; DataSource = null; DataSource = ds; }
+        public void UpdateData() { EndEdit(); _cm?.EndCurrentEdit(); }
+        public void DataBind() => Rebind();
 
         internal void DeleteRows(UltraGridRow[] rows)
         {
             var a = new BeforeRowsDeletedEventArgs(rows);
             BeforeRowsDeleted?.Invoke(this, a);
-            if (a.Cancel || a.DisplayPromptMsg && MessageBox.Show(this, rows.Length + " vrstic(a) bo izbrisanih. Nadaljujem?", "", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
-            for (int i = rows.Length - 1; i >= 0; i--) if (rows[i].R.Index >= 0) { if (CM != null) CM.RemoveAt(rows[i].R.Index); else base.Rows.Remove(rows[i].R); }
+            if (a.Cancel || a.DisplayPromptMsg && MessageBox.Show(this, "Izbrisanih bo vrstic: " + rows.Length + ". Nadaljujem?", "", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            if (IsCurrentCellInEditMode) CancelEdit();
+            for (int i = rows.Length - 1; i >= 0; i--) if (rows[i].Index >= 0 && rows[i].Index < N) _cm.RemoveAt(rows[i].Index);
+            ResetRows();
             AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
         }
 
-        protected override void OnDataSourceChanged(EventArgs e) { _layoutOk = false; _props = null; base.OnDataSourceChanged(e); }
-        protected override void OnDataMemberChanged(EventArgs e) { _layoutOk = false; _props = null; base.OnDataMemberChanged(e); }
-
-        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
         {
-            base.OnDataBindingComplete(e);
-            if (e.ListChangedType == ListChangedType.Reset || !_layoutOk)
-            {
-                bool first = !_layoutOk;
-                _layoutOk = true; _built = false; _props = null;
-                SyncBand();
-                ApplyLayout();
-                if (first) InitializeLayout?.Invoke(this, new InitializeLayoutEventArgs(DisplayLayout));
-            }
-            InitRows();
+            base.OnCellValueNeeded(e);
+            e.Value = Read(e.RowIndex, Columns[e.ColumnIndex].DataPropertyName);
         }
 
-        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e) { base.OnRowsAdded(e); InitRows(); }
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            if (e.FormattingApplied || e.Value == null || !(Columns[e.ColumnIndex] is DataGridViewComboBoxColumn cc) || !(cc.DataSource is IEnumerable l)) return;
+            foreach (var i in l) if (Equals(Member(i, cc.ValueMember), e.Value)) { e.Value = Member(i, cc.DisplayMember)?.ToString(); e.FormattingApplied = true; return; }
+        }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
@@ -693,7 +828,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.Cancel || cell == null) return;
             var a = new CancelableCellEventArgs(cell);
             BeforeCellActivate?.Invoke(this, a);
-            if (!a.Cancel && base.Rows[e.RowIndex].IsNewRow) { var b = new BeforeRowInsertEventArgs(DisplayLayout.Bands[0]); OnBeforeRowInsert(b); a.Cancel = b.Cancel; }
+            if (!a.Cancel && cell.Row.IsAddRow) { var b = new BeforeRowInsertEventArgs(DisplayLayout.Bands[0]); OnBeforeRowInsert(b); a.Cancel = b.Cancel; }
             if (!a.Cancel && CurrentCell is DataGridViewComboBoxCell) OnBeforeCellListDropDown(a);
             e.Cancel = a.Cancel;
         }
@@ -703,6 +838,17 @@ namespace Infragistics.Win.UltraWinGrid
             base.OnEditingControlShowing(e);
             e.Control.TextChanged -= EditTextChanged;
             e.Control.TextChanged += EditTextChanged;
+            e.Control.KeyPress -= EditKeyPress;
+            e.Control.KeyPress += EditKeyPress;
+        }
+
+        void EditKeyPress(object sender, KeyPressEventArgs e) => OnKeyPress(e);
+
+        /// <summary>Tab is reported to KeyDown before the grid moves on.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if ((keyData & Keys.KeyCode) == Keys.Tab) { var a = new KeyEventArgs(keyData); OnKeyDown(a); if (a.Handled) return true; }
+            return base.ProcessDialogKey(keyData);
         }
 
         void EditTextChanged(object sender, EventArgs e)
@@ -711,57 +857,47 @@ namespace Infragistics.Win.UltraWinGrid
             if (c != null && IsCurrentCellInEditMode) OnCellChange(new CellEventArgs(c));
         }
 
+        /// <summary>Commits an edit: parses it, asks BeforeCellUpdate and writes it to the list item.</summary>
+        void Commit(UltraGridCell cell, object fv)
+        {
+            var v = Parse(cell.Column, DgvColumn(cell.Column), fv);
+            if (Equals(v, cell.Value) || v is DBNull && cell.Value == null) return;
+            var a = new BeforeCellUpdateEventArgs(cell, v);
+            OnBeforeCellUpdate(a);
+            if (!a.Cancel) Write(cell, v);
+        }
+
         protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
         {
             base.OnCellValidating(e);
-            if (e.Cancel || !IsCurrentCellInEditMode || !IsCurrentCellDirty || e.RowIndex < 0) return;
             var cell = Wrap(CurrentCell);
-            if (cell == null) return;
-            object v;
-            try { v = CurrentCell.ParseFormattedValue(e.FormattedValue, CurrentCell.InheritedStyle, null, null); }
-            catch (Exception) { return; }
-            var a = new BeforeCellUpdateEventArgs(cell, v);
-            OnBeforeCellUpdate(a);
-            _cancelCommit = a.Cancel;
+            if (e.Cancel || !IsCurrentCellInEditMode || cell == null) return;
+            try { Commit(cell, e.FormattedValue); }
+            catch (Exception x) when (!(x is NullReferenceException)) { e.Cancel = DataErr(x); }
         }
 
-        protected override void OnCellParsing(DataGridViewCellParsingEventArgs e)
+        /// <summary>Reports an edit that cannot be stored; true keeps the cell in edit mode.</summary>
+        bool DataErr(Exception x)
         {
-            base.OnCellParsing(e);
-            if (!_cancelCommit) return;
-            _cancelCommit = false;
-            e.Value = base.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-            e.ParsingApplied = true;
-        }
-
-        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
-        {
-            base.OnCellValueChanged(e);
-            if (e.RowIndex < 0 || !_layoutOk) return;
-            var c = Wrap(base.Rows[e.RowIndex].Cells[e.ColumnIndex]);
-            if (c == null) return;
-            OnAfterCellUpdate(new CellEventArgs(c));
-            FireInitializeRow(c.Row, true);
-            if (DisplayLayout.BandsSerializer[0].Summaries.Count > 0) Invalidate();
+            var a = new CellDataErrorEventArgs(false);
+            OnCellDataError(a);
+            if (a.RaiseErrorEvent)
+            {
+                var ee = new ErrorEventArgs((x.InnerException ?? x).Message, x);
+                Error?.Invoke(this, ee);
+                if (!ee.Cancel) MessageBox.Show(this, ee.ErrorText, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            return a.StayInEditMode && !a.RestoreOriginalValue;
         }
 
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
         {
             e.ThrowException = false;
-            var a = new CellDataErrorEventArgs(false);
-            if (e.RowIndex >= 0 && Wrap(base.Rows[e.RowIndex].Cells[e.ColumnIndex]) != null) OnCellDataError(a);
-            if (a.RestoreOriginalValue || !a.StayInEditMode) CancelEdit();
-            e.Cancel = a.StayInEditMode && !a.RestoreOriginalValue;
-            if (!a.RaiseErrorEvent) return;
-            var x = new ErrorEventArgs(e.Exception?.Message, e.Exception);
-            Error?.Invoke(this, x);
-            if (!x.Cancel) MessageBox.Show(this, x.ErrorText, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-
-        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
-        {
-            base.OnUserAddedRow(e);
-            if (CurrentRow != null) AfterRowInsert?.Invoke(this, new RowEventArgs(Wrap(CurrentRow)));
+            var cell = ActiveCell;
+            if ((e.Context & (DataGridViewDataErrorContexts.Commit | DataGridViewDataErrorContexts.Parsing)) == 0 || !IsCurrentCellInEditMode || cell == null) return;
+            try { Commit(cell, (EditingControl as IDataGridViewEditingControl)?.GetEditingControlFormattedValue(e.Context)); e.Cancel = false; }
+            catch (Exception x) when (!(x is NullReferenceException)) { e.Cancel = DataErr(x); }
+            if (!e.Cancel) CancelEdit();
         }
 
         protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
@@ -792,7 +928,12 @@ namespace Infragistics.Win.UltraWinGrid
         {
             base.OnCurrentCellChanged(e);
             int i = CurrentCell?.RowIndex ?? -1;
-            if (i != _activeRow) { _activeRow = i; if (i >= 0) AfterRowActivate?.Invoke(this, EventArgs.Empty); }
+            if (i != _activeRow)
+            {
+                _activeRow = i;
+                if (i >= 0 && i < N && !_writing) try { _cm.Position = i; } catch (IndexOutOfRangeException) { }
+                if (i >= 0) AfterRowActivate?.Invoke(this, EventArgs.Empty);
+            }
             if (CurrentCell != null) AfterCellActivate?.Invoke(this, EventArgs.Empty);
         }
 
@@ -801,7 +942,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             InitRows();
             base.OnPaint(e);
-            if (DisplayLayout.BandsSerializer.Count == 0 || !_layoutOk) return;
+            if (_cm == null || DisplayLayout.BandsSerializer.Count == 0) return;
             var b = DisplayLayout.BandsSerializer[0];
             if (b.Summaries.Count == 0) return;
             int h = RowTemplate.Height, y = DisplayRectangle.Bottom - h - (HorizontalScrollBar.Visible ? HorizontalScrollBar.Height : 0);

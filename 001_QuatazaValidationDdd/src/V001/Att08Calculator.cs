@@ -59,7 +59,7 @@ namespace Quataza.Validation.Ddd.V001
                 // Only FiftyPerCent takes the 50% rate; every other type, including Other, falls
                 // to the 70% branch, and the unused column is zeroed so the totals never double
                 // count.
-                if (item.ReliefType == Att08.RowCData.ReliefTypeEnum.FiftyPerCent)
+                if (item.ReliefType == Att08.RowCData.ReliefTypeEnum.C)
                 {
                     item.FifthyPerSalary = item.Salary * 0.5M;
                     item.SeventyPerSalary = 0;

@@ -68,7 +68,7 @@ namespace Quataza.Validation.Ddd.V001
             {
                 // Table A accepts only the two percentage types, while Table C below also accepts
                 // Other.
-                if (item.ReliefType != Att08.RowAData.ReliefTypeEnum.FiftyPerCent && item.ReliefType != Att08.RowAData.ReliefTypeEnum.SeventyPerCent)
+                if (item.ReliefType != Att08.RowAData.ReliefTypeEnum.A && item.ReliefType != Att08.RowAData.ReliefTypeEnum.B)
                 {
                     item.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", WarningForBackEndAndErrorForOther);
                 }
@@ -88,7 +88,7 @@ namespace Quataza.Validation.Ddd.V001
             }
             foreach (var item in ddd.Att08.TableC) //Tabela C
             {
-                if (item.ReliefType != Att08.RowCData.ReliefTypeEnum.FiftyPerCent && item.ReliefType != Att08.RowCData.ReliefTypeEnum.SeventyPerCent && item.ReliefType != Att08.RowCData.ReliefTypeEnum.Other)
+                if (item.ReliefType != Att08.RowCData.ReliefTypeEnum.C && item.ReliefType != Att08.RowCData.ReliefTypeEnum.D && item.ReliefType != Att08.RowCData.ReliefTypeEnum.E)
                 {
                     item.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", WarningForBackEndAndErrorForOther);
                 }

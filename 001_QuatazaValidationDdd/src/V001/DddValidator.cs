@@ -153,7 +153,7 @@ namespace Quataza.Validation.Ddd.V001
 
 		// Only the IncomeOutcome and Effective bookkeeping types are accepted. Any other enum
 		// value, including an unset one, is rejected.
-		if (f.AccountingType != DDD_DDD.AccountingTypeEnum.IncomeOutcome && f.AccountingType != DDD_DDD.AccountingTypeEnum.Effective)
+		if (f.AccountingType != DDD_DDD.AccountingTypeEnum.SingleEntry && f.AccountingType != DDD_DDD.AccountingTypeEnum.DoubleEntry)
 			f.AddPropertyError("AccountingType", "Napačen podatek o vodenju poslovnih knjig");
 		
 		#endregion Podatki o davčnem zavezancu

@@ -368,19 +368,19 @@ namespace Quataza.Validation.Ddd.V002
                 olajOtrociOsebnoDobitekPrejemek = 0;
                 // Only these six relationships count as children: they receive a base amount and
                 // advance the child counter.
-                if (tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.Prvi_otrok ||
-                    tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.Ostali_ki_niso_studenti ||
-                    tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.Ostali_ki_niso_studenti_in_vsi_dohodki ||
-                    tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.Prvi_invalid_otrok ||
-                    tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.Ostali_invalidni_vkljuceni_student ||
-                    tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.Ostali_invalidni_otroci_ki_niso_vkljuceni_v_izobrazevanje)
+                if (tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.A1 ||
+                    tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.A2 ||
+                    tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.A3 ||
+                    tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.A4 ||
+                    tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.A5 ||
+                    tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.B)
                 {
                     // The first four categories receive ReliefPrviOtrok as their base, and the two
                     // remaining student and disabled categories receive ReliefInvOtrok.
-                    if (tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.Prvi_otrok ||
-                        tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.Ostali_ki_niso_studenti ||
-                        tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.Ostali_ki_niso_studenti_in_vsi_dohodki ||
-                        tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.Prvi_invalid_otrok)
+                    if (tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.A1 ||
+                        tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.A2 ||
+                        tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.A3 ||
+                        tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.A4)
                     {
                         olajOtrociOsebnoDobitekPrejemek += relief.ReliefPrviOtrok;
                     }
@@ -420,8 +420,8 @@ namespace Quataza.Validation.Ddd.V002
 
                 // Other dependants receive a flat amount and do not advance the child counter, so
                 // they do not change any child's position.
-                if (tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.Ostali_otroci_ki_nimajo_lastnega_dohodka_oz_prejemkov ||
-                    tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.Ostali_vzdrzevani_druzinski_clani)
+                if (tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.C ||
+                    tabela.FamilyRelationship == Att13.FamilyRelationshipEnum.D)
                 {
                     olajOtrociOsebnoDobitekPrejemek += relief.ReliefOstaliClani;
                 }

@@ -187,8 +187,8 @@ namespace Quataza.Validation.Ddd.V002
 
 			// Only the Single and Double values are accepted. Any other enum value, including an
 			// unset default, is an error.
-			if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.Single &&
-			    ddd.AccountingType != DDD_DDD.AccountingTypeEnum.Double)
+			if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.SingleEntry &&
+			    ddd.AccountingType != DDD_DDD.AccountingTypeEnum.DoubleEntry)
 				ddd.AddPropertyError("AccountingType", "Napačen podatek o vodenju poslovnih knjig", ErrorType.Error );
 
 			// At least one of the four social security types must be chosen. If none is, the error

@@ -25,17 +25,17 @@ namespace Quataza.Validation.Ddd.V002
             // set and the method stops.
             if (String.IsNullOrEmpty(root.MetaData.CommunityCode) || CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode) == null)
             {
-                ddd.Att08b.ReliefType = ReliefTypeEnum.Item10;
+                ddd.Att08b.ReliefType = ReliefTypeEnum.Relief10;
                 return;
             }
             var regionCode = CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode).RegionCode;
             var ergy = RegionReliefLoader.GetRegionReliefByYearCode(ddd.PeriodEnd.Value.Year, regionCode);
             if (ergy == 20)
             {
-                ddd.Att08b.ReliefType = ReliefTypeEnum.Item20;
+                ddd.Att08b.ReliefType = ReliefTypeEnum.Relief20;
                 return;
             }
-            ddd.Att08b.ReliefType = ReliefTypeEnum.Item10;
+            ddd.Att08b.ReliefType = ReliefTypeEnum.Relief10;
         }
 
         #endregion

@@ -359,17 +359,17 @@ namespace Quataza.Validation.Ddd.V003
 				DavcnaOlajsava = 0;
 
 
-				if(InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.YoungInEducation ||
-					InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.StudentOver26 ||
-					InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.YoungInEmployer ||
-					InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.DisabledChildOver26 ||
-					InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.DisabledChild ||
-					InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.Other)
+				if(InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.A1 ||
+					InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.A2 ||
+					InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.A3 ||
+					InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.A4 ||
+					InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.A5 ||
+					InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.B)
 				{
-					if(InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.YoungInEducation ||
-						InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.StudentOver26 ||
-						InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.YoungInEmployer ||
-						InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.DisabledChildOver26)
+					if(InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.A1 ||
+						InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.A2 ||
+						InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.A3 ||
+						InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.A4)
 					{
 						DavcnaOlajsava = DavcnaOlajsava + VR.ReliefPrviOtrok;
 					}
@@ -421,8 +421,8 @@ namespace Quataza.Validation.Ddd.V003
 
 				// These relationships are not counted as children and get only the flat
 				// ReliefOstaliClani.
-				if(InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.Denacionaliziranec||
-					InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.WarVeteran)
+				if(InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.C||
+					InnerTable.FamilyRelationship == Att13.FamilyRelationshipEnum.D)
 				{
 					DavcnaOlajsava = DavcnaOlajsava +VR.ReliefOstaliClani;
 				}

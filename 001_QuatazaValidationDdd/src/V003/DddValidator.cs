@@ -153,7 +153,7 @@ namespace Quataza.Validation.Ddd.V003
 
 			// Only the two enum values Item1 and Item2 are accepted for the bookkeeping type; any
 			// other value is an error.
-			if ((form.AccountingType != DDD_DDD.AccountingTypeEnum.Item1) && (form.AccountingType != DDD_DDD.AccountingTypeEnum.Item2))
+			if ((form.AccountingType != DDD_DDD.AccountingTypeEnum.SingleEntry) && (form.AccountingType != DDD_DDD.AccountingTypeEnum.DoubleEntry))
 				form.AddPropertyError("AccountingType", "Napačen podatek o vodenju poslovnih knjig", ErrorType.Error);
 
 			// At least one of the four social security types must be chosen; the error is placed

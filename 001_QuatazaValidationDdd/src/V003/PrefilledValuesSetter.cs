@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddd.V003
             DDD_DDD ddd_ddd = root.Envelope.Body.DDD_DDD;
             if (string.IsNullOrEmpty( root.MetaData.CommunityCode) || CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode) == null)
             {
-                ddd_ddd.Att08b.ReliefType = Att08b.ReliefTypeEnum.Item10;
+                ddd_ddd.Att08b.ReliefType = Att08b.ReliefTypeEnum.Relief10;
             }
             else
             {
@@ -33,9 +33,9 @@ namespace Quataza.Validation.Ddd.V003
                 // empty.
                 decimal relief = RegionReliefLoader.GetRegionReliefByYearCode(ddd_ddd.PeriodEnd.Value.Year, regionCode);
                 if (relief == 20)
-                    ddd_ddd.Att08b.ReliefType = Att08b.ReliefTypeEnum.Item20;
+                    ddd_ddd.Att08b.ReliefType = Att08b.ReliefTypeEnum.Relief20;
                 else
-                    ddd_ddd.Att08b.ReliefType = Att08b.ReliefTypeEnum.Item10;
+                    ddd_ddd.Att08b.ReliefType = Att08b.ReliefTypeEnum.Relief10;
             }
         }
     }

@@ -165,7 +165,7 @@ namespace Quataza.Validation.Ddd.V004
                 godinaKonec = d.PeriodEnd.Value.Year;
                 godina1824 = godinaKonec - 18;
 
-                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.Item_A1)
+                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.A1)
                 {
                     if (row.YearOfBirth < godina1824)
                     {
@@ -182,7 +182,7 @@ namespace Quataza.Validation.Ddd.V004
 
                 // For an end year of 2023, A2 accepts 1997 to 2004 and A3 accepts 1992 to 1996. A
                 // null birth year fails both, because the negated comparison becomes true.
-                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.Item_A2)
+                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.A2)
                 {
                     if (!(row.YearOfBirth >= godina1824 && row.YearOfBirth < godina2634))
                     {
@@ -195,7 +195,7 @@ namespace Quataza.Validation.Ddd.V004
                 godina1824 = godinaKonec - 32;
                 godina2634 = godinaKonec - 26;
 
-                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.Item_A3)
+                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.A3)
                 {
                     if (!(row.YearOfBirth > godina1824 && row.YearOfBirth < godina2634))
                     {
@@ -209,7 +209,7 @@ namespace Quataza.Validation.Ddd.V004
                 // A4 and D accept only births before the end year minus 18, that is up to 2004 for
                 // 2023. C accepts births before the end year minus 14, up to 2008. As with A2 and
                 // A3, a null birth year fails these checks, whereas A1 and E let it pass.
-                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.Item_A4)
+                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.A4)
                 {
                     if (!(row.YearOfBirth < godina1824))
                     {
@@ -220,7 +220,7 @@ namespace Quataza.Validation.Ddd.V004
 
 
                 godina1824 = godinaKonec - 14;
-                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.Item_C)
+                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.C)
                 {
                     if (!(row.YearOfBirth < godina1824))
                     {
@@ -230,7 +230,7 @@ namespace Quataza.Validation.Ddd.V004
                 }
 
                 godina1824 = godinaKonec - 18;
-                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.Item_D)
+                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.D)
                 {
                     if (!(row.YearOfBirth < godina1824))
                     {
@@ -242,7 +242,7 @@ namespace Quataza.Validation.Ddd.V004
                 godina1824 = godinaKonec;
                 // E only rejects births after the period's end year itself, which matches the
                 // general birth-year check above.
-                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.Item_E)
+                if (row.FamilyRelationship == Att13.FamilyRelationshipEnum.E)
                 {
                     if (row.YearOfBirth > godina1824)
                     {

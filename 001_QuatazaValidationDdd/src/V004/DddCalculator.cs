@@ -427,17 +427,17 @@ namespace Quataza.Validation.Ddd.V004
                 // its own.
                 reliefFi = 0;
 
-                if ((ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.Sin) || 
-                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.CehovskotIzObZakoncu) || 
-                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.Hči) || 
-                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.CehovskahHčerIzObZakonu) || 
-                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.SinPosvojenec) || 
-                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.HčePosvojenka))
+                if ((ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.A1) || 
+                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.A2) || 
+                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.A3) || 
+                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.A4) || 
+                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.A5) || 
+                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.B))
                 {
-                    if ((ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.Sin) ||
-                        (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.CehovskotIzObZakoncu) ||
-                        (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.Hči) ||
-                        (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.CehovskahHčerIzObZakonu))
+                    if ((ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.A1) ||
+                        (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.A2) ||
+                        (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.A3) ||
+                        (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.A4))
                     {
                         reliefFi = reliefFi + FR.ReliefPrviOtrok;
                     }
@@ -480,9 +480,9 @@ namespace Quataza.Validation.Ddd.V004
 
                 // These relationships add ReliefOstaliClani but do not advance ctrIndices. A
                 // relationship in neither group adds nothing.
-                if ((ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.ZakoncevOroči) || 
-                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.OtrokPrevzetFoEno) || 
-                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.OtrokPrevzetFoDve))
+                if ((ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.C) || 
+                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.D) || 
+                    (ddr.FamilyRelationship == Quataza.Classes.Ddd.V004.Att13.FamilyRelationshipEnum.E))
                 {
                     reliefFi = reliefFi + FR.ReliefOstaliClani;
                 }

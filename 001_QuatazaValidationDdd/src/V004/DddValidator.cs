@@ -215,8 +215,8 @@ namespace Quataza.Validation.Ddd.V004
             }
 
             // 0402 – Vodenje poslovnih knjig
-            if (data.AccountingType != DDD_DDD.AccountingTypeEnum.KnjigeTekocegaLeta &&
-                data.AccountingType != DDD_DDD.AccountingTypeEnum.KnjigeNaslednjegaLeta)
+            if (data.AccountingType != DDD_DDD.AccountingTypeEnum.SingleEntry &&
+                data.AccountingType != DDD_DDD.AccountingTypeEnum.DoubleEntry)
             {
                 // Only the two listed enum values are accepted. Any other value stored in the
                 // enum, such as an out-of-range integer cast to it, is flagged.

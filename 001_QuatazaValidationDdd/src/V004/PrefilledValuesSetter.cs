@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddd.V004
             // needs the community's region code.
             if (string.IsNullOrEmpty(root.MetaData.CommunityCode) || CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode)==null)
             {
-                ddd.Att08b.ReliefType = ReliefTypeEnum.Item10;
+                ddd.Att08b.ReliefType = ReliefTypeEnum.Relief10;
                 return;
             }
             string reginCode = CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode).RegionCode;
@@ -33,11 +33,11 @@ namespace Quataza.Validation.Ddd.V004
             decimal value = RegionReliefLoader.GetRegionReliefByYearCode((int)ddd.PeriodEnd.Value.Year, reginCode);
             if (value== 20m)
             {
-                ddd.Att08b.ReliefType = ReliefTypeEnum.Item20;
+                ddd.Att08b.ReliefType = ReliefTypeEnum.Relief20;
                 return;
                 
             }
-            ddd.Att08b.ReliefType = ReliefTypeEnum.Item10;
+            ddd.Att08b.ReliefType = ReliefTypeEnum.Relief10;
         }
 
         #endregion

@@ -79,9 +79,9 @@ namespace Quataza.Validation.Ddd.V005
 			// expected value becomes 0; e.g. a total of 12,000.00 at 20% gives 2,400.00 before
 			// rounding.
 			decimal percentage = 0.0m;
-			if (att08b.ReliefType == Att08b.ReliefTypeEnum.Percent10)
+			if (att08b.ReliefType == Att08b.ReliefTypeEnum.Relief10)
 				percentage = 10.0m;
-			if (att08b.ReliefType == Att08b.ReliefTypeEnum.Percent20)
+			if (att08b.ReliefType == Att08b.ReliefTypeEnum.Relief20)
 				percentage = 20.0m;
 
             sum = sum * percentage / 100.0m;

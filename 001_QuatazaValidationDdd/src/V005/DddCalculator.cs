@@ -435,19 +435,19 @@ namespace Quataza.Validation.Ddd.V005
 
 				check = 0;
 
-				if (row.FamilyRelationship == Attachment.FamilyRelationshipEnum.PrviOtrok ||
-				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.PrviOtrokSoc ||
-				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.VsakNadaljnjiOtrok ||
-				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.VsakNadaljnjiOtrokSoc ||
-				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.VsakNadaljnjiOtrokTujin ||
-				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.VsakNadaljnjiOtrokTujinSoc)
+				if (row.FamilyRelationship == Attachment.FamilyRelationshipEnum.A1 ||
+				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.A2 ||
+				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.A3 ||
+				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.A4 ||
+				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.A5 ||
+				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.B)
 				{
 					// The two Tujin kinds get ReliefInvOtrok, and the other child kinds get
 					// ReliefPrviOtrok.
-					if (row.FamilyRelationship == Attachment.FamilyRelationshipEnum.PrviOtrok ||
-					    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.PrviOtrokSoc ||
-					    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.VsakNadaljnjiOtrok ||
-					    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.VsakNadaljnjiOtrokSoc)
+					if (row.FamilyRelationship == Attachment.FamilyRelationshipEnum.A1 ||
+					    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.A2 ||
+					    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.A3 ||
+					    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.A4)
 					{
 						check += reliefData.ReliefPrviOtrok;
 					}
@@ -503,9 +503,9 @@ namespace Quataza.Validation.Ddd.V005
 
 				// This is a separate test, so these relatives get ReliefOstaliClani, and
 				// relationship kinds not listed here add nothing.
-				if (row.FamilyRelationship == Attachment.FamilyRelationshipEnum.Vnuk ||
-				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.Zet ||
-				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.VzdrzevanOsebaZuner)
+				if (row.FamilyRelationship == Attachment.FamilyRelationshipEnum.C ||
+				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.D ||
+				    row.FamilyRelationship == Attachment.FamilyRelationshipEnum.E)
 				{
 					check += reliefData.ReliefOstaliClani;
 				}

@@ -304,7 +304,7 @@ namespace Quataza.Validation.Ddd.V005
 
             // 6 General balance
             // AccountingType
-            if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.OfSources && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.Accounting)
+            if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.SingleEntry && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.DoubleEntry)
             {
                 // Any AccountingType outside the two listed enum members is rejected, including a
                 // value not defined in the enum.

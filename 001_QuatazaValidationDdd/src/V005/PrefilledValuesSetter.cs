@@ -16,7 +16,7 @@ namespace Quataza.Validation.Ddd.V005 {
 			// If the community code is empty or unknown, the type falls back to N4, the same type
 			// a rate of 10 gives.
 			if(string.IsNullOrEmpty(root.MetaData.CommunityCode) || CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode) == null) {
-				ddd.Att08b.ReliefType = ReliefTypeEnum.N4;
+				ddd.Att08b.ReliefType = ReliefTypeEnum.Relief10;
 				return;
 			}
 
@@ -24,11 +24,11 @@ namespace Quataza.Validation.Ddd.V005 {
 
 			decimal regionRelief = RegionReliefLoader.GetRegionReliefByYearCode(ddd.PeriodEnd.Value.Year, communityRegionCode);
 			if(regionRelief == 20)
-				ddd.Att08b.ReliefType = ReliefTypeEnum.N5;
+				ddd.Att08b.ReliefType = ReliefTypeEnum.Relief20;
 			else if(regionRelief == 10)
-				ddd.Att08b.ReliefType = ReliefTypeEnum.N4;
+				ddd.Att08b.ReliefType = ReliefTypeEnum.Relief10;
 			else
-				ddd.Att08b.ReliefType = ReliefTypeEnum.None;
+				ddd.Att08b.ReliefType = ReliefTypeEnum.Relief0;
         }
     }
 }

@@ -53,7 +53,7 @@ namespace Quataza.Validation.Ddd.V006
                 // ReliefType zero fills the 50% column and sets the 70% column to 0; any other
                 // type does the opposite. For example, Salary 1000 gives 500 and 0 for zero, or 0
                 // and 700 for another type.
-                if (rowA.ReliefType == Att09.RowAData.ReliefTypeEnum.zero)
+                if (rowA.ReliefType == Att09.RowAData.ReliefTypeEnum.C)
                 {
                     rowA.FifthyPerSalary = NullToZero(rowA.Salary) * (decimal)0.5;
                     rowA.SeventyPerSalary = 0;

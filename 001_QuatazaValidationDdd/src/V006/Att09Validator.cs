@@ -125,9 +125,9 @@ namespace Quataza.Validation.Ddd.V006
 			foreach (var row in dddDdd.Att09.TableA)
             {
                 // Dovoljene so 0,1 in 2(stolpec 3)
-                if (row.ReliefType != Att09.RowAData.ReliefTypeEnum.Value0 &&
-                    row.ReliefType != Att09.RowAData.ReliefTypeEnum.Value1 &&
-                    row.ReliefType != Att09.RowAData.ReliefTypeEnum.Value2)
+                if (row.ReliefType != Att09.RowAData.ReliefTypeEnum.C &&
+                    row.ReliefType != Att09.RowAData.ReliefTypeEnum.D &&
+                    row.ReliefType != Att09.RowAData.ReliefTypeEnum.E)
                 {
                     row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", WarningForBackEndAndErrorForOther);
                 }
@@ -148,8 +148,8 @@ namespace Quataza.Validation.Ddd.V006
             foreach (var row in dddDdd.Att09.TableC)
             {
                 // Dovoljeni so 0, 1
-                if (row.ReliefType != Att09.RowCData.ReliefCTypeEnum.Value0 &&
-                    row.ReliefType != Att09.RowCData.ReliefCTypeEnum.Value1)
+                if (row.ReliefType != Att09.RowCData.ReliefCTypeEnum.A &&
+                    row.ReliefType != Att09.RowCData.ReliefCTypeEnum.B)
                 {
                     row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", WarningForBackEndAndErrorForOther);
                 }

@@ -71,7 +71,7 @@ namespace Quataza.Validation.Ddd.V006
 
             // Statement II cannot be chosen together with the first or third sub-statement of
             // Statement I.
-            if (data.StatementII == Classes.Ddd.V006.Att14a.StatementIIEnum._1)
+            if (data.StatementII == Classes.Ddd.V006.Att14a.StatementIIEnum.Yes)
             {
                 if (data.StatementI.IsIzbrisPodjetja || data.StatementI.NiStatusnoPreoblikovanje)
                     data.AddPropertyError("StatementII", "Če je izbrana prva ali tretja podizjava Izjave I(izbris iz PRS ali statusno preoblikovanje, ki ni po ZGD), izbira izjave II ni možna.", WarningForBackEndAndErrorForOther);
@@ -79,7 +79,7 @@ namespace Quataza.Validation.Ddd.V006
 
             // This fires only when the legal-person transfer is chosen without the natural-person
             // transfer; with both chosen, Statement II is allowed here.
-            if(data.StatementII == Classes.Ddd.V006.Att14a.StatementIIEnum._1 && !data.StatementI.IsPrenosFizicna && data.StatementI.IsPrenosPravna)
+            if(data.StatementII == Classes.Ddd.V006.Att14a.StatementIIEnum.Yes && !data.StatementI.IsPrenosFizicna && data.StatementI.IsPrenosPravna)
                 data.AddPropertyError("StatementII", "Če je izbrana izključno peta podizjava Izjave I(prenos podjetja na druge pravne osebe), izbira izjave II ni možna.", WarningForBackEndAndErrorForOther);
 
             // At most one branch runs, checked in this order: Statement II not chosen; then chosen
@@ -87,18 +87,18 @@ namespace Quataza.Validation.Ddd.V006
             // chosen and both flags set, the natural-person branch wins, so Table C must be empty.
             // With Statement II chosen and neither flag set, no table rule applies. Each branch
             // reports a single object-level error, however many fields fail.
-            if (data.StatementII == Classes.Ddd.V006.Att14a.StatementIIEnum._0)
+            if (data.StatementII == Classes.Ddd.V006.Att14a.StatementIIEnum.No)
             {
                 if (!TableAFilled(data.TableA) || !TableBEmpty(data.TableB) || !TableCEmpty(data.TableC))
                     data.AddObjectError("Če Izjava II ni izbrana, morajo biti izpolnjena VSA polja v Tabeli A, Tabeli B in C pa morata biti prazni", WarningForBackEndAndErrorForOther);
             }
-            else if(data.StatementII == Classes.Ddd.V006.Att14a.StatementIIEnum._1 && data.StatementI.IsPrenosFizicna)
+            else if(data.StatementII == Classes.Ddd.V006.Att14a.StatementIIEnum.Yes && data.StatementI.IsPrenosFizicna)
             {
                 if (!TableAFilled(data.TableA) || !TableBFilled(data.TableB) || !TableCEmpty(data.TableC))
                     data.AddObjectError("Če je izbrana četrta podizjava Izjave I (prenos podjetja na druge FO) in je hkrati izbrana tudi Izjave II, morajo biti izpolnjena VSA polja v Tabelah A in B, tabela C pa mora biti prazna", WarningForBackEndAndErrorForOther);
 
             }
-            else if (data.StatementII == Classes.Ddd.V006.Att14a.StatementIIEnum._1 && data.StatementI.IsStatusnoPreoblikovanje)
+            else if (data.StatementII == Classes.Ddd.V006.Att14a.StatementIIEnum.Yes && data.StatementI.IsStatusnoPreoblikovanje)
             {
                 if (!TableAFilled(data.TableA) || !TableBFilled(data.TableB) || !TableCFilled(data.TableC))
                     data.AddObjectError("Če je izbrana druga podizjava Izjave I (statusno preoblikovanje po ZGD) in je hkrati izbrana tudi Izjave II, morajo biti izpolnjena VSA polja v Tabelah A, B in C", WarningForBackEndAndErrorForOther);

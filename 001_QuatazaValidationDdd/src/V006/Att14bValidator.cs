@@ -25,7 +25,7 @@ namespace Quataza.Validation.Ddd.V006
             {
                 myD.StatementI.AddObjectError("Označitev izjave I. je obvezna.", WarningForBackEndAndErrorForOther);
             }
-            if (myD.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Undefined)
+            if (myD.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.None)
             {
                 myD.StatementI.AddObjectError("Znotraj Izjave I. je obvezna označitev ene od podizjav.", WarningForBackEndAndErrorForOther);
             }
@@ -98,14 +98,14 @@ namespace Quataza.Validation.Ddd.V006
             #region STATEMENT II VALIDATIONS
 
             #region izpolnjenost posameznih tabel glede na izjavo II
-            if (myD.StatementII == Att14b.StatementIIEnum.Notification)
+            if (myD.StatementII == Att14b.StatementIIEnum.No)
             {
                 if (!this.TableIEmpty(myD.TableI) || !this.TableIIFilled(myD.TableII))
                 {
                     myD.AddObjectError("Če v Izjava II ni označena priglasitev, mora biti tabela I prazna in v Tabeli II izpolnjena VSA polja.", WarningForBackEndAndErrorForOther);
                 }
             }
-            else if (myD.StatementII == Att14b.StatementIIEnum.Filled)
+            else if (myD.StatementII == Att14b.StatementIIEnum.Yes)
             {
                 // Filled requires every column in both tables to be non-null. Zero counts as
                 // filled, null does not.
@@ -157,7 +157,7 @@ namespace Quataza.Validation.Ddd.V006
             #endregion
 
             #region TABLE I AND TABLE II COMPARISON VALIDATIONS
-            if (myD.StatementII == Att14b.StatementIIEnum.Filled)
+            if (myD.StatementII == Att14b.StatementIIEnum.Yes)
             {
                 //Prevzeta olajšava iz Tabela I. v zgornjem delu OP. ne more biti večja od zneskov, ki jih je prenosnik dejavnosti v svojih DO porabil za izračun olajšav po 47/49. členu ZDDPO-2 oz. 47/49. členu ZDoh-1, pri tem pa upošteva prevzete dele, glede na dejanski datum prevzema.
                 if (this.NullToZero(myD.TableI.E10) > this.NullToZero(body.DDD_DDD.Att07.E50Sum))

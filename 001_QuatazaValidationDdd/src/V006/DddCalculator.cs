@@ -422,17 +422,17 @@ namespace Quataza.Validation.Ddd.V006
 				// Child-type relationships get a base amount: the first four relationships get the
 				// first-child amount and the last two get the other amount. An extra by position
 				// is then added.
-				if (RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Zak1
-					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Zak2
-					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Rejen
-					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Skd
-					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Iur1
-					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Iur2)
+				if (RD.FamilyRelationship == Att13.FamilyRelationshipEnum.A1
+					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.A2
+					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.A3
+					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.A4
+					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.A5
+					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.B)
 				{
-					if (RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Zak1
-						|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Zak2
-						|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Rejen
-						|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Skd)
+					if (RD.FamilyRelationship == Att13.FamilyRelationshipEnum.A1
+						|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.A2
+						|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.A3
+						|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.A4)
 					{
 						Olajsava += familyRelief.ReliefPrviOtrok;
 					}
@@ -479,9 +479,9 @@ namespace Quataza.Validation.Ddd.V006
 					}
 				}
 				// Other members get a flat amount that does not depend on the child position.
-				if (RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Zakonec
-					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Starsi
-					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.Ostali)
+				if (RD.FamilyRelationship == Att13.FamilyRelationshipEnum.C
+					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.D
+					|| RD.FamilyRelationship == Att13.FamilyRelationshipEnum.E)
 				{
 					Olajsava += familyRelief.ReliefOstaliClani;
 				}

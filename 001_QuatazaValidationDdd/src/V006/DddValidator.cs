@@ -280,8 +280,8 @@ namespace Quataza.Validation.Ddd.V006
 
             // AccountingType must be one of the two named enum members. Any other value the field
             // holds is rejected on AccountingType.
-            if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.SINGLEPART_ACCOUNTING
-                && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.DOUBLEPART_ACCOUNTING)
+            if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.SingleEntry
+                && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.DoubleEntry)
             {
                 ddd.AddPropertyError("AccountingType", "Napačen podatek o vodenju poslovnih knjig", ErrorType.Error);
             }

@@ -39,25 +39,25 @@ namespace Quataza.Validation.Ddd.V006
                     // example 15 or 0, gives None.
                     if (value == 20m)
                     {
-                        body.Att08b.ReliefType = Quataza.Classes.Ddd.V006.Att08b.ReliefTypeEnum.The_20;
+                        body.Att08b.ReliefType = Quataza.Classes.Ddd.V006.Att08b.ReliefTypeEnum.Relief20;
                     }
                     else if (value == 10m)
                     {
-                        body.Att08b.ReliefType = Quataza.Classes.Ddd.V006.Att08b.ReliefTypeEnum.The_10;
+                        body.Att08b.ReliefType = Quataza.Classes.Ddd.V006.Att08b.ReliefTypeEnum.Relief10;
                     }
                     else
                     {
-                        body.Att08b.ReliefType = Quataza.Classes.Ddd.V006.Att08b.ReliefTypeEnum.None;
+                        body.Att08b.ReliefType = Quataza.Classes.Ddd.V006.Att08b.ReliefTypeEnum.Relief0;
                     }
                 }
                 else
                 {
-                    body.Att08b.ReliefType = Quataza.Classes.Ddd.V006.Att08b.ReliefTypeEnum.The_10;
+                    body.Att08b.ReliefType = Quataza.Classes.Ddd.V006.Att08b.ReliefTypeEnum.Relief10;
                 }
             }
             else
             {
-                body.Att08b.ReliefType = Quataza.Classes.Ddd.V006.Att08b.ReliefTypeEnum.None;
+                body.Att08b.ReliefType = Quataza.Classes.Ddd.V006.Att08b.ReliefTypeEnum.Relief0;
             }
         }
 

@@ -63,7 +63,7 @@ namespace Quataza.Validation.Ddd.V007
                   // Item100 fills the 50% column and every other type fills the 70% column. The
                   // unused column is set to 0, so at most one is non-zero. For a salary of 2000
                   // this gives 1000 or 1400, and a missing salary gives 0.
-                  if (item.ReliefType == Att09.RowAData.ReliefTypeEnum.Item100)
+                  if (item.ReliefType == Att09.RowAData.ReliefTypeEnum.C)
                   {
                       item.FifthyPerSalary = new decimal?(this.NullToZero(item.Salary) * 0.5m);
                       item.SeventyPerSalary = new decimal?(0);

@@ -173,9 +173,9 @@ namespace Quataza.Validation.Ddd.V007
 
                 // Only the three listed types are accepted in table A; any other value, such as an
                 // unset enum, is flagged.
-                if (itema.ReliefType != Att09.RowAData.ReliefTypeEnum.Item50
-                    && itema.ReliefType != Att09.RowAData.ReliefTypeEnum.Item70
-                    && itema.ReliefType != Att09.RowAData.ReliefTypeEnum.Item100)
+                if (itema.ReliefType != Att09.RowAData.ReliefTypeEnum.D
+                    && itema.ReliefType != Att09.RowAData.ReliefTypeEnum.E
+                    && itema.ReliefType != Att09.RowAData.ReliefTypeEnum.C)
                 {
                     itema.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", this.WarningForBackEndAndErrorForOther);
                 }
@@ -202,7 +202,7 @@ namespace Quataza.Validation.Ddd.V007
             foreach (var itemc in ddd2.Att09.TableC)
             {
                 // Table C accepts only Item80a and Item80b.
-                if (itemc.ReliefType != Att09.RowCData.ReliefCTypeEnum.Item80a && itemc.ReliefType != Att09.RowCData.ReliefCTypeEnum.Item80b)
+                if (itemc.ReliefType != Att09.RowCData.ReliefCTypeEnum.A && itemc.ReliefType != Att09.RowCData.ReliefCTypeEnum.B)
                 {
                     itemc.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", this.WarningForBackEndAndErrorForOther);
                 }

@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddd.V007
 				att14b.StatementI.AddObjectError("Označitev izjave I. je obvezna.",WarningForBackEndAndErrorForOther);
 			}
 
-			if (att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.NotSelected)
+			if (att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.None)
 			{
 				att14b.StatementI.AddObjectError("Znotraj Izjave I. je obvezna označitev ene od podizjav.",WarningForBackEndAndErrorForOther);
 			}
@@ -69,7 +69,7 @@ namespace Quataza.Validation.Ddd.V007
 				att14b.StatementI.TransferDataAcquiring.AddPropertyError(NameOf(() => att14b.StatementI.TransferDataAcquiring.TaxNumber), "DŠ naslednika opravljanja dejavnosti ne more biti enaka DŠ prenosnika dejavnosti!", WarningForBackEndAndErrorForOther);
 			}
 
-			if (att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Inheritance)
+			if (att14b.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Death)
 			{
 				if (!att14b.StatementI.DateOfDeath.HasValue)
 				{
@@ -85,14 +85,14 @@ namespace Quataza.Validation.Ddd.V007
 			#endregion Izjava I
 
 			#region Izjava II
-			if (att14b.StatementII == Att14b.StatementIIEnum.NotRegistration)
+			if (att14b.StatementII == Att14b.StatementIIEnum.No)
 			{
 				if (!TableIEmpty(att14b.TableI) || !TableIIFilled(att14b.TableII))
 				{
 					att14b.AddObjectError("Če v Izjava II ni označena priglasitev, mora biti tabela I prazna in v Tabeli II izpolnjena VSA polja.", WarningForBackEndAndErrorForOther);
 				}
 			}
-			else if (att14b.StatementII == Att14b.StatementIIEnum.Registration)
+			else if (att14b.StatementII == Att14b.StatementIIEnum.Yes)
 			{
 				if (!TableIFilled(att14b.TableI) || !TableIIFilled(att14b.TableII))
 				{
@@ -120,7 +120,7 @@ namespace Quataza.Validation.Ddd.V007
 				att14b.TableII.E10, att14b.TableII.E20, att14b.TableII.E30, att14b.TableII.E40, att14b.TableII.E50);
 
 
-			if (att14b.StatementII == Att14b.StatementIIEnum.Registration)
+			if (att14b.StatementII == Att14b.StatementIIEnum.Yes)
 			{
 				if (NullToZero(att14b.TableI.E20) > NullToZero(root.Envelope.Body.DDD_DDD.Att08a.E40Sum))
 				{

@@ -454,17 +454,17 @@ namespace Quataza.Validation.Ddd.V007
                 // Reset for every row, so each row's amount is computed on its own before being
                 // added to value.
                 odbitekZaTretjegaInNaslednje = 0;
-                if (rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.PRVI ||
-                    rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.DRUGI ||
-                    rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.TRETJI ||
-                    rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.VEC_OTROK ||
-                    rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.INVALID_PRVI ||
-                    rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.INVALID_OTROK)
+                if (rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.A1 ||
+                    rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.A2 ||
+                    rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.A3 ||
+                    rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.A4 ||
+                    rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.A5 ||
+                    rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.B)
                 {
-                    if (rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.PRVI ||
-                        rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.DRUGI ||
-                        rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.TRETJI ||
-                        rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.VEC_OTROK)
+                    if (rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.A1 ||
+                        rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.A2 ||
+                        rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.A3 ||
+                        rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.A4)
                     {
                         odbitekZaTretjegaInNaslednje += reliefRates.ReliefPrviOtrok;
                     }
@@ -510,9 +510,9 @@ namespace Quataza.Validation.Ddd.V007
                         odbitekZaTretjegaInNaslednje += reliefRates.ReliefPlus05 + reliefRates.ReliefPlus06Vec * (CountOfOtroci - 5);
                     }
                 }
-                if (rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.DRUGI_CLAN ||
-                        rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.ZAKONSKI_SKRBNIK ||
-                        rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.ZAKONSKI_ZASTOPNIK)
+                if (rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.C ||
+                        rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.D ||
+                        rowData.FamilyRelationship == Att13.FamilyRelationshipEnum.E)
                 {
                     odbitekZaTretjegaInNaslednje += reliefRates.ReliefOstaliClani;
 

@@ -255,7 +255,7 @@ namespace Quataza.Validation.Ddd.V007
 
 
             //3.1.
-            if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum._1 && ddd.AccountingType != DDD_DDD.AccountingTypeEnum._2)
+            if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.SingleEntry && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.DoubleEntry)
                 ddd.AddPropertyError("AccountingType", "Napačen podatek o vodenju poslovnih knjig");
 
             //3.2.

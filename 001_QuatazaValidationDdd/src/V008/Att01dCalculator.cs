@@ -475,17 +475,17 @@ namespace Quataza.Validation.Ddd.V008
                 // Children get a base amount plus a rank supplement. The base is ReliefPrviOtrok
                 // for the first four relationships and ReliefInvOtrok for a guardian's or
                 // common-law partner's child.
-                if (line.FamilyRelationship == Att13.FamilyRelationshipEnum.ChildFromMarriage ||
-                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.AdoptedChild ||
-                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.StepChild ||
-                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.Grandchild ||
-                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.ChildOfGuardian ||
-                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.ChildOfCommonlawPartner)
+                if (line.FamilyRelationship == Att13.FamilyRelationshipEnum.A1 ||
+                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.A2 ||
+                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.A3 ||
+                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.A4 ||
+                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.A5 ||
+                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.B)
                 {
-                    if (line.FamilyRelationship == Att13.FamilyRelationshipEnum.ChildFromMarriage ||
-                        line.FamilyRelationship == Att13.FamilyRelationshipEnum.AdoptedChild ||
-                        line.FamilyRelationship == Att13.FamilyRelationshipEnum.StepChild ||
-                        line.FamilyRelationship == Att13.FamilyRelationshipEnum.Grandchild)
+                    if (line.FamilyRelationship == Att13.FamilyRelationshipEnum.A1 ||
+                        line.FamilyRelationship == Att13.FamilyRelationshipEnum.A2 ||
+                        line.FamilyRelationship == Att13.FamilyRelationshipEnum.A3 ||
+                        line.FamilyRelationship == Att13.FamilyRelationshipEnum.A4)
                     {
                         p = p + reliefs.ReliefPrviOtrok;
                     }
@@ -533,9 +533,9 @@ namespace Quataza.Validation.Ddd.V008
                 }
 
                 // Other relationships get ReliefOstaliClani and do not affect the child count.
-                if (line.FamilyRelationship == Att13.FamilyRelationshipEnum.Another ||
-                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.ParentOfGuardian ||
-                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.ParentOfCommonlawPartner)
+                if (line.FamilyRelationship == Att13.FamilyRelationshipEnum.C ||
+                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.D ||
+                    line.FamilyRelationship == Att13.FamilyRelationshipEnum.E)
                 {
                     p += reliefs.ReliefOstaliClani;
                 }

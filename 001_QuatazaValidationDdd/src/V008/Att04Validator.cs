@@ -34,7 +34,7 @@ namespace Quataza.Validation.Ddd.V008 {
             Att01n att01n = ddd.Att01n;
             // Only DEJANSKI_ODHODKI takes this branch; every other value of VrstaOdhodkov falls to
             // the else branch and is checked against Att01n.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DEJANSKI_ODHODKI) {
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski) {
                 // The income total is compared only when attachment 3 or 4 is flagged as enclosed.
                 // The expense comparison below runs regardless of those flags.
                 if(root.Envelope.Body.DDD_DDD.EnclosedAtt03 || root.Envelope.Body.DDD_DDD.EnclosedAtt04) {

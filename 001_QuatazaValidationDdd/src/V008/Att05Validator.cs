@@ -20,7 +20,7 @@ namespace Quataza.Validation.Ddd.V008 {
             Att01n att01n = ddd.Att01n;
             // Income must match E50 in either case. Expenses must match E210 only for
             // DEJANSKI_ODHODKI; any other expense type requires the expense total to be zero.
-            if(ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DEJANSKI_ODHODKI) {
+            if(ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski) {
                 if (NullToZero(att01d.E50) != NullToZero(att05.Table.ExcludedIncomeSum)) {
                     ddd.Att05.Table.AddPropertyError("ExcludedIncomeSum", "Skupaj znesek izvzetega prihodka(3) mora biti enak 2.2 na osnovnem obrazcu");
                 }
@@ -77,7 +77,7 @@ namespace Quataza.Validation.Ddd.V008 {
                         // is never checked here. Unlike the table-level test, it applies only to
                         // NORMIRANI_ODHODKI. A positive amount there is therefore reported on both
                         // the row and the table.
-                        if(ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.NORMIRANI_ODHODKI && NullToZero(incomeRow.ExcludedExpenses) > 0){
+                        if(ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani && NullToZero(incomeRow.ExcludedExpenses) > 0){
                             incomeRow.AddPropertyError("ExcludedExpenses", "Znesek izvzetih odhodkov se ne vpisuje. Vsebovan je v skupni višini normiranih odhodkov za obdobje obračuna.");
                         }
                     }

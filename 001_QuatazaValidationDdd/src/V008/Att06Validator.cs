@@ -50,7 +50,7 @@ namespace Quataza.Validation.Ddd.V008
             // Under F006 the attachment must mirror the main form: E40Sum must equal Att01d.E660
             // and row N's E10 must equal Att01d.E640. Nulls are read as zero, so an empty field
             // equals 0.
-            if (dddDddBody.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.F006)
+            if (dddDddBody.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(att06.E40Sum) != NullToZero(att01.E660))
                     dddDddBody.Att06.AddPropertyError("E40Sum", "Skupni znesek pokrivanje davčne izgube (kolona 5) mora biti enak polju 15.2 na osnovnem obrazcu.");
@@ -74,7 +74,7 @@ namespace Quataza.Validation.Ddd.V008
                 if (att06.N.PeriodStart != dddDddBody.PeriodStart || att06.N.PeriodEnd != dddDddBody.PeriodEnd)
                     att06.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna");
 
-            if (dddDddBody.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.F006)
+            if (dddDddBody.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 //50% davkne osnove leta
                 E40_15 = CurrencyHelper.EURRoundUp(NullToZero(att01.E630) / 2);
@@ -97,7 +97,7 @@ namespace Quataza.Validation.Ddd.V008
                 // Every row must be a PeriodAtt006Data; any other INPeriodRow makes this cast
                 // throw InvalidCastException.
                 Att06.PeriodAtt006Data period = (Att06.PeriodAtt006Data)allPeriods[index];
-                if (dddDddBody.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.F006)
+                if (dddDddBody.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     // The first row has no predecessor and is skipped. A row may claim relief only
                     // when the row before has no positive remainder: a previous E50 of 20 with a

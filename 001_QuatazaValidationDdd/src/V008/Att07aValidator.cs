@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddd.V008
 
             // Under normed expenses no investment amount may be entered, so any non-zero E00,
             // positive or negative, is an error on the attachment.
-            if (dddddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.NormiraniOdhodki)
+            if (dddddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
             {
                 if (NullToZero(att07a.E00) != 0)
                 {
@@ -123,7 +123,7 @@ namespace Quataza.Validation.Ddd.V008
 
             // Only under actual expenses must the total relief used, E90Sum, equal Att01d.E655,
             // with an empty value on either side read as zero.
-            if (dddddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.StvarniOdhodki)
+            if (dddddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(att07a.E90Sum) != NullToZero(att01d.E655))
                 {
@@ -155,7 +155,7 @@ namespace Quataza.Validation.Ddd.V008
                 // not expose.
                 var currentPeriodRow = (Att07a.PeriodAtt07aData) periodsN[i];
 
-                if (dddddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.StvarniOdhodki)
+                if (dddddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     // N5 has no row before it and is skipped. For later rows, a positive E90 in
                     // the row before together with a positive E80 in this row gives only a

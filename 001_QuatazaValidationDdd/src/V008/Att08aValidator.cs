@@ -78,7 +78,7 @@ namespace Quataza.Validation.Ddd.V008
             // When VrstaOdhodkov is Realno_ugotovljeni_stroski, E60Sum must equal Att01d.E666,
             // with a null on either side counting as zero. Otherwise, the current row may not
             // carry E10 at all.
-            if (dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Realno_ugotovljeni_stroski)
+            if (dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(data.E60Sum) != NullToZero(att01d.E666))
                 {
@@ -111,7 +111,7 @@ namespace Quataza.Validation.Ddd.V008
                 // The cast holds because every element is one of the Att08a row objects listed
                 // above.
                 var attrPeriod = (Att08a.PeriodAtt008aData)periodData[i];
-                if (dddData.VrstaOdhodkov != DDD_DDD.VrstaOdhodkovEnum.Realno_ugotovljeni_stroski)
+                if (dddData.VrstaOdhodkov != DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     // Under any other VrstaOdhodkov, a nonzero E60 is an error in every row,
                     // including the earlier periods.

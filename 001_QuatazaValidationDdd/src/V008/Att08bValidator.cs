@@ -47,7 +47,7 @@ namespace Quataza.Validation.Ddd.V008
 
             // This check applies only to expense type IvP, and both totals go through NullToZero
             // before they are compared.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.IvP && NullToZero(data.E60Sum) != NullToZero(att1d.E675))
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski && NullToZero(data.E60Sum) != NullToZero(att1d.E675))
                 ddd.Att08b.AddPropertyError("E60Sum", "Skupni znesek  koriščenje davčne olajšave v dav. obd (kolona 6) mora biti enak polju 15.5 na osnovnem obrazcu.");
 
             // This is checked only when both dates of row N are present; a half-filled row N is
@@ -73,7 +73,7 @@ namespace Quataza.Validation.Ddd.V008
                 if (current.PeriodStart != null && current.PeriodStart.Value.Year > 2011)
                     current.AddPropertyError("PeriodStart", "Olajšavo je bilo možno uveljavljati le do konca koledarskega leta 2011.");
 
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.IvP)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     // The first row has no predecessor, so the remainder rule starts at the second
                     // row.

@@ -67,7 +67,7 @@ namespace Quataza.Validation.Ddd.V008
                 // Only Item50 takes 50%; every other ReliefType takes 70%, so salary 1000 gives
                 // 500 or 700. The other column is set to 0 so that a value left from an earlier
                 // run cannot reach the totals.
-                if (row.ReliefType == Classes.Ddd.V008.Att09.RowAData.ReliefTypeEnum.Item50)
+                if (row.ReliefType == Classes.Ddd.V008.Att09.RowAData.ReliefTypeEnum.C)
                 {
                     row.FifthyPerSalary = NullToZero(row.Salary)*0.5M;
                     row.SeventyPerSalary = 0;

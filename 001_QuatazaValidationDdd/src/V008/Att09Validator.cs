@@ -176,9 +176,9 @@ namespace Quataza.Validation.Ddd.V008
             {
                 // Att09Calculator gives 70% to every type except Item50, so this check is what
                 // flags a type other than Item40, Item50 or Item70.
-                if (rowA.ReliefType != Classes.Ddd.V008.Att09.RowAData.ReliefTypeEnum.Item40 && 
-                    rowA.ReliefType != Classes.Ddd.V008.Att09.RowAData.ReliefTypeEnum.Item50 && 
-                    rowA.ReliefType != Classes.Ddd.V008.Att09.RowAData.ReliefTypeEnum.Item70)
+                if (rowA.ReliefType != Classes.Ddd.V008.Att09.RowAData.ReliefTypeEnum.D && 
+                    rowA.ReliefType != Classes.Ddd.V008.Att09.RowAData.ReliefTypeEnum.C && 
+                    rowA.ReliefType != Classes.Ddd.V008.Att09.RowAData.ReliefTypeEnum.E)
                 {
                     rowA.AddPropertyError("ReliefType","Napačna vrsta olajšave v vrstici");
                 }
@@ -203,8 +203,8 @@ namespace Quataza.Validation.Ddd.V008
             foreach (Classes.Ddd.V008.Att09.RowCData rowC in dddDdd.Att09.TableC)
             {
                 // Table C allows only item40 and item845.
-                if (rowC.ReliefType != Classes.Ddd.V008.Att09.RowCData.ReliefCTypeEnum.item40 &&
-                    rowC.ReliefType != Classes.Ddd.V008.Att09.RowCData.ReliefCTypeEnum.item845)
+                if (rowC.ReliefType != Classes.Ddd.V008.Att09.RowCData.ReliefCTypeEnum.A &&
+                    rowC.ReliefType != Classes.Ddd.V008.Att09.RowCData.ReliefCTypeEnum.B)
                 {
                     rowC.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici");
                 }

@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddd.V008
 
             // Only the StandardniZnesek path sets these two cells, so under any other type they
             // keep their existing values. CheckE10 is 0.3% of E130: an E130 of 100000 gives 300.
-            if (dddDdd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.StandardniZnesek) 
+            if (dddDdd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Dejanski) 
             {
                 tableA.CheckE10 = NullToZero(att01d.E130) * 0.003M;
                 tableA.ReliefE10 = NullToZero(att01d.E740);

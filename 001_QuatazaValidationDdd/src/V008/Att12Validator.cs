@@ -28,7 +28,7 @@ namespace Quataza.Validation.Ddd.V008
 
 		    // IZ_OBRACUNA takes the tax from Att01d, and every other expense kind takes it from
 		    // Att01n; NullToZero makes a missing amount compare as zero.
-		    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.IZ_OBRACUNA)
+		    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 		    {
 		        if (NullToZero(att01d.E800) != NullToZero(attachment.E30Sum))
                     attachment.AddPropertyError("E30Sum", "Podatek v 22 obračuna mora biti enak znesku Skupaj povečanje davka priloge 12");

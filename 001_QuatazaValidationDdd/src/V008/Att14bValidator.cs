@@ -62,7 +62,7 @@ namespace Quataza.Validation.Ddd.V008
                 data.StatementI.TransferDataAcquiring.AddPropertyError("TaxNumber", "DŠ naslednika opravljanja dejavnosti ne more biti enaka DŠ prenosnika dejavnosti!");
             }
 
-            if (data.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.InheritorBecauseOfDeath)
+            if (data.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Death)
             {
                 if (data.StatementI.DateOfDeath == null)
                 {
@@ -79,14 +79,14 @@ namespace Quataza.Validation.Ddd.V008
 
             #region IZJAVA II
 
-            if (data.StatementII == Att14b.StatementIIEnum.None)
+            if (data.StatementII == Att14b.StatementIIEnum.No)
             {
                 if (!TableIEmpty(data.TableI) || !TableIIFilled(data.TableII))
                 {
                     data.AddObjectError("Če v Izjava II ni označena priglasitev, mora biti tabela I prazna in v Tabeli II izpolnjena VSA polja.");
                 }
             }
-            else if (data.StatementII == Att14b.StatementIIEnum.Registration)
+            else if (data.StatementII == Att14b.StatementIIEnum.Yes)
             {
                 // With Registration chosen, all five fields of both tables must be non-null. Any
                 // other StatementII value skips both table-shape checks.
@@ -117,7 +117,7 @@ namespace Quataza.Validation.Ddd.V008
                 data.TableII.E40,
                 data.TableII.E50);
 
-            if (data.StatementII == Att14b.StatementIIEnum.Registration)
+            if (data.StatementII == Att14b.StatementIIEnum.Yes)
             {
                 if (NullToZero(data.TableI.E20) > NullToZero(root.Envelope.Body.DDD_DDD.Att08a.E40Sum))
                 {

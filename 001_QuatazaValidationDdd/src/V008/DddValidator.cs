@@ -94,7 +94,7 @@ namespace Quataza.Validation.Ddd.V008
                     // message about part of the period.
                     bool isRedni = ExternalDataControler.NormDataManager.IsRedni(root.GetEdpTaxPayer().Item, ddd.PeriodStart.Value, ddd.PeriodEnd.Value);
                     bool isNorm = ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item, ddd.PeriodStart.Value, ddd.PeriodEnd.Value);
-                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N)
+                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                     {
                         // isNorm is tested first, so when both flags are true N gets the
                         // whole-period message, not the partial one.
@@ -103,7 +103,7 @@ namespace Quataza.Validation.Ddd.V008
                         else if (!isRedni)
                             ddd.AddPropertyError("VrstaOdhodkov", "V delu obdobja, za katerega se oddaja obračun, se davčna osnova ugotavlja po normiranih odhodkih. Način ugotavljanja davčne osnove mora biti enak v celotnem davčnem obdobju obračuna.«", ErrorType.Error);
                     }
-                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.D)
+                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
                     {
                         // Mirror of the N branch: isRedni is tested first, so when both flags are
                         // true D gets the whole-period message.
@@ -117,7 +117,7 @@ namespace Quataza.Validation.Ddd.V008
             // N together with the after-termination reason always gets this error, in every
             // validation mode; this does not depend on the register lookup above, which
             // after-termination returns skip.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N && ddd.AssessmentOfTaxStatus.IsAfterTermination)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski && ddd.AssessmentOfTaxStatus.IsAfterTermination)
                 ddd.AddPropertyError("VrstaOdhodkov", "Označitev N je obvezna, če se oddaja obračun za kasneje prejeta plačila dohodkov, ki so bili ustvarjeni v času pred prenehanjem dejavnosti zavezanca, ko je davčno osnovo ugotavljal po normiranih odhodkih, saj se šteje, da je za obdobje obračuna normiranec.");
             // Request to enter flat-rate taxation for the next year. The first four rules apply in
             // every mode; the register lookups that follow run only in the back-end preliminary
@@ -134,7 +134,7 @@ namespace Quataza.Validation.Ddd.V008
                 // only a warning.
                 if (!ddd.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular)
                     ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če oddajate obračun po zaključku opravljanja dejavnosti, ni naslednjega davčnega obdobja, v katerem bi spreminjali način obdavčitve.");
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.D)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
                     ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če se v obdobju obračuna že ugotavljajo normirani odhodki, priglasitev normiranosti za naslednje davčno obdobje ni možna.");
                 // A late request is refused once the reference day passes the filing deadline from
                 // GetImportantData. The second condition means the rule is not applied for
@@ -177,7 +177,7 @@ namespace Quataza.Validation.Ddd.V008
                     ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če ste obvestilo o izstopu skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje obvestila o izstopu", ErrorType.Warning);
                 if (!ddd.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular)
                     ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če oddajate obračun po zaključku opravljanja dejavnosti, ni naslednjega davčnega obdobja, v katerem bi spreminjali način obdavčitve.", ErrorType.Warning);
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                     ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če se v obdobju obračuna ne ugotavljajo normirani odhodki, obvestilo o prenehanju normiranosti za naslednje davčno obdobje ni logično.");
                 // Same deadline rule as for entry: a reference day after both the filing deadline
                 // and the fixed cutoff makes the request late.
@@ -373,11 +373,11 @@ namespace Quataza.Validation.Ddd.V008
             }
             // Only I1, I2 and N are accepted for the accounting type; any other enum value is an
             // error.
-            if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.I1 && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.I2 && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.N)
+            if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.SingleEntry && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.DoubleEntry && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.Records)
             {
                 ddd.AddPropertyError("AccountingType", "Napačen podatek o vodenju poslovnih knjig");
             }
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N && ddd.AccountingType == DDD_DDD.AccountingTypeEnum.N)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski && ddd.AccountingType == DDD_DDD.AccountingTypeEnum.Records)
             {
                 ddd.AddPropertyError("AccountingType", "Samo evidence laho vodijo le zavezanci, ki v obdobju obračuna ugotavljajo normirane odhodke.");
             }
@@ -449,7 +449,7 @@ namespace Quataza.Validation.Ddd.V008
             }
             // With expense method D, every ticked relief is reported on its own field, in addition
             // to any exclusion messages above.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.D)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
             {
                 if (ddd.BenefitType1)
                 {
@@ -515,7 +515,7 @@ namespace Quataza.Validation.Ddd.V008
             // returns at once, so the period-length rule below is not applied to that return.
             if(ddd.StatementSendToDradetro)
             {
-                if(ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.D)
+                if(ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
                 {
                     ddd.AddPropertyError("StatementSendToDradetro", "Zavezanci, ki davčno osnovo od dohodka iz dejavnosti ugotavljajo na podlagi normiranih odhodkov, ne predlagajo bilančnih podatkov na DRADETRO.");
                     return;
@@ -959,7 +959,7 @@ namespace Quataza.Validation.Ddd.V008
                     if (!(ocdoan.AfterTerminationDetails.AfterTerminationDate < ddd.PeriodStart))
                         ocdoan.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Izbrana vrsta obračuna se lahko odda samo za obdobje, ki se začne po zaključku opravljanja dejavnosti");
                 }
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     ocdoan.AddPropertyError("IsAfterTermination", "Izbrano vrsto obračuna je možno oddati le, kadar se šteje, da se po zaključku opravljanja dejavnosti ugotavlja normirane odhodke in je v delu I. Priloge 1. označeno N.");
                 }

@@ -20,13 +20,13 @@ namespace Quataza.Validation.Ddd.V008
             sdib.DDD_DDD ddd = root.Envelope.Body.DDD_DDD;
 
             //Ob izplačilu
-            if (ddd.VrstaOdhodkov == sdib.DDD_DDD.VrstaOdhodkovEnum.Item1)
+            if (ddd.VrstaOdhodkov == sdib.DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
-                ddd.AccountingType = sdib.DDD_DDD.AccountingTypeEnum.Item2;
+                ddd.AccountingType = sdib.DDD_DDD.AccountingTypeEnum.DoubleEntry;
             }
             else  //Ob nakazilu oz. obračunu
             {
-                ddd.AccountingType = sdib.DDD_DDD.AccountingTypeEnum.Item3;
+                ddd.AccountingType = sdib.DDD_DDD.AccountingTypeEnum.Records;
             }
         }
     }

@@ -100,7 +100,7 @@ namespace Quataza.Validation.Ddd.V008
 
 			// Choosing Statement II (Y) is refused together with IsIzbrisPodjetja or
 			// NiStatusnoPreoblikovanje.
-			if (att14a.StatementII == Quataza.Classes.Ddd.V008.Att14a.StatementIIEnum.Y)
+			if (att14a.StatementII == Quataza.Classes.Ddd.V008.Att14a.StatementIIEnum.Yes)
 			{
 				if (att14a.StatementI.IsIzbrisPodjetja || att14a.StatementI.NiStatusnoPreoblikovanje)
 				{
@@ -109,7 +109,7 @@ namespace Quataza.Validation.Ddd.V008
 				}
 			}
 
-			if (att14a.StatementII == Quataza.Classes.Ddd.V008.Att14a.StatementIIEnum.Y)
+			if (att14a.StatementII == Quataza.Classes.Ddd.V008.Att14a.StatementIIEnum.Yes)
 			{
 				// Fires only when the legal-person transfer is ticked without the natural-person
 				// one; ticking both keeps Statement II allowed.
@@ -122,7 +122,7 @@ namespace Quataza.Validation.Ddd.V008
 
 
 			/**************** DRUGA IZJAVA ****************/
-			if (att14a.StatementII == Quataza.Classes.Ddd.V008.Att14a.StatementIIEnum.N)
+			if (att14a.StatementII == Quataza.Classes.Ddd.V008.Att14a.StatementIIEnum.No)
 			{
 				// With Statement II set to N, Table A must be complete and Tables B and C must be
 				// empty. Any other value of StatementII skips this branch.
@@ -133,7 +133,7 @@ namespace Quataza.Validation.Ddd.V008
 
 			}
 
-			else if (att14a.StatementII == Quataza.Classes.Ddd.V008.Att14a.StatementIIEnum.Y 
+			else if (att14a.StatementII == Quataza.Classes.Ddd.V008.Att14a.StatementIIEnum.Yes 
 				&& att14a.StatementI.IsPrenosZGD)
 			{
 				// The else-if chain stops at the first match: with Statement II Y, IsPrenosZGD is
@@ -146,7 +146,7 @@ namespace Quataza.Validation.Ddd.V008
 				}
 			}
 
-			else if (att14a.StatementII == Quataza.Classes.Ddd.V008.Att14a.StatementIIEnum.Y
+			else if (att14a.StatementII == Quataza.Classes.Ddd.V008.Att14a.StatementIIEnum.Yes
 			         && att14a.StatementI.IsPrenosFizicna)
 			{
 				if (!TableAFilled(att14a.TableA) || !TableBFilled(att14a.TableB) || !TableCEmpty(att14a.TableC))
@@ -155,7 +155,7 @@ namespace Quataza.Validation.Ddd.V008
 				}
 			}
 
-			else if (att14a.StatementII == Quataza.Classes.Ddd.V008.Att14a.StatementIIEnum.Y 
+			else if (att14a.StatementII == Quataza.Classes.Ddd.V008.Att14a.StatementIIEnum.Yes 
 				&& att14a.StatementI.IsStatusnoPreoblikovanje)
 			{
 				// This is the only case that also requires Table C to hold a value.

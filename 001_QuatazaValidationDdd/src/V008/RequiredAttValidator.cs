@@ -40,7 +40,7 @@ namespace Quataza.Validation.Ddd.V008
 
       //Vrsta odhodkov A - normirani
 
-      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.A)
+      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Normirani)
       {
         // Method A takes the N part (Att01n) and forbids the D part (Att01d); every other value
         // does the opposite, so exactly one of the two is required and the other forbidden.
@@ -73,7 +73,7 @@ namespace Quataza.Validation.Ddd.V008
 
       //izpolnjena izjava ne prilagam podatkov DRADETRO
 
-      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.A)
+      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Normirani)
       {
         // Under method A, Att03 and Att04 are forbidden as a pair, and each enclosed one gets its
         // own message.
@@ -125,7 +125,7 @@ namespace Quataza.Validation.Ddd.V008
 
       // This test is for B, so any other method, A included, reads E50 from Att01n instead.
       // Example: method B with E50 = 0 and E210 = 120 makes Att05 required.
-      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.B)
+      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Dejanski)
       {
         if (NullToZero(att01d.E50) > 0 || NullToZero(att01d.E210) > 0)
         {
@@ -205,7 +205,7 @@ namespace Quataza.Validation.Ddd.V008
       #region Priloga 8a1
 
       //Vrsta odhodkov A - normirani
-      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.A)
+      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Normirani)
       {
         // The usual method A pattern: clear Required, set Forbidden, and report an enclosed copy.
         ddd.Att08a1.RequiredAttachment = false;
@@ -251,7 +251,7 @@ namespace Quataza.Validation.Ddd.V008
       #region Priloga 9
 
       //Vrsta odhodkov A - normirani
-      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.A)
+      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Normirani)
       {
         ddd.Att09.RequiredAttachment = false;
         ddd.Att09.ForbiddenAttachment = true;
@@ -295,7 +295,7 @@ namespace Quataza.Validation.Ddd.V008
 
       // As with Att05, the B test sends every other method, A included, to Att01n's E790; the
       // message is the same on both paths.
-      if(ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.B)
+      if(ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Dejanski)
       {
         if (NullToZero(att01d.E790) > 0)
         {
@@ -322,7 +322,7 @@ namespace Quataza.Validation.Ddd.V008
       #region Priloga 12
 
       // Same split as Att11, reading E800 from Att01d for B and from Att01n otherwise.
-      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.B)
+      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Dejanski)
       {
         if (NullToZero(att01d.E800) > 0)
         {
@@ -350,7 +350,7 @@ namespace Quataza.Validation.Ddd.V008
       #region Priloga 13
 
       //Vrsta odhodkov A - normirani
-      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.A)
+      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Normirani)
       {
         ddd.Att13.RequiredAttachment = false;
         ddd.Att13.ForbiddenAttachment = true;
@@ -386,7 +386,7 @@ namespace Quataza.Validation.Ddd.V008
       ddd.Att13a.RequiredAttachment = false;
 
       //Vrsta odhodkov A - normirani
-      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.A)
+      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Normirani)
       {
         ddd.Att13a.ForbiddenAttachment = true;
         if (ddd.EnclosedAtt13a && !OnlyMarkRequired)
@@ -402,7 +402,7 @@ namespace Quataza.Validation.Ddd.V008
       #region Priloga 14a
 
       //Vrsta odhodkov A - normirani
-      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.A)
+      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Normirani)
       {
         ddd.Att14a.RequiredAttachment = false;
         ddd.Att14a.ForbiddenAttachment = true;
@@ -439,7 +439,7 @@ namespace Quataza.Validation.Ddd.V008
       #region Priloga 14b
 
       //Vrsta odhodkov A - normirani
-      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.A)
+      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Normirani)
       {
         ddd.Att14b.RequiredAttachment = false;
         ddd.Att14b.ForbiddenAttachment = true;
@@ -499,7 +499,7 @@ namespace Quataza.Validation.Ddd.V008
       #region Priloga Pomurje 1
 
       //Vrsta odhodkov A - normirani
-      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.A)
+      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Normirani)
       {
         // Under method A, the Pomurje and ZSRR variants are forbidden together.
         ddd.AttPomur1.RequiredAttachment = false;
@@ -554,7 +554,7 @@ namespace Quataza.Validation.Ddd.V008
       #region Priloga Pomurje 2
 
       //Vrsta odhodkov A - normirani
-      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.A)
+      if (ddd.VrstaOdhodkov == Classes.Ddd.V008.DDD_DDD.VrstaOdhodkovEnum.Normirani)
       {
         ddd.AttPomur2.RequiredAttachment = false;
         ddd.AttPomur2.ForbiddenAttachment = true;

@@ -35,7 +35,7 @@ namespace Quataza.Validation.Ddd.V008
 			Att10 att101 = root.Envelope.Body.DDD_DDD.Att10;
 			Att01d att01d = att10.Att01d;
 			decimal num = 0m;
-			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.I)
+			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
 			{
 				if (this.NullToZero (att101.TableA.E10) != 0m)
 				{
@@ -58,7 +58,7 @@ namespace Quataza.Validation.Ddd.V008
 					att10.Att10.TableA.AddPropertyError ("ReliefE10", Att10Validator._mustBeNullNorm, ErrorType.Error);
 				}
 			}
-			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.R)
+			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				// A positive E740 needs at least one of E10 or CheckE10 entered; an entered zero
 				// counts as present here.
@@ -126,7 +126,7 @@ namespace Quataza.Validation.Ddd.V008
 			{
 				att101.TableB.N.AddPropertyError ("E20", "Polje mora biti prazno.", ErrorType.Error);
 			}
-			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.R)
+			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				if (this.NullToZero (att01d.E745) > 0m)
 				{
@@ -174,7 +174,7 @@ namespace Quataza.Validation.Ddd.V008
 			// The relief cap is 0.5 % of E130, taken from Att01d for type R and from Att01n
 			// otherwise, then rounded by CurrencyHelper.EURRoundUp. For example, E130 = 200000
 			// gives a cap of 1000.
-			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.R)
+			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				num = this.NullToZero (att01d.E130) * 0.5m / 100m;
 			}
@@ -183,7 +183,7 @@ namespace Quataza.Validation.Ddd.V008
 				num = this.NullToZero (root.Envelope.Body.DDD_DDD.Att01n.E130) * 0.5m / 100m;
 			}
 			num = CurrencyHelper.EURRoundUp (num);
-			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.R)
+			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				if (this.NullToZero (att101.TableB.E50Sum) > num)
 				{
@@ -230,7 +230,7 @@ namespace Quataza.Validation.Ddd.V008
 				{
 					periodAtt10Data.AddPropertyError ("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Error);
 				}
-				if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.R)
+				if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 				{
 					if (i > 0)
 					{
@@ -374,7 +374,7 @@ namespace Quataza.Validation.Ddd.V008
 					// E500. For example, E10Sum = 8000, E130 = 100000, E500 = 20000 and E780 =
 					// 4000 give 400. The share is 0 when E130 does not exceed E500, which also
 					// keeps the divisor positive.
-					if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.R)
+					if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 					{
 						if (this.NullToZero (dddr.E130) > this.NullToZero (dddr.E500))
 						{
@@ -423,7 +423,7 @@ namespace Quataza.Validation.Ddd.V008
 			// matches VrstaOdhodkov.
 			if (!correction)
 			{
-				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.R)
+				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 				{
 					if (this.NullToZero (e90Sum) > this.NullToZero (dddr.E780))
 					{
@@ -461,7 +461,7 @@ namespace Quataza.Validation.Ddd.V008
 			Att01d att01d = dDD_DDD.Att01d;
 			Att01n att01n = dDD_DDD.Att01n;
 			// E790 from Att01d or Att01n may not exceed E100Sum; null values count as 0.
-			if (dDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.R)
+			if (dDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				if (this.NullToZero (att01d.E790) > this.NullToZero (att.E100Sum))
 				{

@@ -422,9 +422,9 @@ namespace Quataza.Validation.Ddd.V009
                 // Only rows in this first group of relationships count towards the rank that
                 // decides the extra amounts. Four of its relationships get ReliefPrviOtrok and the
                 // other two get ReliefInvOtrok.
-                if (dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.Otrok || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.OtrokIzveden || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.Vnuk || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.Pastorek || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.PavliRejni_2a_PredsInDedK || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.JemljeIgrije_2b_PredsInDedK)
+                if (dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.A1 || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.A2 || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.A3 || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.A4 || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.A5 || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.B)
                 {
-                    if (dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.Otrok || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.OtrokIzveden || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.Vnuk || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.Pastorek)
+                    if (dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.A1 || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.A2 || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.A3 || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.A4)
                     {
                         tempRelief += familyRelief.ReliefPrviOtrok;
                     }
@@ -459,7 +459,7 @@ namespace Quataza.Validation.Ddd.V009
                 // These relationships add ReliefOstaliClani without changing the rank. A row can
                 // match only one relationship value, so it takes either this amount or the first
                 // group's amounts.
-                if (dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.OtrokRojenPoLetu1999 || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.OtrokIzvedenPoLetu1999 || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.VnukPoLetu1999)
+                if (dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.C || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.D || dr2.FamilyRelationship == Att13.FamilyRelationshipEnum.E)
                 {
                     tempRelief += familyRelief.ReliefOstaliClani;
                 }

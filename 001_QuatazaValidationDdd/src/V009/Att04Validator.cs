@@ -49,7 +49,7 @@ namespace Quataza.Validation.Ddd.V009
 
             // VrstaOdhodkov decides which calculation the statement must match: _1000 compares
             // with Att01d, and every other value falls to the Att01n branch.
-            if (DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum._1000)
+            if (DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 // Revenue must match only when Att03 or Att04 is flagged as enclosed, while the
                 // expense match below runs regardless; both sides pass through NullToZero before

@@ -26,7 +26,7 @@ namespace Quataza.Validation.Ddd.V009
 
             // Under _1000 both table totals must equal Att01d amounts; every other VrstaOdhodkov
             // takes the else branch, where expenses are not compared but must not be positive.
-            if (DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum._1000) 
+            if (DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski) 
             {
                 if (NullToZero(att01d.E50) != NullToZero(att05.Table.ExcludedIncomeSum))
                     DDD.Att05.Table.AddPropertyError("ExcludedIncomeSum", "Skupaj znesek izvzetega prihodka(3) mora biti enak 2.2 na osnovnem obrazcu");
@@ -84,7 +84,7 @@ namespace Quataza.Validation.Ddd.V009
 
                         // This expense check sits in the else branch, so it runs only for income
                         // rows that have an IncomeType.
-                        if (DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum._2000 && NullToZero(incomeRowList.ExcludedExpenses) > 0)
+                        if (DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani && NullToZero(incomeRowList.ExcludedExpenses) > 0)
                             incomeRowList.AddPropertyError("ExcludedExpenses", "Znesek izvzetih odhodkov se ne vpisuje. Vsebovan je v skupni višini normiranih odhodkov za obdobje obračuna.");
                     }
                 }

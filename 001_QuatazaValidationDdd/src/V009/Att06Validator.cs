@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddd.V009
             // Under VrstaOdhodkov _0 the attachment must agree with the main form: E40Sum with
             // Att01d.E660, and row N's E10 with Att01d.E640. Empty values on either side count as
             // 0, so both empty passes.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum._0)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 if (base.NullToZero(att.E40Sum) != base.NullToZero(att01d.E660))
                 {
@@ -75,7 +75,7 @@ namespace Quataza.Validation.Ddd.V009
                 att.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Error);
             }
 
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum._0)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 // The total offset is capped at half of Att01d.E630, passed through
                 // CurrencyHelper.EURRoundUp. For example, an E630 of 1000 gives a cap of 500, so
@@ -96,7 +96,7 @@ namespace Quataza.Validation.Ddd.V009
             {
                 var row = (Att06.PeriodAtt006Data)rows[i];
 
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum._0)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     // N20 has no predecessor and is skipped. For example, a previous E50 of 100
                     // with this row's E40 of 20 is an error, while a previous E50 that is 0 or

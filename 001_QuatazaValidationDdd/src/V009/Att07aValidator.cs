@@ -38,7 +38,7 @@ namespace Quataza.Validation.Ddd.V009
 
             // With normed expenses any nonzero investment amount is flagged, negative or positive;
             // a blank amount counts as zero and passes.
-            if ((dddForm.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.NormiraneOdhodke) &&
+            if ((dddForm.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) &&
                 (NullToZero(att07a.E00) != 0))
             {
                 att07a.AddPropertyError
@@ -114,7 +114,7 @@ namespace Quataza.Validation.Ddd.V009
 
             // Only for actual-expense returns; both totals treat null as zero, so two blanks
             // match.
-            if ((dddForm.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.OstaleOdhodke) &&
+            if ((dddForm.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski) &&
                 (NullToZero(att07a.E90Sum) != NullToZero(att01D.E655)))
             {
                 att07a.AddPropertyError
@@ -146,7 +146,7 @@ namespace Quataza.Validation.Ddd.V009
                 // The cast assumes every entry of periodRows is a PeriodAtt07aData; anything else
                 // would throw InvalidCastException.
                 varPadAtt07a = (S.Att07a.PeriodAtt07aData)row;
-                if (dddForm.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.OstaleOdhodke)
+                if (dddForm.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     // najprej se troši olajšavo, ki se je najprej pojavila
                     int rowIndex = Array.IndexOf(periodRows, row);

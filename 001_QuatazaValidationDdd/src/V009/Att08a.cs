@@ -209,7 +209,7 @@ namespace Quataza.Validation.Ddd.V009
 
             // With PoDejanskih, the total use E60Sum must equal Att01d.E666. Any other
             // VrstaOdhodkov forbids a current amount in N.E10.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.PoDejanskih)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(Att08a.E60Sum) != NullToZero(Att01d.E666))
                     ddd.Att08a.AddPropertyError("E60Sum", "Skupni znesek koriščenja davčne olajšave v dav. obd. n (kolona 7) mora biti enak polju 15.4 na osnovnem obrazcu.");
@@ -244,7 +244,7 @@ namespace Quataza.Validation.Ddd.V009
                 // InvalidCastException.
                 var Att08a_a = (Att08a.PeriodAtt008aData)periodData[idx];
 
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.PoDejanskih)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                    
                     // Row N5 has no row before it, so the carry-over rule starts at idx 1.

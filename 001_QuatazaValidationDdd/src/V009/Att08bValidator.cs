@@ -58,7 +58,7 @@ namespace Quataza.Validation.Ddd.V009 {
 			if(NullToZero(att08a.N1.E70) > 0) {
 				att08a.N1.AddPropertyError("E70", _mustBeNull2011);
 			}
-			if(ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.I1) {
+			if(ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski) {
 				// Both sides go through NullToZero before comparing, so a null total and a null
 				// E675 count as equal.
 				if(!(NullToZero(att08a.E60Sum) == NullToZero(att01d.E675))) {
@@ -82,7 +82,7 @@ namespace Quataza.Validation.Ddd.V009 {
 				if(item.PeriodStart != null && item.PeriodStart.Value.Year > 2011){
 					item.AddPropertyError("PeriodStart", "Olajšavo je bilo možno uveljavljati le do konca koledarskega leta 2011.");
 				}
-				if(ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.I1) {
+				if(ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski) {
 				    // The first row has no predecessor, so it is skipped; for example N4.E70 10
 				    // with N3.E60 5 puts an error on N3's E60.
 				    if(i > 0) {

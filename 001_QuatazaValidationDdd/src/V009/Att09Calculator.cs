@@ -51,7 +51,7 @@ namespace Quataza.Validation.Ddd.V009
 
 				// Only one of the two rate columns is non-zero per row. A salary of 1000 gives 500
 				// and 0 for EmploymentOfYoungUntil30, and 0 and 700 for any other type.
-				if (row.ReliefType == Att09.RowAData.ReliefTypeEnum.EmploymentOfYoungUntil30)
+				if (row.ReliefType == Att09.RowAData.ReliefTypeEnum.C)
 				{
 					row.FifthyPerSalary = NullToZero(row.Salary) * (decimal) 0.5;
 					row.SeventyPerSalary = 0;

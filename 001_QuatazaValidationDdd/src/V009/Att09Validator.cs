@@ -144,9 +144,9 @@ namespace Quataza.Validation.Ddd.V009
 
 			foreach (var row in dddDDD.Att09.TableA)
 			{
-				if (row.ReliefType != Att09.RowAData.ReliefTypeEnum.EmploymentOfYoungUntil30
-				    && row.ReliefType != Att09.RowAData.ReliefTypeEnum.HireOfYoungUnder30
-				    && row.ReliefType != Att09.RowAData.ReliefTypeEnum.HireOfYoungOver30
+				if (row.ReliefType != Att09.RowAData.ReliefTypeEnum.C
+				    && row.ReliefType != Att09.RowAData.ReliefTypeEnum.D
+				    && row.ReliefType != Att09.RowAData.ReliefTypeEnum.E
 				)
 				{
 					row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici");
@@ -170,8 +170,8 @@ namespace Quataza.Validation.Ddd.V009
 
 			foreach (var row in dddDDD.Att09.TableC)
 			{
-				if (row.ReliefType != Att09.RowCData.ReliefCTypeEnum.New
-				    && row.ReliefType != Att09.RowCData.ReliefCTypeEnum.Additional
+				if (row.ReliefType != Att09.RowCData.ReliefCTypeEnum.A
+				    && row.ReliefType != Att09.RowCData.ReliefCTypeEnum.B
 				)
 				{
 					row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici");

@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddd.V009
 
 			// Only the K3_AD expense type sets these fields; CheckE10 is 0.3 percent of E130, so
 			// 200000 gives 600. Other types leave both fields as they were.
-			if (dddDDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.K3_AD)
+			if (dddDDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				tableA.CheckE10 = NullToZero(att01d.E130) * (decimal) 0.003;
 				tableA.ReliefE10 = NullToZero(att01d.E740);

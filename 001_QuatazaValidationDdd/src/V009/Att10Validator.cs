@@ -40,7 +40,7 @@ namespace Quataza.Validation.Ddd.V009
             decimal _checkValue = 0;
             
             /// Ce je v16.1 samo normiran znesek
-            if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.NormiraniOdhodki)
+            if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
             {
                 // NullToZero makes an empty field and an explicit 0 equally acceptable here.
                 if (NullToZero(_attachmentData.TableA.E10) != 0)
@@ -66,7 +66,7 @@ namespace Quataza.Validation.Ddd.V009
             }
 
             /// Ce je v1510 obracun obvoda obrtnika, mora biti izpolnjena A vrstica A tabele
-            if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DejanskiOdhodki)
+            if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 if (  NullToZero(_att01Data.E740 ) > 0)
                 {
@@ -162,7 +162,7 @@ namespace Quataza.Validation.Ddd.V009
                     ErrorType.Error);
             }
 
-            if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DejanskiOdhodki)
+            if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 /// Kontrole preverjajo koriščenje davčne olajšave v kolonah 3 do 5 tabele B le v davčnem 
                 /// obdobju, za katero se davčna osnova ugotavlja na podlagi dejanskih prihodkov in dejanskih odhodkov. 
@@ -254,7 +254,7 @@ namespace Quataza.Validation.Ddd.V009
                 }
             }
 
-            if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DejanskiOdhodki)
+            if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 // The 0.5 % limit is taken from E130 of Att01d or Att01n, depending on the mode.
                 // For example, E130 = 80,000 gives 80,000 * 5 / 1000 = 400 before rounding.
@@ -270,7 +270,7 @@ namespace Quataza.Validation.Ddd.V009
             _checkValue = CurrencyHelper.EURRoundUp(_checkValue);
 
             /// 0,5% 
-            if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DejanskiOdhodki)
+            if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(_attachmentData.TableB.E50Sum) > _checkValue)
                 {
@@ -347,7 +347,7 @@ namespace Quataza.Validation.Ddd.V009
                         _data.AddPropertyError("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Error);
                     }
                 }
-                if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DejanskiOdhodki)
+                if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     if (i > 0)
                     {

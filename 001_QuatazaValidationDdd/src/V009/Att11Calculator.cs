@@ -84,7 +84,7 @@ namespace Quataza.Validation.Ddd.V009
                 if (!correction) /// Sicer izracunam tudi rocno vpisano
                 {
                     /// 11.8 (11.5 : 15.7(1.redovalnica) * 15.13)
-                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DejanskiOdhodki)
+                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                     {
                         // This test keeps the divisor E130 - E500 positive. For example, E10Sum =
                         // 2,000, E130 = 50,000, E500 = 10,000 and E780 = 8,000 give 2,000 / 40,000
@@ -137,7 +137,7 @@ namespace Quataza.Validation.Ddd.V009
             if (!correction)  /// Sicer izracunam tudi rocno vpisano
             {
                 /// 11.10 najmanjsi od 11.9(vsota) in 12.7
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DejanskiOdhodki)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     // For example, a total of 900 against E780 = 8,000 stays 900.
                     if (NullToZero(e90Sum) <= NullToZero(dddr.E780))

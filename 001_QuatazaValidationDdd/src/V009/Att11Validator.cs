@@ -28,7 +28,7 @@ namespace Quataza.Validation.Ddd.V009
             Quataza.Classes.Ddd.V009.Att01d _att01dData = _ddd_dddData.Att01d;
             Quataza.Classes.Ddd.V009.Att01n _att01nData = _ddd_dddData.Att01n;
 
-            if (_ddd_dddData.VrstaOdhodkov == Quataza.Classes.Ddd.V009.DDD_DDD.VrstaOdhodkovEnum.DejanskiOdhodki)
+            if (_ddd_dddData.VrstaOdhodkov == Quataza.Classes.Ddd.V009.DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(_att01dData.E790) > NullToZero(_attachmentData.E100Sum))
                 {

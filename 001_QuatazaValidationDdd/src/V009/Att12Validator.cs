@@ -27,7 +27,7 @@ namespace Quataza.Validation.Ddd.V009
 
             // ttt5 v0.09
 
-            if (DDD_DDD.VrstaOdhodkov == Classes.Ddd.V009.DDD_DDD.VrstaOdhodkovEnum.Dohodki)
+            if (DDD_DDD.VrstaOdhodkov == Classes.Ddd.V009.DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
 
                 // Dohodki compares against Att01d and every other expense type against Att01n;

@@ -135,7 +135,7 @@ namespace Quataza.Validation.Ddd.V009
 
 
             //Z12
-            if(att14a.StatementII == StatementIIEnum.ZaPrenosDejavnostiVDanak)
+            if(att14a.StatementII == StatementIIEnum.Yes)
             {
                 // ZaPrenosDejavnostiVDanak cannot be combined with IsIzbrisPodjetja or with
                 // NiStatusnoPreoblikovanje.
@@ -145,7 +145,7 @@ namespace Quataza.Validation.Ddd.V009
                 }
             }
             //Z13
-            if(att14a.StatementII == StatementIIEnum.ZaPrenosDejavnostiVDanak && 
+            if(att14a.StatementII == StatementIIEnum.Yes && 
                att14a.StatementI.IsPrenosFizicna == false && att14a.StatementI.IsPrenosPravna == true)
             {
                 // Fires when legal-person transfer is chosen without natural-person transfer. The
@@ -157,7 +157,7 @@ namespace Quataza.Validation.Ddd.V009
 
 
             //Z15
-            if(att14a.StatementII == StatementIIEnum.IzjavaII)
+            if(att14a.StatementII == StatementIIEnum.No)
             {
                 // For IzjavaII, table A must be complete while tables B and C have no entry at
                 // all.
@@ -167,7 +167,7 @@ namespace Quataza.Validation.Ddd.V009
                 }
             }
             //Z16
-            else if (att14a.StatementII == StatementIIEnum.ZaPrenosDejavnostiVDanak && att14a.StatementI.IsPrenosZGD)
+            else if (att14a.StatementII == StatementIIEnum.Yes && att14a.StatementI.IsPrenosZGD)
             {
                 // Only the first matching branch of this chain runs. For example,
                 // ZaPrenosDejavnostiVDanak with both IsPrenosZGD and IsStatusnoPreoblikovanje set
@@ -180,7 +180,7 @@ namespace Quataza.Validation.Ddd.V009
                 }
             }
             //Z17
-            else if ((att14a.StatementII == StatementIIEnum.ZaPrenosDejavnostiVDanak) && (att14a.StatementI.IsPrenosFizicna))
+            else if ((att14a.StatementII == StatementIIEnum.Yes) && (att14a.StatementI.IsPrenosFizicna))
             {
                 // Same table rule as the IsPrenosZGD branch; it is reached only when IsPrenosZGD
                 // is not set.
@@ -191,7 +191,7 @@ namespace Quataza.Validation.Ddd.V009
                 }
             }
             //Z18
-            else if (att14a.StatementII == StatementIIEnum.ZaPrenosDejavnostiVDanak && att14a.StatementI.IsStatusnoPreoblikovanje)
+            else if (att14a.StatementII == StatementIIEnum.Yes && att14a.StatementI.IsStatusnoPreoblikovanje)
             {
                 // The only branch that requires table C to be filled.
                 if (!TableAFilled(att14a.TableA) || !TableBFilled(att14a.TableB) || !TableCFilled(att14a.TableC))

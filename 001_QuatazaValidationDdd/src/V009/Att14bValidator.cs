@@ -60,7 +60,7 @@ namespace Quataza.Validation.Ddd.V009
          {
             model.StatementI.TransferDataAcquiring.AddPropertyError("TaxNumber", "DŠ naslednika opravljanja dejavnosti ne more biti enaka DŠ prenosnika dejavnosti!");
          }
-         if (model.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.MergeOrSplit)
+         if (model.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.TransmissionZGD)
          {
 
             if (model.StatementI.DateOfDeath == null)
@@ -75,14 +75,14 @@ namespace Quataza.Validation.Ddd.V009
                model.StatementI.AddPropertyError("DateOfDeath", "Datum smrti ne sme biti starejši od zaključka datuma obračuna.");
             }
          }
-         if (model.StatementII == Att14b.StatementIIEnum.None)
+         if (model.StatementII == Att14b.StatementIIEnum.No)
          {
             if (!(TableIEmpty(model.TableI) && TableIIFilled(model.TableII)))
             {
                model.AddObjectError("Če v Izjava II ni označena priglasitev, mora biti tabela I prazna in v Tabeli II izpolnjena VSA polja.");
             }
          }
-         else if (model.StatementII == Att14b.StatementIIEnum.Declaration)
+         else if (model.StatementII == Att14b.StatementIIEnum.Yes)
          {
             if (!(TableIFilled(model.TableI) && TableIIFilled(model.TableII)))
             {
@@ -104,7 +104,7 @@ namespace Quataza.Validation.Ddd.V009
 
          // Only under a declaration is each taken-over relief capped by its source total: E20 by
          // Att08a, E30 by Att08b, E40 by Att10 table B and E50 by Att07a. An equal amount passes.
-         if (model.StatementII == Att14b.StatementIIEnum.Declaration)
+         if (model.StatementII == Att14b.StatementIIEnum.Yes)
          {
             if (NullToZero(model.TableI.E20) > NullToZero(root.Envelope.Body.DDD_DDD.Att08a.E40Sum))
             {

@@ -117,14 +117,14 @@ namespace Quataza.Validation.Ddd.V009
 					// Actual expenses clash with a fully flat-rate period. If the period is not
 					// flat-rate but currentNorm is false, the period is mixed and the error says
 					// part of it is flat-rate.
-					if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DEJANSKI)
+					if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 					{
 						if (nextNorm) ddd.AddPropertyError("VrstaOdhodkov", "V celotnem obdobju, za katerega se oddaja obračun, se davčna osnova ugotavlja po normiranih odhodkih.", ErrorType.Error);
 						else if (!currentNorm) ddd.AddPropertyError("VrstaOdhodkov", "V delu obdobja, za katerega se oddaja obračun, se davčna osnova ugotavlja po normiranih odhodkih. Način ugotavljanja davčne osnove mora biti enak v celotnem davčnem obdobju obračuna.«", ErrorType.Error);
 					}
 					// The mirror case: flat-rate clashes with a period that uses actual expenses
 					// throughout, and a mixed period gets the partial-period error.
-					if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.NORMIRANI)
+					if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
 					{
 						if (currentNorm) ddd.AddPropertyError("VrstaOdhodkov", "V celotnem obdobju, za katerega se oddaja obračun, se davčna osnova ugotavlja po dejanskih odhodkih.", ErrorType.Error);
 						else if (!nextNorm) ddd.AddPropertyError("VrstaOdhodkov", "V delu obdobja, za katerega se oddaja obračun, se davčna osnova ugotavlja po dejanskih odhodkih. Način ugotavljanja davčne osnove mora biti enak v celotnem davčnem obdobju obračuna.«", ErrorType.Error);
@@ -134,7 +134,7 @@ namespace Quataza.Validation.Ddd.V009
 
             // Runs in every mode. An after-termination return must declare flat-rate expenses, and
             // ValidateVrstaOddanegaObracuna reports the same conflict again on the status field.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DEJANSKI && ddd.AssessmentOfTaxStatus.IsAfterTermination)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski && ddd.AssessmentOfTaxStatus.IsAfterTermination)
                 ddd.AddPropertyError("VrstaOdhodkov", "Označitev N je obvezna, če se oddaja obračun za kasneje prejeta plačila dohodkov, ki so bili ustvarjeni v času pred prenehanjem dejavnosti zavezanca, ko je davčno osnovo ugotavljal po normiranih odhodkih, saj se šteje, da je za obdobje obračuna normiranec.", ErrorType.Error);
 			#endregion
 
@@ -183,7 +183,7 @@ namespace Quataza.Validation.Ddd.V009
 				if (ddd.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular == false) ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če oddajate obračun po zaključku opravljanja dejavnosti, ni naslednjega davčnega obdobja, v katerem bi spreminjali način obdavčitve.", ErrorType.Error);
 				// An application to move to flat-rate is pointless when the period already uses
 				// flat-rate expenses.
-				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.NORMIRANI) ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če se v obdobju obračuna že ugotavljajo normirani odhodki, priglasitev normiranosti za naslednje davčno obdobje ni možna.", ErrorType.Error);
+				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če se v obdobju obračuna že ugotavljajo normirani odhodki, priglasitev normiranosti za naslednje davčno obdobje ni možna.", ErrorType.Error);
 				// Late only when both hold: the receive date is past the filing deadline from
 				// GetImportantData and also past the fixed cutoff date in the code.
 				// RokOddaje.Value is read here and assumed to be set.
@@ -216,7 +216,7 @@ namespace Quataza.Validation.Ddd.V009
 				if (ddd.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular == false) ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če oddajate obračun po zaključku opravljanja dejavnosti, ni naslednjega davčnega obdobja, v katerem bi spreminjali način obdavčitve.", ErrorType.Warning);
 				// Leaving flat-rate taxation only makes sense when this period uses flat-rate
 				// expenses.
-				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DEJANSKI) ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če se v obdobju obračuna ne ugotavljajo normirani odhodki, obvestilo o prenehanju normiranosti za naslednje davčno obdobje ni logično.", ErrorType.Error);
+				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski) ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če se v obdobju obračuna ne ugotavljajo normirani odhodki, obvestilo o prenehanju normiranosti za naslednje davčno obdobje ni logično.", ErrorType.Error);
                 if (dateReceive > root.GetImportantData().RokOddaje.Value && dateReceive > new DateTime(2014, 4, 22))
                     ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Sprememba obdavčitve za tekoče davčno leto je dovoljena le do zakonskega roka za oddajo obračuna za preteklo davčno leto. Prepozna vloga za spremembo (priglasitev oz. obvestilo) se pri davčnem organu zavrže.", ErrorType.Error);
 				
@@ -404,10 +404,10 @@ namespace Quataza.Validation.Ddd.V009
 			#region Accounting Type
 			// Only the three listed bookkeeping kinds are accepted, and any other enum value is an
 			// error.
-			if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.DEJANSKI_PRIHODEK && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.KASA && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.EVIDENCA)
+			if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.SingleEntry && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.DoubleEntry && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.Records)
 				ddd.AddPropertyError("AccountingType", "Napačen podatek o vodenju poslovnih knjig", ErrorType.Error);
 			// Keeping only records, without books, is allowed just with flat-rate expenses.
-			if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DEJANSKI && ddd.AccountingType == DDD_DDD.AccountingTypeEnum.EVIDENCA)
+			if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski && ddd.AccountingType == DDD_DDD.AccountingTypeEnum.Records)
 				ddd.AddPropertyError("AccountingType", "Samo evidence laho vodijo le zavezanci, ki v obdobju obračuna ugotavljajo normirane odhodke.", ErrorType.Error);
 			#endregion
 
@@ -468,7 +468,7 @@ namespace Quataza.Validation.Ddd.V009
 
 			// Flat-rate filers cannot claim any of the three benefits, so each ticked one is
 			// flagged.
-			if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.NORMIRANI)
+			if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
 			{
 				if (ddd.BenefitType1 == true)
 					ddd.AddPropertyError("BenefitType1", "Zavezanci, ki v obdobju obračuna ugotavljajo normirane odhodke, ne morejo uveljavljati tudi ugodnosti po ZDoh-2 v okviru tega obračuna.", ErrorType.Error);
@@ -519,7 +519,7 @@ namespace Quataza.Validation.Ddd.V009
 			// is allowed only when the period ends on the 31st of December.
 			if (ddd.StatementSendToDradetro == true)
 			{
-				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.NORMIRANI)
+				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
 					ddd.AddPropertyError("StatementSendToDradetro", "Zavezanci, ki davčno osnovo od dohodka iz dejavnosti ugotavljajo na podlagi normiranih odhodkov, ne predlagajo bilančnih podatkov na DRADETRO.", ErrorType.Error);
                 else if (ddd.PeriodEnd.Value.Month != 12 || ddd.PeriodEnd.Value.Day != 31) ddd.AddPropertyError("StatementSendToDradetro", "Obdobje obračuna je krajše od koledarskega leta, zato podatkov ni v okviru letnih poročil za DRADETRO. Za obračunsko obdobje, ki je krajše od koledarskega leta, je obvezna predložitev Priloge 3 in Priloge 4. Predložiti ju morate v skladu z veljavnim obrazcem obračuna DohDej (Ur.l.RS št. 100/15) preko eDavkov kot prilogo k temu obračunu (lahko .pdf) na FURS.", ErrorType.Error);
 			}
@@ -871,7 +871,7 @@ namespace Quataza.Validation.Ddd.V009
 				}
 				// This repeats the expense-method conflict flagged in ValidateInternal, here on
 				// the return-kind field.
-				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DEJANSKI)
+				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 					asst.AddPropertyError("IsAfterTermination", "Izbrano vrsto obračuna je možno oddati le, kadar se šteje, da se po zaključku opravljanja dejavnosti ugotavlja normirane odhodke in je v delu I. Priloge 1. označeno N.", ErrorType.Error);
 			}
 

@@ -15,13 +15,13 @@ namespace Quataza.Validation.Ddd.V009
             var ddd = root.Envelope.Body.DDD_DDD;
 
             // Any other enum value falls to the else branch and gets Cash.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.General)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
-                ddd.AccountingType = DDD_DDD.AccountingTypeEnum.Account;
+                ddd.AccountingType = DDD_DDD.AccountingTypeEnum.DoubleEntry;
             }
             else
             {
-                ddd.AccountingType = DDD_DDD.AccountingTypeEnum.Cash;
+                ddd.AccountingType = DDD_DDD.AccountingTypeEnum.Records;
             }
 
         }

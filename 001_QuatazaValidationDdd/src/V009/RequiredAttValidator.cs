@@ -42,7 +42,7 @@ namespace Quataza.Validation.Ddd.V009 {
             // The two parts of attachment 1 exclude each other. N requires Att01n and forbids
             // Att01d. Every other value of VrstaOdhodkov falls into the else branch and does the
             // opposite, so that branch covers more than D alone.
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) {
                 doc.Att01d.RequiredAttachment = false;
                 doc.Att01d.ForbiddenAttachment = true;
                 // Each branch checks both directions. Enclosing the forbidden part is an error,
@@ -74,7 +74,7 @@ namespace Quataza.Validation.Ddd.V009 {
             }
             /*********************************************************************************/
             // Priloga 3, 4    
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) {
                 // Under the N method attachments 3 and 4 are both forbidden and not required. Each
                 // one that is enclosed gets its own error with the same text.
                 doc.Att03.RequiredAttachment = false;
@@ -156,7 +156,7 @@ namespace Quataza.Validation.Ddd.V009 {
             }
             /*********************************************************************************/
             // Priloga 5
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.D) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski) {
                 // For the D method, attachment 5 is required when E50 or E210 of part D is above
                 // zero after NullToZero. For example, E50 = 0 and E210 = 120 makes it required.
                 // For the other method only E50 of part N counts.
@@ -224,7 +224,7 @@ namespace Quataza.Validation.Ddd.V009 {
             // EnclosedAtt08a test comes first, and && short-circuits, so Att08a.N.E10 is read only
             // when 8a is enclosed. For example, 8a enclosed with N.E10 = 300 makes Att08a1
             // required. 8a not enclosed leaves it not required, whatever E10 holds.
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) {
                 doc.Att08a1.RequiredAttachment = false;
                 doc.Att08a1.ForbiddenAttachment = true;
                 if (doc.EnclosedAtt08a1 && !this.OnlyMarkRequired) {
@@ -258,7 +258,7 @@ namespace Quataza.Validation.Ddd.V009 {
             // Attachment 9 is forbidden under N. Otherwise both flags are first cleared, and the
             // attachment is required when any of E700, E720 or E751 of part D is positive. For
             // example, only E751 = 40 is enough.
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) {
                 doc.Att09.RequiredAttachment = false;
                 doc.Att09.ForbiddenAttachment = true;
                 if (doc.EnclosedAtt09 && !this.OnlyMarkRequired) {
@@ -291,7 +291,7 @@ namespace Quataza.Validation.Ddd.V009 {
             }
             /*********************************************************************************/
             // Priloga 11
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.D) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski) {
                 // Attachment 11 reads E790 from the part of attachment 1 that matches the expense
                 // method. Both branches use the same error text.
                 if (this.NullToZero(att1d.E790) > 0) {
@@ -314,7 +314,7 @@ namespace Quataza.Validation.Ddd.V009 {
             }
             /*********************************************************************************/
             // Priloga 12
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.D) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski) {
                 // Attachment 12 mirrors attachment 11, reading E800 from the part that matches the
                 // expense method.
                 if (this.NullToZero(att1d.E800) > 0) {
@@ -337,7 +337,7 @@ namespace Quataza.Validation.Ddd.V009 {
             }
             // Attachment 13 is forbidden under N. Otherwise it is required when E768 of part D is
             // positive.
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) {
                 doc.Att13.RequiredAttachment = false;
                 doc.Att13.ForbiddenAttachment = true;
                 if (doc.EnclosedAtt13 && !this.OnlyMarkRequired) {
@@ -366,7 +366,7 @@ namespace Quataza.Validation.Ddd.V009 {
             // Attachment 13a is never required in this method. Only the expense method decides
             // whether it is forbidden.
             doc.Att13a.RequiredAttachment = false;
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) {
                 doc.Att13a.ForbiddenAttachment = true;
                 if (doc.EnclosedAtt13a && !this.OnlyMarkRequired) {
                     doc.Att13a.AddObjectError(
@@ -377,7 +377,7 @@ namespace Quataza.Validation.Ddd.V009 {
             }
             // Attachment 14a is forbidden under N. Otherwise it depends on the status flags of
             // AssessmentOfTaxStatus.
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) {
                 doc.Att14a.RequiredAttachment = false;
                 doc.Att14a.ForbiddenAttachment = true;
                 if (doc.EnclosedAtt14a && !this.OnlyMarkRequired) {
@@ -412,7 +412,7 @@ namespace Quataza.Validation.Ddd.V009 {
             }
             // Attachment 14b is forbidden under N. Otherwise it starts as not required and is
             // decided by amounts inside other attachments.
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) {
                 doc.Att14b.RequiredAttachment = false;
                 doc.Att14b.ForbiddenAttachment = true;
                 if (doc.EnclosedAtt14b && !this.OnlyMarkRequired) {
@@ -476,7 +476,7 @@ namespace Quataza.Validation.Ddd.V009 {
             }
             // AttZSRR1 is forbidden under N. Otherwise it is required when E752 of part D is
             // positive.
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) {
                 doc.AttZSRR1.RequiredAttachment = false;
                 doc.AttZSRR1.ForbiddenAttachment = true;
                 if (doc.EnclosedAttZSRR1 && !this.OnlyMarkRequired) {
@@ -499,7 +499,7 @@ namespace Quataza.Validation.Ddd.V009 {
             }
             /*********************************************************************************/
             // Priloga ZSRR2
-            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.N) {
+            if (doc.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) {
                 // AttZSRR2 follows the same pattern as AttZSRR1, using E753 of part D.
                 doc.AttZSRR2.RequiredAttachment = false;
                 doc.AttZSRR2.ForbiddenAttachment = true;

@@ -520,19 +520,19 @@ namespace Quataza.Validation.Ddd.V010
 
 
                 olajsavaUdelezen = 0;
-                if (rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.Kind ||
-                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.KindVzeto ||
-                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.KindSpolni ||
-                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.Vnuk ||
-                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.VnukVzet ||
-                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.VnukSpolni)
+                if (rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.A1 ||
+                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.A2 ||
+                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.A3 ||
+                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.A4 ||
+                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.A5 ||
+                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.B)
                 {
                     // Kind, KindVzeto, KindSpolni and Vnuk get ReliefPrviOtrok; VnukVzet and
                     // VnukSpolni get ReliefInvOtrok.
-                    if (rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.Kind ||
-                        rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.KindVzeto ||
-                        rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.KindSpolni ||
-                        rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.Vnuk)
+                    if (rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.A1 ||
+                        rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.A2 ||
+                        rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.A3 ||
+                        rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.A4)
                     {
                         olajsavaUdelezen += FamRels.ReliefPrviOtrok;
                     }
@@ -580,9 +580,9 @@ namespace Quataza.Validation.Ddd.V010
                     }
                 }
                 // Mati, Oce and Babica rows add ReliefOstaliClani and do not count as children.
-                if (rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.Mati ||
-                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.Oce ||
-                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.Babica)
+                if (rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.C ||
+                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.D ||
+                    rd.FamilyRelationship == Quataza.Classes.Ddd.V010.Att13.FamilyRelationshipEnum.E)
                 {
                     olajsavaUdelezen += FamRels.ReliefOstaliClani;
                 }

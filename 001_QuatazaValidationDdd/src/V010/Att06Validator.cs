@@ -60,7 +60,7 @@ namespace Quataza.Validation.Ddd.V010
             // With actual expenses, the attachment totals must match the main form. NullToZero
             // makes a missing value equal to zero, so a missing E40Sum passes when E660 is also
             // missing or zero.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.StvarniOdhodki)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(att06.E40Sum) != NullToZero(att01d.E660))
                 {
@@ -97,7 +97,7 @@ namespace Quataza.Validation.Ddd.V010
             }
 
 
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.StvarniOdhodki)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 // The cap is half of E630 passed through CurrencyHelper.EURRoundUp. If E630 is
                 // missing, the cap is 0, so any positive E40Sum is reported.
@@ -166,7 +166,7 @@ namespace Quataza.Validation.Ddd.V010
                 // INPeriodRow would throw InvalidCastException.
                 var n = (Att06.PeriodAtt006Data)noro[i];
 
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.StvarniOdhodki)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     // The first row has no predecessor, so the check is skipped for it. Example:
                     // if N5 has E50 = 100 and N4 has E40 = 10, the error is recorded on N4's E40.

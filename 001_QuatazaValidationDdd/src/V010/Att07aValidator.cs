@@ -45,7 +45,7 @@ namespace Quataza.Validation.Ddd.V010
 
             // Under the NormiraniStroski cost type, any nonzero investment amount in E00 is
             // rejected, whether positive or negative.
-            if (obrazec.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.NormiraniStroski &&
+            if (obrazec.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani &&
                 this.NullToZero(body.E00) != 0)
             {
                 body.AddPropertyError("E00",
@@ -103,7 +103,7 @@ namespace Quataza.Validation.Ddd.V010
 
             // Only under DejanskiStroski must E90Sum equal E655 of Att01d. If both are blank, they
             // compare as 0 = 0 and pass.
-            if (obrazec.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DejanskiStroski &&
+            if (obrazec.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski &&
                 this.NullToZero(body.E90Sum) != this.NullToZero(att01d.E655))
             {
                 body.AddPropertyError("E90Sum", "Skupni znesek koriščenja davčne olajšave mora biti enak polju 15.1 na osnovnem obrazcu.");
@@ -132,7 +132,7 @@ namespace Quataza.Validation.Ddd.V010
                 pd = (Atts.Att07a.PeriodAtt07aData)data[i];
 
                 //Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo--> Potrebno je opozorilo 
-                if (obrazec.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.DejanskiStroski)
+                if (obrazec.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     if (i > 0)
                     {

@@ -68,7 +68,7 @@ namespace Quataza.Validation.Ddd.V010
             #region fifth column
             // With Realni expenses the E60 total must equal E666 of Att01d. With any other expense
             // type, row N must not carry an E10 amount.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Realni)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(A.E60Sum) != NullToZero(c1.E666))
                     ((BaseClass)ddd.Att08a).AddPropertyError("E60Sum", "Skupni znesek koriščenja davčne olajšave v dav. obd. n (kolona 7) mora biti enak polju 15.4 na osnovnem obrazcu.");
@@ -87,7 +87,7 @@ namespace Quataza.Validation.Ddd.V010
             {
                 var p = (Att08a.PeriodAtt008aData)periods[i];
                 // when the previous row still has a remainder, relief must not be used here
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Realni)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     // For example, if N4 has E70 = 30 and N3 has E60 = 10, then N3's E60 is
                     // flagged; if N4's E70 is 0 or below, N3 may use relief. For non-Realni

@@ -60,7 +60,7 @@ namespace Quataza.Validation.Ddd.V010
 
             // Both sides go through NullToZero, so an empty E60Sum matches an empty or zero E675.
             // The error lands on Att08b, which is the same object as att.
-            if ((roottop.VrstaOdhodkov==DDD_DDD.VrstaOdhodkovEnum.Item0) && NullToZero(att.E60Sum)!=NullToZero(att01d.E675))
+            if ((roottop.VrstaOdhodkov==DDD_DDD.VrstaOdhodkovEnum.Dejanski) && NullToZero(att.E60Sum)!=NullToZero(att01d.E675))
             {
                 roottop.Att08b.AddPropertyError("E60Sum", "Skupni znesek  koriščenje davčne olajšave v dav. obd (kolona 6) mora biti enak polju 15.5 na osnovnem obrazcu.");
             }
@@ -103,7 +103,7 @@ namespace Quataza.Validation.Ddd.V010
                // A row whose start lies after 2011 is flagged whatever its amounts; a row with no
                // start date is skipped here.
                if ((period.PeriodStart!=null)&&(period.PeriodStart.Value.Year>2011)) period.AddPropertyError("PeriodStart", "Olajšavo je bilo možno uveljavljati le do konca koledarskega leta 2011.");
-               if (roottop.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Item0)
+               if (roottop.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                {
                    // The first row has no predecessor and is skipped. Otherwise, use in a row is
                    // refused while the previous row still has a positive remainder; e.g. previous

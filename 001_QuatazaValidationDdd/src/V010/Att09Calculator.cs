@@ -61,7 +61,7 @@ namespace Quataza.Validation.Ddd.V010
                 // Item0 rows get 50% of salary and every other type gets 70%. Exactly one of the
                 // two columns is non-zero. Example: salary 1000 with Item0 gives 500 and 0; with
                 // Item1 it gives 0 and 700. A null salary counts as 0.
-                if (val.ReliefType == RowAData.ReliefTypeEnum.Item0)
+                if (val.ReliefType == RowAData.ReliefTypeEnum.C)
                 {
                     val.FifthyPerSalary = NullToZero(val.Salary) * (decimal)0.5;
                     val.SeventyPerSalary = 0;
@@ -246,7 +246,7 @@ namespace Quataza.Validation.Ddd.V010
             {
                 // Table A accepts only Item0, Item1 and Item2 as relief type. Table C, further
                 // down, accepts only Item0 and Item1.
-                if (rowa.ReliefType != RowAData.ReliefTypeEnum.Item0 && rowa.ReliefType != RowAData.ReliefTypeEnum.Item1 && rowa.ReliefType != RowAData.ReliefTypeEnum.Item2)
+                if (rowa.ReliefType != RowAData.ReliefTypeEnum.C && rowa.ReliefType != RowAData.ReliefTypeEnum.D && rowa.ReliefType != RowAData.ReliefTypeEnum.E)
                 {
                     rowa.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici");
                 }
@@ -269,7 +269,7 @@ namespace Quataza.Validation.Ddd.V010
 
             foreach (RowCData rowc in ddddd.Att09.TableC)
             {
-                if (rowc.ReliefType != RowCData.ReliefCTypeEnum.Item0 && rowc.ReliefType != RowCData.ReliefCTypeEnum.Item1)
+                if (rowc.ReliefType != RowCData.ReliefCTypeEnum.A && rowc.ReliefType != RowCData.ReliefCTypeEnum.B)
                 {
                     rowc.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici");
                 }

@@ -20,7 +20,7 @@ namespace Quataza.Validation.Ddd.V010
             var ddddd = root.Envelope.Body.DDD_DDD;
             var att01d = ddddd.Att01d;
 
-            if(ddddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.PripravljavecXml)
+            if(ddddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 // The check amount is 0.3% of E130: 100000 gives 300.
                 tableA.CheckE10 = NullToZero(att01d.E130) * (decimal)0.003;

@@ -41,7 +41,7 @@ namespace Quataza.Validation.Ddd.V010
             // Under VrstaOdhodkov1 no Table A amount may be given. Each of the four fields is
             // checked on its own, so every filled field gets its own error, and an explicit zero
             // counts as empty because of NullToZero.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.VrstaOdhodkov1)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
             {
                 if (NullToZero(att10.TableA.E10) != 0)
                 {
@@ -68,7 +68,7 @@ namespace Quataza.Validation.Ddd.V010
                 }
             }
 
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.VrstaOdhodkov0)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 // A positive E740 in Att01d requires row A of Table A. The error appears only when
                 // both E10 and CheckE10 are null, so either one alone satisfies the rule.
@@ -141,7 +141,7 @@ namespace Quataza.Validation.Ddd.V010
                                                 "Polje mora biti prazno.");
             }
 
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.VrstaOdhodkov0)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 // With a positive E745, Table B must carry at least one period date in any of its
                 // four rows; amounts alone do not satisfy this.
@@ -213,7 +213,7 @@ namespace Quataza.Validation.Ddd.V010
 
             // The cap is 0.5% of E130, taken from Att01d under VrstaOdhodkov0 and from Att01n
             // otherwise. Example: an E130 of 200000 gives 1000.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.VrstaOdhodkov0)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 checkVal = NullToZero(dddr.E130) * 0.5M / 100;
             }
@@ -226,7 +226,7 @@ namespace Quataza.Validation.Ddd.V010
             // limit below uses the rounded value.
             checkVal = CurrencyHelper.EURRoundUp(checkVal);
 
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.VrstaOdhodkov0)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 // Table B's total alone may not exceed the cap.
                 if (NullToZero(att10.TableB.E50Sum) > checkVal)
@@ -316,7 +316,7 @@ namespace Quataza.Validation.Ddd.V010
 
                 // Under VrstaOdhodkov0, each row's use of relief is checked against the older row
                 // and against its own E40. Under the other type no row may use any relief in E50.
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.VrstaOdhodkov0)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     if (i > 0)
                     {

@@ -84,7 +84,7 @@ namespace Quataza.Validation.Ddd.V010
                 // the E80Sum already in the row.
                 if (!correction)
                 {
-                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.VrstaOdhodkov0)
+                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                     {
                         if (NullToZero(dddr.E130) > NullToZero(dddr.E500))
                         {
@@ -131,7 +131,7 @@ namespace Quataza.Validation.Ddd.V010
             // type. Example: a total of 60 against an E780 of 40 gives 40.
             if (!correction)
             {
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.VrstaOdhodkov0)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     if (NullToZero(e90Sum) <= NullToZero(dddr.E780))
                     {

@@ -25,7 +25,7 @@ namespace Quataza.Validation.Ddd.V010
 
             // E100Sum may not be smaller than E790, read from Att01d under VrstaOdhodkov0 and from
             // Att01n otherwise; when both are missing they count as zero and pass.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.VrstaOdhodkov0)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(dddr.E790) > NullToZero(att.E100Sum))
                 {

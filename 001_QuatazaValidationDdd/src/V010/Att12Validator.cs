@@ -27,7 +27,7 @@ namespace Quataza.Validation.Ddd.V010
             Classes.Ddd.V010.Att01d att01d = ddd_ddd.Att01d;
             Classes.Ddd.V010.Att01n att01n = ddd_ddd.Att01n;
             //VREDNOST 30 ZA PRILOGO 12 MORA BITI ENAK 22 V OBRACUNU Velja za oba prejšna obrazca!!!
-            if (ddd_ddd.VrstaOdhodkov == Classes.Ddd.V010.DDD_DDD.VrstaOdhodkovEnum.doloceni_s_pravilnikom )
+            if (ddd_ddd.VrstaOdhodkov == Classes.Ddd.V010.DDD_DDD.VrstaOdhodkovEnum.Dejanski )
             {
                 // NullToZero treats a missing amount as zero, so an empty E800 and an empty E30Sum
                 // count as equal and raise nothing.

@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddd.V010
                 data.StatementI.AddObjectError("Označitev izjave I. je obvezna.");
             }
 
-            if (data.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Empty)
+            if (data.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.None)
                 data.StatementI.AddObjectError("Znotraj Izjave I. je obvezna označitev ene od podizjav.");
 
             // This object-level error summarises any missing transferor field. The checks below
@@ -72,7 +72,7 @@ namespace Quataza.Validation.Ddd.V010
             }
 
             // DateOfDeath is required only when TypeOfAcquiring is DisregardedEntity.
-            if (data.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.DisregardedEntity &&
+            if (data.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Death &&
                  !data.StatementI.DateOfDeath.HasValue)
             {
                 data.StatementI.AddPropertyError("DateOfDeath", "obvezen podatek.");
@@ -80,7 +80,7 @@ namespace Quataza.Validation.Ddd.V010
 
             // The date is compared with ddd.PeriodEnd. A date after the period end is flagged,
             // while a date equal to it passes.
-            if (data.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.DisregardedEntity &&
+            if (data.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Death &&
                 data.StatementI.DateOfDeath.HasValue && data.StatementI.DateOfDeath > ddd.PeriodEnd)
             {
                 data.StatementI.AddPropertyError("DateOfDeath",
@@ -90,7 +90,7 @@ namespace Quataza.Validation.Ddd.V010
 
             #region Izjava II
 
-            if (data.StatementII == Att14b.StatementIIEnum.A)
+            if (data.StatementII == Att14b.StatementIIEnum.No)
             {
                 // TableIEmpty and TableIFilled take ddd because, for periods starting after 2017,
                 // E30 drops out of the required set.
@@ -98,7 +98,7 @@ namespace Quataza.Validation.Ddd.V010
                     data.AddObjectError(
                            "Če v Izjava II ni označena priglasitev, mora biti tabela I prazna in v Tabeli II izpolnjena VSA polja.");
             }
-            else if (data.StatementII == Att14b.StatementIIEnum.B)
+            else if (data.StatementII == Att14b.StatementIIEnum.Yes)
             {
                 if (!TableIFilled(ddd, data.TableI) || !TableIIFilled(data.TableII))
                     data.AddObjectError(
@@ -140,7 +140,7 @@ namespace Quataza.Validation.Ddd.V010
                             new List<string> {"E10", "E20", "E30", "E40", "E50"},
                             data.TableII.E10, data.TableII.E20, data.TableII.E30, data.TableII.E40, data.TableII.E50);
 
-            if (data.StatementII == Att14b.StatementIIEnum.B)
+            if (data.StatementII == Att14b.StatementIIEnum.Yes)
             {
                 if (NullToZero(data.TableI.E20) > NullToZero(root.Envelope.Body.DDD_DDD.Att08a.E40Sum))
                     data.TableI.AddPropertyError(

@@ -41,7 +41,7 @@ namespace Quataza.Validation.Ddd.V010
                 }
             }
 
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Sistemizacijska)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
             {
                 DateTime todaysDate;
 

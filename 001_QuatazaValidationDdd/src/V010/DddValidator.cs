@@ -109,7 +109,7 @@ namespace Quataza.Validation.Ddd.V010
                 var isNormPlacnik = Quataza.Common.ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item, (System.DateTime)ddd.PeriodStart, (System.DateTime)ddd.PeriodEnd);
 
                 //nedoslednost VS in pridobljenih
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski_odhodki)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
                     if (isNormPlacnik)
                     {
@@ -123,7 +123,7 @@ namespace Quataza.Validation.Ddd.V010
                 // Mirror of the Dejanski_odhodki case. Declaring Normirani_odhodki conflicts with
                 // a full-period regular record, and it also conflicts with a period that is not
                 // wholly norm-based.
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani_odhodki)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
                 {
                     if (isRedniPlacnik)
                     {
@@ -137,7 +137,7 @@ namespace Quataza.Validation.Ddd.V010
             }
             // Applies in every mode, independent of the lookup above: a return filed after
             // termination may not declare Dejanski_odhodki.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski_odhodki && ddd.AssessmentOfTaxStatus.IsAfterTermination)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski && ddd.AssessmentOfTaxStatus.IsAfterTermination)
             {
                 ddd.AddPropertyError("VrstaOdhodkov", "Označitev N je obvezna, če se oddaja obračun za kasneje prejeta plačila dohodkov, ki so bili ustvarjeni v času pred prenehanjem dejavnosti zavezanca, ko je davčno osnovo ugotavljal po normiranih odhodkih, " +
                     "saj se šteje, da je za obdobje obračuna normiranec.");
@@ -204,7 +204,7 @@ namespace Quataza.Validation.Ddd.V010
                 // uses Normirani_odhodki.
                 if (ValidationMode == ValidationMode.BackEndNormal)
                 {
-                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani_odhodki)
+                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
                     {
                         ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če se v obdobju obračuna že ugotavljajo normirani odhodki, priglasitev normiranosti za naslednje davčno obdobje ni možna.");
                     }
@@ -260,7 +260,7 @@ namespace Quataza.Validation.Ddd.V010
                     // In back-end mode, leaving norm taxation conflicts with a current
                     // Dejanski_odhodki period. The same deadline comparison against RokOddaje
                     // applies as for the entry notice.
-                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski_odhodki)
+                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                     {
                         ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če se v obdobju obračuna ne ugotavljajo normirani odhodki, obvestilo o prenehanju normiranosti za naslednje davčno obdobje ni logično.");
                     }
@@ -500,9 +500,9 @@ namespace Quataza.Validation.Ddd.V010
             }
 
             //Priloga2
-            if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.OsnovneKnjige &&
-                ddd.AccountingType != DDD_DDD.AccountingTypeEnum.NizZGO &&
-                ddd.AccountingType != DDD_DDD.AccountingTypeEnum.EvidenceBlagajne)
+            if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.SingleEntry &&
+                ddd.AccountingType != DDD_DDD.AccountingTypeEnum.DoubleEntry &&
+                ddd.AccountingType != DDD_DDD.AccountingTypeEnum.Records)
             {
                 // AccountingType must be one of the three listed enum values; anything else is an
                 // error on that field.
@@ -511,7 +511,7 @@ namespace Quataza.Validation.Ddd.V010
 
             // EvidenceBlagajne is allowed only with the norm method, so combining it with
             // Dejanski_odhodki is an error.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski_odhodki && ddd.AccountingType == DDD_DDD.AccountingTypeEnum.EvidenceBlagajne)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski && ddd.AccountingType == DDD_DDD.AccountingTypeEnum.Records)
             {
                 ddd.AddPropertyError("AccountingType", "Samo evidence laho vodijo le zavezanci, ki v obdobju obračuna ugotavljajo normirane odhodke.");
             }
@@ -622,7 +622,7 @@ namespace Quataza.Validation.Ddd.V010
 
             // No benefit may be claimed in a Normirani_odhodki period. Each ticked benefit gets
             // its own error, on top of any clash errors above.
-            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani_odhodki)
+            if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
             {
                 if (ddd.BenefitType1 == true)
                 {
@@ -730,7 +730,7 @@ namespace Quataza.Validation.Ddd.V010
             // December. Example: a Dejanski_odhodki return for 2017-01-01 to 2017-06-30 flagged
             // for DRADETRO gets the short-period error.
             if (ddd.StatementSendToDradetro == true)
-                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani_odhodki)
+                if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
                 {
                     ddd.AddPropertyError("StatementSendToDradetro", "Zavezanci, ki davčno osnovo od dohodka iz dejavnosti ugotavljajo na podlagi normiranih odhodkov, ne predlagajo bilančnih podatkov na DRADETRO.");
                 }
@@ -1266,7 +1266,7 @@ namespace Quataza.Validation.Ddd.V010
 
                     // For pre-2018 periods, Dejanski_odhodki adds an error on IsAfterTermination
                     // as well as the VrstaOdhodkov error raised in ValidateInternal.
-                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski_odhodki)
+                    if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                     {
                         aoTs.AddPropertyError("IsAfterTermination", "Izbrano vrsto obračuna je možno oddati le, kadar se šteje, da se po zaključku opravljanja dejavnosti ugotavlja normirane odhodke in je v delu I. Priloge 1. označeno N.");
                     }

@@ -19,11 +19,11 @@ namespace Quataza.Validation.Ddd.V010
 
             // Every other value, including the enum's default, falls to SI, replacing whatever was
             // set before.
-            if (form.VrstaOdhodkov == Classes.Ddd.V010.DDD_DDD.VrstaOdhodkovEnum.MvOe)
+            if (form.VrstaOdhodkov == Classes.Ddd.V010.DDD_DDD.VrstaOdhodkovEnum.Normirani)
             {
-                form.AccountingType = Classes.Ddd.V010.DDD_DDD.AccountingTypeEnum.MVI;
+                form.AccountingType = Classes.Ddd.V010.DDD_DDD.AccountingTypeEnum.Records;
             }
-            else form.AccountingType = Classes.Ddd.V010.DDD_DDD.AccountingTypeEnum.SI;
+            else form.AccountingType = Classes.Ddd.V010.DDD_DDD.AccountingTypeEnum.SingleEntry;
         }
     }
 }

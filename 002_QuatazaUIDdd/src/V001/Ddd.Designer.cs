@@ -156,7 +156,7 @@ namespace Quataza.UI.Ddd.V001
             this.silCheckBox7 = new Quataza.UI.Common.SilCheckBox();
             this.silActivityControl1 = new Quataza.UI.Common.SilActivityControl();
             this.TaxSubjectExtData = new Quataza.UI.Common.SilBindingSource();
-            this.silCountryComboBoxCountryID = new Quataza.UI.Common.SilCountryComboBox();
+            this.silCountryComboBoxCountryID = new Quataza.UI.Common.SoltatroCountryComboBox();
             this.silLabel4 = new Quataza.UI.Common.SilLabel();
             this.silLabel24 = new Quataza.UI.Common.SilLabel();
             this.silLabel36 = new Quataza.UI.Common.SilLabel();
@@ -166,7 +166,7 @@ namespace Quataza.UI.Ddd.V001
             this.metadataBS = new Quataza.UI.Common.SilBindingSource();
             this.sildteRecievedOn = new Quataza.UI.Common.SilDateTimeEditor();
             this.silCheckBoxResident = new Quataza.UI.Common.SilCheckBox();
-            this.silCountryComboBoxSocialSecurityType3Country = new Quataza.UI.Common.SilCountryComboBox();
+            this.silCountryComboBoxSocialSecurityType3Country = new Quataza.UI.Common.SoltatroCountryComboBox();
             this.silCheckBox9 = new Quataza.UI.Common.SilCheckBox();
             this.silLabel1 = new Quataza.UI.Common.SilLabel();
             this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();

@@ -17,11 +17,9 @@ using Quataza.UI.Common.Interfaces;
 using Quataza.Common;
 using Quataza.Classes.Common;
 using Quataza.Classes.Common.Enumerators;
-using Quataza.Classes.Common.Validation;
 using Quataza.Common.Interfaces;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Quataza.UI.Common.ActionHandlers;
 using Infragistics.Win.UltraWinEditors;
 
 namespace Quataza.UI.Ddd.V001
@@ -178,7 +176,7 @@ namespace Quataza.UI.Ddd.V001
         private SilRadioButton silRadioButton2;
         private SilCheckBox silCheckBox7;
         private SilActivityControl silActivityControl1;
-        private SilCountryComboBox silCountryComboBoxCountryID;
+        private SoltatroCountryComboBox silCountryComboBoxCountryID;
         private SilLabel silLabel4;
         private SilLabel silLabel24;
         private SilLabel silLabel36;
@@ -196,7 +194,7 @@ namespace Quataza.UI.Ddd.V001
         private SilBindingSource metadataBS;
         private SilDateTimeEditor sildteRecievedOn;
         private SilCheckBox silCheckBoxResident;
-        private SilCountryComboBox silCountryComboBoxSocialSecurityType3Country;
+        private SoltatroCountryComboBox silCountryComboBoxSocialSecurityType3Country;
         /// <summary>
         /// Bound to the DDD_DDD body's TaxSubjectExt object.
         /// </summary>

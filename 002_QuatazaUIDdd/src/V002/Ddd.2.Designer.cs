@@ -1,11 +1,5 @@
 using Quataza.Classes.Common;
-using Quataza.Classes.Common.VarEnums;
-using Quataza.Classes.Common.WindowTexts;
-using Quataza.Classes.Ddd.BindingSources;
 using Quataza.UI.Common;
-using Quataza.UI.Common.WindowMessages;
-using Quataza.Validation.Common.Messages;
-using Quataza.Validation.Common.Messages.SilMessageBoxes;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -155,7 +155,7 @@ namespace Quataza.UI.Ddd.V002
             this.silCheckBox7 = new Quataza.UI.Common.SilCheckBox();
             this.silActivityControl1 = new Quataza.UI.Common.SilComboBox();
             this.TaxSubjectExtData = new Quataza.UI.Common.SilBindingSource();
-            this.silCountryComboBoxCountryID = new Quataza.UI.Common.SilCountryComboBox();
+            this.silCountryComboBoxCountryID = new Quataza.UI.Common.SoltatroCountryComboBox();
             this.silLabel4 = new Quataza.UI.Common.SilLabel();
             this.silLabel24 = new Quataza.UI.Common.SilLabel();
             this.silLabel36 = new Quataza.UI.Common.SilLabel();
@@ -165,7 +165,7 @@ namespace Quataza.UI.Ddd.V002
             this.sildteRecievedOn = new Quataza.UI.Common.SilDateTimeEditor();
             this.metadataBS = new Quataza.UI.Common.SilBindingSource();
             this.silCheckBoxResident = new Quataza.UI.Common.SilCheckBox();
-            this.silCountryComboBoxSocialSecurityType3Country = new Quataza.UI.Common.SilCountryComboBox();
+            this.silCountryComboBoxSocialSecurityType3Country = new Quataza.UI.Common.SoltatroCountryComboBox();
             this.silCheckBox9 = new Quataza.UI.Common.SilCheckBox();
             this.silLabel1 = new Quataza.UI.Common.SilLabel();
             this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();

@@ -20,9 +20,7 @@ namespace Quataza.UI.Ddd.V002
     using Quataza.UI.Common;
     using Quataza.UI.Common.Interfaces;
     using Quataza.UI.Common.PrintHandlers;
-    using Quataza.UI.Common.Utils;
     using Quataza.Validation.Common;
-    using Quataza.Validation.Common.Specifications;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -168,7 +166,7 @@ namespace Quataza.UI.Ddd.V002
         private SilRadioButton silRadioButton2;
         private SilCheckBox silCheckBox7;
         private SilComboBox silActivityControl1;
-        private SilCountryComboBox silCountryComboBoxCountryID;
+        private SoltatroCountryComboBox silCountryComboBoxCountryID;
         private SilLabel silLabel4;
         private SilLabel silLabel24;
         private SilLabel silLabel36;
@@ -179,7 +177,7 @@ namespace Quataza.UI.Ddd.V002
         private SilBindingSource metadataBS;
         private SilDateTimeEditor sildteRecievedOn;
         private SilCheckBox silCheckBoxResident;
-        private SilCountryComboBox silCountryComboBoxSocialSecurityType3Country;
+        private SoltatroCountryComboBox silCountryComboBoxSocialSecurityType3Country;
         private SilBindingSource TaxSubjectExtData;
         private SilCheckBox silCheckBox9;
         private SilLabel silLabel1;

@@ -151,7 +151,7 @@ namespace Quataza.UI.Ddd.V003
             silCheckBox7 = new Quataza.UI.Common.SilCheckBox();
             silActivityControl1 = new Quataza.UI.Common.SilComboBox();
             TaxSubjectExtData = new Quataza.UI.Common.SilBindingSource();
-            silCountryComboBoxCountryID = new Quataza.UI.Common.SilCountryComboBox();
+            silCountryComboBoxCountryID = new Quataza.UI.Common.SoltatroCountryComboBox();
             silLabel4 = new Quataza.UI.Common.SilLabel();
             silLabel24 = new Quataza.UI.Common.SilLabel();
             silLabel36 = new Quataza.UI.Common.SilLabel();
@@ -161,7 +161,7 @@ namespace Quataza.UI.Ddd.V003
             sildteRecievedOn = new Quataza.UI.Common.SilDateTimeEditor();
             metadataBS = new Quataza.UI.Common.SilBindingSource();
             silCheckBoxResident = new Quataza.UI.Common.SilCheckBox();
-            silCountryComboBoxSocialSecurityType3Country = new Quataza.UI.Common.SilCountryComboBox();
+            silCountryComboBoxSocialSecurityType3Country = new Quataza.UI.Common.SoltatroCountryComboBox();
             silCheckBox9 = new Quataza.UI.Common.SilCheckBox();
             silLabel1 = new Quataza.UI.Common.SilLabel();
             silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();

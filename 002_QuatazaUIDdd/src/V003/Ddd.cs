@@ -18,7 +18,6 @@ using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Common.Registers;
 using Quataza.UI.Common.PrintHandlers;
-using Quataza.Classes.Common.Ddd;
 
 namespace Quataza.UI.Ddd.V003
 {
@@ -607,7 +606,7 @@ namespace Quataza.UI.Ddd.V003
         /// <summary>
         /// Disabled and, outside binding, cleared whenever silCheckBoxResident is checked.
         /// </summary>
-        private SilCountryComboBox silCountryComboBoxCountryID;
+        private SoltatroCountryComboBox silCountryComboBoxCountryID;
         private SilLabel silLabel4;
         private SilLabel silLabel24;
         private SilLabel silLabel36;
@@ -633,7 +632,7 @@ namespace Quataza.UI.Ddd.V003
         /// Enabled only while silCheckBoxSocialSecurityType3 is ticked. Cleared by both its text
         /// and its SelectedIndex.
         /// </summary>
-        private SilCountryComboBox silCountryComboBoxSocialSecurityType3Country;
+        private SoltatroCountryComboBox silCountryComboBoxSocialSecurityType3Country;
         /// <summary>
         /// Bound to the TaxSubjectExt part of the body and committed first in EndEdit.
         /// </summary>

@@ -22,7 +22,7 @@ namespace Quataza.UI.Ddd.V004
         public Att03()
         {
             InitializeComponent();
-            this.BackColor = SoltatroColors.AttBlueBackground;
+            this.BackColor = SilColors.AttBlueBackground;
         }
         #endregion
         #region Overrides
@@ -75,45 +75,45 @@ namespace Quataza.UI.Ddd.V004
         /// </summary>
         private void InitializeComponent()
         {
-            this.soltatroYearsData2 = new Quataza.UI.Common.SoltatroYearsData();
-            this.group1BS = new Quataza.UI.Common.SoltatroBindingSource();
-            this.att03BS = new Quataza.UI.Common.SoltatroBindingSource();
-            this.soltatroYearsData3 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData7 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData8 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData9 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData10 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData11 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData12 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData13 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData14 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData15 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData17 = new Quataza.UI.Common.SoltatroYearsData();
-            this.group2BS = new Quataza.UI.Common.SoltatroBindingSource();
-            this.soltatroYearsData18 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData19 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData20 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData21 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData22 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData24 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData1 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData26 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData25 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData23 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroTableLayoutPanel2 = new Quataza.UI.Common.SoltatroTableLayoutPanel();
-            this.soltatroYearsData4 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData6 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData5 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroYearsData16 = new Quataza.UI.Common.SoltatroYearsData();
-            this.soltatroLabel2 = new Quataza.UI.Common.SoltatroLabel();
-            this.soltatroLabel3 = new Quataza.UI.Common.SoltatroLabel();
-            this.soltatroLabel4 = new Quataza.UI.Common.SoltatroLabel();
-            this.soltatroLabel5 = new Quataza.UI.Common.SoltatroLabel();
-            this.soltatroLabel6 = new Quataza.UI.Common.SoltatroLabel();
-            this.soltatroLabel7 = new Quataza.UI.Common.SoltatroLabel();
-            this.soltatroLabel1 = new Quataza.UI.Common.SoltatroLabel();
-            this.soltatroLabel8 = new Quataza.UI.Common.SoltatroLabel();
-            this.soltatroEmptyLine1 = new Quataza.UI.Common.SoltatroEmptyLine();
+            this.soltatroYearsData2 = new Quataza.UI.Common.SilYearsData();
+            this.group1BS = new Quataza.UI.Common.SilBindingSource();
+            this.att03BS = new Quataza.UI.Common.SilBindingSource();
+            this.soltatroYearsData3 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData7 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData8 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData9 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData10 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData11 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData12 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData13 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData14 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData15 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData17 = new Quataza.UI.Common.SilYearsData();
+            this.group2BS = new Quataza.UI.Common.SilBindingSource();
+            this.soltatroYearsData18 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData19 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData20 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData21 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData22 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData24 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData1 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData26 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData25 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData23 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroTableLayoutPanel2 = new Quataza.UI.Common.SilTableLayoutPanel();
+            this.soltatroYearsData4 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData6 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData5 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroYearsData16 = new Quataza.UI.Common.SilYearsData();
+            this.soltatroLabel2 = new Quataza.UI.Common.SilLabel();
+            this.soltatroLabel3 = new Quataza.UI.Common.SilLabel();
+            this.soltatroLabel4 = new Quataza.UI.Common.SilLabel();
+            this.soltatroLabel5 = new Quataza.UI.Common.SilLabel();
+            this.soltatroLabel6 = new Quataza.UI.Common.SilLabel();
+            this.soltatroLabel7 = new Quataza.UI.Common.SilLabel();
+            this.soltatroLabel1 = new Quataza.UI.Common.SilLabel();
+            this.soltatroLabel8 = new Quataza.UI.Common.SilLabel();
+            this.soltatroEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
             ((System.ComponentModel.ISupportInitialize)(this.soltatroYearsData2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.group1BS)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.att03BS)).BeginInit();
@@ -723,59 +723,59 @@ namespace Quataza.UI.Ddd.V004
 
         }
         private System.ComponentModel.IContainer components;
-        private SoltatroYearsData soltatroYearsData2;
+        private SilYearsData soltatroYearsData2;
         /// <summary>
         /// The heading labels bind Text to this source's ObjectBinding, each with its own
         /// AttributeIndex.
         /// </summary>
-        private SoltatroBindingSource att03BS;
-        private SoltatroYearsData soltatroYearsData3;
-        private SoltatroYearsData soltatroYearsData7;
-        private SoltatroYearsData soltatroYearsData8;
-        private SoltatroYearsData soltatroYearsData9;
-        private SoltatroYearsData soltatroYearsData10;
-        private SoltatroYearsData soltatroYearsData11;
-        private SoltatroYearsData soltatroYearsData12;
-        private SoltatroYearsData soltatroYearsData13;
-        private SoltatroYearsData soltatroYearsData14;
-        private SoltatroYearsData soltatroYearsData15;
-        private SoltatroYearsData soltatroYearsData17;
-        private SoltatroYearsData soltatroYearsData18;
-        private SoltatroYearsData soltatroYearsData19;
-        private SoltatroYearsData soltatroYearsData20;
-        private SoltatroYearsData soltatroYearsData21;
-        private SoltatroYearsData soltatroYearsData22;
-        private SoltatroYearsData soltatroYearsData23;
-        private SoltatroYearsData soltatroYearsData24;
-        private SoltatroYearsData soltatroYearsData25;
-        private SoltatroYearsData soltatroYearsData26;
-        private SoltatroYearsData soltatroYearsData1;
+        private SilBindingSource att03BS;
+        private SilYearsData soltatroYearsData3;
+        private SilYearsData soltatroYearsData7;
+        private SilYearsData soltatroYearsData8;
+        private SilYearsData soltatroYearsData9;
+        private SilYearsData soltatroYearsData10;
+        private SilYearsData soltatroYearsData11;
+        private SilYearsData soltatroYearsData12;
+        private SilYearsData soltatroYearsData13;
+        private SilYearsData soltatroYearsData14;
+        private SilYearsData soltatroYearsData15;
+        private SilYearsData soltatroYearsData17;
+        private SilYearsData soltatroYearsData18;
+        private SilYearsData soltatroYearsData19;
+        private SilYearsData soltatroYearsData20;
+        private SilYearsData soltatroYearsData21;
+        private SilYearsData soltatroYearsData22;
+        private SilYearsData soltatroYearsData23;
+        private SilYearsData soltatroYearsData24;
+        private SilYearsData soltatroYearsData25;
+        private SilYearsData soltatroYearsData26;
+        private SilYearsData soltatroYearsData1;
         /// <summary>
         /// Supplies fields E10 to E160 for table rows 4 to 19.
         /// </summary>
-        private SoltatroBindingSource group1BS;
+        private SilBindingSource group1BS;
         /// <summary>
         /// Supplies fields E10 to E100 for table rows 21 to 30.
         /// </summary>
-        private SoltatroBindingSource group2BS;
+        private SilBindingSource group2BS;
         /// <summary>
         /// Four fixed columns of 49, 555, 105 and 106 px and 32 rows. Each value control spans all
         /// four columns, and row 20 is 20 px for the second heading.
         /// </summary>
-        private SoltatroTableLayoutPanel soltatroTableLayoutPanel2;
-        private SoltatroYearsData soltatroYearsData4;
-        private SoltatroYearsData soltatroYearsData6;
-        private SoltatroYearsData soltatroYearsData5;
-        private SoltatroYearsData soltatroYearsData16;
-        private SoltatroLabel soltatroLabel1;
-        private SoltatroLabel soltatroLabel2;
-        private SoltatroLabel soltatroLabel3;
-        private SoltatroLabel soltatroLabel4;
-        private SoltatroLabel soltatroLabel5;
-        private SoltatroLabel soltatroLabel6;
-        private SoltatroLabel soltatroLabel7;
-        private SoltatroLabel soltatroLabel8;
-        private SoltatroEmptyLine soltatroEmptyLine1;
+        private SilTableLayoutPanel soltatroTableLayoutPanel2;
+        private SilYearsData soltatroYearsData4;
+        private SilYearsData soltatroYearsData6;
+        private SilYearsData soltatroYearsData5;
+        private SilYearsData soltatroYearsData16;
+        private SilLabel soltatroLabel1;
+        private SilLabel soltatroLabel2;
+        private SilLabel soltatroLabel3;
+        private SilLabel soltatroLabel4;
+        private SilLabel soltatroLabel5;
+        private SilLabel soltatroLabel6;
+        private SilLabel soltatroLabel7;
+        private SilLabel soltatroLabel8;
+        private SilEmptyLine soltatroEmptyLine1;
         #endregion
     }
 }

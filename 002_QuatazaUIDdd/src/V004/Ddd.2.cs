@@ -170,7 +170,7 @@ namespace Quataza.UI.Ddd.V004
             silCheckBox7 = new Quataza.UI.Common.SilCheckBox();
             silActivityControl1 = new Quataza.UI.Common.SilComboBox();
             this.TaxSubjectExtData = new Quataza.UI.Common.SilBindingSource();
-            silCountryComboBoxCountryID = new Quataza.UI.Common.SilCountryComboBox();
+            silCountryComboBoxCountryID = new Quataza.UI.Common.SoltatroCountryComboBox();
             silLabel4 = new Quataza.UI.Common.SilLabel();
             silLabel24 = new Quataza.UI.Common.SilLabel();
             silLabel36 = new Quataza.UI.Common.SilLabel();
@@ -180,7 +180,7 @@ namespace Quataza.UI.Ddd.V004
             sildteRecievedOn = new Quataza.UI.Common.SilDateTimeEditor();
             metadataBS = new Quataza.UI.Common.SilBindingSource();
             silCheckBoxResident = new Quataza.UI.Common.SilCheckBox();
-            silCountryComboBoxSocialSecurityType3Country = new Quataza.UI.Common.SilCountryComboBox();
+            silCountryComboBoxSocialSecurityType3Country = new Quataza.UI.Common.SoltatroCountryComboBox();
             silCheckBox9 = new Quataza.UI.Common.SilCheckBox();
             silLabel1 = new Quataza.UI.Common.SilLabel();
             silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();

@@ -172,7 +172,7 @@ namespace Quataza.UI.Ddd.V004
         private SilRadioButton silRadioButton2;
         private SilCheckBox silCheckBox7;
         private SilComboBox silActivityControl1;
-        private SilCountryComboBox silCountryComboBoxCountryID;
+        private SoltatroCountryComboBox silCountryComboBoxCountryID;
         private SilLabel silLabel4;
         private SilLabel silLabel24;
         private SilLabel silLabel36;
@@ -190,7 +190,7 @@ namespace Quataza.UI.Ddd.V004
         private SilBindingSource metadataBS;
         private SilDateTimeEditor sildteRecievedOn;
         private SilCheckBox silCheckBoxResident;
-        private SilCountryComboBox silCountryComboBoxSocialSecurityType3Country;
+        private SoltatroCountryComboBox silCountryComboBoxSocialSecurityType3Country;
         /// <summary>
         /// BindControls attaches this source to the body's TaxSubjectExt.
         /// </summary>

@@ -14,8 +14,6 @@ using Quataza.Common;
 using Quataza.UI;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Helpers;
-using Quataza.UI.Ddd.Helpers;
 
 
 namespace Quataza.UI.Ddd.V005 {

@@ -5,31 +5,31 @@ namespace Quataza.UI.Ddd.V005
     partial class AttList
     {
         private System.ComponentModel.IContainer components;
-        private Quataza.UI.Common.SoltatroBindingSource dddBS;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox1;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox2;
-        private Quataza.UI.Common.SoltatroFlowLayoutPanel soltatroFlowLayoutPanel1;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox3;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox4;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox5;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox6;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox7;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox8;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox9;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox10;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox11;
-        private Quataza.UI.Common.SoltatroPanel soltatroPanel1;
-        private Quataza.UI.Common.SoltatroDateTimeEditor soltatroDateTimeEditor1;
+        private Quataza.UI.Common.SilBindingSource dddBS;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox1;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox2;
+        private Quataza.UI.Common.SilFlowLayoutPanel soltatroFlowLayoutPanel1;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox3;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox4;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox5;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox6;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox7;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox8;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox9;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox10;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox11;
+        private Quataza.UI.Common.SilPanel soltatroPanel1;
+        private Quataza.UI.Common.SilDateTimeEditor soltatroDateTimeEditor1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private Quataza.UI.Common.SoltatroTextBox soltatroTextBox2;
-        private Quataza.UI.Common.SoltatroBindingSource metaDataBS;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox12;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox13;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox14;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox16;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox17;
-        private Quataza.UI.Common.SoltatroCheckBox soltatroCheckBox15;
+        private Quataza.UI.Common.SilTextBox soltatroTextBox2;
+        private Quataza.UI.Common.SilBindingSource metaDataBS;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox12;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox13;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox14;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox16;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox17;
+        private Quataza.UI.Common.SilCheckBox soltatroCheckBox15;
 
         protected override void Dispose(bool disposing)
         {
@@ -49,31 +49,31 @@ namespace Quataza.UI.Ddd.V005
         /// </summary>
         private void InitializeComponent()
         {
-            soltatroCheckBox1 = new Quataza.UI.Common.SoltatroCheckBox();
-            dddBS = new Quataza.UI.Common.SoltatroBindingSource();
-            soltatroCheckBox2 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroFlowLayoutPanel1 = new Quataza.UI.Common.SoltatroFlowLayoutPanel();
-            soltatroCheckBox3 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox4 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox5 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox15 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox13 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox16 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox6 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox17 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox7 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox8 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox9 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox10 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox11 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox14 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroCheckBox12 = new Quataza.UI.Common.SoltatroCheckBox();
-            soltatroPanel1 = new Quataza.UI.Common.SoltatroPanel();
-            soltatroDateTimeEditor1 = new Quataza.UI.Common.SoltatroDateTimeEditor();
-            metaDataBS = new Quataza.UI.Common.SoltatroBindingSource();
+            soltatroCheckBox1 = new Quataza.UI.Common.SilCheckBox();
+            dddBS = new Quataza.UI.Common.SilBindingSource();
+            soltatroCheckBox2 = new Quataza.UI.Common.SilCheckBox();
+            soltatroFlowLayoutPanel1 = new Quataza.UI.Common.SilFlowLayoutPanel();
+            soltatroCheckBox3 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox4 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox5 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox15 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox13 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox16 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox6 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox17 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox7 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox8 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox9 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox10 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox11 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox14 = new Quataza.UI.Common.SilCheckBox();
+            soltatroCheckBox12 = new Quataza.UI.Common.SilCheckBox();
+            soltatroPanel1 = new Quataza.UI.Common.SilPanel();
+            soltatroDateTimeEditor1 = new Quataza.UI.Common.SilDateTimeEditor();
+            metaDataBS = new Quataza.UI.Common.SilBindingSource();
             label1 = new Label();
             label2 = new Label();
-            soltatroTextBox2 = new Quataza.UI.Common.SoltatroTextBox();
+            soltatroTextBox2 = new Quataza.UI.Common.SilTextBox();
 
             ((System.ComponentModel.ISupportInitialize)(soltatroCheckBox1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(dddBS)).BeginInit();

@@ -5,21 +5,6 @@ namespace Quataza.UI.Ddd.V005
         #region Component Designer generated code
 
         /// <summary> 
-        /// Clean up any resources being used.
-        /// </summary>
-        protected override void Dispose( bool disposing )
-        {
-            if( disposing )
-            {
-                if (components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose( disposing );
-        }
-
-        /// <summary> 
         /// Required method for Designer support - do not modify 
         /// the contents of this method with the code editor.
         /// </summary>
@@ -30,7 +15,7 @@ namespace Quataza.UI.Ddd.V005
             this.metadataBS = new Quataza.UI.Common.SilBindingSource();
             this.silActivityControl1 = new Quataza.UI.Common.SilComboBox();
             this.TaxSubjectExtData = new Quataza.UI.Common.SilBindingSource();
-            this.silCountryComboBoxCountryID = new Quataza.UI.Common.SilCountryComboBox();
+            this.silCountryComboBoxCountryID = new Quataza.UI.Common.SoltatroCountryComboBox();
             this.BSEdpCommon = new Quataza.UI.Common.SilBindingSource();
             this.silLabel2 = new Quataza.UI.Common.SilLabel();
             this.silTextBox1 = new Quataza.UI.Common.SilTextBox();
@@ -189,7 +174,7 @@ namespace Quataza.UI.Ddd.V005
             this.lblRecievedOn = new System.Windows.Forms.Label();
             this.sildteRecievedOn = new Quataza.UI.Common.SilDateTimeEditor();
             this.silCheckBoxResident = new Quataza.UI.Common.SilCheckBox();
-            this.silCountryComboBoxSocialSecurityType3Country = new Quataza.UI.Common.SilCountryComboBox();
+            this.silCountryComboBoxSocialSecurityType3Country = new Quataza.UI.Common.SoltatroCountryComboBox();
             this.silCheckBox9 = new Quataza.UI.Common.SilCheckBox();
             this.silLabel1 = new Quataza.UI.Common.SilLabel();
             this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();

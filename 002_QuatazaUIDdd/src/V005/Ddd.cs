@@ -13,10 +13,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Quataza.Classes.Common.VatRepository;
 using Quataza.Classes.Ddd;
 using Quataza.Classes.Ddd.V005;
-using Quataza.Classes.Envelope;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Classes.Common;
@@ -175,7 +173,7 @@ namespace Quataza.UI.Ddd.V005
         /// registers, chosen by the year of the period end.
         /// </summary>
         private Quataza.UI.Common.SilComboBox silActivityControl1;
-        private Quataza.UI.Common.SilCountryComboBox silCountryComboBoxCountryID;
+        private Quataza.UI.Common.SoltatroCountryComboBox silCountryComboBoxCountryID;
         private Quataza.UI.Common.SilLabel silLabel4;
         private Quataza.UI.Common.SilLabel silLabel24;
         private Quataza.UI.Common.SilLabel silLabel36;
@@ -190,7 +188,7 @@ namespace Quataza.UI.Ddd.V005
         /// </summary>
         private Quataza.UI.Common.SilDateTimeEditor sildteRecievedOn;
         private Quataza.UI.Common.SilCheckBox silCheckBoxResident;
-        private Quataza.UI.Common.SilCountryComboBox silCountryComboBoxSocialSecurityType3Country;
+        private Quataza.UI.Common.SoltatroCountryComboBox silCountryComboBoxSocialSecurityType3Country;
         private Quataza.UI.Common.SilBindingSource TaxSubjectExtData;
         private Quataza.UI.Common.SilCheckBox silCheckBox9;
         private Quataza.UI.Common.SilLabel silLabel1;

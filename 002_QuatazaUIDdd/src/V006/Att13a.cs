@@ -13,8 +13,6 @@ using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
 using Appearance = Infragistics.Win.Appearance;
 using Label = System.Windows.Forms.Label;
-using Message = Quataza.UI.Common.Message;
-using Quataza.UI.Common.SilTableAttributes;
 
 
 namespace Quataza.UI.Ddd.V006 {

@@ -9,14 +9,9 @@
  */
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Quataza.Classes.Common.Interfaces;
-using Quataza.Classes.Ddd.V005.Att14a;
 using Quataza.UI.Common;
-using Quataza.UI.Common.Enums;
-using Quataza.UI.Common.Exceptions;
 using Quataza.UI.Common.Helpers;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.Interfaces.MenuItemHandler;
 using System;
 
 namespace Quataza.UI.Ddd.V006

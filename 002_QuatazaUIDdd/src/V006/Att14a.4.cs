@@ -3,14 +3,12 @@
  * boxes, each bound to a field of tableBData, to Att14aBS or to one tBv binding source per row.
  */
 using System.Windows.Forms;
-using Quataza.Classes.Common.Interfaces;
 using Quataza.Common;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
 using Quataza.Validation.Common;
-using Quataza.Validation.Common.Classes;
 
-using Quataza.Classes.Ddd.V006.Att14a;
+using static Quataza.Classes.Ddd.V006.Att14a;
 using Quataza.Classes.Common;
 using System.ComponentModel;
 

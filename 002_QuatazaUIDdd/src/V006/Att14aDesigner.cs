@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
-using Quataza.Classes.Ddd.V006.Att14a;
+using static Quataza.Classes.Ddd.V006.Att14a;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
 

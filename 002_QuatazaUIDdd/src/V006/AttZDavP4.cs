@@ -12,7 +12,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.UI.Common;
-using Quataza.UI.Common.Validation;
 using Quataza.Common;
 using Quataza.Classes.Ddd.V006;
 using Quataza.Classes.Common;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Quataza.Classes.Ddd;
 using Quataza.Classes.Common;
 using Quataza.Common;
-using Quataza.Common.Validation;
 using Quataza.UI.Common.Interfaces;
 using Quataza.UI.Common;
 

@@ -7,7 +7,6 @@ using Quataza.UI.Common.Interfaces;
 using Quataza.UI.Common;
 using Quataza.Validation.Common;
 using System.ComponentModel;
-using Quataza.UI.Common.Extensions;
 
 namespace Quataza.UI.Ddd.V007
 {

@@ -7,12 +7,8 @@ namespace Quataza.UI.Ddd.V007
 	using Quataza.UI.Common.Interfaces;
 	using Quataza.UI.Common;
 	using Infragistics.Win.UltraWinEditors;
-	using Quataza.UI.Common.WinForms;
-	using Quataza.UI.Common.GridLayout;
-	using Quataza.Validation.Common.Implementation;
 	using Quataza.Validation.Common;
-	using Quataza.Classes.Ddd.V007.Att06;
-	using Quataza.Classes.Ddd.Classes.Services;
+	using static Quataza.Classes.Ddd.V007.Att06;
 
     public partial class Att06
     {

@@ -13,13 +13,9 @@ namespace Quataza.UI.Ddd.V007
 	using Infragistics.Win.UltraWinEditors;
 
 	using Quataza.Common;
-	using Quataza.Common.UI;
 	using Quataza.UI.Common;
-	using Quataza.UI.Common.Validation;
-	using Quataza.UI.Common.Printing;
 	using Quataza.UI.Common.Interfaces;
 	using Quataza.Classes.Ddd.V007;
-	using Quataza.Classes.Common.Interfaces;
 	using Quataza.Classes.Common;
 	using Quataza.Validation.Common;
 

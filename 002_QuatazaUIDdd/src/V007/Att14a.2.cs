@@ -12,12 +12,10 @@ namespace Quataza.UI.Ddd.V007
 
     using Infragistics.Win.UltraWinGrid;
 
-    using Quataza.Classes.Ddd.V007.Att14a;
+    using static Quataza.Classes.Ddd.V007.Att14a;
     using Quataza.UI.Common;
     using Quataza.UI.Common.Interfaces;
 
-    using Quataza.UI.Common.UIComponents;
-    using Quataza.UI.Common.SilExceptions.Exceptions;
 
     #endregion
 

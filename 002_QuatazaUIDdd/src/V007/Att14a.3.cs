@@ -8,14 +8,12 @@ namespace Quataza.UI.Ddd.V007 {
     using System.Drawing;
     using System.Windows.Forms;
     using Quataza.Common;
-    using Quataza.Classes.Ddd.V007.Att14a;
+    using static Quataza.Classes.Ddd.V007.Att14a;
     using Quataza.UI.Common;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win;
     using Quataza.UI.Common.Interfaces;
-    using Quataza.UI.Common.Screen;
-    using Quataza.Common.Tevv;
 
     /// <summary>
     /// An Att14a control.

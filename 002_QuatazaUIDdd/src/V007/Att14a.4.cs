@@ -9,13 +9,10 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Quataza.Base;
 using Quataza.Classes.Common;
-using Quataza.Classes.Ddd.V007.Att14a;
+using static Quataza.Classes.Ddd.V007.Att14a;
 using Quataza.Common;
-using Quataza.UI.Base;
 using Quataza.UI.Common;
-using Quataza.UI.Common.Extensions;
 using Quataza.UI.Common.Interfaces;
 using BaseFormControl=Quataza.UI.Common.BaseFormControl;
 

@@ -4,7 +4,7 @@ namespace Quataza.UI.Ddd.V007
     using System.Windows.Forms;
     using Infragistics.Win.UltraWinEditors;
     using Quataza.Classes.Ddd.V007;
-    using Quataza.Classes.Ddd.V007.Att14a;
+    using static Quataza.Classes.Ddd.V007.Att14a;
     using Quataza.Common;
     using Quataza.UI.Common;
     using Quataza.UI.Common.Helpers;

@@ -15,7 +15,6 @@ using Quataza.UI.Common;
 using Quataza.Classes.Ddd.V008;
 using Quataza.Validation.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.Validation;
 
 namespace Quataza.UI.Ddd.V008
 {

@@ -8,12 +8,8 @@ using System;
 using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinMaskedEdit;
-using Quataza.Classes.Common.Enums;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.CommonDesigner;
-using MaskInput = Quataza.Validation.Common.MaskInput;
 
 #endregion
 

@@ -8,12 +8,10 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Quataza.Classes.Ddd.V008.Att06;
-using Quataza.Classes.Common.Structs;
+using static Quataza.Classes.Ddd.V008.Att06;
 using Quataza.Classes.Ddd.V008;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.MaskedEdit;
 using Quataza.Validation.Common;
 
 namespace Quataza.UI.Ddd.V008

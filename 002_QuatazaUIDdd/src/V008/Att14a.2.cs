@@ -3,7 +3,7 @@
  */
 namespace Quataza.UI.Ddd.V008 {
     using System.Windows.Forms;
-    using Quataza.Classes.Ddd.V008.Att14a;
+    using static Quataza.Classes.Ddd.V008.Att14a;
     using Quataza.Common;
     using Quataza.UI.Common;
     using Quataza.UI.Common.Interfaces;

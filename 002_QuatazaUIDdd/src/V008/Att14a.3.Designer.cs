@@ -1,6 +1,6 @@
 using Quataza.UI.Common;
 using Quataza.Common;
-using Quataza.Classes.Ddd.V008.Att14a;
+using static Quataza.Classes.Ddd.V008.Att14a;
 using Quataza.UI.Common.Interfaces;
 using System;
 using System.Collections.Generic;
@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Quataza.Common.Helpers;
-using Quataza.Classes.Common.Interfaces;
 
 namespace Quataza.UI.Ddd.V008
 {

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using Quataza.Classes.Ddd.V008.Att14a;
+using static Quataza.Classes.Ddd.V008.Att14a;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
 

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using Quataza.UI.Common;
 using Quataza.Common;
 using Quataza.Classes.Ddd.V008;
-using Quataza.Classes.Ddd.V008.Att14a;
+using static Quataza.Classes.Ddd.V008.Att14a;
 using Infragistics.Win.UltraWinEditors;
 using Quataza.UI.Common.Helpers;
 using Infragistics.Win.UltraWinGrid;

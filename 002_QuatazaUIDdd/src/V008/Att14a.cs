@@ -15,9 +15,8 @@ using Quataza.UI.Common.Helpers;
 using Quataza.UI.Common.Interfaces;
 using Quataza.Common;
 using Quataza.Classes.Ddd.V008;
-using Quataza.Classes.Ddd.V008.Att14a;
+using static Quataza.Classes.Ddd.V008.Att14a;
 using Infragistics.Win.UltraWinEditors;
-using Quataza.UI.Common.Collection;
 
 namespace Quataza.UI.Ddd.V008
 {

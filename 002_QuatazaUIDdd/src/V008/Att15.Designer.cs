@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinMaskedEdit;
 using Quataza.Classes.Ddd.V008;
 
 namespace Quataza.UI.Ddd.V008

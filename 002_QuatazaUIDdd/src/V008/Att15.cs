@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinMaskedEdit;
 using Quataza.Classes.Ddd.V008;
 using Quataza.Common;
 using Quataza.UI.Common;

@@ -7,12 +7,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Quataza.Classes.Common.CommonDataSets;
-using Quataza.Classes.Ddd.V009.Att06;
+using static Quataza.Classes.Ddd.V009.Att06;
 using Quataza.UI.Common;
-using Quataza.UI.Common.EditModeService;
 using Quataza.UI.Common.Interfaces;
-using Quataza.Validation.Common.CommonValidationMethods;
 
 namespace Quataza.UI.Ddd.V009
 {

@@ -5,12 +5,9 @@
  */
 using System.Windows.Forms;
 
-using Quataza.Common.UserControls;
-using Quataza.Common.UserControls.Interfaces;
 using Quataza.Classes.Ddd.V009;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.UI.Common;
-using Quataza.Classes.Ddd.V009.Base;
 using Quataza.UI.Common.Interfaces;
 using Quataza.Common;
 using Quataza.Classes.Ddd;

@@ -6,16 +6,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Quataza.Classes.Common;
-using Quataza.Classes.Common.Extensions;
-using Quataza.Classes.Common.Validation;
-using Quataza.Classes.Ddd.V009.Att14a;
-using Quataza.Classes.Ddd.V009.Elements;
+using static Quataza.Classes.Ddd.V009.Att14a;
 using Quataza.UI.Common.Controls;
 using Quataza.UI.Common.Interfaces;
 using Infragistics.Win.UltraWinGrid;
-using Quataza.Classes.Ddd.V009.Enums;
-using Quataza.UI.Ddd.V009.Controls;
-using Quataza.Validation.Common.Exceptions;
 
 namespace Quataza.UI.Ddd.V009
 {

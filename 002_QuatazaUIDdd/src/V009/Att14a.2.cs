@@ -9,7 +9,7 @@
  */
 using Quataza.Classes.Ddd.V009;
 using Quataza.Common;
-using Quataza.Classes.Ddd.V009.Att14a;
+using static Quataza.Classes.Ddd.V009.Att14a;
 
 using System;
 using System.Windows.Forms;

@@ -3,15 +3,10 @@
  * binding source, then starts table B after a page break.
  */
 using Quataza.Classes.Ddd.V009;
-using Quataza.Classes.Ddd.V009.Att14a;
+using static Quataza.Classes.Ddd.V009.Att14a;
 using Quataza.UI.Common;
-using Quataza.UI.Common.Binding;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.Validation;
-using Quataza.UI.Ddd.Common;
-using Quataza.UI.Ddd.Validation;
 using Quataza.Validation.Common;
-using Quataza.Validation.Common.Validators;
 using System;
 using System.ComponentModel;
 using System.Drawing;

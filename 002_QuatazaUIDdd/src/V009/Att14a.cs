@@ -10,13 +10,9 @@
  */
 using System.ComponentModel;
 using System.Windows.Forms;
-using Quataza.Common.Exceptions;
 using Quataza.Classes.Ddd;
 using Quataza.Classes.Ddd.V009;
-using Quataza.Classes.Common.Metadata;
 using Quataza.UI.Common.Properties;
-using Quataza.Classes.Common.Capital;
-using Quataza.Classes.Common.Domicile;
 
 namespace Quataza.UI.Ddd.V009
 {

@@ -14,7 +14,6 @@ using System.Windows.Forms;
 
 using Quataza.Common;
 using Quataza.UI.Common;
-using Quataza.UI.Common.Utilities;
 using Quataza.UI.Common.Interfaces;
 using Quataza.Validation.Common;
 using Quataza.Classes.Common;

@@ -3,11 +3,8 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 
 using Quataza.UI.Common.Controls;
-using Quataza.UI.Common.Validation;
 
-using Quataza.Common.MapDb;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Classes;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -9,15 +9,11 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.Classes;
 using Quataza.Classes.Ddd.V007;
-using Quataza.Classes.Common.Validation;
 using Quataza.Classes.Ddd;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.Attributes;
 using Quataza.UI.Common.Helpers;
-using Quataza.UI.Common.CustomControls;
-using Quataza.Common.Sifranti;
-using Quataza.Classes.Ddd.V010.Att06;
+using static Quataza.Classes.Ddd.V010.Att06;
 
 namespace Quataza.UI.Ddd.V010
 {

@@ -1,4 +1,3 @@
-using Quataza.Common.Attributes;
 using Quataza.Validation.Common;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

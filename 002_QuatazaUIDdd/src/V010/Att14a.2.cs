@@ -14,7 +14,7 @@ namespace Quataza.UI.Ddd.V010
     using System;
     using System.Windows.Forms;
     using Quataza.Classes.Ddd.V010;
-    using Quataza.Classes.Ddd.V010.Att14a;
+    using static Quataza.Classes.Ddd.V010.Att14a;
     using Quataza.Common;
     using Quataza.UI.Common;
     using Quataza.UI.Common.Helpers;

@@ -1,6 +1,6 @@
 namespace Quataza.UI.Ddd.V010
 {
-    using Quataza.Classes.Ddd.V010.Att14a;
+    using static Quataza.Classes.Ddd.V010.Att14a;
     using System.Windows.Forms;
 
     public partial class Att14a : Quataza.UI.Common.BaseFormControl, Quataza.UI.Common.Interfaces.IDocumentContainerControl

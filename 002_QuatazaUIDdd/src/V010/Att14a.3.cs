@@ -14,15 +14,11 @@ namespace Quataza.UI.Ddd.V010
     using Quataza.UI.Common;
     using Quataza.UI.Common.Interfaces;
 
-    using Quataza.UI.Common.Toolbars;
     using Infragistics.Win.UltraWinGrid;
     using Quataza.Common;
-    using Quataza.Classes.Common.Constants;
     using Quataza.Validation.Common;
-    using Quataza.UI.Common.Printing;
     using Quataza.Classes.Common;
-    using Quataza.Validation.Common.Settings;
-    using Quataza.Classes.Ddd.V010.Att14a;
+    using static Quataza.Classes.Ddd.V010.Att14a;
 
     /// <summary>
     /// User control, that represents control with baseform UI property set

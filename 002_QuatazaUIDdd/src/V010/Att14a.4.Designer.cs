@@ -1,7 +1,5 @@
-using Quataza.Common.Interfaces.QuickBinding;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.Validation;
 using Quataza.UI.Ddd;
 using System;
 using System.Drawing;

@@ -1,13 +1,10 @@
 using System.Windows.Forms;
 using Quataza.Common;
-using Quataza.Common.Interfaces.Ddd;
 using Quataza.UI.Common;
-using Quataza.Common.Enums;
 using Quataza.Classes.Ddd;
 using Quataza.Classes.Ddd.V010;
 using Quataza.Validation.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.Validation.Common.Interfaces;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Quataza.UI.Ddd.V010

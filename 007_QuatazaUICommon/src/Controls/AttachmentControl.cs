@@ -170,13 +170,13 @@ namespace Quataza.UI.Common.Controls
 			// hidden one's tooltip is cleared.
 			switch (iconType)
 			{
-				case ErrorIconEnum.Error:
+				case ErrorIconEnum.Critical:
 					this.pbError.Visible = true;
 					this.pbWarning.Visible = false;
 					this.toolTip.SetToolTip(this.pbError, tooltipText);
 					this.toolTip.SetToolTip(this.pbWarning, null);
 					break;
-				case ErrorIconEnum.Warning:
+				case ErrorIconEnum.NonCritical:
 					this.pbError.Visible = false;
 					this.pbWarning.Visible = true;
 					this.toolTip.SetToolTip(this.pbError, null);

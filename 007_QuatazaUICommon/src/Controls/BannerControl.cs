@@ -30,12 +30,12 @@ namespace Quataza.UI.Common.Controls
 
 			pnlRight.BackgroundImageLayout = ImageLayout.None;
 
-			if (Config.FormType == FormTypeEnum.Quataza)
+			if (Config.FormType == FormTypeEnum.Ddd)
 			{
 				pnlLeft.BackgroundImage = Resources.quataza_fineus_wellcome_screen_left;
 				pnlRight.BackgroundImage = Resources.quataza_fineus_wellcome_screen_right;
 			}
-			else if (Config.FormType == FormTypeEnum.PrivateNotary)
+			else if (Config.FormType == FormTypeEnum.Ddpo)
 			{
 				pnlLeft.BackgroundImage = Resources.quataza_pelias_wellcome_screen_left;
 				pnlRight.BackgroundImage = Resources.quataza_pelias_wellcome_screen_right;

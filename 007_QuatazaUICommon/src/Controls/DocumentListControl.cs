@@ -148,7 +148,7 @@ namespace Quataza.UI.Common.Controls
             {
                 return;
             }
-            if (info.DocStatus != DocStatusEnum.eDraft)
+            if (info.DocStatus != DocStatusEnum.Draft)
             {
                 MessageBox.Show("Izbrisati je mogoče le obrazce v pripravi.", "Quataza", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;

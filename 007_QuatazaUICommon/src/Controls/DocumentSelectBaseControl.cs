@@ -180,10 +180,10 @@ namespace Quataza.UI.Common.Controls
 		{
 			get
 			{
-				if (rbNoEconomicZone.Checked) return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.None;
-				if (rbEconomicZone1.Checked) return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.EconomicZone1;
-				if (rbEconomicZone2.Checked) return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.EconomicZone2;
-				if (rbEconomicZoneSumma.Checked) return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.EconomicZoneAll;
+				if (rbNoEconomicZone.Checked) return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.NoZone;
+				if (rbEconomicZone1.Checked) return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Zone1;
+				if (rbEconomicZone2.Checked) return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Zone2;
+				if (rbEconomicZoneSumma.Checked) return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Summa;
 
 				// Normally unreachable, because RefreshControlEnable and the designer both check
 				// rbNoEconomicZone.
@@ -291,7 +291,7 @@ namespace Quataza.UI.Common.Controls
 			this.uceCreationOrigin.ValueMember = "Value";
 
 			// vnos
-			if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Entry)
+			if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
 			{
 				// The keys must match the designer column keys exactly, including the spelling
 				// "CreationOrgin".
@@ -303,7 +303,7 @@ namespace Quataza.UI.Common.Controls
 				this.gridList.DisplayLayout.Bands[0].Columns["SentOn"].Hidden = true;
 			}
 
-			if (Quataza.Common.Config.FormType == Classes.Common.Enumerators.FormTypeEnum.DDV)
+			if (Quataza.Common.Config.FormType == Classes.Common.Enumerators.FormTypeEnum.Ddpo)
 			{
 				this.gridList.DisplayLayout.Bands[0].Columns["EconomicZone"].Hidden = true;
 			}
@@ -409,7 +409,7 @@ namespace Quataza.UI.Common.Controls
 		/// </summary>
 		private bool DoYouWantToAddTaxSubject()
 		{
-			if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Entry)
+			if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
 			{
 				DialogResult dr = MessageBox.Show(string.Format("Zavezanec z davčno številko '{0}' ne obstaja v vaši bazi.\r\nGa želite dodati?", tbTaxNo.Text), "Quataza", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 				
@@ -531,7 +531,7 @@ namespace Quataza.UI.Common.Controls
 		{
 			if (this.DesignMode) return;
 	
-			UserSettings.UserSettingsManager.UserSettings.SettingsChanged += new SimpleEventHandler(UserSettings_SettingsChanged);
+			Quataza.Common.UserSettings.UserSettingsManager.UserSettings.SettingsChanged += new SimpleEventHandler(UserSettings_SettingsChanged);
 			UIControler.StateChanged += new SimpleEventHandler(UIControler_StateChanged);
 			UIControler.DocumentSaved += new SimpleEventHandler(UIControler_DocumentSaved);
 			UIControler.DocumentDeleted += new SimpleEventHandler(UIControler_DocumentDeleted);

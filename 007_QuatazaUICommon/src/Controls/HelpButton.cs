@@ -140,12 +140,12 @@ namespace Quataza.UI.Common.Controls
                 // The form type tested here is the same setting Preslikava tests to choose its
                 // table, so the help file and the page table follow the same value as long as the
                 // configuration does not change between Load and a lookup.
-                if (Quataza.Common.Config.FormType == Quataza.Classes.Common.Enumerators.FormTypeEnum.DDD)
+                if (Quataza.Common.Config.FormType == Quataza.Classes.Common.Enumerators.FormTypeEnum.Ddd)
                 {
 
                     // Within the DDD form type, only AppType DURS selects the DURS file; every
                     // other application type, not just one named value, takes the Home file.
-                    if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.DURS)
+                    if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
                     {
                         // Example: with FormType DDD and AppType DURS the result is
                         // ApplicationFolder followed by Quataza.DDD.DURS.chm.
@@ -161,7 +161,7 @@ namespace Quataza.UI.Common.Controls
                 {
                     // Every form type other than DDD uses the DDPO files, so any further form type
                     // value would also get these files unless another branch is added above.
-                    if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.DURS)
+                    if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
                     {
                         pot += "Quataza.DDPO.DURS.chm";
                     }
@@ -248,7 +248,7 @@ namespace Quataza.UI.Common.Controls
         {
             // The form type is read on every call, so a lookup always uses the table for the
             // current configuration value, even if it changed after Load built the help file path.
-            if (Quataza.Common.Config.FormType == Quataza.Classes.Common.Enumerators.FormTypeEnum.DDD)
+            if (Quataza.Common.Config.FormType == Quataza.Classes.Common.Enumerators.FormTypeEnum.Ddd)
             {
                 // C# matches string case labels by exact ordinal comparison, so a key that differs
                 // in letter case or has a trailing space does not match and opens the start page.

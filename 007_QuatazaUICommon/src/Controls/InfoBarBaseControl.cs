@@ -28,7 +28,7 @@ namespace Quataza.UI.Common.Controls
             
             // The DURS app type never shows the first-submission date or the attachment menu, and
             // nothing here makes them visible again.
-            if (Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.DURS)
+            if (Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
             {
                 dtFirstReceivedOn.Visible = false;
                 lblFirstReceivedOn.Visible = false;
@@ -92,7 +92,7 @@ namespace Quataza.UI.Common.Controls
                 lbResident.Text = "Ni rezident";
 
             //za dohodninarje skrijemo gospodarso cono
-            if (Config.FormType == Classes.Common.Enumerators.FormTypeEnum.DOH)
+            if (Config.FormType == Classes.Common.Enumerators.FormTypeEnum.Ddd)
             {
                 // For DOH forms the zone labels are hidden, and the flow break moves to the period
                 // end. The lblZone label carries the designer's break, so without this move the
@@ -112,11 +112,11 @@ namespace Quataza.UI.Common.Controls
             // The enum description is shown for every status, and PRIPRAVLJEN alone is then
             // replaced with an app-type-specific caption.
             lblDocStatus.Text = EnumUtil.GetDescription(UIControler.UIDocumentControler.Root.MetaData.DocStatus);
-            if (UIControler.UIDocumentControler.Root.MetaData.DocStatus == Classes.Common.Enumerators.DocStatusEnum.PRIPRAVLJEN)
+            if (UIControler.UIDocumentControler.Root.MetaData.DocStatus == Classes.Common.Enumerators.DocStatusEnum.Sent)
             {    //za DP draug text
-                if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.DP)
+                if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
                     lblDocStatus.Text = "Prenesen v DP";
-                else if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.DURS)
+                else if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
                     lblDocStatus.Text = "Pripravljen za FURS";
             }
 
@@ -125,21 +125,21 @@ namespace Quataza.UI.Common.Controls
             // value, the note stays empty and a caption with the short date is shown instead.
             if (UIControler.UIDocumentControler.Root.MetaData.SentOn == null)
             {
-                if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.DP)
+                if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
                     lblDocStatusAdd.Text = "Podatki še niso bili preneseni v DP";
-                else if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.DURS)
+                else if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
                     lblDocStatusAdd.Text = "Podatki še niso bili pripravljeni za FURS";
             }
             else
             {
                 //za DP označi zadnji prenos ne oddajo
-                if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.DP)
+                if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
                 {
                     lblDocSubmitDate.Text = "Datum zadnjega prenosa: ";
 
                     lblDocSubmitDateValue.Text = UIControler.UIDocumentControler.Root.MetaData.SentOn.Value.ToString("d");
                 }
-                else if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.DURS)
+                else if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
                 {
                     lblDocSubmitDate.Text = "Datum zadnje priprave: ";
 
@@ -148,34 +148,34 @@ namespace Quataza.UI.Common.Controls
             }
                 // The STORNO processing type takes precedence over any document status. If no
                 // branch matches, panel1 keeps the image it already had.
-                if (UIControler.UIDocumentControler.Root.MetaData.ProcessingType == Classes.Common.Enumerators.ProcessingTypeEnum.STORNO)
+                if (UIControler.UIDocumentControler.Root.MetaData.ProcessingType == Classes.Common.Enumerators.ProcessingTypeEnum.S)
                 {   //za DP storno je drugačen background
-                    if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.DP)
+                    if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
                         panel1.BackgroundImage = Properties.Resources.storniran_dp;
-                    else if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.DURS)
+                    else if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
                         panel1.BackgroundImage = Properties.Resources.storniran;
                 }
-                else if (UIControler.UIDocumentControler.Root.MetaData.DocStatus == Classes.Common.Enumerators.DocStatusEnum.VNESEN)
+                else if (UIControler.UIDocumentControler.Root.MetaData.DocStatus == Classes.Common.Enumerators.DocStatusEnum.Draft)
                     panel1.BackgroundImage = Properties.Resources.vnasanje;
-                else if (UIControler.UIDocumentControler.Root.MetaData.DocStatus == Classes.Common.Enumerators.DocStatusEnum.PRIPRAVLJEN)
+                else if (UIControler.UIDocumentControler.Root.MetaData.DocStatus == Classes.Common.Enumerators.DocStatusEnum.Sent)
                 {   //za DP draug text
-                    if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.DP)
+                    if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
                         panel1.BackgroundImage = Properties.Resources.oddaja_dp;
-                    else if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.DURS)
+                    else if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
                         panel1.BackgroundImage = Properties.Resources.oddaja_durs;
                 }
-                else if (UIControler.UIDocumentControler.Root.MetaData.DocStatus == Classes.Common.Enumerators.DocStatusEnum.ARHIVIRAN)
+                else if (UIControler.UIDocumentControler.Root.MetaData.DocStatus == Classes.Common.Enumerators.DocStatusEnum.Archived)
                 {   //za DP draug text
-                    if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.DP)
+                    if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
                         panel1.BackgroundImage = Properties.Resources.arhiviran_dp;
-                    else if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.DURS)
+                    else if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
                         panel1.BackgroundImage = Properties.Resources.arhiviran_durs;
                 }
                 // The right-hand product image depends only on the form type. Any form type other
                 // than DOH or DDV leaves the existing image in place.
-                if (Config.FormType == Classes.Common.Enumerators.FormTypeEnum.DOH)
+                if (Config.FormType == Classes.Common.Enumerators.FormTypeEnum.Ddd)
                     panel2.BackgroundImage = Properties.Resources.quataza_fineus_wellcome_screen_right;
-                else if (Config.FormType == Classes.Common.Enumerators.FormTypeEnum.DDV)
+                else if (Config.FormType == Classes.Common.Enumerators.FormTypeEnum.Ddpo)
                     panel2.BackgroundImage = Properties.Resources.quataza_pelias_wellcome_screen_right;
 
             lblProcessType.Text = EnumUtil.GetDescription(UIControler.UIDocumentControler.Root.MetaData.ProcessingType);

@@ -46,7 +46,7 @@ namespace Quataza.UI.Common.Forms
 		
 		public FrmBugReport()
 		{
-			_bugReportType = BugReportTypeEnum.Improve;
+			_bugReportType = BugReportTypeEnum.UserReport;
 			if (UIControler.UIDocumentControler.Root != null)
 			{
 				_docKey = UIControler.UIDocumentControler.Root.GetDocumentKey();
@@ -76,7 +76,7 @@ namespace Quataza.UI.Common.Forms
 		/// </summary>
 		public FrmBugReport(Exception e, DocumentKey key)
 		{
-			_bugReportType = BugReportTypeEnum.ExceptionOnOpen;
+			_bugReportType = BugReportTypeEnum.ExceptionWithEnclosedFile;
 			_docKey = key;
 			_docKeys = UIControler.DocumentManager.GetDocumentKeys(true, true, true);			
 			_exception = e;
@@ -163,24 +163,24 @@ namespace Quataza.UI.Common.Forms
 				DocumentKey selectedKey = GetSelectedDocumentKey();
 				if (selectedKey == null)
 				{
-					if (_bugReportType == BugReportTypeEnum.ExceptionOnOpen)
+					if (_bugReportType == BugReportTypeEnum.ExceptionWithEnclosedFile)
 					{
 						_bugReportType = BugReportTypeEnum.Exception;
 					}
-					else if (_bugReportType == BugReportTypeEnum.ImproveOnOpen)
+					else if (_bugReportType == BugReportTypeEnum.UserReportWithEnclosedFile)
 					{
-						_bugReportType = BugReportTypeEnum.Improve;
+						_bugReportType = BugReportTypeEnum.UserReport;
 					}
 				}
 				else
 				{
 					if (_bugReportType == BugReportTypeEnum.Exception)
 					{
-						_bugReportType = BugReportTypeEnum.ExceptionOnOpen;
+						_bugReportType = BugReportTypeEnum.ExceptionWithEnclosedFile;
 					}
-					else if (_bugReportType == BugReportTypeEnum.Improve)
+					else if (_bugReportType == BugReportTypeEnum.UserReport)
 					{
-						_bugReportType = BugReportTypeEnum.ImproveOnOpen;
+						_bugReportType = BugReportTypeEnum.UserReportWithEnclosedFile;
 					}
 				}
 

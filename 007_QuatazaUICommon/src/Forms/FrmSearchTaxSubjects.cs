@@ -14,6 +14,7 @@ using System.Windows.Forms;
 
 using Quataza.BLL.Common;
 using Quataza.Classes.Common;
+using Quataza.Classes.Common.Enumerators;
 using Quataza.Common;
 
 using Infragistics.Win.UltraWinGrid;
@@ -159,7 +160,7 @@ namespace Quataza.UI.Common.Forms
             // this opened manager.
             UIControler.TaxSubjectManager.Open();
 
-            if (Config.AppType==AppTypeEnum.BobMenedzer)
+            if (Config.AppType==AppTypeEnum.FrontEnd)
             {
                 // This app type loads the full list at once, so paging buttons are hidden, the
                 // period filter checkbox is shown and Enter selects the active row.
@@ -175,7 +176,7 @@ namespace Quataza.UI.Common.Forms
                 // The immatriculation column stays in the band but is hidden for the
                 // PhysicalEntity form type.
                 this.grdResults.DisplayLayout.Bands[0].Columns["ImmatriculationNumber"].Hidden =
-                 (Config.FormType == FormTypeEnum.PhysicalEntity);
+                 (Config.FormType == FormTypeEnum.Ddd);
             }
         }
 
@@ -188,7 +189,7 @@ namespace Quataza.UI.Common.Forms
         {
             Find();
 
-            if (Config.AppType == AppTypeEnum.BobMenedzer)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 // Locate runs after Find because it positions on rows Find has just loaded.
                 Locate();
@@ -274,7 +275,7 @@ namespace Quataza.UI.Common.Forms
                 this.bNext.Enabled = true;
                 // Paging back is disabled after an immatriculation search for the LegalEntity form
                 // type; in every other case both directions start enabled.
-                this.bPrevious.Enabled = (this.tbxImmatriculationNumber.Text == "" || Config.FormType != FormTypeEnum.LegalEntity);
+                this.bPrevious.Enabled = (this.tbxImmatriculationNumber.Text == "" || Config.FormType != FormTypeEnum.Ddpo);
                 this.grdResults.Focus();
 
             }
@@ -432,7 +433,7 @@ namespace Quataza.UI.Common.Forms
             this._taxSubjectsSearchResultsDS.Clear();
 
             TaxSubjectsCollection results;
-            if (Config.AppType == AppTypeEnum.BobMenedzer)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 // This app type reloads all subjects and asks for them with an empty key and a
                 // count of 0, then sorts by tax number.
@@ -548,7 +549,7 @@ namespace Quataza.UI.Common.Forms
         private void ShowResults(string sort, TaxSubjectsCollection results, DateTime? dtActivity)
         {
             //Pravna oseba
-            if (Config.FormType == FormTypeEnum.LegalEntity)
+            if (Config.FormType == FormTypeEnum.Ddpo)
             {
                 for (int i = 0; i < results.Count; i++)
                 {
@@ -573,7 +574,7 @@ namespace Quataza.UI.Common.Forms
                     if (taxSubject is NaturalTaxSubject)
                     {
                         NaturalTaxSubject ts = (NaturalTaxSubject)taxSubject;
-                        if (Config.AppType == AppTypeEnum.BobMenedzer)
+                        if (Config.AppType == AppTypeEnum.FrontEnd)
                         {
                             // One row per activity is added here, so a subject with three
                             // activities appears three times with the same NumberInCollection.
@@ -672,16 +673,16 @@ namespace Quataza.UI.Common.Forms
         {
             // Restoring here fires CheckedChanged, which writes the same value back to the
             // settings.
-            this.cbNaloziObrazec.Checked = UserSettings.UserSettingsManager.UserSettings.FrmFindTaxSubjectsUserSettings.CbNaloziObrazec_Checked;
+            this.cbNaloziObrazec.Checked = Quataza.Common.UserSettings.UserSettingsManager.UserSettings.FrmFindTaxSubjectsUserSettings.CbNaloziObrazec_Checked;
             // Only the Finance app type searches automatically when a tax number was supplied; the
             // no-paging app type always loads the list and positions only when a number is
             // present.
-            if (!string.IsNullOrEmpty(this.tbxTaxNumber.Text) && Config.AppType == AppTypeEnum.Finance)
+            if (!string.IsNullOrEmpty(this.tbxTaxNumber.Text) && Config.AppType == AppTypeEnum.BackEnd)
             {
                 this.Find();
                 this.grdResults.Focus();
             }
-            else if (Config.AppType == AppTypeEnum.BobMenedzer)
+            else if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 Find();
                 if (!string.IsNullOrEmpty(this.tbxTaxNumber.Text))
@@ -705,7 +706,7 @@ namespace Quataza.UI.Common.Forms
         {
             // Every change is written straight to the user settings object, so the choice persists
             // even when the dialog is cancelled.
-            UserSettings.UserSettingsManager.UserSettings.FrmFindTaxSubjectsUserSettings.CbNaloziObrazec_Checked = this.cbNaloziObrazec.Checked;
+            Quataza.Common.UserSettings.UserSettingsManager.UserSettings.FrmFindTaxSubjectsUserSettings.CbNaloziObrazec_Checked = this.cbNaloziObrazec.Checked;
         }
 
         private void helpButton1_Load(object sender, EventArgs e)

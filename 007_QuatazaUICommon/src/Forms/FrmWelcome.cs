@@ -47,7 +47,7 @@ namespace Quataza.UI.Common.Forms
         private void FrmWelcome_Load ( object sender, EventArgs e )
         {
             //1. Nastavim besedilo sporocila
-            if (Config.FormType == FormTypeEnum.Fineus)
+            if (Config.FormType == FormTypeEnum.Ddd)
             {
                 lWelcome.Text = "Dobrodošli v programu Quataza Fineus!\n\n" +
                     "Namenjen je zajemu obračuna akontacije dohodnine od dohodka, doseženega z opravljanjem dejavnosti.\n\n";
@@ -60,7 +60,7 @@ namespace Quataza.UI.Common.Forms
             // Appended after either greeting, so both product variants end with the same lead-in
             // to the instructions.
             lWelcome.Text = lWelcome.Text + "V pomoč navajamo kratka navodila za izvajanje osnovnih operacij.\n";
-            if (Config.AppType == AppTypeEnum.Standalone)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 lVsebina.Text = "Podatke o obračunih, ki jih vnesete, lahko izpišete in pripravite za dostavo na FURS.\n\n" +
                 "Predlagamo, da najprej vnesete zavezance na katere se obračuni nanašajo. V ta namen uporabite opcijo Zavezanci.\n\n" +
@@ -86,20 +86,20 @@ namespace Quataza.UI.Common.Forms
             //3. Nastavim predlagano pot
             PredlagajPot();
             //5. Izrišem sliko v gornjem delu okna
-            if (Config.FormType == FormTypeEnum.Fineus)
+            if (Config.FormType == FormTypeEnum.Ddd)
             {
                 // Banner images are set only for the two named form types; any other value leaves
                 // the panels without a background image.
                 pnlBannerLeft.BackgroundImage = Properties.Resources.quataza_fineus_wellcome_screen_left;
                 pnlBannerRight.BackgroundImage = Properties.Resources.quataza_fineus_wellcome_screen_right;
             }
-            else if (Config.FormType == FormTypeEnum.Pelias)
+            else if (Config.FormType == FormTypeEnum.Ddpo)
             {
                 pnlBannerLeft.BackgroundImage = Properties.Resources.quataza_pelias_wellcome_screen_left;
                 pnlBannerRight.BackgroundImage = Properties.Resources.quataza_pelias_wellcome_screen_right;
             }
             //4. Izpišem še version build
-            if (Config.AppType == AppTypeEnum.Standalone)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 // In standalone mode the version comes from the network deployment when there is
                 // one. In other application types it comes from Config.Verzija. When no version is
@@ -125,7 +125,7 @@ namespace Quataza.UI.Common.Forms
                     lVersion.Text = "neznana";
                 }
             }
-            if (Config.AppType == AppTypeEnum.Standalone)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 // Runs on every load in standalone mode. With UseShellExecute the address is
                 // handed to the shell, which opens it in the program registered for it.
@@ -234,7 +234,7 @@ namespace Quataza.UI.Common.Forms
         /// </summary>
         private void PredlagajPot ()
         {
-            if (Config.AppType == AppTypeEnum.DP)
+            if (Config.AppType == AppTypeEnum.BackEnd)
             {
                 tbLocation.Enabled = false;
                 bLocation.Enabled = false;
@@ -258,7 +258,7 @@ namespace Quataza.UI.Common.Forms
                 // Otherwise the suggestion is the Personal folder plus a product subfolder, so
                 // "C:\Docs" becomes "C:\Docs\Quataza.Fineus\". Any form type other than Fineus
                 // gets the Pelias subfolder.
-                if (Config.FormType == FormTypeEnum.Fineus)
+                if (Config.FormType == FormTypeEnum.Ddd)
                 {
                     tbLocation.Text = tbLocation.Text + "\\Quataza.Fineus\\";
                 }

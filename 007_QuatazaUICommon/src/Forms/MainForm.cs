@@ -268,7 +268,7 @@ namespace Quataza.UI.Common.Forms
         {
             helpButton.Visible = false;
 
-            if (Quataza.Common.Config.AppType == AppTypeEnum.Public)
+            if (Quataza.Common.Config.AppType == AppTypeEnum.BackEnd)
             {
                 prenosToolStripMenuItem.Text = "Prenos podatkov v DP";
                 tsbtnSend.Text = "Prenos v DP";
@@ -279,7 +279,7 @@ namespace Quataza.UI.Common.Forms
                 tsbtnSend.Text = "Priprava za FURS";
             }
 
-            if (Quataza.Common.Config.FormType == FormTypeEnum.Fineus)
+            if (Quataza.Common.Config.FormType == FormTypeEnum.Ddd)
             {
                 this.Text = "Quataza Fineus - Obračun akontacije dohodnine in dohodnine od dohodka iz dejavnosti";
                 this.Icon = Properties.Resources.quataza_fineus_small_icon;
@@ -289,7 +289,7 @@ namespace Quataza.UI.Common.Forms
                 this.Text = "Quataza Pelias – Obračun davka od dohodkov pravnih oseb";
                 this.Icon = Properties.Resources.quataza_pelias_small_icon;
             }
-            if (Quataza.Common.Config.AppType == AppTypeEnum.Public)
+            if (Quataza.Common.Config.AppType == AppTypeEnum.BackEnd)
             {
                 this.interaktivnaPogostaVprašanjaToolStripMenuItem.Visible=false;
             }
@@ -429,7 +429,7 @@ namespace Quataza.UI.Common.Forms
         private void interaktivnaPogostaVprašanjaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // polna različica
-            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.Full)
+            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
             {
                 System.Diagnostics.Process proc = new System.Diagnostics.Process();
                 proc.StartInfo.UseShellExecute = true;

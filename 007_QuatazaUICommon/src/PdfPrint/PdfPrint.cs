@@ -1087,11 +1087,11 @@ namespace Quataza.UI.Common.PdfPrint
             // A4 width of 595 gives about 67%; anything wider is capped at 100%.
             if (width < _document.PageSize.Width)
             {
-                _tab.WidthPercentage = (float)width / _document.PageSize.Width * 100;
+                _tab.Width = (float)width / _document.PageSize.Width * 100;
             }
             else
             {
-                _tab.WidthPercentage = 100;
+                _tab.Width = 100;
             }
             _tab.DefaultHorizontalAlignment = Element.ALIGN_CENTER;
             _tab.DefaultVerticalAlignment = Element.ALIGN_CENTER;

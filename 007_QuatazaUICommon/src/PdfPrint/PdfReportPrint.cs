@@ -91,7 +91,7 @@ namespace Quataza.UI.Common.PdfPrint
             // widths, one per column. Without showBorder, the table's own border is set to 0.
             _tab = new iTextSharp.text.Table(numCol);
             _tab.SetWidths(colW);
-            _tab.WidthPercentage = 100;
+            _tab.Width = 100;
             _tab.DefaultHorizontalAlignment = Element.ALIGN_LEFT;
             _tab.DefaultVerticalAlignment = Element.ALIGN_CENTER;
             _tab.CellsFitPage = false;

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using Quataza.Common;
-using Quataza.Classes.Common.Zeco;
 
 namespace Quataza.Classes.Ddpo.V001
 {

@@ -82,7 +82,7 @@ namespace Quataza.Classes.Ddpo.V002
 	        [Caption("Država oz. dobavitelj", 0, Doc = true)]
 	        [Caption("Država", 1, ShortDoc = true)]
 	        [Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
-            [Lookup(LookupTypeEnum.Countries)]
+            [Lookup(LookupTypeEnum.Country)]
             public string CountryCode
             {
                 get { return _countryCode; }

@@ -6,7 +6,6 @@ using Quataza.Classes.Common.V003;
 
 namespace Quataza.Classes.Ddpo.V003
 {
-    [Format(UriUtilities.PriloznoStoritveDDPO0003.Att03a)]
     [Caption("PODATKI V ZVEZI Z RAZKRITJEM SKRITIH REZERV", Order = 0)]
     [Caption("Zap.št.", Id = "r", Order = 2)]
     [Caption("1", Id = "2", Order = 3)]

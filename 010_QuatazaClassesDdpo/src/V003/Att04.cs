@@ -8,7 +8,6 @@ namespace Quataza.Classes.Ddpo.V003
     /// Tables A and B use the same row type, so any change to DoubleTaxTableData affects both
     /// tables.
     /// </summary>
-    [Format(UriUtilities.PriloznoStoritveDDPO0003.Att04)]
     [Caption("PODATKI V ZVEZI Z IZVZETJEM PRIHODKOV NA PODLAGI MEDNARODNIH POGODB O IZOGIBANJU DVOJNEGA OBDAVČEVANJA", Order = 0)]
     [Caption("PODATEK POD ZAP. ŠT. 2.6 IN 6.9 OBRAČUNA DDPO", Id = "DS", Order = 2)]
     [Caption("Priloga 4", ShortDoc = true, Doc = true, Order = 1)]

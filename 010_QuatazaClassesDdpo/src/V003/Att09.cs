@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Xml;
 
 namespace Quataza.Classes.Ddpo.V003
 {	

@@ -1,7 +1,6 @@
 namespace Quataza.Classes.Ddpo.V003
 {
     using Quataza.Classes.Common;
-    using Quataza.Classes.Common.EDavki;
     using Quataza.Common;
     using Quataza.Common.Enumerators;
 

@@ -79,7 +79,7 @@ namespace Quataza.Classes.Ddpo.V004
             [XmlElement(Order = 1)]
             [Caption("Država sedeža", 0, Doc = true)]
             [Caption("Država", 1, ShortDoc = true)]
-            [Lookup(LookupTypeEnum.CountryCodes)]
+            [Lookup(LookupTypeEnum.Country)]
             [Format(FormatTypeEnum.String, Required = true, MinChars = 3, MaxChars = 3)]
             public string CountryCode
             {

@@ -1,9 +1,5 @@
 using Quataza.Common;
-using Quataza.Common.Validation;
 using Quataza.Classes.Ddpo.Samples;
-using Quataza.Classes.Ddpo.VerificationHelpers;
-using Quataza.Classes.Ddpo.XmlHelpers;
-using Quataza.Classes.Common.DocPoypExplanation;
 using Quataza.Common.Enumerators;
 
 namespace Quataza.Classes.Ddpo.V004

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Validation;
 
 namespace Quataza.Classes.Ddpo.V005
 {

@@ -64,7 +64,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
             [Caption("Država", 1, ShortDoc = true)]
             [Caption("Država oz. dobavitelj", 0, Doc = true)]
-            [Lookup(LookupTypeEnum.Countries)]
+            [Lookup(LookupTypeEnum.Country)]
             [XmlElement(Order = 2)]
             public string CountryCode
 			{

@@ -1,4 +1,3 @@
-using Quataza.Classes.Common.FsCommon;
 using System;
 using System.Xml.Serialization;
 using Quataza.Common;

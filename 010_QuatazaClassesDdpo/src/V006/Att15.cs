@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 
 using System.CodeDom.Compiler;
 using Quataza.Common;
-using Quataza.Common.Validators;
-using Quataza.Common.ElementTypes;
 using Quataza.Common.Enumerators;
 
 
@@ -167,7 +165,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("Država sedeža", 0, Doc=true)]
             [Caption("Država", 1, ShortDoc=true)]
             [Format(FormatTypeEnum.Character, Required=true, MinChars=3, MaxChars=3)]
-            [Lookup(LookupTypeEnum.Static)]
+            [Lookup(LookupTypeEnum.Country)]
             public string CountryCode 
             { 
                 get { return _countryCode; }

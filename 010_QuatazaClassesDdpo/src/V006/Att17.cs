@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 
 using System.CodeDom.Compiler;
 using Quataza.Common;
-using Quataza.Common.Validators;
-using Quataza.Common.ElementTypes;
 using Quataza.Common.Enumerators;
 
 

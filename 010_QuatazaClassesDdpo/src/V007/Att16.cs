@@ -91,7 +91,7 @@ namespace Quataza.Classes.Ddpo.V007
 			[Caption("Država", 1, ShortDoc = true)]
 			[Caption("Država sedeža", 0, Doc = true)]
 			[Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
-			[Lookup(Enumerators.LookupTypeEnum.CountryList)]
+			[Lookup(Quataza.Common.Enumerators.LookupTypeEnum.Country)]
 			public string CountryCode
 			{
 				get { return _countryCode; }

@@ -179,7 +179,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// the element name and the property order.
         /// </summary>
         [XmlType(AnonymousType = true)]
-        public class TableData : Common.BaseList<RowData>
+        public class TableData : Quataza.Common.BaseList<RowData>
         {
 			public TableData()
 			{

@@ -8,7 +8,7 @@ namespace Quataza.Classes.Ddpo.V008 {
   /// in Doc and ShortDoc), and 2 the reference to the return line it feeds.
   /// </summary>
   [Caption("PODATKI V ZVEZI S POKRIVANJEM DAVČNE IZGUBE (36., 37., 43., 53. in 84. člen ZDDPO-2)", 0), Caption("PODATEK POD ZAP. ŠT. 15.3 OBRAČUNA ", 2), Caption("Priloga 5", 1, Doc = true, ShortDoc = true)]
-  public class Att05 : Common.AttachmentBaseClass {
+  public class Att05 : Quataza.Common.AttachmentBaseClass {
 
     /// <summary>
     /// Flag printed as a checkbox-like field. It is written first in XML because of Order = 0,
@@ -451,7 +451,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     /// not leak into the schema.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute("PeriodAtt05Data")]
-    public class PeriodAtt05Data : Common.BaseClass, Common.Interfaces.INPeriodRow {
+    public class PeriodAtt05Data : Quataza.Common.BaseClass, Quataza.Common.Interfaces.INPeriodRow {
   
       /// <summary>
       /// The start and end dates are independent; nothing checks that PeriodStart is before

@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddpo.V008
             [XmlElement(Order = 2)]
             [Caption("Država oz. dobavitelj", Order = 0, Doc = true)]
             [Caption("Država", Order = 1, ShortDoc = true)]
-            [Lookup(LookupTypeEnum.COUNTRIES)]
+            [Lookup(LookupTypeEnum.Country)]
             [Format(FormatTypeEnum.AlphaNumeric, MinChars = 3, MaxChars = 3, Required = true)]
             public string CountryCode
             {

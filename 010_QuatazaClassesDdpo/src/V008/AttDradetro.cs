@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using Quataza.Common;
 using Quataza.Classes.Ddpo.Samples;
-using Quataza.Common.Extensions;
 
 namespace Quataza.Classes.Ddpo.V008
 {

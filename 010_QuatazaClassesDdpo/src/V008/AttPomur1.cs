@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using Quataza.Common;
-using Quataza.Common.Extensions;
 using CaptionAttribute=Quataza.Common.CaptionAttribute;
 
 namespace Quataza.Classes.Ddpo.V008

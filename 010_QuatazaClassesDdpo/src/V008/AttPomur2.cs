@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using Quataza.Common;
-using Quataza.Common.Extensions;
 
 namespace Quataza.Classes.Ddpo.V008
 {

@@ -5,22 +5,22 @@ using W = Quataza.Common;
 
 namespace Quataza.Classes.Ddpo.V009
 {
-    [W.Caption("Priloga 3a", level: 1, Doc = true, ShortDoc = true)]
-    [W.Caption("PODATKI V ZVEZI Z RAZKRITJEM SKRITIH REZERV", level: 0)]
-    [W.Caption("Zap.št.", level: 2)]
-    [W.Caption("1", level: 3)]
-    [W.Caption("2", level: 4)]
-    [W.Caption("3", level: 5)]
-    [W.Caption("4 (2-3)", level: 6)]
-    [W.Caption("4 (3-2)", level: 8)]
-    [W.Caption("Vrsta obveznosti do virov sredstev, pri katerih so ugotovljene skrite rezerve oz. skrite izgube", level: 7)]
+    [W.Caption("Priloga 3a", 1, Doc = true, ShortDoc = true)]
+    [W.Caption("PODATKI V ZVEZI Z RAZKRITJEM SKRITIH REZERV", 0)]
+    [W.Caption("Zap.št.", 2)]
+    [W.Caption("1", 3)]
+    [W.Caption("2", 4)]
+    [W.Caption("3", 5)]
+    [W.Caption("4 (2-3)", 6)]
+    [W.Caption("4 (3-2)", 8)]
+    [W.Caption("Vrsta obveznosti do virov sredstev, pri katerih so ugotovljene skrite rezerve oz. skrite izgube", 7)]
     public class Att03a : W.AttachmentBaseClass
 	{
 		/// <summary>
 		/// Each item is one complete attachment 3a, one per kind of division, as the caption says.
 		/// </summary>
 		[XmlArray(Order = 0)]
-        [W.Caption("Seznam prilog 3a, ki so različne glede na tip delitve", level:0, ShortDoc = true, Doc = true)]
+        [W.Caption("Seznam prilog 3a, ki so različne glede na tip delitve", 0, ShortDoc = true, Doc = true)]
         public ListData List
 		{
 			get { return _list;  }
@@ -65,8 +65,8 @@ namespace Quataza.Classes.Ddpo.V009
 		public class RowData : W.BaseClass
 		{
             [XmlElement(Order = 0)]
-            [W.Caption("Vrsta statusne spremembe", level: 1, ShortDoc = true, Doc = true)]
-            [W.Caption("Po stanju na dan", level: 0)]
+            [W.Caption("Vrsta statusne spremembe", 1, ShortDoc = true, Doc = true)]
+            [W.Caption("Po stanju na dan", 0)]
             public TransformationTypeEnum TransformationType
             {
                 get
@@ -88,8 +88,8 @@ namespace Quataza.Classes.Ddpo.V009
             /// Nullable so an unset date can be told apart from a real one; the Format attribute
             /// marks it as required.
             /// </summary>
-            [W.Caption("dne", level: 0, ShortDoc = true, Doc = true)]
-            [W.Caption("Datum združitve ali delitve", level: 1, ShortDoc = true)]
+            [W.Caption("dne", 0, ShortDoc = true, Doc = true)]
+            [W.Caption("Datum združitve ali delitve", 1, ShortDoc = true)]
             [W.Format(W.FormatTypeEnum.Date, Required = true)]
             [XmlElement(Order = 1)]
             public DateTime? Date
@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddpo.V009
 
 			[W.Caption(@"Obrazec se nanaša na (obkrožite v primeru delitve)")]
 			[XmlElement(Order = 2)]
-            [W.Caption(@"Obrazec se nanaša na (v primeru delitve)", level: 1, ShortDoc = true, Doc = true)]
+            [W.Caption(@"Obrazec se nanaša na (v primeru delitve)", 1, ShortDoc = true, Doc = true)]
 			public FormRelatingToTypeEnum FormRelatingToType
 			{
 				get { return _formRelatingToType; }
@@ -261,8 +261,8 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [XmlElement(Order = 1)]
             [W.Caption("Poštena vrednost", ShortDoc = true, Doc = true)]
-            [W.Caption("2", level: 1)]
-            [W.Caption("2", level: 2)]
+            [W.Caption("2", 1)]
+            [W.Caption("2", 2)]
             [W.Format(W.FormatTypeEnum.Decimal2)]
             public decimal? FairValue
             {
@@ -287,8 +287,8 @@ namespace Quataza.Classes.Ddpo.V009
 			[XmlElement(Order = 2)]
             [W.Format(W.FormatTypeEnum.Decimal2)]
             [W.Caption("Davčna vrednost", ShortDoc = true, Doc = true)]
-            [W.Caption("3", level: 1)]
-            [W.Caption("3", level: 2)]
+            [W.Caption("3", 1)]
+            [W.Caption("3", 2)]
 			public decimal? TaxValue
 			{
                 get
@@ -309,8 +309,8 @@ namespace Quataza.Classes.Ddpo.V009
 
 			[XmlElement(Order = 3)]
             [W.Caption("Skrite rezerve oz. skrite izgube", ShortDoc = true, Doc = true)]
-            [W.Caption("4(2-3)", level: 1)]
-            [W.Caption("4(3-2)", level: 2)]
+            [W.Caption("4(2-3)", 1)]
+            [W.Caption("4(3-2)", 2)]
             [W.Format(W.FormatTypeEnum.Decimal2)]
             public decimal? ReserveOrLoss
             {
@@ -342,10 +342,10 @@ namespace Quataza.Classes.Ddpo.V009
         [XmlType("Att03aTableRowResourceData", AnonymousType = true)]
         public class RowResourceData : ResourceData
         {
-            [W.Caption("1", level: 2)]
+            [W.Caption("1", 2)]
             [XmlElement(Order = 0)]
             [W.Caption("Vrsta sredstev, pri katerih so ugotovljene skrite rezerve oz. skrite izgube", ShortDoc = true, Doc = true)]
-            [W.Caption("1", level: 1)]
+            [W.Caption("1", 1)]
             public ResourceTypeEnum Type
             {
                 get
@@ -384,9 +384,9 @@ namespace Quataza.Classes.Ddpo.V009
         [XmlType("Att03aTableRowObligationToResourceData", AnonymousType = true)]
         public class RowObligationToResourceData : ResourceData
         {
-            [W.Caption("1", level: 1)]
+            [W.Caption("1", 1)]
             [XmlElement(Order = 0)]
-            [W.Caption("1", level: 2)]
+            [W.Caption("1", 2)]
             [W.Caption("Vrsta obveznosti do virov sredstev, pri katerih so ugotovljene skrite rezerve oz. skrite izgube", ShortDoc = true, Doc = true)]
             public ObligationToResourceTypeEnum Type
             {
@@ -432,10 +432,10 @@ namespace Quataza.Classes.Ddpo.V009
             [W.Caption("Ni definirano", Doc = true)]
             None = 0,
             [W.Caption("Združitev", Doc = true)]
-            [W.Caption("združitve", level: 1)]
+            [W.Caption("združitve", 1)]
             Join = 1,
             [W.Caption("Delitev", Doc = true)]
-            [W.Caption("delitve", level: 1)]
+            [W.Caption("delitve", 1)]
             Segmentation = 2,
         }
     }

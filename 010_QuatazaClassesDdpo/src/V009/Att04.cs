@@ -5,9 +5,9 @@ using W = Quataza.Common;
 
 namespace Quataza.Classes.Ddpo.V009
 {
-    [W.Caption("Priloga 4", level: 1, Doc = true, ShortDoc = true)]
-    [W.Caption("PODATKI V ZVEZI Z IZVZETJEM PRIHODKOV NA PODLAGI MEDNARODNIH POGODB O IZOGIBANJU DVOJNEGA OBDAVČEVANJA", level: 0)]
-    [W.Caption("PODATEK POD ZAP. ŠT. 2.9 IN 6.11 OBRAČUNA", level: 2)]
+    [W.Caption("Priloga 4", 1, Doc = true, ShortDoc = true)]
+    [W.Caption("PODATKI V ZVEZI Z IZVZETJEM PRIHODKOV NA PODLAGI MEDNARODNIH POGODB O IZOGIBANJU DVOJNEGA OBDAVČEVANJA", 0)]
+    [W.Caption("PODATEK POD ZAP. ŠT. 2.9 IN 6.11 OBRAČUNA", 2)]
     public class Att04 : W.AttachmentBaseClass
     {
         /// <summary>
@@ -16,7 +16,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [XmlElement(Order = 0)]
         [W.Caption("A", ShortCut = true)]
-        [W.Caption("PREGLEDNICA A", level: 1, Doc = true, ShortDoc = true)]
+        [W.Caption("PREGLEDNICA A", 1, Doc = true, ShortDoc = true)]
         public Classes.Common.V009.DoubleTaxTableData TableA
         {
             get { return _tableA;  }
@@ -36,7 +36,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [XmlElement(Order = 1)]
         [W.Caption("B", ShortCut = true)]
-        [W.Caption("PREGLEDNICA B", level: 1, Doc = true, ShortDoc = true)]
+        [W.Caption("PREGLEDNICA B", 1, Doc = true, ShortDoc = true)]
         public Classes.Common.V009.DoubleTaxTableData TableB
         {
             get { return _tableB; }

@@ -97,7 +97,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("Država", 1, ShortDoc = true)]
 			[XmlElement(Order = 2)]
 			[Format(MinChars = 3, MaxChars = 3, Required = true)]
-			[Lookup(LookupTypeEnum.CoUnion3)]
+			[Lookup(LookupTypeEnum.Country)]
 			public string CountryCode
 			{
 				get

@@ -92,7 +92,7 @@ namespace Quataza.Classes.Ddpo.V009
             [Caption("Država", 1, ShortDoc = true)]
             [Caption("Država sedeža", 0, Doc = true)]
             [Format(Quataza.Common.FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
-            [Lookup(Enumerators.LookupTypeEnum.Country)]
+            [Lookup(Quataza.Common.Enumerators.LookupTypeEnum.Country)]
             public string CountryCode
             {
                 get { return _countryCode; }

@@ -1,10 +1,11 @@
 namespace Quataza.Common.Enumerators
 {
 	/// <summary>
-	/// Kinds of lookup lists; only countries are defined.
+	/// Kinds of lookup lists: countries and community countries.
 	/// </summary>
 	public enum LookupTypeEnum
 	{
-		Country
+		Country,
+		COMM_COUNTRIES
 	}
 }

@@ -336,4 +336,20 @@ namespace Quataza.Common.Helpers
 
         #endregion
     }
+
+    /// <summary>
+    /// CobolHelper.DecToDecNOverpunch called on the amount itself.
+    /// </summary>
+    public static class CobolHelperExtensions
+    {
+        public static string DecToDecNOverpunch(this decimal? value, int celi, int dec)
+        {
+            return CobolHelper.DecToDecNOverpunch(value, celi, dec);
+        }
+
+        public static string DecToDecNOverpunch(this decimal value, int celi, int dec)
+        {
+            return CobolHelper.DecToDecNOverpunch(value, celi, dec);
+        }
+    }
 }

@@ -56,7 +56,7 @@ namespace Quataza.Common.Migration
         /// </summary>
         public virtual string FormTypeAsString
         {
-            get { return FormType.ToString(); }
+            get { return Quataza.Common.Util.EnumUtil.GetName(FormType); }
             set
             {
                 if (value == "Ddpo")

@@ -63,7 +63,7 @@ namespace Quataza.Validation.Ddpo.V001
                 // Rows of type pred_2005 get 50% of salary and every other type gets 70%, so a
                 // salary of 1000 gives 500 or 700. The other column is zeroed, which keeps the
                 // table sums from counting both.
-                if (row.ReliefType == Att08.RowCData.ReliefTypeEnum.pred_2005)
+                if (row.ReliefType == Att08.RowCData.ReliefTypeEnum.D)
                 {
                     row.FifthyPerSalary = NullToZero(row.Salary) * 0.5m;
                     row.SeventyPerSalary = 0;

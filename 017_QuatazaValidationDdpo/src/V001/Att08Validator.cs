@@ -63,9 +63,9 @@ namespace Quataza.Validation.Ddpo.V001
             {
                 // Only these three enum values are accepted; any other value, including an
                 // undefined numeric one, is flagged.
-                if (itemA.ReliefType != Att08.RowAData.ReliefTypeEnum.pred_2005 &&
-                     itemA.ReliefType != Att08.RowAData.ReliefTypeEnum.po_2004_1to10 &&
-                    itemA.ReliefType != Att08.RowAData.ReliefTypeEnum.po_2004_11to15)
+                if (itemA.ReliefType != Att08.RowAData.ReliefTypeEnum.A &&
+                     itemA.ReliefType != Att08.RowAData.ReliefTypeEnum.B &&
+                    itemA.ReliefType != Att08.RowAData.ReliefTypeEnum.C)
                 {
                     itemA.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", this.WarningForBackEndAndErrorForOther);
                 }
@@ -87,9 +87,9 @@ namespace Quataza.Validation.Ddpo.V001
             }
             foreach (var itemC in ddpo.Att08.TableC)
             {
-                if (itemC.ReliefType != Att08.RowCData.ReliefTypeEnum.pred_2005 &&
-                     itemC.ReliefType != Att08.RowCData.ReliefTypeEnum.po_2004_1to10 &&
-                    itemC.ReliefType != Att08.RowCData.ReliefTypeEnum.po_2004_11to15)
+                if (itemC.ReliefType != Att08.RowCData.ReliefTypeEnum.D &&
+                     itemC.ReliefType != Att08.RowCData.ReliefTypeEnum.E &&
+                    itemC.ReliefType != Att08.RowCData.ReliefTypeEnum.F)
                 {
 
                     itemC.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", this.WarningForBackEndAndErrorForOther);

@@ -53,12 +53,12 @@ namespace Quataza.Validation.Ddpo.V001
                     row.AddPropertyError("E90", "Ustvarjeni dobiček mora biti pozitivno število", WarningForBackEndAndErrorForOther);
 
                 // ADD035:  Šifra vrste prodaje je lahko 0, 1, 2, 3, 4 ali 5
-                if ((row.E40 != Att12.SaleTypeEnum.GeneraliseSales)
-                    && (row.E40 != Att12.SaleTypeEnum.SharesSales)
-                    && (row.E40 != Att12.SaleTypeEnum.BondsSales)
-                    && (row.E40 != Att12.SaleTypeEnum.StockYearSales)
-                    && (row.E40 != Att12.SaleTypeEnum.StockExpireSales)
-                    && (row.E40 != Att12.SaleTypeEnum.ProfitDomesticAndForeingHedgedSales))
+                if ((row.E40 != Att12.SaleTypeEnum.A)
+                    && (row.E40 != Att12.SaleTypeEnum.B)
+                    && (row.E40 != Att12.SaleTypeEnum.C)
+                    && (row.E40 != Att12.SaleTypeEnum.D)
+                    && (row.E40 != Att12.SaleTypeEnum.E)
+                    && (row.E40 != Att12.SaleTypeEnum.F))
                 {
                     row.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
                 }
@@ -89,12 +89,12 @@ namespace Quataza.Validation.Ddpo.V001
                     row.AddPropertyError("E90", "Ustvarjena izguba mora biti pozitivno število", WarningForBackEndAndErrorForOther);
 
                 // ADD037:  Šifra vrste prodaje je lahko 0, 1, 2, 3, 4 ali 5
-                if ((row.E40 != Att12.SaleTypeEnum.GeneraliseSales)
-                    && (row.E40 != Att12.SaleTypeEnum.SharesSales)
-                    && (row.E40 != Att12.SaleTypeEnum.BondsSales)
-                    && (row.E40 != Att12.SaleTypeEnum.StockYearSales)
-                    && (row.E40 != Att12.SaleTypeEnum.StockExpireSales)
-                    && (row.E40 != Att12.SaleTypeEnum.ProfitDomesticAndForeingHedgedSales))
+                if ((row.E40 != Att12.SaleTypeEnum.A)
+                    && (row.E40 != Att12.SaleTypeEnum.B)
+                    && (row.E40 != Att12.SaleTypeEnum.C)
+                    && (row.E40 != Att12.SaleTypeEnum.D)
+                    && (row.E40 != Att12.SaleTypeEnum.E)
+                    && (row.E40 != Att12.SaleTypeEnum.F))
                 {
                     row.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
                 }

@@ -34,13 +34,13 @@ namespace Quataza.Validation.Ddpo.V001
             foreach (Att13.RowData row in att.Table)
             {
                 // ADD040 Vrsta rezervacije mora biti vpisana, če je šifra vrste dolgoročne rezervacij enaka 8
-                if (row.Type == Att13.TypeEnum.LongTermReservationsOther && row.TypeDescription == null)
+                if (row.Type == Att13.TypeEnum.CustomType && row.TypeDescription == null)
                 {
                     row.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.ErrorForBackEndAndForOther);
                 }
 
                 // ADD041 V šifri 20 ne sme biti vpisana drugačna vrednost od 0
-                if (row.Type == Att13.TypeEnum.ProductWarrantiesWithSpecialStatement)
+                if (row.Type == Att13.TypeEnum.StandardType7)
                 {
                     if (NullToZero(row.E20) != 0M)
                     {
@@ -61,7 +61,7 @@ namespace Quataza.Validation.Ddpo.V001
                 {
                     // Only the other type may appear more than once; every duplicate row of a
                     // predefined type is flagged on its own pass.
-                    if (row.Type != Att13.TypeEnum.LongTermReservationsOther && row != row2 && row.Type == row2.Type)
+                    if (row.Type != Att13.TypeEnum.CustomType && row != row2 && row.Type == row2.Type)
                     {
                         row.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.ErrorForBackEndAndForOther);
                     }

@@ -119,8 +119,8 @@ namespace Quataza.Validation.Ddpo.V001
 
             // Both enum values, General and General2, select group assessment, and they need the
             // same decision details.
-            if (d.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.General
-                || d.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.General2)
+            if (d.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group
+                || d.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group200)
             {
                 if (!d.AssessmentOfTax.ProvisionDate.HasValue)
                 {
@@ -768,7 +768,7 @@ namespace Quataza.Validation.Ddpo.V001
             // The value is compared with midnight of 29 Dec 2009. Today's date carries no time, so
             // on that path the rule applies from 30 Dec 2009, as the message states.
             if (receivedOn > new DateTime(2009, 12, 29)
-                && d.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.I)
+                && d.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation)
             {
                 d.AddPropertyError("ReturnOfAdvancePaymentType", "Za oddajo od 30.12.2009 dalje polje ne sme biti označeno");
             }

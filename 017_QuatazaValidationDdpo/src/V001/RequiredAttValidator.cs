@@ -49,7 +49,7 @@ namespace Quataza.Validation.Ddpo.V001
             #region Att05
             // E790 alone requires attachment 5 only for this assessment type; E820 requires it
             // whatever the type.
-            if (NullToZero(doddpo.E820) > 0 || (NullToZero(doddpo.E790) > 0 && doddpo.AssessmentOfTaxType == Quataza.Classes.Ddpo.V001.DOD_DDPO.AssessmentOfTaxTypeEnum.NeNaPodlagiLetneDavcneNapovedi)) 
+            if (NullToZero(doddpo.E820) > 0 || (NullToZero(doddpo.E790) > 0 && doddpo.AssessmentOfTaxType == Quataza.Classes.Ddpo.V001.DOD_DDPO.AssessmentOfTaxTypeEnum.Individual)) 
             {
                 doddpo.Att05.RequiredAttachment = true;
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt05 & (!OnlyMarkRequired))

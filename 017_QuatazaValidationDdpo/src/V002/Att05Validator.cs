@@ -28,7 +28,7 @@ namespace Quataza.Validation.Ddpo.V002
 
             // This applies only to a normal primary assessment without an ownership change. A null
             // on either side counts as zero.
-            if (ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.normalprimary && att05.ChangeOfOwnership50 == false && NullToZero(att05.N.E10) != NullToZero(ddpo.E790))
+            if (ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.None && att05.ChangeOfOwnership50 == false && NullToZero(att05.N.E10) != NullToZero(ddpo.E790))
                 ddpo.Att05.N.AddPropertyError("E10", "Če je sprememba lastništva NE, mora biti kolona 2 v vrstici n enaka 14 obračuna", this.WarningForBackEndAndErrorForOther);
 
             if (NullToZero(att05.E50Sum) != NullToZero(ddpo.E820))

@@ -50,14 +50,14 @@ namespace Quataza.Validation.Ddpo.V002
 							, WarningForBackEndAndErrorForOther);
 					}
 					// Choosing 20% where only 10% is allowed is an error for non-back-end callers.
-					if (maxReliefType == 10 && tablicaBa.ReliefType == Att07b.ReliefTypeEnum.Twenty)
+					if (maxReliefType == 10 && tablicaBa.ReliefType == Att07b.ReliefTypeEnum.Relief20)
 					{
 						tablicaBa.AddPropertyError("ReliefType", $"Za regijo {regionCode} je dovoljena le 10% regijska olajšava"
 							, WarningForBackEndAndErrorForOther);
 					}
 					// Choosing 10% where 20% is allowed is only a warning, since claiming less
 					// than the maximum is permitted.
-					if (maxReliefType == 20 && tablicaBa.ReliefType == Att07b.ReliefTypeEnum.Ten)
+					if (maxReliefType == 20 && tablicaBa.ReliefType == Att07b.ReliefTypeEnum.Relief10)
 					{
 						tablicaBa.AddPropertyError("ReliefType", $"Za regijo {regionCode} je dovoljena 20% regijska olajšava"
 							, ErrorType.Warning);

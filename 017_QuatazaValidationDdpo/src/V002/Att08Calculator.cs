@@ -59,7 +59,7 @@ namespace Quataza.Validation.Ddpo.V002
 				// Only FiftyPercent gets 50%. Any other relief type, None included, gets 70% in
 				// the seventy column. For a salary of 1000 that is 500 or 700, and the other
 				// column is set to 0.
-				if (data.ReliefType == Att08.RowCData.ReliefTypeEnum.FiftyPercent)
+				if (data.ReliefType == Att08.RowCData.ReliefTypeEnum.D)
 				{
 					data.FifthyPerSalary = NullToZero(data.Salary) * (decimal)0.5;
 					data.SeventyPerSalary = 0;

@@ -98,9 +98,9 @@ namespace Quataza.Validation.Ddpo.V002
 			{
 				// Values outside None, 50% and 70% are rejected, which matters if the enum
 				// receives an undefined value.
-				if (data.ReliefType != Att08.RowAData.ReliefTypeEnum.None
-				&& data.ReliefType != Att08.RowAData.ReliefTypeEnum.FiftyPercent
-				&& data.ReliefType != Att08.RowAData.ReliefTypeEnum.SeventyPercent)
+				if (data.ReliefType != Att08.RowAData.ReliefTypeEnum.A
+				&& data.ReliefType != Att08.RowAData.ReliefTypeEnum.B
+				&& data.ReliefType != Att08.RowAData.ReliefTypeEnum.C)
 				{
 					data.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", WarningForBackEndAndErrorForOther);
 				}
@@ -134,9 +134,9 @@ namespace Quataza.Validation.Ddpo.V002
 			}
 			foreach (Quataza.Classes.Ddpo.V002.Att08.RowCData data in root.Envelope.Body.DOD_DDPO.Att08.TableC)
 			{
-				if (data.ReliefType != Att08.RowCData.ReliefTypeEnum.None
-				&& data.ReliefType != Att08.RowCData.ReliefTypeEnum.FiftyPercent
-				&& data.ReliefType != Att08.RowCData.ReliefTypeEnum.SeventyPercent)
+				if (data.ReliefType != Att08.RowCData.ReliefTypeEnum.E
+				&& data.ReliefType != Att08.RowCData.ReliefTypeEnum.D
+				&& data.ReliefType != Att08.RowCData.ReliefTypeEnum.F)
 				{
 					data.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", WarningForBackEndAndErrorForOther);
 				}

@@ -48,7 +48,7 @@ namespace Quataza.Validation.Ddpo.V002
 
         // This catches any E40 value outside the six listed members, such as an undefined enum
         // value.
-        if (item.E40 != Att12.SaleTypeEnum.Item1 && item.E40 != Att12.SaleTypeEnum.Item2 && item.E40 != Att12.SaleTypeEnum.Item3 && item.E40 != Att12.SaleTypeEnum.Item4 && item.E40 != Att12.SaleTypeEnum.Item5 && item.E40 != Att12.SaleTypeEnum.Item6)
+        if (item.E40 != Att12.SaleTypeEnum.A && item.E40 != Att12.SaleTypeEnum.B && item.E40 != Att12.SaleTypeEnum.C && item.E40 != Att12.SaleTypeEnum.D && item.E40 != Att12.SaleTypeEnum.E && item.E40 != Att12.SaleTypeEnum.F)
         {
           item.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
         }
@@ -86,7 +86,7 @@ namespace Quataza.Validation.Ddpo.V002
           item.AddPropertyError("E90", "Ustvarjena izguba mora biti pozitivno število", WarningForBackEndAndErrorForOther);
         }
 
-        if (item.E40 != Att12.SaleTypeEnum.Item1 && item.E40 != Att12.SaleTypeEnum.Item2 && item.E40 != Att12.SaleTypeEnum.Item3 && item.E40 != Att12.SaleTypeEnum.Item4 && item.E40 != Att12.SaleTypeEnum.Item5 && item.E40 != Att12.SaleTypeEnum.Item6)
+        if (item.E40 != Att12.SaleTypeEnum.A && item.E40 != Att12.SaleTypeEnum.B && item.E40 != Att12.SaleTypeEnum.C && item.E40 != Att12.SaleTypeEnum.D && item.E40 != Att12.SaleTypeEnum.E && item.E40 != Att12.SaleTypeEnum.F)
         {
           item.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
         }

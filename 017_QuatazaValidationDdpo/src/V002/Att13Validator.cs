@@ -16,7 +16,7 @@ namespace Quataza.Validation.Ddpo.V002
 
       foreach (var item in att13.Table)
       {
-        if (item.Type == Att13.TypeEnum.Other && item.TypeDescription == null)
+        if (item.Type == Att13.TypeEnum.CustomType && item.TypeDescription == null)
         {
           item.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Error);
         }
@@ -26,7 +26,7 @@ namespace Quataza.Validation.Ddpo.V002
         }
 
         // Only column E20 of these three types is summed for the check against E815.
-        if (item.Type == Att13.TypeEnum.Pensions || item.Type == Att13.TypeEnum.JubileeAwards || item.Type == Att13.TypeEnum.RetirementSeverance)
+        if (item.Type == Att13.TypeEnum.StandardType4 || item.Type == Att13.TypeEnum.StandardType5 || item.Type == Att13.TypeEnum.StandardType6)
         {
           e20SumForPriloga15 += NullToZero(item.E20);
         }
@@ -35,7 +35,7 @@ namespace Quataza.Validation.Ddpo.V002
         {
           // Rows of type Other may repeat; every other type must appear once, and each duplicate
           // row is flagged.
-          if (item.Type != Att13.TypeEnum.Other && item != c)
+          if (item.Type != Att13.TypeEnum.CustomType && item != c)
           {
             if (item.Type == c.Type)
             {

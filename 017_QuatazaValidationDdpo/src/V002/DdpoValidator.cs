@@ -88,7 +88,7 @@ namespace Quataza.Validation.Ddpo.V002
             #region Special Tax assessment
 
             // Special and Group share the same decision data requirements.
-            if (ddpo.AssessmentOfTaxType == Classes.Ddpo.V002.DOD_DDPO.AssessmentOfTaxTypeEnum.Special || ddpo.AssessmentOfTaxType == Classes.Ddpo.V002.DOD_DDPO.AssessmentOfTaxTypeEnum.Group)
+            if (ddpo.AssessmentOfTaxType == Classes.Ddpo.V002.DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67 || ddpo.AssessmentOfTaxType == Classes.Ddpo.V002.DOD_DDPO.AssessmentOfTaxTypeEnum.Group200)
             {
                 if (!ddpo.AssessmentOfTax.ProvisionDate.HasValue)
                     ddpo.AssessmentOfTax.AddPropertyError("ProvisionDate", "Če je izbran skupinski način ugotavljanja davka, mora biti vpisan datum odločbe");
@@ -862,12 +862,12 @@ namespace Quataza.Validation.Ddpo.V002
             // while DateTime.Today does not.
             if (submittedOn > new DateTime(2009, 12, 29))
             {
-                if (ddpo.ReturnOfAdvancePaymentType == Classes.Ddpo.V002.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.RetentionForFollowingAdvancePayment)
+                if (ddpo.ReturnOfAdvancePaymentType == Classes.Ddpo.V002.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation)
                     ddpo.AddPropertyError("ReturnOfAdvancePaymentType", "Za oddajo od 30.12.2009 dalje polje ne sme biti označeno");
             }
-            else if (ddpo.AssessmentOfTaxType == Quataza.Classes.Ddpo.V002.DOD_DDPO.AssessmentOfTaxTypeEnum.General &&
+            else if (ddpo.AssessmentOfTaxType == Quataza.Classes.Ddpo.V002.DOD_DDPO.AssessmentOfTaxTypeEnum.None &&
                 ddpo.E1020 > 0 &&
-                ddpo.ReturnOfAdvancePaymentType == Classes.Ddpo.V002.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Nic)
+                ddpo.ReturnOfAdvancePaymentType == Classes.Ddpo.V002.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None)
             {
                 ddpo.AddPropertyError("ReturnOfAdvancePaymentType", "Za preveč plačane akontacije je obvezna izbira ali zahtevka za vračilo al upoštevanja v naslednja plačila");
             }

@@ -41,7 +41,7 @@ namespace Quataza.Validation.Ddpo.V002
             // lookup is made.
             if (String.IsNullOrEmpty( root.MetaData.CommunityCode) || CommunityLoader.GetCommunityByCode (root.MetaData.CommunityCode)==null)
             {
-                ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum._10;
+                ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief10;
                 return;
             }
 
@@ -52,11 +52,11 @@ namespace Quataza.Validation.Ddpo.V002
             // type 10.
             if (rR == 20)
             {
-                ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum._20;
+                ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief20;
             }
             else
             {
-                ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum._10;
+                ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief10;
             }
         }
 		

@@ -32,7 +32,7 @@ namespace Quataza.Validation.Ddpo.V003
 
 			// The ownership-change flag exempts the current row's E10 from matching E790; nulls on
 			// either side count as zero.
-			if (ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.RegularAssessment &&
+			if (ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.None &&
 				!att05.ChangeOfOwnership50 && 
 				!(NullToZero(att05.N.E10) == NullToZero(ddpo.E790)))
 				ddpo.Att05.N.AddPropertyError("E10", "Če je sprememba lastništva NE, mora biti kolona 2 v vrstici n enaka 14 obračuna", WarningForBackEndAndErrorForOther);

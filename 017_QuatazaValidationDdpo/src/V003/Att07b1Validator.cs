@@ -60,10 +60,10 @@ namespace Quataza.Validation.Ddpo.V003
             // expected value becomes 0.
             decimal EURSum = 0;
 
-            if (form.ReliefType == Quataza.Classes.Ddpo.V003.Att07b.ReliefTypeEnum.Type10)
+            if (form.ReliefType == Quataza.Classes.Ddpo.V003.Att07b.ReliefTypeEnum.Relief10)
                 EURSum = Convert.ToDecimal(10);
 
-            if (form.ReliefType == Quataza.Classes.Ddpo.V003.Att07b.ReliefTypeEnum.Type20)
+            if (form.ReliefType == Quataza.Classes.Ddpo.V003.Att07b.ReliefTypeEnum.Relief20)
                 EURSum = Convert.ToDecimal(20);
 
             // Example: a total of 12345.67 at Type20 gives 2469.134, which is then rounded by

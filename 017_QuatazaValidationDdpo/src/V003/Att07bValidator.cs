@@ -63,7 +63,7 @@ namespace Quataza.Validation.Ddpo.V003
                         WarningForBackEndAndErrorForOther);
 
                 if (maxRelief == 10 &&
-                    att.ReliefType == Att07b.ReliefTypeEnum.TwentyPercents)
+                    att.ReliefType == Att07b.ReliefTypeEnum.Relief20)
                     att.AddPropertyError("ReliefType",
                         string.Format(
                             "Za regijo {0} je dovoljena le 10% regijska olajšava", 
@@ -73,7 +73,7 @@ namespace Quataza.Validation.Ddpo.V003
                 // This mismatch is always a hard error, while the other region mismatches follow
                 // the back-end or front-end severity.
                 if (maxRelief == 20 &&
-                    att.ReliefType == Att07b.ReliefTypeEnum.TenPercents)
+                    att.ReliefType == Att07b.ReliefTypeEnum.Relief10)
                     att.AddPropertyError("ReliefType",
                         string.Format(
                             "Za regijo {0} je dovoljena 20% regijska olajšava",

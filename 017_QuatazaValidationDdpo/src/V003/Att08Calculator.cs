@@ -55,7 +55,7 @@ namespace Quataza.Validation.Ddpo.V003
             {
                 // Only relief type Item0 uses the 50% rate; every other value, including Item1 and
                 // Item2, gets the 70% rate and a zero 50% column.
-                if (rowC.ReliefType == Att08.RowCData.ReliefTypeEnum.Item0)
+                if (rowC.ReliefType == Att08.RowCData.ReliefTypeEnum.D)
                 {
                     rowC.FifthyPerSalary = NullToZero(rowC.Salary) * (decimal)0.5;
                     rowC.SeventyPerSalary = 0;

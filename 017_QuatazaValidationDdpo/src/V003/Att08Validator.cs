@@ -112,9 +112,9 @@ namespace Quataza.Validation.Ddpo.V003
             {
                 // Only three relief types are accepted in table A; any other enum value is
                 // reported.
-                if (row.ReliefType != Att08.RowAData.ReliefTypeEnum.Item0 &&
-                    row.ReliefType != Att08.RowAData.ReliefTypeEnum.Item1 &&
-                    row.ReliefType != Att08.RowAData.ReliefTypeEnum.Item2)
+                if (row.ReliefType != Att08.RowAData.ReliefTypeEnum.A &&
+                    row.ReliefType != Att08.RowAData.ReliefTypeEnum.B &&
+                    row.ReliefType != Att08.RowAData.ReliefTypeEnum.C)
                     row.AddPropertyError("ReliefType", 
                         "Napačna vrsta olajšave v vrstici",
                         WarningForBackEndAndErrorForOther);
@@ -152,9 +152,9 @@ namespace Quataza.Validation.Ddpo.V003
 
             foreach (Att08.RowCData row in root.Envelope.Body.DOD_DDPO.Att08.TableC)
             {
-                if (row.ReliefType != Att08.RowCData.ReliefTypeEnum.Item0 &&
-                    row.ReliefType != Att08.RowCData.ReliefTypeEnum.Item1 &&
-                    row.ReliefType != Att08.RowCData.ReliefTypeEnum.Item2)
+                if (row.ReliefType != Att08.RowCData.ReliefTypeEnum.D &&
+                    row.ReliefType != Att08.RowCData.ReliefTypeEnum.E &&
+                    row.ReliefType != Att08.RowCData.ReliefTypeEnum.F)
                     row.AddPropertyError("ReliefType",
                         "Napačna vrsta olajšave v vrstici",
                         WarningForBackEndAndErrorForOther);

@@ -61,9 +61,9 @@ namespace Quataza.Validation.Ddpo.V003
 
                 // Any E40 value outside Item1 to Item6 is rejected, including undefined enum
                 // values.
-                if (rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.Item1 && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.Item2
-                    && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.Item3 && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.Item4
-                    && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.Item5 && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.Item6)
+                if (rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.A && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.B
+                    && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.C && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.D
+                    && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.E && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.F)
                 {
                     rowData.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
                 }
@@ -106,9 +106,9 @@ namespace Quataza.Validation.Ddpo.V003
                     rowData.AddPropertyError("E90", "Ustvarjena izguba mora biti pozitivno število", WarningForBackEndAndErrorForOther);
                 }
 
-                if (rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.Item1 && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.Item2
-                    && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.Item3 && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.Item4
-                    && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.Item5 && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.Item6)
+                if (rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.A && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.B
+                    && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.C && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.D
+                    && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.E && rowData.E40 != Classes.Ddpo.V003.Att12.SaleTypeEnum.F)
                 {
                     rowData.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
                 }

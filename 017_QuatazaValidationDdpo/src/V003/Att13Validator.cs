@@ -22,7 +22,7 @@ namespace Quataza.Validation.Ddpo.V003
             decimal odpisani = 0;
             foreach (Classes.Ddpo.V003.Att13.RowData rowData in att13.Table)
             {
-                if (rowData.Type == Classes.Ddpo.V003.Att13.TypeEnum.Item8 && rowData.TypeDescription == null)
+                if (rowData.Type == Classes.Ddpo.V003.Att13.TypeEnum.CustomType && rowData.TypeDescription == null)
                 {
                     rowData.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana");
                 }
@@ -32,8 +32,8 @@ namespace Quataza.Validation.Ddpo.V003
                     rowData.AddPropertyError("E50", "Stanje na koncu davčnega obdobja ne sme biti negativno", WarningForBackEndAndErrorForOther);
                 }
 
-                if (rowData.Type == Classes.Ddpo.V003.Att13.TypeEnum.Item4 || rowData.Type == Classes.Ddpo.V003.Att13.TypeEnum.Item5
-                    || rowData.Type == Classes.Ddpo.V003.Att13.TypeEnum.Item6)
+                if (rowData.Type == Classes.Ddpo.V003.Att13.TypeEnum.StandardType4 || rowData.Type == Classes.Ddpo.V003.Att13.TypeEnum.StandardType5
+                    || rowData.Type == Classes.Ddpo.V003.Att13.TypeEnum.StandardType6)
                 {
                     // odpisani accumulates E20 for types Item4 to Item6, but the total is not
                     // checked against anything here.
@@ -44,7 +44,7 @@ namespace Quataza.Validation.Ddpo.V003
                 {
                     // The error is added once for each other row of the same type, so a type
                     // entered three times gives each row two errors.
-                    if (rowData.Type != Classes.Ddpo.V003.Att13.TypeEnum.Item8 && rowData != rowData2 && rowData.Type == rowData2.Type)
+                    if (rowData.Type != Classes.Ddpo.V003.Att13.TypeEnum.CustomType && rowData != rowData2 && rowData.Type == rowData2.Type)
                     {
                         rowData.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat");
                     }

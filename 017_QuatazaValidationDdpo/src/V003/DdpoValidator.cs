@@ -132,7 +132,7 @@ namespace Quataza.Validation.Ddpo.V003
 
             // GetRequested and GroupAssessment both require the full provision data of the group
             // assessment.
-            if (ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.GetRequested || ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.GroupAssessment)
+            if (ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67 || ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group200)
             {
                 if (ddpo.AssessmentOfTax.ProvisionDate == null)
                 {
@@ -711,16 +711,16 @@ namespace Quataza.Validation.Ddpo.V003
             {
                 // After the cut-off date, the return request choice is rejected outright. Before
                 // it, a self-assessment with a positive E1020 must make a choice.
-                if (ddpo.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.GetReturnTaxAmount)
+                if (ddpo.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return)
                 {
                     ddpo.AddPropertyError("ReturnOfAdvancePaymentType", "Za oddajo od 30.12.2009 dalje polje ne sme biti označeno");
                 }
             }
             else
             {
-                if (ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.SelfAssessment
+                if (ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.None
                     && this.NullToZero(ddpo.E1020) > 0
-                   && ddpo.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.NoChoice)
+                   && ddpo.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None)
                 {
                     ddpo.AddPropertyError("ReturnOfAdvancePaymentType", "Za preveč plačane akontacije je obvezna izbira ali zahtevka za vračilo ali upoštevanja v naslednja plačila");
                 }
@@ -730,10 +730,10 @@ namespace Quataza.Validation.Ddpo.V003
             
             // For group assessment and requested assessment, no refund or carry-forward choice may
             // be set, regardless of the date branch above.
-            if (ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.GroupAssessment
-                || ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.GetRequested)
+            if (ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group200
+                || ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67)
             {
-                if (ddpo.ReturnOfAdvancePaymentType != DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.NoChoice)
+                if (ddpo.ReturnOfAdvancePaymentType != DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None)
                 {
                     ddpo.AddPropertyError("ReturnOfAdvancePaymentType", "V primeru obdavčenja v skupini ne sme biti izpolnjen zahtevek za vračilo ali upoštevanja v naslednja plačila");
                 }
@@ -741,7 +741,7 @@ namespace Quataza.Validation.Ddpo.V003
             
             // When E1010 is positive, any choice other than NoChoice is rejected.
             if (this.NullToZero(ddpo.E1010) > 0
-                 && ddpo.ReturnOfAdvancePaymentType != DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.NoChoice)
+                 && ddpo.ReturnOfAdvancePaymentType != DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None)
                 {
                     ddpo.AddPropertyError("ReturnOfAdvancePaymentType", "V primeru obveznosti za doplačilo davka (polje 23.) ne sme biti izpolnjen zahtevek za vračilo ali upoštevanja v naslednja plačila");
                 }

@@ -17,7 +17,7 @@ namespace Quataza.Validation.Ddpo.V003 {
 			ddpo.E1040Per = ddpo.E950Per;
 			// An empty or unknown community code falls back to relief type Item10.
 			if (string.IsNullOrEmpty(root.MetaData.CommunityCode) || Quataza.Common.Registers.CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode) == null) {
-				ddpo.Att07b.ReliefType = Quataza.Classes.Ddpo.V003.Att07b.ReliefTypeEnum.Item10;
+				ddpo.Att07b.ReliefType = Quataza.Classes.Ddpo.V003.Att07b.ReliefTypeEnum.Relief10;
 			} else {
 				var community =
 					Quataza.Common.Registers.CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode);
@@ -26,9 +26,9 @@ namespace Quataza.Validation.Ddpo.V003 {
 				// Item10.
 				decimal regionRelief = RegionReliefLoader.GetRegionReliefByYearCode((int)ddpo.PeriodEnd.Value.Year, regionCode);
 				if (regionRelief == 20) {
-					ddpo.Att07b.ReliefType = Quataza.Classes.Ddpo.V003.Att07b.ReliefTypeEnum.Item20;
+					ddpo.Att07b.ReliefType = Quataza.Classes.Ddpo.V003.Att07b.ReliefTypeEnum.Relief20;
 				} else {
-					ddpo.Att07b.ReliefType = Quataza.Classes.Ddpo.V003.Att07b.ReliefTypeEnum.Item10;
+					ddpo.Att07b.ReliefType = Quataza.Classes.Ddpo.V003.Att07b.ReliefTypeEnum.Relief10;
 				}
 			}
 		}

@@ -36,27 +36,27 @@ namespace Quataza.Validation.Ddpo.V004
 
             foreach (Quataza.Classes.Ddpo.V004.Att03a.RowData row in att03a.List)
             {
-                if (row.TransformationType == Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.ddd)
+                if (row.TransformationType == Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.Segmentation)
                 {
                     countDelitev++;
-                    if (row.FormRelatingToType == Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.osrednja)
+                    if (row.FormRelatingToType == Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.TransferredProperty)
                         countDelitvPreostanek++;
-                    if (row.FormRelatingToType == Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.prenrsa)
+                    if (row.FormRelatingToType == Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.RemainingProperty)
                         countDelitevPrenos++;
                 }
 
-                if (row.TransformationType == Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.zzz)
+                if (row.TransformationType == Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.Join)
                     countZdruzitev++;
 
-                if (row.TransformationType != Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.zzz && row.TransformationType != Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.ddd)
+                if (row.TransformationType != Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.Join && row.TransformationType != Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.Segmentation)
                     row.AddPropertyError("TransformationType", "Izbrana mora biti združitev ali delitev");
 
                 if (!row.Date.HasValue) row.AddPropertyError("Date", "Datum združitve ali delitve mora biti vpisan");
 
                 // A division total goes into E763 when it is the only row or the row marked
                 // prenrsa, so a lone osrednja row is counted too.
-                if(row.TransformationType == Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.ddd)
-                    if (att03a.List.Count == 1  || row.FormRelatingToType == Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.prenrsa)
+                if(row.TransformationType == Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.Segmentation)
+                    if (att03a.List.Count == 1  || row.FormRelatingToType == Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.RemainingProperty)
                         sum += NullToZero(row.TotalSum.ReserveOrLoss);
 
                 foreach (Quataza.Classes.Ddpo.V004.Att03a.RowResourceData resource in row.Resource)

@@ -42,7 +42,7 @@ namespace Quataza.Validation.Ddpo.V004
 
             // Only a return of type Sprotna_obračna without a change of ownership must carry E790
             // into E10 of row N; null counts as 0 on both sides.
-            if (ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Sprotna_obračna
+            if (ddpo.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.None
             && attachment.ChangeOfOwnership50 != true
             && NullToZero((decimal?)attachment.N.E10) != NullToZero((decimal?)ddpo.E790))
             {

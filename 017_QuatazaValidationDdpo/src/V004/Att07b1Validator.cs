@@ -66,11 +66,11 @@ namespace Quataza.Validation.Ddpo.V004
 			// The percentage depends on the relief type: 10 for Do25proc and 20 for Do50proc. Any
 			// other type leaves 0, so the expected value becomes 0.
 			decimal skupaj = 0;
-			if (att.ReliefType == Att07b.ReliefTypeEnum.Do25proc)
+			if (att.ReliefType == Att07b.ReliefTypeEnum.Relief10)
 			{
 				skupaj = 10;
 			}
-			if (att.ReliefType == Att07b.ReliefTypeEnum.Do50proc)
+			if (att.ReliefType == Att07b.ReliefTypeEnum.Relief20)
 			{
 				skupaj = 20;
 			}

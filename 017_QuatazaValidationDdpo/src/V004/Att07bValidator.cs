@@ -55,11 +55,11 @@ namespace Quataza.Validation.Ddpo.V004
                 {
                     att7b.AddPropertyError("ReliefType", string.Format("Za regijo {0} regijska olajšava ni dovoljena", regionCode), WarningForBackEndAndErrorForOther);
                 }
-                if (regionalRelief == 10 && att7b.ReliefType == Att07b.ReliefTypeEnum.P20)
+                if (regionalRelief == 10 && att7b.ReliefType == Att07b.ReliefTypeEnum.Relief20)
                 {
                     att7b.AddPropertyError("ReliefType", string.Format("Za regijo {0} je dovoljena le 10% regijska olajšava", regionCode), WarningForBackEndAndErrorForOther);
                 }
-                if (regionalRelief == 20 && att7b.ReliefType == Att07b.ReliefTypeEnum.P10)
+                if (regionalRelief == 20 && att7b.ReliefType == Att07b.ReliefTypeEnum.Relief10)
                 {
                     // Claiming 10% where 20% is allowed is Fatal, unlike the other rate findings.
                     att7b.AddPropertyError("ReliefType", string.Format("Za regijo {0} je dovoljena 20% regijska olajšava", regionCode), ErrorType.Fatal);

@@ -31,7 +31,7 @@ namespace Quataza.Validation.Ddpo.V004
             {
                 // RE1 earns 50% of salary and every other type earns 70%. Example: salary 1000
                 // gives 500/0 for RE1 and 0/700 for the others. A null salary counts as 0.
-                if (row.ReliefType == Att08.RowAData.ReliefTypeEnum.RE1)
+                if (row.ReliefType == Att08.RowAData.ReliefTypeEnum.D)
                 {
                     row.FifthyPerSalary = new decimal?(this.NullToZero(row.Salary) * 0.5m);
                     row.SeventyPerSalary = new decimal?(0m);

@@ -83,7 +83,7 @@ namespace Quataza.Validation.Ddpo.V004
             {
                 // Any relief type other than RE1 to RE3 is flagged; the calculator still gave such
                 // a row the 70% share.
-                if (row.ReliefType != Att08.RowAData.ReliefTypeEnum.RE1 && row.ReliefType != Att08.RowAData.ReliefTypeEnum.RE2 && row.ReliefType != Att08.RowAData.ReliefTypeEnum.RE3)
+                if (row.ReliefType != Att08.RowAData.ReliefTypeEnum.D && row.ReliefType != Att08.RowAData.ReliefTypeEnum.E && row.ReliefType != Att08.RowAData.ReliefTypeEnum.F)
                 {
                     row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", WarningForBackEndAndErrorForOther);
                 }

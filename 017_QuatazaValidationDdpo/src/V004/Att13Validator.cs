@@ -20,16 +20,16 @@ namespace Quataza.Validation.Ddpo.V004
 
 			foreach (Att13.RowData rowData in content.Table) {
 				// Only type G is free-form and needs its own description.
-				if (rowData.Type==Att13.TypeEnum.G && rowData.TypeDescription==null) { rowData.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana"); }
+				if (rowData.Type==Att13.TypeEnum.CustomType && rowData.TypeDescription==null) { rowData.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana"); }
 				if (NullToZero(rowData.E50) < 0) { rowData.AddPropertyError("E50", "Stanje na koncu davčnega obdobja ne sme biti negativno", WarningForBackEndAndErrorForOther); }
-				if (rowData.Type == Att13.TypeEnum.C || rowData.Type == Att13.TypeEnum.D || rowData.Type == Att13.TypeEnum.E) {
+				if (rowData.Type == Att13.TypeEnum.StandardType4 || rowData.Type == Att13.TypeEnum.StandardType5 || rowData.Type == Att13.TypeEnum.StandardType6) {
 					sum57 += NullToZero(rowData.E20);
 				}
 
 				foreach (Att13.RowData rowData2 in content.Table) {
 					// Type G may repeat; every other type may occur once. The error is added once
 					// for each duplicate partner, on each of the clashing rows.
-					if (rowData.Type!=Att13.TypeEnum.G && rowData!=rowData2 && rowData.Type==rowData2.Type) {
+					if (rowData.Type!=Att13.TypeEnum.CustomType && rowData!=rowData2 && rowData.Type==rowData2.Type) {
 						rowData.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat");
 					}
 				}

@@ -110,55 +110,55 @@ namespace Quataza.Validation.Ddpo.V004
             }
 
             // The article 9 option and any article 61 choice other than N exclude each other.
-            if (dod.IsTax9Article && (Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article != Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.N)
+            if (dod.IsTax9Article && (Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article != Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.None)
             {
                 dod.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"po 61. členu\" se med seboj izključujeta", Quataza.Common.ErrorType.ErrorBackAndFront);
                 dod.AddPropertyError("Tax61Article", "Izbiri \"po 9. členu\" in \"po 61. členu\" se med seboj izključujeta", Quataza.Common.ErrorType.ErrorBackAndFront);
             }
 
             // The next three blocks are reminder warnings, one for each article 61 choice.
-            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.INVEST)
+            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
             {
                 dod.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je investicijski sklad, ustanovljen po zakonu, ki ureja investicijske sklade in družbe za upravljanje, in izpolnjuje pogoj iz prvega odstavka 61. člena ZDDPO-2.", Quataza.Common.ErrorType.WarningBack);
             }
 
-            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.PENSION)
+            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.PensionFund)
             {
                 dod.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je pokojninski sklad, ustanovljen po zakonu, ki ureja pokojninsko in invalidsko zavarovanje.", Quataza.Common.ErrorType.WarningBack);
             }
 
-            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.INSURANCE)
+            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
             {
                 dod.AddPropertyError("Tax61Article", "To opcijo lahko izbere zavarovalnica, ki izvaja pokojninski načrt v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, ob oddaji davčnega obračuna za ta pokojninski načrt. Poleg tega obračuna zavarovalnica odda tudi davčni obračun za svoje ostalo poslovanje.", Quataza.Common.ErrorType.WarningBack);
             }
 
-            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.RISKCAPITAL)
+            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.RiskCapital)
             {
                 dod.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je družba tveganega kapitala, ustanovljena v skladu z zakonom, ki ureja družbe tveganega kapitala, ob oddaji davčnega obračuna od dejavnosti izvajanja dopustnih naložb tveganega kapitala. Poleg tega obračuna družba tveganega kapitala odda tudi davčni obračun za svoje ostalo poslovanje.", Quataza.Common.ErrorType.WarningBack);
             }
 
             // Each article 61 choice expects specific activity codes. A mismatch is only a
             // warning, so a return with another code is still accepted.
-            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.INVEST
+            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.InvestmenetFund
                 && dod.TaxSubjectExt.ActivitySkdCode != "64300")
             {
                 dod.AddPropertyError("Tax61Article", "Za obračun investicijskega sklada bi morala biti šifra dejavnosti 66.300", Quataza.Common.ErrorType.WarningBack);
             }
 
-            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.PENSION
+            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.PensionFund
                 && dod.TaxSubjectExt.ActivitySkdCode != "65110"
                 && dod.TaxSubjectExt.ActivitySkdCode != "65120")
             {
                 dod.AddPropertyError("Tax61Article", "Za obračun pokojninskega sklada bi morala biti šifra dejavnosti 65.110 ali 65.120", Quataza.Common.ErrorType.WarningBack);
             }
 
-            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.INSURANCE
+            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme
                 && dod.TaxSubjectExt.ActivitySkdCode != "65300")
             {
                 dod.AddPropertyError("Tax61Article", "Za obračun zavarovalnice za dejavnost izvajanja pokojninskega načrta bi morala biti šifra dejavnosti 65.300", Quataza.Common.ErrorType.WarningBack);
             }
 
-            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.RISKCAPITAL
+            if ((Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum)dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.RiskCapital
                 && dod.TaxSubjectExt.ActivitySkdCode != "64200"
                 && dod.TaxSubjectExt.ActivitySkdCode != "64990")
             {
@@ -167,18 +167,18 @@ namespace Quataza.Validation.Ddpo.V004
 
             // Both tonnage tax choices get the general reminder. Each choice then gets its own
             // payment warning below.
-            if ((Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum)dod.TonnageTax == Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum.Y
-                || (Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum)dod.TonnageTax == Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum.D)
+            if ((Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum)dod.TonnageTax == Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum.TonnageZDDPO
+                || (Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum)dod.TonnageTax == Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum.TonnageZDT)
             {
                 dod.AddPropertyError("TonnageTax", "To opcijo lahko izbere le zavezanec, ki je pristopil k sistemu davka na tonažo ter predlaga obračun davka  in plačuje davek na tonažo v skladu z Zakonom o davku na tonažo – ZDTon-UPB1 (Ur.l. RS, št. 97/09).", Quataza.Common.ErrorType.WarningBack);
             }
 
-            if ((Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum)dod.TonnageTax == Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum.Y)
+            if ((Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum)dod.TonnageTax == Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
             {
                 dod.AddPropertyError("TonnageTax", "Obveznost, ugotovljeno v obračunu DDPO za dejavnosti, obdavčene po ZDDPO-2 se plača v skladu z ZDavP-2.", Quataza.Common.ErrorType.WarningBack);
             }
 
-            if ((Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum)dod.TonnageTax == Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum.D)
+            if ((Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum)dod.TonnageTax == Classes.Ddpo.V004.DOD_DDPO.TonnageTaxEnum.TonnageZDT)
             {
                 dod.AddPropertyError("TonnageTax", "Obveznost, ugotovljena v obračunu DDPO za dejavnosti, obdavčene po Zakonu o davku na tonažo, se ne plača, razen v določenih primerih, ki so opredeljeni v v Zakonu o davku na tonažo - ZDTon-UPB1 (Ur.l. RS, št. 97/09).", Quataza.Common.ErrorType.WarningBack);
             }
@@ -215,8 +215,8 @@ namespace Quataza.Validation.Ddpo.V004
 
             // Group assessment (EU or NEU) requires a complete decision: date, issuing office, a
             // number of at least 5 characters, and a tax number that passes the modulus 11 check.
-            if (((Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum)dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.EU)
-                || ((Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum)dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.NEU))
+            if (((Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum)dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67)
+                || ((Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum)dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.Group200))
             {
                 if (dod.AssessmentOfTax.ProvisionDate == null)
                 {
@@ -257,10 +257,10 @@ namespace Quataza.Validation.Ddpo.V004
             // Under group assessment, tax is returned through the group return, so this return may
             // not ask for a return of advance payments. The same rule appears again further down
             // with a different message, so both messages can appear.
-            if (((Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum)dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.EU) 
-                || ((Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum)dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.NEU))
+            if (((Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum)dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67) 
+                || ((Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum)dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.Group200))
             {
-                if ((Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum)dod.ReturnOfAdvancePaymentType != Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.N)
+                if ((Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum)dod.ReturnOfAdvancePaymentType != Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None)
                 {
                     dod.AddPropertyError("ReturnOfAdvancePaymentType", "Zavezancu se vrne davek po skupinskem obračunu in ne po individualnem", Quataza.Common.ErrorType.ErrorBackAndFront);
                 }
@@ -1392,7 +1392,7 @@ namespace Quataza.Validation.Ddpo.V004
             }
             // Exact rates are enforced only for a period within one calendar year, with article 61
             // choice N and no economic zone. Other filers are held only to the upper limits above.
-            if (dod.PeriodEnd.Value.Year == dod.PeriodStart.Value.Year && dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.N 
+            if (dod.PeriodEnd.Value.Year == dod.PeriodStart.Value.Year && dod.Tax61Article == Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.None 
                 && !dod.IsTaxPayerUserOfEconomicZone)
             {
                 decimal stop = Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYear(dod.PeriodEnd.Value.Year).TaxRate;
@@ -1434,28 +1434,28 @@ namespace Quataza.Validation.Ddpo.V004
             }
             // From 30.12.2009 onward, choice Z is refused. The date is judged against the
             // reference date chosen at the start, not today's date.
-            if (now > new DateTime(2009, 12, 29) && dod.ReturnOfAdvancePaymentType == Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Z)
+            if (now > new DateTime(2009, 12, 29) && dod.ReturnOfAdvancePaymentType == Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation)
             {
                 dod.AddPropertyError("ReturnOfAdvancePaymentType", "Za oddajo od 30.12.2009 dalje polje ne sme biti označeno", Quataza.Common.ErrorType.ErrorBackAndFront);
             }
 
-            if (dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.NEU
-                || dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.EU)
+            if (dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.Group200
+                || dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67)
             {
-                if (dod.ReturnOfAdvancePaymentType != Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.N)
+                if (dod.ReturnOfAdvancePaymentType != Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None)
                 {
                     dod.AddPropertyError("ReturnOfAdvancePaymentType", "V primeru obdavčenja v skupini ne sme biti izpolnjen zahtevek za vračilo ali upoštevanja v naslednja plačila", Quataza.Common.ErrorType.ErrorBackAndFront);
                 }
             }
             // Before 30.12.2009, a filer without group assessment and with overpaid advance
             // payments (line 24) had to choose a return or an offset.
-            if (dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.N
-                && now < new DateTime(2009, 12, 30) && dod.E1020 > 0 && (Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum)dod.ReturnOfAdvancePaymentType == Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.N)
+            if (dod.AssessmentOfTaxType == Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.None
+                && now < new DateTime(2009, 12, 30) && dod.E1020 > 0 && (Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum)dod.ReturnOfAdvancePaymentType == Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None)
             {
                 dod.AddPropertyError("ReturnOfAdvancePaymentType", "Za preveč plačane akontacije je obvezna izbira ali zahtevka za vračilo ali upoštevanja v naslednja plačila", Quataza.Common.ErrorType.ErrorBackAndFront);
             }
             // When additional tax is due (line 23), no return or offset may be requested.
-            if (dod.E1010 > 0 && dod.ReturnOfAdvancePaymentType != Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.N)
+            if (dod.E1010 > 0 && dod.ReturnOfAdvancePaymentType != Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None)
             {
                 dod.AddPropertyError("ReturnOfAdvancePaymentType", "V primeru obveznosti za doplačilo davka (polje 23.) ne sme biti izpolnjen zahtevek za vračilo ali upoštevanja v naslednja plačila", Quataza.Common.ErrorType.ErrorBackAndFront);
             }
@@ -1544,11 +1544,11 @@ namespace Quataza.Validation.Ddpo.V004
 
             // For article 61 filers, a positive rate on line 17 or line 26 is only a warning,
             // because their rate may be 0.
-            if (dod.Tax61Article != Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.N && dod.E950Per > 0)
+            if (dod.Tax61Article != Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.None && dod.E950Per > 0)
             {
                 dod.AddPropertyError("E950Per", "Preverite stopnjo v vrstici 17 - za zavezance po 61.členu je lahko 0", Quataza.Common.ErrorType.WarningBack);
             }
-            if (dod.Tax61Article != Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.N && dod.E1040Per > 0)
+            if (dod.Tax61Article != Classes.Ddpo.V004.DOD_DDPO.Tax61ArticleEnum.None && dod.E1040Per > 0)
             {
                 dod.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", Quataza.Common.ErrorType.WarningBack);
             }

@@ -111,7 +111,7 @@ namespace Quataza.Validation.Ddpo.V004
                 return;
             }
 
-            if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.Art513IISP
+            if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None
                 || (ddpo.IsTaxPayerUserOfEconomicZone && ddpo.EconomicZoneNo != (int)DOD_DDPO.EconomicZoneNoEnum.FreeTaxZoneVidin))
             {
                 if (NullToZero(ddpo.E940) != 0)
@@ -144,7 +144,7 @@ namespace Quataza.Validation.Ddpo.V004
             calcZnes = false;
             calcSt = false;
 
-            if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.Art513IISP
+            if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None
                 || (ddpo.IsTaxPayerUserOfEconomicZone && ddpo.EconomicZoneNo != (int)DOD_DDPO.EconomicZoneNoEnum.AlternativeTaxAtSourceZone))
             {
                 if (NullToZero(ddpo.E1030) != 0)

@@ -63,12 +63,12 @@ namespace Quataza.Validation.Ddpo.V004
                 // exactly 20.
                 if (regionRelief == 20)
                 {
-                    ddpoData.Att07b.ReliefType = Att07b.ReliefTypeEnum.Two;
+                    ddpoData.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief20;
                     return;
                 }
             }
 
-            ddpoData.Att07b.ReliefType = Att07b.ReliefTypeEnum.One;
+            ddpoData.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief10;
         }
 
         /// <summary>

@@ -29,9 +29,9 @@ namespace Quataza.Validation.Ddpo.V005
             // The attachment is only allowed when the return is a status-change return of kind
             // GIVE, RECEIVE or RECEIVE_ODSTOP; any other kind flags the whole attachment but the
             // rows are still checked below.
-            if (dodDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.GIVE
-                && dodDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.RECEIVE
-                && dodDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.RECEIVE_ODSTOP)
+            if (dodDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Divide
+                && dodDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Join
+                && dodDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
             {
                 Att03DDPO.AddObjectError(
                     "Podatki v prilogo 3a se vpisujejo le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah ali Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah",
@@ -40,11 +40,11 @@ namespace Quataza.Validation.Ddpo.V005
 
             foreach (var x in Att03DDPO.List)
             {
-                if (x.TransformationType == Att03a.TransformationTypeEnum.GIVE)
+                if (x.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
                 {
                     // A split row (GIVE) is accepted when the return kind is GIVE or
                     // RECEIVE_ODSTOP, so both of those return kinds count as splits here.
-                    if (dodDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.GIVE && dodDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.RECEIVE_ODSTOP)
+                    if (dodDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Divide && dodDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
                     {
                         x.AddPropertyError("TransformationType", "Opcijo Delitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah", WarningForBackEndAndErrorForOther);
                     }
@@ -53,18 +53,18 @@ namespace Quataza.Validation.Ddpo.V005
                     // RECEIVE_RETAIN; the counts are checked against the required pair after the
                     // loop.
                     count++;
-                    if (x.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RECEIVE)
+                    if (x.FormRelatingToType == Att03a.FormRelatingToTypeEnum.TransferredProperty)
                     {
                         countReceive++;
                     }
-                    if (x.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RECEIVE_RETAIN)
+                    if (x.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                     {
                         countReceiveRemain++;
                     }
                 }
-                if (x.TransformationType == Att03a.TransformationTypeEnum.RECEIVE)
+                if (x.TransformationType == Att03a.TransformationTypeEnum.Join)
                 {
-                    if (dodDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.RECEIVE)
+                    if (dodDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Join)
                     {
                         x.AddPropertyError("TransformationType", "Opcijo Združitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah", WarningForBackEndAndErrorForOther);
                     }
@@ -74,7 +74,7 @@ namespace Quataza.Validation.Ddpo.V005
                 }
                 // A row that is neither merger nor split still runs the date and line checks
                 // below, but it adds nothing to any count.
-                if (x.TransformationType != Att03a.TransformationTypeEnum.RECEIVE && x.TransformationType != Att03a.TransformationTypeEnum.GIVE)
+                if (x.TransformationType != Att03a.TransformationTypeEnum.Join && x.TransformationType != Att03a.TransformationTypeEnum.Segmentation)
                 {
                     x.AddPropertyError("TransformationType", "Izbrana mora biti združitev ali delitev", ErrorType.MAJOR_WARNING);
                 }
@@ -92,10 +92,10 @@ namespace Quataza.Validation.Ddpo.V005
                     }
                 }
 
-                if (x.TransformationType == Att03a.TransformationTypeEnum.GIVE)
+                if (x.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
                 {
                     //če je vrstica ena v tabeli ali pa če je izbrana druga vrsta preneseno premoženje
-                    if (Att03DDPO.List.Count == 1 || x.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RECEIVE_RETAIN)
+                    if (Att03DDPO.List.Count == 1 || x.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                     {
                         tmpSumRow4 += this.NullToZero(x.TotalSum.ReserveOrLoss);
                     }

@@ -62,9 +62,9 @@ namespace Quataza.Validation.Ddpo.V005 {
             {
                 // The relief percentage comes from the 7b relief type; any other type leaves 0.
                 decimal olajsavaProcent = 0;
-                if (att.ReliefType == Classes.Ddpo.V005.Att07b.ReliefTypeEnum.Item10)
+                if (att.ReliefType == Classes.Ddpo.V005.Att07b.ReliefTypeEnum.Relief10)
                     olajsavaProcent = 10;
-                if (att.ReliefType == Classes.Ddpo.V005.Att07b.ReliefTypeEnum.Item20)
+                if (att.ReliefType == Classes.Ddpo.V005.Att07b.ReliefTypeEnum.Relief20)
                     olajsavaProcent = 20;
 
                 if (doddpo.PeriodStart.Value.Year > 2011)

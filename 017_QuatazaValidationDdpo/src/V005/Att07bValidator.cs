@@ -50,13 +50,13 @@ namespace Quataza.Validation.Ddpo.V005
                 {
                     att.AddPropertyError("ReliefType", String.Format("Za regijo {0} regijska olajšava ni dovoljena", region), WarningForBackEndAndErrorForOther);
                 }
-                if (relief == 10 && att.ReliefType == Att07b.ReliefTypeEnum.TwentyPercentRelief)
+                if (relief == 10 && att.ReliefType == Att07b.ReliefTypeEnum.Relief20)
                 {
                     att.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena le 10% regijska olajšava", region), WarningForBackEndAndErrorForOther);
                 }
                 // Choosing 10% where 20% is allowed is only a warning, while claiming 20% where
                 // only 10% is allowed follows the stricter back-end rule.
-                if (relief == 20 && att.ReliefType == Att07b.ReliefTypeEnum.TenPercentRelief)
+                if (relief == 20 && att.ReliefType == Att07b.ReliefTypeEnum.Relief10)
                 {
                     att.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena 20% regijska olajšava", region), ErrorType.Warning);
                 }

@@ -32,7 +32,7 @@ namespace Quataza.Validation.Ddpo.V005
                     // Any type other than fifty percent, including additional percents, gets the
                     // 70% figure. Example: salary 1,000 gives 500 under the fifty percent type and
                     // 700 otherwise; the unused column is set to 0 so totals stay consistent.
-                    if (rowA.ReliefType == Att08.RowAData.ReliefTypeEnum.FifthyPercent)
+                    if (rowA.ReliefType == Att08.RowAData.ReliefTypeEnum.D)
                     {
                         rowA.FifthyPerSalary = NullToZero(rowA.Salary) * 0.5m;
                         rowA.SeventyPerSalary = 0;

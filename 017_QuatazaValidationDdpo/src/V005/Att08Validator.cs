@@ -96,9 +96,9 @@ namespace Quataza.Validation.Ddpo.V005
             foreach (Att08.RowAData rowA in ddpo.Att08.TableA)
             {
                 // Any type outside the three listed values, including an unset one, is flagged.
-                if(rowA.ReliefType!=Att08.RowAData.ReliefTypeEnum.FifthyPercent
-                    && rowA.ReliefType!=Att08.RowAData.ReliefTypeEnum.SeventyPercent
-                    && rowA.ReliefType!=Att08.RowAData.ReliefTypeEnum.AdditionalPercents)
+                if(rowA.ReliefType!=Att08.RowAData.ReliefTypeEnum.D
+                    && rowA.ReliefType!=Att08.RowAData.ReliefTypeEnum.E
+                    && rowA.ReliefType!=Att08.RowAData.ReliefTypeEnum.F)
                 {
                     rowA.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", WarningForBackEndAndErrorForOther);
                 }
@@ -126,7 +126,7 @@ namespace Quataza.Validation.Ddpo.V005
                         rowC.AddPropertyError("EmploymentDate", "Zavezanec lahko uveljavlja davčno olajšavo le za prvih 24 mesecev zaposlitve", WarningForBackEndAndErrorForOther);
                     }
 
-                    if (rowC.ReliefType != Att08.RowCData.ReliefCTypeEnum.AdditionalPercents && rowC.ReliefType != Att08.RowCData.ReliefCTypeEnum.FortyFivePercent)
+                    if (rowC.ReliefType != Att08.RowCData.ReliefCTypeEnum.A && rowC.ReliefType != Att08.RowCData.ReliefCTypeEnum.B)
                     {
                         rowC.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", WarningForBackEndAndErrorForOther);
                     }

@@ -50,7 +50,7 @@ namespace Quataza.Validation.Ddpo.V005
 					row.AddPropertyError (Reflection.PropertyName (() => row.E90), "Ustvarjeni dobiček mora biti pozitivno število", WarningForBackEndAndErrorForOther);
 				}
 				// E40 must be one of II to VII; any other member, or no value, is reported.
-				if (row.E40 != Att12.SaleTypeEnum.II && row.E40 != Att12.SaleTypeEnum.III && row.E40 != Att12.SaleTypeEnum.IV && row.E40 != Att12.SaleTypeEnum.V && row.E40 != Att12.SaleTypeEnum.VI && row.E40 != Att12.SaleTypeEnum.VII)
+				if (row.E40 != Att12.SaleTypeEnum.A && row.E40 != Att12.SaleTypeEnum.B && row.E40 != Att12.SaleTypeEnum.C && row.E40 != Att12.SaleTypeEnum.D && row.E40 != Att12.SaleTypeEnum.E && row.E40 != Att12.SaleTypeEnum.F)
 				{
 					row.AddPropertyError (Reflection.PropertyName (() => row.E40), "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
 				}
@@ -88,7 +88,7 @@ namespace Quataza.Validation.Ddpo.V005
 				{
 					row.AddPropertyError (Reflection.PropertyName (() => row.E90), "Ustvarjena izguba mora biti pozitivno število", WarningForBackEndAndErrorForOther);
 				}
-				if (row.E40 != Att12.SaleTypeEnum.II && row.E40 != Att12.SaleTypeEnum.III && row.E40 != Att12.SaleTypeEnum.IV && row.E40 != Att12.SaleTypeEnum.V && row.E40 != Att12.SaleTypeEnum.VI && row.E40 != Att12.SaleTypeEnum.VII)
+				if (row.E40 != Att12.SaleTypeEnum.A && row.E40 != Att12.SaleTypeEnum.B && row.E40 != Att12.SaleTypeEnum.C && row.E40 != Att12.SaleTypeEnum.D && row.E40 != Att12.SaleTypeEnum.E && row.E40 != Att12.SaleTypeEnum.F)
 				{
 					row.AddPropertyError (Reflection.PropertyName (() => row.E40), "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
 				}

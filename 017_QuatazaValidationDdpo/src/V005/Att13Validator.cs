@@ -20,7 +20,7 @@ namespace Quataza.Validation.Ddpo.V005
 			decimal e20SumPred = 0;
 			foreach (var row in att13.Table)
 			{
-				if (row.Type == Att13.TypeEnum.Izbran_v_predpisani_šif_lista && row.TypeDescription == null)
+				if (row.Type == Att13.TypeEnum.CustomType && row.TypeDescription == null)
 				{
 					row.AddPropertyError (Reflection.PropertyName (() => row.TypeDescription), "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Error);
 				}
@@ -28,8 +28,8 @@ namespace Quataza.Validation.Ddpo.V005
 				{
 					row.AddPropertyError (Reflection.PropertyName (() => row.E50), "Stanje na koncu davčnega obdobja ne sme biti negativno", WarningForBackEndAndErrorForOther);
 				}
-				if (row.Type == Att13.TypeEnum.v_1_razredu_po_12_7_u_1 || row.Type == Att13.TypeEnum.v_1_razredu_po_35_2 || 
-						row.Type == Att13.TypeEnum.v_1_razredu_po_40_3
+				if (row.Type == Att13.TypeEnum.StandardType4 || row.Type == Att13.TypeEnum.StandardType5 || 
+						row.Type == Att13.TypeEnum.StandardType6
 				)
 				{
 					e20SumPred += NullToZero (row.E20);
@@ -38,7 +38,7 @@ namespace Quataza.Validation.Ddpo.V005
 				{
 					// Every duplicate partner adds another error, so a type repeated three times
 					// gives each of those rows two errors.
-					if (row.Type != Att13.TypeEnum.Izbran_v_predpisani_šif_lista && row != row2 && row.Type == row2.Type)
+					if (row.Type != Att13.TypeEnum.CustomType && row != row2 && row.Type == row2.Type)
 					{
 						row.AddPropertyError (Reflection.PropertyName (() => row.TypeDescription), "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.Error);
 					}

@@ -150,59 +150,59 @@ namespace Quataza.Validation.Ddpo.V005
                 d.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"ugotavljanje davčne osnove tudi po sistemu davka na tonažo\" se med seboj izključujeta");
             }
 
-            if (d.Tax61Article == Tax61ArticleEnum.FundInvest)
+            if (d.Tax61Article == Tax61ArticleEnum.InvestmenetFund)
             {
                 d.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je investicijski sklad, ustanovljen po zakonu, ki ureja investicijske sklade in družbe za upravljanje, in izpolnjuje pogoj iz prvega odstavka 61. člena ZDDPO-2.", ErrorType.Info);
             }
 
-            if (d.Tax61Article == Tax61ArticleEnum.FundPension)
+            if (d.Tax61Article == Tax61ArticleEnum.PensionFund)
             {
                 d.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je pokojninski sklad, ustanovljen po zakonu, ki ureja pokojninsko in invalidsko zavarovanje.", ErrorType.Info);
             }
 
-            if (d.Tax61Article == Tax61ArticleEnum.OtherNonProfitFinancial)
+            if (d.Tax61Article == Tax61ArticleEnum.InsuranceBenefitsScheme)
             {
                 d.AddPropertyError("Tax61Article", "To opcijo lahko izbere zavarovalnica, ki izvaja pokojninski načrt v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, ob oddaji davčnega obračuna za ta pokojninski načrt. Poleg tega obračuna zavarovalnica odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.Info);
             }
 
-            if (d.Tax61Article == Tax61ArticleEnum.OtherNonProfitFinancial2)
+            if (d.Tax61Article == Tax61ArticleEnum.RiskCapital)
             {
                 d.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je družba tveganega kapitala, ustanovljena v skladu z zakonom, ki ureja družbe tveganega kapitala, ob oddaji davčnega obračuna od dejavnosti izvajanja dopustnih naložb tveganega kapitala. Poleg tega obračuna družba tveganega kapitala odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.Info);
             }
 
             // Activity codes are compared as exact strings. A null code also fails the comparison
             // and gets the hint.
-            if (d.Tax61Article == Tax61ArticleEnum.FundInvest && d.TaxSubjectExt.ActivitySkdCode != "64300")
+            if (d.Tax61Article == Tax61ArticleEnum.InvestmenetFund && d.TaxSubjectExt.ActivitySkdCode != "64300")
             {
                 d.AddPropertyError("Tax61Article", "Za obračun investicijskega sklada bi morala biti šifra dejavnosti 66.300", ErrorType.Info);
             }
 
-            if ((d.Tax61Article == Tax61ArticleEnum.FundPension) && (d.TaxSubjectExt.ActivitySkdCode != "65110") && (d.TaxSubjectExt.ActivitySkdCode != "65120"))
+            if ((d.Tax61Article == Tax61ArticleEnum.PensionFund) && (d.TaxSubjectExt.ActivitySkdCode != "65110") && (d.TaxSubjectExt.ActivitySkdCode != "65120"))
             {
                 d.AddPropertyError("Tax61Article", "Za obračun pokojninskega sklada bi morala biti šifra dejavnosti 65.110 ali 65.120", ErrorType.Info);
             }
 
-            if (d.Tax61Article == Tax61ArticleEnum.OtherNonProfitFinancial && d.TaxSubjectExt.ActivitySkdCode != "65300")
+            if (d.Tax61Article == Tax61ArticleEnum.InsuranceBenefitsScheme && d.TaxSubjectExt.ActivitySkdCode != "65300")
             {
                 d.AddPropertyError("Tax61Article", "Za obračun zavarovalnice za dejavnost izvajanja pokojninskega načrta bi morala biti šifra dejavnosti 65.300", ErrorType.Info);
             }
 
-            if ((d.Tax61Article == Tax61ArticleEnum.OtherNonProfitFinancial2) && (d.TaxSubjectExt.ActivitySkdCode != "64200") && (d.TaxSubjectExt.ActivitySkdCode != "64990"))
+            if ((d.Tax61Article == Tax61ArticleEnum.RiskCapital) && (d.TaxSubjectExt.ActivitySkdCode != "64200") && (d.TaxSubjectExt.ActivitySkdCode != "64990"))
             {
                 d.AddPropertyError("Tax61Article", "Za obračun družbe tveganega kapitala za dejavnost izvajanja dopustnih naložb tveganega kapitala bi morala biti šifra dejavnosti 64.200 ali 64.990", ErrorType.Info);
             }
 
-            if ((d.TonnageTax == TonnageTaxEnum.SelectedMethodTonnage) || (d.TonnageTax == TonnageTaxEnum.SelectedMethodTonnageAndFinancial))
+            if ((d.TonnageTax == TonnageTaxEnum.TonnageZDDPO) || (d.TonnageTax == TonnageTaxEnum.TonnageZDT))
             {
                 d.AddPropertyError("TonnageTax", "To opcijo lahko izbere le zavezanec, ki je pristopil k sistemu davka na tonažo ter predlaga obračun davka  in plačuje davek na tonažo v skladu z Zakonom o davku na tonažo – ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.Info);
             }
 
-            if (d.TonnageTax == TonnageTaxEnum.SelectedMethodTonnage)
+            if (d.TonnageTax == TonnageTaxEnum.TonnageZDDPO)
             {
                 d.AddPropertyError("TonnageTax", "Obveznost, ugotovljeno v obračunu DDPO za dejavnosti, obdavčene po ZDDPO-2 se plača v skladu z ZDavP-2.", ErrorType.Info);
             }
 
-            if (d.TonnageTax == TonnageTaxEnum.SelectedMethodTonnageAndFinancial)
+            if (d.TonnageTax == TonnageTaxEnum.TonnageZDT)
             {
                 d.AddPropertyError("TonnageTax", "Obveznost, ugotovljena v obračunu DDPO za dejavnosti, obdavčene po Zakonu o davku na tonažo, se ne plača, razen v določenih primerih, ki so opredeljeni v v Zakonu o davku na tonažo - ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.Info);
             }
@@ -1787,7 +1787,7 @@ namespace Quataza.Validation.Ddpo.V005
                 {
                     ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Če je izbran redni obračun, mora biti izbrano tudi obdobje");
                 }
-                if (starts.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.CorporationStart)
+                if (starts.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
                 {
                     // A full calendar year needs no message. A period ending 31 December but
                     // starting later only gets an informational hint. Any other end date is an
@@ -1805,7 +1805,7 @@ namespace Quataza.Validation.Ddpo.V005
                         ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Za Redni davčni obračun za koledarsko leto mora biti konec obdobja 31.12.");
                     }
                 }
-                if (starts.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.OwnBookingYear)
+                if (starts.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
                 {
                     if ((ddpo.PeriodStart.Value.Day == 1) && (ddpo.PeriodStart.Value.Month == 1) && (ddpo.PeriodEnd.Value.Day == 31) && (ddpo.PeriodEnd.Value.Month == 12) && (ddpo.PeriodStart.Value.Year == ddpo.PeriodEnd.Value.Year))
                     {
@@ -1822,7 +1822,7 @@ namespace Quataza.Validation.Ddpo.V005
                         ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od začetka poslovnega leta, ki ni enako koledarskemu letu, lahko vpišejo le zavezanci, ki so novoustanovljeni in so ob ustanovitvi pisno obvestili davčni organ o poslovnem obdobju, ki je različno od koledarskega. V polje »obdobje od« se tedaj vpiše datum registracije pravne osebe v primarnem registru ali evidenci.", ErrorType.Info);
                     }
                 }
-                if (starts.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.PreviousYear)
+                if (starts.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
                 {
                     DateTime? startOnly = new DateTime(ddpo.PeriodStart.Value.Year, ddpo.PeriodStart.Value.Month, ddpo.PeriodStart.Value.Day);
                     DateTime? endOnly = new DateTime(ddpo.PeriodEnd.Value.Year, ddpo.PeriodEnd.Value.Month, ddpo.PeriodEnd.Value.Day);
@@ -1863,8 +1863,8 @@ namespace Quataza.Validation.Ddpo.V005
                     else
                     {
                         // Končni obračun v primeru preoblikovanja
-                        if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.CorporationTransformationDisappearsAfterConversion &&
-                            ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.CorporationInWhichStatusChange)
+                        if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff &&
+                            ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                         {
                             //ok
                         }
@@ -1889,7 +1889,7 @@ namespace Quataza.Validation.Ddpo.V005
                     }
                 }
 
-                if ((starts.StatusChangeDetails.AssessmentDate.HasValue) && (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.CorporationMergerDisappears))
+                if ((starts.StatusChangeDetails.AssessmentDate.HasValue) && (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join))
                 {
                     // The hint is given when the merger date is 31 December or the period is a
                     // full year from its start. In both cases the merger day coincides with the
@@ -1900,24 +1900,24 @@ namespace Quataza.Validation.Ddpo.V005
                     }
                 }
 
-                if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.CorporationMergerDisappears)
+                if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogo 3a. Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve povečati davčno osnovo v zap. št. 12.7.", ErrorType.Info);
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti pogodbo o združitvi. Prav tako mora pogodbo o združitvi priložiti k svojemu prvemu rednemu obračunu tudi prevzemna družba", ErrorType.Info);
-                    if (starts.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.CorporationInWhichStatusChange)
+                    if (starts.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                     {
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri združitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe");
                     }
                 }
 
-                if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.CorporationDividing)
+                if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri razdelitvah: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogi 3a (posebej za preneseno premoženje in posebej za preostalo premoženje). Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve za preneseno premoženje povečati davčno osnovo v zap. št. 12.7.", ErrorType.Info);
                 }
 
-                if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.CorporationDividing)
+                if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
-                    if (starts.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.CorporationInWhichStatusChange)
+                    if (starts.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                     {
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri razdelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe");
                     }
@@ -1957,17 +1957,17 @@ namespace Quataza.Validation.Ddpo.V005
                     ddpo.AssessmentOfTaxStatus.AddPropertyError("IsDissolvingCorporation", "Izbran je lahko le en vzrok prenehanja");
                 }
 
-                if (starts.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.BeginningOfBankrupty)
+                if (starts.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
                 {
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Bankruptcy", "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", ErrorType.Info);
                 }
 
-                if (starts.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.BeforeBeginningOfLiquidation)
+                if (starts.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
                 {
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.Info);
                 }
 
-                if (starts.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.AfterCompositeLiquidation)
+                if (starts.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
                 {
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.Info);
                 }

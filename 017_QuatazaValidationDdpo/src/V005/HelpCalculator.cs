@@ -96,7 +96,7 @@ namespace Quataza.Validation.Ddpo.V005
 					znes17 = NullToZero ( ddpo.E940 ) * NullToZero ( ddpo.E950Per ) / 100;
 					calcZnes = true;
 				}
-				else if ( ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.No && ( !ddpo.IsTaxPayerUserOfEconomicZone || ddpo.EconomicZoneNo == 2 ) )
+				else if ( ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None && ( !ddpo.IsTaxPayerUserOfEconomicZone || ddpo.EconomicZoneNo == 2 ) )
 				{
 					decimal E1;
 					decimal E2;
@@ -130,7 +130,7 @@ namespace Quataza.Validation.Ddpo.V005
 			calcSt = false;
 
 			// Unlike Calc17, a single rate is applied here with no split across years.
-			if ( ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.No && ( !ddpo.IsTaxPayerUserOfEconomicZone || ddpo.EconomicZoneNo != 3 || ddpo.EconomicZoneNo == null ) )
+			if ( ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None && ( !ddpo.IsTaxPayerUserOfEconomicZone || ddpo.EconomicZoneNo != 3 || ddpo.EconomicZoneNo == null ) )
 			{
 				znes26 = NullToZero ( ddpo.E1030 ) * NullToZero ( ddpo.E1040Per ) / 100;
 				calcZnes = true;

@@ -37,7 +37,7 @@ namespace Quataza.Validation.Ddpo.V005
       // Without a known community code the relief flag is always set to No.
       if ( string.IsNullOrEmpty ( root.MetaData.CommunityCode ) || CommunityLoader.GetCommunityByCode ( root.MetaData.CommunityCode ) == null )
       {
-				ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.No;
+				ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief10;
       }
       else
       {
@@ -46,9 +46,9 @@ namespace Quataza.Validation.Ddpo.V005
 				decimal per = RegionReliefLoader.GetRegionReliefByYearCode ( (int)ddpo.PeriodEnd.Value.Year, regionCode );
         // Only a regional relief of exactly 20 sets the flag to Yes.
         if ( per == 20 )
-					ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Yes;
+					ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief20;
         else
-					ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.No;
+					ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief10;
       }
     }
     /// <summary>

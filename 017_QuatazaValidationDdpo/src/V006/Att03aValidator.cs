@@ -25,9 +25,9 @@ namespace Quataza.Validation.Ddpo.V006
 
             // This object error is raised whenever the status-change type is none of merger,
             // split-up or spin-off, even when the list is empty.
-            if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriZdruzitvah 
-                && ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriRazdelitvah
-                && ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriOdelitvah)
+            if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Join 
+                && ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Divide
+                && ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
             { 
                 att03a.AddObjectError("Podatki v prilogo 3a se vpisujejo le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah ali Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah", WarningForBackEndAndErrorForOther);
             }
@@ -35,31 +35,31 @@ namespace Quataza.Validation.Ddpo.V006
             foreach (var attPriloga in att03a.List)
             {
 
-                if (attPriloga.TransformationType == Att03a.TransformationTypeEnum.Delitev)
+                if (attPriloga.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
                 {
-                    if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriRazdelitvah
-                        && ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriOdelitvah)
+                    if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Divide
+                        && ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
                     {
                         attPriloga.AddPropertyError("TransformationType", "Opcijo Delitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah", WarningForBackEndAndErrorForOther);
                     }
                     
                     countDelitev++;
                     
-                    if (attPriloga.FormRelatingToType == Att03a.FormRelatingToTypeEnum.PrenesenoPremozenje) 
+                    if (attPriloga.FormRelatingToType == Att03a.FormRelatingToTypeEnum.TransferredProperty) 
                     {
                         countDelitevPreneseno++;
                     }
 
-                    if (attPriloga.FormRelatingToType == Att03a.FormRelatingToTypeEnum.PreostaloPremozenje)
+                    if (attPriloga.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                     {
                         countDelitevPreostalo++;
                     }
 
                 }
 
-                if (attPriloga.TransformationType == Att03a.TransformationTypeEnum.Zdruzitev)
+                if (attPriloga.TransformationType == Att03a.TransformationTypeEnum.Join)
                 {
-                    if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriZdruzitvah)
+                    if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Join)
                     {
                         attPriloga.AddPropertyError("TransformationType", "Opcijo Združitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah", WarningForBackEndAndErrorForOther);
                     }
@@ -69,7 +69,7 @@ namespace Quataza.Validation.Ddpo.V006
 
                 // Also catches an unset or unknown transformation type, which neither branch above
                 // counted.
-                if (attPriloga.TransformationType != Att03a.TransformationTypeEnum.Zdruzitev && attPriloga.TransformationType != Att03a.TransformationTypeEnum.Delitev)
+                if (attPriloga.TransformationType != Att03a.TransformationTypeEnum.Join && attPriloga.TransformationType != Att03a.TransformationTypeEnum.Segmentation)
                 {
                     attPriloga.AddPropertyError("TransformationType", "Izbrana mora biti združitev ali delitev");
                 }
@@ -92,9 +92,9 @@ namespace Quataza.Validation.Ddpo.V006
                 // For a division only the "remaining assets" form supplies the total; for any
                 // other type the last form in the list wins, since totalSum1 is overwritten, not
                 // added.
-                if (attPriloga.TransformationType == Att03a.TransformationTypeEnum.Delitev)
+                if (attPriloga.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
                 {
-                    if (attPriloga.FormRelatingToType == Att03a.FormRelatingToTypeEnum.PreostaloPremozenje)
+                    if (attPriloga.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                     {
                         totalSum1 = NullToZero(attPriloga.TotalSum.ReserveOrLoss);
                     }

@@ -66,10 +66,10 @@ namespace Quataza.Validation.Ddpo.V006
 
 
 			// Any other relief type leaves the rate at 0, so the expected value becomes 0.
-			if (att07b.ReliefType == Att07b.ReliefTypeEnum.RelifePercent10)
+			if (att07b.ReliefType == Att07b.ReliefTypeEnum.Relief10)
 				relief = 10;
 
-			if (att07b.ReliefType == Att07b.ReliefTypeEnum.RelifePercent20)
+			if (att07b.ReliefType == Att07b.ReliefTypeEnum.Relief20)
 				relief = 20;
 
             if (root.Envelope.Body.DOD_DDPO.PeriodStart.Value.Year > 2011)

@@ -59,14 +59,14 @@ namespace Quataza.Validation.Ddpo.V006
                         Att07b.AddPropertyError("ReliefType", string.Format("Za regijo {0} regijska olajšava ni dovoljena", regionCode), WarningForBackEndAndErrorForOther);
                     }
 
-                    if (regionRelief == 10 && Att07b.ReliefType == Att07b.ReliefTypeEnum.TwentyPercentRelief)
+                    if (regionRelief == 10 && Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief20)
                     {
                         Att07b.AddPropertyError("ReliefType", string.Format("Za regijo {0} je dovoljena le 10% regijska olajšava", regionCode), WarningForBackEndAndErrorForOther);
                     }
 
                     // Claiming 10% where 20% is allowed is only a warning, because it understates
                     // the relief rather than overclaiming it.
-                    if (regionRelief == 20 && Att07b.ReliefType == Att07b.ReliefTypeEnum.TenPercentRelief)
+                    if (regionRelief == 20 && Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief10)
                     {
                         Att07b.AddPropertyError("ReliefType", string.Format("Za regijo {0} je dovoljena 20% regijska olajšava", regionCode), ErrorType.Warning);
                     }

@@ -46,7 +46,7 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 // Only one of the two percentage columns is filled per row; the other is set to
                 // zero so the column totals do not mix.
-                if (row.ReliefType == Att08.RowAData.ReliefTypeEnum.FivePercent)
+                if (row.ReliefType == Att08.RowAData.ReliefTypeEnum.D)
                 {
                     // A missing salary counts as zero, e.g. a salary of 2,000 gives 1,000 here, or
                     // 1,400 at 70% in the other branch.

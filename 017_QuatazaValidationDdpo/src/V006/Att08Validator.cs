@@ -94,7 +94,7 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 // Any value outside the three listed relief types is rejected, including a default
                 // or unmapped enum value.
-                if (row.ReliefType != Att08.RowAData.ReliefTypeEnum.First && row.ReliefType != Att08.RowAData.ReliefTypeEnum.Second && row.ReliefType != Att08.RowAData.ReliefTypeEnum.Third)
+                if (row.ReliefType != Att08.RowAData.ReliefTypeEnum.D && row.ReliefType != Att08.RowAData.ReliefTypeEnum.E && row.ReliefType != Att08.RowAData.ReliefTypeEnum.F)
                 {
                     row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", this.WarningForBackEndAndErrorForOther);
                 }
@@ -124,7 +124,7 @@ namespace Quataza.Validation.Ddpo.V006
                         row.AddPropertyError("EmploymentDate", "Zavezanec lahko uveljavlja davčno olajšavo le za prvih 24 mesecev zaposlitve", this.WarningForBackEndAndErrorForOther);
                     }
 
-                    if (row.ReliefType != Att08.RowCData.ReliefCTypeEnum.First && row.ReliefType != Att08.RowCData.ReliefCTypeEnum.Second)
+                    if (row.ReliefType != Att08.RowCData.ReliefCTypeEnum.A && row.ReliefType != Att08.RowCData.ReliefCTypeEnum.B)
                     {
                         row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", this.WarningForBackEndAndErrorForOther);
                     }

@@ -60,12 +60,12 @@ namespace Quataza.Validation.Ddpo.V006
 
                 // Any value outside the six listed sale types is rejected, including a default or
                 // unset value.
-                if (row.E40 != Att12.SaleTypeEnum.ADMISSION &&
-                    row.E40 != Att12.SaleTypeEnum.OTHER &&
-                    row.E40 != Att12.SaleTypeEnum.RIGHT &&
-                    row.E40 != Att12.SaleTypeEnum.SALE &&
-                    row.E40 != Att12.SaleTypeEnum.TRADING &&
-                    row.E40 != Att12.SaleTypeEnum.WITHDRAWAL)
+                if (row.E40 != Att12.SaleTypeEnum.A &&
+                    row.E40 != Att12.SaleTypeEnum.B &&
+                    row.E40 != Att12.SaleTypeEnum.C &&
+                    row.E40 != Att12.SaleTypeEnum.D &&
+                    row.E40 != Att12.SaleTypeEnum.E &&
+                    row.E40 != Att12.SaleTypeEnum.F)
                 {
                     row.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
                 }
@@ -110,12 +110,12 @@ namespace Quataza.Validation.Ddpo.V006
                     row.AddPropertyError("E90", "Ustvarjena izguba mora biti pozitivno število", WarningForBackEndAndErrorForOther);
                 }
 
-                if (row.E40 != Att12.SaleTypeEnum.ADMISSION &&
-                    row.E40 != Att12.SaleTypeEnum.OTHER &&
-                    row.E40 != Att12.SaleTypeEnum.RIGHT &&
-                    row.E40 != Att12.SaleTypeEnum.SALE &&
-                    row.E40 != Att12.SaleTypeEnum.TRADING &&
-                    row.E40 != Att12.SaleTypeEnum.WITHDRAWAL)
+                if (row.E40 != Att12.SaleTypeEnum.A &&
+                    row.E40 != Att12.SaleTypeEnum.B &&
+                    row.E40 != Att12.SaleTypeEnum.C &&
+                    row.E40 != Att12.SaleTypeEnum.D &&
+                    row.E40 != Att12.SaleTypeEnum.E &&
+                    row.E40 != Att12.SaleTypeEnum.F)
                 {
                     row.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
                 }

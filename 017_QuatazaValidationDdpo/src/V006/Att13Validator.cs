@@ -21,7 +21,7 @@ namespace Quataza.Validation.Ddpo.V006
 
                 // Only long-term reserve rows need a free-text description, and only those may
                 // repeat.
-                if (row.Type == Att13.TypeEnum.LONG_TERM_RESERVE && row.TypeDescription == null)
+                if (row.Type == Att13.TypeEnum.CustomType && row.TypeDescription == null)
                 {
                     row.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Error);
                 }
@@ -31,7 +31,7 @@ namespace Quataza.Validation.Ddpo.V006
                     row.AddPropertyError("E50", "Stanje na koncu davčnega obdobja ne sme biti negativno", WarningForBackEndAndErrorForOther);
                 }
 
-                if (row.Type == Att13.TypeEnum.DECREASING_DIF_AC || row.Type == Att13.TypeEnum.INCREASING_DIF_AC || row.Type == Att13.TypeEnum.NEGATIVE_DIF_AC)
+                if (row.Type == Att13.TypeEnum.StandardType4 || row.Type == Att13.TypeEnum.StandardType5 || row.Type == Att13.TypeEnum.StandardType6)
                 {
                     temp1 += NullToZero(row.E20);
                 }
@@ -40,7 +40,7 @@ namespace Quataza.Validation.Ddpo.V006
                 {
                     // Every other type is a predefined row that must appear once; each duplicate
                     // row is flagged once for every other row of the same type.
-                    if (row.Type != Att13.TypeEnum.LONG_TERM_RESERVE && row != row1 && row.Type == row1.Type)
+                    if (row.Type != Att13.TypeEnum.CustomType && row != row1 && row.Type == row1.Type)
                     {
                         row.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.Error);
                     }

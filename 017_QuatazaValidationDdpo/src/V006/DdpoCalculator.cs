@@ -128,7 +128,7 @@ namespace Quataza.Validation.Ddpo.V006
                     {
                         timestamp = DateTime.Now;
                     }
-                    if (root.Envelope.Body.DOD_DDPO.Tax61Article == Classes.Ddpo.V006.DOD_DDPO.Tax61ArticleEnum.Z1)
+                    if (root.Envelope.Body.DOD_DDPO.Tax61Article == Classes.Ddpo.V006.DOD_DDPO.Tax61ArticleEnum.None)
                     {
                         // The rate check is skipped for taxpayers in economic zone 3.
                         if (!root.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone || root.Envelope.Body.DOD_DDPO.EconomicZoneNo != 3)

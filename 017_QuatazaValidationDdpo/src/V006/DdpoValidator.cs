@@ -146,17 +146,17 @@ namespace Quataza.Validation.Ddpo.V006
                 ddpo.AddPropertyError("IsTax9Article", "To opcijo lahko izbere le zavezanec, ki je kot zavod, društvo, ustanova, verska skupnost, politična stranka, zbornica ali reprezentativni sindikat s posebnim zakonom ustanovljen za opravljanje nepridobitne dejavnosti in ki dejansko posluje skladno z namenom ustanovitve in delovanja. Navedeni zavezanci pri uveljavljanju oprostitve davka od nepridobitne dejavnosti upoštevajo Pravilnik o opredelitvi pridobitne in nepridobitne dejavnosti (Ur. l. RS, št. 109/07 in 68/09).", ErrorType.WarningForOther);
             }
 
-            if (ddpo.IsTax9Article && ddpo.Tax61Article!=DOD_DDPO.Tax61ArticleEnum.Undefined)
+            if (ddpo.IsTax9Article && ddpo.Tax61Article!=DOD_DDPO.Tax61ArticleEnum.None)
             {
                 ddpo.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"po 61. členu\" se med seboj izključujeta");
             }
 
-            if (ddpo.IsTax9Article && ddpo.TonnageTax!=DOD_DDPO.TonnageTaxEnum.Undefined)
+            if (ddpo.IsTax9Article && ddpo.TonnageTax!=DOD_DDPO.TonnageTaxEnum.None)
             {
                 ddpo.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"ugotavljanje davčne osnove tudi po sistemu davka na tonažo\" se med seboj izključujeta");
             }
 
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmentFunds)
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
             {
                 ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je investicijski sklad, ustanovljen po zakonu, ki ureja investicijske sklade in družbe za upravljanje, in izpolnjuje pogoj iz prvega odstavka 61. člena ZDDPO-2.", ErrorType.WarningForOther);
             }
@@ -166,17 +166,17 @@ namespace Quataza.Validation.Ddpo.V006
                 ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je pokojninski sklad, ustanovljen po zakonu, ki ureja pokojninsko in invalidsko zavarovanje.", ErrorType.WarningForOther);
             }
 
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionPlanInsurance)
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
             {
                 ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere zavarovalnica, ki izvaja pokojninski načrt v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, ob oddaji davčnega obračuna za ta pokojninski načrt. Poleg tega obračuna zavarovalnica odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.WarningForOther);
             }
 
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.CompanyOfRiskCapital)
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital)
             {
                 ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je družba tveganega kapitala, ustanovljena v skladu z zakonom, ki ureja družbe tveganega kapitala, ob oddaji davčnega obračuna od dejavnosti izvajanja dopustnih naložb tveganega kapitala. Poleg tega obračuna družba tveganega kapitala odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.WarningForOther);
             }
 
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmentFunds
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund
                 && ddpo.TaxSubjectExt.ActivitySkdCode != "64300")
             {
                 ddpo.AddPropertyError("Tax61Article", "Za obračun investicijskega sklada bi morala biti šifra dejavnosti 66.300", ErrorType.WarningForOther);
@@ -188,29 +188,29 @@ namespace Quataza.Validation.Ddpo.V006
                 ddpo.AddPropertyError("Tax61Article", "Za obračun pokojninskega sklada bi morala biti šifra dejavnosti 65.110 ali 65.120", ErrorType.WarningForOther);
             }
 
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionPlanInsurance
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme
                 && ddpo.TaxSubjectExt.ActivitySkdCode != "65300")
             {
                 ddpo.AddPropertyError("Tax61Article", "Za obračun zavarovalnice za dejavnost izvajanja pokojninskega načrta bi morala biti šifra dejavnosti 65.300", ErrorType.WarningForOther);
             }
 
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.CompanyOfRiskCapital
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital
                 && ddpo.TaxSubjectExt.ActivitySkdCode != "64200" && ddpo.TaxSubjectExt.ActivitySkdCode != "64990")
             {
                 ddpo.AddPropertyError("Tax61Article", "Za obračun družbe tveganega kapitala za dejavnost izvajanja dopustnih naložb tveganega kapitala bi morala biti šifra dejavnosti 64.200 ali 64.990", ErrorType.WarningForOther);
             }
 
-            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.AccordingZDDPO || ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.AccordingZDTon)
+            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO || ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT)
             {
                 ddpo.AddPropertyError("TonnageTax", "To opcijo lahko izbere le zavezanec, ki je pristopil k sistemu davka na tonažo ter predlaga obračun davka  in plačuje davek na tonažo v skladu z Zakonom o davku na tonažo – ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.WarningForOther);
             }
 
-            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.AccordingZDDPO)
+            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
             {
                 ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljeno v obračunu DDPO za dejavnosti, obdavčene po ZDDPO-2 se plača v skladu z ZDavP-2.", ErrorType.WarningForOther);
             }
 
-            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.AccordingZDTon)
+            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT)
             {
                 ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljena v obračunu DDPO za dejavnosti, obdavčene po Zakonu o davku na tonažo, se ne plača, razen v določenih primerih, ki so opredeljeni v v Zakonu o davku na tonažo - ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.WarningForOther);
             }
@@ -1607,7 +1607,7 @@ namespace Quataza.Validation.Ddpo.V006
 
             // Ordinary taxpayers outside any economic zone must declare exactly the computed
             // current and next rates.
-            if (ddpo.Tax61Article== DOD_DDPO.Tax61ArticleEnum.Undefined && !ddpo.IsTaxPayerUserOfEconomicZone)
+            if (ddpo.Tax61Article== DOD_DDPO.Tax61ArticleEnum.None && !ddpo.IsTaxPayerUserOfEconomicZone)
             {
                 if (ddpo.E950Per != tax)
                 {
@@ -1619,7 +1619,7 @@ namespace Quataza.Validation.Ddpo.V006
                     ddpo.AddPropertyError("E1040Per", String.Format("Stopnja za izračun akontacije mora biti {0}", nextTax));
                 }
             }
-            else if(ddpo.IsTaxPayerUserOfEconomicZone && ddpo.Tax61Article== DOD_DDPO.Tax61ArticleEnum.Undefined)
+            else if(ddpo.IsTaxPayerUserOfEconomicZone && ddpo.Tax61Article== DOD_DDPO.Tax61ArticleEnum.None)
             {
                 if (ddpo.EconomicZoneNo == 1 || ddpo.EconomicZoneNo == 3)
                 {
@@ -1723,7 +1723,7 @@ namespace Quataza.Validation.Ddpo.V006
             }
             else
             {
-                if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.Undefined)
+                if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None)
                 {
                     decimal tax950;
                     // Under article 61, the expected tax uses the declared rate and is not rounded
@@ -1769,12 +1769,12 @@ namespace Quataza.Validation.Ddpo.V006
 
             // This warning is separate from the range check above. Any positive rate under article
             // 61 is reported for review even when it is in range.
-            if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.Undefined && NullToZero(ddpo.E950Per) > 0)
+            if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None && NullToZero(ddpo.E950Per) > 0)
             {
                 ddpo.AddPropertyError("E950Per", "Preverite stopnjo v vrstici 17 - za zavezance po 61.členu je lahko 0", ErrorType.WarningForOther);
             }
 
-            if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.Undefined && NullToZero(ddpo.E1040Per) > 0)
+            if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None && NullToZero(ddpo.E1040Per) > 0)
             {
                 ddpo.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", ErrorType.WarningForOther);
             }
@@ -1824,12 +1824,12 @@ namespace Quataza.Validation.Ddpo.V006
 
             if (assessmentOfTaxStatus.IsAssessmentOfTaxRegular)
             {
-                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.Undefined)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.None)
                 {
                     ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Če je izbran redni obračun, mora biti izbrano tudi obdobje");
                 }
 
-                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FromTo)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
                 {
                     // A full calendar year is always accepted for a regular return of this kind.
                     if (ddpo.PeriodStart.Value.Day == 1 && ddpo.PeriodStart.Value.Month == 1
@@ -1854,7 +1854,7 @@ namespace Quataza.Validation.Ddpo.V006
                     }
                 }
 
-                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.BusinessYear)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
                 {
                     if (ddpo.PeriodStart.Value.Day == 1 && ddpo.PeriodStart.Value.Month == 1
                         && ddpo.PeriodEnd.Value.Day == 31 && ddpo.PeriodEnd.Value.Month == 12
@@ -1876,7 +1876,7 @@ namespace Quataza.Validation.Ddpo.V006
                     }
                 }
 
-                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.Transitional)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
                 {
                     tmpBeginDate = new DateTime(ddpo.PeriodStart.Value.Year, ddpo.PeriodStart.Value.Month, ddpo.PeriodStart.Value.Day);
                     tmpEndDate = new DateTime(ddpo.PeriodEnd.Value.Year, ddpo.PeriodEnd.Value.Month, ddpo.PeriodEnd.Value.Day);
@@ -1892,12 +1892,12 @@ namespace Quataza.Validation.Ddpo.V006
 
             if (assessmentOfTaxStatus.IsStatusChange)
             {
-                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Undefined)
+                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.None)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Če je izbran obračun v primeru statusnih sprememb, mora biti izbrana vrsta spremembe");
                 }
 
-                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Undefined)
+                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.None)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Če je izbran obračun v primeru statusnih sprememb, mora biti izbrano tudi, za katero družbo je");
                 }
@@ -1914,10 +1914,10 @@ namespace Quataza.Validation.Ddpo.V006
                     {
                         // The accounting date may differ from the period end only for the acquired
                         // company in a liquidation, asset transfer or share acquisition.
-                        if (((ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Liquidation
-                              && ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.AssetTransfer
-                              && ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Stockobtaining)
-                            || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Acquired))
+                        if (((ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.SpinOff
+                              && ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer
+                              && ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
+                            || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission))
                         {
                             ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "V primeru statusnih sprememb mora biti obračunski dan enak datumu konca obdobja obračuna.");
                         }
@@ -1939,7 +1939,7 @@ namespace Quataza.Validation.Ddpo.V006
                     }
                 }
 
-                if (assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate != null && assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.WindingUp)
+                if (assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate != null && assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
                 {
                     // The warning fires for an accounting date of 31 December, or for a period
                     // that is exactly one year long.
@@ -1950,25 +1950,25 @@ namespace Quataza.Validation.Ddpo.V006
                     }
                 }
 
-                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.WindingUp)
+                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogo 3a. Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve povečati davčno osnovo v zap. št. 12.7.", ErrorType.WarningForOther);
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti pogodbo o združitvi. Prav tako mora pogodbo o združitvi priložiti k svojemu prvemu rednemu obračunu tudi prevzemna družba", ErrorType.WarningForOther);
 
-                    if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Acquired)
+                    if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                     {
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri združitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe");
                     }
                 }
 
-                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Classification)
+                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri razdelitvah: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogi 3a (posebej za preneseno premoženje in posebej za preostalo premoženje). Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve za preneseno premoženje povečati davčno osnovo v zap. št. 12.7.", ErrorType.WarningForOther);
                 }
 
-                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Classification)
+                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
-                    if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Acquired)
+                    if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                     {
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri razdelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe");
                     }
@@ -2000,8 +2000,8 @@ namespace Quataza.Validation.Ddpo.V006
                 // The counter is reused to require exactly one cause of dissolution.
                 assessmentType = 0;
 
-                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.Undefined) assessmentType++;
-                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.Undefined) assessmentType++;
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None) assessmentType++;
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None) assessmentType++;
                 if (assessmentOfTaxStatus.DissolvingCorporationDetails.ReductionProcess) assessmentType++;
                 if (assessmentOfTaxStatus.DissolvingCorporationDetails.OtherTermination) assessmentType++;
 
@@ -2015,17 +2015,17 @@ namespace Quataza.Validation.Ddpo.V006
                     ddpo.AssessmentOfTaxStatus.AddPropertyError("IsDissolvingCorporation", "Izbran je lahko le en vzrok prenehanja");
                 }
 
-                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.EndOfBusinessOperations)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
                 {
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Bankruptcy", "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", ErrorType.WarningForOther);
                 }
 
-                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.BeforeStart)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
                 {
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.WarningForOther);
                 }
 
-                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.AtEnd)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
                 {
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.WarningForOther);
                 }
@@ -2101,14 +2101,14 @@ namespace Quataza.Validation.Ddpo.V006
                     compd.AddPropertyError("IsAcquiringOrNew", "Potrebno je označiti, ali gre za prevzeto ali prevzemno/novoustanovljeno družbo");
                 }
 
-                if (statusChange.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.WindingUp
+                if (statusChange.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join
                     && statusChange.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring && compd.IsAcquiringOrNew)
                 {
                     compd.AddPropertyError("IsAcquiringOrNew", "Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, morate v tej tabeli vpisati prevzete družbe");
                 }
 
-                if (statusChange.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.WindingUp
-                    && statusChange.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquired && compd.IsAcquired)
+                if (statusChange.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Join
+                    && statusChange.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission && compd.IsAcquired)
                 {
                     compd.AddPropertyError("IsAcquired", "Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete (prenosne) družbe, morate v tej tabeli vpisati prevzemne družbe");
                 }
@@ -2140,9 +2140,9 @@ namespace Quataza.Validation.Ddpo.V006
 
             // In a merger, the acquired company must list exactly one acquiring company. The
             // acquiring company must list at least one acquired company and no acquiring ones.
-            if (statusChange.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.WindingUp)
+            if (statusChange.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
             {
-                if (statusChange.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquired && acquiringOrNewTax != 1)
+                if (statusChange.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission && acquiringOrNewTax != 1)
                 {
                     statusChange.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzete družbe, mora biti v tabeli vpisana natanko ena prevzemna/novoustanovljena družba v transakciji");
                 }
@@ -2163,9 +2163,9 @@ namespace Quataza.Validation.Ddpo.V006
 
             // In other status changes, the acquired company lists only acquiring companies, at
             // least one. The acquiring company must list exactly one acquired company.
-            if (statusChange.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.WindingUp)
+            if (statusChange.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Join)
             {
-                if (statusChange.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquired)
+                if (statusChange.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                 {
                     if (acquiredTax != 0)
                     {

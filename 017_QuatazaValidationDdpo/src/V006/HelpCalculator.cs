@@ -162,7 +162,7 @@ namespace Quataza.Validation.Ddpo.V006
                     st17 = CurrencyHelper.TaxDegreeRoundUp(st17);
                 }
             }
-            else if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum._0)
+            else if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None)
             {
                 calcSt = false;
                 calcZnes = true;
@@ -200,7 +200,7 @@ namespace Quataza.Validation.Ddpo.V006
         {
             calcZnes = false;
             calcSt = false;
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum._0 && (!ddpo.IsTaxPayerUserOfEconomicZone || ddpo.EconomicZoneNo != 3))
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None && (!ddpo.IsTaxPayerUserOfEconomicZone || ddpo.EconomicZoneNo != 3))
             {
                  znes26 = NullToZero(ddpo.E1030) * NullToZero(ddpo.E1040Per) / 100;
                  znes26 = CurrencyHelper.EURRoundUp(znes26);

@@ -47,7 +47,7 @@ namespace Quataza.Validation.Ddpo.V006
             // A missing or unknown community code falls back to relief type 10.
             if (string.IsNullOrEmpty(root.MetaData.CommunityCode) || CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode) == null)
             {
-                ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum._10;
+                ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief10;
                 return;
             }
             string regionCode = CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode).RegionCode;
@@ -56,10 +56,10 @@ namespace Quataza.Validation.Ddpo.V006
             // type 10.
             if (regionRelief == 20)
             {
-                ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum._20;
+                ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief20;
                 return;
             }
-            ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum._10;
+            ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief10;
         }
     }
 }

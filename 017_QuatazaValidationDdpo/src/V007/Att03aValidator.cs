@@ -27,9 +27,9 @@ namespace Quataza.Validation.Ddpo.V007
             #region OIZ
 
             // tipObračuna: 5,6,7 if npr OIZ ZA omenjene statusne spremembe (, Davčni obračun pri združitvah’’, ‘’Davčni obračun pri razdelitvah’, 3-Davčni obračun pri oddelitvah) in priloga A03a izpolnjena, javi da mora biti izpolnjena vrsta U3a <> 0
-            if (itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Merger
-                   && itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Sale
-                   && itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Division)
+            if (itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Join
+                   && itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.SpinOff
+                   && itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Divide)
             {
                 itemAtt03a.AddObjectError(string.Format("Podatki v prilogo 3a se vpisujejo le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah ali Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah"), Quataza.Common.ErrorType.Error);
             }
@@ -37,11 +37,11 @@ namespace Quataza.Validation.Ddpo.V007
             foreach (Quataza.Classes.Ddpo.V007.Att03a.RowData itemRowData in itemAtt03a.List)
             {
                 // Poišči za Delitev
-                if (itemRowData.TransformationType == Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Split)
+                if (itemRowData.TransformationType == Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Segmentation)
                 {
                     // tipObračuna: 7,5 if vrsta obračuna = 2 (delitev) za omenjene statusne spremembe  (, Davčni obračun pri razdelitvah’, ‘3-Davčni obračun pri oddelitvah) potem:
-                    if (itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Division
-                        && itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Sale)
+                    if (itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Divide
+                        && itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
                     {
                         itemRowData.AddPropertyError("TransformationType", string.Format("Opcijo Delitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah"), Quataza.Common.ErrorType.Error);
                     }
@@ -61,10 +61,10 @@ namespace Quataza.Validation.Ddpo.V007
                 }
 
                 // Poišči za Zdruzitev
-                if (itemRowData.TransformationType == Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Merger)
+                if (itemRowData.TransformationType == Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Join)
                 {
                     // tipObračuna: 5 if vrsta obračuna = 1 (združitev)
-                    if (itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Merger)
+                    if (itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Join)
                     {
                         itemRowData.AddPropertyError("TransformationType", string.Format("Opcijo Združitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah"), Quataza.Common.ErrorType.Error);
                     }
@@ -74,7 +74,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 // Any value other than merger or split is an error, so the enum's default value is
                 // rejected too.
-                if (itemRowData.TransformationType != Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Merger && itemRowData.TransformationType != Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Split)
+                if (itemRowData.TransformationType != Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Join && itemRowData.TransformationType != Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Segmentation)
                 {
                     itemRowData.AddPropertyError("TransformationType", string.Format("Izbrana mora biti združitev ali delitev"), Quataza.Common.ErrorType.Error);
                 }
@@ -95,7 +95,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 // For a split only the transferred-property row feeds the comparison with E763; a
                 // merger row always does.
-                if (itemRowData.TransformationType == Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Split)
+                if (itemRowData.TransformationType == Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Segmentation)
                 {
                     // tipObračuna: 7, 5 Za omenjene statusne spremembe if vrsta obračuna = 2 (delitev) and R1162 za preneseno premoženje NI 0
                     if (itemRowData.FormRelatingToType == Quataza.Classes.Ddpo.V007.Att03a.FormRelatingToTypeEnum.TransferredProperty)

@@ -31,7 +31,7 @@ namespace Quataza.Validation.Ddpo.V007
 
 			// Standardised-cost filers may not enter the current-year loss at all, so E10 on row N
 			// must stay empty.
-			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov  == DOD_DDPO.VrstaOdhodkovEnum.NormiraniStroski)
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov  == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				if (att05.N.E10 != null)
 					att05.N.AddPropertyError( "E10", _mustBeNullNorm, ErrorType.FatalValidation);
@@ -39,13 +39,13 @@ namespace Quataza.Validation.Ddpo.V007
 
 			// For actual-cost filers without change of ownership, the current-year loss must equal
 			// E790 on the main form; null on either side counts as zero.
-			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov  == DOD_DDPO.VrstaOdhodkovEnum.DejanskiStroski && !att05.ChangeOfOwnership50 && 
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov  == DOD_DDPO.VrstaOdhodkovEnum.Dejanski && !att05.ChangeOfOwnership50 && 
 				this.NullToZero(att05.N.E10) !=  this.NullToZero(ddpo.E790))
 			{
 				ddpo.Att05.N.AddPropertyError("E10", "Če je sprememba lastništva NE, mora biti kolona 2 v vrstici n enaka 14 obračuna", ErrorType.FatalValidation);
 			}
 			
-			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov  == DOD_DDPO.VrstaOdhodkovEnum.NormiraniStroski)
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov  == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				if (this.NullToZero(att05.E50Sum) > 0)
 				{
@@ -81,7 +81,7 @@ namespace Quataza.Validation.Ddpo.V007
 			for (int i = 0 ; i <  all.Length ; i++)
 			{
 				Att05.PeriodAtt05Data curr = (Att05.PeriodAtt05Data)all[i];
-				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.DejanskiStroski)
+				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 				{
 					if (i > 0)
 					{
@@ -122,7 +122,7 @@ namespace Quataza.Validation.Ddpo.V007
 					if (curr.PeriodEnd != null  && curr.PeriodEnd > new DateTime(2004, 12, 31) && (curr.E10 > 0 || curr.E20 > 0 || curr.E35 > 0 || curr.E50 > 0))
 						curr.AddPropertyError("PeriodEnd", "Pri spremembi lastništva se lahko (razen v kolono 4) vpisuje le podatki za obdobja do 31.12.2004");
 				}
-				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov  == DOD_DDPO.VrstaOdhodkovEnum.DejanskiStroski)
+				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov  == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 				{
 					// Coverage in a row cannot exceed the amount available for coverage in that
 					// row.

@@ -32,7 +32,7 @@ namespace Quataza.Validation.Ddpo.V007
                     else
                         att.N.E20 = E20;
                 }
-                else if ( root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == VrstaOdhodkovEnum.II && NullToZero( att.E00 ) != 0 )
+                else if ( root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == VrstaOdhodkovEnum.Dejanski && NullToZero( att.E00 ) != 0 )
                 {
                     decimal E20;
                     // 40% of E00 with no cap. For example, E00 = 10000.01 gives 4000.004, which is

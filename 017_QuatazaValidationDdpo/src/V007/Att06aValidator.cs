@@ -42,7 +42,7 @@ namespace Quataza.Validation.Ddpo.V007
 
             // Under normed costs no investment relief applies, so any positive amount in these
             // three fields is an error; zero or empty passes.
-            if (d.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.NormiraniOdhodki)
+            if (d.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 if (NullToZero(a.E00) > 0)
                     a.AddPropertyError("E00", _mustBeNullNorm);
@@ -96,7 +96,7 @@ namespace Quataza.Validation.Ddpo.V007
 
             // Only for investment costs must the column 9 total match field 15.8 of the return;
             // empty on either side counts as zero.
-            if (d.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.InvesticijskiOdhodki)
+            if (d.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
                 if (NullToZero(d.E853) != NullToZero(a.E90Sum))
                 {
                     a.AddPropertyError("E90Sum", "Skupaj koriščenje davčne olajšave v stolpcu 9 mora biti enako 15.8 obračuna.");
@@ -205,7 +205,7 @@ namespace Quataza.Validation.Ddpo.V007
             }
 
             //notifications on N
-            if (d.UgotavljanjeNorm.VrstaOdhodkov==DOD_DDPO.VrstaOdhodkovEnum.InvesticijskiOdhodki)
+            if (d.UgotavljanjeNorm.VrstaOdhodkov==DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 // Assumes the return's period dates are set; .Value throws when they are null.
                 if (r.Envelope.Body.DOD_DDPO.PeriodEnd.Value.Year < 2012)

@@ -22,7 +22,7 @@ namespace Quataza.Validation.Ddpo.V007
 
             // Under flat-rate expenses, E10 of row N and the relief total must not be positive.
             // Zero or empty is still accepted.
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.ObracunPoNormiranihStroskih)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
 
                 if (NullToZero(att07a.N.E10) > 0)
@@ -76,7 +76,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 #region Norma
 
-                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.PoDejanskihStroskov)
+                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
                 {
 
                     if (i > 0)
@@ -112,7 +112,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 // Used relief (E70) may not exceed the amount in E60. An empty E60 counts as zero,
                 // so any positive E70 then fails.
-                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.PoDejanskihStroskov
+                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski
                     && NullToZero(row.E70) > NullToZero(row.E60))
                     row.AddPropertyError("E70", "Podatek v koloni 9 ne sme biti večji od podatka v koloni 8");
 
@@ -143,7 +143,7 @@ namespace Quataza.Validation.Ddpo.V007
             #endregion
 
             // Preveri, če se vsota popravka davka ujema
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.PoDejanskihStroskov
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski
                 && NullToZero(att07a.E70Sum) != (NullToZero(ddpo.E850) + NullToZero(ddpo.E843)))
             {
                 ddpo.Att07a.AddPropertyError("E70Sum", "Skupni znesek koriščenja davčne olajšave (kolona 9) mora biti enak znesku v vrstici 15.6 na osnovnem obrazcu.");

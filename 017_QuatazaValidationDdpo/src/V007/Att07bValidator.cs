@@ -25,7 +25,7 @@ namespace Quataza.Validation.Ddpo.V007
 
             // Only the N3koledarska relief type is accepted; any other value is flagged, since new
             // reliefs cannot be claimed for returns from 2012 onward.
-            if (att07b.ReliefType != Att07b.ReliefTypeEnum.N3koledarska)
+            if (att07b.ReliefType != Att07b.ReliefTypeEnum.Relief00)
             {
                 att07b.AddPropertyError("ReliefType", "Za obračune od leta 2012 dalje ni več možno uveljavljanje novih olajšav", ErrorType.BACK);
             }
@@ -58,7 +58,7 @@ namespace Quataza.Validation.Ddpo.V007
             // Under normirani expenses no relief may be used, so any positive E70Sum is an error;
             // with other expense types E70Sum must match E846 exactly, where null on either side
             // counts as 0.
-            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.normirani)
+            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 if (NullToZero(att07b.E70Sum) > 0)
                 {
@@ -118,7 +118,7 @@ namespace Quataza.Validation.Ddpo.V007
                 // With dejanski expenses, relief may be used in a row only when the previous row
                 // left no remainder; E80 > 0 in row i-1 blocks E70 > 0 in row i. Row N7 (i = 0)
                 // has no predecessor and is skipped.
-                if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.dejanski && i > 0)
+                if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski && i > 0)
                 {
                     Att07b.PeriodAtt07bData previousPeriod = (Att07b.PeriodAtt07bData)periods[i-1];
 
@@ -164,7 +164,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 // E70 is capped by E60 only under dejanski; any other expense type must leave E70
                 // empty or 0, which matches the E70Sum rule above.
-                if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.dejanski)
+                if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
                 {
                     if (NullToZero(period.E70) > NullToZero(period.E60))
                     {

@@ -28,7 +28,7 @@ namespace Quataza.Validation.Ddpo.V007
             // and K50odstotek_za_nevpoklicane take the 70% branch.
             foreach (Att08.RowAData rowAData in tableA)
             {
-                if (rowAData.ReliefType == Att08.RowAData.ReliefTypeEnum.K50odstotek_za_nove_delavce)
+                if (rowAData.ReliefType == Att08.RowAData.ReliefTypeEnum.D)
                 {
                     rowAData.FifthyPerSalary = NullToZero(rowAData.Salary) * 0.5M;
                     rowAData.SeventyPerSalary = 0;

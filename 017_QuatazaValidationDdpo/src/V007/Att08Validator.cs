@@ -95,9 +95,9 @@ namespace Quataza.Validation.Ddpo.V007
 
             foreach (Att08.RowAData rowAData in dodDdpo.Att08.TableA)
             {
-                if (rowAData.ReliefType != Att08.RowAData.ReliefTypeEnum.K50odstotek_za_nove_delavce
-                    && rowAData.ReliefType != Att08.RowAData.ReliefTypeEnum.K70odstotek_za_invalide
-                    && rowAData.ReliefType != Att08.RowAData.ReliefTypeEnum.K50odstotek_za_nevpoklicane)
+                if (rowAData.ReliefType != Att08.RowAData.ReliefTypeEnum.D
+                    && rowAData.ReliefType != Att08.RowAData.ReliefTypeEnum.E
+                    && rowAData.ReliefType != Att08.RowAData.ReliefTypeEnum.F)
                 {
                     rowAData.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", ErrorType.BACK);
                 }
@@ -124,8 +124,8 @@ namespace Quataza.Validation.Ddpo.V007
                     {
                         rowDData.AddPropertyError("EmploymentDate", "Zavezanec lahko uveljavlja davčno olajšavo le za prvih 24 mesecev zaposlitve", ErrorType.BACK);
                     }
-                    if (rowDData.ReliefType != Att08.RowCData.ReliefCTypeEnum.KVkategorija_VK1
-                    && rowDData.ReliefType != Att08.RowCData.ReliefCTypeEnum.KVkategorija_VK2)
+                    if (rowDData.ReliefType != Att08.RowCData.ReliefCTypeEnum.A
+                    && rowDData.ReliefType != Att08.RowCData.ReliefCTypeEnum.B)
                     {
                         rowDData.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", ErrorType.BACK);
                     }

@@ -15,7 +15,7 @@ namespace Quataza.Validation.Ddpo.V007
 
             // Check and relief are set only for the Stroški expense method. Any other method
             // clears both to zero, so stale values never survive a method change.
-            if (dodDDPO.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Stroški)
+            if (dodDDPO.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(dodDDPO.E170) < 0)
                 {

@@ -31,7 +31,7 @@ namespace Quataza.Validation.Ddpo.V007
 			decimal min = new decimal(0);
 
             //Preglednica A
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.NormiraniOdhodki)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 // With standardised expenses every table A amount must be empty; zero counts as
                 // empty because nulls are treated as zero.
@@ -166,7 +166,7 @@ namespace Quataza.Validation.Ddpo.V007
                 min = NullToZero(att09.TableA.CheckE20);
             // Under actual expenses, row N column 2 must carry the same amount as row B column 2
             // of table A.
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.DejanskiOdhodki)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(att09.TableB.N.E10) != NullToZero(att09.TableA.E20))
                     att09.TableB.N.AddPropertyError("E10", "Stolpec 2, vrstica n preglednice B mora biti enako stolpcu 2 vrstice B v tabeli A");
@@ -176,7 +176,7 @@ namespace Quataza.Validation.Ddpo.V007
                 if (NullToZero(att09.TableB.N.E10) != 0)
                     att09.TableB.N.AddPropertyError("E10", "Zavezanci, ki oddajajo obračun za davčno obdobje v katerem ugotavljajo davčno osnovo z upoštevanjem normiranih odhodkov, podatka v to polje ne morejo vpisovati");
             }
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.NormiraniOdhodki)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 if (NullToZero(att09.TableB.E50Sum) > 0)
                     att09.TableB.AddPropertyError("E50Sum", _mustBeNullNorm);

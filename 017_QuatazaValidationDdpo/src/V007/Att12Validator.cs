@@ -51,12 +51,12 @@ namespace Quataza.Validation.Ddpo.V007
                 }
 
                 //Preveri, ali je vrsta posla ustrezna (E40)
-                if (row.E40 != Att12.SaleTypeEnum.ValueNone
-                    && row.E40 != Att12.SaleTypeEnum.ValueDelezi 
-                    && row.E40 != Att12.SaleTypeEnum.ValueDelnice
-                    && row.E40 != Att12.SaleTypeEnum.ValueObveznice
-                    && row.E40 != Att12.SaleTypeEnum.ValueIzvedeni 
-                    && row.E40 != Att12.SaleTypeEnum.ValueOstali
+                if (row.E40 != Att12.SaleTypeEnum.A
+                    && row.E40 != Att12.SaleTypeEnum.B 
+                    && row.E40 != Att12.SaleTypeEnum.C
+                    && row.E40 != Att12.SaleTypeEnum.D
+                    && row.E40 != Att12.SaleTypeEnum.E 
+                    && row.E40 != Att12.SaleTypeEnum.F
                     )
                 {
                     row.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
@@ -103,12 +103,12 @@ namespace Quataza.Validation.Ddpo.V007
                 }
 
                 //Preveri, ali je vrsta posla ustrezna (E40)
-                if (row.E40 != Att12.SaleTypeEnum.ValueNone
-                    && row.E40 != Att12.SaleTypeEnum.ValueDelezi
-                    && row.E40 != Att12.SaleTypeEnum.ValueDelnice
-                    && row.E40 != Att12.SaleTypeEnum.ValueObveznice
-                    && row.E40 != Att12.SaleTypeEnum.ValueIzvedeni
-                    && row.E40 != Att12.SaleTypeEnum.ValueOstali
+                if (row.E40 != Att12.SaleTypeEnum.A
+                    && row.E40 != Att12.SaleTypeEnum.B
+                    && row.E40 != Att12.SaleTypeEnum.C
+                    && row.E40 != Att12.SaleTypeEnum.D
+                    && row.E40 != Att12.SaleTypeEnum.E
+                    && row.E40 != Att12.SaleTypeEnum.F
                     )
                 {
                     row.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);

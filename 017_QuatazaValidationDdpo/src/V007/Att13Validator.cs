@@ -18,7 +18,7 @@ namespace Quataza.Validation.Ddpo.V007
             foreach (Att13.RowData row in att13.Table)
             {
                 //TypeDescription je vpisan, če gre za 0808
-                if (row.Type == Att13.TypeEnum.ValueB5 && row.TypeDescription == null)
+                if (row.Type == Att13.TypeEnum.CustomType && row.TypeDescription == null)
                 {
                     row.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.ToFinish);
                 }
@@ -30,9 +30,9 @@ namespace Quataza.Validation.Ddpo.V007
                 }
 
                 // This subtotal is accumulated but is not read afterwards in this method.
-                if (row.Type == Att13.TypeEnum.ValueB2 
-                    || row.Type == Att13.TypeEnum.ValueB3
-                    || row.Type == Att13.TypeEnum.ValueB4)
+                if (row.Type == Att13.TypeEnum.StandardType4 
+                    || row.Type == Att13.TypeEnum.StandardType5
+                    || row.Type == Att13.TypeEnum.StandardType6)
                 {
                     sum_0808_0812 += NullToZero(row.E20);
                 }
@@ -40,7 +40,7 @@ namespace Quataza.Validation.Ddpo.V007
                 foreach (Att13.RowData row2 in att13.Table)
                 {
                     //Type mora biti natanko enkrat zapisan, razen za 0808
-                    if (row.Type != Att13.TypeEnum.ValueB5 && row != row2  && row.Type == row2.Type)
+                    if (row.Type != Att13.TypeEnum.CustomType && row != row2  && row.Type == row2.Type)
                     {
                         row.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.ToFinish);
                     }

@@ -15,7 +15,7 @@ namespace Quataza.Validation.Ddpo.V007
             {
                 // Under actual-cost accounting the relief is always zero, whatever the dates. Rows
                 // missing either date keep whatever E90 they already had.
-                if (row.E70 != null && row.E80 != null && (root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == Quataza.Classes.Ddpo.V007.DOD_DDPO.VrstaOdhodkovEnum.Razporeditev_po_dejanskih_stroskov))
+                if (row.E70 != null && row.E80 != null && (root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == Quataza.Classes.Ddpo.V007.DOD_DDPO.VrstaOdhodkovEnum.Dejanski))
                 {
                     row.E90 = 0;
                 }
@@ -96,7 +96,7 @@ namespace Quataza.Validation.Ddpo.V007
                 {
                     row.AddPropertyError("E20", "Znesek dobička za delitev ne sme biti več kot 10% zneska letnih bruto plač");
                 }
-                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Quataza.Classes.Ddpo.V007.DOD_DDPO.VrstaOdhodkovEnum.Normirano_ugotavljanje)
+                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Quataza.Classes.Ddpo.V007.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
                 {
                     // This applies only when the row period overlaps the return period. An exact
                     // period match is an error, and a partial overlap is only a warning.
@@ -135,7 +135,7 @@ namespace Quataza.Validation.Ddpo.V007
                 }
 
             }
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Quataza.Classes.Ddpo.V007.DOD_DDPO.VrstaOdhodkovEnum.Normirano_ugotavljanje)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Quataza.Classes.Ddpo.V007.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 // With standardised expenses, the total possible relief must be at least E870 of
                 // the return.

@@ -45,7 +45,7 @@ namespace Quataza.Validation.Ddpo.V007
             {
                 aForm.AddPropertyError("SumE70", "Skupaj znesek dobička mora biti enak 2.7 obračuna");
             }
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Quataza.Classes.Ddpo.V007.DOD_DDPO.VrstaOdhodkovEnum.Normirano_ugotavljanje && this.NullToZero(aForm.SumE80) != this.NullToZero(ddpo.E550))
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Quataza.Classes.Ddpo.V007.DOD_DDPO.VrstaOdhodkovEnum.Normirani && this.NullToZero(aForm.SumE80) != this.NullToZero(ddpo.E550))
             {
                 aForm.AddPropertyError("SumE80", "Skupaj znesek izgube mora biti enak 6.36 obračuna");
             }

@@ -253,7 +253,7 @@ namespace Quataza.Validation.Ddpo.V007
       
       #region E780,E790
 
-      if (vDaDDPO.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.DejanskiBrezObracunskihStroskov)
+      if (vDaDDPO.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
       {
         vIzguba = NullToZero(vDaDDPO.E660) - NullToZero(vDaDDPO.E670) + NullToZero(vDaDDPO.E680) + NullToZero(vDaDDPO.E740);
         // E780 and E790 split the result by sign, with the loss kept positive in E790.
@@ -431,7 +431,7 @@ namespace Quataza.Validation.Ddpo.V007
             vMaxRefDate = DateTime.Now;
           }
           
-          if (vDaDDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Clen61Tax4_1_4_3)
+          if (vDaDDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None)
           {
             // The year of the day after PeriodEnd equals the year of PeriodEnd plus one year only
             // when PeriodEnd is the last day of a year. In that case one rate applies; otherwise

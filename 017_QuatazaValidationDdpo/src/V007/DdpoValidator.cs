@@ -58,7 +58,7 @@ namespace Quataza.Validation.Ddpo.V007
 
 			// These flat-rate checks compare the declared expense type with the external register.
 			// They run only in back-office mode or in the standalone application.
-			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.norm)
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				if (ddpo.PeriodStart.Value.Year != ddpo.PeriodEnd.Value.Year)
 					ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Obračun po normiranih stroških ni možen za poslovno leto, ki ni enako koledarskemu");
@@ -66,7 +66,7 @@ namespace Quataza.Validation.Ddpo.V007
 				if (ddpo.IsTax9Article)
 					ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Zavezanci iz 9. člena ne morejo biti normiranci.");
 
-            if (ddpo.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular && ddpo.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails != Models.DOD_DDPO.AssessmentOfTaxRegularEnum.SevenOfYear)
+            if (ddpo.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular && ddpo.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails != Models.DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
 					ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Če je zavezanec normiranec, ima v primeru, da oddaja Redni obračun, lahko označeno le Za koledarsko leto");
 
 				if (ValidationMode == Quataza.Classes.Common.ValidationMode.Back || Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.Alone)
@@ -82,7 +82,7 @@ namespace Quataza.Validation.Ddpo.V007
 				}
 			}
 
-			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.deja)
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 			{
 				if (ValidationMode == Quataza.Classes.Common.ValidationMode.Back || (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.Alone))
 				{
@@ -114,7 +114,7 @@ namespace Quataza.Validation.Ddpo.V007
 				if (setReceivedOn > (DateTime)root.GetImportantData().RokOddaje && setReceivedOn > new DateTime(2014, 4, 22))
 					ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "Sprememba obdavčitve za tekoče davčno leto je dovoljena le do zakonskega roka za oddajo obračuna za preteklo davčno leto. Prepozna vloga za spremembo (priglasitev oz. obvestilo) se pri davčnem organu zavrže.");
 
-				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.norm)
+				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 					ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "Če se v obdobju obračuna že ugotavljajo normirani odhodki, priglasitev normiranosti za naslednje davčno obdobje ni možna.");
 
 				// Register lookups for the following year run only in the back-end process, in
@@ -139,7 +139,7 @@ namespace Quataza.Validation.Ddpo.V007
             if (ddpo.TypeOfDocument != "O")
                ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "Če ste obvestilo o izstopu skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolil ponovne oddaje obvestila o izstopu", Quataza.Common.ErrorType.Warning);
 
-				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov != Models.DOD_DDPO.VrstaOdhodkovEnum.norm)
+				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov != Models.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 					ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "Iz normiranosti lahko v naslednjem davčnem obdobju izstopi le zavezanec, ki za obdobje tega obračuna oddaja obračun kot normiranec.");
 
 
@@ -222,37 +222,37 @@ namespace Quataza.Validation.Ddpo.V007
 			if (ddpo.IsTax9Article)
 				ddpo.AddPropertyError("IsTax9Article", "To opcijo lahko izbere le zavezanec, ki je kot zavod, društvo, ustanova, verska skupnost, politična stranka, zbornica ali reprezentativni sindikat s posebnim zakonom ustanovljen za opravljanje nepridobitne dejavnosti in ki dejansko posluje skladno z namenom ustanovitve in delovanja. Navedeni zavezanci pri uveljavljanju oprostitve davka od nepridobitne dejavnosti upoštevajo Pravilnik o opredelitvi pridobitne in nepridobitne dejavnosti (Ur. l. RS, št. 109/07 in 68/09).", Quataza.Common.ErrorType.Warning);
 
-			if (ddpo.IsTax9Article && ddpo.Tax61Article != Models.DOD_DDPO.Tax61ArticleEnum.none)
+			if (ddpo.IsTax9Article && ddpo.Tax61Article != Models.DOD_DDPO.Tax61ArticleEnum.None)
 				ddpo.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"po 61. členu\" se med seboj izključujeta");
 
-			if (ddpo.IsTax9Article && ddpo.TonnageTax != Models.DOD_DDPO.TonnageTaxEnum.none)
+			if (ddpo.IsTax9Article && ddpo.TonnageTax != Models.DOD_DDPO.TonnageTaxEnum.None)
 				ddpo.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"ugotavljanje davčne osnove tudi po sistemu davka na tonažo\" se med seboj izključujeta");
 
 
-			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.InvestmentFund)
+			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
 				ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je investicijski sklad, ustanovljen po zakonu, ki ureja investicijske sklade in družbe za upravljanje, in izpolnjuje pogoj iz prvega odstavka 61. člena ZDDPO-2.", Quataza.Common.ErrorType.Warning);
 			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.PensionFund)
 				ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je pokojninski sklad, ustanovljen po zakonu, ki ureja pokojninsko in invalidsko zavarovanje.", Quataza.Common.ErrorType.Warning);
-			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.InsuranceCompany)
+			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
 				ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere zavarovalnica, ki izvaja pokojninski načrt v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, ob oddaji davčnega obračuna za ta pokojninski načrt. Poleg tega obračuna zavarovalnica odda tudi davčni obračun za svoje ostalo poslovanje.", Quataza.Common.ErrorType.Warning);
-			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.VentureCapital)
+			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.RiskCapital)
 				ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je družba tveganega kapitala, ustanovljena v skladu z zakonom, ki ureja družbe tveganega kapitala, ob oddaji davčnega obračuna od dejavnosti izvajanja dopustnih naložb tveganega kapitala. Poleg tega obračuna družba tveganega kapitala odda tudi davčni obračun za svoje ostalo poslovanje.", Quataza.Common.ErrorType.Warning);
 
-			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.InvestmentFund && ddpo.TaxSubjectExt.ActivitySkdCode != "64300")
+			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.InvestmenetFund && ddpo.TaxSubjectExt.ActivitySkdCode != "64300")
 				ddpo.AddPropertyError("Tax61Article", "Za obračun investicijskega sklada bi morala biti šifra dejavnosti 66.300", Quataza.Common.ErrorType.Warning);
 			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.PensionFund && ((ddpo.TaxSubjectExt.ActivitySkdCode != "65110") && (ddpo.TaxSubjectExt.ActivitySkdCode != "65120")))
 				ddpo.AddPropertyError("Tax61Article", "Za obračun pokojninskega sklada bi morala biti šifra dejavnosti 65.110 ali 65.120", Quataza.Common.ErrorType.Warning);
-			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.InsuranceCompany && ddpo.TaxSubjectExt.ActivitySkdCode != "65300")
+			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme && ddpo.TaxSubjectExt.ActivitySkdCode != "65300")
 				ddpo.AddPropertyError("Tax61Article", "Za obračun zavarovalnice za dejavnost izvajanja pokojninskega načrta bi morala biti šifra dejavnosti 65.300", Quataza.Common.ErrorType.Warning);
-			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.VentureCapital && ((ddpo.TaxSubjectExt.ActivitySkdCode != "64200") && (ddpo.TaxSubjectExt.ActivitySkdCode != "64990")))
+			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.RiskCapital && ((ddpo.TaxSubjectExt.ActivitySkdCode != "64200") && (ddpo.TaxSubjectExt.ActivitySkdCode != "64990")))
 				ddpo.AddPropertyError("Tax61Article", "Za obračun družbe tveganega kapitala za dejavnost izvajanja dopustnih naložb tveganega kapitala bi morala biti šifra dejavnosti 64.200 ali 64.990", Quataza.Common.ErrorType.Warning);
 
-			if (ddpo.TonnageTax == Models.DOD_DDPO.TonnageTaxEnum.DTT || ddpo.TonnageTax == Models.DOD_DDPO.TonnageTaxEnum.DTTorConstant)
+			if (ddpo.TonnageTax == Models.DOD_DDPO.TonnageTaxEnum.TonnageZDDPO || ddpo.TonnageTax == Models.DOD_DDPO.TonnageTaxEnum.TonnageZDT)
 				ddpo.AddPropertyError("TonnageTax", "To opcijo lahko izbere le zavezanec, ki je pristopil k sistemu davka na tonažo ter predlaga obračun davka  in plačuje davek na tonažo v skladu z Zakonom o davku na tonažo – ZDTon-UPB1 (Ur.l. RS, št. 97/09).", Quataza.Common.ErrorType.Warning);
-			if (ddpo.TonnageTax == Models.DOD_DDPO.TonnageTaxEnum.DTT)
+			if (ddpo.TonnageTax == Models.DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
 				ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljeno v obračunu DDPO za dejavnosti, obdavčene po ZDDPO-2 se plača v skladu z ZDavP-2.", Quataza.Common.ErrorType.Warning);
 
-			if (ddpo.TonnageTax == Models.DOD_DDPO.TonnageTaxEnum.DTTorConstant)
+			if (ddpo.TonnageTax == Models.DOD_DDPO.TonnageTaxEnum.TonnageZDT)
 				ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljena v obračunu DDPO za dejavnosti, obdavčene po Zakonu o davku na tonažo, se ne plača, razen v določenih primerih, ki so opredeljeni v v Zakonu o davku na tonažo - ZDTon-UPB1 (Ur.l. RS, št. 97/09).", Quataza.Common.ErrorType.Warning);
 
 
@@ -364,7 +364,7 @@ namespace Quataza.Validation.Ddpo.V007
 			// The two expense types exclude each other's lines: actual expenses must leave 6.x
 			// flat-rate lines empty, and flat-rate returns must leave all itemised adjustment
 			// lines at 0.
-			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.deja)
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 			{
 				if (NullToZero(ddpo.E182) != 0)
 					ddpo.AddPropertyError("E182", typeOne);
@@ -372,7 +372,7 @@ namespace Quataza.Validation.Ddpo.V007
 					ddpo.AddPropertyError("E682", typeOne);
 			}
 
-			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.norm)
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				if (NullToZero(ddpo.E40) != 0)
 					ddpo.AddPropertyError("E40", typeTwo);
@@ -637,7 +637,7 @@ namespace Quataza.Validation.Ddpo.V007
 			if (ddpo.E670 < 0) ddpo.AddPropertyError("E670", _positive);
 			// E680 is required to be non-negative only for flat-rate returns. For actual expenses
 			// it may be negative.
-			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.norm && NullToZero(ddpo.E680) < 0) ddpo.AddPropertyError("E680", _positive);
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.Normirani && NullToZero(ddpo.E680) < 0) ddpo.AddPropertyError("E680", _positive);
 			if (ddpo.E690 < 0) ddpo.AddPropertyError("E690", _positive);
 			if (ddpo.E700 < 0) ddpo.AddPropertyError("E700", _positive);
 			if (ddpo.E710 < 0) ddpo.AddPropertyError("E710", _positive);
@@ -1093,7 +1093,7 @@ namespace Quataza.Validation.Ddpo.V007
 				taxRateAccountsAndAfter = Quataza.Validation.Common.Helpers.TaxDDPOHelper.PerForTwoYears(ddpo.PeriodEnd.Value.AddDays(1), ddpo.PeriodEnd.Value.AddYears(1), oddaja);
 
 			// 17
-			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.none && !ddpo.IsTaxPayerUserOfEconomicZone)
+			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.None && !ddpo.IsTaxPayerUserOfEconomicZone)
 			{
 				if (ddpo.E950Per != taxRateCurrentAndPrevious)
 					ddpo.AddPropertyError("E950Per", string.Format("Stopnja davka mora biti {0}", taxRateCurrentAndPrevious));
@@ -1101,7 +1101,7 @@ namespace Quataza.Validation.Ddpo.V007
 				if (ddpo.E1040Per != taxRateAccountsAndAfter)
 					ddpo.AddPropertyError("E1040Per", string.Format("Stopnja za izračun akontacije mora biti {0}", taxRateAccountsAndAfter));
 			}
-            else if (ddpo.IsTaxPayerUserOfEconomicZone && ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.none)
+            else if (ddpo.IsTaxPayerUserOfEconomicZone && ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.None)
             {
                if (ddpo.EconomicZoneNo == 1 || ddpo.EconomicZoneNo == 3)
                {
@@ -1247,7 +1247,7 @@ namespace Quataza.Validation.Ddpo.V007
          }
          else
          {
-            if (ddpo.Tax61Article != Models.DOD_DDPO.Tax61ArticleEnum.none)
+            if (ddpo.Tax61Article != Models.DOD_DDPO.Tax61ArticleEnum.None)
             {
 
                decimal exists = NullToZero(ddpo.E940) * NullToZero(ddpo.E950Per) / 100;
@@ -1290,9 +1290,9 @@ namespace Quataza.Validation.Ddpo.V007
          }
 			// These warnings apply even when the rate passed the range check above, because for
 			// article 61 only a rate of 0 is considered normal.
-			if (ddpo.Tax61Article != Models.DOD_DDPO.Tax61ArticleEnum.none && NullToZero(ddpo.E950Per) > 0)
+			if (ddpo.Tax61Article != Models.DOD_DDPO.Tax61ArticleEnum.None && NullToZero(ddpo.E950Per) > 0)
 				ddpo.AddPropertyError("E950Per", "Preverite stopnjo v vrstici 17 - za zavezance po 61.členu je lahko 0", Quataza.Common.ErrorType.Warning);
-			if (ddpo.Tax61Article != Models.DOD_DDPO.Tax61ArticleEnum.none && NullToZero(ddpo.E1040Per) > 0)
+			if (ddpo.Tax61Article != Models.DOD_DDPO.Tax61ArticleEnum.None && NullToZero(ddpo.E1040Per) > 0)
 				ddpo.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", Quataza.Common.ErrorType.Warning);
 
 #endregion
@@ -1333,7 +1333,7 @@ namespace Quataza.Validation.Ddpo.V007
 					ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Če je izbran redni obračun, mora biti izbrano tudi obdobje");
 				}
 
-				if (vrsta.AssessmentOfTaxRegularDetails == Models.DOD_DDPO.AssessmentOfTaxRegularEnum.SevenOfYear)
+				if (vrsta.AssessmentOfTaxRegularDetails == Models.DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
 				{
 					// For a calendar-year return, a wrong end date is an error. A wrong start with
 					// a correct 31.12 end only warns, which allows newly founded companies.
@@ -1346,7 +1346,7 @@ namespace Quataza.Validation.Ddpo.V007
 							}
 				}
 
-				if (vrsta.AssessmentOfTaxRegularDetails == Models.DOD_DDPO.AssessmentOfTaxRegularEnum.NewTax)
+				if (vrsta.AssessmentOfTaxRegularDetails == Models.DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
 				{
 					if (ddpo.PeriodStart.Value.Day == 1 && ddpo.PeriodStart.Value.Month == 1 && ddpo.PeriodEnd.Value.Day == 31 && ddpo.PeriodEnd.Value.Month == 12 && ddpo.PeriodStart.Value.Year == ddpo.PeriodEnd.Value.Year)
 					{
@@ -1365,7 +1365,7 @@ namespace Quataza.Validation.Ddpo.V007
 				}
 
 
-				if (vrsta.AssessmentOfTaxRegularDetails == Models.DOD_DDPO.AssessmentOfTaxRegularEnum.BeforeDissolvingCorporation)
+				if (vrsta.AssessmentOfTaxRegularDetails == Models.DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
 				{
 					DateTime start = new DateTime(ddpo.PeriodStart.Value.Year, ddpo.PeriodStart.Value.Month, ddpo.PeriodStart.Value.Day);
 					DateTime end = new DateTime(ddpo.PeriodEnd.Value.Year, ddpo.PeriodEnd.Value.Month, ddpo.PeriodEnd.Value.Day);
@@ -1404,10 +1404,10 @@ namespace Quataza.Validation.Ddpo.V007
 						ddpo.PeriodEnd.Value.Month != vrsta.StatusChangeDetails.AssessmentDate.Value.Month ||
 						ddpo.PeriodEnd.Value.Day != vrsta.StatusChangeDetails.AssessmentDate.Value.Day)
 					{
-						if (!((ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Removal ||
-							ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.ChangeOfLaw ||
+						if (!((ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.SpinOut ||
+							ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer ||
 							ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.SpinOff) &&
-							ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == Models.DOD_DDPO.StatusChangeTypeEnum2.PreviousCompany))
+							ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == Models.DOD_DDPO.StatusChangeTypeEnum2.Transmission))
 						{
 							ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "V primeru statusnih sprememb mora biti obračunski dan enak datumu konca obdobja obračuna.");
 						}
@@ -1428,7 +1428,7 @@ namespace Quataza.Validation.Ddpo.V007
 					}
 				}
 
-				if (vrsta.StatusChangeDetails.AssessmentDate != null && vrsta.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Merge)
+				if (vrsta.StatusChangeDetails.AssessmentDate != null && vrsta.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Join)
 				{
 					// This warns when the merger day is 31 December or the period is a full year.
 					if ((vrsta.StatusChangeDetails.AssessmentDate.Value.Month == 12 && vrsta.StatusChangeDetails.AssessmentDate.Value.Day == 31) || (ddpo.PeriodStart.Value.AddYears(1).AddDays(-1) == ddpo.PeriodEnd))
@@ -1440,14 +1440,14 @@ namespace Quataza.Validation.Ddpo.V007
 				}
 
 
-				if (vrsta.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Merge)
+				if (vrsta.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Join)
 				{
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
 					  "Obračun pri združitvi: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogo 3a. Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve povečati davčno osnovo v zap. št. 12.7.", Quataza.Common.ErrorType.Warning);
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
 							"Obračun pri združitvi: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti pogodbo o združitvi. Prav tako mora pogodbo o združitvi priložiti k svojemu prvemu rednemu obračunu tudi prevzemna družba", Quataza.Common.ErrorType.Warning);
 
-					if (vrsta.StatusChangeDetails.StatusChangeType2 != Models.DOD_DDPO.StatusChangeTypeEnum2.PreviousCompany)
+					if (vrsta.StatusChangeDetails.StatusChangeType2 != Models.DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 					{
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2",
 							"Za davčni obračun pri združitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe");
@@ -1455,7 +1455,7 @@ namespace Quataza.Validation.Ddpo.V007
 
 				}
 
-				if (vrsta.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Division)
+				if (vrsta.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Divide)
 				{
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
 						 "Obračun pri razdelitvah: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogi 3a (posebej za preneseno premoženje in posebej za preostalo premoženje). Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve za preneseno premoženje povečati davčno osnovo v zap. št. 12.7.", Quataza.Common.ErrorType.Warning);
@@ -1464,9 +1464,9 @@ namespace Quataza.Validation.Ddpo.V007
 
 				}
 
-				if (vrsta.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Division)
+				if (vrsta.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Divide)
 				{
-					if (vrsta.StatusChangeDetails.StatusChangeType2 != Models.DOD_DDPO.StatusChangeTypeEnum2.PreviousCompany)
+					if (vrsta.StatusChangeDetails.StatusChangeType2 != Models.DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 					{
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2",
 							"Za davčni obračun pri razdelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe");
@@ -1517,19 +1517,19 @@ namespace Quataza.Validation.Ddpo.V007
 					ddpo.AssessmentOfTaxStatus.AddPropertyError("IsDissolvingCorporation", "Izbran je lahko le en vzrok prenehanja");
 				}
 
-            if (vrsta.DissolvingCorporationDetails.Bankruptcy == Quataza.Classes.Ddpo.V007.DOD_DDPO.BankruptcyEnum.ApplyingBefore)
+            if (vrsta.DissolvingCorporationDetails.Bankruptcy == Quataza.Classes.Ddpo.V007.DOD_DDPO.BankruptcyEnum.During)
             {
 					ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Bankruptcy",
 					  "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", Quataza.Common.ErrorType.Warning);
             }
 
-            if (vrsta.DissolvingCorporationDetails.Liquidation == Quataza.Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum.PreviousLiquidation)
+            if (vrsta.DissolvingCorporationDetails.Liquidation == Quataza.Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum.Before)
             {
 					ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation",
 					  "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", Quataza.Common.ErrorType.Warning);
             }
 
-            if (vrsta.DissolvingCorporationDetails.Liquidation == Quataza.Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum.LiquidationEnd)
+            if (vrsta.DissolvingCorporationDetails.Liquidation == Quataza.Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum.After)
 				{
 					ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation",
 					  "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", Quataza.Common.ErrorType.Warning);
@@ -1596,9 +1596,9 @@ namespace Quataza.Validation.Ddpo.V007
 					company.AddPropertyError("IsAcquiringOrNew", "Potrebno je označiti, ali gre za prevzeto ali prevzemno/novoustanovljeno družbo");
 				}
 
-				if (kittyCat.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Merge)
+				if (kittyCat.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Join)
 				{
-					if (kittyCat.StatusChangeType2 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum2.NewCompany)
+					if (kittyCat.StatusChangeType2 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum2.Acquiring)
 					{
 						if (company.IsAcquiringOrNew)
 							company.AddPropertyError("IsAcquiringOrNew", "Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, morate v tej tabeli vpisati prevzete družbe");
@@ -1606,9 +1606,9 @@ namespace Quataza.Validation.Ddpo.V007
 
 				}
 
-				if (kittyCat.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Merge)
+				if (kittyCat.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Join)
 				{
-					if (kittyCat.StatusChangeType2 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum2.PreviousCompany)
+					if (kittyCat.StatusChangeType2 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 					{
 						if (company.IsAcquired)
 							company.AddPropertyError("IsAcquired", "Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete (prenosne) družbe, morate v tej tabeli vpisati prevzemne družbe");
@@ -1635,15 +1635,15 @@ namespace Quataza.Validation.Ddpo.V007
 
 			// For a merger, the previous company must list exactly one acquiring or new company.
 			// The acquiring company must list at least one acquired company and no acquiring ones.
-			if (kittyCat.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Merge)
+			if (kittyCat.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Join)
 			{
-				if (kittyCat.StatusChangeType2 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum2.PreviousCompany)
+				if (kittyCat.StatusChangeType2 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 				{
 					if (numberOfAcquiringOrNew != 1)
 						kittyCat.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzete družbe, mora biti v tabeli vpisana natanko ena prevzemna/novoustanovljena družba v transakciji");
 				}
 
-				if (kittyCat.StatusChangeType2 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum2.NewCompany)
+				if (kittyCat.StatusChangeType2 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum2.Acquiring)
 				{
 					if (numberOfAcquired == 0)
 						kittyCat.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, mora biti v tabeli vpisana vsaj ena prevzeta družba v transakciji");
@@ -1655,16 +1655,16 @@ namespace Quataza.Validation.Ddpo.V007
 
 			// For other changes, the previous company must list only acquiring companies, at least
 			// one of them. The acquiring company must list exactly one acquired company.
-			if (kittyCat.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Merge)
+			if (kittyCat.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Join)
 			{
-				if (kittyCat.StatusChangeType2 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum2.PreviousCompany)
+				if (kittyCat.StatusChangeType2 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 				{
 					if (numberOfAcquired != 0)
 						kittyCat.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete družbe, v tabeli ne sme biti vpisana nobena prevzeta družba v transakciji");
 					if (numberOfAcquiringOrNew == 0)
 						kittyCat.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete družbe, mora biti v tabeli vpisana vsaj ena prevzemna/novoustanovljena družba v transakciji");
 				}
-				if (kittyCat.StatusChangeType2 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum2.NewCompany)
+				if (kittyCat.StatusChangeType2 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum2.Acquiring)
 				{
 					if (numberOfAcquired != 1)
 						kittyCat.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzemne družbe, mora biti v tabeli vpisana natanko ena prevzeta družba v transakciji");

@@ -203,7 +203,7 @@ namespace Quataza.Validation.Ddpo.V007
 			calcSt = false;
 			// When an article is given, row 17 uses the declared E950Per, so no rate is derived
 			// and only the amount is computed.
-			if (ddpo.Tax61Article != Quataza.Classes.Ddpo.V007.DOD_DDPO.Tax61ArticleEnum.Bez_uvedeni)
+			if (ddpo.Tax61Article != Quataza.Classes.Ddpo.V007.DOD_DDPO.Tax61ArticleEnum.None)
 			{
 				calcSt = false;
 				calcZnes = true;
@@ -248,7 +248,7 @@ namespace Quataza.Validation.Ddpo.V007
 		{
 			calcZnes = false;
 			calcSt = false;
-			if (ddpo.Tax61Article != Quataza.Classes.Ddpo.V007.DOD_DDPO.Tax61ArticleEnum.Bez_uvedeni)
+			if (ddpo.Tax61Article != Quataza.Classes.Ddpo.V007.DOD_DDPO.Tax61ArticleEnum.None)
 			{
 				// Without a nonzero E1030 no rate can be derived, and both flags stay false.
 				if (NullToZero(ddpo.E1030) != 0)

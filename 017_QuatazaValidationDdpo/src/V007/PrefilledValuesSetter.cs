@@ -36,7 +36,7 @@ namespace Quataza.Validation.Ddpo.V007
 				body.E1040Per = Validation.Common.Helpers.TaxDDPOHelper.PerForTwoYears(body.PeriodEnd.Value.AddDays(1), body.PeriodEnd.Value.AddYears(1), dtReceivedOn);
 			}
 			
-			body.Att07b.ReliefType = Classes.Ddpo.V007.Att07b.ReliefTypeEnum.Bez_ulevy;
+			body.Att07b.ReliefType = Classes.Ddpo.V007.Att07b.ReliefTypeEnum.Relief00;
 			// The norm year follows the period's end year, and the statement year is the end year
 			// itself.
 			body.Att20.YearNorm = body.PeriodEnd.Value.Year + 1;

@@ -103,7 +103,7 @@ namespace Quataza.Validation.Ddpo.V007
 
             // Under normirani odhodki, form 7a1 is forbidden whatever 7a holds. This check wins
             // over the amount rule in the other branch.
-            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.NormiraniOdhodki)
+            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 dodDdpo.Att07a1.RequiredAttachment = false;
                 dodDdpo.Att07a1.ForbiddenAttachment = true;
@@ -154,7 +154,7 @@ namespace Quataza.Validation.Ddpo.V007
 
             // Form 8 follows the same pattern as 7a1. Under normirani odhodki it is forbidden, and
             // otherwise three amounts can require it.
-            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.NormiraniOdhodki)
+            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 dodDdpo.Att08.RequiredAttachment = false;
                 dodDdpo.Att08.ForbiddenAttachment = true;
@@ -295,7 +295,7 @@ namespace Quataza.Validation.Ddpo.V007
             dodDdpo.AttZSRR1.RequiredAttachment = false;
             // Under normirani odhodki, both Pomurje 1 and ZSRR1 are forbidden, and each enclosed
             // one gets its own error.
-            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.NormiraniOdhodki)
+            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 dodDdpo.AttPomur1.RequiredAttachment = false;
                 dodDdpo.AttZSRR1.RequiredAttachment = false;
@@ -361,7 +361,7 @@ namespace Quataza.Validation.Ddpo.V007
             dodDdpo.AttZSRR2.RequiredAttachment = true;
             // Pomurje 2 and ZSRR2 follow the same either-or rule as form 1, with E936 as the
             // trigger amount.
-            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.NormiraniOdhodki)
+            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 dodDdpo.AttPomur2.RequiredAttachment = false;
                 dodDdpo.AttZSRR2.RequiredAttachment = false;

@@ -32,7 +32,7 @@ namespace Quataza.Validation.Ddpo.V008
 
             // The return must be one of the four status-change types; otherwise the whole
             // attachment gets a warning, not an error.
-            if (dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriZdruzitvah && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriRazdelitvah && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriOddelitvah && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriIzcleniivah)
+            if (dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.Join && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.Divide && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.SpinOff && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
             {
                 att03a.AddObjectError("Podatki v prilogo 3a se vpisujejo le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah ali Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah ali Davčni obračun pri izčlenitvah", ErrorType.Warning);
 
@@ -41,11 +41,11 @@ namespace Quataza.Validation.Ddpo.V008
 
             foreach (Quataza.Classes.Ddpo.V008.Att03a.RowData item in att03a.List)
             {
-                if (item.TransformationType == Quataza.Classes.Ddpo.V008.Att03a.TransformationTypeEnum.Delitev)
+                if (item.TransformationType == Quataza.Classes.Ddpo.V008.Att03a.TransformationTypeEnum.Segmentation)
                 {
 
                     // A division row fits any of the three split types, but not a merger return.
-                    if (dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriRazdelitvah && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriOddelitvah && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriIzcleniivah)
+                    if (dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.Divide && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.SpinOff && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
                     {
                         item.AddPropertyError("TransformationType", "Opcijo Delitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah ali Davčni obračun pri izčlenitvah", ErrorType.Warning);
                     }
@@ -54,16 +54,16 @@ namespace Quataza.Validation.Ddpo.V008
                     // exactly two, one of each form type.
                     detailsCountDelitev++;
 
-                    if (item.FormRelatingToType == Quataza.Classes.Ddpo.V008.Att03a.FormRelatingToTypeEnum.KNaTransformiranoPremozenje)
+                    if (item.FormRelatingToType == Quataza.Classes.Ddpo.V008.Att03a.FormRelatingToTypeEnum.TransferredProperty)
                         detailsCountZFormRelatingToTransferedAssets++;
-                    if (item.FormRelatingToType == Quataza.Classes.Ddpo.V008.Att03a.FormRelatingToTypeEnum.KNaRazdelitevAliOddelitevPreostaloPremozenjePri)
+                    if (item.FormRelatingToType == Quataza.Classes.Ddpo.V008.Att03a.FormRelatingToTypeEnum.RemainingProperty)
                         detailsCountZFormRelatingToRemainTransferedAssets++;
 
                 }
 
-                if (item.TransformationType == Quataza.Classes.Ddpo.V008.Att03a.TransformationTypeEnum.Zdruzitev)
+                if (item.TransformationType == Quataza.Classes.Ddpo.V008.Att03a.TransformationTypeEnum.Join)
                 {
-                    if (dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.DavcniObracunPriZdruzitvah)
+                    if (dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.Join)
                     {
                         item.AddPropertyError("TransformationType", "Opcijo Združitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah", ErrorType.Warning);
                     }
@@ -74,7 +74,7 @@ namespace Quataza.Validation.Ddpo.V008
                 }
 
                 // Any value other than Delitev or Zdruzitev, including an unset one, is an error.
-                if (item.TransformationType != Quataza.Classes.Ddpo.V008.Att03a.TransformationTypeEnum.Delitev && item.TransformationType != Quataza.Classes.Ddpo.V008.Att03a.TransformationTypeEnum.Zdruzitev)
+                if (item.TransformationType != Quataza.Classes.Ddpo.V008.Att03a.TransformationTypeEnum.Segmentation && item.TransformationType != Quataza.Classes.Ddpo.V008.Att03a.TransformationTypeEnum.Join)
                 {
                     item.AddPropertyError("TransformationType", "Izbrana mora biti združitev ali delitev");
                 }
@@ -103,11 +103,11 @@ namespace Quataza.Validation.Ddpo.V008
 
                 // Any row that is not a division, including one with an invalid type, falls into
                 // the merger branch and sets the total.
-                if (item.TransformationType == Quataza.Classes.Ddpo.V008.Att03a.TransformationTypeEnum.Delitev)
+                if (item.TransformationType == Quataza.Classes.Ddpo.V008.Att03a.TransformationTypeEnum.Segmentation)
                 {
                     // če imamo delitev
 
-                    if (item.FormRelatingToType == Quataza.Classes.Ddpo.V008.Att03a.FormRelatingToTypeEnum.KNaRazdelitevAliOddelitevPreostaloPremozenjePri)
+                    if (item.FormRelatingToType == Quataza.Classes.Ddpo.V008.Att03a.FormRelatingToTypeEnum.RemainingProperty)
                     {
                         // če imamo delitev in gre za formo KNaRazdelitevAliOddelitevPreostaloPremozenjePri
 

@@ -22,11 +22,11 @@ namespace Quataza.Validation.Ddpo.V008
 			if (ddpoobject.N.E20 != null) ddpoobject.N.AddPropertyError("E20", _mustBeNull);
 			if (ddpoobject.N.E35 != null) ddpoobject.N.AddPropertyError("E35", _mustBeNull);
 			if (ddpoobject.N.E50 != null) ddpoobject.N.AddPropertyError("E50", _mustBeNull);
-			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.normirani)
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				if (ddpoobject.N.E10 != null) ddpoobject.N.AddPropertyError("E10", _mustBeNullNorm);
 			}
-			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.dejanski)
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 			{
 				if (!ddpoobject.ChangeOfOwnership50)
 				{
@@ -37,7 +37,7 @@ namespace Quataza.Validation.Ddpo.V008
 				}
 			}
 
-			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.normirani)
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				// With standard costs, total coverage must not be positive; a zero total is
 				// accepted even though the message says the field must be empty.
@@ -65,7 +65,7 @@ namespace Quataza.Validation.Ddpo.V008
 			for (int i = 0; i < periods.Length; i++)
 			{
 				var dataatt05 = (Att05.PeriodAtt05Data)periods[i];
-				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.dejanski)
+				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 				{
 					if (i > 0)
 					{
@@ -108,7 +108,7 @@ namespace Quataza.Validation.Ddpo.V008
 
 				// Coverage in column 7 (E50) may not exceed column 6 (E40) in actual-cost mode,
 				// with nulls treated as zero.
-				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.dejanski && NullToZero(dataatt05.E50) > NullToZero(dataatt05.E40))
+				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski && NullToZero(dataatt05.E50) > NullToZero(dataatt05.E40))
 				{
 					dataatt05.AddPropertyError("E50", "Podatek v koloni 7 ne sme biti večji od podatka v koloni 6");
 				}

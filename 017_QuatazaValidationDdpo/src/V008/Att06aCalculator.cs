@@ -32,7 +32,7 @@ namespace Quataza.Validation.Ddpo.V008
 						sum.N.E20 = 30000M;
 					else sum.N.E20 = amount;
 				}
-				else if (root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == VrstaOdhodkovEnum.Porabnik && NullToZero(sum.E00) != 0M)
+				else if (root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == VrstaOdhodkovEnum.Dejanski && NullToZero(sum.E00) != 0M)
 				{
 					// From 2012 on, N.E20 is recomputed only for VrstaOdhodkovEnum.Porabnik with a
 					// non-zero E00; in any other case the existing N.E20 stays, e.g. E00 = 10000

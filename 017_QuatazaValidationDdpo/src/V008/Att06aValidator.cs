@@ -76,7 +76,7 @@ namespace Quataza.Validation.Ddpo.V008
 
             // The total relief used must equal item 15.8 of the return; both sides treat null as
             // zero.
-            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.MinimalniPoEU)
+            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(dodDdpo.E853) != NullToZero(att06a.E90Sum))
                 {
@@ -164,7 +164,7 @@ namespace Quataza.Validation.Ddpo.V008
                 if (altPeriod.E100 != null && altPeriod.E100 < 0) altPeriod.AddPropertyError("E100", "Podatek ne sme biti negativen", ErrorType.Error);
             }
 
-            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.MinimalniPoEU)
+            if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 // Periods ending before 2012 use 30% capped at 30000 EUR. Example: 120000 invested
                 // gives 36000, capped to 30000. A null E20 never equals the target, so it is

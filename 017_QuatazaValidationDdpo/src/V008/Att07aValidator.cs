@@ -139,7 +139,7 @@ namespace Quataza.Validation.Ddpo.V008
             { 
                 var row = (Att07a.PeriodAtt07aData)rows[i];
 
-                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Stvarni)
+                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
                 { 
                     //If the previous row still has a remainder, this row cannot have any usage
                     if (i > 0)
@@ -174,7 +174,7 @@ namespace Quataza.Validation.Ddpo.V008
                 }
                 // Only under Stvarni may usage (E70) not exceed the available amount (E60); a null
                 // on either side counts as zero, so usage of 5 against a blank E60 is flagged.
-                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Stvarni && NullToZero(row.E70) > NullToZero(row.E60))
+                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski && NullToZero(row.E70) > NullToZero(row.E60))
                 {
                     row.AddPropertyError("E70", "Podatek v koloni 9 ne sme biti večji od podatka v koloni 8");
                 }
@@ -214,7 +214,7 @@ namespace Quataza.Validation.Ddpo.V008
 
             #region Suma koriščenja se mora ujemati z vrednostmi v osnovnem obrazcu
 
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Stvarni)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 // Nulls count as zero on all three sides, so an empty E70Sum passes only when E850
                 // plus E843 is also zero; for example, E850 = 300 and E843 = 200 require E70Sum =

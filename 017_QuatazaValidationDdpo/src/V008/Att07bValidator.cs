@@ -25,7 +25,7 @@ namespace Quataza.Validation.Ddpo.V008
 
             // Only Err0 is accepted for ReliefType; any other value is reported because new
             // reliefs cannot be claimed for periods from 2012 on.
-            if(att07b.ReliefType != Att07b.ReliefTypeEnum.Err0)
+            if(att07b.ReliefType != Att07b.ReliefTypeEnum.Relief00)
                 att07b.AddPropertyError("ReliefType", "Za obračune od leta 2012 dalje ni več možno uveljavljanje novih olajšav", ErrorType.Error);
             // Column E10 must stay empty in every row, E30 likewise; E20 and E40 are checked only
             // in row N.
@@ -68,7 +68,7 @@ namespace Quataza.Validation.Ddpo.V008
 
             // With VrstaOdhodkovEnum.Err1 the total must be zero or empty; otherwise it must equal
             // E846 on the main form, both nulls counting as 0.
-            if(data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Err1)
+            if(data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 if(NullToZero(att07b.E70Sum) > 0)
                     att07b.AddPropertyError("E70Sum", _mustBeNullNorm, Quataza.Common.ErrorType.Error);
@@ -98,7 +98,7 @@ namespace Quataza.Validation.Ddpo.V008
 
                 // With Err0, a remaining balance E80 above zero in the previous row forbids a
                 // claim E70 in this row; row N7 (i == 0) has no previous row and is skipped.
-                if(data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Err0 && i > 0)
+                if(data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski && i > 0)
                 {
                     Att07b.PeriodAtt07bData prev = (Att07b.PeriodAtt07bData)periodRows[i-1];
                     if(NullToZero(prev.E80) > 0 && NullToZero(row.E70) > 0)
@@ -116,7 +116,7 @@ namespace Quataza.Validation.Ddpo.V008
 
                 // E70 may not exceed E60 when NullToZero treats both empty as 0, e.g. E70 = 500
                 // with E60 = 400 is reported.
-                if(data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Err0)
+                if(data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
                 {
                     if(NullToZero(row.E70) > NullToZero(row.E60))
                         row.AddPropertyError("E70", "Podatek v koloni 9 ne sme biti večji od podatka v koloni 8");

@@ -27,7 +27,7 @@ namespace Quataza.Validation.Ddpo.V008
             // ZapOdmEnako30 rows get 50% of salary in FifthyPerSalary; every other type gets 70%
             // in SeventyPerSalary, e.g. salary 1000 gives 500 or 700. The unused column is set to
             // 0 so old values do not stay in the sums.
-            if(row.ReliefType == Att08.RowAData.ReliefTypeEnum.ZapOdmEnako30)
+            if(row.ReliefType == Att08.RowAData.ReliefTypeEnum.D)
             {
                 row.FifthyPerSalary = NullToZero(row.Salary) * 0.5M;
                 row.SeventyPerSalary = 0;

@@ -70,7 +70,7 @@ namespace Quataza.Validation.Ddpo.V008
         {
             // Only the three listed types are valid in table A; the calculator treats every type
             // other than ZapOdmEnako30 as 70%.
-            if(!(row.ReliefType == Att08.RowAData.ReliefTypeEnum.ZapOdmEnako30 || row.ReliefType == Att08.RowAData.ReliefTypeEnum.InvalOd30Do30 || row.ReliefType == Att08.RowAData.ReliefTypeEnum.InvalPodOd30))
+            if(!(row.ReliefType == Att08.RowAData.ReliefTypeEnum.D || row.ReliefType == Att08.RowAData.ReliefTypeEnum.E || row.ReliefType == Att08.RowAData.ReliefTypeEnum.F))
                 row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici");
         }
 
@@ -89,7 +89,7 @@ namespace Quataza.Validation.Ddpo.V008
                 if(row.EmploymentDate.Value.AddMonths(24).AddDays(-1) < data.PeriodStart.Value)
                     row.AddPropertyError("EmploymentDate","Zavezanec lahko uveljavlja davčno olajšavo le za prvih 24 mesecev zaposlitve");
                 // The relief type is checked only when an employment date is present.
-                if(!(row.ReliefType == Att08.RowCData.ReliefCTypeEnum.MladInv || row.ReliefType == Att08.RowCData.ReliefCTypeEnum.MladObStranka))
+                if(!(row.ReliefType == Att08.RowCData.ReliefCTypeEnum.A || row.ReliefType == Att08.RowCData.ReliefCTypeEnum.B))
                     row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici");
             }
         }

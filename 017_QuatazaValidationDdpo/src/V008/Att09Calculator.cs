@@ -22,7 +22,7 @@ namespace Quataza.Validation.Ddpo.V008
             var body = root.Envelope.Body.DOD_DDPO;
             // The check and relief amounts are filled only for this expense type; for any other
             // type both are reset to zero.
-            if (body.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.OdmerjanjeZaZmanjsanjeDavčneOsnove)
+            if (body.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 // A negative E170 gives a check of zero instead of a negative amount.
                 if (base.NullToZero(body.E170) < 0)

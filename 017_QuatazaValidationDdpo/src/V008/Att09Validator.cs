@@ -25,7 +25,7 @@ namespace Quataza.Validation.Ddpo.V008
 
 			// Under normed expenses every amount in table A must be empty or zero. A zero passes
 			// because null and 0 are compared alike.
-			if(ddpo.UgotavljanjeNorm.VrstaOdhodkov == DDPO.DOD_DDPO.VrstaOdhodkovEnum.Normativi)
+			if(ddpo.UgotavljanjeNorm.VrstaOdhodkov == DDPO.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				if((att09.TableA.E10 ?? 0) != 0)
 				{
@@ -249,7 +249,7 @@ namespace Quataza.Validation.Ddpo.V008
 				}
 			}
 
-			if(ddpo.UgotavljanjeNorm.VrstaOdhodkov == DDPO.DOD_DDPO.VrstaOdhodkovEnum.Normativi)
+			if(ddpo.UgotavljanjeNorm.VrstaOdhodkov == DDPO.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				if((att09.TableB.E50Sum ?? 0) > 0)
 				{

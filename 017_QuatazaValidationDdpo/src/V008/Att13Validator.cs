@@ -13,7 +13,7 @@ namespace Quataza.Validation.Ddpo.V008
 			foreach (Att13.RowData item in att.Table)
 			{
 				// Only Custom rows need their own description.
-				if (item.Type == Att13.TypeEnum.Custom && item.TypeDescription == null)
+				if (item.Type == Att13.TypeEnum.CustomType && item.TypeDescription == null)
 				{
 					item.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana");
 				}
@@ -25,7 +25,7 @@ namespace Quataza.Validation.Ddpo.V008
 				{
 					// Each predefined type may appear only once. Every duplicate row is flagged
 					// once for each other row of the same type.
-					if (item.Type != Att13.TypeEnum.Custom && item != item2 && item.Type == item2.Type)
+					if (item.Type != Att13.TypeEnum.CustomType && item != item2 && item.Type == item2.Type)
 					{
 						item.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat");
 					}

@@ -21,7 +21,7 @@ namespace Quataza.Validation.Ddpo.V008
                 // the sum.
                 if (row.E70 != null && row.E80 != null)
                 {
-                    if (R.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.OdhodkiStatistika)
+                    if (R.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
                     {
                         row.E90 = 0;
                     }

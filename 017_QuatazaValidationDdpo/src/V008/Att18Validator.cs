@@ -72,7 +72,7 @@ namespace Quataza.Validation.Ddpo.V008
                     row.AddPropertyError("E20", "Znesek dobička za delitev ne sme biti več kot 10% zneska letnih bruto plač", ErrorType.Error);
                 }
 
-                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.OdhodkiStvarno)
+                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
                 {
                     if (row.PeriodEnd != null && row.PeriodStart != null)
                     {
@@ -129,7 +129,7 @@ namespace Quataza.Validation.Ddpo.V008
 
             // With actual costs the relief total must cover line 15.9 and line 7.12 must equal 1%
             // of it rounded up, e.g. 12,345.67 gives 123.4567, rounded up to 123.46.
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.OdhodkiStvarno)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 //* Section 18 SumE90 >= 15.9 iz obračuna
                 if (NullToZero(priloga.SumE90) < NullToZero(ddpo.E870))

@@ -25,7 +25,7 @@ namespace Quataza.Validation.Ddpo.V008
                 priloga.AddPropertyError("SumE70", "Skupaj znesek dobička mora biti enak 2.7 obračuna", ErrorType.Error);
             }
 
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.OdhodkiStvarno)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(priloga.SumE80) != NullToZero(ddpo.E550))
                 {

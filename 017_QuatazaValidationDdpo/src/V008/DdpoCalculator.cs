@@ -70,7 +70,7 @@ namespace Quataza.Validation.Ddpo.V008
 
 			/* za ustrezne obveznike v sektorjih predelovalnih dejavnosti, kmetijstva, trgovine in turizma in storitev 
 			 * izračuna vrednost 180 */
-			if (obj.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.PREDELOVALNE)
+			if (obj.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				// The norm rate is looked up by period start and calculation date, then reused
 				// below for E682.
@@ -151,7 +151,7 @@ namespace Quataza.Validation.Ddpo.V008
 				base.NullToZero(obj.E648);
 
 			// 650
-			if (obj.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.PREDELOVALNE)
+			if (obj.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 				obj.E650 = base.NullToZero(obj.E182);
 			else
 				obj.E650 = base.NullToZero(obj.E180) - base.NullToZero(obj.E190) + base.NullToZero(obj.E580);
@@ -172,7 +172,7 @@ namespace Quataza.Validation.Ddpo.V008
 				obj.E660 = E210;
 				obj.E670 = 0;
 			}
-			if (obj.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.PREDELOVALNE)
+			if (obj.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				obj.E680 =
 					base.NullToZero(obj.E690) +
@@ -206,7 +206,7 @@ namespace Quataza.Validation.Ddpo.V008
 				base.NullToZero(obj.E763) +
 				base.NullToZero(obj.E766);
 
-			if (obj.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.DEJANSKI)
+			if (obj.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 			{
 				decimal? d270 =
 					base.NullToZero(obj.E660) -
@@ -366,7 +366,7 @@ namespace Quataza.Validation.Ddpo.V008
 					else
 						CalcDate = DateTime.Now;
 
-					if (obj.Tax61Article == DOD_DDPO.Tax61ArticleEnum.ZDAV61A)
+					if (obj.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None)
 					{
 						decimal taxRate;
 						//dolocitev davčne stopnje za mirovanja v naslednjem poslovnem letu

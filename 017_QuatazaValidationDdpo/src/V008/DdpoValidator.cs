@@ -74,7 +74,7 @@ namespace Quataza.Validation.Ddpo.V008
                     ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Obračun po normiranih stroških ni možen za poslovno leto, ki ni enako koledarskemu", ErrorType.ERROR);
                 if (ddpo.IsTax9Article)
                     ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Zavezanci iz 9. člena ne morejo biti normiranci.", ErrorType.ERROR);
-                if (ddpo.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular && ddpo.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails != DOD_DDPO.AssessmentOfTaxRegularEnum.ForCalendarYear)
+                if (ddpo.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular && ddpo.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails != DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
                     ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Če je zavezanec normiranec, ima v primeru, da oddaja Redni obračun, lahko označeno le Za koledarsko leto", ErrorType.ERROR);
                 // The taxpayer register is consulted only on the server or in the eDavki
                 // application. The outer if has no braces, so the if/else pair below is its whole
@@ -203,17 +203,17 @@ namespace Quataza.Validation.Ddpo.V008
             }
             if (ddpo.IsTax9Article)
                 ddpo.AddPropertyError("IsTax9Article", "To opcijo lahko izbere le zavezanec, ki je kot zavod, društvo, ustanova, verska skupnost, politična stranka, zbornica ali reprezentativni sindikat s posebnim zakonom ustanovljen za opravljanje nepridobitne dejavnosti in ki dejansko posluje skladno z namenom ustanovitve in delovanja. Navedeni zavezanci pri uveljavljanju oprostitve davka od nepridobitne dejavnosti upoštevajo Pravilnik o opredelitvi pridobitne in nepridobitne dejavnosti (Ur. l. RS, št. 109/07 in 68/09).", ErrorType.WARN);
-            if (ddpo.IsTax9Article && ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.Not)
+            if (ddpo.IsTax9Article && ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None)
                 ddpo.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"po 61. členu\" se med seboj izključujeta", ErrorType.ERROR);
-            if (ddpo.IsTax9Article && ddpo.TonnageTax != Classes.Ddpo.V008.DOD_DDPO.TonnageTaxEnum.Not)
+            if (ddpo.IsTax9Article && ddpo.TonnageTax != Classes.Ddpo.V008.DOD_DDPO.TonnageTaxEnum.None)
                 ddpo.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"ugotavljanje davčne osnove tudi po sistemu davka na tonažo\" se med seboj izključujeta", ErrorType.ERROR);
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmentFund)
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
                 ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je investicijski sklad, ustanovljen po zakonu, ki ureja investicijske sklade in družbe za upravljanje, in izpolnjuje pogoj iz prvega odstavka 61. člena ZDDPO-2.", ErrorType.WARN);
             if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund)
                 ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je pokojninski sklad, ustanovljen po zakonu, ki ureja pokojninsko in invalidsko zavarovanje.", ErrorType.WARN);
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceCompany)
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
                 ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere zavarovalnica, ki izvaja pokojninski načrt v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, ob oddaji davčnega obračuna za ta pokojninski načrt. Poleg tega obračuna zavarovalnica odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.WARN);
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCompany)
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital)
             {
                 if (ddpo.PeriodStart.Value.Year > 2015)
                 {
@@ -227,23 +227,23 @@ namespace Quataza.Validation.Ddpo.V008
 
             // The expected activity codes differ from the ones named in the messages. The code
             // strings are what is actually compared.
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmentFund && ddpo.TaxSubjectExt.ActivitySkdCode != "64300")
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund && ddpo.TaxSubjectExt.ActivitySkdCode != "64300")
                 ddpo.AddPropertyError("Tax61Article", "Za obračun investicijskega sklada bi morala biti šifra dejavnosti 66.300",ErrorType.WARN);
             if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund && !(ddpo.TaxSubjectExt.ActivitySkdCode == "65110" || ddpo.TaxSubjectExt.ActivitySkdCode == "65120"))
                 ddpo.AddPropertyError("Tax61Article", "Za obračun pokojninskega sklada bi morala biti šifra dejavnosti 65.110 ali 65.120", ErrorType.WARN);
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceCompany && ddpo.TaxSubjectExt.ActivitySkdCode != "65300")
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme && ddpo.TaxSubjectExt.ActivitySkdCode != "65300")
                 ddpo.AddPropertyError("Tax61Article", "Za obračun zavarovalnice za dejavnost izvajanja pokojninskega načrta bi morala biti šifra dejavnosti 65.300", ErrorType.WARN);
             // Before 2016 this rule applies only as a warning. From 2016 the option itself is
             // rejected above.
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCompany && !(ddpo.TaxSubjectExt.ActivitySkdCode == "64200" || ddpo.TaxSubjectExt.ActivitySkdCode == "64990"))
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital && !(ddpo.TaxSubjectExt.ActivitySkdCode == "64200" || ddpo.TaxSubjectExt.ActivitySkdCode == "64990"))
                 if (ddpo.PeriodStart.Value.Year < 2016)
                     ddpo.AddPropertyError("Tax61Article", "Za obračun družbe tveganega kapitala za dejavnost izvajanja dopustnih naložb tveganega kapitala bi morala biti šifra dejavnosti 64.200 ali 64.990", ErrorType.WARN);
 
-            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.Yes || ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.YesTaxAssessment)
+            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO || ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT)
                 ddpo.AddPropertyError("TonnageTax", "To opcijo lahko izbere le zavezanec, ki je pristopil k sistemu davka na tonažo ter predlaga obračun davka  in plačuje davek na tonažo v skladu z Zakonom o davku na tonažo – ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.WARN);
-            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.Yes)
+            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
                 ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljeno v obračunu DDPO za dejavnosti, obdavčene po ZDDPO-2 se plača v skladu z ZDavP-2.", ErrorType.WARN);
-            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.YesTaxAssessment)
+            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT)
                 ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljena v obračunu DDPO za dejavnosti, obdavčene po Zakonu o davku na tonažo, se ne plača, razen v določenih primerih, ki so opredeljeni v v Zakonu o davku na tonažo - ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.WARN);
 
             if (ddpo.IsTaxPayerUserOfEconomicZone)
@@ -1031,7 +1031,7 @@ namespace Quataza.Validation.Ddpo.V008
             // These rate rules apply in three tiers. The ordinary case needs the exact expected
             // rate. Zone users have rules by zone number. Article 61 filers need a rate between 0
             // and the expected value.
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Not && !ddpo.IsTaxPayerUserOfEconomicZone)
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None && !ddpo.IsTaxPayerUserOfEconomicZone)
             {
                 // The null test is needed because a null nullable compares as not equal to a
                 // value, and it states the rule outright.
@@ -1040,7 +1040,7 @@ namespace Quataza.Validation.Ddpo.V008
                 if (ddpo.E1040Per != advanceRate || ddpo.E1040Per == null)
                     ddpo.AddPropertyError("E1040Per", String.Format("Stopnja za izračun akontacije mora biti {0}", advanceRate), ErrorType.ERROR);
             }
-            else if (ddpo.IsTaxPayerUserOfEconomicZone && ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Not)
+            else if (ddpo.IsTaxPayerUserOfEconomicZone && ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None)
             {
                 if (ddpo.EconomicZoneNo == 1 || ddpo.EconomicZoneNo == 3)
                 {
@@ -1179,7 +1179,7 @@ namespace Quataza.Validation.Ddpo.V008
                     }
                 }
             }
-            else if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.Not)
+            else if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None)
             {
                 // Under article 61 the filer may choose a rate, so the tax is checked only against
                 // the filer's own rate, not the expected one.
@@ -1216,9 +1216,9 @@ namespace Quataza.Validation.Ddpo.V008
 
             // The 61 in this and the next message refers to article 61, which allows a zero rate.
             // A positive rate is only a warning.
-            if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.Not && NullToZero(ddpo.E950Per) > 0)
+            if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None && NullToZero(ddpo.E950Per) > 0)
                 ddpo.AddPropertyError("E950Per", "Preverite stopnjo v vrstici 17 - za zavezance po 61.členu je lahko 0", ErrorType.WARN);
-            if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.Not && NullToZero(ddpo.E1040Per) > 0)
+            if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None && NullToZero(ddpo.E1040Per) > 0)
                 ddpo.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", ErrorType.WARN);
 
             #endregion
@@ -1248,10 +1248,10 @@ namespace Quataza.Validation.Ddpo.V008
             // Redni DO
             if (o.IsAssessmentOfTaxRegular)
             {
-                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.NotSelected)
+                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.None)
                     ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Če je izbran redni obračun, mora biti izbrano tudi obdobje",ErrorType.ERROR);
                 //1.1.LLLL - 31.12.LLLL
-                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.ForCalendarYear)
+                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
                     if (ddpo.PeriodStart.Value.Day != 1 || ddpo.PeriodStart.Value.Month != 1 || ddpo.PeriodEnd.Value.Day != 31 || ddpo.PeriodEnd.Value.Month != 12 || ddpo.PeriodStart.Value.Year != ddpo.PeriodEnd.Value.Year)
                         //Za LLLL pa mora biti konec obdobja 31.12.
                         if (ddpo.PeriodEnd.Value.Day != 31 || ddpo.PeriodEnd.Value.Month != 12)
@@ -1259,11 +1259,11 @@ namespace Quataza.Validation.Ddpo.V008
                         else
                             ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od 1.1.LLLL lahko vpišejo le zavezanci, ki so bili v letu LLLL novoustanovljeni. V polje »obdobje od« se vpiše datum registracije pravne osebe v primarnem registru ali evidenci.", ErrorType.WARN);
                 //Če za obračun za poslovno leto obdobje obračuna ne sme biti 1.1.LLLL - 31.12.LLLL
-                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.ForBusinessYear)
+                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
                     if (ddpo.PeriodStart.Value.Day == 1 && ddpo.PeriodStart.Value.Month == 1 && ddpo.PeriodEnd.Value.Day == 31 && ddpo.PeriodEnd.Value.Month == 12 && ddpo.PeriodStart.Value.Year == ddpo.PeriodEnd.Value.Year)
                         ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Za obračun za poslovno leto obdobje obračuna ne sme biti 1.1.LLLL - 31.12.LLLL", ErrorType.ERROR); 
                 //Obdobje obračuna za poslovno leto mora trajati natanko eno leto
-                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.ForBusinessYear)
+                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
                 {
                     DateTime startDateMonthDay = new DateTime(ddpo.PeriodStart.Value.Year, ddpo.PeriodStart.Value.Month, ddpo.PeriodStart.Value.Day);
                     DateTime endDateMonthDay = new DateTime(ddpo.PeriodEnd.Value.Year, ddpo.PeriodEnd.Value.Month, ddpo.PeriodEnd.Value.Day);
@@ -1275,7 +1275,7 @@ namespace Quataza.Validation.Ddpo.V008
 
                 }
                 //•	Če izberete opcijo "obračun za prehodno obdobje", potem mora biti obdobje obračuna krajše od enega leta, sicer se od vas zahteva pojasnilo: "Za obračun za prehodno obdobje mora obdobje obračuna biti krajše od enega leta" 
-                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.ForTransitionPeriod)
+                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
                 {
                     DateTime startDateMonthDay = new DateTime(ddpo.PeriodStart.Value.Year, ddpo.PeriodStart.Value.Month, ddpo.PeriodStart.Value.Day);
                     DateTime endDateMonthDay = new DateTime(ddpo.PeriodEnd.Value.Year, ddpo.PeriodEnd.Value.Month, ddpo.PeriodEnd.Value.Day);
@@ -1293,10 +1293,10 @@ namespace Quataza.Validation.Ddpo.V008
 				//c. v primeru delitev (DZU: 80142),
 				//č. v primeru oddelitev (DZU: 80143) in
 				//d. v primeru izčlenitev (DZU: 80144)
-				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.NotSelected)
+				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.None)
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Če je izbran obračun v primeru statusnih sprememb, mora biti izbrana vrsta spremembe",ErrorType.ERROR);
                 
-				if (o.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.NotSelected)
+				if (o.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.None)
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Če je izbran obračun v primeru statusnih sprememb, mora biti izbrano tudi, za katero družbo je",ErrorType.ERROR);
 				//Obdobje izdelave tega obračuna (obračunski dan) v primeru statusnih sprememb se določi na podlagi četrtega odstavka 345. člena  v povezavi s prvim odstavkom 402. člena ZDavP-2.  
 				if (o.StatusChangeDetails.AssessmentDate == null)
@@ -1308,10 +1308,10 @@ namespace Quataza.Validation.Ddpo.V008
 					// && binds tighter than ||, so an acquired-company return never gets this
 					// error. Any other kind of return needs the assessment day to equal PeriodEnd,
 					// unless its change type is one of the three listed.
-					if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.IncorporatedTotallyPerfect &&
-						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.IncorporatedN6 &&
-						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.OwnershipChange ||
-						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.AcquiredImperfect)
+					if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.SpinOff &&
+						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.SpinOut &&
+						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer ||
+						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "V primeru statusnih sprememb mora biti obračunski dan enak datumu konca obdobja obračuna.", ErrorType.ERROR);
 				}
 				// Datum vpisa statusne spremembe v register se določi na podlagi 402. člena ZDavP-2. 
@@ -1323,40 +1323,40 @@ namespace Quataza.Validation.Ddpo.V008
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDate", "Datum vpisa spremembe v register ne sme biti pred obračunskim dnem",ErrorType.ERROR);
 				}
 				// Zavezanec, ki oddaja davčni obračun, ki je sestavljen na obračunski dan združitve in je ta dan enak zadnjemu dnevu davčnega obdobja je moral oz. mora oddati za to obdobje tudi davčni obračun po 358. členu ZDavP-2 (redni davčni obračun).
-				if (o.StatusChangeDetails.AssessmentDate != null && o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.IncorporatedN)
+				if (o.StatusChangeDetails.AssessmentDate != null && o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
 					if ((o.StatusChangeDetails.AssessmentDate.Value.Month == 12 && o.StatusChangeDetails.AssessmentDate.Value.Day == 31) ||  
 						(ddpo.PeriodStart.Value.AddYears(1).AddDays(-1) == ddpo.PeriodEnd.Value) )
 							ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "Zavezanec, ki oddaja davčni obračun, ki je sestavljen na obračunski dan združitve in je ta dan enak zadnjemu dnevu davčnega obdobja je moral oz. mora oddati za to obdobje tudi davčni obračun po 358. členu ZDavP-2 (redni davčni obračun).", ErrorType.WARN); 
 				//Združitev
-				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.IncorporatedN)
+				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
 				{
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogo 3a. Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve povečati davčno osnovo v zap. št. 12.7.", ErrorType.WARN);
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti pogodbo o združitvi. Prav tako mora pogodbo o združitvi priložiti k svojemu prvemu rednemu obračunu tudi prevzemna družba", ErrorType.WARN);
-					if (o.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.AcquiredImperfect)
+					if (o.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri združitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe",ErrorType.ERROR);
 				}
 				//Delitev
-				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.IncorporatedPartlyImperfect)
+				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
 				{
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri razdelitvah: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogi 3a (posebej za preneseno premoženje in posebej za preostalo premoženje). Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve za preneseno premoženje povečati davčno osnovo v zap. št. 12.7.", ErrorType.WARN);
 				}
-				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.IncorporatedPartlyImperfect)
+				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
 				{
-					if (o.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.AcquiredImperfect)
+					if (o.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri razdelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.ERROR);
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri razdelitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prilogo dodajte vloženemu obračunu na portalu eDavki. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).", ErrorType.WARN);
 				}
 				//Oddelitev
-				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.IncorporatedTotallyPerfect)
+				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
 				{
-					if (o.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.AcquiredImperfect)
+					if (o.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri oddelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe",ErrorType.ERROR);
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri oddelitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prilogo dodajte vloženemu obračunu na portalu eDavki. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).", ErrorType.WARN);
 				}
 				//Izčlenitev
-				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.IncorporatedN6)
+				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
 				{
-					if (o.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.AcquiredImperfect)
+					if (o.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri izčlenitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.ERROR);
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri izčlenitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prilogo dodajte vloženemu obračunu na portalu eDavki. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).", ErrorType.WARN);
 				}
@@ -1376,9 +1376,9 @@ namespace Quataza.Validation.Ddpo.V008
             if (o.IsDissolvingCorporation)
             {
                 int dp = 0;
-                if (o.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.NotSelected)
+                if (o.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
                     dp++;
-                if (o.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.NotSelected)
+                if (o.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
                     dp++;
                 if (o.DissolvingCorporationDetails.ReductionProcess)
                     dp++;
@@ -1388,14 +1388,14 @@ namespace Quataza.Validation.Ddpo.V008
                     ddpo.AssessmentOfTaxStatus.AddPropertyError("IsDissolvingCorporation", "Vpisani morajo biti vsi dodatni podatki o prenehanju",ErrorType.ERROR);
                 if (dp > 1)
                     ddpo.AssessmentOfTaxStatus.AddPropertyError("IsDissolvingCorporation", "Izbran je lahko le en vzrok prenehanja",ErrorType.ERROR);
-                if (o.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Yes)
+                if (o.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
                 {
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Bankruptcy", "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", ErrorType.WARN);
                     
                 }
-                if (o.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Start)
+                if (o.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.WARN);
-                if (o.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.End)
+                if (o.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.WARN);
                 if (o.DissolvingCorporationDetails.ReductionProcess)
                 {
@@ -1450,9 +1450,9 @@ namespace Quataza.Validation.Ddpo.V008
                     row.AddPropertyError("IsAcquired", "Potrebno je označiti, ali gre za prevzeto ali prevzemno/novoustanovljeno družbo",ErrorType.ERROR);
                     row.AddPropertyError("IsAcquiringOrNew", "Potrebno je označiti, ali gre za prevzeto ali prevzemno/novoustanovljeno družbo", ErrorType.ERROR);
                 }
-                if (statusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.IncorporatedN && statusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.IncorporatedImperfect && row.IsAcquiringOrNew)
+                if (statusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join && statusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring && row.IsAcquiringOrNew)
                     row.AddPropertyError("IsAcquiringOrNew", "Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, morate v tej tabeli vpisati prevzete družbe",ErrorType.ERROR);
-                if (statusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.IncorporatedN && statusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.AcquiredImperfect && row.IsAcquired)
+                if (statusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Join && statusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission && row.IsAcquired)
                     row.AddPropertyError("IsAcquired", "Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete (prenosne) družbe, morate v tej tabeli vpisati prevzemne družbe",ErrorType.ERROR);
 				//Če so v tabeli prazni podatki o nazivu ali davčni številki.
 				if (row.Name == null || row.Name.Length < 5)
@@ -1473,13 +1473,13 @@ namespace Quataza.Validation.Ddpo.V008
                     }                
             }
             //Potrebna je kontrola za vsako posamezno transakcijo v tabeli:
-            if (statusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.IncorporatedN)
+            if (statusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
             {
                 // Ali je vnesena natanko ena prevzemna/novoustanovljena družba
-                if (statusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.AcquiredImperfect && countNew != 1)
+                if (statusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission && countNew != 1)
                     statusChangeDetails.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzete družbe, mora biti v tabeli vpisana natanko ena prevzemna/novoustanovljena družba v transakciji", ErrorType.ERROR);
                 // Ali je vnesena vsaj ena prevzeta družba
-                if (statusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.IncorporatedImperfect)
+                if (statusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring)
                 {
                     if (countAquired == 0)
                         statusChangeDetails.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, mora biti v tabeli vpisana vsaj ena prevzeta družba v transakciji", ErrorType.ERROR);
@@ -1487,10 +1487,10 @@ namespace Quataza.Validation.Ddpo.V008
                         statusChangeDetails.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, v tabeli ne sme biti vpisana nobena prevzemna/novoustanovljena družba v transakciji", ErrorType.ERROR);
                 }
             }
-            if (statusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.IncorporatedN)
+            if (statusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Join)
             {
                 // Ali je vnesena ena na prevzetje in vnesena vsaj ena na prevzemanje
-                if (statusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.AcquiredImperfect)
+                if (statusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                 {
                     if (countAquired != 0)
                         statusChangeDetails.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete družbe, v tabeli ne sme biti vpisana nobena prevzeta družba v transakciji", ErrorType.ERROR);
@@ -1498,7 +1498,7 @@ namespace Quataza.Validation.Ddpo.V008
                         statusChangeDetails.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete družbe, mora biti v tabeli vpisana vsaj ena prevzemna/novoustanovljena družba v transakciji", ErrorType.ERROR);
                 }
                 // Ali je vnesena vsaj ena na prevzetje in vnesena ena na prevzemanje
-                if (statusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.IncorporatedImperfect && countAquired != 1)
+                if (statusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring && countAquired != 1)
                     statusChangeDetails.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzemne družbe, mora biti v tabeli vpisana natanko ena prevzeta družba v transakciji", ErrorType.ERROR);
             }
         }

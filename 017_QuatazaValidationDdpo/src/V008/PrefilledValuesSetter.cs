@@ -34,7 +34,7 @@ namespace Quataza.Validation.Ddpo.V008
 					ddpo.PeriodEnd.Value.AddYears(1), receiveDate);
 			}
 
-			ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.None;
+			ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief00;
 
 			// YearNorm is the year after the period end; Statement2_year is the end year itself.
 			ddpo.Att20.YearNorm = ddpo.PeriodEnd.Value.Year + 1;

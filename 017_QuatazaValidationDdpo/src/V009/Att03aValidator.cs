@@ -32,10 +32,10 @@ namespace Quataza.Validation.Ddpo.V009
             // decomposed returns. Otherwise it still gets row checks, but an object error is added
             // first.
             if (
-                !( ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.StatusChangeMerging
-                || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.StatusChangePartitionOriginal
-                || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.StatusChangeDetaching
-                || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.StatusChangeDecomposed
+                !( ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join
+                || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide
+                || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff
+                || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut
                 ))
             {
 	            att03A.AddObjectError(
@@ -44,11 +44,11 @@ namespace Quataza.Validation.Ddpo.V009
 
             foreach (Att03a.RowData row in att03A.List)
             {
-                if (row.TransformationType == Att03a.TransformationTypeEnum.TransformationTypePartition)
+                if (row.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
                 {
-                    if (!(ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.StatusChangePartitionOriginal
-	                    || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.StatusChangeDetaching
-	                    || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.StatusChangeDecomposed
+                    if (!(ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide
+	                    || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff
+	                    || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut
 	                ))
                     {
 	                    row.AddPropertyError("TransformationType", "Opcijo Delitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah ali Davčni obračun pri izčlenitvah");
@@ -59,15 +59,15 @@ namespace Quataza.Validation.Ddpo.V009
 
                     // A row with neither form type still counts toward rowCount, so it fails the
                     // one-remaining/one-transferred check.
-                    if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.FormRelatingToTypeTransferred)
+                    if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.TransferredProperty)
                         partitionNewCount++;
-                    if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.FormRelatingToTypeRemain)
+                    if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                         partitionOriginalCount++;
                 }
 
-                if (row.TransformationType == Att03a.TransformationTypeEnum.TransformationTypeMerging)
+                if (row.TransformationType == Att03a.TransformationTypeEnum.Join)
                 {
-                    if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.StatusChangeMerging)
+                    if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Join)
                     {
 	                    row.AddPropertyError("TransformationType", "Opcijo Združitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah");
                     }
@@ -77,7 +77,7 @@ namespace Quataza.Validation.Ddpo.V009
 
                 // A row must be merging or partition. Any other value is flagged here and is
                 // counted in neither tally.
-                if (row.TransformationType != Att03a.TransformationTypeEnum.TransformationTypeMerging && row.TransformationType != Att03a.TransformationTypeEnum.TransformationTypePartition)
+                if (row.TransformationType != Att03a.TransformationTypeEnum.Join && row.TransformationType != Att03a.TransformationTypeEnum.Segmentation)
                 {
 	                row.AddPropertyError("TransformationType", "Izbrana mora biti združitev ali delitev");
                 }
@@ -93,9 +93,9 @@ namespace Quataza.Validation.Ddpo.V009
 
                 // For partitions only the "remain" form sets the total. The transferred form's
                 // total is ignored. Merging rows always set it.
-                if (row.TransformationType == Att03a.TransformationTypeEnum.TransformationTypePartition)
+                if (row.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
                 {
-                    if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.FormRelatingToTypeRemain)
+                    if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                     {
                         sum = NullToZero(row.TotalSum.ReserveOrLoss);
                     }

@@ -34,17 +34,17 @@ namespace Quataza.Validation.Ddpo.V009
 			if (att05.N.E35 != null) att05.N.AddPropertyError("E35", _mustBeNull, ErrorType.Error);
 			if (att05.N.E50 != null) att05.N.AddPropertyError("E50", _mustBeNull, ErrorType.Error);
 
-		    if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.PoNormiranih)
+		    if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 		    {
 		        if (att05.N.E10.HasValue) att05.N.AddPropertyError("E10", _mustBeNullNorm, ErrorType.Error);
 		    }
 
             // This applies only when actual expenses are used and there was no ownership change.
             // Because of NullToZero, an empty E10 matches an empty or zero E790.
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanskih && !att05.ChangeOfOwnership50 && NullToZero(att05.N.E10) != NullToZero(ddpo.E790))
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski && !att05.ChangeOfOwnership50 && NullToZero(att05.N.E10) != NullToZero(ddpo.E790))
 				ddpo.Att05.N.AddPropertyError("E10", "Če je sprememba lastništva NE, mora biti kolona 2 v vrstici n enaka 14 obračuna", ErrorType.Error);
 
-		    if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.PoNormiranih)
+		    if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
 		        // For flat-rate filers, only a positive total is rejected. A zero or negative
 		        // E50Sum passes this check.
@@ -130,7 +130,7 @@ namespace Quataza.Validation.Ddpo.V009
 				// this cast throw InvalidCastException and stop the whole validation.
 				var periodAtt05Data = (Att05.PeriodAtt05Data)periods[i];
 
-			    if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanskih)
+			    if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 			    {
                     // The first row, N20, has no previous row, so the remaining-balance rule only
                     // starts at the second row.
@@ -199,7 +199,7 @@ namespace Quataza.Validation.Ddpo.V009
                 }
 			    // Offset may not exceed column 6 for actual-expense filers. For flat-rate filers,
 			    // E50 is already required to be zero above.
-			    if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanskih && NullToZero(periodAtt05Data.E50) > NullToZero(periodAtt05Data.E40))
+			    if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski && NullToZero(periodAtt05Data.E50) > NullToZero(periodAtt05Data.E40))
 					periodAtt05Data.AddPropertyError("E50", "Podatek v koloni 7 ne sme biti večji od podatka v koloni 6", ErrorType.Error);
 
 				if (NullToZero(periodAtt05Data.E10) < 0)
@@ -281,7 +281,7 @@ namespace Quataza.Validation.Ddpo.V009
 		    {
                 var periodAtt05Data = (Att05.PeriodAtt05Data)period;
 
-		        if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.PoNormiranih)
+		        if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 		        {
 		            if (NullToZero(periodAtt05Data.E50) > 0)
 		                periodAtt05Data.AddPropertyError("E50", _mustBeNullNorm, ErrorType.Error);

@@ -26,7 +26,7 @@ namespace Quataza.Validation.Ddpo.V009
                     e20 = CurrencyHelper.EURRoundUp(e20);
                     att.N.E20 = e20 > 30000 ? 30000 : e20;
                 }
-                else if (root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Stvarnost &&
+                else if (root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski &&
                          NullToZero(att.E00) != 0)
                 {
                     // From 2012 on there is no cap and the rate is 40%, but only for the Stvarnost

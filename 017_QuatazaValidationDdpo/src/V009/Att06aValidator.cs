@@ -35,7 +35,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             // With expenses of kind _02 (normed costs), the invested amount, the row N amount and
             // the total used must all be absent or zero; only positive values are flagged.
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum._02)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 if (NullToZero(att06a.E00) > 0)
                     att06a.AddPropertyError("E00", _mustBeNullNorm);
@@ -83,7 +83,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             // With kind _01, the total relief used must equal field E853 of the return; null on
             // either side counts as zero.
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum._01)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
                 if (NullToZero(ddpo.E853) != NullToZero(att06a.E90Sum))
                     att06a.AddPropertyError("E90Sum", "Skupaj koriščenje davčne olajšave v stolpcu 9 mora biti enako 15.8 obračuna.");
 
@@ -176,7 +176,7 @@ namespace Quataza.Validation.Ddpo.V009
             // Expected relief in row N depends on the return's years: 30% capped at 30000 when it
             // ends before 2012, 40% when it starts after 2011, and 30% to 40% for a 2011/2012
             // period. A 2011/2012 period gets both the 30% check and the range check.
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum._01)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 if (root.Envelope.Body.DOD_DDPO.PeriodEnd.Value.Year < 2012)
                 {

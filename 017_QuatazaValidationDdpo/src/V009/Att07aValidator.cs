@@ -19,7 +19,7 @@ namespace Quataza.Validation.Ddpo.V009
 
 			// Under standardized costs no relief may be claimed. Only amounts above zero raise an
 			// error here, so a zero or empty value passes.
-			if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.NORMIRANI_STROSKI)
+			if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				if (NullToZero(control.N.E10) > 0)
 				{
@@ -121,7 +121,7 @@ namespace Quataza.Validation.Ddpo.V009
 			{
 				Att07a.PeriodAtt07aData row = (Att07a.PeriodAtt07aData)rows[i];
 
-				if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.DEJANSKI_STROSKI)
+				if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 				{
 					if (i > 0)
 					{
@@ -155,7 +155,7 @@ namespace Quataza.Validation.Ddpo.V009
 
 				// Use in a row (E70) may not be more than what is available (E60). Nulls count as
 				// zero, so a row with E70 filled and E60 empty fails.
-				if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.DEJANSKI_STROSKI
+				if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski
 					&& NullToZero(row.E70) > NullToZero(row.E60))
 				{
 					// 2005	64	4. člen_8/1/k	Znesek koriščenja davčne olajšave v tekočem davč. obdobju iz prejšnjih DO v vrst. 8 se lahko največ izkoristi v skladu z drugim odstavkom 4. člena ZDDO-2	00
@@ -194,7 +194,7 @@ namespace Quataza.Validation.Ddpo.V009
 				}
 			}
 
-			if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.DEJANSKI_STROSKI
+			if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski
 				&& NullToZero(control.E70Sum) != NullToZero(dod.E850) + NullToZero(dod.E843))
 			{
 				dod.Att07a.AddPropertyError("E70Sum", "Skupni znesek koriščenja davčne olajšave (kolona 9) mora biti enak znesku v vrstici 15.6 na osnovnem obrazcu.");

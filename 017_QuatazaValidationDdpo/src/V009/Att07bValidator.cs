@@ -20,7 +20,7 @@ namespace Quataza.Validation.Ddpo.V009
             DOD_DDPO data = root.Envelope.Body.DOD_DDPO;
 
             // Only the first relief type is accepted on this attachment.
-            if (att.ReliefType != Att07b.ReliefTypeEnum.Prva) att.AddPropertyError("ReliefType", "Za obračune od leta 2012 dalje ni več možno uveljavljanje novih olajšav");
+            if (att.ReliefType != Att07b.ReliefTypeEnum.Relief00) att.AddPropertyError("ReliefType", "Za obračune od leta 2012 dalje ni več možno uveljavljanje novih olajšav");
 
             // start of 01.01.2006
 
@@ -51,7 +51,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             // end of 01.01.2008
 
-            if (data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Realni_obracun)
+            if (data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 // Under actual-cost accounting, the column 9 total must equal E846 of the main
                 // return, with null counting as 0. Under standardised costs it must stay at 0 or
@@ -85,7 +85,7 @@ namespace Quataza.Validation.Ddpo.V009
                     if (pStart.Year > 2011) row.AddPropertyError("PeriodStart", "Vnos je možen le za obdobja do konca leta 2011");
                 }
 
-                if (data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Realni_obracun)
+                if (data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
                 {
                     if (i > 0)
                     {
@@ -123,7 +123,7 @@ namespace Quataza.Validation.Ddpo.V009
                     && row.E70 == null
                 )) if (row.PeriodEnd == null) row.AddPropertyError("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.");
 
-                if (data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Realni_obracun)
+                if (data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
                 {
                     // Relief used in a row (column 9) may not exceed column 8. Under standardised
                     // costs it must not be positive at all.

@@ -25,7 +25,7 @@ namespace Quataza.Validation.Ddpo.V009
                 // The first relief type gets half the salary and every other type gets 70 %. For
                 // example, a salary of 1000 gives 500 and 0, or 0 and 700. The unused column is
                 // set to 0 so it still adds into its total.
-                if (row.ReliefType == Att08.RowAData.ReliefTypeEnum.Prva) // 0.5 salary
+                if (row.ReliefType == Att08.RowAData.ReliefTypeEnum.D) // 0.5 salary
                 {
                     row.FifthyPerSalary = this.NullToZero(row.Salary) * (decimal)0.5;
                     row.SeventyPerSalary = 0;

@@ -66,9 +66,9 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 // Table A accepts only the first three relief types, while table C accepts only
                 // the first two.
-                if (row.ReliefType != Att08.RowAData.ReliefTypeEnum.Prva
-                    && row.ReliefType != Att08.RowAData.ReliefTypeEnum.Druga
-                    && row.ReliefType != Att08.RowAData.ReliefTypeEnum.Tretja) row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici");
+                if (row.ReliefType != Att08.RowAData.ReliefTypeEnum.D
+                    && row.ReliefType != Att08.RowAData.ReliefTypeEnum.E
+                    && row.ReliefType != Att08.RowAData.ReliefTypeEnum.F) row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici");
             }
 
             foreach (Att08.RowCData row in data.Att08.TableC)
@@ -85,8 +85,8 @@ namespace Quataza.Validation.Ddpo.V009
                     // starting after that is flagged. PeriodStart must have a value here.
                     if (employmentDate.AddMonths(24).AddDays(-1) < data.PeriodStart.Value) row.AddPropertyError("EmploymentDate", "Zavezanec lahko uveljavlja davčno olajšavo le za prvih 24 mesecev zaposlitve");
 
-                    if (row.ReliefType != Att08.RowCData.ReliefCTypeEnum.Prva
-                        && row.ReliefType != Att08.RowCData.ReliefCTypeEnum.Druga) row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici");
+                    if (row.ReliefType != Att08.RowCData.ReliefCTypeEnum.A
+                        && row.ReliefType != Att08.RowCData.ReliefCTypeEnum.B) row.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici");
                 }
             }
 

@@ -9,7 +9,7 @@ namespace Quataza.Validation.Ddpo.V009
 			Quataza.Classes.Ddpo.V009.Att09.TableBData B = root.Envelope.Body.DOD_DDPO.Att09.TableB;
 			Quataza.Classes.Ddpo.V009.DOD_DDPO d = root.Envelope.Body.DOD_DDPO;
 
-			if (d.UgotavljanjeNorm.VrstaOdhodkov == Quataza.Classes.Ddpo.V009.DOD_DDPO.VrstaOdhodkovEnum.Odmerniodhodki)
+			if (d.UgotavljanjeNorm.VrstaOdhodkov == Quataza.Classes.Ddpo.V009.DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 			{
 
 				// A negative E170 gives a check amount of zero; otherwise CheckE10 is 0.3% of it,

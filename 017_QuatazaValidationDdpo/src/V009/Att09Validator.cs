@@ -178,7 +178,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             // Row N column 2 must mirror row B column 2 of table A only for dejanski stroški. Any
             // other kind must leave it empty.
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.DejanskiStroski)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(att9.TableB.N.E10) != NullToZero(att9.TableA.E20))
                     att9.TableB.N.AddPropertyError("E10", "Stolpec 2, vrstica n preglednice B mora biti enako stolpcu 2 vrstice B v tabeli A");

@@ -59,12 +59,12 @@ namespace Quataza.Validation.Ddpo.V009
 
                 // A null E40 differs from every listed value, so it fails here too; this is the
                 // only required-value check E40 gets.
-                if (row.E40 != Att12.SaleTypeEnum.K1
-                        && row.E40 != Att12.SaleTypeEnum.K2
-                        && row.E40 != Att12.SaleTypeEnum.K3
-                        && row.E40 != Att12.SaleTypeEnum.K4
-                        && row.E40 != Att12.SaleTypeEnum.K5
-                        && row.E40 != Att12.SaleTypeEnum.K6)
+                if (row.E40 != Att12.SaleTypeEnum.A
+                        && row.E40 != Att12.SaleTypeEnum.B
+                        && row.E40 != Att12.SaleTypeEnum.C
+                        && row.E40 != Att12.SaleTypeEnum.D
+                        && row.E40 != Att12.SaleTypeEnum.E
+                        && row.E40 != Att12.SaleTypeEnum.F)
                 {
                     row.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", this.WarningForBackEndAndErrorForOther);
                 }
@@ -108,12 +108,12 @@ namespace Quataza.Validation.Ddpo.V009
                     row.AddPropertyError("E90", "Ustvarjena izguba mora biti pozitivno število", this.WarningForBackEndAndErrorForOther);
                 }
 
-                if (row.E40 != Att12.SaleTypeEnum.K1
-                        && row.E40 != Att12.SaleTypeEnum.K2
-                        && row.E40 != Att12.SaleTypeEnum.K3
-                        && row.E40 != Att12.SaleTypeEnum.K4
-                        && row.E40 != Att12.SaleTypeEnum.K5
-                        && row.E40 != Att12.SaleTypeEnum.K6)
+                if (row.E40 != Att12.SaleTypeEnum.A
+                        && row.E40 != Att12.SaleTypeEnum.B
+                        && row.E40 != Att12.SaleTypeEnum.C
+                        && row.E40 != Att12.SaleTypeEnum.D
+                        && row.E40 != Att12.SaleTypeEnum.E
+                        && row.E40 != Att12.SaleTypeEnum.F)
                 {
                     row.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", this.WarningForBackEndAndErrorForOther);
                 }                

@@ -28,7 +28,7 @@ namespace Quataza.Validation.Ddpo.V009
             foreach (Att13.RowData row in att.Table)
             {
                 //vrsta rezervacij mora biti vpisana če ni izbrane nobene
-                if (row.Type == Att13.TypeEnum.D13 && row.TypeDescription == null)
+                if (row.Type == Att13.TypeEnum.CustomType && row.TypeDescription == null)
                 {
                     row.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana");
                 }
@@ -41,7 +41,7 @@ namespace Quataza.Validation.Ddpo.V009
 
                 
                 //vrstice z 3o,31,33 se seštevajo v kolono 2
-                if (row.Type ==Att13.TypeEnum.D30 || row.Type == Att13.TypeEnum.D31 || row.Type == Att13.TypeEnum.D33)
+                if (row.Type ==Att13.TypeEnum.StandardType4 || row.Type == Att13.TypeEnum.StandardType5 || row.Type == Att13.TypeEnum.StandardType6)
                 {
                     strosek += NullToZero(row.E20);
                 }
@@ -51,7 +51,7 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     // D13 may repeat. Every other type flags each of its copies, but only for the
                     // row being checked.
-                    if (row.Type != Att13.TypeEnum.D13)
+                    if (row.Type != Att13.TypeEnum.CustomType)
                     {
                         if (row != row2)
                         {

@@ -23,7 +23,7 @@ namespace Quataza.Validation.Ddpo.V009
                     // decision, there is no relief. Over one up to three years gives 70% of
                     // E50+E60, and over three years gives 100%. For example, E50+E60 = 1000 paid
                     // after 2 years gives 700.
-                    if (root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normativ)
+                    if (root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
                         row.E90 = 0;
                     else if (!(row.E80 > row.E70.Value.AddYears(1)))
                         row.E90 = 0;

@@ -48,7 +48,7 @@ namespace Quataza.Validation.Ddpo.V009
                     row.AddPropertyError("E20", "Znesek dobička za delitev ne sme biti več kot 10% zneska letnih bruto plač");
 
                 // 1.20 mora biti enako 3.21
-                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Resnicni_znesek)
+                if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
                     if (row.PeriodEnd != null && row.PeriodStart != null && !(ddpo.PeriodStart > row.PeriodEnd))
                         if (!(ddpo.PeriodEnd < row.PeriodStart))
                             if (NullToZero(ddpo.E579) != NullToZero(row.E20))
@@ -79,7 +79,7 @@ namespace Quataza.Validation.Ddpo.V009
             // The totals rules depend on the expense method. With actual expenses, SumE90 is
             // checked against E870 and E648. With standardised expenses, the relief total must
             // stay empty or zero.
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Resnicni_znesek)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 // 3.31 >= 7.18 (Znesek obveznosti DDPO)
                 if (NullToZero(att18.SumE90) < NullToZero(ddpo.E870))

@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             // The loss total is compared only under actual expenses. The profit total check above
             // runs regardless of the method.
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Resnicni_znesek)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
                 //2.36 == 6.36
                 if (NullToZero(att19.SumE80) != NullToZero(ddpo.E550))
                     att19.AddPropertyError("SumE80", "Skupaj znesek izgube mora biti enak 6.36 obračuna");

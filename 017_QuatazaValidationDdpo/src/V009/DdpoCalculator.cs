@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddpo.V009
 			dodDdpo.E120 = new decimal?( this.NullToZero(dodDdpo.E130) + this.NullToZero(dodDdpo.E140) + this.NullToZero(dodDdpo.E150) + this.NullToZero(dodDdpo.E155) + this.NullToZero(dodDdpo.E157) + this.NullToZero(dodDdpo.E158) );
 			dodDdpo.E170 = new decimal?( this.NullToZero((dodDdpo.E10)) - this.NullToZero((dodDdpo.E30)) + this.NullToZero((dodDdpo.E120)) );
 			// The standard-rate expense is E170 times NormRate percent, rounded up to the euro.
-			if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.LetniPosebniKriterij)
+			if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				Quataza.Common.Registers.NormRate normRateLine = NormRateLoader.GetNormRateLine(FormTypeEnum.DDPOP_DDPO, dodDdpo.PeriodStart, new DateTime?(dateTime));
 				dodDdpo.NormRate = new decimal?(normRateLine.Rate);
@@ -61,7 +61,7 @@ namespace Quataza.Validation.Ddpo.V009
 			dodDdpo.E580 = new decimal?( this.NullToZero(dodDdpo.E590) + this.NullToZero(dodDdpo.E600) + this.NullToZero(dodDdpo.E605) + this.NullToZero(dodDdpo.E615) + this.NullToZero(dodDdpo.E625) + this.NullToZero(dodDdpo.E630) + this.NullToZero(dodDdpo.E620) + this.NullToZero(dodDdpo.E640) + this.NullToZero(dodDdpo.E645) + this.NullToZero(dodDdpo.E646) + this.NullToZero(dodDdpo.E647) + this.NullToZero(dodDdpo.E648) );
 			// Under the standard-rate method, the expense line E650 is the computed E182 and not
 			// the itemized expense total.
-			if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.LetniPosebniKriterij)
+			if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 				dodDdpo.E650 = new decimal?( this.NullToZero(dodDdpo.E182));
 			else
 				dodDdpo.E650 = new decimal?( this.NullToZero(dodDdpo.E180) - this.NullToZero(dodDdpo.E190) + this.NullToZero(dodDdpo.E580) );
@@ -78,7 +78,7 @@ namespace Quataza.Validation.Ddpo.V009
 				dodDdpo.E660 = e1;
 				dodDdpo.E670 = new decimal?(0M);
 			}
-			if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.LetniPosebniKriterij)
+			if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				dodDdpo.E680 = new decimal?( this.NullToZero(dodDdpo.E690) + this.NullToZero(dodDdpo.E710) + this.NullToZero(dodDdpo.E730) );
 				// Under the standard-rate method, only the share above the norm rate is added to
@@ -91,7 +91,7 @@ namespace Quataza.Validation.Ddpo.V009
 				dodDdpo.E682 = new decimal?(0M);
 			}
 			dodDdpo.E740 = new decimal?( this.NullToZero(dodDdpo.E750) + this.NullToZero(dodDdpo.E760) + this.NullToZero(dodDdpo.E743) + this.NullToZero(dodDdpo.E746) + this.NullToZero(dodDdpo.E753) + this.NullToZero(dodDdpo.E756) + this.NullToZero(dodDdpo.E763) + this.NullToZero(dodDdpo.E766) );
-			if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Prave)
+			if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 			{
 				decimal? e2 = new decimal?( this.NullToZero(dodDdpo.E660) - this.NullToZero(dodDdpo.E670) + this.NullToZero(dodDdpo.E680) + this.NullToZero(dodDdpo.E740) );
 				if (e2 < 0M)
@@ -201,7 +201,7 @@ namespace Quataza.Validation.Ddpo.V009
 					// When the period's next day falls in the year after the period end, one rate
 					// is used. Otherwise the rates of the two years are weighted by months and
 					// rounded up. Example: 3 of 12 months at 19 and 9 of 12 at 20 gives 19.75.
-					if (dodDdpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Da)
+					if (dodDdpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None)
 					{
 						DateTime dayAfterPeriodEnd = dodDdpo.PeriodEnd.Value.AddDays(1.0);
 						decimal num3;

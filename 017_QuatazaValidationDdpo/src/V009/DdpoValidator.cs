@@ -121,7 +121,7 @@ namespace Quataza.Validation.Ddpo.V009
 
                 // A standard-rate regular return may only be marked as a calendar-year return.
                 if (ddpo.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular && ddpo.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails !=
-                    DOD_DDPO.AssessmentOfTaxRegularEnum.Za_koledarsko_leto)
+                    DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
                 {
                     ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Če je zavezanec normiranec, ima v primeru, da oddaja Redni obračun, lahko označeno le Za koledarsko leto", ErrorType.Control);
                 }
@@ -146,7 +146,7 @@ namespace Quataza.Validation.Ddpo.V009
             // The reverse check for actual expenses (Realni): the register must not show
             // standard-rate taxation for this period. If it does not show regular taxation for the
             // whole period either, the register covers only part of the period.
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Realni)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 if (ValidationMode == ValidationMode.BackEnd || Config.AppType == AppTypeEnum.BackEnd)
                 {
@@ -396,24 +396,24 @@ namespace Quataza.Validation.Ddpo.V009
                 ddpo.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"ugotavljanje davčne osnove tudi po sistemu davka na tonažo\" se med seboj izključujeta", ErrorType.Control);
             }
 
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Investment)
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
             {
                 ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je investicijski sklad, ustanovljen po zakonu, ki ureja investicijske sklade in družbe za upravljanje, in izpolnjuje pogoj iz prvega odstavka 61. člena ZDDPO-2.", ErrorType.Warning);
             }
 
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Pension)
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund)
             {
                 ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je pokojninski sklad, ustanovljen po zakonu, ki ureja pokojninsko in invalidsko zavarovanje.", ErrorType.Warning);
             }
 
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Insurance)
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
             {
                 ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere zavarovalnica, ki izvaja pokojninski načrt v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, ob oddaji davčnega obračuna za ta pokojninski načrt. Poleg tega obračuna zavarovalnica odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.Warning);
             }
 
             // The venture capital option is blocked for periods starting after 2015. For earlier
             // periods it only produces the informational warning.
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.VentureCapitalCompany)
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital)
             {
                 if (ddpo.PeriodStart.Value.Year > 2015)
                 {
@@ -424,19 +424,19 @@ namespace Quataza.Validation.Ddpo.V009
                     ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je družba tveganega kapitala, ustanovljena v skladu z zakonom, ki ureja družbe tveganega kapitala, ob oddaji davčnega obračuna od dejavnosti izvajanja dopustnih naložb tveganega kapitala. Poleg tega obračuna družba tveganega kapitala odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.Warning);
                 }
             }
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Investment && ddpo.TaxSubjectExt.ActivitySkdCode != "64300")
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund && ddpo.TaxSubjectExt.ActivitySkdCode != "64300")
             {
                 ddpo.AddPropertyError("Tax61Article", "Za obračun investicijskega sklada bi morala biti šifra dejavnosti 66.300", ErrorType.Warning);
             }
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Pension && ddpo.TaxSubjectExt.ActivitySkdCode != "65110" && ddpo.TaxSubjectExt.ActivitySkdCode != "65120")
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund && ddpo.TaxSubjectExt.ActivitySkdCode != "65110" && ddpo.TaxSubjectExt.ActivitySkdCode != "65120")
             {
                 ddpo.AddPropertyError("Tax61Article", "Za obračun pokojninskega sklada bi morala biti šifra dejavnosti 65.110 ali 65.120", ErrorType.Warning);
             }
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Insurance && ddpo.TaxSubjectExt.ActivitySkdCode != "65300")
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme && ddpo.TaxSubjectExt.ActivitySkdCode != "65300")
             {
                 ddpo.AddPropertyError("Tax61Article", "Za obračun zavarovalnice za dejavnost izvajanja pokojninskega načrta bi morala biti šifra dejavnosti 65.300", ErrorType.Warning);
             }
-            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.VentureCapitalCompany && ddpo.TaxSubjectExt.ActivitySkdCode != "64200" && ddpo.TaxSubjectExt.ActivitySkdCode != "64990" &&
+            if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital && ddpo.TaxSubjectExt.ActivitySkdCode != "64200" && ddpo.TaxSubjectExt.ActivitySkdCode != "64990" &&
                 ddpo.PeriodStart.Value.Year < 2016)
             {
                 ddpo.AddPropertyError("Tax61Article", "Za obračun družbe tveganega kapitala za dejavnost izvajanja dopustnih naložb tveganega kapitala bi morala biti šifra dejavnosti 64.200 ali 64.990", ErrorType.Warning);
@@ -444,17 +444,17 @@ namespace Quataza.Validation.Ddpo.V009
 
             // Tonnage tax options produce warnings only. Profit and Net each add a second,
             // option-specific notice.
-            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.Profit || ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.Net)
+            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO || ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT)
             {
                 ddpo.AddPropertyError("TonnageTax", "To opcijo lahko izbere le zavezanec, ki je pristopil k sistemu davka na tonažo ter predlaga obračun davka  in plačuje davek na tonažo v skladu z Zakonom o davku na tonažo – ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.Warning);
             }
 
-            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.Profit)
+            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
             {
                 ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljeno v obračunu DDPO za dejavnosti, obdavčene po ZDDPO-2 se plača v skladu z ZDavP-2.", ErrorType.Warning);
             }
 
-            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.Net)
+            if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT)
             {
                 ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljena v obračunu DDPO za dejavnosti, obdavčene po Zakonu o davku na tonažo, se ne plača, razen v določenih primerih, ki so opredeljeni v v Zakonu o davku na tonažo - ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.Warning);
             }
@@ -601,7 +601,7 @@ namespace Quataza.Validation.Ddpo.V009
             const string atReal = "Za obračun po dejanskih odhodkih vrstica ne sme biti izpolnjena";
             const string atNorm = "Za obračun po normiranih stroških vrstica ne sme biti izpolnjena";
 
-            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Realni)
+            if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 if (NullToZero(ddpo.E182) != 0)
                 {
@@ -1664,7 +1664,7 @@ namespace Quataza.Validation.Ddpo.V009
                 // A calendar-year return should cover 1.1–31.12 of one year. An end on 31.12 with
                 // a different start is only a warning, to allow newly founded companies. Any other
                 // end date is an error.
-                if (status.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.Za_koledarsko_leto)
+                if (status.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
                 {
                     if (!(((DateTime)ddpo.PeriodStart).Day == 1 &&
                           ((DateTime)ddpo.PeriodStart).Month == 1 &&
@@ -1694,7 +1694,7 @@ namespace Quataza.Validation.Ddpo.V009
                 // A business-year return must not be exactly one calendar year and should span
                 // exactly one year. For example, start 1.7.2019 requires end 30.6.2020. Any other
                 // span only warns, for newly founded companies.
-                if (status.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.Za_poslovno_leto)
+                if (status.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
                 {
                     if (ddpo.PeriodStart.Value.Day == 1 && ddpo.PeriodStart.Value.Month == 1 && ddpo.PeriodEnd.Value.Day == 31 && ddpo.PeriodEnd.Value.Month == 12
                         && ddpo.PeriodStart.Value.Year == ddpo.PeriodEnd.Value.Year)
@@ -1719,7 +1719,7 @@ namespace Quataza.Validation.Ddpo.V009
 
                 // A transitional period must be strictly shorter than one year. For example, start
                 // 1.7.2019 and end 30.6.2020 is rejected, while an end of 29.6.2020 is accepted.
-                if (status.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.Za_prehodno_obdobje)
+                if (status.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
                 {
                     DateTime startDate = new DateTime(ddpo.PeriodStart.Value.Year, ddpo.PeriodStart.Value.Month, ddpo.PeriodStart.Value.Day);
                     DateTime endDate = new DateTime(ddpo.PeriodEnd.Value.Year, ddpo.PeriodEnd.Value.Month, ddpo.PeriodEnd.Value.Day);
@@ -1752,12 +1752,12 @@ namespace Quataza.Validation.Ddpo.V009
                           ((DateTime) status.StatusChangeDetails.AssessmentDate).Month &&
                           ((DateTime) ddpo.PeriodEnd).Day == ((DateTime) status.StatusChangeDetails.AssessmentDate).Day))
                     {
-                        if (!(ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_izčlenitev &&
-                              ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prenosne_družbe) &&
-                            !(ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_oddelitev &&
-                              ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prenosne_družbe) &&
-                              !(ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_odpravljenih_likvidacijskih_postopkov &&
-                              ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prenosne_družbe))
+                        if (!(ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut &&
+                              ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission) &&
+                            !(ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff &&
+                              ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission) &&
+                              !(ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer &&
+                              ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission))
                         {
                             ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate",
                                 "V primeru statusnih sprememb mora biti obračunski dan enak datumu konca obdobja obračuna.", ErrorType.Control);
@@ -1782,7 +1782,7 @@ namespace Quataza.Validation.Ddpo.V009
 
                 if (status.StatusChangeDetails.AssessmentDate != null)
                 {
-                    if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_združitev)
+                    if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
                     {
                         // For a merger, an assessment day of 31.12, or a period of exactly one
                         // year, triggers a reminder that a regular return is also due.
@@ -1795,7 +1795,7 @@ namespace Quataza.Validation.Ddpo.V009
                 }
 
 
-                if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_združitev)
+                if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
                         "Obračun pri združitvi: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogo 3a. Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve povečati davčno osnovo v zap. št. 12.7.",
@@ -1805,19 +1805,19 @@ namespace Quataza.Validation.Ddpo.V009
                          "Obračun pri združitvi: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti pogodbo o združitvi. Prav tako mora pogodbo o združitvi priložiti k svojemu prvemu rednemu obračunu tudi prevzemna družba",
                          ErrorType.Warning);
 
-                    if (status.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prenosne_družbe)
+                    if (status.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2",
                             "Za davčni obračun pri združitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Control);
                 }
-                if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_razdelitev)
+                if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
                         "Obračun pri razdelitvah: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogi 3a (posebej za preneseno premoženje in posebej za preostalo premoženje). Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve za preneseno premoženje povečati davčno osnovo v zap. št. 12.7.",
                         ErrorType.Warning);
                 }
-                if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_razdelitev)
+                if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
-                    if (status.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prenosne_družbe)
+                    if (status.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2",
                             "Za davčni obračun pri razdelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Control);
 
@@ -1825,18 +1825,18 @@ namespace Quataza.Validation.Ddpo.V009
                         "Obračun pri razdelitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prilogo dodajte vloženemu obračunu na portalu eDavki. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).",
                         ErrorType.Warning);
                 }
-                if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_oddelitev)
+                if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
                 {
-                    if (status.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prenosne_družbe)
+                    if (status.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2",
                             "Za davčni obračun pri oddelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Control);
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
                         "Obračun pri oddelitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prilogo dodajte vloženemu obračunu na portalu eDavki. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).",
                         ErrorType.Warning);
                 }
-                if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_izčlenitev)
+                if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
                 {
-                    if (status.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prenosne_družbe)
+                    if (status.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2",
                             "Za davčni obračun pri izčlenitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Control);
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
@@ -1886,7 +1886,7 @@ namespace Quataza.Validation.Ddpo.V009
 
                 if (status.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
                 {
-                    if (status.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Zaključku_stečaja)
+                    if (status.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
                     {
                         ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Bankruptcy",
                             "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", ErrorType.Warning);
@@ -1897,13 +1897,13 @@ namespace Quataza.Validation.Ddpo.V009
                 if (status.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
                 {
 
-                    if (status.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Na_dan_pred_začetkom_likvidacije)
+                    if (status.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
                     {
                         ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation",
                             "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.Warning);
                     }
 
-                    if (status.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Ob_zaključku_likvidacijskega_postopka)
+                    if (status.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
                     {
                         ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation",
                           "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.Warning);
@@ -1981,13 +1981,13 @@ namespace Quataza.Validation.Ddpo.V009
                     item.AddPropertyError("IsAcquiringOrNew", "Potrebno je označiti, ali gre za prevzeto ali prevzemno/novoustanovljeno družbo", ErrorType.Control);
                 }
 
-                if (statusChangeData.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_združitev
-                    && statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prevzemne_družbe
+                if (statusChangeData.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join
+                    && statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring
                     && item.IsAcquiringOrNew)
                     item.AddPropertyError("IsAcquiringOrNew", "Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, morate v tej tabeli vpisati prevzete družbe", ErrorType.Control);
 
-                if (statusChangeData.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_združitev
-                   && statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prenosne_družbe
+                if (statusChangeData.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Join
+                   && statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission
                    && item.IsAcquired)
                     item.AddPropertyError("IsAcquired", "Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete (prenosne) družbe, morate v tej tabeli vpisati prevzemne družbe", ErrorType.Control);
 
@@ -2023,19 +2023,19 @@ namespace Quataza.Validation.Ddpo.V009
 
 
             //Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzete družbe, mora biti v tabeli vpisana natanko ena prevzemna družba v transakciji
-            if (statusChangeData.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_združitev)
+            if (statusChangeData.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
             {
                 {
                     // Merger, transferring side: exactly one acquiring or new company. Merger,
                     // acquiring side: at least one acquired company and no acquiring ones.
-                    if (statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prenosne_družbe && acCount != 1)
+                    if (statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission && acCount != 1)
                     {
                         statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzete družbe, mora biti v tabeli vpisana natanko ena prevzemna/novoustanovljena družba v transakciji", ErrorType.Control);
                     }
                 }
 
                 //Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, mora biti v tabeli vpisana vsaj ena prevzeta družba v transakciji
-                if (statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prevzemne_družbe)
+                if (statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring)
                 {
                     if (aqCount == 0)
                     {
@@ -2051,11 +2051,11 @@ namespace Quataza.Validation.Ddpo.V009
 
             //ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete družbe, v tabeli ne sme biti vpisana nobena prevzeta družba v transakciji,
             //ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete družbe, mora biti v tabeli vpisana vsaj ena prevzemna družba v transakciji
-            if (statusChangeData.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.To_prevzeta_družba_v_okviru_združitev)
+            if (statusChangeData.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Join)
             {
                 // Other status changes, transferring side: no acquired companies and at least one
                 // acquiring company. Acquiring side: exactly one acquired company.
-                if (statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prenosne_družbe)
+                if (statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                 {
                     if (aqCount != 0)
                     {
@@ -2068,7 +2068,7 @@ namespace Quataza.Validation.Ddpo.V009
                     }
                 }
 
-                if (statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Da_To_je_davčni_obračun_prevzemne_družbe)
+                if (statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring)
                 {
                     if (aqCount != 1)
                     {

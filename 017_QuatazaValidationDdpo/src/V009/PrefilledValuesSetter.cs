@@ -40,7 +40,7 @@ namespace Quataza.Validation.Ddpo.V009
             }
 
 
-            ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.None;
+            ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief00;
 
             // Attachment 20 refers to the year after the period end and the statement to the
             // period-end year itself.

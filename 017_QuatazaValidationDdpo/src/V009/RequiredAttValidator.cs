@@ -83,7 +83,7 @@ namespace Quataza.Validation.Ddpo.V009
                 body.Att07a.RequiredAttachment = false;
 
             //15.6
-            if (body.UgotavljanjeNorm.VrstaOdhodkov == Classes.Ddpo.V009.DOD_DDPO.VrstaOdhodkovEnum.NormaraniOdhodki)
+            if (body.UgotavljanjeNorm.VrstaOdhodkov == Classes.Ddpo.V009.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 body.Att07a1.RequiredAttachment = false;
                 body.Att07a1.ForbiddenAttachment = true;
@@ -128,7 +128,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             // Under normirani odhodki, attachment 8 is forbidden even if E880, E860 or E932 are
             // positive, because the amount test is never reached.
-            if (body.UgotavljanjeNorm.VrstaOdhodkov == Classes.Ddpo.V009.DOD_DDPO.VrstaOdhodkovEnum.NormaraniOdhodki)
+            if (body.UgotavljanjeNorm.VrstaOdhodkov == Classes.Ddpo.V009.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 body.Att08.RequiredAttachment = false;
                 body.Att08.ForbiddenAttachment = true;
@@ -291,7 +291,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             //21.a - 15.19
             body.AttZSRR1.RequiredAttachment = false;
-            if (body.UgotavljanjeNorm.VrstaOdhodkov == Classes.Ddpo.V009.DOD_DDPO.VrstaOdhodkovEnum.NormaraniOdhodki)
+            if (body.UgotavljanjeNorm.VrstaOdhodkov == Classes.Ddpo.V009.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 body.AttZSRR1.RequiredAttachment = false;
                 body.AttZSRR1.ForbiddenAttachment = true;
@@ -311,7 +311,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             //21.b - 15.20
             body.AttZSRR2.RequiredAttachment = true;
-            if (body.UgotavljanjeNorm.VrstaOdhodkov == Classes.Ddpo.V009.DOD_DDPO.VrstaOdhodkovEnum.NormaraniOdhodki)
+            if (body.UgotavljanjeNorm.VrstaOdhodkov == Classes.Ddpo.V009.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 body.AttZSRR2.RequiredAttachment = false;
                 body.AttZSRR2.ForbiddenAttachment = true;

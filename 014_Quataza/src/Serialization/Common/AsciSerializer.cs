@@ -53,7 +53,7 @@ namespace Quataza.Serialization.Common
 			if (dec != null)
 			{
 				string nFormat = "N" + decimalPlaces.ToString();
-				input = ((decimal)dec).ToString(nFormat);
+				input = Math.Abs((decimal)dec).ToString(nFormat);
 				// Both separators are removed so the result does not depend on culture: group
 				// separators and the decimal mark disappear alike.
 				input = input.Replace(",","");
@@ -90,7 +90,7 @@ namespace Quataza.Serialization.Common
             if (dec != null)
             {
                 string nFormat = "N" + decimalPlaces.ToString();
-                input = ((decimal)dec).ToString(nFormat);
+                input = Math.Abs((decimal)dec).ToString(nFormat);
                 input = input.Replace(",", "");
                 input = input.Replace(".", "");
                 if (input.Length > length)

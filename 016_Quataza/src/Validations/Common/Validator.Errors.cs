@@ -1,4 +1,6 @@
+using System;
 using System.Collections;
+using System.Linq.Expressions;
 using System.Reflection;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
@@ -89,6 +91,15 @@ namespace Quataza.Validations.Common
 			if (caption == null || caption == place) return place;
 			if (place == null) return caption;
 			return place + " - " + caption;
+		}
+
+		/// <summary>
+		/// Name of the property that the expression reads, e.g. NameOf(() => row.TaxNo) gives
+		/// "TaxNo".
+		/// </summary>
+		protected static string NameOf<T>(Expression<Func<T>> property)
+		{
+			return ((MemberExpression)property.Body).Member.Name;
 		}
 
 		internal static bool IsDataObjectType(System.Type type)

@@ -23,7 +23,22 @@ namespace Quataza.Classes.Common
 		BackEnd,
 		FrontEnd,
 		EDavki,
-		MEInputAssistant = FrontEnd,
-		MEFullService = BackEnd
+		Online = FrontEnd, Client = FrontEnd, Front = FrontEnd, Frontend = FrontEnd, FrontUI = FrontEnd,
+		ForScreen = FrontEnd, Input = FrontEnd, TEST = FrontEnd, Calculate = FrontEnd, Purs = FrontEnd,
+		PRO = FrontEnd, Submit = FrontEnd, Potrjevanje = FrontEnd, CalculationPreview = FrontEnd, MEInputAssistant_DoNotValidateCalculations = FrontEnd,
+		Production = FrontEnd, LocalValidation = FrontEnd, Calculator = FrontEnd, Manual = FrontEnd, Saving = FrontEnd,
+		Extended = FrontEnd, REGISTRATION = FrontEnd, MEPCO = FrontEnd, FinalNoControlSum = FrontEnd, Release = FrontEnd,
+		MSData = FrontEnd, OIZ = FrontEnd, Active = FrontEnd, RunForSubmit = FrontEnd, Offline = BackEnd,
+		Server = BackEnd, Back = BackEnd, Backend = BackEnd, BackService = BackEnd, BackEndNormal = BackEnd,
+		Preliminary = BackEnd, Send = BackEnd, EPDP_FULL = BackEnd, Final = BackEnd, Web = BackEnd,
+		PreSign = BackEnd, Transaction = BackEnd, Elektronska = BackEnd, ValidateIncluded = BackEnd, Check = BackEnd,
+		ExecuteCalculation = BackEnd, FullChecking = BackEnd, DataImportAndCalculate = BackEnd, Local = BackEnd, SpecificValidation = BackEnd,
+		ValidationsForBackEnd = BackEnd, Prevalidation = BackEnd, Prepare = BackEnd, ValidateData = BackEnd, Standard = BackEnd,
+		Validate = BackEnd, ForBackend = BackEnd, ForService = BackEnd, Normal = BackEnd, OLP = BackEnd,
+		WorkBook = BackEnd, Finished = BackEnd, Odmera = BackEnd, Calculation = BackEnd, FillElectronic = BackEnd,
+		Fix = BackEnd, None = BackEnd, Izracun = BackEnd, Izdelava = BackEnd, Complete = BackEnd,
+		Both = BackEnd, Testing = BackEnd, BackEndValidation = BackEnd, Full = BackEnd, Dradetro = BackEnd,
+		Sending = BackEnd, CHANGE = BackEnd, Protocoll = BackEnd, SaveRelease = BackEnd, DetailActive = BackEnd,
+		Interni = BackEnd, RunForCalculate = BackEnd
 	}
 }

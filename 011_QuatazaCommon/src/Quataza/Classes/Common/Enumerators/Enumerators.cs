@@ -10,9 +10,17 @@ namespace Quataza.Classes.Common.Enumerators
 		FrontEnd,
 		BackEnd,
 		EDavki,
-		Enterprise = FrontEnd,
-		Organisation = BackEnd,
-		Portal = EDavki
+		Client = FrontEnd, DURS = FrontEnd, Standalone = FrontEnd, eCentralDataBase = FrontEnd, Desktop = FrontEnd,
+		Fineus = FrontEnd, FINEUS = FrontEnd, FineuB = FrontEnd, Pelias = FrontEnd, PelicanNET = FrontEnd,
+		WebPelias = FrontEnd, WinApp = FrontEnd, Full = FrontEnd, Entry = FrontEnd, FURS = FrontEnd,
+		Payer = FrontEnd, EPoslovanje = FrontEnd, CasHis = FrontEnd, Ebser = FrontEnd, E_VLOZNISCE = FrontEnd,
+		AT_GPRO = FrontEnd, Personal = FrontEnd, Upn = FrontEnd, clasic = FrontEnd, BobMenedzer = FrontEnd,
+		Program_DdpoSi = FrontEnd, OnlyPasovke = FrontEnd, MALA = FrontEnd, Server = BackEnd, DP = BackEnd,
+		Public = BackEnd, SERVER_APP = BackEnd, ServerApp = BackEnd, APP_BACK_END = BackEnd, BackEndServices = BackEnd,
+		Finance = BackEnd, Alone = BackEnd, Elektronski = BackEnd, HTTP = BackEnd, Taxpayer = BackEnd,
+		CasRoot = BackEnd, Normal = BackEnd, E_DAVKI = BackEnd, WPF = BackEnd, Web = BackEnd,
+		web = BackEnd, ASPNetClient = BackEnd, Terminal = BackEnd, WebService = BackEnd, Versis = BackEnd,
+		ePortal = BackEnd, Debug = BackEnd, Eg = BackEnd, Quataza = BackEnd, Filer = BackEnd
 	}
 
 	public enum AssessmentTypeEnum
@@ -30,7 +38,7 @@ namespace Quataza.Classes.Common.Enumerators
 	}
 
 	/// <summary>
-	/// Values are explicit and 1 is skipped, so stored numbers do not follow declaration order.
+	/// Values are explicit, so stored numbers do not follow declaration order.
 	/// </summary>
 	[XmlType(AnonymousType = true)]
 	public enum DocStatusEnum
@@ -39,14 +47,14 @@ namespace Quataza.Classes.Common.Enumerators
 		Importing = -1,
 		[Quataza.Common.Caption("Delovna verzija", 0, Doc = true)]
 		Draft = 0,
+		[Quataza.Common.Caption("Zavrnjen", 0, Doc = true)]
+		Declined = 1,
 		[Quataza.Common.Caption("Prenesen", 0, Doc = true)]
 		Sent = 2,
 		[Quataza.Common.Caption("Arhiviran", 0, Doc = true)]
 		Archived = 3,
-		Send = Sent,
-		Unknown = Importing,
-		DraftImported = Importing,
-		DraftProcessed = Draft
+		eDraft = Draft, VNESEN = Draft, OK = Draft, Pending = Draft, A = Draft,
+		eSend = Sent, PRIPRAVLJEN = Sent, ARHIVIRAN = Archived, eRepleced = Archived
 	}
 
 	[XmlType(AnonymousType = true)]
@@ -58,7 +66,7 @@ namespace Quataza.Classes.Common.Enumerators
 		P = 0,
 		O = 1,
 		U = 1,
-		NonEDavki = P
+		eDavki_Seq = P
 	}
 
 	/// <summary>
@@ -74,11 +82,17 @@ namespace Quataza.Classes.Common.Enumerators
 		Zone2 = 2,
 		[Quataza.Common.Caption("Skupaj", 0, Doc = true)]
 		Summa = 3,
-		NonEconomicZone = NoZone,
-		PERMANENT_RES = NoZone,
-		PERMANENT = Zone1,
-		TO_EU = Zone2,
-		VAT_EXEMPTED = Summa
+		None = NoZone, Ekonomska_cona_0 = NoZone, Unspecified = NoZone, NonResidentTaxPayer = NoZone, NotInEconomicZone = NoZone,
+		__ = NoZone, NotEconomicZone = NoZone, NotPresent = NoZone, NenoblicevaneganjePDPOdoloceno = NoZone, NO_ECONOMIC_ZONE = NoZone,
+		Resident = NoZone, TaxPayerNotUserOfEconomicZone = NoZone, Thirdstate = NoZone, Slovenija = NoZone, EUwithVAT = NoZone,
+		Ekonomska_cona_1 = Zone1, Freeport = Zone1, HongKong = Zone1, EconomicRA = Zone1, One = Zone1,
+		Gosp_conaVrtovo = Zone1, EconomicZone1 = Zone1, First = Zone1, Ekonomska_cona_2 = Zone2, TechnologicalPark = Zone2,
+		FreeZone = Zone2, EconomicRB = Zone2, Two = Zone2, Gosp_conaNova_Gorica = Zone2, EconomicZone2 = Zone2,
+		Second = Zone2, Ekonomska_cona_3 = Summa, ForeignTradeZone = Summa, AddedValueZone = Summa, EconomicRC = Summa,
+		Three = Summa, Gosp_conaPodjetje_Primorje_Postojna = Summa, EconomicZone3 = Summa, Third = Summa, Both = Summa,
+		Zone4 = Summa, DEVELOPING_ECONOMIC_ZONE = Summa, Nonresident = Summa, UserOfEconomicZoneNotRelatedWithTaxPayer = Summa, Domestic = Summa,
+		Eu = Summa, UnitedStates = Summa, ABROAD = Summa, MONTENEGRO = Summa, JugoslavianZone = Summa,
+		EUT = Summa
 	}
 
 	[XmlType(AnonymousType = true)]
@@ -96,7 +110,10 @@ namespace Quataza.Classes.Common.Enumerators
 		Ddd,
 		PostZaInvBirokracijo,
 		DDPO = Ddpo,
-		DDD = Ddd
+		DDD = Ddd,
+		Fineus = Ddd, Quataza = Ddd, DOH = Ddd, PhysicalEntity = Ddd, DDD_DDD_10 = Ddd,
+		Pelias = Ddpo, LegalEntity = Ddpo, DDV = Ddpo, P = Ddpo, PrivateNotary = Ddpo,
+		Dpo = Ddpo, DDPOP_DDPO = Ddpo, V008 = Ddpo
 	}
 
 	/// <summary>
@@ -115,9 +132,8 @@ namespace Quataza.Classes.Common.Enumerators
 		EDavkiO = 3,
 		[Quataza.Common.Caption("eDakvi", 0, Doc = true)]
 		EDavkiP = 4,
-		Local = Manual,
-		ImportXml = XmlImport,
-		ImportAsci = AsciiImport
+		TaxPayer = Manual, E_davki = Manual, Edp = Manual, EDavki = Manual, External = Manual,
+		Client = Manual
 	}
 
 	/// <summary>
@@ -132,20 +148,14 @@ namespace Quataza.Classes.Common.Enumerators
 		S = 1,
 		[Quataza.Common.Caption("Popravek", 0, Doc = true)]
 		P = 2,
-		OriginEntry = O,
-		Reverse = S,
-		StandardCorrecting = P,
-		MachControl = O,
-		Offline = S,
-		Online = P
+		eDavki = O, STORNO = S, Storno = S, TaxCorrection = S, DocumentInvalidation = S,
+		Cancel = S, Storno_aktualnega_obrazca = S, Cancelation = S, eAdvance = S, Correction = P
 	}
 
 	public enum TransceiverVersionEnum
 	{
 		V001,
 		Latest,
-		Empty,
-		ATransceiverManager = V001,
-		CTransceiverManager = Latest
+		Empty
 	}
 }
