@@ -117,7 +117,7 @@ namespace Quataza.Common
 
 		#endregion
 
-		public void AddObjectError(string errorMessage, ErrorType errorType)
+		public void AddObjectError(string errorMessage, ErrorType errorType = ErrorType.Critical)
 		{
 			DocumentErrorsError error = new DocumentErrorsError();
 			error.Message = errorMessage;
@@ -135,7 +135,7 @@ namespace Quataza.Common
 		/// Same storage rules as BaseClass.AddPropertyError: a list per property, duplicates kept.
 		/// The notification goes to the local OnPropertyChanged, whose body is empty.
 		/// </summary>
-		public void AddPropertyError(string property, string errorMessage, ErrorType errorType)
+		public void AddPropertyError(string property, string errorMessage, ErrorType errorType = ErrorType.Critical)
 		{
 			DocumentErrorsError error = new DocumentErrorsError();
 			error.Message = errorMessage;

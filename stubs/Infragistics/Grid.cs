@@ -151,17 +151,20 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridColumn
     {
         public UltraGridColumn(string key) { Key = key; Header.Col = this; }
+        /// <summary>A column whose values the grid keeps itself, not taken from the list.</summary>
+        public UltraGridColumn(string key, int unboundIndex) : this(key) { Unbound = true; }
         public UltraGridColumn(string key, int visiblePosition, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden) : this(key)
         {
             if (visiblePosition >= 0) Header.VisiblePosition = visiblePosition;
             ValueList = valueList as ValueList; SortIndicator = sortIndicator; Hidden = hidden;
         }
         internal UltraGridBand Band;
+        internal bool Unbound;
         internal void Apply() => Band?.Layout?.G?.ApplyColumn(this);
         bool _hidden; int _width, _maxLength; string _format; Activation _act; DefaultableBoolean _multi; Nullable _null; Control _editor; ColumnStyle _style; ValueList _vl;
         public string Key { get; }
         public int Index => Band == null ? -1 : Band.Columns.IndexOf(this);
-        public bool IsBound => Band?.Layout?.G?.Prop(Key) != null;
+        public bool IsBound => !Unbound && Band?.Layout?.G?.Prop(Key) != null;
         public ColumnHeader Header { get; } = new ColumnHeader();
         public bool Hidden { get => _hidden; set { _hidden = value; Apply(); } }
         public int Width { get => _width > 0 ? _width : Band?.Layout?.G?.DgvColumn(this)?.Width ?? 100; set { _width = value; Apply(); } }
@@ -383,7 +386,8 @@ namespace Infragistics.Win.UltraWinGrid
     {
         internal readonly UltraGridBase G;
         internal readonly DataGridViewRow R;
-        internal bool Initialized;
+        internal bool Initialized, InInit;
+        internal readonly Dictionary<string, object> Unbound = new Dictionary<string, object>();
         internal UltraGridRow(UltraGridBase g, DataGridViewRow r) { G = g; R = r; Cells = new CellsCollection(this); }
         public CellsCollection Cells { get; }
         public UltraGridBand Band => G.DisplayLayout.Bands[0];
@@ -402,8 +406,8 @@ namespace Infragistics.Win.UltraWinGrid
         public void PerformAutoSize() { if (R.Index >= 0) G.AutoResizeRow(R.Index); }
         public bool Update() { G.EndEdit(); G.CM?.EndCurrentEdit(); return true; }
         public void CancelUpdate() { G.CancelEdit(); G.CM?.CancelCurrentEdit(); }
-        public bool Delete() { if (IsAddRow || R.Index < 0) return false; G.DeleteRows(new[] { this }); return true; }
-        public bool Delete(bool displayPrompt) => Delete();
+        public bool Delete() => Delete(true);
+        public bool Delete(bool displayPrompt) { if (IsAddRow || R.Index < 0) return false; G.DeleteRows(new[] { this }, displayPrompt); return true; }
         public void Refresh(RefreshRow action = RefreshRow.RefreshDisplay)
         {
             if (action == RefreshRow.FireInitializeRow) G.FireInitializeRow(this, true);
@@ -631,7 +635,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             _built = true;
             var cols = new List<UltraGridColumn>();
-            foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns) if (Prop(c.Key) != null) cols.Add(c);
+            foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns) if (c.Unbound || Prop(c.Key) != null) cols.Add(c);
             cols = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(cols, c => c.Header.VisiblePosition));
             bool same = cols.Count == Columns.Count;
             for (int i = 0; same && i < cols.Count; i++) same = Columns[i].DataPropertyName == cols[i].Key;
@@ -646,7 +650,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         DataGridViewColumn NewColumn(UltraGridColumn u)
         {
-            var t = Prop(u.Key).PropertyType;
+            var t = u.Unbound ? typeof(object) : Prop(u.Key).PropertyType;
             DataGridViewColumn n = u.ValueList != null || u.EditorControl is ComboBox ? new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing }
                 : u.Style == ColumnStyle.Button ? new DataGridViewButtonColumn()
                 : (System.Nullable.GetUnderlyingType(t) ?? t) == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
@@ -688,7 +692,7 @@ namespace Infragistics.Win.UltraWinGrid
             var h = u.CellAppearance.TextHAlign;
             s.Alignment = h == HAlign.Right ? DataGridViewContentAlignment.MiddleRight : h == HAlign.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.NotSet;
             if (c is DataGridViewTextBoxColumn t && u.MaxLength > 0) t.MaxInputLength = u.MaxLength;
-            if (!base.ReadOnly) c.ReadOnly = u.CellActivation != Activation.AllowEdit || p.IsReadOnly;
+            if (!base.ReadOnly) c.ReadOnly = u.CellActivation != Activation.AllowEdit || p != null && p.IsReadOnly;
         }
 
         /// <summary>Gives the grid one row per list item, and the add row when adding is allowed.</summary>
@@ -711,8 +715,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void FireInitializeRow(UltraGridRow r, bool re)
         {
-            r.Initialized = true;
-            InitializeRow?.Invoke(this, new InitializeRowEventArgs(r, re));
+            if (r.InInit) return;
+            r.Initialized = r.InInit = true;
+            try { InitializeRow?.Invoke(this, new InitializeRowEventArgs(r, re)); }
+            finally { r.InInit = false; }
         }
 
         void InitRows()
@@ -723,6 +729,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal object Read(int row, string key)
         {
+            var b = DisplayLayout.Bands[0].Columns;
+            if (b.Exists(key) && b[key].Unbound) return row < 0 || row >= base.Rows.Count ? null : Wrap(base.Rows[row]).Unbound.TryGetValue(key, out var x) ? x : b[key].DefaultCellValue;
             var o = Item(row);
             var p = Prop(key);
             return o == null || p == null ? null : p.GetValue(o);
@@ -731,6 +739,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Stores a cell's value in its list item (adding the item first when the cell is in the add row).</summary>
         internal void Write(UltraGridCell cell, object v)
         {
+            if (cell.Column.Unbound) { cell.Row.Unbound[cell.Column.Key] = v; if (cell.Row.Index >= 0) InvalidateRow(cell.Row.Index); return; }
             var p = Prop(cell.Column.Key);
             if (p == null) return;
             var r = cell.Row;
@@ -759,7 +768,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Turns an edited text into a value of the column's type; throws when it cannot.</summary>
         object Parse(UltraGridColumn u, DataGridViewColumn c, object fv)
         {
-            var t = Prop(u.Key).PropertyType;
+            var t = u.Unbound ? typeof(object) : Prop(u.Key).PropertyType;
             var bt = System.Nullable.GetUnderlyingType(t) ?? t;
             if (fv is CheckState cs) fv = cs == CheckState.Checked;
             if (fv == null || fv is string e && e.Trim() == "")
@@ -797,9 +806,9 @@ namespace Infragistics.Win.UltraWinGrid
         public void UpdateData() { EndEdit(); _cm?.EndCurrentEdit(); }
         public void DataBind() => Rebind();
 
-        internal void DeleteRows(UltraGridRow[] rows)
+        internal void DeleteRows(UltraGridRow[] rows, bool prompt = true)
         {
-            var a = new BeforeRowsDeletedEventArgs(rows);
+            var a = new BeforeRowsDeletedEventArgs(rows) { DisplayPromptMsg = prompt };
             BeforeRowsDeleted?.Invoke(this, a);
             if (a.Cancel || a.DisplayPromptMsg && MessageBox.Show(this, "Izbrisanih bo vrstic: " + rows.Length + ". Nadaljujem?", "", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
             if (IsCurrentCellInEditMode) CancelEdit();

@@ -9,8 +9,6 @@ namespace Quataza.Validation.Ddd.V002
 {
     using Quataza.Classes;
     using Quataza.Classes.Ddd.V002;
-    using Quataza.Common.Attributes;
-    using Quataza.Common.Enums;
     using Quataza.Common.Interfaces;
     using Quataza.Validations.Common;
 

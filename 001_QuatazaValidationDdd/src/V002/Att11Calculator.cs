@@ -13,7 +13,6 @@ using Quataza.Classes.Ddd.V002;
 using Quataza.Common;
 using Quataza.Validations.Common;
 using Quataza.Validation.Common;
-using Quataza.Common.Attributes;
 using Quataza.Common.Interfaces;
 using Quataza.Common.Helpers;
 using Quataza.Classes.Common;

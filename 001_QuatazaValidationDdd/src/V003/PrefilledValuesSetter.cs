@@ -9,7 +9,6 @@ using Quataza.Classes.Ddd.V003;
 using Quataza.Common.Interfaces;
 using Quataza.Common.Registers;
 using Quataza.Validations.Common;
-using Quataza.Validations.Datasets;
 
 namespace Quataza.Validation.Ddd.V003
 {

@@ -11,7 +11,6 @@ using Quataza.Classes.Ddd.V004;
 using Quataza.Common.Helpers;
 using Quataza.Common;
 using Quataza.Classes.Common;
-using Quataza.Common.Extensions;
 using Quataza.Common.Interfaces;
 using Quataza.Validations.Common;
 

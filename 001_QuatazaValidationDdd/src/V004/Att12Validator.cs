@@ -5,7 +5,6 @@
  * the return's own, it must match a correction entry in Att11. Errors attach to the row or field
  * they concern, and most take their severity from WarningForBackEndAndErrorForOther.
  */
-using Quataza.Attributes;
 using Quataza.Classes.Ddd.V004;
 using Quataza.Classes.Common;
 using Quataza.Common;

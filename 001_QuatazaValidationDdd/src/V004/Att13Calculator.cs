@@ -2,7 +2,6 @@
  * Fills each Att13 row's name from the register lookup for its tax number, but only when
  * calculation is executed.
  */
-using Quataza.Attributes;
 using Quataza.Classes.Ddd.V004;
 using Quataza.Common;
 using Quataza.Classes.Common;

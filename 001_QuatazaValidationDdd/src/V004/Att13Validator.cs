@@ -6,7 +6,6 @@
  * support months. Finally, the birth year is tested against a range set by the relationship code,
  * counted back from the year in which the return period ends.
  */
-using Quataza.Attributes;
 using Quataza.Classes.Ddd.V004;
 using Quataza.Common;
 using Quataza.Validation.Common.Helpers;

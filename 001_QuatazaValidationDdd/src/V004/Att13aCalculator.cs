@@ -3,7 +3,6 @@
  * calculation is executed, it also fills each Table A row's name from the register lookup for that
  * row's tax number.
  */
-using Quataza.Attributes;
 using Quataza.Classes.Ddd.V004;
 using Quataza.Common;
 using Quataza.Classes.Common;

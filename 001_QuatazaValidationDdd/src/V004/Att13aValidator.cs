@@ -5,7 +5,6 @@
  * must be nonnegative, neither may exceed the total E10, and together they must reach at least
  * E10.
  */
-using Quataza.Attributes;
 using Quataza.Classes.Ddd.V004;
 using Quataza.Classes.Common;
 using Quataza.Common;

@@ -1,7 +1,6 @@
 /*
  * Att14 gets no checks: its ValidateInternal body is empty, so it never adds errors.
  */
-using Quataza.Attributes;
 using Quataza.Classes.Ddd.V004;
 using Quataza.Common;
 using Quataza.Validation.Common.Helpers;

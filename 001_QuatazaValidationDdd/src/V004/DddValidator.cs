@@ -101,7 +101,7 @@ namespace Quataza.Validation.Ddd.V004
 
             // Receipt dates are only required and checked when validating for submission. Other
             // modes skip both date blocks entirely.
-            if (ValidationMode == Quataza.Classes.Common.ValidationMode.Submit)
+            if (ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd)
             {
                 if (!root.MetaData.ReceivedOn.HasValue)
                 {

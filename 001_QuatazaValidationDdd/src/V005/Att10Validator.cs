@@ -15,7 +15,6 @@ using Quataza.Common;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;
 using Quataza.Validations.Common;
-using Quataza.Validations.Common.Constants;
 
 namespace Quataza.Validation.Ddd.V005
 {

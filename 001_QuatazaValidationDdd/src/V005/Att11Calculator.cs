@@ -9,7 +9,6 @@ using System;
 using Quataza.Classes.Ddd.V005;
 using Quataza.Common.Registers;
 using Quataza.Validations.Common;
-using Quataza.Validations.Common.Constants;
 using Quataza.Common.Helpers;
 
 namespace Quataza.Validation.Ddd.V005

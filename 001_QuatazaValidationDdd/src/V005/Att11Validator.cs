@@ -11,7 +11,6 @@ using Quataza.Classes.Common;
 using Quataza.Classes.Ddd.V005;
 using Quataza.Common.Registers;
 using Quataza.Validations.Common;
-using Quataza.Validations.Common.Constants;
 
 namespace Quataza.Validation.Ddd.V005
 {

@@ -13,7 +13,6 @@ namespace Quataza.Validation.Ddd.V005
 	using System.Collections;
 	using System.Collections.Generic;
 	using Quataza.Classes.Ddd.V005;
-	using Quataza.Common.CustomExceptions;
 	using Quataza.Common.Helpers;
 	using Quataza.Common.Registers;
 	using Quataza.Validations.Common;

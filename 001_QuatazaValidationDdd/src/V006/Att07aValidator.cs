@@ -13,7 +13,6 @@ using Quataza.Common.Helpers;
 using Quataza.Common;
 using Quataza.Classes.Ddd.V006;
 using Quataza.Common.Interfaces;
-using Quataza.Classes.Ddd.V006.Limits;
 
 
 namespace Quataza.Validation.Ddd.V006

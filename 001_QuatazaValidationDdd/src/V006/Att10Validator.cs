@@ -11,11 +11,8 @@ using System.Resources;
 
 using Quataza.Classes.Common;
 using Quataza.Common;
-using Quataza.Common.Events;
-using Quataza.Common.Diagnostics;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Xml;
 using Quataza.Common.Registers;
 using Quataza.Validations.Common;
 using Quataza.Classes.Ddd.V006;

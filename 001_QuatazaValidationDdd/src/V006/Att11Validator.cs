@@ -7,8 +7,6 @@
  * an income type of at least three characters.
  */
 using Quataza.Common;
-using Quataza.Common.Diagnostics;
-using Quataza.Common.Xml;
 using Quataza.Common.Registers;
 using Quataza.Validations.Common;
 using Quataza.Classes.Ddd.V006;

@@ -5,8 +5,6 @@
  */
 using Quataza.Classes.Common;
 using Quataza.Common;
-using Quataza.Common.Diagnostics;
-using Quataza.Common.Xml;
 using Quataza.Common.Registers;
 using Quataza.Validations.Common;
 using Quataza.Classes.Ddd.V006;

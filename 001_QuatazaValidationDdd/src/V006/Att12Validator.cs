@@ -5,7 +5,6 @@
  * dates. Rows are compared pairwise over the same table, so a clash is reported on each row
  * involved.
  */
-using Quataza.Common.Extensions;
 using Quataza.Validation.Common;
 using Quataza.Validations.Common;
 

@@ -5,7 +5,6 @@
  */
 using Quataza.Classes.Ddd.V007;
 using Quataza.Classes;
-using Quataza.Classes.Interfaces;
 using Quataza.Validations.Common;
 
 

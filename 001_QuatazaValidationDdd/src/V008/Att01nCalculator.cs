@@ -8,7 +8,6 @@
  * nullable throws.
  */
 using Quataza.Classes.Ddd.V008;
-using Quataza.Classes.Interfaces;
 using Quataza.Common;
 using Quataza.Common.Helpers;
 using Quataza.Common.Registers;

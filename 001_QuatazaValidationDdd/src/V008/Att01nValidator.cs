@@ -7,7 +7,6 @@
  * Attachment 5. Values are only read here, never changed.
  */
 using Quataza.Classes.Ddd.V008;
-using Quataza.Classes.Interfaces;
 using Quataza.Common;
 using Quataza.Validations.Common;
 

@@ -9,7 +9,6 @@
 using Quataza.Common;
 using Quataza.Classes.Ddd.V008;
 using DDD_DDD = Quataza.Classes.Ddd.V008.DDD_DDD;
-using Quataza.Common.Comparers;
 using Quataza.Classes.Common;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;

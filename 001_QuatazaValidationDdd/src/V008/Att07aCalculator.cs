@@ -7,8 +7,6 @@
  */
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddd.V008;
-using Quataza.Classes.Ddd.V008.Common;
-using Quataza.Common.Comparers;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;
 

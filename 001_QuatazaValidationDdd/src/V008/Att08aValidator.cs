@@ -1,6 +1,6 @@
 /*
  * Reports errors on the Att08a attachment and attaches each message to the row and property it
- * concerns through Attr.GetPropertyName. It first enforces which cells must stay blank. It then
+ * concerns through NameOf. It first enforces which cells must stay blank. It then
  * ties the current row's period to the return's period and checks the E60 total against
  * Att01d.E666, with the rules chosen by the return's VrstaOdhodkov. Finally, it runs the shared
  * period checks and walks the six rows oldest first, checking the order of relief use, complete
@@ -33,37 +33,37 @@ namespace Quataza.Validation.Ddd.V008
             // This matches the rows Att08aCalculator adds into E10Sum, E20Sum and E30Sum.
             if (data.N5.E10 != null)
             {
-                data.N5.AddPropertyError(Attr.GetPropertyName<Att08a>(d => d.N5.E10), _mustBeNull);
+                data.N5.AddPropertyError(NameOf(() => data.N5.E10), _mustBeNull);
             }
 
             if (data.N4.E10 != null)
             {
-                data.N4.AddPropertyError(Attr.GetPropertyName<Att08a>(d => d.N4.E10), _mustBeNull);
+                data.N4.AddPropertyError(NameOf(() => data.N4.E10), _mustBeNull);
             }
 
             if (data.N3.E10 != null)
             {
-                data.N3.AddPropertyError(Attr.GetPropertyName<Att08a>(d => d.N3.E10), _mustBeNull);
+                data.N3.AddPropertyError(NameOf(() => data.N3.E10), _mustBeNull);
             }
 
             if (data.N2.E10 != null)
             {
-                data.N2.AddPropertyError(Attr.GetPropertyName<Att08a>(d => d.N2.E10), _mustBeNull);
+                data.N2.AddPropertyError(NameOf(() => data.N2.E10), _mustBeNull);
             }
 
             if (data.N1.E10 != null)
             {
-                data.N1.AddPropertyError(Attr.GetPropertyName<Att08a>(d => d.N1.E10), _mustBeNull);
+                data.N1.AddPropertyError(NameOf(() => data.N1.E10), _mustBeNull);
             }
 
             if (data.N.E20 != null)
             {
-                data.N.AddPropertyError(Attr.GetPropertyName<Att08a>(d => d.N.E20), _mustBeNull);
+                data.N.AddPropertyError(NameOf(() => data.N.E20), _mustBeNull);
             }
 
             if (data.N.E30 != null)
             {
-                data.N.AddPropertyError(Attr.GetPropertyName<Att08a>(d => d.N.E30), _mustBeNull);
+                data.N.AddPropertyError(NameOf(() => data.N.E30), _mustBeNull);
             }
 
 
@@ -72,7 +72,7 @@ namespace Quataza.Validation.Ddd.V008
             // per-row checks in the loop.
             if (data.N.PeriodStart != null && data.N.PeriodEnd != null && (data.N.PeriodStart != dddData.PeriodStart || data.N.PeriodEnd != dddData.PeriodEnd))
             {
-                data.N.AddPropertyError(Attr.GetPropertyName<Att08a>(d => d.N.PeriodStart), "Obdobje v vrstici N mora biti enako obdobju obračuna");
+                data.N.AddPropertyError(NameOf(() => data.N.PeriodStart), "Obdobje v vrstici N mora biti enako obdobju obračuna");
             }
 
             // When VrstaOdhodkov is Realno_ugotovljeni_stroski, E60Sum must equal Att01d.E666,
@@ -82,14 +82,14 @@ namespace Quataza.Validation.Ddd.V008
             {
                 if (NullToZero(data.E60Sum) != NullToZero(att01d.E666))
                 {
-                    data.AddPropertyError(Attr.GetPropertyName<Att08a>(d => d.E60Sum), "Skupni znesek koriščenja davčne olajšave v dav. obd. n (kolona 7) mora biti enak polju 15.4 na osnovnem obrazcu.");
+                    data.AddPropertyError(NameOf(() => data.E60Sum), "Skupni znesek koriščenja davčne olajšave v dav. obd. n (kolona 7) mora biti enak polju 15.4 na osnovnem obrazcu.");
                 }
             }
             else
             {
                 if(data.N.E10 != null)
                 {
-                    data.N.AddPropertyError(Attr.GetPropertyName<Att08a>(d => d.N.E10), "V tekočem obdobju zneska vlaganj v raziskave in razvoj ne vpisujete, ker olajšava iz tega naslova ni možna. Davčna osnova se za obdobje obračuna ugotavlja na podlagi dejanskih prihodkov in normiranih odhodkov.");
+                    data.N.AddPropertyError(NameOf(() => data.N.E10), "V tekočem obdobju zneska vlaganj v raziskave in razvoj ne vpisujete, ker olajšava iz tega naslova ni možna. Davčna osnova se za obdobje obračuna ugotavlja na podlagi dejanskih prihodkov in normiranih odhodkov.");
                 }
             }
 
@@ -117,7 +117,7 @@ namespace Quataza.Validation.Ddd.V008
                     // including the earlier periods.
                     if (NullToZero(attrPeriod.E60) != 0)
                     {
-                        attrPeriod.AddPropertyError(Attr.GetPropertyName<Att08a.PeriodAtt008aData>(d => d.E60), "Olajšavo je možno koristiti le v davčnem obdobju, za katero se davčna osnova ugotavlja na podlagi dejanskih prihodkov in dejanskih odhodkov.");
+                        attrPeriod.AddPropertyError(NameOf(() => attrPeriod.E60), "Olajšavo je možno koristiti le v davčnem obdobju, za katero se davčna osnova ugotavlja na podlagi dejanskih prihodkov in dejanskih odhodkov.");
                     }
                 }
                 else
@@ -130,7 +130,7 @@ namespace Quataza.Validation.Ddd.V008
                         Att08a.PeriodAtt008aData attrPeriodPrev = (Att08a.PeriodAtt008aData)periodData[i - 1];
                         if (NullToZero(attrPeriodPrev.E70) > 0 && NullToZero(attrPeriod.E60) > 0)
                         {
-                            attrPeriod.AddPropertyError(Attr.GetPropertyName<Att08a.PeriodAtt008aData>(d => d.E60), "Če v prejšnji vrstici ostanek ni 0, tu ne more biti koriščenja.");
+                            attrPeriod.AddPropertyError(NameOf(() => attrPeriod.E60), "Če v prejšnji vrstici ostanek ni 0, tu ne more biti koriščenja.");
                         }
                     }
                 }
@@ -138,19 +138,19 @@ namespace Quataza.Validation.Ddd.V008
                 // A row is all or nothing: any entered value, or one date, requires both
                 // PeriodStart and PeriodEnd. E50 and E70 are left out of the trigger because the
                 // calculator fills them in every row.
-                if ((attrPeriod.PeriodEnd != null || attrPeriod.E10 != null || attrPeriod.E20 != null || attrPeriod.E30 != null || attrPeriod.E40 != null || attrPeriod.E60 != null) && attrPeriod.PeriodStart == null) attrPeriod.AddPropertyError(Attr.GetPropertyName<NPeriod>(e => e.PeriodStart), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.");
-                if ((attrPeriod.PeriodStart != null || attrPeriod.E10 != null || attrPeriod.E20 != null || attrPeriod.E30 != null || attrPeriod.E40 != null || attrPeriod.E60 != null) && attrPeriod.PeriodEnd == null) attrPeriod.AddPropertyError(Attr.GetPropertyName<NPeriod>(e => e.PeriodEnd), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.");
+                if ((attrPeriod.PeriodEnd != null || attrPeriod.E10 != null || attrPeriod.E20 != null || attrPeriod.E30 != null || attrPeriod.E40 != null || attrPeriod.E60 != null) && attrPeriod.PeriodStart == null) attrPeriod.AddPropertyError(NameOf(() => attrPeriod.PeriodStart), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.");
+                if ((attrPeriod.PeriodStart != null || attrPeriod.E10 != null || attrPeriod.E20 != null || attrPeriod.E30 != null || attrPeriod.E40 != null || attrPeriod.E60 != null) && attrPeriod.PeriodEnd == null) attrPeriod.AddPropertyError(NameOf(() => attrPeriod.PeriodEnd), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.");
                 // A row may not use more relief than it made eligible. Nulls count as zero, so any
                 // positive E60 with a blank E50 fails.
-                if (NullToZero(attrPeriod.E60) > NullToZero(attrPeriod.E50)) attrPeriod.AddPropertyError(Attr.GetPropertyName<Att08a.PeriodAtt008aData>(e => e.E60), "Podatek v koloni 7 ne sme biti večji od podatka v koloni 6");
+                if (NullToZero(attrPeriod.E60) > NullToZero(attrPeriod.E50)) attrPeriod.AddPropertyError(NameOf(() => attrPeriod.E60), "Podatek v koloni 7 ne sme biti večji od podatka v koloni 6");
                 // A null compares false with 0 under lifted operators, so blank cells pass these
                 // sign checks.
-                if (attrPeriod.E10 < 0) attrPeriod.AddPropertyError(Attr.GetPropertyName<Att08a.PeriodAtt008aData>(e => e.E10), "Podatek ne sme biti negativen");
-                if (attrPeriod.E20 < 0) attrPeriod.AddPropertyError(Attr.GetPropertyName<Att08a.PeriodAtt008aData>(e => e.E20), "Podatek ne sme biti negativen");
-                if (attrPeriod.E40 < 0) attrPeriod.AddPropertyError(Attr.GetPropertyName<Att08a.PeriodAtt008aData>(e => e.E40), "Podatek ne sme biti negativen");
-                if (attrPeriod.E50 < 0) attrPeriod.AddPropertyError(Attr.GetPropertyName<Att08a.PeriodAtt008aData>(e => e.E50), "Podatek ne sme biti negativen");
-                if (attrPeriod.E60 < 0) attrPeriod.AddPropertyError(Attr.GetPropertyName<Att08a.PeriodAtt008aData>(e => e.E60), "Podatek ne sme biti negativen");
-                if (attrPeriod.E70 < 0) attrPeriod.AddPropertyError(Attr.GetPropertyName<Att08a.PeriodAtt008aData>(e => e.E70), "Podatek ne sme biti negativen");
+                if (attrPeriod.E10 < 0) attrPeriod.AddPropertyError(NameOf(() => attrPeriod.E10), "Podatek ne sme biti negativen");
+                if (attrPeriod.E20 < 0) attrPeriod.AddPropertyError(NameOf(() => attrPeriod.E20), "Podatek ne sme biti negativen");
+                if (attrPeriod.E40 < 0) attrPeriod.AddPropertyError(NameOf(() => attrPeriod.E40), "Podatek ne sme biti negativen");
+                if (attrPeriod.E50 < 0) attrPeriod.AddPropertyError(NameOf(() => attrPeriod.E50), "Podatek ne sme biti negativen");
+                if (attrPeriod.E60 < 0) attrPeriod.AddPropertyError(NameOf(() => attrPeriod.E60), "Podatek ne sme biti negativen");
+                if (attrPeriod.E70 < 0) attrPeriod.AddPropertyError(NameOf(() => attrPeriod.E70), "Podatek ne sme biti negativen");
             }
         }
     }

@@ -5,7 +5,6 @@
  */
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddd.V008;
-using Quataza.Common.DataAccessLayer;
 using static Quataza.Common.ExternalDataControler;
 using Quataza.Validations.Common;
 

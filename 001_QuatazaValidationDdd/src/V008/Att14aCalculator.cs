@@ -7,7 +7,6 @@
  */
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Quataza.Common.V90;
 using Quataza.Classes.Ddd.V008;
 
 using Quataza.Validations.Common;

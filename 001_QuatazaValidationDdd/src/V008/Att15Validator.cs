@@ -5,7 +5,6 @@
  * two tables; on a violation, both tables get the error.
  */
 using Quataza.Classes.Ddd.V008;
-using Quataza.Classes.Interfaces;
 using Quataza.Common;
 using Quataza.Validations.Common;
 

@@ -7,7 +7,6 @@ using System;
 using System.Deployment.Application;
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddd.V008;
-using Quataza.Classes.Interfaces;
 using Quataza.Common;
 using Quataza.Validations.Common;
 

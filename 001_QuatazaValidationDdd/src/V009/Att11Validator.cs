@@ -10,7 +10,6 @@ using Quataza.Validations.Common;
 using Quataza.Common;
 using Quataza.Classes.Ddd.V009;
 using Quataza.Classes.Common;
-using Quataza.Common.Enumerations;
 using Quataza.Common.Interfaces;
 using Quataza.Common.Helpers;
 using Quataza.Common.Registers;

@@ -2,7 +2,6 @@
  * Downcasts the root to the V010 type, reaches the form through its envelope and body, and
  * overwrites AccountingType unconditionally.
  */
-using Quataza.Common.Components.ComponentFactories.Interfaces;
 using Quataza.Common.Interfaces;
 using Quataza.Classes.Ddd.V010;
 

@@ -242,7 +242,7 @@ namespace Quataza.UI.Ddd.Forms
                 cbxCommunity.ValueMember = "Code";
                 cbxCommunity.DisplayMember = "Name";
 
-                Country[] countries = Registers.GetCountries(Enumerators.CountriesTypeEnum.Europe, Config.FormType);
+                Country[] countries = Registers.GetCountries(0, Config.FormType);
                 Array.Sort(countries, new CountryComparer());
                 _bsCountries.DataSource = countries;
 
@@ -505,7 +505,7 @@ namespace Quataza.UI.Ddd.Forms
             // "12345678") gives true.
             bool madeNew = _tmpTaxNumber != tbxTaxNumber.Text;
 
-            TaxSubjectsCollection tsc = UIControler.TaxSubjectManager.GetTaxSubjectsByTaxNumber(tbxTaxNumber.Text.Trim(), (int)TaxSubjectType.Natural);
+            TaxSubjectsCollection tsc = UIControler.TaxSubjectManager.GetTaxSubjectsByTaxNumber(tbxTaxNumber.Text.Trim(), 1);
 
 
 

@@ -10,7 +10,6 @@ namespace Quataza.UI.Ddd.V002
     using Classes = Quataza.Classes;
     using Quataza.UI.Common;
     using Quataza.UI.Common.Interfaces;
-    using Ddd = Quataza.Classes.Ddd.V002;
 
     public partial class Att04 : BaseFormControl, IDocumentContainerControl
     {
@@ -39,7 +38,7 @@ namespace Quataza.UI.Ddd.V002
 
             // Replaces the design-time type with the live object, so every designer binding
             // through Att04BS switches to it at once.
-            this.Att04BS.DataSource = ((Ddd.Root)this.Root).Envelope.Body.DDD_DDD.Att04;
+            this.Att04BS.DataSource = ((Classes.Ddd.V002.Root)this.Root).Envelope.Body.DDD_DDD.Att04;
 
         }
         #endregion
@@ -51,7 +50,7 @@ namespace Quataza.UI.Ddd.V002
             {
                 // Reads the same path as BindControls, so it returns the bound object while Root
                 // is unchanged.
-                return ((Ddd.Root)this.Root).Envelope.Body.DDD_DDD.Att04;
+                return ((Classes.Ddd.V002.Root)this.Root).Envelope.Body.DDD_DDD.Att04;
             }
         }
         #endregion

@@ -60,7 +60,7 @@ namespace Quataza.UI.Ddd.V003
             string msg = @"                            DAVČNI OBRAČUN AKONTACIJE DOHODNINE OD DOHODKA,
                                         DOSEŽENEGA Z OPRAVLJANJEM DEJAVNOSTI
                                                za obdobje od {0} do {1}";
-            return new MainFormPrintHandler(false, "silEmptyLine2","silTableProperty43", "silTableProperty60", typeof(AttList), msg);
+            return new MainFormPrintHandler(false, new string[] { "silEmptyLine2","silTableProperty43", "silTableProperty60" }, typeof(AttList), msg);
         }
 
         /// <summary>

@@ -15,6 +15,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using ColumnStyle = System.Windows.Forms.ColumnStyle;
 
 namespace Quataza.UI.Ddd.V004
 {

@@ -253,13 +253,13 @@ namespace Quataza.UI.Ddd.V006
 
                 if (cbIzjava2.Checked)
                 {
-                    // The checkbox maps to a two-value enum. A tick stores Preverjeno and no tick
-                    // stores NiPreverjeno, so unticking never leaves the value unset.
-                    roots.Envelope.Body.DDD_DDD.Att14a.StatementII = Quataza.Classes.Ddd.V006.Att14a.StatementIIEnum.Preverjeno;
+                    // The checkbox maps to a two-value enum. A tick stores Yes and no tick
+                    // stores No, so unticking never leaves the value unset.
+                    roots.Envelope.Body.DDD_DDD.Att14a.StatementII = Quataza.Classes.Ddd.V006.Att14a.StatementIIEnum.Yes;
                 }
                 else 
                 { 
-                  roots.Envelope.Body.DDD_DDD.Att14a.StatementII = Quataza.Classes.Ddd.V006.Att14a.StatementIIEnum.NiPreverjeno; 
+                  roots.Envelope.Body.DDD_DDD.Att14a.StatementII = Quataza.Classes.Ddd.V006.Att14a.StatementIIEnum.No; 
                 }
             }
             catch (Exception ex)

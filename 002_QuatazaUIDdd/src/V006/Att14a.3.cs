@@ -12,6 +12,7 @@ using Infragistics.Win.UltraWinEditors;
 using Quataza.Validation.Common;
 using Quataza.UI.Common.Interfaces;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = System.Windows.Forms.ColumnStyle;
 
 namespace Quataza.UI.Ddd.V006
 {

@@ -556,9 +556,9 @@ namespace Quataza.UI.Ddd.V006
             }
 
             // This test runs whether or not Statement1Att14a is set.
-            if (root.Envelope.Body.DDD_DDD.Att14a.StatementII == Quataza.Classes.Ddd.V006.Att14a.StatementIIEnum.Statement2Att14a)
+            if (root.Envelope.Body.DDD_DDD.Att14a.StatementII == Quataza.Classes.Ddd.V006.Att14a.StatementIIEnum.Yes)
             {
-                // Checked only when StatementII equals Statement2Att14a; any other value unchecks
+                // Checked only when StatementII equals Yes; any other value unchecks
                 // it.
                 cbIzjava2.Checked = true;
             }

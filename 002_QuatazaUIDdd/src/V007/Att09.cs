@@ -59,7 +59,7 @@ namespace Quataza.UI.Ddd.V007
         {
             // The heading labels of tables C, A and B are passed by name as strings, so renaming
             // those controls in InitializeComponent must be mirrored here.
-            return new CustomSplitPrintHandler(false, "silLabel2", "silLabel4", "silLabel6");
+            return new CustomSplitPrintHandler(false, new string[] { "silLabel2", "silLabel4", "silLabel6" });
         }
 
         public override void BindControls()

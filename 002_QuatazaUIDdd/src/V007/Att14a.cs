@@ -237,11 +237,11 @@ namespace Quataza.UI.Ddd.V007
                 var variables = (Root)this.Root;
                 if (this.cbIzjava2.Checked)
                 {
-                    variables.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.Statement2YesEn;
+                    variables.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.Yes;
                 }
                 else
                 {
-                    variables.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.Statement2NoEn;
+                    variables.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.No;
                 }
             }
             catch (Exception e1)

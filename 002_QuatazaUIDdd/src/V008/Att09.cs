@@ -53,9 +53,9 @@ namespace Quataza.UI.Ddd.V008
         {
             return new CustomSplitPrintHandler(
                 false,
-                "silLabel2",
+                new string[] { "silLabel2",
                 "silLabel4",
-                "silLabel6");
+                "silLabel6" });
         }    
     
         public override void BindControls()

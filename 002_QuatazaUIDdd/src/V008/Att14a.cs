@@ -97,10 +97,10 @@ namespace Quataza.UI.Ddd.V008
 
             }
 
-            // Only Item1 ticks the second statement. cbIzjava2's handler has no _isLoading check,
-            // so if this assignment changes the box, the handler writes StatementII back as Item1
-            // or Item0 during the load.
-            if (root.Envelope.Body.DDD_DDD.Att14a.StatementII == StatementIIEnum.Item1)
+            // Only Yes ticks the second statement. cbIzjava2's handler has no _isLoading check,
+            // so if this assignment changes the box, the handler writes StatementII back as Yes
+            // or No during the load.
+            if (root.Envelope.Body.DDD_DDD.Att14a.StatementII == StatementIIEnum.Yes)
             {
                 cbIzjava2.Checked = true;
             }
@@ -365,8 +365,8 @@ namespace Quataza.UI.Ddd.V008
         }
 
         /// <summary>
-        /// Maps the second statement box to StatementII, with ticked as Item1 and unticked as
-        /// Item0. It has no _isLoading check and is not tied to the statement-I boxes.
+        /// Maps the second statement box to StatementII, with ticked as Yes and unticked as
+        /// No. It has no _isLoading check and is not tied to the statement-I boxes.
         /// </summary>
         private void cbIzjava2_CheckedChanged(object sender, EventArgs e)
         {
@@ -375,11 +375,11 @@ namespace Quataza.UI.Ddd.V008
                 Root root = (Root)Root;
                 if (cbIzjava2.Checked == true)
                 {
-                    root.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.Item1;
+                    root.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.Yes;
                 }
                 else
                 {
-                    root.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.Item0;
+                    root.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.No;
                 }
             }
             catch (Exception ex)

@@ -25,7 +25,7 @@ namespace Quataza.UI.Ddd.V009
         {
             // Print output is split at the three table heading labels, which are referred to by
             // their control names.
-            return new CustomSplitPrintHandler(false, "silLabel2", "silLabel4", "silLabel6");
+            return new CustomSplitPrintHandler(false, new string[] { "silLabel2", "silLabel4", "silLabel6" });
         }
 
         public override void BindControls()

@@ -100,9 +100,9 @@ namespace Quataza.UI.Ddd.V009
                         = this.cbIzjava1IzbrisIzRegistra.Checked = false;
                 }
             }
-            // StatementII is restored whether or not Statement1Att14a is set. Only ObrazecII ticks
+            // StatementII is restored whether or not Statement1Att14a is set. Only Yes ticks
             // cbIzjava2, and every other value leaves it unticked.
-            if (rootInner.Envelope.Body.DDD_DDD.Att14a.StatementII == StatementIIEnum.ObrazecII)
+            if (rootInner.Envelope.Body.DDD_DDD.Att14a.StatementII == StatementIIEnum.Yes)
             {
                 this.cbIzjava2.Checked = true;
             }
@@ -365,8 +365,8 @@ namespace Quataza.UI.Ddd.V009
         }
 
         /// <summary>
-        /// Maps the Statement II checkbox to StatementIIEnum: ticked becomes ObrazecII and unticked
-        /// becomes NiIzbran. This handler has no `_isLoading` guard, so the assignment in
+        /// Maps the Statement II checkbox to StatementIIEnum: ticked becomes Yes and unticked
+        /// becomes No. This handler has no `_isLoading` guard, so the assignment in
         /// ConfigControlsForTransferDataTable writes one of these two values back while loading.
         /// </summary>
         private void cbIzjava2_CheckedChanged(object sender, EventArgs e)
@@ -376,11 +376,11 @@ namespace Quataza.UI.Ddd.V009
                 Root rootInner = (Root)this.Root;
                 if (this.cbIzjava2.Checked)
                 {
-                    rootInner.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.ObrazecII;
+                    rootInner.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.Yes;
                 }
                 else
                 {
-                    rootInner.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.NiIzbran;
+                    rootInner.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.No;
                 }
             }
             catch (Exception ex)

@@ -108,15 +108,15 @@ namespace Quataza.UI.Ddd.V010
             }
 
             // Izjava 2
-            if (root.Envelope.Body.DDD_DDD.Att14a.StatementII == StatementIIEnum._1)
+            if (root.Envelope.Body.DDD_DDD.Att14a.StatementII == StatementIIEnum.Yes)
             {
-                // Only _1 shows as ticked; any other value leaves the box unticked.
+                // Only Yes shows as ticked; any other value leaves the box unticked.
                 this.cbIzjava2.Checked = true;
             }
             else
             {
                 // cbIzjava2_CheckedChanged does not check _isLoading, so if this assignment
-                // changes the box state, _1 or _0 is written into StatementII straight away.
+                // changes the box state, Yes or No is written into StatementII straight away.
                 this.cbIzjava2.Checked = false;
             }
 
@@ -439,13 +439,13 @@ namespace Quataza.UI.Ddd.V010
                 // Izjava 2
                 if (this.cbIzjava2.Checked)
                 {
-                    // _1 means ticked and _0 means unticked, the same mapping that
+                    // Yes means ticked and No means unticked, the same mapping that
                     // ConfigControlsForTransferDataTable reads back.
-                    root.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum._1;
+                    root.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.Yes;
                 }
                 else
                 {
-                    root.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum._0;
+                    root.Envelope.Body.DDD_DDD.Att14a.StatementII = StatementIIEnum.No;
                 }
             }
             catch (Exception ex)

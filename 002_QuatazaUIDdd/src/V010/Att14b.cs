@@ -1044,32 +1044,32 @@ namespace Quataza.UI.Ddd.V010
             var statement1Data = l.Envelope.Body.DDD_DDD.Att14b.StatementI;
 
             // TypeOfAcquiring is read only when Statement1Att14b is true. For example, true with
-            // Att4d checks cbIzjava1Priloga and cbZaradiSmrti and enables both the transfer panel
+            // Death checks cbIzjava1Priloga and cbZaradiSmrti and enables both the transfer panel
             // and the date editor.
             if (statement1Data.Statement1Att14b)
             {
                 cbIzjava1Priloga.Checked = panelTransferData.Enabled = true;
-                if (statement1Data.TypeOfAcquiring == Att14bDocument.TypeOfAcquiringEnum.Att4a)
+                if (statement1Data.TypeOfAcquiring == Att14bDocument.TypeOfAcquiringEnum.Transmission)
                 {
                     cbPrenosPodjetja.Checked = true;
                 }
-                else if (statement1Data.TypeOfAcquiring == Att14bDocument.TypeOfAcquiringEnum.Att4b)
+                else if (statement1Data.TypeOfAcquiring == Att14bDocument.TypeOfAcquiringEnum.TransmissionZGD)
                 {
                     cbPrenosZGO.Checked = true;
                 }
-                else if (statement1Data.TypeOfAcquiring == Att14bDocument.TypeOfAcquiringEnum.Att4c)
+                else if (statement1Data.TypeOfAcquiring == Att14bDocument.TypeOfAcquiringEnum.Retirement)
                 {
                     cbUpokojitev.Checked = true;
                 }
-                else if (statement1Data.TypeOfAcquiring == Att14bDocument.TypeOfAcquiringEnum.Att4d)
+                else if (statement1Data.TypeOfAcquiring == Att14bDocument.TypeOfAcquiringEnum.Death)
                 {
                     cbZaradiSmrti.Checked = dtZaradiSmrti.Enabled = true;
                 }
             }
 
-            // Only Att51b checks the box. Changing Checked raises cbIzjava2_CheckedChanged, which
-            // does not look at _isLoading and writes Att51b or None back to StatementII.
-            if (l.Envelope.Body.DDD_DDD.Att14b.StatementII == Att14bDocument.StatementIIEnum.Att51b)
+            // Only Yes checks the box. Changing Checked raises cbIzjava2_CheckedChanged, which
+            // does not look at _isLoading and writes Yes or No back to StatementII.
+            if (l.Envelope.Body.DDD_DDD.Att14b.StatementII == Att14bDocument.StatementIIEnum.Yes)
             {
                 cbIzjava2.Checked = true;
             }
@@ -1197,19 +1197,19 @@ namespace Quataza.UI.Ddd.V010
                 // handlers keep it to one.
                 if (cbPrenosPodjetja.Checked)
                 {
-                    l.Envelope.Body.DDD_DDD.Att14b.StatementI.TypeOfAcquiring = Att14bDocument.TypeOfAcquiringEnum.Att4a;
+                    l.Envelope.Body.DDD_DDD.Att14b.StatementI.TypeOfAcquiring = Att14bDocument.TypeOfAcquiringEnum.Transmission;
                 }
                 else if (cbPrenosZGO.Checked)
                 {
-                    l.Envelope.Body.DDD_DDD.Att14b.StatementI.TypeOfAcquiring = Att14bDocument.TypeOfAcquiringEnum.Att4b;
+                    l.Envelope.Body.DDD_DDD.Att14b.StatementI.TypeOfAcquiring = Att14bDocument.TypeOfAcquiringEnum.TransmissionZGD;
                 }
                 else if (cbZaradiSmrti.Checked)
                 {
-                    l.Envelope.Body.DDD_DDD.Att14b.StatementI.TypeOfAcquiring = Att14bDocument.TypeOfAcquiringEnum.Att4d;
+                    l.Envelope.Body.DDD_DDD.Att14b.StatementI.TypeOfAcquiring = Att14bDocument.TypeOfAcquiringEnum.Death;
                 }
                 else if (cbUpokojitev.Checked)
                 {
-                    l.Envelope.Body.DDD_DDD.Att14b.StatementI.TypeOfAcquiring = Att14bDocument.TypeOfAcquiringEnum.Att4c;
+                    l.Envelope.Body.DDD_DDD.Att14b.StatementI.TypeOfAcquiring = Att14bDocument.TypeOfAcquiringEnum.Retirement;
                 }
                 else
                 {
@@ -1239,16 +1239,16 @@ namespace Quataza.UI.Ddd.V010
             try
             {
                 // Unlike the first statement, this writes even while _isLoading is true, mapping
-                // checked to Att51b and unchecked to None.
+                // checked to Yes and unchecked to No.
                 var l = (Root)Root;
 
                 if (cbIzjava2.Checked)
                 {
-                    l.Envelope.Body.DDD_DDD.Att14b.StatementII = Att14bDocument.StatementIIEnum.Att51b;
+                    l.Envelope.Body.DDD_DDD.Att14b.StatementII = Att14bDocument.StatementIIEnum.Yes;
                 }
                 else
                 {
-                    l.Envelope.Body.DDD_DDD.Att14b.StatementII = Att14bDocument.StatementIIEnum.None;
+                    l.Envelope.Body.DDD_DDD.Att14b.StatementII = Att14bDocument.StatementIIEnum.No;
                 }
 
             }

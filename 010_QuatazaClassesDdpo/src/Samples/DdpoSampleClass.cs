@@ -39,14 +39,14 @@ namespace Quataza.Classes.Ddpo.Samples
 			taxPayer.Item = "11111111";
 			// Item holds the value of an XML choice, and ItemElementName says which element name
 			// it is written under. The two must be changed together.
-			taxPayer.ItemElementName = ItemChoiceType.IdDavcneStevilke;
+			taxPayer.ItemElementName = ItemChoiceType.taxNumber;
 			taxPayer.maticnaStevilka = "1234567";
 			taxPayer.name = "Vzorec d.d.";
 			taxPayer.postName = "Ljubljana";
 			taxPayer.postNumber = "1000";
 			taxPayer.resident = true;
 			taxPayer.residentSpecified = true;
-			taxPayer.taxpayerType=taxpayerTypeType.Pravna_oseba;
+			taxPayer.taxpayerType=taxpayerTypeType.PO;
 			taxPayer.taxpayerTypeSpecified = true;			
 
 			_root.Envelope.Header.taxpayer = taxPayer;

@@ -173,7 +173,7 @@ namespace Quataza.Classes.Ddpo.V003
         /// </summary>
         public void SetTaxPayerTypeType()
         {
-            this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.CORPORATE;
+            this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PO;
         }
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace Quataza.Classes.Ddpo.V003
                 Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode = corporateSubject.ActivityCode;
             }
             
-            Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.CORPORATE;
+            Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PO;
 
             MetaData.TaxOfficeBranchCode = corporateSubject.TaxOfficeBranchCode;
             MetaData.CommunityCode = corporateSubject.Community;

@@ -147,7 +147,7 @@ namespace Quataza.Classes.Ddpo.V004
 		public void SetTaxPayerTypeType()
 		{
 			// Marks the header taxpayer as a legal entity; the header taxpayer must already exist.
-			Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.FZ;
+			Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PO;
 		}
 
 		/// <summary>
@@ -242,7 +242,7 @@ namespace Quataza.Classes.Ddpo.V004
 			}
 
 			// Podjetje
-			Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.FZ;
+			Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PO;
 
 			this.MetaData.TaxOfficeBranchCode = corporateTaxSubject.TaxOfficeBranchCode;
 			MetaData.CommunityCode = corporateTaxSubject.Community;

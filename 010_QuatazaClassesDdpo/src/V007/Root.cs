@@ -197,7 +197,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         public void SetTaxPayerTypeType()
         {
             // taxpayerType is always set to Item1, whatever the current value.
-            this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.Item1;
+            this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PO;
         }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			{
 				this.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode = taxp.ActivityCode;
 			}
-			this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.Item1;
+			this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PO;
 
 			this.MetaData.TaxOfficeBranchCode = taxp.TaxOfficeBranchCode;
             this.MetaData.CommunityCode = taxp.Community;

@@ -141,7 +141,7 @@ namespace Quataza.Classes.Ddpo.V008
 		public void SetTaxPayerTypeType()
 		{
 			// 1 = REZIDENT
-			this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.RESIDENT;
+			this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PO;
 		}
 
 		public void SetEconomicZone( EconomicZoneEnum economicZone )
@@ -234,7 +234,7 @@ namespace Quataza.Classes.Ddpo.V008
 					this.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode = cTaxSubject.ActivityCode;
 				}
 				// 1 = REZIDENT
-				this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.RESIDENT;
+				this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PO;
 				// Without this flag the serializer leaves taxpayerType out of the XML.
 				this.Envelope.Header.taxpayer.taxpayerTypeSpecified = true;
 				MetaData.TaxOfficeBranchCode = cTaxSubject.TaxOfficeBranchCode;

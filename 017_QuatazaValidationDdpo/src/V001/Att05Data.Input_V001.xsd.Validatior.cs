@@ -18,8 +18,8 @@ namespace Quataza.Validation.Ddpo.V001
             this.ddpo = root.Envelope.Body.DOD_DDPO;
 
             // E20 and E50 of row N must stay empty; any value, including zero, is flagged.
-            if (att.N.E20 != null) att.N.AddPropertyError("E20", _mustBeNull, Quataza.Classes.Common.ValidationHelper.ErrorType);
-            if (att.N.E50 != null) att.N.AddPropertyError("E50", _mustBeNull, Quataza.Classes.Common.ValidationHelper.ErrorType);
+            if (att.N.E20 != null) att.N.AddPropertyError("E20", _mustBeNull, WarningForBackEndAndErrorForOther);
+            if (att.N.E50 != null) att.N.AddPropertyError("E50", _mustBeNull, WarningForBackEndAndErrorForOther);
 
             // Without a change of ownership, column 2 of row n must equal field 14 of the main
             // form; missing values on either side count as zero.
@@ -66,7 +66,7 @@ namespace Quataza.Validation.Ddpo.V001
                             // remainder; the first row has no predecessor and is skipped.
                             if ((NullToZero(prevMonth.E60) > 0) && (NullToZero(month.E50) > 0))
                             month.AddPropertyError("E50", "Če v prejšnji vrstici ostanek ni 0, tu ne more biti pokrivanja.",
-                                    Quataza.Classes.Common.ValidationHelper.ErrorType);
+                                    WarningForBackEndAndErrorForOther);
                         }
 
 
@@ -114,19 +114,19 @@ namespace Quataza.Validation.Ddpo.V001
                 // error.
                 if (month.E10 < 0)
                     month.AddPropertyError("E10", "Podatek ne sme biti negativen",
-                                            Quataza.Classes.Common.ValidationHelper.ErrorType);
+                                            WarningForBackEndAndErrorForOther);
 
                 if (month.E40 < 0)
                     month.AddPropertyError("E40", "Podatek ne sme biti negativen",
-                                            Quataza.Classes.Common.ValidationHelper.ErrorType);
+                                            WarningForBackEndAndErrorForOther);
 
                 if (month.E50 < 0)
                     month.AddPropertyError("E50", "Podatek ne sme biti negativen",
-                                            Quataza.Classes.Common.ValidationHelper.ErrorType);
+                                            WarningForBackEndAndErrorForOther);
 
                 if (month.E60 < 0)
                     month.AddPropertyError("E60", "Podatek ne sme biti negativen",
-                                            Quataza.Classes.Common.ValidationHelper.ErrorType);
+                                            WarningForBackEndAndErrorForOther);
 
 
 

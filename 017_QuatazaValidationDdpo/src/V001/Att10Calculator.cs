@@ -4,7 +4,6 @@ using Quataza.Classes.Common;
 using Quataza.Classes.Ddpo.V001;
 using Quataza.Validations.Common;
 using Quataza.Validations.Common.Atts;
-using Quataza.Validations.Common.Extensions;
 using positiveNumberAttribute = Quataza.Validations.Common.Atts.Attribute;
 using numberAttribute = Quataza.Validations.Common.Atts.Attribute;
 using maxNumberAttribute = Quataza.Validations.Common.Atts.Attribute;

@@ -56,7 +56,7 @@ namespace Quataza.Validation.Ddpo.V002
             {
                 // Same condition, but the wording depends on the mode. In Check mode the message
                 // refers to the records.
-                if (this.ValidationMode == Classes.Common.ValidationMode.Check)
+                if (this.ValidationMode == Classes.Common.ValidationMode.FrontEnd)
                     ddpo.AddPropertyError("ForNotResident", "Glede na evidence niste rezident in niste označili, da je to davčni obračun za nerezidenta.");
                 else
                     ddpo.AddPropertyError("ForNotResident", "Ni oznake rezident ali nerezident");

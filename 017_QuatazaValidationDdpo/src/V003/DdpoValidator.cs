@@ -2,7 +2,6 @@ using System;
 using Quataza.Common;
 using Quataza.Common.Helpers;
 using Quataza.Common.Registers;
-using Quataza.Validations.Common.Interfaces;
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddpo.V003;
 using Quataza.Classes.Common.Enumerators;

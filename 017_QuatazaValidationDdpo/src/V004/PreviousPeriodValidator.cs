@@ -4,8 +4,6 @@ using Quataza.Validations.Common;
 using Quataza.Classes.Ddpo.V004;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Factory;
-using Quataza.Common.Factory.Methods;
 
 namespace Quataza.Validation.Ddpo.V004
 {

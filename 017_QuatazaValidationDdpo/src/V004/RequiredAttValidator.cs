@@ -2,7 +2,6 @@ using Quataza.Classes.Common;
 using Quataza.Classes.Ddpo.V004;
 using Quataza.Validations.Common;
 using Quataza.Validations.Common.Atts;
-using Quataza.Validations.Common.Extensions;
 
 namespace Quataza.Validation.Ddpo.V004
 {

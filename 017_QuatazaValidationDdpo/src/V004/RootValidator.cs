@@ -3,9 +3,7 @@ using Quataza.Classes.Common;
 using Quataza.Classes.Ddpo.V004;
 using Quataza.Validations.Common;
 using Quataza.Validations.Common.Atts;
-using Quataza.Validations.Common.Extensions;
 using Quataza.Common.Interfaces;
-using Quataza.Common.ManagerClasses;
 using Quataza.Validation.Ddpo.V004;
 namespace Quataza.Validation.Ddpo.V004
 {
@@ -211,7 +209,7 @@ namespace Quataza.Validation.Ddpo.V004
 			}
 
             // The previous-period comparison is skipped in modes other than Standard and Full.
-            if (ValidationMode == ValidationMode.Standard || ValidationMode == ValidationMode.Full)
+            if (ValidationMode == ValidationMode.FrontEnd || ValidationMode == ValidationMode.BackEnd)
             {
                 var previousPeriodValidator = new PreviousPeriodValidator();
                 previousPeriodValidator.Validate(Root, ValidationMode, ValidationExtraData, DocumentManager);

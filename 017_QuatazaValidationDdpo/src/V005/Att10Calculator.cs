@@ -2,7 +2,6 @@ using System;
 using Quataza.Classes.Ddpo.V005;
 using Quataza.Common.Helpers;
 using Quataza.Common;
-using Quataza.Common.Validation;
 
 namespace Quataza.Validation.Ddpo.V005
 {

@@ -1,7 +1,6 @@
 using Quataza.Common;
 using Quataza.Classes.Ddpo.V005;
 using Quataza.Common.Registers;
-using Quataza.Common.Validation;
 
 namespace Quataza.Validation.Ddpo.V005
 {

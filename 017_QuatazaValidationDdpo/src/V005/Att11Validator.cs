@@ -21,23 +21,23 @@ namespace Quataza.Validation.Ddpo.V005
 			// equal.
 			if (NullToZero (ddpo.E970) != NullToZero (att11.E30Sum))
 			{
-				att11.AddPropertyError (Reflection.PropertyName (() => att11.E30Sum), "Podatek v 19 obračuna mora biti enak znesku Skupaj povečanje ali zmanjšanje davka priloge 11", WarningForBackEndAndErrorForOther);
+				att11.AddPropertyError (NameOf (() => att11.E30Sum), "Podatek v 19 obračuna mora biti enak znesku Skupaj povečanje ali zmanjšanje davka priloge 11", WarningForBackEndAndErrorForOther);
 			}
 			foreach (var row in att11.Table)
 			{
 				if (row.PeriodStart == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.PeriodStart), "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.PeriodStart), "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Error);
 				}
 				if (row.PeriodEnd == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.PeriodEnd), "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.PeriodEnd), "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Error);
 				}
 				// Lifted comparison on nullable dates is false when either date is null, so a
 				// missing date reports only the required-field error above.
 				if (row.PeriodStart > row.PeriodEnd)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.PeriodStart), "Datum OD obdobja v vrstici ne sme biti večji kot datum DO obdobja", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.PeriodStart), "Datum OD obdobja v vrstici ne sme biti večji kot datum DO obdobja", WarningForBackEndAndErrorForOther);
 				}
 				foreach (var row2 in att11.Table)
 				{
@@ -47,8 +47,8 @@ namespace Quataza.Validation.Ddpo.V005
 					{
 						if (row.PeriodStart == row2.PeriodStart && row.PeriodEnd == row2.PeriodEnd)
 						{
-							row.AddPropertyError (Reflection.PropertyName (() => row.PeriodStart), "Eno obdobje je lahko vpisano samo enkrat", WarningForBackEndAndErrorForOther);
-							row.AddPropertyError (Reflection.PropertyName (() => row.PeriodEnd), "Eno obdobje je lahko vpisano samo enkrat", WarningForBackEndAndErrorForOther);
+							row.AddPropertyError (NameOf (() => row.PeriodStart), "Eno obdobje je lahko vpisano samo enkrat", WarningForBackEndAndErrorForOther);
+							row.AddPropertyError (NameOf (() => row.PeriodEnd), "Eno obdobje je lahko vpisano samo enkrat", WarningForBackEndAndErrorForOther);
 							// Break stops after the first identical period so the overlap check
 							// below does not add a second pair of errors for the same partner.
 							break;
@@ -59,8 +59,8 @@ namespace Quataza.Validation.Ddpo.V005
 						// dates every comparison is false, so the negation reports an overlap.
 						if (!(row.PeriodStart > row2.PeriodEnd || row.PeriodEnd < row2.PeriodStart))
 						{
-							row.AddPropertyError (Reflection.PropertyName (() => row.PeriodStart), "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
-							row.AddPropertyError (Reflection.PropertyName (() => row.PeriodEnd), "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
+							row.AddPropertyError (NameOf (() => row.PeriodStart), "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
+							row.AddPropertyError (NameOf (() => row.PeriodEnd), "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
 						}
 
 					}

@@ -24,35 +24,35 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.E10 == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E10), "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E10), "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Error);
 				}
 				if (row.E20 == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E20), "Izdajatelj mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E20), "Izdajatelj mora biti vpisan", ErrorType.Error);
 				}
 				if (row.E30 == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E30), "Oznaka mora biti vpisana", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E30), "Oznaka mora biti vpisana", ErrorType.Error);
 				}
 				if (row.E50 == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E50), "Datum prodaje mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E50), "Datum prodaje mora biti vpisan", ErrorType.Error);
 				}
 				// Lifted comparisons are false when E50 is null, so a missing sale date yields
 				// only the required-field error above.
 				if (row.E50 < ddpo.PeriodStart || row.E50 > ddpo.PeriodEnd)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E50), "Datum prodaje mora biti v obdobju obračuna", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.E50), "Datum prodaje mora biti v obdobju obračuna", WarningForBackEndAndErrorForOther);
 				}
 				// Null counts as zero and passes; only a strictly negative value is reported.
 				if (NullToZero (row.E90) < 0)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E90), "Ustvarjeni dobiček mora biti pozitivno število", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.E90), "Ustvarjeni dobiček mora biti pozitivno število", WarningForBackEndAndErrorForOther);
 				}
 				// E40 must be one of II to VII; any other member, or no value, is reported.
 				if (row.E40 != Att12.SaleTypeEnum.A && row.E40 != Att12.SaleTypeEnum.B && row.E40 != Att12.SaleTypeEnum.C && row.E40 != Att12.SaleTypeEnum.D && row.E40 != Att12.SaleTypeEnum.E && row.E40 != Att12.SaleTypeEnum.F)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E40), "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.E40), "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
 				}
 			}
 
@@ -66,31 +66,31 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.E10 == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E10), "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E10), "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Error);
 				}
 				if (row.E20 == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E20), "Izdajatelj mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E20), "Izdajatelj mora biti vpisan", ErrorType.Error);
 				}
 				if (row.E30 == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E30), "Oznaka mora biti vpisana", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E30), "Oznaka mora biti vpisana", ErrorType.Error);
 				}
 				if (row.E50 == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E50), "Datum prodaje mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E50), "Datum prodaje mora biti vpisan", ErrorType.Error);
 				}
 				if (row.E50 < ddpo.PeriodStart || row.E50 > ddpo.PeriodEnd)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E50), "Datum prodaje mora biti v obdobju obračuna", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.E50), "Datum prodaje mora biti v obdobju obračuna", WarningForBackEndAndErrorForOther);
 				}
 				if (NullToZero (row.E90) < 0)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E90), "Ustvarjena izguba mora biti pozitivno število", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.E90), "Ustvarjena izguba mora biti pozitivno število", WarningForBackEndAndErrorForOther);
 				}
 				if (row.E40 != Att12.SaleTypeEnum.A && row.E40 != Att12.SaleTypeEnum.B && row.E40 != Att12.SaleTypeEnum.C && row.E40 != Att12.SaleTypeEnum.D && row.E40 != Att12.SaleTypeEnum.E && row.E40 != Att12.SaleTypeEnum.F)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E40), "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.E40), "Napačna vrsta prodaje v vrstici", WarningForBackEndAndErrorForOther);
 				}
 			}
 		}

@@ -22,11 +22,11 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.Type == Att13.TypeEnum.CustomType && row.TypeDescription == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.TypeDescription), "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.TypeDescription), "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Error);
 				}
 				if (NullToZero (row.E50) < 0)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E50), "Stanje na koncu davčnega obdobja ne sme biti negativno", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.E50), "Stanje na koncu davčnega obdobja ne sme biti negativno", WarningForBackEndAndErrorForOther);
 				}
 				if (row.Type == Att13.TypeEnum.StandardType4 || row.Type == Att13.TypeEnum.StandardType5 || 
 						row.Type == Att13.TypeEnum.StandardType6
@@ -40,13 +40,13 @@ namespace Quataza.Validation.Ddpo.V005
 					// gives each of those rows two errors.
 					if (row.Type != Att13.TypeEnum.CustomType && row != row2 && row.Type == row2.Type)
 					{
-						row.AddPropertyError (Reflection.PropertyName (() => row.TypeDescription), "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.Error);
+						row.AddPropertyError (NameOf (() => row.TypeDescription), "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.Error);
 					}
 				}
 
 				if (NullToZero (row.E50) < 0)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E50), "Znesek v koloni 6 ne sme biti negativen", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.E50), "Znesek v koloni 6 ne sme biti negativen", WarningForBackEndAndErrorForOther);
 				}
 			}
 		}

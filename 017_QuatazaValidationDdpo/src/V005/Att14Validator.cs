@@ -20,18 +20,18 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.SupplierName == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.SupplierName), "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.SupplierName), "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
 				}
 				if (row.TaxNo == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.TaxNo), "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko, ki se uporablja za davčne namene v državi, katere rezident je povezana oseba", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.TaxNo), "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko, ki se uporablja za davčne namene v državi, katere rezident je povezana oseba", WarningForBackEndAndErrorForOther);
 				}
 				var s = row.CountryCode;
 				// The country code is checked against the register for this form version and
 				// application type.
 				if (!Registers.IsCountryCodeValid (s, FormDescription.VersionNumber, FormDescription.ApplicationType))
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.CountryCode), $"{s} - Napačna šifra države", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.CountryCode), $"{s} - Napačna šifra države", ErrorType.Error);
 				}
 				// The count includes the row itself, so a value seen more than once gives count
 				// above 1. Rows with a null TaxNo match each other too.
@@ -45,7 +45,7 @@ namespace Quataza.Validation.Ddpo.V005
 				}
 				if (count > 1)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.TaxNo), "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.TaxNo), "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", WarningForBackEndAndErrorForOther);
 				}
 			}
 		}

@@ -20,16 +20,16 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.RelatedPersonName == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.RelatedPersonName), "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.RelatedPersonName), "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
 				}
 				var s = row.CountryCode;
 				if (!Registers.IsCountryCodeValid (s, FormDescription.VersionNumber, FormDescription.ApplicationType))
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.CountryCode), $"{s} - Napačna šifra države", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.CountryCode), $"{s} - Napačna šifra države", ErrorType.Error);
 				}
 				if (row.TaxNo == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.TaxNo), "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.TaxNo), "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko", WarningForBackEndAndErrorForOther);
 				}
 				if (!row.RelationA && !row.RelationB && !row.RelationC && !row.RelationD && !row.RelationE && !row.RelationF && !row.RelationG)
 				{
@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddpo.V005
 				// both still counts as too low, and empty values count as zero.
 				if (!(NullToZero (row.E10) > 50000) && !(NullToZero (row.E20) > 50000))
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E10), "Za promet do 50.000 eurov se podatki ne izpolnjujejo", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.E10), "Za promet do 50.000 eurov se podatki ne izpolnjujejo", WarningForBackEndAndErrorForOther);
 				}
 
 				// The count includes the row itself; null tax numbers also match one another.
@@ -53,7 +53,7 @@ namespace Quataza.Validation.Ddpo.V005
 				}
 				if (count > 1)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.TaxNo), "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.TaxNo), "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", WarningForBackEndAndErrorForOther);
 				}
 			}
 		}

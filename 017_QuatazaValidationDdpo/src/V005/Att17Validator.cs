@@ -20,21 +20,21 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.RelatedPersonName == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.RelatedPersonName), "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.RelatedPersonName), "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
 				}
 				if (row.TaxNo == null)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.TaxNo), "Potrebno je vpisati davčno številko", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.TaxNo), "Potrebno je vpisati davčno številko", WarningForBackEndAndErrorForOther);
 				}
 				// Runs even when TaxNo is null, so a missing number may be reported both here and
 				// as missing above.
 				if (!NumberValidator.ValidateDS (row.TaxNo))
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.TaxNo), "Davčna številka ni formalno pravilna (po modulu 11)", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.TaxNo), "Davčna številka ni formalno pravilna (po modulu 11)", WarningForBackEndAndErrorForOther);
 				}
 				if (!(NullToZero (row.E10) > 50000) && !(NullToZero (row.E20) > 50000))
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.E10), "Za promet do 50.000 eurov se podatki ne izpolnjujejo", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.E10), "Za promet do 50.000 eurov se podatki ne izpolnjujejo", WarningForBackEndAndErrorForOther);
 				}
 				if (!row.RelationA && !row.RelationB && !row.RelationC)
 				{
@@ -44,7 +44,7 @@ namespace Quataza.Validation.Ddpo.V005
 				// only C cannot claim it.
 				if (row.NoAdjustment && !row.RelationA && !row.RelationB)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.NoAdjustment), "V polju 'Ni prilagoditve davčne osnove' je lahko DA le, če ima zavezanec oznako povezanosti A ali B", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.NoAdjustment), "V polju 'Ni prilagoditve davčne osnove' je lahko DA le, če ima zavezanec oznako povezanosti A ali B", WarningForBackEndAndErrorForOther);
 				}
 
 				// The count includes the row itself; null tax numbers also match one another.
@@ -58,7 +58,7 @@ namespace Quataza.Validation.Ddpo.V005
 				}
 				if (count > 1)
 				{
-					row.AddPropertyError (Reflection.PropertyName (() => row.TaxNo), "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", WarningForBackEndAndErrorForOther);
+					row.AddPropertyError (NameOf (() => row.TaxNo), "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", WarningForBackEndAndErrorForOther);
 				}
 			}
 		}

@@ -1,9 +1,7 @@
 using Quataza.Validations.Common;
-using Quataza.Validations.Common.Interfaces;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Classes.Common;
-using Quataza.Classes.Common.Ddpo.Common;
 
 namespace Quataza.Validation.Ddpo.V005
 {

@@ -1,4 +1,3 @@
-using Quataza.Validations.Common.Interfaces;
 using Quataza.Validations.Common;
 using Quataza.Common;
 using Quataza.Common.Interfaces;

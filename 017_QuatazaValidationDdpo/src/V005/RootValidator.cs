@@ -1,11 +1,8 @@
 using System;
 using Quataza.Validations.Common;
-using Quataza.Validations.Common.Interfaces;
 using Quataza.Classes.Ddpo.V005;
-using Quataza.Classes.Common.Ddpo.Common;
 using Quataza.Classes.Common;
 using Quataza.Common;
-using Quataza.Classes.Common.Interfaces;
 using Quataza.Common.Interfaces;
 using Quataza.Validation.Ddpo.V005;
 

@@ -2,8 +2,6 @@ namespace Quataza.Validation.Ddpo.V006
 {
     using Quataza.Classes.Ddpo.V006;
     using Quataza.Validations.Common;
-    using Quataza.Classes.Common.Rules;
-    using Quataza.Classes.Common.Entities;
     using Quataza.Common.Helpers;
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Linq;
 using Quataza.Common;
 using Quataza.Validations.Common;
 using Quataza.Classes.Ddpo.V006;
-using Quataza.Classes.Ddpo.V006.Att26;
 using Quataza.Common.Interfaces;
 using Quataza.Classes.Common;
 using Quataza.Common.Registers;

@@ -111,7 +111,7 @@ namespace Quataza.Validation.Ddpo.V006
                 // This overwrites P100, so E1030 above must be computed before this call. P130 and
                 // P140 are the month counts used to weight the two years' rates.
                 HelpCalculator.CalcStMesAko(root.Envelope.Body.DOD_DDPO, out P100, out P130, out P140);
-                if (ValidationMode == Classes.Common.ValidationMode.None || ValidationMode == Classes.Common.ValidationMode.Server)
+                if (ValidationMode == Classes.Common.ValidationMode.None || ValidationMode == Classes.Common.ValidationMode.FrontEnd)
                 {
                     DateTime timestamp;
                     // Without validation, the rate register is read as of the document's
@@ -181,7 +181,7 @@ namespace Quataza.Validation.Ddpo.V006
             }
             // The version is stamped only for the Pelias app type, when ClickOnce network-deployed
             // and in server validation. Otherwise ProgramSignature is left unchanged.
-            if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Pelias && System.Deployment.Application.ApplicationDeployment.IsNetworkDeployed && ValidationMode == Classes.Common.ValidationMode.Server)
+            if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Pelias && System.Deployment.Application.ApplicationDeployment.IsNetworkDeployed && ValidationMode == Classes.Common.ValidationMode.FrontEnd)
             {
                 // Reading CurrentDeployment can throw. Any failure falls back to an
                 // unknown-version signature instead of aborting the calculation.

@@ -5,7 +5,6 @@ using Quataza.Classes.Ddpo;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Validations.Common;
-using Quataza.Classes.Common.Data;
 using Quataza.Classes.Ddpo.V006;
 using static Quataza.Classes.Ddpo.V006.Att05;
 using static Quataza.Classes.Ddpo.V006.Att06;
@@ -15,7 +14,6 @@ using static Quataza.Classes.Ddpo.V006.Att07b;
 using static Quataza.Classes.Ddpo.V006.Att09;
 using static Quataza.Classes.Ddpo.V006.Att09.TableBData;
 using static Quataza.Classes.Ddpo.V006.Att18;
-using Quataza.Classes.Edp;
 
 namespace Quataza.Validation.Ddpo.V006
 {

@@ -1,6 +1,5 @@
 using Quataza.Classes.Ddpo.V007;
 using Quataza.Common;
-using Quataza.Classes.Common.ConstantData;
 using Quataza.Validations.Common;
 using Quataza.Classes.Common;
 using Quataza.Common.Interfaces;

@@ -2,6 +2,9 @@
 namespace Quataza.Validation.Ddpo.V007
 {
    
+   using System;
+   using Quataza.Common;
+   using Quataza.Classes.Common;
    using Models = Quataza.Classes.Ddpo.V007;
 
 	public class DdpoValidator : Quataza.Validations.Common.Validator

@@ -1,5 +1,4 @@
 using System;
-using Quataza.Validations.Common.Calculations;
 using Quataza.Common.Helpers;
 
 namespace Quataza.Validation.Ddpo.V008

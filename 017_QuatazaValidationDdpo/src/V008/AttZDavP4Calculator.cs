@@ -1,6 +1,5 @@
 using System;
 using Quataza.Common.Helpers;
-using Quataza.Validations.Common.Calculations;
 using Quataza.Classes.Ddpo.V008;
 using Quataza.Classes.Common;
 

@@ -8,13 +8,10 @@ using Quataza.Classes.Common;
 using Quataza.Common;
 using Quataza.Validation.Common.Helpers;
 using Quataza.Validations.Common;
-using Quataza.Validation.Common.Generator;
 using Quataza.Classes.Common.Enumerators;
-using Quataza.Common.Classes;
 using Quataza.Common.Helpers;
 using Quataza.Common.Registers;
 using Quataza.Validation;
-using Quataza.Validation.Common.Helpers.Registers;
 
 #endregion
 

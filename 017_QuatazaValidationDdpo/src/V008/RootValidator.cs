@@ -4,8 +4,6 @@ using Quataza.Common.Interfaces;
 using Quataza.Classes.Ddpo;
 using Quataza.Classes.Common;
 using Quataza.Validations;
-using Quataza.Helpers;
-using Quataza.ClassesValidator;
 
 namespace Quataza.Validation.Ddpo.V008
 {

@@ -2,7 +2,6 @@ namespace Quataza.Validation.Ddpo.V009
 {
     using Quataza.Common;
     using Quataza.Classes.Ddpo.V009;
-    using Quataza.Common.FormHandler;
     using Quataza.Common.Registers;
     using Quataza.Validations.Common;
 

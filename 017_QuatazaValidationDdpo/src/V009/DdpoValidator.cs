@@ -9,7 +9,6 @@ using Quataza.Common.Interfaces;
 using Quataza.Common.Registers;
 using Quataza.Validation.Common.Helpers;
 using Quataza.Validations.Common;
-using Quataza.Validations.Common.Predefined;
 
 namespace Quataza.Validation.Ddpo.V009
 {

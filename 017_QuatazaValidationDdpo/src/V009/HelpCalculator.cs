@@ -2,7 +2,6 @@ using System;
 using Quataza.Classes.Ddpo.V009;
 using Quataza.Common.Interfaces;
 using Quataza.Validation.Common.Helpers;
-using Quataza.Classes.Common.Types;
 using Quataza.Common.Helpers;
 using Quataza.Common.Registers;
 using Quataza.Classes.Ddpo.V008;

@@ -10,25 +10,21 @@ namespace Quataza.Classes.Common.Enumerators
 		FrontEnd,
 		BackEnd,
 		EDavki,
-		Client = FrontEnd, DURS = FrontEnd, Standalone = FrontEnd, eCentralDataBase = FrontEnd, Desktop = FrontEnd,
-		Fineus = FrontEnd, FINEUS = FrontEnd, FineuB = FrontEnd, Pelias = FrontEnd, PelicanNET = FrontEnd,
-		WebPelias = FrontEnd, WinApp = FrontEnd, Full = FrontEnd, Entry = FrontEnd, FURS = FrontEnd,
-		Payer = FrontEnd, EPoslovanje = FrontEnd, CasHis = FrontEnd, Ebser = FrontEnd, E_VLOZNISCE = FrontEnd,
-		AT_GPRO = FrontEnd, Personal = FrontEnd, Upn = FrontEnd, clasic = FrontEnd, BobMenedzer = FrontEnd,
-		Program_DdpoSi = FrontEnd, OnlyPasovke = FrontEnd, MALA = FrontEnd, Server = BackEnd, DP = BackEnd,
-		Public = BackEnd, SERVER_APP = BackEnd, ServerApp = BackEnd, APP_BACK_END = BackEnd, BackEndServices = BackEnd,
-		Finance = BackEnd, Alone = BackEnd, Elektronski = BackEnd, HTTP = BackEnd, Taxpayer = BackEnd,
-		CasRoot = BackEnd, Normal = BackEnd, E_DAVKI = BackEnd, WPF = BackEnd, Web = BackEnd,
-		web = BackEnd, ASPNetClient = BackEnd, Terminal = BackEnd, WebService = BackEnd, Versis = BackEnd,
-		ePortal = BackEnd, Debug = BackEnd, Eg = BackEnd, Quataza = BackEnd, Filer = BackEnd
+		DURS = FrontEnd, Standalone = FrontEnd, Desktop = FrontEnd, Fineus = FrontEnd, FineuB = FrontEnd,
+		Pelias = FrontEnd, PelicanNET = FrontEnd, WebPelias = FrontEnd, FURS = FrontEnd, EPoslovanje = FrontEnd,
+		CasHis = FrontEnd, E_VLOZNISCE = FrontEnd, AT_GPRO = FrontEnd, Personal = FrontEnd, Upn = FrontEnd,
+		clasic = FrontEnd, OnlyPasovke = FrontEnd, MALA = FrontEnd, Server = BackEnd, SERVER_APP = BackEnd,
+		ServerApp = BackEnd, APP_BACK_END = BackEnd, BackEndServices = BackEnd, Finance = BackEnd, Alone = BackEnd,
+		Elektronski = BackEnd, HTTP = BackEnd, CasRoot = BackEnd, E_DAVKI = BackEnd, Web = BackEnd,
+		web = BackEnd, ASPNetClient = BackEnd, Terminal = BackEnd, Versis = BackEnd, ePortal = BackEnd,
+		Debug = BackEnd, Eg = BackEnd, Quataza = BackEnd, Filer = BackEnd
 	}
 
 	public enum AssessmentTypeEnum
 	{
 		PartPayement,
 		Standardization,
-		FinancialAccounts = PartPayement,
-		Ddv = PartPayement
+		FinancialAccounts = PartPayement
 	}
 
 	public enum CurrencyTypeEnum
@@ -53,8 +49,7 @@ namespace Quataza.Classes.Common.Enumerators
 		Sent = 2,
 		[Quataza.Common.Caption("Arhiviran", 0, Doc = true)]
 		Archived = 3,
-		eDraft = Draft, VNESEN = Draft, OK = Draft, Pending = Draft, A = Draft,
-		eSend = Sent, PRIPRAVLJEN = Sent, ARHIVIRAN = Archived, eRepleced = Archived
+		OK = Draft, Pending = Draft, A = Draft
 	}
 
 	[XmlType(AnonymousType = true)]
@@ -84,15 +79,14 @@ namespace Quataza.Classes.Common.Enumerators
 		Summa = 3,
 		None = NoZone, Ekonomska_cona_0 = NoZone, Unspecified = NoZone, NonResidentTaxPayer = NoZone, NotInEconomicZone = NoZone,
 		__ = NoZone, NotEconomicZone = NoZone, NotPresent = NoZone, NenoblicevaneganjePDPOdoloceno = NoZone, NO_ECONOMIC_ZONE = NoZone,
-		Resident = NoZone, TaxPayerNotUserOfEconomicZone = NoZone, Thirdstate = NoZone, Slovenija = NoZone, EUwithVAT = NoZone,
-		Ekonomska_cona_1 = Zone1, Freeport = Zone1, HongKong = Zone1, EconomicRA = Zone1, One = Zone1,
-		Gosp_conaVrtovo = Zone1, EconomicZone1 = Zone1, First = Zone1, Ekonomska_cona_2 = Zone2, TechnologicalPark = Zone2,
-		FreeZone = Zone2, EconomicRB = Zone2, Two = Zone2, Gosp_conaNova_Gorica = Zone2, EconomicZone2 = Zone2,
-		Second = Zone2, Ekonomska_cona_3 = Summa, ForeignTradeZone = Summa, AddedValueZone = Summa, EconomicRC = Summa,
-		Three = Summa, Gosp_conaPodjetje_Primorje_Postojna = Summa, EconomicZone3 = Summa, Third = Summa, Both = Summa,
-		Zone4 = Summa, DEVELOPING_ECONOMIC_ZONE = Summa, Nonresident = Summa, UserOfEconomicZoneNotRelatedWithTaxPayer = Summa, Domestic = Summa,
-		Eu = Summa, UnitedStates = Summa, ABROAD = Summa, MONTENEGRO = Summa, JugoslavianZone = Summa,
-		EUT = Summa
+		Resident = NoZone, Thirdstate = NoZone, EUwithVAT = NoZone, Ekonomska_cona_1 = Zone1, Freeport = Zone1,
+		HongKong = Zone1, EconomicRA = Zone1, One = Zone1, Gosp_conaVrtovo = Zone1, EconomicZone1 = Zone1,
+		First = Zone1, Ekonomska_cona_2 = Zone2, TechnologicalPark = Zone2, FreeZone = Zone2, EconomicRB = Zone2,
+		Two = Zone2, Gosp_conaNova_Gorica = Zone2, EconomicZone2 = Zone2, Second = Zone2, Ekonomska_cona_3 = Summa,
+		ForeignTradeZone = Summa, AddedValueZone = Summa, EconomicRC = Summa, Three = Summa, Gosp_conaPodjetje_Primorje_Postojna = Summa,
+		EconomicZone3 = Summa, Third = Summa, Both = Summa, Zone4 = Summa, DEVELOPING_ECONOMIC_ZONE = Summa,
+		Nonresident = Summa, Domestic = Summa, UnitedStates = Summa, ABROAD = Summa, MONTENEGRO = Summa,
+		JugoslavianZone = Summa
 	}
 
 	[XmlType(AnonymousType = true)]
@@ -109,11 +103,8 @@ namespace Quataza.Classes.Common.Enumerators
 		Ddpo,
 		Ddd,
 		PostZaInvBirokracijo,
-		DDPO = Ddpo,
-		DDD = Ddd,
-		Fineus = Ddd, Quataza = Ddd, DOH = Ddd, PhysicalEntity = Ddd, DDD_DDD_10 = Ddd,
-		Pelias = Ddpo, LegalEntity = Ddpo, DDV = Ddpo, P = Ddpo, PrivateNotary = Ddpo,
-		Dpo = Ddpo, DDPOP_DDPO = Ddpo, V008 = Ddpo
+		DDPO = Ddpo, DDD = Ddd, DDD_DDD_10 = Ddd, Dpo = Ddpo, DDPOP_DDPO = Ddpo,
+		V008 = Ddpo
 	}
 
 	/// <summary>
@@ -149,7 +140,7 @@ namespace Quataza.Classes.Common.Enumerators
 		[Quataza.Common.Caption("Popravek", 0, Doc = true)]
 		P = 2,
 		eDavki = O, STORNO = S, Storno = S, TaxCorrection = S, DocumentInvalidation = S,
-		Cancel = S, Storno_aktualnega_obrazca = S, Cancelation = S, eAdvance = S, Correction = P
+		Cancel = S, Cancelation = S, Correction = P
 	}
 
 	public enum TransceiverVersionEnum
