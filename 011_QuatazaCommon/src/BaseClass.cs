@@ -164,6 +164,28 @@ namespace Quataza.Common
 		{
 			return PropertyErrors;
 		}
+
+		/// <summary>
+		/// True when this object holds any object or property error, of any type.
+		/// </summary>
+		public bool ContainsErrors
+		{
+			get
+			{
+				if( ObjectErrors.Count > 0 )
+				{
+					return true;
+				}
+				foreach( System.Collections.DictionaryEntry error in PropertyErrors )
+				{
+					if( ((System.Collections.ArrayList)error.Value).Count > 0 )
+					{
+						return true;
+					}
+				}
+				return false;
+			}
+		}
 		#endregion
 
 		/// <summary>

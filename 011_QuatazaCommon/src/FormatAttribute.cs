@@ -137,6 +137,10 @@ namespace Quataza.Common
         /// </summary>
         private bool _validateCalculation = true;
 
+        public FormatAttribute()
+        {
+        }
+
         public FormatAttribute(FormatTypeEnum formatType)
         {
             this._formatType = formatType;

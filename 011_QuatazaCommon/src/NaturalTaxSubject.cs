@@ -365,7 +365,7 @@ namespace Quataza.Common
                     if (historyEnd >= documentPartKey.Period.PeriodStart && historyStart <= documentPartKey.Period.PeriodEnd)
                     {
                         // tale del se me v primeru da oddat obracun za leto (prej obdobje) 2012
-                        if (history.AssessmentType != AssessmentTypeEnum.FinancialAccounts && documentPartKey.Period.PeriodStart.Year <= 2012)
+                        if (history.AssessmentType != AssessmentTypeEnum.PartPayement && documentPartKey.Period.PeriodStart.Year <= 2012)
                         {
                             continue;
                         }

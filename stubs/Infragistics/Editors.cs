@@ -172,7 +172,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
     }
 
-    public class UltraTextEditor : TextBox { public object Value { get => Text; set => Text = value?.ToString() ?? ""; } }
+    public class UltraTextEditor : TextBox { }
 
     public class UltraNumericEditor : NumericUpDown { }
 

@@ -9,32 +9,31 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public enum SortIndicator { Default, None, Ascending, Descending, Disabled }
-    public enum Nullable { Automatic, Null, EmptyString, Nothing, DBNull, Disallow }
-    public enum ScrollStyle { Default, Deferred, Immediate }
-    public enum AllowColMoving { Default, NotAllowed, WithinBand, WithinGroup }
-    public enum AllowColSizing { Default, None, Free, Synchronized }
-    public enum SupportDataErrorInfo { Default, None, RowsOnly, CellsOnly, RowsAndCells }
-    public enum RowSizing { Default, Fixed, Free, Sychronized, AutoFixed, AutoFree }
-    public enum SummaryType { Average, Count, Custom, Formula, Maximum, Minimum, Sum }
-    public enum CellClickAction { Default, Edit, RowSelect, CellSelect, EditAndSelectText }
-    public enum HeaderClickAction { Default, Select, SortSingle, SortMulti, ExternalSortSingle, ExternalSortMulti }
-    public enum SummaryPosition { Left, Center, Right, UseSummaryPositionColumn }
+    public enum SortIndicator { None, Ascending, Descending, Disabled }
+    public enum Nullable { Automatic, EmptyString, Nothing, DBNull }
+    public enum ScrollStyle { Deferred, Immediate }
+    public enum AllowColMoving { Default, NotAllowed }
+    public enum AllowColSizing { Default, None, Free }
+    public enum SupportDataErrorInfo { Default, RowsOnly, RowsAndCells }
+    public enum RowSizing { Default, Fixed, Free, AutoFixed, AutoFree }
+    public enum SummaryType { Sum, Count }
+    public enum CellClickAction { Default, CellSelect, EditAndSelectText, RowSelect }
+    public enum HeaderClickAction { Default, Select, SortSingle, SortMulti }
+    public enum SummaryPosition { Right, UseSummaryPositionColumn }
     public enum AllowRowSummaries { Default, False, True, SingleSummary, BasedOnDataType, BelowCells }
-    [Flags] public enum SummaryDisplayAreas { Default = 0, None = 1, Top = 2, TopFixed = 4, Bottom = 8, BottomFixed = 16, InGroupByRows = 32, GroupByRowsFooter = 64 }
-    public enum AllowAddNew { Default, Yes, No, TemplateOnBottom, TemplateOnTop, TemplateOnTopWithTabRepeat, TemplateOnBottomWithTabRepeat, FixedAddRowOnTop, FixedAddRowOnBottom }
+    [Flags] public enum SummaryDisplayAreas { Default = 0, BottomFixed = 16, InGroupByRows = 32, GroupByRowsFooter = 64 }
+    public enum AllowAddNew { Default, No, TemplateOnBottom, TemplateOnTop, TemplateOnTopWithTabRepeat, TemplateOnBottomWithTabRepeat, FixedAddRowOnTop, FixedAddRowOnBottom }
     public enum ScrollBounds { ScrollToLastItem, ScrollToFill, MaintainPageLock }
     public enum ViewStyleBand { Vertical, Horizontal, OutlookGroupBy }
     public enum Activation { AllowEdit, ActivateOnly, NoEdit, Disabled }
     public enum AutoFitStyle { None, ResizeAllColumns, ExtendLastColumn }
-    public enum RowConnectorStyle { Default, None, Dotted, Dashed, Solid, Inset, Raised }
-    public enum ColumnStyle { Default, Edit, EditButton, CheckBox, DropDown, DropDownList, DropDownValidate, Button, DropDownCalendar, Date }
-    public enum ButtonDisplayStyle { Always, OnMouseEnter, OnCellActivate, OnRowActivate }
-    public enum Scrollbars { Default, None, Horizontal, Vertical, Both, Automatic }
+    public enum RowConnectorStyle { Default, None }
+    public enum ColumnStyle { Default, DropDownValidate, Button }
+    public enum ButtonDisplayStyle { OnMouseEnter, Always }
+    public enum Scrollbars { Default, None }
     public enum RefreshRow { RefreshDisplay, FireInitializeRow, ReloadData }
-    public enum SelectType { Default, None, Single, Extended, ExtendedAutoDrag, SingleAutoDrag }
-    public enum CardStyle { MergedLabels, StandardLabels, VariableHeight, Compressed }
-    public enum UpdateMode { OnRowChange, OnCellChange, OnUpdate, OnRowChangeOrLostFocus, OnCellChangeOrLostFocus }
+    public enum SelectType { Default, None, Single, ExtendedAutoDrag }
+    public enum CardStyle { MergedLabels, StandardLabels }
 
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
     public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
@@ -42,12 +41,9 @@ namespace Infragistics.Win.UltraWinGrid
     public delegate void CancelableCellEventHandler(object sender, CancelableCellEventArgs e);
     public delegate void BeforeCellUpdateEventHandler(object sender, BeforeCellUpdateEventArgs e);
     public delegate void BeforeRowInsertEventHandler(object sender, BeforeRowInsertEventArgs e);
-    public delegate void RowEventHandler(object sender, RowEventArgs e);
-    public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
     public delegate void CellDataErrorEventHandler(object sender, CellDataErrorEventArgs e);
     public delegate void AfterSelectChangeEventHandler(object sender, AfterSelectChangeEventArgs e);
     public delegate void DoubleClickRowEventHandler(object sender, DoubleClickRowEventArgs e);
-    public delegate void ErrorEventHandler(object sender, ErrorEventArgs e);
 
     public class InitializeLayoutEventArgs : EventArgs { public InitializeLayoutEventArgs(UltraGridLayout l) { Layout = l; } public UltraGridLayout Layout { get; } }
     public class InitializeRowEventArgs : EventArgs { public InitializeRowEventArgs(UltraGridRow r, bool re) { Row = r; ReInitialize = re; } public UltraGridRow Row { get; } public bool ReInitialize { get; } }
@@ -55,11 +51,8 @@ namespace Infragistics.Win.UltraWinGrid
     public class CancelableCellEventArgs : CancelEventArgs { public CancelableCellEventArgs(UltraGridCell c) { Cell = c; } public UltraGridCell Cell { get; } }
     public class BeforeCellUpdateEventArgs : CancelableCellEventArgs { public BeforeCellUpdateEventArgs(UltraGridCell c, object v) : base(c) { NewValue = v; } public object NewValue { get; } }
     public class BeforeRowInsertEventArgs : CancelEventArgs { public BeforeRowInsertEventArgs(UltraGridBand b) { Band = b; } public UltraGridBand Band { get; } public UltraGridRow ParentRow => null; }
-    public class RowEventArgs : EventArgs { public RowEventArgs(UltraGridRow r) { Row = r; } public UltraGridRow Row { get; } }
-    public class DoubleClickRowEventArgs : RowEventArgs { public DoubleClickRowEventArgs(UltraGridRow r) : base(r) { } }
-    public class BeforeRowsDeletedEventArgs : CancelEventArgs { public BeforeRowsDeletedEventArgs(UltraGridRow[] r) { Rows = r; } public UltraGridRow[] Rows { get; } public bool DisplayPromptMsg { get; set; } = true; }
+    public class DoubleClickRowEventArgs : EventArgs { public DoubleClickRowEventArgs(UltraGridRow r) { Row = r; } public UltraGridRow Row { get; } }
     public class AfterSelectChangeEventArgs : EventArgs { public AfterSelectChangeEventArgs(Type t) { Type = t; } public Type Type { get; } }
-    public class ErrorEventArgs : CancelEventArgs { public ErrorEventArgs(string t, Exception x) { ErrorText = t; Exception = x; } public string ErrorText { get; set; } public Exception Exception { get; } }
     public class CellDataErrorEventArgs : EventArgs
     {
         public CellDataErrorEventArgs(bool forceExit) { ForceExit = forceExit; }
@@ -359,7 +352,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (c == null || !c.Displayed) return null;
             var e = new CellUIElement();
             var o = Row.G.DisplayLayout.Override;
-            if (o.SupportDataErrorInfo == SupportDataErrorInfo.RowsAndCells || o.SupportDataErrorInfo == SupportDataErrorInfo.CellsOnly)
+            if (o.SupportDataErrorInfo == SupportDataErrorInfo.RowsAndCells)
                 if (Row.ListObject is IDataErrorInfo d && !string.IsNullOrEmpty(d[Column.Key]))
                 {
                     var i = new DataErrorIconUIElement();
@@ -392,9 +385,9 @@ namespace Infragistics.Win.UltraWinGrid
         public CellsCollection Cells { get; }
         public UltraGridBand Band => G.DisplayLayout.Bands[0];
         public int Index => R.Index;
-        public int ListIndex => IsAddRow ? -1 : R.Index;
+        public int ListIndex => IsAddRow ? -1 : G.LI(R.Index);
         public object ListObject => G.Item(R.Index);
-        public bool IsAddRow => G.IsTemplate(R.Index);
+        internal bool IsAddRow => G.IsTemplate(R.Index);
         public bool IsUnmodifiedTemplateAddRow => IsAddRow;
         public bool Selected { get => R.Selected; set => R.Selected = value; }
         public bool Hidden { get => !R.Visible; set => R.Visible = !value; }
@@ -421,10 +414,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal RowsCollection(UltraGridBase g) { _g = g; }
         public int Count => _g.BaseRows.Count - (_g.IsTemplate(_g.BaseRows.Count - 1) ? 1 : 0);
         public UltraGridRow this[int i] => _g.Wrap(_g.BaseRows[i]);
-        public UltraGridBand Band => _g.DisplayLayout.Bands[0];
         public int IndexOf(UltraGridRow r) => r == null || r.IsAddRow ? -1 : r.Index;
-        public UltraGridRow GetRowWithListIndex(int i) => i >= 0 && i < Count ? this[i] : null;
-        public void Refresh(RefreshRow action) { foreach (UltraGridRow r in this) r.Refresh(action); }
         public IEnumerator GetEnumerator() { for (int i = 0; i < Count; i++) yield return this[i]; }
         public void CopyTo(Array a, int i) { foreach (var r in this) a.SetValue(r, i++); }
         public object SyncRoot => this;
@@ -473,6 +463,7 @@ namespace Infragistics.Win.UltraWinGrid
         PropertyDescriptorCollection _props;
         bool _built, _layoutOk, _writing, _deleting;
         int _activeRow = -1;
+        List<int> _map;
 
         public UltraGridBase()
         {
@@ -488,20 +479,16 @@ namespace Infragistics.Win.UltraWinGrid
         public new RowsCollection Rows { get; }
         internal DataGridViewRowCollection BaseRows => base.Rows;
         public Selected Selected { get; }
-        public UpdateMode UpdateMode { get; set; }
         public event InitializeLayoutEventHandler InitializeLayout;
         public event InitializeRowEventHandler InitializeRow;
         public event CellEventHandler AfterCellUpdate, CellChange, ClickCellButton;
         public event BeforeCellUpdateEventHandler BeforeCellUpdate;
         public event CancelableCellEventHandler BeforeCellActivate, BeforeCellListDropDown;
         public event BeforeRowInsertEventHandler BeforeRowInsert;
-        public event RowEventHandler AfterRowInsert;
-        public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
-        public event EventHandler AfterRowsDeleted, AfterRowActivate, AfterCellActivate;
+        public event EventHandler AfterRowActivate, AfterCellActivate;
         public event CellDataErrorEventHandler CellDataError;
         public event AfterSelectChangeEventHandler AfterSelectChange;
         public event DoubleClickRowEventHandler DoubleClickRow;
-        public event ErrorEventHandler Error;
 
         [AttributeProvider(typeof(IListSource)), DefaultValue(null)]
         public new object DataSource { get => _ds; set { if (_ds == value) return; _ds = value; Rebind(); } }
@@ -519,7 +506,9 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
         internal bool IsTemplate(int i) => i >= 0 && i == N && Template;
-        internal object Item(int i) => i >= 0 && i < N ? _cm.List[i] : null;
+        internal object Item(int i) => i >= 0 && i < N ? _cm.List[LI(i)] : null;
+        /// <summary>The list index of a grid row (rows follow the sorted column, if any).</summary>
+        internal int LI(int row) => _map != null && row >= 0 && row < _map.Count ? _map[row] : row;
 
         void Rebind()
         {
@@ -558,7 +547,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (DisplayLayout.BandsSerializer[0].Summaries.Count > 0) Invalidate();
                 return;
             }
-            if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex == N - 1 && Columns.Count > 0) { ResetRowsIfShort(); InitRows(); Invalidate(); return; }
+            if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex == N - 1 && Columns.Count > 0 && _map == null) { ResetRowsIfShort(); InitRows(); Invalidate(); return; }
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType >= ListChangedType.PropertyDescriptorAdded)
             {
                 _props = null;
@@ -650,14 +639,19 @@ namespace Infragistics.Win.UltraWinGrid
 
         DataGridViewColumn NewColumn(UltraGridColumn u)
         {
-            var t = u.Unbound ? typeof(object) : Prop(u.Key).PropertyType;
-            DataGridViewColumn n = u.ValueList != null || u.EditorControl is ComboBox ? new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing }
-                : u.Style == ColumnStyle.Button ? new DataGridViewButtonColumn()
-                : (System.Nullable.GetUnderlyingType(t) ?? t) == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+            var n = (DataGridViewColumn)Activator.CreateInstance(ColumnType(u));
             n.DataPropertyName = n.Name = u.Key;
-            n.ValueType = n is DataGridViewCheckBoxColumn ? t : typeof(object); // the grid parses edits itself
+            n.ValueType = n is DataGridViewCheckBoxColumn ? Prop(u.Key).PropertyType : typeof(object); // the grid parses edits itself
             n.SortMode = DataGridViewColumnSortMode.NotSortable;
+            if (n is DataGridViewComboBoxColumn cc) cc.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
             return n;
+        }
+
+        Type ColumnType(UltraGridColumn u)
+        {
+            var t = u.Unbound ? typeof(object) : Prop(u.Key).PropertyType;
+            return u.ValueList != null || u.EditorControl is ComboBox ? typeof(DataGridViewComboBoxColumn) : u.Style == ColumnStyle.Button ? typeof(DataGridViewButtonColumn)
+                : (System.Nullable.GetUnderlyingType(t) ?? t) == typeof(bool) ? typeof(DataGridViewCheckBoxColumn) : typeof(DataGridViewTextBoxColumn);
         }
 
         /// <summary>Copies the column's settings onto its DataGridView column.</summary>
@@ -665,8 +659,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var c = DgvColumn(u);
             if (c == null || u.Band != DisplayLayout.BandsSerializer[0]) return;
-            var n = NewColumn(u);
-            if (n.GetType() != c.GetType()) { int i = c.Index; Columns.RemoveAt(i); Columns.Insert(i, n); c = n; }
+            if (ColumnType(u) != c.GetType()) { int i = c.Index; Columns.RemoveAt(i); Columns.Insert(i, c = NewColumn(u)); }
             var cb = u.EditorControl as ComboBox;
             if (c is DataGridViewComboBoxColumn cc)
             {
@@ -702,6 +695,16 @@ namespace Infragistics.Win.UltraWinGrid
             if (_writing) { if (base.Rows.Count < n) RowCount = n; return; }
             var cc = CurrentCellAddress;
             if (IsCurrentCellInEditMode) CancelEdit();
+            _map = null;
+            UltraGridColumn sc = null;
+            if (n > 0) foreach (UltraGridColumn c in DisplayLayout.BandsSerializer[0].Columns) if ((c.SortIndicator == SortIndicator.Ascending || c.SortIndicator == SortIndicator.Descending) && Prop(c.Key) != null) { sc = c; break; }
+            if (sc != null)
+            {
+                var p = Prop(sc.Key); var l = _cm.List;
+                var cmp = Comparer<object>.Create((a, b) => Comparer.Default.Compare(a, b));
+                var idx = System.Linq.Enumerable.Range(0, N);
+                _map = System.Linq.Enumerable.ToList(sc.SortIndicator == SortIndicator.Ascending ? System.Linq.Enumerable.OrderBy(idx, i => p.GetValue(l[i]), cmp) : System.Linq.Enumerable.OrderByDescending(idx, i => p.GetValue(l[i]), cmp));
+            }
             try
             {
                 RowCount = 0;
@@ -747,23 +750,18 @@ namespace Infragistics.Win.UltraWinGrid
             if (add)
             {
                 _writing = true;
-                try
-                {
-                    _cm.AddNew();
-                    foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns)
-                        if (c.DefaultCellValue != null && Prop(c.Key) != null) Prop(c.Key).SetValue(Item(r.Index), c.DefaultCellValue);
-                }
+                try { _cm.AddNew(); }
                 finally { _writing = false; }
             }
             p.SetValue(Item(r.Index), v is DBNull && !(_cm.List is DataView) ? null : v);
-            if (add) { _cm.EndCurrentEdit(); ResetRowsIfShort(); AfterRowInsert?.Invoke(this, new RowEventArgs(r)); }
+            if (add) { _cm.EndCurrentEdit(); ResetRowsIfShort(); }
             InvalidateRow(r.Index);
             OnAfterCellUpdate(new CellEventArgs(cell));
             FireInitializeRow(r, true);
             if (DisplayLayout.BandsSerializer[0].Summaries.Count > 0) Invalidate();
         }
 
-        void ResetRowsIfShort() { int n = N + (Template ? 1 : 0); if (base.Rows.Count < n) RowCount = n; }
+        void ResetRowsIfShort() { int n = N + (Template ? 1 : 0); if (base.Rows.Count < n) RowCount = n; if (_map != null) while (_map.Count < N) _map.Add(_map.Count); }
 
         /// <summary>Turns an edited text into a value of the column's type; throws when it cannot.</summary>
         object Parse(UltraGridColumn u, DataGridViewColumn c, object fv)
@@ -808,13 +806,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void DeleteRows(UltraGridRow[] rows, bool prompt = true)
         {
-            var a = new BeforeRowsDeletedEventArgs(rows) { DisplayPromptMsg = prompt };
-            BeforeRowsDeleted?.Invoke(this, a);
-            if (a.Cancel || a.DisplayPromptMsg && MessageBox.Show(this, "Izbrisanih bo vrstic: " + rows.Length + ". Nadaljujem?", "", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            if (prompt && MessageBox.Show(this, "Izbrisanih bo vrstic: " + rows.Length + ". Nadaljujem?", "", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
             if (IsCurrentCellInEditMode) CancelEdit();
-            for (int i = rows.Length - 1; i >= 0; i--) if (rows[i].Index >= 0 && rows[i].Index < N) _cm.RemoveAt(rows[i].Index);
+            foreach (var i in System.Linq.Enumerable.OrderByDescending(System.Linq.Enumerable.Select(rows, r => r.ListIndex), i => i)) if (i >= 0 && i < N) _cm.RemoveAt(i);
             ResetRows();
-            AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
@@ -890,12 +885,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var a = new CellDataErrorEventArgs(false);
             OnCellDataError(a);
-            if (a.RaiseErrorEvent)
-            {
-                var ee = new ErrorEventArgs((x.InnerException ?? x).Message, x);
-                Error?.Invoke(this, ee);
-                if (!ee.Cancel) MessageBox.Show(this, ee.ErrorText, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            if (a.RaiseErrorEvent) MessageBox.Show(this, (x.InnerException ?? x).Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             return a.StayInEditMode && !a.RestoreOriginalValue;
         }
 
@@ -921,6 +911,18 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected override void OnSelectionChanged(EventArgs e) { base.OnSelectionChanged(e); AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow))); }
 
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            base.OnColumnHeaderMouseClick(e);
+            var u = UColumn(Columns[e.ColumnIndex]);
+            var h = DisplayLayout.Override.HeaderClickAction;
+            if (u == null || u.SortIndicator == SortIndicator.Disabled || h != HeaderClickAction.SortSingle && h != HeaderClickAction.SortMulti) return;
+            var s = u.SortIndicator == SortIndicator.Ascending ? SortIndicator.Descending : SortIndicator.Ascending;
+            foreach (UltraGridColumn c in u.Band.Columns) if (c.SortIndicator != SortIndicator.Disabled) c.SortIndicator = SortIndicator.None;
+            u.SortIndicator = s;
+            ResetRows();
+        }
+
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
         {
             base.OnCellDoubleClick(e);
@@ -940,7 +942,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (i != _activeRow)
             {
                 _activeRow = i;
-                if (i >= 0 && i < N && !_writing) try { _cm.Position = i; } catch (IndexOutOfRangeException) { }
+                if (i >= 0 && i < N && !_writing) try { _cm.Position = LI(i); } catch (IndexOutOfRangeException) { }
                 if (i >= 0) AfterRowActivate?.Invoke(this, EventArgs.Empty);
             }
             if (CurrentCell != null) AfterCellActivate?.Invoke(this, EventArgs.Empty);

@@ -8,34 +8,27 @@ namespace Infragistics.Win
 {
     public enum DefaultableBoolean { Default, True, False }
     public enum HAlign { Default, Left, Center, Right }
-    public enum VAlign { Default, Top, Middle, Bottom }
-    public enum GradientStyle { Default, None, Vertical, Horizontal }
-    public enum GradientAlignment { Default, Element, Form, Client, Container }
-    public enum TextTrimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
-    public enum HeaderStyle { Default, Standard, WindowsXPCommand }
-    public enum UIElementBorderStyle { Default, None, Dotted, Dashed, Solid, Inset, Raised, InsetSoft, RaisedSoft, Etched, Rounded1, Rounded1Etched, Rounded3, Rounded4, TwoColor, WindowsVista, BoxInset, FloatSolid, RaisedSolid }
+    public enum GradientStyle { Default, Vertical, Horizontal }
+    public enum GradientAlignment { Default, Element }
+    public enum TextTrimming { Default, EllipsisCharacter }
+    public enum HeaderStyle { Default, WindowsXPCommand }
+    public enum UIElementBorderStyle { Default, None, Dotted, Solid, Inset, Raised, InsetSoft, RaisedSoft, Etched, Rounded3, Rounded4, BoxInset, FloatSolid, RaisedSolid }
 
     public class FontData
     {
         public DefaultableBoolean Bold { get; set; }
         public string BoldAsString { get => Bold.ToString(); set => Bold = (DefaultableBoolean)Enum.Parse(typeof(DefaultableBoolean), value); }
-        public string Name { get; set; }
-        public float SizeInPoints { get; set; }
     }
 
     /// <summary>Holds the look settings of an element; they change no drawing here.</summary>
     public class Appearance
     {
-        public Appearance() { }
-        public Appearance(string key) { Key = key; }
-        public string Key { get; set; }
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
         public Color ForeColor { get; set; }
         public Color BorderColor { get; set; }
         public object Image { get; set; }
         public HAlign TextHAlign { get; set; }
-        public VAlign TextVAlign { get; set; }
         public string TextHAlignAsString { get => TextHAlign.ToString(); set => TextHAlign = (HAlign)Enum.Parse(typeof(HAlign), value); }
         public FontData FontData { get; } = new FontData();
         public GradientStyle BackGradientStyle { get; set; }
@@ -45,8 +38,6 @@ namespace Infragistics.Win
 
     public class ValueListItem
     {
-        public ValueListItem() { }
-        public ValueListItem(object dataValue) : this(dataValue, null) { }
         public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
         public object DataValue { get; set; }
         public object ListObject { get; set; }
@@ -57,19 +48,14 @@ namespace Infragistics.Win
 
     public class ValueListItemsCollection : CollectionBase
     {
-        internal event EventHandler Changed;
         public ValueListItem this[int i] => (ValueListItem)List[i];
         public ValueListItem Add(object dataValue) => Add(dataValue, null);
         public ValueListItem Add(object dataValue, string displayText) => Add(new ValueListItem(dataValue, displayText));
         public ValueListItem Add(ValueListItem item) { List.Add(item); return item; }
-        protected override void OnClearComplete() => Changed?.Invoke(this, EventArgs.Empty);
-        protected override void OnInsertComplete(int index, object value) => Changed?.Invoke(this, EventArgs.Empty);
-        protected override void OnRemoveComplete(int index, object value) => Changed?.Invoke(this, EventArgs.Empty);
     }
 
     public class ValueList
     {
-        public ValueList() { }
         public ValueList(string key) { Key = key; }
         public string Key { get; set; }
         public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
@@ -77,7 +63,6 @@ namespace Infragistics.Win
 
     public class ValueListsCollection : CollectionBase
     {
-        public ValueList this[int i] => (ValueList)List[i];
         public ValueList this[string key] { get { foreach (ValueList v in List) if (v.Key == key) return v; return null; } }
         public ValueList Add(string key) { var v = new ValueList(key); List.Add(v); return v; }
         public bool Exists(string key) => this[key] != null;

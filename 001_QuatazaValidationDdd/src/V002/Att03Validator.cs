@@ -27,7 +27,7 @@ namespace Quataza.Validation.Ddd.V002
         {
             // The cast to the concrete Root gives typed access to DDD_DDD and its attachments.
             Root root = (Root)Root;
-            DDDDDD dddData = root.Envelope.Body.DDD_DDD;
+            DDD_DDD dddData = root.Envelope.Body.DDD_DDD;
             Att03 att03 = root.Envelope.Body.DDD_DDD.Att03;
             // These two groups are the lists whose totals are compared at the end of this method.
             Att03.Group1Data group1 = root.Envelope.Body.DDD_DDD.Att03.Group1;

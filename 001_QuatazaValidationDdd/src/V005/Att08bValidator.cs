@@ -1,6 +1,6 @@
 /*
  * Validates the Att08b attachment of a DDD_DDD return by adding object and property errors to the
- * document instead of throwing. It first looks up the taxpayer's community through CommunityLoader
+ * document instead of throwing. It first looks up the return's community through CommunityLoader
  * to get a region code. For periods ending before 2012 it checks the declared ReliefType against
  * the region's relief from RegionReliefLoader; from 2012 on it requires zero relief. It then
  * checks that some cells are empty, compares row N with the return's period and with E675, and
@@ -33,18 +33,16 @@ namespace Quataza.Validation.Ddd.V005
             // empty community uses "00".
             string registrationObjectsCode;
 
-            if (string.IsNullOrEmpty(data.CommunityCode))
+            if (string.IsNullOrEmpty(root.MetaData.CommunityCode))
             {
-                // An empty community is reported twice: once on the attachment, because the region
-                // cannot be checked, and once on the CommunityCode field.
+                // An empty community is reported on the attachment, because the region cannot be
+                // checked.
                 att08b.AddObjectError("Ni podatka o občini zavezanca, preverjanje regije ni možno", WarningForBackEndAndErrorForOther);
-                data.AddPropertyError("CommunityCode", "Določite občino zavezanca", WarningForBackEndAndErrorForOther);
                 registrationObjectsCode = "00";
             }
-            else if (CommunityLoader.GetCommunityByCode(data.CommunityCode) == null)
+            else if (CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode) == null)
             {
                 att08b.AddObjectError("Občine zavezanca ni v šifrantu, preverjanje regije ni možno", WarningForBackEndAndErrorForOther);
-                data.AddPropertyError("CommunityCode", "Občine zavezanca ni v šifrantu", WarningForBackEndAndErrorForOther);
 
             }
             else
@@ -53,14 +51,14 @@ namespace Quataza.Validation.Ddd.V005
                 // that one exists in the code list; a mismatch is a warning for all modes, so it
                 // never blocks the return.
                 if (CommunityLoader.GetCommunityByCode(this.ValidationExtraData.CommunityCode) != null &&
-                    this.ValidationExtraData.CommunityCode != data.CommunityCode)
+                    this.ValidationExtraData.CommunityCode != root.MetaData.CommunityCode)
                 {
-                    data.AddPropertyError("CommunityCode", "Občina zavezanca se ne ujema z evidencami", ErrorType.WarningForAll);
+                    att08b.AddObjectError("Občina zavezanca se ne ujema z evidencami", ErrorType.WarningForAll);
                 }
 
                 // The region code of the declared community is what decides the allowed relief
                 // below.
-                registrationObjectsCode = CommunityLoader.GetCommunityByCode(data.CommunityCode).RegionCode;
+                registrationObjectsCode = CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode).RegionCode;
 
                 decimal? relief;
                 // The branch is chosen by the year of the period end; for earlier years the

@@ -21,7 +21,7 @@ namespace Quataza.Validation.Ddd.V005
         public override void ValidateInternal()
         {
             Quataza.Classes.Ddd.V005.Root ddd = (Quataza.Classes.Ddd.V005.Root) base.Root;
-            Quataza.Classes.Ddd.V005.Att09.Att09 att = ddd.Envelope.Body.DDD_DDD.Att09;
+            Quataza.Classes.Ddd.V005.Att09 att = ddd.Envelope.Body.DDD_DDD.Att09;
             Quataza.Classes.Ddd.V005.DDD_DDD form = ddd.Envelope.Body.DDD_DDD;
             // A positive E700 needs at least one table A row. Zero or a negative E700 allows an
             // empty table.

@@ -8,6 +8,7 @@
  */
 using System;
 using Quataza.Classes.Common;
+using Quataza.Common;
 using Quataza.Classes.Ddd.V005;
 using Quataza.Common.Registers;
 using Quataza.Validations.Common;

@@ -78,7 +78,7 @@ namespace Quataza.Validation.Ddd.V005
 							// Both amounts pass through NullToZero before comparison, and the
 							// message quotes the earlier return's value.
 							if(NullToZero(prow.E10) != NullToZero(vip.PerValue)) {
-								prow.AddPropertyError(PeriodAtt006Data.GenNames.E10,
+								prow.AddPropertyError(nameof(PeriodAtt006Data.E10),
 									string.Format("Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube za isto obdobje priloge 6 prejšnjega obračuna: {0}", vip.PerValue));
 							}
 						}
@@ -89,7 +89,7 @@ namespace Quataza.Validation.Ddd.V005
 						// A row starting on this return's own start date belongs to the current
 						// period, which the earlier return cannot contain, so it is exempt.
 						if(prow.PeriodStart != ddd.PeriodStart)
-							prow.AddPropertyError(PeriodAtt006Data.GenNames.E10, "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna");
+							prow.AddPropertyError(nameof(PeriodAtt006Data.E10), "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna");
 					}
 				}
 			} else {
@@ -133,14 +133,14 @@ namespace Quataza.Validation.Ddd.V005
 							match = true;
 
 							if(NullToZero(prow.E20) != NullToZero(vip.PerValue)) {
-								prow.AddPropertyError(PeriodAtt007Data.GenNames.E20,
+								prow.AddPropertyError(nameof(PeriodAtt007Data.E20),
 									string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7 prejšnjega obračuna: {0}", vip.PerValue));
 							}
 						}
 					}
 					if(!match && prow.E20 != null) {
 						if(prow.PeriodStart != ddd.PeriodStart)
-							prow.AddPropertyError(PeriodAtt007Data.GenNames.E20, "Ni enakega obdobja v prilogi 7 za preteklo obdobje obračuna");
+							prow.AddPropertyError(nameof(PeriodAtt007Data.E20), "Ni enakega obdobja v prilogi 7 za preteklo obdobje obračuna");
 					}
 				}
 			} else {
@@ -182,14 +182,14 @@ namespace Quataza.Validation.Ddd.V005
 								match = true;
 
 								if(NullToZero(prow.E30) != NullToZero(vip.PerValue)) {
-									prow.AddPropertyError(PeriodAtt07aData.GenNames.E30,
+									prow.AddPropertyError(nameof(PeriodAtt07aData.E30),
 										string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7a prejšnjega obračuna: {0}", vip.PerValue));
 								}
 							}
 						}
 						if(!match && prow.E30 != null) {
 							if(prow.PeriodStart != ddd.PeriodStart)
-								prow.AddPropertyError(PeriodAtt07aData.GenNames.E30, "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna");
+								prow.AddPropertyError(nameof(PeriodAtt07aData.E30), "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna");
 						}
 					}
 				}
@@ -228,14 +228,14 @@ namespace Quataza.Validation.Ddd.V005
 							match = true;
 
 							if(NullToZero(prow.E20) != NullToZero(vip.PerValue)) {
-								prow.AddPropertyError(PeriodAtt008aData.GenNames.E20,
+								prow.AddPropertyError(nameof(PeriodAtt008aData.E20),
 									string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave  za isto obdobje priloge 8a prejšnjega obračuna: {0}", vip.PerValue));
 							}
 						}
 					}
 					if(!match && prow.E20 != null) {
 						if(prow.PeriodStart != ddd.PeriodStart)
-							prow.AddPropertyError(PeriodAtt007Data.GenNames.E20, "Ni enakega obdobja v prilogi 8a za preteklo obdobje obračuna");
+							prow.AddPropertyError(nameof(PeriodAtt007Data.E20), "Ni enakega obdobja v prilogi 8a za preteklo obdobje obračuna");
 					}
 				}
 			}
@@ -271,14 +271,14 @@ namespace Quataza.Validation.Ddd.V005
 							match = true;
 
 							if(NullToZero(prow.E20) != NullToZero(vip.PerValue)) {
-								prow.AddPropertyError(PeriodAtt008bData.GenNames.E20,
+								prow.AddPropertyError(nameof(PeriodAtt008bData.E20),
 									string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 8b prejšnjega obračuna: {0}", vip.PerValue));
 							}
 						}
 					}
 					if(!match && prow.E20 != null) {
 						if(prow.PeriodStart != ddd.PeriodStart)
-							prow.AddPropertyError(PeriodAtt007Data.GenNames.E20, "Ni enakega obdobja v prilogi 8b za preteklo obdobje obračuna");
+							prow.AddPropertyError(nameof(PeriodAtt007Data.E20), "Ni enakega obdobja v prilogi 8b za preteklo obdobje obračuna");
 					}
 				}
 			}
@@ -316,14 +316,14 @@ namespace Quataza.Validation.Ddd.V005
 							match = true;
 
 							if(NullToZero(prow.E10) != NullToZero(vip.PerValue)) {
-								prow.AddPropertyError(PeriodAtt10Data.GenNames.E10,
+								prow.AddPropertyError(nameof(PeriodAtt10Data.E10),
 									string.Format("Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 10 prejšnjega obračuna: {0}", vip.PerValue));
 							}
 						}
 					}
 					if(!match && prow.E10 != null) {
 						if(prow.PeriodStart != ddd.PeriodStart)
-							prow.AddPropertyError(PeriodAtt10Data.GenNames.E10, "Ni enakega obdobja v prilogi 10 za preteklo obdobje obračuna");
+							prow.AddPropertyError(nameof(PeriodAtt10Data.E10), "Ni enakega obdobja v prilogi 10 za preteklo obdobje obračuna");
 					}
 				}
 			}

@@ -33,38 +33,38 @@ namespace Quataza.Validation.Ddd.V006
             decimal total_E20;
 
             // E20 must be empty in N5 to N1, and E40 in N5 and N4; each error is attached to the
-            // row object, with the property path taken from att07a.Get.
+            // row object, with the property name taken from NameOf.
             if (att07a.N5.E20 != null)
-                att07a.N5.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E20), _mustBeNull, ErrorType.Error);
+                att07a.N5.AddPropertyError(NameOf(() => att07a.N5.E20), _mustBeNull, ErrorType.Error);
 
             if (att07a.N4.E20 != null)
-                att07a.N4.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E20), _mustBeNull, ErrorType.Error);
+                att07a.N4.AddPropertyError(NameOf(() => att07a.N4.E20), _mustBeNull, ErrorType.Error);
 
             if (att07a.N3.E20 != null)
-                att07a.N3.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E20), _mustBeNull, ErrorType.Error);
+                att07a.N3.AddPropertyError(NameOf(() => att07a.N3.E20), _mustBeNull, ErrorType.Error);
 
             if (att07a.N2.E20 != null)
-                att07a.N2.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E20), _mustBeNull, ErrorType.Error);
+                att07a.N2.AddPropertyError(NameOf(() => att07a.N2.E20), _mustBeNull, ErrorType.Error);
 
             if (att07a.N1.E20 != null)
-                att07a.N1.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E20), _mustBeNull, ErrorType.Error);
+                att07a.N1.AddPropertyError(NameOf(() => att07a.N1.E20), _mustBeNull, ErrorType.Error);
 
             if (att07a.N5.E40 != null)
-                att07a.N5.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E40), _mustBeNull, ErrorType.Error);
+                att07a.N5.AddPropertyError(NameOf(() => att07a.N5.E40), _mustBeNull, ErrorType.Error);
 
             if (att07a.N4.E40 != null)
-                att07a.N4.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E40), _mustBeNull, ErrorType.Error);
+                att07a.N4.AddPropertyError(NameOf(() => att07a.N4.E40), _mustBeNull, ErrorType.Error);
 
             // For N the cells that must stay empty are E30, E40 and E60, while its E20 is compared
             // with the investment share below.
             if (att07a.N.E30 != null)
-                att07a.N.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E30), _mustBeNull, ErrorType.Error);
+                att07a.N.AddPropertyError(NameOf(() => att07a.N.E30), _mustBeNull, ErrorType.Error);
 
             if (att07a.N.E40 != null)
-                att07a.N.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E40), _mustBeNull, ErrorType.Error);
+                att07a.N.AddPropertyError(NameOf(() => att07a.N.E40), _mustBeNull, ErrorType.Error);
 
             if (att07a.N.E60 != null)
-                att07a.N.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E60), _mustBeNull, ErrorType.Error);
+                att07a.N.AddPropertyError(NameOf(() => att07a.N.E60), _mustBeNull, ErrorType.Error);
 
 
             total_E20 = 0;
@@ -84,7 +84,7 @@ namespace Quataza.Validation.Ddd.V006
                     total_E20 = CurrencyHelper.EURRoundUp(total_E20);
                     if (NullToZero(att07a.N.E20) != total_E20)
                     {
-                        att07a.N.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E20), "Stolpec 2 v vrstici n za tekoče obdobje mora biti enak 30% zneska investicij. Preverite tudi vpis zneska investicij v glavi tabele.", WarningForBackEndAndErrorForOther);
+                        att07a.N.AddPropertyError(NameOf(() => att07a.N.E20), "Stolpec 2 v vrstici n za tekoče obdobje mora biti enak 30% zneska investicij. Preverite tudi vpis zneska investicij v glavi tabele.", WarningForBackEndAndErrorForOther);
                     }
                 }
                 else
@@ -95,7 +95,7 @@ namespace Quataza.Validation.Ddd.V006
                     total_E20 = CurrencyHelper.EURRoundUp(total_E20);
                     if (NullToZero(att07a.N.E20) != total_E20)
                     {
-                        att07a.N.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E20), "Stolpec 2 v vrstici n za tekoče obdobje mora biti enak 40% zneska investicij. Preverite tudi vpis zneska investicij v glavi tabele.", WarningForBackEndAndErrorForOther);
+                        att07a.N.AddPropertyError(NameOf(() => att07a.N.E20), "Stolpec 2 v vrstici n za tekoče obdobje mora biti enak 40% zneska investicij. Preverite tudi vpis zneska investicij v glavi tabele.", WarningForBackEndAndErrorForOther);
                     }
                 }
             }
@@ -104,7 +104,7 @@ namespace Quataza.Validation.Ddd.V006
             {
                 // The error goes on the attachment itself rather than on a row, because the total
                 // is not tied to a single period.
-                att07a.AddPropertyError(att07a.Get<Att07aTaxExemption>(t => t.E90Sum), "Skupni znesek koriščenja davčne olajšave mora biti enak polju 15.1 na osnovnem obrazcu.", WarningForBackEndAndErrorForOther);
+                att07a.AddPropertyError(NameOf(() => att07a.E90Sum), "Skupni znesek koriščenja davčne olajšave mora biti enak polju 15.1 na osnovnem obrazcu.", WarningForBackEndAndErrorForOther);
             } // -> skupni znesek koriščenja olajšave mora biti enak polju 15.1 na osnovnem obrazcu.
 
             
@@ -146,7 +146,7 @@ namespace Quataza.Validation.Ddd.V006
 		    Att07a.PeriodAtt07aData previousNode=(Att07a.PeriodAtt07aData)nodes[i-1];
 		    if (NullToZero(previousNode.E90) >0 && NullToZero(node.E80)>0)
 		    {	
-			node.AddPropertyError(node.Get<Att07a.PeriodAtt07aData>(t => t.E80), "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning);
+			node.AddPropertyError(NameOf(() => node.E80), "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning);
 	  	    }
 	        } 
 
@@ -161,7 +161,7 @@ namespace Quataza.Validation.Ddd.V006
                     // E60, E70 or E90 is filled; E80 or E100 on their own do not require it.
                     if (node.PeriodStart == null)
                     {
-                        node.AddPropertyError(node.Get<Att07a.PeriodAtt07aData>(t => t.PeriodStart), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", WarningForBackEndAndErrorForOther);
+                        node.AddPropertyError(NameOf(() => node.PeriodStart), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", WarningForBackEndAndErrorForOther);
                     }
                 }
 
@@ -175,7 +175,7 @@ namespace Quataza.Validation.Ddd.V006
                     // PeriodEnd required, so a row with only one bound is reported for the other.
                     if (node.PeriodEnd == null)
                     {
-                        node.AddPropertyError(node.Get<Att07a.PeriodAtt07aData>(t => t.PeriodEnd), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", WarningForBackEndAndErrorForOther);
+                        node.AddPropertyError(NameOf(() => node.PeriodEnd), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", WarningForBackEndAndErrorForOther);
                     }
                 }
 
@@ -183,7 +183,7 @@ namespace Quataza.Validation.Ddd.V006
                 if (NullToZero(node.E40) > NullToZero(node.E30))
                 {
                     // Equal values pass, and the error is placed on E30.
-                    node.AddPropertyError(node.Get<Att07a.PeriodAtt07aData>(t => t.E30), "Podatek v koloni 4 ne sme biti večji od podatka v koloni 3", WarningForBackEndAndErrorForOther);
+                    node.AddPropertyError(NameOf(() => node.E30), "Podatek v koloni 4 ne sme biti večji od podatka v koloni 3", WarningForBackEndAndErrorForOther);
                 }
 
                 // stolpec 8 ne sme biti večji od stolpca 7
@@ -192,9 +192,9 @@ namespace Quataza.Validation.Ddd.V006
                     // Only the last row in the array, N, gets the longer message that also points
                     // to the investment amount in the table header.
                     if (i == nodes.Length - 1)
-                        node.AddPropertyError(node.Get<Att07a.PeriodAtt07aData>(t => t.E80), "Podatek v koloni 8 ne sme biti večji od podatka v koloni 7. Preverite tudi vpis zneska investicij v glavi tabele.", WarningForBackEndAndErrorForOther);
+                        node.AddPropertyError(NameOf(() => node.E80), "Podatek v koloni 8 ne sme biti večji od podatka v koloni 7. Preverite tudi vpis zneska investicij v glavi tabele.", WarningForBackEndAndErrorForOther);
                     else
-                        node.AddPropertyError(node.Get<Att07a.PeriodAtt07aData>(t => t.E80), "Podatek v koloni 8 ne sme biti večji od podatka v koloni 7", WarningForBackEndAndErrorForOther);
+                        node.AddPropertyError(NameOf(() => node.E80), "Podatek v koloni 8 ne sme biti večji od podatka v koloni 7", WarningForBackEndAndErrorForOther);
                 }
 
                 // vsi stolpci morajo biti vecji ali enaki 0
@@ -202,27 +202,27 @@ namespace Quataza.Validation.Ddd.V006
                 {
                     // With a null value the lifted comparison is false, so empty cells always pass
                     // these sign checks and only stored negatives are reported.
-                    node.AddPropertyError(node.Get<Att07a.PeriodAtt07aData>(t => t.E20), "Podatek ne sme biti negativen", WarningForBackEndAndErrorForOther);
+                    node.AddPropertyError(NameOf(() => node.E20), "Podatek ne sme biti negativen", WarningForBackEndAndErrorForOther);
                 }
                 if (node.E30 < 0 && node.E30 != null)
                 {
-                    node.AddPropertyError(node.Get<Att07a.PeriodAtt07aData>(t => t.E30), "Podatek ne sme biti negativen", WarningForBackEndAndErrorForOther);
+                    node.AddPropertyError(NameOf(() => node.E30), "Podatek ne sme biti negativen", WarningForBackEndAndErrorForOther);
                 }
                 if (node.E70 < 0 && node.E70 != null)
                 {
-                    node.AddPropertyError(node.Get<Att07a.PeriodAtt07aData>(t => t.E70), "Podatek ne sme biti negativen", WarningForBackEndAndErrorForOther);
+                    node.AddPropertyError(NameOf(() => node.E70), "Podatek ne sme biti negativen", WarningForBackEndAndErrorForOther);
                 }
                 if (node.E80 < 0 && node.E80 != null)
                 {
-                    node.AddPropertyError(node.Get<Att07a.PeriodAtt07aData>(t => t.E80), "Podatek ne sme biti negativen", WarningForBackEndAndErrorForOther);
+                    node.AddPropertyError(NameOf(() => node.E80), "Podatek ne sme biti negativen", WarningForBackEndAndErrorForOther);
                 }
                 if (node.E90 < 0 && node.E90 != null)
                 {
-                    node.AddPropertyError(node.Get<Att07a.PeriodAtt07aData>(t => t.E90), "Podatek ne sme biti negativen", WarningForBackEndAndErrorForOther);
+                    node.AddPropertyError(NameOf(() => node.E90), "Podatek ne sme biti negativen", WarningForBackEndAndErrorForOther);
                 }
                 if (node.E100 < 0 && node.E100!=null)
                 {
-                    node.AddPropertyError(node.Get<Att07a.PeriodAtt07aData>(t => t.E100), "Podatek ne sme biti negativen", WarningForBackEndAndErrorForOther);
+                    node.AddPropertyError(NameOf(() => node.E100), "Podatek ne sme biti negativen", WarningForBackEndAndErrorForOther);
                 }
             }
         }

@@ -16,7 +16,7 @@ namespace Quataza.Validation.Ddd.V006
         {
             // The cast throws InvalidCastException if Root holds any other type. The chain below
             // assumes Envelope, Body, DDD_DDD and Att14a are all set.
-            var root = (Classes.Root)Root;
+            var root = (Quataza.Classes.Ddd.V006.Root)Root;
             var obj = root.Envelope.Body.DDD_DDD.Att14a;
             // Rows E10 to E70 and E130 to E160 take FairValue minus TaxValue, so 100 fair and 60
             // tax give 40. Unlike the totals further down, these differences are not passed

@@ -10,7 +10,7 @@ namespace Quataza.Validation.Ddd.V007
 	using Quataza.Classes.Common;
 	using Quataza.Classes.Ddd.V007;
 
-	using RdzfoDataManager = Quataza.Common.ExternalDataControler.RdzfoDataManager;
+	using static Quataza.Common.ExternalDataControler;
 
 	//Preračunava kakršne koli podatke
 

@@ -29,8 +29,8 @@ namespace Quataza.Validation.Ddd.V008
             // The cast throws InvalidCastException if Root is not this form's Root type.
             Quataza.Classes.Ddd.V008.Root root = (Quataza.Classes.Ddd.V008.Root)base.Root;
 
-            Quataza.Classes.Ddd.V008.DDD_Data d = root.Envelope.Body.DDD_DDD;
-            Quataza.Classes.Ddd.V008.Att03.Att03Data a = root.Envelope.Body.DDD_DDD.Att03;
+            Quataza.Classes.Ddd.V008.DDD_DDD d = root.Envelope.Body.DDD_DDD;
+            Quataza.Classes.Ddd.V008.Att03 a = root.Envelope.Body.DDD_DDD.Att03;
             Quataza.Classes.Ddd.V008.Att03.Group1Data g1 = root.Envelope.Body.DDD_DDD.Att03.Group1;
             Quataza.Classes.Ddd.V008.Att03.Group2Data g2 = root.Envelope.Body.DDD_DDD.Att03.Group2;
 

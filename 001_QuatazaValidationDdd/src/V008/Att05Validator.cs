@@ -6,6 +6,7 @@
  */
 using Quataza.Validations.Common;
 using Quataza.Classes.Ddd.V008;
+using Quataza.Classes.Common.V008;
 using Quataza.Common.Registers;
 
 

@@ -104,7 +104,7 @@ namespace Quataza.Validation.Ddd.V008
                 data.N1,
                 data.N
             };
-            NPeriodValidationHelper.ValidatePeriods(periodData, this.WarningForBackEndAndErrorForOther, data, maxYears: 99999, minYear: 2007, periodEnd: dddData.PeriodEnd);
+            NPeriodValidationHelper.ValidatePeriods(periodData, this.WarningForBackEndAndErrorForOther, data, maxMonthsDiference: 99999, oldestYear: 2007, periodEnd: dddData.PeriodEnd);
 
             for (int i = 0; i < periodData.Length; i++)
             {

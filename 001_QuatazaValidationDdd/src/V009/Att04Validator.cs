@@ -9,7 +9,6 @@
  */
 using Quataza.Common;
 using Quataza.Classes.Ddd.V009;
-using Quataza.Classes.Ddd.V009.DDD_DDD.Att04DataObject;
 using Quataza.Validations.Common;
 
 

@@ -4,7 +4,7 @@
  * later compares these table sums with the main calculation.
  */
 using Quataza.Classes.Ddd.V009;
-using Quataza.Classes.Ddd.V009.DDD_DDD.Att05DataObject;
+using Quataza.Classes.Common.V009;
 using Quataza.Validations.Common;
 using Quataza.Classes.Common.V009;
 

@@ -6,7 +6,7 @@
  */
 using Quataza.Common;
 using Quataza.Classes.Ddd.V009;
-using Quataza.Classes.Ddd.V009.DDD_DDD.Att05DataObject;
+using Quataza.Classes.Common.V009;
 using Quataza.Validations.Common;
 using Quataza.Classes.Common.V009;
 
@@ -48,7 +48,7 @@ namespace Quataza.Validation.Ddd.V009
                 // Country checks are independent, so one row can collect several errors; a row
                 // with code "705" also fails the next test, because any code other than "752" is
                 // reported.
-                if (!Registers.Registers.IsCountryCodeValid(countryRow.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
+                if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(countryRow.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
                     countryRow.AddPropertyError("CountryCode", "Napačna šifra države v vrstici");
 
                 if (countryRow.CountryCode == "705")

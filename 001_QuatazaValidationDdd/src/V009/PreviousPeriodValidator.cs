@@ -83,7 +83,7 @@ namespace Quataza.Validation.Ddd.V009
                             // The message includes the earlier return's value, so the filer sees
                             // the amount expected in E10.
                             if ((NullToZero(d.E10) != NullToZero(item.PerValue)))
-                                d.AddPropertyError(Att06.PeriodAtt006Data.E10PropertyName, $"Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube za isto obdobje priloge 6 prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
+                                d.AddPropertyError(nameof(Att06.PeriodAtt006Data.E10), $"Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube za isto obdobje priloge 6 prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
                         }
                     }
 
@@ -91,7 +91,7 @@ namespace Quataza.Validation.Ddd.V009
                     // row for this return's own period, because an earlier return cannot hold that
                     // period.
                     if (!a06Found && d.E10 != null && d.PeriodStart != ddd.PeriodStart)
-                        d.AddPropertyError(Att06.PeriodAtt006Data.E10PropertyName, "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                        d.AddPropertyError(nameof(Att06.PeriodAtt006Data.E10), "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", ErrorType.NASPInternal);
                 }
             }
 
@@ -143,7 +143,7 @@ namespace Quataza.Validation.Ddd.V009
                                     a07aFound = true;
 
                                     if ((NullToZero(d.E30) != NullToZero(item.PerValue)))
-                                        d.AddPropertyError(Att07a.PeriodAtt07aData.E30PropertyName, $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7a prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
+                                        d.AddPropertyError(nameof(Att07a.PeriodAtt07aData.E30), $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7a prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
                                 }
                             }
 
@@ -152,7 +152,7 @@ namespace Quataza.Validation.Ddd.V009
                             if (!a07aFound && d.E30 != null)
                             {
                                 if (d.PeriodStart != ddd.PeriodStart)
-                                    d.AddPropertyError(Att07a.PeriodAtt07aData.E30PropertyName, "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                                    d.AddPropertyError(nameof(Att07a.PeriodAtt07aData.E30), "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.NASPInternal);
                             }
                         }
                     }
@@ -199,14 +199,14 @@ namespace Quataza.Validation.Ddd.V009
                             a08aFound = true;
 
                             if ((NullToZero(d.E20) != NullToZero(item.PerValue)))
-                                d.AddPropertyError(Att08a.PeriodAtt008aData.E20PropertyName, $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave  za isto obdobje priloge 8a prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
+                                d.AddPropertyError(nameof(Att08a.PeriodAtt008aData.E20), $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave  za isto obdobje priloge 8a prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
                         }
                     }
 
                     // A filled but unmatched E20 is an error except on the row for the current
                     // period.
                     if (!a08aFound && d.E20 != null && d.PeriodStart != ddd.PeriodStart)
-                        d.AddPropertyError(Att08a.PeriodAtt008aData.E20PropertyName, "Ni enakega obdobja v prilogi 8a za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                        d.AddPropertyError(nameof(Att08a.PeriodAtt008aData.E20), "Ni enakega obdobja v prilogi 8a za preteklo obdobje obračuna", ErrorType.NASPInternal);
                 }
             }
 
@@ -251,14 +251,14 @@ namespace Quataza.Validation.Ddd.V009
                             a08bFound = true;
 
                             if ((NullToZero(d.E20) != NullToZero(item.PerValue)))
-                                d.AddPropertyError(Att08b.PeriodAtt008bData.E20PropertyName, $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 8b prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
+                                d.AddPropertyError(nameof(Att08b.PeriodAtt008bData.E20), $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 8b prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
                         }
                     }
 
                     // A filled but unmatched E20 is an error except on the row for the current
                     // period.
                     if (!a08bFound && d.E20 != null && d.PeriodStart != ddd.PeriodStart)
-                        d.AddPropertyError(Att08b.PeriodAtt008bData.E20PropertyName, "Ni enakega obdobja v prilogi 8b za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                        d.AddPropertyError(nameof(Att08b.PeriodAtt008bData.E20), "Ni enakega obdobja v prilogi 8b za preteklo obdobje obračuna", ErrorType.NASPInternal);
                 }
             }
 
@@ -305,14 +305,14 @@ namespace Quataza.Validation.Ddd.V009
                                 a10Found = true;
 
                                 if ((NullToZero(d.E10) != NullToZero(item.PerValue)))
-                                    d.AddPropertyError(Att10.TableBData.PeriodAtt10Data.E10PropertyName, $"Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 10 prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
+                                    d.AddPropertyError(nameof(Att10.TableBData.PeriodAtt10Data.E10), $"Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 10 prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
                             }
                         }
 
                         // A filled but unmatched E10 is an error except on the row for the current
                         // period.
                         if (!a10Found && d.E10 != null && d.PeriodStart != ddd.PeriodStart)
-                            d.AddPropertyError(Quataza.Classes.Ddd.V009.Att10.TableBData.PeriodAtt10Data.E10PropertyName, "Ni enakega obdobja v prilogi 10 za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                            d.AddPropertyError(nameof(Quataza.Classes.Ddd.V009.Att10.TableBData.PeriodAtt10Data.E10), "Ni enakega obdobja v prilogi 10 za preteklo obdobje obračuna", ErrorType.NASPInternal);
                     }
                 }
 

@@ -87,12 +87,12 @@ namespace Quataza.Validation.Ddd.V010
             // and the return's period end as the reference date. Findings go through
             // WarningForBackEndAndErrorForOther.
             NPeriodValidationHelper.ValidatePeriods(
-                periodData: periodData,
-                iError: WarningForBackEndAndErrorForOther,
-                iDst: att,
-                maxYear: 99999,
-                minYear:2007,
-                davcnoObd: roottop.PeriodEnd);
+                periods: periodData,
+                errorType: WarningForBackEndAndErrorForOther,
+                attachment: att,
+                maxMonthsDiference: 99999,
+                oldestYear:2007,
+                periodEnd: roottop.PeriodEnd);
 
 
            for (var index = 0; index < periodData.Length; index++)

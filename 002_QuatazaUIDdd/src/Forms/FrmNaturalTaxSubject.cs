@@ -581,7 +581,7 @@ namespace Quataza.UI.Ddd.Forms
                 tsActH.Name = tbxActivityName.Text.Trim();
                 tsActH.Address = tbxActivityAddress.Text.Trim();
                 tsActH.Community = Convert.ToString(cbxCommunity.SelectedValue);
-                tsActH.AssessmentType = Classes.Common.Enumerators.AssessmentTypeEnum.Ddv;
+                tsActH.AssessmentType = Classes.Common.Enumerators.AssessmentTypeEnum.PartPayement;
 
                 tsAct.TaxSubjectActivityHistory.Add(tsActH);
 

@@ -788,7 +788,7 @@ namespace Quataza.Classes.Ddpo.V005
                 iData.VrstaObracuna.K1 = 4;
                 // Bankruptcy is checked before liquidation, and liquidation before reduction and
                 // other termination. Only the first one present sets K2, K3 and the deadline.
-                if (assess.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.NotPresent)
+                if (assess.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
                 {
                     iData.VrstaObracuna.K2 = 1;
                     if (assess.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Before)
@@ -809,7 +809,7 @@ namespace Quataza.Classes.Ddpo.V005
                         iData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(16));
                     }
                 }
-                else if (assess.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.NotPresent)
+                else if (assess.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
                 {
                     iData.VrstaObracuna.K2 = 2;
                     if (assess.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)

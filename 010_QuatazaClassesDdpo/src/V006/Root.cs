@@ -586,7 +586,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 				// The regular deadline is three months after the period end, moved forward to a
 				// workday. AddMonths keeps the day of month but clamps it to the target month's
 				// length, so day 31 becomes day 30 when the target month has 30 days.
-				importantData.RokOddaje = data.PeriodEnd.Value.AddMonths(3).ThisOrNextWorkdayDate();
+				importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddMonths(3));
 				
 				if(dataw.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
 				{
@@ -606,7 +606,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 				importantData.VrstaObracuna.K1 = 2;
 				// A status change runs from its registration date, not from the period end.
 				// StatusChangeDetails and RegistrationDate must be set here, or the access throws.
-				importantData.RokOddaje = dataw.StatusChangeDetails.RegistrationDate.Value.AddDays(30).ThisOrNextWorkdayDate();
+				importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dataw.StatusChangeDetails.RegistrationDate.Value.AddDays(30));
 				
 				if(dataw.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
 				{
@@ -644,7 +644,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 			{
 				importantData.VrstaObracuna.K1 = 3;
 				// Debt enforcement uses 21 days after the period end, shifted to a workday.
-				importantData.RokOddaje = data.PeriodEnd.Value.AddDays(21).ThisOrNextWorkdayDate(); 
+				importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddDays(21)); 
 			}
 			else if(dataw.IsDissolvingCorporation)
 			{
@@ -660,19 +660,19 @@ namespace Quataza.Classes.Ddpo.V006 {
 						importantData.VrstaObracuna.K3 = 1;
 						// Two months plus one day, not three months. For example, a period ending
 						// on day 10 gives day 11 two months later, before the workday shift.
-						importantData.RokOddaje = data.PeriodEnd.Value.AddMonths(2).AddDays(1).ThisOrNextWorkdayDate();	
+						importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddMonths(2).AddDays(1));	
 					}
 					else if(dataw.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
 					{
 						importantData.VrstaObracuna.K3 = 2;
-						importantData.RokOddaje = data.PeriodEnd.Value.AddMonths(3).ThisOrNextWorkdayDate();	
+						importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddMonths(3));	
 					}
 					else if(dataw.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.After)
 					{
 						importantData.VrstaObracuna.K3 = 3;
 						// A bankruptcy "after" the period has a 16-day deadline, the same as
 						// liquidation "after" below.
-						importantData.RokOddaje = data.PeriodEnd.Value.AddDays(16).ThisOrNextWorkdayDate();	
+						importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddDays(16));	
 					}
 				}
 				else if(dataw.DissolvingCorporationDetails.Liquidation!=DOD_DDPO.LiquidationEnum.None)
@@ -681,35 +681,35 @@ namespace Quataza.Classes.Ddpo.V006 {
 					if(dataw.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
 					{
 						importantData.VrstaObracuna.K3 = 1;
-						importantData.RokOddaje = data.PeriodEnd.Value.AddDays(21).ThisOrNextWorkdayDate();	
+						importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddDays(21));	
 					}
 					else if(dataw.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.During)
 					{
 						importantData.VrstaObracuna.K3 = 2;
-						importantData.RokOddaje = data.PeriodEnd.Value.AddMonths(3).ThisOrNextWorkdayDate();	
+						importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddMonths(3));	
 					}
 					else if(dataw.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
 					{
 						importantData.VrstaObracuna.K3 = 3;
-						importantData.RokOddaje = data.PeriodEnd.Value.AddDays(16).ThisOrNextWorkdayDate();	
+						importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddDays(16));	
 					}
 				}
 				else if(dataw.DissolvingCorporationDetails.ReductionProcess==true)
 				{
 					importantData.VrstaObracuna.K2 = 3;
 					// Reduction and other termination both use 31 days after the period end.
-					importantData.RokOddaje = data.PeriodEnd.Value.AddDays(31).ThisOrNextWorkdayDate();	
+					importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddDays(31));	
 				}
 				else if(dataw.DissolvingCorporationDetails.OtherTermination==true)
 				{
 					importantData.VrstaObracuna.K2 = 4;
-					importantData.RokOddaje = data.PeriodEnd.Value.AddDays(31).ThisOrNextWorkdayDate();	
+					importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddDays(31));	
 				}
 				else
 				{
 					// A dissolving corporation with no specific sub-case falls back to the regular
 					// three-month deadline. K2 and K3 stay 0 in that case.
-					importantData.RokOddaje = data.PeriodEnd.Value.AddMonths(3).ThisOrNextWorkdayDate();
+					importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddMonths(3));
 				}
 			}
 
@@ -724,7 +724,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 					// If either date in the comparison is null, the lifted comparison is false,
 					// and a null Vracilo also compares false. The fallback branch then calls
 					// RokOddaje.Value, which requires RokOddaje to have been set above.
-					importantData.Valuta = MetaData.FirstReceivedOn.Value.AddDays(30).ThisOrNextPaydayDate();
+					importantData.Valuta = WorkdayHelper.ThisOrNextPaydayDate(MetaData.FirstReceivedOn.Value.AddDays(30));
 				}
 				else
 				{
@@ -732,7 +732,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 					// deadline and there is no positive refund. The value date then counts from
 					// the deadline. For example, a deadline on day 1 gives day 31, shifted to a
 					// payday.
-					importantData.Valuta = importantData.RokOddaje.Value.AddDays(30).ThisOrNextPaydayDate();
+					importantData.Valuta = WorkdayHelper.ThisOrNextPaydayDate(importantData.RokOddaje.Value.AddDays(30));
 				}
 			}
 			else
@@ -741,11 +741,11 @@ namespace Quataza.Classes.Ddpo.V006 {
 				// deadline dates, moved to a payday.
 				if(importantData.RokOddaje > this.MetaData.FirstReceivedOn || importantData.Vracilo>0)
 				{
-					importantData.Valuta = MetaData.FirstReceivedOn.Value.ThisOrNextPaydayDate();
+					importantData.Valuta = WorkdayHelper.ThisOrNextPaydayDate(MetaData.FirstReceivedOn.Value);
 				}
 				else
 				{
-					importantData.Valuta = importantData.RokOddaje.Value.ThisOrNextPaydayDate();
+					importantData.Valuta = WorkdayHelper.ThisOrNextPaydayDate(importantData.RokOddaje.Value);
 				}
 			}
 

@@ -715,12 +715,12 @@ namespace Quataza.Classes.Ddpo.V007 {
             // down. The expense figure taken follows this test: E180 when it is 0, E182 otherwise.
             if (obrazec.UgotavljanjeNorm.VrstaOdhodkov == 0)
             {
-                importantData.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.NormiranaMetoda;
+                importantData.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.Dejanski;
                 importantData.Odhodki = obrazec.E180;
             }
             else
             {
-                importantData.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.KnjigovodskaMetoda;
+                importantData.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.Normirani;
                 importantData.Odhodki = obrazec.E182;
             }
             
@@ -881,7 +881,7 @@ namespace Quataza.Classes.Ddpo.V007 {
                 // Bankruptcy takes precedence over liquidation, then reduction, then other
                 // termination. The first detail that is not Undefined sets K2 from 1 to 4, and the
                 // rest are ignored.
-                if (vrstaObracuna.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.Undefined)
+                if (vrstaObracuna.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
                 {
                     importantData.VrstaObracuna.K2 = 1;
                     if (vrstaObracuna.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Before)
@@ -910,7 +910,7 @@ namespace Quataza.Classes.Ddpo.V007 {
                         importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(obrazec.PeriodEnd.Value.AddMonths(3));
                     }
                 }
-                else if (vrstaObracuna.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.Undefined)
+                else if (vrstaObracuna.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
                 {
                     importantData.VrstaObracuna.K2 = 2;
                     if (vrstaObracuna.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)

@@ -555,14 +555,14 @@ namespace Quataza.Classes.Ddpo.V008
 
 			// Any expense kind other than real expenses reports the normed expenses E182 instead
 			// of E180.
-			if ( dataSource.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.RealOdhodki )
+			if ( dataSource.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski )
 			{
-				returnValue.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.RealOdhodki;
+				returnValue.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.Dejanski;
 				returnValue.Odhodki = dataSource.E180;
 			}
 			else
 			{
-				returnValue.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.NormiraniOdhodki;
+				returnValue.VrstaOdhodkov = ImportantData.VrstaOdhodkovEnum.Normirani;
 				returnValue.Odhodki = dataSource.E182;
 			}
 			returnValue.Prihodki = dataSource.E10;

@@ -716,7 +716,7 @@ namespace Quataza.Classes.Ddpo.V009 {
                         // with both bankruptcy and liquidation set is treated as bankruptcy.
                         if ((UlatotavljanjeDavka.IsDissolvingCorporation == true)) {
                             idata.VrstaObracuna.K1 = 4;
-                            if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.Undefined)) {
+                            if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)) {
                                 idata.VrstaObracuna.K2 = 1;
                                 if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Before)) {
                                     idata.VrstaObracuna.K3 = 1;
@@ -747,7 +747,7 @@ namespace Quataza.Classes.Ddpo.V009 {
                                 }
                             }
                             else {
-                                if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.Undefined)) {
+                                if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)) {
                                     idata.VrstaObracuna.K2 = 2;
                                     if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)) {
                                         idata.VrstaObracuna.K3 = 1;

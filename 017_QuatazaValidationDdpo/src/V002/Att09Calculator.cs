@@ -8,7 +8,7 @@ namespace Quataza.Validation.Ddpo.V002
 	{
 		protected override void CalculateInternal()
 		{
-			Root root = this.Root;
+			Root root = (Root)this.Root;
 			TableAData tableA = root.Envelope.Body.DOD_DDPO.Att09.TableA;
 			TableBData tableB = root.Envelope.Body.DOD_DDPO.Att09.TableB;
 			DOD_DDPO ddpo = root.Envelope.Body.DOD_DDPO;

@@ -16,9 +16,9 @@ namespace Quataza.Validation.Ddpo.V002
     {
         public override void ValidateInternal()
         {
-            Root root = this.Root;
-            Att09 attachment = this.Root.Envelope.Body.DOD_DDPO.Att09;
-            DOD_DDPO ddpo = this.Root.Envelope.Body.DOD_DDPO;
+            Root root = (Root)this.Root;
+            Att09 attachment = root.Envelope.Body.DOD_DDPO.Att09;
+            DOD_DDPO ddpo = root.Envelope.Body.DOD_DDPO;
 
             //tala
 
@@ -188,7 +188,7 @@ namespace Quataza.Validation.Ddpo.V002
 
             // 0.5% of E170 rounded up with EURRoundUp, e.g. 123457 gives 617.285 before rounding.
             check = (NullToZero(ddpo.E170) * 0.5m) / 100;
-            check = check.EURRoundUp();
+            check = CurrencyHelper.EURRoundUp(check);
 
             if (NullToZero(attachment.TableB.E50Sum) > check)
             {

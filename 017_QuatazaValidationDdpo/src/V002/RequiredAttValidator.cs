@@ -3,10 +3,10 @@ using Quataza.Classes.Common;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 
-using V002 = Quataza.Classes.Ddpo.V002;
 
 namespace Quataza.Validation.Ddpo.V002
 {
+    using V002 = Quataza.Classes.Ddpo.V002;
     /// <summary>
     /// Decides which attachments the return requires from amounts on the main form and reports
     /// required attachments that are not enclosed. Each block sets RequiredAttachment both ways,

@@ -1,10 +1,10 @@
 using Quataza.Validations.Common;
 using Quataza.Classes.Common;
 
-using V002 = Quataza.Classes.Ddpo.V002;
 
 namespace Quataza.Validation.Ddpo.V002
 {
+    using V002 = Quataza.Classes.Ddpo.V002;
     /// <summary>
     /// Fills in the computed fields of the return. The main form is always calculated first, and
     /// then each attachment.

@@ -2,10 +2,10 @@ using Quataza.Classes.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Validations.Common;
 
-using V002 = Quataza.Classes.Ddpo.V002;
 
 namespace Quataza.Validation.Ddpo.V002
 {
+    using V002 = Quataza.Classes.Ddpo.V002;
     /// <summary>
     /// Top-level validator for the return. It validates the main form first, then the required
     /// attachments, then each enclosed attachment, and in final modes the previous period.

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using Quataza.Validations.Common;
 using Quataza.Classes.Common;
 
-using V003 = Quataza.Classes.Ddpo.V003;
 
 namespace Quataza.Validation.Ddpo.V003
 {
+    using V003 = Quataza.Classes.Ddpo.V003;
     /// <summary>
     /// Computes the difference column and the subtotals and totals for each merger or division row
     /// of attachment 3a.

@@ -19,7 +19,7 @@ namespace Quataza.Validation.Ddpo.V003
             Root root = (Root)this.Root;
             Att07b form = root.Envelope.Body.DOD_DDPO.Att07b;
             Att07b1 form1 = root.Envelope.Body.DOD_DDPO.Att07b1;
-            Quataza.Classes.Ddpo.V003.Att7 formBase = root.Envelope.Body.DOD_DDPO;
+            Quataza.Classes.Ddpo.V003.DOD_DDPO formBase = root.Envelope.Body.DOD_DDPO;
 
             decimal totalSumb = 0;
             // Always added as a warning, whatever the content, as a reminder that Annex 3 must be

@@ -17,7 +17,7 @@ namespace Quataza.Validation.Ddpo.V003
         {
             Quataza.Classes.Ddpo.V003.Root root = (Quataza.Classes.Ddpo.V003.Root)this.Root;
             Quataza.Classes.Ddpo.V003.Att17 form = root.Envelope.Body.DOD_DDPO.Att17;
-            Quataza.Classes.Ddpo.V003.Att7 formBase = root.Envelope.Body.DOD_DDPO;
+            Quataza.Classes.Ddpo.V003.DOD_DDPO formBase = root.Envelope.Body.DOD_DDPO;
 
             foreach (Quataza.Classes.Ddpo.V003.Att17.RowData row in form.Table)
             {

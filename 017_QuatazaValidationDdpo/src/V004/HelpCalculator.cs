@@ -91,7 +91,7 @@ namespace Quataza.Validation.Ddpo.V004
             calcZnes = false;
             calcSt = false;
 
-            if (ddpo.EconomicZoneNo == (int)DOD_DDPO.EconomicZoneNoEnum.AlternativeTaxAtSourceZone)
+            if (ddpo.EconomicZoneNo == 3)
             {
                 if (NullToZero(ddpo.E940) != 0)
                 {
@@ -112,7 +112,7 @@ namespace Quataza.Validation.Ddpo.V004
             }
 
             if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None
-                || (ddpo.IsTaxPayerUserOfEconomicZone && ddpo.EconomicZoneNo != (int)DOD_DDPO.EconomicZoneNoEnum.FreeTaxZoneVidin))
+                || (ddpo.IsTaxPayerUserOfEconomicZone && ddpo.EconomicZoneNo != 2))
             {
                 if (NullToZero(ddpo.E940) != 0)
                 {
@@ -145,7 +145,7 @@ namespace Quataza.Validation.Ddpo.V004
             calcSt = false;
 
             if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None
-                || (ddpo.IsTaxPayerUserOfEconomicZone && ddpo.EconomicZoneNo != (int)DOD_DDPO.EconomicZoneNoEnum.AlternativeTaxAtSourceZone))
+                || (ddpo.IsTaxPayerUserOfEconomicZone && ddpo.EconomicZoneNo != 2))
             {
                 if (NullToZero(ddpo.E1030) != 0)
                 {

@@ -18,7 +18,7 @@ namespace Quataza.Validation.Ddpo.V004
             DOD_DDPO ddpoData = root.Envelope.Body.DOD_DDPO;
 
             // In this zone both rates are fixed at 10, whatever the period.
-            if (ddpoData.EconomicZoneNo == (int) DOD_DDPO.EconomicZoneNoEnum.SpecialEconomicZone1 &&
+            if (ddpoData.EconomicZoneNo == 1 &&
                 ddpoData.EconomicZoneNo != null)
             {
                 ddpoData.E950Per = 10;

@@ -64,15 +64,15 @@ namespace Quataza.Validation.Ddpo.V006
             currentSettlement = RRSettlementLoader.GetRRSettlementByCode(current.Settlement, current.Community);
             if (currentSettlement != null)
             {
-                if (currentSettlement.Obmocje == RRSettlement.ObmocjeEnum.A)
+                if (currentSettlement.Obmocje == RRSettlement.ObmocjeEnum.Pokolpje)
                 {
                     current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od dneva notifikacije sheme državnih pomoči (tj. od 17.2.2012) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.Error);
                 }
-                else if (currentSettlement.Obmocje == RRSettlement.ObmocjeEnum.B)
+                else if (currentSettlement.Obmocje == RRSettlement.ObmocjeEnum.Maribor)
                 {
                     current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 22.6.2013) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.Error);
                 }
-                else if (currentSettlement.Obmocje == RRSettlement.ObmocjeEnum.C)
+                else if (currentSettlement.Obmocje == RRSettlement.ObmocjeEnum.Hrastnik)
                 {
                     current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 27.7.2013) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.Error);
                 }

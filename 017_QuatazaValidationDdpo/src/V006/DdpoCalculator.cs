@@ -64,10 +64,10 @@ namespace Quataza.Validation.Ddpo.V006
             }
             root.Envelope.Body.DOD_DDPO.E800 = NullToZero(root.Envelope.Body.DOD_DDPO.E810) + NullToZero(root.Envelope.Body.DOD_DDPO.E815) + NullToZero(root.Envelope.Body.DOD_DDPO.E820) + NullToZero(root.Envelope.Body.DOD_DDPO.E830) + NullToZero(root.Envelope.Body.DOD_DDPO.E850) + NullToZero(root.Envelope.Body.DOD_DDPO.E843) + NullToZero(root.Envelope.Body.DOD_DDPO.E846) + NullToZero(root.Envelope.Body.DOD_DDPO.E853) + NullToZero(root.Envelope.Body.DOD_DDPO.E870) + NullToZero(root.Envelope.Body.DOD_DDPO.E880) + NullToZero(root.Envelope.Body.DOD_DDPO.E860) + NullToZero(root.Envelope.Body.DOD_DDPO.E890) + NullToZero(root.Envelope.Body.DOD_DDPO.E900) + NullToZero(root.Envelope.Body.DOD_DDPO.E903) + NullToZero(root.Envelope.Body.DOD_DDPO.E910) + NullToZero(root.Envelope.Body.DOD_DDPO.E920) + NullToZero(root.Envelope.Body.DOD_DDPO.E930) + NullToZero(root.Envelope.Body.DOD_DDPO.E932) + NullToZero(root.Envelope.Body.DOD_DDPO.E934) + NullToZero(root.Envelope.Body.DOD_DDPO.E936);
             root.Envelope.Body.DOD_DDPO.E940 = NullToZero(root.Envelope.Body.DOD_DDPO.E780) - NullToZero(root.Envelope.Body.DOD_DDPO.E800);
-            int P100, P110, P120;
+            int P100 = 0, P110 = 0, P120 = 0;
             // P100 from this call is the month count used for E1030 below. It is reassigned later
             // by CalcStMesAko.
-            HelpCalculator.CalcStMes(root.Envelope.Body.DOD_DDPO, out P100, out P110, out P120);
+            HelpCalculator.CalcStMes(root.Envelope.Body.DOD_DDPO, ref P100, ref P110, ref P120);
             bool P1MHasValue = false, P1PHasValue = false;
             // E950 and E950Per are only calculated in LZU mode. In other modes they keep their
             // input values and feed E980 as they are.
@@ -75,7 +75,7 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 decimal P1M = 0;
                 decimal P1P = 0;
-                HelpCalculator.Calc17(root.Envelope.Body.DOD_DDPO, P100, P110, P120, out P1M, out P1MHasValue, out P1P, out P1PHasValue, root);
+                HelpCalculator.Calc17(root.Envelope.Body.DOD_DDPO, P100, P110, P120, ref P1M, ref P1MHasValue, ref P1P, ref P1PHasValue, root);
                 if (P1MHasValue)
                     root.Envelope.Body.DOD_DDPO.E950 = P1M;
                 if (P1PHasValue)
@@ -106,11 +106,11 @@ namespace Quataza.Validation.Ddpo.V006
             }
             if (CalculateMode == Classes.Common.CalculateModeEnum.LZU)
             {
-                decimal P1SM, P1SP = 0;
-                int P130, P140;
+                decimal P1SM = 0, P1SP = 0;
+                int P130 = 0, P140 = 0;
                 // This overwrites P100, so E1030 above must be computed before this call. P130 and
                 // P140 are the month counts used to weight the two years' rates.
-                HelpCalculator.CalcStMesAko(root.Envelope.Body.DOD_DDPO, out P100, out P130, out P140);
+                HelpCalculator.CalcStMesAko(root.Envelope.Body.DOD_DDPO, ref P100, ref P130, ref P140);
                 if (ValidationMode == Classes.Common.ValidationMode.None || ValidationMode == Classes.Common.ValidationMode.FrontEnd)
                 {
                     DateTime timestamp;
@@ -160,7 +160,7 @@ namespace Quataza.Validation.Ddpo.V006
                 }
                 // Runs after the rate check, and its outputs replace P1SM and P1SP. E1040 and
                 // E1040Per are only overwritten when Calc26 reports a value.
-                HelpCalculator.Calc26(root.Envelope.Body.DOD_DDPO, P100, P130, P140, out P1SM, out P1MHasValue, out P1SP, out P1PHasValue);
+                HelpCalculator.Calc26(root.Envelope.Body.DOD_DDPO, P100, P130, P140, ref P1SM, ref P1MHasValue, ref P1SP, ref P1PHasValue);
                 if (P1MHasValue)
                     root.Envelope.Body.DOD_DDPO.E1040 = P1SM;
                 if (P1PHasValue)

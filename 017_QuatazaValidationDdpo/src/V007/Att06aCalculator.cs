@@ -2,7 +2,7 @@ namespace Quataza.Validation.Ddpo.V007
 {
 	using Classes.Ddpo.V007;
 	using static Classes.Ddpo.V007.DOD_DDPO;
-	using Common.Helpers;
+	using Quataza.Common.Helpers;
 	using Validations.Common;
 
     internal class Att06aCalculator : Calculator

@@ -59,15 +59,15 @@ namespace Quataza.Validation.Ddpo.V007
             {
                 // Each regional area has its own start date in the message, but all of them use
                 // the settlement's PeriodEndZap. Value throws when that date is empty.
-                if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Ostalo)
+                if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Pokolpje)
                 {
                     att.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od dneva notifikacije sheme državnih pomoči (tj. od 17.2.2012) do " + settlement.PeriodEndZap.Value.Day + "." + settlement.PeriodEndZap.Value.Month + "." + settlement.PeriodEndZap.Value.Year, ErrorType.Critical);
                 }
-                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.ZahodnaSlo)
+                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Maribor)
                 {
                     att.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 22.6.2013) do " + settlement.PeriodEndZap.Value.Day + "." + settlement.PeriodEndZap.Value.Month + "." + settlement.PeriodEndZap.Value.Year, ErrorType.Critical);
                 }
-                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.VzhodnaSlo)
+                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Hrastnik)
                 {
                     att.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 27.7.2013) do " + settlement.PeriodEndZap.Value.Day + "." + settlement.PeriodEndZap.Value.Month + "." + settlement.PeriodEndZap.Value.Year, ErrorType.Critical);
                 }

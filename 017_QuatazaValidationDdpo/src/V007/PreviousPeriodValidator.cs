@@ -382,9 +382,9 @@ namespace Quataza.Validation.Ddpo.V007
             if (prevPerData != null && prevPerData.PeriodsOfAtt07aValues != null &&
                 prevPerData.PeriodsOfAtt07aValues.Length > 0 && ddpo.EnclosedAtt07a)
             {
-                // Attachments 7a and 7b have rows N9 to N, oldest first.
+                // Attachments 7a and 7b have rows N7 to N, oldest first.
                 var rows = new INPeriodRow[] {
-                    ddpo.Att07a.N9, ddpo.Att07a.N8, ddpo.Att07a.N7, 
+                    ddpo.Att07a.N7, 
                     ddpo.Att07a.N6, ddpo.Att07a.N5, ddpo.Att07a.N4, ddpo.Att07a.N3, ddpo.Att07a.N2, ddpo.Att07a.N1, ddpo.Att07a.N };
 
                 foreach (PeriodAtt07aData per in rows)
@@ -447,7 +447,7 @@ namespace Quataza.Validation.Ddpo.V007
                 prevPerData.PeriodsOfAtt07bValues.Length > 0 && ddpo.EnclosedAtt07b)
             {
                 var rows = new INPeriodRow[] {
-                    ddpo.Att07b.N9, ddpo.Att07b.N8, ddpo.Att07b.N7, 
+                    ddpo.Att07b.N7, 
                     ddpo.Att07b.N6, ddpo.Att07b.N5, ddpo.Att07b.N4, ddpo.Att07b.N3, ddpo.Att07b.N2, ddpo.Att07b.N1, ddpo.Att07b.N};
 
                 foreach (PeriodAtt07bData per in rows)

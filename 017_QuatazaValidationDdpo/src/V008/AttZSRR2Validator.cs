@@ -67,21 +67,21 @@ namespace Quataza.Validation.Ddpo.V008
 
 			if (objCheck != null)
 			{
-				if (objCheck.Obmocje == RRSettlement.ObmocjeEnum.IND)
+				if (objCheck.Obmocje == RRSettlement.ObmocjeEnum.Pokolpje)
 				{
                     // PeriodEndZap is read with .Value, so a matched register entry of these area
                     // types must carry an end date or this throws.
                     attZSRR2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od dneva notifikacije sheme državnih pomoči (tj. od 17.2.2012) do " + objCheck.PeriodEndZap.Value.Day + "." + objCheck.PeriodEndZap.Value.Month + "." + objCheck.PeriodEndZap.Value.Year, ErrorType.Warning);
 				}
-				else if (objCheck.Obmocje == RRSettlement.ObmocjeEnum.RRC)
+				else if (objCheck.Obmocje == RRSettlement.ObmocjeEnum.Maribor)
 				{
                     attZSRR2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 22.6.2013) do " + objCheck.PeriodEndZap.Value.Day + "." + objCheck.PeriodEndZap.Value.Month + "." + objCheck.PeriodEndZap.Value.Year, ErrorType.Warning);
 				}
-				else if (objCheck.Obmocje == RRSettlement.ObmocjeEnum.MRC)
+				else if (objCheck.Obmocje == RRSettlement.ObmocjeEnum.Hrastnik)
 				{
                     attZSRR2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 27.7.2013) do " + objCheck.PeriodEndZap.Value.Day + "." + objCheck.PeriodEndZap.Value.Month + "." + objCheck.PeriodEndZap.Value.Year, ErrorType.Warning);
 				}
-				else if (objCheck.Obmocje == RRSettlement.ObmocjeEnum.TRC)
+				else if (objCheck.Obmocje == RRSettlement.ObmocjeEnum.Pomurje)
 				{
 					attZSRR2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 1.1.2010) do " + objCheck.PeriodEndZap.Value.Day + "." + objCheck.PeriodEndZap.Value.Month + "." + objCheck.PeriodEndZap.Value.Year, ErrorType.Warning);
 				}

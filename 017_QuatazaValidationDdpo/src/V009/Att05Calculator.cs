@@ -1,8 +1,8 @@
-using Ddpo = Quataza.Classes.Ddpo.V009;
 using Quataza.Validations.Common;
 
 namespace Quataza.Validation.Ddpo.V009
 {
+    using Ddpo = Quataza.Classes.Ddpo.V009;
     public class Att05Calculator : Calculator
     {
         protected override void CalculateInternal()

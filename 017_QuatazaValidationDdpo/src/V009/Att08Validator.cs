@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             // Table A Validation
 
-            Quataza.Validations.Common.Helpers.Att08ValidationHelper.ValidateTable(att.TableA, data.PeriodEnd);
+            Quataza.Validations.Common.Helpers.Att08ValidationHelper.ValidateTable(att.TableA, data.PeriodEnd, Quataza.Common.ErrorType.Error);
 
             // Table B Validation
 
@@ -60,7 +60,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             // Table C
 
-            Quataza.Validations.Common.Helpers.Att08ValidationHelper.ValidateTable(att.TableC, data.PeriodEnd);
+            Quataza.Validations.Common.Helpers.Att08ValidationHelper.ValidateTable(att.TableC, data.PeriodEnd, Quataza.Common.ErrorType.Error);
 
             foreach (Att08.RowAData row in data.Att08.TableA)
             {

@@ -4,7 +4,6 @@ using Quataza.Common.Interfaces;
 using Quataza.Validation.Common.Helpers;
 using Quataza.Common.Helpers;
 using Quataza.Common.Registers;
-using Quataza.Classes.Ddpo.V008;
 
 namespace Quataza.Validation.Ddpo.V009
 {

@@ -35,6 +35,8 @@ namespace Quataza.Classes.Common
 		Calculation = BackEnd, FillElectronic = BackEnd, Fix = BackEnd, None = BackEnd, Izracun = BackEnd,
 		Izdelava = BackEnd, Complete = BackEnd, Both = BackEnd, Testing = BackEnd, BackEndValidation = BackEnd,
 		Full = BackEnd, Dradetro = BackEnd, Sending = BackEnd, CHANGE = BackEnd, Protocoll = BackEnd,
-		DetailActive = BackEnd, Interni = BackEnd
+		DetailActive = BackEnd, Interni = BackEnd, FrontUI = FrontEnd, Calculator = FrontEnd, Purs = FrontEnd,
+		Release = FrontEnd, MSData = FrontEnd, RunForSubmit = FrontEnd, BackService = BackEnd, WorkBook = BackEnd,
+		SaveRelease = BackEnd, RunForCalculate = BackEnd
 	}
 }

@@ -17,14 +17,15 @@ namespace Quataza.Classes.Common.Enumerators
 		ServerApp = BackEnd, APP_BACK_END = BackEnd, BackEndServices = BackEnd, Finance = BackEnd, Alone = BackEnd,
 		Elektronski = BackEnd, HTTP = BackEnd, CasRoot = BackEnd, E_DAVKI = BackEnd, Web = BackEnd,
 		web = BackEnd, ASPNetClient = BackEnd, Terminal = BackEnd, Versis = BackEnd, ePortal = BackEnd,
-		Debug = BackEnd, Eg = BackEnd, Quataza = BackEnd, Filer = BackEnd
+		Debug = BackEnd, Eg = BackEnd, Quataza = BackEnd, Filer = BackEnd, Ebser = FrontEnd,
+		FINEUS = FrontEnd, Payer = FrontEnd, Program_DdpoSi = FrontEnd, WinApp = FrontEnd, Normal = BackEnd,
+		Taxpayer = BackEnd, WPF = BackEnd, WebService = BackEnd
 	}
 
 	public enum AssessmentTypeEnum
 	{
 		PartPayement,
-		Standardization,
-		FinancialAccounts = PartPayement
+		Standardization
 	}
 
 	public enum CurrencyTypeEnum
@@ -86,7 +87,8 @@ namespace Quataza.Classes.Common.Enumerators
 		ForeignTradeZone = Summa, AddedValueZone = Summa, EconomicRC = Summa, Three = Summa, Gosp_conaPodjetje_Primorje_Postojna = Summa,
 		EconomicZone3 = Summa, Third = Summa, Both = Summa, Zone4 = Summa, DEVELOPING_ECONOMIC_ZONE = Summa,
 		Nonresident = Summa, Domestic = Summa, UnitedStates = Summa, ABROAD = Summa, MONTENEGRO = Summa,
-		JugoslavianZone = Summa
+		JugoslavianZone = Summa, Slovenija = NoZone, TaxPayerNotUserOfEconomicZone = NoZone, EUT = Summa, Eu = Summa,
+		UserOfEconomicZoneNotRelatedWithTaxPayer = Summa
 	}
 
 	[XmlType(AnonymousType = true)]
@@ -140,7 +142,7 @@ namespace Quataza.Classes.Common.Enumerators
 		[Quataza.Common.Caption("Popravek", 0, Doc = true)]
 		P = 2,
 		eDavki = O, STORNO = S, Storno = S, TaxCorrection = S, DocumentInvalidation = S,
-		Cancel = S, Cancelation = S, Correction = P
+		Cancel = S, Cancelation = S, Correction = P, Storno_aktualnega_obrazca = S
 	}
 
 	public enum TransceiverVersionEnum
