@@ -317,8 +317,8 @@ namespace Quataza.UI.Common
                                     }
                                     break;
                                 case FormatTypeEnum.AMOUNT_IN_FORM_CURRENCY:
-                                    // The form's currency picks the digits. With SLOLAR (N0),
-                                    // 1234.5 shows as 1,235 in an English culture; with EURO (N2)
+                                    // The form's currency picks the digits. With SIT (N0),
+                                    // 1234.5 shows as 1,235 in an English culture; with EUR (N2)
                                     // it shows as 1,234.50. Any other currency leaves Format
                                     // unchanged but still right-aligns the column and sets the
                                     // width.
@@ -379,7 +379,7 @@ namespace Quataza.UI.Common
                         }
                     }
 
-                    // Only COUNTRIES gets an editor. It is a hidden combo listing
+                    // Only Country gets an editor. It is a hidden combo listing
                     // Registers.GetCountries for the form's version and application type, showing
                     // Description and storing Code, and it replaces any editor set above for this
                     // column. COMM_COUNTRIES and other lookups get no editor.

@@ -331,7 +331,7 @@ namespace Quataza.UI.Common
             get
             {
                 // Reversal is allowed only for sent documents whose processing type is not
-                // eAdvance.
+                // S (a reversal).
                 if (this.Root.MetaData.DocStatus == DocStatusEnum.Sent && (this.Root.MetaData.ProcessingType != ProcessingTypeEnum.S))
                 {
                     return true;

@@ -19,8 +19,10 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>A drop-down list whose Value is the selected item's value (ValueMember of the bound list, or the item's DataValue).</summary>
-    public class UltraComboEditor : ComboBox
+    public class UltraComboEditor : ComboBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         object _last;
         public event EventHandler ValueChanged, SelectionChanged;
         public UltraComboEditor() { DataBindings.CollectionChanged += (s, e) => Bindings.NullAsNull(this); }
@@ -85,7 +87,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public UltraDateTimeEditor() { base.Format = DateTimePickerFormat.Custom; ShowEmpty(); DataBindings.CollectionChanged += (s, e) => Bindings.NullAsNull(this); }
 
-        void ShowEmpty() => CustomFormat = _null ? " " : MaskInput == "{date}" || MaskInput == null ? "dd.MM.yyyy" : MaskInput;
+        void ShowEmpty() => CustomFormat = _null ? " " : System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
 
         [Bindable(true), DefaultValue(null)]
         public new object Value

@@ -398,7 +398,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string GetCellText(UltraGridColumn c) => Cells[c].Text;
         public void PerformAutoSize() { if (R.Index >= 0) G.AutoResizeRow(R.Index); }
         public bool Update() { G.EndEdit(); G.CM?.EndCurrentEdit(); return true; }
-        public void CancelUpdate() { G.CancelEdit(); G.CM?.CancelCurrentEdit(); }
+        public void CancelUpdate() { G.CancelEdit(); if (!IsAddRow) G.CM?.CancelCurrentEdit(); }
         public bool Delete() => Delete(true);
         public bool Delete(bool displayPrompt) { if (IsAddRow || R.Index < 0) return false; G.DeleteRows(new[] { this }, displayPrompt); return true; }
         public void Refresh(RefreshRow action = RefreshRow.RefreshDisplay)
@@ -412,7 +412,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly UltraGridBase _g;
         internal RowsCollection(UltraGridBase g) { _g = g; }
-        public int Count => _g.BaseRows.Count - (_g.IsTemplate(_g.BaseRows.Count - 1) ? 1 : 0);
+        public int Count => Math.Min(_g.N, _g.BaseRows.Count);
         public UltraGridRow this[int i] => _g.Wrap(_g.BaseRows[i]);
         public int IndexOf(UltraGridRow r) => r == null || r.IsAddRow ? -1 : r.Index;
         public IEnumerator GetEnumerator() { for (int i = 0; i < Count; i++) yield return this[i]; }
@@ -425,7 +425,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly UltraGridBase _g;
         internal SelectedRowsCollection(UltraGridBase g) { _g = g; }
-        internal List<UltraGridRow> L { get { var l = new List<UltraGridRow>(); foreach (DataGridViewRow r in _g.SelectedRows) if (!_g.IsTemplate(r.Index)) l.Add(_g.Wrap(r)); l.Sort((a, b) => a.Index - b.Index); return l; } }
+        internal List<UltraGridRow> L { get { var l = new List<UltraGridRow>(); foreach (DataGridViewRow r in _g.SelectedRows) if (r.Index < _g.N) l.Add(_g.Wrap(r)); l.Sort((a, b) => a.Index - b.Index); return l; } }
         public int Count => L.Count;
         public UltraGridRow this[int i] => L[i];
         public void Clear() => _g.ClearSelection();
@@ -496,7 +496,10 @@ namespace Infragistics.Win.UltraWinGrid
         public new string DataMember { get => _dm; set { _dm = value ?? ""; Rebind(); } }
 
         internal CurrencyManager CM => _cm;
-        int N => _cm?.Count ?? 0;
+        internal int N => _cm?.Count ?? 0;
+        /// <summary>Grid rows: the list items, the add row when adding is allowed, and the summary row when the band has summaries.</summary>
+        int RowsWanted => _cm == null || Columns.Count == 0 ? 0 : N + (Template ? 1 : 0) + (DisplayLayout.BandsSerializer[0].Summaries.Count > 0 ? 1 : 0);
+        bool IsSum(int i) => i >= N + (Template ? 1 : 0) && i < base.Rows.Count;
         bool Template
         {
             get
@@ -541,12 +544,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.ItemChanged)
-            {
-                if (e.NewIndex >= 0 && e.NewIndex < base.Rows.Count) InvalidateRow(e.NewIndex);
-                if (DisplayLayout.BandsSerializer[0].Summaries.Count > 0) Invalidate();
-                return;
-            }
+            if (e.ListChangedType == ListChangedType.ItemChanged) { Invalidate(); return; }
             if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex == N - 1 && Columns.Count > 0 && _map == null) { ResetRowsIfShort(); InitRows(); Invalidate(); return; }
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType >= ListChangedType.PropertyDescriptorAdded)
             {
@@ -559,9 +557,14 @@ namespace Infragistics.Win.UltraWinGrid
 
         PropertyDescriptorCollection Props()
         {
-            if (_props == null && _cm != null) _props = _cm.GetItemProperties();
+            if (_props == null && _cm != null) _props = ListTypeItem() is Type t ? TypeDescriptor.GetProperties(t) : _cm.GetItemProperties();
             return _props;
         }
+
+        /// <summary>Item type of a list type that a BindingSource holds as its DataSource type (the designer state); Mono's BindingSource would list the list type's own properties.</summary>
+        Type ListTypeItem() =>
+            _cm.List is BindingSource b && b.DataSource is Type t && string.IsNullOrEmpty(b.DataMember) && typeof(IList).IsAssignableFrom(t)
+                ? t.GetProperty("Item", new[] { typeof(int) })?.PropertyType : null;
 
         internal PropertyDescriptor Prop(string key) => key == null ? null : Props()?.Find(key, false);
 
@@ -586,7 +589,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal UltraGridCell Wrap(DataGridViewCell c)
         {
-            var col = c == null || c.RowIndex < 0 ? null : UColumn(c.OwningColumn);
+            var col = c == null || c.RowIndex < 0 || IsSum(c.RowIndex) ? null : UColumn(c.OwningColumn);
             return col == null ? null : Wrap(base.Rows[c.RowIndex]).Cells[col];
         }
 
@@ -614,7 +617,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (_cm == null) return;
             if (!_built) BuildColumns();
             else if (roChanged) foreach (UltraGridColumn c in DisplayLayout.BandsSerializer[0].Columns) ApplyColumn(c);
-            if (Columns.Count > 0 && base.Rows.Count != N + (Template ? 1 : 0)) ResetRows();
+            if (Columns.Count > 0 && base.Rows.Count != RowsWanted) ResetRows();
         }
 
         internal void Rebuild() { _built = false; if (_cm != null) BuildColumns(); }
@@ -691,7 +694,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Gives the grid one row per list item, and the add row when adding is allowed.</summary>
         internal void ResetRows()
         {
-            int n = _cm == null || Columns.Count == 0 ? 0 : N + (Template ? 1 : 0);
+            int n = RowsWanted;
             if (_writing) { if (base.Rows.Count < n) RowCount = n; return; }
             var cc = CurrentCellAddress;
             if (IsCurrentCellInEditMode) CancelEdit();
@@ -709,6 +712,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 RowCount = 0;
                 if (n > 0) RowCount = n;
+                StyleRows();
                 if (cc.Y >= 0 && cc.Y < n && Columns[cc.X].Visible) CurrentCell = this[cc.X, cc.Y];
             }
             catch (InvalidOperationException) { }
@@ -761,7 +765,17 @@ namespace Infragistics.Win.UltraWinGrid
             if (DisplayLayout.BandsSerializer[0].Summaries.Count > 0) Invalidate();
         }
 
-        void ResetRowsIfShort() { int n = N + (Template ? 1 : 0); if (base.Rows.Count < n) RowCount = n; if (_map != null) while (_map.Count < N) _map.Add(_map.Count); }
+        void ResetRowsIfShort() { if (base.Rows.Count < RowsWanted) RowCount = RowsWanted; if (_map != null) while (_map.Count < N) _map.Add(_map.Count); StyleRows(); }
+
+        void StyleRows()
+        {
+            for (int i = N; i < base.Rows.Count; i++)
+            {
+                var r = base.Rows[i];
+                r.ReadOnly = IsSum(i);
+                r.DefaultCellStyle.BackColor = IsSum(i) ? SystemColors.Control : Color.Empty;
+            }
+        }
 
         /// <summary>Turns an edited text into a value of the column's type; throws when it cannot.</summary>
         object Parse(UltraGridColumn u, DataGridViewColumn c, object fv)
@@ -782,14 +796,17 @@ namespace Infragistics.Win.UltraWinGrid
                 throw new FormatException(fv + ": ni na seznamu.");
             }
             if (bt.IsInstanceOfType(fv)) return fv;
-            return TypeDescriptor.GetConverter(bt).ConvertFromString(null, System.Globalization.CultureInfo.CurrentCulture, fv.ToString());
+            var ci = System.Globalization.CultureInfo.CurrentCulture;
+            if (bt.IsPrimitive && bt != typeof(bool) && bt != typeof(char) || bt == typeof(decimal))
+                return Convert.ChangeType(decimal.Parse(fv.ToString(), System.Globalization.NumberStyles.Number, ci), bt, ci);
+            return TypeDescriptor.GetConverter(bt).ConvertFromString(null, ci, fv.ToString());
         }
 
         static object Member(object o, string m) => string.IsNullOrEmpty(m) ? o : TypeDescriptor.GetProperties(o).Find(m, false)?.GetValue(o);
 
         public UltraGridRow ActiveRow
         {
-            get => CurrentCell == null ? null : Wrap(base.Rows[CurrentCell.RowIndex]);
+            get => CurrentCell == null || IsSum(CurrentCell.RowIndex) ? null : Wrap(base.Rows[CurrentCell.RowIndex]);
             set
             {
                 if (value == null) { CurrentCell = null; return; }
@@ -815,7 +832,10 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
         {
             base.OnCellValueNeeded(e);
-            e.Value = Read(e.RowIndex, Columns[e.ColumnIndex].DataPropertyName);
+            if (!IsSum(e.RowIndex)) { e.Value = Read(e.RowIndex, Columns[e.ColumnIndex].DataPropertyName); return; }
+            var b = DisplayLayout.BandsSerializer[0];
+            foreach (SummarySettings m in b.Summaries) if (m.SourceColumn?.Key == Columns[e.ColumnIndex].DataPropertyName) { e.Value = m.Text; return; }
+            if (Columns[e.ColumnIndex].DisplayIndex == 0) e.Value = b.SummaryFooterCaption;
         }
 
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
@@ -926,7 +946,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
         {
             base.OnCellDoubleClick(e);
-            if (e.RowIndex >= 0) DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(Wrap(base.Rows[e.RowIndex])));
+            if (e.RowIndex >= 0 && !IsSum(e.RowIndex)) DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(Wrap(base.Rows[e.RowIndex])));
         }
 
         protected override void OnCellContentClick(DataGridViewCellEventArgs e)
@@ -939,6 +959,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             base.OnCurrentCellChanged(e);
             int i = CurrentCell?.RowIndex ?? -1;
+            if (IsSum(i)) return;
             if (i != _activeRow)
             {
                 _activeRow = i;
@@ -948,26 +969,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (CurrentCell != null) AfterCellActivate?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>Draws the band's summaries ("SummaryFooterCaption" and each value under its column) along the bottom.</summary>
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            InitRows();
-            base.OnPaint(e);
-            if (_cm == null || DisplayLayout.BandsSerializer.Count == 0) return;
-            var b = DisplayLayout.BandsSerializer[0];
-            if (b.Summaries.Count == 0) return;
-            int h = RowTemplate.Height, y = DisplayRectangle.Bottom - h - (HorizontalScrollBar.Visible ? HorizontalScrollBar.Height : 0);
-            var r = new Rectangle(0, y, DisplayRectangle.Width - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0), h);
-            e.Graphics.FillRectangle(SystemBrushes.Control, r);
-            TextRenderer.DrawText(e.Graphics, b.SummaryFooterCaption, Font, r, ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
-            foreach (SummarySettings s in b.Summaries)
-            {
-                var c = s.SourceColumn == null ? null : DgvColumn(s.SourceColumn);
-                if (c == null || !c.Visible) continue;
-                var cr = GetColumnDisplayRectangle(c.Index, false);
-                if (cr.Width > 0) TextRenderer.DrawText(e.Graphics, s.Text, Font, new Rectangle(cr.X, y, cr.Width, h), ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
-            }
-        }
+        protected override void OnPaint(PaintEventArgs e) { InitRows(); base.OnPaint(e); }
 
         protected virtual void OnAfterCellUpdate(CellEventArgs e) => AfterCellUpdate?.Invoke(this, e);
         protected virtual void OnBeforeCellUpdate(BeforeCellUpdateEventArgs e) => BeforeCellUpdate?.Invoke(this, e);

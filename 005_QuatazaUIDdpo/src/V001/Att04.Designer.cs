@@ -5,7 +5,7 @@ namespace Quataza.UI.Ddpo.V001 {
         private Quataza.UI.Common.SilLabel silLabel3;
         private Quataza.UI.Common.SilEmptyLine silEmptyLine1;
         private Quataza.UI.Common.SilLabel silLabel2;
-        private Quataza.UI.Common.SilCountriesGrid silCountriesGrid1;
+        private Quataza.UI.Common.SoltatroCountriesGrid silCountriesGrid1;
         private Quataza.UI.Common.SilLabel silLabel1;
         private Quataza.UI.Common.SilBindingSource att04BS;
         private Quataza.UI.Common.SilBindingSource tableABS;
@@ -14,7 +14,7 @@ namespace Quataza.UI.Ddpo.V001 {
         private Quataza.UI.Common.SilLinkLabel lblDeleteLineTableA;
         private Quataza.UI.Common.SilLinkLabel lblDeleteCountryTableB;
         private Quataza.UI.Common.SilLinkLabel lblDeleteLineTableB;
-        private Quataza.UI.Common.SilCountriesGrid silCountriesGrid2;
+        private Quataza.UI.Common.SoltatroCountriesGrid silCountriesGrid2;
         private Quataza.UI.Common.SilLabel silLabel27;
 
 
@@ -44,12 +44,12 @@ namespace Quataza.UI.Ddpo.V001 {
             this.silLabel2 = new Quataza.UI.Common.SilLabel();
             this.lblDeleteCountryTableA = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableA = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid1 = new Quataza.UI.Common.SilCountriesGrid();
+            this.silCountriesGrid1 = new Quataza.UI.Common.SoltatroCountriesGrid();
             this.tableABS = new Quataza.UI.Common.SilBindingSource();
             this.silLabel1 = new Quataza.UI.Common.SilLabel();
             this.lblDeleteCountryTableB = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableB = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid2 = new Quataza.UI.Common.SilCountriesGrid();
+            this.silCountriesGrid2 = new Quataza.UI.Common.SoltatroCountriesGrid();
             this.tableBBS = new Quataza.UI.Common.SilBindingSource();
             ((System.Windows.Forms.Control)(this.silFlowLayoutPanel1)).SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel27)).BeginInit();

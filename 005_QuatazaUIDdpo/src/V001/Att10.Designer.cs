@@ -22,8 +22,8 @@ namespace Quataza.UI.Ddpo.V001
             this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
             this.lblDeleteCountryTableA = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableA = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid1 = new Quataza.UI.Common.SilCountriesGrid();
-            this.silButton1 = new Quataza.UI.Common.SilButton();
+            this.silCountriesGrid1 = new Quataza.UI.Common.SoltatroCountriesGrid();
+            this.silButton1 = new Quataza.UI.Common.SoltatroButton();
             this.silCorrectionsStart = new Quataza.UI.Common.SilEmptyLine();
             this.silFlowLayoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();
@@ -181,11 +181,11 @@ namespace Quataza.UI.Ddpo.V001
         private Quataza.UI.Common.SilFlowLayoutPanel silFlowLayoutPanel;
         private Quataza.UI.Common.SilLabel silLabel3;
         private Quataza.UI.Common.SilEmptyLine silEmptyLine1;
-        private Quataza.UI.Common.SilCountriesGrid silCountriesGrid1;
+        private Quataza.UI.Common.SoltatroCountriesGrid silCountriesGrid1;
         private Quataza.UI.Common.SilBindingSource att10BS;
         private Quataza.UI.Common.SilLinkLabel lblDeleteCountryTableA;
         private Quataza.UI.Common.SilLinkLabel lblDeleteLineTableA;
-        private Quataza.UI.Common.SilButton silButton1;
+        private Quataza.UI.Common.SoltatroButton silButton1;
         private Quataza.UI.Common.SilEmptyLine silCorrectionsStart;
         private Quataza.UI.Common.SilLabel silLabel1;
     }

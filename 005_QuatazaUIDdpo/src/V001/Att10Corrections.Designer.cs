@@ -2,9 +2,8 @@ using System;
 using System.Windows.Forms;
 using Quataza.Classes.Ddpo;
 using Quataza.Classes.Ddpo.V001;
-using Quataza.Classes.Ddpo.V001.Att10;
+using static Quataza.Classes.Ddpo.V001.Att10;
 using Quataza.Common;
-using Quataza.Common.Beda;
 using Quataza.UI.Common;
 
 namespace Quataza.UI.Ddpo.V001
@@ -47,8 +46,8 @@ namespace Quataza.UI.Ddpo.V001
             this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
             this.lblDeleteCountryTableA = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableA = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid1 = new Quataza.UI.Common.SilCountriesGrid();
-            this.silButton1 = new Quataza.UI.Common.SilButton();
+            this.silCountriesGrid1 = new Quataza.UI.Common.SoltatroCountriesGrid();
+            this.silButton1 = new Quataza.UI.Common.SoltatroButton();
             this.silFlowLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.correctionsBS)).BeginInit();
@@ -227,7 +226,7 @@ namespace Quataza.UI.Ddpo.V001
 
         private SilFlowLayoutPanel silFlowLayoutPanel1;
         private SilEmptyLine silEmptyLine1;
-        private SilCountriesGrid silCountriesGrid1;
+        private SoltatroCountriesGrid silCountriesGrid1;
         private SilBindingSource correctionsBS;
         private SilLinkLabel lblDeleteCountryTableA;
         private SilLinkLabel lblDeleteLineTableA;
@@ -236,7 +235,7 @@ namespace Quataza.UI.Ddpo.V001
         private SilLabel silLabel1;
         private SilLabel silLabel2;
         private SilBindingSource correctionsRowBS;
-        private SilButton silButton1;
+        private SoltatroButton silButton1;
 
     }
 }

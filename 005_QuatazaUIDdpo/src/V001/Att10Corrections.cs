@@ -2,9 +2,8 @@ using System;
 using System.Windows.Forms;
 using Quataza.Classes.Ddpo;
 using Quataza.Classes.Ddpo.V001;
-using Quataza.Classes.Ddpo.V001.Att10;
+using static Quataza.Classes.Ddpo.V001.Att10;
 using Quataza.Common;
-using Quataza.Common.Beda;
 using Quataza.UI.Common;
 
 namespace Quataza.UI.Ddpo.V001

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Quataza.UI.Common;
-using Quataza.UI.Common.Editors;
 using Quataza.UI.Common.Interfaces;
 using Quataza.Common;
 using Infragistics.Win.UltraWinGrid;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Quataza.Classes.Ddpo.V002.Att03a;
+using static Quataza.Classes.Ddpo.V002.Att03a;
 using Quataza.UI.Common;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.UI.Common.Helpers;

@@ -37,12 +37,12 @@ namespace Quataza.UI.Ddpo.V002
             this.silLabel2 = new Quataza.UI.Common.SilLabel();
             this.lblDeleteCountryTableA = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableA = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid1 = new Quataza.UI.Common.SilCountriesGrid();
+            this.silCountriesGrid1 = new Quataza.UI.Common.SoltatroCountriesGrid();
             this.tableABS = new Quataza.UI.Common.SilBindingSource();
             this.silLabel1 = new Quataza.UI.Common.SilLabel();
             this.lblDeleteCountryTableB = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableB = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid2 = new Quataza.UI.Common.SilCountriesGrid();
+            this.silCountriesGrid2 = new Quataza.UI.Common.SoltatroCountriesGrid();
             this.tableBBS = new Quataza.UI.Common.SilBindingSource();
             this.silEmptyLine2 = new Quataza.UI.Common.SilEmptyLine();
             this.silFlowLayoutPanel1.SuspendLayout();
@@ -293,7 +293,7 @@ namespace Quataza.UI.Ddpo.V002
         private SilLabel silLabel3;
         private SilEmptyLine silEmptyLine1;
         private SilLabel silLabel2;
-        private SilCountriesGrid silCountriesGrid1;
+        private SoltatroCountriesGrid silCountriesGrid1;
         private SilLabel silLabel1;
         private SilBindingSource att04BS;
         private SilBindingSource tableABS;
@@ -302,7 +302,7 @@ namespace Quataza.UI.Ddpo.V002
         private SilLinkLabel lblDeleteLineTableA;
         private SilLinkLabel lblDeleteCountryTableB;
         private SilLinkLabel lblDeleteLineTableB;        
-        private SilCountriesGrid silCountriesGrid2;
+        private SoltatroCountriesGrid silCountriesGrid2;
         private SilLabel silLabel27;
         private SilEmptyLine silEmptyLine2;
     }

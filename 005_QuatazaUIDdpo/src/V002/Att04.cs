@@ -6,8 +6,6 @@ using Quataza.Classes.Ddpo.V002;
 using Quataza.UI.Common.PrintHandlers;
 using Quataza.UI.Common.Interfaces;
 using Infragistics.Win.UltraWinEditors;
-using Quataza.Classes.Validation.Common.V002.Ddpo;
-using Quataza.Classes.Validation.Common.V002;
 
 namespace Quataza.UI.Ddpo.V002
 {   

@@ -4,9 +4,6 @@ using Infragistics.Win;
 using Quataza.UI.Common.Interfaces;
 using Quataza.Classes.Ddpo.V002;
 using Quataza.UI.Common.PrintHandlers;
-using Quataza.UI.Common.FieldModificators;
-using Quataza.UI.Common.Simbols;
-using Quataza.UI.Common.ValidatorControl;
 
 namespace Quataza.UI.Ddpo.V002
 {

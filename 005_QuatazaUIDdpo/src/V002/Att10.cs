@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Quataza.UI.Common;
-using Quataza.UI.Common.Common;
 using Quataza.UI.Common.PrintHandlers;
 
 using Quataza.Common;
 using Quataza.Validation.Common;
-using Quataza.Validation.Common.Interface;
 
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.CommonUITools;
 
 using Quataza.Classes.Common;
 using Quataza.Classes.Common.V001;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Quataza.UI.Common;
 using Quataza.Validation;
-using Quataza.Classes.Ddpo.V002.Att10;
+using static Quataza.Classes.Ddpo.V002.Att10;
 
 
 namespace Quataza.UI.Ddpo.V002

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Quataza.Common;
 using Quataza.Classes.Ddpo.V002;
 using Quataza.UI.Common;
-using Quataza.UI.Common.Classes;
 using Quataza.UI.Common.Forms;
 using Quataza.UI.Common.Interfaces;
 

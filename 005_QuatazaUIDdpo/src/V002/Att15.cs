@@ -5,7 +5,6 @@ using Quataza;
 using Quataza.Common;
 using System.Windows.Forms;
 using Quataza.Classes.Ddpo.V002;
-using Quataza.UI.Common.Dialogs;
 
 namespace Quataza.UI.Ddpo.V002
 {

@@ -4,16 +4,8 @@ using Quataza.Classes.Ddpo.V002;
 using Quataza.Common;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.UI.Components;
 using System.Windows.Forms;
-using Formula = Quataza.UI.Common.Formula;
-using Quataza.Common.Attributes;
-using Quataza.Common.Utils;
-using Quataza.UI.Common.Models;
 using Quataza.Validation.Common;
-using Quataza.Validation.Common.ValidationErrors;
-using Quataza.Validation.Common.Resources;
-using Quataza.Classes.Common.Interfaces;
 using Quataza.Classes.Common;
 
 namespace Quataza.UI.Ddpo.V002

@@ -32,7 +32,7 @@ namespace Quataza.UI.Ddpo.V003
             this.silLabel3 = new Quataza.UI.Common.SilLabel();
             this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
             this.silRowsStart = new Quataza.UI.Common.SilEmptyLine();
-            this.btnAdd = new Quataza.UI.Common.SilButton();
+            this.btnAdd = new Quataza.UI.Common.SoltatroButton();
             this.silFlowLayoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel27)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.att3aBS)).BeginInit();
@@ -140,7 +140,7 @@ namespace Quataza.UI.Ddpo.V003
         #endregion
         private Quataza.UI.Common.SilFlowLayoutPanel silFlowLayoutPanel;
         private Quataza.UI.Common.SilEmptyLine silRowsStart;
-        private Quataza.UI.Common.SilButton btnAdd;
+        private Quataza.UI.Common.SoltatroButton btnAdd;
         private Att03aRow _firstItem;
         private Quataza.UI.Common.SilLabel silLabel27;
         private Quataza.UI.Common.SilEmptyLine silEmptyLine1;

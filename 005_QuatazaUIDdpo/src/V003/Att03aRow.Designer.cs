@@ -78,7 +78,7 @@ namespace Quataza.UI.Ddpo.V003
       this.silTextBox2 = new Quataza.UI.Common.SilTextBox();
       this.silTextBox3 = new Quataza.UI.Common.SilTextBox();
       this.silLabel4 = new Quataza.UI.Common.SilLabel();
-      this.btnDelete = new Quataza.UI.Common.SilButton();
+      this.btnDelete = new Quataza.UI.Common.SoltatroButton();
       this.att3aBS = new Quataza.UI.Common.SilBindingSource();
       this.silFlowLayoutPanel1.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.silLabel5)).BeginInit();
@@ -560,7 +560,7 @@ namespace Quataza.UI.Ddpo.V003
     private Quataza.UI.Common.SilBindingSource rowBS;
     private Quataza.UI.Common.SilCheckBox cbRemainingProperty;
     private Quataza.UI.Common.SilCheckBox cbTransferredProperty;
-    private Quataza.UI.Common.SilButton btnDelete;
+    private Quataza.UI.Common.SoltatroButton btnDelete;
     private Quataza.UI.Common.SilEmptyLine silEmptyLine3;
     private Quataza.UI.Common.SilEmptyLine silEmptyLine4;
     private Quataza.UI.Common.SilLabel silLabel4;

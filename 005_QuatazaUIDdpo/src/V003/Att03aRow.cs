@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Quataza.Classes.Ddpo.V003.Att03a;
+using static Quataza.Classes.Ddpo.V003.Att03a;
 using Quataza.UI.Common.Helpers;
 
 namespace Quataza.UI.Ddpo.V003

@@ -33,12 +33,12 @@ namespace Quataza.UI.Ddpo.V003 {
             this.silLabel2 = new Quataza.UI.Common.SilLabel();
             this.lblDeleteCountryTableA = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableA = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid1 = new Quataza.UI.Common.SilCountriesGrid();
+            this.silCountriesGrid1 = new Quataza.UI.Common.SoltatroCountriesGrid();
             this.tableABS = new Quataza.UI.Common.SilBindingSource();
             this.silLabel1 = new Quataza.UI.Common.SilLabel();
             this.lblDeleteCountryTableB = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableB = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid2 = new Quataza.UI.Common.SilCountriesGrid();
+            this.silCountriesGrid2 = new Quataza.UI.Common.SoltatroCountriesGrid();
             this.tableBBS = new Quataza.UI.Common.SilBindingSource();
             this.silEmptyLine2 = new Quataza.UI.Common.SilEmptyLine();
             this.silFlowLayoutPanel1.SuspendLayout();
@@ -288,7 +288,7 @@ namespace Quataza.UI.Ddpo.V003 {
         private Quataza.UI.Common.SilFlowLayoutPanel silFlowLayoutPanel1;
         private Quataza.UI.Common.SilLabel silLabel3;
         private Quataza.UI.Common.SilEmptyLine silEmptyLine1;
-        private Quataza.UI.Common.SilCountriesGrid silCountriesGrid1;
+        private Quataza.UI.Common.SoltatroCountriesGrid silCountriesGrid1;
         private Quataza.UI.Common.SilBindingSource att04BS;
         private Quataza.UI.Common.SilBindingSource tableABS;
         private Quataza.UI.Common.SilLinkLabel lblDeleteCountryTableA;
@@ -296,7 +296,7 @@ namespace Quataza.UI.Ddpo.V003 {
         private Quataza.UI.Common.SilLinkLabel lblDeleteCountryTableB;
         private Quataza.UI.Common.SilLinkLabel lblDeleteLineTableB;
         private Quataza.UI.Common.SilLabel silLabel2;
-        private Quataza.UI.Common.SilCountriesGrid silCountriesGrid2;
+        private Quataza.UI.Common.SoltatroCountriesGrid silCountriesGrid2;
         private Quataza.UI.Common.SilBindingSource tableBBS;
         private Quataza.UI.Common.SilLabel silLabel27;
         private Quataza.UI.Common.SilLabel silLabel1;

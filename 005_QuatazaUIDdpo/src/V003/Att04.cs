@@ -6,8 +6,6 @@ using Quataza.UI.Common;
 using Quataza.UI.Ddpo;
 using Quataza.UI.Common.Interfaces;
 using Quataza.UI.Common.PrintHandlers;
-using Quataza.UI.Common.FormGenerator;
-using Quataza.Common.Attributes.V003;
 
 namespace Quataza.UI.Ddpo.V003
 {

@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using Quataza.Common;
 using Quataza.UI.Common;
 using Quataza.Classes.Ddpo.V003;
+using Interfaces = Quataza.UI.Common.Interfaces;
 
 namespace Quataza.UI.Ddpo.V003
 {

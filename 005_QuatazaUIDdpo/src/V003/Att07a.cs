@@ -3,14 +3,10 @@ using Quataza.UI.Common;
 using Quataza.UI.Common.Helpers;
 using Quataza.UI.Common.Interfaces;
 using Quataza.UI.Common.PrintHandlers;
-using Quataza.UI.Common.Validation;
-using Quataza.UI.Common.Views;
 
 using Quataza.Classes.Ddpo.V003;
 
 using Quataza.Common;
-using Quataza.Common.Extensions;
-using Quataza.Validation.Common.V002;
 
 namespace Quataza.UI.Ddpo.V003
 {

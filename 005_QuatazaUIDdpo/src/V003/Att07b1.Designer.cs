@@ -94,7 +94,7 @@ namespace Quataza.UI.Ddpo.V003
             this.silLabel3 = new Quataza.UI.Common.SilLabel();
             this.silGrid1 = new Quataza.UI.Common.SilGrid();
             this.listBS = new Quataza.UI.Common.SilBindingSource();
-            this.btnAdd = new Quataza.UI.Common.SilButton();
+            this.btnAdd = new Quataza.UI.Common.SoltatroButton();
             this.silPanel1 = new Quataza.UI.Common.SilFlowLayoutPanel();
             this.silFlowLayoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();
@@ -532,7 +532,7 @@ namespace Quataza.UI.Ddpo.V003
         private Quataza.UI.Common.SilPanel silFlowLayoutPanel;
         private Quataza.UI.Common.SilLabel silLabel27;
         private Quataza.UI.Common.SilLabel silLabel3;
-        private Quataza.UI.Common.SilButton btnAdd;
+        private Quataza.UI.Common.SoltatroButton btnAdd;
         private Quataza.UI.Common.SilBindingSource Att07b1BS;
         private Quataza.UI.Common.SilGrid silGrid1;
         private Quataza.UI.Common.SilBindingSource listBS;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Quataza.Classes.Ddpo.V003;
-using Quataza.Classes.Ddpo.V003.Att07b1;
+using static Quataza.Classes.Ddpo.V003.Att07b1;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Helpers;
 
@@ -32,7 +32,7 @@ namespace Quataza.UI.Ddpo.V003
         private SilBindingSource Att07b1Table70BS;
         private SilBindingSource Att07b1Table80BS;
         private SilBindingSource rowBS;
-        private SilButton btnDelete;
+        private SoltatroButton btnDelete;
         private SilLabel silLabel18;
         private SilLabel silLabel17;
         private SilFlowLayoutPanel silFlowLayoutPanel1;

@@ -37,9 +37,9 @@ namespace Quataza.UI.Ddpo.V003
             this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
             this.lblDeleteCountryTableA = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableA = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid1 = new Quataza.UI.Common.SilCountriesGrid();
+            this.silCountriesGrid1 = new Quataza.UI.Common.SoltatroCountriesGrid();
             this.silCorrectionsStart = new Quataza.UI.Common.SilEmptyLine();
-            this.btnAddCorrection = new Quataza.UI.Common.SilButton();
+            this.btnAddCorrection = new Quataza.UI.Common.SoltatroButton();
             this.silFlowLayoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.att10BS)).BeginInit();
@@ -208,11 +208,11 @@ namespace Quataza.UI.Ddpo.V003
         private UI.Common.SilFlowLayoutPanel silFlowLayoutPanel;
         private UI.Common.SilLabel silLabel3;
         private UI.Common.SilEmptyLine silEmptyLine1;
-        private UI.Common.SilCountriesGrid silCountriesGrid1;
+        private UI.Common.SoltatroCountriesGrid silCountriesGrid1;
         private UI.Common.SilBindingSource att10BS;
         private UI.Common.SilLinkLabel lblDeleteCountryTableA;
         private UI.Common.SilLinkLabel lblDeleteLineTableA;
-        private UI.Common.SilButton btnAddCorrection;
+        private UI.Common.SoltatroButton btnAddCorrection;
         private UI.Common.SilEmptyLine silCorrectionsStart;
         private UI.Common.SilLabel silLabel1;
     }

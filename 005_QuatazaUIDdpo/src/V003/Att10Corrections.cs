@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Quataza.Classes.Ddpo.V003.Att10;
+using static Quataza.Classes.Ddpo.V003.Att10;
 using Quataza.UI.Common;
 
 namespace Quataza.UI.Ddpo.V003
@@ -161,8 +161,8 @@ namespace Quataza.UI.Ddpo.V003
             this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
             this.lblDeleteCountryTableA = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableA = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid1 = new Quataza.UI.Common.SilCountriesGrid();
-            this.silButton1 = new Quataza.UI.Common.SilButton();
+            this.silCountriesGrid1 = new Quataza.UI.Common.SoltatroCountriesGrid();
+            this.silButton1 = new Quataza.UI.Common.SoltatroButton();
             this.silFlowLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize) (this.silLabel1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize) (this.correctionsBS)).BeginInit();
@@ -360,7 +360,7 @@ namespace Quataza.UI.Ddpo.V003
 
         private SilEmptyLine silEmptyLine1;
 
-        private SilCountriesGrid silCountriesGrid1;
+        private SoltatroCountriesGrid silCountriesGrid1;
 
         private SilLinkLabel lblDeleteCountryTableA;
 
@@ -372,7 +372,7 @@ namespace Quataza.UI.Ddpo.V003
 
         private SilLabel silLabel2;
 
-        private SilButton silButton1;
+        private SoltatroButton silButton1;
 
         #endregion
     }

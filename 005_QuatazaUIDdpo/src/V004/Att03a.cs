@@ -18,7 +18,7 @@ namespace Quataza.UI.Ddpo.V004
         private SilFlowLayoutPanel silFlowLayoutPanel;
         private SilLabel silLabel27;
         private SilLabel silLabel3;
-        private SilButton btnAdd;
+        private SoltatroButton btnAdd;
         private SilBindingSource att3aBS;
         private SilEmptyLine silRowsStart;
         private SilEmptyLine silEmptyLine1;
@@ -210,7 +210,7 @@ namespace Quataza.UI.Ddpo.V004
             this.silLabel3 = new SilLabel();
             this.silEmptyLine1 = new SilEmptyLine();
             this.silRowsStart = new SilEmptyLine();
-            this.btnAdd = new SilButton();
+            this.btnAdd = new SoltatroButton();
             this.silFlowLayoutPanel.SuspendLayout();
             ((ISupportInitialize)(this.silLabel27)).BeginInit();
             ((ISupportInitialize)(this.att3aBS)).BeginInit();

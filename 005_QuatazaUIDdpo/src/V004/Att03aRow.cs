@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Quataza.Validation.Common.V4;
-using Quataza.Classes.Ddpo.V004.Att03a;
+using static Quataza.Classes.Ddpo.V004.Att03a;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Helpers;
 

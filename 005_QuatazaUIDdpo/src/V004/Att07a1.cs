@@ -16,7 +16,7 @@ namespace Quataza.UI.Ddpo.V004
         private Quataza.UI.Common.SilPanel silFlowLayoutPanel;
         private Quataza.UI.Common.SilLabel silLabel27;
         private Quataza.UI.Common.SilLabel silLabel3;
-        private Quataza.UI.Common.SilButton btnAdd;
+        private Quataza.UI.Common.SoltatroButton btnAdd;
         private Quataza.UI.Common.SilBindingSource att07a1BS;
         private Quataza.UI.Common.SilGrid silGrid1;
         private Quataza.UI.Common.SilBindingSource listBS;
@@ -276,7 +276,7 @@ namespace Quataza.UI.Ddpo.V004
             this.silLabel3 = new Quataza.UI.Common.SilLabel();
             this.silGrid1 = new Quataza.UI.Common.SilGrid();
             this.listBS = new Quataza.UI.Common.SilBindingSource();
-            this.btnAdd = new Quataza.UI.Common.SilButton();
+            this.btnAdd = new Quataza.UI.Common.SoltatroButton();
             this.silPanel1 = new Quataza.UI.Common.SilFlowLayoutPanel();
             this.silFlowLayoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize) this.silLabel1).BeginInit();

@@ -109,7 +109,7 @@ namespace Quataza.UI.Ddpo.V004
             this.rowBS = new Quataza.UI.Common.SilBindingSource();
             this.tbProjectName = new Quataza.UI.Common.SilTextBox();
             this.silLabel16 = new Quataza.UI.Common.SilLabel();
-            this.btnDelete = new Quataza.UI.Common.SilButton();
+            this.btnDelete = new Quataza.UI.Common.SoltatroButton();
             this.silLabel1 = new Quataza.UI.Common.SilLabel();
             this.Att07a1BS = new Quataza.UI.Common.SilBindingSource();
             this.silEmptyLine3 = new Quataza.UI.Common.SilEmptyLine();
@@ -1780,7 +1780,7 @@ namespace Quataza.UI.Ddpo.V004
         private Quataza.UI.Common.SilDeleteGridLine silDeleteGridLine6;
         private Quataza.UI.Common.SilDeleteGridLine silDeleteGridLine7;
         private Quataza.UI.Common.SilDeleteGridLine silDeleteGridLine8;
-        private Quataza.UI.Common.SilButton btnDelete;
+        private Quataza.UI.Common.SoltatroButton btnDelete;
         private Quataza.UI.Common.SilBindingSource rowBS;
         private Quataza.UI.Common.SilLabel silLabel1;
         private Quataza.UI.Common.SilLabel silLabel2;

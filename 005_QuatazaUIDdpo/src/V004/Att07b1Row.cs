@@ -1,11 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Quataza.Classes.Ddpo.Common;
-using Quataza.Classes.Modeli;
-using Quataza.UI.Ddpo.V004.Klasje;
 using Quataza.UI.Common;
-using Quataza.Classes.Resources;
 using Quataza.Classes.Ddpo.V004;
 using Quataza.UI.Common.Helpers;
 
@@ -35,7 +31,7 @@ namespace Quataza.UI.Ddpo.V004
         private SilBindingSource Att07b1Table70BS;
         private SilBindingSource Att07b1Table80BS;
         private SilBindingSource rowBS;
-        private SilButton btnDelete;
+        private SoltatroButton btnDelete;
         private SilLabel silLabel18;
         private SilLabel silLabel17;
         private SilFlowLayoutPanel silFlowLayoutPanel1;

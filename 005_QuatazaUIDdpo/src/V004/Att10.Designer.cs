@@ -35,12 +35,12 @@ namespace Quataza.UI.Ddpo.V004
             this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
             this.silLabel47 = new Quataza.UI.Common.SilLabel();
             this.silEmptyLine4 = new Quataza.UI.Common.SilEmptyLine();
-            this.silCountriesGrid1 = new Quataza.UI.Common.SilCountriesGrid();
+            this.silCountriesGrid1 = new Quataza.UI.Common.SoltatroCountriesGrid();
             this.lblDeleteCountryTableA = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableA = new Quataza.UI.Common.SilLinkLabel();
             this.euLab = new System.Windows.Forms.Label();
             this.silCorrectionsStart = new Quataza.UI.Common.SilEmptyLine();
-            this.btnAddCorrection = new Quataza.UI.Common.SilButton();
+            this.btnAddCorrection = new Quataza.UI.Common.SoltatroButton();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.att10BS)).BeginInit();
             this.silFlowLayoutPanel.SuspendLayout();
@@ -238,7 +238,7 @@ namespace Quataza.UI.Ddpo.V004
         private Common.SilFlowLayoutPanel silFlowLayoutPanel;
         private Common.SilLabel silLabel3;
         private Common.SilEmptyLine silEmptyLine1;
-        private Common.SilCountriesGrid silCountriesGrid1;
+        private Common.SoltatroCountriesGrid silCountriesGrid1;
         private Common.SilBindingSource att10BS;
         private Common.SilLabel silLabel47;
         private Common.SilEmptyLine silEmptyLine4;
@@ -246,7 +246,7 @@ namespace Quataza.UI.Ddpo.V004
         private Common.SilLinkLabel lblDeleteLineTableA;
         private global::System.Windows.Forms.Label euLab;
         private Common.SilLabel silLabel1;
-        private Common.SilButton btnAddCorrection;
+        private Common.SoltatroButton btnAddCorrection;
         private Common.SilEmptyLine silCorrectionsStart;
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Quataza.Classes.Ddpo.V004.Att10;
+using static Quataza.Classes.Ddpo.V004.Att10;
 using Quataza.UI.Common;
 
 namespace Quataza.UI.Ddpo.V004

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using Quataza.UI.Common;
 using Quataza.Classes.Ddpo.V004;
 using Quataza.Validation.Common;
-using Quataza.UI.Common.EventArguments.AttributeValidation;
-using Quataza.Utils;
 using Quataza.UI.Common.Interfaces;
 
 namespace Quataza.UI.Ddpo.V004

@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.Classes.Ddpo.V004;
 using Quataza.Common;
-using Quataza.Common.Extensions;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.Setup;
 
 
 

@@ -11,7 +11,6 @@ using Quataza.UI.Common;
 using Quataza.UI.Common.Helpers;
 using Quataza.UI.Common.Interfaces;
 using Quataza.UI.Common.PrintHandlers;
-using Infragistics.Win.UltraWinMaskedEdit;
 
 namespace Quataza.UI.Ddpo.V004
 {

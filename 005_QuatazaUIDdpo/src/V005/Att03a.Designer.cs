@@ -34,7 +34,7 @@ namespace Quataza.UI.Ddpo.V005
             this.silLabel3 = new Quataza.UI.Common.SilLabel();
             this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
             this.silRowsStart = new Quataza.UI.Common.SilEmptyLine();
-            this.btnAdd = new Quataza.UI.Common.SilButton();
+            this.btnAdd = new Quataza.UI.Common.SoltatroButton();
             this.silFlowLayoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel27)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.att3aBS)).BeginInit();
@@ -145,7 +145,7 @@ namespace Quataza.UI.Ddpo.V005
         private Common.SilLabel silLabel27;
         private Common.SilLabel silLabel3;
         private Att03aRow _firstItem;
-        private Common.SilButton btnAdd;
+        private Common.SoltatroButton btnAdd;
         private Common.SilBindingSource att3aBS;
         private Common.SilEmptyLine silRowsStart;
         private Common.SilEmptyLine silEmptyLine1;

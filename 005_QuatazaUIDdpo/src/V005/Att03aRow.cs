@@ -50,8 +50,8 @@ namespace Quataza.UI.Ddpo.V005
             AddTypeToResource(ResourceTypeEnum.Type6);
             AddTypeToResource(ResourceTypeEnum.Type7);
 
-            AddTypeToObligationToResource(ObligationToResourceTypeEnum.TransferredProperty);
-            AddTypeToObligationToResource(ObligationToResourceTypeEnum.RemainingProperty);
+            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type9);
+            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type10);
 
             // Runs after binding so the checkboxes show the loaded row's values. It must also run
             // after Row is set, because both Configure methods read Row.
@@ -143,7 +143,7 @@ namespace Quataza.UI.Ddpo.V005
                 if (cbRemainingProperty.Checked)
                     Row.FormRelatingToType = FormRelatingToTypeEnum.RemainingProperty;
                 else
-                    Row.FormRelatingToType = FormRelatingToTypeEnum.Davcna;
+                    Row.FormRelatingToType = FormRelatingToTypeEnum.None;
 
                 // This re-sync clears the other checkbox when this one is checked.
                 ConfigureFormRelatingToControls();
@@ -164,7 +164,7 @@ namespace Quataza.UI.Ddpo.V005
                 if (cbTransferredProperty.Checked)
                     Row.FormRelatingToType = FormRelatingToTypeEnum.TransferredProperty;
                 else
-                    Row.FormRelatingToType = FormRelatingToTypeEnum.Davcna;
+                    Row.FormRelatingToType = FormRelatingToTypeEnum.None;
 
                 ConfigureFormRelatingToControls();
             }
@@ -191,7 +191,7 @@ namespace Quataza.UI.Ddpo.V005
                 {
                     switch (Row.FormRelatingToType)
                     {
-                        case FormRelatingToTypeEnum.Davcna:
+                        case FormRelatingToTypeEnum.None:
                             cbRemainingProperty.Checked = false;
                             cbTransferredProperty.Checked = false;
                             break;
@@ -238,7 +238,7 @@ namespace Quataza.UI.Ddpo.V005
             try
             {
                 if (cbTransformationJoin.Checked)
-                    Row.TransformationType = TransformationTypeEnum.Združitev;
+                    Row.TransformationType = TransformationTypeEnum.Join;
                 else
                     Row.TransformationType = TransformationTypeEnum.None;
 
@@ -258,7 +258,7 @@ namespace Quataza.UI.Ddpo.V005
             try
             {
                 if (cbTransformationSegmentation.Checked)
-                    Row.TransformationType = TransformationTypeEnum.Delitev;
+                    Row.TransformationType = TransformationTypeEnum.Segmentation;
                 else
                     Row.TransformationType = TransformationTypeEnum.None;
 
@@ -290,12 +290,12 @@ namespace Quataza.UI.Ddpo.V005
                             cbTransformationSegmentation.Checked = false;
                             break;
 
-                        case TransformationTypeEnum.Združitev:
+                        case TransformationTypeEnum.Join:
                             cbTransformationJoin.Checked = true;
                             cbTransformationSegmentation.Checked = false;
                             break;
 
-                        case TransformationTypeEnum.Delitev:
+                        case TransformationTypeEnum.Segmentation:
                             cbTransformationJoin.Checked = false;
                             cbTransformationSegmentation.Checked = true;
                             break;

@@ -26,7 +26,7 @@ namespace Quataza.UI.Ddpo.V005
         private SilPanel silFlowLayoutPanel;
         private SilLabel silLabel27;
         private SilLabel silLabel3;
-        private SilButton btnAdd;
+        private SoltatroButton btnAdd;
         private SilBindingSource att07a1BS;
         private SilGrid silGrid1;
         private SilBindingSource listBS;
@@ -256,7 +256,7 @@ namespace Quataza.UI.Ddpo.V005
             silLabel3 = new SilLabel();
             silGrid1 = new SilGrid();
             listBS = new SilBindingSource();
-            btnAdd = new SilButton();
+            btnAdd = new SoltatroButton();
             silPanel1 = new SilFlowLayoutPanel();
 
             silFlowLayoutPanel.SuspendLayout();

@@ -27,7 +27,7 @@ namespace Quataza.UI.Ddpo.V005
         private SilPanel silFlowLayoutPanel;
         private SilLabel silLabel27;
         private SilLabel silLabel3;
-        private SilButton btnAdd;
+        private SoltatroButton btnAdd;
         private SilBindingSource Att07b1BS;
         private SilGrid silGrid1;
         private SilBindingSource listBS;
@@ -272,7 +272,7 @@ namespace Quataza.UI.Ddpo.V005
             this.silLabel3 = new SilLabel();
             this.silGrid1 = new SilGrid();
             this.listBS = new SilBindingSource();
-            this.btnAdd = new SilButton();
+            this.btnAdd = new SoltatroButton();
             this.silPanel1 = new SilFlowLayoutPanel();
             silFlowLayoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();

@@ -84,7 +84,7 @@ namespace Quataza.UI.Ddpo.V005 {
             this.rowBS = new Quataza.UI.Common.SilBindingSource();
             this.tbProjectName = new Quataza.UI.Common.SilTextBox();
             this.silLabel4 = new Quataza.UI.Common.SilLabel();
-            this.btnDelete = new Quataza.UI.Common.SilButton();
+            this.btnDelete = new Quataza.UI.Common.SoltatroButton();
             this.silLabel2 = new Quataza.UI.Common.SilLabel();
             this.Att07b1BS = new Quataza.UI.Common.SilBindingSource();
             this.silEmptyLine3 = new SilEmptyLine();

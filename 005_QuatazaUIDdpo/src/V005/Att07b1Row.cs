@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Quataza.Classes.Ddpo.V005.Att07b1;
+using static Quataza.Classes.Ddpo.V005.Att07b1;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Helpers;
 
@@ -34,7 +34,7 @@ namespace Quataza.UI.Ddpo.V005 {
         private SilBindingSource Att07b1Table70BS;
         private SilBindingSource Att07b1Table80BS;
         private SilBindingSource rowBS;
-        private SilButton btnDelete;
+        private SoltatroButton btnDelete;
         private SilLabel silLabel18;
         private SilLabel silLabel17;
         private SilFlowLayoutPanel silFlowLayoutPanel1;

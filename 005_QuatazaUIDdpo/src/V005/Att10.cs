@@ -15,11 +15,11 @@ namespace Quataza.UI.Ddpo.V005
         private Common.SilFlowLayoutPanel silFlowLayoutPanel;
         private Common.SilLabel silLabel3;
         private Common.SilEmptyLine silEmptyLine1;
-        private Common.SilCountriesGrid silCountriesGrid1;
+        private Common.SoltatroCountriesGrid silCountriesGrid1;
         private Common.SilBindingSource att10BS;
         private Common.SilLinkLabel lblDeleteCountryTableA;
         private Common.SilLinkLabel lblDeleteLineTableA;
-        private Common.SilButton btnAddCorrection;
+        private Common.SoltatroButton btnAddCorrection;
         private Common.SilEmptyLine silCorrectionsStart;
         private Common.SilLabel silLabel1;
         private Common.SilLabel silLabel47;
@@ -252,9 +252,9 @@ namespace Quataza.UI.Ddpo.V005
             this.lblDeleteCountryTableA = new Common.SilLinkLabel();
             this.lblDeleteLineTableA = new Common.SilLinkLabel();
             this.euLab = new System.Windows.Forms.Label();
-            this.silCountriesGrid1 = new Common.SilCountriesGrid();
+            this.silCountriesGrid1 = new Common.SoltatroCountriesGrid();
             this.silCorrectionsStart = new Common.SilEmptyLine();
-            this.btnAddCorrection = new Common.SilButton();
+            this.btnAddCorrection = new Common.SoltatroButton();
             this.silFlowLayoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.att10BS)).BeginInit();

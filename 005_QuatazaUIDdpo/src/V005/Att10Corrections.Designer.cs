@@ -40,8 +40,8 @@ namespace Quataza.UI.Ddpo.V005
             this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
             this.lblDeleteCountryTableA = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableA = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid1 = new Quataza.UI.Common.SilCountriesGrid();
-            this.silButton1 = new Quataza.UI.Common.SilButton();
+            this.silCountriesGrid1 = new Quataza.UI.Common.SoltatroCountriesGrid();
+            this.silButton1 = new Quataza.UI.Common.SoltatroButton();
             this.silFlowLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.correctionsBS)).BeginInit();
@@ -232,7 +232,7 @@ namespace Quataza.UI.Ddpo.V005
 
         private Quataza.UI.Common.SilFlowLayoutPanel silFlowLayoutPanel1;
         private Quataza.UI.Common.SilEmptyLine silEmptyLine1;
-        private Quataza.UI.Common.SilCountriesGrid silCountriesGrid1;
+        private Quataza.UI.Common.SoltatroCountriesGrid silCountriesGrid1;
         private Quataza.UI.Common.SilBindingSource correctionsBS;
         private Quataza.UI.Common.SilLinkLabel lblDeleteCountryTableA;
         private Quataza.UI.Common.SilLinkLabel lblDeleteLineTableA;
@@ -241,6 +241,6 @@ namespace Quataza.UI.Ddpo.V005
         private Quataza.UI.Common.SilLabel silLabel1;
         private Quataza.UI.Common.SilLabel silLabel2;
         private Quataza.UI.Common.SilBindingSource correctionsRowBS;
-        private Quataza.UI.Common.SilButton silButton1;
+        private Quataza.UI.Common.SoltatroButton silButton1;
     }
 }

@@ -63,12 +63,12 @@ namespace Quataza.UI.Ddpo.V005
             this.tableBS.DataSource = ((Root)this.Root).Envelope.Body.DOD_DDPO.Att13.Table;
             // Calls must stay in ascending enum order: each Insert index assumes the lower fixed
             // types are already in the list, or Insert throws when the index exceeds the count.
-            AddType(Quataza.Classes.Ddpo.V005.Att13.TypeEnum.KMETIJSTVO);
-            AddType(Quataza.Classes.Ddpo.V005.Att13.TypeEnum.POSOJILA);
-            AddType(Quataza.Classes.Ddpo.V005.Att13.TypeEnum.DELO);
-            AddType(Quataza.Classes.Ddpo.V005.Att13.TypeEnum.KM);
-            AddType(Quataza.Classes.Ddpo.V005.Att13.TypeEnum.NEPOS);
-            AddType(Quataza.Classes.Ddpo.V005.Att13.TypeEnum.POKOJNINE);
+            AddType(Quataza.Classes.Ddpo.V005.Att13.TypeEnum.StandardType2);
+            AddType(Quataza.Classes.Ddpo.V005.Att13.TypeEnum.StandardType3);
+            AddType(Quataza.Classes.Ddpo.V005.Att13.TypeEnum.StandardType4);
+            AddType(Quataza.Classes.Ddpo.V005.Att13.TypeEnum.StandardType5);
+            AddType(Quataza.Classes.Ddpo.V005.Att13.TypeEnum.StandardType6);
+            AddType(Quataza.Classes.Ddpo.V005.Att13.TypeEnum.StandardType7);
         }
 
         public override void EndEdit()
@@ -84,7 +84,7 @@ namespace Quataza.UI.Ddpo.V005
         private void silGrid1_BeforeCellActivate(object sender, CancelableCellEventArgs e)
         {
             // Only OSTALE rows may have their description edited; fixed types keep their names.
-            if (e.Cell.Column.Key == "TypeDescription" && ((Quataza.Classes.Ddpo.V005.Att13.RowData)e.Cell.Row.ListObject).Type != Quataza.Classes.Ddpo.V005.Att13.TypeEnum.OSTALE)
+            if (e.Cell.Column.Key == "TypeDescription" && ((Quataza.Classes.Ddpo.V005.Att13.RowData)e.Cell.Row.ListObject).Type != Quataza.Classes.Ddpo.V005.Att13.TypeEnum.CustomType)
             {
                 e.Cancel = true;
             }
@@ -103,7 +103,7 @@ namespace Quataza.UI.Ddpo.V005
         {
             // Keeps the delete control disabled for fixed types, so only OSTALE rows can be
             // removed.
-            if (((Quataza.Classes.Ddpo.V005.Att13.RowData)this.silGrid1.ActiveRow.ListObject).Type != Quataza.Classes.Ddpo.V005.Att13.TypeEnum.OSTALE)
+            if (((Quataza.Classes.Ddpo.V005.Att13.RowData)this.silGrid1.ActiveRow.ListObject).Type != Quataza.Classes.Ddpo.V005.Att13.TypeEnum.CustomType)
             {
                 e.Cancel = true;
                 this.silDeleteGridLine1.Enabled = false;

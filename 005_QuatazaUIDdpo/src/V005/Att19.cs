@@ -6,7 +6,6 @@ using Quataza.UI.Common.Interfaces;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.Classes.Ddpo.V005;
 using Quataza.Classes.Common;
-using Quataza.UI.Common.SilUltraGridObjects;
 
 namespace Quataza.UI.Ddpo.V005
 {

@@ -25,11 +25,11 @@ namespace Quataza.UI.Ddpo.V005
                 Root r = (Root)this.Root;
 
                 if (cbTonnageZDDPO.Checked)
-                    r.Envelope.Body.DOD_DDPO.TonnageTax = Classes.Ddpo.V005.DOD_DDPO.TonnageTaxEnum.DDPO;
+                    r.Envelope.Body.DOD_DDPO.TonnageTax = Classes.Ddpo.V005.DOD_DDPO.TonnageTaxEnum.TonnageZDDPO;
                 else if (cbTonnageZDT.Checked)
-                    r.Envelope.Body.DOD_DDPO.TonnageTax = Classes.Ddpo.V005.DOD_DDPO.TonnageTaxEnum.ZDT;
+                    r.Envelope.Body.DOD_DDPO.TonnageTax = Classes.Ddpo.V005.DOD_DDPO.TonnageTaxEnum.TonnageZDT;
                 else
-                    r.Envelope.Body.DOD_DDPO.TonnageTax = Classes.Ddpo.V005.DOD_DDPO.TonnageTaxEnum.NONE;
+                    r.Envelope.Body.DOD_DDPO.TonnageTax = Classes.Ddpo.V005.DOD_DDPO.TonnageTaxEnum.None;
                 
             }
             catch (Exception ex)
@@ -182,22 +182,22 @@ namespace Quataza.UI.Ddpo.V005
 
                 if (cbZaKoledarskoLeto.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = Classes.Ddpo.V005.DOD_DDPO.AssessmentOfTaxRegularEnum.ZA_KOLEDARSKO_LETO;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = Classes.Ddpo.V005.DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else if (cbZaPoslovnoLeto.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = Classes.Ddpo.V005.DOD_DDPO.AssessmentOfTaxRegularEnum.ZA_POSLOVNO_LETO;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = Classes.Ddpo.V005.DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else if (cbZaPredhodnoObdobje.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = Classes.Ddpo.V005.DOD_DDPO.AssessmentOfTaxRegularEnum.ZA_PREDHODNO_OBDOBJE;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = Classes.Ddpo.V005.DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = Classes.Ddpo.V005.DOD_DDPO.AssessmentOfTaxRegularEnum.NONE;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = Classes.Ddpo.V005.DOD_DDPO.AssessmentOfTaxRegularEnum.None;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = false;
                 }
             }
@@ -282,22 +282,22 @@ namespace Quataza.UI.Ddpo.V005
 
                 if (cbZdruzitve.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum1.ZDRUZITVE;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum1.Join;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbRazdelitve.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum1.RAZDELITVE;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum1.Divide;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbOddelitve.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum1.ODDELITVE;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum1.SpinOff;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum1.NONE;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum1.None;
                     if (!cbPrevzeteDruzbe.Checked && !cbPrevzemnaDruzba.Checked)
                     {
                         // Unticking cbDoss fires cbDoss_CheckedChanged, which clears every status
@@ -325,17 +325,17 @@ namespace Quataza.UI.Ddpo.V005
                 Classes.Ddpo.V005.Root root = (Root)this.Root;
                 if (cbPrevzeteDruzbe.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum2.PREVZETA;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum2.Transmission;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbPrevzemnaDruzba.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum2.PREVZETA_CLANICA_DRUZBE;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum2.Acquiring;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum2.NONE;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum2.None;
                     if (!cbZdruzitve.Checked && !cbRazdelitve.Checked && !cbOddelitve.Checked)
                     {
                         cbDoss.Checked = false;
@@ -488,22 +488,22 @@ namespace Quataza.UI.Ddpo.V005
 
                 if (cbDanPredStecaj.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V005.DOD_DDPO.BankruptcyEnum.ZA_DAN_PRED_POSTOPKOM;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V005.DOD_DDPO.BankruptcyEnum.Before;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbVCasuPostopkaStecaja.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V005.DOD_DDPO.BankruptcyEnum.V_CASU_POSTOPKA;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V005.DOD_DDPO.BankruptcyEnum.During;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbObKoncuStecaja.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V005.DOD_DDPO.BankruptcyEnum.OB_KONCU_POSTOPKE;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V005.DOD_DDPO.BankruptcyEnum.After;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V005.DOD_DDPO.BankruptcyEnum.NONE;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V005.DOD_DDPO.BankruptcyEnum.None;
                 }
             }
             catch (Exception ex)

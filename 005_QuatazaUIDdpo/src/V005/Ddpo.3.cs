@@ -2,7 +2,6 @@ using Quataza;
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddpo.V005;
 using Quataza.UI.Common;
-using Quataza.UI.Common.BL;
 using Quataza.UI.Common.Helpers;
 using Quataza.UI.Common.Interfaces;
 using Quataza.Validation.Common;
@@ -26,17 +25,17 @@ namespace Quataza.UI.Ddpo.V005
         {
           // Any liquidation phase also forces the dissolving-corporation flag on, overriding what
           // CheckPrviNivoValues may have written.
-          root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.DaP;
+          root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.Before;
           root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
         }
         else if (this.cbVCasuLikvidacije.Checked)
         {
-          root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.VCasu;
+          root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.During;
           root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
         }
         else if (this.cbObZakljuckuLikvidacije.Checked)
         {
-          root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.OzLik;
+          root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.After;
           root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
         }
         else

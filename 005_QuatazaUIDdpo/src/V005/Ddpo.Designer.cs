@@ -1,6 +1,5 @@
 using System;
 using Quataza.Classes.Ddpo.V005;
-using Quataza.UI.Common.Services;
 
 namespace Quataza.UI.Ddpo.V005
 {

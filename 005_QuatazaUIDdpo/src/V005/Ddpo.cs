@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using Quataza.UI.Common;
 using System.Collections;
 using Quataza.UI.Common.Interfaces;
@@ -192,6 +193,11 @@ namespace Quataza.UI.Ddpo.V005
 
         #region IDocumentContainerControl Members
 
+        public Quataza.Common.DocumentBaseClass Document
+        {
+            get { return ((Quataza.Classes.Ddpo.V005.Root)this.Root).Envelope.Body.DOD_DDPO; }
+        }
+
         public override string PrintTitle
         {
             get
@@ -310,26 +316,26 @@ namespace Quataza.UI.Ddpo.V005
 
                 // Tax61Article holds at most one value, so at most one of the four fund checkboxes
                 // ends up checked; any other value leaves all four cleared.
-                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Item1)
+                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
                 {
                     cbInvestmenetFund.Checked = true;
                 }
-                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Item2)
+                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund)
                 {
                     cbPensionFund.Checked = true;
                 }
-                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Item3)
+                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
                 {
                     cbInsuranceBenefitsScheme.Checked = true;
                 }
-                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Item4)
+                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital)
                 {
                     cbRiskCapital.Checked = true;
                 }
 
                 // Each tonnage checkbox is set explicitly in both branches, so a value other than
                 // Item1 or Item2 clears both.
-                if (root.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.Item1)
+                if (root.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
                 {
                     this.cbTonnageZDDPO.Checked = true;
                 }
@@ -338,7 +344,7 @@ namespace Quataza.UI.Ddpo.V005
                     this.cbTonnageZDDPO.Checked = false;
                 }
 
-                if (root.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.Item2)
+                if (root.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT)
                 {
                     this.cbTonnageZDT.Checked = true;
                 }
@@ -395,5 +401,162 @@ namespace Quataza.UI.Ddpo.V005
 		}
 
 		#endregion
-	}
+
+        private void cbTypeOfDocument_ValueChanged(object sender, EventArgs e)
+        {
+            if (cbTypeOfDocument.SelectedItem == null)
+            {
+                MessageBox.Show("Izberite vrsto dokumenta", "Napaka", MessageBoxButtons.OK);
+                return;
+            }
+
+            try
+            {
+                string selectedValue = cbTypeOfDocument.SelectedValue.ToString();
+                TypeOfDocument tod = TypeOfDocumentLoader.GetTypeOfDocument(selectedValue);
+
+                // "O" and an empty value are taken without asking; every other type shows its
+                // description and asks for confirmation.
+                DialogResult dialogResult = DialogResult.Yes;
+                if (selectedValue != "O" && selectedValue.Trim() != "")
+                    dialogResult = MessageBox.Show(tod.Description + "\r\n\r\nŽelite obdržati to vrsto obračuna?", "Opozorilo", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+                if (dialogResult == DialogResult.No)
+                    cbTypeOfDocument.Text = "O";
+                else
+                    this.ddpoBS.EndEdit();
+
+                cbTypeOfDocument.CloseUp();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Izberite pravilno vrsto dokumenta. Napaka:" + ex, "Napaka", MessageBoxButtons.OK);
+            }
+        }
+
+        private void cbTypeOfDocument_Enter(object sender, EventArgs e)
+        {
+            if (!this._isComboEventAdded)
+            {
+                cbTypeOfDocument.SelectionChanged += new EventHandler(this.cbTypeOfDocument_ValueChanged);
+                this._isComboEventAdded = true;
+            }
+        }
+
+        private void cbTonnageZDDPO_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbTonnageZDDPO.Checked)
+                cbTonnageZDT.Checked = false;
+            CheckTonnageValues();
+        }
+
+        private void cbTonnageZDT_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbTonnageZDT.Checked)
+                cbTonnageZDDPO.Checked = false;
+            CheckTonnageValues();
+        }
+
+        private void silActivityControl1_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// The four fund boxes exclude one another; none ticked is allowed.
+        /// </summary>
+        private void cbInvestmenetFund_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbInvestmenetFund.Checked)
+                cbPensionFund.Checked = cbInsuranceBenefitsScheme.Checked = cbRiskCapital.Checked = false;
+            Check61Values();
+        }
+
+        private void cbPensionFund_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbPensionFund.Checked)
+                cbInvestmenetFund.Checked = cbInsuranceBenefitsScheme.Checked = cbRiskCapital.Checked = false;
+            Check61Values();
+        }
+
+        private void cbInsuranceBenefitsScheme_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbInsuranceBenefitsScheme.Checked)
+                cbInvestmenetFund.Checked = cbPensionFund.Checked = cbRiskCapital.Checked = false;
+            Check61Values();
+        }
+
+        private void cbRiskCapital_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbRiskCapital.Checked)
+                cbInvestmenetFund.Checked = cbPensionFund.Checked = cbInsuranceBenefitsScheme.Checked = false;
+            Check61Values();
+        }
+
+        private void Check61Values()
+        {
+            try
+            {
+                Quataza.Classes.Ddpo.V005.Root root = (Quataza.Classes.Ddpo.V005.Root)this.Root;
+                if (cbInvestmenetFund.Checked)
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V005.DOD_DDPO.Tax61ArticleEnum.InvestmenetFund;
+                else if (cbPensionFund.Checked)
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V005.DOD_DDPO.Tax61ArticleEnum.PensionFund;
+                else if (cbInsuranceBenefitsScheme.Checked)
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V005.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme;
+                else if (cbRiskCapital.Checked)
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V005.DOD_DDPO.Tax61ArticleEnum.RiskCapital;
+                else
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V005.DOD_DDPO.Tax61ArticleEnum.None;
+            }
+            catch (Exception ex)
+            {
+                Quataza.UI.Common.Helpers.ErrorHandlerUI.HandleError("UIError", "Napaka pri izbiri obračuna po 61. členu ZDDPO-2.", ex);
+            }
+        }
+
+        /// <summary>
+        /// Ticks the status boxes from the return's AssessmentOfTaxStatus. The values are read
+        /// first, because each tick runs its handler, which writes back into the same object; the
+        /// top-level boxes go first, so clearing one of them cannot undo a detail set after it.
+        /// </summary>
+        private void FillAssessmentOfTaxStatus()
+        {
+            var status = ((Quataza.Classes.Ddpo.V005.Root)this.Root).Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus;
+            bool regular = status.IsAssessmentOfTaxRegular;
+            bool statusChange = status.IsStatusChange;
+            bool debtEnforcement = status.IsDebtEnforcement;
+            bool dissolving = status.IsDissolvingCorporation;
+            var regularDetails = status.AssessmentOfTaxRegularDetails;
+            var change1 = status.StatusChangeDetails.StatusChangeType1;
+            var change2 = status.StatusChangeDetails.StatusChangeType2;
+            var bankruptcy = status.DissolvingCorporationDetails.Bankruptcy;
+            var liquidation = status.DissolvingCorporationDetails.Liquidation;
+            bool reduction = status.DissolvingCorporationDetails.ReductionProcess;
+            bool otherTermination = status.DissolvingCorporationDetails.OtherTermination;
+
+            cbRdo.Checked = regular;
+            cbDoss.Checked = statusChange;
+            cbDozppp.Checked = debtEnforcement;
+            cbDoppdz.Checked = dissolving;
+
+            cbZaKoledarskoLeto.Checked = regularDetails == Quataza.Classes.Ddpo.V005.DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear;
+            cbZaPoslovnoLeto.Checked = regularDetails == Quataza.Classes.Ddpo.V005.DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear;
+            cbZaPredhodnoObdobje.Checked = regularDetails == Quataza.Classes.Ddpo.V005.DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod;
+
+            cbZdruzitve.Checked = change1 == Quataza.Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum1.Join;
+            cbRazdelitve.Checked = change1 == Quataza.Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum1.Divide;
+            cbOddelitve.Checked = change1 == Quataza.Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum1.SpinOff;
+            cbPrevzeteDruzbe.Checked = change2 == Quataza.Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum2.Transmission;
+            cbPrevzemnaDruzba.Checked = change2 == Quataza.Classes.Ddpo.V005.DOD_DDPO.StatusChangeTypeEnum2.Acquiring;
+
+            cbPrenehanjeKrajse.Checked = reduction;
+            cbPrenehanjaDrugi.Checked = otherTermination;
+            cbDanPredStecaj.Checked = bankruptcy == Quataza.Classes.Ddpo.V005.DOD_DDPO.BankruptcyEnum.Before;
+            cbVCasuPostopkaStecaja.Checked = bankruptcy == Quataza.Classes.Ddpo.V005.DOD_DDPO.BankruptcyEnum.During;
+            cbObKoncuStecaja.Checked = bankruptcy == Quataza.Classes.Ddpo.V005.DOD_DDPO.BankruptcyEnum.After;
+            cbDanPredLikvidacijo.Checked = liquidation == Quataza.Classes.Ddpo.V005.DOD_DDPO.LiquidationEnum.Before;
+            cbVCasuLikvidacije.Checked = liquidation == Quataza.Classes.Ddpo.V005.DOD_DDPO.LiquidationEnum.During;
+            cbObZakljuckuLikvidacije.Checked = liquidation == Quataza.Classes.Ddpo.V005.DOD_DDPO.LiquidationEnum.After;
+        }
+}
 }

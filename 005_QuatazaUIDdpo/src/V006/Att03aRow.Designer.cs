@@ -95,7 +95,7 @@ namespace Quataza.UI.Ddpo.V006
             this.silTextBox2 = new Quataza.UI.Common.SilTextBox();
             this.silTextBox3 = new Quataza.UI.Common.SilTextBox();
             this.silLabel4 = new Quataza.UI.Common.SilLabel();
-            this.btnDelete = new Quataza.UI.Common.SilButton();
+            this.btnDelete = new Quataza.UI.Common.SoltatroButton();
             this.att3aBS = new Quataza.UI.Common.SilBindingSource();
             this.euLab = new System.Windows.Forms.Label();
             this.silFlowLayoutPanel1.SuspendLayout();
@@ -667,7 +667,7 @@ namespace Quataza.UI.Ddpo.V006
         private Quataza.UI.Common.SilBindingSource rowBS;
         private Quataza.UI.Common.SilCheckBox cbRemainingProperty;
         private Quataza.UI.Common.SilCheckBox cbTransferredProperty;
-        private Quataza.UI.Common.SilButton btnDelete;
+        private Quataza.UI.Common.SoltatroButton btnDelete;
         private Quataza.UI.Common.SilEmptyLine silEmptyLine3;
         private Quataza.UI.Common.SilEmptyLine silEmptyLine4;
         private Quataza.UI.Common.SilLabel silLabel4;

@@ -3,8 +3,7 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Quataza.Classes.Ddpo.V006.Att03a;
-using Quataza.Common.Validation;
+using static Quataza.Classes.Ddpo.V006.Att03a;
 using Quataza.UI.Common.Helpers;
 
 #endregion
@@ -56,16 +55,16 @@ namespace Quataza.UI.Ddpo.V006
 
             rowBS.DataSource = _row;
 
-            AddTypeToResource(ResourceTypeEnum.Type01);
-            AddTypeToResource(ResourceTypeEnum.Type02);
-            AddTypeToResource(ResourceTypeEnum.Type03);
-            AddTypeToResource(ResourceTypeEnum.Type04);
-            AddTypeToResource(ResourceTypeEnum.Type05);
-            AddTypeToResource(ResourceTypeEnum.Type06);
-            AddTypeToResource(ResourceTypeEnum.Type07);
+            AddTypeToResource(ResourceTypeEnum.Type1);
+            AddTypeToResource(ResourceTypeEnum.Type2);
+            AddTypeToResource(ResourceTypeEnum.Type3);
+            AddTypeToResource(ResourceTypeEnum.Type4);
+            AddTypeToResource(ResourceTypeEnum.Type5);
+            AddTypeToResource(ResourceTypeEnum.Type6);
+            AddTypeToResource(ResourceTypeEnum.Type7);
 
-            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type01);
-            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type02);
+            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type9);
+            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type10);
 
             // Brings the checkboxes in line with the enum values just bound. Without this they
             // would keep the state from the previous row.
@@ -171,8 +170,8 @@ namespace Quataza.UI.Ddpo.V006
                 // The two boxes act like radio buttons that can also both be off. Checking one
                 // sets the value, and the refresh then unchecks the other. Unchecking the active
                 // box sets Empty.
-                if (cbRemainingProperty.Checked) { Row.FormRelatingToType = FormRelatingToTypeEnum.Remaining; }
-                else { Row.FormRelatingToType = FormRelatingToTypeEnum.Empty; }
+                if (cbRemainingProperty.Checked) { Row.FormRelatingToType = FormRelatingToTypeEnum.RemainingProperty; }
+                else { Row.FormRelatingToType = FormRelatingToTypeEnum.None; }
 
                 ConfigureFormRelatingToControls();
             }
@@ -188,8 +187,8 @@ namespace Quataza.UI.Ddpo.V006
 
             try
             {
-                if (cbTransferredProperty.Checked) { Row.FormRelatingToType = FormRelatingToTypeEnum.Transferred; }
-                else { Row.FormRelatingToType = FormRelatingToTypeEnum.Empty; }
+                if (cbTransferredProperty.Checked) { Row.FormRelatingToType = FormRelatingToTypeEnum.TransferredProperty; }
+                else { Row.FormRelatingToType = FormRelatingToTypeEnum.None; }
 
                 ConfigureFormRelatingToControls();
             }
@@ -213,19 +212,19 @@ namespace Quataza.UI.Ddpo.V006
                     // Values
                     switch (Row.FormRelatingToType)
                     {
-                        case FormRelatingToTypeEnum.Empty:
+                        case FormRelatingToTypeEnum.None:
                             {
                                 cbRemainingProperty.Checked = false;
                                 cbTransferredProperty.Checked = false;
                                 break;
                             }
-                        case FormRelatingToTypeEnum.Remaining:
+                        case FormRelatingToTypeEnum.RemainingProperty:
                             {
                                 cbRemainingProperty.Checked = true;
                                 cbTransferredProperty.Checked = false;
                                 break;
                             }
-                        case FormRelatingToTypeEnum.Transferred:
+                        case FormRelatingToTypeEnum.TransferredProperty:
                             {
                                 cbRemainingProperty.Checked = false;
                                 cbTransferredProperty.Checked = true;
@@ -269,7 +268,7 @@ namespace Quataza.UI.Ddpo.V006
                 // Same pattern for the transformation kind: at most one of join or segmentation,
                 // or neither.
                 if (cbTransformationJoin.Checked) { Row.TransformationType = TransformationTypeEnum.Join; }
-                else { Row.TransformationType = TransformationTypeEnum.Empty; }
+                else { Row.TransformationType = TransformationTypeEnum.None; }
 
                 ConfigureFormTransformation();
             }
@@ -286,7 +285,7 @@ namespace Quataza.UI.Ddpo.V006
             try
             {
                 if (cbTransformationSegmentation.Checked) { Row.TransformationType = TransformationTypeEnum.Segmentation; }
-                else { Row.TransformationType = TransformationTypeEnum.Empty; }
+                else { Row.TransformationType = TransformationTypeEnum.None; }
 
                 ConfigureFormTransformation();
             }
@@ -309,7 +308,7 @@ namespace Quataza.UI.Ddpo.V006
                     // Values
                     switch (Row.TransformationType)
                     {
-                        case TransformationTypeEnum.Empty:
+                        case TransformationTypeEnum.None:
                             {
                                 cbTransformationJoin.Checked = false;
                                 cbTransformationSegmentation.Checked = false;

@@ -4,7 +4,6 @@ using Quataza.Common;
 using Quataza.Classes.Common.V006;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.API;
 using Quataza.UI.Common.PrintHandlers;
 
 namespace Quataza.UI.Ddpo.V006

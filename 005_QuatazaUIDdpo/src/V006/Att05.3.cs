@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Quataza.Classes.Ddpo.V006.Att05;
+using static Quataza.Classes.Ddpo.V006.Att05;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
 

@@ -4,14 +4,7 @@ using Infragistics.Win.UltraWinGrid;
 
 using Quataza;
 using Quataza.Common;
-using Quataza.Common.CondStructure;
-using Quataza.Common.ControlStructure;
-using Quataza.Common.CalculationStructure;
-using Quataza.Common.EditStructure;
-using Quataza.Common.EventStructure;
-using Quataza.Common.Tasks;
 using Quataza.Classes.Common;
-using Quataza.Classes.Common.WebService;
 using Quataza.Classes.Ddpo;
 using Quataza.UI.Ddpo;
 using Quataza.UI.Common;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.UsControls;
 
 namespace Quataza.UI.Ddpo.V006
 {

@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Quataza.UI.Common;
-using Quataza.UI.Common.Infrastructure;
 using Quataza.UI.Common.Interfaces;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using Quataza.Classes.Ddpo.V006;
 
 namespace Quataza.UI.Ddpo.V006

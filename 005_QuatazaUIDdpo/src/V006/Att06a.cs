@@ -7,7 +7,6 @@ using Quataza.UI.Common.PrintHandlers;
 using Infragistics.Win.UltraWinEditors;
 
 using Root = Quataza.Classes.Ddpo.V006.Root;
-using Quataza.Validation.Common.ErrorHandlers;
 
 
 namespace Quataza.UI.Ddpo.V006

@@ -2,9 +2,7 @@
 #region Using directives
 using System.Windows.Forms;
 using Quataza.UI.Common;
-using Quataza.Common.Params;
 using Quataza.Common;
-using Quataza.Validation.Common.ErrorProvider;
 #endregion Using directives
 
 namespace Quataza.UI.Ddpo.V006

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Quataza.UI.Common;
-using Quataza.Classes.Ddpo.Common;
 using Quataza.Common;
 using Quataza.UI.Common.Interfaces;
 
@@ -133,7 +132,7 @@ namespace Quataza.UI.Ddpo.V006
 
             // Re-fires InitializeRow so the numbers in the ZapSt column close the gap, e.g. 1,3
             // becomes 1,2.
-            foreach (var row in silGrid1.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in silGrid1.Rows)
             {
                 row.Refresh(Infragistics.Win.UltraWinGrid.RefreshRow.FireInitializeRow);
             }

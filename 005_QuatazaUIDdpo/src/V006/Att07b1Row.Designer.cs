@@ -88,7 +88,7 @@ namespace Quataza.UI.Ddpo.V006
             this.rowBS = new Quataza.UI.Common.SilBindingSource();
             this.tbProjectName = new Quataza.UI.Common.SilTextBox();
             silLabel4 = new Quataza.UI.Common.SilLabel();
-            this.btnDelete = new Quataza.UI.Common.SilButton();
+            this.btnDelete = new Quataza.UI.Common.SoltatroButton();
             silLabel2 = new Quataza.UI.Common.SilLabel();
             this.Att07b1BS = new Quataza.UI.Common.SilBindingSource();
             silEmptyLine3 = new Quataza.UI.Common.SilEmptyLine();

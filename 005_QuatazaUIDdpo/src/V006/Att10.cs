@@ -18,11 +18,11 @@ namespace Quataza.UI.Ddpo.V006
         private SilFlowLayoutPanel silFlowLayoutPanel;
         private SilLabel silLabel3;
         private SilEmptyLine silEmptyLine1;
-        private SilCountriesGrid silCountriesGrid1;
+        private SoltatroCountriesGrid silCountriesGrid1;
         private SilBindingSource att10BS;
         private SilLinkLabel lblDeleteCountryTableA;
         private SilLinkLabel lblDeleteLineTableA;
-        private SilButton btnAddCorrection;
+        private SoltatroButton btnAddCorrection;
         private SilEmptyLine silCorrectionsStart;
         private SilLabel silLabel1;
         private SilLabel silLabel47;
@@ -231,9 +231,9 @@ namespace Quataza.UI.Ddpo.V006
             this.lblDeleteCountryTableA = new SilLinkLabel();
             this.lblDeleteLineTableA = new SilLinkLabel();
             this.euLab = new Label();
-            this.silCountriesGrid1 = new SilCountriesGrid();
+            this.silCountriesGrid1 = new SoltatroCountriesGrid();
             this.silCorrectionsStart = new SilEmptyLine();
-            this.btnAddCorrection = new SilButton();
+            this.btnAddCorrection = new SoltatroButton();
             this.silFlowLayoutPanel.SuspendLayout();
             ((ISupportInitialize)(this.silLabel1)).BeginInit();
             ((ISupportInitialize)(this.att10BS)).BeginInit();

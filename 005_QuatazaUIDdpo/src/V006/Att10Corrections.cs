@@ -9,7 +9,7 @@ using Quataza.Common;
 using Quataza.UI.Common;
 using Quataza.Validation.Common;
 using Quataza.Classes.Common;
-using Quataza.Classes.Ddpo.V006.Att10;
+using static Quataza.Classes.Ddpo.V006.Att10;
 using Quataza.Classes.Ddpo.V006;
 
 namespace Quataza.UI.Ddpo.V006

@@ -48,12 +48,12 @@ namespace Quataza.UI.Ddpo.V006
 
             // Called on every bind; AddType skips a type that is already in the table, so loaded
             // returns never get duplicate fixed rows.
-            AddType(V006.Att13.TypeEnum.Item1);
-            AddType(V006.Att13.TypeEnum.Item2);
-            AddType(V006.Att13.TypeEnum.Item3);
-            AddType(V006.Att13.TypeEnum.Item4);
-            AddType(V006.Att13.TypeEnum.Item5);
-            AddType(V006.Att13.TypeEnum.Item6);
+            AddType(V006.Att13.TypeEnum.StandardType2);
+            AddType(V006.Att13.TypeEnum.StandardType3);
+            AddType(V006.Att13.TypeEnum.StandardType4);
+            AddType(V006.Att13.TypeEnum.StandardType5);
+            AddType(V006.Att13.TypeEnum.StandardType6);
+            AddType(V006.Att13.TypeEnum.StandardType7);
         }
 
         public override void EndEdit()
@@ -75,7 +75,7 @@ namespace Quataza.UI.Ddpo.V006
         {
             // Only rows of type Item7 may have their description edited; the six fixed rows keep
             // their own description.
-            if (e.Cell.Column.Key == "TypeDescription" && ((V006.Att13.RowData)e.Cell.Row.ListObject).Type != V006.Att13.TypeEnum.Item7)
+            if (e.Cell.Column.Key == "TypeDescription" && ((V006.Att13.RowData)e.Cell.Row.ListObject).Type != V006.Att13.TypeEnum.CustomType)
             {
                 e.Cancel = true;
             }
@@ -96,7 +96,7 @@ namespace Quataza.UI.Ddpo.V006
             V006.Att13.RowData rowData = (V006.Att13.RowData)silGrid1.ActiveRow.ListObject;
 
             // Only Item7 rows can be deleted, so the six fixed rows always stay in the table.
-            if (rowData.Type != V006.Att13.TypeEnum.Item7)
+            if (rowData.Type != V006.Att13.TypeEnum.CustomType)
             {
                 e.Cancel = true;
                 silDeleteGridLine1.Enabled = false;

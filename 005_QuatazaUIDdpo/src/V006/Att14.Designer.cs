@@ -40,18 +40,18 @@ namespace Quataza.UI.Ddpo.V006
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Att14));
-            this.soltatroLabel5 = new Quataza.UI.Common.SoltatroLabel();
-            this.att14BS = new Quataza.UI.Common.SoltatroBindingSource();
-            this.soltatroLabel1 = new Quataza.UI.Common.SoltatroLabel();
-            this.soltatroDeleteGridLine1 = new Quataza.UI.Common.SoltatroDeleteGridLine();
-            this.soltatroGrid1 = new Quataza.UI.Common.SoltatroGrid();
-            this.tableBS = new Quataza.UI.Common.SoltatroBindingSource();
-            this.soltatroFlowLayoutPanel1 = new Quataza.UI.Common.SoltatroFlowLayoutPanel();
-            this.soltatroEmptyLine3 = new Quataza.UI.Common.SoltatroEmptyLine();
-            this.soltatroLabel2 = new Quataza.UI.Common.SoltatroLabel();
-            this.soltatroEmptyLine1 = new Quataza.UI.Common.SoltatroEmptyLine();
+            this.soltatroLabel5 = new Quataza.UI.Common.SilLabel();
+            this.att14BS = new Quataza.UI.Common.SilBindingSource();
+            this.soltatroLabel1 = new Quataza.UI.Common.SilLabel();
+            this.soltatroDeleteGridLine1 = new Quataza.UI.Common.SilDeleteGridLine();
+            this.soltatroGrid1 = new Quataza.UI.Common.SilGrid();
+            this.tableBS = new Quataza.UI.Common.SilBindingSource();
+            this.soltatroFlowLayoutPanel1 = new Quataza.UI.Common.SilFlowLayoutPanel();
+            this.soltatroEmptyLine3 = new Quataza.UI.Common.SilEmptyLine();
+            this.soltatroLabel2 = new Quataza.UI.Common.SilLabel();
+            this.soltatroEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
             this.euLab = new System.Windows.Forms.Label();
-            this.soltatroEmptyLine2 = new Quataza.UI.Common.SoltatroEmptyLine();
+            this.soltatroEmptyLine2 = new Quataza.UI.Common.SilEmptyLine();
             ((System.ComponentModel.ISupportInitialize)(this.soltatroLabel5)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.att14BS)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.soltatroLabel1)).BeginInit();
@@ -96,7 +96,7 @@ namespace Quataza.UI.Ddpo.V006
             this.soltatroDeleteGridLine1.Enabled = false;
             this.soltatroDeleteGridLine1.Location = new System.Drawing.Point(3, 195);
             this.soltatroDeleteGridLine1.Name = "soltatroDeleteGridLine1";
-            this.soltatroDeleteGridLine1.SoltatroGrid = this.soltatroGrid1;
+            this.soltatroDeleteGridLine1.SilGrid = this.soltatroGrid1;
             this.soltatroDeleteGridLine1.Size = new System.Drawing.Size(477, 13);
             this.soltatroDeleteGridLine1.TabIndex = 22;
             // 
@@ -286,17 +286,17 @@ namespace Quataza.UI.Ddpo.V006
 
         #endregion
 
-        private Quataza.UI.Common.SoltatroLabel soltatroLabel5;
-        private Quataza.UI.Common.SoltatroLabel soltatroLabel1;
-        private Quataza.UI.Common.SoltatroDeleteGridLine soltatroDeleteGridLine1;
-        private Quataza.UI.Common.SoltatroFlowLayoutPanel soltatroFlowLayoutPanel1;
-        private Quataza.UI.Common.SoltatroLabel soltatroLabel2;
-        private Quataza.UI.Common.SoltatroGrid soltatroGrid1;
-        private Quataza.UI.Common.SoltatroBindingSource att14BS;
-        private Quataza.UI.Common.SoltatroBindingSource tableBS;
-        private Quataza.UI.Common.SoltatroEmptyLine soltatroEmptyLine2;
-        private Quataza.UI.Common.SoltatroEmptyLine soltatroEmptyLine1;
-        private Quataza.UI.Common.SoltatroEmptyLine soltatroEmptyLine3;
+        private Quataza.UI.Common.SilLabel soltatroLabel5;
+        private Quataza.UI.Common.SilLabel soltatroLabel1;
+        private Quataza.UI.Common.SilDeleteGridLine soltatroDeleteGridLine1;
+        private Quataza.UI.Common.SilFlowLayoutPanel soltatroFlowLayoutPanel1;
+        private Quataza.UI.Common.SilLabel soltatroLabel2;
+        private Quataza.UI.Common.SilGrid soltatroGrid1;
+        private Quataza.UI.Common.SilBindingSource att14BS;
+        private Quataza.UI.Common.SilBindingSource tableBS;
+        private Quataza.UI.Common.SilEmptyLine soltatroEmptyLine2;
+        private Quataza.UI.Common.SilEmptyLine soltatroEmptyLine1;
+        private Quataza.UI.Common.SilEmptyLine soltatroEmptyLine3;
         private System.Windows.Forms.Label euLab;
     }
 }

@@ -4,7 +4,6 @@ using System;
 using Quataza.Classes.Ddpo.V006;
 using Quataza.Classes.Common;
 using Infragistics.Win.UltraWinEditors;
-using Quataza.Validation.V006;
 using Quataza.Common.Registers;
 using System.Linq;
 using Quataza.UI.Common.Helpers;
@@ -108,11 +107,11 @@ namespace Quataza.UI.Ddpo.V006
                 if (cbTonnageZDDPO.Checked)
                 {
                   
-                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.ZavezanecPoZDDPO;
+                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.TonnageZDDPO;
                 }
                 else if (cbTonnageZDT.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.ZavezanecPoZDT;
+                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.TonnageZDT;
                 }
                 else
                 {
@@ -271,19 +270,19 @@ namespace Quataza.UI.Ddpo.V006
                 if(cbZaKoledarskoLeto.Checked == true)
                 {
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails =
-                    DOD_DDPO.AssessmentOfTaxRegularEnum.forTheCalendarYear;
+                    DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else if(cbZaPoslovnoLeto.Checked == true)
                 {
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails =
-                    DOD_DDPO.AssessmentOfTaxRegularEnum.forTheFiscalYear;
+                    DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else if(cbZaPredhodnoObdobje.Checked == true)
                 {
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails =
-                    DOD_DDPO.AssessmentOfTaxRegularEnum.forThePreviousPeriod;
+                    DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else
@@ -422,31 +421,31 @@ namespace Quataza.UI.Ddpo.V006
                 if (cbZdruzitve.Checked)
                 {
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 =
-                    DOD_DDPO.StatusChangeTypeEnum1.MergedEnterpriseReceived;
+                    DOD_DDPO.StatusChangeTypeEnum1.Join;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbRazdelitve.Checked)
                 {
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 =
-                    DOD_DDPO.StatusChangeTypeEnum1.DivisionEnterpriseReceived;
+                    DOD_DDPO.StatusChangeTypeEnum1.Divide;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbOddelitve.Checked)
                 {
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 =
-                    DOD_DDPO.StatusChangeTypeEnum1.OtherEnterprise;
+                    DOD_DDPO.StatusChangeTypeEnum1.SpinOff;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbIzclenitve.Checked)
                 {
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 =
-                    DOD_DDPO.StatusChangeTypeEnum1.OutOfTheTaxationSystem;
+                    DOD_DDPO.StatusChangeTypeEnum1.SpinOut;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbPrenosPremozenja.Checked)
                 {
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 =
-                    DOD_DDPO.StatusChangeTypeEnum1.TransferOfAssets;
+                    DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else
@@ -481,13 +480,13 @@ namespace Quataza.UI.Ddpo.V006
                 if (cbPrevzeteDruzbe.Checked)
                 {
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 =
-                    DOD_DDPO.StatusChangeTypeEnum2.MergerOfAnotherCompany;
+                    DOD_DDPO.StatusChangeTypeEnum2.Transmission;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbPrevzemnaDruzba.Checked)
                 {
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 =
-                    DOD_DDPO.StatusChangeTypeEnum2.TakeOverCompany;
+                    DOD_DDPO.StatusChangeTypeEnum2.Acquiring;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else

@@ -57,7 +57,7 @@ namespace Quataza.UI.Ddpo.V006
 
                 if (cbDanPredStecaj.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = DOD_DDPO.BankruptcyEnum.WayBeforeBankruptcy;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = DOD_DDPO.BankruptcyEnum.Before;
                     // Any chosen phase also marks the corporation as dissolving. This overwrites
                     // the flag that CheckPrviNivoValues derives from cbDoppdz, so whichever method
                     // runs last decides the flag.
@@ -65,16 +65,16 @@ namespace Quataza.UI.Ddpo.V006
                 }
                 else if (cbVCasuPostopkaStecaja.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = DOD_DDPO.BankruptcyEnum.InTimeOfBankrupty;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = DOD_DDPO.BankruptcyEnum.During;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbObKoncuStecaja.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = DOD_DDPO.BankruptcyEnum.AfterBankruptcy;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = DOD_DDPO.BankruptcyEnum.After;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = DOD_DDPO.BankruptcyEnum.Undefined;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = DOD_DDPO.BankruptcyEnum.None;
             }
             catch (Exception ex)
             {
@@ -128,21 +128,21 @@ namespace Quataza.UI.Ddpo.V006
 
                 if (cbDanPredLikvidacijo.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.WayBeforeLiquidation;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.Before;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbVCasuLikvidacije.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.InTimeOfLiquidation;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.During;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbObZakljuckuLikvidacije.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.AfterLiquidation;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.After;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.Undefined;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = DOD_DDPO.LiquidationEnum.None;
             }
             catch (Exception ex)
             {

@@ -3,7 +3,6 @@ namespace Quataza.UI.Ddpo.V006
     using Infragistics.Win;
     using Infragistics.Win.UltraWinGrid;
     using Quataza.Classes.Common;
-    using Quataza.Classes.Common.Extenders;
     using Quataza.Classes.Ddpo.V006;
     using Quataza.Common;
     using Quataza.UI.Common;
@@ -1919,7 +1918,6 @@ namespace Quataza.UI.Ddpo.V006
             // 
             // assOfTaxGroupBS
             // 
-            this.assOfTaxGroupBS.DataSource = typeof(Quataza.Classes.Ddpo.V006.DOD_DDPO.AssessmentOfTaxGroup);
             // 
             // silEmptyLine1
             // 

@@ -233,7 +233,7 @@ namespace Quataza.UI.Ddpo.V006
             Root r = (Root)Root;
             switch (r.GetEconomicZone())
             {
-                case Enumerators.EconomicZoneEnum.EUT:
+                case Quataza.Classes.Common.Enumerators.EconomicZoneEnum.EUT:
                     silTextBox1.ReadOnly = false;
                     silTextBox1.EndInit();
                     silTextBox2.ReadOnly = true;
@@ -334,7 +334,7 @@ namespace Quataza.UI.Ddpo.V006
             {
                 // Without an economic zone, the article alone decides whether any rate is
                 // editable.
-                if (r.Envelope.Body.DOD_DDPO.Tax61Article != DOD_DDPO.Tax61ArticleEnum.Undefined)
+                if (r.Envelope.Body.DOD_DDPO.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None)
                 {
                     silTextBox1.ReadOnly = true;
                     silTextBox2.ReadOnly = false;

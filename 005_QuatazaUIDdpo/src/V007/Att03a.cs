@@ -36,11 +36,7 @@ namespace Quataza.UI.Ddpo.V007
         {
             // The page prints split on Att03aRow controls, matching the page break that
             // CreateNewRowControl sets on each added entry.
-            return new ControlTypeSplitPrintHandler(false,
-                new Type[]
-                        {
-                            typeof(Att03aRow)
-                        }, true);
+            return new ControlTypeSplitPrintHandler(false, typeof(Att03aRow), true);
         }
 
         #region IDocumentContainerControl Members

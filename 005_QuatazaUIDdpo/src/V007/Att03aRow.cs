@@ -16,12 +16,12 @@ namespace Quataza.UI.Ddpo.V007
             silGrid2.DisplayLayout.Bands[0].SummaryFooterCaption = "11 - Skupaj (9 + 10)";
         }
 
-        Att03a.RowData _row;
+        Quataza.Classes.Ddpo.V007.Att03a.RowData _row;
         /// <summary>
         /// Setting Row rebinds every control and may add missing type entries to the given row's
         /// lists. Getting Row before it is set returns null, and the checkbox handlers then fail.
         /// </summary>
-        public Att03a.RowData Row
+        public Quataza.Classes.Ddpo.V007.Att03a.RowData Row
         {
             get { return _row; }
             set
@@ -41,16 +41,16 @@ namespace Quataza.UI.Ddpo.V007
 			// The seven resource types and the two obligation types are always present after
 			// binding, even for a new, empty row, so the grids always show the full fixed set of
 			// lines.
-			AddTypeToResource(Att03a.ResourceTypeEnum.Liquid);
-			AddTypeToResource(Att03a.ResourceTypeEnum.Receivables);
-			AddTypeToResource(Att03a.ResourceTypeEnum.Securities);
-			AddTypeToResource(Att03a.ResourceTypeEnum.Stocks);
-			AddTypeToResource(Att03a.ResourceTypeEnum.TangibleAssets);
-			AddTypeToResource(Att03a.ResourceTypeEnum.IntangibleAssets);
-			AddTypeToResource(Att03a.ResourceTypeEnum.OtherResources);
+			AddTypeToResource(Quataza.Classes.Ddpo.V007.Att03a.ResourceTypeEnum.Type1);
+			AddTypeToResource(Quataza.Classes.Ddpo.V007.Att03a.ResourceTypeEnum.Type2);
+			AddTypeToResource(Quataza.Classes.Ddpo.V007.Att03a.ResourceTypeEnum.Type3);
+			AddTypeToResource(Quataza.Classes.Ddpo.V007.Att03a.ResourceTypeEnum.Type4);
+			AddTypeToResource(Quataza.Classes.Ddpo.V007.Att03a.ResourceTypeEnum.Type5);
+			AddTypeToResource(Quataza.Classes.Ddpo.V007.Att03a.ResourceTypeEnum.Type6);
+			AddTypeToResource(Quataza.Classes.Ddpo.V007.Att03a.ResourceTypeEnum.Type7);
 
-			AddTypeToObligationToResource(Att03a.ObligationToResourceTypeEnum.ToTransfer);
-			AddTypeToObligationToResource(Att03a.ObligationToResourceTypeEnum.ToOtherPerson);
+			AddTypeToObligationToResource(Quataza.Classes.Ddpo.V007.Att03a.ObligationToResourceTypeEnum.Type9);
+			AddTypeToObligationToResource(Quataza.Classes.Ddpo.V007.Att03a.ObligationToResourceTypeEnum.Type10);
         
 			// These run after the data sources are set, so the checkboxes reflect the bound row's
 			// saved choice.
@@ -63,10 +63,10 @@ namespace Quataza.UI.Ddpo.V007
 		/// Preveri če osnovni seznam že ima nek tip, če ga nima ga doda in je potrebno!
 		/// </summary>
 		/// <param name="type"></param>
-		private void AddTypeToResource(Att03a.ResourceTypeEnum type)
+		private void AddTypeToResource(Quataza.Classes.Ddpo.V007.Att03a.ResourceTypeEnum type)
 		{
 			// Each type appears at most once, so rebinding the same row adds no duplicate rows.
-			foreach (Att03a.RowResourceData item in _row.Resource)
+			foreach (Quataza.Classes.Ddpo.V007.Att03a.RowResourceData item in _row.Resource)
 			{
 				if (item.Type==type)
 				{
@@ -74,7 +74,7 @@ namespace Quataza.UI.Ddpo.V007
 				}
 			}
 			//vstavim v Row glede na način, ki ga potebuje! 
-			Att03a.RowResourceData add = new Att03a.RowResourceData();
+			Quataza.Classes.Ddpo.V007.Att03a.RowResourceData add = new Quataza.Classes.Ddpo.V007.Att03a.RowResourceData();
 			add.Type = type;
 			// Inserts at the enum value minus one, so the list order follows the enum order, which
 			// assumes the values start at 1 and the earlier types are already present. If a type
@@ -83,9 +83,9 @@ namespace Quataza.UI.Ddpo.V007
 			_row.Resource.Insert((int)type - 1, add);
 		}
 
-		private void AddTypeToObligationToResource(Att03a.ObligationToResourceTypeEnum type)
+		private void AddTypeToObligationToResource(Quataza.Classes.Ddpo.V007.Att03a.ObligationToResourceTypeEnum type)
 		{
-			foreach (Att03a.RowObligationToResourceData item in _row.ObligationToResource)
+			foreach (Quataza.Classes.Ddpo.V007.Att03a.RowObligationToResourceData item in _row.ObligationToResource)
 			{
 				if (item.Type == type)
 				{
@@ -93,7 +93,7 @@ namespace Quataza.UI.Ddpo.V007
 				}
 			}
 			//vstavim v Row glede na način, ki ga potebuje! 
-			Att03a.RowObligationToResourceData add = new Att03a.RowObligationToResourceData();
+			Quataza.Classes.Ddpo.V007.Att03a.RowObligationToResourceData add = new Quataza.Classes.Ddpo.V007.Att03a.RowObligationToResourceData();
 			add.Type = type;
 			// Same ordering rule as the resource list: this assumes the enum values start at 1 and
 			// the types are added in ascending order.
@@ -179,11 +179,11 @@ namespace Quataza.UI.Ddpo.V007
 				// through ConfigureFormRelatingToControls, and unchecking leaves None.
 				if (cbRemainingProperty.Checked)
 				{
-					Row.FormRelatingToType = Att03a.FormRelatingToTypeEnum.Remaining;
+					Row.FormRelatingToType = Quataza.Classes.Ddpo.V007.Att03a.FormRelatingToTypeEnum.RemainingProperty;
 				}
 				else
 				{
-					Row.FormRelatingToType = Att03a.FormRelatingToTypeEnum.None;
+					Row.FormRelatingToType = Quataza.Classes.Ddpo.V007.Att03a.FormRelatingToTypeEnum.None;
 				}
 				ConfigureFormRelatingToControls();
 			}
@@ -204,11 +204,11 @@ namespace Quataza.UI.Ddpo.V007
 			{
 				if (cbTransferredProperty.Checked)
 				{
-					Row.FormRelatingToType = Att03a.FormRelatingToTypeEnum.Transferred;
+					Row.FormRelatingToType = Quataza.Classes.Ddpo.V007.Att03a.FormRelatingToTypeEnum.TransferredProperty;
 				}
 				else
 				{
-					Row.FormRelatingToType = Att03a.FormRelatingToTypeEnum.None;
+					Row.FormRelatingToType = Quataza.Classes.Ddpo.V007.Att03a.FormRelatingToTypeEnum.None;
 				}
 				ConfigureFormRelatingToControls();
 			}
@@ -229,15 +229,15 @@ namespace Quataza.UI.Ddpo.V007
 				{
 					switch (Row.FormRelatingToType)
 					{
-						case Att03a.FormRelatingToTypeEnum.None:
+						case Quataza.Classes.Ddpo.V007.Att03a.FormRelatingToTypeEnum.None:
 							cbRemainingProperty.Checked = false;
 							cbTransferredProperty.Checked = false;
 							break;
-						case Att03a.FormRelatingToTypeEnum.Remaining:
+						case Quataza.Classes.Ddpo.V007.Att03a.FormRelatingToTypeEnum.RemainingProperty:
 							cbRemainingProperty.Checked = true;
 							cbTransferredProperty.Checked = false;
 							break;
-						case Att03a.FormRelatingToTypeEnum.Transferred:
+						case Quataza.Classes.Ddpo.V007.Att03a.FormRelatingToTypeEnum.TransferredProperty:
 							cbRemainingProperty.Checked = false;
 							cbTransferredProperty.Checked = true;
 							break;
@@ -287,11 +287,11 @@ namespace Quataza.UI.Ddpo.V007
 			{
 				if (cbTransformationJoin.Checked)
 				{
-					Row.TransformationType = Att03a.TransformationTypeEnum.Join;
+					Row.TransformationType = Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Join;
 				}
 				else
 				{
-					Row.TransformationType = Att03a.TransformationTypeEnum.None;
+					Row.TransformationType = Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.None;
 				}
 				ConfigureFormTransformation();
 			}
@@ -313,11 +313,11 @@ namespace Quataza.UI.Ddpo.V007
 			{
 				if (cbTransformationSegmentation.Checked)
 				{
-					Row.TransformationType = Att03a.TransformationTypeEnum.Segmentation;
+					Row.TransformationType = Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Segmentation;
 				}
 				else
 				{
-					Row.TransformationType = Att03a.TransformationTypeEnum.None;
+					Row.TransformationType = Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.None;
 				}
 				ConfigureFormTransformation();
 			}
@@ -336,17 +336,17 @@ namespace Quataza.UI.Ddpo.V007
 				{
 					switch (Row.TransformationType)
 					{
-						case Att03a.TransformationTypeEnum.None:
+						case Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.None:
 							
 							cbTransformationJoin.Checked = false;
 							cbTransformationSegmentation.Checked = false;
 							break;
-						case Att03a.TransformationTypeEnum.Join:
+						case Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Join:
 							
 							cbTransformationJoin.Checked = true;
 							cbTransformationSegmentation.Checked = false;
 							break;
-						case Att03a.TransformationTypeEnum.Segmentation:
+						case Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Segmentation:
 
 							cbTransformationJoin.Checked = false;
 							cbTransformationSegmentation.Checked = true;

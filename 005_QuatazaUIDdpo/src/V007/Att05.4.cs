@@ -2,7 +2,6 @@ namespace Quataza.UI.Ddpo.V007
 {
     using Quataza.Classes.Common;
     using Quataza.UI.Common;
-    using Quataza.UI.Common.Events;
     using Quataza.UI.Common.Interfaces;
     using System.ComponentModel;
     using System.Drawing;

@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Quataza.Classes.Ddpo.V007.Att05;
+using static Quataza.Classes.Ddpo.V007.Att05;
 using Quataza.UI.Common;
 
 namespace Quataza.UI.Ddpo.V007

@@ -5,8 +5,6 @@ using Quataza.Common;
 using Quataza.UI.Common.PrintHandlers;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.Common.Resources;
-using Quataza.UI.Common.Gui;
 
 namespace Quataza.UI.Ddpo.V007
 {

@@ -27,9 +27,9 @@ namespace Quataza.UI.Ddpo.V007
 		    this.lblDeleteCountryTableA = new Quataza.UI.Common.SilLinkLabel();
 		    this.lblDeleteLineTableA = new Quataza.UI.Common.SilLinkLabel();
 		    this.euLab = new System.Windows.Forms.Label();
-		    this.silCountriesGrid1 = new Quataza.UI.Common.SilCountriesGrid();
+		    this.silCountriesGrid1 = new Quataza.UI.Common.SoltatroCountriesGrid();
 		    this.silCorrectionsStart = new Quataza.UI.Common.SilEmptyLine();
-		    this.btnAddCorrection = new Quataza.UI.Common.SilButton();
+		    this.btnAddCorrection = new Quataza.UI.Common.SoltatroButton();
 		    this.silFlowLayoutPanel.SuspendLayout();
 		    (( System.ComponentModel.ISupportInitialize) (this.silLabel1)).BeginInit();
 		    (( System.ComponentModel.ISupportInitialize) (this.att10BS)).BeginInit();
@@ -224,7 +224,7 @@ namespace Quataza.UI.Ddpo.V007
         #endregion
 
         private Quataza.UI.Common.SilFlowLayoutPanel silFlowLayoutPanel;
-		private Quataza.UI.Common.SilCountriesGrid silCountriesGrid1;
+		private Quataza.UI.Common.SoltatroCountriesGrid silCountriesGrid1;
 		private Quataza.UI.Common.SilBindingSource att10BS;
 		private Quataza.UI.Common.SilLabel silLabel3;
 		private Quataza.UI.Common.SilEmptyLine silEmptyLine1;
@@ -232,7 +232,7 @@ namespace Quataza.UI.Ddpo.V007
 		private Quataza.UI.Common.SilLinkLabel lblDeleteLineTableA;
 		private Quataza.UI.Common.SilLabel silLabel1;
 		private Quataza.UI.Common.SilEmptyLine silCorrectionsStart;
-		private Quataza.UI.Common.SilButton btnAddCorrection;
+		private Quataza.UI.Common.SoltatroButton btnAddCorrection;
 		private Quataza.UI.Common.SilLabel silLabel47;
 		private Quataza.UI.Common.SilEmptyLine silEmptyLine4;
 		private System.Windows.Forms.Label euLab;

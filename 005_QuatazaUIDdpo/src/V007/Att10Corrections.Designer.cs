@@ -39,8 +39,8 @@ namespace Quataza.UI.Ddpo.V007
       this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
       this.lblDeleteCountryTableA = new Quataza.UI.Common.SilLinkLabel();
       this.lblDeleteLineTableA = new Quataza.UI.Common.SilLinkLabel();
-      this.silCountriesGrid1 = new Quataza.UI.Common.SilCountriesGrid();
-      this.silButton1 = new Quataza.UI.Common.SilButton();
+      this.silCountriesGrid1 = new Quataza.UI.Common.SoltatroCountriesGrid();
+      this.silButton1 = new Quataza.UI.Common.SoltatroButton();
       this.silFlowLayoutPanel1.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.silLabel1)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.correctionsBS)).BeginInit();
@@ -220,7 +220,7 @@ namespace Quataza.UI.Ddpo.V007
 
     private Common.SilFlowLayoutPanel silFlowLayoutPanel1;
     private Common.SilEmptyLine silEmptyLine1;
-    private Common.SilCountriesGrid silCountriesGrid1;
+    private Common.SoltatroCountriesGrid silCountriesGrid1;
     private Common.SilBindingSource correctionsBS;
     private Common.SilLinkLabel lblDeleteCountryTableA;
     private Common.SilLinkLabel lblDeleteLineTableA;
@@ -229,6 +229,6 @@ namespace Quataza.UI.Ddpo.V007
     private Common.SilLabel silLabel1;
     private Common.SilLabel silLabel2;
     private Common.SilBindingSource correctionsRowBS;
-    private Common.SilButton silButton1;
+    private Common.SoltatroButton silButton1;
   }
 }

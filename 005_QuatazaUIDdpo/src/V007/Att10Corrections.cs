@@ -2,8 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Quataza.UI.Common;
-using Quataza.Classes.Ddpo.Common;
-using Quataza.Classes.Ddpo.V007.Att10;
+using static Quataza.Classes.Ddpo.V007.Att10;
 
 namespace Quataza.UI.Ddpo.V007
 {

@@ -3,8 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Quataza.Classes.Ddpo;
 using Quataza.Common;
-using Quataza.Common.Config;
-using Quataza.Common.Xml.DataValidation;
+using static Quataza.Common.Config;
 using Quataza.UI.Common;
 
 using Quataza.Classes.Ddpo.V007;
@@ -73,12 +72,12 @@ namespace Quataza.UI.Ddpo.V007
 
             // Insertion order matters: each type goes to its own index, so _1a through _1f must be
             // added in ascending order to keep the list filled up to that index.
-            AddType(Att13Data.TypeEnum._1a);
-            AddType(Att13Data.TypeEnum._1b);
-            AddType(Att13Data.TypeEnum._1c);
-            AddType(Att13Data.TypeEnum._1d);
-            AddType(Att13Data.TypeEnum._1e);
-            AddType(Att13Data.TypeEnum._1f);
+            AddType(Att13Data.TypeEnum.StandardType2);
+            AddType(Att13Data.TypeEnum.StandardType3);
+            AddType(Att13Data.TypeEnum.StandardType4);
+            AddType(Att13Data.TypeEnum.StandardType5);
+            AddType(Att13Data.TypeEnum.StandardType6);
+            AddType(Att13Data.TypeEnum.StandardType7);
         }
 
         public override void EndEdit()
@@ -97,7 +96,7 @@ namespace Quataza.UI.Ddpo.V007
         {
             // Only rows of type _1g, the ones users add themselves, may have their description
             // edited. The fixed types keep their own label.
-            if (e.Cell.Column.Key == "TypeDescription" && (e.Cell.Row.ListObject as Att13Data.RowData).Type != Att13Data.TypeEnum._1g)
+            if (e.Cell.Column.Key == "TypeDescription" && (e.Cell.Row.ListObject as Att13Data.RowData).Type != Att13Data.TypeEnum.CustomType)
                 e.Cancel = true;
         }
 
@@ -111,7 +110,7 @@ namespace Quataza.UI.Ddpo.V007
         {
             // The delete button stays disabled for every row except _1g, so the six fixed rows
             // cannot be removed.
-            if ((silGrid1.ActiveRow.ListObject as Att13Data.RowData).Type != Att13Data.TypeEnum._1g)
+            if ((silGrid1.ActiveRow.ListObject as Att13Data.RowData).Type != Att13Data.TypeEnum.CustomType)
             {
                 e.Cancel = true;
                 silDeleteGridLine1.Enabled = false;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Quataza.Classes.Ddpo.V007;
-using Quataza.Classes.Ddpo.V007.PersonInterval;
 using Quataza.Common;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;

@@ -16,7 +16,6 @@ using Quataza.Common;
 using Quataza.Common.Registers;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.SearchForm;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.Classes.Ddpo.V007;
 

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms; 
 using Quataza.UI.Common;
 using Quataza.Validation.Common;
-using Quataza.Validation.Common.Rules;
-using Quataza.Validation.Common.Extenders;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;

@@ -6,9 +6,7 @@ using Quataza.UI.Common.Interfaces;
 using Infragistics.Win.UltraWinEditors;
 using Quataza.Common;
 using Quataza.Common.Registers;
-using Quataza.Common.EFI;
 using Quataza.Classes.Ddpo.V007;
-using Quataza.Common.UtilityClasses;
 
 namespace Quataza.UI.Ddpo.V007
 {

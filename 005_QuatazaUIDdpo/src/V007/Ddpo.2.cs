@@ -5,12 +5,10 @@ using Quataza.UI.Common.Interfaces;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.UI.Common;
-using Quataza.UI.Ddpo.Helpers;
 using Quataza.Classes.Ddpo.V007;
-using Quataza.Classes.Ddpo.V007.DOD_DDPO;
+using static Quataza.Classes.Ddpo.V007.DOD_DDPO;
 using Quataza.Common.Registers;
 using Quataza.UI.Common.Helpers;
-using Quataza.Classes.Ddpo.V007.Validation;
 
 namespace Quataza.UI.Ddpo.V007
 {
@@ -120,15 +118,15 @@ namespace Quataza.UI.Ddpo.V007
 
                 if (cbTonnageZDDPO.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum._1;
+                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.TonnageZDDPO;
                 }
                 else if (cbTonnageZDT.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum._2;
+                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.TonnageZDT;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum._0;
+                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.None;
                 }
             }
             catch (Exception ex)
@@ -283,23 +281,23 @@ namespace Quataza.UI.Ddpo.V007
 
                 if (cbZaKoledarskoLeto.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = DOD_DDPO.AssessmentOfTaxRegularEnum._1;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else if (cbZaPoslovnoLeto.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = DOD_DDPO.AssessmentOfTaxRegularEnum._2;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else if (cbZaPredhodnoObdobje.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = DOD_DDPO.AssessmentOfTaxRegularEnum._3;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
 
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = DOD_DDPO.AssessmentOfTaxRegularEnum._0;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = DOD_DDPO.AssessmentOfTaxRegularEnum.None;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = false;
                 }
 
@@ -436,32 +434,32 @@ namespace Quataza.UI.Ddpo.V007
 
                 if (cbZdruzitve.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = DOD_DDPO.StatusChangeTypeEnum1._1;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = DOD_DDPO.StatusChangeTypeEnum1.Join;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbRazdelitve.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = DOD_DDPO.StatusChangeTypeEnum1._2;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = DOD_DDPO.StatusChangeTypeEnum1.Divide;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbOddelitve.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = DOD_DDPO.StatusChangeTypeEnum1._3;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = DOD_DDPO.StatusChangeTypeEnum1.SpinOff;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbIzclenitve.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = DOD_DDPO.StatusChangeTypeEnum1._4;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = DOD_DDPO.StatusChangeTypeEnum1.SpinOut;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbPrenosPremozenja.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = DOD_DDPO.StatusChangeTypeEnum1._5;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = DOD_DDPO.StatusChangeTypeEnum1._0;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = DOD_DDPO.StatusChangeTypeEnum1.None;
                     if (!cbPrevzeteDruzbe.Checked && !cbPrevzemnaDruzba.Checked)
                     {
                         cbDoss.Checked = false;
@@ -491,17 +489,17 @@ namespace Quataza.UI.Ddpo.V007
 
                 if (cbPrevzeteDruzbe.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = DOD_DDPO.StatusChangeTypeEnum2._1;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = DOD_DDPO.StatusChangeTypeEnum2.Transmission;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbPrevzemnaDruzba.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = DOD_DDPO.StatusChangeTypeEnum2._2;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = DOD_DDPO.StatusChangeTypeEnum2.Acquiring;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = DOD_DDPO.StatusChangeTypeEnum2._0;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = DOD_DDPO.StatusChangeTypeEnum2.None;
 
                     if (!cbZdruzitve.Checked && !cbRazdelitve.Checked && !cbOddelitve.Checked && !cbIzclenitve.Checked && !cbPrenosPremozenja.Checked)
                     {

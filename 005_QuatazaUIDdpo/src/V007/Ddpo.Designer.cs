@@ -42,23 +42,23 @@ namespace Quataza.UI.Ddpo.V007
                 Classes.Ddpo.V007.Root docRoot = (Classes.Ddpo.V007.Root)this.Root;
                 if (cbDanPredStecaj.Checked)
                 {
-                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V007.DOD_DDPO.BankruptcyEnum._1;
+                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V007.DOD_DDPO.BankruptcyEnum.Before;
                     docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
 
                 }
                 else if (cbVCasuPostopkaStecaja.Checked)
                 {
-                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V007.DOD_DDPO.BankruptcyEnum._2;
+                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V007.DOD_DDPO.BankruptcyEnum.During;
                     docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbObKoncuStecaja.Checked)
                 {
-                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V007.DOD_DDPO.BankruptcyEnum._3;
+                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V007.DOD_DDPO.BankruptcyEnum.After;
                     docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else
                 {
-                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V007.DOD_DDPO.BankruptcyEnum._0;
+                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Classes.Ddpo.V007.DOD_DDPO.BankruptcyEnum.None;
                 }
             }
             catch (Exception ex)
@@ -104,23 +104,23 @@ namespace Quataza.UI.Ddpo.V007
                 Classes.Ddpo.V007.Root docRoot = (Classes.Ddpo.V007.Root)this.Root;
                 if (cbDanPredLikvidacijo.Checked)
                 {
-                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum._1;
+                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum.Before;
                     docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
 
                 }
                 else if (cbVCasuLikvidacije.Checked)
                 {
-                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum._2;
+                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum.During;
                     docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbObZakljuckuLikvidacije.Checked)
                 {
-                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum._3;
+                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum.After;
                     docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else
                 {
-                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum._0;
+                    docRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum.None;
                 }
             }
             catch (Exception ex)

@@ -34,7 +34,7 @@ namespace Quataza.UI.Ddpo.V008
       this.silLabel3 = new Quataza.UI.Common.SilLabel();
       this.silEmptyLine1 = new Quataza.UI.Common.SilEmptyLine();
       this.silRowsStart = new Quataza.UI.Common.SilEmptyLine();
-      this.btnAdd = new Quataza.UI.Common.SilButton();
+      this.btnAdd = new Quataza.UI.Common.SoltatroButton();
       this.silFlowLayoutPanel.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.silLabel27)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.att3aBS)).BeginInit();
@@ -143,7 +143,7 @@ namespace Quataza.UI.Ddpo.V008
     private Quataza.UI.Common.SilFlowLayoutPanel silFlowLayoutPanel;
     private Quataza.UI.Common.SilLabel silLabel27;
     private Quataza.UI.Common.SilLabel silLabel3;
-    private Quataza.UI.Common.SilButton btnAdd;
+    private Quataza.UI.Common.SoltatroButton btnAdd;
     private Quataza.UI.Common.SilBindingSource att3aBS;
     private Quataza.UI.Common.SilEmptyLine silRowsStart;
     private Quataza.UI.Common.SilEmptyLine silEmptyLine1;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Quataza.Classes.Ddpo.V008.Att03a;
+using static Quataza.Classes.Ddpo.V008.Att03a;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Helpers;
 using Quataza.Classes.Common;
@@ -71,8 +71,8 @@ namespace Quataza.UI.Ddpo.V008
             AddTypeToResource(ResourceTypeEnum.Type6);
             AddTypeToResource(ResourceTypeEnum.Type7);
 
-            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type1);
-            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type2);
+            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type9);
+            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type10);
 
             // vsa okna za checkboxe
             ConfigureFormRelatingToControls();
@@ -209,9 +209,9 @@ namespace Quataza.UI.Ddpo.V008
                 // unchecking it falls back to Type1 whatever the other box shows. The reconfigure
                 // below then clears the other box.
                 if (cbRemainingProperty.Checked)
-                    this.Row.FormRelatingToType = FormRelatingToTypeEnum.Type2;
+                    this.Row.FormRelatingToType = FormRelatingToTypeEnum.RemainingProperty;
                 else
-                    this.Row.FormRelatingToType = FormRelatingToTypeEnum.Type1;
+                    this.Row.FormRelatingToType = FormRelatingToTypeEnum.None;
 
                 this.ConfigureFormRelatingToControls();
             }
@@ -238,9 +238,9 @@ namespace Quataza.UI.Ddpo.V008
                 // Checking this box selects Type3, and unchecking it returns to Type1. The
                 // reconfigure below clears the remaining-property box.
                 if (cbTransferredProperty.Checked)
-                    this.Row.FormRelatingToType = FormRelatingToTypeEnum.Type3;
+                    this.Row.FormRelatingToType = FormRelatingToTypeEnum.TransferredProperty;
                 else
-                    this.Row.FormRelatingToType = FormRelatingToTypeEnum.Type1;
+                    this.Row.FormRelatingToType = FormRelatingToTypeEnum.None;
 
                 this.ConfigureFormRelatingToControls();
             }
@@ -269,17 +269,17 @@ namespace Quataza.UI.Ddpo.V008
                     // keep their current state.
                     switch (this.Row.FormRelatingToType)
                     {
-                        case FormRelatingToTypeEnum.Type1:
+                        case FormRelatingToTypeEnum.None:
                             cbRemainingProperty.Checked = false;
                             cbTransferredProperty.Checked = false;
                         break;
 
-                        case FormRelatingToTypeEnum.Type2:
+                        case FormRelatingToTypeEnum.RemainingProperty:
                             cbRemainingProperty.Checked = true;
                             cbTransferredProperty.Checked = false;
                         break;
 
-                        case FormRelatingToTypeEnum.Type3:
+                        case FormRelatingToTypeEnum.TransferredProperty:
                             cbRemainingProperty.Checked = false;
                             cbTransferredProperty.Checked = true;
                         break;
@@ -331,7 +331,7 @@ namespace Quataza.UI.Ddpo.V008
          {
             // Join is Type1. Unchecking goes to None, not to the other option.
             if (cbTransformationJoin.Checked)
-               this.Row.TransformationType = TransformationTypeEnum.Type1;
+               this.Row.TransformationType = TransformationTypeEnum.Join;
             else
                this.Row.TransformationType = TransformationTypeEnum.None;
            
@@ -359,7 +359,7 @@ namespace Quataza.UI.Ddpo.V008
          {
             // Split is Type2. Unchecking goes to None, and the reconfigure clears the join box.
             if (cbTransformationSegmentation.Checked)
-               this.Row.TransformationType = TransformationTypeEnum.Type2;
+               this.Row.TransformationType = TransformationTypeEnum.Segmentation;
             else
                this.Row.TransformationType = TransformationTypeEnum.None;
          
@@ -393,12 +393,12 @@ namespace Quataza.UI.Ddpo.V008
                      cbTransformationSegmentation.Checked = false;
                      break;
 
-                  case TransformationTypeEnum.Type1:
+                  case TransformationTypeEnum.Join:
                      cbTransformationJoin.Checked = true;
                      cbTransformationSegmentation.Checked = false;
                      break;
 
-                  case TransformationTypeEnum.Type2:
+                  case TransformationTypeEnum.Segmentation:
                      cbTransformationJoin.Checked = false;
                      cbTransformationSegmentation.Checked = true;
                      break;
@@ -511,7 +511,7 @@ namespace Quataza.UI.Ddpo.V008
          this.silTextBox2 = new Quataza.UI.Common.SilTextBox();
          this.silTextBox3 = new Quataza.UI.Common.SilTextBox();
          this.silLabel4 = new Quataza.UI.Common.SilLabel();
-         this.btnDelete = new Quataza.UI.Common.SilButton();
+         this.btnDelete = new Quataza.UI.Common.SoltatroButton();
          this.att3aBS = new Quataza.UI.Common.SilBindingSource();
          this.euLab = new System.Windows.Forms.Label();
          this.silFlowLayoutPanel1.SuspendLayout();
@@ -1084,7 +1084,7 @@ namespace Quataza.UI.Ddpo.V008
         private SilBindingSource rowBS;
         private SilCheckBox cbRemainingProperty;
         private SilCheckBox cbTransferredProperty;
-        private SilButton btnDelete;
+        private SoltatroButton btnDelete;
         private SilEmptyLine silEmptyLine3;
         private SilEmptyLine silEmptyLine4;
         private SilLabel silLabel4;

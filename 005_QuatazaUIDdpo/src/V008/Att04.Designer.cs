@@ -38,14 +38,14 @@ namespace Quataza.UI.Ddpo.V008
             this.euLab = new System.Windows.Forms.Label();
             this.lblDeleteCountryTableA = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableA = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid1 = new Quataza.UI.Common.SilCountriesGrid();
+            this.silCountriesGrid1 = new Quataza.UI.Common.SoltatroCountriesGrid();
             this.tableABS = new Quataza.UI.Common.SilBindingSource();
             this.silEmptyLine2 = new Quataza.UI.Common.SilEmptyLine();
             this.silLabel1 = new Quataza.UI.Common.SilLabel();
             this.euLab2 = new System.Windows.Forms.Label();
             this.lblDeleteCountryTableB = new Quataza.UI.Common.SilLinkLabel();
             this.lblDeleteLineTableB = new Quataza.UI.Common.SilLinkLabel();
-            this.silCountriesGrid2 = new Quataza.UI.Common.SilCountriesGrid();
+            this.silCountriesGrid2 = new Quataza.UI.Common.SoltatroCountriesGrid();
             this.tableBBS = new Quataza.UI.Common.SilBindingSource();
             this.att04BS = new Quataza.UI.Common.SilBindingSource();
             this.silFlowLayoutPanel1.SuspendLayout();
@@ -331,7 +331,7 @@ namespace Quataza.UI.Ddpo.V008
         private Quataza.UI.Common.SilLabel silLabel3;
         private Quataza.UI.Common.SilEmptyLine silEmptyLine1;
         private Quataza.UI.Common.SilLabel silLabel2;
-        private Quataza.UI.Common.SilCountriesGrid silCountriesGrid1;
+        private Quataza.UI.Common.SoltatroCountriesGrid silCountriesGrid1;
         private Quataza.UI.Common.SilLabel silLabel1;
         private Quataza.UI.Common.SilBindingSource att04BS;
         private Quataza.UI.Common.SilBindingSource tableABS;
@@ -340,7 +340,7 @@ namespace Quataza.UI.Ddpo.V008
         private Quataza.UI.Common.SilLinkLabel lblDeleteLineTableA;
         private Quataza.UI.Common.SilLinkLabel lblDeleteCountryTableB;
         private Quataza.UI.Common.SilLinkLabel lblDeleteLineTableB;
-        private Quataza.UI.Common.SilCountriesGrid silCountriesGrid2;
+        private Quataza.UI.Common.SoltatroCountriesGrid silCountriesGrid2;
         private Quataza.UI.Common.SilLabel silLabel27;
         private Quataza.UI.Common.SilEmptyLine silEmptyLine2;
         private Quataza.UI.Common.SilLabel silLabel4;

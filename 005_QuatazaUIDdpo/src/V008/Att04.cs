@@ -8,7 +8,6 @@ using Quataza.UI.Common.PrintHandlers;
 using Quataza.Validation.Common;
 using Quataza.Classes.Ddpo;
 using Quataza.Classes.Ddpo.V008;
-using Quataza.UI.Common.Validations;
 using Quataza.UI.Ddpo;
 
 namespace Quataza.UI.Ddpo.V008 

@@ -5,18 +5,10 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Shared;
-using Quataza.UI.Common.Attributes;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using Quataza.UI.Common.Classes.BindingSources;
-using Quataza.UI.Common.Classes.Checks;
-using Quataza.UI.Common.Obsolete;
 using Quataza.UI.Common;
-using Quataza.UI.Common.Components;
-using Quataza.UI.Common.Errors;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.Interfaces.Print;
 
 #endregion
 

@@ -4,7 +4,7 @@ namespace Quataza.UI.Ddpo.V008
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using Quataza.Classes.Ddpo.V008.Att10;
+    using static Quataza.Classes.Ddpo.V008.Att10;
     using Quataza.UI.Common;
 
     /// <summary>
@@ -18,7 +18,7 @@ namespace Quataza.UI.Ddpo.V008
         private IContainer components;
         private SilFlowLayoutPanel silFlowLayoutPanel1;
         private SilEmptyLine silEmptyLine1;
-        private SilCountriesGrid silCountriesGrid1;
+        private SoltatroCountriesGrid silCountriesGrid1;
         private SilBindingSource correctionsBS;
         private SilLinkLabel lblDeleteCountryTableA;
         private SilLinkLabel lblDeleteLineTableA;
@@ -27,7 +27,7 @@ namespace Quataza.UI.Ddpo.V008
         private SilLabel silLabel1;
         private SilLabel silLabel2;
         private SilBindingSource correctionsRowBS;
-        private SilButton silButton1;
+        private SoltatroButton silButton1;
 
         #region Properties
 
@@ -166,8 +166,8 @@ namespace Quataza.UI.Ddpo.V008
             this.silEmptyLine1 = new SilEmptyLine();
             this.lblDeleteCountryTableA = new SilLinkLabel();
             this.lblDeleteLineTableA = new SilLinkLabel();
-            this.silCountriesGrid1 = new SilCountriesGrid();
-            this.silButton1 = new SilButton();
+            this.silCountriesGrid1 = new SoltatroCountriesGrid();
+            this.silButton1 = new SoltatroButton();
             this.silFlowLayoutPanel1.SuspendLayout();
             ((ISupportInitialize)(this.silLabel1)).BeginInit();
             ((ISupportInitialize)(this.correctionsBS)).BeginInit();

@@ -19,7 +19,7 @@ namespace Quataza.UI.Ddpo.V008 {
         public override IPrintHandler GetPrintHandler() {
             // Splits printing at the control named "silLabel3", so table B and its heading start
             // on a new page. Renaming that label in the designer silently breaks the split.
-            return new CustomSplitPrintHandler(true, "silLabel3");
+            return new CustomSplitPrintHandler(true, new string[] { "silLabel3" });
         }
         #endregion
 

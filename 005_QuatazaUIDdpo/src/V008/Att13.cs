@@ -21,12 +21,12 @@ namespace Quataza.UI.Ddpo.V008 {
 			att13BS.DataSource = ((Classes.Ddpo.V008.Root)Root).Envelope.Body.DOD_DDPO.Att13;
 			tableBS.DataSource = ((Classes.Ddpo.V008.Root)Root).Envelope.Body.DOD_DDPO.Att13.Table;
 			// Order matters: each insert position assumes the lower types are already in place.
-			AddType(Quataza.Classes.Ddpo.V008.Att13.TypeEnum.OprostVrednDugRezObra);
-			AddType(Quataza.Classes.Ddpo.V008.Att13.TypeEnum.RezObrPredSpr);
-			AddType(Quataza.Classes.Ddpo.V008.Att13.TypeEnum.RezObrUgNiInt);
-			AddType(Quataza.Classes.Ddpo.V008.Att13.TypeEnum.RezObrBegSpr);
-			AddType(Quataza.Classes.Ddpo.V008.Att13.TypeEnum.RezObrGarJam);
-			AddType(Quataza.Classes.Ddpo.V008.Att13.TypeEnum.RezObrOdpravnine);
+			AddType(Quataza.Classes.Ddpo.V008.Att13.TypeEnum.StandardType2);
+			AddType(Quataza.Classes.Ddpo.V008.Att13.TypeEnum.StandardType3);
+			AddType(Quataza.Classes.Ddpo.V008.Att13.TypeEnum.StandardType4);
+			AddType(Quataza.Classes.Ddpo.V008.Att13.TypeEnum.StandardType5);
+			AddType(Quataza.Classes.Ddpo.V008.Att13.TypeEnum.StandardType6);
+			AddType(Quataza.Classes.Ddpo.V008.Att13.TypeEnum.StandardType7);
 		}
 
 		public override void EndEdit() {
@@ -40,7 +40,7 @@ namespace Quataza.UI.Ddpo.V008 {
 		private void silGrid1_BeforeCellActivate(object sender, Infragistics.Win.UltraWinGrid.CancelableCellEventArgs e) {
 			// Only OstaleRezObr rows may be renamed; blocking activation keeps standard
 			// descriptions fixed.
-			if (e.Cell.Column.Key == "TypeDescription" && ((Classes.Ddpo.V008.Att13.RowData)e.Cell.Row.ListObject).Type != Classes.Ddpo.V008.Att13.TypeEnum.OstaleRezObr)
+			if (e.Cell.Column.Key == "TypeDescription" && ((Classes.Ddpo.V008.Att13.RowData)e.Cell.Row.ListObject).Type != Classes.Ddpo.V008.Att13.TypeEnum.CustomType)
 				e.Cancel = true;
 		}
 
@@ -52,7 +52,7 @@ namespace Quataza.UI.Ddpo.V008 {
 		private void silDeleteGridLine1_SetEnabledTrue(object sender, System.ComponentModel.CancelEventArgs e) {
 			// Cancelling keeps the delete command off for standard rows, so only OstaleRezObr rows
 			// can be removed.
-			if (((Classes.Ddpo.V008.Att13.RowData)silGrid1.ActiveRow.ListObject).Type != Classes.Ddpo.V008.Att13.TypeEnum.OstaleRezObr) {
+			if (((Classes.Ddpo.V008.Att13.RowData)silGrid1.ActiveRow.ListObject).Type != Classes.Ddpo.V008.Att13.TypeEnum.CustomType) {
 				e.Cancel = true;
 				silDeleteGridLine1.Enabled = false;
 			}

@@ -8,7 +8,6 @@ using Quataza.UI.Common.Interfaces;
 using Quataza.Common.Interfaces;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.Classes.Common;
-using Quataza.Classes.Common.Validators;
 using Quataza.Validation.Common;
 using Quataza.UI.Ddpo;
 using Quataza;

@@ -6,12 +6,10 @@ using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Common.Registers;
 using Quataza.UI.Common;
-using Quataza.UI.Common.DataSources;
 using Quataza.UI.Common.Interfaces;
 using Quataza.UI.Common.PrintHandlers;
 using Infragistics.Win;
 using Cursors=System.Windows.Forms.Cursors;
-using Design=Quataza.UI.Common.Design;
 
 namespace Quataza.UI.Ddpo.V008
 {

@@ -37,7 +37,7 @@ namespace Quataza.UI.Ddpo.V008
         #region Public Properties... 
         public DocumentBaseClass Document
         {
-            get { return Root == null ? null : Root.Envelope.Body.DOD_DDPO.AttZSRR1; }
+            get { return Root == null ? null : ((Quataza.Classes.Ddpo.V008.Root)Root).Envelope.Body.DOD_DDPO.AttZSRR1; }
         }
         #endregion
 

@@ -7,14 +7,13 @@ using Quataza.Classes.Ddpo;
 using Infragistics.Win.UltraWinEditors;
 
 using Quataza.UI.Common;
-using Quataza.UI.Common.Tools;
-using Quataza.UI.Common.Tools.Interfaces;
 using Quataza.UI.Common.Helpers;
 using Quataza.UI.Common.Interfaces;
-using V008 = Quataza.Classes.Ddpo.V008;
 
 namespace Quataza.UI.Ddpo.V008
 {
+    using V008 = Quataza.Classes.Ddpo.V008;
+
     public partial class Ddpo : BaseFormControl, IDocumentContainerControl
     {
         private void cbTypeOfDocument_ValueChanged(object sender, System.EventArgs e)
@@ -114,15 +113,15 @@ namespace Quataza.UI.Ddpo.V008
 
                 if (cbTonnageZDDPO.Checked)
                 {
-                    r.Envelope.Body.DOD_DDPO.TonnageTax = V008.DOD_DDPO.TonnageTaxEnum.Item1;
+                    r.Envelope.Body.DOD_DDPO.TonnageTax = V008.DOD_DDPO.TonnageTaxEnum.TonnageZDDPO;
                 }
                 else if (cbTonnageZDT.Checked)
                 {
-                    r.Envelope.Body.DOD_DDPO.TonnageTax = V008.DOD_DDPO.TonnageTaxEnum.Item2;
+                    r.Envelope.Body.DOD_DDPO.TonnageTax = V008.DOD_DDPO.TonnageTaxEnum.TonnageZDT;
                 }
                 else
                 {
-                    r.Envelope.Body.DOD_DDPO.TonnageTax = V008.DOD_DDPO.TonnageTaxEnum.Item0;
+                    r.Envelope.Body.DOD_DDPO.TonnageTax = V008.DOD_DDPO.TonnageTaxEnum.None;
                 }
             }
             catch (Exception e)
@@ -289,22 +288,22 @@ namespace Quataza.UI.Ddpo.V008
 
                 if (cbZaKoledarskoLeto.Checked)
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = V008.DOD_DDPO.AssessmentOfTaxRegularEnum.Item1;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = V008.DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear;
                     r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else if (cbZaPoslovnoLeto.Checked)
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = V008.DOD_DDPO.AssessmentOfTaxRegularEnum.Item2;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = V008.DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear;
                     r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else if (cbZaPredhodnoObdobje.Checked)
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = V008.DOD_DDPO.AssessmentOfTaxRegularEnum.Item3;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = V008.DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod;
                     r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = V008.DOD_DDPO.AssessmentOfTaxRegularEnum.Item0;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = V008.DOD_DDPO.AssessmentOfTaxRegularEnum.None;
                     r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = false;
                 }
             }
@@ -436,32 +435,32 @@ namespace Quataza.UI.Ddpo.V008
 
                 if (cbZdruzitve.Checked)
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = V008.DOD_DDPO.StatusChangeTypeEnum1.Item1;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = V008.DOD_DDPO.StatusChangeTypeEnum1.Join;
                     r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbRazdelitve.Checked)
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = V008.DOD_DDPO.StatusChangeTypeEnum1.Item2;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = V008.DOD_DDPO.StatusChangeTypeEnum1.Divide;
                     r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbOddelitve.Checked)
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = V008.DOD_DDPO.StatusChangeTypeEnum1.Item3;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = V008.DOD_DDPO.StatusChangeTypeEnum1.SpinOff;
                     r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbIzclenitve.Checked)
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = V008.DOD_DDPO.StatusChangeTypeEnum1.Item4;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = V008.DOD_DDPO.StatusChangeTypeEnum1.SpinOut;
                     r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbPrenosPremozenja.Checked)
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = V008.DOD_DDPO.StatusChangeTypeEnum1.Item5;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = V008.DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer;
                     r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = V008.DOD_DDPO.StatusChangeTypeEnum1.Item0;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = V008.DOD_DDPO.StatusChangeTypeEnum1.None;
                     if (!cbPrevzeteDruzbe.Checked && !cbPrevzemnaDruzba.Checked)
                     {
                         // Unchecking DOSS here runs its handler, which clears the sub-options
@@ -494,17 +493,17 @@ namespace Quataza.UI.Ddpo.V008
 
                 if (cbPrevzeteDruzbe.Checked)
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = V008.DOD_DDPO.StatusChangeTypeEnum2.Item1;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = V008.DOD_DDPO.StatusChangeTypeEnum2.Transmission;
                     r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if (cbPrevzemnaDruzba.Checked)
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = V008.DOD_DDPO.StatusChangeTypeEnum2.Item2;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = V008.DOD_DDPO.StatusChangeTypeEnum2.Acquiring;
                     r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else
                 {
-                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = V008.DOD_DDPO.StatusChangeTypeEnum2.Item0;
+                    r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = V008.DOD_DDPO.StatusChangeTypeEnum2.None;
                     if (!cbZdruzitve.Checked && !cbRazdelitve.Checked && !cbOddelitve.Checked && !cbIzclenitve.Checked && !cbPrenosPremozenja.Checked)
                     {
                         cbDoss.Checked = false;

@@ -9,7 +9,6 @@ using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
 using Quataza.Validation.Common;
 using Quataza.UI.Common.Helpers;
-using Quataza.UI.Common.UIControler;
 using Quataza.Classes.Common;
 using Quataza.Classes.Common.Enumerators;
 
@@ -146,24 +145,24 @@ namespace Quataza.UI.Ddpo.V008
                 var root = (Root)Root;
                 if (cbDanPredStecaj.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Quataza.Classes.Ddpo.V008.DOD_DDPO.BankruptcyEnum.DayBeforeBankruptcy;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Quataza.Classes.Ddpo.V008.DOD_DDPO.BankruptcyEnum.Before;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbVCasuPostopkaStecaja.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Quataza.Classes.Ddpo.V008.DOD_DDPO.BankruptcyEnum.DuringBankruptcy;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Quataza.Classes.Ddpo.V008.DOD_DDPO.BankruptcyEnum.During;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbObKoncuStecaja.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Quataza.Classes.Ddpo.V008.DOD_DDPO.BankruptcyEnum.EndOfBankruptcy;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Quataza.Classes.Ddpo.V008.DOD_DDPO.BankruptcyEnum.After;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else
                 {
                     // The flag is deliberately left alone here. Clearing it is left to
                     // CheckPrviNivoValues, which copies it from cbDoppdz.
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Quataza.Classes.Ddpo.V008.DOD_DDPO.BankruptcyEnum.No;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = Quataza.Classes.Ddpo.V008.DOD_DDPO.BankruptcyEnum.None;
                 }
             }
             catch (Exception ex)
@@ -187,22 +186,22 @@ namespace Quataza.UI.Ddpo.V008
                 var root = (Root)Root;
                 if (cbDanPredLikvidacijo.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Quataza.Classes.Ddpo.V008.DOD_DDPO.LiquidationEnum.DayBeforeLiquidation;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Quataza.Classes.Ddpo.V008.DOD_DDPO.LiquidationEnum.Before;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbVCasuLikvidacije.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Quataza.Classes.Ddpo.V008.DOD_DDPO.LiquidationEnum.LiquidationProceedings;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Quataza.Classes.Ddpo.V008.DOD_DDPO.LiquidationEnum.During;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbObZakljuckuLikvidacije.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Quataza.Classes.Ddpo.V008.DOD_DDPO.LiquidationEnum.EndOfLiquidation;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Quataza.Classes.Ddpo.V008.DOD_DDPO.LiquidationEnum.After;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Quataza.Classes.Ddpo.V008.DOD_DDPO.LiquidationEnum.No;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = Quataza.Classes.Ddpo.V008.DOD_DDPO.LiquidationEnum.None;
                 }
             }
             catch (Exception ex)
@@ -244,7 +243,7 @@ namespace Quataza.UI.Ddpo.V008
             if (Root.MetaData.DocStatus == DocStatusEnum.A)
             {
                 OnBindingContextChanged(new NormEventArgs { IsNorm = rbNorm.Checked });
-                UIDocumentControler.Save();
+                UIControler.UIDocumentControler.Save();
             } 
             
         }
@@ -266,7 +265,7 @@ namespace Quataza.UI.Ddpo.V008
                 // attachment list is refreshed afterwards because which attachments apply can
                 // depend on the method.
                 OnBindingContextChanged(new NormEventArgs { IsNorm = rbNorm.Checked });
-                UIDocumentControler.RefreshAtachmentList();
+                UIControler.UIDocumentControler.RefreshAtachmentList();
             }
             else
             {
@@ -287,7 +286,7 @@ namespace Quataza.UI.Ddpo.V008
     MessageBoxDefaultButton.Button2) == DialogResult.OK)
             {
                 OnBindingContextChanged(new NormEventArgs { IsNorm = rbNorm.Checked });
-                UIDocumentControler.RefreshAtachmentList();
+                UIControler.UIDocumentControler.RefreshAtachmentList();
             }
             else
             {

@@ -6,7 +6,6 @@ using Quataza.UI.Common;
 using System.Collections;
 using Quataza.Common.Registers;
 using DOD_DDPO = Quataza.Classes.Ddpo.V008.DOD_DDPO;
-using Quataza.Common.Printing;
 using Quataza.UI.Common.Interfaces;
 using Quataza.Classes.Common.Enumerators;
 using Quataza.UI.Common.PrintHandlers;
@@ -222,6 +221,11 @@ namespace Quataza.UI.Ddpo.V008 {
       }
     }
 
+    public Quataza.Common.DocumentBaseClass Document
+    {
+        get { return ((Quataza.Classes.Ddpo.V008.Root)this.Root).Envelope.Body.DOD_DDPO; }
+    }
+
     /// <summary>
     /// Naslov pri tiskanju forme.
     /// </summary>
@@ -350,11 +354,11 @@ namespace Quataza.UI.Ddpo.V008 {
 
         // The three status sources are nested parts of AssessmentOfTaxStatus. They are rebound
         // from the outer object to the inner ones, so every level must be non-null.
-        assOfTaxStatusDataBS.DataSource = Root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus;
-        statusChangeDataBS.DataSource = Root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails;
-        companiesDataBS.DataSource = Root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails;
+        assOfTaxStatusDataBS.DataSource = newRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus;
+        statusChangeDataBS.DataSource = newRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails;
+        companiesDataBS.DataSource = newRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails;
 
-        vrstaOdhodkovBS.DataSource = Root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm;
+        vrstaOdhodkovBS.DataSource = newRoot.Envelope.Body.DOD_DDPO.UgotavljanjeNorm;
 
         // Tax 61 article
         RemoveComboEvents();
@@ -366,28 +370,28 @@ namespace Quataza.UI.Ddpo.V008 {
 
         // Tax61Article holds a single value, so at most one of the four boxes ends up checked.
         // When the value matches none of them, all four stay cleared.
-        if (Root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmentFund) {
+        if (newRoot.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund) {
           cbInvestmenetFund.Checked = true;
         }
-        if (Root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund) {
+        if (newRoot.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund) {
           cbPensionFund.Checked = true;
         }
-        if (Root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme) {
+        if (newRoot.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme) {
           cbInsuranceBenefitsScheme.Checked = true;
         }
-        if (Root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital) {
+        if (newRoot.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital) {
           cbRiskCapital.Checked = true;
         }
 
         // Each tonnage box is set explicitly in both branches, so a box checked on a previously
         // bound return is cleared when the value differs.
-        if (Root.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.YesForZDDPO) {
+        if (newRoot.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO) {
           cbTonnageZDDPO.Checked = true;
         } else {
           cbTonnageZDDPO.Checked = false;
         }
 
-        if (Root.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.YesForZDT) {
+        if (newRoot.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT) {
           cbTonnageZDT.Checked = true;
         } else {
           cbTonnageZDT.Checked = false;
@@ -432,5 +436,109 @@ namespace Quataza.UI.Ddpo.V008 {
         _binding = false;
       }
     }
-  }
+
+        private void silActivityControl1_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// The four fund boxes exclude one another; none ticked is allowed.
+        /// </summary>
+        private void cbInvestmenetFund_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbInvestmenetFund.Checked)
+                cbPensionFund.Checked = cbInsuranceBenefitsScheme.Checked = cbRiskCapital.Checked = false;
+            Check61Values();
+        }
+
+        private void cbPensionFund_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbPensionFund.Checked)
+                cbInvestmenetFund.Checked = cbInsuranceBenefitsScheme.Checked = cbRiskCapital.Checked = false;
+            Check61Values();
+        }
+
+        private void cbInsuranceBenefitsScheme_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbInsuranceBenefitsScheme.Checked)
+                cbInvestmenetFund.Checked = cbPensionFund.Checked = cbRiskCapital.Checked = false;
+            Check61Values();
+        }
+
+        private void cbRiskCapital_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbRiskCapital.Checked)
+                cbInvestmenetFund.Checked = cbPensionFund.Checked = cbInsuranceBenefitsScheme.Checked = false;
+            Check61Values();
+        }
+
+        private void Check61Values()
+        {
+            try
+            {
+                Quataza.Classes.Ddpo.V008.Root root = (Quataza.Classes.Ddpo.V008.Root)this.Root;
+                if (cbInvestmenetFund.Checked)
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V008.DOD_DDPO.Tax61ArticleEnum.InvestmenetFund;
+                else if (cbPensionFund.Checked)
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V008.DOD_DDPO.Tax61ArticleEnum.PensionFund;
+                else if (cbInsuranceBenefitsScheme.Checked)
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V008.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme;
+                else if (cbRiskCapital.Checked)
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V008.DOD_DDPO.Tax61ArticleEnum.RiskCapital;
+                else
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V008.DOD_DDPO.Tax61ArticleEnum.None;
+            }
+            catch (Exception ex)
+            {
+                Quataza.UI.Common.Helpers.ErrorHandlerUI.HandleError("UIError", "Napaka pri izbiri obračuna po 61. členu ZDDPO-2.", ex);
+            }
+        }
+
+        /// <summary>
+        /// Ticks the status boxes from the return's AssessmentOfTaxStatus. The values are read
+        /// first, because each tick runs its handler, which writes back into the same object; the
+        /// top-level boxes go first, so clearing one of them cannot undo a detail set after it.
+        /// </summary>
+        private void FillAssessmentOfTaxStatus()
+        {
+            var status = ((Quataza.Classes.Ddpo.V008.Root)this.Root).Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus;
+            bool regular = status.IsAssessmentOfTaxRegular;
+            bool statusChange = status.IsStatusChange;
+            bool debtEnforcement = status.IsDebtEnforcement;
+            bool dissolving = status.IsDissolvingCorporation;
+            var regularDetails = status.AssessmentOfTaxRegularDetails;
+            var change1 = status.StatusChangeDetails.StatusChangeType1;
+            var change2 = status.StatusChangeDetails.StatusChangeType2;
+            var bankruptcy = status.DissolvingCorporationDetails.Bankruptcy;
+            var liquidation = status.DissolvingCorporationDetails.Liquidation;
+            bool reduction = status.DissolvingCorporationDetails.ReductionProcess;
+            bool otherTermination = status.DissolvingCorporationDetails.OtherTermination;
+
+            cbRdo.Checked = regular;
+            cbDoss.Checked = statusChange;
+            cbDozppp.Checked = debtEnforcement;
+            cbDoppdz.Checked = dissolving;
+
+            cbZaKoledarskoLeto.Checked = regularDetails == Quataza.Classes.Ddpo.V008.DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear;
+            cbZaPoslovnoLeto.Checked = regularDetails == Quataza.Classes.Ddpo.V008.DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear;
+            cbZaPredhodnoObdobje.Checked = regularDetails == Quataza.Classes.Ddpo.V008.DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod;
+
+            cbZdruzitve.Checked = change1 == Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.Join;
+            cbRazdelitve.Checked = change1 == Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.Divide;
+            cbOddelitve.Checked = change1 == Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.SpinOff;
+            cbIzclenitve.Checked = change1 == Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.SpinOut;
+            cbPrenosPremozenja.Checked = change1 == Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer;
+            cbPrevzeteDruzbe.Checked = change2 == Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum2.Transmission;
+            cbPrevzemnaDruzba.Checked = change2 == Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum2.Acquiring;
+
+            cbPrenehanjeKrajse.Checked = reduction;
+            cbPrenehanjaDrugi.Checked = otherTermination;
+            cbDanPredStecaj.Checked = bankruptcy == Quataza.Classes.Ddpo.V008.DOD_DDPO.BankruptcyEnum.Before;
+            cbVCasuPostopkaStecaja.Checked = bankruptcy == Quataza.Classes.Ddpo.V008.DOD_DDPO.BankruptcyEnum.During;
+            cbObKoncuStecaja.Checked = bankruptcy == Quataza.Classes.Ddpo.V008.DOD_DDPO.BankruptcyEnum.After;
+            cbDanPredLikvidacijo.Checked = liquidation == Quataza.Classes.Ddpo.V008.DOD_DDPO.LiquidationEnum.Before;
+            cbVCasuLikvidacije.Checked = liquidation == Quataza.Classes.Ddpo.V008.DOD_DDPO.LiquidationEnum.During;
+            cbObZakljuckuLikvidacije.Checked = liquidation == Quataza.Classes.Ddpo.V008.DOD_DDPO.LiquidationEnum.After;
+        }
+}
 }

@@ -18,7 +18,7 @@ namespace Quataza.UI.Ddpo.V009
         private SilFlowLayoutPanel silFlowLayoutPanel;
         private SilLabel silLabel27;
         private SilLabel silLabel3;
-        private SilButton btnAdd;
+        private SoltatroButton btnAdd;
         private SilBindingSource att3aBS;
         private SilEmptyLine silRowsStart;
         private SilEmptyLine silEmptyLine1;
@@ -221,7 +221,7 @@ namespace Quataza.UI.Ddpo.V009
             silLabel3 = new SilLabel();
             silEmptyLine1 = new SilEmptyLine();
             silRowsStart = new SilEmptyLine();
-            btnAdd = new SilButton();
+            btnAdd = new SoltatroButton();
             silFlowLayoutPanel.SuspendLayout();
             ((ISupportInitialize)silLabel27).BeginInit();
             ((ISupportInitialize)att3aBS).BeginInit();

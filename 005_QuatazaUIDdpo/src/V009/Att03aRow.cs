@@ -56,16 +56,16 @@ namespace Quataza.UI.Ddpo.V009
 
             // The insert index depends on this ascending order; reordering these calls can place
             // rows out of position or beyond the list end.
-            AddTypeToResource(ResourceTypeEnum.Type_1);
-            AddTypeToResource(ResourceTypeEnum.Type_2);
-            AddTypeToResource(ResourceTypeEnum.Type_3);
-            AddTypeToResource(ResourceTypeEnum.Type_4);
-            AddTypeToResource(ResourceTypeEnum.Type_5);
-            AddTypeToResource(ResourceTypeEnum.Type_6);
-            AddTypeToResource(ResourceTypeEnum.Type_7);
+            AddTypeToResource(ResourceTypeEnum.Type1);
+            AddTypeToResource(ResourceTypeEnum.Type2);
+            AddTypeToResource(ResourceTypeEnum.Type3);
+            AddTypeToResource(ResourceTypeEnum.Type4);
+            AddTypeToResource(ResourceTypeEnum.Type5);
+            AddTypeToResource(ResourceTypeEnum.Type6);
+            AddTypeToResource(ResourceTypeEnum.Type7);
 
-            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type_1);
-            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type_2);
+            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type9);
+            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type10);
 
             ConfigureFormRelatingToControls();
             ConfigureFormTransformation();
@@ -172,7 +172,7 @@ namespace Quataza.UI.Ddpo.V009
             {
                 if (cbRemainingProperty.Checked)
                 {
-                    this.Row.FormRelatingToType = FormRelatingToTypeEnum.Remaining;
+                    this.Row.FormRelatingToType = FormRelatingToTypeEnum.RemainingProperty;
                 }
                 else
                 {
@@ -197,7 +197,7 @@ namespace Quataza.UI.Ddpo.V009
             {
                 if (cbTransferredProperty.Checked)
                 {
-                    this.Row.FormRelatingToType = FormRelatingToTypeEnum.Transferred;
+                    this.Row.FormRelatingToType = FormRelatingToTypeEnum.TransferredProperty;
                 }
                 else
                 {
@@ -232,11 +232,11 @@ namespace Quataza.UI.Ddpo.V009
                             cbRemainingProperty.Checked = false;
                             cbTransferredProperty.Checked = false;
                             break;
-                        case FormRelatingToTypeEnum.Remaining:
+                        case FormRelatingToTypeEnum.RemainingProperty:
                             cbRemainingProperty.Checked = true;
                             cbTransferredProperty.Checked = false;
                             break;
-                        case FormRelatingToTypeEnum.Transferred:
+                        case FormRelatingToTypeEnum.TransferredProperty:
                             cbRemainingProperty.Checked = false;
                             cbTransferredProperty.Checked = true;
                             break;

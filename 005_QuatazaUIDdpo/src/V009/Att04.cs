@@ -33,8 +33,8 @@ namespace Quataza.UI.Ddpo.V009
         private SilLinkLabel lblDeleteCountryTableB;
         private SilLinkLabel lblDeleteLineTableB;
         private SilFlowLayoutPanel silFlowLayoutPanel1;
-        private SilCountriesGrid silCountriesGrid1;
-        private SilCountriesGrid silCountriesGrid2;
+        private SoltatroCountriesGrid silCountriesGrid1;
+        private SoltatroCountriesGrid silCountriesGrid2;
         private SilEmptyLine silEmptyLine2;
         private SilEmptyLine silEmptyLine3;
         private SilLabel silLabel4;
@@ -177,14 +177,14 @@ namespace Quataza.UI.Ddpo.V009
             euLab = new System.Windows.Forms.Label();
             lblDeleteCountryTableA = new SilLinkLabel();
             lblDeleteLineTableA = new SilLinkLabel();
-            silCountriesGrid1 = new SilCountriesGrid();
+            silCountriesGrid1 = new SoltatroCountriesGrid();
             tableABS = new SilBindingSource();
             silEmptyLine2 = new SilEmptyLine();
             silLabel1 = new SilLabel();
             euLab2 = new System.Windows.Forms.Label();
             lblDeleteCountryTableB = new SilLinkLabel();
             lblDeleteLineTableB = new SilLinkLabel();
-            silCountriesGrid2 = new SilCountriesGrid();
+            silCountriesGrid2 = new SoltatroCountriesGrid();
             tableBBS = new SilBindingSource();
             att04BS = new SilBindingSource();
             silFlowLayoutPanel1.SuspendLayout();

@@ -1,5 +1,5 @@
 using Quataza.Common;
-using Quataza.Classes.Ddpo.V009.Att05;
+using static Quataza.Classes.Ddpo.V009.Att05;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
 using Quataza.Validation.Common;

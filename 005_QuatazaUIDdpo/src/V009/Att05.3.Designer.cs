@@ -1,12 +1,6 @@
-using Quataza.UI.Common.MvcControllers;
-using Quataza.UI.Common.MvcModels;
-using Quataza.Common.FacadeFactory;
-using Quataza.Validation.Common.Interfaces;
-using Quataza.UI.Common.Validation;
 using System.Windows.Forms;
 using System.Drawing;
 using Quataza.UI.Common;
-using Quataza.Common.I18n.Factory;
 
 namespace Quataza.UI.Ddpo.V009
 {

@@ -3,20 +3,16 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 
 using Quataza.Common;
 using Quataza.Classes.Common;
-using Quataza.Classes.Common.Validation;
-using Quataza.Classes.Common.Attributes;
 using Quataza.Classes.Ddpo.V009;
 using Quataza.Validation;
 
 using Quataza.UI.Common;
 using Quataza.UI.Common.PrintHandlers;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.Settings;
 using Quataza.UI.Common.Controls;
 
 namespace Quataza.UI.Ddpo.V009 

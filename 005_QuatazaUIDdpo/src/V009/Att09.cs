@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Quataza.Classes.Common.Common;
 using Quataza.Classes.Ddpo.V009;
 using Quataza.Common;
-using Quataza.Common.Exceptions;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.Utils;
 using Quataza.UI.Common.PrintHandlers;
 
 

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Quataza.Classes.Ddpo.V009.Att10;
+using static Quataza.Classes.Ddpo.V009.Att10;
 using Quataza.UI.Common;
 
 namespace Quataza.UI.Ddpo.V009
@@ -14,7 +14,7 @@ namespace Quataza.UI.Ddpo.V009
 
         private SilFlowLayoutPanel silFlowLayoutPanel1;
         private SilEmptyLine silEmptyLine1;
-        private SilCountriesGrid silCountriesGrid1;
+        private SoltatroCountriesGrid silCountriesGrid1;
         private SilBindingSource correctionsBS;
         private SilLinkLabel lblDeleteCountryTableA;
         private SilLinkLabel lblDeleteLineTableA;
@@ -23,7 +23,7 @@ namespace Quataza.UI.Ddpo.V009
         private SilLabel silLabel1;
         private SilLabel silLabel2;
         private SilBindingSource correctionsRowBS;
-        private SilButton silButton1;
+        private SoltatroButton silButton1;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -57,8 +57,8 @@ namespace Quataza.UI.Ddpo.V009
             this.silEmptyLine1 = new SilEmptyLine();
             this.lblDeleteCountryTableA = new SilLinkLabel();
             this.lblDeleteLineTableA = new SilLinkLabel();
-            this.silCountriesGrid1 = new SilCountriesGrid();
-            this.silButton1 = new SilButton();
+            this.silCountriesGrid1 = new SoltatroCountriesGrid();
+            this.silButton1 = new SoltatroButton();
             this.silFlowLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize) (this.silLabel1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize) (this.correctionsBS)).BeginInit();

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Quataza.Classes.Ddpo.V009.Att10;
+using static Quataza.Classes.Ddpo.V009.Att10;
 using Quataza.UI.Common;
 
 namespace Quataza.UI.Ddpo.V009

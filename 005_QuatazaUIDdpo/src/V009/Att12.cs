@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Quataza.Classes.Ddpo.V009;
 using Quataza.Common;
-using Quataza.UI.Common.Grid;
 using Quataza.UI.Common.Interfaces;
 using Quataza.UI.Common.PrintHandlers;
 using Infragistics.Win.UltraWinGrid;

@@ -65,12 +65,12 @@ namespace Quataza.UI.Ddpo.V009
 
          // Adds each fixed type in ascending order, so every insert index stays within the list. A
          // type that is already present is skipped, so binding again adds no duplicate rows.
-         AddType(Att13Data.TypeEnum._1);
-         AddType(Att13Data.TypeEnum._2);
-         AddType(Att13Data.TypeEnum._3);
-         AddType(Att13Data.TypeEnum._4);
-         AddType(Att13Data.TypeEnum._5);
-         AddType(Att13Data.TypeEnum._6);
+         AddType(Att13Data.TypeEnum.StandardType2);
+         AddType(Att13Data.TypeEnum.StandardType3);
+         AddType(Att13Data.TypeEnum.StandardType4);
+         AddType(Att13Data.TypeEnum.StandardType5);
+         AddType(Att13Data.TypeEnum.StandardType6);
+         AddType(Att13Data.TypeEnum.StandardType7);
          
       }
 
@@ -91,7 +91,7 @@ namespace Quataza.UI.Ddpo.V009
          // Only rows of type _7 may have their description edited. The fixed types keep their
          // description.
          if (e.Cell.Column.Key == "TypeDescription")
-            if (((Att13Data.RowData)e.Cell.Row.ListObject).Type != Att13Data.TypeEnum._7)
+            if (((Att13Data.RowData)e.Cell.Row.ListObject).Type != Att13Data.TypeEnum.CustomType)
                e.Cancel = true;
       }
 
@@ -106,7 +106,7 @@ namespace Quataza.UI.Ddpo.V009
       {
          // Only _7 rows can be deleted. Any other active row cancels the request and disables the
          // delete control.
-         if (((Att13Data.RowData)this.silGrid1.ActiveRow.ListObject).Type != Att13Data.TypeEnum._7)
+         if (((Att13Data.RowData)this.silGrid1.ActiveRow.ListObject).Type != Att13Data.TypeEnum.CustomType)
          {
             e.Cancel = true;
             this.silDeleteGridLine1.Enabled = false;

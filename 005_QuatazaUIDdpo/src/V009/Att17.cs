@@ -2,11 +2,9 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 
-using Predstavitev;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinMaskedEdit;
 
 using Quataza.Common;
 using Quataza.Classes.Common;

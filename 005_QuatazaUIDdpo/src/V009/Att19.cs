@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Quataza.Classes.Ddpo.V009;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Ddpo.V009.Common;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.Common;
 using Quataza.Validation.Common;

@@ -10,7 +10,6 @@ using System.Collections;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.UI.Common;
-using Quataza.UI.Common.Classes;
 using Quataza.UI.Common.Interfaces;
 using Quataza.Validation.Common;
 

@@ -1,23 +1,17 @@
 using System;
 using Quataza.UI.Common;
 using System.ComponentModel;
-using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
 using Quataza.Classes.Common;
 using Quataza.Classes.Common.Enumerators;
-using Quataza.UI.Common.EnumConverters;
 using Quataza.UI.Common.Helpers;
 using Quataza.UI.Common.Interfaces;
-using Quataza.UI.Common.UIControler;
-using Quataza.Classes.Zav.V009;
 using System.Xml.Serialization;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.Classes.Ddpo.V009;
-using Quataza.Classes.Ddpo.V009.DOD_DDPO;
-using Permission = Quataza.Classes.V009;
+using static Quataza.Classes.Ddpo.V009.DOD_DDPO;
 using DS = Quataza.Classes.Ddpo.V009;
-using EnumConverter = Quataza.UI.Common.EnumConverters.EnumConverter;
 using Quataza.Common;
 
 namespace Quataza.UI.Ddpo.V009
@@ -127,22 +121,22 @@ namespace Quataza.UI.Ddpo.V009
 
                 if (cbDanPredStecaj.Checked)
                 {
-                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = BankruptcyEnum.BankruptcyDeclaredEnum;
+                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = BankruptcyEnum.Before;
                     doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbVCasuPostopkaStecaja.Checked)
                 {
-                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = BankruptcyEnum.BankruptcyProceedingEnum;
+                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = BankruptcyEnum.During;
                     doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbObKoncuStecaja.Checked)
                 {
-                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = BankruptcyEnum.BankruptcyEndEnum;
+                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = BankruptcyEnum.After;
                     doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else
                 {
-                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = BankruptcyEnum.NoneEnum;
+                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy = BankruptcyEnum.None;
                 }
             }
             catch (Exception ex)
@@ -202,22 +196,22 @@ namespace Quataza.UI.Ddpo.V009
 
                 if (cbDanPredLikvidacijo.Checked)
                 {
-                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = LiquidationEnum.LiquidationDeclaredEnum;
+                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = LiquidationEnum.Before;
                     doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbVCasuLikvidacije.Checked)
                 {
-                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = LiquidationEnum.LiquidationProceedingEnum;
+                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = LiquidationEnum.During;
                     doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else if (cbObZakljuckuLikvidacije.Checked)
                 {
-                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = LiquidationEnum.LiquidationEndEnum;
+                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = LiquidationEnum.After;
                     doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsDissolvingCorporation = true;
                 }
                 else
                 {
-                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = LiquidationEnum.NoneEnum;
+                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation = LiquidationEnum.None;
                 }
             }
             catch (Exception ex)
@@ -265,7 +259,7 @@ namespace Quataza.UI.Ddpo.V009
             if (this.Root.MetaData.DocStatus == DocStatusEnum.Pending)
             {
                 this.OnBindingContextChanged(new Quataza.Common.NormEventArgs() { IsNorm = rbNorm.Checked });
-                UIDocumentControler.Save();
+                UIControler.UIDocumentControler.Save();
             }
         }
 
@@ -285,7 +279,7 @@ namespace Quataza.UI.Ddpo.V009
                 // method. The attachment list is refreshed afterwards because the set of allowed
                 // attachments can depend on it.
                 this.OnBindingContextChanged(new Quataza.Common.NormEventArgs() { IsNorm = rbNorm.Checked });
-                UIDocumentControler.RefreshAtachmentList();
+                UIControler.UIDocumentControler.RefreshAtachmentList();
             }
             else
             {
@@ -306,7 +300,7 @@ namespace Quataza.UI.Ddpo.V009
             if (MessageBox.Show(documenty, "Quataza", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.OK)
             {
                 this.OnBindingContextChanged(new Quataza.Common.NormEventArgs() { IsNorm = rbNorm.Checked });
-                UIDocumentControler.RefreshAtachmentList();
+                UIControler.UIDocumentControler.RefreshAtachmentList();
             }
             else
             {

@@ -14,7 +14,6 @@ using Quataza.UI.Common.Interfaces;
 using Quataza.UI.Common.Controls;
 
 using Quataza.Validation.Common;
-using Quataza.Validation.Common.Interfaces;
 
 namespace Quataza.UI.Ddpo.V009
 {

@@ -2,24 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Quataza.Classes.Common.Types.Company.V002;
-using Quataza.Classes.Common.Types.Person.V002;
 using Quataza.Classes.Ddpo.V009;
-using Quataza.Classes.Ddpo.V009.DOD_DDPO;
-using Quataza.Classes.Ddpo.V009.DOD_DDPO.EvidenceDocuments;
+using static Quataza.Classes.Ddpo.V009.DOD_DDPO;
 using Quataza.Common;
 using Quataza.Common.Registers;
 using Quataza.UI.Common.Helpers;
-using Quataza.UI.Common.Types.Common;
-using Quataza.UI.Ddpo.Header;
-using Quataza.UI.Ddpo.V009.Dal;
-using Quataza.UI.Ddpo.V009.Statements;
-using Quataza.UI.Ddpo.V009.Widgets;
-using CheckForKeyDown = Quataza.UI.Ddpo.V009.Helpers.CheckForKeyDown;
-using Quataza.UI.Ddpo.V009.Helpers;
 
 namespace Quataza.UI.Ddpo.V009
 {
@@ -113,15 +102,15 @@ namespace Quataza.UI.Ddpo.V009
                 var root = (Root)Root;
                 if( cbTonnageZDDPO.Checked )
                 {
-                    root.Envelope.Body.DOD_DDPO.TonnageTax = TonnageTaxEnum.YesDzt;
+                    root.Envelope.Body.DOD_DDPO.TonnageTax = TonnageTaxEnum.TonnageZDDPO;
                 }
                 else if( cbTonnageZDT.Checked )
                 {
-                    root.Envelope.Body.DOD_DDPO.TonnageTax = TonnageTaxEnum.YesZdt;
+                    root.Envelope.Body.DOD_DDPO.TonnageTax = TonnageTaxEnum.TonnageZDT;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.TonnageTax = TonnageTaxEnum.No;
+                    root.Envelope.Body.DOD_DDPO.TonnageTax = TonnageTaxEnum.None;
                 }
             }
             catch( Exception ex )
@@ -255,17 +244,17 @@ namespace Quataza.UI.Ddpo.V009
                 var root = (Root)Root;
                 if( cbZaKoledarskoLeto.Checked )
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = AssessmentOfTaxRegularEnum.CalendarYear;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = AssessmentOfTaxRegularEnum.RegularYear;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else if( cbZaPoslovnoLeto.Checked )
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = AssessmentOfTaxRegularEnum.FiscalYear;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = AssessmentOfTaxRegularEnum.FiskalYear;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else if( cbZaPredhodnoObdobje.Checked )
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = AssessmentOfTaxRegularEnum.PreviousPeriodForLiquidation;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = AssessmentOfTaxRegularEnum.TransitionPeriod;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
                 }
                 else
@@ -378,27 +367,27 @@ namespace Quataza.UI.Ddpo.V009
                 var root = (Root)Root;
                 if( cbZdruzitve.Checked )
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = StatusChangeTypeEnum1.Merger;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = StatusChangeTypeEnum1.Join;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if( cbRazdelitve.Checked )
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = StatusChangeTypeEnum1.Demerger;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = StatusChangeTypeEnum1.Divide;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if( cbOddelitve.Checked )
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = StatusChangeTypeEnum1.Seperation;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = StatusChangeTypeEnum1.SpinOff;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if( cbIzclenitve.Checked )
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = StatusChangeTypeEnum1.Exclusion;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = StatusChangeTypeEnum1.SpinOut;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if( cbPrenosPremozenja.Checked )
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = StatusChangeTypeEnum1.TransferOfAssets;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 = StatusChangeTypeEnum1.PropertyTransfer;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else
@@ -425,12 +414,12 @@ namespace Quataza.UI.Ddpo.V009
                 var root = (Root)Root;
                 if( cbPrevzeteDruzbe.Checked )
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = StatusChangeTypeEnum2.TakenOverCompanies;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = StatusChangeTypeEnum2.Transmission;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else if( cbPrevzemnaDruzba.Checked )
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = StatusChangeTypeEnum2.TakeoverCompany;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 = StatusChangeTypeEnum2.Acquiring;
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange = true;
                 }
                 else

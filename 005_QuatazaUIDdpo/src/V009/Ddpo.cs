@@ -5,7 +5,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Quataza.Classes.Common.Attributes;
 
 namespace Quataza.UI.Ddpo.V009
 {
@@ -205,6 +204,11 @@ namespace Quataza.UI.Ddpo.V009
 
         #region IDocumentContainerControl
 
+        public Quataza.Common.DocumentBaseClass Document
+        {
+            get { return ((Quataza.Classes.Ddpo.V009.Root)this.Root).Envelope.Body.DOD_DDPO; }
+        }
+
         public override string PrintTitle
         {
             get
@@ -357,11 +361,11 @@ namespace Quataza.UI.Ddpo.V009
                 AddComboEvents();
                 // At most one fund box ends up checked, because Tax61Article holds a single value;
                 // any other value leaves all four unchecked.
-                if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V009.DOD_DDPO.Tax61ArticleEnum.Investment)
+                if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V009.DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
                     cbInvestmenetFund.Checked = true;
-                if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V009.DOD_DDPO.Tax61ArticleEnum.Pension)
+                if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V009.DOD_DDPO.Tax61ArticleEnum.PensionFund)
                     cbPensionFund.Checked = true;
-                if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V009.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefits)
+                if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V009.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
                     cbInsuranceBenefitsScheme.Checked = true;
                 if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V009.DOD_DDPO.Tax61ArticleEnum.RiskCapital)
                     cbRiskCapital.Checked = true;
@@ -369,12 +373,12 @@ namespace Quataza.UI.Ddpo.V009
                 // Each tonnage box is set in both branches, so a value left from an earlier
                 // binding never lingers; any TonnageTax other than ZDDPO or ZDT leaves both
                 // unchecked.
-                if (r.Envelope.Body.DOD_DDPO.TonnageTax == Quataza.Classes.Ddpo.V009.DOD_DDPO.TonnageTaxEnum.ZDDPO)
+                if (r.Envelope.Body.DOD_DDPO.TonnageTax == Quataza.Classes.Ddpo.V009.DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
                     cbTonnageZDDPO.Checked = true;
                 else
                     cbTonnageZDDPO.Checked = false;
 
-                if (r.Envelope.Body.DOD_DDPO.TonnageTax == Quataza.Classes.Ddpo.V009.DOD_DDPO.TonnageTaxEnum.ZDT)
+                if (r.Envelope.Body.DOD_DDPO.TonnageTax == Quataza.Classes.Ddpo.V009.DOD_DDPO.TonnageTaxEnum.TonnageZDT)
                     cbTonnageZDT.Checked = true;
                 else
                     cbTonnageZDT.Checked = false;
@@ -416,5 +420,109 @@ namespace Quataza.UI.Ddpo.V009
             }
         }
         #endregion
-    }
+
+        private void silActivityControl1_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// The four fund boxes exclude one another; none ticked is allowed.
+        /// </summary>
+        private void cbInvestmenetFund_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbInvestmenetFund.Checked)
+                cbPensionFund.Checked = cbInsuranceBenefitsScheme.Checked = cbRiskCapital.Checked = false;
+            Check61Values();
+        }
+
+        private void cbPensionFund_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbPensionFund.Checked)
+                cbInvestmenetFund.Checked = cbInsuranceBenefitsScheme.Checked = cbRiskCapital.Checked = false;
+            Check61Values();
+        }
+
+        private void cbInsuranceBenefitsScheme_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbInsuranceBenefitsScheme.Checked)
+                cbInvestmenetFund.Checked = cbPensionFund.Checked = cbRiskCapital.Checked = false;
+            Check61Values();
+        }
+
+        private void cbRiskCapital_CheckedChanged(object sender, EventArgs e)
+        {
+            if (cbRiskCapital.Checked)
+                cbInvestmenetFund.Checked = cbPensionFund.Checked = cbInsuranceBenefitsScheme.Checked = false;
+            Check61Values();
+        }
+
+        private void Check61Values()
+        {
+            try
+            {
+                Quataza.Classes.Ddpo.V009.Root root = (Quataza.Classes.Ddpo.V009.Root)this.Root;
+                if (cbInvestmenetFund.Checked)
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V009.DOD_DDPO.Tax61ArticleEnum.InvestmenetFund;
+                else if (cbPensionFund.Checked)
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V009.DOD_DDPO.Tax61ArticleEnum.PensionFund;
+                else if (cbInsuranceBenefitsScheme.Checked)
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V009.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme;
+                else if (cbRiskCapital.Checked)
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V009.DOD_DDPO.Tax61ArticleEnum.RiskCapital;
+                else
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = Quataza.Classes.Ddpo.V009.DOD_DDPO.Tax61ArticleEnum.None;
+            }
+            catch (Exception ex)
+            {
+                Quataza.UI.Common.Helpers.ErrorHandlerUI.HandleError("UIError", "Napaka pri izbiri obračuna po 61. členu ZDDPO-2.", ex);
+            }
+        }
+
+        /// <summary>
+        /// Ticks the status boxes from the return's AssessmentOfTaxStatus. The values are read
+        /// first, because each tick runs its handler, which writes back into the same object; the
+        /// top-level boxes go first, so clearing one of them cannot undo a detail set after it.
+        /// </summary>
+        private void FillAssessmentOfTaxStatus()
+        {
+            var status = ((Quataza.Classes.Ddpo.V009.Root)this.Root).Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus;
+            bool regular = status.IsAssessmentOfTaxRegular;
+            bool statusChange = status.IsStatusChange;
+            bool debtEnforcement = status.IsDebtEnforcement;
+            bool dissolving = status.IsDissolvingCorporation;
+            var regularDetails = status.AssessmentOfTaxRegularDetails;
+            var change1 = status.StatusChangeDetails.StatusChangeType1;
+            var change2 = status.StatusChangeDetails.StatusChangeType2;
+            var bankruptcy = status.DissolvingCorporationDetails.Bankruptcy;
+            var liquidation = status.DissolvingCorporationDetails.Liquidation;
+            bool reduction = status.DissolvingCorporationDetails.ReductionProcess;
+            bool otherTermination = status.DissolvingCorporationDetails.OtherTermination;
+
+            cbRdo.Checked = regular;
+            cbDoss.Checked = statusChange;
+            cbDozppp.Checked = debtEnforcement;
+            cbDoppdz.Checked = dissolving;
+
+            cbZaKoledarskoLeto.Checked = regularDetails == Quataza.Classes.Ddpo.V009.DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear;
+            cbZaPoslovnoLeto.Checked = regularDetails == Quataza.Classes.Ddpo.V009.DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear;
+            cbZaPredhodnoObdobje.Checked = regularDetails == Quataza.Classes.Ddpo.V009.DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod;
+
+            cbZdruzitve.Checked = change1 == Quataza.Classes.Ddpo.V009.DOD_DDPO.StatusChangeTypeEnum1.Join;
+            cbRazdelitve.Checked = change1 == Quataza.Classes.Ddpo.V009.DOD_DDPO.StatusChangeTypeEnum1.Divide;
+            cbOddelitve.Checked = change1 == Quataza.Classes.Ddpo.V009.DOD_DDPO.StatusChangeTypeEnum1.SpinOff;
+            cbIzclenitve.Checked = change1 == Quataza.Classes.Ddpo.V009.DOD_DDPO.StatusChangeTypeEnum1.SpinOut;
+            cbPrenosPremozenja.Checked = change1 == Quataza.Classes.Ddpo.V009.DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer;
+            cbPrevzeteDruzbe.Checked = change2 == Quataza.Classes.Ddpo.V009.DOD_DDPO.StatusChangeTypeEnum2.Transmission;
+            cbPrevzemnaDruzba.Checked = change2 == Quataza.Classes.Ddpo.V009.DOD_DDPO.StatusChangeTypeEnum2.Acquiring;
+
+            cbPrenehanjeKrajse.Checked = reduction;
+            cbPrenehanjaDrugi.Checked = otherTermination;
+            cbDanPredStecaj.Checked = bankruptcy == Quataza.Classes.Ddpo.V009.DOD_DDPO.BankruptcyEnum.Before;
+            cbVCasuPostopkaStecaja.Checked = bankruptcy == Quataza.Classes.Ddpo.V009.DOD_DDPO.BankruptcyEnum.During;
+            cbObKoncuStecaja.Checked = bankruptcy == Quataza.Classes.Ddpo.V009.DOD_DDPO.BankruptcyEnum.After;
+            cbDanPredLikvidacijo.Checked = liquidation == Quataza.Classes.Ddpo.V009.DOD_DDPO.LiquidationEnum.Before;
+            cbVCasuLikvidacije.Checked = liquidation == Quataza.Classes.Ddpo.V009.DOD_DDPO.LiquidationEnum.During;
+            cbObZakljuckuLikvidacije.Checked = liquidation == Quataza.Classes.Ddpo.V009.DOD_DDPO.LiquidationEnum.After;
+        }
+}
 }

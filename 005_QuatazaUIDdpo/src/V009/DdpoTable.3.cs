@@ -3,7 +3,6 @@ namespace Quataza.UI.Ddpo.V009
    using System.Drawing;
    using System.ComponentModel;
    using Quataza.UI.Common;
-   using Quataza.UI.Common.Validation;
 
    public partial class DdpoTable : BaseFormControl
    {

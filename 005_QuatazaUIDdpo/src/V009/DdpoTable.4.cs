@@ -7,10 +7,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
-using Quataza.Base;
 using Quataza.Common;
-using Quataza.Utils;
-using Quataza.ValidationBase;
 
 using Quataza.Classes.Ddpo.V009;
 using Quataza.Classes.Common;

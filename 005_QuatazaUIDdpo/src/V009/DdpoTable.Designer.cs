@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Quataza.UI.Common;

@@ -509,7 +509,7 @@ namespace Quataza.UI.Ddpo.V009
             {
                 // Any Tax61Article value other than N, including ones added to the enum later,
                 // unlocks boxes 2 and 4.
-                if (r.Envelope.Body.DOD_DDPO.Tax61Article != DOD_DDPO.Tax61ArticleEnum.N)
+                if (r.Envelope.Body.DOD_DDPO.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None)
                 {
                     silTextBox1.ReadOnly = true;
                     silTextBox2.ReadOnly = false;

@@ -143,11 +143,11 @@ namespace Quataza.UI.Common.Controls
                 if (Quataza.Common.Config.FormType == Quataza.Classes.Common.Enumerators.FormTypeEnum.Ddd)
                 {
 
-                    // Within the DDD form type, only AppType DURS selects the DURS file; every
+                    // Within the Ddd form type, only AppType FrontEnd selects the DURS file; every
                     // other application type, not just one named value, takes the Home file.
                     if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
                     {
-                        // Example: with FormType DDD and AppType DURS the result is
+                        // Example: with FormType Ddd and AppType FrontEnd the result is
                         // ApplicationFolder followed by Quataza.DDD.DURS.chm.
                         pot += "Quataza.DDD.DURS.chm";
                     }
@@ -167,7 +167,7 @@ namespace Quataza.UI.Common.Controls
                     }
                     else
                     {
-                        // Example: with a non-DDD form type and a non-DURS application type the
+                        // Example: with a non-Ddd form type and a non-FrontEnd application type the
                         // result is ApplicationFolder followed by Quataza.DDPO.Home.chm.
                         pot += "Quataza.DDPO.Home.chm";
                     }

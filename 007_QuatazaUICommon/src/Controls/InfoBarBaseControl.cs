@@ -26,7 +26,7 @@ namespace Quataza.UI.Common.Controls
             InitializeComponent();
             BackColor = SilColors.SoftBlue;
             
-            // The DURS app type never shows the first-submission date or the attachment menu, and
+            // The FrontEnd app type never shows the first-submission date or the attachment menu, and
             // nothing here makes them visible again.
             if (Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
             {
@@ -94,7 +94,7 @@ namespace Quataza.UI.Common.Controls
             //za dohodninarje skrijemo gospodarso cono
             if (Config.FormType == Classes.Common.Enumerators.FormTypeEnum.Ddd)
             {
-                // For DOH forms the zone labels are hidden, and the flow break moves to the period
+                // For Ddd forms the zone labels are hidden, and the flow break moves to the period
                 // end. The lblZone label carries the designer's break, so without this move the
                 // status row would no longer start a new line. Nothing here restores these labels.
                 lblCptZone.Visible = false;
@@ -109,7 +109,7 @@ namespace Quataza.UI.Common.Controls
             lblPeriodFrom.Text = UIControler.UIDocumentControler.Root.GetPeriodStart().ToString("d");
             lblPeriodTo.Text = UIControler.UIDocumentControler.Root.GetPeriodEnd().ToString("d");
             lblZone.Text = EnumUtil.GetDescription(UIControler.UIDocumentControler.Root.GetEconomicZone());
-            // The enum description is shown for every status, and PRIPRAVLJEN alone is then
+            // The enum description is shown for every status, and Sent alone is then
             // replaced with an app-type-specific caption.
             lblDocStatus.Text = EnumUtil.GetDescription(UIControler.UIDocumentControler.Root.MetaData.DocStatus);
             if (UIControler.UIDocumentControler.Root.MetaData.DocStatus == Classes.Common.Enumerators.DocStatusEnum.Sent)
@@ -146,7 +146,7 @@ namespace Quataza.UI.Common.Controls
                     lblDocSubmitDateValue.Text = UIControler.UIDocumentControler.Root.MetaData.SentOn.Value.ToString("d");
                 }
             }
-                // The STORNO processing type takes precedence over any document status. If no
+                // The S (reversal) processing type takes precedence over any document status. If no
                 // branch matches, panel1 keeps the image it already had.
                 if (UIControler.UIDocumentControler.Root.MetaData.ProcessingType == Classes.Common.Enumerators.ProcessingTypeEnum.S)
                 {   //za DP storno je drugačen background
@@ -172,7 +172,7 @@ namespace Quataza.UI.Common.Controls
                         panel1.BackgroundImage = Properties.Resources.arhiviran_durs;
                 }
                 // The right-hand product image depends only on the form type. Any form type other
-                // than DOH or DDV leaves the existing image in place.
+                // than Ddd or Ddpo leaves the existing image in place.
                 if (Config.FormType == Classes.Common.Enumerators.FormTypeEnum.Ddd)
                     panel2.BackgroundImage = Properties.Resources.quataza_fineus_wellcome_screen_right;
                 else if (Config.FormType == Classes.Common.Enumerators.FormTypeEnum.Ddpo)

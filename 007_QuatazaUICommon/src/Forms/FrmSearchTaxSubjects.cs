@@ -122,7 +122,7 @@ namespace Quataza.UI.Common.Forms
             if (!string.IsNullOrEmpty(taxNo))
             {
                 // Setting the text here, before the dialog is shown, lets the Shown handler start
-                // a search at once in the Finance app type.
+                // a search at once in the BackEnd app type.
                 tbxTaxNumber.Text = taxNo;
             }
             Initialize();
@@ -174,7 +174,7 @@ namespace Quataza.UI.Common.Forms
             if (this.grdResults.DisplayLayout.Bands[0].Columns.Contains("ImmatriculationNumber"))
             {
                 // The immatriculation column stays in the band but is hidden for the
-                // PhysicalEntity form type.
+                // Ddd form type.
                 this.grdResults.DisplayLayout.Bands[0].Columns["ImmatriculationNumber"].Hidden =
                  (Config.FormType == FormTypeEnum.Ddd);
             }
@@ -273,7 +273,7 @@ namespace Quataza.UI.Common.Forms
             {
                 this.FindTaxSubjects(string.Empty, SearchDirection.noPaging);
                 this.bNext.Enabled = true;
-                // Paging back is disabled after an immatriculation search for the LegalEntity form
+                // Paging back is disabled after an immatriculation search for the Ddpo form
                 // type; in every other case both directions start enabled.
                 this.bPrevious.Enabled = (this.tbxImmatriculationNumber.Text == "" || Config.FormType != FormTypeEnum.Ddpo);
                 this.grdResults.Focus();
@@ -674,7 +674,7 @@ namespace Quataza.UI.Common.Forms
             // Restoring here fires CheckedChanged, which writes the same value back to the
             // settings.
             this.cbNaloziObrazec.Checked = Quataza.Common.UserSettings.UserSettingsManager.UserSettings.FrmFindTaxSubjectsUserSettings.CbNaloziObrazec_Checked;
-            // Only the Finance app type searches automatically when a tax number was supplied; the
+            // Only the BackEnd app type searches automatically when a tax number was supplied; the
             // no-paging app type always loads the list and positions only when a number is
             // present.
             if (!string.IsNullOrEmpty(this.tbxTaxNumber.Text) && Config.AppType == AppTypeEnum.BackEnd)

@@ -43,20 +43,18 @@ namespace Quataza.UI.Common.Forms
 			bContinue.Text = "Nadaljuj";
 			bContinue.DialogResult = DialogResult.Yes;
 			bContinue.Visible = false;
-			bContinue.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			bContinue.Location = new Point(560, 8);
 
 			bClose = new Button();
 			bClose.Text = "Zapri";
 			bClose.DialogResult = DialogResult.No;
-			bClose.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			bClose.Location = new Point(645, 8);
 
-			Panel pnlButtons = new Panel();
+			FlowLayoutPanel pnlButtons = new FlowLayoutPanel();
 			pnlButtons.Dock = DockStyle.Bottom;
-			pnlButtons.Height = 40;
-			pnlButtons.Controls.Add(bContinue);
+			pnlButtons.Height = 36;
+			pnlButtons.FlowDirection = FlowDirection.RightToLeft;
+			pnlButtons.Padding = new Padding(4);
 			pnlButtons.Controls.Add(bClose);
+			pnlButtons.Controls.Add(bContinue);
 
 			Text = "Napake in opozorila";
 			StartPosition = FormStartPosition.CenterParent;

@@ -148,7 +148,7 @@ namespace Quataza.Serialization.Ddpo.V001
                         {
                             najdenaVrsticaZKontrololnimZapisom = true;
                             // Decimal.Parse throws if the count field is not numeric.
-                            Decimal stVrstic = Decimal.Parse(nextLine.Substring(24, 15));
+                            Decimal stVrstic = decimal.Parse(nextLine.Substring(24, 15));
                             // A mismatch means lines were lost or added, so the whole return is
                             // rejected rather than partly loaded.
                             if (zaporednaStevilkaVrstice != stVrstic)

@@ -50,12 +50,12 @@ namespace Quataza.Serialization.Ddpo.V001
                     // the previous: 23, 38, 53, 68, 83 and 98, so a line must be at least 113
                     // characters long. decimal.Parse uses the current culture and throws on blank
                     // or malformed fields.
-                    root.Envelope.Body.DOD_DDPO.Att05.N9.E10 = Decimal.Parse(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N9.E20 = Decimal.Parse(line.Substring(38, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N9.E30 = Decimal.Parse(line.Substring(53, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N9.E40 = Decimal.Parse(line.Substring(68, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N9.E50 = Decimal.Parse(line.Substring(83, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N9.E60 = Decimal.Parse(line.Substring(98, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N9.E10 = decimal.Parse(line.Substring(23, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N9.E20 = decimal.Parse(line.Substring(38, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N9.E30 = decimal.Parse(line.Substring(53, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N9.E40 = decimal.Parse(line.Substring(68, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N9.E50 = decimal.Parse(line.Substring(83, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N9.E60 = decimal.Parse(line.Substring(98, 15));
                 }
                 else if (line.Substring(14, 3) == "002" && line.Substring(17, 3) == "001")
                 {
@@ -64,12 +64,12 @@ namespace Quataza.Serialization.Ddpo.V001
                 }
                 else if (line.Substring(14, 3) == "002" && line.Substring(17, 3) == "002")
                 {
-                    root.Envelope.Body.DOD_DDPO.Att05.N8.E10 = Decimal.Parse(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N8.E20 = Decimal.Parse(line.Substring(38, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N8.E30 = Decimal.Parse(line.Substring(53, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N8.E40 = Decimal.Parse(line.Substring(68, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N8.E50 = Decimal.Parse(line.Substring(83, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N8.E60 = Decimal.Parse(line.Substring(98, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N8.E10 = decimal.Parse(line.Substring(23, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N8.E20 = decimal.Parse(line.Substring(38, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N8.E30 = decimal.Parse(line.Substring(53, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N8.E40 = decimal.Parse(line.Substring(68, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N8.E50 = decimal.Parse(line.Substring(83, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N8.E60 = decimal.Parse(line.Substring(98, 15));
                 }
                 else if (line.Substring(14, 3) == "003" && line.Substring(17, 3) == "001")
                 {
@@ -78,12 +78,12 @@ namespace Quataza.Serialization.Ddpo.V001
                 }
                 else if (line.Substring(14, 3) == "003" && line.Substring(17, 3) == "002")
                 {
-                    root.Envelope.Body.DOD_DDPO.Att05.N7.E10 = Decimal.Parse(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N7.E20 = Decimal.Parse(line.Substring(38, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N7.E30 = Decimal.Parse(line.Substring(53, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N7.E40 = Decimal.Parse(line.Substring(68, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N7.E50 = Decimal.Parse(line.Substring(83, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N7.E60 = Decimal.Parse(line.Substring(98, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N7.E10 = decimal.Parse(line.Substring(23, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N7.E20 = decimal.Parse(line.Substring(38, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N7.E30 = decimal.Parse(line.Substring(53, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N7.E40 = decimal.Parse(line.Substring(68, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N7.E50 = decimal.Parse(line.Substring(83, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N7.E60 = decimal.Parse(line.Substring(98, 15));
                 }
                 else if (line.Substring(14, 3) == "004" && line.Substring(17, 3) == "001")
                 {
@@ -92,12 +92,12 @@ namespace Quataza.Serialization.Ddpo.V001
                 }
                 else if (line.Substring(14, 3) == "004" && line.Substring(17, 3) == "002")
                 {
-                    root.Envelope.Body.DOD_DDPO.Att05.N6.E10 = Decimal.Parse(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N6.E20 = Decimal.Parse(line.Substring(38, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N6.E30 = Decimal.Parse(line.Substring(53, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N6.E40 = Decimal.Parse(line.Substring(68, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N6.E50 = Decimal.Parse(line.Substring(83, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N6.E60 = Decimal.Parse(line.Substring(98, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N6.E10 = decimal.Parse(line.Substring(23, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N6.E20 = decimal.Parse(line.Substring(38, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N6.E30 = decimal.Parse(line.Substring(53, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N6.E40 = decimal.Parse(line.Substring(68, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N6.E50 = decimal.Parse(line.Substring(83, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N6.E60 = decimal.Parse(line.Substring(98, 15));
                 }
                 else if (line.Substring(14, 3) == "005" && line.Substring(17, 3) == "001")
                 {
@@ -106,12 +106,12 @@ namespace Quataza.Serialization.Ddpo.V001
                 }
                 else if (line.Substring(14, 3) == "005" && line.Substring(17, 3) == "002")
                 {
-                    root.Envelope.Body.DOD_DDPO.Att05.N5.E10 = Decimal.Parse(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N5.E20 = Decimal.Parse(line.Substring(38, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N5.E30 = Decimal.Parse(line.Substring(53, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N5.E40 = Decimal.Parse(line.Substring(68, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N5.E50 = Decimal.Parse(line.Substring(83, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N5.E60 = Decimal.Parse(line.Substring(98, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N5.E10 = decimal.Parse(line.Substring(23, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N5.E20 = decimal.Parse(line.Substring(38, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N5.E30 = decimal.Parse(line.Substring(53, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N5.E40 = decimal.Parse(line.Substring(68, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N5.E50 = decimal.Parse(line.Substring(83, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N5.E60 = decimal.Parse(line.Substring(98, 15));
                 }
                 else if (line.Substring(14, 3) == "006" && line.Substring(17, 3) == "001")
                 {
@@ -120,12 +120,12 @@ namespace Quataza.Serialization.Ddpo.V001
                 }
                 else if (line.Substring(14, 3) == "006" && line.Substring(17, 3) == "002")
                 {
-                    root.Envelope.Body.DOD_DDPO.Att05.N4.E10 = Decimal.Parse(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N4.E20 = Decimal.Parse(line.Substring(38, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N4.E30 = Decimal.Parse(line.Substring(53, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N4.E40 = Decimal.Parse(line.Substring(68, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N4.E50 = Decimal.Parse(line.Substring(83, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N4.E60 = Decimal.Parse(line.Substring(98, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N4.E10 = decimal.Parse(line.Substring(23, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N4.E20 = decimal.Parse(line.Substring(38, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N4.E30 = decimal.Parse(line.Substring(53, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N4.E40 = decimal.Parse(line.Substring(68, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N4.E50 = decimal.Parse(line.Substring(83, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N4.E60 = decimal.Parse(line.Substring(98, 15));
                 }
                 else if (line.Substring(14, 3) == "007" && line.Substring(17, 3) == "001")
                 {
@@ -134,12 +134,12 @@ namespace Quataza.Serialization.Ddpo.V001
                 }
                 else if (line.Substring(14, 3) == "007" && line.Substring(17, 3) == "002")
                 {
-                    root.Envelope.Body.DOD_DDPO.Att05.N3.E10 = Decimal.Parse(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N3.E20 = Decimal.Parse(line.Substring(38, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N3.E30 = Decimal.Parse(line.Substring(53, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N3.E40 = Decimal.Parse(line.Substring(68, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N3.E50 = Decimal.Parse(line.Substring(83, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N3.E60 = Decimal.Parse(line.Substring(98, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N3.E10 = decimal.Parse(line.Substring(23, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N3.E20 = decimal.Parse(line.Substring(38, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N3.E30 = decimal.Parse(line.Substring(53, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N3.E40 = decimal.Parse(line.Substring(68, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N3.E50 = decimal.Parse(line.Substring(83, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N3.E60 = decimal.Parse(line.Substring(98, 15));
                 }
                 else if (line.Substring(14, 3) == "008" && line.Substring(17, 3) == "001")
                 {
@@ -148,12 +148,12 @@ namespace Quataza.Serialization.Ddpo.V001
                 }
                 else if (line.Substring(14, 3) == "008" && line.Substring(17, 3) == "002")
                 {
-                    root.Envelope.Body.DOD_DDPO.Att05.N2.E10 = Decimal.Parse(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N2.E20 = Decimal.Parse(line.Substring(38, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N2.E30 = Decimal.Parse(line.Substring(53, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N2.E40 = Decimal.Parse(line.Substring(68, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N2.E50 = Decimal.Parse(line.Substring(83, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N2.E60 = Decimal.Parse(line.Substring(98, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N2.E10 = decimal.Parse(line.Substring(23, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N2.E20 = decimal.Parse(line.Substring(38, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N2.E30 = decimal.Parse(line.Substring(53, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N2.E40 = decimal.Parse(line.Substring(68, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N2.E50 = decimal.Parse(line.Substring(83, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N2.E60 = decimal.Parse(line.Substring(98, 15));
                 }
                 else if (line.Substring(14, 3) == "009" && line.Substring(17, 3) == "001")
                 {
@@ -162,12 +162,12 @@ namespace Quataza.Serialization.Ddpo.V001
                 }
                 else if (line.Substring(14, 3) == "009" && line.Substring(17, 3) == "002")
                 {
-                    root.Envelope.Body.DOD_DDPO.Att05.N1.E10 = Decimal.Parse(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N1.E20 = Decimal.Parse(line.Substring(38, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N1.E30 = Decimal.Parse(line.Substring(53, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N1.E40 = Decimal.Parse(line.Substring(68, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N1.E50 = Decimal.Parse(line.Substring(83, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N1.E60 = Decimal.Parse(line.Substring(98, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N1.E10 = decimal.Parse(line.Substring(23, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N1.E20 = decimal.Parse(line.Substring(38, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N1.E30 = decimal.Parse(line.Substring(53, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N1.E40 = decimal.Parse(line.Substring(68, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N1.E50 = decimal.Parse(line.Substring(83, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N1.E60 = decimal.Parse(line.Substring(98, 15));
                 }
                 else if (line.Substring(14, 3) == "010" && line.Substring(17, 3) == "001")
                 {
@@ -177,12 +177,12 @@ namespace Quataza.Serialization.Ddpo.V001
                 }
                 else if (line.Substring(14, 3) == "010" && line.Substring(17, 3) == "002")
                 {
-                    root.Envelope.Body.DOD_DDPO.Att05.N.E10 = Decimal.Parse(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N.E20 = Decimal.Parse(line.Substring(38, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N.E30 = Decimal.Parse(line.Substring(53, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N.E40 = Decimal.Parse(line.Substring(68, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N.E50 = Decimal.Parse(line.Substring(83, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.N.E60 = Decimal.Parse(line.Substring(98, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N.E10 = decimal.Parse(line.Substring(23, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N.E20 = decimal.Parse(line.Substring(38, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N.E30 = decimal.Parse(line.Substring(53, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N.E40 = decimal.Parse(line.Substring(68, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N.E50 = decimal.Parse(line.Substring(83, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.N.E60 = decimal.Parse(line.Substring(98, 15));
                 }
                 else if (line.Substring(14, 3) == "999" && line.Substring(17, 3) == "001")
                 {
@@ -191,12 +191,12 @@ namespace Quataza.Serialization.Ddpo.V001
                 {
                     // Column totals E10Sum to E60Sum are read as given from the file and not
                     // checked against the sum of the ten periods.
-                    root.Envelope.Body.DOD_DDPO.Att05.E10Sum = Decimal.Parse(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.E20Sum = Decimal.Parse(line.Substring(38, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.E30Sum = Decimal.Parse(line.Substring(53, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.E40Sum = Decimal.Parse(line.Substring(68, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.E50Sum = Decimal.Parse(line.Substring(83, 15));
-                    root.Envelope.Body.DOD_DDPO.Att05.E60Sum = Decimal.Parse(line.Substring(98, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.E10Sum = decimal.Parse(line.Substring(23, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.E20Sum = decimal.Parse(line.Substring(38, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.E30Sum = decimal.Parse(line.Substring(53, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.E40Sum = decimal.Parse(line.Substring(68, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.E50Sum = decimal.Parse(line.Substring(83, 15));
+                    root.Envelope.Body.DOD_DDPO.Att05.E60Sum = decimal.Parse(line.Substring(98, 15));
                 }
             }
         }

@@ -1,6 +1,6 @@
 using System;
 using Quataza.Classes.Ddpo.V001;
-using Quataza.Classes.Ddpo.V001.Att07b;
+using static Quataza.Classes.Ddpo.V001.Att07b;
 using Quataza.Common;
 
 
@@ -25,9 +25,9 @@ namespace Quataza.Serialization.Ddpo.V001
 				// are accepted, and any other value aborts the whole parse with an
 				// ApplicationException. The field is parsed twice, once for each comparison.
 				if (Decimal(line.Substring(44, 15), 0) == 10 ) 
-					root.Envelope.Body.DOD_DDPO.Att07b.ReliefType = ReliefTypeEnum.Item10;
+					root.Envelope.Body.DOD_DDPO.Att07b.ReliefType = ReliefTypeEnum.Relief10;
 				else if (Decimal(line.Substring(44, 15), 0) == 20)
-					root.Envelope.Body.DOD_DDPO.Att07b.ReliefType = ReliefTypeEnum.Item20;
+					root.Envelope.Body.DOD_DDPO.Att07b.ReliefType = ReliefTypeEnum.Relief20;
 				else
 					throw new ApplicationException("Nepravilen zapis \"Att07b.ReliefTypeEnum\"");
 			}

@@ -29,11 +29,11 @@ namespace Quataza.Serialization.Ddpo.V001
 			line += Date(d.Envelope.Body.DOD_DDPO.PeriodEnd);
 			// The header ends with the relief type as a number; any value other than X10 or X20
 			// stops the whole export with an exception.
-			if (d.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Quataza.Classes.Ddpo.V001.Att07b.ReliefTypeEnum.X10)
+			if (d.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Quataza.Classes.Ddpo.V001.Att07b.ReliefTypeEnum.Relief10)
 			{
 				line += Decimal(10, 0, 15);
 			}
-			else if (d.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Quataza.Classes.Ddpo.V001.Att07b.ReliefTypeEnum.X20)
+			else if (d.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Quataza.Classes.Ddpo.V001.Att07b.ReliefTypeEnum.Relief20)
 			{
 				line += Decimal(20, 0, 15);
 			}

@@ -1,6 +1,6 @@
 using System;
 using Quataza.Classes.Ddpo.V001;
-using Quataza.Classes.Ddpo.V001.Att08;
+using static Quataza.Classes.Ddpo.V001.Att08;
 using Quataza.Common;
 
 
@@ -46,13 +46,13 @@ namespace Quataza.Serialization.Ddpo.V001
 						switch (String(line.Substring(54, 1)))
 						{
 							case "A":
-								rowAData.ReliefType = Quataza.Classes.Ddpo.V001.Att08.RowAData.ReliefTypeEnum.Item10;
+								rowAData.ReliefType = Quataza.Classes.Ddpo.V001.Att08.RowAData.ReliefTypeEnum.A;
 								break;
 							case "B":
-								rowAData.ReliefType = Quataza.Classes.Ddpo.V001.Att08.RowAData.ReliefTypeEnum.Item20;
+								rowAData.ReliefType = Quataza.Classes.Ddpo.V001.Att08.RowAData.ReliefTypeEnum.B;
 								break;
 							case "C":
-								rowAData.ReliefType = Quataza.Classes.Ddpo.V001.Att08.RowAData.ReliefTypeEnum.Item30;
+								rowAData.ReliefType = Quataza.Classes.Ddpo.V001.Att08.RowAData.ReliefTypeEnum.C;
 								break;
 						}
 
@@ -110,13 +110,13 @@ namespace Quataza.Serialization.Ddpo.V001
 						switch (line.Substring(54, 1))
 						{
 							case "D":
-								rowCDAta.ReliefType = Quataza.Classes.Ddpo.V001.Att08.RowCData.ReliefTypeEnum.Item10;
+								rowCDAta.ReliefType = Quataza.Classes.Ddpo.V001.Att08.RowCData.ReliefTypeEnum.D;
 								break;
 							case "E":
-								rowCDAta.ReliefType = Quataza.Classes.Ddpo.V001.Att08.RowCData.ReliefTypeEnum.Item20;
+								rowCDAta.ReliefType = Quataza.Classes.Ddpo.V001.Att08.RowCData.ReliefTypeEnum.E;
 								break;
 							case "F":
-								rowCDAta.ReliefType = Quataza.Classes.Ddpo.V001.Att08.RowCData.ReliefTypeEnum.Item30;
+								rowCDAta.ReliefType = Quataza.Classes.Ddpo.V001.Att08.RowCData.ReliefTypeEnum.F;
 								break;
 						}
 

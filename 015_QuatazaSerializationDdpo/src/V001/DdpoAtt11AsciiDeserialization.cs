@@ -1,5 +1,5 @@
 using Quataza.Classes.Ddpo.V001;
-using Quataza.Classes.Ddpo.V001.Att11;
+using static Quataza.Classes.Ddpo.V001.Att11;
 using Quataza.Common;
 
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Quataza.Classes.Ddpo.V001;
-using Quataza.Classes.Ddpo.V001.Att13;
+using static Quataza.Classes.Ddpo.V001.Att13;
 
 namespace Quataza.Serialization.Ddpo.V001
 {
@@ -95,24 +95,24 @@ namespace Quataza.Serialization.Ddpo.V001
         {
             // A code of "000" trims to an empty string and makes Int32.Parse throw.
             if (Int32.Parse(type.TrimStart(new Char[] {'0'} )) > 7)
-                return TypeEnum.Item8;
+                return TypeEnum.CustomType;
 
             switch (type)
             {
                 case "001":
-                    return TypeEnum.Item1;
+                    return TypeEnum.StandardType1;
                 case "002":
-                    return TypeEnum.Item2;
+                    return TypeEnum.StandardType2;
                 case "003":
-                    return TypeEnum.Item3;
+                    return TypeEnum.StandardType3;
                 case "004":
-                    return TypeEnum.Item4;
+                    return TypeEnum.StandardType4;
                 case "005":
-                    return TypeEnum.Item5;
+                    return TypeEnum.StandardType5;
                 case "006":
-                    return TypeEnum.Item6;
+                    return TypeEnum.StandardType6;
                 case "007":
-                    return TypeEnum.Item7;
+                    return TypeEnum.StandardType7;
                 default:
                     throw new System.Exception("Neustrezen 'Att13.TypeEnum' zapis!");
             }

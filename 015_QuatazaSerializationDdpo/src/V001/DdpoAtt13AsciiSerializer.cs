@@ -51,10 +51,10 @@ namespace Quataza.Serialization.Ddpo.V001
                 line += "000";
                 // Only "other" rows take their free-text description. The other types write the
                 // enum's description text.
-                if (rd.Type == Att13.TypeEnum.other)
+                if (rd.Type == Att13.TypeEnum.CustomType)
                     line += FixedLengthString(rd.TypeDescription, 100);
                 else
-                    line += FixedLengthString(rd.Type.GetDescription(), 100);
+                    line += FixedLengthString(Quataza.Common.Util.EnumUtil.GetDescription(rd.Type), 100);
                 writer.WriteLine(line);
 
 
@@ -106,7 +106,7 @@ namespace Quataza.Serialization.Ddpo.V001
         /// </summary>
         private int GetTypeNumber(Att13.TypeEnum type, ref int customTypeNo)
         {
-            if (type == Att13.TypeEnum.other)
+            if (type == Att13.TypeEnum.CustomType)
             {
                 customTypeNo++;
                 return customTypeNo;

@@ -1,6 +1,6 @@
 using System;
 using Quataza.Classes.Ddpo.V001;
-using Quataza.Classes.Ddpo.V001.Att15;
+using static Quataza.Classes.Ddpo.V001.Att15;
 using Quataza.Common;
 
 

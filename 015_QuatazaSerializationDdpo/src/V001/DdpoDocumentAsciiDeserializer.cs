@@ -33,7 +33,7 @@ namespace Quataza.Serialization.Ddpo.V001
                 root.Envelope.Header.taxpayer.name = String(line.Substring(44, 115));
                 // Only the exact text "DA" selects Vracilo. Any other value, including blanks,
                 // falls to Poracun, so a mistyped flag never fails here.
-                root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = String(line.Substring(160, 2)) == "DA" ? DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Vracilo : DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Poracun;
+                root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = String(line.Substring(160, 2)) == "DA" ? DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return : DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation;
                 // The first-received date is optional. Any exception from Date, including a line
                 // too short to reach offset 170, leaves FirstReceivedOn null instead of aborting
                 // the whole line. Fields set above it in this record are already assigned by then.
@@ -71,9 +71,9 @@ namespace Quataza.Serialization.Ddpo.V001
                 // The two assessment flags are checked in order, so if both are set the second one
                 // (columns 59–60) wins. If neither is set, AssessmentOfTaxType keeps whatever
                 // value it had before this line.
-                if (Bool(line.Substring(57, 2)) == true) { root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Lastna; }
+                if (Bool(line.Substring(57, 2)) == true) { root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group; }
 
-                if (Bool(line.Substring(59, 2)) == true) { root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.OdloŞtevilnaDejavnost; }
+                if (Bool(line.Substring(59, 2)) == true) { root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group200; }
 
                 // This is set unconditionally whenever record 002 is read, regardless of any
                 // column in the line.

@@ -42,7 +42,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += FixedLengthString(doc.Envelope.Header.taxpayer.name, 116); // Naziv
             // A single flag that is true only for the redovnaNapoved advance-payment type, so
             // every other type is written as false.
-            line += Bool(doc.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.redovnaNapoved); // potrjujemDomicilDavcnegaSubjekta
+            line += Bool(doc.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return); // potrjujemDomicilDavcnegaSubjekta
             line += Origin(doc.MetaData.CreationOrgin); // sifraOrig
             line += Date(doc.MetaData.FirstReceivedOn); // datum_prejetja_dokumenta
             // The correction marker is one character, either "S" or a space, so the fields that
@@ -87,8 +87,8 @@ namespace Quataza.Serialization.Ddpo.V001
             line += FixedLengthInt(doc.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1); // StevilkaProznegaPrava
             // AssessmentOfTaxType produces two separate flags, and at most one of them can be true
             // because both compare the same enum value.
-            line += Bool(doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.TaxAssessment); // ObstaDavcnaOdmera
-            line += Bool(doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.DrugoDejstvo); // ObstaDrugoDejstvo
+            line += Bool(doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group); // ObstaDavcnaOdmera
+            line += Bool(doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group200); // ObstaDrugoDejstvo
             writer.WriteLine(line);
 
             #endregion
@@ -117,7 +117,7 @@ namespace Quataza.Serialization.Ddpo.V001
 
             // Record 001-004 follows the TaxAssessment flag from 001-002, and only one of 001-004
             // and 001-005 can appear because both depend on a single enum value.
-            if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.TaxAssessment)
+            if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group)
             {
                 line = edp;
                 line += "001"; // sklop
@@ -138,7 +138,7 @@ namespace Quataza.Serialization.Ddpo.V001
 
             // Record 001-005 reads the same AssessmentOfTax fields as 001-004, and only the record
             // key differs.
-            if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.DrugoDejstvo)
+            if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group200)
             {
                 line = edp;
                 line += "001"; // sklop

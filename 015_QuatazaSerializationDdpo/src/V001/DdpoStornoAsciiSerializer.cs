@@ -30,7 +30,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += Date(doc.Envelope.Body.DOD_DDPO.PeriodStart); // obdobjeOd
             line += Date(doc.Envelope.Body.DOD_DDPO.PeriodEnd); // obdobjeDo
             line += FixedLengthString(doc.Envelope.Header.taxpayer.name, 116); // davcniZavezanec.naziv
-            line += Bool(doc.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.redovnaNapoved); // potrjujemDomicilDavcnegaSubjekta
+            line += Bool(doc.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return); // potrjujemDomicilDavcnegaSubjekta
             line += Origin(doc.MetaData.CreationOrgin); // sifraOrig
             // The receipt date is the current date, not the stored FirstReceivedOn.
             line += Date(DateTime.Today); // datum_prejetja_dokumenta

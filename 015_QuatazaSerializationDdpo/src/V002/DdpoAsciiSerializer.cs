@@ -1,4 +1,3 @@
-using Quataza.Common.Extensions;
 using Quataza.Common.Helpers;
 using Quataza.Classes.Common.Enumerators;
 using Quataza.Common;

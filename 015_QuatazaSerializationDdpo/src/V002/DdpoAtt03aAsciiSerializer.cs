@@ -4,7 +4,7 @@ using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Serialization.Common;
 using Quataza.Classes.Ddpo.V002;
-using Quataza.Classes.Common.V002.DoubleTaxTableData;
+using static Quataza.Classes.Common.V002.DoubleTaxTableData;
 using Quataza.Common.Helpers;
 
 namespace Quataza.Serialization.Ddpo.V002
@@ -53,12 +53,12 @@ namespace Quataza.Serialization.Ddpo.V002
                 row = row + "00000000";
                 // OP is written as OP and RE as NP. Any other type leaves two spaces, so the field
                 // width stays the same.
-                if (zap.FormRelatingToType == Att03a.FormRelatingToTypeEnum.OP)
+                if (zap.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                 {
                     row = row + "OP";
                 }
                 //ali je ponovno
-                else if (zap.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RE)
+                else if (zap.FormRelatingToType == Att03a.FormRelatingToTypeEnum.TransferredProperty)
                 {
                     row = row + "NP";
                 }

@@ -1,12 +1,11 @@
 using System;
-using Quataza.Common.Extensions;
 using Quataza.Common.Helpers;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Classes.Ddpo.V002;
 using Quataza.Serialization.Common;
 using Quataza.Classes.Ddpo;
-using Quataza.Classes.Common.V002.DoubleTaxTableData;
+using static Quataza.Classes.Common.V002.DoubleTaxTableData;
 
 namespace Quataza.Serialization.Ddpo.V002
 {

@@ -3,7 +3,6 @@ using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Classes.Ddpo.V002;
 using Quataza.Serialization.Common;
-using Quataza.Common.Extensions;
 using Quataza.Common.Helpers;
 
 namespace Quataza.Serialization.Ddpo.V002

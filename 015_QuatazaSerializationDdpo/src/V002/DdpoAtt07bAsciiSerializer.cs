@@ -56,11 +56,11 @@ namespace Quataza.Serialization.Ddpo.V002
 
             // Each relief type maps to a fixed 16-character amount. Any other value throws before
             // the header is written, so no records for this attachment are produced.
-            if (rootDdpo.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.Poq10)
+            if (rootDdpo.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief10)
             {
                 line += CobolHelper.DecToDecNOverpunch(10m, 14, 2);
             }
-            else if (rootDdpo.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.Poq16)
+            else if (rootDdpo.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief20)
             {
                 line += CobolHelper.DecToDecNOverpunch(20m, 14, 2);
             }

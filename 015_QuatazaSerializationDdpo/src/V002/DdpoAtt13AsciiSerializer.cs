@@ -60,7 +60,7 @@ namespace Quataza.Serialization.Ddpo.V002
 				line += "000"; //SubType2
 				// A _7 row writes its own free-text description; any other type writes the
 				// description attached to the enum value.
-				if (row.Type == Att13.TypeEnum._7) line += FixedLengthString(row.TypeDescription, 208); //TypeDescription
+				if (row.Type == Att13.TypeEnum.CustomType) line += FixedLengthString(row.TypeDescription, 208); //TypeDescription
 				else line += FixedLengthString(EnumUtil.GetDescription(row.Type), 208); //TypeDescription
 				writer.WriteLine(line);
 				line = header;
@@ -121,7 +121,7 @@ namespace Quataza.Serialization.Ddpo.V002
 		/// </summary>
 		private int GetTypeNumber(Att13.TypeEnum type, ref int customTypeNo)
 		{
-			if (type == Att13.TypeEnum._7)
+			if (type == Att13.TypeEnum.CustomType)
 			{
 				customTypeNo += 1;
 				return customTypeNo;

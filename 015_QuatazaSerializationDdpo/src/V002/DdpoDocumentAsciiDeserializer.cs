@@ -44,7 +44,7 @@ namespace Quataza.Serialization.Ddpo.V002
                 // including blanks or lower case, maps to other, so this field never fails to
                 // parse.
                 root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = String(line.Substring(57, 2)) == "DA" ?
-                DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.unrealGains : DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.other;
+                DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return : DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation;
                 // Of all the date fields, only FirstReceivedOn tolerates a value that Date cannot
                 // parse. A blank or malformed receipt date becomes null and does not abort the
                 // line. PeriodEnd, PeriodStart and the provision dates still throw on bad input.
@@ -75,9 +75,9 @@ namespace Quataza.Serialization.Ddpo.V002
                 // are set, hearingAfterEvaluation wins because it is written last. If neither is
                 // set, AssessmentOfTaxType keeps whatever value it already had.
                 if (Bool1(line.Substring(68, 1)))
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.deliveryFine;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67;
                 if (Bool1(line.Substring(69, 1)))
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.hearingAfterEvaluation;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group200;
                 // These five flags each read two characters, and each window starts one position
                 // after the previous one. For example, offsets 70 to 71 and then 71 to 72. Bool1
                 // therefore sees overlapping text, so changing the width or offset of one of them

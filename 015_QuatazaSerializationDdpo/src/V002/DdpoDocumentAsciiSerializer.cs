@@ -43,7 +43,7 @@ namespace Quataza.Serialization.Ddpo.V002
             t += Origin(tRoot.MetaData.CreationOrgin);
             t += "0";
             t += " ";
-            t += Bool1(tRoot.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.DA);
+            t += Bool1(tRoot.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return);
             // Padding widths must keep each record at the length the reader expects. Any field
             // whose width changes must be balanced by the filler after it.
             t += FixedLengthString(" ", 29);
@@ -88,8 +88,8 @@ namespace Quataza.Serialization.Ddpo.V002
             t += FixedLengthInt(tRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1);
             // The assessment type is split into two flags. At most one of them is set, and when
             // the type is neither NU nor NE both stay unset.
-            t += Bool1(tRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.NU);
-            t += Bool1(tRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.NE);
+            t += Bool1(tRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67);
+            t += Bool1(tRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group200);
             t += Bool1(tRoot.Envelope.Body.DOD_DDPO.IsTax16Article);
             t += Bool1(tRoot.Envelope.Body.DOD_DDPO.IsTax17Article);
             t += Bool1(tRoot.Envelope.Body.DOD_DDPO.IsTax17Article6Item);
@@ -99,11 +99,11 @@ namespace Quataza.Serialization.Ddpo.V002
             t += Bool1(tRoot.Envelope.Body.DOD_DDPO.StatementSendToDradetro);
             // Advance-payment return is written as a single letter, D or N, with a blank when
             // neither value is chosen. The A record carries the same fact as a flag.
-            if (tRoot.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.DA)
+            if (tRoot.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return)
                 {
                     t += "D";
                 }
-            else if (tRoot.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.DE)
+            else if (tRoot.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation)
                 {
                     t += "N";
                 }
@@ -142,7 +142,7 @@ namespace Quataza.Serialization.Ddpo.V002
 
             // NU and NE write the same layout and differ only in the type code, 004 or 005. The
             // branches exclude each other, so at most one assessment record is written.
-            if (tRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.NU)
+            if (tRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67)
             {
                 // D RECORD
                 t = A;
@@ -164,7 +164,7 @@ namespace Quataza.Serialization.Ddpo.V002
             }
 
             // This is the second assessment variant, code 005, with the same fields as 004.
-            if (tRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.NE)
+            if (tRoot.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group200)
             {
                 // D RECORD
                 t = A;

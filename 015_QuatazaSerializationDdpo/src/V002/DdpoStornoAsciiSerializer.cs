@@ -44,7 +44,7 @@ namespace Quataza.Serialization.Ddpo.V002
 			myCounter = myCounter + "0";
 			// "S" marks this header row as a cancellation.
 			myCounter = myCounter + "S";
-			myCounter = myCounter + Bool1(myRoot.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == Classes.Ddpo.V002.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.znesek);
+			myCounter = myCounter + Bool1(myRoot.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == Classes.Ddpo.V002.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return);
 
 			myCounter = myCounter + FixedLengthString(" ", 29);
 			myCounter = myCounter + FixedLengthString(myRoot.MetaData.CreatedBy, 2);

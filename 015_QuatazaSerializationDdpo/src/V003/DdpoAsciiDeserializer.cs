@@ -48,7 +48,7 @@ namespace Quataza.Serialization.Ddpo.V003
 							if (tmp.Substring(8, 15) == "999999999999999")
 							{
 								isControlRow = true;
-								decimal tmpF = Decimal.Parse(tmp.Substring(24, 15));
+								decimal tmpF = decimal.Parse(tmp.Substring(24, 15));
 								if (rowCounter != tmpF)
 									throw new Exception(@"Število vrstic se ne ujema s številom v kontrolni vrstici!");
 							}

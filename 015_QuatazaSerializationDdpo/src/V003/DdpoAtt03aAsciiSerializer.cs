@@ -45,9 +45,9 @@ namespace Quataza.Serialization.Ddpo.V003
 				myCounter = myCounter + "00000000";
 
 				// Any other type value writes two spaces so the field width stays fixed.
-				if (myRow.FormRelatingToType == Classes.Ddpo.V003.Att03a.FormRelatingToTypeEnum.obrazec) // PP
+				if (myRow.FormRelatingToType == Classes.Ddpo.V003.Att03a.FormRelatingToTypeEnum.RemainingProperty) // PP
 					myCounter = myCounter + "OP";
-				else if (myRow.FormRelatingToType == Classes.Ddpo.V003.Att03a.FormRelatingToTypeEnum.napoved) // NAP
+				else if (myRow.FormRelatingToType == Classes.Ddpo.V003.Att03a.FormRelatingToTypeEnum.TransferredProperty) // NAP
 					myCounter = myCounter + "NP";
 				else
 					myCounter = myCounter + "  ";

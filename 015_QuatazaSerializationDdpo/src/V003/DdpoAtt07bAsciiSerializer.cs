@@ -48,9 +48,9 @@ namespace Quataza.Serialization.Ddpo.V003
             line += "  "; // Za25AIli50	Naslov vrstice: Storitev v zvezi z osnovno ali poslovno dejavnostjo je lahko na vrhu obrazca ali poleg vrste SK katerega...	(Upis 25%, oz. 50%)	3	X		Z	Z		int	Naslov vrstice: Storitev v zvezi z osnovno ali poslovno dejavnostjo je lahko na vrhu obrazca ali poleg vrste SK katerega koli X (ne pozabi izbrati %)	Se vpiše v polje 72.2.1.999.000.000.000.000 ALI 72.1.1.999.000.000.000	Uporabi se šifra zneska 02, polje je zaklenjeno in dostopno oz. aktivno le, ko je polje “Vrsta SK” izpolnjen
             // Relief rate 10 or 20 goes out as a 14-digit amount. Any other relief type stops the
             // whole write with an exception before this line is emitted.
-            if (data.Att07b.ReliefType == Att07b.ReliefTypeEnum.P10)
+            if (data.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief10)
                 line += CobolHelper.DecToDecNOverpunch(10m, 14, 2);
-            else if (data.Att07b.ReliefType == Att07b.ReliefTypeEnum.P20)
+            else if (data.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief20)
                 line += CobolHelper.DecToDecNOverpunch(20m, 14, 2);
             else
                 throw new ApplicationException("Nepravilen zapis \"Att07b.ReliefTypeEnum\"");
@@ -139,9 +139,9 @@ namespace Quataza.Serialization.Ddpo.V003
             line += Date(root2.MetaData.FirstReceivedOn);
             // This line uses a 3-digit width for the rate. An unknown relief type writes 0 here
             // instead of throwing, though the header line has already thrown by then.
-            if (data.Att07b.ReliefType == Att07b.ReliefTypeEnum.P10)
+            if (data.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief10)
                 line += CobolHelper.DecToDecNOverpunch(10m, 3, 2);
-            else if (data.Att07b.ReliefType == Att07b.ReliefTypeEnum.P20)
+            else if (data.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief20)
                 line += CobolHelper.DecToDecNOverpunch(20m, 3, 2);
             else
                 line += CobolHelper.DecToDecNOverpunch(0m, 3, 2);

@@ -1,5 +1,5 @@
 using Quataza.Classes.Ddpo.V003;
-using Quataza.Classes.Ddpo.V003.Att09;
+using static Quataza.Classes.Ddpo.V003.Att09;
 using Quataza.Common;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;

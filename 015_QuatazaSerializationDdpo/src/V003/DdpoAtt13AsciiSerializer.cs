@@ -72,7 +72,7 @@ namespace Quataza.Serialization.Ddpo.V003
 
                 // Other rows carry their own free-text description. All other types write the
                 // description attached to the enum value.
-                if (r.Type == Att13.TypeEnum.Other )
+                if (r.Type == Att13.TypeEnum.CustomType )
                 {
                     brz += FixedLengthString(r.TypeDescription, 208);
                 }
@@ -154,7 +154,7 @@ namespace Quataza.Serialization.Ddpo.V003
         /// </summary>
         private int GetTypeNumber(Att13.TypeEnum type, ref int customTypeNo)
         {
-            if (type == Att13.TypeEnum.Other)
+            if (type == Att13.TypeEnum.CustomType)
             {
                 customTypeNo++;
                 return customTypeNo;

@@ -35,10 +35,8 @@ namespace Quataza.Serialization.Ddpo.V003 {
                 // Only the exact value "DA" selects CashPaymentAssessment. Every other value,
                 // blanks included, falls back to ReturnOfAdvancePayment.
                 root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = (String(line.Substring(57, 2)) == "DA")
-                                                                             ? DOD_DDPO.ReturnOfAdvancePaymentTypeEnum
-                                                                                   .CashPaymentAssessment
-                                                                             : DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.
-                                                                                   ReturnOfAdvancePayment;
+                                                                             ? DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return
+                                                                             : DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation;
                 // The first-received date is optional. Any failure while reading it leaves
                 // FirstReceivedOn null instead of rejecting the header. That includes a line too
                 // short to reach offset 97 and a date that cannot be parsed. No other field in
@@ -74,9 +72,9 @@ namespace Quataza.Serialization.Ddpo.V003 {
                 // PartialAssessment wins because it is assigned last. If neither is set,
                 // AssessmentOfTaxType keeps whatever value it already had.
                 if (Bool1(line.Substring(68, 1)))
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.CashAssessment;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67;
                 if (Bool1(line.Substring(69, 1)))
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.PartialAssessment;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group200;
                 // These flags read two-character slices that start one column apart, so
                 // neighbouring slices share a character. Changing one offset or width therefore
                 // shifts what the neighbouring flags see.

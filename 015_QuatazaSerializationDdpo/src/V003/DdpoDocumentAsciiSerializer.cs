@@ -44,7 +44,7 @@ namespace Quataza.Serialization.Ddpo.V003
             line += " "; // 13
             // Field 14 is true only for Izplacilo. Field 26 of the next line encodes all three
             // payment cases.
-            line += Bool1(r.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Izplacilo); // 14
+            line += Bool1(r.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return); // 14
             line += FixedLengthString(" ", 29); // 15
             line += FixedLengthString(r.MetaData.CreatedBy, 2); // 16
             line += Date(DateTime.Today); // 17
@@ -84,8 +84,8 @@ namespace Quataza.Serialization.Ddpo.V003
             line += "    "; // 8
             line += Bool1(r.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone); // 9
             line += FixedLengthInt(r.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1); // 10
-            line += Bool1(r.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Odmera); // 11
-            line += Bool1(r.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.PresnaOdmera); // 12
+            line += Bool1(r.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67); // 11
+            line += Bool1(r.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group200); // 12
             line += Bool1(r.Envelope.Body.DOD_DDPO.IsTax16Article); // 13
             line += Bool1(r.Envelope.Body.DOD_DDPO.IsTax17Article); // 14
             line += Bool1(r.Envelope.Body.DOD_DDPO.IsTax17Article6Item); // 15
@@ -96,11 +96,11 @@ namespace Quataza.Serialization.Ddpo.V003
             line += Bool1(r.Envelope.Body.DOD_DDPO.StatementSendToDradetro); // 19
 
             // 26 (M59)
-            if (r.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Izplacilo)
+            if (r.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return)
             {
                 line += "D"; // DA
             }
-            else if (r.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Zadrzano)
+            else if (r.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation)
             {
                 line += "N"; // NE
             }
@@ -138,7 +138,7 @@ namespace Quataza.Serialization.Ddpo.V003
 
             // Lines 004 and 005 have the same layout and differ only in the record code. The two
             // conditions compare one enum field, so at most one of them is written.
-            if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Odmera)
+            if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67)
             {
                 line = linePrefix;
                 line += "001"; // 1
@@ -158,7 +158,7 @@ namespace Quataza.Serialization.Ddpo.V003
                 writer.WriteLine(line);
             }
 
-            if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.PresnaOdmera)
+            if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == DOD_DDPO.AssessmentOfTaxTypeEnum.Group200)
             {
                 line = linePrefix;
                 line += "001"; // 1

@@ -45,7 +45,7 @@ namespace Quataza.Serialization.Ddpo.V003
             str += Origin(ddpo.MetaData.CreationOrgin);// POUV Poreklo dokumenta
             str += "0";//TDD Šifra posebnosti obdelave
             str += "S";//PPO Položaj pred obdelavo
-            str += Bool1(ddpo.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.IzRacuna);//VOV Šifra vračila odv.
+            str += Bool1(ddpo.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return);//VOV Šifra vračila odv.
             str += FixedLengthString(" ", 29);//OSPP
             str += FixedLengthString(ddpo.MetaData.CreatedBy, 2);//USZ
             // DSZ, DSV and NDSV all take today's date, so two runs on different days give

@@ -38,21 +38,21 @@ namespace Quataza.Serialization.Ddpo.V004 {
                 r += "000";
                 r += "000";
                 r += "000";
-                r += FixedLengthString(fRoot.GetFormDescription().CobolVersion, 5);
+                r += FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(fRoot).CobolVersion, 5);
                 r += Date(row.Date);
                 r += "00000000";
                 // Any relating type other than OP or NP is written as two spaces, keeping the
                 // record width fixed.
-                if (row.FormRelatingToType == DdpoClasses.Att03a.FormRelatingToTypeEnum.OP)
+                if (row.FormRelatingToType == DdpoClasses.Att03a.FormRelatingToTypeEnum.RemainingProperty)
                     r += "OP";
-                else if (row.FormRelatingToType == DdpoClasses.Att03a.FormRelatingToTypeEnum.NP)
+                else if (row.FormRelatingToType == DdpoClasses.Att03a.FormRelatingToTypeEnum.TransferredProperty)
                     r += "NP";
                 else
                     r += "  ";
                 // Any transformation type other than Z or D is written as one space.
-                if (row.TransformationType == DdpoClasses.Att03a.TransformationTypeEnum.Z)
+                if (row.TransformationType == DdpoClasses.Att03a.TransformationTypeEnum.Join)
                     r += "Z";
-                else if (row.TransformationType == DdpoClasses.Att03a.TransformationTypeEnum.D)
+                else if (row.TransformationType == DdpoClasses.Att03a.TransformationTypeEnum.Segmentation)
                     r += "D";
                 else
                     r += " ";

@@ -3,7 +3,7 @@ namespace Quataza.Serialization.Ddpo.V004 {
 	using Quataza.Common;
 	using Quataza.Common.Interfaces;
 	using DdpoClasses = Quataza.Classes.Ddpo.V004;
-	using Quataza.Classes.Common.V004.DoubleTaxTableData;
+	using static Quataza.Classes.Common.V004.DoubleTaxTableData;
 	using Quataza.Common.Helpers;
 	using Quataza.Classes.Ddpo;
 
@@ -27,7 +27,7 @@ namespace Quataza.Serialization.Ddpo.V004 {
 			r += "000";
 			r += "000";
 			r += "000";
-			r += FixedLengthString(fRoot.GetFormDescription().CobolVersion, 5);
+			r += FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(fRoot).CobolVersion, 5);
 			r += Date(fRoot.Envelope.Body.DOD_DDPO.PeriodStart);
 			r += Date(fRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			r += "  ";

@@ -27,7 +27,7 @@ namespace Quataza.Serialization.Ddpo.V004 {
             r += "000";
             r += "000";
             r += "000";
-            r += FixedLengthString(fRoot.GetFormDescription().CobolVersion, 5);
+            r += FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(fRoot).CobolVersion, 5);
             r += Date(fRoot.Envelope.Body.DOD_DDPO.PeriodStart);
             r += Date(fRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
             // The flag is written as DA when the change of ownership is set and NE otherwise; both

@@ -43,9 +43,9 @@ namespace Quataza.Serialization.Ddpo.V004
 
             // The relief type is written as the amount 10 or 20. Any other value stops
             // serialization with an exception, so no partial header line gets written.
-            if (rootRoot.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Classes.Ddpo.V004.Att07b.ReliefTypeEnum.Item10)
+            if (rootRoot.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Classes.Ddpo.V004.Att07b.ReliefTypeEnum.Relief10)
                 s += CobolHelper.DecToDecNOverpunch(10, 14, 2);
-            else if (rootRoot.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Classes.Ddpo.V004.Att07b.ReliefTypeEnum.Item20)
+            else if (rootRoot.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Classes.Ddpo.V004.Att07b.ReliefTypeEnum.Relief20)
                 s += CobolHelper.DecToDecNOverpunch(20, 14, 2);
             else
                 throw new ApplicationException("Nepravilen zapis \"Att07b.ReliefTypeEnum\"");
@@ -128,9 +128,9 @@ namespace Quataza.Serialization.Ddpo.V004
 
             // This is the same relief type again, but in a three-digit field. Here an unknown type
             // writes 0 instead of throwing an exception.
-            if (rootRoot.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Classes.Ddpo.V004.Att07b.ReliefTypeEnum.Item10)
+            if (rootRoot.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Classes.Ddpo.V004.Att07b.ReliefTypeEnum.Relief10)
                 s += CobolHelper.DecToDecNOverpunch(10, 3, 2);
-            else if (rootRoot.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Classes.Ddpo.V004.Att07b.ReliefTypeEnum.Item20)
+            else if (rootRoot.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Classes.Ddpo.V004.Att07b.ReliefTypeEnum.Relief20)
                 s += CobolHelper.DecToDecNOverpunch(20, 3, 2);
             else
                 s += CobolHelper.DecToDecNOverpunch(0, 3, 2);

@@ -58,7 +58,7 @@ namespace Quataza.Serialization.Ddpo.V004
 				line += "000";
 				// The custom type writes the user's description; the other types write the enum's
 				// description text.
-				if (row.Type == Quataza.Classes.Ddpo.V004.Att13.TypeEnum.DruziKriteriji) {
+				if (row.Type == Quataza.Classes.Ddpo.V004.Att13.TypeEnum.CustomType) {
 					line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(row.TypeDescription, 208);
 				}
 				else {
@@ -128,7 +128,7 @@ namespace Quataza.Serialization.Ddpo.V004
 		/// </summary>
 		private int GetTypeNumber(Quataza.Classes.Ddpo.V004.Att13.TypeEnum type, ref int customTypeNo)
 		{
-			if (type != Quataza.Classes.Ddpo.V004.Att13.TypeEnum.DruziKriteriji) {
+			if (type != Quataza.Classes.Ddpo.V004.Att13.TypeEnum.CustomType) {
 				return (int)type;
 			}
 			else {

@@ -28,7 +28,7 @@ namespace Quataza.Serialization.Ddpo.V004
                 root.MetaData.CreationOrgin = AsciDeserializer.OE(line.Substring(54, 1));
                 // Only the exact value "DA" selects the prior-year adjustment; every other value,
                 // blank included, becomes the final tax.
-                root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = AsciDeserializer.String(line.Substring(57, 2)) == "DA" ? Quataza.Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.TaxAdjustmentForPriorYear : Quataza.Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.FinalTax;
+                root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = AsciDeserializer.String(line.Substring(57, 2)) == "DA" ? Quataza.Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return : Quataza.Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation;
 
                 // A missing or unreadable received date leaves the value null instead of failing
                 // the whole record.
@@ -54,11 +54,11 @@ namespace Quataza.Serialization.Ddpo.V004
                 // and so wins; if neither is set, the earlier value stays.
                 if (AsciDeserializer.Bool1(line.Substring(68, 1)))
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = Quataza.Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.NonResident;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = Quataza.Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67;
                 }
                 if (AsciDeserializer.Bool1(line.Substring(69, 1)))
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = Quataza.Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.ForeignInstitution;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = Quataza.Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.Group200;
                 }
                 // These reads take two characters each and overlap the following position, and
                 // they are handed to Bool1 in that form.

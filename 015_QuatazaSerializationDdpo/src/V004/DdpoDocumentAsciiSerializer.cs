@@ -1,4 +1,5 @@
 using System;
+using Quataza.Serialization.Common;
 using S = Quataza.Classes.Ddpo.V004;
 
 namespace Quataza.Serialization.Ddpo.V004
@@ -43,7 +44,7 @@ namespace Quataza.Serialization.Ddpo.V004
 
             // This flag is true only for refunds to a bank or post office account. The taxpayer
             // record below encodes the same choice again as D, N or blank.
-            line += AsciSerializer.Bool1(d.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == S.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.RefundingOnBankOrPOOfficeAccount);
+            line += AsciSerializer.Bool1(d.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == S.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return);
             line += AsciSerializer.FixedLengthString(" ", 29);           //Rezervirano za TDD
             line += AsciSerializer.FixedLengthString(d.MetaData.CreatedBy, 2);   //vnasalec
             // The record date is the day the file is produced, not a date from the return.
@@ -88,8 +89,8 @@ namespace Quataza.Serialization.Ddpo.V004
             line += AsciSerializer.Bool1(d.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone);  //zavezanec uporabnik gosp.obmocja
             // This repeats the zone digit already in the prefix, so both come from the same value.
             line += AsciSerializer.FixedLengthInt(d.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1);    //0-zavezanec uportabnik gosp.obm.davek M/K-cas od - do
-            line += AsciSerializer.Bool1(d.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == S.DOD_DDPO.AssessmentOfTaxTypeEnum.DecreasedByTaxBase);     //zavezanec kategorija I
-            line += AsciSerializer.Bool1(d.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == S.DOD_DDPO.AssessmentOfTaxTypeEnum.IncreasedByTaxDebt);     //zavezanec kategorija P
+            line += AsciSerializer.Bool1(d.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == S.DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67);     //zavezanec kategorija I
+            line += AsciSerializer.Bool1(d.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == S.DOD_DDPO.AssessmentOfTaxTypeEnum.Group200);     //zavezanec kategorija P
             line += AsciSerializer.Bool1(d.Envelope.Body.DOD_DDPO.IsTax16Article);                //podjetje v stecaju po 16. clenu
             line += AsciSerializer.Bool1(d.Envelope.Body.DOD_DDPO.IsTax17Article);                //podjetje v stecaju po 17. clenu
             line += AsciSerializer.Bool1(d.Envelope.Body.DOD_DDPO.IsTax17Article6Item);           //podjetje v stecaju po 17. clenu s16 td(6)
@@ -100,11 +101,11 @@ namespace Quataza.Serialization.Ddpo.V004
 
             // Any payment type other than the two named ones gives a blank, which keeps the column
             // one character wide.
-            if (d.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == S.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.RefundingOnBankOrPOOfficeAccount) //na TR banke oz.poste/ESTDD
+            if (d.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == S.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return) //na TR banke oz.poste/ESTDD
             {
                 line += "D";
             }
-            else if (d.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == S.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.OnlyOffsettingAccount)
+            else if (d.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == S.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation)
             {
                 line += "N";
             }
@@ -115,19 +116,19 @@ namespace Quataza.Serialization.Ddpo.V004
 
             // This maps each Tax61Article value to one letter. None, or any value not listed,
             // falls through to a blank.
-            if (d.Envelope.Body.DOD_DDPO.Tax61Article == S.DOD_DDPO.Tax61ArticleEnum.PersonWithIncreaseTaxDebt) //osebe z odpisom DDPO po cl.61 ZDDPO-2
+            if (d.Envelope.Body.DOD_DDPO.Tax61Article == S.DOD_DDPO.Tax61ArticleEnum.InvestmenetFund) //osebe z odpisom DDPO po cl.61 ZDDPO-2
             {
                 line += "I";
             }
-            else if (d.Envelope.Body.DOD_DDPO.Tax61Article == S.DOD_DDPO.Tax61ArticleEnum.PersonWithHigherTaxDebt)
+            else if (d.Envelope.Body.DOD_DDPO.Tax61Article == S.DOD_DDPO.Tax61ArticleEnum.PensionFund)
             {
                 line += "P";
             }
-            else if (d.Envelope.Body.DOD_DDPO.Tax61Article == S.DOD_DDPO.Tax61ArticleEnum.PersonWithTaxBaseDecreasedByTaxCredit)
+            else if (d.Envelope.Body.DOD_DDPO.Tax61Article == S.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
             {
                 line += "Z";
             }
-            else if (d.Envelope.Body.DOD_DDPO.Tax61Article == S.DOD_DDPO.Tax61ArticleEnum.PersonWithIncreasedTaxBase)
+            else if (d.Envelope.Body.DOD_DDPO.Tax61Article == S.DOD_DDPO.Tax61ArticleEnum.RiskCapital)
             {
                 line += "T";
             }
@@ -157,11 +158,11 @@ namespace Quataza.Serialization.Ddpo.V004
 
             // Only Decides and Once have letters. Any other tonnage tax value is written as a
             // blank.
-            if (d.Envelope.Body.DOD_DDPO.TonnageTax == S.DOD_DDPO.TonnageTaxEnum.Decides)   //tonazno obdavcevanje 
+            if (d.Envelope.Body.DOD_DDPO.TonnageTax == S.DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)   //tonazno obdavcevanje 
             {
                 line += "D";
             }
-            else if (d.Envelope.Body.DOD_DDPO.TonnageTax == S.DOD_DDPO.TonnageTaxEnum.Once)
+            else if (d.Envelope.Body.DOD_DDPO.TonnageTax == S.DOD_DDPO.TonnageTaxEnum.TonnageZDT)
             {
                 line += "T";
             }
@@ -206,7 +207,7 @@ namespace Quataza.Serialization.Ddpo.V004
 
             // Codes 004 and 005 depend on the same enum. At most one of them is written, and
             // neither is written for other assessment types.
-            if (d.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == S.DOD_DDPO.AssessmentOfTaxTypeEnum.DecreasedByTaxBase)                   //I
+            if (d.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == S.DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67)                   //I
             {
                 line = s;                        //davcni ID
                 line += "001";                   //tip zapisa
@@ -230,7 +231,7 @@ namespace Quataza.Serialization.Ddpo.V004
                 writer.WriteLine(line);
             }
 
-            if (d.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == S.DOD_DDPO.AssessmentOfTaxTypeEnum.IncreasedByTaxDebt)
+            if (d.Envelope.Body.DOD_DDPO.AssessmentOfTaxType == S.DOD_DDPO.AssessmentOfTaxTypeEnum.Group200)
             {
                 line = s;                        //davcni ID
                 line += "001";                   //tip zapisa

@@ -44,7 +44,7 @@ namespace Quataza.Serialization.Ddpo.V004
 
             // Writes a single boolean character that is set only when the advance payment return
             // type is Item2.
-            sLine += Bool1(r.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == Quataza.Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Item2);
+            sLine += Bool1(r.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType == Quataza.Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return);
             sLine += FixedLengthString(" ", 29);
             sLine += FixedLengthString(r.MetaData.CreatedBy, 2);
             // Today's date fills several of the date fields, so running the same cancellation on a

@@ -42,17 +42,17 @@ namespace Quataza.Serialization.Ddpo.V005
                 str += "00000000"; // DATUM_SPRMBE
                 
                 // Writes two characters: OP, NP, or two blanks when the type is neither.
-                if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.OldForm)
+                if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                     str += "OP";
-                else if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.NewForm)
+                else if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.TransferredProperty)
                     str += "NP"; 
                 else 
                     str += "  ";
                 
                 // Writes one character: Z, D, or a blank.
-                if (row.TransformationType == Att03a.TransformationTypeEnum.Transformation)
+                if (row.TransformationType == Att03a.TransformationTypeEnum.Join)
                     str += "Z";
-                else if(row.TransformationType == Att03a.TransformationTypeEnum.Division)
+                else if(row.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
                     str += "D";
                 else
                     str += " ";

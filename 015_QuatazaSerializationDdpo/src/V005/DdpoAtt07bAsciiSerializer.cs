@@ -42,11 +42,11 @@ namespace Quataza.Serialization.Ddpo.V005
 
 			// The relief type is written as the number 10 or 20. Any other value throws, so no
 			// header is written for an unknown type.
-			if (root2005.Envelope.Body.DOD_DDPO.Att07b.ReliefType==Classes.Ddpo.V005.Att07b.ReliefTypeEnum.OdbitekDavkaMinistrstvo)
+			if (root2005.Envelope.Body.DOD_DDPO.Att07b.ReliefType==Classes.Ddpo.V005.Att07b.ReliefTypeEnum.Relief10)
 			{
 				lineData += CobolHelper.DecToDecNOverpunch(10, 14, 2);
 			}
-			else if (root2005.Envelope.Body.DOD_DDPO.Att07b.ReliefType==Classes.Ddpo.V005.Att07b.ReliefTypeEnum.PriporaDavcnegaOrganaVRR)
+			else if (root2005.Envelope.Body.DOD_DDPO.Att07b.ReliefType==Classes.Ddpo.V005.Att07b.ReliefTypeEnum.Relief20)
 			{
 				lineData+=CobolHelper.DecToDecNOverpunch(20, 14, 2);
 			}
@@ -150,11 +150,11 @@ namespace Quataza.Serialization.Ddpo.V005
 			lineData+=Date(root2005.MetaData.FirstReceivedOn);
 			// Here the rate has only 3 digits, and an unknown type writes 0 instead of throwing.
 			// The header record would already have thrown for such a type.
-			if (root2005.Envelope.Body.DOD_DDPO.Att07b.ReliefType==Classes.Ddpo.V005.Att07b.ReliefTypeEnum.OdbitekDavkaMinistrstvo)
+			if (root2005.Envelope.Body.DOD_DDPO.Att07b.ReliefType==Classes.Ddpo.V005.Att07b.ReliefTypeEnum.Relief10)
 			{
 				lineData += CobolHelper.DecToDecNOverpunch(10, 3, 2);
 			}
-			else if (root2005.Envelope.Body.DOD_DDPO.Att07b.ReliefType==Classes.Ddpo.V005.Att07b.ReliefTypeEnum.PriporaDavcnegaOrganaVRR)
+			else if (root2005.Envelope.Body.DOD_DDPO.Att07b.ReliefType==Classes.Ddpo.V005.Att07b.ReliefTypeEnum.Relief20)
 			{
 				lineData+=CobolHelper.DecToDecNOverpunch(20, 3, 2);
 			}

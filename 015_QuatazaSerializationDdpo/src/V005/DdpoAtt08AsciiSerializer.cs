@@ -11,7 +11,7 @@ namespace Quataza.Serialization.Ddpo.V005
     /// </summary>
     internal class DdpoAtt08AsciiSerializer : AsciSerializer
     {
-        public void Serialize(Common.Interfaces.IAsciiStringWriter writer, Common.Interfaces.IRoot root)
+        public void Serialize(Quataza.Common.Interfaces.IAsciiStringWriter writer, Quataza.Common.Interfaces.IRoot root)
         {
             // The direct cast throws InvalidCastException if a root of another form version is
             // passed.
@@ -37,7 +37,7 @@ namespace Quataza.Serialization.Ddpo.V005
             line += "000";
             line += "000";
             line += "000";
-            line += Serialization.Common.AsciSerializer.FixedLengthString(Common.FormsLoader.GetFormDescription(xmlObject).CobolVersion, 5);
+            line += Serialization.Common.AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(xmlObject).CobolVersion, 5);
             line += Serialization.Common.AsciSerializer.Date(xmlObject.Envelope.Body.DOD_DDPO.PeriodStart);
             line += Serialization.Common.AsciSerializer.Date(xmlObject.Envelope.Body.DOD_DDPO.PeriodEnd);
             line += "  ";
@@ -67,9 +67,9 @@ namespace Quataza.Serialization.Ddpo.V005
                 line += Serialization.Common.AsciSerializer.FixedLengthString(obraz.TaxNo, 8);
                 line += Enum(obraz.ReliefType, 1);
                 line += Serialization.Common.AsciSerializer.Date(obraz.EmploymentDate);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.Salary, 14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.FifthyPerSalary, 14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.SeventyPerSalary, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.Salary, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.FifthyPerSalary, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.SeventyPerSalary, 14,2);
                 // Zero fill sized so the record length matches tables B and C. At 16 characters
                 // per amount, 3 × 16 + 112 = 160. Table B gives 4 × 16 + 96 = 160 and table C
                 // gives 2 × 16 + 128 = 160.
@@ -99,9 +99,9 @@ namespace Quataza.Serialization.Ddpo.V005
                 // Totals come from the sums stored on the attachment, not from adding up the rows
                 // written above. A mismatch between rows and stored sums is passed through
                 // unchanged.
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att08.TableASalarySum, 14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att08.TableAFifthyPerSalarySum, 14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att08.TableASeventyPerSalarySum, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att08.TableASalarySum, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att08.TableAFifthyPerSalarySum, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att08.TableASeventyPerSalarySum, 14,2);
                 line += new string('0',112);
                 line += Serialization.Common.AsciSerializer.FixedLengthString(" ", 8);
                 writer.WriteLine(line);
@@ -129,10 +129,10 @@ namespace Quataza.Serialization.Ddpo.V005
                 line += "00000000";
                 // The month count goes through the amount formatter, so it is written with two
                 // implied decimals.
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.NumberOfMonths ,14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.Salary,14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.MaxRelief,14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.MinimumOf5And6,14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.NumberOfMonths ,14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.Salary,14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.MaxRelief,14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.MinimumOf5And6,14,2);
                 line += new string('0',96);
                 line += Serialization.Common.AsciSerializer.FixedLengthString(" ", 8);
                 writer.WriteLine(line);
@@ -153,10 +153,10 @@ namespace Quataza.Serialization.Ddpo.V005
                 line += "00000000";
                 // Only the minimum column is totalled for table B. The months, salary and maximum
                 // relief columns are written as zero.
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att08.TableBMinimumOf5And6Sum, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att08.TableBMinimumOf5And6Sum, 14,2);
                 line += new string('0',96);
                 line += Serialization.Common.AsciSerializer.FixedLengthString(" ", 8);
                 writer.WriteLine(line);
@@ -180,8 +180,8 @@ namespace Quataza.Serialization.Ddpo.V005
                 line += Serialization.Common.AsciSerializer.FixedLengthString(obraz.TaxNo, 8);
                 line += Enum(obraz.ReliefType, 1);
                 line += Serialization.Common.AsciSerializer.Date(obraz.EmploymentDate);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.Salary, 14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.FortyFivePerSalary, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.Salary, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.FortyFivePerSalary, 14,2);
                 line += new string('0',128);
                 line += Serialization.Common.AsciSerializer.FixedLengthString(" ", 8);
                 writer.WriteLine(line);
@@ -200,8 +200,8 @@ namespace Quataza.Serialization.Ddpo.V005
                 line += "00000000";
                 line += " ";
                 line += "00000000";
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att08.TableCSalarySum, 14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att08.TableCFortyFivePerSalarySum, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att08.TableCSalarySum, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att08.TableCFortyFivePerSalarySum, 14,2);
                 line += new string('0',128);
                 line += Serialization.Common.AsciSerializer.FixedLengthString(" ", 8);
                 writer.WriteLine(line);

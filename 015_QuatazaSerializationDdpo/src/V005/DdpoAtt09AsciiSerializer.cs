@@ -10,7 +10,7 @@ namespace Quataza.Serialization.Ddpo.V005
     /// </summary>
     internal class DdpoAtt09AsciiSerializer : AsciSerializer
     {
-        public void Serialize(Common.Interfaces.IAsciiStringWriter writer, Common.Interfaces.IRoot root)
+        public void Serialize(Quataza.Common.Interfaces.IAsciiStringWriter writer, Quataza.Common.Interfaces.IRoot root)
         {
             Classes.Ddpo.V005.Root xmlObject = (Classes.Ddpo.V005.Root)root;
 
@@ -29,7 +29,7 @@ namespace Quataza.Serialization.Ddpo.V005
             line += "000";
             line += "000";
             line += "000";
-            line += Serialization.Common.AsciSerializer.FixedLengthString(Common.FormsLoader.GetFormDescription(xmlObject).CobolVersion, 5);
+            line += Serialization.Common.AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(xmlObject).CobolVersion, 5);
             line += Serialization.Common.AsciSerializer.Date(xmlObject.Envelope.Body.DOD_DDPO.PeriodStart);
             line += Serialization.Common.AsciSerializer.Date(xmlObject.Envelope.Body.DOD_DDPO.PeriodEnd);
             line += "  ";
@@ -51,9 +51,9 @@ namespace Quataza.Serialization.Ddpo.V005
             line += "000";
             line += "00000000";
             line += "00000000";
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.E10, 14,2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.CheckE10, 14,2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.ReliefE10, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.E10, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.CheckE10, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.ReliefE10, 14,2);
             line += new string('0', 144);
             writer.WriteLine(line);
 
@@ -69,9 +69,9 @@ namespace Quataza.Serialization.Ddpo.V005
             line += "000";
             line += "00000000";
             line += "00000000";
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.E20, 14,2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.CheckE20, 14,2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.ReliefE20, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.E20, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.CheckE20, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.ReliefE20, 14,2);
             line += new string('0', 144);
             writer.WriteLine(line);
 
@@ -87,9 +87,9 @@ namespace Quataza.Serialization.Ddpo.V005
             line += "00000000";
             line += "00000000";
             // The AB row only carries the combined relief. Its first two amount columns are zero.
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14,2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14,2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.SumReliefE10ReliefE20, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.SumReliefE10ReliefE20, 14,2);
             line += new string('0', 144);
             writer.WriteLine(line);
 
@@ -104,10 +104,10 @@ namespace Quataza.Serialization.Ddpo.V005
             line += "000";
             line += "00000000";
             line += "00000000";
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.E30, 14,2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.CheckE30, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.E30, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableA.CheckE30, 14,2);
             // Row C has no relief figure, so the third amount is zero.
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14,2);
             line += new string('0', 144);
             writer.WriteLine(line);
 
@@ -164,12 +164,12 @@ namespace Quataza.Serialization.Ddpo.V005
             line += "000";
             line += new string('0', 8);
             line += new string('0', 8);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableB.E10Sum, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableB.E20Sum, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableB.E30Sum, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableB.E40Sum, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableB.E50Sum, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableB.E60Sum, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableB.E10Sum, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableB.E20Sum, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableB.E30Sum, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableB.E40Sum, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableB.E50Sum, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att09.TableB.E60Sum, 14, 2);
             line += new string('0', 96);
             writer.WriteLine(line);
         }
@@ -179,7 +179,7 @@ namespace Quataza.Serialization.Ddpo.V005
         /// holds amounts E10 to E60. Both records share the sequence number in zap, which must be
         /// three characters wide.
         /// </summary>
-        private void CreateLine(Common.Interfaces.IAsciiStringWriter writer, string keyStart, Classes.Ddpo.V005.Att09.TableBData.PeriodAtt09Data vrsta, string zap)
+        private void CreateLine(Quataza.Common.Interfaces.IAsciiStringWriter writer, string keyStart, Classes.Ddpo.V005.Att09.TableBData.PeriodAtt09Data vrsta, string zap)
         {
             string line = "";
 
@@ -209,12 +209,12 @@ namespace Quataza.Serialization.Ddpo.V005
             line += "000";
             line += new string('0', 8);
             line += new string('0', 8);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(vrsta.E10, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(vrsta.E20, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(vrsta.E30, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(vrsta.E40, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(vrsta.E50, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(vrsta.E60, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(vrsta.E10, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(vrsta.E20, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(vrsta.E30, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(vrsta.E40, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(vrsta.E50, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(vrsta.E60, 14, 2);
             line += new string('0', 96);
             writer.WriteLine(line);
         }

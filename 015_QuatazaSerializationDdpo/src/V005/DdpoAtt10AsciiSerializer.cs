@@ -9,7 +9,7 @@ namespace Quataza.Serialization.Ddpo.V005
     /// </summary>
     internal class DdpoAtt10AsciiSerializer : AsciSerializer
     {
-        public void Serialize(Common.Interfaces.IAsciiStringWriter writer, Common.Interfaces.IRoot root)
+        public void Serialize(Quataza.Common.Interfaces.IAsciiStringWriter writer, Quataza.Common.Interfaces.IRoot root)
         {
             Classes.Ddpo.V005.Root xmlObject = (Classes.Ddpo.V005.Root)root;
 
@@ -28,7 +28,7 @@ namespace Quataza.Serialization.Ddpo.V005
             line += "000";
             line += "000";
             line += "000";
-            line += Serialization.Common.AsciSerializer.FixedLengthString(Common.FormsLoader.GetFormDescription(xmlObject).CobolVersion, 5);
+            line += Serialization.Common.AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(xmlObject).CobolVersion, 5);
             line += Serialization.Common.AsciSerializer.Date(xmlObject.Envelope.Body.DOD_DDPO.PeriodStart);
             line += Serialization.Common.AsciSerializer.Date(xmlObject.Envelope.Body.DOD_DDPO.PeriodEnd);
             line += "  ";
@@ -71,20 +71,20 @@ namespace Quataza.Serialization.Ddpo.V005
                     line += "000";
                     line += "00000000";
                     line += "00000000";
-                    line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E10, 14, 2);
-                    line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E20, 14, 2);
-                    line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E30, 14, 2);
-                    line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E40, 14, 2);
-                    line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E50, 14, 2);
-                    line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E60, 14, 2);
-                    line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E70, 14, 2);
-                    line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E80, 14, 2);
-                    line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E90, 14, 2);
-                    line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E100, 14, 2);
+                    line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E10, 14, 2);
+                    line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E20, 14, 2);
+                    line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E30, 14, 2);
+                    line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E40, 14, 2);
+                    line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E50, 14, 2);
+                    line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E60, 14, 2);
+                    line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E70, 14, 2);
+                    line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E80, 14, 2);
+                    line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E90, 14, 2);
+                    line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E100, 14, 2);
                     // The last two amount columns are not used for individual deductions and are
                     // always zero.
-                    line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                    line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                    line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                    line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
                     writer.WriteLine(line);
 
                 }
@@ -116,18 +116,18 @@ namespace Quataza.Serialization.Ddpo.V005
                 line += "00000000";
                 // Only E10, E70, E80 and E90 are totalled per country. The other columns are
                 // written as zero.
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(dr.E10Sum, 14, 2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(dr.E70Sum, 14, 2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(dr.E80Sum, 14, 2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(dr.E90Sum, 14, 2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(dr.E10Sum, 14, 2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(dr.E70Sum, 14, 2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(dr.E80Sum, 14, 2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(dr.E90Sum, 14, 2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
                 writer.WriteLine(line);
             }
             line = keyStart;
@@ -154,19 +154,19 @@ namespace Quataza.Serialization.Ddpo.V005
             line += "000";
             line += "00000000";
             line += "00000000";
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
             // The grand total carries only E90 and E100. Every other column is zero.
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att10.E90Sum, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att10.E100Sum, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att10.E90Sum, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att10.E100Sum, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
             writer.WriteLine(line);
         }
 

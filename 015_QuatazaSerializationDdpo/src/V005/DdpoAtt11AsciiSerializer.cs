@@ -9,7 +9,7 @@ namespace Quataza.Serialization.Ddpo.V005
     /// </summary>
     internal class DdpoAtt11AsciiSerializer : AsciSerializer
     {
-        public void Serialize(Common.Interfaces.IAsciiStringWriter writer, Common.Interfaces.IRoot root)
+        public void Serialize(Quataza.Common.Interfaces.IAsciiStringWriter writer, Quataza.Common.Interfaces.IRoot root)
         {
             Classes.Ddpo.V005.Root xmlObject = (Classes.Ddpo.V005.Root)root;
 
@@ -28,7 +28,7 @@ namespace Quataza.Serialization.Ddpo.V005
             line += "000";
             line += "000";
             line += "000";
-            line += Serialization.Common.AsciSerializer.FixedLengthString(Common.FormsLoader.GetFormDescription(xmlObject).CobolVersion, 5);
+            line += Serialization.Common.AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(xmlObject).CobolVersion, 5);
             line += Serialization.Common.AsciSerializer.Date(xmlObject.Envelope.Body.DOD_DDPO.PeriodStart);
             line += Serialization.Common.AsciSerializer.Date(xmlObject.Envelope.Body.DOD_DDPO.PeriodEnd);
             line += "  ";
@@ -53,9 +53,9 @@ namespace Quataza.Serialization.Ddpo.V005
                 line += "000";
                 line += Serialization.Common.AsciSerializer.Date(obraz.PeriodStart);
                 line += Serialization.Common.AsciSerializer.Date(obraz.PeriodEnd);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E10, 14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E20, 14,2);
-                line += Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E30, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E10, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E20, 14,2);
+                line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(obraz.E30, 14,2);
                 // 2 × 8 dates + 3 × 16 amounts + 144 zeros = 208 characters, the same body length
                 // as the other attachments.
                 line += new string('0', 144);
@@ -75,9 +75,9 @@ namespace Quataza.Serialization.Ddpo.V005
             line += "00000000";
             line += "00000000";
             // Only E30 is totalled. The E10 and E20 columns of the total are zero.
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            line += Common.Helpers.CobolHelper.DecToDecNOverpunch(att11.E30Sum, 14,2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(att11.E30Sum, 14,2);
             line += new string('0', 144);
             writer.WriteLine(line);
         }

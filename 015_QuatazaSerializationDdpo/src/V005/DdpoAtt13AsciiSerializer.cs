@@ -50,7 +50,7 @@ namespace Quataza.Serialization.Ddpo.V005
                 s += "000";
                 // Rows of the custom type write the text the user entered. Every other type writes
                 // the description of its enum value.
-                s += (ro.Type == Classes.Ddpo.V005.Att13.TypeEnum.TypeOk ? FixedLengthString(ro.TypeDescription, 208) : FixedLengthString(Quataza.Common.Util.EnumUtil.GetDescription(ro.Type), 208));
+                s += (ro.Type == Classes.Ddpo.V005.Att13.TypeEnum.CustomType ? FixedLengthString(ro.TypeDescription, 208) : FixedLengthString(Quataza.Common.Util.EnumUtil.GetDescription(ro.Type), 208));
                 writer.WriteLine(s);
 
                 s = u;
@@ -113,7 +113,7 @@ namespace Quataza.Serialization.Ddpo.V005
         /// </summary>
         private int GetTypeNumber(Classes.Ddpo.V005.Att13.TypeEnum type, ref int customTypeNo)
         {
-            if (type == Classes.Ddpo.V005.Att13.TypeEnum.TypeOk)
+            if (type == Classes.Ddpo.V005.Att13.TypeEnum.CustomType)
             {
                 customTypeNo++;
                 return customTypeNo;

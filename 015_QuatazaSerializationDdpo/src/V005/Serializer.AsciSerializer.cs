@@ -98,7 +98,7 @@ namespace Quataza.Serialization.Ddpo.V005
             cobol += Bool1(doc.Envelope.Body.DOD_DDPO.IsTax9Article);
             // Any Tax61Article value other than No sets this flag. The letter written further down
             // tells the four articles apart, and it is a blank for any value that has no letter.
-            cobol += Bool1(doc.Envelope.Body.DOD_DDPO.Tax61Article != DOD_DDPO.Tax61ArticleEnum.No);
+            cobol += Bool1(doc.Envelope.Body.DOD_DDPO.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None);
             cobol += "    ";
             cobol += Bool1(doc.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone);
             // This is the same one-digit zone number that is already part of the key.
@@ -116,19 +116,19 @@ namespace Quataza.Serialization.Ddpo.V005
 
             // This is the single-letter code for the Tax61Article value. It stays in step with the
             // flag written earlier, so both must change together if the enum gains a member.
-            if (doc.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Tax61Article1)
+            if (doc.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
             {
                 cobol += "I";
             }
-            else if (doc.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Tax61Article2)
+            else if (doc.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund)
             {
                 cobol += "P";
             }
-            else if (doc.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Tax61Article3)
+            else if (doc.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
             {
                 cobol += "Z";
             }
-            else if (doc.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Tax61Article4)
+            else if (doc.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital)
             {
                 cobol += "T";
             }
@@ -159,11 +159,11 @@ namespace Quataza.Serialization.Ddpo.V005
                 cobol += "0";
             }
 
-            if (doc.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.Domestic)
+            if (doc.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
             {
                 cobol += "D";
             }
-            else if (doc.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.International)
+            else if (doc.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT)
             {
                 cobol += "T";
             }
@@ -190,15 +190,15 @@ namespace Quataza.Serialization.Ddpo.V005
             {
                 cobol += "1";
 
-                if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.Annual)
+                if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
                 {
                     cobol += "1";
                 }
-                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.Quaterly)
+                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
                 {
                     cobol += "2";
                 }
-                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.Monthly)
+                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
                 {
                     cobol += "3";
                 }
@@ -214,15 +214,15 @@ namespace Quataza.Serialization.Ddpo.V005
             {
                 cobol += "2";
 
-                if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SlovenianTaxResident)
+                if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
                 {
                     cobol += "1";
                 }
-                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.ForeignTaxResident)
+                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
                     cobol += "2";
                 }
-                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.ForeignNonTaxResident)
+                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
                 {
                     cobol += "3";
                 }
@@ -232,11 +232,11 @@ namespace Quataza.Serialization.Ddpo.V005
                 }
 
 
-                if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.OtherBusinessEntityBecame)
+                if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                 {
                     cobol += "1";
                 }
-                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.CorporationBecame)
+                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring)
                 {
                     cobol += "2";
                 }
@@ -263,11 +263,11 @@ namespace Quataza.Serialization.Ddpo.V005
                 // Bankruptcy takes priority over liquidation, and liquidation over the two boolean
                 // reasons. The second detail digit below tests the same conditions in the same
                 // order, so the two digits always describe the same procedure.
-                if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.No)
+                if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
                 {
                     cobol += "1";
                 }
-                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.No)
+                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
                 {
                     cobol += "2";
                 }
@@ -285,17 +285,17 @@ namespace Quataza.Serialization.Ddpo.V005
                 }
 
 
-                if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.No)
+                if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
                 {
-                    if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Open)
+                    if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Before)
                     {
                         cobol += "1";
                     }
-                    else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Completed)
+                    else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
                     {
                         cobol += "2";
                     }
-                    else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Certified)
+                    else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.After)
                     {
                         cobol += "3";
                     }
@@ -304,17 +304,17 @@ namespace Quataza.Serialization.Ddpo.V005
                         cobol += "0";
                     }
                 }
-                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.No)
+                else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
                 {
-                    if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Open)
+                    if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
                     {
                         cobol += "1";
                     }
-                    else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Completed)
+                    else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.During)
                     {
                         cobol += "2";
                     }
-                    else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Certified)
+                    else if (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
                     {
                         cobol += "3";
                     }

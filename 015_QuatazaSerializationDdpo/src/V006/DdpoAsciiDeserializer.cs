@@ -53,7 +53,7 @@ namespace Quataza.Serialization.Ddpo.V006
 						allRowsHaveBeenProcessed = true;
 						// The counter includes the control row itself, which matches the count+1
 						// written by the serializer.
-						if (lastProcessedRowNum != Decimal.Parse(line.Substring(24, 15)))
+						if (lastProcessedRowNum != decimal.Parse(line.Substring(24, 15)))
 							throw new Exception("Število vrstic se ne ujema s številom v kontrolni vrstici!");
 					}
 				}

@@ -3,7 +3,6 @@ using Quataza.Serialization.Common;
 using Quataza.Common.Interfaces;
 using Quataza.Classes.Ddpo.V006;
 using Quataza.Common.Helpers;
-using Quataza.Common.Enums;
 
 namespace Quataza.Serialization.Ddpo.V006
 {
@@ -47,11 +46,11 @@ namespace Quataza.Serialization.Ddpo.V006
                 s += "00000000";
                 // Each code branch falls back to blanks of the same width, so an unset enum still
                 // leaves the record length unchanged.
-                if (item.FormRelatingToType == Att03a.FormRelatingToTypeEnum.KnownReserves)
+                if (item.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                 {
                     s += "OP";
                 }
-                else if (item.FormRelatingToType == Att03a.FormRelatingToTypeEnum.VerificationOfReserves)
+                else if (item.FormRelatingToType == Att03a.FormRelatingToTypeEnum.TransferredProperty)
                 {                    
                     s += "NP";
                 }
@@ -59,11 +58,11 @@ namespace Quataza.Serialization.Ddpo.V006
                 {
                     s += "  ";
                 }
-                if (item.TransformationType == Att03a.TransformationTypeEnum.Build)
+                if (item.TransformationType == Att03a.TransformationTypeEnum.Join)
                 {
                     s += "Z";
                 }
-                else if (item.TransformationType == Att03a.TransformationTypeEnum.Demolition)
+                else if (item.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
                 {
                     s += "D";
                 }

@@ -1,4 +1,4 @@
-using Quataza.Classes.Common.V006.DoubleTaxTableData;
+using static Quataza.Classes.Common.V006.DoubleTaxTableData;
 using Quataza.Classes.Ddpo.V006;
 using Quataza.Common;
 using Quataza.Common.Helpers;

@@ -69,12 +69,12 @@ namespace Quataza.Serialization.Ddpo.V006
             // in overpunch form. A relief type other than relief10 or relief20 stops serialization
             // here, before any line has been written.
             line += "  ";
-            if (ddpo.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.relief10)
+            if (ddpo.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief10)
             {
                 line += CobolHelper.DecToDecNOverpunch(10, 14, 2);    // setting 10
             }
             else
-                if (ddpo.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.relief20)
+                if (ddpo.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief20)
             {
                 line += CobolHelper.DecToDecNOverpunch(20, 14, 2);    // setting 20
             }
@@ -191,12 +191,12 @@ namespace Quataza.Serialization.Ddpo.V006
             // Unlike the header, an unknown relief type here writes 0 rather than failing. By this
             // point the header has already thrown on such a value, so the branch does not run in
             // practice. The field is only 3 characters wide, with 2 decimals.
-            if (ddpo.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.relief10)
+            if (ddpo.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief10)
             {
                 line += CobolHelper.DecToDecNOverpunch(10, 3, 2);    // setting 10
             }
             else
-                if (ddpo.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.relief20)
+                if (ddpo.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief20)
             {
                 line += CobolHelper.DecToDecNOverpunch(20, 3, 2);    // setting 20
             }

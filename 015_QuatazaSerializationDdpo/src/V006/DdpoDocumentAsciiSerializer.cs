@@ -80,7 +80,7 @@ namespace Quataza.Serialization.Ddpo.V006
 			line += Bool1(r.Envelope.Body.DOD_DDPO.IsTax9Article);
 			// Any Tax61 value other than NONE sets this flag. The letter written further on gives
 			// the exact type.
-			line += Bool1(r.Envelope.Body.DOD_DDPO.Tax61Article != DOD_DDPO.Tax61ArticleEnum.NONE);
+			line += Bool1(r.Envelope.Body.DOD_DDPO.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None);
 			line += "    ";		//zaenkrat se ne uporablja
 			line += Bool1(r.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone);
 			line += FixedLengthInt(r.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1);
@@ -96,19 +96,19 @@ namespace Quataza.Serialization.Ddpo.V006
 			line += " "; // 60. znak ni v uporabi
 			// Maps the Tax61 type to a single letter. NONE and unlisted values fall through to a
 			// blank.
-			if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V006.DOD_DDPO.Tax61ArticleEnum.Type0)
+			if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V006.DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
 			{
 				line += "I";
 			}
-			else if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V006.DOD_DDPO.Tax61ArticleEnum.Type1)
+			else if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V006.DOD_DDPO.Tax61ArticleEnum.PensionFund)
 			{
 				line += "P";
 			}
-			else if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V006.DOD_DDPO.Tax61ArticleEnum.Type2)
+			else if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V006.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
 			{
 				line += "Z";
 			}
-			else if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V006.DOD_DDPO.Tax61ArticleEnum.Type3)
+			else if (r.Envelope.Body.DOD_DDPO.Tax61Article == Quataza.Classes.Ddpo.V006.DOD_DDPO.Tax61ArticleEnum.RiskCapital)
 			{
 				line += "T";
 			}
@@ -133,11 +133,11 @@ namespace Quataza.Serialization.Ddpo.V006
 			{
 				line += "0";
 			}
-			if (r.Envelope.Body.DOD_DDPO.TonnageTax == Quataza.Classes.Ddpo.V006.DOD_DDPO.TonnageTaxEnum.Type1)
+			if (r.Envelope.Body.DOD_DDPO.TonnageTax == Quataza.Classes.Ddpo.V006.DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
 			{
 				line += "D";
 			}
-			else if (r.Envelope.Body.DOD_DDPO.TonnageTax == Quataza.Classes.Ddpo.V006.DOD_DDPO.TonnageTaxEnum.Type2)
+			else if (r.Envelope.Body.DOD_DDPO.TonnageTax == Quataza.Classes.Ddpo.V006.DOD_DDPO.TonnageTaxEnum.TonnageZDT)
 			{
 				line += "T";
 			}
@@ -161,15 +161,15 @@ namespace Quataza.Serialization.Ddpo.V006
 			if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular)
 			{
 				line += "1";
-				if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == Quataza.Classes.Ddpo.V006.DOD_DDPO.AssessmentOfTaxRegularEnum.TaxpayerPermanentStopOfSubjectAssessmentLiquidationOrCorporateBankruptcyFinished)
+				if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == Quataza.Classes.Ddpo.V006.DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
 				{
 					line += "1";
 				}
-				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == Quataza.Classes.Ddpo.V006.DOD_DDPO.AssessmentOfTaxRegularEnum.SubjectHasNoActivity)
+				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == Quataza.Classes.Ddpo.V006.DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
 				{
 					line += "2";
 				}
-				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == Quataza.Classes.Ddpo.V006.DOD_DDPO.AssessmentOfTaxRegularEnum.MergedBankDeposition)
+				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == Quataza.Classes.Ddpo.V006.DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
 				{
 					line += "3";
 				}
@@ -184,23 +184,23 @@ namespace Quataza.Serialization.Ddpo.V006
 			else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange)
 			{
 				line += "2";
-				if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum1.TaxpayerBecameSubjectDueToLegalEntityStatusChanges)
+				if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum1.Join)
 				{
 					line += "1";
 				}
-				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum1.StatusChangeDueToInvestment)
+				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum1.Divide)
 				{
 					line += "2";
 				}
-				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum1.StatusChangeDueToDeclaration)
+				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
 				{
 					line += "3";
 				}
-				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum1.SubjectAlreadyInTaxPlatform)
+				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
 				{
 					line += "4";
 				}
-				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum1.SubjectHasNotBeenRegisteredAsVAT)
+				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer)
 				{
 					line += "5";
 				}
@@ -209,11 +209,11 @@ namespace Quataza.Serialization.Ddpo.V006
 					line += "0";
 				}
 
-				if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum2.SubjectHasNotBeenCancelledFromVATRegistry)
+				if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 				{
 					line += "1";
 				}
-				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum2.SubjectHasNotProceededWithActivity)
+				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == Quataza.Classes.Ddpo.V006.DOD_DDPO.StatusChangeTypeEnum2.Acquiring)
 				{
 					line += "2";
 				}
@@ -238,11 +238,11 @@ namespace Quataza.Serialization.Ddpo.V006
 				// When both bankruptcy and liquidation are set, bankruptcy wins the first digit.
 				// The second digit follows the same precedence, so the two digits always describe
 				// the same procedure.
-				if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != Quataza.Classes.Ddpo.V006.DOD_DDPO.BankruptcyEnum.NONE)
+				if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != Quataza.Classes.Ddpo.V006.DOD_DDPO.BankruptcyEnum.None)
 				{
 					line += "1";
 				}
-				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != Quataza.Classes.Ddpo.V006.DOD_DDPO.LiquidationEnum.NONE)
+				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != Quataza.Classes.Ddpo.V006.DOD_DDPO.LiquidationEnum.None)
 				{
 					line += "2";
 				}
@@ -261,17 +261,17 @@ namespace Quataza.Serialization.Ddpo.V006
 
 				// Second digit: the sub-type of whichever procedure was chosen above. Reduction,
 				// other termination or none give 0.
-				if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != Quataza.Classes.Ddpo.V006.DOD_DDPO.BankruptcyEnum.NONE)
+				if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != Quataza.Classes.Ddpo.V006.DOD_DDPO.BankruptcyEnum.None)
 				{
-					if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == Quataza.Classes.Ddpo.V006.DOD_DDPO.BankruptcyEnum.BankruptcyProceedings)
+					if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == Quataza.Classes.Ddpo.V006.DOD_DDPO.BankruptcyEnum.Before)
 					{
 						line += "1";
 					}
-					else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == Quataza.Classes.Ddpo.V006.DOD_DDPO.BankruptcyEnum.PreBankruptcyProceedings)
+					else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == Quataza.Classes.Ddpo.V006.DOD_DDPO.BankruptcyEnum.During)
 					{
 						line += "2";
 					}
-					else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == Quataza.Classes.Ddpo.V006.DOD_DDPO.BankruptcyEnum.RealizationOfBankrupcy)
+					else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == Quataza.Classes.Ddpo.V006.DOD_DDPO.BankruptcyEnum.After)
 					{
 						line += "3";
 					}
@@ -280,17 +280,17 @@ namespace Quataza.Serialization.Ddpo.V006
 						line += "0";
 					}
 				}
-				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != Quataza.Classes.Ddpo.V006.DOD_DDPO.LiquidationEnum.NONE)
+				else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != Quataza.Classes.Ddpo.V006.DOD_DDPO.LiquidationEnum.None)
 				{
-					if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == Quataza.Classes.Ddpo.V006.DOD_DDPO.LiquidationEnum.Liquidation)
+					if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == Quataza.Classes.Ddpo.V006.DOD_DDPO.LiquidationEnum.Before)
 					{
 						line += "1";
 					}
-					else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == Quataza.Classes.Ddpo.V006.DOD_DDPO.LiquidationEnum.StareECevaPod)
+					else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == Quataza.Classes.Ddpo.V006.DOD_DDPO.LiquidationEnum.During)
 					{
 						line += "2";
 					}
-					else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == Quataza.Classes.Ddpo.V006.DOD_DDPO.LiquidationEnum.Liquidation__SteCgavWdr__StareCUctwAct)
+					else if (r.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == Quataza.Classes.Ddpo.V006.DOD_DDPO.LiquidationEnum.After)
 					{
 						line += "3";
 					}

@@ -42,14 +42,14 @@ namespace Quataza.Serialization.Ddpo.V007
                 Res += FixedLengthString(FormsLoader.GetFormDescription(data).CobolVersion, 5); //49-53
                 Res += Date(x.Date);            //54-61
                 Res += "00000000";              //62-69
-                if (x.FormRelatingToType == Att03a.FormRelatingToTypeEnum.Received)
+                if (x.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                     Res += "OP";                 //70-71
-                else if (x.FormRelatingToType == Att03a.FormRelatingToTypeEnum.Notification)
+                else if (x.FormRelatingToType == Att03a.FormRelatingToTypeEnum.TransferredProperty)
                     Res += "NP";
                 else Res += "  ";
-                if (x.TransformationType == Att03a.TransformationTypeEnum.No)
+                if (x.TransformationType == Att03a.TransformationTypeEnum.Join)
                     Res += "Z";                 //72
-                else if (x.TransformationType == Att03a.TransformationTypeEnum.Yes)
+                else if (x.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
                     Res += "D";
                 else Res += " ";
                 // The 184 blanks fill the record to a fixed length; the position comment here does

@@ -125,10 +125,10 @@ namespace Quataza.Serialization.Ddpo.V007
 
             // Only the two residential relief types keep their enum value, written as a 3-digit,
             // 2-decimal field; any other type is written as zero.
-            if (r.Envelope.Body.DOD_DDPO.Att07b.ReliefType==Att07b.ReliefTypeEnum.ResidentialReal)
-                s += CobolHelper.DecToDecNOverpunch((int)Att07b.ReliefTypeEnum.ResidentialReal, 3, 2);
-            else if(r.Envelope.Body.DOD_DDPO.Att07b.ReliefType==Att07b.ReliefTypeEnum.ResidentialRent)
-                s += CobolHelper.DecToDecNOverpunch((int)Att07b.ReliefTypeEnum.ResidentialRent, 3, 2);
+            if (r.Envelope.Body.DOD_DDPO.Att07b.ReliefType==Att07b.ReliefTypeEnum.Relief10)
+                s += CobolHelper.DecToDecNOverpunch((int)Att07b.ReliefTypeEnum.Relief10, 3, 2);
+            else if(r.Envelope.Body.DOD_DDPO.Att07b.ReliefType==Att07b.ReliefTypeEnum.Relief20)
+                s += CobolHelper.DecToDecNOverpunch((int)Att07b.ReliefTypeEnum.Relief20, 3, 2);
             else
                 s += CobolHelper.DecToDecNOverpunch(0, 3, 2);
 

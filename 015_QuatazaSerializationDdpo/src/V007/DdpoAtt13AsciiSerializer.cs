@@ -68,7 +68,7 @@ namespace Quataza.Serialization.Ddpo.V007
                 s+="000";
                 // Only rows of type Other use the free text. Every other type prints the enum's
                 // description.
-                if(row.Type==Att13.TypeEnum.Other)
+                if(row.Type==Att13.TypeEnum.CustomType)
                 {
                     s+=AsciSerializer.FixedLengthString(row.TypeDescription,208);
                 }
@@ -146,7 +146,7 @@ namespace Quataza.Serialization.Ddpo.V007
         /// </summary>
         private int GetTypeNumber(Att13.TypeEnum type,ref int customTypeNo)
         {
-            if(type!=Att13.TypeEnum.Other)
+            if(type!=Att13.TypeEnum.CustomType)
             {
                 return (int)type;
             }

@@ -39,17 +39,17 @@ namespace Quataza.Serialization.Ddpo.V007
 			try
 			{
 				RRSettlement rRSettlementByCode = RRSettlementLoader.GetRRSettlementByCode(attZSRR.Settlement, attZSRR.Community);
-				if (rRSettlementByCode.Obmocje == RRSettlement.ObmocjeEnum.PU)
+				if (rRSettlementByCode.Obmocje == RRSettlement.ObmocjeEnum.Pokolpje)
 				{
-					// Area PU is written as "PO". The other known areas keep their own two
+					// Area Pokolpje is written as "PO". The other known areas keep their own two
 					// letters.
 					value += "PO";
 				}
-				else if (rRSettlementByCode.Obmocje == RRSettlement.ObmocjeEnum.MB)
+				else if (rRSettlementByCode.Obmocje == RRSettlement.ObmocjeEnum.Maribor)
 				{
 					value += "MB";
 				}
-				else if (rRSettlementByCode.Obmocje == RRSettlement.ObmocjeEnum.HR)
+				else if (rRSettlementByCode.Obmocje == RRSettlement.ObmocjeEnum.Hrastnik)
 				{
 					value += "HR";
 				}

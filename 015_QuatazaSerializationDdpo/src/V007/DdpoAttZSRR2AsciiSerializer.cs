@@ -21,7 +21,7 @@ namespace Quataza.Serialization.Ddpo.V007 {
             Root ddpoRoot = (Quataza.Classes.Ddpo.V007.Root)root;
             AttZSRR2 attachment = ddpoRoot.Envelope.Body.DOD_DDPO.AttZSRR2;
 
-            Quataza.Classes.Ddpo.V007.Taxpayer taxp = ddpoRoot.GetEdpTaxPayer();
+            Quataza.Common.taxPayerType taxp = ddpoRoot.GetEdpTaxPayer();
             // The prefix is the taxpayer item, a one-digit economic zone number and the period end
             // date; the deserializer reads the record code at offset 17, so Item must be 8
             // characters wide.
@@ -49,11 +49,11 @@ namespace Quataza.Serialization.Ddpo.V007 {
                 // Any failure during the settlement lookup or the area check, including a missing
                 // settlement, leaves the area field as two spaces instead of stopping the export.
                 Quataza.Common.Registers.RRSettlement settlement = Quataza.Common.Registers.RRSettlementLoader.GetRRSettlementByCode(attachment.Settlement, attachment.Community);
-                if (settlement.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.po) {
+                if (settlement.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.Pokolpje) {
                     line += "PO";
-                } else if (settlement.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.mb) {
+                } else if (settlement.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.Maribor) {
                     line += "MB";
-                } else if (settlement.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.hr) {
+                } else if (settlement.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.Hrastnik) {
                     line += "HR";
                 } else {
                     // Settlements outside the three known areas also get two spaces, so the field

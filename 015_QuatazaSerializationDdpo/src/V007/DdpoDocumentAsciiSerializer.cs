@@ -78,8 +78,8 @@ namespace Quataza.Serialization.Ddpo.V007
             
             // This is the expense kind: D for the individual kind, N for the combined kind, and a
             // blank when neither is set.
-            if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.PosameznaVrsta) { line += "D"; }
-            else if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.SkupnaVrsta) { line += "N"; }
+            if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski) { line += "D"; }
+            else if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani) { line += "N"; }
             else { line += " "; }
             
             if (dod.UgotavljanjeNorm.IsNormNextYear) { line += "D"; } else { line += "N"; }
@@ -117,7 +117,7 @@ namespace Quataza.Serialization.Ddpo.V007
             line += AsciSerializer.Bool1(v007.Envelope.Body.DOD_DDPO.IsTax9Article);
             // This flag is true for any article-61 item other than Unknown. The letter written
             // further down gives which item it is.
-            line += AsciSerializer.Bool1(v007.Envelope.Body.DOD_DDPO.Tax61Article != DOD_DDPO.Tax61ArticleEnum.Unknown);
+            line += AsciSerializer.Bool1(v007.Envelope.Body.DOD_DDPO.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None);
             line += "    ";
 
             line += AsciSerializer.Bool1(v007.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone);
@@ -138,10 +138,10 @@ namespace Quataza.Serialization.Ddpo.V007
             line += " ";
             // The article-61 item is mapped to a letter: I, P, Z or T. A blank is written when the
             // item is unknown.
-            if (v007.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Item1) { line += "I"; }
-            else if (v007.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Item2) { line += "P"; }
-            else if (v007.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Item3) { line += "Z"; }
-            else if (v007.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Item4) { line += "T"; }
+            if (v007.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund) { line += "I"; }
+            else if (v007.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund) { line += "P"; }
+            else if (v007.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme) { line += "Z"; }
+            else if (v007.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital) { line += "T"; }
             else { line += " "; }
 
             // A missing registration number is written as seven zeros rather than blanks.
@@ -153,8 +153,8 @@ namespace Quataza.Serialization.Ddpo.V007
             
             // The tonnage tax mode is written as D for simplified, T for standardised, and a blank
             // otherwise.
-            if (v007.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.Poenostavljen) { line += "D"; }
-            else if (v007.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.Standardiziran) { line += "T"; }
+            if (v007.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO) { line += "D"; }
+            else if (v007.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT) { line += "T"; }
             else { line += " "; }
             
             if (v007.Envelope.Body.DOD_DDPO.ForResidentManagmementSlo) { line += "D"; }
@@ -170,15 +170,15 @@ namespace Quataza.Serialization.Ddpo.V007
 
                 // The second digit encodes the regular-assessment detail, with 0 for any value not
                 // listed. The third digit is always 0 in this branch.
-                if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.UspesnoZaključeval)
+                if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
                 {
                     line += "1";
                 }
-                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.UspesnoSsotPoračun)
+                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
                 {
                     line += "2";
                 }
-                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.NeuspesnoSamoPrijavaRačunovodski)
+                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
                 {
                     line += "3";
                 }
@@ -198,23 +198,23 @@ namespace Quataza.Serialization.Ddpo.V007
 
                 // In the status-change branch the two detail digits come from the two
                 // status-change type enums. Values not listed are written as 0.
-                if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PrenosSkupinaPodjetijDejanostPoslovanja)
+                if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
                 {
                     line += "1";
                 }
-                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PrenosSkupinaPodjetijOsnovniKapital)
+                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
                     line += "2";
                 }
-                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PrenosPravSotlast)
+                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
                 {
                     line += "3";
                 }
-                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PrenosPostopekFinancno)
+                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
                 {
                     line += "4";
                 }
-                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PrenosPostopekFinancnoCistoSkladSstpr)
+                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer)
                 {
                     line += "5";
                 }
@@ -223,11 +223,11 @@ namespace Quataza.Serialization.Ddpo.V007
                     line += "0";
                 }
 
-                if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.AliStatusChangeOpposite)
+                if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                 {
                     line += "1";
                 }
-                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.AliStatusChangeStandard)
+                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring)
                 {
                     line += "2";
                 }
@@ -257,11 +257,11 @@ namespace Quataza.Serialization.Ddpo.V007
 
                 // Bankruptcy is tested before liquidation, then reduction, then other termination.
                 // When several are set, the first match decides the first detail digit.
-                if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.Unknown)
+                if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
                 {
                     line += "1";
                 }
-                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.Unknown)
+                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
                 {
                     line += "2";
                 }
@@ -281,17 +281,17 @@ namespace Quataza.Serialization.Ddpo.V007
                 // The second detail digit follows the same priority as the first. It describes the
                 // bankruptcy kind when a bankruptcy is set, otherwise the liquidation kind,
                 // otherwise 0.
-                if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.Unknown)
+                if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
                 {
-                    if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Bankruptcy)
+                    if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Before)
                     {
                         line += "1";
                     }
-                    else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Restructuring)
+                    else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
                     {
                         line += "2";
                     }
-                    else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.ReorganizationOfCapital)
+                    else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.After)
                     {
                         line += "3";
                     }
@@ -301,17 +301,17 @@ namespace Quataza.Serialization.Ddpo.V007
                     }
                     
                 }
-                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.Unknown)
+                else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
                 {
-                    if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.LikvidacijaNestatusiraj)
+                    if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
                     {
                         line += "1";
                     }
-                    else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.LikvidacijaStatusnaSprememba)
+                    else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.During)
                     {
                         line += "2";
                     }
-                    else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.StecajStatusnaSpremembaDrugaOsebaPrenosSoll)
+                    else if (v007.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
                     {
                         line += "3";
                     }

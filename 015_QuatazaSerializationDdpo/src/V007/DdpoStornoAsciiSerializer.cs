@@ -54,11 +54,11 @@ namespace Quataza.Serialization.Ddpo.V007
 
             // A single flag character: "D" or "N" for the two known expense kinds, a blank for any
             // other value.
-            if (doc.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.DanaSuperbruto)
+            if (doc.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 line += "D";
             }
-            else if (doc.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Netonorma)
+            else if (doc.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 line += "N";
             }

@@ -52,16 +52,16 @@ namespace Quataza.Serialization.Ddpo.V008
                 line += AsciSerializer.Date(row.Date);
                 line += "00000000";
 
-                if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.A)
+                if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                     line += "OP";
-                else if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.B)
+                else if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.TransferredProperty)
                     line += "NP";
                 else
                     line += "  ";
 
-                if (row.TransformationType == Att03a.TransformationTypeEnum.A)
+                if (row.TransformationType == Att03a.TransformationTypeEnum.Join)
                     line += "Z";
-                else if (row.TransformationType == Att03a.TransformationTypeEnum.B)
+                else if (row.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
                     line += "D";
                 else
                     line += " ";

@@ -153,11 +153,11 @@ namespace Quataza.Serialization.Ddpo.V008
             line = line + Date(r.MetaData.FirstReceivedOn);
             // Small relief writes a rate of 10, big relief 20, and any other type 0, each as a
             // 3-digit field with 2 decimals.
-            if (r.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.SmallRelief)
+            if (r.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief10)
             {
                 line = line + CobolHelper.DecToDecNOverpunch(10.00m, 3, 2);
             }
-            else if (r.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.BigRelief)
+            else if (r.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief20)
             {
                 line = line + CobolHelper.DecToDecNOverpunch(20.00m, 3, 2);
             }

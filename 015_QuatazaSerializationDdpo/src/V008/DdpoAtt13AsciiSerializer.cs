@@ -70,7 +70,7 @@ namespace Quataza.Serialization.Ddpo.V008
 
                 // The free-text type writes the description the user typed. Every other type
                 // writes the enum's description text.
-                if(row.Type == Classes.Ddpo.V008.Att13.TypeEnum.XIXCzescIIITabeli_CzynnosciOperacyjnePodlegajaceOpodatkowaniuNaTerytoriumRP)
+                if(row.Type == Classes.Ddpo.V008.Att13.TypeEnum.CustomType)
                     textLine += FixedLengthString(row.TypeDescription, 208);
                 else
                     textLine += FixedLengthString(EnumUtil.GetDescription(row.Type), 208);
@@ -151,7 +151,7 @@ namespace Quataza.Serialization.Ddpo.V008
         /// </summary>
         private int GetTypeNumber(Classes.Ddpo.V008.Att13.TypeEnum type, ref int customTypeNo)
         {
-            if (type == Classes.Ddpo.V008.Att13.TypeEnum.XIXCzescIIITabeli_CzynnosciOperacyjnePodlegajaceOpodatkowaniuNaTerytoriumRP)
+            if (type == Classes.Ddpo.V008.Att13.TypeEnum.CustomType)
             {
                 customTypeNo++;
                 return customTypeNo;

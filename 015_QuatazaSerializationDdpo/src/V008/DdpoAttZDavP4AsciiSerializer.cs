@@ -1,6 +1,5 @@
 using Quataza.Classes.Ddpo.V008;
 using Quataza.Common;
-using Quataza.Common.Classes;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;
 using Quataza.Common.Registers;

@@ -1,6 +1,5 @@
 using Quataza.Classes.Ddpo.V008;
 using Quataza.Common;
-using Quataza.Common.Classes;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;
 using Quataza.Common.Registers;
@@ -40,10 +39,10 @@ namespace Quataza.Serialization.Ddpo.V008
 			try
 			{
 				var ck = RRSettlementLoader.GetRRSettlementByCode(a.Settlement, a.Community);
-				if (ck.Obmocje == RRSettlement.ObmocjeEnum.PO) line += "PO";
-				else if (ck.Obmocje == RRSettlement.ObmocjeEnum.MB) line += "MB";
-				else if (ck.Obmocje == RRSettlement.ObmocjeEnum.HR) line += "HR";
-				else if (ck.Obmocje == RRSettlement.ObmocjeEnum.MU) line += "MU";
+				if (ck.Obmocje == RRSettlement.ObmocjeEnum.Pokolpje) line += "PO";
+				else if (ck.Obmocje == RRSettlement.ObmocjeEnum.Maribor) line += "MB";
+				else if (ck.Obmocje == RRSettlement.ObmocjeEnum.Hrastnik) line += "HR";
+				else if (ck.Obmocje == RRSettlement.ObmocjeEnum.Pomurje) line += "MU";
 				else line += "  ";
 			}
 			catch

@@ -71,11 +71,11 @@ namespace Quataza.Serialization.Ddpo.V008
 
             // Only D maps to D and S maps to N; any other expense kind leaves a blank in this
             // one-character field.
-            if (UN.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.D)
+            if (UN.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 line1 += "D";
             }
-            else if (UN.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.S)
+            else if (UN.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 line1 += "N";
             }

@@ -49,11 +49,11 @@ namespace Quataza.Serialization.Ddpo.V009
                 line += Date(row.Date);
                 line += "00000000";
                 // Two-letter code; any other value writes two blanks so the width stays fixed.
-                if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.OvrednotenjeObrazcuPriloga3G)
+                if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                 {
                     line += "OP";
                 }
-                else if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.NovPolozajNaDanPrivzema)
+                else if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.TransferredProperty)
                 {
                     line += "NP";
                 }
@@ -61,11 +61,11 @@ namespace Quataza.Serialization.Ddpo.V009
                 {
                     line += "  ";
                 }
-                if (row.TransformationType == Att03a.TransformationTypeEnum.RazmerjePreracuna)
+                if (row.TransformationType == Att03a.TransformationTypeEnum.Join)
                 {
                     line += "Z";
                 }
-                else if (row.TransformationType == Att03a.TransformationTypeEnum.DejanskiZnesek)
+                else if (row.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
                 {
                     line += "D";
                 }

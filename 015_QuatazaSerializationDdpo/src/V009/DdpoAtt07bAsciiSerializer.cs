@@ -145,9 +145,9 @@ namespace Quataza.Serialization.Ddpo.V009
 
             // The relief type selects the rate written to a three-digit field: 10 for XBI, 20 for
             // XDI and 0 for any other type.
-            if (ddpoRoot.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.XBI)
+            if (ddpoRoot.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief10)
                 line += CobolHelper.DecToDecNOverpunch(10, 3, 2);
-            else if (ddpoRoot.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.XDI)
+            else if (ddpoRoot.Envelope.Body.DOD_DDPO.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief20)
                 line += CobolHelper.DecToDecNOverpunch(20, 3, 2);
             else line += CobolHelper.DecToDecNOverpunch(0, 3, 2);
 
@@ -163,7 +163,7 @@ namespace Quataza.Serialization.Ddpo.V009
             // example, (1000.00 + 500.00) * 20 / 100 = 300.00, which is then rounded by
             // EURRoundUp.
             d = (NullToZero(ddpo.E940) + NullToZero(ddpo.E846)) * NullToZero(ddpo.E950Per) / 100;
-            d = d.EURRoundUp();
+            d = CurrencyHelper.EURRoundUp(d);
             line += CobolHelper.DecToDecNOverpunch(d, 14, 2);
 
             // The next field is the cap minus the relief claimed in E950. It can be negative, and

@@ -1,13 +1,9 @@
 using System;
 using Quataza.Classes.Common;
-using Quataza.Classes.Common.Interfaces;
 using Quataza.Classes.Ddpo.V009;
 using Quataza.Common;
-using Quataza.Common.Exceptions;
-using Quataza.Common.Forms;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Signature;
 using Quataza.Serialization.Common;
 
 namespace Quataza.Serialization.Ddpo.V009

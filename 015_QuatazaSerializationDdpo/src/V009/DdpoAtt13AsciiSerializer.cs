@@ -1,13 +1,9 @@
 using System;
 using Quataza.Classes.Common;
-using Quataza.Classes.Common.Interfaces;
 using Quataza.Classes.Ddpo.V009;
 using Quataza.Common;
-using Quataza.Common.Exceptions;
-using Quataza.Common.Forms;
 using Quataza.Common.Helpers;
 using Quataza.Common.Interfaces;
-using Quataza.Common.Signature;
 using Quataza.Common.Util;
 using Quataza.Serialization.Common;
 
@@ -65,7 +61,7 @@ namespace Quataza.Serialization.Ddpo.V009
                 line += "000";
                 // Custom rows carry their own description; standard types use the description
                 // attached to the enum value.
-                if (row.Type == Classes.Ddpo.V009.Att13.TypeEnum.E999)
+                if (row.Type == Classes.Ddpo.V009.Att13.TypeEnum.CustomType)
                 {
                     line += AsciSerializer.FixedLengthString(row.TypeDescription, 208);
                 }
@@ -134,7 +130,7 @@ namespace Quataza.Serialization.Ddpo.V009
         /// </summary>
         private int GetTypeNumber(Classes.Ddpo.V009.Att13.TypeEnum type, ref int customTypeNo)
         {
-            if (type == Classes.Ddpo.V009.Att13.TypeEnum.E999)
+            if (type == Classes.Ddpo.V009.Att13.TypeEnum.CustomType)
             {
                 customTypeNo++;
                 return customTypeNo;

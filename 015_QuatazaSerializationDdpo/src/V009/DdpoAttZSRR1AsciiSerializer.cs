@@ -53,19 +53,19 @@ namespace Quataza.Serialization.Ddpo.V009
 
                 // Only the four listed areas give a two-letter code; every other value is written
                 // as two blanks to keep the width.
-                if (settlement.Obmocje == RRSettlement.ObmocjeEnum.PO)
+                if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Pokolpje)
                 {
                     row += "PO";
                 }
-                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.MB)
+                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Maribor)
                 {
                     row += "MB";
                 }
-                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.HR)
+                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Hrastnik)
                 {
                     row += "HR";
                 }
-                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.MU)
+                else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Pomurje)
                 {
                     row += "MU";
                 }

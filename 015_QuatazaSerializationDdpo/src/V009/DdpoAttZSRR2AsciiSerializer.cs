@@ -55,19 +55,19 @@ namespace Quataza.Serialization.Ddpo.V009
                 // than aborting the whole return.
                 Quataza.Common.Registers.RRSettlement ranaSif = Quataza.Common.Registers.RRSettlementLoader.GetRRSettlementByCode(DdpoAttZSRR2.Settlement, DdpoAttZSRR2.Community);
 
-                if (ranaSif.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.A)
+                if (ranaSif.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.Pokolpje)
                 {
                     line += "PO";
                 }
-                else if (ranaSif.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.B)
+                else if (ranaSif.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.Maribor)
                 {
                     line += "MB";
                 }
-                else if (ranaSif.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.C)
+                else if (ranaSif.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.Hrastnik)
                 {
                     line += "HR";
                 }
-                else if (ranaSif.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.D)
+                else if (ranaSif.Obmocje == Quataza.Common.Registers.RRSettlement.ObmocjeEnum.Pomurje)
                 {
                     line += "MU";
                 }

@@ -63,11 +63,11 @@ namespace Quataza.Serialization.Ddpo.V009
             wline += Date(obj.MetaData.ReceivedOn);
             // The norm-expense choice maps to D for NeUgotavljaNorm, N for UgotavljaNorm and a
             // space for any other value. The receiving layout needs exactly one character here.
-            if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.NeUgotavljaNorm)
+            if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
             {
                 wline += "D";
             }
-            else if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.UgotavljaNorm)
+            else if (dod.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 wline += "N";
             }
@@ -128,7 +128,7 @@ namespace Quataza.Serialization.Ddpo.V009
 
             // This writes a flag for any article-61 choice. The letter for the specific article
             // follows further on the line, after the other flags.
-            wline += Bool1(obj.Envelope.Body.DOD_DDPO.Tax61Article != DOD_DDPO.Tax61ArticleEnum.NoArticle);
+            wline += Bool1(obj.Envelope.Body.DOD_DDPO.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None);
             wline += "    ";
 
             wline += Bool1(obj.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone);
@@ -148,13 +148,13 @@ namespace Quataza.Serialization.Ddpo.V009
 
 
             // A, C, E and K map to I, P, Z and T. NoArticle and any other value leave a blank.
-            if (obj.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Art61A)
+            if (obj.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
                 wline += "I";
-            else if (obj.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Art61C)
+            else if (obj.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund)
                 wline += "P";
-            else if (obj.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Art61E)
+            else if (obj.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
                 wline += "Z";
-            else if (obj.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.Art61K)
+            else if (obj.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital)
                 wline += "T";
             else
                 wline += " ";
@@ -175,9 +175,9 @@ namespace Quataza.Serialization.Ddpo.V009
                 wline += "0";
 
             // Departed maps to D, Remained to T, and anything else to a blank.
-            if (obj.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.Departed)
+            if (obj.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
                 wline += "D";
-            else if (obj.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.Remained)
+            else if (obj.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT)
                 wline += "T";
             else
                 wline += " ";
@@ -194,11 +194,11 @@ namespace Quataza.Serialization.Ddpo.V009
             if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular)
             {
                 wline += "1"; // IsAssessmentOfTaxRegular
-                if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.JustBrought)
+                if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
                     wline += "1";
-                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FreeZone)
+                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
                     wline += "2";
-                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.DisposalWasted)
+                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
                     wline += "3";
                 else
                     wline += "0";
@@ -208,23 +208,23 @@ namespace Quataza.Serialization.Ddpo.V009
             else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.IsStatusChange)
             {
                 wline += "2"; // IsStatusChange
-                if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.MergeOfCorporations)
+                if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
                     wline += "1";
-                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.TransferToAnotherPart)
+                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                     wline += "2";
-                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Exchange)
+                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
                     wline += "3";
-                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.DivisionOfCorporation)
+                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
                     wline += "4";
-                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.TransferMunicipality)
+                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer)
                     wline += "5";
                 else
                     wline += "0";
 
 
-                if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.FromState)
+                if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                     wline += "1";
-                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.FromMunicipality)
+                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring)
                     wline += "2";
                 else
                     wline += "0";
@@ -247,9 +247,9 @@ namespace Quataza.Serialization.Ddpo.V009
                 wline += "4";
                 // Bankruptcy wins over liquidation, and liquidation wins over the two flags, when
                 // more than one is set.
-                if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.NoBankruptcy)
+                if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
                     wline += "1";
-                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.NoLiquidation)
+                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
                     wline += "2";
                 else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.ReductionProcess)
                     wline += "3";
@@ -262,24 +262,24 @@ namespace Quataza.Serialization.Ddpo.V009
                 // The second detail digit comes from whichever proceeding set the first digit,
                 // because bankruptcy is checked before liquidation in both chains. Reduction and
                 // other termination have no sub-code and get 0.
-                if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.NoBankruptcy)
+                if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
                 {
-                    if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.EnteredBankruptcy)
+                    if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Before)
                         wline += "1";
-                    else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.EnteredAgreed)
+                    else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
                         wline += "2";
-                    else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.ClosingBankruptcy)
+                    else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.After)
                         wline += "3";
                     else
                         wline += "0";
                 }
-                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.NoLiquidation)
+                else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
                 {
-                    if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.BeginningOfLiquidation)
+                    if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
                         wline += "1";
-                    else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.ProceedingsOfLiquidation)
+                    else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.During)
                         wline += "2";
-                    else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.FinishedLiquidation)
+                    else if (obj.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
                         wline += "3";
                     else
                         wline += "0";

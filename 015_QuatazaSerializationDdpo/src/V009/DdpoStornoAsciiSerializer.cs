@@ -54,9 +54,9 @@ namespace Quataza.Serialization.Ddpo.V009
             line += AsciSerializer.Date(r.MetaData.ReceivedOn);
             // Each flag is written as "D" or "N"; the expense type is left blank when it is
             // neither of the two handled values.
-            if (d.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Druzina)
+            if (d.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
                 line += "D";
-            else if (d.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.NeDruzina)
+            else if (d.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
                 line += "N";
             else
                 line += " ";
