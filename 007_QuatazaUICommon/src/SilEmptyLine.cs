@@ -1,7 +1,7 @@
 /*
  * A label with no text, used as a blank spacer line. AutoSize always reads false and Text always
- * reads null, and both setters ignore any value, so the control keeps its default 300 by 13 pixel
- * size and 3-pixel margins.
+ * reads empty (Mono cannot create a window whose caption is null), and both setters ignore any
+ * value, so the control keeps its default 300 by 13 pixel size and 3-pixel margins.
  */
 using System.Windows.Forms;
 using System.Drawing;
@@ -26,7 +26,7 @@ namespace Quataza.UI.Common
         [Browsable(false)]
         public override string Text
         {
-            get { return null; }
+            get { return ""; }
             set { }
         }
 

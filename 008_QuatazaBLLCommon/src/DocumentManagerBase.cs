@@ -142,7 +142,7 @@ namespace Quataza.BLL.Common
         {
             DocumentKey key = root.GetDocumentKey();
 
-            if (root.MetaData.DocStatus == DocStatusEnum.Archived &&
+            if (root.MetaData.DocStatus == DocStatusEnum.Archived ||
                 root.MetaData.DocStatus == DocStatusEnum.Sent)
             {
                 throw new ApplicationException(String.Format("Ne morem shraniti dokumenta, kot 'Draft', če ima status '{0}'.", root.MetaData.DocStatus));
@@ -244,7 +244,7 @@ namespace Quataza.BLL.Common
             ProcessingTypeEnum processingType = ProcessingTypeEnum.O;
             IRoot rootToReverse = null;
 
-            if (root.MetaData.DocStatus == DocStatusEnum.Archived &&
+            if (root.MetaData.DocStatus == DocStatusEnum.Archived ||
                 root.MetaData.DocStatus == DocStatusEnum.Sent)
             {
                 throw new ApplicationException(String.Format("Dokumenta s statusom '{0}' ni mogoče poslati.", root.MetaData.DocStatus));

@@ -23,7 +23,7 @@ namespace Infragistics.Win.UltraWinEditors
     {
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
-        object _last;
+        object _last, _want;
         public event EventHandler ValueChanged, SelectionChanged;
         public UltraComboEditor() { DataBindings.CollectionChanged += (s, e) => Bindings.NullAsNull(this); }
 
@@ -38,14 +38,20 @@ namespace Infragistics.Win.UltraWinEditors
             }
             set
             {
-                if (value == null || value is DBNull) SelectedIndex = -1;
-                else if (DataSource != null && ValueMember != "") SelectedValue = value;
-                else
+                _setting = true;
+                try
                 {
-                    int i = 0;
-                    for (; i < Items.Count; i++) if (Equals(Items[i] is ValueListItem v ? v.DataValue : Items[i], value)) break;
-                    SelectedIndex = i < Items.Count ? i : -1;
+                    if (value == null || value is DBNull) SelectedIndex = -1;
+                    else if (DataSource != null && ValueMember != "") SelectedValue = value;
+                    else
+                    {
+                        int i = 0;
+                        for (; i < Items.Count; i++) if (Equals(Items[i] is ValueListItem v ? v.DataValue : Items[i], value)) break;
+                        SelectedIndex = i < Items.Count ? i : -1;
+                    }
                 }
+                finally { _setting = false; }
+                _want = value;
                 OnValueChanged();
             }
         }
@@ -60,9 +66,24 @@ namespace Infragistics.Win.UltraWinEditors
             set => base.SelectedItem = value?.ListObject ?? value;
         }
 
+        bool _quiet, _setting;
+        /// <summary>A new list keeps the value; nothing is selected by itself.</summary>
+        void Keep(Action a)
+        {
+            var v = _want;
+            _quiet = true;
+            try { a(); } finally { _quiet = false; }
+            Value = v;
+        }
+        public new object DataSource { get => base.DataSource; set => Keep(() => base.DataSource = value); }
+        public new string DisplayMember { get => base.DisplayMember; set => Keep(() => base.DisplayMember = value); }
+        public new string ValueMember { get => base.ValueMember; set => Keep(() => base.ValueMember = value); }
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            if (_quiet) return;
+            if (!_setting) _want = Value;
             SelectionChanged?.Invoke(this, e);
             OnValueChanged();
         }

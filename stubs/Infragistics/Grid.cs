@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
@@ -65,7 +67,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridOverride
     {
         internal UltraGridBase G;
-        AllowAddNew _add; DefaultableBoolean _del, _upd, _sel; CellClickAction _click;
+        AllowAddNew _add; DefaultableBoolean _del, _upd, _sel; CellClickAction _click; RowSizing _size;
         public AllowAddNew AllowAddNew { get => _add; set { _add = value; G?.ApplyLayout(); } }
         public DefaultableBoolean AllowDelete { get => _del; set { _del = value; G?.ApplyLayout(); } }
         public DefaultableBoolean AllowUpdate { get => _upd; set { _upd = value; G?.ApplyLayout(); } }
@@ -78,7 +80,7 @@ namespace Infragistics.Win.UltraWinGrid
         public SupportDataErrorInfo SupportDataErrorInfo { get; set; }
         public HeaderClickAction HeaderClickAction { get; set; }
         public HeaderStyle HeaderStyle { get; set; }
-        public RowSizing RowSizing { get; set; }
+        public RowSizing RowSizing { get => _size; set { _size = value; G?.ApplyLayout(); } }
         public DefaultableBoolean WrapHeaderText { get; set; }
         public UIElementBorderStyle BorderStyleCell { get; set; }
         public UIElementBorderStyle BorderStyleHeader { get; set; }
@@ -274,7 +276,7 @@ namespace Infragistics.Win.UltraWinGrid
         public void Add(UltraGridBand b)
         {
             if (_l.Count == 1 && _l[0].Auto) _l.Clear();
-            b.Layout = Layout; _l.Add(b);
+            b.Layout = Layout; b.Override.G = Layout?.G; _l.Add(b);
             Layout?.G?.Rebuild();
         }
         public void Clear() => _l.Clear();
@@ -593,14 +595,14 @@ namespace Infragistics.Win.UltraWinGrid
             return col == null ? null : Wrap(base.Rows[c.RowIndex]).Cells[col];
         }
 
-        /// <summary>Makes sure the first band exists and holds a column for each property of the bound list.</summary>
+        /// <summary>Makes sure the first band exists; one not laid out in the designer gets a column for each property of the bound list.</summary>
         internal void SyncBand()
         {
             var bands = DisplayLayout.BandsSerializer;
             if (bands.Count == 0) bands.Add(new UltraGridBand(_dm, -1) { Auto = true });
             var ps = Props();
-            if (ps == null) return;
             var b = bands[0];
+            if (ps == null || !b.Auto) return;
             foreach (PropertyDescriptor p in ps)
                 if (!b.Columns.Exists(p.Name) && !typeof(IList).IsAssignableFrom(p.PropertyType)) { var c = b.Columns.Add(p.Name); c.Header.VisiblePosition = b.Columns.Count - 1; }
         }
@@ -613,6 +615,8 @@ namespace Infragistics.Win.UltraWinGrid
             AllowUserToDeleteRows = o.AllowDelete != DefaultableBoolean.False;
             RowHeadersVisible = o.RowSelectors != DefaultableBoolean.False;
             SelectionMode = o.CellClickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
+            var z = DisplayLayout.BandsSerializer.Count > 0 && DisplayLayout.BandsSerializer[0].Override.RowSizing != RowSizing.Default ? DisplayLayout.BandsSerializer[0].Override.RowSizing : o.RowSizing;
+            AutoSizeRowsMode = z == RowSizing.AutoFree || z == RowSizing.AutoFixed ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             AutoSizeColumnsMode = DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             if (_cm == null) return;
             if (!_built) BuildColumns();
@@ -628,7 +632,7 @@ namespace Infragistics.Win.UltraWinGrid
             _built = true;
             var cols = new List<UltraGridColumn>();
             foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns) if (c.Unbound || Prop(c.Key) != null) cols.Add(c);
-            cols = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(cols, c => c.Header.VisiblePosition));
+            cols = cols.OrderBy(c => c.Header.VisiblePosition).ToList();
             bool same = cols.Count == Columns.Count;
             for (int i = 0; same && i < cols.Count; i++) same = Columns[i].DataPropertyName == cols[i].Key;
             if (!same)
@@ -705,8 +709,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var p = Prop(sc.Key); var l = _cm.List;
                 var cmp = Comparer<object>.Create((a, b) => Comparer.Default.Compare(a, b));
-                var idx = System.Linq.Enumerable.Range(0, N);
-                _map = System.Linq.Enumerable.ToList(sc.SortIndicator == SortIndicator.Ascending ? System.Linq.Enumerable.OrderBy(idx, i => p.GetValue(l[i]), cmp) : System.Linq.Enumerable.OrderByDescending(idx, i => p.GetValue(l[i]), cmp));
+                var idx = Enumerable.Range(0, N);
+                _map = (sc.SortIndicator == SortIndicator.Ascending ? idx.OrderBy(i => p.GetValue(l[i]), cmp) : idx.OrderByDescending(i => p.GetValue(l[i]), cmp)).ToList();
             }
             try
             {
@@ -796,9 +800,9 @@ namespace Infragistics.Win.UltraWinGrid
                 throw new FormatException(fv + ": ni na seznamu.");
             }
             if (bt.IsInstanceOfType(fv)) return fv;
-            var ci = System.Globalization.CultureInfo.CurrentCulture;
+            var ci = CultureInfo.CurrentCulture;
             if (bt.IsPrimitive && bt != typeof(bool) && bt != typeof(char) || bt == typeof(decimal))
-                return Convert.ChangeType(decimal.Parse(fv.ToString(), System.Globalization.NumberStyles.Number, ci), bt, ci);
+                return Convert.ChangeType(decimal.Parse(fv.ToString(), NumberStyles.Number, ci), bt, ci);
             return TypeDescriptor.GetConverter(bt).ConvertFromString(null, ci, fv.ToString());
         }
 
@@ -825,7 +829,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (prompt && MessageBox.Show(this, "Izbrisanih bo vrstic: " + rows.Length + ". Nadaljujem?", "", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
             if (IsCurrentCellInEditMode) CancelEdit();
-            foreach (var i in System.Linq.Enumerable.OrderByDescending(System.Linq.Enumerable.Select(rows, r => r.ListIndex), i => i)) if (i >= 0 && i < N) _cm.RemoveAt(i);
+            foreach (var i in rows.Select(r => r.ListIndex).OrderByDescending(i => i)) if (i >= 0 && i < N) _cm.RemoveAt(i);
             ResetRows();
         }
 

@@ -427,7 +427,7 @@ namespace Quataza.UI.Ddpo.Forms
             // number is overwritten only after confirmation, and the record under the old number
             // is deleted before the new one is saved.
             bool deleteTaxSubject = (_tmpTaxNumber != tbxTaxNumber.Text);
-            if (deleteTaxSubject == true && UIControler.TaxSubjectManager.GetTaxSubjectsByTaxNumber(tbxTaxNumber.Text.Trim(), TaxFormTypesEnum.Corporate).Count > 0 &&
+            if (deleteTaxSubject == true && UIControler.TaxSubjectManager.GetTaxSubjectsByTaxNumber(tbxTaxNumber.Text.Trim(), 1).Count > 0 &&
                 MessageBox.Show(string.Format("Zavezanec z davčno številko {0} že obstaja. Ali želite prepisati obstoječega zavezanca?", tbxTaxNumber.Text.Trim()),
                                     "Opozorilo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                 return;

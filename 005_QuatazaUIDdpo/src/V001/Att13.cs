@@ -66,13 +66,13 @@ namespace Quataza.UI.Ddpo.V001
             // Keep the ascending order: each insert relies on the lower types being placed first,
             // so the fixed rows stay at the top. Re-binding adds no duplicates because AddType
             // skips types already present.
-            AddType(TypeEnum.Type1);
-            AddType(TypeEnum.Type2);
-            AddType(TypeEnum.Type3);
-            AddType(TypeEnum.Type4);
-            AddType(TypeEnum.Type5);
-            AddType(TypeEnum.Type6);
-            AddType(TypeEnum.Type7);
+            AddType(TypeEnum.StandardType1);
+            AddType(TypeEnum.StandardType2);
+            AddType(TypeEnum.StandardType3);
+            AddType(TypeEnum.StandardType4);
+            AddType(TypeEnum.StandardType5);
+            AddType(TypeEnum.StandardType6);
+            AddType(TypeEnum.StandardType7);
 
             #endregion
         }
@@ -94,18 +94,18 @@ namespace Quataza.UI.Ddpo.V001
 
         /// <summary>
         /// Allow or cancel switching to the TypeDescription cell
-        /// only if row Type is set to TypeOther
+        /// only if row Type is set to CustomType
         /// </summary>
         private void silGrid1_BeforeCellActivate(object sender, CancelableCellEventArgs e)
         {
-            // The description is typed only for TypeOther rows; the fixed rows are shown through
+            // The description is typed only for CustomType rows; the fixed rows are shown through
             // their type.
             if (e.Cell.Column.Key == "TypeDescription" &&
-                ((RowData)e.Cell.Row.ListObject).Type != TypeEnum.TypeOther)
+                ((RowData)e.Cell.Row.ListObject).Type != TypeEnum.CustomType)
                 e.Cancel = true;
 
             //For Row 1 (reserve on 1.1.) it is not allowed to enter E20
-            if (((RowData)e.Cell.Row.ListObject).Type == TypeEnum.Type1 &&
+            if (((RowData)e.Cell.Row.ListObject).Type == TypeEnum.StandardType1 &&
                 e.Cell.Column.Key == "E20")
                 e.Cancel = true;
         }
@@ -144,8 +144,8 @@ namespace Quataza.UI.Ddpo.V001
         /// </summary>
         private void silDeleteGridLine1_SetEnabledTrue(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Only TypeOther rows may be deleted, so the seven fixed rows stay in the table.
-            if (((RowData)silGrid1.ActiveRow.ListObject).Type != TypeEnum.TypeOther)
+            // Only CustomType rows may be deleted, so the seven fixed rows stay in the table.
+            if (((RowData)silGrid1.ActiveRow.ListObject).Type != TypeEnum.CustomType)
             {
                 e.Cancel = true;
                 silDeleteGridLine1.Enabled = false;

@@ -408,7 +408,7 @@ namespace Quataza.UI.Ddpo.V001
             // written the new type into DOD_DDPO before CheckedChanged reaches this method.
             switch (root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType)
             {
-                case DOD_DDPO.AssessmentOfTaxTypeEnum.INDIVIDUAL_TAX_ASSESSMENT:
+                case DOD_DDPO.AssessmentOfTaxTypeEnum.Individual:
                     silFlowLayoutPanel8.Enabled = false;
                     silFlowLayoutPanel9.Enabled = false;
                     // Individual assessment discards any group data by replacing AssessmentOfTax
@@ -439,7 +439,7 @@ namespace Quataza.UI.Ddpo.V001
                         this.silTaxOfficeControl3.SelectedIndex = -1;
                     }
                     break;
-                case DOD_DDPO.AssessmentOfTaxTypeEnum.GROUP_TAX_ASSESSMENT:
+                case DOD_DDPO.AssessmentOfTaxTypeEnum.Group:
                     // A new placeholder is created before it is bound, so whatever the user typed
                     // into the other group section while it was bound to the old placeholder does
                     // not reappear in the inactive panel.
@@ -467,7 +467,7 @@ namespace Quataza.UI.Ddpo.V001
                         this.silTaxOfficeControl3.SelectedIndex = -1;
                     }
                     break;
-                case DOD_DDPO.AssessmentOfTaxTypeEnum.GROUP_200_TAX_ASSESSMENT:
+                case DOD_DDPO.AssessmentOfTaxTypeEnum.Group200:
                     _emptyAssessmentOfTax = new DOD_DDPO.AssessmentOfTaxData();
                     if (!_binding)
                     {

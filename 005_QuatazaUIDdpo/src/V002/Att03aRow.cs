@@ -46,16 +46,16 @@ namespace Quataza.UI.Ddpo.V002
             rowBS.DataSource = _row;
             
             // dodamo manjkajoce tipe
-            AddTypeToResource(ResourceTypeEnum.STOCK_SHARES_NOT_QUOTED);
-            AddTypeToResource(ResourceTypeEnum.STOCK_SHARES_QUOTED);
-            AddTypeToResource(ResourceTypeEnum.DEBT_SECURITIES);
-            AddTypeToResource(ResourceTypeEnum.OTHER_SECURITIES);
-            AddTypeToResource(ResourceTypeEnum.REAL_ESTATE);
-            AddTypeToResource(ResourceTypeEnum.OTHER_REAL_ASSETS);
-            AddTypeToResource(ResourceTypeEnum.FINANCIAL_AND_OTHER_ASSETS);
+            AddTypeToResource(ResourceTypeEnum.Type1);
+            AddTypeToResource(ResourceTypeEnum.Type2);
+            AddTypeToResource(ResourceTypeEnum.Type3);
+            AddTypeToResource(ResourceTypeEnum.Type4);
+            AddTypeToResource(ResourceTypeEnum.Type5);
+            AddTypeToResource(ResourceTypeEnum.Type6);
+            AddTypeToResource(ResourceTypeEnum.Type7);
 
-            AddTypeToObligationToResource(ObligationToResourceTypeEnum.DEBT);
-            AddTypeToObligationToResource(ObligationToResourceTypeEnum.OTHER_OBLIGATION);
+            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type9);
+            AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type10);
             
             ConfigureFormRelatingToControls();
         }
@@ -153,9 +153,9 @@ namespace Quataza.UI.Ddpo.V002
             try
             {
                 if (cbRemainingProperty.Checked)
-                    Row.FormRelatingToType = FormRelatingToTypeEnum.REMAINING;
+                    Row.FormRelatingToType = FormRelatingToTypeEnum.RemainingProperty;
                 else
-                    Row.FormRelatingToType = FormRelatingToTypeEnum.NONE;
+                    Row.FormRelatingToType = FormRelatingToTypeEnum.None;
                 ConfigureFormRelatingToControls();
             }
             catch (Exception ex)
@@ -171,9 +171,9 @@ namespace Quataza.UI.Ddpo.V002
             try
             {
                 if (cbTransferredProperty.Checked)
-                    Row.FormRelatingToType = FormRelatingToTypeEnum.TRANSFERRED;
+                    Row.FormRelatingToType = FormRelatingToTypeEnum.TransferredProperty;
                 else
-                    Row.FormRelatingToType = FormRelatingToTypeEnum.NONE;
+                    Row.FormRelatingToType = FormRelatingToTypeEnum.None;
                 ConfigureFormRelatingToControls();
             }
             catch (Exception ex)
@@ -193,15 +193,15 @@ namespace Quataza.UI.Ddpo.V002
                 {
                     switch (Row.FormRelatingToType)
                     {
-                        case FormRelatingToTypeEnum.NONE:
+                        case FormRelatingToTypeEnum.None:
                             cbRemainingProperty.Checked = false;
                             cbTransferredProperty.Checked = false;
                             break;
-                        case FormRelatingToTypeEnum.REMAINING:
+                        case FormRelatingToTypeEnum.RemainingProperty:
                             cbRemainingProperty.Checked = true;
                             cbTransferredProperty.Checked = false;
                             break;
-                        case FormRelatingToTypeEnum.TRANSFERRED:
+                        case FormRelatingToTypeEnum.TransferredProperty:
                             cbRemainingProperty.Checked = false;
                             cbTransferredProperty.Checked = true;
                             break;

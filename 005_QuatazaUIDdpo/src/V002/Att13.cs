@@ -54,12 +54,12 @@ namespace Quataza.UI.Ddpo.V002
 
             // The call order matters: each insert index assumes the lower-numbered types are
             // already in the table.
-            AddType(DdpoData.Att13.TypeEnum.Nepriznavanje);
-            AddType(DdpoData.Att13.TypeEnum.Nevarnost);
-            AddType(DdpoData.Att13.TypeEnum.Subvencije);
-            AddType(DdpoData.Att13.TypeEnum.Izobrazevanje);
-            AddType(DdpoData.Att13.TypeEnum.Garancije);
-            AddType(DdpoData.Att13.TypeEnum.Razno);
+            AddType(DdpoData.Att13.TypeEnum.StandardType2);
+            AddType(DdpoData.Att13.TypeEnum.StandardType3);
+            AddType(DdpoData.Att13.TypeEnum.StandardType4);
+            AddType(DdpoData.Att13.TypeEnum.StandardType5);
+            AddType(DdpoData.Att13.TypeEnum.StandardType6);
+            AddType(DdpoData.Att13.TypeEnum.StandardType7);
         }
 
         public override void EndEdit()
@@ -73,10 +73,10 @@ namespace Quataza.UI.Ddpo.V002
 
         private void silGrid1_BeforeCellActivate(object sender, CancelableCellEventArgs e)
         {
-            // Only rows of type Drugo may have their description edited; fixed types keep their
+            // Only rows of type CustomType may have their description edited; fixed types keep their
             // names.
             if (e.Cell.Column.Key == "TypeDescription" &&
-                ((DdpoData.Att13.RowData) e.Cell.Row.ListObject).Type != DdpoData.Att13.TypeEnum.Drugo)
+                ((DdpoData.Att13.RowData) e.Cell.Row.ListObject).Type != DdpoData.Att13.TypeEnum.CustomType)
                 e.Cancel = true;
         }
 
@@ -88,9 +88,9 @@ namespace Quataza.UI.Ddpo.V002
 
         private void silDeleteGridLine1_SetEnabledTrue(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Keeps the delete control disabled unless the active row is user-added (Drugo), so
+            // Keeps the delete control disabled unless the active row is user-added (CustomType), so
             // fixed rows cannot be removed.
-            if (((DdpoData.Att13.RowData) silGrid1.ActiveRow.ListObject).Type != DdpoData.Att13.TypeEnum.Drugo)
+            if (((DdpoData.Att13.RowData) silGrid1.ActiveRow.ListObject).Type != DdpoData.Att13.TypeEnum.CustomType)
             {
                 e.Cancel = true;
                 silDeleteGridLine1.Enabled = false;

@@ -195,7 +195,7 @@ namespace Quataza.UI.Ddpo.V002
 
                     switch (doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType)
                     {
-                        case DOD_DDPO.AssessmentOfTaxTypeEnum.SingleCompanyTaxPayer:
+                        case DOD_DDPO.AssessmentOfTaxTypeEnum.None:
                             cbGroup63To67.Checked = false;
                             cbGroup200.Checked = false;
                             silFlowLayoutPanel8.Enabled = false;
@@ -298,7 +298,7 @@ namespace Quataza.UI.Ddpo.V002
                 }
                 else
                 {
-                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.SingleCompanyTaxPayer;
+                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.None;
                 }
 
                 ConfigureTaxAssessmentControls();
@@ -329,7 +329,7 @@ namespace Quataza.UI.Ddpo.V002
                 }
                 else
                 {
-                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.SingleCompanyTaxPayer;
+                    doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.None;
                 }
 
                 ConfigureTaxAssessmentControls();

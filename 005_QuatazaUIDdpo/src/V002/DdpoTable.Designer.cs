@@ -2,10 +2,6 @@ namespace Quataza.UI.Ddpo.V002
 {
     partial class DdpoTable
     {
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        
         #region Component Designer generated code
 
         /// <summary> 

@@ -51,16 +51,16 @@ namespace Quataza.UI.Ddpo.V003
       totalSumBS.DataSource = _row.TotalSum;
       rowBS.DataSource = _row;
 
-      AddTypeToResource(ResourceTypeEnum.Property);
-      AddTypeToResource(ResourceTypeEnum.BusinessShare);
-      AddTypeToResource(ResourceTypeEnum.Share);
-      AddTypeToResource(ResourceTypeEnum.Shareholding);
-      AddTypeToResource(ResourceTypeEnum.Security);
-      AddTypeToResource(ResourceTypeEnum.Receivable);
-      AddTypeToResource(ResourceTypeEnum.Other);
+      AddTypeToResource(ResourceTypeEnum.Type1);
+      AddTypeToResource(ResourceTypeEnum.Type2);
+      AddTypeToResource(ResourceTypeEnum.Type3);
+      AddTypeToResource(ResourceTypeEnum.Type4);
+      AddTypeToResource(ResourceTypeEnum.Type5);
+      AddTypeToResource(ResourceTypeEnum.Type6);
+      AddTypeToResource(ResourceTypeEnum.Type7);
 
-      AddTypeToObligationToResource(ObligationToResourceTypeEnum.Borrowing);
-      AddTypeToObligationToResource(ObligationToResourceTypeEnum.Security);
+      AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type9);
+      AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type10);
 
       // This runs last so the two check boxes show the loaded FormRelatingToType.
       ConfigureFormRelatingToControls();

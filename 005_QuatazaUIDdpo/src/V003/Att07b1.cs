@@ -9,10 +9,10 @@ using Quataza.Common;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Interfaces;
 
-using V003 = Quataza.Classes.Ddpo.V003;
-
 namespace Quataza.UI.Ddpo.V003
 {
+    using V003 = Quataza.Classes.Ddpo.V003;
+
     public partial class Att07b1 : BaseFormControl, IDocumentContainerControl, IMultipleAttachment
     {
         #region Private Fields

@@ -52,7 +52,7 @@ namespace Quataza.UI.Ddpo.V003
     /// <returns>IPrintHandler</returns>
     public override IPrintHandler GetPrintHandler()
     {
-      return new CustomSplitPrintHandler(true,"silLabel3");
+      return new CustomSplitPrintHandler(true, new string[] { "silLabel3" });
     }
 
     #region EndEdit()

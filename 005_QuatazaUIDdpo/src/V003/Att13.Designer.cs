@@ -46,12 +46,12 @@ namespace Quataza.UI.Ddpo.V003
       this.att13BS.DataSource = ((Quataza.Classes.Ddpo.V003.Root)this.Root).Envelope.Body.DOD_DDPO.Att13;
       this.tableBS.DataSource = ((Quataza.Classes.Ddpo.V003.Root)this.Root).Envelope.Body.DOD_DDPO.Att13.Table;
 
-      AddType(Quataza.Classes.Ddpo.V003.Att13.TypeEnum.ReservesForFifteenPercentDonationToScience);
-      AddType(Quataza.Classes.Ddpo.V003.Att13.TypeEnum.ReservesForFifteenPercentDonationToSportClubs);
-      AddType(Quataza.Classes.Ddpo.V003.Att13.TypeEnum.ReservesForFifteenPercentDonationToCultureAndCorporationsOrAssociationOfCorporations);
-      AddType(Quataza.Classes.Ddpo.V003.Att13.TypeEnum.ReservesForFifteenPercentDonationForRestorationOfCultureHeritage);
-      AddType(Quataza.Classes.Ddpo.V003.Att13.TypeEnum.ReservesForFifteenPercentDonationToYouthSportFederationOfSlovenia);
-      AddType(Quataza.Classes.Ddpo.V003.Att13.TypeEnum.OtherReserves);
+      AddType(Quataza.Classes.Ddpo.V003.Att13.TypeEnum.StandardType2);
+      AddType(Quataza.Classes.Ddpo.V003.Att13.TypeEnum.StandardType3);
+      AddType(Quataza.Classes.Ddpo.V003.Att13.TypeEnum.StandardType4);
+      AddType(Quataza.Classes.Ddpo.V003.Att13.TypeEnum.StandardType5);
+      AddType(Quataza.Classes.Ddpo.V003.Att13.TypeEnum.StandardType6);
+      AddType(Quataza.Classes.Ddpo.V003.Att13.TypeEnum.StandardType7);
     }
 
     public override void EndEdit()
@@ -69,7 +69,7 @@ namespace Quataza.UI.Ddpo.V003
       {
         var row = (Quataza.Classes.Ddpo.V003.Att13.RowData)e.Cell.Row.ListObject;
 
-        if (row.Type != Quataza.Classes.Ddpo.V003.Att13.TypeEnum.Other)
+        if (row.Type != Quataza.Classes.Ddpo.V003.Att13.TypeEnum.CustomType)
           e.Cancel = true;
       }
     }
@@ -82,7 +82,7 @@ namespace Quataza.UI.Ddpo.V003
 
     private void silDeleteGridLine1_SetEnabledTrue(object sender, System.ComponentModel.CancelEventArgs e)
     {
-      if (((Quataza.Classes.Ddpo.V003.Att13.RowData)silGrid1.ActiveRow.ListObject).Type != Quataza.Classes.Ddpo.V003.Att13.TypeEnum.Other)
+      if (((Quataza.Classes.Ddpo.V003.Att13.RowData)silGrid1.ActiveRow.ListObject).Type != Quataza.Classes.Ddpo.V003.Att13.TypeEnum.CustomType)
       {
         e.Cancel = true;
         silDeleteGridLine1.Enabled = false;

@@ -201,7 +201,7 @@ namespace Quataza.UI.Ddpo.V003
 
                     switch (ddpo.Envelope.Body.DOD_DDPO.AssessmentOfTaxType)
                     {
-                        case DOD_DDPO.AssessmentOfTaxTypeEnum.WithoutGroup:
+                        case DOD_DDPO.AssessmentOfTaxTypeEnum.None:
                             cbGroup63To67.Checked = false;
                             cbGroup200.Checked = false;
                             silFlowLayoutPanel8.Enabled = false;
@@ -223,7 +223,7 @@ namespace Quataza.UI.Ddpo.V003
                             assOfTaxGroupBS.DataSource = new DOD_DDPO.AssessmentOfTaxData();
                             assOfTaxGroup200BS.DataSource = new DOD_DDPO.AssessmentOfTaxData();
                             break;
-                        case DOD_DDPO.AssessmentOfTaxTypeEnum.Group:
+                        case DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67:
                             cbGroup63To67.Checked = true;
                             cbGroup200.Checked = false;
                             // During BindControls the loaded AssessmentOfTax is kept, so saved
@@ -291,13 +291,13 @@ namespace Quataza.UI.Ddpo.V003
                 Quataza.Classes.Ddpo.V003.Root ddpo = (Quataza.Classes.Ddpo.V003.Root)Root;
                 if (cbGroup63To67.Checked)
                 {
-                    ddpo.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group;
+                    ddpo.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67;
                 }
                 else
                 {
                     // Unchecking either group box means no group taxation. The two boxes map onto
                     // one enum, so at most one can end up checked.
-                    ddpo.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.WithoutGroup;
+                    ddpo.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.None;
                 }
                 ConfigureTaxAssessmentControls();
             }
@@ -324,7 +324,7 @@ namespace Quataza.UI.Ddpo.V003
                 }
                 else
                 {
-                    ddpo.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.WithoutGroup;
+                    ddpo.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.None;
                 }
                 ConfigureTaxAssessmentControls();
             }
@@ -350,14 +350,14 @@ namespace Quataza.UI.Ddpo.V003
                 Quataza.Classes.Ddpo.V003.Root ddpo = (Quataza.Classes.Ddpo.V003.Root)Root;
                 if (cbReturn.Checked)
                 {
-                    ddpo.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Payment;
+                    ddpo.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return;
                 }
                 else
                 {
                     // Refund and offset share one enum value. Unchecking either gives
                     // WithoutReturn, and checking one clears the other when the controls are
                     // reconfigured.
-                    ddpo.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.WithoutReturn;
+                    ddpo.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None;
                 }
                 ConfigureReturnOfAdvanceControls();
             }
@@ -381,11 +381,11 @@ namespace Quataza.UI.Ddpo.V003
 
                     switch (ddpo.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType)
                     {
-                        case DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.WithoutReturn:
+                        case DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None:
                             cbCompensation.Checked = false;
                             cbReturn.Checked = false;
                             break;
-                        case DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Payment:
+                        case DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return:
                             cbCompensation.Checked = false;
                             cbReturn.Checked = true;
                             break;
@@ -417,7 +417,7 @@ namespace Quataza.UI.Ddpo.V003
                 }
                 else
                 {
-                    ddpo.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.WithoutReturn;
+                    ddpo.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None;
                 }
                 ConfigureReturnOfAdvanceControls();
             }

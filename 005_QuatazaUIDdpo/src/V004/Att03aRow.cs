@@ -42,15 +42,15 @@ namespace Quataza.UI.Ddpo.V004
 			totalSumBS.DataSource = _row.TotalSum;
 			rowBS.DataSource = _row;
 
-			AddTypeToResource(ResourceTypeEnum.A);
-			AddTypeToResource(ResourceTypeEnum.B);
-			AddTypeToResource(ResourceTypeEnum.C);
-			AddTypeToResource(ResourceTypeEnum.D);
-			AddTypeToResource(ResourceTypeEnum.E);
-			AddTypeToResource(ResourceTypeEnum.F);
-			AddTypeToResource(ResourceTypeEnum.G);
-			AddTypeToObligationToResource(ObligationToResourceTypeEnum.A);
-			AddTypeToObligationToResource(ObligationToResourceTypeEnum.B);
+			AddTypeToResource(ResourceTypeEnum.Type1);
+			AddTypeToResource(ResourceTypeEnum.Type2);
+			AddTypeToResource(ResourceTypeEnum.Type3);
+			AddTypeToResource(ResourceTypeEnum.Type4);
+			AddTypeToResource(ResourceTypeEnum.Type5);
+			AddTypeToResource(ResourceTypeEnum.Type6);
+			AddTypeToResource(ResourceTypeEnum.Type7);
+			AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type9);
+			AddTypeToObligationToResource(ObligationToResourceTypeEnum.Type10);
 
 			// Runs last so the checkboxes reflect the loaded row. Each Configure method sets its
 			// guard flag, so changes it makes to the checkboxes don't write back to Row.
@@ -163,11 +163,11 @@ namespace Quataza.UI.Ddpo.V004
 			{
 				if (cbRemainingProperty.Checked)
 				{
-					Row.FormRelatingToType = global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.Reserves;
+					Row.FormRelatingToType = global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.RemainingProperty;
 				}
 				else
 				{
-					Row.FormRelatingToType = global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.NA;
+					Row.FormRelatingToType = global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.None;
 				}
 
 				ConfigureFormRelatingToControls();
@@ -189,11 +189,11 @@ namespace Quataza.UI.Ddpo.V004
 			{
 				if (cbTransferredProperty.Checked)
 				{
-					Row.FormRelatingToType = global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.Losses;
+					Row.FormRelatingToType = global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.TransferredProperty;
 				}
 				else
 				{
-					Row.FormRelatingToType = global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.NA;
+					Row.FormRelatingToType = global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.None;
 				}
 
 				ConfigureFormRelatingToControls();
@@ -217,15 +217,15 @@ namespace Quataza.UI.Ddpo.V004
 					// ConfigureFormTransformation, there is no default branch.
 					switch (Row.FormRelatingToType)
 					{
-						case global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.NA:
+						case global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.None:
 							cbRemainingProperty.Checked = false;
 							cbTransferredProperty.Checked = false;
 							break;
-						case global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.Reserves:
+						case global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.RemainingProperty:
 							cbRemainingProperty.Checked = true;
 							cbTransferredProperty.Checked = false;
 							break;
-						case global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.Losses:
+						case global::Quataza.Classes.Ddpo.V004.Att03a.FormRelatingToTypeEnum.TransferredProperty:
 							cbRemainingProperty.Checked = false;
 							cbTransferredProperty.Checked = true;
 							break;
@@ -272,7 +272,7 @@ namespace Quataza.UI.Ddpo.V004
 				}
 				else
 				{
-					Row.TransformationType = global::Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.NA;
+					Row.TransformationType = global::Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.None;
 				}
 
 				ConfigureFormTransformation();
@@ -298,7 +298,7 @@ namespace Quataza.UI.Ddpo.V004
 				}
 				else
 				{
-					Row.TransformationType = global::Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.NA;
+					Row.TransformationType = global::Quataza.Classes.Ddpo.V004.Att03a.TransformationTypeEnum.None;
 				}
 
 				ConfigureFormTransformation();
@@ -318,7 +318,7 @@ namespace Quataza.UI.Ddpo.V004
 				{
 					switch (Row.TransformationType)
 					{
-						case TransformationTypeEnum.NA:
+						case TransformationTypeEnum.None:
 							cbTransformationJoin.Checked = false;
 							cbTransformationSegmentation.Checked = false;
 							break;

@@ -4,11 +4,6 @@ namespace Quataza.UI.Ddpo.V004
 {
     partial class Att05
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        
-        
         #region Component Designer generated code
         
         /// <summary> 

@@ -31,7 +31,7 @@ namespace Quataza.UI.Ddpo.V004
         }
 
         /// <summary>
-        /// Inserts the missing row at index (int)type - 1, so types are numbered from 1 and Type_1
+        /// Inserts the missing row at index (int)type - 1, so types are numbered from 1 and StandardType2
         /// lands at index 0. This only keeps the list in enum order when callers add types in
         /// ascending order, as BindControls does.
         /// </summary>
@@ -69,12 +69,12 @@ namespace Quataza.UI.Ddpo.V004
             att13BS.DataSource = ((Root )Root ).Envelope.Body.DOD_DDPO.Att13;
             tableBS.DataSource = ((Root )Root ).Envelope.Body.DOD_DDPO.Att13.Table;
 
-            AddType(Quataza.Classes.Ddpo.V004.Att13.TypeEnum.Type_1);
-            AddType(Quataza.Classes.Ddpo.V004.Att13.TypeEnum.Type_2);
-            AddType(Quataza.Classes.Ddpo.V004.Att13.TypeEnum.Type_3);
-            AddType(Quataza.Classes.Ddpo.V004.Att13.TypeEnum.Type_4);
-            AddType(Quataza.Classes.Ddpo.V004.Att13.TypeEnum.Type_5);
-            AddType(Quataza.Classes.Ddpo.V004.Att13.TypeEnum.Type_6);
+            AddType(Quataza.Classes.Ddpo.V004.Att13.TypeEnum.StandardType2);
+            AddType(Quataza.Classes.Ddpo.V004.Att13.TypeEnum.StandardType3);
+            AddType(Quataza.Classes.Ddpo.V004.Att13.TypeEnum.StandardType4);
+            AddType(Quataza.Classes.Ddpo.V004.Att13.TypeEnum.StandardType5);
+            AddType(Quataza.Classes.Ddpo.V004.Att13.TypeEnum.StandardType6);
+            AddType(Quataza.Classes.Ddpo.V004.Att13.TypeEnum.StandardType7);
         }
 
         public override void EndEdit()
@@ -94,9 +94,9 @@ namespace Quataza.UI.Ddpo.V004
             {
                 Quataza.Classes.Ddpo.V004.Att13.RowData rd = e.Cell.Row.ListObject as Quataza.Classes.Ddpo.V004.Att13.RowData;
 
-                // Only the Type_7 row has a free-text description. On every other row the
+                // Only the CustomType row has a free-text description. On every other row the
                 // description cell cannot be activated.
-                if (rd.Type != Quataza.Classes.Ddpo.V004.Att13.TypeEnum.Type_7)
+                if (rd.Type != Quataza.Classes.Ddpo.V004.Att13.TypeEnum.CustomType)
                 {
                     e.Cancel = true;
                 }
@@ -114,14 +114,14 @@ namespace Quataza.UI.Ddpo.V004
         }
 
         /// <summary>
-        /// Only a Type_7 row may be deleted. On any other row the request is cancelled and the
+        /// Only a CustomType row may be deleted. On any other row the request is cancelled and the
         /// delete control stays disabled, so the fixed provision rows survive.
         /// </summary>
         private void silDeleteGridLine1_SetEnabledTrue(object sender, System.ComponentModel.CancelEventArgs e)
         {
             Quataza.Classes.Ddpo.V004.Att13.RowData rd = silGrid1.ActiveRow.ListObject as Quataza.Classes.Ddpo.V004.Att13.RowData;
 
-            if (rd.Type != Quataza.Classes.Ddpo.V004.Att13.TypeEnum.Type_7)
+            if (rd.Type != Quataza.Classes.Ddpo.V004.Att13.TypeEnum.CustomType)
             {
                 e.Cancel = true;
                 silDeleteGridLine1.Enabled = false;

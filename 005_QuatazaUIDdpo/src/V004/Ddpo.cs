@@ -161,22 +161,22 @@ namespace Quataza.UI.Ddpo.V004
                 AddComboEvents();
 
 
-                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.osmi_odstavek_61_clena)
+                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
                 {
                     cbInvestmenetFund.Checked = true;
                 }
 
-                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.deveti_odstavek_61_clena)
+                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund)
                 {
                     cbPensionFund.Checked = true;
                 }
 
-                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.deseti_odstavek_61_clena)
+                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
                 {
                     cbInsuranceBenefitsScheme.Checked = true;
                 }
 
-                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.petnajsti_odstavek_61_clena)
+                if (root.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital)
                 {
                     cbRiskCapital.Checked = true;
                 }
@@ -186,12 +186,12 @@ namespace Quataza.UI.Ddpo.V004
                 cbTonnageZDDPO.Checked = false;
                 cbTonnageZDT.Checked = false;
 
-                if (root.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.Davčni_obračun_za_dejavnosti_obdavčene_po_ZDDPO_2)
+                if (root.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
                 {
                     cbTonnageZDDPO.Checked = true;
                 }
 
-                if (root.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.Davčni_zavezanec_ki_ugotavlja_davčno_osnovo_po_sistemu_davka_na_tonažo)
+                if (root.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT)
                 {
                     cbTonnageZDT.Checked = true;
                 }
@@ -258,7 +258,7 @@ namespace Quataza.UI.Ddpo.V004
 
                     switch (root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType)
                     {
-                        case DOD_DDPO.AssessmentOfTaxTypeEnum.Individually:
+                        case DOD_DDPO.AssessmentOfTaxTypeEnum.None:
                             cbGroup63To67.Checked = false;
                             cbGroup200.Checked = false;
                             silFlowLayoutPanel8.Enabled = false;
@@ -273,7 +273,7 @@ namespace Quataza.UI.Ddpo.V004
                             assOfTaxGroupBS.DataSource = new DOD_DDPO.AssessmentOfTaxData();
                             assOfTaxGroup200BS.DataSource = new DOD_DDPO.AssessmentOfTaxData();
                             break;
-                        case DOD_DDPO.AssessmentOfTaxTypeEnum.AsTaxGroup:
+                        case DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67:
                             cbGroup63To67.Checked = true;
                             cbGroup200.Checked = false;
                             // When the user switches type, pending edits are committed and the
@@ -291,7 +291,7 @@ namespace Quataza.UI.Ddpo.V004
                             silFlowLayoutPanel8.Enabled = true;
                             silFlowLayoutPanel9.Enabled = false;
                             break;
-                        case DOD_DDPO.AssessmentOfTaxTypeEnum.AsTaxGroup200:
+                        case DOD_DDPO.AssessmentOfTaxTypeEnum.Group200:
                             cbGroup63To67.Checked = false;
                             cbGroup200.Checked = true;
                             if (!_binding)
@@ -340,11 +340,11 @@ namespace Quataza.UI.Ddpo.V004
                 var root = (Root)this.Root;
                 if (cbGroup63To67.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.AsTaxGroup;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Individually;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.None;
                 }
 
                 ConfigureTaxAssessmentControls();
@@ -364,11 +364,11 @@ namespace Quataza.UI.Ddpo.V004
                 var root = (Root)this.Root;
                 if (cbGroup200.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.AsTaxGroup200;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group200;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Individually;
+                    root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.None;
                 }
 
                 ConfigureTaxAssessmentControls();
@@ -392,11 +392,11 @@ namespace Quataza.UI.Ddpo.V004
                 var root = (Root)this.Root;
                 if (cbReturn.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.AccountForReturn;
+                    root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.No;
+                    root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None;
                 }
 
                 ConfigureReturnOfAdvanceControls();
@@ -424,15 +424,15 @@ namespace Quataza.UI.Ddpo.V004
 
                     switch (root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType)
                     {
-                        case DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.No:
+                        case DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None:
                             cbCompensation.Checked = false;
                             cbReturn.Checked = false;
                             break;
-                        case DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.AccountForReturn:
+                        case DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return:
                             cbCompensation.Checked = false;
                             cbReturn.Checked = true;
                             break;
-                        case DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.AccountForLaterPayment:
+                        case DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation:
                             cbCompensation.Checked = true;
                             cbReturn.Checked = false;
                             break;                        
@@ -454,11 +454,11 @@ namespace Quataza.UI.Ddpo.V004
                 var root = (Root)this.Root;
                 if (cbCompensation.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.AccountForLaterPayment;
+                    root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.No;
+                    root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.None;
                 }
 
                 ConfigureReturnOfAdvanceControls();
@@ -533,27 +533,27 @@ namespace Quataza.UI.Ddpo.V004
                 var root = (Root)this.Root;
                 if (cbInvestmenetFund.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.Tax61Article = DOD_DDPO.Tax61ArticleEnum.osmi_odstavek_61_clena;
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = DOD_DDPO.Tax61ArticleEnum.InvestmenetFund;
                 }
                 else if (cbPensionFund.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.Tax61Article = DOD_DDPO.Tax61ArticleEnum.deveti_odstavek_61_clena;
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = DOD_DDPO.Tax61ArticleEnum.PensionFund;
                 }
 
                 else if (cbInsuranceBenefitsScheme.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.Tax61Article=DOD_DDPO.Tax61ArticleEnum.deseti_odstavek_61_clena;
+                    root.Envelope.Body.DOD_DDPO.Tax61Article=DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme;
                 }
 
                 else if (cbRiskCapital.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.Tax61Article = DOD_DDPO.Tax61ArticleEnum.petnajsti_odstavek_61_clena;
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = DOD_DDPO.Tax61ArticleEnum.RiskCapital;
                 }
 
 
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.Tax61Article = DOD_DDPO.Tax61ArticleEnum.No;
+                    root.Envelope.Body.DOD_DDPO.Tax61Article = DOD_DDPO.Tax61ArticleEnum.None;
                 }
             }
             catch (Exception ex)
@@ -655,15 +655,15 @@ namespace Quataza.UI.Ddpo.V004
                 var root = (Root)this.Root;
                 if (cbTonnageZDDPO.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.Davčni_obračun_za_dejavnosti_obdavčene_po_ZDDPO_2;
+                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.TonnageZDDPO;
                 }
                 else if (cbTonnageZDT.Checked)
                 {
-                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.Davčni_zavezanec_ki_ugotavlja_davčno_osnovo_po_sistemu_davka_na_tonažo;
+                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.TonnageZDT;
                 }
                 else
                 {
-                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.Ne_uporablja_se_sistema_obračuna_davka_na_tonažo;
+                    root.Envelope.Body.DOD_DDPO.TonnageTax = DOD_DDPO.TonnageTaxEnum.None;
                 }
             }
             catch (Exception ex)

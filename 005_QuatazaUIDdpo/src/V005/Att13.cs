@@ -83,7 +83,7 @@ namespace Quataza.UI.Ddpo.V005
 
         private void silGrid1_BeforeCellActivate(object sender, CancelableCellEventArgs e)
         {
-            // Only OSTALE rows may have their description edited; fixed types keep their names.
+            // Only CustomType rows may have their description edited; fixed types keep their names.
             if (e.Cell.Column.Key == "TypeDescription" && ((Quataza.Classes.Ddpo.V005.Att13.RowData)e.Cell.Row.ListObject).Type != Quataza.Classes.Ddpo.V005.Att13.TypeEnum.CustomType)
             {
                 e.Cancel = true;
@@ -101,7 +101,7 @@ namespace Quataza.UI.Ddpo.V005
 
         private void silDeleteGridLine1_SetEnabledTrue(object sender, CancelEventArgs e)
         {
-            // Keeps the delete control disabled for fixed types, so only OSTALE rows can be
+            // Keeps the delete control disabled for fixed types, so only CustomType rows can be
             // removed.
             if (((Quataza.Classes.Ddpo.V005.Att13.RowData)this.silGrid1.ActiveRow.ListObject).Type != Quataza.Classes.Ddpo.V005.Att13.TypeEnum.CustomType)
             {

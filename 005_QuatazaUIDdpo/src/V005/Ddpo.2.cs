@@ -16,7 +16,7 @@ namespace Quataza.UI.Ddpo.V005
         
         /// <summary>
         /// Reads the two tonnage boxes into TonnageTax. If both are ticked, DDPO takes precedence.
-        /// NONE is written only when neither is ticked.
+        /// None is written only when neither is ticked.
         /// </summary>
         private void CheckTonnageValues()
         {
@@ -132,7 +132,7 @@ namespace Quataza.UI.Ddpo.V005
             }
             else
             {
-                // Clearing the period sub-boxes raises their handlers, and those write NONE into
+                // Clearing the period sub-boxes raises their handlers, and those write None into
                 // the regular assessment details. The document then never keeps a period without a
                 // regular return.
                 cbZaKoledarskoLeto.Checked = cbZaPoslovnoLeto.Checked = cbZaPredhodnoObdobje.Checked = false;
@@ -383,7 +383,7 @@ namespace Quataza.UI.Ddpo.V005
             else
             {
                 // Unticking the bankruptcy branch clears its stage boxes, and their handlers reset
-                // Bankruptcy to NONE.
+                // Bankruptcy to None.
                 cbDanPredStecaj.Checked = cbVCasuPostopkaStecaja.Checked = cbObKoncuStecaja.Checked = false;
             }
         }
@@ -478,7 +478,7 @@ namespace Quataza.UI.Ddpo.V005
 
         /// <summary>
         /// IsDissolvingCorporation is set to true whenever a bankruptcy stage is ticked. When none
-        /// is ticked, only Bankruptcy is reset to NONE and the flag is left untouched.
+        /// is ticked, only Bankruptcy is reset to None and the flag is left untouched.
         /// </summary>
         private void CheckStecajValues()
         {

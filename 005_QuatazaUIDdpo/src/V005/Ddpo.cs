@@ -334,7 +334,7 @@ namespace Quataza.UI.Ddpo.V005
                 }
 
                 // Each tonnage checkbox is set explicitly in both branches, so a value other than
-                // Item1 or Item2 clears both.
+                // TonnageZDDPO or TonnageZDT clears both.
                 if (root.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
                 {
                     this.cbTonnageZDDPO.Checked = true;
@@ -415,10 +415,10 @@ namespace Quataza.UI.Ddpo.V005
                 string selectedValue = cbTypeOfDocument.SelectedValue.ToString();
                 TypeOfDocument tod = TypeOfDocumentLoader.GetTypeOfDocument(selectedValue);
 
-                // "O" and an empty value are taken without asking; every other type shows its
-                // description and asks for confirmation.
+                // "O", an empty value and a single space are taken without asking; every other
+                // type shows its description and asks for confirmation.
                 DialogResult dialogResult = DialogResult.Yes;
-                if (selectedValue != "O" && selectedValue.Trim() != "")
+                if (selectedValue != "O" && selectedValue != "" && selectedValue != " ")
                     dialogResult = MessageBox.Show(tod.Description + "\r\n\r\nŽelite obdržati to vrsto obračuna?", "Opozorilo", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                 if (dialogResult == DialogResult.No)

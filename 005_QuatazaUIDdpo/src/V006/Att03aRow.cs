@@ -82,7 +82,7 @@ namespace Quataza.UI.Ddpo.V006
             }
             RowResourceData rowResource = new RowResourceData();
             rowResource.Type = type;
-            // Position = enum value minus one, so Type01 lands at index 0 and the list ends up in
+            // Position = enum value minus one, so Type1 lands at index 0 and the list ends up in
             // enum order. This holds only while the types are added in ascending order and the
             // enum starts at 1; an enum value past Count + 1 would throw
             // ArgumentOutOfRangeException.
@@ -97,7 +97,7 @@ namespace Quataza.UI.Ddpo.V006
             }
             RowObligationToResourceData rowResource = new RowObligationToResourceData();
             rowResource.Type = type;
-            // Same rule as the resource table: Type01 goes to index 0 and Type02 to index 1, so
+            // Same rule as the resource table: Type9 goes to index 0 and Type10 to index 1, so
             // the grid rows follow the enum order.
             _row.ObligationToResource.Insert((int)type -1, rowResource);
         }

@@ -73,7 +73,7 @@ namespace Quataza.UI.Ddpo.V006
 
         private void silGrid1_BeforeCellActivate(object sender, Infragistics.Win.UltraWinGrid.CancelableCellEventArgs e)
         {
-            // Only rows of type Item7 may have their description edited; the six fixed rows keep
+            // Only rows of type CustomType may have their description edited; the six fixed rows keep
             // their own description.
             if (e.Cell.Column.Key == "TypeDescription" && ((V006.Att13.RowData)e.Cell.Row.ListObject).Type != V006.Att13.TypeEnum.CustomType)
             {
@@ -95,7 +95,7 @@ namespace Quataza.UI.Ddpo.V006
         {
             V006.Att13.RowData rowData = (V006.Att13.RowData)silGrid1.ActiveRow.ListObject;
 
-            // Only Item7 rows can be deleted, so the six fixed rows always stay in the table.
+            // Only CustomType rows can be deleted, so the six fixed rows always stay in the table.
             if (rowData.Type != V006.Att13.TypeEnum.CustomType)
             {
                 e.Cancel = true;

@@ -117,7 +117,7 @@ namespace Quataza.UI.Ddpo.V006
 
         /// <summary>
         /// This is the liquidation counterpart of CheckStecajValues and follows the same rules:
-        /// first checked box wins, and all boxes unchecked gives Undefined without clearing
+        /// first checked box wins, and all boxes unchecked gives None without clearing
         /// IsDissolvingCorporation.
         /// </summary>
         private void CheckLikvidacijaValues()

@@ -107,8 +107,8 @@ namespace Quataza.UI.Ddpo.V007
         }
 
         /// <summary>
-        /// Maps the two tonnage boxes to TonnageTax: first box gives _1, second gives _2, neither
-        /// gives _0. Both can never be set together because each handler clears the other.
+        /// Maps the two tonnage boxes to TonnageTax: first box gives TonnageZDDPO, second TonnageZDT, neither
+        /// gives None. Both can never be set together because each handler clears the other.
         /// </summary>
         private void CheckTonnageValues()
         {
@@ -222,7 +222,7 @@ namespace Quataza.UI.Ddpo.V007
             else
             {
                 // Unchecking the regular return clears its period choices, and their handlers then
-                // write _0 and IsAssessmentOfTaxRegular = false.
+                // write None and IsAssessmentOfTaxRegular = false.
                 cbZaKoledarskoLeto.Checked = cbZaPoslovnoLeto.Checked = cbZaPredhodnoObdobje.Checked = false;
             }
             CheckPrviNivoValues();
@@ -270,8 +270,8 @@ namespace Quataza.UI.Ddpo.V007
       
 
         /// <summary>
-        /// Writes the chosen period as _1, _2 or _3 with IsAssessmentOfTaxRegular true; with none
-        /// chosen it writes _0 and false.
+        /// Writes the chosen period as RegularYear, FiskalYear or TransitionPeriod with IsAssessmentOfTaxRegular true; with none
+        /// chosen it writes None and false.
         /// </summary>
         private void CheckRedniDavcniObracunValues()
         {
@@ -323,7 +323,7 @@ namespace Quataza.UI.Ddpo.V007
             }
             else
             {
-                // Clearing every sub-option drives CheckStatusneSpremembe1/2Values to _0 through
+                // Clearing every sub-option drives CheckStatusneSpremembe1/2Values to None through
                 // their handlers.
                 cbZdruzitve.Checked = cbRazdelitve.Checked = cbOddelitve.Checked = cbIzclenitve.Checked = cbPrenosPremozenja.Checked = cbPrevzeteDruzbe.Checked = cbPrevzemnaDruzba.Checked = false;
 
@@ -422,7 +422,7 @@ namespace Quataza.UI.Ddpo.V007
         }
 
         /// <summary>
-        /// Writes StatusChangeType1 from the first group, _1 to _5 in box order, or _0.
+        /// Writes StatusChangeType1 from the first group, Join to PropertyTransfer in box order, or None.
         /// IsStatusChange and the parent box are only cleared when the second pair is also empty,
         /// so one group alone keeps the status change set.
         /// </summary>
@@ -478,7 +478,7 @@ namespace Quataza.UI.Ddpo.V007
         }
 
         /// <summary>
-        /// Mirror of the first group: StatusChangeType2 is _1, _2 or _0, and the parent is
+        /// Mirror of the first group: StatusChangeType2 is Transmission, Acquiring or None, and the parent is
         /// unchecked only when the first group is empty as well.
         /// </summary>
         private void CheckStatusneSpremembe2Values()

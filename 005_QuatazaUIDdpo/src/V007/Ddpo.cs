@@ -384,7 +384,7 @@ namespace Quataza.UI.Ddpo.V007
                 }
 
                 // Each tonnage box is set explicitly in both branches, so a rebind clears a state
-                // left from a previous return. TonnageTax1 and TonnageTax2 are exclusive, so at
+                // left from a previous return. TonnageZDDPO and TonnageZDT are exclusive, so at
                 // most one box is checked.
                 if (e.Envelope.Body.DOD_DDPO.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
                 {

@@ -38,7 +38,7 @@ namespace Quataza.UI.Ddpo.V008 {
 		}
 
 		private void silGrid1_BeforeCellActivate(object sender, Infragistics.Win.UltraWinGrid.CancelableCellEventArgs e) {
-			// Only OstaleRezObr rows may be renamed; blocking activation keeps standard
+			// Only CustomType rows may be renamed; blocking activation keeps standard
 			// descriptions fixed.
 			if (e.Cell.Column.Key == "TypeDescription" && ((Classes.Ddpo.V008.Att13.RowData)e.Cell.Row.ListObject).Type != Classes.Ddpo.V008.Att13.TypeEnum.CustomType)
 				e.Cancel = true;
@@ -50,7 +50,7 @@ namespace Quataza.UI.Ddpo.V008 {
 		}
 
 		private void silDeleteGridLine1_SetEnabledTrue(object sender, System.ComponentModel.CancelEventArgs e) {
-			// Cancelling keeps the delete command off for standard rows, so only OstaleRezObr rows
+			// Cancelling keeps the delete command off for standard rows, so only CustomType rows
 			// can be removed.
 			if (((Classes.Ddpo.V008.Att13.RowData)silGrid1.ActiveRow.ListObject).Type != Classes.Ddpo.V008.Att13.TypeEnum.CustomType) {
 				e.Cancel = true;

@@ -235,7 +235,7 @@ namespace Quataza.UI.Ddpo.V008
             else
             {
                 // Unchecking regular assessment clears all three period choices. Each cleared box
-                // re-runs CheckRedniDavcniObracunValues, so the regular details fall back to Item0
+                // re-runs CheckRedniDavcniObracunValues, so the regular details fall back to None
                 // and the flag to false.
                 cbZaKoledarskoLeto.Checked = cbZaPoslovnoLeto.Checked = cbZaPredhodnoObdobje.Checked = false;
             }
@@ -277,8 +277,8 @@ namespace Quataza.UI.Ddpo.V008
         }
 
         /// <summary>
-        /// Maps the period choice to the regular-assessment details: calendar year gives Item1,
-        /// business year Item2, previous period Item3, none Item0 with the flag cleared.
+        /// Maps the period choice to the regular-assessment details: calendar year gives RegularYear,
+        /// business year FiskalYear, previous period TransitionPeriod, none None with the flag cleared.
         /// </summary>
         private void CheckRedniDavcniObracunValues()
         {
@@ -423,7 +423,7 @@ namespace Quataza.UI.Ddpo.V008
         }
 
         /// <summary>
-        /// Writes the status-change type from the first group (Item1 to Item5, or Item0 when none
+        /// Writes the status-change type from the first group (Join to PropertyTransfer, or None when none
         /// is checked) and stores the grid's companies data in the return. DOSS and the
         /// status-change flag are cleared only when the role group is empty as well.
         /// </summary>
@@ -481,8 +481,8 @@ namespace Quataza.UI.Ddpo.V008
         }
 
         /// <summary>
-        /// The mirror of CheckStatusneSpremembe1Values for the role group: acquired gives Item1,
-        /// acquiring Item2, none Item0. DOSS is dropped only when no change type is checked either.
+        /// The mirror of CheckStatusneSpremembe1Values for the role group: acquired gives Transmission,
+        /// acquiring Acquiring, none None. DOSS is dropped only when no change type is checked either.
         /// </summary>
         private void CheckStatusneSpremembe2Values()
         {

@@ -74,8 +74,8 @@ namespace Quataza.UI.Ddpo.V009
         /// <summary>
         /// Ensures exactly one row per type, and does nothing if the type is present. Inserting at
         /// (int)type - 1 assumes the enum starts at 1 and that lower types are already in place.
-        /// That is why BindControls adds them in ascending order: with Type_1 and Type_2 present,
-        /// Type_3 goes to index 2.
+        /// That is why BindControls adds them in ascending order: with Type1 and Type2 present,
+        /// Type3 goes to index 2.
         /// </summary>
         void AddTypeToResource(ResourceTypeEnum type)
         {
@@ -92,7 +92,7 @@ namespace Quataza.UI.Ddpo.V009
         }
 
         /// <summary>
-        /// Same rule as AddTypeToResource for the two liability rows: Type_1 at index 0, Type_2 at
+        /// Same rule as AddTypeToResource for the two liability rows: Type9 at index 0, Type10 at
         /// index 1.
         /// </summary>
         void AddTypeToObligationToResource(ObligationToResourceTypeEnum type)

@@ -50,7 +50,7 @@ namespace Quataza.UI.Ddpo.V009
 
          Att13Data.RowData newRow = new Att13Data.RowData();
          newRow.Type = type;
-         // Inserts at position type-1 so the fixed types _1 to _6 stay in enum order, e.g. _3 goes
+         // Inserts at position type-1 so the fixed types StandardType2 to StandardType7 stay in enum order, e.g. StandardType4 goes
          // to index 2. This assumes the enum values start at 1 and that rows for the lower types
          // are already present.
          root.Envelope.Body.DOD_DDPO.Att13.Table.Insert((int)type - 1, newRow);

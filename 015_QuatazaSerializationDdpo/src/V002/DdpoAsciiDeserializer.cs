@@ -29,9 +29,9 @@ namespace Quataza.Serialization.Ddpo.V002
             {
                 lines++;
                 // The sklop field is at offset 8, right after the 8-character EDP prefix, and a
-                // line shorter than 11 characters makes Substring throw before the padding below
+                // line shorter than 20 characters makes Substring throw before the padding below
                 // is applied.
-                string base_tag = line.Substring(8, 3);
+                string base_tag = line.Substring(8, 3) == "999" ? "999" : line.Substring(17, 3);
                 // Short lines are padded with spaces to 249 characters, so field reads at fixed
                 // offsets do not run past the end.
                 if (line.Length < 249)

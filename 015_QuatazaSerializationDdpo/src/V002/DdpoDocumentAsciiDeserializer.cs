@@ -22,11 +22,11 @@ namespace Quataza.Serialization.Ddpo.V002
         /// </summary>
         public void DeserializeLine(string line, Root root)
         {
-            // The record type is the three characters at offsets 17 to 19, so every line must be
-            // at least 20 characters long. A shorter line makes Substring throw
+            // The record type is the three characters at offsets 20 to 22, so every line must be
+            // at least 23 characters long. A shorter line makes Substring throw
             // ArgumentOutOfRangeException before any field is set. An unmatched record type falls
             // out of the switch and leaves root unchanged.
-            switch (line.Substring(17, 3))
+            switch (line.Substring(20, 3))
             {
                 case "001":
                 // Offsets 0 to 7 hold the taxpayer identifier, and offsets 8 to 16 hold data ahead
@@ -78,17 +78,11 @@ namespace Quataza.Serialization.Ddpo.V002
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67;
                 if (Bool1(line.Substring(69, 1)))
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group200;
-                // These five flags each read two characters, and each window starts one position
-                // after the previous one. For example, offsets 70 to 71 and then 71 to 72. Bool1
-                // therefore sees overlapping text, so changing the width or offset of one of them
-                // changes what its neighbours read.
-                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 2));
-                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 2));
-                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 2));
-                // ForNotResident reads the single character at offset 75, which the two-character
-                // read starting at 74 also covers.
+                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 1));
+                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 1));
+                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 1));
                 root.Envelope.Body.DOD_DDPO.ForNotResident = Bool1(line.Substring(75, 1));
                 // This is set to true on every 002 line regardless of the line's content. It comes
                 // from no field.
@@ -118,14 +112,14 @@ namespace Quataza.Serialization.Ddpo.V002
                 root.Envelope.Body.DOD_DDPO.AssessmentOfTax.TaxNo = String(line.Substring(81, 8));
                 break;
                 case "010":
-                // The amount line code is nine characters at offsets 24 to 32, made of three
+                // The amount line code is nine characters at offsets 23 to 31, made of three
                 // groups of three digits for line, subline and item. For example, "006014001" is
                 // line 6, subline 14, item 1. It must match a case exactly: spaces or a different
                 // width fall to the default and throw.
-                switch (line.Substring(24, 9))
+                switch (line.Substring(23, 9))
                 {
                     case "001000000":
-                        // Every amount is read the same way. Sixteen characters at offset 58 are
+                        // Every amount is read the same way. Sixteen characters at offset 57 are
                         // decoded as zoned decimal with an overpunched last character, and 2 is
                         // passed as the number of decimals. For example, the digits
                         // 0000000000012345 would give 123.45, with the sign carried in the final
@@ -515,12 +509,12 @@ namespace Quataza.Serialization.Ddpo.V002
 
         /// <summary>
         /// Returns the raw 16-character amount field at offsets 58 to 73, passed through String.
-        /// The line must be at least 74 characters long, or Substring throws. Decoding the sign and
+        /// The line must be at least 73 characters long, or Substring throws. Decoding the sign and
         /// the decimals is left to the caller.
         /// </summary>
         private string GetAmountFromPodZneski(string line)
         {
-            return String(line.Substring(58, 16));
+            return String(line.Substring(57, 16));
         }
 
     }

@@ -24,7 +24,7 @@ namespace Quataza.Serialization.Ddpo.V003
 			while ((tmp = reader.ReadLine()) != null)
 			{
 				rowCounter++;
-				string x = tmp.Substring(8, 3);
+				string x = tmp.Substring(8, 3) == "999" ? "999" : tmp.Substring(17, 3);
 
 				// Padding to 249 characters keeps the later Substring calls in range for rows with
 				// trailing spaces trimmed.

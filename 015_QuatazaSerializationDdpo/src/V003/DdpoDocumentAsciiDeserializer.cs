@@ -13,14 +13,14 @@ namespace Quataza.Serialization.Ddpo.V003 {
 
         /// <summary>
         /// Handles one fixed-width record and writes its values into root, so the whole return is
-        /// built by calling this once per line in file order. The three characters at offset 17
+        /// built by calling this once per line in file order. The three characters at offset 20
         /// give the record type. A type that matches no branch is ignored without error. Every
         /// Substring offset must fall inside the line, so a short line throws
         /// ArgumentOutOfRangeException before or partway through its assignments.
         /// </summary>
         public void DeserializeLine(string line, Root root) {
             //glava
-            if (line.Substring(17, 3) == "001") {
+            if (line.Substring(20, 3) == "001") {
                 // The taxpayer identifier is taken from the first eight columns of the header.
                 root.Envelope.Header.taxpayer.Item = String(line.Substring(0, 8));
                 // The zone number is a single character at offset 8, parsed by Int.
@@ -53,7 +53,7 @@ namespace Quataza.Serialization.Ddpo.V003 {
             }
 
             //definicije
-            if (line.Substring(17, 3) == "002") {
+            if (line.Substring(20, 3) == "002") {
                 // The registration number is seven characters at offset 41. The 001 record uses
                 // the same offset for PeriodStart, so offsets only mean something within their own
                 // record type.
@@ -75,16 +75,11 @@ namespace Quataza.Serialization.Ddpo.V003 {
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group63To67;
                 if (Bool1(line.Substring(69, 1)))
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = DOD_DDPO.AssessmentOfTaxTypeEnum.Group200;
-                // These flags read two-character slices that start one column apart, so
-                // neighbouring slices share a character. Changing one offset or width therefore
-                // shifts what the neighbouring flags see.
-                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 2));
-                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 2));
-                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 2));
-                // This flag reads a single character at offset 75, unlike the two-character slices
-                // just above it.
+                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 1));
+                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 1));
+                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 1));
                 root.Envelope.Body.DOD_DDPO.ForNotResident = Bool1(line.Substring(75, 1));
                 // This is set to true whenever a 002 record is read. Nothing in the record itself
                 // controls it.
@@ -93,7 +88,7 @@ namespace Quataza.Serialization.Ddpo.V003 {
             }
 
             //dodatek
-            if (line.Substring(17, 3) == "003") {
+            if (line.Substring(20, 3) == "003") {
                 // The provision number fills 30 characters. The date and tax office follow
                 // directly after it at offsets 71 and 79.
                 root.Envelope.Body.DOD_DDPO.EconomicZoneProvisionNumber = String(line.Substring(41, 30));
@@ -103,7 +98,7 @@ namespace Quataza.Serialization.Ddpo.V003 {
             }
 
             //Odmera DOD
-            if (line.Substring(17, 3) == "004") {
+            if (line.Substring(20, 3) == "004") {
                 // The layout here matches the 003 record (a 30-character number, an 8-character
                 // date and a 2-character office), plus an 8-character TaxNo at offset 81.
                 root.Envelope.Body.DOD_DDPO.AssessmentOfTax.ProvisionNumber = String(line.Substring(41, 30));
@@ -116,7 +111,7 @@ namespace Quataza.Serialization.Ddpo.V003 {
             }
 
             //Podatkoprejemnik
-            if (line.Substring(17, 3) == "005") {
+            if (line.Substring(20, 3) == "005") {
                 // The 005 record writes the same AssessmentOfTax fields, at the same offsets, as
                 // the 004 record. If both are present, the later line overwrites the earlier one.
                 root.Envelope.Body.DOD_DDPO.AssessmentOfTax.ProvisionNumber = String(line.Substring(41, 30));
@@ -127,13 +122,13 @@ namespace Quataza.Serialization.Ddpo.V003 {
             }
 
             //podatkovne postavke
-            if (line.Substring(17, 3) == "010") {
+            if (line.Substring(20, 3) == "010") {
                 // The item code is nine characters at offset 24, read as three groups of three
                 // digits. For example, "006014001" is group 006, sub-item 014, detail 001. The
                 // field names do not rise steadily with the codes (006020000 maps to E430 and
                 // 006021000 maps to E420), so each case has to be checked against its code and not
                 // against its position in the list.
-                switch (line.Substring(24, 9)) {
+                switch (line.Substring(23, 9)) {
                     case "001000000":
                         // Each amount is a 16-character overpunched number with two implied
                         // decimal places, where the last character also carries the sign. For
@@ -521,11 +516,11 @@ namespace Quataza.Serialization.Ddpo.V003 {
         }
 
         /// <summary>
-        /// The amount of every 010 item sits in the same 16 characters at offset 58. It goes
+        /// The amount of every 010 item sits in the same 16 characters at offset 57. It goes
         /// through String before overpunch decoding.
         /// </summary>
         private string GetAmountFromPodZneski(string line) {
-            return String(line.Substring(58, 16));
+            return String(line.Substring(57, 16));
         }
     }
 }

@@ -29,8 +29,8 @@ namespace Quataza.Serialization.Ddpo.V004
 			{
 				indexLine++;
 				// The document id sits at positions 8 to 10; it is read before padding, so a line
-				// shorter than 11 characters throws here.
-				var documentId = line.Substring(8, 3);
+				// shorter than 20 characters throws here.
+				var documentId = line.Substring(8, 3) == "999" ? "999" : line.Substring(17, 3);
 				//if line is shorter than 249 characters, fill with spaces
 				if (line.Length < 249)
 				{

@@ -6,7 +6,7 @@ namespace Quataza.Serialization.Ddpo.V004
 {
     /// <summary>
     /// Reads one fixed-width header record into the return; the record type is read from positions
-    /// 17 to 19, right after the 17-character key.
+    /// 20 to 22, after the 17-character key and the record code.
     /// </summary>
     internal class DdpoDocumentAsciiDeserializer : AsciDeserializer
     {
@@ -14,7 +14,7 @@ namespace Quataza.Serialization.Ddpo.V004
         {
             // Other record types and lines shorter than the fields read are not handled here; a
             // short line throws from Substring.
-            if (line.Substring(17, 3) == "001")
+            if (line.Substring(20, 3) == "001")
             {
                 root.Envelope.Header.taxpayer.Item = AsciDeserializer.String(line.Substring(0, 8));
 
@@ -41,7 +41,7 @@ namespace Quataza.Serialization.Ddpo.V004
                     root.MetaData.FirstReceivedOn = null;
                 }
             }
-            else if (line.Substring(17, 3) == "002")
+            else if (line.Substring(20, 3) == "002")
             {
                 root.Envelope.Header.taxpayer.maticnaStevilka = AsciDeserializer.String(line.Substring(41, 7));
                 root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode = AsciDeserializer.String(line.Substring(48, 5));
@@ -60,26 +60,24 @@ namespace Quataza.Serialization.Ddpo.V004
                 {
                     root.Envelope.Body.DOD_DDPO.AssessmentOfTaxType = Quataza.Classes.Ddpo.V004.DOD_DDPO.AssessmentOfTaxTypeEnum.Group200;
                 }
-                // These reads take two characters each and overlap the following position, and
-                // they are handed to Bool1 in that form.
-                root.Envelope.Body.DOD_DDPO.IsTax16Article = AsciDeserializer.Bool1(line.Substring(70, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article = AsciDeserializer.Bool1(line.Substring(71, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = AsciDeserializer.Bool1(line.Substring(72, 2));
-                root.Envelope.Body.DOD_DDPO.Loan16Article = AsciDeserializer.Bool1(line.Substring(73, 2));
-                root.Envelope.Body.DOD_DDPO.Loan17Article = AsciDeserializer.Bool1(line.Substring(74, 2));
+                root.Envelope.Body.DOD_DDPO.IsTax16Article = AsciDeserializer.Bool1(line.Substring(70, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article = AsciDeserializer.Bool1(line.Substring(71, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = AsciDeserializer.Bool1(line.Substring(72, 1));
+                root.Envelope.Body.DOD_DDPO.Loan16Article = AsciDeserializer.Bool1(line.Substring(73, 1));
+                root.Envelope.Body.DOD_DDPO.Loan17Article = AsciDeserializer.Bool1(line.Substring(74, 1));
                 root.Envelope.Body.DOD_DDPO.ForNotResident = AsciDeserializer.Bool1(line.Substring(75, 1));
 
                 // Whenever a "002" record is read, the statement is marked as sent, whatever the
                 // record contains.
                 root.Envelope.Body.DOD_DDPO.StatementSendToDradetro = true;
             }
-            else if (line.Substring(17, 3) == "003")
+            else if (line.Substring(20, 3) == "003")
             {
                 root.Envelope.Body.DOD_DDPO.EconomicZoneProvisionNumber = AsciDeserializer.String(line.Substring(41, 30));
                 root.Envelope.Body.DOD_DDPO.EconomicZoneProvisionDate = AsciDeserializer.Date(line.Substring(71, 8));
                 root.Envelope.Body.DOD_DDPO.EconomicZoneTaxOffice = AsciDeserializer.String(line.Substring(79, 2));
             }
-            else if (line.Substring(17, 3) == "004")
+            else if (line.Substring(20, 3) == "004")
             {
                 // Records "004" and "005" fill the same fields, so when both are present the later
                 // one decides the values.
@@ -88,7 +86,7 @@ namespace Quataza.Serialization.Ddpo.V004
                 root.Envelope.Body.DOD_DDPO.AssessmentOfTax.TaxOffice = AsciDeserializer.String(line.Substring(79, 2));
                 root.Envelope.Body.DOD_DDPO.AssessmentOfTax.TaxNo = AsciDeserializer.String(line.Substring(81, 8));
             }
-            else if (line.Substring(17, 3) == "005")
+            else if (line.Substring(20, 3) == "005")
             {
                 root.Envelope.Body.DOD_DDPO.AssessmentOfTax.ProvisionNumber = AsciDeserializer.String(line.Substring(41, 30));
                 root.Envelope.Body.DOD_DDPO.AssessmentOfTax.ProvisionDate = AsciDeserializer.Date(line.Substring(71, 8));

@@ -32,7 +32,7 @@ namespace Quataza.Serialization.Ddpo.V005
                 {
                     line += new string(' ', 249 - line.Length);
                 }
-                var recordType = line.Substring(8, 3);
+                var recordType = line.Substring(8, 3) == "999" ? "999" : line.Substring(17, 3);
                 Decimal lastLine;
                 switch (recordType)
                 {

@@ -12,12 +12,12 @@ namespace Quataza.Serialization.Ddpo.V005
     class DdpoDocumentAsciiDeserializer: AsciDeserializer
     {
         /// <summary>
-        /// The record kind at positions 17-19 chooses which fields to read. Lines of any other kind
+        /// The record kind at positions 20-22 chooses which fields to read. Lines of any other kind
         /// are ignored, and a line shorter than the offsets read throws.
         /// </summary>
         public void DeserializeLine(string line, Root root)
         {
-            if (line.Substring(17, 3) == "001")
+            if (line.Substring(20, 3) == "001")
             {
                 // The taxpayer id is the first 8 characters of the record key.
                 root.Envelope.Header.taxpayer.Item = AsciDeserializer.String(line.Substring(0, 8));
@@ -42,7 +42,7 @@ namespace Quataza.Serialization.Ddpo.V005
                     root.MetaData.FirstReceivedOn = null;
                 }
             }
-            else if (line.Substring(17, 3) == "002")
+            else if (line.Substring(20, 3) == "002")
             {
                 //od 41 - 47 je maticna stevilka (7 mest)
                 root.Envelope.Header.taxpayer.maticnaStevilka = String(line.Substring(41, 7));
@@ -54,18 +54,18 @@ namespace Quataza.Serialization.Ddpo.V005
                 // Record 002 sets the zone number again from its own column, overwriting the value
                 // read from the record-001 key.
                 root.Envelope.Body.DOD_DDPO.EconomicZoneNo = Int(line.Substring(67, 1));
-                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 2));
-                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 2));
-                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 2));
+                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 1));
+                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 1));
+                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 1));
                 root.Envelope.Body.DOD_DDPO.ForNotResident = Bool1(line.Substring(75, 1));
                 // Set every time a 002 record is read. No column of the line is used for it.
                 root.Envelope.Body.DOD_DDPO.StatementSendToDradetro = true;
 
 
             }
-            else if (line.Substring(17, 3) == "003")
+            else if (line.Substring(20, 3) == "003")
             {
                 // Record 003 carries the economic zone decision: a 30-character number, an
                 // 8-character date and a 2-character tax office code.

@@ -27,9 +27,9 @@ namespace Quataza.Serialization.Ddpo.V006
 			{
 				lastProcessedRowNum++;
 
-				// The form code is taken before padding, so any line shorter than 11 characters
+				// The form code is taken before padding, so any line shorter than 20 characters
 				// throws ArgumentOutOfRangeException.
-				string formID = line.Substring(8, 3);
+				string formID = line.Substring(8, 3) == "999" ? "999" : line.Substring(17, 3);
 
 				if (line.Length < 249)
 				{

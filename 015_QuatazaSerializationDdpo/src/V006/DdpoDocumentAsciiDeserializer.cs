@@ -5,14 +5,14 @@ namespace Quataza.Serialization.Ddpo.V006
 {
     /// <summary>
     /// Reads return-level records back by fixed offsets, choosing the record kind by the
-    /// three-character type at offset 17.
+    /// three-character type at offset 20.
     /// </summary>
     class DdpoDocumentAsciiDeserializer : AsciDeserializer
     {
         public void DeserializeLine(string line, Classes.Ddpo.V006.Root root)
         {
             //document
-            if (line.Substring(17, 3) == "001")
+            if (line.Substring(20, 3) == "001")
             {
                 // Offsets 0-8, 8 and 9-17 are the same key written as the prefix by the
                 // serializers: taxpayer id, zone digit and period end.
@@ -34,7 +34,7 @@ namespace Quataza.Serialization.Ddpo.V006
             }
 
             //tax subject
-            else if (line.Substring(17, 3) == "002")
+            else if (line.Substring(20, 3) == "002")
             {
                 // In record 002, offsets 41 onward hold registration number, activity codes and
                 // single-character flags.
@@ -45,20 +45,18 @@ namespace Quataza.Serialization.Ddpo.V006
                 root.Envelope.Body.DOD_DDPO.IsTax9Article = Bool1(line.Substring(60, 1));
                 root.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = Bool1(line.Substring(66, 1));
                 root.Envelope.Body.DOD_DDPO.EconomicZoneNo = Int(line.Substring(67, 1));
-                // These flags read two characters with overlapping ranges, so each substring also
-                // takes in the next flag's column.
-                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 2));
-                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 2));
-                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 2));
+                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 1));
+                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 1));
+                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 1));
                 root.Envelope.Body.DOD_DDPO.ForNotResident = Bool1(line.Substring(75, 1));
                 // Set to true for every 002 record, whatever the line contains.
                 root.Envelope.Body.DOD_DDPO.StatementSendToDradetro = true;
             }
 
 
-            else if (line.Substring(17, 3) == "003")
+            else if (line.Substring(20, 3) == "003")
             {
                 // Record 003 carries the economic zone provision: 30-character number, 8-character
                 // date and 2-character tax office.

@@ -30,9 +30,9 @@ namespace Quataza.Serialization.Ddpo.V007
                 // The counter includes the control line itself, which matches the Count + 1 that
                 // the serializer writes.
                 nm++;          
-                // The form number is taken before padding, so a line shorter than 11 characters
+                // The form number is taken before padding, so a line shorter than 20 characters
                 // throws here, not in the switch.
-                string FormNumber = S.Substring(8, 3);
+                string FormNumber = S.Substring(8, 3) == "999" ? "999" : S.Substring(17, 3);
                 // Short lines are padded to 249 characters so that the fixed offsets used below
                 // stay within the string.
                 if (S.Length < 249)

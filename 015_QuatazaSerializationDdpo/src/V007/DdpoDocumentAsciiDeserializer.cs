@@ -12,9 +12,9 @@ namespace Quataza.Serialization.Ddpo.V007
         /// <param name="root">Empty root object</param>
         public void DeserializeLine(string line, Quataza.Classes.Ddpo.V007.Root root)
         {
-            // The record type is the 3-character code at offset 17, right after the 8-character
-            // taxpayer, 1-digit zone and 8-digit date prefix; lines with other codes are ignored.
-            if(line.Substring(17,3) == "001")
+            // The record type is the 3-character code at offset 20, after the 8-character
+            // taxpayer, 1-digit zone and 8-digit date prefix and the record code; lines with other codes are ignored.
+            if(line.Substring(20, 3) == "001")
             {
                 //pisec
                 root.Envelope.Header.taxpayer.Item = String(line.Substring(0, 8));
@@ -38,7 +38,7 @@ namespace Quataza.Serialization.Ddpo.V007
 
 
 
-            }else if(line.Substring(17, 3) == "002")
+            }else if(line.Substring(20, 3) == "002")
             {
                 //aios
                 root.Envelope.Header.taxpayer.maticnaStevilka = String(line.Substring(41, 7));
@@ -48,18 +48,16 @@ namespace Quataza.Serialization.Ddpo.V007
                 root.Envelope.Body.DOD_DDPO.IsTax9Article = Bool1(line.Substring(60, 1));
                 root.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = Bool1(line.Substring(66, 1));
                 root.Envelope.Body.DOD_DDPO.EconomicZoneNo = Int(line.Substring(67, 1));
-                // These flag reads take two characters but start one position apart, so
-                // neighbouring fields overlap; how each is interpreted depends on Bool1.
-                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 2));
-                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 2));
-                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 2));
+                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 1));
+                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 1));
+                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 1));
                 root.Envelope.Body.DOD_DDPO.ForNotResident = Bool1(line.Substring(75, 1));
                 // Reading any 002 record sets this flag to true, whatever the line contains.
                 root.Envelope.Body.DOD_DDPO.StatementSendToDradetro = true;
 
-            }else if(line.Substring(17, 3) == "003")
+            }else if(line.Substring(20, 3) == "003")
             {
                 //prilogaza
                 root.Envelope.Body.DOD_DDPO.EconomicZoneProvisionNumber = String(line.Substring(41, 30));

@@ -27,9 +27,9 @@ namespace Quataza.Serialization.Ddpo.V008
             while ((line = reader.ReadLine()) != null)
             {
                 count++;
-                // The part code is taken before padding, so a line shorter than 11 characters
+                // The part code is taken before padding, so a line shorter than 20 characters
                 // throws here instead of being padded.
-                string PART = line.Substring(8, 3);
+                string PART = line.Substring(8, 3) == "999" ? "999" : line.Substring(17, 3);
                 if (line.Length < 249)
                 {
                     // Short lines are padded with spaces to 249 characters, so the fixed offsets

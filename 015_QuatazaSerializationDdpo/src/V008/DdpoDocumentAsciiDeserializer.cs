@@ -9,9 +9,9 @@ namespace Quataza.Serialization.Ddpo.V008
     {
         public void DeserializeLine(string line, Root root)
         {
-            // Columns 17-19 hold the record type; a line shorter than 20 characters throws here,
+            // Columns 20-22 hold the record type; a line shorter than 23 characters throws here,
             // and an unknown type leaves the root unchanged.
-            if (line.Substring(17, 3) == "001")
+            if (line.Substring(20, 3) == "001")
              {
                 root.Envelope.Header.taxpayer.Item = String(line.Substring(0, 8));
                 // Record 002 sets EconomicZoneNo again from column 67, so the later record of the
@@ -32,7 +32,7 @@ namespace Quataza.Serialization.Ddpo.V008
                 }
 
             }
-            else if (line.Substring(17, 3) == "002")
+            else if (line.Substring(20, 3) == "002")
             {
                 root.Envelope.Header.taxpayer.maticnaStevilka = String(line.Substring(41, 7));
                 root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode = String(line.Substring(48, 5));
@@ -43,19 +43,17 @@ namespace Quataza.Serialization.Ddpo.V008
                 root.Envelope.Body.DOD_DDPO.IsTax9Article = Bool1(line.Substring(60, 1));
                 root.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = Bool1(line.Substring(66, 1));
                 root.Envelope.Body.DOD_DDPO.EconomicZoneNo = Int(line.Substring(67, 1));
-                // These flag reads take two characters starting one column apart, so each window
-                // overlaps the next flag's column.
-                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 2));
-                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 2));
-                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 2));
-                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 2));
+                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 1));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 1));
+                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 1));
+                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 1));
                 root.Envelope.Body.DOD_DDPO.ForNotResident = Bool1(line.Substring(75, 1));
                 // This is set to true whenever a 002 record is present, whatever the line
                 // contains.
                 root.Envelope.Body.DOD_DDPO.StatementSendToDradetro = true;
             }
-            else if (line.Substring(17, 3) == "003")
+            else if (line.Substring(20, 3) == "003")
             {
                 // Record 003 carries the economic zone provision: 30-character number, 8-character
                 // date, 2-character tax office code.

@@ -27,9 +27,9 @@ namespace Quataza.Serialization.Ddpo.V009
             {
                 reachedLines++;
 
-                // The code is taken before padding, so a line shorter than 11 characters throws
+                // The code is taken before padding, so a line shorter than 20 characters throws
                 // here.
-                var lineCode = line.Substring(8, 3);
+                var lineCode = line.Substring(8, 3) == "999" ? "999" : line.Substring(17, 3);
                 // Short lines are padded to 249 characters so the fixed-offset substrings below
                 // stay in range.
                 if (line.Length < 249)

@@ -5,7 +5,7 @@ using Quataza.Classes.Ddpo.V009;
 namespace Quataza.Serialization.Ddpo.V009
 {
     /// <summary>
-    /// Reads header records back into the model, using the section code at offset 17 to decide
+    /// Reads header records back into the model, using the section code at offset 20 to decide
     /// which fields a line holds.
     /// </summary>
     class DdpoDocumentAsciiDeserializer : AsciDeserializer
@@ -18,7 +18,7 @@ namespace Quataza.Serialization.Ddpo.V009
         {
             // The offsets here follow the prefix that the writers produce: 8 characters for the
             // tax number, 1 for the zone and 8 for the period end date.
-            if (line.Substring(17, 3) == "001")
+            if (line.Substring(20, 3) == "001")
             {
                 //davčna stevilka
                 root.Envelope.Header.taxpayer.Item = String(line.Substring(0, 8));
@@ -45,7 +45,7 @@ namespace Quataza.Serialization.Ddpo.V009
             }
             // A 002 line overwrites the EconomicZoneNo that a 001 line set, taking the value from
             // offset 67 when both lines are present.
-            if (line.Substring(17, 3) == "002")
+            if (line.Substring(20, 3) == "002")
             {
                 //matična številka davcnega zavezanca
                 root.Envelope.Header.taxpayer.maticnaStevilka = String(line.Substring(41, 7));
@@ -62,15 +62,15 @@ namespace Quataza.Serialization.Ddpo.V009
                 //Zonaaaaa
                 root.Envelope.Body.DOD_DDPO.EconomicZoneNo = Int(line.Substring(67, 1));
                 //16. člen
-                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 2));
+                root.Envelope.Body.DOD_DDPO.IsTax16Article = Bool1(line.Substring(70, 1));
                 //17. člen
-                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 2));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article = Bool1(line.Substring(71, 1));
                 //17/6
-                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 2));
+                root.Envelope.Body.DOD_DDPO.IsTax17Article6Item = Bool1(line.Substring(72, 1));
                 //Kredit
-                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 2));
+                root.Envelope.Body.DOD_DDPO.Loan16Article = Bool1(line.Substring(73, 1));
                 //Kredit
-                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 2));
+                root.Envelope.Body.DOD_DDPO.Loan17Article = Bool1(line.Substring(74, 1));
                 //Nerezidenti
                 root.Envelope.Body.DOD_DDPO.ForNotResident = Bool1(line.Substring(75, 1));
                 //statement to dradetro

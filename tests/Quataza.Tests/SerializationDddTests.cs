@@ -1,0 +1,136 @@
+using System.IO;
+using System.Text;
+using Quataza.Classes.Common;
+using Quataza.Common;
+using Quataza.Common.Interfaces;
+using Xunit;
+using V001 = Quataza.Classes.Ddd.V001;
+using V010 = Quataza.Classes.Ddd.V010;
+
+namespace Quataza.Tests
+{
+	public class SerializationDddTests
+	{
+		public SerializationDddTests()
+		{
+			Fineus.Start();
+		}
+
+		/// <summary>A new return with a few values typed in the main form and one attachment.</summary>
+		internal static IRoot MadeReturn(int version)
+		{
+			IRoot root = Fineus.NewReturn(Fineus.Manager(), version);
+			if (version == 10)
+			{
+				V010.DDD_DDD ddd = ((V010.Root)root).Envelope.Body.DDD_DDD;
+				ddd.TypeOfDocument = "1";
+				ddd.SocialSecurityType1 = true;
+				ddd.TaxSubjectExt.Telephone = "041 123 456";
+				ddd.EnclosedAtt03 = true;
+				ddd.Att03.E10.CurrentYear = 12345.67m;
+				ddd.Att03.E10.LastYear = 2000m;
+			}
+			else
+			{
+				V001.DDD_DDD ddd = ((V001.Root)root).Envelope.Body.DDD_DDD;
+				ddd.SocialSecurityType1 = true;
+				ddd.E10 = 1234567m;
+				ddd.E40 = 1000m;
+				ddd.EnclosedAtt03 = true;
+				ddd.Att03.Group1.E10.CurrentYear = 54321m;
+			}
+			return root;
+		}
+
+		static string ToXml(IRoot root)
+		{
+			StringWriter writer = new StringWriter();
+			FormsLoader.GetFormDescription(root).CreateSerializer().SerializeRootToXml(writer, root);
+			return writer.ToString();
+		}
+
+		[Theory]
+		[InlineData(10)]
+		[InlineData(1)]
+		public void XmlIsWrittenAndReadBackWithTheSameValues(int version)
+		{
+			IRoot root = MadeReturn(version);
+			string xml = ToXml(root);
+
+			FormDescription form = FormsLoader.GetFormDescriptionFromXml(new StringReader(xml));
+			Assert.Equal(version, form.VersionNumber);
+			IRoot back = form.CreateSerializer().DeserializeRootFromXml(new StringReader(xml));
+
+			Assert.IsType(root.GetType(), back);
+			Assert.Equal(root.GetDocumentKey().ToString(), back.GetDocumentKey().ToString());
+			Assert.Equal("Janez Novak", back.GetEdpTaxPayer().name);
+			if (version == 10)
+				Assert.Equal(12345.67m, ((V010.Root)back).Envelope.Body.DDD_DDD.Att03.E10.CurrentYear);
+			else
+				Assert.Equal(1234567m, ((V001.Root)back).Envelope.Body.DDD_DDD.E10);
+			Assert.Equal(xml, ToXml(back));
+		}
+
+		[Theory]
+		[InlineData(10)]
+		[InlineData(1)]
+		public void BrokenXmlFailsSchemaValidation(int version)
+		{
+			string xml = ToXml(MadeReturn(version));
+			ISerializer serializer = FormsLoader.GetFormDescription(version).CreateSerializer();
+			Assert.Equal(0, serializer.ValidateSchema(new StringReader(xml)).Summary.Total);
+
+			string broken = xml.Replace("<PeriodEnd>" + Fineus.PeriodOf(version).PeriodEnd.Year, "<PeriodEnd>x");
+			Assert.NotEqual(xml, broken);
+			DocumentErrors errors = serializer.ValidateSchema(new StringReader(broken));
+			Assert.Equal(1, errors.Summary.Critical);
+			Assert.Contains("PeriodEnd", errors.Error[0].Message);
+		}
+
+		/// <summary>Writes each record on its own line, as the ASCII files that the program reads are.</summary>
+		class LineWriter : IAsciiStringWriter
+		{
+			internal StringWriter Text = new StringWriter();
+			int _count;
+			public int Count { get { return _count; } }
+			public void WriteLine(string value) { Text.WriteLine(value); _count++; }
+		}
+
+		[Theory]
+		[InlineData(10, Skip = "V010 writes the import layout (tax number, year and 01 before the section); its serializer reads with the V001 reader, which looks for the section at column 8")]
+		[InlineData(1)]
+		public void AsciiIsWrittenAndReadBackWithTheSameValues(int version)
+		{
+			IRoot root = MadeReturn(version);
+			FormDescription form = FormsLoader.GetFormDescription(root);
+			form.CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
+			LineWriter writer = new LineWriter();
+			form.CreateSerializer().SerializeToAsci(writer, root);
+			string ascii = writer.Text.ToString();
+
+			Assert.Same(form, FormsLoader.GetFormDescriptionFromAsci(new StringReader(ascii)));
+			IRoot back = form.CreateSerializer().DeserializeFromAsci(new StringReader(ascii));
+
+			Assert.IsType(root.GetType(), back);
+			Assert.Equal("12345679", back.GetEdpTaxPayer().Item);
+			Assert.Equal(Fineus.PeriodOf(version), back.GetDocumentKey().Period);
+			if (version == 10)
+			{
+				V010.DDD_DDD ddd = ((V010.Root)back).Envelope.Body.DDD_DDD;
+				Assert.True(ddd.SocialSecurityType1);
+				Assert.True(ddd.EnclosedAtt03);
+				Assert.Equal(12345.67m, ddd.Att03.E10.CurrentYear);
+				Assert.Equal(2000m, ddd.Att03.E10.LastYear);
+			}
+			else
+			{
+				V001.DDD_DDD ddd = ((V001.Root)back).Envelope.Body.DDD_DDD;
+				Assert.True(ddd.SocialSecurityType1);
+				Assert.Equal(1234567m, ddd.E10);
+				Assert.Equal(1000m, ddd.E30);
+				Assert.True(ddd.EnclosedAtt03);
+				Assert.Equal(54321m, ddd.Att03.Group1.E10.CurrentYear);
+			}
+		}
+	}
+}

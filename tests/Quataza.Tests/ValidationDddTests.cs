@@ -1,0 +1,96 @@
+using System.Linq;
+using Quataza.BLL.Common.Interfaces;
+using Quataza.Classes.Common;
+using Quataza.Common;
+using Quataza.Common.Interfaces;
+using Xunit;
+using V001 = Quataza.Classes.Ddd.V001;
+using V010 = Quataza.Classes.Ddd.V010;
+
+namespace Quataza.Tests
+{
+	public class ValidationDddTests
+	{
+		public ValidationDddTests()
+		{
+			Fineus.Start();
+		}
+
+		[Fact]
+		public void CalculatorSumsTheIncomeStatementOfV010()
+		{
+			V010.Root root = (V010.Root)Fineus.NewReturn(Fineus.Manager(), 10);
+			V010.Att01d att = root.Envelope.Body.DDD_DDD.Att01d;
+			att.E10 = 50000m;
+			att.E40 = 1000m;
+			att.E50 = 500m;
+			att.E100 = 300m;
+			att.E140 = 20000m;
+			att.E160 = 2000m;
+			att.E440 = 100m;
+
+			FormsLoader.GetFormDescription(root).CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
+
+			Assert.Equal(1500m, att.E30);
+			Assert.Equal(300m, att.E90);
+			Assert.Equal(48800m, att.E130);
+			Assert.Equal(2000m, att.E150);
+			Assert.Equal(100m, att.E430);
+			Assert.Equal(18100m, att.E500);
+		}
+
+		[Fact]
+		public void CalculatorSumsTheReturnAndTaxesItByBracketsInV001()
+		{
+			V001.Root root = (V001.Root)Fineus.NewReturn(Fineus.Manager(), 1);
+			V001.DDD_DDD ddd = root.Envelope.Body.DDD_DDD;
+			ddd.E10 = 2000000m;
+			ddd.E40 = 1000m;
+			ddd.E50 = 500m;
+			ddd.E140 = 20000m;
+			ddd.E160 = 2000m;
+
+			FormsLoader.GetFormDescription(root).CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
+
+			Assert.Equal(1500m, ddd.E30);
+			Assert.Equal(1998500m, ddd.E130);
+			Assert.Equal(18000m, ddd.E500);
+			Assert.Equal(1980500m, ddd.E510);
+			Assert.Equal(0m, ddd.E520);
+			Assert.Equal(1980500m, ddd.E770);
+			// 2006 brackets: 176000 up to 1100000, then 33 %
+			Assert.Equal(2, ddd.AdvanceIncomeTax.Count);
+			Assert.Equal(176000m, ddd.AdvanceIncomeTax[0].E30);
+			Assert.Equal(290565m, ddd.AdvanceIncomeTax[1].E30);
+			Assert.Equal(466565m, ddd.E780);
+		}
+
+		static int SocialSecurityErrors(DocumentErrors errors)
+		{
+			return errors.Error.Count(e => e.Message.Contains("socialnega zavarovanja"));
+		}
+
+		[Theory]
+		[InlineData(10)]
+		[InlineData(1)]
+		public void ValidatorReportsAMissingSocialSecurityAndPassesItOnceChosen(int version)
+		{
+			IDocumentManager manager = Fineus.Manager();
+			IRoot root = Fineus.NewReturn(manager, version);
+
+			DocumentErrors errors = manager.Validate(root, ValidationMode.FrontEnd, true);
+			Assert.Equal(1, SocialSecurityErrors(errors));
+
+			if (version == 10)
+			{
+				((V010.Root)root).Envelope.Body.DDD_DDD.SocialSecurityType1 = true;
+				((V010.Root)root).Envelope.Body.DDD_DDD.SocialSecurityType1Amount = 1500m;
+			}
+			else
+				((V001.Root)root).Envelope.Body.DDD_DDD.SocialSecurityType1 = true;
+			DocumentErrors corrected = manager.Validate(root, ValidationMode.FrontEnd, true);
+			Assert.Equal(0, SocialSecurityErrors(corrected));
+			Assert.Equal(errors.Summary.Critical - 1, corrected.Summary.Critical);
+		}
+	}
+}
