@@ -133,9 +133,9 @@ namespace Quataza.UI.Ddpo.V001
             this.silTextBox16 = new Quataza.UI.Common.SilTextBox();
             this.silLabel39 = new Quataza.UI.Common.SilLabel();
             this.taxSubjectExtBS = new Quataza.UI.Common.SilBindingSource();
-            this.silActivityControl2 = new Quataza.UI.Common.SilComboBox();
+            this.silActivityControl2 = new Quataza.UI.Common.SilActivityControl();
             this.silLabel40 = new Quataza.UI.Common.SilLabel();
-            this.silActivityControl1 = new Quataza.UI.Common.SilComboBox();
+            this.silActivityControl1 = new Quataza.UI.Common.SilActivityControl();
             this.silFlowLayoutPanel3 = new Quataza.UI.Common.SilFlowLayoutPanel();
             this.silCheckBox2 = new Quataza.UI.Common.SilCheckBox();
             this.silCheckBox3 = new Quataza.UI.Common.SilCheckBox();
