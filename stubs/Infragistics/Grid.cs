@@ -717,7 +717,7 @@ namespace Infragistics.Win.UltraWinGrid
                 RowCount = 0;
                 if (n > 0) RowCount = n;
                 StyleRows();
-                if (cc.Y >= 0 && cc.Y < n && Columns[cc.X].Visible) CurrentCell = this[cc.X, cc.Y];
+                CurrentCell = cc.Y >= 0 && cc.Y < n && Columns[cc.X].Visible ? this[cc.X, cc.Y] : null;
             }
             catch (InvalidOperationException) { }
             InitRows();
@@ -963,7 +963,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             base.OnCurrentCellChanged(e);
             int i = CurrentCell?.RowIndex ?? -1;
-            if (IsSum(i)) return;
+            if (IsSum(i) || IsTemplate(i)) return;
             if (i != _activeRow)
             {
                 _activeRow = i;
