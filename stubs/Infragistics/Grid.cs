@@ -492,9 +492,7 @@ namespace Infragistics.Win.UltraWinGrid
         public event AfterSelectChangeEventHandler AfterSelectChange;
         public event DoubleClickRowEventHandler DoubleClickRow;
 
-        [AttributeProvider(typeof(IListSource)), DefaultValue(null)]
         public new object DataSource { get => _ds; set { if (_ds == value) return; _ds = value; Rebind(); } }
-        [DefaultValue("")]
         public new string DataMember { get => _dm; set { _dm = value ?? ""; Rebind(); } }
 
         internal CurrencyManager CM => _cm;
@@ -536,6 +534,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); FireLayout(); }
+        protected override void Dispose(bool disposing) { if (disposing && _cm != null) _cm.ListChanged -= OnListChanged; base.Dispose(disposing); }
 
         protected override void OnBindingContextChanged(EventArgs e)
         {

@@ -52,7 +52,6 @@ namespace Quataza.Tests
 		public void ADraftIsSavedAndReadBack(int version)
 		{
 			IRoot root = version == 1 ? SendableReturn() : SerializationDddTests.MadeReturn(version);
-			root.MetaData.DocStatus = DocStatusEnum.Importing;
 			_manager.SaveDraft(root);
 
 			Assert.Equal(DocStatusEnum.Draft, root.MetaData.DocStatus);

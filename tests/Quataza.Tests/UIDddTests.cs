@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
@@ -10,8 +9,6 @@ using Quataza.UI.Common;
 using Quataza.UI.Common.Enumerators;
 using Quataza.UI.Common.Forms;
 using Xunit;
-using V001 = Quataza.Classes.Ddd.V001;
-using V010 = Quataza.Classes.Ddd.V010;
 
 namespace Quataza.Tests
 {
@@ -78,6 +75,7 @@ namespace Quataza.Tests
 			finally
 			{
 				controler.Close(true);
+				UIControler.MainForm.Hide();
 			}
 		}
 	}

@@ -379,7 +379,7 @@ namespace Quataza.UI.Ddpo.V001
             // 
             // silCheckBox1
             // 
-            this.silCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("CheckedValue", this.att005BS, "ChangeOfOwnership25", true));
+            this.silCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.att005BS, "ChangeOfOwnership25", true));
             this.silCheckBox1.ForeColor = System.Drawing.Color.Red;
             this.silCheckBox1.Location = new System.Drawing.Point(138, 7);
             this.silCheckBox1.Name = "silCheckBox1";

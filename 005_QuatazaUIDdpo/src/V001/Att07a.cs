@@ -753,7 +753,7 @@ namespace Quataza.UI.Ddpo.V001
             this._ctrSilTableLayoutPanel1.Controls.Add(this._ctrSilTextBox54, 10, 8);
             this._ctrSilTableLayoutPanel1.Controls.Add(this._ctrSilTextBox55, 10, 9);
             this._ctrSilTableLayoutPanel1.Controls.Add(this._ctrSilLabel28, 9, 2);
-            this._ctrSilTableLayoutPanel1.Controls.Add(this._ctrSilLabel9, 11, 9);
+            this._ctrSilTableLayoutPanel1.Controls.Add(this._ctrSilLabel9, 0, 10);
             this._ctrSilTableLayoutPanel1.Controls.Add(this._ctrSilLabel31, 0, 5);
             this._ctrSilTableLayoutPanel1.Controls.Add(this._ctrSilTextBox6, 3, 9);
             this._ctrSilTableLayoutPanel1.Controls.Add(this._ctrSilTextBox23, 4, 10);

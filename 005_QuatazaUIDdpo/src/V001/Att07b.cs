@@ -798,7 +798,7 @@ namespace Quataza.UI.Ddpo.V001
             this.silTableLayoutPanel1.Controls.Add(this.silTextBox55, 10, 9);
             this.silTableLayoutPanel1.Controls.Add(this.silLabel28, 9, 2);
             this.silTableLayoutPanel1.Controls.Add(this.silLabel30, 10, 2);
-            this.silTableLayoutPanel1.Controls.Add(this.silLabel9, 11, 9);
+            this.silTableLayoutPanel1.Controls.Add(this.silLabel9, 0, 10);
             this.silTableLayoutPanel1.Controls.Add(this.silLabel31, 0, 5);
             this.silTableLayoutPanel1.Controls.Add(this.silTextBox6, 3, 9);
             this.silTableLayoutPanel1.Controls.Add(this.silTextBox23, 4, 10);

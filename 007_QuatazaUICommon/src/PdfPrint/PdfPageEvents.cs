@@ -64,7 +64,7 @@ namespace Quataza.UI.Common.PdfPrint
 
 
             cb.AddTemplate(tpl, doc.Right - len2, y);
-            cb.SaveState();
+            cb.RestoreState();
         }
 
 

@@ -21,6 +21,12 @@ namespace Quataza.Common.Helpers
                     string cobolVersion = line.Substring(23, 5);
                     return cobolVersion;
                 }
+                // Ddpo from V002 on keys its lines by tax number, zone and period end (17
+                // characters); the version follows the period start at 49.
+                if (line.Length >= 54 && line.Substring(17, 24) == "001001000000000000000000")
+                {
+                    return line.Substring(49, 5);
+                }
             }
             // Reaching the end of the reader without a marker line is treated as an unknown
             // document version.
