@@ -119,6 +119,9 @@ namespace Quataza.UI.Common
                     string field = itemBind.BindingMemberInfo.BindingField;
                     string caption = null;
 
+                    // Mono's Binding constructor drops formattingEnabled, and without it BindingComplete
+                    // never comes to lower _bindingInProgress.
+                    itemBind.FormattingEnabled = true;
                     itemBind.BindingComplete += new BindingCompleteEventHandler(binding_BindingComplete);
                     itemBind.Format += new ConvertEventHandler(binding_Format);
 

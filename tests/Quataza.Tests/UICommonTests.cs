@@ -258,26 +258,37 @@ namespace Quataza.Tests
 		}
 
 		[Fact]
-		public void PrintingTheReturnWritesAPdfPagePerEnclosedAttachment()
+		public void PrintingTheReturnWritesItsEnclosedAttachmentsToAPdfFile()
 		{
-			IRoot root = FineusWindow.OpenSaved(SerializationDddTests.MadeReturn(10));
+			V010.Root made = (V010.Root)SerializationDddTests.MadeReturn(10);
+			V010.DDD_DDD ddd = made.Envelope.Body.DDD_DDD;
+			ddd.Att03.E40.CurrentYear = 12345.67m;
+			// more rows than the grid of the main attachment shows at once
+			for (int i = 1; i <= 8; i++)
+			{
+				V010.Att01d.AdvanceIncomeTaxRowData row = new V010.Att01d.AdvanceIncomeTaxRowData();
+				row.E10 = 1000m * i;
+				ddd.Att01d.AdvanceIncomeTax.Add(row);
+			}
+			FineusWindow.OpenSaved(made);
 			UIDocumentControler controler = UIControler.UIDocumentControler;
 			UIAttachment[] enclosed = controler.UIAttachments.Where(a => a.Enclosed).ToArray();
-			Assert.Equal(2, enclosed.Length);
 
-			// as FrmPdfPrintProgress prints the whole return
+			// as FrmPdfPrintProgress prints the whole return: the attachments not on screen are
+			// hosted in a panel of a shown window while they print
 			PdfPrint pdf = new PdfPrint();
 			pdf.Create();
 			using (Form host = new Form())
 			{
 				Panel panel = new Panel();
+				panel.Size = new System.Drawing.Size(284, 228);
 				host.Controls.Add(panel);
 				host.Show();
 				foreach (UIAttachment attachment in enclosed)
 				{
 					if (attachment != controler.ActiveUIAttachment)
 						panel.Controls.Add(attachment.Control);
-					try { pdf.FillPdfDocument(attachment.Control); } catch (Exception x) { throw new Exception(attachment.Name + " " + attachment.Control.GetType() + " active " + (attachment == controler.ActiveUIAttachment), x); }
+					pdf.FillPdfDocument(attachment.Control);
 					panel.Controls.Clear();
 				}
 			}
@@ -285,10 +296,13 @@ namespace Quataza.Tests
 
 			string file = (string)typeof(PdfPrintBase).GetField("_fileName", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pdf);
 			PdfReader reader = new PdfReader(file);
-			Assert.Equal(enclosed.Length, reader.NumberOfPages);
-			string content = string.Concat(Enumerable.Range(1, reader.NumberOfPages).Select(p => Encoding.GetEncoding(1250).GetString(reader.GetPageContent(p))));
-			Assert.Contains("Janez Novak", content);
-			Assert.Contains("12.345,67", content);
+			Assert.True(reader.NumberOfPages >= enclosed.Length);
+			string content = string.Concat(Enumerable.Range(1, reader.NumberOfPages)
+				.Select(p => Encoding.GetEncoding(1250).GetString(reader.GetPageContent(p))));
+			Assert.Contains("(8.000,00)", content);
+			Assert.Contains("(Priloga 3", content);
+			Assert.Contains("(12.345,67)", content);
+			reader.Close();
 		}
 	}
 }

@@ -1,6 +1,6 @@
 /*
  * Reads one fixed-width text line at a time into an existing return object, choosing by the three
- * characters at offset 11. "001" fills the taxpayer number, period, name and receipt metadata, and
+ * characters at offset 17. "001" fills the taxpayer number, period and receipt metadata, and
  * "002" fills the registration number, residence, activity, accounting type and the
  * social-security and benefit flags. "003" and "004" fill benefit occupation and evidence texts.
  * "010" carries one amount, routed by a nine-character key into a numbered field or one of two
@@ -30,25 +30,21 @@ namespace Quataza.Serialization.Ddd.V002
         public void DeserializeLine(string line, Root root)
         {
             //Obrazec
-            if (line.Substring(11, 3) == "001")
+            if (line.Substring(17, 3) == "001")
             {
                 // Offsets 0 to 7 hold the taxpayer item; apart from the type code, nothing between
-                // here and the period dates at 32 and 40 is read.
+                // here and the period dates at 38 and 46 is read.
                 root.Envelope.Header.taxpayer.Item = AsciDeserializer.String(line.Substring(0, 8));
-                root.Envelope.Body.DDD_DDD.PeriodStart = AsciDeserializer.Date(line.Substring(32, 8));
-                root.Envelope.Body.DDD_DDD.PeriodEnd = AsciDeserializer.Date(line.Substring(40, 8));
-                // The name is one 116-character slice from offset 48, its width written as the sum
-                // of three parts; a "002" line read later replaces it with its own 23-character
-                // name.
-                root.Envelope.Header.taxpayer.name = AsciDeserializer.String(line.Substring(48, 40 + 40 + 36));
+                root.Envelope.Body.DDD_DDD.PeriodStart = AsciDeserializer.Date(line.Substring(38, 8));
+                root.Envelope.Body.DDD_DDD.PeriodEnd = AsciDeserializer.Date(line.Substring(46, 8));
                 //NZ
-                root.MetaData.CreationOrgin = AsciDeserializer.OE(line.Substring(162, 1));
+                root.MetaData.CreationOrgin = AsciDeserializer.OE(line.Substring(59, 1));
                 // Any exception from the receipt date, whether unreadable text or a line shorter
-                // than 172 characters, is swallowed and leaves FirstReceivedOn null. The fields
+                // than 110 characters, is swallowed and leaves FirstReceivedOn null. The fields
                 // assigned above stay set, so a short header line still loads.
                 try
                 {
-                    root.MetaData.FirstReceivedOn = AsciDeserializer.Date(line.Substring(164, 8));
+                    root.MetaData.FirstReceivedOn = AsciDeserializer.Date(line.Substring(102, 8));
                 }
                 catch
                 {
@@ -56,68 +52,65 @@ namespace Quataza.Serialization.Ddd.V002
                 }
             }
             //ZRP1
-            if (line.Substring(11, 3) == "002")
+            if (line.Substring(17, 3) == "002")
             {
                 // Seven zeros mean no registration number and store null; any other seven
                 // characters are kept as text, so "0000000" gives null while "1234567" is stored
                 // through String.
-                if (line.Substring(23, 7) == "0000000")
+                if (line.Substring(38, 7) == "0000000")
                     root.Envelope.Header.taxpayer.maticnaStevilka = null;
                 else
-                    root.Envelope.Header.taxpayer.maticnaStevilka = AsciDeserializer.String(line.Substring(23, 7));
-                // Overwrites the name read from a "001" line, so whichever of the two lines comes
-                // last decides the stored name.
-                root.Envelope.Header.taxpayer.name = AsciDeserializer.String(line.Substring(30, 23));
-                // Every flag on this record is a two-character field read by Bool; this one
-                // decides whether the country code is read next.
-                root.Envelope.Header.taxpayer.resident = AsciDeserializer.Bool(line.Substring(53, 2));
-                // A resident gets countryID cleared and offsets 55 to 57 ignored, so only a
+                    root.Envelope.Header.taxpayer.maticnaStevilka = AsciDeserializer.String(line.Substring(38, 7));
+                // Residence is one character, "1" for a resident; it decides whether the country
+                // code is read next.
+                root.Envelope.Header.taxpayer.resident = line.Substring(51, 1) == "1";
+                // A resident gets countryID cleared and offsets 52 to 54 ignored, so only a
                 // non-resident line has its country read.
                 if (root.Envelope.Header.taxpayer.resident)
                     root.Envelope.Header.taxpayer.countryID = null;
                 else
-                    root.Envelope.Header.taxpayer.countryID = AsciDeserializer.String(line.Substring(55, 3));
+                    root.Envelope.Header.taxpayer.countryID = AsciDeserializer.String(line.Substring(52, 3));
                 
-                // The five-character activity code at 58 is followed directly by the one-character
-                // accounting flag at 63.
-                root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = AsciDeserializer.String(line.Substring(58, 5));
+                // The five-character activity code at 45 is followed directly by the one-character
+                // accounting flag at 50.
+                root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = AsciDeserializer.String(line.Substring(45, 5));
                 // Only "1" maps to Cash; every other value, blank included, maps to Profit, so an
                 // unexpected code silently becomes Profit.
-                root.Envelope.Body.DDD_DDD.AccountingType = AsciDeserializer.String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.SingleEntry : DDD_DDD.AccountingTypeEnum.DoubleEntry;
-                // The four social-security flags sit in consecutive two-character fields from
-                // offset 64 through 71.
-                root.Envelope.Body.DDD_DDD.SocialSecurityType1 = AsciDeserializer.Bool(line.Substring(64, 2));
-                root.Envelope.Body.DDD_DDD.SocialSecurityType2 = AsciDeserializer.Bool(line.Substring(66, 2));
-                root.Envelope.Body.DDD_DDD.SocialSecurityType3 = AsciDeserializer.Bool(line.Substring(68, 2));
-                root.Envelope.Body.DDD_DDD.SocialSecurityType4 = AsciDeserializer.Bool(line.Substring(70, 2));
-                // Two 15-character amounts follow at 72 and 87 for types 1 and 3, and the type 3
-                // country code comes right after at 102.
-                root.Envelope.Body.DDD_DDD.SocialSecurityType1Amount = AsciDeserializer.Amount(line.Substring(72, 15));
-                root.Envelope.Body.DDD_DDD.SocialSecurityType3Amount = AsciDeserializer.Amount(line.Substring(87, 15));
-                root.Envelope.Body.DDD_DDD.SocialSecurityType3Country = AsciDeserializer.String(line.Substring(102, 3));
-                // Three two-character benefit flags at 105, 107 and 109 close the record, so the
-                // line must be at least 111 characters long.
-                root.Envelope.Body.DDD_DDD.BenefitType1 = AsciDeserializer.Bool(line.Substring(105, 2));
-                root.Envelope.Body.DDD_DDD.BenefitType2 = AsciDeserializer.Bool(line.Substring(107, 2));
-                root.Envelope.Body.DDD_DDD.BenefitType3 = AsciDeserializer.Bool(line.Substring(109, 2));
+                root.Envelope.Body.DDD_DDD.AccountingType = AsciDeserializer.String(line.Substring(50, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.SingleEntry : DDD_DDD.AccountingTypeEnum.DoubleEntry;
+                // The four social-security flags sit in consecutive one-character fields from
+                // offset 59 through 62.
+                root.Envelope.Body.DDD_DDD.SocialSecurityType1 = AsciDeserializer.Bool1(line.Substring(59, 1));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType2 = AsciDeserializer.Bool1(line.Substring(60, 1));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType3 = AsciDeserializer.Bool1(line.Substring(61, 1));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType4 = AsciDeserializer.Bool1(line.Substring(62, 1));
+                // Two 16-character overpunched amounts follow at 63 and 79 for types 1 and 3; the
+                // type 3 country code sits before the flags, at 56.
+                root.Envelope.Body.DDD_DDD.SocialSecurityType1Amount = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(line.Substring(63, 16), 2);
+                root.Envelope.Body.DDD_DDD.SocialSecurityType3Amount = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(line.Substring(79, 16), 2);
+                root.Envelope.Body.DDD_DDD.SocialSecurityType3Country = AsciDeserializer.String(line.Substring(56, 3));
+                // Three one-character benefit flags at 95, 96 and 97 close the fields read here, so
+                // the line must be at least 98 characters long.
+                root.Envelope.Body.DDD_DDD.BenefitType1 = AsciDeserializer.Bool1(line.Substring(95, 1));
+                root.Envelope.Body.DDD_DDD.BenefitType2 = AsciDeserializer.Bool1(line.Substring(96, 1));
+                root.Envelope.Body.DDD_DDD.BenefitType3 = AsciDeserializer.Bool1(line.Substring(97, 1));
                 // Set to true on every "002" line whatever the line holds; no character of the
                 // record controls it.
                 root.Envelope.Body.DDD_DDD.StatementSendToDradetro = true; // Ker stara ddd obrazca ne vključujejo nesečnih dohodkov
             }
             //ZRP2a
-            if (line.Substring(11, 3) == "003")
+            if (line.Substring(17, 3) == "003")
             {
-                // Occupation and evidence are two 75-character texts at 23 and 98, so the line
-                // must be at least 173 characters long; the "004" branch below reads the same
+                // Occupation and evidence are two 75-character texts at 38 and 113, so the line
+                // must be at least 188 characters long; the "004" branch below reads the same
                 // layout into the type 2 fields.
-                root.Envelope.Body.DDD_DDD.BenefitType1Occupation = AsciDeserializer.String(line.Substring(23, 75));
-                root.Envelope.Body.DDD_DDD.BenefitType1Evidence = AsciDeserializer.String(line.Substring(98, 75));
+                root.Envelope.Body.DDD_DDD.BenefitType1Occupation = AsciDeserializer.String(line.Substring(38, 75));
+                root.Envelope.Body.DDD_DDD.BenefitType1Evidence = AsciDeserializer.String(line.Substring(113, 75));
             }
             //ZRP2b
-            if (line.Substring(11, 3) == "004")
+            if (line.Substring(17, 3) == "004")
             {
-                root.Envelope.Body.DDD_DDD.BenefitType2Occupation = AsciDeserializer.String(line.Substring(23, 75));
-                root.Envelope.Body.DDD_DDD.BenefitType2Evidence = AsciDeserializer.String(line.Substring(98, 75));
+                root.Envelope.Body.DDD_DDD.BenefitType2Occupation = AsciDeserializer.String(line.Substring(38, 75));
+                root.Envelope.Body.DDD_DDD.BenefitType2Evidence = AsciDeserializer.String(line.Substring(113, 75));
             }
             //D
             if (line.Substring(11, 3) == "010")

@@ -224,7 +224,7 @@ namespace Quataza.Serialization.Ddd.V002
 		{
 			get
 			{
-				return null;
+				return new DddAsciiFileDeserializer<Quataza.Classes.Ddd.V002.Root>(new DddDocumentAsciiDeserializer().DeserializeLine);
 			}
 		}
 		#endregion ASCIIJ Serializers and Deserializers

@@ -19,9 +19,9 @@ public class DddSerializer : Serializer
     public override Type RootType => typeof(Classes.Ddd.V003.Root);
 
     /// <summary>
-    /// Each access returns a new serializer instance. Reading goes through the DddAsciiDeserializer
-    /// from the V001 namespace.
+    /// Each access returns a new serializer instance. Reading goes through this namespace's line
+    /// reader, DddDocumentAsciiDeserializer.
     /// </summary>
     public override IAsciSerializer AsciiSerializer => new DddAsciiSerializer();
-    public override IAsciDeserializer AsciiDeserializer => new Quataza.Serialization.Ddd.V001.DddAsciiDeserializer();
+    public override IAsciDeserializer AsciiDeserializer => new DddAsciiFileDeserializer<Quataza.Classes.Ddd.V003.Root>(new DddDocumentAsciiDeserializer().DeserializeLine);
 }

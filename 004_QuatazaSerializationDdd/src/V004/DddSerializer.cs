@@ -28,8 +28,8 @@ namespace Quataza.Serialization.Ddd.V004
         /// </summary>
         public override IAsciSerializer AsciiSerializer { get { return new DddAsciiSerializer(); } }
         /// <summary>
-        /// Reading text for this version is handed to the deserializer from the V001 namespace.
+        /// Reading text for this version is handed to this namespace's line reader.
         /// </summary>
-        public override IAsciDeserializer AsciiDeserializer { get { return new V001.DddAsciiDeserializer(); } }
+        public override IAsciDeserializer AsciiDeserializer { get { return new DddAsciiFileDeserializer<Quataza.Classes.Ddd.V004.Root>(new DddDocumentAsciiDeserializer().DeserializeLine); } }
     }
 }

@@ -1,6 +1,6 @@
 /*
  * Reads one line of a return's header records and copies its fields into an existing Root. The
- * three-character code at offset 11 selects the record type: 001 gives the taxpayer item, period
+ * three-character code at offset 17 selects the record type: 001 gives the taxpayer item, period
  * and receipt data; 002 gives taxpayer and insurance details; 003 and 004 give the occupation and
  * evidence texts for benefit types 1 and 2. Any other code is ignored. Lines may arrive in any
  * order, but where two records set the same field, the later call wins.
@@ -21,44 +21,41 @@ namespace Quataza.Serialization.Ddd.V005
         /// </summary>
         public void DeserializeLine(string line, Root root)
         {
-            if (line.Substring(11, 3) == "001")
+            if (line.Substring(17, 3) == "001")
             {
                 root.Envelope.Header.taxpayer.Item = String(line.Substring(0, 8)); // 8
-                root.Envelope.Body.DDD_DDD.PeriodStart = Date(line.Substring(32, 8)); // 40
-                root.Envelope.Body.DDD_DDD.PeriodEnd = Date(line.Substring(40, 8)); // 48
-                // This name is replaced if a 002 record is processed afterwards.
-                root.Envelope.Header.taxpayer.name = String(line.Substring(48, 116)); // 164
-                root.MetaData.CreationOrgin = OE(line.Substring(162, 1));
+                root.Envelope.Body.DDD_DDD.PeriodStart = Date(line.Substring(38, 8)); // 46
+                root.Envelope.Body.DDD_DDD.PeriodEnd = Date(line.Substring(46, 8)); // 54
+                root.MetaData.CreationOrgin = OE(line.Substring(59, 1));
 
                 // Any exception while reading the receipt date, whether from a line shorter than
-                // 172 characters or from inside Date, sets FirstReceivedOn to null instead of
+                // 110 characters or from inside Date, sets FirstReceivedOn to null instead of
                 // failing the whole line.
                 try
                 {
-                    root.MetaData.FirstReceivedOn = Date(line.Substring(164, 8)); // 172
+                    root.MetaData.FirstReceivedOn = Date(line.Substring(102, 8)); // 110
                 }
                 catch
                 {
                     root.MetaData.FirstReceivedOn = null;
                 }
             }
-            else if (line.Substring(11, 3) == "002")
+            else if (line.Substring(17, 3) == "002")
             {
                 // Seven zeros mean there is no registration number and map to null; any other
                 // value is kept as text.
-                if (line.Substring(23, 7) == "0000000")
+                if (line.Substring(38, 7) == "0000000")
                 {
                     root.Envelope.Header.taxpayer.maticnaStevilka = null;
                 }
                 else
                 {
-                    root.Envelope.Header.taxpayer.maticnaStevilka = String(line.Substring(23, 7));
+                    root.Envelope.Header.taxpayer.maticnaStevilka = String(line.Substring(38, 7));
                 }
 
-                root.Envelope.Header.taxpayer.name = String(line.Substring(30, 23));
-                root.Envelope.Header.taxpayer.resident = Bool(line.Substring(53, 2));
+                root.Envelope.Header.taxpayer.resident = line.Substring(51, 1) == "1";
 
-                // Residents get no country. The three-character code at offset 55 is read only for
+                // Residents get no country. The three-character code at offset 52 is read only for
                 // non-residents.
                 if (root.Envelope.Header.taxpayer.resident)
                 {
@@ -66,35 +63,35 @@ namespace Quataza.Serialization.Ddd.V005
                 }
                 else
                 {
-                    root.Envelope.Header.taxpayer.countryID = String(line.Substring(55, 3));
+                    root.Envelope.Header.taxpayer.countryID = String(line.Substring(52, 3));
                 }
 
-                root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = String(line.Substring(58, 5));
+                root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = String(line.Substring(45, 5));
                 // Only a String result of "1" selects MestoIzročitve; any other value, blank
                 // included, selects DavčniZavezanec.
-                root.Envelope.Body.DDD_DDD.AccountingType = String(line.Substring(63, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.SingleEntry : DDD_DDD.AccountingTypeEnum.DoubleEntry;
-                root.Envelope.Body.DDD_DDD.SocialSecurityType1 = Bool(line.Substring(64, 2));
-                root.Envelope.Body.DDD_DDD.SocialSecurityType2 = Bool(line.Substring(66, 2));
-                root.Envelope.Body.DDD_DDD.SocialSecurityType3 = Bool(line.Substring(68, 2));
-                root.Envelope.Body.DDD_DDD.SocialSecurityType4 = Bool(line.Substring(70, 2));
-                root.Envelope.Body.DDD_DDD.SocialSecurityType1Amount = Amount(line.Substring(72, 15));
-                root.Envelope.Body.DDD_DDD.SocialSecurityType3Amount = Amount(line.Substring(87, 15));
-                root.Envelope.Body.DDD_DDD.SocialSecurityType3Country = String(line.Substring(102, 3));
-                root.Envelope.Body.DDD_DDD.BenefitType1 = Bool(line.Substring(105, 2));
-                root.Envelope.Body.DDD_DDD.BenefitType2 = Bool(line.Substring(107, 2));
-                root.Envelope.Body.DDD_DDD.BenefitType3 = Bool(line.Substring(109, 2));
+                root.Envelope.Body.DDD_DDD.AccountingType = String(line.Substring(50, 1)) == "1" ? DDD_DDD.AccountingTypeEnum.SingleEntry : DDD_DDD.AccountingTypeEnum.DoubleEntry;
+                root.Envelope.Body.DDD_DDD.SocialSecurityType1 = Bool1(line.Substring(59, 1));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType2 = Bool1(line.Substring(60, 1));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType3 = Bool1(line.Substring(61, 1));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType4 = Bool1(line.Substring(62, 1));
+                root.Envelope.Body.DDD_DDD.SocialSecurityType1Amount = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(line.Substring(63, 16), 2);
+                root.Envelope.Body.DDD_DDD.SocialSecurityType3Amount = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(line.Substring(79, 16), 2);
+                root.Envelope.Body.DDD_DDD.SocialSecurityType3Country = String(line.Substring(56, 3));
+                root.Envelope.Body.DDD_DDD.BenefitType1 = Bool1(line.Substring(95, 1));
+                root.Envelope.Body.DDD_DDD.BenefitType2 = Bool1(line.Substring(96, 1));
+                root.Envelope.Body.DDD_DDD.BenefitType3 = Bool1(line.Substring(97, 1));
                 // Set to true on every 002 record, whatever the line contains.
                 root.Envelope.Body.DDD_DDD.StatementSendToDradetro = true;
             }
-            else if (line.Substring(11, 3) == "003")
+            else if (line.Substring(17, 3) == "003")
             {
-                root.Envelope.Body.DDD_DDD.BenefitType1Occupation = String(line.Substring(23, 75)); // 98
-                root.Envelope.Body.DDD_DDD.BenefitType1Evidence = String(line.Substring(98, 75)); // 173
+                root.Envelope.Body.DDD_DDD.BenefitType1Occupation = String(line.Substring(38, 75)); // 113
+                root.Envelope.Body.DDD_DDD.BenefitType1Evidence = String(line.Substring(113, 75)); // 188
             }
-            else if (line.Substring(11, 3) == "004")
+            else if (line.Substring(17, 3) == "004")
             {
-                root.Envelope.Body.DDD_DDD.BenefitType2Occupation = String(line.Substring(23, 75)); // 98
-                root.Envelope.Body.DDD_DDD.BenefitType2Evidence = String(line.Substring(98, 75)); // 173
+                root.Envelope.Body.DDD_DDD.BenefitType2Occupation = String(line.Substring(38, 75)); // 113
+                root.Envelope.Body.DDD_DDD.BenefitType2Evidence = String(line.Substring(113, 75)); // 188
             }
         }
 

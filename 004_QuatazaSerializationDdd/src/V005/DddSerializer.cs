@@ -40,10 +40,9 @@ namespace Quataza.Serialization.Ddd.V005
 
         public override IAsciSerializer AsciiSerializer { get { return new DddAsciiSerializer(); } }
         /// <summary>
-        /// The deserializer comes from the V001 namespace, while the serializer and the types above
-        /// are V005.
+        /// Like the serializer and the types above, the line reader is V005's.
         /// </summary>
-        public override IAsciDeserializer AsciiDeserializer { get { return new V001.DddAsciiDeserializer(); } }
+        public override IAsciDeserializer AsciiDeserializer { get { return new DddAsciiFileDeserializer<Quataza.Classes.Ddd.V005.Root>(new DddDocumentAsciiDeserializer().DeserializeLine); } }
 
     }
 }

@@ -158,8 +158,8 @@ namespace Quataza.Serialization.Ddd.V006
             insert += Bool1(document.SocialSecurityType4); // 049 Field DDV-O-XDILO4+
             // Both amounts are formatted by CobolHelper.DecToDecNOverpunch with the arguments 14
             // and 2 after an explicit cast to decimal.
-            insert += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch((decimal)document.SocialSecurityType1Amount, 14, 2); // 064 Field DDV-O-SSZNESEK1+
-            insert += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch((decimal)document.SocialSecurityType3Amount, 14, 2); // 079 Field DDV-O-SSZNESEK3+
+            insert += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(document.SocialSecurityType1Amount, 14, 2); // 064 Field DDV-O-SSZNESEK1+
+            insert += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(document.SocialSecurityType3Amount, 14, 2); // 079 Field DDV-O-SSZNESEK3+
             insert += Bool1(document.BenefitType1); // 080 Field XDOHODL1
             insert += Bool1(document.BenefitType2); // 081 Field XDOHODL2
             insert += Bool1(document.BenefitType3); // 082 Field XDOHODL3

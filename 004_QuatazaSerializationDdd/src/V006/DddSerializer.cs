@@ -31,9 +31,8 @@ namespace Quataza.Serialization.Ddd.V006
         public override Quataza.Common.Interfaces.IAsciSerializer AsciiSerializer { get { return new DddAsciiSerializer(); } }
 
         /// <summary>
-        /// The deserializer comes from the V001 namespace, while every other member here refers to
-        /// V006 types.
+        /// Like every other member here, the line reader is V006's.
         /// </summary>
-        public override Quataza.Common.Interfaces.IAsciDeserializer AsciiDeserializer { get { return new Quataza.Serialization.Ddd.V001.DddAsciiDeserializer(); } }
+        public override Quataza.Common.Interfaces.IAsciDeserializer AsciiDeserializer { get { return new DddAsciiFileDeserializer<Quataza.Classes.Ddd.V006.Root>(new DddDocumentAsciiDeserializer().DeserializeLine); } }
     }
 }

@@ -59,6 +59,6 @@ namespace Quataza.Serialization.Ddd.V007
         /// <summary>
         /// GetAsciiDeserializer
         /// </summary>
-        public override IAsciDeserializer AsciiDeserializer => new V001.DddAsciiDeserializer();
+        public override IAsciDeserializer AsciiDeserializer => new DddAsciiFileDeserializer<Quataza.Classes.Ddd.V007.Root>(new DddDocumentAsciiDeserializer().DeserializeLine);
     }
 }

@@ -55,11 +55,11 @@ namespace Quataza.Serialization.Ddd.V008
         }
 
         /// <summary>
-        /// This getter also returns a fresh DddAsciiDeserializer on every read.
+        /// This getter also returns a fresh reader on every read.
         /// </summary>
         public override IAsciDeserializer AsciiDeserializer
         {
-            get { return new DddAsciiDeserializer(); }
+            get { return new DddAsciiFileDeserializer<Quataza.Classes.Ddd.V008.Root>(new DddDocumentAsciiDeserializer().DeserializeLine); }
         }
     }
 }

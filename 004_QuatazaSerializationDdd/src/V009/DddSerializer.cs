@@ -25,10 +25,10 @@ namespace Quataza.Serialization.Ddd.V009
         /// </summary>
         public override IAsciDeserializer AsciiDeserializer
         {
-            // Returns a fresh DddAsciiDeserializer on every access; no instance is cached.
+            // Returns a fresh reader on every access; no instance is cached.
             get
             {
-                return new DddAsciiDeserializer();
+                return new DddAsciiFileDeserializer<Quataza.Classes.Ddd.V009.Root>(new DddDocumentAsciiDeserializer().DeserializeLine);
             }
         }
 

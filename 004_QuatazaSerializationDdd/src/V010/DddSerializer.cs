@@ -1,7 +1,7 @@
 /*
  * Binds the version 10 DDD return to its XSD file names, XML namespaces and generated Root and
  * Envelope types, and supplies the text converters. Writing goes through this namespace's
- * DddAsciiSerializer, while reading uses the deserializer from the V001 namespace.
+ * DddAsciiSerializer, and reading through its DddDocumentAsciiDeserializer.
  */
 using System;
 using System.Xml.Serialization;
@@ -32,7 +32,7 @@ namespace Quataza.Serialization.Ddd.V010
         }
         public override IAsciDeserializer AsciiDeserializer
         {
-            get { return new Quataza.Serialization.Ddd.V001.DddAsciiDeserializer(); }
+            get { return new DddAsciiFileDeserializer<Quataza.Classes.Ddd.V010.Root>(new DddDocumentAsciiDeserializer().DeserializeLine); }
         }
     }
 }

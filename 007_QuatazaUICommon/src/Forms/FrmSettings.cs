@@ -112,6 +112,8 @@ namespace Quataza.UI.Common.Forms
 			settings.OldPrinting = cbOldPrinting.Checked;
 			settings.DisableAvtomaticCalculation = cbDisableCalculation.Checked;
 			Config.DataFolder = dataFolder;
+			// the forms manager makes the document folders of the data folder when it is created
+			Activator.CreateInstance(Type.GetType(Config.FormsManager));
 			UserSettingsManager.WriteUserSettings();
 			DialogResult = DialogResult.OK;
 		}

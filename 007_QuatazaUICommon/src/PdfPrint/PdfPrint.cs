@@ -39,7 +39,7 @@ namespace Quataza.UI.Common.PdfPrint
 
         /// <summary>
         /// Reads the form controls, so it must run on a thread that may access them, and _document
-        /// must already be open because pages and elements are added straight to it.
+        /// must already be created because pages and elements are added straight to it.
         /// </summary>
         public void FillPdfDocument(BaseFormControl con)
         {
@@ -72,7 +72,10 @@ namespace Quataza.UI.Common.PdfPrint
             // grids, and the new page takes that orientation.
             CheckAllControls(con, 0, 0, 0, con);
             i = _controls.Count;
-            _document.NewPage();
+            if (_document.IsOpen())
+                _document.NewPage();
+            else
+                _document.Open();
             if (con.PrintTitle != null)   // output of title from property
             {
                 str = con.PrintTitle;
@@ -576,7 +579,7 @@ namespace Quataza.UI.Common.PdfPrint
                 }
                 // Composite controls that their own Check* helper renders as a whole are not
                 // opened, so their inner labels are not printed a second time.
-                if (!(tmp is SilTableProperty || tmp is SoltatroCountriesGrid) && !(tmp is SilYearsData) && !(tmp is SilYearsData2) && tmp.Controls.Count != 0)
+                if (!(tmp is SilTableProperty || tmp is SoltatroCountriesGrid || tmp is UltraGrid) && !(tmp is SilYearsData) && !(tmp is SilYearsData2) && tmp.Controls.Count != 0)
                 {
                     depth++;
                     CheckAllControls(tmp, x, y, depth, baseFormControl);

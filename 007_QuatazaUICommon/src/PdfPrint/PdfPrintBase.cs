@@ -1,8 +1,10 @@
 /*
- * Holds the iTextSharp document that PdfPrint and PdfReportPrint fill. Create opens a new A4
- * document written to a temporary PDF file with the page-number footer, Close finishes it and
- * OpenDocument shows the file in the system's PDF viewer. The files made in a session are kept
- * in a static list and deleted by DisposePDF when the application closes.
+ * Holds the iTextSharp document that PdfPrint and PdfReportPrint fill. Create makes a new A4
+ * document written to a temporary PDF file with the page-number footer; the first fill opens it,
+ * so that the first page takes the size set before it (NewPage on the still empty first page keeps
+ * the size it was opened with). Close finishes it and OpenDocument shows the file in the system's
+ * PDF viewer. The files made in a session are kept in a static list and deleted by DisposePDF when
+ * the application closes.
  */
 using System;
 using System.Collections.Generic;
@@ -52,7 +54,6 @@ namespace Quataza.UI.Common.PdfPrint
             _stream = new FileStream(_fileName, FileMode.Create);
             PdfWriter writer = PdfWriter.GetInstance(_document, _stream);
             writer.PageEvent = new PdfPageEvents();
-            _document.Open();
         }
 
         public void Close()

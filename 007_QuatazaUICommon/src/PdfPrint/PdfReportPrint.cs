@@ -32,7 +32,10 @@ namespace Quataza.UI.Common.PdfPrint
 
         public void FillPdfDocument(System.Collections.IList listData, string title, string filter)
         {
-            _document.NewPage();
+            if (_document.IsOpen())
+                _document.NewPage();
+            else
+                _document.Open();
 
             Paragraph paragraph = null;
             // An empty title or filter skips that block entirely; the filter is followed by an

@@ -27,6 +27,12 @@ namespace Quataza.Common.Helpers
                 {
                     return line.Substring(49, 5);
                 }
+                // Ddd from V002 on keys its lines by tax number, year and "01" (14 characters);
+                // the version follows the period start and end at 54.
+                if (line.Length >= 59 && line.Substring(14, 24) == "001001000000000000000000")
+                {
+                    return line.Substring(54, 5);
+                }
             }
             // Reaching the end of the reader without a marker line is treated as an unknown
             // document version.

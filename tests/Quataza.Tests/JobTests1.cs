@@ -1,0 +1,514 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Quataza.Classes.Common.Enumerators;
+using Quataza.Common;
+using Quataza.Common.Interfaces;
+using Quataza.Common.UserSettings;
+using Quataza.DAL;
+using Quataza.DAL.Xml;
+using Quataza.UI.Common;
+using Quataza.UI.Common.Controls;
+using Quataza.UI.Common.Enumerators;
+using Quataza.UI.Common.Forms;
+using Xunit;
+
+namespace Quataza.Tests
+{
+	/// <summary>
+	/// Jobs 1-6 of both programs from the program's start: the settings of its App.config, the
+	/// main window as UIControler.RunApplication opens it (as FineusWindow does, for either
+	/// program), and a new data folder.
+	/// </summary>
+	public class JobTests1 : IDisposable
+	{
+		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+		static string ProgramFolder()
+		{
+			return Path.GetDirectoryName(new Uri(typeof(JobTests1).Assembly.CodeBase).LocalPath) + "/";
+		}
+
+		/// <summary>Sets every setting of the program's App.config as Config would read it.</summary>
+		static void ReadSettings(string program)
+		{
+			XmlDocument config = new XmlDocument();
+			config.Load(ProgramFolder() + program + ".App.config");
+			foreach (XmlElement setting in config.SelectNodes("//appSettings/add"))
+			{
+				PropertyInfo property = typeof(Config).GetProperty(setting.GetAttribute("key"));
+				if (property.PropertyType == typeof(string))
+					property.SetValue(null, setting.GetAttribute("value"), null);
+				else
+					property.SetValue(null, Enum.Parse(property.PropertyType, setting.GetAttribute("value")), null);
+			}
+			typeof(FormsLoader).GetField("forms", Any).SetValue(null, null);
+		}
+
+		/// <summary>Starts the program on a new data folder, or restarts it on the given one.</summary>
+		static void Start(string program, string dataFolder = null)
+		{
+			Fineus.Start();
+			UIControler.CloseDocument(true);
+			ReadSettings(program);
+			DataTests.NewDataFolder(Config.FormType);
+			if (dataFolder != null)
+				Config.DataFolder = dataFolder;
+			new FormsManager();
+			// the tax subjects that the last TaxSubjectsXml read are kept for the process
+			typeof(TaxSubjectsXml).GetField("_taxSubjects", Any).SetValue(null, null);
+			typeof(UIControler).GetField("_UIDocumentControler", Any).SetValue(null, null);
+			if (UIControler.MainForm != null)
+				UIControler.MainForm.Hide();
+			MainForm mainForm = new MainForm();
+			typeof(UIControler).GetField("_mainForm", Any).SetValue(null, mainForm);
+			mainForm.Load += Handler("MainForm_Load");
+			mainForm.Load += delegate { UserSettingsManager.UserSettings.FrmWelcomeUserSettings.CbTegaOknaNeKaziVec_Checked = true; };
+			mainForm.Shown += Handler("MainForm_Shown");
+			mainForm.Show();
+			Application.DoEvents();
+			UIControler.OpenSelectControl();
+		}
+
+		static EventHandler Handler(string name)
+		{
+			return (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), typeof(UIControler).GetMethod(name, Any));
+		}
+
+		/// <summary>Leaves the process as the other tests expect it: Fineus, managers made anew by FineusWindow.</summary>
+		public void Dispose()
+		{
+			UIControler.CloseDocument(true);
+			ReadSettings("Fineus");
+			typeof(UIControler).GetField("_documentManager", Any).SetValue(null, null);
+			typeof(UIControler).GetField("_UIDocumentControler", Any).SetValue(null, null);
+		}
+
+		static T Get<T>(object owner, string field)
+		{
+			return (T)owner.GetType().GetField(field, Any).GetValue(owner);
+		}
+
+		static void Click(object owner, string button)
+		{
+			Button b = Get<Button>(owner, button);
+			Assert.True(b.Enabled, button);
+			b.PerformClick();
+		}
+
+		static string Texts(Control control)
+		{
+			return control.GetType().Name + " '" + control.Text + "' " + string.Join(" ", control.Controls.Cast<Control>().Select(Texts));
+		}
+
+		/// <summary>A button of a modal window clicked, as PerformClick does where Mono takes the window for disabled.</summary>
+		static void ClickIn(Form dialog, string button)
+		{
+			typeof(Button).GetMethod("OnClick", Any).Invoke(Get<Button>(dialog, button), new object[] { EventArgs.Empty });
+		}
+
+		/// <summary>
+		/// Runs the action and hands each modal window that it opens, in turn, to the next answer.
+		/// A window left without an answer is cancelled and fails the test.
+		/// </summary>
+		static void WithDialogs(Action action, params Action<Form>[] answers)
+		{
+			int next = 0;
+			List<string> unexpected = new List<string>();
+			HashSet<Form> handled = new HashSet<Form>();
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				Form dialog;
+				try
+				{
+					dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !(f is FrmProgress) && !handled.Contains(f));
+				}
+				catch (InvalidOperationException)
+				{
+					return;
+				}
+				if (dialog == null)
+					return;
+				handled.Add(dialog);
+				try
+				{
+					if (next < answers.Length)
+						answers[next++](dialog);
+					else
+					{
+						unexpected.Add(Texts(dialog));
+						dialog.DialogResult = DialogResult.Cancel;
+					}
+				}
+				catch (Exception x)
+				{
+					unexpected.Add(x.ToString());
+					dialog.DialogResult = DialogResult.Cancel;
+				}
+			};
+			timer.Start();
+			try
+			{
+				action();
+				Application.DoEvents();
+			}
+			finally
+			{
+				timer.Dispose();
+			}
+			Assert.Empty(unexpected);
+			Assert.Equal(answers.Length, next);
+		}
+
+		/// <summary>Lets the progress window of the last step close, as it has before a user clicks again.</summary>
+		static void Settle()
+		{
+			for (int i = 0; i < 10; i++)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(30);
+			}
+		}
+
+		/// <summary>A message box answered with Yes.</summary>
+		static void Yes(Form messageBox)
+		{
+			Assert.Equal("MessageBoxForm", messageBox.GetType().Name);
+			messageBox.DialogResult = DialogResult.Yes;
+		}
+
+		#region Programs and tax subjects
+
+		public static IEnumerable<object[]> Programs()
+		{
+			yield return new object[] { "Fineus" };
+			yield return new object[] { "Pelias" };
+		}
+
+		static TaxSubjectBaseClass Subject(string program)
+		{
+			if (program == "Fineus")
+				return Fineus.Person();
+			CorporateTaxSubject company = new CorporateTaxSubject();
+			company.TaxNumber = "12345679";
+			company.Name = "Žaga d.o.o.";
+			company.Address = "Glavna 1, Ljubljana";
+			company.ImmatriculationNumber = "1234579";
+			company.PeriodStart = new DateTime(2000, 1, 1);
+			company.ActivityCodeOld = "74120";
+			company.ActivityCode = "62010";
+			company.Community = "0061";
+			return company;
+		}
+
+		static readonly Period Year2015 = new Period(new DateTime(2015, 1, 1), new DateTime(2015, 12, 31));
+
+		/// <summary>The new return for the program's tax subject in 2015, opened through UIControler.</summary>
+		static IRoot NewReturn(string program)
+		{
+			WithDialogs(() => UIControler.CreateOrOpenDocument(Year2015, EconomicZoneEnum.NoZone, Subject(program)));
+			Assert.Equal(UIStateEnum.DocumentView, UIControler.UIState);
+			return UIControler.UIDocumentControler.Root;
+		}
+
+		/// <summary>Types into the field of the main attachment as a user does (FindBinding of UIDddTests).</summary>
+		static void Type(string field, string typed)
+		{
+			Control control = UIControler.UIDocumentControler.UIAttachments[0].Control;
+			Binding binding = (Binding)typeof(UIDddTests).GetMethod("FindBinding", Any).Invoke(null, new object[] { control, field });
+			Assert.NotNull(binding);
+			TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName].SetValue(binding.Control, typed);
+			binding.WriteValue();
+		}
+
+		static object Value(string field)
+		{
+			object document = UIControler.UIDocumentControler.UIAttachments[0].GetDocumentBaseClass();
+			return document.GetType().GetProperty(field).GetValue(document, null);
+		}
+
+		/// <summary>The field that the version's calculator fills from E10 less the E40 group.</summary>
+		static string Income(string program)
+		{
+			return program == "Fineus" ? "E130" : "E170";
+		}
+
+		#endregion
+
+		#region Job 1: tax subjects
+
+		[Theory]
+		[MemberData(nameof(Programs))]
+		public void TaxSubjectsAreAddedEditedFoundAndDeletedThroughTheirForm(string program)
+		{
+			Start(program);
+			FrmTaxSubjectBase form = (FrmTaxSubjectBase)Activator.CreateInstance(System.Type.GetType(Config.TaxSubjectForm, true));
+			Assert.Equal(program == "Fineus" ? "FrmNaturalTaxSubject" : "FrmCorporateTaxSubject", form.GetType().Name);
+			string file = Config.DataFolder + (program == "Fineus" ? "TaxSubjectsDDD.xml" : "TaxSubjectsDDPO.xml");
+			form.Show();
+			try
+			{
+				Click(form, "bNew");
+				Get<TextBox>(form, "tbxTaxNumber").Text = "12345679";
+				Get<TextBox>(form, "tbxName").Text = "Novak";
+				Get<TextBox>(form, "tbxAddress").Text = "Glavna 1, Ljubljana";
+				Get<TextBox>(form, "tbxImmatriculationNumber").Text = "1234579";
+				if (program == "Fineus")
+				{
+					Get<TextBox>(form, "tbxActivityName").Text = "Delavnica";
+					Get<TextBox>(form, "tbxActivityAddress").Text = "Stranska 2, Kranj";
+				}
+				Get<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, "dtePeriodStart").Value = new DateTime(2000, 1, 1);
+				foreach (string combo in new[] { "cbxActivityOld", "cbxActivity", "cbxTaxOfficeBranch", "cbxCommunity" })
+					Get<ComboBox>(form, combo).SelectedIndex = 0;
+				WithDialogs(() => Click(form, "bSave"));
+				Assert.True(File.Exists(file));
+				Assert.Equal("Novak", new TaxSubjectsXml().GetTaxSubjectByTaxNumber("12345679").Name);
+
+				Click(form, "bEdit");
+				Get<TextBox>(form, "tbxName").Text = "Novak in Kovač";
+				WithDialogs(() => Click(form, "bSave"));
+				TaxSubjectsXml restarted = new TaxSubjectsXml();
+				Assert.Single(restarted.LoadTaxSubjects());
+				TaxSubjectBaseClass saved = restarted.GetTaxSubjectByTaxNumber("12345679");
+				Assert.Equal("Novak in Kovač", saved.Name);
+				Assert.Equal("Glavna 1, Ljubljana", saved.Address);
+
+				Get<TextBox>(form, "tbxName").Text = "";
+				WithDialogs(() => Click(form, "bFindTaxSubject"), search =>
+				{
+					Assert.IsType<FrmSearchTaxSubjects>(search);
+					Get<TextBox>(search, "tbxName").Text = "Novak";
+					ClickIn(search, "bFind");
+					ClickIn(search, "bChoose");
+				});
+				Assert.Equal("Novak in Kovač", Get<TextBox>(form, "tbxName").Text);
+				Assert.Equal("12345679", Get<TextBox>(form, "tbxTaxNumber").Text);
+
+				WithDialogs(() => Click(form, "bDelete"), Yes);
+				Assert.Null(new TaxSubjectsXml().GetTaxSubjectByTaxNumber("12345679"));
+				Assert.Empty(new TaxSubjectsXml().LoadTaxSubjects());
+			}
+			finally
+			{
+				form.Dispose();
+			}
+		}
+
+		#endregion
+
+		#region Job 2: new return
+
+		[Theory]
+		[MemberData(nameof(Programs))]
+		public void ANewReturnOpensInTheVersionOfItsPeriodAfterTheNewDocumentChecks(string program)
+		{
+			Start(program);
+			TaxSubjectBaseClass subject = Subject(program);
+
+			// a period longer than a year: a critical error, shown without Continue, and no return
+			Period tooLong = new Period(new DateTime(2015, 1, 1), new DateTime(2016, 6, 30));
+			WithDialogs(() => UIControler.CreateOrOpenDocument(tooLong, EconomicZoneEnum.NoZone, subject), checks =>
+			{
+				Assert.False(((FrmValidationErrors)checks).ContinueVisible);
+				checks.DialogResult = DialogResult.No;
+			});
+			Assert.Equal(UIStateEnum.DocumentSelect, UIControler.UIState);
+			Assert.Null(UIControler.UIDocumentControler.Root);
+
+			IRoot root = NewReturn(program);
+			FormDescription form = FormsLoader.GetFormDescription(root);
+			Assert.Equal(program == "Fineus" ? FormTypeEnum.Ddd : FormTypeEnum.Ddpo, form.ApplicationType);
+			Assert.Equal(program == "Fineus" ? 9 : 8, form.VersionNumber);
+			// Pelias stores a new draft as soon as its main form loads (Ddpo_Load)
+			Assert.Equal(program == "Fineus", UIControler.UIDocumentControler.IsNewDocument);
+			Assert.Equal(program == "Fineus" ? 0 : 1, UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false).Length);
+			Assert.Equal("12345679", root.GetDocumentKey().TaxNo);
+			Assert.Equal(Year2015, root.GetDocumentKey().Period);
+			Assert.Equal(subject.Name, root.GetEdpTaxPayer().name);
+			Assert.Equal(form.Documents.Length, UIControler.UIDocumentControler.UIAttachments.Count);
+
+			if (program == "Fineus")
+			{
+				// no activity in the period: a warning, and the return opens only on Continue
+				UIControler.CloseDocument(true);
+				NaturalTaxSubject person = Fineus.Person();
+				person.TaxSubjectActivities[0].TaxSubjectActivityHistory[0].PeriodEnd = new DateTime(2010, 12, 31);
+				WithDialogs(() => UIControler.CreateOrOpenDocument(Year2015, EconomicZoneEnum.NoZone, person), checks =>
+				{
+					Assert.True(((FrmValidationErrors)checks).ContinueVisible);
+					checks.DialogResult = DialogResult.Yes;
+				});
+				Assert.Equal(UIStateEnum.DocumentView, UIControler.UIState);
+			}
+		}
+
+		#endregion
+
+		#region Job 3: automatic calculation
+
+		[Theory]
+		[MemberData(nameof(Programs))]
+		public void TypedValuesAreCalculatedIntoTheComputedFields(string program)
+		{
+			Start(program);
+			NewReturn(program);
+			Type("E10", "1000,50");
+			Type("E40", "200");
+			Assert.Equal(1000.50m, Value("E10"));
+			Assert.Equal(200m, Value("E30"));
+			Assert.Equal(800.50m, Value(Income(program)));
+		}
+
+		#endregion
+
+		#region Job 4: validation
+
+		[Theory]
+		[MemberData(nameof(Programs))]
+		public void ValidationListsTheErrorsAndEachLeadsToItsAttachment(string program)
+		{
+			Start(program);
+			NewReturn(program);
+			UIDocumentControler controler = UIControler.UIDocumentControler;
+			WithDialogs(() => controler.Save());
+			UIAttachment other = controler.UIAttachments.First(a => !a.Main && a.Control is Quataza.UI.Common.Interfaces.IDocumentContainerControl);
+			WithDialogs(() => Assert.True(controler.OpenAttachment(other)));
+			ListViewItem[] items = null;
+			WithDialogs(() => controler.Validate(), errors =>
+			{
+				ListView list = Get<ListView>(errors, "lvErrors");
+				items = list.Items.Cast<ListViewItem>().ToArray();
+				ListViewItem linked = items.First(i => i.SubItems[2].Text != "" && i.SubItems[2].Text != controler.ActiveUIAttachment.Name);
+				linked.Selected = true;
+				typeof(Control).GetMethod("OnDoubleClick", Any).Invoke(list, new object[] { EventArgs.Empty });
+				Assert.Equal(DialogResult.No, errors.DialogResult);
+				Assert.Equal(linked.SubItems[2].Text, controler.ActiveUIAttachment.Name);
+				Assert.Equal(((DocumentErrorsError)linked.Tag).CobolId, controler.ActiveUIAttachment.GetDocumentBaseClass().CobolId);
+			});
+			Assert.Contains(items, i => i.Text == "Napaka");
+		}
+
+		#endregion
+
+		#region Job 5: draft, list, open again
+
+		static void ListButton(string text)
+		{
+			Settle();
+			DocumentListControl list = (DocumentListControl)typeof(UIControler).GetField("_documentListControl", Any).GetValue(null);
+			list.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().Single(b => b.Text == text).PerformClick();
+		}
+
+		static DataGridView Grid()
+		{
+			DocumentListControl list = (DocumentListControl)typeof(UIControler).GetField("_documentListControl", Any).GetValue(null);
+			return Get<DataGridView>(list, "grid");
+		}
+
+		[Theory]
+		[MemberData(nameof(Programs))]
+		public void ASavedDraftIsListedAndOpensAgainWithItsValues(string program)
+		{
+			Start(program);
+			IRoot root = NewReturn(program);
+			Type("E10", "1000,50");
+			WithDialogs(() => UIControler.UIDocumentControler.Save());
+			Assert.False(UIControler.UIDocumentControler.IsNewDocument);
+
+			// a stored Pelias return is opened again only after a restart (see the report of jobs 1-6)
+			Start(program, Config.DataFolder);
+			WithDialogs(() => Assert.True(UIControler.OpenListControl()));
+			DataGridView grid = Grid();
+			Assert.Equal(1, grid.Rows.Count);
+			Assert.Equal("12345679", grid.Rows[0].Cells["TaxNo"].Value);
+			grid.CurrentCell = grid.Rows[0].Cells[0];
+			WithDialogs(() => ListButton("Odpri"));
+
+			Assert.Equal(UIStateEnum.DocumentView, UIControler.UIState);
+			IRoot opened = UIControler.UIDocumentControler.Root;
+			Assert.NotSame(root, opened);
+			Assert.Equal(root.MetaData.QuatazaID, opened.MetaData.QuatazaID);
+			Assert.Equal(DocStatusEnum.Draft, opened.MetaData.DocStatus);
+			Assert.Equal(1000.50m, Value("E10"));
+			Assert.Equal(1000.50m, Value(Income(program)));
+		}
+
+		#endregion
+
+		#region Job 6: copy, delete a return, delete an attachment
+
+		[Theory]
+		[MemberData(nameof(Programs))]
+		public void ASentReturnIsCopiedToANewOneAndTheDraftDeleted(string program)
+		{
+			Start(program);
+			IRoot root = NewReturn(program);
+			Type("E10", "1000,50");
+			WithDialogs(() => UIControler.UIDocumentControler.Save());
+			UIControler.CloseDocument(true);
+			// stored as sent, as the sending of job 9 leaves it
+			DocumentKey draftKey = root.GetDocumentKey();
+			root.MetaData.DocStatus = DocStatusEnum.Sent;
+			new FormsManager().Save(root, false, draftKey);
+			Start(program, Config.DataFolder);
+
+			UIControler.OpenListControl();
+			Assert.Equal(1, Grid().Rows.Count);
+			Grid().CurrentCell = Grid().Rows[0].Cells[0];
+			WithDialogs(() => ListButton("Kopiraj v nov"));
+			IRoot copy = UIControler.UIDocumentControler.Root;
+			Assert.True(UIControler.UIDocumentControler.IsNewDocument);
+			Assert.Equal(DocStatusEnum.Draft, copy.MetaData.DocStatus);
+			Assert.NotEqual(root.MetaData.QuatazaID, copy.MetaData.QuatazaID);
+			Assert.Equal(1000.50m, Value("E10"));
+			WithDialogs(() => UIControler.UIDocumentControler.Save());
+
+			UIControler.OpenListControl();
+			Assert.Equal(2, Grid().Rows.Count);
+			DataGridViewRow draft = Grid().Rows.Cast<DataGridViewRow>().Single(r => ((DocumentInfo)r.Tag).DocStatus == DocStatusEnum.Draft);
+			Grid().CurrentCell = draft.Cells[0];
+			WithDialogs(() => ListButton("Izbriši"), Yes);
+			Assert.Equal(1, Grid().Rows.Count);
+			Assert.Empty(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false));
+			Assert.Single(UIControler.DocumentManager.GetDocumentKeys("12345679", false, true, false));
+		}
+
+		[Theory]
+		[MemberData(nameof(Programs))]
+		public void AnAttachmentIsDeletedAndTheReturnSavedWithout(string program)
+		{
+			Start(program);
+			NewReturn(program);
+			UIDocumentControler controler = UIControler.UIDocumentControler;
+			WithDialogs(() => controler.Save());
+			UIAttachment attachment = controler.UIAttachments.First(a => !a.Main && !a.Forbidden && a.Control is Quataza.UI.Common.Interfaces.IDocumentContainerControl);
+			WithDialogs(() => Assert.True(controler.OpenAttachment(attachment)));
+			if (!attachment.Enclosed)
+			{
+				WithDialogs(() => controler.AddActiveAttachment());
+				WithDialogs(() => controler.Save());
+			}
+			Assert.True(attachment.Enclosed);
+
+			WithDialogs(() => controler.DeleteActiveAttachment(), Yes);
+			Assert.False(attachment.Enclosed);
+			Assert.False(controler.DocumentChanged);
+
+			// read back from the file
+			UIControler.CloseDocument(true);
+			WithDialogs(() => UIControler.OpenDocument(Assert.Single(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false))));
+			Assert.False(controler.UIAttachments.Single(a => a.Name == attachment.Name).Enclosed);
+		}
+
+		#endregion
+	}
+}

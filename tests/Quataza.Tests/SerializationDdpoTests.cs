@@ -1,0 +1,166 @@
+using System;
+using System.IO;
+using Quataza.Classes.Common;
+using Quataza.Common;
+using Quataza.Common.Interfaces;
+using Xunit;
+using V001 = Quataza.Classes.Ddpo.V001;
+using V009 = Quataza.Classes.Ddpo.V009;
+
+namespace Quataza.Tests
+{
+	public class SerializationDdpoTests : IDisposable
+	{
+		public SerializationDdpoTests()
+		{
+			Pelias.Start();
+		}
+
+		public void Dispose()
+		{
+			Pelias.Stop();
+		}
+
+		/// <summary>A new return with a few values typed in the main form and, when asked, one attachment.</summary>
+		internal static IRoot MadeReturn(int version, bool withAttachment)
+		{
+			IRoot root = Pelias.NewReturn(Pelias.Manager(), version);
+			if (version == 9)
+			{
+				V009.DOD_DDPO ddpo = ((V009.Root)root).Envelope.Body.DOD_DDPO;
+				ddpo.TypeOfDocument = "O";
+				ddpo.TaxSubjectExt.PredominantActivityCode = "62010";
+				ddpo.E10 = 100000.55m;
+				ddpo.E180 = 50000m;
+				if (withAttachment)
+				{
+					ddpo.EnclosedAtt05 = true;
+					ddpo.Att05.N1.PeriodStart = new DateTime(2016, 1, 1);
+					ddpo.Att05.N1.PeriodEnd = new DateTime(2016, 12, 31);
+					ddpo.Att05.N1.E10 = 1234.5m;
+				}
+			}
+			else
+			{
+				V001.DOD_DDPO ddpo = ((V001.Root)root).Envelope.Body.DOD_DDPO;
+				ddpo.E10 = 25000000m;
+				ddpo.E180 = 12000000m;
+				if (withAttachment)
+				{
+					ddpo.EnclosedAtt05 = true;
+					ddpo.Att05.N1.PeriodStart = new DateTime(2005, 1, 1);
+					ddpo.Att05.N1.PeriodEnd = new DateTime(2005, 12, 31);
+					ddpo.Att05.N1.E10 = 300000m;
+				}
+			}
+			return root;
+		}
+
+		static string ToXml(IRoot root)
+		{
+			StringWriter writer = new StringWriter();
+			FormsLoader.GetFormDescription(root).CreateSerializer().SerializeRootToXml(writer, root);
+			return writer.ToString();
+		}
+
+		[Theory]
+		[InlineData(9)]
+		[InlineData(1)]
+		public void XmlIsWrittenAndReadBackWithTheSameValues(int version)
+		{
+			IRoot root = MadeReturn(version, true);
+			string xml = ToXml(root);
+
+			FormDescription form = FormsLoader.GetFormDescriptionFromXml(new StringReader(xml));
+			Assert.Equal(version, form.VersionNumber);
+			IRoot back = form.CreateSerializer().DeserializeRootFromXml(new StringReader(xml));
+
+			Assert.IsType(root.GetType(), back);
+			Assert.Equal(root.GetDocumentKey().ToString(), back.GetDocumentKey().ToString());
+			Assert.Equal("Žaga d.o.o.", back.GetEdpTaxPayer().name);
+			if (version == 9)
+			{
+				V009.DOD_DDPO ddpo = ((V009.Root)back).Envelope.Body.DOD_DDPO;
+				Assert.Equal(100000.55m, ddpo.E10);
+				Assert.True(ddpo.EnclosedAtt05);
+				Assert.Equal(new DateTime(2016, 12, 31), ddpo.Att05.N1.PeriodEnd);
+				Assert.Equal(1234.5m, ddpo.Att05.N1.E10);
+			}
+			else
+			{
+				V001.DOD_DDPO ddpo = ((V001.Root)back).Envelope.Body.DOD_DDPO;
+				Assert.Equal(25000000m, ddpo.E10);
+				Assert.True(ddpo.EnclosedAtt05);
+				Assert.Equal(300000m, ddpo.Att05.N1.E10);
+			}
+			Assert.Equal(xml, ToXml(back));
+		}
+
+		[Theory]
+		[InlineData(9)]
+		[InlineData(1)]
+		public void BrokenXmlFailsSchemaValidation(int version)
+		{
+			string xml = ToXml(MadeReturn(version, true));
+			ISerializer serializer = FormsLoader.GetFormDescription(version).CreateSerializer();
+			Assert.Equal(0, serializer.ValidateSchema(new StringReader(xml)).Summary.Total);
+
+			string broken = xml.Replace("<PeriodEnd>" + Pelias.PeriodOf(version).PeriodEnd.Year, "<PeriodEnd>x");
+			Assert.NotEqual(xml, broken);
+			DocumentErrors errors = serializer.ValidateSchema(new StringReader(broken));
+			Assert.Equal(1, errors.Summary.Critical);
+			Assert.Contains("PeriodEnd", errors.Error[0].Message);
+		}
+
+		/// <summary>Writes each record on its own line, as the ASCII files that the program reads are.</summary>
+		class LineWriter : IAsciiStringWriter
+		{
+			internal StringWriter Text = new StringWriter();
+			int _count;
+			public int Count { get { return _count; } }
+			public void WriteLine(string value) { Text.WriteLine(value); _count++; }
+		}
+
+		[Theory]
+		[InlineData(9)]
+		[InlineData(1)]
+		public void AsciiIsWrittenAndReadBackWithTheSameValues(int version)
+		{
+			// The V009 reader takes the main form's records only, so the return has no attachment.
+			IRoot root = MadeReturn(version, version == 1);
+			if (version == 9)
+				((V009.Root)root).Envelope.Body.DOD_DDPO.IsTax9Article = true;
+			FormDescription form = FormsLoader.GetFormDescription(root);
+			form.CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
+			LineWriter writer = new LineWriter();
+			form.CreateSerializer().SerializeToAsci(writer, root);
+			string ascii = writer.Text.ToString();
+
+			Assert.Same(form, FormsLoader.GetFormDescriptionFromAsci(new StringReader(ascii)));
+			IRoot back = form.CreateSerializer().DeserializeFromAsci(new StringReader(ascii));
+
+			Assert.IsType(root.GetType(), back);
+			Assert.Equal("12345679", back.GetEdpTaxPayer().Item);
+			Assert.Equal(Pelias.PeriodOf(version), back.GetDocumentKey().Period);
+			Assert.Equal(root.MetaData.QuatazaID, back.MetaData.QuatazaID);
+			if (version == 9)
+			{
+				V009.DOD_DDPO ddpo = ((V009.Root)back).Envelope.Body.DOD_DDPO;
+				Assert.Equal("1234567", back.GetEdpTaxPayer().maticnaStevilka);
+				Assert.True(back.GetEdpTaxPayer().resident);
+				Assert.Equal("62010", ddpo.TaxSubjectExt.ActivitySkdCode);
+				Assert.Equal("62010", ddpo.TaxSubjectExt.PredominantActivityCode);
+				Assert.True(ddpo.IsTax9Article);
+				Assert.False(ddpo.IsTax16Article);
+			}
+			else
+			{
+				V001.DOD_DDPO ddpo = ((V001.Root)back).Envelope.Body.DOD_DDPO;
+				Assert.Equal(25000000m, ddpo.E10);
+				Assert.Equal(12000000m, ddpo.E180);
+				Assert.True(ddpo.EnclosedAtt05);
+				Assert.Equal(300000m, ddpo.Att05.N1.E10);
+			}
+		}
+	}
+}
