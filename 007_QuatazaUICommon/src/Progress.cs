@@ -30,6 +30,9 @@ namespace Quataza.UI.Common
 		// owner location
 		private static Point _ownerLocation;
 		private static Size _ownerSize;
+		// Mono's Windows Forms deadlocks when the window runs on a thread of its own, so under Mono
+		// no progress window is shown.
+		private static readonly bool _mono = Type.GetType("Mono.Runtime") != null;
 		// static constructor
 		static Progress()
 		{
@@ -145,6 +148,7 @@ namespace Quataza.UI.Common
 		// other threads calling Start
 		public static void StartProgress(Form owner, string text)
 		{
+			if (_mono) return;
 			_ownerLocation = owner.Location;
 			_ownerSize = owner.Size;
 			_message = text;
@@ -181,6 +185,7 @@ namespace Quataza.UI.Common
 
 		public static void StopProgress()
 		{
+			if (_mono) return;
 			_running--;
 
 			lock (_threadLock)

@@ -1,5 +1,5 @@
 /*
- * A TableLayoutPanel that adds a row where Mono's layout finds no free cell.
+ * A TableLayoutPanel whose layout override only calls the base, adding no behaviour.
  */
 using System.Windows.Forms;
 
@@ -15,16 +15,7 @@ namespace Quataza.UI.Common
 
 		protected override void OnLayout(LayoutEventArgs levent)
 		{
-			// Mono's layout throws where a control finds no free cell in the last row, instead of
-			// adding a row as the grow style says; the row is added here.
-			try
-			{
-				base.OnLayout (levent);
-			}
-			catch (System.ArgumentException)
-			{
-				RowCount++;
-			}
+			base.OnLayout (levent);			
 		}
 	}
 

@@ -1,7 +1,5 @@
 using System;
-using System.Globalization;
 using System.Reflection;
-using System.Threading;
 using Quataza.BLL.Common.Interfaces;
 using Quataza.Classes.Common.Enumerators;
 using Quataza.Common;

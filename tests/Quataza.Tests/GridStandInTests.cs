@@ -18,7 +18,8 @@ namespace Quataza.Tests
 		public GridStandInTests()
 		{
 			// no return open: the controls' edit checks let every edit through
-			FineusWindow.Open();
+			Fineus.Start();
+			UIControler.CloseDocument(true);
 		}
 
 		public void Dispose()

@@ -72,8 +72,7 @@ namespace Quataza.Tests
 			mainForm.Load += delegate { UserSettingsManager.UserSettings.FrmWelcomeUserSettings.CbTegaOknaNeKaziVec_Checked = true; };
 			mainForm.Shown += Handler("MainForm_Shown");
 			mainForm.Show();
-			Application.DoEvents();
-			UIControler.OpenSelectControl();
+			Settle();
 		}
 
 		static EventHandler Handler(string name)
@@ -88,6 +87,7 @@ namespace Quataza.Tests
 			ReadSettings("Fineus");
 			typeof(UIControler).GetField("_documentManager", Any).SetValue(null, null);
 			typeof(UIControler).GetField("_UIDocumentControler", Any).SetValue(null, null);
+			typeof(TaxSubjectsXml).GetField("_taxSubjects", Any).SetValue(null, null);
 		}
 
 		static T Get<T>(object owner, string field)
@@ -158,7 +158,7 @@ namespace Quataza.Tests
 			try
 			{
 				action();
-				Application.DoEvents();
+				Settle();
 			}
 			finally
 			{
@@ -168,7 +168,10 @@ namespace Quataza.Tests
 			Assert.Equal(answers.Length, next);
 		}
 
-		/// <summary>Lets the progress window of the last step close, as it has before a user clicks again.</summary>
+		/// <summary>
+		/// Lets the progress window of the last step close, as it has before a user clicks again
+		/// (showing it again while its thread still hides it hangs Mono's X11 driver).
+		/// </summary>
 		static void Settle()
 		{
 			for (int i = 0; i < 10; i++)
@@ -245,6 +248,13 @@ namespace Quataza.Tests
 
 		#region Job 1: tax subjects
 
+		/// <summary>The tax-subject file read by a new TaxSubjectsXml, as after a restart.</summary>
+		static TaxSubjectsXml Restarted()
+		{
+			typeof(TaxSubjectsXml).GetField("_taxSubjects", Any).SetValue(null, null);
+			return new TaxSubjectsXml();
+		}
+
 		[Theory]
 		[MemberData(nameof(Programs))]
 		public void TaxSubjectsAreAddedEditedFoundAndDeletedThroughTheirForm(string program)
@@ -271,12 +281,12 @@ namespace Quataza.Tests
 					Get<ComboBox>(form, combo).SelectedIndex = 0;
 				WithDialogs(() => Click(form, "bSave"));
 				Assert.True(File.Exists(file));
-				Assert.Equal("Novak", new TaxSubjectsXml().GetTaxSubjectByTaxNumber("12345679").Name);
+				Assert.Equal("Novak", Restarted().GetTaxSubjectByTaxNumber("12345679").Name);
 
 				Click(form, "bEdit");
 				Get<TextBox>(form, "tbxName").Text = "Novak in Kovač";
 				WithDialogs(() => Click(form, "bSave"));
-				TaxSubjectsXml restarted = new TaxSubjectsXml();
+				TaxSubjectsXml restarted = Restarted();
 				Assert.Single(restarted.LoadTaxSubjects());
 				TaxSubjectBaseClass saved = restarted.GetTaxSubjectByTaxNumber("12345679");
 				Assert.Equal("Novak in Kovač", saved.Name);
@@ -294,8 +304,8 @@ namespace Quataza.Tests
 				Assert.Equal("12345679", Get<TextBox>(form, "tbxTaxNumber").Text);
 
 				WithDialogs(() => Click(form, "bDelete"), Yes);
-				Assert.Null(new TaxSubjectsXml().GetTaxSubjectByTaxNumber("12345679"));
-				Assert.Empty(new TaxSubjectsXml().LoadTaxSubjects());
+				Assert.Null(Restarted().GetTaxSubjectByTaxNumber("12345679"));
+				Assert.Empty(Restarted().LoadTaxSubjects());
 			}
 			finally
 			{
@@ -387,6 +397,7 @@ namespace Quataza.Tests
 			{
 				ListView list = Get<ListView>(errors, "lvErrors");
 				items = list.Items.Cast<ListViewItem>().ToArray();
+				// an error of another attachment than the open one
 				ListViewItem linked = items.First(i => i.SubItems[2].Text != "" && i.SubItems[2].Text != controler.ActiveUIAttachment.Name);
 				linked.Selected = true;
 				typeof(Control).GetMethod("OnDoubleClick", Any).Invoke(list, new object[] { EventArgs.Empty });
@@ -466,7 +477,8 @@ namespace Quataza.Tests
 			Grid().CurrentCell = Grid().Rows[0].Cells[0];
 			WithDialogs(() => ListButton("Kopiraj v nov"));
 			IRoot copy = UIControler.UIDocumentControler.Root;
-			Assert.True(UIControler.UIDocumentControler.IsNewDocument);
+			// Pelias stores the copy as soon as its main form loads
+			Assert.Equal(program == "Fineus", UIControler.UIDocumentControler.IsNewDocument);
 			Assert.Equal(DocStatusEnum.Draft, copy.MetaData.DocStatus);
 			Assert.NotEqual(root.MetaData.QuatazaID, copy.MetaData.QuatazaID);
 			Assert.Equal(1000.50m, Value("E10"));

@@ -97,7 +97,6 @@ namespace Quataza.Tests
 		}
 
 		[Theory]
-		[InlineData(10, Skip = "V010 writes the import layout (tax number, year and 01 before the section); its serializer reads with the V001 reader, which looks for the section at column 8")]
 		[InlineData(1)]
 		public void AsciiIsWrittenAndReadBackWithTheSameValues(int version)
 		{

@@ -89,7 +89,10 @@ using Infragistics.Win.UltraWinGrid;
             base.BindControls();
 
             Root root = (Root)Root;
+            // Mono reads the parent's current row while it is replaced, so the list is bound after it.
+            listBS.DataSource = null;
             att07a1BS.DataSource = ((Root)Root).Envelope.Body.DOD_DDPO.Att07a1;
+            listBS.DataSource = att07a1BS;
             // The empty-entry guard and selection run only when the attachment is enclosed.
             // Otherwise Index stays unset and the editor has no row.
             if (root.Envelope.Body.DOD_DDPO.EnclosedAtt07a1) {

@@ -70,7 +70,10 @@ namespace Quataza.UI.Ddpo.V003
         {
             base.BindControls();
             var root = (V003.Root)Root;
+            // Mono reads the parent's current row while it is replaced, so the list is bound after it.
+            listBS.DataSource = null;
             Att07b1BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b1;
+            listBS.DataSource = Att07b1BS;
 
             // add empty item if none present
             if (root.Envelope.Body.DOD_DDPO.EnclosedAtt07b1)

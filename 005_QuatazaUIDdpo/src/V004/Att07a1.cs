@@ -94,7 +94,10 @@ namespace Quataza.UI.Ddpo.V004
         {
             base.BindControls();
             Quataza.Classes.Ddpo.V004.Root root = (Quataza.Classes.Ddpo.V004.Root) base.Root;
+            // Mono reads the parent's current row while it is replaced, so the list is bound after it.
+            this.listBS.DataSource = null;
             this.att07a1BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07a1;
+            this.listBS.DataSource = this.att07a1BS;
             // The row editor is bound only when the attachment is enclosed; otherwise Index keeps
             // its default and nothing is selected.
             if (root.Envelope.Body.DOD_DDPO.EnclosedAtt07a1)

@@ -95,7 +95,13 @@ namespace Quataza.UI.Ddpo.V004
 
             Root r = (Root)this.Root;
 
+            // Mono reads the parent's current row while it is replaced, so the list is bound after it.
+
+            this.listBS.DataSource = null;
+
             this.Att07b1BS.DataSource = r.Envelope.Body.DOD_DDPO.Att07b1;
+
+            this.listBS.DataSource = this.Att07b1BS;
 
             // An empty entry is added and shown only when the attachment is marked as enclosed;
             // otherwise the list stays as loaded.

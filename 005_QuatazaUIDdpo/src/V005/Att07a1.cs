@@ -109,7 +109,13 @@ namespace Quataza.UI.Ddpo.V005
             base.BindControls();
             Root root = (Root) Root;
 
+            // Mono reads the parent's current row while it is replaced, so the list is bound after it.
+
+            listBS.DataSource = null;
+
             att07a1BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07a1;
+
+            listBS.DataSource = att07a1BS;
             // The entries are shown only when the attachment is enclosed. The editor then needs at
             // least one entry, so an empty list gets a blank one before it opens on entry 0.
             if (root.Envelope.Body.DOD_DDPO.EnclosedAtt07a1)

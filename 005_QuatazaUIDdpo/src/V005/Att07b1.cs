@@ -90,7 +90,10 @@ namespace Quataza.UI.Ddpo.V005
         {
             base.BindControls();
             var root = (Root)Root;
+            // Mono reads the parent's current row while it is replaced, so the list is bound after it.
+            this.listBS.DataSource = null;
             this.Att07b1BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b1;
+            this.listBS.DataSource = this.Att07b1BS;
 
             // Forms are added and the editor bound only when the attachment is marked as enclosed.
             if (root.Envelope.Body.DOD_DDPO.EnclosedAtt07b1)

@@ -91,7 +91,10 @@ namespace Quataza.UI.Ddpo.V006
             V006.Root r = (V006.Root)Root;
 
             //Bind
+            // Mono reads the parent's current row while it is replaced, so the list is bound after it.
+            listBS.DataSource = null;
             Att07b1BS.DataSource = r.Envelope.Body.DOD_DDPO.Att07b1;
+            listBS.DataSource = Att07b1BS;
             
             if (r.Envelope.Body.DOD_DDPO.EnclosedAtt07b1)
             {
