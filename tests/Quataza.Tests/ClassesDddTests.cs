@@ -19,6 +19,15 @@ namespace Quataza.Tests
 	/// <summary>Sets up the Fineus program as its App.config does and makes returns as its new-document flow does.</summary>
 	internal static class Fineus
 	{
+		/// <summary>
+		/// An error left on the UI thread is thrown on to the test; without a handler Mono shows a
+		/// modal error window that no test answers, and the run stalls.
+		/// </summary>
+		static Fineus()
+		{
+			System.Windows.Forms.Application.ThreadException += (sender, e) => { throw new InvalidOperationException("Error on the UI thread", e.Exception); };
+		}
+
 		internal static void Start()
 		{
 			Thread.CurrentThread.CurrentCulture = new CultureInfo("sl-SI");

@@ -435,8 +435,7 @@ namespace Quataza.Tests
 			WithDialogs(() => UIControler.UIDocumentControler.Save());
 			Assert.False(UIControler.UIDocumentControler.IsNewDocument);
 
-			// a stored Pelias return is opened again only after a restart (see the report of jobs 1-6)
-			Start(program, Config.DataFolder);
+			UIControler.CloseDocument(true);
 			WithDialogs(() => Assert.True(UIControler.OpenListControl()));
 			DataGridView grid = Grid();
 			Assert.Equal(1, grid.Rows.Count);

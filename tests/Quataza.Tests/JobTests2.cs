@@ -316,6 +316,7 @@ namespace Quataza.Tests
 			Classes.Ddpo.V008.DOD_DDPO ddpo = root.Envelope.Body.DOD_DDPO;
 			ddpo.TypeOfDocument = "O";
 			ddpo.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular = true;
+			ddpo.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails = Classes.Ddpo.V008.DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear;
 			ddpo.TaxSubjectExt.PredominantActivityCode = "01110";
 			ddpo.E10 = 100000m;
 			ddpo.E180 = 0m;
@@ -326,10 +327,12 @@ namespace Quataza.Tests
 		/// <summary>
 		/// Job 8: the open draft is sent. Without a connection to the portal the send location
 		/// window offers saving to a file; the user saves it in the Export folder, where the XML is
-		/// written, and the return becomes Sent. The front end allows no reversal.
+		/// written, and the return becomes Sent. The front end allows no reversal. A period up to
+		/// 2017 is long past the Pelias filing deadline: the checks warn of it and the user goes on.
 		/// </summary>
 		[Theory]
 		[InlineData("Fineus")]
+		[InlineData("Pelias")]
 		public void SendWritesTheXmlToTheChosenFileAndMarksTheReturnSent(string program)
 		{
 			Start(program);
@@ -377,30 +380,6 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>
-		/// Job 8 in Pelias: the checks before sending compare the period with today's date, and a
-		/// period up to 2017 is long past its filing deadline, so the send stops at the check
-		/// window and nothing is written or sent.
-		/// </summary>
-		[Fact]
-		public void PeliasSendsNoReturnLongPastItsFilingDeadline()
-		{
-			Start("Pelias");
-			IRoot root = SendableReturn();
-			FormsLoader.GetFormDescription(root).CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
-			UIControler.Save(root);
-			OpenInWindow(UIControler.DocumentManager.GetDocument(root.GetDocumentKey()), false);
-
-			List<string> answered = Answering(() => UIControler.UIDocumentControler.Send());
-
-			string check = Assert.Single(answered);
-			Assert.StartsWith("FrmValidationErrors: Napake in opozorila pri preverjanju:", check);
-			Assert.Contains("Rok za oddajo obračuna za to davčno obdobje je potekel že pred več kot enim letom.", check);
-			Assert.Equal(DocStatusEnum.Draft, UIControler.UIDocumentControler.Root.MetaData.DocStatus);
-			Assert.Empty(UIControler.DocumentManager.GetDocumentKeys("12345679", false, true, false));
-			Assert.Empty(Directory.GetFiles(Config.DataFolder + "Export"));
-		}
-
-		/// <summary>
 		/// Job 8, the portal route that the send location window offers when the portal answers:
 		/// the envelope goes to the Export folder of the data folder.
 		/// </summary>
@@ -424,6 +403,42 @@ namespace Quataza.Tests
 				Assert.StartsWith("12345679_", Path.GetFileName(file));
 				Assert.Equal(new[] { "MessageBox: Obrazec je shranjen v datoteko " + Config.DataFolder + "Export\\" + Path.GetFileName(file) + "." }, answered);
 				Assert.Equal("12345679", MainSerializer.DeserializeAnyXml(file).GetEdpTaxPayer().Item);
+			}
+		}
+
+		// ---------------------------------------------------------------- 9. print
+
+		/// <summary>
+		/// Job 9 for a return of version 1: the print preview lays its main form out on a page, and
+		/// with the old way of printing set the return is shown as HTML made by the stylesheet.
+		/// </summary>
+		[Fact]
+		public void AReturnOfVersion1IsPreviewedAndShownAsHtml()
+		{
+			Start("Fineus");
+			OpenInWindow(NewReturn(1), false);
+
+			List<string> answered = Answering(() => UIControler.UIDocumentControler.Print(), f =>
+			{
+				if (!(f is PrintPreviewDlg))
+					return false;
+				f.BeginInvoke((Action)(() => f.Close()));
+				return true;
+			});
+			Assert.StartsWith("MessageBox: Za oddajo na mediju", answered[0]);
+			Assert.Equal("PrintPreviewDlg: Predogled tiskanja", answered[1]);
+
+			UserSettingsManager.UserSettings.OldPrinting = true;
+			UIControler.UIDocumentControler.Print();
+			using (FrmPrint html = Application.OpenForms.OfType<FrmPrint>().Single())
+			{
+				WebBrowser browser = AllControls(html).OfType<WebBrowser>().Single();
+				// the page handed to the browser (Mono has no engine that shows it)
+				Stream handed = (Stream)Field(typeof(WebBrowser), "data").GetValue(browser);
+				handed.Position = 0;
+				string page = new StreamReader(handed).ReadToEnd();
+				Assert.Contains("<html", page);
+				Assert.Contains("12345679", page);
 			}
 		}
 

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Quataza.BLL.Common.Interfaces;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.UI.Common;
@@ -36,6 +37,7 @@ namespace Quataza.Tests
 		static void ResetControler()
 		{
 			typeof(UIControler).GetField("_UIDocumentControler", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+			typeof(UIControler).GetField("_documentManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 		}
 
 		/// <summary>The first binding of the field on a control that takes typing (labels only show it).</summary>
@@ -59,7 +61,10 @@ namespace Quataza.Tests
 		[InlineData(1, "E40", "98765", "98765")]
 		public void ControlerOpensTheReturnWithEachAttachmentBoundToIt(int version, string field, string typed, string stored)
 		{
-			IRoot root = Pelias.NewReturn(Pelias.Manager(), version);
+			IDocumentManager manager = Pelias.Manager();
+			// as MainForm_Load makes it: the main form of a new Pelias return stores it as it loads
+			typeof(UIControler).GetField("_documentManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, manager);
+			IRoot root = Pelias.NewReturn(manager, version);
 			UIDocumentControler controler = UIControler.UIDocumentControler;
 			controler.OpenDocument(root);
 			// the rest of UIControler.OpenDocumentInternal: the view goes into the shown main window

@@ -199,8 +199,9 @@ namespace Quataza.UI.Common.Controls
                 if (this.ParentForm == null)
                 {
                     // Form.ActiveForm returns the active form of the application, or null when
-                    // none of its forms is active.
-                    Form activeForm = Form.ActiveForm;
+                    // none of its forms is active (under X without a window manager); the main
+                    // window then stands in for it.
+                    Form activeForm = Form.ActiveForm ?? UIControler.MainForm;
                     // Topic navigation makes the provider treat the keyword as a page path inside
                     // the help file, which is the kind of string Preslikava returns.
                     this.HelpProvider.SetHelpNavigator(activeForm, HelpNavigator.Topic);

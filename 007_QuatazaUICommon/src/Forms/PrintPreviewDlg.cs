@@ -93,6 +93,10 @@ namespace Quataza.UI.Common.Forms
             FieldInfo buttonFi = t.GetField("printToolStripButton", BindingFlags.Instance |
                    BindingFlags.NonPublic);
 
+            // Mono's dialog has a tool bar of its own and no such fields; there the stock print
+            // button stays.
+            if (fi != null)
+            {
             ToolStrip ts2 = (ToolStrip)fi.GetValue(this);
 
             ToolStripButton printButton = (ToolStripButton)buttonFi.GetValue(this);
@@ -119,6 +123,7 @@ namespace Quataza.UI.Common.Forms
             // The handler is attached to the whole strip but only reacts when myPrintButton is the
             // clicked item.
             ts2.ItemClicked += new ToolStripItemClickedEventHandler(toolBar1_Click);
+            }
           
             // An auto-sized label in the current system font is added briefly so it gets a width.
             // For example, a measured width of 407 gives a proportion of 407 / 370 = 1.1.
