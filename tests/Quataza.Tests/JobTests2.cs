@@ -409,6 +409,31 @@ namespace Quataza.Tests
 		// ---------------------------------------------------------------- 9. print
 
 		/// <summary>
+		/// Job 9 for the later versions: the main form of the open return is printed into a PDF file
+		/// while the progress window shows, and the file is handed to the system's viewer.
+		/// </summary>
+		[Fact]
+		public void TheMainFormIsPrintedIntoAPdfFile()
+		{
+			Start("Fineus");
+			Classes.Ddd.V010.Root root = (Classes.Ddd.V010.Root)NewReturn(10);
+			root.Envelope.Body.DDD_DDD.Att01d.E10 = 12345.67m;
+			OpenInWindow(root, false);
+			List<string> files = (List<string>)Field(typeof(Quataza.UI.Common.PdfPrint.PdfPrintBase), "_files").GetValue(null);
+			int before = files.Count;
+
+			List<string> answered = Answering(() => UIControler.UIDocumentControler.Print(), f => f is Quataza.UI.Common.PdfPrint.FrmPdfPrintProgress);
+
+			Assert.StartsWith("MessageBox: Za oddajo na mediju", answered[0]);
+			Assert.StartsWith("FrmPdfPrintProgress", answered[1]);
+			iTextSharp.text.pdf.PdfReader reader = new iTextSharp.text.pdf.PdfReader(files.Skip(before).Single());
+			string content = string.Concat(Enumerable.Range(1, reader.NumberOfPages)
+				.Select(p => System.Text.Encoding.GetEncoding(1250).GetString(reader.GetPageContent(p))));
+			reader.Close();
+			Assert.Contains("(12.345,67)", content);
+		}
+
+		/// <summary>
 		/// Job 9 for a return of version 1: the print preview lays its main form out on a page, and
 		/// with the old way of printing set the return is shown as HTML made by the stylesheet.
 		/// </summary>
