@@ -51,9 +51,7 @@ namespace Quataza.UI.Common
 		private delegate void StopProgressDelegate();
 		private static void ShowDialog()
 		{
-			// Before the window has a handle it is shown on the calling thread (Mono reports
-			// InvokeRequired for any other thread even then, and cannot invoke without a handle).
-			if (_frmProgress.InvokeRequired && _frmProgress.IsHandleCreated)
+			if (_frmProgress.InvokeRequired)
 			{
 				StartProgressInternalDelegate del = new StartProgressInternalDelegate(ShowDialog);
 				_frmProgress.BeginInvoke(del);

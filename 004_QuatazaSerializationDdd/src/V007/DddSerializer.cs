@@ -2,7 +2,7 @@
  * Binds version 7 of the DDD form to its envelope and root schema file names, the shared EDP
  * schema, the two XML namespaces and the generated Classes.Ddd.V007 envelope and root types. The
  * ASCII serializer and deserializer are expression-bodied properties, so every read builds a new
- * instance. The deserializer is taken from the V001 namespace.
+ * instance. The deserializer reads the header lines through this version's DddDocumentAsciiDeserializer.
  */
 namespace Quataza.Serialization.Ddd.V007
 {

@@ -7,7 +7,6 @@ using System;
 using Quataza.Classes.Ddd.V008;
 using Quataza.Common.Interfaces;
 using Quataza.Serialization.Common;
-using Quataza.Serialization.Ddd.V001;
 
 namespace Quataza.Serialization.Ddd.V008
 {

@@ -5,8 +5,6 @@
  */
 namespace Quataza.Serialization.Ddd.V009
 {
-    using Ddd.V001;
-
     using Common;
     using System;
     using Quataza.Classes.Common;

@@ -72,10 +72,7 @@ namespace Quataza.UI.Common.PdfPrint
             // grids, and the new page takes that orientation.
             CheckAllControls(con, 0, 0, 0, con);
             i = _controls.Count;
-            if (_document.IsOpen())
-                _document.NewPage();
-            else
-                _document.Open();
+            NewPage();
             if (con.PrintTitle != null)   // output of title from property
             {
                 str = con.PrintTitle;

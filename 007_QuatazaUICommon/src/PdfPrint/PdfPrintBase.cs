@@ -56,6 +56,17 @@ namespace Quataza.UI.Common.PdfPrint
             writer.PageEvent = new PdfPageEvents();
         }
 
+        /// <summary>
+        /// Starts a page: the first opens the document, so that it takes the size set before it.
+        /// </summary>
+        protected void NewPage()
+        {
+            if (_document.IsOpen())
+                _document.NewPage();
+            else
+                _document.Open();
+        }
+
         public void Close()
         {
             _document.Close();

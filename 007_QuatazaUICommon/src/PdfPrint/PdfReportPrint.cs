@@ -32,10 +32,7 @@ namespace Quataza.UI.Common.PdfPrint
 
         public void FillPdfDocument(System.Collections.IList listData, string title, string filter)
         {
-            if (_document.IsOpen())
-                _document.NewPage();
-            else
-                _document.Open();
+            NewPage();
 
             Paragraph paragraph = null;
             // An empty title or filter skips that block entirely; the filter is followed by an

@@ -508,7 +508,7 @@ namespace Quataza.Serialization.Ddpo.V002
         }
 
         /// <summary>
-        /// Returns the raw 16-character amount field at offsets 58 to 73, passed through String.
+        /// Returns the raw 16-character amount field at offsets 57 to 72, passed through String.
         /// The line must be at least 73 characters long, or Substring throws. Decoding the sign and
         /// the decimals is left to the caller.
         /// </summary>
