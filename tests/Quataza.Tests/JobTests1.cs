@@ -222,11 +222,11 @@ namespace Quataza.Tests
 			return UIControler.UIDocumentControler.Root;
 		}
 
-		/// <summary>Types into the field of the main attachment as a user does (FindBinding of UIDddTests).</summary>
+		/// <summary>Types into the field of the main attachment as a user does.</summary>
 		static void Type(string field, string typed)
 		{
 			Control control = UIControler.UIDocumentControler.UIAttachments[0].Control;
-			Binding binding = (Binding)typeof(UIDddTests).GetMethod("FindBinding", Any).Invoke(null, new object[] { control, field });
+			Binding binding = UIDddTests.FindBinding(control, field);
 			Assert.NotNull(binding);
 			TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName].SetValue(binding.Control, typed);
 			binding.WriteValue();

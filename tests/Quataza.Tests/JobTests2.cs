@@ -58,12 +58,6 @@ namespace Quataza.Tests
 				}
 			};
 			_guard.Start();
-			// The progress window runs its own message loop on another thread; under Mono's X11
-			// driver that loop can take the X events that a view being built on this thread waits
-			// for, and both hang. The window is kept from showing: the counter never reaches zero
-			// and the window counts as shown.
-			Field(typeof(Progress), "_running").SetValue(null, 1000);
-			Field(typeof(Progress), "_visible").SetValue(null, true);
 		}
 
 		readonly Timer _guard = new Timer();
@@ -71,8 +65,6 @@ namespace Quataza.Tests
 		public void Dispose()
 		{
 			_guard.Dispose();
-			Field(typeof(Progress), "_running").SetValue(null, 0);
-			Field(typeof(Progress), "_visible").SetValue(null, false);
 			if (UIControler.MainForm != null)
 			{
 				UIControler.CloseDocument(true);
@@ -202,12 +194,11 @@ namespace Quataza.Tests
 
 		/// <summary>
 		/// UIControler.OpenDocumentInternal, as the document list and the new-document flow open a
-		/// return. Mono's X11 driver may hang when the view is built while the progress window
-		/// runs on its own thread, so callers whose view hangs so leave the progress out.
+		/// return.
 		/// </summary>
-		static void OpenInWindow(IRoot root, bool showProgress = true)
+		static void OpenInWindow(IRoot root)
 		{
-			typeof(UIControler).GetMethod("OpenDocumentInternal", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { root, showProgress });
+			typeof(UIControler).GetMethod("OpenDocumentInternal", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { root, true });
 			Settle();
 		}
 
@@ -340,7 +331,7 @@ namespace Quataza.Tests
 			FormsLoader.GetFormDescription(root).CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
 			UIControler.Save(root);
 			Settle();
-			OpenInWindow(UIControler.DocumentManager.GetDocument(root.GetDocumentKey()), false);
+			OpenInWindow(UIControler.DocumentManager.GetDocument(root.GetDocumentKey()));
 			Assert.True(UIControler.AllowSend);
 			string exportFile = (Config.DataFolder + "Export\\").Replace('\\', '/') + "oddaja.xml";
 
@@ -418,7 +409,7 @@ namespace Quataza.Tests
 			Start("Fineus");
 			Classes.Ddd.V010.Root root = (Classes.Ddd.V010.Root)NewReturn(10);
 			root.Envelope.Body.DDD_DDD.Att01d.E10 = 12345.67m;
-			OpenInWindow(root, false);
+			OpenInWindow(root);
 			List<string> files = (List<string>)Field(typeof(Quataza.UI.Common.PdfPrint.PdfPrintBase), "_files").GetValue(null);
 			int before = files.Count;
 
@@ -441,7 +432,7 @@ namespace Quataza.Tests
 		public void AReturnOfVersion1IsPreviewedAndShownAsHtml()
 		{
 			Start("Fineus");
-			OpenInWindow(NewReturn(1), false);
+			OpenInWindow(NewReturn(1));
 
 			List<string> answered = Answering(() => UIControler.UIDocumentControler.Print(), f =>
 			{

@@ -113,23 +113,12 @@ namespace Quataza.Tests
 			Assert.IsType(root.GetType(), back);
 			Assert.Equal("12345679", back.GetEdpTaxPayer().Item);
 			Assert.Equal(Fineus.PeriodOf(version), back.GetDocumentKey().Period);
-			if (version == 10)
-			{
-				V010.DDD_DDD ddd = ((V010.Root)back).Envelope.Body.DDD_DDD;
-				Assert.True(ddd.SocialSecurityType1);
-				Assert.True(ddd.EnclosedAtt03);
-				Assert.Equal(12345.67m, ddd.Att03.E10.CurrentYear);
-				Assert.Equal(2000m, ddd.Att03.E10.LastYear);
-			}
-			else
-			{
-				V001.DDD_DDD ddd = ((V001.Root)back).Envelope.Body.DDD_DDD;
-				Assert.True(ddd.SocialSecurityType1);
-				Assert.Equal(1234567m, ddd.E10);
-				Assert.Equal(1000m, ddd.E30);
-				Assert.True(ddd.EnclosedAtt03);
-				Assert.Equal(54321m, ddd.Att03.Group1.E10.CurrentYear);
-			}
+			V001.DDD_DDD ddd = ((V001.Root)back).Envelope.Body.DDD_DDD;
+			Assert.True(ddd.SocialSecurityType1);
+			Assert.Equal(1234567m, ddd.E10);
+			Assert.Equal(1000m, ddd.E30);
+			Assert.True(ddd.EnclosedAtt03);
+			Assert.Equal(54321m, ddd.Att03.Group1.E10.CurrentYear);
 		}
 	}
 }

@@ -24,11 +24,13 @@ namespace Quataza.Tests
 				mainForm.SetValue(null, new MainForm());
 		}
 
-		static Binding FindBinding(Control control, string field)
+		/// <summary>The first binding of the field on a control that takes typing (labels only show it).</summary>
+		internal static Binding FindBinding(Control control, string field)
 		{
-			foreach (Binding binding in control.DataBindings)
-				if (binding.BindingMemberInfo.BindingField == field)
-					return binding;
+			if (!(control is Label))
+				foreach (Binding binding in control.DataBindings)
+					if (binding.BindingMemberInfo.BindingField == field)
+						return binding;
 			foreach (Control child in control.Controls)
 			{
 				Binding found = FindBinding(child, field);

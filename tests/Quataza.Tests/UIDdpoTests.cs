@@ -40,22 +40,6 @@ namespace Quataza.Tests
 			typeof(UIControler).GetField("_documentManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 		}
 
-		/// <summary>The first binding of the field on a control that takes typing (labels only show it).</summary>
-		static Binding FindBinding(Control control, string field)
-		{
-			if (!(control is Label))
-				foreach (Binding binding in control.DataBindings)
-					if (binding.BindingMemberInfo.BindingField == field)
-						return binding;
-			foreach (Control child in control.Controls)
-			{
-				Binding found = FindBinding(child, field);
-				if (found != null)
-					return found;
-			}
-			return null;
-		}
-
 		[Theory]
 		[InlineData(9, "E10", "1234,56", "1234.56")]
 		[InlineData(1, "E40", "98765", "98765")]
@@ -89,7 +73,7 @@ namespace Quataza.Tests
 				Assert.Same(controler.UIAttachments[0], controler.ActiveUIAttachment);
 
 				UIAttachment typedInto = controler.UIAttachments[0];
-				Binding binding = FindBinding(typedInto.Control, field);
+				Binding binding = UIDddTests.FindBinding(typedInto.Control, field);
 				Assert.NotNull(binding);
 				TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName].SetValue(binding.Control, typed);
 				binding.WriteValue();

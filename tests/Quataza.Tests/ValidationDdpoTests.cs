@@ -111,7 +111,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>A made return that the validator passes: the document kind, its status and the computed fields are set.</summary>
-		static IRoot CompleteReturn(IDocumentManager manager, int version)
+		static IRoot CompleteReturn(int version)
 		{
 			IRoot root = SerializationDdpoTests.MadeReturn(version, false);
 			if (version == 9)
@@ -144,7 +144,7 @@ namespace Quataza.Tests
 		public void ValidatorReportsAWrongActivityCodeAndPassesTheCorrectedReturn(int version)
 		{
 			IDocumentManager manager = Pelias.Manager();
-			IRoot root = CompleteReturn(manager, version);
+			IRoot root = CompleteReturn(version);
 			string right = version == 9 ? "62010" : "45210";
 
 			SetPredominantActivity(root, "99999");
