@@ -51,8 +51,8 @@ namespace Quataza.Tests
 			typeof(FormsLoader).GetField("forms", Any).SetValue(null, null);
 		}
 
-		/// <summary>Starts the program on a new data folder, or restarts it on the given one.</summary>
-		static void Start(string program, string dataFolder = null)
+		/// <summary>Starts the program on a new data folder, or restarts it on the given one; a new user meets the welcome dialog.</summary>
+		static void Start(string program, string dataFolder = null, bool newUser = false)
 		{
 			Fineus.Start();
 			UIControler.CloseDocument(true);
@@ -69,7 +69,8 @@ namespace Quataza.Tests
 			MainForm mainForm = new MainForm();
 			typeof(UIControler).GetField("_mainForm", Any).SetValue(null, mainForm);
 			mainForm.Load += Handler("MainForm_Load");
-			mainForm.Load += delegate { UserSettingsManager.UserSettings.FrmWelcomeUserSettings.CbTegaOknaNeKaziVec_Checked = true; };
+			if (!newUser)
+				mainForm.Load += delegate { UserSettingsManager.UserSettings.FrmWelcomeUserSettings.CbTegaOknaNeKaziVec_Checked = true; };
 			mainForm.Shown += Handler("MainForm_Shown");
 			mainForm.Show();
 			Settle();
@@ -187,6 +188,41 @@ namespace Quataza.Tests
 			Assert.Equal("MessageBoxForm", messageBox.GetType().Name);
 			messageBox.DialogResult = DialogResult.Yes;
 		}
+
+		#region Job 1: the first start of a new user
+
+		[Theory]
+		[MemberData(nameof(Programs))]
+		public void ANewUsersFirstStartWritesItsSettingsThroughTheWelcomeDialog(string program)
+		{
+			// a home with no settings and no local data folder yet
+			string home = Path.Combine(Path.GetTempPath(), "quataza-home-" + Guid.NewGuid().ToString("N"));
+			string dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+			string chosen = home + "/Podatki";
+			Environment.SetEnvironmentVariable("XDG_DATA_HOME", home + "/.local/share");
+			UserSettingsManager.UserSettings = null;
+			try
+			{
+				WithDialogs(() => Start(program, newUser: true), welcome =>
+				{
+					Assert.IsType<FrmWelcome>(welcome);
+					Get<TextBox>(welcome, "tbLocation").Text = chosen;
+					// the click asks its question in a window of its own, answered after this one
+					welcome.BeginInvoke((Action)(() => ClickIn(welcome, "bNext")));
+				}, Yes);
+				string settings = File.ReadAllText(home + "/.local/share/Quataza" + program + "UserSettings.xml");
+				Assert.Contains(chosen, settings);
+				Assert.Equal(UIStateEnum.DocumentSelect, UIControler.UIState);
+				Assert.IsAssignableFrom<DocumentSelectBaseControl>(Get<Control>(UIControler.MainForm, "mainPanel").Controls[0]);
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
+				UserSettingsManager.UserSettings = null;
+			}
+		}
+
+		#endregion
 
 		#region Programs and tax subjects
 

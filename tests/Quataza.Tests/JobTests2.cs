@@ -40,8 +40,7 @@ namespace Quataza.Tests
 
 		public JobTests2()
 		{
-			// the user settings file goes to a folder of the test's own
-			Directory.CreateDirectory(_userFolder);
+			// the user settings file goes to a folder of the test's own, which the program makes
 			Environment.SetEnvironmentVariable("XDG_DATA_HOME", _userFolder);
 			Directory.CreateDirectory(_files);
 			// a window that no step of a test answers is closed after a while, so that the run goes on

@@ -124,7 +124,7 @@ namespace Quataza.Common.UserSettings
                 if (Config.AppType == AppTypeEnum.FrontEnd)
                 {
                     localPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData) + "\\";
-
+                    Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData));
                 }
 
 
