@@ -113,360 +113,411 @@ namespace Quataza.Serialization.Ddd.V002
                 root.Envelope.Body.DDD_DDD.BenefitType2Evidence = AsciDeserializer.String(line.Substring(113, 75));
             }
             //D
-            if (line.Substring(11, 3) == "010")
+            if (line.Substring(17, 3) == "010")
             {
                 //001
-                switch (line.Substring(14, 9))
+                switch (line.Substring(20, 9))
                 {
-                    // Within a "010" line the nine characters at 14 form the key, read as three
-                    // groups of three, and the amount is always the 15 characters at 23. Example:
+                    // Within a "010" line the nine characters at 20 form the key, read as three
+                    // groups of three, and the amount is always the 16 overpunched characters at
+                    // 54, with two decimals. Example:
                     // key "002001000" stores its amount in E40, and a second line with the same
                     // key overwrites the first.
                     case "001000000":
-                        root.Envelope.Body.DDD_DDD.E10 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E10 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "001001000":
-                        root.Envelope.Body.DDD_DDD.E20 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E20 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //002
                     case "002000000":
                         // Group 002 shows the common pattern: the middle three digits count up
-                        // from 000 and each step moves to the next property in tens, so 000 to 005
-                        // fill E30 through E80.
-                        root.Envelope.Body.DDD_DDD.E30 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        // from 000 and each step moves to the next property, so 000 to 006 fill
+                        // E30 through E80.
+                        root.Envelope.Body.DDD_DDD.E30 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "002001000":
-                        root.Envelope.Body.DDD_DDD.E40 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E40 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "002002000":
-                        root.Envelope.Body.DDD_DDD.E50 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E50 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "002003000":
-                        root.Envelope.Body.DDD_DDD.E60 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E60 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "002004000":
-                        root.Envelope.Body.DDD_DDD.E70 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E70 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "002005000":
-                        root.Envelope.Body.DDD_DDD.E80 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E75 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "002006000":
+                        root.Envelope.Body.DDD_DDD.E80 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //003
                     case "003000000":
-                        root.Envelope.Body.DDD_DDD.E90 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E90 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "003001000":
-                        root.Envelope.Body.DDD_DDD.E100 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E100 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "003002000":
-                        root.Envelope.Body.DDD_DDD.E110 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E110 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "003003000":
+                        root.Envelope.Body.DDD_DDD.E115 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "003004000":
+                        root.Envelope.Body.DDD_DDD.E125 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //004
                     case "004000000":
                         // E-properties whose key never appears in the input keep whatever value
                         // root already had, since nothing here clears them.
-                        root.Envelope.Body.DDD_DDD.E130 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E130 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //005
                     case "005000000":
-                        root.Envelope.Body.DDD_DDD.E140 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E140 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //006
                     case "006000000":
-                        root.Envelope.Body.DDD_DDD.E150 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E150 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006001000":
-                        root.Envelope.Body.DDD_DDD.E160 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E160 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006002000":
-                        root.Envelope.Body.DDD_DDD.E170 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E170 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006003000":
-                        root.Envelope.Body.DDD_DDD.E180 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E180 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
-                    // Keys not listed, such as "006004000" between this case and the one above,
-                    // are not matched and reach the default, which throws.
+                    case "006004000":
+                        root.Envelope.Body.DDD_DDD.E193 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
                     case "006005000":
-                        root.Envelope.Body.DDD_DDD.E200 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E196 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006006000":
-                        root.Envelope.Body.DDD_DDD.E210 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E200 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006007000":
-                        root.Envelope.Body.DDD_DDD.E220 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E210 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "006008000":
+                        root.Envelope.Body.DDD_DDD.E220 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006009000":
-                        root.Envelope.Body.DDD_DDD.E240 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E240 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006010000":
-                        root.Envelope.Body.DDD_DDD.E250 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E250 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006011000":
-                        root.Envelope.Body.DDD_DDD.E260 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E260 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006012000":
-                        root.Envelope.Body.DDD_DDD.E270 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E270 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006013000":
-                        root.Envelope.Body.DDD_DDD.E280 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E280 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006014000":
-                        root.Envelope.Body.DDD_DDD.E290 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E290 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006015000":
-                        root.Envelope.Body.DDD_DDD.E300 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E300 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006016000":
-                        root.Envelope.Body.DDD_DDD.E310 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E310 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006017000":
-                        root.Envelope.Body.DDD_DDD.E320 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E320 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006018000":
-                        root.Envelope.Body.DDD_DDD.E330 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E330 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //34 TJA
-                    case "006020000":
-                        root.Envelope.Body.DDD_DDD.E350 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                    case "006019000":
+                        root.Envelope.Body.DDD_DDD.E350 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //37 TJA
+                    case "006020000":
+                        root.Envelope.Body.DDD_DDD.E370 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "006021000":
+                        root.Envelope.Body.DDD_DDD.E380 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
                     case "006022000":
-                        root.Envelope.Body.DDD_DDD.E370 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E385 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006023000":
-                        root.Envelope.Body.DDD_DDD.E380 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E395 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "006024000":
+                        root.Envelope.Body.DDD_DDD.E400 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "006025000":
+                        root.Envelope.Body.DDD_DDD.E410 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "006026000":
-                        root.Envelope.Body.DDD_DDD.E410 = AsciDeserializer.Amount(GetAmountFromLine(line));
-                        break;
-                    case "006027000":
-                        root.Envelope.Body.DDD_DDD.E420 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E420 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //007
                     case "007000000":
-                        // In group 007 the key "007003000" has no case either, so a line carrying
-                        // it aborts at the default.
-                        root.Envelope.Body.DDD_DDD.E430 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E430 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "007001000":
-                        root.Envelope.Body.DDD_DDD.E440 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E440 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "007002000":
-                        root.Envelope.Body.DDD_DDD.E450 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E450 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "007003000":
+                        root.Envelope.Body.DDD_DDD.E455 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //47 TJA
-                    case "007004000":
-                        root.Envelope.Body.DDD_DDD.E470 = AsciDeserializer.Amount(GetAmountFromLine(line));
-                        break;
                     case "007005000":
-                        root.Envelope.Body.DDD_DDD.E480 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E470 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "007004000":
+                        root.Envelope.Body.DDD_DDD.E480 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "007006000":
-                        root.Envelope.Body.DDD_DDD.E490 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E490 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //008
                     case "008000000":
-                        root.Envelope.Body.DDD_DDD.E500 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E500 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //009
                     case "009000000":
-                        root.Envelope.Body.DDD_DDD.E510 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E510 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //010
                     case "010000000":
-                        root.Envelope.Body.DDD_DDD.E520 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E520 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //011
                     case "011000000":
-                        root.Envelope.Body.DDD_DDD.E530 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E530 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "011001000":
-                        root.Envelope.Body.DDD_DDD.E540 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E540 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "011002000":
-                        root.Envelope.Body.DDD_DDD.E550 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E550 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "011003000":
-                        root.Envelope.Body.DDD_DDD.E560 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E560 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "011004000":
-                        root.Envelope.Body.DDD_DDD.E570 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E570 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "011005000":
-                        root.Envelope.Body.DDD_DDD.E580 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E580 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //012
                     case "012000000":
-                        root.Envelope.Body.DDD_DDD.E590 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E590 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "012001000":
-                        root.Envelope.Body.DDD_DDD.E600 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E600 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "012002000":
-                        root.Envelope.Body.DDD_DDD.E610 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E610 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "012003000":
-                        root.Envelope.Body.DDD_DDD.E620 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E620 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //013
                     case "013000000":
-                        root.Envelope.Body.DDD_DDD.E630 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E630 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //014
                     case "014000000":
-                        root.Envelope.Body.DDD_DDD.E640 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E640 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //015
                     case "015000000":
-                        root.Envelope.Body.DDD_DDD.E650 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E650 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "015001000":
-                        root.Envelope.Body.DDD_DDD.E660 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E655 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
-                    //67
+                    case "015002000":
+                        root.Envelope.Body.DDD_DDD.E660 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
                     case "015003000":
-                        root.Envelope.Body.DDD_DDD.E680 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E663 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "015004000":
-                        root.Envelope.Body.DDD_DDD.E690 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E666 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "015005000":
-                        root.Envelope.Body.DDD_DDD.E700 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E675 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
+                    //67
                     case "015006000":
-                        root.Envelope.Body.DDD_DDD.E710 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E680 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "015007000":
-                        root.Envelope.Body.DDD_DDD.E720 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E690 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "015008000":
-                        root.Envelope.Body.DDD_DDD.E730 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E700 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "015009000":
-                        root.Envelope.Body.DDD_DDD.E740 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E710 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "015010000":
-                        root.Envelope.Body.DDD_DDD.E750 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E720 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     case "015011000":
-                        root.Envelope.Body.DDD_DDD.E760 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E730 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "015012000":
+                        root.Envelope.Body.DDD_DDD.E740 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "015013000":
+                        root.Envelope.Body.DDD_DDD.E745 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "015014000":
+                        root.Envelope.Body.DDD_DDD.E750 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    case "015015000":
+                        root.Envelope.Body.DDD_DDD.E760 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //016
                     case "016000000":
-                        root.Envelope.Body.DDD_DDD.E770 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E763 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //017
                     case "017000000":
-                        root.Envelope.Body.DDD_DDD.E780 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E766 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
-                    // Keys starting "017001" fill advance-tax row 0 and keys starting "017002"
+                    //018
+                    case "018000000":
+                        root.Envelope.Body.DDD_DDD.E768 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    //019
+                    case "019000000":
+                        root.Envelope.Body.DDD_DDD.E770 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    //020
+                    case "020000000":
+                        root.Envelope.Body.DDD_DDD.E780 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    // Keys starting "020001" fill advance-tax row 0 and keys starting "020002"
                     // fill row 1, with the last three digits choosing E10, E20, E30 or E40. Row 0
                     // is created on first need, and a single Add is enough because only one row
                     // must exist here.
-                    case "017001001":
+                    case "020001001":
                         if (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 1)
                             root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
                         // No key reaches beyond index 1, so at most two advance-tax rows are ever
                         // created by this method.
-                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[0].E10 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[0].E10 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
-                    case "017001002":
+                    case "020001002":
                         if (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 1)
                             root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
-                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[0].E20 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[0].E20 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
-                    case "017001003":
+                    case "020001003":
                         if (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 1)
                             root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
-                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[0].E30 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[0].E30 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
-                    case "017001004":
+                    case "020001004":
                         if (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 1)
                             root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
-                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[0].E40 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[0].E40 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
-                    case "017002001":
+                    case "020002001":
                         // A loop rather than one Add: if a row-1 key arrives before any row-0 key,
                         // two blank rows are added so index 1 exists, and later row-0 lines fill
                         // the first one. Example: Count 0 becomes 2, then E10 goes into row 1.
                         while (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 2)
                             root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
-                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[1].E10 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[1].E10 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
-                    case "017002002":
+                    case "020002002":
                         while (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 2)
                             root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
-                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[1].E20 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[1].E20 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
-                    case "017002003":
+                    case "020002003":
                         while (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 2)
                             root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
-                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[1].E30 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[1].E30 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
-                    case "017002004":
+                    case "020002004":
                         while (root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Count < 2)
                             root.Envelope.Body.DDD_DDD.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
-                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[1].E40 = AsciDeserializer.Amount(GetAmountFromLine(line));
-                        break;
-                    //018
-                    case "018000000":
-                        // Groups 018 to 028 each carry a single key whose last six digits are
-                        // zero, and each fills one property; their order in the input does not
-                        // matter.
-                        root.Envelope.Body.DDD_DDD.E790 = AsciDeserializer.Amount(GetAmountFromLine(line));
-                        break;
-                    //019
-                    case "019000000":
-                        root.Envelope.Body.DDD_DDD.E800 = AsciDeserializer.Amount(GetAmountFromLine(line));
-                        break;
-                    //020
-                    case "020000000":
-                        root.Envelope.Body.DDD_DDD.E810 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.AdvanceIncomeTax[1].E40 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //021
                     case "021000000":
-                        root.Envelope.Body.DDD_DDD.E820 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        // Groups 021 to 031 each carry a single key whose last six digits are
+                        // zero, and each fills one property; their order in the input does not
+                        // matter.
+                        root.Envelope.Body.DDD_DDD.E790 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //022
                     case "022000000":
-                        root.Envelope.Body.DDD_DDD.E830 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E800 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //023
                     case "023000000":
-                        root.Envelope.Body.DDD_DDD.E840 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E810 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //024
                     case "024000000":
-                        root.Envelope.Body.DDD_DDD.E850 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E820 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //025
                     case "025000000":
-                        root.Envelope.Body.DDD_DDD.E860 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E830 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //026
                     case "026000000":
-                        root.Envelope.Body.DDD_DDD.E870 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E840 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //027
                     case "027000000":
-                        root.Envelope.Body.DDD_DDD.E880 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E850 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     //028
                     case "028000000":
-                        root.Envelope.Body.DDD_DDD.E890 = AsciDeserializer.Amount(GetAmountFromLine(line));
+                        root.Envelope.Body.DDD_DDD.E860 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    //029
+                    case "029000000":
+                        root.Envelope.Body.DDD_DDD.E870 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    //030
+                    case "030000000":
+                        root.Envelope.Body.DDD_DDD.E880 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
+                        break;
+                    //031
+                    case "031000000":
+                        root.Envelope.Body.DDD_DDD.E890 = Quataza.Common.Helpers.CobolHelper.DecNOverpunchToDecimal(GetAmountFromLine(line), 2);
                         break;
                     default:
                         // Unlike unknown record types, which are skipped, an unknown key on a
                         // "010" line aborts with a plain Exception whose message ends with the
                         // nine-character key. Fields set by earlier lines stay in root.
-                        throw new Exception("Neustrezna vrstica: " + line.Substring(14, 9));
+                        throw new Exception("Neustrezna vrstica: " + line.Substring(20, 9));
                 }
             }
         }
 
         /// <summary>
-        /// Returns the 15-character slice at 23 after String, which every caller then passes to
-        /// Amount; a "010" line shorter than 38 characters makes Substring throw here.
+        /// Returns the 16 overpunched characters at 54 after String, which every caller then reads
+        /// with two decimals; a "010" line shorter than 70 characters makes Substring throw here.
         /// </summary>
-        private string GetAmountFromLine(string line) => AsciDeserializer.String(line.Substring(23, 15));
+        private string GetAmountFromLine(string line) => AsciDeserializer.String(line.Substring(54, 16));
     }
 }
