@@ -84,7 +84,7 @@ namespace Quataza.Tests
 			return type.GetField(name, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance);
 		}
 
-		static string ProgramFolder()
+		internal static string ProgramFolder()
 		{
 			return Path.GetDirectoryName(new Uri(typeof(JobTests2).Assembly.CodeBase).LocalPath) + "/";
 		}
@@ -94,7 +94,7 @@ namespace Quataza.Tests
 		/// the main window with its Load and Shown handlers. A null program only resets the
 		/// statics to the Fineus set-up of the other tests.
 		/// </summary>
-		static void Start(string program)
+		internal static void Start(string program)
 		{
 			Fineus.Start();
 			foreach (string name in new[] { "_documentManager", "_taxSubjectManager", "_documentSelectControl", "_UIDocumentControler", "_mainForm" })
@@ -141,7 +141,7 @@ namespace Quataza.Tests
 			return formType == FormTypeEnum.Ddd ? "Fineus" : "Pelias";
 		}
 
-		static Control Shown()
+		internal static Control Shown()
 		{
 			Control panel = (Control)Field(typeof(MainForm), "mainPanel").GetValue(UIControler.MainForm);
 			return panel.Controls.Cast<Control>().Single();
@@ -162,7 +162,7 @@ namespace Quataza.Tests
 			return new Period(new DateTime(year, 1, 1), new DateTime(year, 12, 31));
 		}
 
-		static TaxSubjectBaseClass Subject()
+		internal static TaxSubjectBaseClass Subject()
 		{
 			if (Config.FormType == FormTypeEnum.Ddd)
 				return Fineus.Person();
@@ -178,7 +178,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>The steps of UIControler.CreateOrOpenDocument for a new return of the given version.</summary>
-		static IRoot NewReturn(int version)
+		internal static IRoot NewReturn(int version)
 		{
 			TaxSubjectBaseClass subject = Subject();
 			Period period = PeriodOf(Config.FormType, version);
@@ -203,7 +203,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>Lets the progress window, which hides through this thread's messages, close.</summary>
-		static void Settle()
+		internal static void Settle()
 		{
 			for (int i = 0; i < 200 && (i < 5 || Application.OpenForms.OfType<FrmProgress>().Any(f => f.Visible)); i++)
 			{
@@ -220,14 +220,14 @@ namespace Quataza.Tests
 			public void WriteLine(string value) { Text.WriteLine(value); _count++; }
 		}
 
-		static string ToXml(IRoot root)
+		internal static string ToXml(IRoot root)
 		{
 			StringWriter writer = new StringWriter();
 			FormsLoader.GetFormDescription(root).CreateSerializer().SerializeRootToXml(writer, root);
 			return writer.ToString();
 		}
 
-		static string ToAscii(IRoot root)
+		internal static string ToAscii(IRoot root)
 		{
 			LineWriter writer = new LineWriter();
 			FormsLoader.GetFormDescription(root).CreateSerializer().SerializeToAsci(writer, root);
@@ -755,7 +755,7 @@ namespace Quataza.Tests
 		/// Close), file dialogs by typing the file name and pressing Open/Save, other windows by the
 		/// given answer. Returns the titles and texts of the windows seen.
 		/// </summary>
-		static List<string> Answering(Action action, Func<Form, bool> answer = null, string fileName = null)
+		internal static List<string> Answering(Action action, Func<Form, bool> answer = null, string fileName = null)
 		{
 			List<string> seen = new List<string>();
 			HashSet<Form> answered = new HashSet<Form>();
@@ -821,12 +821,12 @@ namespace Quataza.Tests
 			}
 		}
 
-		static T Get<T>(object owner, string name)
+		internal static T Get<T>(object owner, string name)
 		{
 			return (T)Field(owner.GetType(), name).GetValue(owner);
 		}
 
-		static void Click(object owner, string handler)
+		internal static void Click(object owner, string handler)
 		{
 			owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { owner, EventArgs.Empty });
 		}

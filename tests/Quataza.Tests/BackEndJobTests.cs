@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Quataza.Classes.Common;
+using Quataza.Classes.Common.Enumerators;
+using Quataza.Common;
+using Quataza.Common.Enumerators;
+using Quataza.Common.Interfaces;
+using Quataza.DAL;
+using Quataza.UI.Common;
+using Quataza.UI.Common.Controls;
+using Quataza.UI.Common.Enumerators;
+using Xunit;
+using static Quataza.Tests.JobTests2;
+
+namespace Quataza.Tests
+{
+	/// <summary>
+	/// The tax office's configuration of both programs: the program's App.config with AppType set to
+	/// BackEnd, as the user changes it beside the program, started as JobTests2 starts a program.
+	/// </summary>
+	public class BackEndJobTests : IDisposable
+	{
+		// the user folder, the guard of unanswered windows and the reset afterwards of the other job tests
+		readonly JobTests2 _jobTests = new JobTests2();
+
+		public void Dispose()
+		{
+			_jobTests.Dispose();
+		}
+
+		static void StartBackEnd(string program)
+		{
+			string config = File.ReadAllText(ProgramFolder() + program + ".App.config");
+			File.WriteAllText(ProgramFolder() + program + "BackEnd.App.config", config.Replace("\"AppType\" value=\"FrontEnd\"", "\"AppType\" value=\"BackEnd\""));
+			Start(program + "BackEnd");
+			Assert.Equal(AppTypeEnum.BackEnd, Config.AppType);
+		}
+
+		static ToolStripItem ToolbarButton(string name)
+		{
+			return (ToolStripItem)typeof(Quataza.UI.Common.Forms.MainForm).GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(UIControler.MainForm);
+		}
+
+		/// <summary>
+		/// The program starts, reads its report catalogue and shows the select screen; the toolbar
+		/// offers import, reports and reversal in place of the tax subjects.
+		/// </summary>
+		[Theory]
+		[InlineData("Fineus")]
+		[InlineData("Pelias")]
+		public void TheProgramStartsOnTheSelectScreenWithImportReportsAndReversal(string program)
+		{
+			StartBackEnd(program);
+
+			Assert.IsAssignableFrom<DocumentSelectBaseControl>(Shown());
+			Assert.Equal(UIStateEnum.DocumentSelect, UIControler.UIState);
+			Assert.True(ToolbarButton("tsbtnDocumentImport").Visible);
+			Assert.True(ToolbarButton("tsbtnReports").Visible);
+			Assert.True(ToolbarButton("tsbtnReversal").Visible);
+			Assert.False(ToolbarButton("tsbtnTaxSubjects").Visible);
+			Assert.Empty(UIControler.UIReports);
+		}
+
+		/// <summary>
+		/// Uvozi: an ASCII file of a Fineus V002 return and an XML file of a Pelias return are chosen
+		/// on the import screen, which reads the return with its amounts, finds its tax subject and
+		/// offers its period and today as the receipt date. (Pressing Uvozi then checks the tax
+		/// subject against the norm-cost register, NormDataManager, which is not on these machines.)
+		/// </summary>
+		[Theory]
+		[InlineData("Fineus", 2, ".txt")]
+		[InlineData("Pelias", 8, ".xml")]
+		public void TheImportScreenReadsAReturnWithItsAmounts(string program, int version, string extension)
+		{
+			StartBackEnd(program);
+			IRoot made = NewReturn(version);
+			if (version == 2)
+			{
+				Classes.Ddd.V002.DDD_DDD ddd = ((Classes.Ddd.V002.Root)made).Envelope.Body.DDD_DDD;
+				// the two rows of advance tax that a return of the old program holds
+				ddd.AdvanceIncomeTax.Add(new Classes.Ddd.V002.DDD_DDD.AdvanceIncomeTaxRowData());
+				ddd.AdvanceIncomeTax.Add(new Classes.Ddd.V002.DDD_DDD.AdvanceIncomeTaxRowData());
+				ddd.E10 = 1234567m;
+				ddd.AdvanceIncomeTax[1].E40 = 4500m;
+			}
+			else
+				((Classes.Ddpo.V008.Root)made).Envelope.Body.DOD_DDPO.E10 = 123456.78m;
+			string file = Path.Combine(Path.GetTempPath(), "quataza-import-" + Guid.NewGuid().ToString("N") + extension);
+			File.WriteAllText(file, extension == ".xml" ? ToXml(made) : ToAscii(made));
+			UIControler.TaxSubjectManager.SaveTaxSubject(Subject());
+
+			ToolbarButton("tsbtnDocumentImport").PerformClick();
+			Settle();
+			DocumentImportControl import = Assert.IsType<DocumentImportControl>(Shown());
+			List<string> browsing = Answering(() => Click(import, "bBrowse_Click"), null, file);
+			File.Delete(file);
+
+			Assert.Equal(new[] { "FileDialog: " }, browsing.Select(s => s.Substring(0, s.IndexOf(' ') + 1)));
+			Assert.StartsWith("12345679 ", Get<Label>(import, "lblTaxSubject").Text);
+			Assert.Equal(DateTime.Today, Get<DateTimePicker>(import, "dtpReceivedOn").Value.Date);
+			Assert.Equal(made.GetPeriodStart(), Get<DateTimePicker>(import, "dtpPeriodStart").Value.Date);
+			Assert.True(Get<Button>(import, "bImport").Enabled);
+			IRoot root = Get<IRoot>(import, "_root");
+			Assert.IsType(made.GetType(), root);
+			if (version == 2)
+			{
+				Classes.Ddd.V002.DDD_DDD ddd = ((Classes.Ddd.V002.Root)root).Envelope.Body.DDD_DDD;
+				Assert.Equal(1234567m, ddd.E10);
+				Assert.Equal(4500m, ddd.AdvanceIncomeTax[1].E40);
+			}
+			else
+				Assert.Equal(123456.78m, ((Classes.Ddpo.V008.Root)root).Envelope.Body.DOD_DDPO.E10);
+		}
+
+		/// <summary>
+		/// Poročila: the reports screen opens from the toolbar and lists the reports of the
+		/// catalogue, which names none, as the code holds none.
+		/// </summary>
+		[Fact]
+		public void TheReportsScreenOpensWithTheReportsOfTheCatalogue()
+		{
+			StartBackEnd("Fineus");
+
+			ToolbarButton("tsbtnReports").PerformClick();
+			Settle();
+
+			ReportsControl reports = Assert.IsType<ReportsControl>(Shown());
+			Assert.Equal(UIStateEnum.Reports, UIControler.UIState);
+			Assert.Empty(Get<ListBox>(reports, "lbReports").Items);
+			Assert.False(ToolbarButton("tsbtnReports").Enabled);
+			Assert.False(ToolbarButton("tsbtnPrint").Enabled);
+		}
+
+		/// <summary>
+		/// Storniraj: a sent return is reversed from the toolbar; it is stored again as a reversal
+		/// and the sent one is archived.
+		/// </summary>
+		[Fact]
+		public void ASentReturnIsReversed()
+		{
+			StartBackEnd("Fineus");
+			IRoot root = NewReturn(10);
+			DocumentKey draftKey = root.GetDocumentKey();
+			// stored as sent, as the sending leaves it
+			root.MetaData.DocStatus = DocStatusEnum.Sent;
+			new FormsManager().Save(root, false, draftKey);
+			UIControler.OpenDocument(root.GetDocumentKey());
+			Settle();
+			Assert.True(ToolbarButton("tsbtnReversal").Enabled);
+
+			List<string> answered = Answering(() => ToolbarButton("tsbtnReversal").PerformClick());
+
+			Assert.Equal(new[] { "MessageBox: Stornacija je bila uspešna." }, answered);
+			IRoot reversed = UIControler.UIDocumentControler.Root;
+			Assert.Equal(ProcessingTypeEnum.S, reversed.MetaData.ProcessingType);
+			Assert.False(ToolbarButton("tsbtnReversal").Enabled);
+			Assert.Equal(ProcessingTypeEnum.S, UIControler.DocumentManager.GetDocument(reversed.GetDocumentKey()).MetaData.ProcessingType);
+			Assert.Single(UIControler.DocumentManager.GetDocumentKeys("12345679", false, false, true));
+		}
+	}
+}
