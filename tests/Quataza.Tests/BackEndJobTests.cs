@@ -68,8 +68,8 @@ namespace Quataza.Tests
 		/// <summary>
 		/// Uvozi: an ASCII file of a Fineus V002 return and an XML file of a Pelias return are chosen
 		/// on the import screen, which reads the return with its amounts, finds its tax subject and
-		/// offers its period and today as the receipt date. (Pressing Uvozi then checks the tax
-		/// subject against the norm-cost register, NormDataManager, which is not on these machines.)
+		/// offers its period and today as the receipt date; Uvozi checks the period against the
+		/// norm-cost register (NormDataManager) and opens the return with its amounts.
 		/// </summary>
 		[Theory]
 		[InlineData("Fineus", 2, ".txt")]
@@ -104,7 +104,11 @@ namespace Quataza.Tests
 			Assert.Equal(DateTime.Today, Get<DateTimePicker>(import, "dtpReceivedOn").Value.Date);
 			Assert.Equal(made.GetPeriodStart(), Get<DateTimePicker>(import, "dtpPeriodStart").Value.Date);
 			Assert.True(Get<Button>(import, "bImport").Enabled);
-			IRoot root = Get<IRoot>(import, "_root");
+			List<string> answered = Answering(() => Get<Button>(import, "bImport").PerformClick());
+
+			Assert.Equal(UIStateEnum.DocumentView, UIControler.UIState);
+			Assert.DoesNotContain(answered, s => s.Contains("Nepričakovana"));
+			IRoot root = UIControler.UIDocumentControler.Root;
 			Assert.IsType(made.GetType(), root);
 			if (version == 2)
 			{
