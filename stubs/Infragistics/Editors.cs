@@ -97,7 +97,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
     }
 
-    /// <summary>A date picker whose Value may be null (shown empty).</summary>
+    /// <summary>A date picker whose Value is a date (no time of day) or null (shown empty).</summary>
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
         public void BeginInit() { }
@@ -113,7 +113,7 @@ namespace Infragistics.Win.UltraWinEditors
         [Bindable(true), DefaultValue(null)]
         public new object Value
         {
-            get => _null ? null : (object)base.Value;
+            get => _null ? null : (object)base.Value.Date;
             set
             {
                 var old = Value;
@@ -138,6 +138,13 @@ namespace Infragistics.Win.UltraWinEditors
             if (_setting) return;
             if (_null && !_cancelDrop) { _null = false; ShowEmpty(); }
             base.OnValueChanged(e);
+        }
+
+        /// <summary>Mono draws the picker alike enabled or not: a disabled one is greyed over, as the other fields are.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!Enabled) using (var b = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(128, System.Drawing.SystemColors.Control))) e.Graphics.FillRectangle(b, ClientRectangle);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

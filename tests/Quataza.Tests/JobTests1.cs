@@ -52,7 +52,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>Starts the program on a new data folder, or restarts it on the given one.</summary>
-		static void Start(string program, string dataFolder = null)
+		internal static void Start(string program, string dataFolder = null)
 		{
 			Fineus.Start();
 			UIControler.CloseDocument(true);
@@ -90,7 +90,7 @@ namespace Quataza.Tests
 			typeof(TaxSubjectsXml).GetField("_taxSubjects", Any).SetValue(null, null);
 		}
 
-		static T Get<T>(object owner, string field)
+		internal static T Get<T>(object owner, string field)
 		{
 			return (T)owner.GetType().GetField(field, Any).GetValue(owner);
 		}
@@ -108,7 +108,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>A button of a modal window clicked, as PerformClick does where Mono takes the window for disabled.</summary>
-		static void ClickIn(Form dialog, string button)
+		internal static void ClickIn(Form dialog, string button)
 		{
 			typeof(Button).GetMethod("OnClick", Any).Invoke(Get<Button>(dialog, button), new object[] { EventArgs.Empty });
 		}
@@ -117,7 +117,7 @@ namespace Quataza.Tests
 		/// Runs the action and hands each modal window that it opens, in turn, to the next answer.
 		/// A window left without an answer is cancelled and fails the test.
 		/// </summary>
-		static void WithDialogs(Action action, params Action<Form>[] answers)
+		internal static void WithDialogs(Action action, params Action<Form>[] answers)
 		{
 			int next = 0;
 			List<string> unexpected = new List<string>();
@@ -249,7 +249,7 @@ namespace Quataza.Tests
 		#region Job 1: tax subjects
 
 		/// <summary>The tax-subject file read by a new TaxSubjectsXml, as after a restart.</summary>
-		static TaxSubjectsXml Restarted()
+		internal static TaxSubjectsXml Restarted()
 		{
 			typeof(TaxSubjectsXml).GetField("_taxSubjects", Any).SetValue(null, null);
 			return new TaxSubjectsXml();

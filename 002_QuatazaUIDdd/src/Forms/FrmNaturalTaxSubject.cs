@@ -320,6 +320,9 @@ namespace Quataza.UI.Ddd.Forms
             cbxActivity.SelectedIndex = -1;
             cbxTaxOfficeBranch.SelectedIndex = -1;
             cbxCommunity.SelectedIndex = -1;
+            // Under Mono the first -1 on a bound list that shows another entry only moves it back to its
+            // first entry (the binding's position cannot be -1): the second clears it.
+            cbxActivityOld.SelectedIndex = cbxActivity.SelectedIndex = cbxTaxOfficeBranch.SelectedIndex = cbxCommunity.SelectedIndex = -1;
         }
         /// <summary>
         /// Shows only the first history entry of the premises. Each combo assignment sits in
