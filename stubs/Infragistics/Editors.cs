@@ -144,7 +144,7 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (!Enabled) using (var b = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(128, System.Drawing.SystemColors.Control))) e.Graphics.FillRectangle(b, ClientRectangle);
+            if (!Enabled) using (var b = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(160, System.Drawing.SystemColors.Control))) e.Graphics.FillRectangle(b, ClientRectangle);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
