@@ -223,7 +223,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>Types into the field of the main attachment as a user does.</summary>
-		static void Type(string field, string typed)
+		internal static void Type(string field, string typed)
 		{
 			Control control = UIControler.UIDocumentControler.UIAttachments[0].Control;
 			Binding binding = UIDddTests.FindBinding(control, field);

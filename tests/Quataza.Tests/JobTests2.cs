@@ -94,7 +94,7 @@ namespace Quataza.Tests
 		/// the main window with its Load and Shown handlers. A null program only resets the
 		/// statics to the Fineus set-up of the other tests.
 		/// </summary>
-		static void Start(string program)
+		internal static void Start(string program)
 		{
 			Fineus.Start();
 			foreach (string name in new[] { "_documentManager", "_taxSubjectManager", "_documentSelectControl", "_UIDocumentControler", "_mainForm" })
@@ -141,7 +141,7 @@ namespace Quataza.Tests
 			return formType == FormTypeEnum.Ddd ? "Fineus" : "Pelias";
 		}
 
-		static Control Shown()
+		internal static Control Shown()
 		{
 			Control panel = (Control)Field(typeof(MainForm), "mainPanel").GetValue(UIControler.MainForm);
 			return panel.Controls.Cast<Control>().Single();
@@ -203,7 +203,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>Lets the progress window, which hides through this thread's messages, close.</summary>
-		static void Settle()
+		internal static void Settle()
 		{
 			for (int i = 0; i < 200 && (i < 5 || Application.OpenForms.OfType<FrmProgress>().Any(f => f.Visible)); i++)
 			{
@@ -755,7 +755,7 @@ namespace Quataza.Tests
 		/// Close), file dialogs by typing the file name and pressing Open/Save, other windows by the
 		/// given answer. Returns the titles and texts of the windows seen.
 		/// </summary>
-		static List<string> Answering(Action action, Func<Form, bool> answer = null, string fileName = null)
+		internal static List<string> Answering(Action action, Func<Form, bool> answer = null, string fileName = null)
 		{
 			List<string> seen = new List<string>();
 			HashSet<Form> answered = new HashSet<Form>();
@@ -811,7 +811,7 @@ namespace Quataza.Tests
 			return seen;
 		}
 
-		static IEnumerable<Control> AllControls(Control control)
+		internal static IEnumerable<Control> AllControls(Control control)
 		{
 			foreach (Control child in control.Controls)
 			{
@@ -821,7 +821,7 @@ namespace Quataza.Tests
 			}
 		}
 
-		static T Get<T>(object owner, string name)
+		internal static T Get<T>(object owner, string name)
 		{
 			return (T)Field(owner.GetType(), name).GetValue(owner);
 		}

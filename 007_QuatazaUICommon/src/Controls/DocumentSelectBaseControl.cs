@@ -73,6 +73,7 @@ namespace Quataza.UI.Common.Controls
 			{ 
 				_suggestedPeriods = value; 
 				periodBS.DataSource = _suggestedPeriods;
+				this.cbSuggestedPeriods.SelectedIndex = periodBS.Position;
 
 				if (this.SuggestedPeriods.Count > 0)
 				{
@@ -154,7 +155,8 @@ namespace Quataza.UI.Common.Controls
 		}
 
 		/// <summary>
-		/// Returns null when "new period" is checked and either date editor is empty;
+		/// Returns null when no suggested period is selected, or "new period" is checked and either
+		/// date editor is empty;
 		/// bLoadForm_Click treats null as "no period chosen".
 		/// </summary>
 		private Quataza.Common.Period Period
@@ -165,7 +167,8 @@ namespace Quataza.UI.Common.Controls
 				if (rbSuggestedPeriods.Checked)
 				{
 					PeriodExt selectedPeriod = (PeriodExt)this.cbSuggestedPeriods.SelectedItem;
-					periodToReturn = new Quataza.Common.Period(selectedPeriod.PeriodStart, selectedPeriod.PeriodEnd);
+					if (selectedPeriod != null)
+						periodToReturn = new Quataza.Common.Period(selectedPeriod.PeriodStart, selectedPeriod.PeriodEnd);
 				}
 				else if (this.dtPeriodStart.Value != null && this.dtPeriodEnd.Value != null)
 				{

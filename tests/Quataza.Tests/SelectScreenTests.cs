@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Quataza.Common;
+using Quataza.UI.Common;
+using Quataza.UI.Common.Controls;
+using Quataza.UI.Common.Enumerators;
+using Xunit;
+
+namespace Quataza.Tests
+{
+	/// <summary>The Fineus select screen from the program's start, as JobTests2 starts the program.</summary>
+	public class SelectScreenTests : IDisposable
+	{
+		readonly JobTests2 _program = new JobTests2();
+
+		public void Dispose()
+		{
+			SelectScreenTests.Leave(_program);
+		}
+
+		/// <summary>
+		/// The tax number cleared before the program is left: the screen stays subscribed to the
+		/// program's events and would read the documents of its subject in the next test's start.
+		/// </summary>
+		internal static void Leave(JobTests2 program)
+		{
+			Control select = (Control)typeof(UIControler).GetField("_documentSelectControl", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+			if (select != null)
+				JobTests2.Get<TextBox>(select, "tbTaxNo").Text = "";
+			program.Dispose();
+		}
+
+		/// <summary>The select screen where the user typed the tax number and loaded a new period of 2016.</summary>
+		internal static DocumentSelectBaseControl New2016Return()
+		{
+			JobTests2.Start("Fineus");
+			UIControler.TaxSubjectManager.SaveTaxSubject(Fineus.Person());
+			DocumentSelectBaseControl select = (DocumentSelectBaseControl)JobTests2.Shown();
+			JobTests2.Get<TextBox>(select, "tbTaxNo").Text = "12345679";
+			JobTests2.Settle();
+			JobTests2.Get<RadioButton>(select, "rbNewPeriod").PerformClick();
+			JobTests2.Get<SilDateTimeEditor>(select, "dtPeriodStart").Value = new DateTime(2016, 1, 1);
+			JobTests2.Get<SilDateTimeEditor>(select, "dtPeriodEnd").Value = new DateTime(2016, 12, 31);
+			Assert.Empty(JobTests2.Answering(() => JobTests2.Get<Button>(select, "bLoadForm").PerformClick()));
+			Assert.Equal(UIStateEnum.DocumentView, UIControler.UIState);
+			return select;
+		}
+
+		static void Toolbar(ToolStripButton button)
+		{
+			button.PerformClick();
+			JobTests2.Settle();
+		}
+
+		[Fact]
+		public void AfterAReturnIsClosedTheSuggestedPeriodsShowTheirFirstAsOnTheFirstShowAndLoadTheChosenOne()
+		{
+			DocumentSelectBaseControl select = New2016Return();
+			ComboBox suggested = JobTests2.Get<ComboBox>(select, "cbSuggestedPeriods");
+			string firstShown = suggested.Text;
+			Assert.EndsWith("(Novo)", firstShown);
+			Assert.Empty(JobTests2.Answering(() => Toolbar(UIControler.MainForm.tsbtnSave)));
+			string quatazaId = UIControler.UIDocumentControler.Root.MetaData.QuatazaID;
+
+			Toolbar(UIControler.MainForm.tsbtnNew);
+			Assert.Same(select, JobTests2.Shown());
+			Assert.True(JobTests2.Get<RadioButton>(select, "rbSuggestedPeriods").Checked);
+			Assert.Equal(firstShown, suggested.Text);
+
+			suggested.SelectedItem = suggested.Items.Cast<object>().Single(i => suggested.GetItemText(i).Contains("2016"));
+			Assert.Empty(JobTests2.Answering(() => JobTests2.Get<Button>(select, "bLoadForm").PerformClick()));
+			Assert.Equal(UIStateEnum.DocumentView, UIControler.UIState);
+			Assert.Equal(quatazaId, UIControler.UIDocumentControler.Root.MetaData.QuatazaID);
+		}
+	}
+
+	/// <summary>Priloga 5 of Fineus V010, filled in on its screen.</summary>
+	public class Att05ScreenTests : IDisposable
+	{
+		readonly JobTests2 _program = new JobTests2();
+
+		public void Dispose()
+		{
+			SelectScreenTests.Leave(_program);
+		}
+
+		static List<string> Validated()
+		{
+			List<string> shown = JobTests2.Answering(() => UIControler.MainForm.tsbtnValidate.PerformClick());
+			return shown.Single().Split(new[] { "; " }, StringSplitOptions.None).ToList();
+		}
+
+		/// <summary>Typed as a user does: the text, then focus moved on.</summary>
+		static void TypeIn(Control box, string typed)
+		{
+			box.Text = typed;
+			foreach (Binding binding in box.DataBindings)
+				binding.WriteValue();
+			typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+		}
+
+		[Fact]
+		public void AValueIn22IsExplainedOnPriloga5WhichTheValidatorThenAccepts()
+		{
+			SelectScreenTests.New2016Return();
+			JobTests1.Type("E50", "500,25");
+			Assert.Contains(Validated(), e => e.Contains("Priloga 5: Če sta vpisana 2.2 ali 6.7, je obvezna oddaja priloge 5."));
+
+			UIDocumentControler controler = UIControler.UIDocumentControler;
+			AttachmentControl tile = JobTests2.AllControls(UIControler.MainForm).OfType<AttachmentControl>().Single(a => a.UIAttachment.Name == "Priloga 5");
+			// the tile clicked; the changes of Priloga 1-D saved on the question
+			Assert.Equal(new[] { "MessageBox: Želite shraniti spremembe?" }, JobTests2.Answering(() =>
+				typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tile, new object[] { EventArgs.Empty })));
+			Assert.Equal("Priloga 5", controler.ActiveUIAttachment.Name);
+			Button enclose = JobTests2.AllControls(UIControler.MainForm).OfType<Button>().Single(b => b.Text == "Vključi prilogo" && b.Visible);
+			Assert.Empty(JobTests2.Answering(() => enclose.PerformClick()));
+			Assert.True(controler.ActiveUIAttachment.Enclosed);
+
+			SoltatroCountriesGrid grid = JobTests2.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single();
+			SilComboBox country = grid.Controls.OfType<SilComboBox>().Single();
+			country.SelectedValue = "752";
+			JobTests2.Settle();
+			List<SilTextBox> line = grid.Controls.OfType<SilTextBox>().Where(b => !b.ReadOnly).Take(3).ToList();
+			TypeIn(line[0], "Dividende");
+			TypeIn(line[1], "500,25");
+			Assert.Equal(2, grid.Controls.OfType<SilComboBox>().Count());
+			Assert.DoesNotContain(Validated(), e => e.Contains("Priloga 5"));
+
+			Assert.Empty(JobTests2.Answering(() => Toolbar(UIControler.MainForm.tsbtnSave)));
+			string saved = File.ReadAllText(Directory.GetFiles(Config.DataFolder + "Draft", "*.xml").Single());
+			Assert.Contains("<EnclosedAtt05>true</EnclosedAtt05>", saved);
+			Assert.Contains("<CountryCode>752</CountryCode>", saved);
+			Assert.Contains("<IncomeType>Dividende</IncomeType>", saved);
+			Assert.Contains("<ExcludedIncomeSum>500.25</ExcludedIncomeSum>", saved);
+		}
+
+		static void Toolbar(ToolStripButton button)
+		{
+			button.PerformClick();
+			JobTests2.Settle();
+		}
+	}
+}
