@@ -79,7 +79,7 @@ namespace Infragistics.Win.UltraWinEditors
         public new string DisplayMember { get => base.DisplayMember; set => Keep(() => base.DisplayMember = value); }
         public new string ValueMember { get => base.ValueMember; set => Keep(() => base.ValueMember = value); }
 
-        /// <summary>Joining a binding context selects nothing by itself either: the kept value, or the bound one, is shown again unannounced.</summary>
+        /// <summary>Joining a binding context announces no selection: the kept value, or the bound one, is shown again unannounced.</summary>
         protected override void OnBindingContextChanged(EventArgs e)
         {
             _quiet = true;
