@@ -810,7 +810,7 @@ namespace Quataza.Tests
 			return seen;
 		}
 
-		static IEnumerable<Control> AllControls(Control control)
+		internal static IEnumerable<Control> AllControls(Control control)
 		{
 			foreach (Control child in control.Controls)
 			{
