@@ -54,8 +54,60 @@ namespace Quataza.UI.Common
             // icons are refreshed for it.
             base.OnCurrentItemChanged(e);
 
+            // Mono's bindings do not follow the item's PropertyChanged as .NET's do, so the item
+            // shown is followed here.
+            INotifyPropertyChanged item = Count > 0 ? Current as INotifyPropertyChanged : null;
+            if (item != _followedItem)
+            {
+                if (_followedItem != null)
+                    _followedItem.PropertyChanged -= FollowedItem_PropertyChanged;
+                _followedItem = item;
+                if (item != null)
+                    item.PropertyChanged += FollowedItem_PropertyChanged;
+            }
+
             BindingManagerBase errorManager = CurrencyManager;
             ShowErrorIcon(errorManager);
+        }
+
+        private INotifyPropertyChanged _followedItem;
+
+        /// <summary>
+        /// The controls bound to the changed property show its new value, and the icons are set
+        /// again, as .NET does on a change of the current item. The box being left gets its value
+        /// once the focus has moved on: set while it is validated, Mono keeps the focus in it.
+        /// </summary>
+        private void FollowedItem_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            foreach (Binding binding in CurrencyManager.Bindings)
+            {
+                if (binding.BindingMemberInfo.BindingField != e.PropertyName)
+                    continue;
+                Control control = binding.Control as Control;
+                if (control != null && control.Focused)
+                    control.BeginInvoke((MethodInvoker)binding.ReadValue);
+                else
+                    binding.ReadValue();
+            }
+            OnCurrentItemChanged(EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Commits the values chosen in the bound controls that are never validated
+        /// (CausesValidation false, as the forms' combo boxes; one with nothing chosen has nothing
+        /// to commit) before the item's edit ends: .NET's EndEdit commits the bound controls,
+        /// Mono's none.
+        /// </summary>
+        public new void EndEdit()
+        {
+            foreach (Binding binding in CurrencyManager.Bindings)
+            {
+                Control control = binding.Control as Control;
+                if (control != null && !control.CausesValidation
+                    && TypeDescriptor.GetProperties(control)[binding.PropertyName].GetValue(control) != null)
+                    binding.WriteValue();
+            }
+            base.EndEdit();
         }
 
         internal void ShowErrorIcon(BindingManagerBase errorManager)

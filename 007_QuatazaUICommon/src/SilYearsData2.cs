@@ -310,7 +310,11 @@ namespace Quataza.UI.Common
             get { return _value; }
             set
             {
+                if (_value != null)
+                    _value.PropertyChanged -= Value_PropertyChanged;
                 _value = value;
+                if (_value != null)
+                    _value.PropertyChanged += Value_PropertyChanged;
                 if (_binding != null && _value != null)
                 {
                     RemoveOldEventHanlders();
@@ -332,6 +336,18 @@ namespace Quataza.UI.Common
                     this.silTextBox2.DataBindings.Clear();
                 }
             }
+        }
+
+        /// <summary>
+        /// Mono's bindings do not follow the object's PropertyChanged as .NET's do: the box of the
+        /// changed figure shows its new value.
+        /// </summary>
+        private void Value_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "CurrentYear" && _bindingTextBox1 != null)
+                _bindingTextBox1.ReadValue();
+            else if (e.PropertyName == "LastYear" && _bindingTextBox2 != null)
+                _bindingTextBox2.ReadValue();
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>Starts the program on a new data folder, or restarts it on the given one.</summary>
-		static void Start(string program, string dataFolder = null)
+		internal static void Start(string program, string dataFolder = null)
 		{
 			Fineus.Start();
 			UIControler.CloseDocument(true);
@@ -90,7 +90,7 @@ namespace Quataza.Tests
 			typeof(TaxSubjectsXml).GetField("_taxSubjects", Any).SetValue(null, null);
 		}
 
-		static T Get<T>(object owner, string field)
+		internal static T Get<T>(object owner, string field)
 		{
 			return (T)owner.GetType().GetField(field, Any).GetValue(owner);
 		}
@@ -117,7 +117,7 @@ namespace Quataza.Tests
 		/// Runs the action and hands each modal window that it opens, in turn, to the next answer.
 		/// A window left without an answer is cancelled and fails the test.
 		/// </summary>
-		static void WithDialogs(Action action, params Action<Form>[] answers)
+		internal static void WithDialogs(Action action, params Action<Form>[] answers)
 		{
 			int next = 0;
 			List<string> unexpected = new List<string>();
@@ -172,7 +172,7 @@ namespace Quataza.Tests
 		/// Lets the progress window of the last step close, as it has before a user clicks again
 		/// (showing it again while its thread still hides it hangs Mono's X11 driver).
 		/// </summary>
-		static void Settle()
+		internal static void Settle()
 		{
 			for (int i = 0; i < 10; i++)
 			{
@@ -182,7 +182,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>A message box answered with Yes.</summary>
-		static void Yes(Form messageBox)
+		internal static void Yes(Form messageBox)
 		{
 			Assert.Equal("MessageBoxForm", messageBox.GetType().Name);
 			messageBox.DialogResult = DialogResult.Yes;
@@ -196,7 +196,7 @@ namespace Quataza.Tests
 			yield return new object[] { "Pelias" };
 		}
 
-		static TaxSubjectBaseClass Subject(string program)
+		internal static TaxSubjectBaseClass Subject(string program)
 		{
 			if (program == "Fineus")
 				return Fineus.Person();

@@ -2,7 +2,8 @@
  * Lists the errors and warnings of a check. The caller decides what they mean: with
  * ContinueVisible the Continue button ends the dialog with DialogResult.Yes, and any other close
  * means No. When the errors belong to the open document, double-clicking one opens the attachment
- * whose CobolId it names, where the marked fields show it.
+ * whose CobolId it names (unless it is open already), where the marked fields show it, and the field
+ * of the error gets the focus when the dialog has closed.
  */
 using System;
 using System.Drawing;
@@ -20,6 +21,7 @@ namespace Quataza.UI.Common.Forms
 		private Button bContinue;
 		private Button bClose;
 		private IRoot _root;
+		private Control _field;
 
 		public FrmValidationErrors()
 		{
@@ -114,6 +116,10 @@ namespace Quataza.UI.Common.Forms
 				}
 			}
 			ShowDialog(UIControler.MainForm);
+			if (_field != null)
+			{
+				_field.Select();
+			}
 		}
 
 		/// <summary>
@@ -150,11 +156,41 @@ namespace Quataza.UI.Common.Forms
 			{
 				return;
 			}
-			UIAttachment uiAttachment = FindAttachment(((DocumentErrorsError)lvErrors.SelectedItems[0].Tag).CobolId);
-			if (uiAttachment != null && UIControler.UIDocumentControler.OpenAttachment(uiAttachment))
+			DocumentErrorsError error = (DocumentErrorsError)lvErrors.SelectedItems[0].Tag;
+			UIAttachment uiAttachment = FindAttachment(error.CobolId);
+			if (uiAttachment != null && (uiAttachment == UIControler.UIDocumentControler.ActiveUIAttachment
+				|| UIControler.UIDocumentControler.OpenAttachment(uiAttachment)))
 			{
+				_field = FindField(uiAttachment.Control, error);
 				DialogResult = DialogResult.No;
 			}
+		}
+
+		/// <summary>
+		/// The first shown control bound to a property that holds the error: its message is the
+		/// listed one without the leading place.
+		/// </summary>
+		private static Control FindField(Control control, DocumentErrorsError listed)
+		{
+			foreach (Binding binding in control.DataBindings)
+			{
+				BaseClass item = binding.BindingManagerBase != null && binding.BindingManagerBase.Count > 0 ? binding.BindingManagerBase.Current as BaseClass : null;
+				DocumentErrorsError[] errors = item == null ? null : item.GetPropertyErrors(binding.BindingMemberInfo.BindingField);
+				if (control.Visible && errors != null && Array.Exists(errors, e => e.Type == listed.Type
+					&& (listed.Message == e.Message || listed.Message.EndsWith(": " + e.Message, StringComparison.Ordinal))))
+				{
+					return control;
+				}
+			}
+			foreach (Control child in control.Controls)
+			{
+				Control field = FindField(child, listed);
+				if (field != null)
+				{
+					return field;
+				}
+			}
+			return null;
 		}
 	}
 }

@@ -1,0 +1,120 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Quataza.Classes.Common.Enumerators;
+using Quataza.Common;
+using Quataza.UI.Common;
+using Quataza.UI.Common.Forms;
+using Xunit;
+
+namespace Quataza.Tests
+{
+	/// <summary>
+	/// The main screen of a new Pelias return for 2017 (Ddpo V009), from the program's start, as a
+	/// user types, chooses, leaves the field and clicks the toolbar.
+	/// </summary>
+	public class ScreenInputTests : IDisposable
+	{
+		public void Dispose()
+		{
+			new JobTests1().Dispose();
+		}
+
+		static void Open()
+		{
+			JobTests1.Start("Pelias");
+			Period year2017 = new Period(new DateTime(2017, 1, 1), new DateTime(2017, 12, 31));
+			JobTests1.WithDialogs(() => UIControler.CreateOrOpenDocument(year2017, EconomicZoneEnum.NoZone, JobTests1.Subject("Pelias")));
+			Assert.Equal(9, FormsLoader.GetFormDescription(UIControler.UIDocumentControler.Root).VersionNumber);
+		}
+
+		/// <summary>The box of the field on the open screen.</summary>
+		static Control Field(string field)
+		{
+			return (Control)UIDddTests.FindBinding(UIControler.UIDocumentControler.ActiveUIAttachment.Control, field).Control;
+		}
+
+		/// <summary>The focus moves on to the next field, as with Tab.</summary>
+		static void Tab(Control control)
+		{
+			UIControler.MainForm.SelectNextControl(control, true, true, true, true);
+			JobTests1.Settle();
+		}
+
+		static void Type(string field, string typed)
+		{
+			Control box = Field(field);
+			box.Focus();
+			box.Text = typed;
+			Tab(box);
+		}
+
+
+		static void Toolbar(string button, params Action<Form>[] answers)
+		{
+			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, button).PerformClick(), answers);
+		}
+
+		static string SavedFile()
+		{
+			return File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
+		}
+
+		[Fact]
+		public void TypedAmountsShowFormattedWithTheComputedRowsAtOnce()
+		{
+			Open();
+			Type("E10", "100000");
+			Type("E40", "1500");
+			Type("E75", "2500,50");
+			Assert.Equal("100.000,00", Field("E10").Text);
+			Assert.Equal("2.500,50", Field("E75").Text);
+			Assert.Equal("4.000,50", Field("E30").Text);
+			Assert.Equal("95.999,50", Field("E170").Text);
+		}
+
+		[Fact]
+		public void TheChosenDocumentTypeAndMainActivityAreSaved()
+		{
+			Open();
+			ComboBox type = JobTests1.Get<ComboBox>(UIControler.UIDocumentControler.ActiveUIAttachment.Control, "cbTypeOfDocument");
+			type.Focus();
+			type.SelectedValue = "O";
+			Tab(type);
+			ComboBox activity = JobTests1.Get<ComboBox>(UIControler.UIDocumentControler.ActiveUIAttachment.Control, "silActivityControl1");
+			activity.Focus();
+			activity.SelectedIndex = 1;
+			string code = (string)activity.SelectedValue;
+			Tab(activity);
+			Toolbar("tsbtnSave");
+
+			string saved = SavedFile();
+			Assert.Contains("<TypeOfDocument>O</TypeOfDocument>", saved);
+			Assert.Contains(">" + code + "</PredominantActivityCode>", saved);
+		}
+
+		[Fact]
+		public void DoubleClickingAnErrorFocusesItsField()
+		{
+			Open();
+			Type("E10", "100000");
+			Type("E40", "1500");
+			Toolbar("tsbtnValidate", errors =>
+			{
+				ListView list = JobTests1.Get<ListView>(errors, "lvErrors");
+				// the user clicks the message of row 2.1, which selects it alone
+				foreach (ListViewItem item in list.Items)
+					item.Selected = item.SubItems[3].Text.Contains(" 2.1: ");
+				typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+				Assert.Equal(DialogResult.No, errors.DialogResult);
+			});
+			// the window's focused control, which has the focus again once the window is active
+			Control focused = UIControler.MainForm;
+			while (focused is ContainerControl)
+				focused = ((ContainerControl)focused).ActiveControl;
+			Assert.Same(Field("E40"), focused);
+		}
+	}
+}
