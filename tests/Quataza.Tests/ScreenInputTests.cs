@@ -107,8 +107,13 @@ namespace Quataza.Tests
 				// the user clicks the message of row 2.1, which selects it alone
 				foreach (ListViewItem item in list.Items)
 					item.Selected = item.SubItems[3].Text.Contains(" 2.1: ");
-				typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
-				Assert.Equal(DialogResult.No, errors.DialogResult);
+				// after this answer, so that a window it opens is answered too; a window left open fails the test
+				errors.BeginInvoke((Action)delegate
+				{
+					typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+					if (errors.DialogResult != DialogResult.No)
+						errors.DialogResult = DialogResult.Cancel;
+				});
 			});
 			// the window's focused control, which has the focus again once the window is active
 			Control focused = UIControler.MainForm;
