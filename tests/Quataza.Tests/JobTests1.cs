@@ -222,14 +222,22 @@ namespace Quataza.Tests
 			return UIControler.UIDocumentControler.Root;
 		}
 
-		/// <summary>Types into the field of the main attachment as a user does.</summary>
-		static void Type(string field, string typed)
+		/// <summary>The box of the field on the main attachment.</summary>
+		internal static Control Field(string field)
 		{
-			Control control = UIControler.UIDocumentControler.UIAttachments[0].Control;
-			Binding binding = UIDddTests.FindBinding(control, field);
+			Binding binding = UIDddTests.FindBinding(UIControler.UIDocumentControler.UIAttachments[0].Control, field);
 			Assert.NotNull(binding);
-			TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName].SetValue(binding.Control, typed);
-			binding.WriteValue();
+			return (Control)binding.Control;
+		}
+
+		/// <summary>Types into the field of the main attachment as a user does, and leaves it with Tab.</summary>
+		internal static void Type(string field, string typed)
+		{
+			Control box = Field(field);
+			box.Focus();
+			box.Text = typed;
+			UIControler.MainForm.SelectNextControl(box, true, true, true, true);
+			Settle();
 		}
 
 		static object Value(string field)
@@ -373,9 +381,9 @@ namespace Quataza.Tests
 			NewReturn(program);
 			Type("E10", "1000,50");
 			Type("E40", "200");
-			Assert.Equal(1000.50m, Value("E10"));
-			Assert.Equal(200m, Value("E30"));
-			Assert.Equal(800.50m, Value(Income(program)));
+			Assert.Equal("1.000,50", Field("E10").Text);
+			Assert.Equal("200,00", Field("E30").Text);
+			Assert.Equal("800,50", Field(Income(program)).Text);
 		}
 
 		#endregion

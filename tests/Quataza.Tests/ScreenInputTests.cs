@@ -13,7 +13,8 @@ namespace Quataza.Tests
 {
 	/// <summary>
 	/// The main screen of a new Pelias return for 2017 (Ddpo V009), from the program's start, as a
-	/// user types, chooses, leaves the field and clicks the toolbar.
+	/// user types, chooses, leaves the field and clicks the toolbar (typed amounts and the computed
+	/// rows: JobTests1.TypedValuesAreCalculatedIntoTheComputedFields).
 	/// </summary>
 	public class ScreenInputTests : IDisposable
 	{
@@ -30,27 +31,12 @@ namespace Quataza.Tests
 			Assert.Equal(9, FormsLoader.GetFormDescription(UIControler.UIDocumentControler.Root).VersionNumber);
 		}
 
-		/// <summary>The box of the field on the open screen.</summary>
-		static Control Field(string field)
-		{
-			return (Control)UIDddTests.FindBinding(UIControler.UIDocumentControler.ActiveUIAttachment.Control, field).Control;
-		}
-
 		/// <summary>The focus moves on to the next field, as with Tab.</summary>
 		static void Tab(Control control)
 		{
 			UIControler.MainForm.SelectNextControl(control, true, true, true, true);
 			JobTests1.Settle();
 		}
-
-		static void Type(string field, string typed)
-		{
-			Control box = Field(field);
-			box.Focus();
-			box.Text = typed;
-			Tab(box);
-		}
-
 
 		static void Toolbar(string button, params Action<Form>[] answers)
 		{
@@ -60,19 +46,6 @@ namespace Quataza.Tests
 		static string SavedFile()
 		{
 			return File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
-		}
-
-		[Fact]
-		public void TypedAmountsShowFormattedWithTheComputedRowsAtOnce()
-		{
-			Open();
-			Type("E10", "100000");
-			Type("E40", "1500");
-			Type("E75", "2500,50");
-			Assert.Equal("100.000,00", Field("E10").Text);
-			Assert.Equal("2.500,50", Field("E75").Text);
-			Assert.Equal("4.000,50", Field("E30").Text);
-			Assert.Equal("95.999,50", Field("E170").Text);
 		}
 
 		[Fact]
@@ -99,8 +72,8 @@ namespace Quataza.Tests
 		public void DoubleClickingAnErrorFocusesItsField()
 		{
 			Open();
-			Type("E10", "100000");
-			Type("E40", "1500");
+			JobTests1.Type("E10", "100000");
+			JobTests1.Type("E40", "1500");
 			Toolbar("tsbtnValidate", errors =>
 			{
 				ListView list = JobTests1.Get<ListView>(errors, "lvErrors");
@@ -119,7 +92,7 @@ namespace Quataza.Tests
 			Control focused = UIControler.MainForm;
 			while (focused is ContainerControl)
 				focused = ((ContainerControl)focused).ActiveControl;
-			Assert.Same(Field("E40"), focused);
+			Assert.Same(JobTests1.Field("E40"), focused);
 		}
 	}
 }
