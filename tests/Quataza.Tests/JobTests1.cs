@@ -173,7 +173,7 @@ namespace Quataza.Tests
 		/// Lets the progress window of the last step close, as it has before a user clicks again
 		/// (showing it again while its thread still hides it hangs Mono's X11 driver).
 		/// </summary>
-		static void Settle()
+		internal static void Settle()
 		{
 			for (int i = 0; i < 10; i++)
 			{
@@ -183,7 +183,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>A message box answered with Yes.</summary>
-		static void Yes(Form messageBox)
+		internal static void Yes(Form messageBox)
 		{
 			Assert.Equal("MessageBoxForm", messageBox.GetType().Name);
 			messageBox.DialogResult = DialogResult.Yes;
@@ -232,7 +232,7 @@ namespace Quataza.Tests
 			yield return new object[] { "Pelias" };
 		}
 
-		static TaxSubjectBaseClass Subject(string program)
+		internal static TaxSubjectBaseClass Subject(string program)
 		{
 			if (program == "Fineus")
 				return Fineus.Person();
@@ -258,14 +258,22 @@ namespace Quataza.Tests
 			return UIControler.UIDocumentControler.Root;
 		}
 
-		/// <summary>Types into the field of the main attachment as a user does.</summary>
+		/// <summary>The box of the field on the main attachment.</summary>
+		internal static Control Field(string field)
+		{
+			Binding binding = UIDddTests.FindBinding(UIControler.UIDocumentControler.UIAttachments[0].Control, field);
+			Assert.NotNull(binding);
+			return (Control)binding.Control;
+		}
+
+		/// <summary>Types into the field of the main attachment as a user does, and leaves it with Tab.</summary>
 		internal static void Type(string field, string typed)
 		{
-			Control control = UIControler.UIDocumentControler.UIAttachments[0].Control;
-			Binding binding = UIDddTests.FindBinding(control, field);
-			Assert.NotNull(binding);
-			TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName].SetValue(binding.Control, typed);
-			binding.WriteValue();
+			Control box = Field(field);
+			box.Focus();
+			box.Text = typed;
+			UIControler.MainForm.SelectNextControl(box, true, true, true, true);
+			Settle();
 		}
 
 		static object Value(string field)
@@ -409,9 +417,9 @@ namespace Quataza.Tests
 			NewReturn(program);
 			Type("E10", "1000,50");
 			Type("E40", "200");
-			Assert.Equal(1000.50m, Value("E10"));
-			Assert.Equal(200m, Value("E30"));
-			Assert.Equal(800.50m, Value(Income(program)));
+			Assert.Equal("1.000,50", Field("E10").Text);
+			Assert.Equal("200,00", Field("E30").Text);
+			Assert.Equal("800,50", Field(Income(program)).Text);
 		}
 
 		#endregion
