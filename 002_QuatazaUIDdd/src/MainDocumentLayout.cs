@@ -1,0 +1,121 @@
+/*
+ * Lays out the plain main-document screens of Fineus V006-V010: one scrolling column of fields,
+ * each bound by name to a SilBindingSource whose DataSource is the version's type, so that the
+ * rows, check boxes and radio buttons take their labels from the fields' captions, as on the other
+ * screens. Rows that the version's calculator fills are read-only.
+ */
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Quataza.Classes.Common.Enumerators;
+using Quataza.Common;
+using Quataza.Common.Interfaces;
+using Quataza.Common.Registers;
+using Quataza.UI.Common;
+
+namespace Quataza.UI.Ddd
+{
+	internal static class MainDocumentLayout
+	{
+		/// <summary>The column that fills the screen and scrolls.</summary>
+		internal static SilFlowLayoutPanel Column(BaseFormControl screen)
+		{
+			SilFlowLayoutPanel column = new SilFlowLayoutPanel();
+			column.Name = "silFlowLayoutPanel1";
+			column.FlowDirection = FlowDirection.TopDown;
+			column.WrapContents = false;
+			column.AutoScroll = true;
+			column.Dock = DockStyle.Fill;
+			screen.Controls.Add(column);
+			return column;
+		}
+
+		internal static void Heading(Control column, string text)
+		{
+			Label heading = new Label();
+			heading.AutoSize = true;
+			heading.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
+			heading.Margin = new Padding(3, 12, 3, 3);
+			heading.Text = text;
+			column.Controls.Add(heading);
+		}
+
+		/// <summary>The document types of the period, as the V005 screen lists them (BindControls fills it).</summary>
+		internal static SilComboBox TypeOfDocument(Control column, SilBindingSource document)
+		{
+			Heading(column, "Vrsta dokumenta");
+			SilComboBox combo = new SilComboBox();
+			combo.Name = "cbTypeOfDocument";
+			combo.Size = new Size(450, 21);
+			combo.MaxDropDownItems = 15;
+			combo.ValueMember = "Code";
+			combo.DisplayMember = "Name";
+			combo.DataBindings.Add(new Binding("SelectedValue", document, "TypeOfDocument", true));
+			column.Controls.Add(combo);
+			return combo;
+		}
+
+		/// <summary>
+		/// The reference date is the date of receipt in the web app type where it is set, today
+		/// otherwise, as on the V005 screen.
+		/// </summary>
+		internal static void ListTypesOfDocument(SilComboBox combo, DateTime periodEnd, IRoot root)
+		{
+			combo.DataSource = TypeOfDocumentLoader.GetTypeOfDocumentThis(periodEnd, (Config.AppType != AppTypeEnum.web || root.MetaData.ReceivedOn == null) ? DateTime.Today : root.MetaData.ReceivedOn.Value).ToArray();
+		}
+
+		/// <summary>One radio button per named value of the enum field, in a group of their own.</summary>
+		internal static void Choice(Control column, SilBindingSource source, string field, params string[] values)
+		{
+			SilFlowLayoutPanel group = new SilFlowLayoutPanel();
+			group.AutoSize = true;
+			group.FlowDirection = FlowDirection.TopDown;
+			foreach (string value in values)
+			{
+				SilRadioButton button = new SilRadioButton();
+				button.BeginInit();
+				button.Name = field + value;
+				button.AutoSize = true;
+				button.CheckedValue = value;
+				button.DataBindings.Add(new Binding("CheckedEnumValue", source, field, true));
+				group.Controls.Add(button);
+				button.EndInit();
+			}
+			column.Controls.Add(group);
+		}
+
+		/// <summary>One check box per field.</summary>
+		internal static void Boxes(Control column, SilBindingSource source, string fields)
+		{
+			foreach (string field in fields.Split(' '))
+			{
+				SilCheckBox box = new SilCheckBox();
+				box.BeginInit();
+				box.Name = field;
+				box.AutoSize = true;
+				box.MaximumSize = new Size(900, 0);
+				box.DataBindings.Add(new Binding("Checked", source, field, true));
+				column.Controls.Add(box);
+				box.EndInit();
+			}
+		}
+
+		/// <summary>One row per field, in the given order; those named in computed are read-only.</summary>
+		internal static void Rows(Control column, SilBindingSource source, string fields, string computed = "")
+		{
+			string[] calculated = computed.Split(' ');
+			foreach (string field in fields.Split(' '))
+			{
+				SilTableProperty row = new SilTableProperty();
+				row.BeginInit();
+				row.Name = field;
+				row.DataBindings.Add(new Binding("Value", source, field, true));
+				row.ReadOnly = calculated.Contains(field);
+				row.Size = new Size(900, 26);
+				column.Controls.Add(row);
+				row.EndInit();
+			}
+		}
+	}
+}

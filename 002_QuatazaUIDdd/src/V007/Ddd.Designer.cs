@@ -1,0 +1,47 @@
+using Quataza.Classes.Ddd.V007;
+using Quataza.UI.Common;
+
+namespace Quataza.UI.Ddd.V007
+{
+	partial class Ddd
+	{
+		private SilBindingSource AttDddBS;
+		private SilBindingSource AssessmentBS;
+		private SilFlowLayoutPanel silFlowLayoutPanel1;
+		private SilComboBox cbTypeOfDocument;
+
+		private void InitializeComponent()
+		{
+			AttDddBS = new SilBindingSource();
+			AssessmentBS = new SilBindingSource();
+			((System.ComponentModel.ISupportInitialize)(AttDddBS)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(AssessmentBS)).BeginInit();
+			SuspendLayout();
+			AttDddBS.DataSource = typeof(DDD_DDD);
+			AssessmentBS.DataSource = typeof(DDD_DDD.AssessmentOfTaxStatusData);
+			silFlowLayoutPanel1 = MainDocumentLayout.Column(this);
+			cbTypeOfDocument = MainDocumentLayout.TypeOfDocument(silFlowLayoutPanel1, AttDddBS);
+			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Sistem vodenja poslovnih knjig");
+			MainDocumentLayout.Choice(silFlowLayoutPanel1, AttDddBS, "AccountingType", "SingleEntry", "DoubleEntry", "Records");
+			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Vrsta obveznega socialnega zavarovanja");
+			MainDocumentLayout.Boxes(silFlowLayoutPanel1, AttDddBS, "SocialSecurityType1");
+			MainDocumentLayout.Rows(silFlowLayoutPanel1, AttDddBS, "SocialSecurityType1Amount");
+			MainDocumentLayout.Boxes(silFlowLayoutPanel1, AttDddBS, "SocialSecurityType2 SocialSecurityType3");
+			MainDocumentLayout.Rows(silFlowLayoutPanel1, AttDddBS, "SocialSecurityType3Country SocialSecurityType3Amount");
+			MainDocumentLayout.Boxes(silFlowLayoutPanel1, AttDddBS, "SocialSecurityType4");
+			MainDocumentLayout.Heading(silFlowLayoutPanel1, "IV. Podatki o vrsti obračuna");
+			MainDocumentLayout.Boxes(silFlowLayoutPanel1, AssessmentBS, "IsAssessmentOfTaxRegular IsRegularTermination IsExtraordinaryTermination IsStatusChange IsCompanyTransfer IsDebtEnforcement");
+			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Vrstice obračuna");
+			MainDocumentLayout.Rows(silFlowLayoutPanel1, AttDddBS,
+				"E10 E20 E30 E40 E50 E60 E70 E75 E80 E83 E90 E100 E110 E115 E125 E127 E130 E140 E150 E160 E170 E180 E193 E196 E200 E210 E220 E240 E250 E260 E270 E280 E290 E300 E310 E320 E330 E350 E370 E380 E385 E395 E400 E410 E420 E422 E424 E426 E430 E440 E450 E455 E480 E470 E490 E493 E496 E500 E510 E520 E530 E560 E570 E580 E583 E590 E600 E610 E626 E630 E640 E650 E655 E660 E663 E666 E675 E700 E710 E720 E730 E740 E745 E750 E760 E751 E752 E753 E763 E766 E768 E770 E780 E790 E800 E810 E820 E830 E840 E850 E860 E870 E880 E890",
+				"E30 E90 E130 E150 E430 E500 E510 E520 E530 E590 E630 E640 E650 E763 E768 E770 E780 E810 E840 E850 E860 E870 E880 E890");
+			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Izjava");
+			MainDocumentLayout.Boxes(silFlowLayoutPanel1, AttDddBS, "StatementSendToDradetro");
+			Name = "Ddd";
+			Size = new System.Drawing.Size(950, 600);
+			((System.ComponentModel.ISupportInitialize)(AttDddBS)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(AssessmentBS)).EndInit();
+			ResumeLayout(false);
+		}
+	}
+}
