@@ -52,7 +52,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>Starts the program on a new data folder, or restarts it on the given one.</summary>
-		static void Start(string program, string dataFolder = null)
+		internal static void Start(string program, string dataFolder = null)
 		{
 			Fineus.Start();
 			UIControler.CloseDocument(true);
@@ -117,7 +117,7 @@ namespace Quataza.Tests
 		/// Runs the action and hands each modal window that it opens, in turn, to the next answer.
 		/// A window left without an answer is cancelled and fails the test.
 		/// </summary>
-		static void WithDialogs(Action action, params Action<Form>[] answers)
+		internal static void WithDialogs(Action action, params Action<Form>[] answers)
 		{
 			int next = 0;
 			List<string> unexpected = new List<string>();
@@ -172,7 +172,7 @@ namespace Quataza.Tests
 		/// Lets the progress window of the last step close, as it has before a user clicks again
 		/// (showing it again while its thread still hides it hangs Mono's X11 driver).
 		/// </summary>
-		static void Settle()
+		internal static void Settle()
 		{
 			for (int i = 0; i < 10; i++)
 			{

@@ -755,7 +755,7 @@ namespace Quataza.Tests
 		/// Close), file dialogs by typing the file name and pressing Open/Save, other windows by the
 		/// given answer. Returns the titles and texts of the windows seen.
 		/// </summary>
-		static List<string> Answering(Action action, Func<Form, bool> answer = null, string fileName = null)
+		internal static List<string> Answering(Action action, Func<Form, bool> answer = null, string fileName = null)
 		{
 			List<string> seen = new List<string>();
 			HashSet<Form> answered = new HashSet<Form>();
@@ -811,7 +811,7 @@ namespace Quataza.Tests
 			return seen;
 		}
 
-		static IEnumerable<Control> AllControls(Control control)
+		internal static IEnumerable<Control> AllControls(Control control)
 		{
 			foreach (Control child in control.Controls)
 			{
@@ -821,7 +821,7 @@ namespace Quataza.Tests
 			}
 		}
 
-		static T Get<T>(object owner, string name)
+		internal static T Get<T>(object owner, string name)
 		{
 			return (T)Field(owner.GetType(), name).GetValue(owner);
 		}
@@ -843,7 +843,7 @@ namespace Quataza.Tests
 			}
 		}
 
-		static void ClickButton(Control form, string text)
+		internal static void ClickButton(Control form, string text)
 		{
 			Button button = AllControls(form).OfType<Button>().Single(b => b.Text == text);
 			button.PerformClick();

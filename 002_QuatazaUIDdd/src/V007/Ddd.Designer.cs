@@ -22,7 +22,7 @@ namespace Quataza.UI.Ddd.V007
 			silFlowLayoutPanel1 = MainDocumentLayout.Column(this);
 			cbTypeOfDocument = MainDocumentLayout.TypeOfDocument(silFlowLayoutPanel1, AttDddBS);
 			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Sistem vodenja poslovnih knjig");
-			MainDocumentLayout.Choice(silFlowLayoutPanel1, AttDddBS, "AccountingType", "SingleEntry", "DoubleEntry", "Records");
+			MainDocumentLayout.Choice(silFlowLayoutPanel1, AttDddBS, "AccountingType", "SingleEntry", "DoubleEntry");
 			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Vrsta obveznega socialnega zavarovanja");
 			MainDocumentLayout.Boxes(silFlowLayoutPanel1, AttDddBS, "SocialSecurityType1");
 			MainDocumentLayout.Rows(silFlowLayoutPanel1, AttDddBS, "SocialSecurityType1Amount");

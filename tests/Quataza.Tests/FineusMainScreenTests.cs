@@ -1,0 +1,117 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Quataza.Classes.Common.Enumerators;
+using Quataza.Common;
+using Quataza.Common.Interfaces;
+using Quataza.UI.Common;
+using Quataza.UI.Common.Forms;
+using Quataza.UI.Common.Enumerators;
+using Xunit;
+
+namespace Quataza.Tests
+{
+	/// <summary>
+	/// The main-document screens of Fineus V006-V010, from the program's start as JobTests1 starts it.
+	/// </summary>
+	public class FineusMainScreenTests : IDisposable
+	{
+		public void Dispose()
+		{
+			new JobTests1().Dispose();
+		}
+
+		static IRoot NewReturn(int year)
+		{
+			JobTests1.WithDialogs(() => UIControler.CreateOrOpenDocument(new Period(new DateTime(year, 1, 1), new DateTime(year, 12, 31)), EconomicZoneEnum.NoZone, Fineus.Person()));
+			Assert.Equal(UIStateEnum.DocumentView, UIControler.UIState);
+			return UIControler.UIDocumentControler.Root;
+		}
+
+		static Control Screen(int attachment)
+		{
+			return UIControler.UIDocumentControler.UIAttachments[attachment].Control;
+		}
+
+		/// <summary>The control of the screen bound to the field, changed as a user changes it, and left.</summary>
+		static void Enter(Control screen, string field, Action<Control> change)
+		{
+			Binding binding = UIDddTests.FindBinding(screen, field);
+			Assert.NotNull(binding);
+			change(binding.Control);
+			binding.WriteValue();
+		}
+
+		static void Type(Control screen, string field, string typed)
+		{
+			Enter(screen, field, c => c.Text = typed);
+		}
+
+		static void Tick(Control screen, string field)
+		{
+			Enter(screen, field, c => ((CheckBox)c).Checked = true);
+		}
+
+		[Fact]
+		public void A2016ReturnFilledOnItsMainScreenIsPreparedForFiling()
+		{
+			JobTests1.Start("Fineus");
+			IRoot root = NewReturn(2016);
+			Control main = Screen(0);
+			Assert.IsType<Quataza.UI.Ddd.V010.Ddd>(main);
+			Enter(main, "TypeOfDocument", c => ((ComboBox)c).SelectedIndex = ((ComboBox)c).FindStringExact("Original"));
+			Tick(main, "SocialSecurityType1");
+			Type(main, "SocialSecurityType1Amount", "1234,56");
+			Type(main, "Telephone", "041123456");
+			Tick(main, "IsAssessmentOfTaxRegular");
+			Tick(main, "StatementSendToDradetro");
+			// Priloga 1-D opened from the list and included, as the user does
+			UIDocumentControler controler = UIControler.UIDocumentControler;
+			UIAttachment att01d = controler.UIAttachments[1];
+			JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(att01d)), question => question.DialogResult = DialogResult.OK);
+			if (!att01d.Enclosed)
+				JobTests1.WithDialogs(() => controler.AddActiveAttachment());
+			Type(att01d.Control, "E10", "80000");
+			Type(att01d.Control, "E140", "30000");
+			Type(att01d.Control, "E830", "0");
+
+			string exportFile = (Config.DataFolder + "Export\\").Replace('\\', '/') + "oddaja.xml";
+			ToolStripButton send = JobTests2.Get<ToolStripButton>(UIControler.MainForm, "tsbtnSend");
+			Assert.True(send.Enabled);
+			var answered = JobTests2.Answering(() => send.PerformClick(), f =>
+			{
+				FrmSendLocation location = f as FrmSendLocation;
+				if (location == null)
+					return false;
+				f.BeginInvoke((Action)(() => JobTests2.ClickButton(location, JobTests2.Get<Button>(location, "bContinue").Text)));
+				return true;
+			}, exportFile);
+
+			// only the warnings of a late return are left, and the user goes on
+			Assert.StartsWith("FrmValidationErrors: Postopek preverjanja ni našel kritičnih napak", answered[0]);
+			Assert.Equal("FrmSendLocation: Priprava podatkov za FURS", answered[1]);
+			Assert.Equal("MessageBox: Podatki so pripravljeni, oddate jih lahko preko sistema e-davki", answered.Last());
+			Assert.Equal(DocStatusEnum.Sent, UIControler.UIDocumentControler.Root.MetaData.DocStatus);
+			string xml = File.ReadAllText(exportFile);
+			foreach (string written in new[] { "<TypeOfDocument>O</TypeOfDocument>", "<SocialSecurityType1>true</SocialSecurityType1>", ">1234.56</SocialSecurityType1Amount>", ">041123456</Telephone>", "<StatementSendToDradetro>true</StatementSendToDradetro>", "<IsAssessmentOfTaxRegular>true</IsAssessmentOfTaxRegular>", ">80000</E10>" })
+				Assert.Contains(written, xml);
+		}
+
+		[Theory]
+		[InlineData(2010, "V006")]
+		[InlineData(2012, "V007")]
+		[InlineData(2013, "V008")]
+		[InlineData(2015, "V009")]
+		public void EachVersionOpensOnTheScreenOfItsMainDocument(int year, string version)
+		{
+			JobTests1.Start("Fineus");
+			NewReturn(year);
+			Control main = Screen(0);
+			Assert.Equal("Quataza.UI.Ddd." + version + ".Ddd", main.GetType().FullName);
+			object document = UIControler.UIDocumentControler.UIAttachments[0].GetDocumentBaseClass();
+			Assert.Equal("Quataza.Classes.Ddd." + version + ".DDD_DDD", document.GetType().FullName);
+			Assert.Same(document, ((BindingSource)UIDddTests.FindBinding(main, "TypeOfDocument").DataSource).Current);
+		}
+	}
+}
