@@ -258,10 +258,14 @@ namespace Quataza.Tests
 			return UIControler.UIDocumentControler.Root;
 		}
 
-		/// <summary>The box of the field on the main attachment.</summary>
+		/// <summary>The box of the field, on the first attachment that shows it, opened (a new return saved).</summary>
 		internal static Control Field(string field)
 		{
-			Binding binding = UIDddTests.FindBinding(UIControler.UIDocumentControler.UIAttachments[0].Control, field);
+			UIDocumentControler controler = UIControler.UIDocumentControler;
+			UIAttachment attachment = controler.UIAttachments.First(a => UIDddTests.FindBinding(a.Control, field) != null);
+			if (attachment != controler.ActiveUIAttachment)
+				WithDialogs(() => Assert.True(controler.OpenAttachment(attachment)), question => question.DialogResult = DialogResult.OK);
+			Binding binding = UIDddTests.FindBinding(attachment.Control, field);
 			Assert.NotNull(binding);
 			return (Control)binding.Control;
 		}
@@ -278,7 +282,7 @@ namespace Quataza.Tests
 
 		static object Value(string field)
 		{
-			object document = UIControler.UIDocumentControler.UIAttachments[0].GetDocumentBaseClass();
+			object document = UIControler.UIDocumentControler.UIAttachments.First(a => UIDddTests.FindBinding(a.Control, field) != null).GetDocumentBaseClass();
 			return document.GetType().GetProperty(field).GetValue(document, null);
 		}
 

@@ -842,7 +842,7 @@ namespace Quataza.Tests
 			}
 		}
 
-		static void ClickButton(Control form, string text)
+		internal static void ClickButton(Control form, string text)
 		{
 			Button button = AllControls(form).OfType<Button>().Single(b => b.Text == text);
 			button.PerformClick();

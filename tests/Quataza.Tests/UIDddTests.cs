@@ -66,7 +66,8 @@ namespace Quataza.Tests
 				}
 				Assert.Same(controler.UIAttachments[0], controler.ActiveUIAttachment);
 
-				UIAttachment typedInto = controler.UIAttachments[0];
+				UIAttachment typedInto = controler.UIAttachments.First(a => FindBinding(a.Control, field) != null);
+				controler.OpenAttachment(typedInto, false);
 				Binding binding = FindBinding(typedInto.Control, field);
 				Assert.NotNull(binding);
 				TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName].SetValue(binding.Control, typed);
