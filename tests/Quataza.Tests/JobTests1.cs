@@ -258,13 +258,15 @@ namespace Quataza.Tests
 			return UIControler.UIDocumentControler.Root;
 		}
 
-		/// <summary>The box of the field, on the first attachment that shows it, opened (a new return saved).</summary>
+		/// <summary>The box of the field, on the first attachment that shows it, opened (a new return saved) and included.</summary>
 		internal static Control Field(string field)
 		{
 			UIDocumentControler controler = UIControler.UIDocumentControler;
 			UIAttachment attachment = controler.UIAttachments.First(a => UIDddTests.FindBinding(a.Control, field) != null);
 			if (attachment != controler.ActiveUIAttachment)
 				WithDialogs(() => Assert.True(controler.OpenAttachment(attachment)), question => question.DialogResult = DialogResult.OK);
+			if (!attachment.Enclosed)
+				WithDialogs(() => controler.AddActiveAttachment());
 			Binding binding = UIDddTests.FindBinding(attachment.Control, field);
 			Assert.NotNull(binding);
 			return (Control)binding.Control;

@@ -407,7 +407,7 @@ namespace Quataza.Tests
 		{
 			Start("Fineus");
 			Classes.Ddd.V010.Root root = (Classes.Ddd.V010.Root)NewReturn(10);
-			root.Envelope.Body.DDD_DDD.Att01d.E10 = 12345.67m;
+			root.Envelope.Body.DDD_DDD.SocialSecurityType1 = true;
 			OpenInWindow(root);
 			List<string> files = (List<string>)Field(typeof(Quataza.UI.Common.PdfPrint.PdfPrintBase), "_files").GetValue(null);
 			int before = files.Count;
@@ -420,7 +420,8 @@ namespace Quataza.Tests
 			string content = string.Concat(Enumerable.Range(1, reader.NumberOfPages)
 				.Select(p => System.Text.Encoding.GetEncoding(1250).GetString(reader.GetPageContent(p))));
 			reader.Close();
-			Assert.Contains("(12.345,67)", content);
+			// the social insurance of the activity, ticked, after the one of employment
+			Assert.Matches(@"NE\s+iz delovnega razmerja,\s+DA\s+iz", content);
 		}
 
 		/// <summary>
