@@ -263,6 +263,7 @@ namespace Quataza.Tests
 			V010.Root made = (V010.Root)SerializationDddTests.MadeReturn(10);
 			V010.DDD_DDD ddd = made.Envelope.Body.DDD_DDD;
 			ddd.Att03.E40.CurrentYear = 12345.67m;
+			ddd.EnclosedAtt01d = true;
 			// more rows than the grid of the main attachment shows at once
 			for (int i = 1; i <= 8; i++)
 			{

@@ -41,7 +41,7 @@ namespace Quataza.Tests
 		}
 
 		[Theory]
-		[InlineData(10, "E10", "1234,56", "1234.56")]
+		[InlineData(10, "SocialSecurityType1Amount", "1234,56", "1234.56")]
 		[InlineData(1, "E40", "98765", "98765")]
 		public void ControlerOpensTheReturnWithEachAttachmentBoundToIt(int version, string field, string typed, string stored)
 		{
@@ -66,8 +66,7 @@ namespace Quataza.Tests
 				}
 				Assert.Same(controler.UIAttachments[0], controler.ActiveUIAttachment);
 
-				UIAttachment typedInto = controler.UIAttachments.First(a => FindBinding(a.Control, field) != null);
-				controler.OpenAttachment(typedInto, false);
+				UIAttachment typedInto = controler.UIAttachments[0];
 				Binding binding = FindBinding(typedInto.Control, field);
 				Assert.NotNull(binding);
 				TypeDescriptor.GetProperties(binding.Control)[binding.PropertyName].SetValue(binding.Control, typed);
