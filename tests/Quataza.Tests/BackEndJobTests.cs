@@ -62,7 +62,7 @@ namespace Quataza.Tests
 			Assert.True(ToolbarButton("tsbtnReports").Visible);
 			Assert.True(ToolbarButton("tsbtnReversal").Visible);
 			Assert.False(ToolbarButton("tsbtnTaxSubjects").Visible);
-			Assert.Empty(UIControler.UIReports);
+			Assert.Equal(new[] { "Shranjene napovedi" }, UIControler.UIReports.Select(r => r.Description));
 		}
 
 		/// <summary>
@@ -121,21 +121,27 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>
-		/// Poročila: the reports screen opens from the toolbar and lists the reports of the
-		/// catalogue, which names none, as the code holds none.
+		/// Poročila: the reports screen opens from the toolbar with the report of the catalogue;
+		/// choosing it runs it on the stored returns, shows them and keeps it in the Report folder.
 		/// </summary>
 		[Fact]
-		public void TheReportsScreenOpensWithTheReportsOfTheCatalogue()
+		public void TheReportsScreenRunsTheReportOfTheCatalogueOnTheStoredReturns()
 		{
 			StartBackEnd("Fineus");
+			UIControler.DocumentManager.SaveDraft(NewReturn(10));
 
 			ToolbarButton("tsbtnReports").PerformClick();
 			Settle();
-
 			ReportsControl reports = Assert.IsType<ReportsControl>(Shown());
+			ListBox list = Get<ListBox>(reports, "lbReports");
+			list.SelectedIndex = 0;
+			Settle();
+
 			Assert.Equal(UIStateEnum.Reports, UIControler.UIState);
-			Assert.Empty(Get<ListBox>(reports, "lbReports").Items);
-			Assert.False(ToolbarButton("tsbtnReports").Enabled);
+			DataGridView grid = Assert.IsAssignableFrom<DataGridView>(Get<Panel>(reports, "pnlReport").Controls[0]);
+			Assert.Equal(1, grid.Rows.Count);
+			Assert.Equal("12345679", grid.Rows[0].Cells["TaxNo"].Value);
+			Assert.Contains("<TaxNo>12345679</TaxNo>", File.ReadAllText(Config.DataFolder + "Report/DocumentsReport.xml"));
 			Assert.False(ToolbarButton("tsbtnPrint").Enabled);
 		}
 
