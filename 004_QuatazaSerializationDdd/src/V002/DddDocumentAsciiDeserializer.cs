@@ -23,7 +23,7 @@ namespace Quataza.Serialization.Ddd.V002
         /// <summary>
         /// Precondition: root already has its Envelope, Header, taxpayer, Body, DDD_DDD, MetaData
         /// and AdvanceIncomeTax list in place, because only advance-tax rows are ever created here.
-        /// Every line needs at least 14 characters for the type test, or Substring throws
+        /// Every line needs at least 20 characters for the type test, or Substring throws
         /// ArgumentOutOfRangeException, and each branch then needs the line to reach its own
         /// furthest offset.
         /// </summary>
