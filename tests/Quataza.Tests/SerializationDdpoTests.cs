@@ -5,6 +5,9 @@ using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Xunit;
 using V001 = Quataza.Classes.Ddpo.V001;
+using V002 = Quataza.Classes.Ddpo.V002;
+using V003 = Quataza.Classes.Ddpo.V003;
+using V004 = Quataza.Classes.Ddpo.V004;
 using V009 = Quataza.Classes.Ddpo.V009;
 
 namespace Quataza.Tests
@@ -124,12 +127,34 @@ namespace Quataza.Tests
 		[Theory]
 		[InlineData(9)]
 		[InlineData(1)]
+		// The readers of V002-V008 take the date of receipt, those of V002-V004 the return of the
+		// advance payment and those of V002-V003 line 15.10 where their writers put them.
+		[InlineData(2)]
+		[InlineData(3)]
+		[InlineData(4)]
+		[InlineData(5)]
+		[InlineData(6)]
+		[InlineData(7)]
+		[InlineData(8)]
 		public void AsciiIsWrittenAndReadBackWithTheSameValues(int version)
 		{
-			// The V009 reader takes the main form's records only, so the return has no attachment.
-			IRoot root = MadeReturn(version, version == 1);
+			// The V002-V009 readers take the main form's records only, so the return has no attachment.
+			IRoot root = version == 1 || version == 9 ? MadeReturn(version, version == 1) : Pelias.NewReturn(Pelias.Manager(), version);
 			if (version == 9)
 				((V009.Root)root).Envelope.Body.DOD_DDPO.IsTax9Article = true;
+			if (version == 2)
+			{
+				((V002.Root)root).Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = V002.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return;
+				((V002.Root)root).Envelope.Body.DOD_DDPO.E880 = 4321.5m;
+			}
+			if (version == 3)
+			{
+				((V003.Root)root).Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = V003.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return;
+				((V003.Root)root).Envelope.Body.DOD_DDPO.E880 = 4321.5m;
+			}
+			if (version == 4)
+				((V004.Root)root).Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return;
+			root.MetaData.FirstReceivedOn = new DateTime(2017, 3, 15);
 			FormDescription form = FormsLoader.GetFormDescription(root);
 			form.CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
 			LineWriter writer = new LineWriter();
@@ -143,6 +168,19 @@ namespace Quataza.Tests
 			Assert.Equal("12345679", back.GetEdpTaxPayer().Item);
 			Assert.Equal(Pelias.PeriodOf(version), back.GetDocumentKey().Period);
 			Assert.Equal(root.MetaData.QuatazaID, back.MetaData.QuatazaID);
+			Assert.Equal(new DateTime(2017, 3, 15), back.MetaData.FirstReceivedOn);
+			if (version == 2)
+			{
+				Assert.Equal(V002.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return, ((V002.Root)back).Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType);
+				Assert.Equal(4321.5m, ((V002.Root)back).Envelope.Body.DOD_DDPO.E880);
+			}
+			if (version == 3)
+			{
+				Assert.Equal(V003.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return, ((V003.Root)back).Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType);
+				Assert.Equal(4321.5m, ((V003.Root)back).Envelope.Body.DOD_DDPO.E880);
+			}
+			if (version == 4)
+				Assert.Equal(V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return, ((V004.Root)back).Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType);
 			if (version == 9)
 			{
 				V009.DOD_DDPO ddpo = ((V009.Root)back).Envelope.Body.DOD_DDPO;
@@ -153,7 +191,7 @@ namespace Quataza.Tests
 				Assert.True(ddpo.IsTax9Article);
 				Assert.False(ddpo.IsTax16Article);
 			}
-			else
+			if (version == 1)
 			{
 				V001.DOD_DDPO ddpo = ((V001.Root)back).Envelope.Body.DOD_DDPO;
 				Assert.Equal(25000000m, ddpo.E10);

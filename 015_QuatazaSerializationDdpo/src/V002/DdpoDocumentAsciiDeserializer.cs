@@ -40,20 +40,19 @@ namespace Quataza.Serialization.Ddpo.V002
                 // order in the record does not matter, since each has its own offset.
                 root.Envelope.Body.DOD_DDPO.PeriodStart = Date(line.Substring(41, 8));
                 root.MetaData.CreationOrgin = OE(line.Substring(54, 1));          
-                // Only the exact two characters "DA" select unrealGains. Any other content,
-                // including blanks or lower case, maps to other, so this field never fails to
-                // parse.
-                root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = String(line.Substring(57, 2)) == "DA" ?
+                // Only the flag "D" selects Return. Any other content, including blanks or lower
+                // case, maps to Compensation, so this field never fails to parse.
+                root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = String(line.Substring(57, 1)) == "D" ?
                 DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return : DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation;
                 // Of all the date fields, only FirstReceivedOn tolerates a value that Date cannot
                 // parse. A blank or malformed receipt date becomes null and does not abort the
                 // line. PeriodEnd, PeriodStart and the provision dates still throw on bad input.
                 try
                 {
-                    // The date is read from offsets 89 to 96, so the 001 line must be at least 97
-                    // characters long. A shorter line makes Substring throw here, and the catch
-                    // below also turns that into null.
-                    root.MetaData.FirstReceivedOn = Date(line.Substring(89, 8));
+                    // The date is read from offsets 97 to 104, after the date of writing at 89,
+                    // so the 001 line must be at least 105 characters long. A shorter line makes
+                    // Substring throw here, and the catch below also turns that into null.
+                    root.MetaData.FirstReceivedOn = Date(line.Substring(97, 8));
                 }
                 catch
                 {
@@ -423,10 +422,8 @@ namespace Quataza.Serialization.Ddpo.V002
                     case "015009000": 
                         root.Envelope.Body.DOD_DDPO.E870 = CobolHelper.DecNOverpunchToDecimal(GetAmountFromPodZneski(line), 2);
                         break;
-                    // Both this code and "020000000" write E980. When both lines are present, the
-                    // one processed later decides the value.
                     case "015010000":
-                        root.Envelope.Body.DOD_DDPO.E980 = CobolHelper.DecNOverpunchToDecimal(GetAmountFromPodZneski(line), 2);
+                        root.Envelope.Body.DOD_DDPO.E880 = CobolHelper.DecNOverpunchToDecimal(GetAmountFromPodZneski(line), 2);
                         break;
                     case "015011000":
                         root.Envelope.Body.DOD_DDPO.E860 = CobolHelper.DecNOverpunchToDecimal(GetAmountFromPodZneski(line), 2);

@@ -32,18 +32,18 @@ namespace Quataza.Serialization.Ddpo.V003 {
                 // The creation origin is a single character at offset 54, converted by the OE
                 // helper.
                 root.MetaData.CreationOrgin = OE(line.Substring(54, 1));
-                // Only the exact value "DA" selects CashPaymentAssessment. Every other value,
-                // blanks included, falls back to ReturnOfAdvancePayment.
-                root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = (String(line.Substring(57, 2)) == "DA")
+                // Only the flag "D" selects Return. Every other value, blanks included, falls
+                // back to Compensation.
+                root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = (String(line.Substring(57, 1)) == "D")
                                                                              ? DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return
                                                                              : DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation;
                 // The first-received date is optional. Any failure while reading it leaves
                 // FirstReceivedOn null instead of rejecting the header. That includes a line too
-                // short to reach offset 97 and a date that cannot be parsed. No other field in
+                // short to reach offset 105 and a date that cannot be parsed. No other field in
                 // this method gets this tolerance.
                 try {
-                    // The receipt date occupies offsets 89 to 96.
-                    root.MetaData.FirstReceivedOn = Date(line.Substring(89, 8));
+                    // The receipt date occupies offsets 97 to 104, after the date of writing at 89.
+                    root.MetaData.FirstReceivedOn = Date(line.Substring(97, 8));
                 } catch {
                     root.MetaData.FirstReceivedOn = null;
                 }
@@ -433,9 +433,7 @@ namespace Quataza.Serialization.Ddpo.V003 {
                         root.Envelope.Body.DOD_DDPO.E870 = CobolHelper.DecNOverpunchToDecimal(GetAmountFromPodZneski(line), 2);
                         break;
                     case "015010000":
-                        // This case writes E980, and case 020000000 writes E980 as well. Whichever
-                        // of the two lines comes later in the file sets the final value.
-                        root.Envelope.Body.DOD_DDPO.E980 = CobolHelper.DecNOverpunchToDecimal(GetAmountFromPodZneski(line), 2);
+                        root.Envelope.Body.DOD_DDPO.E880 = CobolHelper.DecNOverpunchToDecimal(GetAmountFromPodZneski(line), 2);
                         break;
                     case "015011000":
                         root.Envelope.Body.DOD_DDPO.E860 = CobolHelper.DecNOverpunchToDecimal(GetAmountFromPodZneski(line), 2);

@@ -26,15 +26,15 @@ namespace Quataza.Serialization.Ddpo.V004
                 root.Envelope.Body.DOD_DDPO.PeriodStart = AsciDeserializer.Date(line.Substring(41, 8));
 
                 root.MetaData.CreationOrgin = AsciDeserializer.OE(line.Substring(54, 1));
-                // Only the exact value "DA" selects the prior-year adjustment; every other value,
-                // blank included, becomes the final tax.
-                root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = AsciDeserializer.String(line.Substring(57, 2)) == "DA" ? Quataza.Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return : Quataza.Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation;
+                // Only the flag "D" selects the prior-year adjustment; every other value, blank
+                // included, becomes the final tax.
+                root.Envelope.Body.DOD_DDPO.ReturnOfAdvancePaymentType = AsciDeserializer.String(line.Substring(57, 1)) == "D" ? Quataza.Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Return : Quataza.Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation;
 
                 // A missing or unreadable received date leaves the value null instead of failing
                 // the whole record.
                 try
                 {
-                    root.MetaData.FirstReceivedOn = AsciDeserializer.Date(line.Substring(89, 8));
+                    root.MetaData.FirstReceivedOn = AsciDeserializer.Date(line.Substring(97, 8));
                 }
                 catch
                 {

@@ -35,7 +35,7 @@ namespace Quataza.Serialization.Ddpo.V005
                 // from stopping the rest of the header from loading.
                 try
                 {
-                    root.MetaData.FirstReceivedOn = Date(line.Substring(89, 8));
+                    root.MetaData.FirstReceivedOn = Date(line.Substring(97, 8));
                 }
                 catch
                 {

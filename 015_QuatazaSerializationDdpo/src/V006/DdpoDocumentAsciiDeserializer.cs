@@ -25,7 +25,7 @@ namespace Quataza.Serialization.Ddpo.V006
                 // the whole line.
                 try
                 {
-                    root.MetaData.FirstReceivedOn = Date(line.Substring(89, 8));
+                    root.MetaData.FirstReceivedOn = Date(line.Substring(97, 8));
                 }
                 catch
                 {

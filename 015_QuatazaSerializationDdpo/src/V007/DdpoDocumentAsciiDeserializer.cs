@@ -29,7 +29,7 @@ namespace Quataza.Serialization.Ddpo.V007
                 // the parse.
                 try
                 {
-                    root.MetaData.FirstReceivedOn = Date(line.Substring(89, 8));
+                    root.MetaData.FirstReceivedOn = Date(line.Substring(97, 8));
                 }
                 catch
                 {

@@ -20,11 +20,11 @@ namespace Quataza.Serialization.Ddpo.V008
                 root.Envelope.Body.DOD_DDPO.PeriodEnd = Date(line.Substring(9, 8));
                 root.Envelope.Body.DOD_DDPO.PeriodStart = Date(line.Substring(41, 8));
                 root.MetaData.CreationOrgin = OE(line.Substring(54, 1)); 
-               // Column 89 may be blank or malformed; any exception while reading it leaves
+               // Column 97 may be blank or malformed; any exception while reading it leaves
                // FirstReceivedOn null instead of aborting the line.
                try
                 {
-                    root.MetaData.FirstReceivedOn = Date(line.Substring(89, 8));
+                    root.MetaData.FirstReceivedOn = Date(line.Substring(97, 8));
                 }
                 catch
                 {

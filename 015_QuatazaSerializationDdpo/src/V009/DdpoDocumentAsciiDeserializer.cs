@@ -36,7 +36,7 @@ namespace Quataza.Serialization.Ddpo.V009
                 {
                     // The received date is optional, so a short line or an unparsable date leaves
                     // it null instead of failing the read.
-                    root.MetaData.FirstReceivedOn = Date(line.Substring(89, 8));
+                    root.MetaData.FirstReceivedOn = Date(line.Substring(97, 8));
                 }
                 catch
                 {
