@@ -23,6 +23,8 @@ namespace Quataza.UI.Ddd
 		{
 			SilFlowLayoutPanel column = new SilFlowLayoutPanel();
 			column.Name = "silFlowLayoutPanel1";
+			// placed by the flow, as its fields have no set locations
+			column.RuntimeOptimization = false;
 			column.FlowDirection = FlowDirection.TopDown;
 			column.WrapContents = false;
 			column.AutoScroll = true;
@@ -70,6 +72,7 @@ namespace Quataza.UI.Ddd
 		{
 			SilFlowLayoutPanel group = new SilFlowLayoutPanel();
 			group.AutoSize = true;
+			group.RuntimeOptimization = false;
 			group.FlowDirection = FlowDirection.TopDown;
 			foreach (string value in values)
 			{

@@ -99,6 +99,8 @@ namespace Quataza.Tests
 			foreach (string name in new[] { "_documentManager", "_taxSubjectManager", "_documentSelectControl", "_UIDocumentControler", "_mainForm" })
 				Field(typeof(UIControler), name).SetValue(null, null);
 			Field(typeof(UIControler), "_UIState").SetValue(null, UIStateEnum.DocumentSelect);
+			// a new program holds no reports of a program started before it
+			UIControler.UIReports = new List<Quataza.UI.Common.Interfaces.IUIReport>();
 			Field(typeof(FormsLoader), "forms").SetValue(null, null);
 			if (program == null)
 				return;
@@ -420,8 +422,9 @@ namespace Quataza.Tests
 			string content = string.Concat(Enumerable.Range(1, reader.NumberOfPages)
 				.Select(p => System.Text.Encoding.GetEncoding(1250).GetString(reader.GetPageContent(p))));
 			reader.Close();
-			// the social insurance of the activity, ticked, after the one of employment
-			Assert.Matches(@"NE\s+iz delovnega razmerja,\s+DA\s+iz", content);
+			// the social insurance of the activity, ticked, before the one of employment, as the screen
+			// lays them out
+			Assert.Matches(@"DA\s+iz naslova opravljanja dejavnosti\s*\)[^(]*\(\s*NE\s+iz delovnega razmerja,", content);
 		}
 
 		/// <summary>

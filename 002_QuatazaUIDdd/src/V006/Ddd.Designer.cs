@@ -42,6 +42,7 @@ namespace Quataza.UI.Ddd.V006
 			((System.ComponentModel.ISupportInitialize)(AttDddBS)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(AssessmentBS)).EndInit();
 			ResumeLayout(false);
+			PerformLayout();
 		}
 	}
 }

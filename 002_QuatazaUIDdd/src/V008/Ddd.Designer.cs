@@ -47,6 +47,7 @@ namespace Quataza.UI.Ddd.V008
 			((System.ComponentModel.ISupportInitialize)(TaxSubjectExtData)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(AssessmentBS)).EndInit();
 			ResumeLayout(false);
+			PerformLayout();
 		}
 	}
 }

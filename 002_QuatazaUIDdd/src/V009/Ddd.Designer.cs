@@ -48,6 +48,7 @@ namespace Quataza.UI.Ddd.V009
 			((System.ComponentModel.ISupportInitialize)(TaxSubjectExtData)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(AssessmentBS)).EndInit();
 			ResumeLayout(false);
+			PerformLayout();
 		}
 	}
 }

@@ -48,6 +48,7 @@ namespace Quataza.UI.Ddd.V010
 			((System.ComponentModel.ISupportInitialize)(TaxSubjectExtData)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(AssessmentBS)).EndInit();
 			ResumeLayout(false);
+			PerformLayout();
 		}
 	}
 }
