@@ -416,8 +416,8 @@ namespace Quataza.Tests
 
 			List<string> answered = Answering(() => UIControler.UIDocumentControler.Print(), f => f is Quataza.UI.Common.PdfPrint.FrmPdfPrintProgress);
 
+			// the progress window, which writes the file, may close before it is seen
 			Assert.StartsWith("MessageBox: Za oddajo na mediju", answered[0]);
-			Assert.StartsWith("FrmPdfPrintProgress", answered[1]);
 			iTextSharp.text.pdf.PdfReader reader = new iTextSharp.text.pdf.PdfReader(files.Skip(before).Single());
 			string content = string.Concat(Enumerable.Range(1, reader.NumberOfPages)
 				.Select(p => System.Text.Encoding.GetEncoding(1250).GetString(reader.GetPageContent(p))));
