@@ -99,9 +99,21 @@ namespace Quataza.UI.Common
 		private void Value_PropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 			if (e.PropertyName == "CurrentYear" && _bindingTextBox1 != null)
-				_bindingTextBox1.ReadValue();
+				ReadValue(_bindingTextBox1);
 			else if (e.PropertyName == "LastYear" && _bindingTextBox2 != null)
-				_bindingTextBox2.ReadValue();
+				ReadValue(_bindingTextBox2);
+		}
+
+		/// <summary>
+		/// The box being left gets its value once the focus has moved on, as SilBindingSource does:
+		/// set while it is validated, Mono keeps the focus in it.
+		/// </summary>
+		internal static void ReadValue(Binding binding)
+		{
+			if (binding.Control.Focused)
+				binding.Control.BeginInvoke((MethodInvoker)binding.ReadValue);
+			else
+				binding.ReadValue();
 		}
 
 		private void RemoveOldEventHanlders()

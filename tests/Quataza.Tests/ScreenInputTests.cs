@@ -12,9 +12,10 @@ using Xunit;
 namespace Quataza.Tests
 {
 	/// <summary>
-	/// The main screen of a new Pelias return for 2017 (Ddpo V009), from the program's start, as a
-	/// user types, chooses, leaves the field and clicks the toolbar (typed amounts and the computed
-	/// rows: JobTests1.TypedValuesAreCalculatedIntoTheComputedFields).
+	/// The main screen of a new Pelias return for 2017 (Ddpo V009), and the two-year boxes of a
+	/// Fineus return for 2006 (Ddd V001), from the program's start, as a user types, chooses, leaves
+	/// the field and clicks the toolbar (typed amounts and the computed rows:
+	/// JobTests1.TypedValuesAreCalculatedIntoTheComputedFields).
 	/// </summary>
 	public class ScreenInputTests : IDisposable
 	{
@@ -93,6 +94,38 @@ namespace Quataza.Tests
 			while (focused is ContainerControl)
 				focused = ((ContainerControl)focused).ActiveControl;
 			Assert.Same(JobTests1.Field("E40"), focused);
+		}
+
+		[Fact]
+		public void AfterTabTheNextAmountGoesIntoTheNextTwoYearBox()
+		{
+			JobTests1.Start("Fineus");
+			Period year2006 = new Period(new DateTime(2006, 1, 1), new DateTime(2006, 12, 31));
+			JobTests1.WithDialogs(() => UIControler.CreateOrOpenDocument(year2006, EconomicZoneEnum.NoZone, Fineus.Person()));
+			Assert.Equal(1, FormsLoader.GetFormDescription(UIControler.UIDocumentControler.Root).VersionNumber);
+			// Priloga 4, opened (the new return saved) and included
+			UIDocumentControler controler = UIControler.UIDocumentControler;
+			JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(controler.UIAttachments[2])), question => question.DialogResult = DialogResult.OK);
+			JobTests1.WithDialogs(() => controler.AddActiveAttachment());
+			Control screen = controler.ActiveUIAttachment.Control;
+			Control row1 = (Control)UIDddTests.FindBinding(screen, "E10").Control;
+			Control income = (Control)UIDddTests.FindBinding(screen, "E260").Control;
+
+			TextBox current = JobTests1.Get<TextBox>(row1, "silTextBox1");
+			current.Focus();
+			current.Text = "1000000";
+			Tab(current);
+			// the user types where the caret is
+			Control focused = UIControler.MainForm;
+			while (focused is ContainerControl)
+				focused = ((ContainerControl)focused).ActiveControl;
+			((TextBox)focused).SelectedText = "900000";
+			Tab(focused);
+
+			Assert.Equal("1.000.000,00", current.Text);
+			Assert.Equal("900.000,00", JobTests1.Get<TextBox>(row1, "silTextBox2").Text);
+			Assert.Equal("1.000.000,00", JobTests1.Get<TextBox>(income, "silTextBox1").Text);
+			Assert.Equal("900.000,00", JobTests1.Get<TextBox>(income, "silTextBox2").Text);
 		}
 	}
 }
