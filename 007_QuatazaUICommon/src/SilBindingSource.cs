@@ -74,22 +74,29 @@ namespace Quataza.UI.Common
 
         /// <summary>
         /// The controls bound to the changed property show its new value, and the icons are set
-        /// again, as .NET does on a change of the current item. The box being left gets its value
-        /// once the focus has moved on: set while it is validated, Mono keeps the focus in it.
+        /// again, as .NET does on a change of the current item.
         /// </summary>
         private void FollowedItem_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             foreach (Binding binding in CurrencyManager.Bindings)
             {
-                if (binding.BindingMemberInfo.BindingField != e.PropertyName)
-                    continue;
-                Control control = binding.Control as Control;
-                if (control != null && control.Focused)
-                    control.BeginInvoke((MethodInvoker)binding.ReadValue);
-                else
-                    binding.ReadValue();
+                if (binding.BindingMemberInfo.BindingField == e.PropertyName)
+                    ReadValue(binding);
             }
             OnCurrentItemChanged(EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The control shows the bound value; the box being left gets it once the focus has moved
+        /// on: set while it is validated, Mono keeps the focus in it.
+        /// </summary>
+        internal static void ReadValue(Binding binding)
+        {
+            Control control = binding.Control as Control;
+            if (control != null && control.Focused)
+                control.BeginInvoke((MethodInvoker)binding.ReadValue);
+            else
+                binding.ReadValue();
         }
 
         /// <summary>

@@ -94,26 +94,15 @@ namespace Quataza.UI.Common
 
 		/// <summary>
 		/// Mono's bindings do not follow the object's PropertyChanged as .NET's do: the box of the
-		/// changed figure shows its new value.
+		/// changed figure shows its new value, the box being left once the focus has moved on
+		/// (SilBindingSource.ReadValue).
 		/// </summary>
 		private void Value_PropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 			if (e.PropertyName == "CurrentYear" && _bindingTextBox1 != null)
-				ReadValue(_bindingTextBox1);
+				SilBindingSource.ReadValue(_bindingTextBox1);
 			else if (e.PropertyName == "LastYear" && _bindingTextBox2 != null)
-				ReadValue(_bindingTextBox2);
-		}
-
-		/// <summary>
-		/// The box being left gets its value once the focus has moved on, as SilBindingSource does:
-		/// set while it is validated, Mono keeps the focus in it.
-		/// </summary>
-		internal static void ReadValue(Binding binding)
-		{
-			if (binding.Control.Focused)
-				binding.Control.BeginInvoke((MethodInvoker)binding.ReadValue);
-			else
-				binding.ReadValue();
+				SilBindingSource.ReadValue(_bindingTextBox2);
 		}
 
 		private void RemoveOldEventHanlders()

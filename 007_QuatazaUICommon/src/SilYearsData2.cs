@@ -341,14 +341,14 @@ namespace Quataza.UI.Common
         /// <summary>
         /// Mono's bindings do not follow the object's PropertyChanged as .NET's do: the box of the
         /// changed figure shows its new value, the box being left once the focus has moved on
-        /// (SilYearsData.ReadValue).
+        /// (SilBindingSource.ReadValue).
         /// </summary>
         private void Value_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (e.PropertyName == "CurrentYear" && _bindingTextBox1 != null)
-                SilYearsData.ReadValue(_bindingTextBox1);
+                SilBindingSource.ReadValue(_bindingTextBox1);
             else if (e.PropertyName == "LastYear" && _bindingTextBox2 != null)
-                SilYearsData.ReadValue(_bindingTextBox2);
+                SilBindingSource.ReadValue(_bindingTextBox2);
         }
 
         /// <summary>
