@@ -1131,6 +1131,9 @@ namespace Quataza.UI.Common
                     IValidator validator = formDescription.CreateValidator();
 
                     validator.ClearErrors(root);
+                    // Marked new as CreateOrOpenDocument and CopyToNew mark theirs, so Shrani keeps
+                    // it as a draft; Save clears the flag again.
+                    root.MetaData.NewDocument = true;
 
                     // showProgress is true here although this method's own progress window is also
                     // running; its finally stops that outer window.

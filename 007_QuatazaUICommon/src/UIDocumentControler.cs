@@ -728,6 +728,9 @@ namespace Quataza.UI.Common
             // includes it and the fields derived from it.
             EndEditAndCalculate();
             bool documentSaved = true;
+            // An imported return opens read-only; once stored as a draft it is opened again from
+            // its file, editable as a draft is, as Cancel reopens a stored return.
+            bool imported = Root.MetaData.DocStatus == DocStatusEnum.Importing;
             try
             {
                 // If UIControler.Save throws ValidationException, the errors are shown and
@@ -745,6 +748,10 @@ namespace Quataza.UI.Common
             {
                 // Clearing the flag reattaches change tracking while the form is editable.
                 DocumentChanged = false;
+                if (imported)
+                {
+                    Cancel();
+                }
             }
         }
 

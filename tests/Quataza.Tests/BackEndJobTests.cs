@@ -121,6 +121,44 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>
+		/// Uvozi, then Shrani: the imported return (XML and ASCII, both programs) is kept as a draft,
+		/// and is changed and sent with "Prenos v DP" as any draft; the sent file replaces the draft's.
+		/// </summary>
+		[Theory]
+		[InlineData("Fineus", ".txt")]
+		[InlineData("Pelias", ".xml")]
+		public void AnImportedReturnIsKeptAsADraftChangedAndSent(string program, string extension)
+		{
+			StartBackEnd(program);
+			IRoot made = SendableReturn();
+			FormsLoader.GetFormDescription(made).CreateCalculator().Calculate(made, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
+			string file = Path.Combine(Path.GetTempPath(), "quataza-import-" + Guid.NewGuid().ToString("N") + extension);
+			File.WriteAllText(file, extension == ".xml" ? ToXml(made) : ToAscii(made));
+			UIControler.TaxSubjectManager.SaveTaxSubject(Subject());
+			ToolbarButton("tsbtnDocumentImport").PerformClick();
+			Settle();
+			DocumentImportControl import = Assert.IsType<DocumentImportControl>(Shown());
+			Answering(() => Click(import, "bBrowse_Click"), null, file);
+			File.Delete(file);
+			Answering(() => Get<Button>(import, "bImport").PerformClick());
+			Assert.Equal(DocStatusEnum.Importing, UIControler.UIDocumentControler.Root.MetaData.DocStatus);
+
+			Assert.True(ToolbarButton("tsbtnSave").Enabled);
+			Assert.Empty(Answering(() => ToolbarButton("tsbtnSave").PerformClick()));
+			string draft = Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single();
+			Assert.Contains("<root:DocStatus>Draft</root:DocStatus>", File.ReadAllText(draft));
+			Assert.True(ToolbarButton("tsbtnSend").Enabled);
+			JobTests1.Type("E10", "50000");
+			List<string> answered = Answering(() => ToolbarButton("tsbtnSend").PerformClick());
+
+			Assert.Equal("MessageBox: Prenos je bil uspešen.", answered.Last());
+			Assert.False(File.Exists(draft));
+			string sent = File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Sent", "*.xml").Single());
+			Assert.Contains("<root:DocStatus>Sent</root:DocStatus>", sent);
+			Assert.Contains("<E10>50000</E10>", sent);
+		}
+
+		/// <summary>
 		/// Poročila: the reports screen opens from the toolbar with the report of the catalogue;
 		/// choosing it runs it on the stored returns, shows them and keeps it in the Report folder.
 		/// </summary>

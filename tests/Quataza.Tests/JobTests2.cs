@@ -293,7 +293,7 @@ namespace Quataza.Tests
 		// ---------------------------------------------------------------- 8. send
 
 		/// <summary>A return that passes validation, as the user fills it in.</summary>
-		static IRoot SendableReturn()
+		internal static IRoot SendableReturn()
 		{
 			if (Config.FormType == FormTypeEnum.Ddd)
 			{
