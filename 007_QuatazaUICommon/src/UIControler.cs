@@ -96,11 +96,12 @@ namespace Quataza.UI.Common
 
         /// <summary>
         /// Null until MainForm_Shown creates the manager from the type named in
-        /// Config.TaxSubjectManager.
+        /// Config.TaxSubjectManager; the settings dialog makes it anew for a new data folder.
         /// </summary>
         public static ITaxSubjectManager TaxSubjectManager
         {
             get { return _taxSubjectManager; }
+            set { _taxSubjectManager = value; }
         }
 
         /// <summary>

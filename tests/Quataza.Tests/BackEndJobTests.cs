@@ -159,6 +159,40 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>
+		/// Orodja / Nastavitve: the data folder chosen there is used at once for the tax subjects, as
+		/// for the returns; a return is imported for the tax subject kept in that folder.
+		/// </summary>
+		[Fact]
+		public void AnImportFindsItsTaxSubjectInTheDataFolderChosenInTheSettings()
+		{
+			StartBackEnd("Fineus");
+			UIControler.TaxSubjectManager.SaveTaxSubject(Subject());
+			string folder = Path.Combine(Path.GetTempPath(), "quataza-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			// the chosen folder keeps the same tax number under another name
+			File.WriteAllText(folder + "/TaxSubjectsDDD.xml", File.ReadAllText(Config.DataFolder + "TaxSubjectsDDD.xml").Replace(Subject().Name, "Marija Kovač"));
+			string file = Path.Combine(Path.GetTempPath(), "quataza-import-" + Guid.NewGuid().ToString("N") + ".xml");
+			File.WriteAllText(file, ToXml(NewReturn(10)));
+
+			Answering(() => Get<ToolStripMenuItem>(UIControler.MainForm, "nastavitveToolStripMenuItem").PerformClick(), settings =>
+			{
+				Get<TextBox>(settings, "tbDataFolder").Text = folder;
+				settings.BeginInvoke((Action)(() => ((Button)settings.AcceptButton).PerformClick()));
+				return true;
+			});
+			Assert.Equal(folder + "\\", Config.DataFolder);
+			ToolbarButton("tsbtnDocumentImport").PerformClick();
+			Settle();
+			DocumentImportControl import = Assert.IsType<DocumentImportControl>(Shown());
+			Answering(() => Click(import, "bBrowse_Click"), null, file);
+			File.Delete(file);
+			Assert.Equal("12345679 Marija Kovač", Get<Label>(import, "lblTaxSubject").Text);
+			Answering(() => Get<Button>(import, "bImport").PerformClick());
+
+			Assert.Equal("Marija Kovač", UIControler.UIDocumentControler.Root.GetEdpTaxPayer().name);
+		}
+
+		/// <summary>
 		/// Poročila: the reports screen opens from the toolbar with the report of the catalogue;
 		/// choosing it runs it on the stored returns, shows them and keeps it in the Report folder.
 		/// </summary>

@@ -1,13 +1,15 @@
 /*
  * Edits the user settings: the data folder that holds the Draft, Sent, Archive and Export folders,
  * and the switches for economic zone selection, old printing and automatic calculation. OK writes
- * the settings file at once; a new data folder takes effect for the documents opened afterwards.
+ * the settings file at once; a new data folder takes effect for the documents opened afterwards
+ * and, at once, for the tax subjects.
  */
 using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Quataza.Common;
+using Quataza.Common.Interfaces;
 using Quataza.Common.UserSettings;
 
 namespace Quataza.UI.Common.Forms
@@ -114,6 +116,10 @@ namespace Quataza.UI.Common.Forms
 			Config.DataFolder = dataFolder;
 			// the forms manager makes the document folders of the data folder when it is created
 			Activator.CreateInstance(Type.GetType(Config.FormsManager));
+			// the tax-subject manager keeps the file of the data folder it was made in, and its
+			// list once read: made anew, it reads that of the new data folder
+			UIControler.TaxSubjectManager = (ITaxSubjectManager)Activator.CreateInstance(Type.GetType(Config.TaxSubjectManager));
+			UIControler.TaxSubjectManager.LoadTaxSubjects();
 			UserSettingsManager.WriteUserSettings();
 			DialogResult = DialogResult.OK;
 		}
