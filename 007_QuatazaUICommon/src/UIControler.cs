@@ -96,11 +96,12 @@ namespace Quataza.UI.Common
 
         /// <summary>
         /// Null until MainForm_Shown creates the manager from the type named in
-        /// Config.TaxSubjectManager.
+        /// Config.TaxSubjectManager; the settings dialog makes it anew for a new data folder.
         /// </summary>
         public static ITaxSubjectManager TaxSubjectManager
         {
             get { return _taxSubjectManager; }
+            set { _taxSubjectManager = value; }
         }
 
         /// <summary>
@@ -1131,6 +1132,9 @@ namespace Quataza.UI.Common
                     IValidator validator = formDescription.CreateValidator();
 
                     validator.ClearErrors(root);
+                    // Marked new as CreateOrOpenDocument and CopyToNew mark theirs, so Shrani keeps
+                    // it as a draft; Save clears the flag again.
+                    root.MetaData.NewDocument = true;
 
                     // showProgress is true here although this method's own progress window is also
                     // running; its finally stops that outer window.
