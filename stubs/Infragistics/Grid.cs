@@ -625,13 +625,19 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void Rebuild() { _built = false; if (_cm != null) BuildColumns(); }
 
-        /// <summary>Makes one DataGridView column for each column of the first band that the bound list has, in VisiblePosition order.</summary>
+        /// <summary>
+        /// Makes one DataGridView column for each column of the first band that the bound list has, in VisiblePosition order;
+        /// a band in row layout places them by their row-layout origin, under headers of their label height as laid out.
+        /// </summary>
         void BuildColumns()
         {
             _built = true;
             var cols = new List<UltraGridColumn>();
-            foreach (UltraGridColumn c in DisplayLayout.Bands[0].Columns) if (c.Unbound || Prop(c.Key) != null) cols.Add(c);
-            cols = cols.OrderBy(c => c.Header.VisiblePosition).ToList();
+            var b = DisplayLayout.Bands[0];
+            foreach (UltraGridColumn c in b.Columns) if (c.Unbound || Prop(c.Key) != null) cols.Add(c);
+            cols = cols.OrderBy(c => b.UseRowLayout ? c.RowLayoutColumnInfo.OriginX : c.Header.VisiblePosition).ToList();
+            int label = b.UseRowLayout ? cols.Select(c => Math.Max(c.RowLayoutColumnInfo.PreferredLabelSize.Height, c.RowLayoutColumnInfo.ActualLabelSize.Height)).DefaultIfEmpty().Max() : 0;
+            if (label > 0) ColumnHeadersHeight = label;
             bool same = cols.Count == Columns.Count;
             for (int i = 0; same && i < cols.Count; i++) same = Columns[i].DataPropertyName == cols[i].Key;
             if (!same)
@@ -770,9 +776,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         void ResetRowsIfShort() { if (base.Rows.Count < RowsWanted) RowCount = RowsWanted; if (_map != null) while (_map.Count < N) _map.Add(_map.Count); StyleRows(); }
 
+        /// <summary>Greys the summary row read-only; the row before it, the summary row before an item was added at the end, is a list row again.</summary>
         void StyleRows()
         {
-            for (int i = N; i < base.Rows.Count; i++)
+            for (int i = Math.Max(N - 1, 0); i < base.Rows.Count; i++)
             {
                 var r = base.Rows[i];
                 r.ReadOnly = IsSum(i);
