@@ -18,7 +18,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
     }
 
-    /// <summary>A drop-down list whose Value is the selected item's value (ValueMember of the bound list, or the item's DataValue).</summary>
+    /// <summary>A drop-down list whose Value is the selected item's value (ValueMember of the bound list, or the item's DataValue); a value not in the list shows as its text.</summary>
     public class UltraComboEditor : ComboBox, ISupportInitialize
     {
         void ISupportInitialize.BeginInit() { }
@@ -38,21 +38,24 @@ namespace Infragistics.Win.UltraWinEditors
             }
             set
             {
+                // a value set again by a handler of this setting is set after it, and so is the one shown
+                if (_setting) { _next = value; _nested = true; return; }
                 _setting = true;
                 try
                 {
-                    if (value == null || value is DBNull) SelectedIndex = -1;
-                    else if (DataSource != null && ValueMember != "") SelectedValue = value;
-                    else
-                    {
-                        int i = 0;
-                        for (; i < Items.Count; i++) if (Equals(Items[i] is ValueListItem v ? v.DataValue : Items[i], value)) break;
-                        SelectedIndex = i < Items.Count ? i : -1;
-                    }
+                    int i = value == null || value is DBNull ? Items.Count : 0;
+                    for (; i < Items.Count; i++) if (Equals(DataSource != null && ValueMember != "" ? FilterItemOnProperty(Items[i], ValueMember) : Items[i] is ValueListItem v ? v.DataValue : Items[i], value)) break;
+                    // a value that is no item's value shows as its text, which selects the item of that text
+                    if (i == Items.Count) i = value == null ? -1 : FindStringExact(value.ToString());
+                    // Mono's bound list, cleared from a later item, passes its first item on the way: unannounced
+                    if (i < 0 && SelectedIndex > 0) { var q = _quiet; _quiet = true; try { SelectedIndex = -1; } finally { _quiet = q; } }
+                    SelectedIndex = i;
+                    if (i < 0 && value != null) Text = value.ToString();
                 }
                 finally { _setting = false; }
                 _want = value;
                 OnValueChanged();
+                if (_nested) { _nested = false; Value = _next; }
             }
         }
 
@@ -66,7 +69,8 @@ namespace Infragistics.Win.UltraWinEditors
             set => base.SelectedItem = value?.ListObject ?? value;
         }
 
-        bool _quiet, _setting;
+        bool _quiet, _setting, _nested;
+        object _next;
         /// <summary>A new list keeps the value; nothing is selected by itself.</summary>
         void Keep(Action a)
         {
@@ -82,6 +86,7 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>Joining a binding context announces no selection: the kept value, or the bound one, is shown again unannounced.</summary>
         protected override void OnBindingContextChanged(EventArgs e)
         {
+            var q = _quiet;
             _quiet = true;
             try
             {
@@ -89,7 +94,7 @@ namespace Infragistics.Win.UltraWinEditors
                 Value = _want;
                 foreach (Binding b in DataBindings) b.ReadValue();
             }
-            finally { _quiet = false; }
+            finally { _quiet = q; }
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
