@@ -1,0 +1,94 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Quataza.Classes.Common.Enumerators;
+using Quataza.Common;
+using Quataza.Common.Registers;
+using Quataza.UI.Common;
+using Xunit;
+
+namespace Quataza.Tests
+{
+	/// <summary>
+	/// Pelias attachments with grids and place lists, from the program's start, as a user includes
+	/// them, types and reads them.
+	/// </summary>
+	public class AttachmentGridTests : IDisposable
+	{
+		public void Dispose()
+		{
+			new JobTests1().Dispose();
+		}
+
+		static void New(int year)
+		{
+			JobTests1.Start("Pelias");
+			Period period = new Period(new DateTime(year, 1, 1), new DateTime(year, 12, 31));
+			JobTests1.WithDialogs(() => UIControler.CreateOrOpenDocument(period, EconomicZoneEnum.NoZone, JobTests1.Subject("Pelias")));
+		}
+
+		/// <summary>The attachment's screen, opened from the list and included (Vključi prilogo).</summary>
+		static T Include<T>() where T : Control
+		{
+			UIDocumentControler controler = UIControler.UIDocumentControler;
+			UIAttachment attachment = controler.UIAttachments.Single(a => a.Control is T);
+			// changes not yet saved are saved first, at the user's OK
+			Action<Form>[] save = controler.DocumentChanged ? new Action<Form>[] { question => question.DialogResult = DialogResult.OK } : new Action<Form>[0];
+			JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(attachment)), save);
+			if (!attachment.Enclosed)
+				JobTests1.WithDialogs(() => controler.AddActiveAttachment());
+			return (T)(Control)attachment.Control;
+		}
+
+		[Fact]
+		public void ANewlyIncludedPriloga3aTakesTypedValuesAndShowsTheirSum()
+		{
+			New(2017);
+			Quataza.UI.Ddpo.V009.Att03a screen = Include<Quataza.UI.Ddpo.V009.Att03a>();
+			DataGridView grid = JobTests1.Get<SilGrid>(JobTests1.Get<Control>(screen, "_firstItem"), "silGrid1");
+
+			// line 1, column 2 (fair value): the user types into it and leaves it
+			grid.Focus();
+			grid.CurrentCell = grid.Rows[0].Cells["FairValue"];
+			Assert.True(grid.BeginEdit(true));
+			grid.EditingControl.Text = "1000";
+			Assert.True(grid.EndEdit());
+			JobTests1.Settle();
+
+			// line 8, the sum of lines 1 to 7
+			Assert.Equal(8, grid.Rows.Count);
+			Assert.Equal("1.000,00", grid.Rows[7].Cells["FairValue"].FormattedValue);
+		}
+
+		[Fact]
+		public void ThePravilnikGridShowsItsColumnsInTheDesignersOrderWithTheirHeaders()
+		{
+			New(2012);
+			DataGridView grid = JobTests1.Get<SilGrid>(Include<Quataza.UI.Ddpo.V006.AttZDavP4>(), "silGrid1");
+
+			string[] headers = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
+			Assert.Equal(new[] { "1\r\nVrsta obveznosti", "2\r\nPremalo obračunan davek", "3\r\nObračunane obresti", "4\r\nSkupaj" }, headers);
+			// both lines of each header can be seen
+			Assert.True(grid.ColumnHeadersHeight >= 2 * grid.Font.Height + 4, grid.ColumnHeadersHeight.ToString());
+		}
+
+		[Fact]
+		public void AStoredPomurjePlaceShowsAfterReopening()
+		{
+			New(2012);
+			ComboBox place = JobTests1.Get<SilComboBox>(Include<Quataza.UI.Ddpo.V006.AttPomur1>(), "cmbKrajOpravljanjaED");
+			place.Focus();
+			place.SelectedIndex = 1;
+			string chosen = ((Settlement)place.SelectedItem).SettlementForCombo;
+			UIControler.MainForm.SelectNextControl(place, true, true, true, true);
+			JobTests1.WithDialogs(() => UIControler.UIDocumentControler.Save());
+
+			UIControler.CloseDocument(true);
+			JobTests1.WithDialogs(() => UIControler.OpenDocument(Assert.Single(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false))));
+			place = JobTests1.Get<SilComboBox>(Include<Quataza.UI.Ddpo.V006.AttPomur1>(), "cmbKrajOpravljanjaED");
+			JobTests1.Settle();
+
+			Assert.Equal(chosen, place.Text);
+		}
+	}
+}
