@@ -145,6 +145,16 @@ namespace Quataza.UI.Common
 			}
 		}
 
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+			// Mono sets the scroll bars of an AutoScroll panel only in a layout made once the panel
+			// has its window, and the screen laid its panels out before: lay them out again, as .NET
+			// shows them.
+			foreach (Control panel in Controls)
+				panel.PerformLayout();
+		}
+
 		public bool CanExtend(object extendee)
 		{
 			return extendee is Control;

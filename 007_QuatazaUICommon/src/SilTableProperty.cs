@@ -3,7 +3,8 @@
  * read-only euro box below it. When the control's own Value binding points at a SilBindingSource,
  * BindToAttribute fills both labels with field captions and, at run time, moves the binding onto
  * the inner text box. EndInit must run after the bindings are added, since it performs that move,
- * applies the formatter and restores the size captured after InitializeComponent. Typing in the
+ * applies the formatter and restores the width captured after InitializeComponent, keeping the
+ * height that the host set (a table's rows take their heights from it). Typing in the
  * value box raises EurCalculate, whose handler supplies the euro amount.
  */
 using System;
@@ -169,7 +170,7 @@ namespace Quataza.UI.Common
 				InitializeFormatter();
 			}
 			
-			Size = _initialSize;
+			Size = new Size(_initialSize.Width, Size.Height);
 			silTextBoxEur.ReadOnly = true;
 			silTextBoxEur.EndInit();
 		}

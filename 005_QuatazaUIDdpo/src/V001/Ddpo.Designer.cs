@@ -451,6 +451,7 @@ namespace Quataza.UI.Ddpo.V001
             this.silFlowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.silFlowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
             this.silFlowLayoutPanel1.Name = "silFlowLayoutPanel1";
+            this.silFlowLayoutPanel1.RuntimeOptimization = false;
             this.silFlowLayoutPanel1.Size = new System.Drawing.Size(894, 4727);
             this.silFlowLayoutPanel1.TabIndex = 0;
             // 
