@@ -104,10 +104,24 @@ namespace Quataza.UI.Ddd
 			}
 		}
 
-		/// <summary>One row per field, in the given order; those named in computed are read-only.</summary>
+		/// <summary>
+		/// One row per field, in the given order, in a table of three columns (number, caption,
+		/// value), from which the print takes such rows, as on the other screens; those named in
+		/// computed are read-only.
+		/// </summary>
 		internal static void Rows(Control column, SilBindingSource source, string fields, string computed = "")
 		{
 			string[] calculated = computed.Split(' ');
+			SilTableLayoutPanel table = new SilTableLayoutPanel();
+			table.ColumnCount = 3;
+			table.AutoSize = true;
+			// Bordered, a row lies inside its table, so that the print, which orders the controls by
+			// their place, meets the table first: a row at the table's very place could come before it
+			// and stop the print. The widths are those the print gives the columns.
+			table.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
+			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 49F));
+			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 658F));
+			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 193F));
 			foreach (string field in fields.Split(' '))
 			{
 				SilTableProperty row = new SilTableProperty();
@@ -116,9 +130,13 @@ namespace Quataza.UI.Ddd
 				row.DataBindings.Add(new Binding("Value", source, field, true));
 				row.ReadOnly = calculated.Contains(field);
 				row.Size = new Size(900, 26);
-				column.Controls.Add(row);
+				// placed in its row: Mono's ErrorProvider puts its icon into the table, and its table
+				// layout, finding no place in the last row for an unplaced row after it, throws
+				table.Controls.Add(row, 0, table.RowCount++);
+				table.SetColumnSpan(row, 3);
 				row.EndInit();
 			}
+			column.Controls.Add(table);
 		}
 	}
 }

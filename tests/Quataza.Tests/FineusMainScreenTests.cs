@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using Quataza.Classes.Common.Enumerators;
 using Quataza.Common;
@@ -8,6 +11,8 @@ using Quataza.Common.Interfaces;
 using Quataza.UI.Common;
 using Quataza.UI.Common.Forms;
 using Quataza.UI.Common.Enumerators;
+using Quataza.UI.Common.PdfPrint;
+using iTextSharp.text.pdf;
 using Xunit;
 
 namespace Quataza.Tests
@@ -96,6 +101,36 @@ namespace Quataza.Tests
 			string xml = File.ReadAllText(exportFile);
 			foreach (string written in new[] { "<TypeOfDocument>O</TypeOfDocument>", "<SocialSecurityType1>true</SocialSecurityType1>", ">1234.56</SocialSecurityType1Amount>", ">041123456</Telephone>", "<StatementSendToDradetro>true</StatementSendToDradetro>", "<IsAssessmentOfTaxRegular>true</IsAssessmentOfTaxRegular>", ">80000</E10>" })
 				Assert.Contains(written, xml);
+		}
+
+		/// <summary>
+		/// Natisni of the main screen alone, after Preveri: the PDF holds the typed social-insurance
+		/// amount and a typed row (an E row of V006, the phone of V010) as the screen shows them.
+		/// </summary>
+		[Theory]
+		[InlineData(2010, "E10", "80000")]
+		[InlineData(2016, "Telephone", "041123456")]
+		public void ThePrintOfTheMainScreenHoldsItsTypedRows(int year, string field, string typed)
+		{
+			JobTests1.Start("Fineus");
+			NewReturn(year);
+			JobTests1.Type("SocialSecurityType1Amount", "1234,56");
+			JobTests1.Type(field, typed);
+			string[] shown = { JobTests1.Field("SocialSecurityType1Amount").Text, JobTests1.Field(field).Text };
+			// checked first, which marks the rows still wanting (the mail of V010)
+			Assert.StartsWith("FrmValidationErrors", JobTests2.Answering(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick()).Single());
+			List<string> files = (List<string>)typeof(PdfPrintBase).GetField("_files", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+			int before = files.Count;
+
+			List<string> answered = JobTests2.Answering(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnPrint").PerformClick(), f => f is FrmPdfPrintProgress);
+
+			Assert.StartsWith("MessageBox: Za oddajo na mediju", answered[0]);
+			PdfReader reader = new PdfReader(files.Skip(before).Single());
+			string content = string.Concat(Enumerable.Range(1, reader.NumberOfPages)
+				.Select(p => Encoding.GetEncoding(1250).GetString(reader.GetPageContent(p))));
+			reader.Close();
+			foreach (string text in shown)
+				Assert.Contains("(" + text + ")", content);
 		}
 
 		[Theory]

@@ -423,8 +423,8 @@ namespace Quataza.Tests
 				.Select(p => System.Text.Encoding.GetEncoding(1250).GetString(reader.GetPageContent(p))));
 			reader.Close();
 			// the social insurance of the activity, ticked, before the one of employment, as the screen
-			// lays them out
-			Assert.Matches(@"DA\s+iz naslova opravljanja dejavnosti\s*\)[^(]*\(\s*NE\s+iz delovnega razmerja,", content);
+			// lays them out (the row of its amount between them)
+			Assert.Matches(@"DA\s+iz naslova opravljanja dejavnosti\s*\)(?s:.*)\(\s*NE\s+iz delovnega razmerja,", content);
 		}
 
 		/// <summary>

@@ -569,8 +569,10 @@ namespace Quataza.UI.Common.PdfPrint
                 y = gathY + tmp.Location.Y + addPan;
                 // WinForms reports Visible as false for children of a hidden container, so
                 // controls under a hidden parent are skipped as well, even though the walk still
-                // goes into them.
-                if (tmp.Visible && baseFormControl.GetPrintVisible(tmp))
+                // goes into them. The icon that Mono's ErrorProvider shows beside a field after a
+                // check is a control of the field's parent (on .NET a window outside the controls):
+                // it is not printed, as in a table it would be a cell of no row.
+                if (tmp.Visible && baseFormControl.GetPrintVisible(tmp) && tmp.GetType().DeclaringType != typeof(ErrorProvider))
                 {
                     _controls.Add(new PdfPrintElement(x, y, tmp));
                 }
