@@ -55,6 +55,31 @@ namespace Quataza.Tests
 			}
 		}
 
+		[Fact]
+		public void AStoredSubjectChosenInTheSearchShowsItsActivityBefore2008()
+		{
+			JobTests1.Start("Fineus");
+			UIControler.TaxSubjectManager.SaveTaxSubject(Fineus.Person());
+			string shown = null;
+			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnTaxSubjects").PerformClick(), form =>
+			{
+				// clicked after this answer, so that the next one answers the search window that it opens
+				form.BeginInvoke((Action)(() =>
+				{
+					JobTests1.ClickIn(form, "bFindTaxSubject");
+					shown = JobTests1.Get<ComboBox>(form, "cbxActivityOld").Text;
+					JobTests1.ClickIn(form, "bClose");
+				}));
+			}, search =>
+			{
+				JobTests1.Get<TextBox>(search, "tbxName").Text = "Novak";
+				JobTests1.ClickIn(search, "bFind");
+				JobTests1.ClickIn(search, "bChoose");
+			});
+
+			Assert.StartsWith("74120 ", shown);
+		}
+
 		[Theory]
 		[MemberData(nameof(JobTests1.Programs), MemberType = typeof(JobTests1))]
 		public void ASecondNewSubjectStartsWithItsListsUnchosenAndATypedDateIsStoredAsADate(string program)

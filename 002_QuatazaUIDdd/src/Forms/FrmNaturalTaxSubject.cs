@@ -327,7 +327,9 @@ namespace Quataza.UI.Ddd.Forms
         /// <summary>
         /// Shows only the first history entry of the premises. Each combo assignment sits in
         /// try/catch: a code that is no longer in its list produces a message and leaves that combo
-        /// empty. With no premises, only the tax number, name and address are filled.
+        /// empty. The activity before 2008 is set only where the entry has one (a subject begun later
+        /// may have none, and a list given no value throws); a code not in its list leaves it empty.
+        /// With no premises, only the tax number, name and address are filled.
         /// </summary>
         private void ShowTaxSubject(NaturalTaxSubject ts, NaturalTaxSubjectActivity tsAct)
         {
@@ -345,10 +347,13 @@ namespace Quataza.UI.Ddd.Forms
                 dtePeriodEnd.Value = tsAct.PeriodEnd;
                 tbxImmatriculationNumber.Text = tsAct.ImmatriculationNumber;
 
-                // With no history, the activity combo is set to empty, and the municipality,
-                // premises name and premises address stay blank from the clear.
+                // With no history, the activity combo is set to empty, and the activity before 2008,
+                // the municipality, premises name and premises address stay blank from the clear.
                 if (tsAct.TaxSubjectActivityHistory.Count > 0)
                 {
+                    if (tsAct.TaxSubjectActivityHistory[0].ActivityCodeOld != null)
+                        cbxActivityOld.SelectedValue = tsAct.TaxSubjectActivityHistory[0].ActivityCodeOld;
+
                     try
                     {
                         cbxActivity.SelectedValue = tsAct.TaxSubjectActivityHistory[0].ActivityCode;
