@@ -117,11 +117,11 @@ namespace Quataza.UI.Ddd
 			table.AutoSize = true;
 			// Bordered, a row lies inside its table, so that the print, which orders the controls by
 			// their place, meets the table first: a row at the table's very place could come before it
-			// and stop the print. The widths are those the print gives the columns.
+			// and stop the print. The print gives its columns these widths, the row's own.
 			table.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
 			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 49F));
 			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 658F));
-			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 193F));
+			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100F));
 			foreach (string field in fields.Split(' '))
 			{
 				SilTableProperty row = new SilTableProperty();
