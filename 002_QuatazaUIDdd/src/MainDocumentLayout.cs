@@ -117,7 +117,7 @@ namespace Quataza.UI.Ddd
 			table.AutoSize = true;
 			// Bordered, a row lies inside its table, so that the print, which orders the controls by
 			// their place, meets the table first: a row at the table's very place could come before it
-			// and stop the print. The print gives its columns these widths, the row's own.
+			// and stop the print. The columns take the widths of the row's own, and the print theirs.
 			table.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
 			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 49F));
 			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 658F));
