@@ -114,6 +114,9 @@ namespace Quataza.UI.Common
             // validates, not on every keystroke.
             Binding binding = control.DataBindings.Add("Text", Data, field, true, DataSourceUpdateMode.OnValidation);
             binding.BindingComplete += new BindingCompleteEventHandler(SilCountriesControl.BindingComplete);
+            // An empty box stands for null, as .NET's binding parses it; Mono's writes an empty
+            // text, which EndEdit would take for a change of every blank line.
+            binding.Parse += delegate(object sender, ConvertEventArgs e) { if ("".Equals(e.Value)) e.Value = null; };
 
             control.Validated += new EventHandler(silTextBox_Validated);
             control.Enter += new EventHandler(ControlEnter);
@@ -168,6 +171,7 @@ namespace Quataza.UI.Common
             }
 
             SilCountriesControl.OnCountryLineControlsCreaded(Controls.ToArray());
+            SilCountriesControl.BindCells(Data, Controls);
         }
 
         /// <summary>

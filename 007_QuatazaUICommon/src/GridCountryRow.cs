@@ -89,6 +89,7 @@ namespace Quataza.UI.Common
             _sumLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 
             CreateSumControls();
+            SilCountriesControl.BindCells(Data, SumControls.Concat(new Control[] { _comboBox }));
             
             //InnerListProperty
             PropertyInfo prop = SilCountriesControl.CountryType.GetProperty(SilCountriesControl.InnerListProperty);

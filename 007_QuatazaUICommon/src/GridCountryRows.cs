@@ -47,6 +47,7 @@ namespace Quataza.UI.Common
             _data = data;
             
             CreateSumControls();
+            SilCountriesControl.BindCells(Data, SumControls);
 
             PropertyInfo prop = Data.GetType().GetProperty(SilCountriesControl.ListProperty);
             _listData = (IList)prop.GetValue(Data, new object[] { });

@@ -599,6 +599,33 @@ namespace Quataza.UI.Common
         }
 
         /// <summary>
+        /// Mono binds a cell only when its binding context changes, which a cell added to a grid
+        /// not yet shown (as a reopened return's) never sees, and its bindings do not follow the
+        /// data's PropertyChanged as .NET's do: the cells join the grid's binding context at once,
+        /// so they show the loaded values, and the cells bound to a changed property show its new
+        /// value. The box being left gets its value once the focus has moved on: set while it is
+        /// validated, Mono keeps the focus in it.
+        /// </summary>
+        internal void BindCells(object data, IEnumerable<Control> cells)
+        {
+            foreach (Control cell in cells)
+                cell.BindingContext = BindingContext;
+            ((INotifyPropertyChanged)data).PropertyChanged += delegate(object sender, PropertyChangedEventArgs e)
+            {
+                foreach (Control cell in cells)
+                    foreach (Binding binding in cell.DataBindings)
+                    {
+                        if (binding.BindingMemberInfo.BindingField != e.PropertyName)
+                            continue;
+                        if (cell.Focused)
+                            cell.BeginInvoke((MethodInvoker)binding.ReadValue);
+                        else
+                            binding.ReadValue();
+                    }
+            };
+        }
+
+        /// <summary>
         /// Needs DataSource to be a SilBindingSource, or the cast throws; it passes along the
         /// manager whose current item changed.
         /// </summary>

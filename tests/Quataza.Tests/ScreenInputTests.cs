@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Quataza.Classes.Common.Enumerators;
 using Quataza.Common;
 using Quataza.UI.Common;
+using Quataza.UI.Common.Controls;
 using Quataza.UI.Common.Forms;
 using Xunit;
 
@@ -66,6 +67,34 @@ namespace Quataza.Tests
 			string saved = SavedFile();
 			Assert.Contains("<TypeOfDocument>O</TypeOfDocument>", saved);
 			Assert.Contains(">" + code + "</PredominantActivityCode>", saved);
+		}
+
+		/// <summary>The first country grid of the attachment, its tile clicked and the attachment included.</summary>
+		static SoltatroCountriesGrid CountryGrid(string attachment)
+		{
+			Att05ScreenTests.ClickTile(a => a.Name == attachment);
+			if (!UIControler.UIDocumentControler.ActiveUIAttachment.Enclosed)
+				JobTests2.Answering(() => JobTests2.AllControls(UIControler.MainForm).OfType<Button>().Single(b => b.Text == "Vključi prilogo" && b.Visible).PerformClick());
+			return JobTests2.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single(g => g.Name == "silCountriesGrid1");
+		}
+
+		[Fact]
+		public void ACountryLineOfPriloga4ShowsItsSumsAtOnceAndAgainInTheReopenedReturn()
+		{
+			Open();
+			SoltatroCountriesGrid grid = CountryGrid("Priloga 4");
+			Att05ScreenTests.TypeCountryLine(grid, "056", "Dividende", "1000", "250,5");
+			string[] shown =
+			{
+				"056 - Belgija | Dividende | 1.000,00 | 250,50", " |  | ", "Skupaj |  | 1.000,00 | 250,50",
+				" |  |  | ", "Skupaj |  |  | ", "Skupaj za vse države |  | 1.000,00 | 250,50"
+			};
+			Assert.Equal(shown, Att05ScreenTests.Shown(grid));
+
+			Toolbar("tsbtnSave");
+			UIControler.CloseDocument(true);
+			JobTests1.WithDialogs(() => UIControler.OpenDocument(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false).Single()));
+			Assert.Equal(shown, Att05ScreenTests.Shown(CountryGrid("Priloga 4")));
 		}
 
 		[Fact]

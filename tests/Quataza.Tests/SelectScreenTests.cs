@@ -138,6 +138,61 @@ namespace Quataza.Tests
 			Assert.Contains("<ExcludedIncomeSum>500.25</ExcludedIncomeSum>", saved);
 		}
 
+		/// <summary>The lines of the country grid below its headings, each the texts of its cells.</summary>
+		internal static string[] Shown(SoltatroCountriesGrid grid)
+		{
+			return grid.Controls.Cast<Control>().Where(c => !(c is SilLabel)).GroupBy(c => c.Top).OrderBy(l => l.Key)
+				.Select(l => string.Join(" | ", l.OrderBy(c => c.Left).Select(c => c.Text))).ToArray();
+		}
+
+		/// <summary>A country and a line chosen and typed as a user does, each cell left with Tab.</summary>
+		internal static void TypeCountryLine(SoltatroCountriesGrid grid, string country, params string[] typed)
+		{
+			SilComboBox combo = grid.Controls.OfType<SilComboBox>().First();
+			combo.Focus();
+			combo.SelectedValue = country;
+			UIControler.MainForm.SelectNextControl(combo, true, true, true, true);
+			JobTests1.Settle();
+			foreach (string text in typed)
+			{
+				Control box = grid.Controls.Cast<Control>().Single(c => c.Focused);
+				box.Text = text;
+				UIControler.MainForm.SelectNextControl(box, true, true, true, true);
+				JobTests1.Settle();
+			}
+		}
+
+		/// <summary>The tile of the attachment clicked; the windows it opened, answered.</summary>
+		internal static List<string> ClickTile(Func<UIAttachment, bool> attachment)
+		{
+			AttachmentControl tile = JobTests2.AllControls(UIControler.MainForm).OfType<AttachmentControl>().Single(a => attachment(a.UIAttachment));
+			return JobTests2.Answering(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tile, new object[] { EventArgs.Empty }));
+		}
+
+		[Fact]
+		public void ATypedCountryLineShowsItsSumsAtOnceAndAgainInTheReopenedReturn()
+		{
+			SelectScreenTests.New2016Return();
+			ClickTile(a => a.Name == "Priloga 5");
+			Assert.Empty(JobTests2.Answering(() => JobTests2.AllControls(UIControler.MainForm).OfType<Button>().Single(b => b.Text == "Vključi prilogo" && b.Visible).PerformClick()));
+			SoltatroCountriesGrid grid = JobTests2.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single();
+			TypeCountryLine(grid, "752", "Storitve", "500,25", "100");
+			string[] shown =
+			{
+				"752 - Švedska | Storitve | 500,25 | 100,00", " |  | ", "Skupaj |  | 500,25 | 100,00",
+				" |  |  | ", "Skupaj |  |  | ", "Skupaj za vse države |  | 500,25 | 100,00"
+			};
+			Assert.Equal(shown, Shown(grid));
+
+			Assert.Empty(JobTests2.Answering(() => Toolbar(UIControler.MainForm.tsbtnSave)));
+			UIControler.CloseDocument(true);
+			JobTests2.Answering(() => UIControler.OpenDocument(Assert.Single(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false))));
+			Assert.Empty(ClickTile(a => a.Name == "Priloga 5"));
+			Assert.Equal(shown, Shown(JobTests2.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single()));
+			// nothing was changed: the main screen opens without asking to save
+			Assert.Empty(ClickTile(a => a.Main));
+		}
+
 		static void Toolbar(ToolStripButton button)
 		{
 			button.PerformClick();
