@@ -603,8 +603,7 @@ namespace Quataza.UI.Common
         /// not yet shown (as a reopened return's) never sees, and its bindings do not follow the
         /// data's PropertyChanged as .NET's do: the cells join the grid's binding context at once,
         /// so they show the loaded values, and the cells bound to a changed property show its new
-        /// value. The box being left gets its value once the focus has moved on: set while it is
-        /// validated, Mono keeps the focus in it.
+        /// value (the box being left once the focus has moved on, SilBindingSource.ReadValue).
         /// </summary>
         internal void BindCells(object data, IEnumerable<Control> cells)
         {
@@ -614,14 +613,8 @@ namespace Quataza.UI.Common
             {
                 foreach (Control cell in cells)
                     foreach (Binding binding in cell.DataBindings)
-                    {
-                        if (binding.BindingMemberInfo.BindingField != e.PropertyName)
-                            continue;
-                        if (cell.Focused)
-                            cell.BeginInvoke((MethodInvoker)binding.ReadValue);
-                        else
-                            binding.ReadValue();
-                    }
+                        if (binding.BindingMemberInfo.BindingField == e.PropertyName)
+                            SilBindingSource.ReadValue(binding);
             };
         }
 
