@@ -212,7 +212,10 @@ namespace Quataza.UI.Common
 							// Clearing this control's own bindings before adding the same field to
 							// textBox.Text leaves the inner box as the only bound control; the
 							// return right after keeps the loop from going on over the cleared
-							// collection.
+							// collection. Mono keeps a removed binding on the control's Validating
+							// event, where it would read the shown Value ("3.000,00") back through
+							// the decimal converter and fail, so the removed one never writes back.
+							binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
 							DataBindings.Clear();						
 							textBox.DataBindings.Add("Text", binding.DataSource, 
 								binding.BindingMemberInfo.BindingField, binding.FormattingEnabled);

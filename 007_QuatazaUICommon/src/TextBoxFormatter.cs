@@ -5,6 +5,8 @@
  * empty box stands for a null value. The attribute comes from the SilBindingSource of the binding
  * or, for any other source, from the bound property of the source's type.
  */
+using System;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 using Quataza.Common;
@@ -34,6 +36,7 @@ namespace Quataza.UI.Common
 
 			binding.FormattingEnabled = true;
 			binding.NullValue = "";
+			binding.Parse += new ConvertEventHandler(ParseDecimal);
 			switch (formatAttribute.FormatType)
 			{
 				case FormatTypeEnum.Currency:
@@ -63,6 +66,21 @@ namespace Quataza.UI.Common
 						textBox.MaxLength = formatAttribute.MaxChars;
 					}
 					break;
+			}
+		}
+
+		/// <summary>
+		/// Reads a shown amount back as .NET's binding does, digit grouping allowed: Mono's binding
+		/// reads it through the decimal converter, which refuses "3.000,00", so the box failed its
+		/// validation and kept the focus. Any other text is left to the binding.
+		/// </summary>
+		private static void ParseDecimal(object sender, ConvertEventArgs e)
+		{
+			decimal number;
+			if ((Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType) == typeof(decimal)
+				&& decimal.TryParse(e.Value as string, NumberStyles.Number, CultureInfo.CurrentCulture, out number))
+			{
+				e.Value = number;
 			}
 		}
 

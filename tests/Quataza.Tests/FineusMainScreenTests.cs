@@ -98,6 +98,21 @@ namespace Quataza.Tests
 				Assert.Contains(written, xml);
 		}
 
+		[Fact]
+		public void AnotherScreenOpensWhileTheCaretIsInAnAmountNotSaved()
+		{
+			JobTests1.Start("Fineus");
+			NewReturn(2016);
+			JobTests1.Type("E10", "80000");
+			// the user clicks back into row 1 of Priloga 1-D, shown 80.000,00, and then the main document in the list
+			JobTests1.Field("E10").Focus();
+			UIDocumentControler controler = UIControler.UIDocumentControler;
+			JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(controler.UIAttachments[0])), question => question.DialogResult = DialogResult.OK);
+			// the question has closed over the main window, which is active again
+			JobTests1.Activate();
+			Assert.Same(Screen(0), Assert.Single(JobTests1.Get<Control>(controler.DocumentViewControl, "documentContainerControl1").Controls.Cast<Control>()));
+		}
+
 		[Theory]
 		[InlineData(2010, "V006")]
 		[InlineData(2012, "V007")]

@@ -182,6 +182,29 @@ namespace Quataza.Tests
 			}
 		}
 
+		static readonly Type XplatUI = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+
+		/// <summary>A window message, delivered as Mono's X11 driver delivers it (an error goes to the thread's handler).</summary>
+		static void Send(IntPtr window, int message, IntPtr wParam)
+		{
+			Type msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
+			XplatUI.GetMethod("SendMessage", Any, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+				.Invoke(null, new object[] { window, Enum.ToObject(msg, message), wParam, IntPtr.Zero });
+			Settle();
+		}
+
+		/// <summary>The main window made active again, as the window manager does once a window over it has closed.</summary>
+		internal static void Activate()
+		{
+			Send(UIControler.MainForm.Handle, 6 /* WM_ACTIVATE */, (IntPtr)1);
+		}
+
+		/// <summary>A character typed on the keyboard: it goes to the window that has the keyboard's focus.</summary>
+		internal static void Key(char typed)
+		{
+			Send((IntPtr)XplatUI.GetMethod("GetFocus", Any).Invoke(null, null), 0x102 /* WM_CHAR */, (IntPtr)typed);
+		}
+
 		/// <summary>A message box answered with Yes.</summary>
 		internal static void Yes(Form messageBox)
 		{

@@ -73,7 +73,9 @@ namespace Quataza.Tests
 		{
 			Open();
 			JobTests1.Type("E10", "100000");
-			JobTests1.Type("E40", "1500");
+			JobTests1.Type("E40", "500");
+			// the user clicks back into row 1, shown 100.000,00
+			JobTests1.Field("E10").Focus();
 			Toolbar("tsbtnValidate", errors =>
 			{
 				ListView list = JobTests1.Get<ListView>(errors, "lvErrors");
@@ -88,11 +90,25 @@ namespace Quataza.Tests
 						errors.DialogResult = DialogResult.Cancel;
 				});
 			});
-			// the window's focused control, which has the focus again once the window is active
-			Control focused = UIControler.MainForm;
-			while (focused is ContainerControl)
-				focused = ((ContainerControl)focused).ActiveControl;
-			Assert.Same(JobTests1.Field("E40"), focused);
+			// the list has closed over the main window, and the next key typed goes into row 2.1
+			JobTests1.Activate();
+			JobTests1.Key('7');
+			Assert.Equal("7", JobTests1.Field("E40").Text);
+		}
+
+		[Fact]
+		public void IzhodEndsTheProgramWithAStoredReturnOpen()
+		{
+			Open();
+			JobTests1.Type("E10", "150000");
+			Toolbar("tsbtnSave");
+			UIControler.CloseDocument(true);
+			JobTests1.WithDialogs(() => UIControler.OpenDocument(Assert.Single(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false))));
+			Assert.Equal("150.000,00", JobTests1.Field("E10").Text);
+
+			MainForm window = UIControler.MainForm;
+			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripMenuItem>(window, "izhodToolStripMenuItem").PerformClick());
+			Assert.True(window.IsDisposed);
 		}
 	}
 }

@@ -118,7 +118,10 @@ namespace Quataza.UI.Common.Forms
 			ShowDialog(UIControler.MainForm);
 			if (_field != null)
 			{
-				_field.Select();
+				// The main window's own active control, which Mono focuses again when the window
+				// is activated after the dialog; a field only selected in its screen lost the focus
+				// there to the screen's first field.
+				UIControler.MainForm.ActiveControl = _field;
 			}
 		}
 

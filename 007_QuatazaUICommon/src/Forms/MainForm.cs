@@ -210,7 +210,9 @@ namespace Quataza.UI.Common.Forms
         }
         
         /// <summary>
-        /// Setting e.Cancel keeps the window open when CloseApplication refuses. The splash is
+        /// Setting e.Cancel keeps the window open when CloseApplication refuses; when it agrees,
+        /// e.Cancel is cleared, as Mono sets it when any bound control of the window fails to
+        /// validate (it validates them all, .NET only the active one). The splash is
         /// stopped only when closing goes ahead, after which FormClosed calls ClosedApplication.
         /// </summary>
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
@@ -220,6 +222,7 @@ namespace Quataza.UI.Common.Forms
                 e.Cancel = true;
                 return;
             }
+            e.Cancel = false;
             Splash.StopNow();
         }
 
