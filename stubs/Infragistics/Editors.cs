@@ -7,13 +7,13 @@ namespace Infragistics.Win.UltraWinEditors
 {
     static class Bindings
     {
-        /// <summary>An empty Value stores null in the bound property, unless it is a data table column (DBNull).</summary>
+        /// <summary>An empty Value (or a combo's SelectedValue) stores null in the bound property, unless it is a data table column (DBNull).</summary>
         internal static void NullAsNull(Control c)
         {
             foreach (Binding b in c.DataBindings)
             {
                 var src = (b.DataSource as BindingSource)?.List ?? b.DataSource;
-                if (b.PropertyName == "Value" && b.DataSourceNullValue is DBNull && !(src is System.Data.DataView || src is System.Data.DataTable || src is System.Data.DataSet)) b.DataSourceNullValue = null;
+                if ((b.PropertyName == "Value" || b.PropertyName == "SelectedValue") && b.DataSourceNullValue is DBNull && !(src is System.Data.DataView || src is System.Data.DataTable || src is System.Data.DataSet)) b.DataSourceNullValue = null;
             }
         }
     }

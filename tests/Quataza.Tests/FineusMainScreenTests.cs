@@ -148,6 +148,21 @@ namespace Quataza.Tests
 			Assert.Same(Screen(0), Assert.Single(JobTests1.Get<Control>(controler.DocumentViewControl, "documentContainerControl1").Controls.Cast<Control>()));
 		}
 
+		[Fact]
+		public void AnotherScreenOpensWhileTheCaretIsInVrstaDokumentaLeftEmpty()
+		{
+			JobTests1.Start("Fineus");
+			NewReturn(2016);
+			JobTests1.Type("Telephone", "041123456");
+			// the user clicks into Vrsta dokumenta, nothing chosen, and then Priloga 1-D in the list
+			JobTests1.Field("TypeOfDocument").Focus();
+			UIDocumentControler controler = UIControler.UIDocumentControler;
+			JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(controler.UIAttachments[1])), question => question.DialogResult = DialogResult.OK);
+			JobTests1.Activate();
+			// the screen of Priloga 1-D, not yet included in the return
+			Assert.Equal("Priloga ni vključena v obračun.", Assert.Single(JobTests1.Get<Control>(controler.DocumentViewControl, "documentContainerControl1").Controls.Cast<Control>()).Controls[0].Text);
+		}
+
 		[Theory]
 		[InlineData(2010, "V006")]
 		[InlineData(2012, "V007")]
