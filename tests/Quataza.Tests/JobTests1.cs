@@ -205,6 +205,15 @@ namespace Quataza.Tests
 			Send((IntPtr)XplatUI.GetMethod("GetFocus", Any).Invoke(null, null), 0x102 /* WM_CHAR */, (IntPtr)typed);
 		}
 
+		/// <summary>Tab pressed: the message loop hands it first to the focused window's dialog key processing, which moves on.</summary>
+		internal static void Tab()
+		{
+			Control focused = Control.FromHandle((IntPtr)XplatUI.GetMethod("GetFocus", Any).Invoke(null, null));
+			Message tab = Message.Create(focused.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)Keys.Tab, IntPtr.Zero);
+			focused.PreProcessControlMessage(ref tab);
+			Settle();
+		}
+
 		/// <summary>A message box answered with Yes.</summary>
 		internal static void Yes(Form messageBox)
 		{

@@ -124,6 +124,10 @@ namespace Quataza.Tests
 			JobTests1.Activate();
 			JobTests1.Key('7');
 			Assert.Equal("7", JobTests1.Field("E40").Text);
+			// and Tab moves on from there to the next row
+			JobTests1.Tab();
+			JobTests1.Key('8');
+			Assert.Equal("8", JobTests1.Field("E50").Text);
 		}
 
 		[Fact]

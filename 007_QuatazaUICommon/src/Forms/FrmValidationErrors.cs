@@ -118,9 +118,11 @@ namespace Quataza.UI.Common.Forms
 			ShowDialog(UIControler.MainForm);
 			if (_field != null)
 			{
-				// The main window's own active control, which Mono focuses again when the window
-				// is activated after the dialog; a field only selected in its screen lost the focus
-				// there to the screen's first field.
+				// Selected, so that the screen and the panels round it, from which Tab moves on,
+				// know it; then the main window's own active control, which Mono focuses again when
+				// the window is activated after the dialog (selected alone, the field lost the focus
+				// there to the screen's first field).
+				_field.Select();
 				UIControler.MainForm.ActiveControl = _field;
 			}
 		}
