@@ -127,6 +127,21 @@ namespace Quataza.Tests
 		}
 
 		[Fact]
+		public void KeysTypedAfterAChangeOfScreenDoNotGoIntoTheScreenLeft()
+		{
+			Open();
+			JobTests1.Type("E40", "500");
+			Toolbar("tsbtnSave");
+			// the user clicks back into row 2.1 and then Priloga 4 in the list: nothing to save, nothing asked
+			Control box = JobTests1.Field("E40");
+			box.Focus();
+			string shown = box.Text;
+			Assert.Empty(Att05ScreenTests.ClickTile(a => a.Name == "Priloga 4"));
+			JobTests1.Key('3');
+			Assert.Equal(shown, box.Text);
+		}
+
+		[Fact]
 		public void IzhodEndsTheProgramWithAStoredReturnOpen()
 		{
 			Open();

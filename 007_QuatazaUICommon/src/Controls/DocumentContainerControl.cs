@@ -69,11 +69,19 @@ namespace Quataza.UI.Common.Controls
                 SuspendLayout();
                 try
                 {
+                    // A focus in the removed screen moves on to the screen shown, as .NET moves it
+                    // off a removed control; Mono left it in the removed screen's field, which took
+                    // the keys typed next (focused after the removal, which clears the active control).
+                    bool focused = ContainsFocus;
                     Controls.Clear();
                     if (shown != null)
                     {
                         shown.Location = new Point(0, 0);
                         Controls.Add(shown);
+                    }
+                    if (focused)
+                    {
+                        Focus();
                     }
                 }
                 finally
