@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -38,6 +40,14 @@ namespace Quataza.Tests
 		{
 			UIControler.MainForm.SelectNextControl(control, true, true, true, true);
 			JobTests1.Settle();
+		}
+
+		/// <summary>The panels round the control that scroll what they hold.</summary>
+		static IEnumerable<ScrollableControl> ScrollingParents(Control control)
+		{
+			for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+				if (parent is ScrollableControl && ((ScrollableControl)parent).AutoScroll)
+					yield return (ScrollableControl)parent;
 		}
 
 		static void Toolbar(string button, params Action<Form>[] answers)
@@ -104,8 +114,11 @@ namespace Quataza.Tests
 			Open();
 			JobTests1.Type("E10", "100000");
 			JobTests1.Type("E40", "500");
-			// the user clicks back into row 1, shown 100.000,00
+			// the user clicks back into row 1, shown 100.000,00, and scrolls the screen to its top
 			JobTests1.Field("E10").Focus();
+			Control box = JobTests1.Field("E40");
+			foreach (ScrollableControl parent in ScrollingParents(box))
+				parent.AutoScrollPosition = Point.Empty;
 			Toolbar("tsbtnValidate", errors =>
 			{
 				ListView list = JobTests1.Get<ListView>(errors, "lvErrors");
@@ -120,8 +133,16 @@ namespace Quataza.Tests
 						errors.DialogResult = DialogResult.Cancel;
 				});
 			});
-			// the list has closed over the main window, and the next key typed goes into row 2.1
+			// the list has closed over the main window, which shows row 2.1: its box lies in the shown
+			// part of each scrolling panel round it, less the panel's scroll bars
 			JobTests1.Activate();
+			foreach (ScrollableControl parent in ScrollingParents(box))
+			{
+				Size shown = parent.ClientSize - new Size(parent.VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0,
+					parent.HorizontalScroll.Visible ? SystemInformation.HorizontalScrollBarHeight : 0);
+				Assert.True(parent.RectangleToScreen(new Rectangle(Point.Empty, shown)).Contains(box.Parent.RectangleToScreen(box.Bounds)), parent.Name);
+			}
+			// and the next key typed goes into row 2.1
 			JobTests1.Key('7');
 			Assert.Equal("7", JobTests1.Field("E40").Text);
 			// and Tab moves on from there to the next row

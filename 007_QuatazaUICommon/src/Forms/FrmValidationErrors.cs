@@ -3,7 +3,7 @@
  * ContinueVisible the Continue button ends the dialog with DialogResult.Yes, and any other close
  * means No. When the errors belong to the open document, double-clicking one opens the attachment
  * whose CobolId it names (unless it is open already), where the marked fields show it, and the field
- * of the error gets the focus when the dialog has closed.
+ * of the error gets the focus, scrolled into view, when the dialog has closed.
  */
 using System;
 using System.Drawing;
@@ -124,7 +124,31 @@ namespace Quataza.UI.Common.Forms
 				// there to the screen's first field).
 				_field.Select();
 				UIControler.MainForm.ActiveControl = _field;
+				// Mono scrolls only the main window to it; each scrolling screen or panel round it is
+				// scrolled here, from the innermost out, so that the field is in view, as .NET does
+				// (Mono's client area holds its scroll bars).
+				for (Control parent = _field.Parent; parent != null; parent = parent.Parent)
+				{
+					ScrollableControl scrolling = parent as ScrollableControl;
+					if (scrolling != null && scrolling.AutoScroll)
+					{
+						Rectangle bounds = scrolling.RectangleToClient(_field.Parent.RectangleToScreen(_field.Bounds));
+						Size shown = scrolling.ClientSize - new Size(scrolling.VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0,
+							scrolling.HorizontalScroll.Visible ? SystemInformation.HorizontalScrollBarHeight : 0);
+						scrolling.AutoScrollPosition = new Point(IntoView(-scrolling.AutoScrollPosition.X, bounds.Left, bounds.Width, shown.Width),
+							IntoView(-scrolling.AutoScrollPosition.Y, bounds.Top, bounds.Height, shown.Height));
+					}
+				}
 			}
+		}
+
+		/// <summary>
+		/// The scroll position at which a part, from start (in the shown area) and of the given length,
+		/// lies in the shown length, moved as little as it must; its start first when it is longer.
+		/// </summary>
+		private static int IntoView(int position, int start, int length, int shown)
+		{
+			return position + (start < 0 || length > shown ? start : Math.Max(0, start + length - shown));
 		}
 
 		/// <summary>
