@@ -56,6 +56,8 @@ namespace Quataza.Tests
 				ScrollableControl panel = area as ScrollableControl;
 				if (panel != null && panel.VerticalScroll.Visible)
 				{
+					if (!(area is DocumentContainerControl))
+						AssertBarShown(panel);
 					Rectangle at = panel.RectangleToClient(control.RectangleToScreen(control.ClientRectangle));
 					if (at.Top < 0 || at.Bottom > panel.ClientSize.Height)
 						panel.AutoScrollPosition = new Point(-panel.AutoScrollPosition.X, -panel.AutoScrollPosition.Y + at.Top);
@@ -64,6 +66,18 @@ namespace Quataza.Tests
 				if (area is DocumentContainerControl)
 					break;
 			}
+		}
+
+		/// <summary>The panel's vertical scroll bar lies in the visible part of the document area, where the user drags it.</summary>
+		static void AssertBarShown(Control panel)
+		{
+			Control area = panel.Parent;
+			while (!(area is DocumentContainerControl))
+				area = area.Parent;
+			int width = SystemInformation.VerticalScrollBarWidth;
+			Rectangle view = area.RectangleToScreen(area.ClientRectangle);
+			Rectangle bar = panel.RectangleToScreen(new Rectangle(panel.ClientSize.Width - width, 0, width, panel.ClientSize.Height));
+			Assert.True(view.Contains(bar), panel.Name + "'s scroll bar at " + bar + " out of the view " + view);
 		}
 
 		/// <summary>The control lies in the visible part of the document area and nothing covers its middle.</summary>

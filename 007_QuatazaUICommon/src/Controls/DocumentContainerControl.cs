@@ -77,6 +77,12 @@ namespace Quataza.UI.Common.Controls
                     if (shown != null)
                     {
                         shown.Location = new Point(0, 0);
+                        // A screen that scrolls its content in a panel of its own fills the area,
+                        // so that the panel's scroll bars lie in view (under Mono's larger font
+                        // the screen's set size overflows the area and hides them).
+                        foreach (Control panel in shown.Controls)
+                            if (panel.Dock == DockStyle.Fill && panel is ScrollableControl && ((ScrollableControl)panel).AutoScroll)
+                                shown.Dock = DockStyle.Fill;
                         Controls.Add(shown);
                     }
                     if (focused)
