@@ -127,6 +127,14 @@ namespace Quataza.UI.Ddd
 				SilTableProperty row = new SilTableProperty();
 				row.BeginInit();
 				row.Name = field;
+				// The number column takes a row's number (a short caption 0), the caption column
+				// the field's caption 1, or its caption 0 where it has no other.
+				if ((source.GetFieldCaption(field, 0) ?? "").Length > 5)
+				{
+					row.AttributeIndexFirstLabel = -1;
+					if (source.GetFieldCaption(field, 1) == null)
+						row.AttributeIndexSecondLabel = 0;
+				}
 				row.DataBindings.Add(new Binding("Value", source, field, true));
 				row.ReadOnly = calculated.Contains(field);
 				row.Size = new Size(900, 26);

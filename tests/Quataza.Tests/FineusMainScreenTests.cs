@@ -105,17 +105,22 @@ namespace Quataza.Tests
 
 		/// <summary>
 		/// Natisni of the main screen alone, after Preveri: the PDF holds the typed social-insurance
-		/// amount and a typed row (an E row of V006, the phone of V010) as the screen shows them.
+		/// amount and a typed row (an E row of V006, the phone of V010) as the screen shows them,
+		/// the row with its caption in the caption column.
 		/// </summary>
 		[Theory]
-		[InlineData(2010, "E10", "80000")]
-		[InlineData(2016, "Telephone", "041123456")]
-		public void ThePrintOfTheMainScreenHoldsItsTypedRows(int year, string field, string typed)
+		[InlineData(2010, "E10", "80000", "PRIHODKI, ugotovljeni po računovodskih predpisih, od tega:")]
+		[InlineData(2016, "Telephone", "041123456", "Telefon")]
+		public void ThePrintOfTheMainScreenHoldsItsTypedRows(int year, string field, string typed, string caption)
 		{
 			JobTests1.Start("Fineus");
 			NewReturn(year);
 			JobTests1.Type("SocialSecurityType1Amount", "1234,56");
 			JobTests1.Type(field, typed);
+			Control row = JobTests1.Field(field);
+			while (!(row is SilTableProperty))
+				row = row.Parent;
+			Assert.Equal(caption, row.Controls.Find("labelSecond", true).Single().Text);
 			string[] shown = { JobTests1.Field("SocialSecurityType1Amount").Text, JobTests1.Field(field).Text };
 			// checked first, which marks the rows still wanting (the mail of V010)
 			Assert.StartsWith("FrmValidationErrors", JobTests2.Answering(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick()).Single());
