@@ -185,11 +185,11 @@ namespace Quataza.Tests
 		static readonly Type XplatUI = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
 
 		/// <summary>A window message, delivered as Mono's X11 driver delivers it (an error goes to the thread's handler).</summary>
-		static void Send(IntPtr window, int message, IntPtr wParam)
+		internal static void Send(IntPtr window, int message, IntPtr wParam, IntPtr lParam = default(IntPtr))
 		{
 			Type msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
 			XplatUI.GetMethod("SendMessage", Any, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
-				.Invoke(null, new object[] { window, Enum.ToObject(msg, message), wParam, IntPtr.Zero });
+				.Invoke(null, new object[] { window, Enum.ToObject(msg, message), wParam, lParam });
 			Settle();
 		}
 

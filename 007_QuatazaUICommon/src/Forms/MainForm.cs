@@ -154,8 +154,16 @@ namespace Quataza.UI.Common.Forms
             try
             {
                 control.Dock = DockStyle.Fill;
+                // A focus in the removed view moves on to the view shown, as in
+                // DocumentContainerControl: Mono left it in the removed view's field, which took the
+                // keys typed next, and a click moves no focus while the form holds none of it.
+                bool focused = mainPanel.ContainsFocus;
                 mainPanel.Controls.Clear();            
                 mainPanel.Controls.Add(control);
+                if (focused)
+                {
+                    control.Focus();
+                }
             }
             finally
             {
