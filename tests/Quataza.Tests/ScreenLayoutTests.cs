@@ -138,13 +138,18 @@ namespace Quataza.Tests
 		}
 
 		[Fact]
-		public void ThePeliasV001TaxRow28ShowsAfterRow1IsTyped()
+		public void ThePeliasV001TaxRows17And28ShowAfterRow1IsTyped()
 		{
 			NewReturn("Pelias", 2006);
 			Control row1 = JobTests1.Field("E10");
 			ScrollTo(row1);
 			AssertShown(row1);
 			JobTests1.Type("E10", "1000000");
+			// row 17, the tax, in its row of the table
+			Control tax = JobTests1.Get<Control>(UIControler.UIDocumentControler.ActiveUIAttachment.Control, "silTextBoxPolje17");
+			ScrollTo(tax);
+			AssertShown(tax);
+			Assert.Equal("250.000,00", tax.Text);
 			Control row28 = JobTests1.Field("E1060");
 			ScrollTo(row28);
 			AssertShown(row28);

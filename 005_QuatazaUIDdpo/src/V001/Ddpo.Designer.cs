@@ -219,6 +219,7 @@ namespace Quataza.UI.Ddpo.V001
             this.silLabel19 = new Quataza.UI.Common.SilLabel();
             this.silTextBoxPolje17Per = new Quataza.UI.Common.SilTextBox();
             this.silTextBoxPolje17 = new Quataza.UI.Common.SilTextBox();
+            this.silPanelPolje17 = new Quataza.UI.Common.SilPanel();
             ((System.ComponentModel.ISupportInitialize)(this.silrbIndividualTaxAssessment)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.silTableProperty1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.silTableProperty2)).BeginInit();
@@ -1459,7 +1460,7 @@ namespace Quataza.UI.Ddpo.V001
             this.silLabel18.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E950", true));
             this.silLabel18.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.silLabel18.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.silLabel18.Location = new System.Drawing.Point(4, 2712);
+            this.silLabel18.Location = new System.Drawing.Point(4, 6);
             this.silLabel18.Name = "silLabel18";
             this.silLabel18.Size = new System.Drawing.Size(22, 13);
             this.silLabel18.TabIndex = 103;
@@ -1472,7 +1473,7 @@ namespace Quataza.UI.Ddpo.V001
             this.silLabel20.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E950", true));
             this.silLabel20.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.silLabel20.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.silLabel20.Location = new System.Drawing.Point(210, 5);
+            this.silLabel20.Location = new System.Drawing.Point(259, 6);
             this.silLabel20.Name = "silLabel20";
             this.silLabel20.Size = new System.Drawing.Size(57, 13);
             this.silLabel20.TabIndex = 1;
@@ -1485,7 +1486,7 @@ namespace Quataza.UI.Ddpo.V001
             this.silLabel19.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E950", true));
             this.silLabel19.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
             this.silLabel19.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.silLabel19.Location = new System.Drawing.Point(0, 6);
+            this.silLabel19.Location = new System.Drawing.Point(49, 6);
             this.silLabel19.Name = "silLabel19";
             this.silLabel19.Size = new System.Drawing.Size(119, 13);
             this.silLabel19.TabIndex = 1;
@@ -1495,7 +1496,7 @@ namespace Quataza.UI.Ddpo.V001
             // 
             this.silTextBoxPolje17Per.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E950Per", true));
             this.silTextBoxPolje17Per.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.silTextBoxPolje17Per.Location = new System.Drawing.Point(150, 3);
+            this.silTextBoxPolje17Per.Location = new System.Drawing.Point(199, 3);
             this.silTextBoxPolje17Per.Name = "silTextBoxPolje17Per";
             this.silTextBoxPolje17Per.Size = new System.Drawing.Size(56, 20);
             this.silTextBoxPolje17Per.TabIndex = 0;
@@ -1505,11 +1506,23 @@ namespace Quataza.UI.Ddpo.V001
             this.silTextBoxPolje17.BackColor = System.Drawing.SystemColors.Control;
             this.silTextBoxPolje17.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E950", true));
             this.silTextBoxPolje17.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.silTextBoxPolje17.Location = new System.Drawing.Point(713, 2709);
+            this.silTextBoxPolje17.Location = new System.Drawing.Point(713, 3);
             this.silTextBoxPolje17.Name = "silTextBoxPolje17";
             this.silTextBoxPolje17.ReadOnly = true;
             this.silTextBoxPolje17.Size = new System.Drawing.Size(96, 20);
             this.silTextBoxPolje17.TabIndex = 96;
+            // 
+            // silPanelPolje17: row 17 (the tax), its number, rate and amount in a row of the table
+            // 
+            this.silPanelPolje17.Controls.Add(this.silLabel18);
+            this.silPanelPolje17.Controls.Add(this.silLabel19);
+            this.silPanelPolje17.Controls.Add(this.silTextBoxPolje17Per);
+            this.silPanelPolje17.Controls.Add(this.silLabel20);
+            this.silPanelPolje17.Controls.Add(this.silTextBoxPolje17);
+            this.silPanelPolje17.Margin = new System.Windows.Forms.Padding(0);
+            this.silPanelPolje17.Name = "silPanelPolje17";
+            this.silPanelPolje17.Size = new System.Drawing.Size(811, 25);
+            this.silPanelPolje17.TabIndex = 94;
             // 
             // silTableLayoutPanel1
             // 
@@ -1610,21 +1623,23 @@ namespace Quataza.UI.Ddpo.V001
             this.silTableLayoutPanel1.Controls.Add(this.silTableProperty107, 0, 91);
             this.silTableLayoutPanel1.Controls.Add(this.silTableProperty108, 0, 92);
             this.silTableLayoutPanel1.Controls.Add(this.silTableProperty109, 0, 93);
-            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty110, 0, 94);
-            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty111, 0, 95);
-            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty112, 0, 96);
-            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty114, 0, 97);
-            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty115, 0, 98);
-            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty116, 0, 99);
-            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty117, 0, 100);
-            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty61, 0, 101);
-            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty62, 0, 102);
-            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty63, 0, 103);
-            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty64, 0, 104);
-            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty113, 0, 105);
+            this.silTableLayoutPanel1.Controls.Add(this.silPanelPolje17, 0, 94);
+            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty110, 0, 95);
+            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty111, 0, 96);
+            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty112, 0, 97);
+            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty114, 0, 98);
+            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty115, 0, 99);
+            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty116, 0, 100);
+            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty117, 0, 101);
+            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty61, 0, 102);
+            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty62, 0, 103);
+            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty63, 0, 104);
+            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty64, 0, 105);
+            this.silTableLayoutPanel1.Controls.Add(this.silTableProperty113, 0, 106);
             this.silTableLayoutPanel1.Margin = new System.Windows.Forms.Padding(0);
             this.silTableLayoutPanel1.Name = "silTableLayoutPanel1";
-            this.silTableLayoutPanel1.RowCount = 106;
+            this.silTableLayoutPanel1.RowCount = 107;
+            this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -1731,7 +1746,7 @@ namespace Quataza.UI.Ddpo.V001
             this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.silTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 6F));
-            this.silTableLayoutPanel1.Size = new System.Drawing.Size(813, 2738);
+            this.silTableLayoutPanel1.Size = new System.Drawing.Size(813, 2764);
             this.silTableLayoutPanel1.TabIndex = 7;
             // 
             // silTableProperty1

@@ -218,6 +218,7 @@ namespace Quataza.UI.Ddpo.V001
         private SilEmptyLine silEmptyLine4;
         private SilLabel silLabel18;
         private SilTextBox silTextBoxPolje17;
+        private SilPanel silPanelPolje17;
         private SilFlowLayoutPanel silFlowLayoutPanel8;
         private SilLabel silLabel13;
         private SilTextBox silTextBox1;
