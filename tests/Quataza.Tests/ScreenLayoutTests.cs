@@ -125,7 +125,13 @@ namespace Quataza.Tests
 			AssertShown(add);
 			add.PerformClick();
 			JobTests1.Settle();
-			Control second = JobTests1.Get<Control>(screen, "silFlowLayoutPanel").Controls.Cast<Control>().Where(c => c.GetType().Name == "Att03aRow").ElementAt(1);
+			ScrollableControl flow = JobTests1.Get<ScrollableControl>(screen, "silFlowLayoutPanel");
+			Control first = flow.Controls.Cast<Control>().First(c => c.GetType().Name == "Att03aRow");
+			Control second = flow.Controls.Cast<Control>().Where(c => c.GetType().Name == "Att03aRow").ElementAt(1);
+			// laid out while scrolled, scrolled back to the top: the first block below the line above it
+			flow.AutoScrollPosition = Point.Empty;
+			Control above = flow.Controls[flow.Controls.GetChildIndex(first) - 1];
+			Assert.True(first.Top >= above.Bottom, "the first block at " + first.Top + " over " + above.Name + " ending at " + above.Bottom);
 			CheckBox join = JobTests1.Get<CheckBox>(second, "cbTransformationJoin");
 			ScrollTo(join);
 			AssertShown(join);
