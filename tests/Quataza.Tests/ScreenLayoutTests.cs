@@ -163,6 +163,20 @@ namespace Quataza.Tests
 		}
 
 		[Fact]
+		public void TheTwoDateBoxesOfRowN19OfPeliasV007Priloga5LieSideBySideInTheirRow()
+		{
+			NewReturn("Pelias", 2013);
+			Control screen = Included("Att05");
+			Control from = JobTests1.Get<Control>(screen, "silDateTimeEditor39");
+			Control to = JobTests1.Get<Control>(screen, "silDateTimeEditor40");
+			ScrollTo(to);
+			AssertShown(from);
+			AssertShown(to);
+			Assert.Equal(from.Top, to.Top);
+			Assert.True(to.Left >= from.Right, "Do at " + to.Bounds + ", Od at " + from.Bounds);
+		}
+
+		[Fact]
 		public void AFigureIsTypedIntoTheLastGroupOfAPeliasV006Priloga7b1Block()
 		{
 			NewReturn("Pelias", 2012);

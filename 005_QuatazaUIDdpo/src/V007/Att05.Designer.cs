@@ -668,7 +668,7 @@ namespace Quataza.UI.Ddpo.V007
             this.silTableLayoutPanel1.Controls.Add(this.silTextBox138, 3, 4);
             this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor42, 2, 3);
             this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor41, 1, 3);
-            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor40, 1, 4);
+            this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor40, 2, 4);
             this.silTableLayoutPanel1.Controls.Add(this.silDateTimeEditor39, 1, 4);
             this.silTableLayoutPanel1.Controls.Add(this.silTextBox137, 9, 5);
             this.silTableLayoutPanel1.Controls.Add(this.silTextBox136, 8, 5);

@@ -651,7 +651,7 @@ namespace Quataza.UI.Ddpo.V008
 			silTableLayoutPanel1.Controls.Add(silTextBox138, 3, 4);
 			silTableLayoutPanel1.Controls.Add(silDateTimeEditor42, 2, 3);
 			silTableLayoutPanel1.Controls.Add(silDateTimeEditor41, 1, 3);
-			silTableLayoutPanel1.Controls.Add(silDateTimeEditor40, 1, 4);
+			silTableLayoutPanel1.Controls.Add(silDateTimeEditor40, 2, 4);
 			silTableLayoutPanel1.Controls.Add(silDateTimeEditor39, 1, 4);
 			silTableLayoutPanel1.Controls.Add(silTextBox137, 9, 5);
 			silTableLayoutPanel1.Controls.Add(silTextBox136, 8, 5);
