@@ -3,7 +3,8 @@
  * writes: each line is keyed by tax number, year and "01" (14 characters), followed by the
  * section; the two closing 999 lines carry only the 8-character tax number. Lines of section 001
  * go to the version's own line reader; the attachments (the other sections) have no reader in
- * these versions and are passed over.
+ * these versions and are passed over. A conversion, where given, turns the root read into the one
+ * that the serializer gives.
  */
 using System;
 using System.IO;
@@ -15,10 +16,12 @@ namespace Quataza.Serialization.Ddd
     public class DddAsciiFileDeserializer<TRoot> : AsciDeserializerBase where TRoot : IRoot, new()
     {
         readonly Action<string, TRoot> _deserializeLine;
+        readonly Func<IRoot, IRoot> _convert;
 
-        public DddAsciiFileDeserializer(Action<string, TRoot> deserializeLine)
+        public DddAsciiFileDeserializer(Action<string, TRoot> deserializeLine, Func<IRoot, IRoot> convert = null)
         {
             _deserializeLine = deserializeLine;
+            _convert = convert;
         }
 
         public override IRoot Deserialize(TextReader reader)
@@ -54,7 +57,7 @@ namespace Quataza.Serialization.Ddd
             if (!controlLine)
                 throw new Exception("V podatkih ni kontrolne vrstice");
 
-            return root;
+            return _convert == null ? root : _convert(root);
         }
     }
 }

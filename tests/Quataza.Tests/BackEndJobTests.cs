@@ -69,7 +69,8 @@ namespace Quataza.Tests
 		/// Uvozi: an ASCII file of a Fineus V002 return and an XML file of a Pelias return are chosen
 		/// on the import screen, which reads the return with its amounts, finds its tax subject and
 		/// offers its period and today as the receipt date; Uvozi checks the period against the
-		/// norm-cost register (NormDataManager) and opens the return with its amounts.
+		/// norm-cost register (NormDataManager) and opens the return with its amounts. The V002 return
+		/// opens in the classes of this configuration, as its XML import does, and Shrani keeps it.
 		/// </summary>
 		[Theory]
 		[InlineData("Fineus", 2, ".txt")]
@@ -109,15 +110,21 @@ namespace Quataza.Tests
 			Assert.Equal(UIStateEnum.DocumentView, UIControler.UIState);
 			Assert.DoesNotContain(answered, s => s.Contains("Nepričakovana"));
 			IRoot root = UIControler.UIDocumentControler.Root;
-			Assert.IsType(made.GetType(), root);
 			if (version == 2)
 			{
-				Classes.Ddd.V002.DDD_DDD ddd = ((Classes.Ddd.V002.Root)root).Envelope.Body.DDD_DDD;
+				Classes.Ddd.V003.DDD_DDD ddd = Assert.IsType<Classes.Ddd.V003.Root>(root).Envelope.Body.DDD_DDD;
 				Assert.Equal(1234567m, ddd.E10);
 				Assert.Equal(4500m, ddd.AdvanceIncomeTax[1].E40);
+				Assert.Empty(Answering(() => ToolbarButton("tsbtnSave").PerformClick()));
+				string draft = File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
+				Assert.Contains("<E10>1234567</E10>", draft);
+				Assert.Contains("<E40>4500</E40>", draft);
 			}
 			else
+			{
+				Assert.IsType(made.GetType(), root);
 				Assert.Equal(123456.78m, ((Classes.Ddpo.V008.Root)root).Envelope.Body.DOD_DDPO.E10);
+			}
 		}
 
 		/// <summary>

@@ -224,8 +224,24 @@ namespace Quataza.Serialization.Ddd.V002
 		{
 			get
 			{
-				return new DddAsciiFileDeserializer<Quataza.Classes.Ddd.V002.Root>(new DddDocumentAsciiDeserializer().DeserializeLine);
+				// Outside FrontEnd the V002 Root read from the lines is turned into RootType as the XML read does.
+				return new DddAsciiFileDeserializer<Quataza.Classes.Ddd.V002.Root>(new DddDocumentAsciiDeserializer().DeserializeLine, Config.AppType == AppTypeEnum.FrontEnd ? null : (Func<IRoot, IRoot>)ToRootType);
 			}
+		}
+
+		//====================================================================================================
+		/// <summary>
+		/// V002 Root v RootType: zapisan v XML, kot ga zapiše SerializeRootToXml za V002, in prebran z DeserializeRootFromXml
+		/// </summary>
+		//------------------------------------------------------------------------------------------
+		private IRoot ToRootType(IRoot root)
+		{
+			XmlAttributeOverrides xmlAttributeOverrides = new XmlAttributeOverrides();
+			xmlAttributeOverrides.Add(typeof(Quataza.Classes.Ddd.V002.Envelope), GetXmlAttributesForEnvelope());
+			xmlAttributeOverrides.Add(typeof(Quataza.Classes.Ddd.V002.Root), GetXmlAttributesForRoot());
+			StringWriter writer = new StringWriter();
+			new XmlSerializer(typeof(Quataza.Classes.Ddd.V002.Root), xmlAttributeOverrides).Serialize(writer, root);
+			return DeserializeRootFromXml(new StringReader(writer.ToString()));
 		}
 		#endregion ASCIIJ Serializers and Deserializers
 
