@@ -115,18 +115,33 @@ namespace Infragistics.Win.UltraWinEditors
         }
     }
 
-    /// <summary>A date picker whose Value is a date (no time of day) or null (shown empty).</summary>
+    /// <summary>A date picker whose Value is a date (no time of day) or null (shown empty; clicked or entered with an arrow key, it shows today's date to be typed over, and stays null unless typed).</summary>
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() { }
 
-        bool _null = true, _setting, _cancelDrop;
+        bool _null = true, _setting, _cancelDrop, _open;
         DateTime _dropValue;
 
         public UltraDateTimeEditor() { base.Format = DateTimePickerFormat.Custom; ShowEmpty(); DataBindings.CollectionChanged += (s, e) => Bindings.NullAsNull(this); }
 
-        void ShowEmpty() => CustomFormat = _null ? " " : System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+        void ShowEmpty() { CustomFormat = _null && !_open ? " " : System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; Invalidate(); }
+
+        /// <summary>An empty field shows its parts, laid out at once so that the click that opens it selects one.</summary>
+        void Open()
+        {
+            if (!_null || _open) return;
+            _open = _setting = true;
+            base.Value = DateTime.Today;
+            _setting = false;
+            ShowEmpty();
+            Update();
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e) { Open(); base.OnMouseDown(e); }
+
+        protected override void OnLostFocus(EventArgs e) { _open = false; ShowEmpty(); base.OnLostFocus(e); }
 
         [Bindable(true), DefaultValue(null)]
         public new object Value
@@ -167,7 +182,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && !_null) { Value = null; e.Handled = true; }
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) { _open = false; Value = null; e.Handled = true; }
+            if (e.KeyCode >= Keys.Left && e.KeyCode <= Keys.Down) Open();
             base.OnKeyDown(e);
         }
 

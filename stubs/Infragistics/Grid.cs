@@ -870,6 +870,8 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
             base.OnEditingControlShowing(e);
+            // Mono's editing combo starts on its list's first item: it shows the cell's own value (none: nothing chosen)
+            if (e.Control is ComboBox cb) cb.SelectedIndex = cb.FindStringExact(Convert.ToString(CurrentCell.FormattedValue));
             e.Control.TextChanged -= EditTextChanged;
             e.Control.TextChanged += EditTextChanged;
             e.Control.KeyPress -= EditKeyPress;

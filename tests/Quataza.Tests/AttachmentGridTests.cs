@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Quataza.Classes.Common.Enumerators;
@@ -38,6 +39,56 @@ namespace Quataza.Tests
 			if (!attachment.Enclosed)
 				JobTests1.WithDialogs(() => controler.AddActiveAttachment());
 			return (T)(Control)attachment.Control;
+		}
+
+		/// <summary>A click of the mouse on the control, near its left edge.</summary>
+		static void Click(Control control)
+		{
+			IntPtr at = (IntPtr)((control.Height / 2 << 16) | 6);
+			JobTests1.Send(control.Handle, 0x201 /* WM_LBUTTONDOWN */, (IntPtr)1, at);
+			JobTests1.Send(control.Handle, 0x202 /* WM_LBUTTONUP */, IntPtr.Zero, at);
+		}
+
+		/// <summary>Keys typed to the focused window: '>' is the right arrow, '\t' Tab pressed and released (in the window it moved to).</summary>
+		static void Type(string typed)
+		{
+			foreach (char c in typed)
+				if (c == '>')
+					JobTests1.Press(Keys.Right);
+				else if (c == '\t')
+				{
+					JobTests1.Tab();
+					JobTests1.Press(Keys.Tab, true);
+				}
+				else
+					JobTests1.Key(c);
+		}
+
+		[Fact]
+		public void ADateTypedIntoAnEmptyFieldIsSavedAndAFieldOrListCellPassedWithoutTypingStaysEmpty()
+		{
+			New(2017);
+			// the Izjava date, empty: the user clicks its day and types it, then the month and year after the right arrow
+			Click(JobTests1.Field("SubmitedToDRADETROOnDate"));
+			Type("15>03>2017\t");
+			// the registration date, clicked and left
+			Click(JobTests1.Field("RegistrationDate"));
+			Type("\t");
+			// Priloga 14: a supplier's name and tax number typed; the country's list opened and left with Tab, nothing chosen
+			DataGridView grid = JobTests1.Get<SilGrid>(Include<Quataza.UI.Ddpo.V009.Att14>(), "silGrid1");
+			grid.Focus();
+			grid.CurrentCell = grid.Rows[0].Cells["SupplierName"];
+			Assert.True(grid.BeginEdit(true));
+			Type("Beta\t12345679\t");
+			Assert.True(grid.BeginEdit(true));
+			Type("\t");
+			JobTests1.WithDialogs(() => UIControler.MainForm.tsbtnSave.PerformClick());
+
+			string saved = File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
+			Assert.Contains("<SubmitedToDRADETROOnDate>2017-03-15T00:00:00</SubmitedToDRADETROOnDate>", saved);
+			Assert.Contains("<RegistrationDate xsi:nil=\"true\" />", saved);
+			Assert.Contains("<TaxNo>12345679</TaxNo>", saved);
+			Assert.DoesNotContain("<CountryCode>", saved);
 		}
 
 		[Fact]

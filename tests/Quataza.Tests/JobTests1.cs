@@ -205,6 +205,12 @@ namespace Quataza.Tests
 			Send((IntPtr)XplatUI.GetMethod("GetFocus", Any).Invoke(null, null), 0x102 /* WM_CHAR */, (IntPtr)typed);
 		}
 
+		/// <summary>A key that types no character (an arrow) pressed, or released: it goes to the window that has the keyboard's focus.</summary>
+		internal static void Press(Keys key, bool released = false)
+		{
+			Send((IntPtr)XplatUI.GetMethod("GetFocus", Any).Invoke(null, null), released ? 0x101 /* WM_KEYUP */ : 0x100 /* WM_KEYDOWN */, (IntPtr)key);
+		}
+
 		/// <summary>Tab pressed: the message loop hands it first to the focused window's dialog key processing, which moves on.</summary>
 		internal static void Tab()
 		{
