@@ -76,6 +76,8 @@ namespace Quataza.UI.Common
 			{
 				if (binding.PropertyName == "CheckedEnumValue") 
 				{
+					// Mono's Binding constructor drops formattingEnabled, and Mono raises BindingComplete only with it
+					binding.FormattingEnabled = true;
 					binding.BindingComplete += new BindingCompleteEventHandler(this.binding_BindingComplete);	
 					binding.Format += new ConvertEventHandler(binding_Format);
 					binding.Parse += new ConvertEventHandler(binding_Parse);

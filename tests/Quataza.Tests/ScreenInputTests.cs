@@ -16,7 +16,8 @@ namespace Quataza.Tests
 {
 	/// <summary>
 	/// The main screen of a new Pelias return for 2017 (Ddpo V009), and the two-year boxes of a
-	/// Fineus return for 2006 (Ddd V001), from the program's start, as a user types, chooses, leaves
+	/// Fineus return for 2006 (Ddd V001), and the option buttons of a Fineus 2016 and a Pelias 2010
+	/// return, from the program's start, as a user types, chooses, leaves
 	/// the field and clicks the toolbar (typed amounts and the computed rows:
 	/// JobTests1.TypedValuesAreCalculatedIntoTheComputedFields).
 	/// </summary>
@@ -179,6 +180,45 @@ namespace Quataza.Tests
 			MainForm window = UIControler.MainForm;
 			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripMenuItem>(window, "izhodToolStripMenuItem").PerformClick());
 			Assert.True(window.IsDisposed);
+		}
+
+		/// <summary>The option button of the field's choice that stands for the value.</summary>
+		static SilRadioButton Option(string field, string value)
+		{
+			return JobTests2.AllControls(JobTests1.Field(field).Parent).OfType<SilRadioButton>().Single(b => b.CheckedValue == value);
+		}
+
+		/// <summary>
+		/// A click on an option button (N - Normirani of a Fineus 2016 return's main screen, 20 % of
+		/// Priloga 7b of a Pelias 2010 return, where 10 % is preset) is written to its field at once,
+		/// saved and shown again.
+		/// </summary>
+		[Theory]
+		[InlineData("Fineus", 2016, "VrstaOdhodkov", "Normirani")]
+		[InlineData("Pelias", 2010, "ReliefType", "Relief20")]
+		public void AClickedChoiceIsSavedAndShownAgain(string program, int year, string field, string value)
+		{
+			JobTests1.Start(program);
+			Period period = new Period(new DateTime(year, 1, 1), new DateTime(year, 12, 31));
+			JobTests1.WithDialogs(() => UIControler.CreateOrOpenDocument(period, EconomicZoneEnum.NoZone, JobTests1.Subject(program)));
+			Option(field, value).PerformClick();
+			Assert.True(JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnSave").Enabled);
+			Toolbar("tsbtnSave");
+			Assert.Contains("<" + field + ">" + value + "</" + field + ">", SavedFile());
+			UIDocumentControler controler = UIControler.UIDocumentControler;
+			if (program == "Fineus")
+			{
+				// Priloga 1-N, allowed now, is included
+				UIAttachment att01n = controler.UIAttachments.Single(a => a.Name == "Priloga 1-N (normirani)");
+				JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(att01n)));
+				JobTests1.WithDialogs(() => controler.AddActiveAttachment());
+				Assert.True(att01n.Enclosed);
+			}
+
+			UIControler.CloseDocument(true);
+			JobTests1.WithDialogs(() => UIControler.OpenDocument(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false).Single()));
+			JobTests1.WithDialogs(() => controler.OpenAttachment(controler.UIAttachments.First(a => UIDddTests.FindBinding(a.Control, field) != null)));
+			Assert.True(Option(field, value).Checked);
 		}
 
 		[Fact]
