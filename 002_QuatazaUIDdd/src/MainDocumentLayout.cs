@@ -1,10 +1,12 @@
 /*
  * Lays out the plain main-document screens of Fineus V006-V010: one scrolling column of fields,
- * each bound by name to a SilBindingSource whose DataSource is the version's type, so that the
- * rows, check boxes and radio buttons take their labels from the fields' captions, as on the other
- * screens. Rows that the version's calculator fills are read-only.
+ * each bound by name to a SilBindingSource whose DataSource is the version's type (or the type of
+ * the part that holds them), so that the rows, check boxes, radio buttons, dates and grids take
+ * their labels from the fields' captions, as on the other screens. Rows and grids that the
+ * version's calculator fills are read-only.
  */
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -88,19 +90,37 @@ namespace Quataza.UI.Ddd
 			column.Controls.Add(group);
 		}
 
-		/// <summary>One check box per field.</summary>
-		internal static void Boxes(Control column, SilBindingSource source, string fields)
+		/// <summary>A binding source of a part of the main document: of its type, until BindControls gives it the part.</summary>
+		internal static SilBindingSource Source(Type part)
+		{
+			SilBindingSource source = new SilBindingSource();
+			((ISupportInitialize)source).BeginInit();
+			source.DataSource = part;
+			((ISupportInitialize)source).EndInit();
+			return source;
+		}
+
+		/// <summary>One check box per field, labelled with the field's caption of the given index.</summary>
+		internal static void Boxes(Control column, SilBindingSource source, string fields, int caption = 0)
 		{
 			foreach (string field in fields.Split(' '))
 			{
 				SilCheckBox box = new SilCheckBox();
 				box.BeginInit();
 				box.Name = field;
+				box.AttributeIndex = caption;
 				box.AutoSize = true;
 				box.MaximumSize = new Size(900, 0);
 				box.DataBindings.Add(new Binding("Checked", source, field, true));
 				column.Controls.Add(box);
 				box.EndInit();
+				// Mono sizes a check box to its caption on one line, past its maximum width: a long
+				// caption is given the lines it takes in that width
+				if (box.PreferredSize.Width > box.MaximumSize.Width)
+				{
+					box.AutoSize = false;
+					box.Size = new Size(box.MaximumSize.Width, TextRenderer.MeasureText(box.Text, box.Font, new Size(box.MaximumSize.Width - 24, 0), TextFormatFlags.WordBreak).Height + 6);
+				}
 			}
 		}
 
@@ -112,16 +132,7 @@ namespace Quataza.UI.Ddd
 		internal static void Rows(Control column, SilBindingSource source, string fields, string computed = "")
 		{
 			string[] calculated = computed.Split(' ');
-			SilTableLayoutPanel table = new SilTableLayoutPanel();
-			table.ColumnCount = 3;
-			table.AutoSize = true;
-			// Bordered, a row lies inside its table, so that the print, which orders the controls by
-			// their place, meets the table first: a row at the table's very place could come before it
-			// and stop the print. The columns take the widths of the row's own, and the print theirs.
-			table.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
-			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 49F));
-			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 658F));
-			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100F));
+			SilTableLayoutPanel table = Table();
 			foreach (string field in fields.Split(' '))
 			{
 				SilTableProperty row = new SilTableProperty();
@@ -145,6 +156,73 @@ namespace Quataza.UI.Ddd
 				row.EndInit();
 			}
 			column.Controls.Add(table);
+		}
+
+		/// <summary>
+		/// One date per field, in a table as the rows': the field's caption and a date editor bound
+		/// to it, each placed in its cell.
+		/// </summary>
+		internal static void Dates(Control column, SilBindingSource source, string fields)
+		{
+			SilTableLayoutPanel table = Table();
+			foreach (string field in fields.Split(' '))
+			{
+				Label caption = new Label();
+				caption.AutoSize = true;
+				caption.Anchor = AnchorStyles.Left;
+				caption.Text = source.GetFieldCaption(field, 0);
+				table.Controls.Add(caption, 0, table.RowCount);
+				table.SetColumnSpan(caption, 2);
+				SilDateTimeEditor date = new SilDateTimeEditor();
+				date.BeginInit();
+				date.Name = field;
+				date.Size = new Size(100, 21);
+				date.DataBindings.Add(new Binding("Value", source, field, true));
+				table.Controls.Add(date, 2, table.RowCount++);
+				date.EndInit();
+			}
+			column.Controls.Add(table);
+		}
+
+		/// <summary>
+		/// A table of the document in a grid, one column per field, as the V005 screen shows its
+		/// business units; read-only where the calculator fills it.
+		/// </summary>
+		internal static SilGrid Grid(Control column, SilBindingSource source, string fields, bool computed = false)
+		{
+			SilGrid grid = new SilGrid();
+			((ISupportInitialize)grid).BeginInit();
+			grid.DataSource = source;
+			Infragistics.Win.UltraWinGrid.UltraGridBand band = new Infragistics.Win.UltraWinGrid.UltraGridBand(((Type)source.DataSource).Name, -1);
+			// in their order, in which the print puts them
+			foreach (string field in fields.Split(' '))
+				band.Columns.Add(field).Header.VisiblePosition = band.Columns.Count - 1;
+			grid.DisplayLayout.BandsSerializer.Add(band);
+			grid.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+			grid.FirstHeaderLineAttributeIndex = 0;
+			grid.ReadOnly = computed;
+			grid.Size = new Size(807, 124);
+			column.Controls.Add(grid);
+			((ISupportInitialize)grid).EndInit();
+			return grid;
+		}
+
+		/// <summary>
+		/// A table of three columns (number, caption, value), bordered, so that each row lies inside
+		/// it and the print, which orders the controls by their place, meets the table first: a row
+		/// at the table's very place could come before it and stop the print. The columns take the
+		/// widths of the row's own, and the print theirs.
+		/// </summary>
+		static SilTableLayoutPanel Table()
+		{
+			SilTableLayoutPanel table = new SilTableLayoutPanel();
+			table.ColumnCount = 3;
+			table.AutoSize = true;
+			table.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
+			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 49F));
+			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 658F));
+			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100F));
+			return table;
 		}
 	}
 }

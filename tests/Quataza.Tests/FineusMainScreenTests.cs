@@ -168,6 +168,74 @@ namespace Quataza.Tests
 			Assert.Equal("Priloga ni vključena v obračun.", Assert.Single(JobTests1.Get<Control>(controler.DocumentViewControl, "documentContainerControl1").Controls.Cast<Control>()).Controls[0].Text);
 		}
 
+		static string SavedFile()
+		{
+			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnSave").PerformClick());
+			return File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
+		}
+
+		/// <summary>
+		/// A choice of IV. ticked: Preveri asks for its date, a double click on the error leads to the
+		/// date box under the choice, and the date given there is no longer asked for and is saved.
+		/// </summary>
+		[Theory]
+		[InlineData(2016, "IsRegularTermination", "RegistryRemovalDate", "Datum izbrisa iz poslovnega registra", "2016-12-31")]
+		[InlineData(2012, "IsDebtEnforcement", "DebtEnforcementStartDate", "Datum začetka postopka prisilne poravnave", "2013-01-01")]
+		public void TheDateOfAChoiceIsGivenInItsBoxUnderTheChoice(int year, string choice, string field, string caption, string given)
+		{
+			JobTests1.Start("Fineus");
+			NewReturn(year);
+			Control main = Screen(0);
+			Tick(main, choice);
+			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick(), errors =>
+			{
+				ListView list = JobTests1.Get<ListView>(errors, "lvErrors");
+				foreach (ListViewItem item in list.Items)
+					item.Selected = item.SubItems[3].Text.Contains(caption) && item.SubItems[3].Text.EndsWith("Obvezen podatek.");
+				Assert.Single(list.SelectedItems);
+				errors.BeginInvoke((Action)delegate
+				{
+					typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+					if (errors.DialogResult != DialogResult.No)
+						errors.DialogResult = DialogResult.Cancel;
+				});
+			});
+			JobTests1.Activate();
+			SilDateTimeEditor date = Assert.IsType<SilDateTimeEditor>(UIControler.MainForm.ActiveControl);
+			Assert.Same(date, UIDddTests.FindBinding(main, field).Control);
+
+			Enter(main, field, c => ((SilDateTimeEditor)c).Value = DateTime.Parse(given));
+			Assert.DoesNotContain(caption, JobTests2.Answering(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick()).Single());
+			Assert.Contains("<" + field + ">" + given, SavedFile());
+		}
+
+		/// <summary>A benefit of III. with its occupation and a business unit typed into its grid are saved and shown again.</summary>
+		[Fact]
+		public void ABenefitAndABusinessUnitAreSavedAndShownAgain()
+		{
+			JobTests1.Start("Fineus");
+			NewReturn(2016);
+			Control main = Screen(0);
+			Tick(main, "BenefitType2");
+			Type(main, "BenefitType2Occupation", "novinar");
+			DataGridView grid = JobTests2.AllControls(main).OfType<SilGrid>().First();
+			grid.Focus();
+			grid.CurrentCell = grid.Rows[0].Cells["AddressSlo"];
+			Assert.True(grid.BeginEdit(true));
+			grid.EditingControl.Text = "Tovarniška 5, Maribor";
+			Assert.True(grid.EndEdit());
+			JobTests1.Settle();
+
+			string saved = SavedFile();
+			foreach (string written in new[] { "<BenefitType2>true</BenefitType2>", ">novinar</BenefitType2Occupation>", ">Tovarniška 5, Maribor</AddressSlo>" })
+				Assert.Contains(written, saved);
+			UIControler.CloseDocument(true);
+			JobTests1.WithDialogs(() => UIControler.OpenDocument(UIControler.DocumentManager.GetDocumentKeys(Fineus.Person().TaxNumber, true, false, false).Single()));
+			main = Screen(0);
+			Assert.Equal("novinar", UIDddTests.FindBinding(main, "BenefitType2Occupation").Control.Text);
+			Assert.Equal("Tovarniška 5, Maribor", ((DataGridView)JobTests2.AllControls(main).OfType<SilGrid>().First()).Rows[0].Cells["AddressSlo"].FormattedValue);
+		}
+
 		[Theory]
 		[InlineData(2010, "V006")]
 		[InlineData(2012, "V007")]

@@ -23,6 +23,22 @@ namespace Quataza.UI.Ddd.V007
 			MainDocumentLayout.ListTypesOfDocument(cbTypeOfDocument, ddd.PeriodEnd.Value, Root);
 			AttDddBS.DataSource = ddd;
 			AssessmentBS.DataSource = ddd.AssessmentOfTaxStatus;
+			ActivitySloBS.DataSource = ddd.ActivitySlo;
+			ActivityForeignBS.DataSource = ddd.ActivityForeign;
+			RegularTerminationBS.DataSource = ddd.AssessmentOfTaxStatus.RegularTerminationDetails;
+			ExtraordinaryTerminationBS.DataSource = ddd.AssessmentOfTaxStatus.ExtraordinaryTerminationDetails;
+			StatusChangeBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails;
+			GospodarskaDruzbaBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails;
+			NovaKapatalskaDruzbaBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapatalskaDruzbaData;
+			PripojitevKKapatalskiDruzbiBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData;
+			NiGospodarskaDruzbaBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails;
+			NovaPravnaOsebaBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData;
+			PripojitevKPravniOsebiBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData;
+			CompanyTransferBS.DataSource = ddd.AssessmentOfTaxStatus.CompanyTransferDetails;
+			FizicnaTransferBS.DataSource = ddd.AssessmentOfTaxStatus.CompanyTransferDetails.FizicnaTransferData;
+			PravnaTransferBS.DataSource = ddd.AssessmentOfTaxStatus.CompanyTransferDetails.PravnaTransferData;
+			DebtEnforcementBS.DataSource = ddd.AssessmentOfTaxStatus.DebtEnforcementDetails;
+			AdvanceIncomeTaxBS.DataSource = ddd.AdvanceIncomeTax;
 		}
 
 		public override void EndEdit()
@@ -30,6 +46,13 @@ namespace Quataza.UI.Ddd.V007
 			base.EndEdit();
 			AttDddBS.EndEdit();
 			AssessmentBS.EndEdit();
+			// the grids write their cells being edited first, so that the sources commit them
+			activitySloSilGrid.UpdateData();
+			activityForSilGrid.UpdateData();
+			fizicnaTransferSilGrid.UpdateData();
+			pravnaTransferSilGrid.UpdateData();
+			foreach (SilBindingSource part in new[] { ActivitySloBS, ActivityForeignBS, RegularTerminationBS, ExtraordinaryTerminationBS, StatusChangeBS, GospodarskaDruzbaBS, NovaKapatalskaDruzbaBS, PripojitevKKapatalskiDruzbiBS, NiGospodarskaDruzbaBS, NovaPravnaOsebaBS, PripojitevKPravniOsebiBS, CompanyTransferBS, FizicnaTransferBS, PravnaTransferBS, DebtEnforcementBS })
+				part.EndEdit();
 		}
 
 		public DocumentBaseClass Document

@@ -24,6 +24,24 @@ namespace Quataza.UI.Ddd.V009
 			AttDddBS.DataSource = ddd;
 			TaxSubjectExtData.DataSource = ddd.TaxSubjectExt;
 			AssessmentBS.DataSource = ddd.AssessmentOfTaxStatus;
+			ActivitySloBS.DataSource = ddd.ActivitySlo;
+			ActivityForeignBS.DataSource = ddd.ActivityForeign;
+			RegularTerminationBS.DataSource = ddd.AssessmentOfTaxStatus.RegularTerminationDetails;
+			ExtraordinaryTerminationBS.DataSource = ddd.AssessmentOfTaxStatus.ExtraordinaryTerminationDetails;
+			StatusChangeBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails;
+			GospodarskaDruzbaBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails;
+			NovaKapitalskaDruzbaBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData;
+			PripojitevKKapatalskiDruzbiBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData;
+			NiGospodarskaDruzbaBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails;
+			NovaPravnaOsebaBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData;
+			PripojitevKPravniOsebiBS.DataSource = ddd.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData;
+			CompanyTransferBS.DataSource = ddd.AssessmentOfTaxStatus.CompanyTransferDetails;
+			ZGDTransferBS.DataSource = ddd.AssessmentOfTaxStatus.CompanyTransferDetails.ZGDTransferData;
+			FizicnaTransferBS.DataSource = ddd.AssessmentOfTaxStatus.CompanyTransferDetails.FizicnaTransferData;
+			PravnaTransferBS.DataSource = ddd.AssessmentOfTaxStatus.CompanyTransferDetails.PravnaTransferData;
+			DebtEnforcementBS.DataSource = ddd.AssessmentOfTaxStatus.DebtEnforcementDetails;
+			AfterTerminationBS.DataSource = ddd.AssessmentOfTaxStatus.AfterTerminationDetails;
+			MannerChangeBS.DataSource = ddd.MannerChange;
 		}
 
 		public override void EndEdit()
@@ -32,6 +50,13 @@ namespace Quataza.UI.Ddd.V009
 			AttDddBS.EndEdit();
 			TaxSubjectExtData.EndEdit();
 			AssessmentBS.EndEdit();
+			// the grids write their cells being edited first, so that the sources commit them
+			activitySloSilGrid.UpdateData();
+			activityForSilGrid.UpdateData();
+			fizicnaTransferSilGrid.UpdateData();
+			pravnaTransferSilGrid.UpdateData();
+			foreach (SilBindingSource part in new[] { ActivitySloBS, ActivityForeignBS, RegularTerminationBS, ExtraordinaryTerminationBS, StatusChangeBS, GospodarskaDruzbaBS, NovaKapitalskaDruzbaBS, PripojitevKKapatalskiDruzbiBS, NiGospodarskaDruzbaBS, NovaPravnaOsebaBS, PripojitevKPravniOsebiBS, CompanyTransferBS, ZGDTransferBS, FizicnaTransferBS, PravnaTransferBS, DebtEnforcementBS, AfterTerminationBS, MannerChangeBS })
+				part.EndEdit();
 		}
 
 		public DocumentBaseClass Document
