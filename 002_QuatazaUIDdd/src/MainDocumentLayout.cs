@@ -114,12 +114,13 @@ namespace Quataza.UI.Ddd
 				box.DataBindings.Add(new Binding("Checked", source, field, true));
 				column.Controls.Add(box);
 				box.EndInit();
-				// Mono sizes a check box to its caption on one line, past its maximum width: a long
-				// caption is given the lines it takes in that width
-				if (box.PreferredSize.Width > box.MaximumSize.Width)
+				// Mono cuts a check box's caption on one line at its maximum width: a long caption is
+				// given the lines it takes in that width
+				Size text = new Size(box.MaximumSize.Width - 24, 0);
+				if (TextRenderer.MeasureText(box.Text, box.Font).Width > text.Width)
 				{
 					box.AutoSize = false;
-					box.Size = new Size(box.MaximumSize.Width, TextRenderer.MeasureText(box.Text, box.Font, new Size(box.MaximumSize.Width - 24, 0), TextFormatFlags.WordBreak).Height + 6);
+					box.Size = new Size(box.MaximumSize.Width, TextRenderer.MeasureText(box.Text, box.Font, text, TextFormatFlags.WordBreak).Height + 6);
 				}
 			}
 		}
