@@ -347,11 +347,11 @@ namespace Infragistics.Win.UltraWinGrid
         public void CancelUpdate() { if (C != null && C.IsInEditMode) Row.G.CancelEdit(); }
         public void Activate() { var c = C; if (c != null && c.Visible) Row.G.CurrentCell = c; }
 
-        /// <summary>The cell's element while it is on screen, with the data error icon when its row object reports an error.</summary>
+        /// <summary>The cell's element while it is shown (Mono marks no cell displayed), with the data error icon when its row object reports an error.</summary>
         public UIElement GetUIElement()
         {
             var c = C;
-            if (c == null || !c.Displayed) return null;
+            if (c == null || !c.Visible) return null;
             var e = new CellUIElement();
             var o = Row.G.DisplayLayout.Override;
             if (o.SupportDataErrorInfo == SupportDataErrorInfo.RowsAndCells)
@@ -848,9 +848,14 @@ namespace Infragistics.Win.UltraWinGrid
             if (Columns[e.ColumnIndex].DisplayIndex == 0) e.Value = b.SummaryFooterCaption;
         }
 
+        /// <summary>A cell whose row object reports an error for its column shows it: the error icon with its text and the colour its appearance was given.</summary>
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             base.OnCellFormatting(e);
+            var u = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? Wrap(base.Rows[e.RowIndex].Cells[e.ColumnIndex]) : null;
+            var err = u != null && DisplayLayout.Override.SupportDataErrorInfo == SupportDataErrorInfo.RowsAndCells ? (u.Row.ListObject as IDataErrorInfo)?[u.Column.Key] : null;
+            if (u != null) u.C.ErrorText = err ?? "";
+            if (!string.IsNullOrEmpty(err) && !u.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = u.Appearance.BackColor;
             if (e.FormattingApplied || e.Value == null || !(Columns[e.ColumnIndex] is DataGridViewComboBoxColumn cc) || !(cc.DataSource is IEnumerable l)) return;
             foreach (var i in l) if (Equals(Member(i, cc.ValueMember), e.Value)) { e.Value = Member(i, cc.DisplayMember)?.ToString(); e.FormattingApplied = true; return; }
         }

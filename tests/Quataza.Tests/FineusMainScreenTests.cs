@@ -236,6 +236,43 @@ namespace Quataza.Tests
 			Assert.Equal("Tovarniška 5, Maribor", ((DataGridView)JobTests2.AllControls(main).OfType<SilGrid>().First()).Rows[0].Cells["AddressSlo"].FormattedValue);
 		}
 
+		/// <summary>
+		/// A business unit of a 2012 return with a short registration number: after Preveri its cell
+		/// is marked, and a double click on the error makes that cell current, where typed digits go.
+		/// </summary>
+		[Fact]
+		public void AnErrorOfAGridRowIsMarkedInItsCellAndLeadsToIt()
+		{
+			JobTests1.Start("Fineus");
+			NewReturn(2012);
+			DataGridView grid = JobTests2.AllControls(Screen(0)).OfType<SilGrid>().First();
+			grid.Focus();
+			grid.CurrentCell = grid.Rows[0].Cells["RegistrationNumber"];
+			Assert.True(grid.BeginEdit(true));
+			grid.EditingControl.Text = "12345";
+			Assert.True(grid.EndEdit());
+			JobTests1.Field("TypeOfDocument").Focus();
+			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick(), errors =>
+			{
+				ListView list = JobTests1.Get<ListView>(errors, "lvErrors");
+				foreach (ListViewItem item in list.Items)
+					item.Selected = item.SubItems[3].Text.EndsWith("MŠ mora imeti 7 znakov");
+				errors.BeginInvoke((Action)delegate
+				{
+					typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+					if (errors.DialogResult != DialogResult.No)
+						errors.DialogResult = DialogResult.Cancel;
+				});
+			});
+			JobTests1.Activate();
+			DataGridViewCell cell = grid.Rows[0].Cells["RegistrationNumber"];
+			Assert.EndsWith("MŠ mora imeti 7 znakov\r\n", cell.ErrorText);
+			Assert.Same(grid, UIControler.MainForm.ActiveControl);
+			Assert.Same(cell, grid.CurrentCell);
+			JobTests1.Key('7');
+			Assert.Equal("7", grid.EditingControl.Text);
+		}
+
 		[Theory]
 		[InlineData(2010, "V006")]
 		[InlineData(2012, "V007")]

@@ -3,7 +3,7 @@
  * ContinueVisible the Continue button ends the dialog with DialogResult.Yes, and any other close
  * means No. When the errors belong to the open document, double-clicking one opens the attachment
  * whose CobolId it names (unless it is open already), where the marked fields show it, and the field
- * of the error gets the focus, scrolled into view, when the dialog has closed.
+ * of the error (of a grid row: its cell) gets the focus, scrolled into view, when the dialog has closed.
  */
 using System;
 using System.Drawing;
@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Quataza.UI.Common.Interfaces;
+using Infragistics.Win.UltraWinGrid;
 
 namespace Quataza.UI.Common.Forms
 {
@@ -196,19 +197,32 @@ namespace Quataza.UI.Common.Forms
 		}
 
 		/// <summary>
-		/// The first shown control bound to a property that holds the error: its message is the
-		/// listed one without the leading place.
+		/// The first shown control bound to a property that holds the error, or the first shown grid
+		/// with a cell of it, made the grid's current cell.
 		/// </summary>
 		private static Control FindField(Control control, DocumentErrorsError listed)
 		{
 			foreach (Binding binding in control.DataBindings)
 			{
 				BaseClass item = binding.BindingManagerBase != null && binding.BindingManagerBase.Count > 0 ? binding.BindingManagerBase.Current as BaseClass : null;
-				DocumentErrorsError[] errors = item == null ? null : item.GetPropertyErrors(binding.BindingMemberInfo.BindingField);
-				if (control.Visible && errors != null && Array.Exists(errors, e => e.Type == listed.Type
-					&& (listed.Message == e.Message || listed.Message.EndsWith(": " + e.Message, StringComparison.Ordinal))))
+				if (control.Visible && Holds(item, binding.BindingMemberInfo.BindingField, listed))
 				{
 					return control;
+				}
+			}
+			UltraGrid grid = control as UltraGrid;
+			if (grid != null && grid.Visible)
+			{
+				foreach (UltraGridRow row in grid.Rows)
+				{
+					foreach (UltraGridCell cell in row.Cells)
+					{
+						if (!cell.Hidden && Holds(row.ListObject as BaseClass, cell.Column.Key, listed))
+						{
+							grid.ActiveCell = cell;
+							return grid;
+						}
+					}
 				}
 			}
 			foreach (Control child in control.Controls)
@@ -220,6 +234,17 @@ namespace Quataza.UI.Common.Forms
 				}
 			}
 			return null;
+		}
+
+		/// <summary>
+		/// Whether the item holds the error on the property: its message is the listed one without
+		/// the leading place.
+		/// </summary>
+		private static bool Holds(BaseClass item, string property, DocumentErrorsError listed)
+		{
+			DocumentErrorsError[] errors = item == null ? null : item.GetPropertyErrors(property);
+			return errors != null && Array.Exists(errors, e => e.Type == listed.Type
+				&& (listed.Message == e.Message || listed.Message.EndsWith(": " + e.Message, StringComparison.Ordinal)));
 		}
 	}
 }
