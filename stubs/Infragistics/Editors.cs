@@ -115,7 +115,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
     }
 
-    /// <summary>A date picker whose Value is a date (no time of day) or null (shown empty; clicked or entered with an arrow key, it shows today's date to be typed over, and stays null unless typed).</summary>
+    /// <summary>A date picker whose Value is a date (no time of day) or null (shown empty; clicked, typed into or entered with an arrow key, it shows today's date to be typed over, and stays null unless typed).</summary>
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
         public void BeginInit() { }
@@ -123,6 +123,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         bool _null = true, _setting, _cancelDrop, _open;
         DateTime _dropValue;
+        string _typed; // the digits typed so far, a dot after each part done, from the part _from (0 day, 1 month, 2 year) on
+        int _from;
 
         public UltraDateTimeEditor() { base.Format = DateTimePickerFormat.Custom; ShowEmpty(); DataBindings.CollectionChanged += (s, e) => Bindings.NullAsNull(this); }
 
@@ -139,9 +141,65 @@ namespace Infragistics.Win.UltraWinEditors
             Update();
         }
 
-        protected override void OnMouseDown(MouseEventArgs e) { Open(); base.OnMouseDown(e); }
+        /// <summary>A click anywhere starts the date anew from the day; Mono's drop-down (its calendar draws no days) is not opened.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            End();
+            Open();
+            _from = 0;
+            Invalidate();
+            base.OnMouseDown(new MouseEventArgs(e.Button, e.Clicks, Math.Min(e.X, Width - 24), e.Y, e.Delta));
+        }
 
-        protected override void OnLostFocus(EventArgs e) { _open = false; ShowEmpty(); base.OnLostFocus(e); }
+        protected override void OnGotFocus(EventArgs e) { _from = 0; _typed = null; base.OnGotFocus(e); }
+
+        protected override void OnLeave(EventArgs e) { End(); base.OnLeave(e); }
+
+        protected override void OnLostFocus(EventArgs e) { End(); _open = false; ShowEmpty(); base.OnLostFocus(e); }
+
+        /// <summary>The day, month and year shown, those being typed showing the digits typed so far.</summary>
+        string[] Parts()
+        {
+            var s = new[] { base.Value.ToString("dd"), base.Value.ToString("MM"), base.Value.ToString("yyyy") };
+            var p = (_typed ?? "").Split('.');
+            for (int i = 0; _typed != null && i < p.Length; i++) if (p[i] != "" || i == p.Length - 1) s[_from + i] = p[i].PadRight(s[_from + i].Length, '_');
+            return s;
+        }
+
+        /// <summary>
+        /// The date is typed whole, day, month and year (15.03.2017 or 15032017): a dot, the right arrow or a part's last
+        /// digit moves on; the year's fourth digit or leaving the box takes the date typed over the one shown, unless it is
+        /// no date (31.02.2017), which leaves the box as it was. Mono's picker takes digits only into a part selected by a
+        /// click and never moves on.
+        /// </summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != '.' && e.KeyChar != ',') { base.OnKeyPress(e); return; }
+            e.Handled = true;
+            Type(e.KeyChar);
+        }
+
+        void Type(char c)
+        {
+            if (_typed == null) { Open(); _typed = ""; }
+            var p = _typed.Split('.');
+            int part = _from + p.Length - 1, n = p[p.Length - 1].Length;
+            if (char.IsDigit(c)) _typed += c;
+            if (char.IsDigit(c) ? ++n == (part < 2 ? 2 : 4) : part < 2 && n > 0) { if (part < 2) _typed += '.'; else End(); }
+            Invalidate();
+        }
+
+        void End()
+        {
+            if (_typed == null) return;
+            int[] v = { base.Value.Day, base.Value.Month, base.Value.Year };
+            var p = _typed.Split('.');
+            _typed = null;
+            for (int i = 0; i < p.Length; i++) if (p[i] != "") v[_from + i] = int.Parse(p[i]);
+            if (v[1] >= 1 && v[1] <= 12 && v[2] >= MinDate.Year && v[2] <= MaxDate.Year && v[0] >= 1 && v[0] <= DateTime.DaysInMonth(v[2], v[1])) Value = new DateTime(v[2], v[1], v[0]);
+            else if (_null) _open = false;
+            ShowEmpty();
+        }
 
         [Bindable(true), DefaultValue(null)]
         public new object Value
@@ -177,13 +235,28 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            // Mono lays the parts out at their widest beside its drop-down button, which hides a narrow box's year: the date is drawn over the whole box, the part to type marked
+            var r = System.Drawing.Rectangle.Inflate(ClientRectangle, -2, -2);
+            e.Graphics.FillRectangle(System.Drawing.SystemBrushes.Window, r);
+            if (!_null || _open)
+            {
+                var s = Parts();
+                int at = _typed == null ? _from : _from + _typed.Split('.').Length - 1;
+                Func<string, int> w = t => TextRenderer.MeasureText(e.Graphics, t, Font, Size, TextFormatFlags.NoPadding).Width;
+                TextRenderer.DrawText(e.Graphics, string.Join(". ", s), Font, new System.Drawing.Rectangle(r.X + 1, r.Y, r.Width, r.Height), ForeColor, TextFormatFlags.NoPadding | TextFormatFlags.VerticalCenter);
+                var upTo = string.Join(". ", s, 0, at + 1);
+                var part = new System.Drawing.Rectangle(r.X + 1 + w(upTo) - w(s[at]), r.Y, w(s[at]), r.Height);
+                if (Focused) { e.Graphics.FillRectangle(System.Drawing.SystemBrushes.Highlight, part); TextRenderer.DrawText(e.Graphics, s[at], Font, part, System.Drawing.SystemColors.HighlightText, TextFormatFlags.NoPadding | TextFormatFlags.VerticalCenter); }
+            }
             if (!Enabled) using (var b = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(160, System.Drawing.SystemColors.Control))) e.Graphics.FillRectangle(b, ClientRectangle);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) { _open = false; Value = null; e.Handled = true; }
-            if (e.KeyCode >= Keys.Left && e.KeyCode <= Keys.Down) Open();
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) { _open = false; _typed = null; Value = null; e.Handled = true; }
+            if (e.KeyCode == Keys.Right) { if (_typed != null) Type('.'); else _from = Math.Min(_from + 1, 2); }
+            else if (e.KeyCode >= Keys.Left && e.KeyCode <= Keys.Down) { End(); if (e.KeyCode == Keys.Left) _from = Math.Max(_from - 1, 0); }
+            if (e.KeyCode >= Keys.Left && e.KeyCode <= Keys.Down) { Open(); Invalidate(); }
             base.OnKeyDown(e);
         }
 

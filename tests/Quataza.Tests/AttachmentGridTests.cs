@@ -92,6 +92,22 @@ namespace Quataza.Tests
 		}
 
 		[Fact]
+		public void ADateTypedWholeIntoAnEmptyFieldEnteredWithoutAClickIsSavedAndAnImpossibleOneIsNot()
+		{
+			New(2017);
+			// the Izjava date and the registration date, empty, entered as the error list enters them (no click); each typed whole
+			JobTests1.Field("SubmitedToDRADETROOnDate").Focus();
+			Type("15.03.2017\t");
+			JobTests1.Field("RegistrationDate").Focus();
+			Type("31.02.2017\t");
+			JobTests1.WithDialogs(() => UIControler.MainForm.tsbtnSave.PerformClick());
+
+			string saved = File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
+			Assert.Contains("<SubmitedToDRADETROOnDate>2017-03-15T00:00:00</SubmitedToDRADETROOnDate>", saved);
+			Assert.Contains("<RegistrationDate xsi:nil=\"true\" />", saved);
+		}
+
+		[Fact]
 		public void ANewlyIncludedPriloga3aTakesTypedValuesAndShowsTheirSum()
 		{
 			New(2017);

@@ -82,7 +82,7 @@ namespace Quataza.Tests
 		{
 			DocumentSelectBaseControl select = New2016Return();
 			Assert.Empty(JobTests2.Answering(() => Toolbar(UIControler.MainForm.tsbtnSave)));
-			// the user clicks the return in the list, then Nov, Novo obdobje and the year of its start
+			// the user clicks the return in the list, then Nov, Novo obdobje and the year of its start, and types the start
 			Toolbar(JobTests2.Get<ToolStripButton>(UIControler.MainForm, "tsbtnDocumentList"));
 			JobTests2.AllControls(JobTests2.Shown()).OfType<DataGridView>().Single().Focus();
 			Toolbar(UIControler.MainForm.tsbtnNew);
@@ -91,7 +91,7 @@ namespace Quataza.Tests
 			IntPtr year = (IntPtr)((start.Height / 2 << 16) | (start.Width - 30));
 			JobTests1.Send(start.Handle, 0x201 /* WM_LBUTTONDOWN */, (IntPtr)1, year);
 			JobTests1.Send(start.Handle, 0x202 /* WM_LBUTTONUP */, IntPtr.Zero, year);
-			foreach (char typed in "2006")
+			foreach (char typed in "01.01.2006")
 				JobTests1.Key(typed);
 			Assert.Equal(2006, ((DateTime)start.Value).Year);
 		}
