@@ -3,7 +3,8 @@
  * each bound by name to a SilBindingSource whose DataSource is the version's type (or the type of
  * the part that holds them), so that the rows, check boxes, radio buttons, dates and grids take
  * their labels from the fields' captions, as on the other screens. Rows and grids that the
- * version's calculator fills are read-only.
+ * version's calculator fills are read-only. The fields under a check box follow it as on the V005
+ * screen: enabled only while it is ticked, and emptied when the user unticks it.
  */
 using System;
 using System.ComponentModel;
@@ -100,12 +101,16 @@ namespace Quataza.UI.Ddd
 			return source;
 		}
 
-		/// <summary>One check box per field, labelled with the field's caption of the given index.</summary>
-		internal static void Boxes(Control column, SilBindingSource source, string fields, int caption = 0)
+		/// <summary>
+		/// One check box per field, labelled with the field's caption of the given index; each
+		/// under the given box, if any. The last is returned, for the fields under it.
+		/// </summary>
+		internal static SilCheckBox Boxes(Control column, SilBindingSource source, string fields, int caption = 0, SilCheckBox under = null)
 		{
+			SilCheckBox box = null;
 			foreach (string field in fields.Split(' '))
 			{
-				SilCheckBox box = new SilCheckBox();
+				box = new SilCheckBox();
 				box.BeginInit();
 				box.Name = field;
 				box.AttributeIndex = caption;
@@ -122,15 +127,17 @@ namespace Quataza.UI.Ddd
 					box.AutoSize = false;
 					box.Size = new Size(box.MaximumSize.Width, TextRenderer.MeasureText(box.Text, box.Font, text, TextFormatFlags.WordBreak).Height + 6);
 				}
+				Follow(under, box);
 			}
+			return box;
 		}
 
 		/// <summary>
 		/// One row per field, in the given order, in a table of three columns (number, caption,
 		/// value), from which the print takes such rows, as on the other screens; those named in
-		/// computed are read-only.
+		/// computed are read-only; under the given box, if any.
 		/// </summary>
-		internal static void Rows(Control column, SilBindingSource source, string fields, string computed = "")
+		internal static void Rows(Control column, SilBindingSource source, string fields, string computed = "", SilCheckBox under = null)
 		{
 			string[] calculated = computed.Split(' ');
 			SilTableLayoutPanel table = Table();
@@ -157,13 +164,14 @@ namespace Quataza.UI.Ddd
 				row.EndInit();
 			}
 			column.Controls.Add(table);
+			Follow(under, table);
 		}
 
 		/// <summary>
 		/// One date per field, in a table as the rows': the field's caption and a date editor bound
-		/// to it, each placed in its cell.
+		/// to it, each placed in its cell; under the given box, if any.
 		/// </summary>
-		internal static void Dates(Control column, SilBindingSource source, string fields)
+		internal static void Dates(Control column, SilBindingSource source, string fields, SilCheckBox under = null)
 		{
 			SilTableLayoutPanel table = Table();
 			foreach (string field in fields.Split(' '))
@@ -183,6 +191,54 @@ namespace Quataza.UI.Ddd
 				date.EndInit();
 			}
 			column.Controls.Add(table);
+			Follow(under, table);
+		}
+
+		/// <summary>
+		/// The detail (rows, dates, a grid, a box) under a box, as on the V005 screen: enabled only
+		/// while the box is ticked, also as the binding ticks it when a return is opened; unticked
+		/// by the user, outside binding, the box empties it, so that the return no longer holds it.
+		/// </summary>
+		internal static void Follow(SilCheckBox box, Control detail)
+		{
+			if (box == null)
+				return;
+			EventHandler enable = delegate { detail.Enabled = box.Checked && box.Enabled; };
+			box.CheckedChanged += enable;
+			box.EnabledChanged += enable;
+			// the binding ticks it unannounced when the screen comes into its window
+			box.BindingContextChanged += enable;
+			enable(box, EventArgs.Empty);
+			box.CheckedChanged += delegate
+			{
+				if (!box.Checked && !box.BindingInProgress)
+					Empty(detail);
+			};
+		}
+
+		/// <summary>
+		/// Boxes unticked (so that theirs are emptied too), dates and texts null, as in a return not
+		/// filled there, and a grid's rows removed, each written to the return at once.
+		/// </summary>
+		static void Empty(Control detail)
+		{
+			if (detail is SilGrid)
+				((BindingSource)((SilGrid)detail).DataSource).Clear();
+			foreach (Control inner in detail.Controls)
+				Empty(inner);
+			foreach (Binding binding in detail.DataBindings)
+			{
+				if (detail is CheckBox)
+				{
+					((CheckBox)detail).Checked = false;
+					binding.WriteValue();
+				}
+				else
+				{
+					binding.BindingManagerBase.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, false).SetValue(binding.BindingManagerBase.Current, null);
+					binding.ReadValue();
+				}
+			}
 		}
 
 		/// <summary>

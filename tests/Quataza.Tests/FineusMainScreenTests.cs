@@ -115,6 +115,7 @@ namespace Quataza.Tests
 		{
 			JobTests1.Start("Fineus");
 			NewReturn(year);
+			Tick(Screen(0), "SocialSecurityType1");
 			JobTests1.Type("SocialSecurityType1Amount", "1234,56");
 			JobTests1.Type(field, typed);
 			Control row = JobTests1.Field(field);
@@ -207,6 +208,28 @@ namespace Quataza.Tests
 			Enter(main, field, c => ((SilDateTimeEditor)c).Value = DateTime.Parse(given));
 			Assert.DoesNotContain(caption, JobTests2.Answering(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick()).Single());
 			Assert.Contains("<" + field + ">" + given, SavedFile());
+		}
+
+		/// <summary>
+		/// Choice 3 of IV. with "a." (death) and its date, the choice then unticked: "a." is unticked,
+		/// its date emptied and disabled, and the saved return no longer holds them.
+		/// </summary>
+		[Fact]
+		public void AChoiceUntickedLeavesNoDateUnderItInTheSavedReturn()
+		{
+			JobTests1.Start("Fineus");
+			NewReturn(2016);
+			Control main = Screen(0);
+			Tick(main, "IsExtraordinaryTermination");
+			Tick(main, "IsDeath");
+			Enter(main, "DateOfDeath", c => ((SilDateTimeEditor)c).Value = new DateTime(2016, 6, 15));
+			Assert.Contains("<DateOfDeath>2016-06-15", SavedFile());
+
+			Enter(main, "IsExtraordinaryTermination", c => ((CheckBox)c).Checked = false);
+			Assert.False(JobTests1.Field("DateOfDeath").Enabled);
+			string saved = SavedFile();
+			Assert.DoesNotContain("<DateOfDeath>", saved);
+			Assert.Contains("<IsDeath>false</IsDeath>", saved);
 		}
 
 		/// <summary>A benefit of III. with its occupation and a business unit typed into its grid are saved and shown again.</summary>
