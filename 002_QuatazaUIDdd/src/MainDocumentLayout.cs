@@ -187,9 +187,10 @@ namespace Quataza.UI.Ddd
 
 		/// <summary>
 		/// A table of the document in a grid, one column per field, as the V005 screen shows its
-		/// business units; read-only where the calculator fills it.
+		/// business units; read-only where the calculator fills it. A field given a list (in the
+		/// fields' order, null for none) is chosen from it, as V005's Občina, SKD and Država are.
 		/// </summary>
-		internal static SilGrid Grid(Control column, SilBindingSource source, string fields, bool computed = false)
+		internal static SilGrid Grid(Control column, SilBindingSource source, string fields, bool computed = false, params SilComboBox[] lists)
 		{
 			SilGrid grid = new SilGrid();
 			((ISupportInitialize)grid).BeginInit();
@@ -198,6 +199,15 @@ namespace Quataza.UI.Ddd
 			// in their order, in which the print puts them
 			foreach (string field in fields.Split(' '))
 				band.Columns.Add(field).Header.VisiblePosition = band.Columns.Count - 1;
+			// each list hidden on the grid, as SilGrid keeps its own editors, and filled as it ends its init
+			for (int i = 0; i < lists.Length; i++)
+				if (lists[i] != null)
+				{
+					lists[i].Visible = false;
+					grid.Controls.Add(lists[i]);
+					((ISupportInitialize)lists[i]).EndInit();
+					band.Columns[i].EditorControl = lists[i];
+				}
 			grid.DisplayLayout.BandsSerializer.Add(band);
 			grid.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
 			grid.FirstHeaderLineAttributeIndex = 0;
@@ -206,6 +216,16 @@ namespace Quataza.UI.Ddd
 			column.Controls.Add(grid);
 			((ISupportInitialize)grid).EndInit();
 			return grid;
+		}
+
+		/// <summary>The activities (SKD) of the register in force from 2008, as the V005 screen lists them for such periods.</summary>
+		internal static SilComboBox Activities()
+		{
+			SilComboBox list = new SilComboBox();
+			list.DataSource = new System.Collections.ArrayList(ActivityNewLoader.Activities);
+			list.ValueMember = "Code";
+			list.DisplayMember = "Description";
+			return list;
 		}
 
 		/// <summary>

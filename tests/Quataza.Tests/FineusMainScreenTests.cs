@@ -236,6 +236,23 @@ namespace Quataza.Tests
 			Assert.Equal("Tovarniška 5, Maribor", ((DataGridView)JobTests2.AllControls(main).OfType<SilGrid>().First()).Rows[0].Cells["AddressSlo"].FormattedValue);
 		}
 
+		/// <summary>A country chosen from the list of the foreign business units' grid is saved as its code.</summary>
+		[Fact]
+		public void ACountryChosenFromTheForeignUnitsListIsSavedAsItsCode()
+		{
+			JobTests1.Start("Fineus");
+			NewReturn(2016);
+			DataGridView grid = JobTests2.AllControls(Screen(0)).OfType<SilGrid>().ElementAt(1);
+			grid.Focus();
+			grid.CurrentCell = grid.Rows[0].Cells["Country"];
+			Assert.True(grid.BeginEdit(true));
+			ComboBox list = (ComboBox)grid.EditingControl;
+			list.SelectedIndex = list.FindStringExact("040 - Avstrija");
+			Assert.True(grid.EndEdit());
+			JobTests1.Settle();
+			Assert.Contains(">040</Country>", SavedFile());
+		}
+
 		[Theory]
 		[InlineData(2010, "V006")]
 		[InlineData(2012, "V007")]

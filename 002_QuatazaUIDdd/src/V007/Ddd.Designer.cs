@@ -59,9 +59,9 @@ namespace Quataza.UI.Ddd.V007
 			silFlowLayoutPanel1 = MainDocumentLayout.Column(this);
 			cbTypeOfDocument = MainDocumentLayout.TypeOfDocument(silFlowLayoutPanel1, AttDddBS);
 			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Dodatne dejavnosti v Sloveniji:");
-			activitySloSilGrid = MainDocumentLayout.Grid(silFlowLayoutPanel1, ActivitySloBS, "RegistrationNumber AddressSlo CommunityCode ActivityCode");
+			activitySloSilGrid = MainDocumentLayout.Grid(silFlowLayoutPanel1, ActivitySloBS, "RegistrationNumber AddressSlo CommunityCode ActivityCode", false, null, null, new SilCommunityComboBox(), MainDocumentLayout.Activities());
 			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Dodatne dejavnosti v tujini:");
-			activityForSilGrid = MainDocumentLayout.Grid(silFlowLayoutPanel1, ActivityForeignBS, "Country AddressForeign ActivityCode");
+			activityForSilGrid = MainDocumentLayout.Grid(silFlowLayoutPanel1, ActivityForeignBS, "Country AddressForeign ActivityCode", false, new SoltatroCountryComboBox(), null, MainDocumentLayout.Activities());
 			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Sistem vodenja poslovnih knjig");
 			MainDocumentLayout.Choice(silFlowLayoutPanel1, AttDddBS, "AccountingType", "SingleEntry", "DoubleEntry");
 			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Vrsta obveznega socialnega zavarovanja");
