@@ -267,6 +267,8 @@ namespace Quataza.UI.Ddd
 			grid.DisplayLayout.BandsSerializer.Add(band);
 			grid.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
 			grid.FirstHeaderLineAttributeIndex = 0;
+			// no caption of that index: one header line, as on the V005 screen (the default 0 repeats the first)
+			grid.SecondHeaderLineAttributeIndex = 6;
 			grid.ReadOnly = computed;
 			grid.Size = new Size(807, 124);
 			column.Controls.Add(grid);

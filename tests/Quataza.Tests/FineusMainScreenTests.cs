@@ -137,6 +137,10 @@ namespace Quataza.Tests
 			reader.Close();
 			foreach (string text in shown)
 				Assert.Contains("(" + text + ")", content);
+			// a grid's header is printed once
+			string header = "(" + JobTests2.AllControls(Screen(0)).OfType<SilGrid>().First().DisplayLayout.Bands[0].Columns[0].Header.Caption.Split('\r')[0] + ")";
+			Assert.Contains(header, content);
+			Assert.Equal(content.IndexOf(header), content.LastIndexOf(header));
 		}
 
 		[Fact]
