@@ -353,16 +353,17 @@ namespace Infragistics.Win.UltraWinGrid
             var c = C;
             if (c == null || !c.Visible) return null;
             var e = new CellUIElement();
-            var o = Row.G.DisplayLayout.Override;
-            if (o.SupportDataErrorInfo == SupportDataErrorInfo.RowsAndCells)
-                if (Row.ListObject is IDataErrorInfo d && !string.IsNullOrEmpty(d[Column.Key]))
-                {
-                    var i = new DataErrorIconUIElement();
-                    i.ChildElements.Add(new ImageUIElement(o.DataErrorCellAppearance?.Image as Image));
-                    e.ChildElements.Add(i);
-                }
+            if (!string.IsNullOrEmpty(DataError))
+            {
+                var i = new DataErrorIconUIElement();
+                i.ChildElements.Add(new ImageUIElement(Row.G.DisplayLayout.Override.DataErrorCellAppearance?.Image as Image));
+                e.ChildElements.Add(i);
+            }
             return e;
         }
+
+        /// <summary>The error its row object reports for its column, where the grid shows such errors.</summary>
+        internal string DataError => Row.G.DisplayLayout.Override.SupportDataErrorInfo == SupportDataErrorInfo.RowsAndCells ? (Row.ListObject as IDataErrorInfo)?[Column.Key] : null;
     }
 
     public class CellsCollection : IEnumerable
@@ -853,9 +854,12 @@ namespace Infragistics.Win.UltraWinGrid
         {
             base.OnCellFormatting(e);
             var u = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? Wrap(base.Rows[e.RowIndex].Cells[e.ColumnIndex]) : null;
-            var err = u != null && DisplayLayout.Override.SupportDataErrorInfo == SupportDataErrorInfo.RowsAndCells ? (u.Row.ListObject as IDataErrorInfo)?[u.Column.Key] : null;
-            if (u != null) u.C.ErrorText = err ?? "";
-            if (!string.IsNullOrEmpty(err) && !u.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = u.Appearance.BackColor;
+            if (u != null)
+            {
+                var err = u.DataError;
+                u.C.ErrorText = err ?? "";
+                if (!string.IsNullOrEmpty(err) && !u.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = u.Appearance.BackColor;
+            }
             if (e.FormattingApplied || e.Value == null || !(Columns[e.ColumnIndex] is DataGridViewComboBoxColumn cc) || !(cc.DataSource is IEnumerable l)) return;
             foreach (var i in l) if (Equals(Member(i, cc.ValueMember), e.Value)) { e.Value = Member(i, cc.DisplayMember)?.ToString(); e.FormattingApplied = true; return; }
         }
