@@ -217,6 +217,12 @@ namespace Quataza.UI.Common
 		protected override void OnEnabledChanged(EventArgs e)
 		{
 			base.OnEnabledChanged (e);
+			// Mono disables the form that owns a dialog while it is shown, where .NET leaves its
+			// controls as they are: a box keeps its error or warning colour through it.
+			Form form = FindForm();
+			if (form != null && form.Enabled == Enabled
+				&& (BackColor == SilColors.ControlErrorBackColor || BackColor == SilColors.ControlWarningBackColor))
+				return;
 			ResetColor();            
 		}
 	}

@@ -110,6 +110,11 @@ namespace Quataza.UI.Common
 
         private void ClearControls()
         {
+            // The controls are dropped for new ones: hidden first, as Mono's error provider keeps
+            // drawing a new icon for a while beside a box that is still shown, and fails once the
+            // box has left the grid.
+            foreach (Control control in this.Controls)
+                control.Visible = false;
             this.Controls.Clear();
         }
 
@@ -603,7 +608,8 @@ namespace Quataza.UI.Common
         /// not yet shown (as a reopened return's) never sees, and its bindings do not follow the
         /// data's PropertyChanged as .NET's do: the cells join the grid's binding context at once,
         /// so they show the loaded values, and the cells bound to a changed property show its new
-        /// value (the box being left once the focus has moved on, SilBindingSource.ReadValue).
+        /// value (the box being left once the focus has moved on, SilBindingSource.ReadValue) and
+        /// the icons are set again, as .NET does on a change of the current item.
         /// </summary>
         internal void BindCells(object data, IEnumerable<Control> cells)
         {
@@ -615,6 +621,7 @@ namespace Quataza.UI.Common
                     foreach (Binding binding in cell.DataBindings)
                         if (binding.BindingMemberInfo.BindingField == e.PropertyName)
                             SilBindingSource.ReadValue(binding);
+                BindingCurrentItemChanged(BindingContext[data], EventArgs.Empty);
             };
         }
 

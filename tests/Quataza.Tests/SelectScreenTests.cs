@@ -160,7 +160,7 @@ namespace Quataza.Tests
 		/// <summary>The lines of the country grid below its headings, each the texts of its cells.</summary>
 		internal static string[] Shown(SoltatroCountriesGrid grid)
 		{
-			return grid.Controls.Cast<Control>().Where(c => !(c is SilLabel)).GroupBy(c => c.Top).OrderBy(l => l.Key)
+			return grid.Controls.Cast<Control>().Where(c => !(c is SilLabel) && c.Visible).GroupBy(c => c.Top).OrderBy(l => l.Key)
 				.Select(l => string.Join(" | ", l.OrderBy(c => c.Left).Select(c => c.Text))).ToArray();
 		}
 
@@ -210,6 +210,23 @@ namespace Quataza.Tests
 			Assert.Equal(shown, Shown(JobTests2.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single()));
 			// nothing was changed: the main screen opens without asking to save
 			Assert.Empty(ClickTile(a => a.Main));
+		}
+
+		[Fact]
+		public void ALineWithNoIncomeTypeIsMarkedAfterPreveriUntilItIsTyped()
+		{
+			SelectScreenTests.New2016Return();
+			ClickTile(a => a.Name == "Priloga 5");
+			JobTests2.Answering(() => JobTests2.AllControls(UIControler.MainForm).OfType<Button>().Single(b => b.Text == "Vključi prilogo" && b.Visible).PerformClick());
+			SoltatroCountriesGrid grid = JobTests2.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single();
+			TypeCountryLine(grid, "752", "", "200");
+			SilTextBox incomeType = grid.Controls.OfType<SilTextBox>().Where(b => !b.ReadOnly).OrderBy(b => b.Top).ThenBy(b => b.Left).First();
+			Assert.Contains(Validated(), e => e.Contains("Vrsta dohodka je obvezen podatek"));
+			Assert.Equal(SilColors.ControlErrorBackColor, incomeType.BackColor);
+
+			TypeIn(incomeType, "Dividende");
+			Assert.DoesNotContain(Validated(), e => e.Contains("Vrsta dohodka"));
+			Assert.NotEqual(SilColors.ControlErrorBackColor, incomeType.BackColor);
 		}
 
 		static void Toolbar(ToolStripButton button)
