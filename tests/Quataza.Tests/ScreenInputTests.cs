@@ -82,7 +82,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>The first country grid of the attachment, its tile clicked and the attachment included.</summary>
-		static SoltatroCountriesGrid CountryGrid(string attachment)
+		internal static SoltatroCountriesGrid CountryGrid(string attachment)
 		{
 			Att05ScreenTests.ClickTile(a => a.Name == attachment);
 			if (!UIControler.UIDocumentControler.ActiveUIAttachment.Enclosed)

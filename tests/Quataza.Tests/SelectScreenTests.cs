@@ -216,9 +216,7 @@ namespace Quataza.Tests
 		public void ALineWithNoIncomeTypeIsMarkedAfterPreveriUntilItIsTyped()
 		{
 			SelectScreenTests.New2016Return();
-			ClickTile(a => a.Name == "Priloga 5");
-			JobTests2.Answering(() => JobTests2.AllControls(UIControler.MainForm).OfType<Button>().Single(b => b.Text == "Vključi prilogo" && b.Visible).PerformClick());
-			SoltatroCountriesGrid grid = JobTests2.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single();
+			SoltatroCountriesGrid grid = ScreenInputTests.CountryGrid("Priloga 5");
 			TypeCountryLine(grid, "752", "", "200");
 			SilTextBox incomeType = grid.Controls.OfType<SilTextBox>().Where(b => !b.ReadOnly).OrderBy(b => b.Top).ThenBy(b => b.Left).First();
 			Assert.Contains(Validated(), e => e.Contains("Vrsta dohodka je obvezen podatek"));
