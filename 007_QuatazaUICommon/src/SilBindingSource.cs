@@ -209,7 +209,7 @@ namespace Quataza.UI.Common
         /// Controls implementing IResetColor restore their own colour; all others get SoftBlue,
         /// whatever colour they had before.
         /// </summary>
-        private void ClearWarningAndError(Control control)
+        internal void ClearWarningAndError(Control control)
         {
             this.errorProviderError.SetError(control, null);
             this.errorProviderWarning.SetError(control, null);

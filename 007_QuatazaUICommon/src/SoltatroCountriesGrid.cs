@@ -565,12 +565,14 @@ namespace Quataza.UI.Common
 
         /// <summary>
         /// Removes the control only if this grid holds it, so it can be called for controls that
-        /// were never added.
+        /// were never added. Its error icon goes first: Mono's error provider leaves the icon of a
+        /// control taken from its parent in the parent.
         /// </summary>
         internal void RemoveControl(Control control)
         {
             if (this.Controls.Contains(control))
             {
+                ((SilBindingSource)DataSource).ClearWarningAndError(control);
                 this.Controls.Remove(control);
             }
         }

@@ -145,6 +145,10 @@ namespace Quataza.Common
                 this.cobolIdField = value;
             }
         }
+
+        /// <summary>The error of an object that this listed error was copied from, if any.</summary>
+        [XmlIgnore]
+        public DocumentErrorsError Source { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]

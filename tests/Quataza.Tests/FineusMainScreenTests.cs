@@ -182,16 +182,20 @@ namespace Quataza.Tests
 		/// <summary>
 		/// A choice of IV. ticked: Preveri asks for its date, a double click on the error leads to the
 		/// date box under the choice, and the date given there is no longer asked for and is saved.
+		/// With two choices ticked, both dates' errors read "Obvezen podatek.", and the second one's
+		/// leads to its own box.
 		/// </summary>
 		[Theory]
 		[InlineData(2016, "IsRegularTermination", "RegistryRemovalDate", "Datum izbrisa iz poslovnega registra", "2016-12-31")]
 		[InlineData(2012, "IsDebtEnforcement", "DebtEnforcementStartDate", "Datum začetka postopka prisilne poravnave", "2013-01-01")]
+		[InlineData(2016, "IsRegularTermination IsExtraordinaryTermination IsDeath", "DateOfDeath", "Datum smrti", "2016-12-31")]
 		public void TheDateOfAChoiceIsGivenInItsBoxUnderTheChoice(int year, string choice, string field, string caption, string given)
 		{
 			JobTests1.Start("Fineus");
 			NewReturn(year);
 			Control main = Screen(0);
-			Tick(main, choice);
+			foreach (string ticked in choice.Split(' '))
+				Tick(main, ticked);
 			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick(), errors =>
 			{
 				ListView list = JobTests1.Get<ListView>(errors, "lvErrors");

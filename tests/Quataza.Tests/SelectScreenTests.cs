@@ -227,6 +227,31 @@ namespace Quataza.Tests
 			Assert.NotEqual(SilColors.ControlErrorBackColor, incomeType.BackColor);
 		}
 
+		/// <summary>
+		/// Two blocks of one country (2.2 as their sum), marked by Preveri; the second deleted with
+		/// Briši državo: once Preveri no longer reports an error, no error icon is left in the grid.
+		/// </summary>
+		[Fact]
+		public void ADeletedCountryTakesItsErrorIconsWithIt()
+		{
+			SelectScreenTests.New2016Return();
+			JobTests1.Type("E50", "200");
+			SoltatroCountriesGrid grid = ScreenInputTests.CountryGrid("Priloga 5");
+			TypeCountryLine(grid, "752", "Dividende", "200");
+			SilComboBox second = grid.Controls.OfType<SilComboBox>().OrderBy(c => c.Top).ElementAt(1);
+			second.Focus();
+			second.SelectedValue = "752";
+			JobTests1.Settle();
+			Assert.Contains(Validated(), e => e.Contains("Ista država se ne sme ponoviti"));
+
+			second.Focus();
+			LinkLabel delete = JobTests2.AllControls(UIControler.MainForm).OfType<LinkLabel>().Single(l => l.Text == "Briši državo" && l.Visible);
+			Assert.Equal(new[] { "MessageBox: Ste prepričani, da želite izbrisati državo?" }, JobTests2.Answering(() =>
+				typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(delete, new object[] { new LinkLabelLinkClickedEventArgs(delete.Links[0]) })));
+			Assert.DoesNotContain(Validated(), e => e.Contains("Priloga 5"));
+			Assert.DoesNotContain(grid.Controls.Cast<Control>(), c => c.Visible && c.GetType().DeclaringType == typeof(ErrorProvider));
+		}
+
 		static void Toolbar(ToolStripButton button)
 		{
 			button.PerformClick();

@@ -237,13 +237,14 @@ namespace Quataza.UI.Common.Forms
 		}
 
 		/// <summary>
-		/// Whether the item holds the error on the property: its message is the listed one without
-		/// the leading place.
+		/// Whether the item holds the error on the property: the very error the listed one was copied
+		/// from, or, for one copied from none, one whose message is the listed one without the leading
+		/// place.
 		/// </summary>
 		private static bool Holds(BaseClass item, string property, DocumentErrorsError listed)
 		{
 			DocumentErrorsError[] errors = item == null ? null : item.GetPropertyErrors(property);
-			return errors != null && Array.Exists(errors, e => e.Type == listed.Type
+			return errors != null && Array.Exists(errors, e => listed.Source != null ? e == listed.Source : e.Type == listed.Type
 				&& (listed.Message == e.Message || listed.Message.EndsWith(": " + e.Message, StringComparison.Ordinal)));
 		}
 	}

@@ -83,6 +83,7 @@ namespace Quataza.Validations.Common
 			documentErrorsError.Code = error.Code;
 			documentErrorsError.Message = place == null ? error.Message : place + ": " + error.Message;
 			documentErrorsError.CobolId = document.CobolId;
+			documentErrorsError.Source = error;
 			AddErrorToDocumentErrors(documentErrorsError, document);
 		}
 
