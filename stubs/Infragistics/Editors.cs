@@ -1,6 +1,7 @@
 // Stands in for the Infragistics WinForms editors, built on the Windows Forms ComboBox, DateTimePicker, CheckBox and ListBox.
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -44,7 +45,7 @@ namespace Infragistics.Win.UltraWinEditors
                 try
                 {
                     int i = value == null || value is DBNull ? Items.Count : 0;
-                    for (; i < Items.Count; i++) if (Equals(DataSource != null && ValueMember != "" ? FilterItemOnProperty(Items[i], ValueMember) : Items[i] is ValueListItem v ? v.DataValue : Items[i], value)) break;
+                    for (; i < Items.Count; i++) if (Equals(ItemValue(i), value)) break;
                     // a value that is no item's value shows as its text, which selects the item of that text
                     if (i == Items.Count) i = value == null ? -1 : FindStringExact(value.ToString());
                     // Mono's bound list, cleared from a later item, passes its first item on the way: unannounced
@@ -56,6 +57,19 @@ namespace Infragistics.Win.UltraWinEditors
                 _want = value;
                 OnValueChanged();
                 if (_nested) { _nested = false; Value = _next; }
+            }
+        }
+
+        object ItemValue(int i) => DataSource != null && ValueMember != "" ? FilterItemOnProperty(Items[i], ValueMember) : Items[i] is ValueListItem v ? v.DataValue : Items[i];
+
+        /// <summary>A text that is no item's text but an item's value selects that item, as the value does.</summary>
+        public override string Text
+        {
+            get => base.Text;
+            set
+            {
+                if (value != null && FindStringExact(value) < 0 && Enumerable.Range(0, Items.Count).Any(i => Equals(ItemValue(i), value))) Value = value;
+                else base.Text = value;
             }
         }
 

@@ -81,6 +81,19 @@ namespace Quataza.Tests
 			Assert.Contains(">" + code + "</PredominantActivityCode>", saved);
 		}
 
+		[Fact]
+		public void ADeclinedDocumentTypeLeavesTheReturnOriginal()
+		{
+			Open();
+			ComboBox type = JobTests1.Get<ComboBox>(UIControler.UIDocumentControler.ActiveUIAttachment.Control, "cbTypeOfDocument");
+			type.Focus();
+			JobTests1.WithDialogs(() => type.SelectedIndex = type.FindStringExact("Obračun po 52. členu ZDavP-2"), question => question.DialogResult = DialogResult.No);
+			Tab(type);
+
+			Assert.Equal("Original", type.Text);
+			Assert.Equal("O", ((Classes.Ddpo.V009.Root)UIControler.UIDocumentControler.Root).Envelope.Body.DOD_DDPO.TypeOfDocument);
+		}
+
 		/// <summary>The first country grid of the attachment, its tile clicked and the attachment included.</summary>
 		internal static SoltatroCountriesGrid CountryGrid(string attachment)
 		{
