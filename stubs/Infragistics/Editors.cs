@@ -1,7 +1,6 @@
 // Stands in for the Infragistics WinForms editors, built on the Windows Forms ComboBox, DateTimePicker, CheckBox and ListBox.
 using System;
 using System.ComponentModel;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -44,10 +43,9 @@ namespace Infragistics.Win.UltraWinEditors
                 _setting = true;
                 try
                 {
-                    int i = value == null || value is DBNull ? Items.Count : 0;
-                    for (; i < Items.Count; i++) if (Equals(ItemValue(i), value)) break;
+                    int i = value == null || value is DBNull ? -1 : IndexOfValue(value);
                     // a value that is no item's value shows as its text, which selects the item of that text
-                    if (i == Items.Count) i = value == null ? -1 : FindStringExact(value.ToString());
+                    if (i < 0) i = value == null ? -1 : FindStringExact(value.ToString());
                     // Mono's bound list, cleared from a later item, passes its first item on the way: unannounced
                     if (i < 0 && SelectedIndex > 0) { var q = _quiet; _quiet = true; try { SelectedIndex = -1; } finally { _quiet = q; } }
                     SelectedIndex = i;
@@ -60,7 +58,13 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
-        object ItemValue(int i) => DataSource != null && ValueMember != "" ? FilterItemOnProperty(Items[i], ValueMember) : Items[i] is ValueListItem v ? v.DataValue : Items[i];
+        /// <summary>The index of the first item whose value is the given one, or -1.</summary>
+        int IndexOfValue(object value)
+        {
+            for (int i = 0; i < Items.Count; i++)
+                if (Equals(DataSource != null && ValueMember != "" ? FilterItemOnProperty(Items[i], ValueMember) : Items[i] is ValueListItem v ? v.DataValue : Items[i], value)) return i;
+            return -1;
+        }
 
         /// <summary>A text that is no item's text but an item's value selects that item, as the value does.</summary>
         public override string Text
@@ -68,7 +72,7 @@ namespace Infragistics.Win.UltraWinEditors
             get => base.Text;
             set
             {
-                if (value != null && FindStringExact(value) < 0 && Enumerable.Range(0, Items.Count).Any(i => Equals(ItemValue(i), value))) Value = value;
+                if (value != null && FindStringExact(value) < 0 && IndexOfValue(value) >= 0) Value = value;
                 else base.Text = value;
             }
         }
