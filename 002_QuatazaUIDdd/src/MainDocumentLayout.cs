@@ -276,6 +276,82 @@ namespace Quataza.UI.Ddd
 			return grid;
 		}
 
+		/// <summary>The title of the print, with the return's period, as the V005 screen prints it.</summary>
+		internal static string PrintTitle(IRoot root)
+		{
+			return String.Format("DAVČNI OBRAČUN AKONTACIJE DOHODNINE OD DOHODKA,\r\n" +
+				"DOSEŽENEGA Z OPRAVLJANJEM DEJAVNOSTI\r\n" +
+				"za obdobje od {0} do {1}",
+				root.GetPeriodStart().ToShortDateString(),
+				root.GetPeriodEnd().ToShortDateString());
+		}
+
+		/// <summary>
+		/// The taxpayer of part II, as the V005 screen shows it: from the envelope's header the name,
+		/// the tax number (read-only) and the addresses; the resident box of the return and the country
+		/// of a non-resident, from the source that the version checks, enabled while the box is unticked
+		/// and emptied when the user ticks it; the return's community and registration number, and its
+		/// activity where the version holds one. Each caption stands beside its box in a bordered table,
+		/// which the print keeps.
+		/// </summary>
+		internal static void Taxpayer(Control column, SilBindingSource taxpayer, SilBindingSource subject, SilBindingSource document, SilBindingSource countries, string country, bool activity = false)
+		{
+			SilTableLayoutPanel table = new SilTableLayoutPanel();
+			table.ColumnCount = 2;
+			table.AutoSize = true;
+			table.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
+			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 250F));
+			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 557F));
+			Beside(table, taxpayer, "name", taxpayer.GetFieldCaption("name", 2), new SilTextBox());
+			SilTextBox taxNumber = new SilTextBox();
+			taxNumber.ReadOnly = true;
+			Beside(table, taxpayer, "Item", taxpayer.GetFieldCaption("Item", 1), taxNumber);
+			Beside(table, taxpayer, "address1", taxpayer.GetFieldCaption("address1", 3), new SilTextBox());
+			SilCheckBox resident = new SilCheckBox();
+			resident.BeginInit();
+			resident.Name = "Resident";
+			resident.AutoSize = true;
+			resident.DataBindings.Add(new Binding("Checked", subject, "Resident", true));
+			table.Controls.Add(resident, 0, table.RowCount++);
+			table.SetColumnSpan(resident, 2);
+			resident.EndInit();
+			SilComboBox residence = Beside(table, countries, country, taxpayer.GetFieldCaption("resident", 5), new SoltatroCountryComboBox(), "SelectedValue");
+			EventHandler enable = delegate { residence.Enabled = !resident.Checked; };
+			resident.CheckedChanged += enable;
+			resident.BindingContextChanged += enable;
+			resident.CheckedChanged += delegate
+			{
+				if (resident.Checked && !resident.BindingInProgress)
+					Empty(residence);
+			};
+			Beside(table, taxpayer, "address2", "Sedež opravljanja dejavnosti v RS:", new SilTextBox());
+			Beside(table, document, "CommunityCode", document.GetFieldCaption("CommunityCode", 0), new SilCommunityComboBox(), "SelectedValue");
+			Beside(table, subject, "RegistrationNumber", subject.GetFieldCaption("RegistrationNumber", 2), new SilTextBox()).MaxLength = 7;
+			if (activity)
+				Beside(table, subject, "ActivityCode", subject.GetFieldCaption("ActivityCode", 0), Activities(), "SelectedValue");
+			column.Controls.Add(table);
+		}
+
+		/// <summary>
+		/// A row of a table of two columns: the caption and the box bound to the field, each placed in
+		/// its cell.
+		/// </summary>
+		static T Beside<T>(SilTableLayoutPanel table, SilBindingSource source, string field, string caption, T box, string property = "Text") where T : Control, ISupportInitialize
+		{
+			Label label = new Label();
+			label.AutoSize = true;
+			label.Anchor = AnchorStyles.Left;
+			label.Text = caption;
+			table.Controls.Add(label, 0, table.RowCount);
+			box.BeginInit();
+			box.Name = field;
+			box.Width = 550;
+			box.DataBindings.Add(new Binding(property, source, field, true));
+			table.Controls.Add(box, 1, table.RowCount++);
+			box.EndInit();
+			return box;
+		}
+
 		/// <summary>The activities (SKD) of the register in force from 2008, as the V005 screen lists them for such periods.</summary>
 		internal static SilComboBox Activities()
 		{

@@ -39,6 +39,12 @@ namespace Quataza.Tests
 			return UIControler.UIDocumentControler.UIAttachments[attachment].Control;
 		}
 
+		/// <summary>The grid of the main screen with the column (of the business units in Slovenia or abroad).</summary>
+		static SilGrid Grid(string column)
+		{
+			return JobTests2.AllControls(Screen(0)).OfType<SilGrid>().First(grid => grid.DisplayLayout.Bands[0].Columns.Exists(column));
+		}
+
 		/// <summary>The control of the screen bound to the field, changed as a user changes it, and left.</summary>
 		static void Enter(Control screen, string field, Action<Control> change)
 		{
@@ -106,7 +112,8 @@ namespace Quataza.Tests
 		/// <summary>
 		/// Natisni of the main screen alone, after Preveri: the PDF holds the typed social-insurance
 		/// amount and a typed row (an E row of V006, the phone of V010) as the screen shows them,
-		/// the row with its caption in the caption column.
+		/// the row with its caption in the caption column, under the title with the period and beside
+		/// the taxpayer's name.
 		/// </summary>
 		[Theory]
 		[InlineData(2010, "E10", "80000", "PRIHODKI, ugotovljeni po računovodskih predpisih, od tega:")]
@@ -137,8 +144,11 @@ namespace Quataza.Tests
 			reader.Close();
 			foreach (string text in shown)
 				Assert.Contains("(" + text + ")", content);
-			// a grid's header is printed once
-			string header = "(" + JobTests2.AllControls(Screen(0)).OfType<SilGrid>().First().DisplayLayout.Bands[0].Columns[0].Header.Caption.Split('\r')[0] + ")";
+			// the title with the return's period, and the taxpayer of part II
+			Assert.Contains("(za obdobje od " + new DateTime(year, 1, 1).ToShortDateString() + " do " + new DateTime(year, 12, 31).ToShortDateString() + ")", content);
+			Assert.Contains("(Janez Novak)", content);
+			// a grid's header is printed once (that of the additional business units in Slovenia)
+			string header = "(" + Grid("AddressSlo").DisplayLayout.Bands[0].Columns[0].Header.Caption.Split('\r')[0] + ")";
 			Assert.Contains(header, content);
 			Assert.Equal(content.IndexOf(header), content.LastIndexOf(header));
 		}
@@ -249,7 +259,7 @@ namespace Quataza.Tests
 			Control main = Screen(0);
 			Tick(main, "BenefitType2");
 			Type(main, "BenefitType2Occupation", "novinar");
-			DataGridView grid = JobTests2.AllControls(main).OfType<SilGrid>().First();
+			DataGridView grid = Grid("AddressSlo");
 			grid.Focus();
 			grid.CurrentCell = grid.Rows[0].Cells["AddressSlo"];
 			Assert.True(grid.BeginEdit(true));
@@ -264,7 +274,7 @@ namespace Quataza.Tests
 			JobTests1.WithDialogs(() => UIControler.OpenDocument(UIControler.DocumentManager.GetDocumentKeys(Fineus.Person().TaxNumber, true, false, false).Single()));
 			main = Screen(0);
 			Assert.Equal("novinar", UIDddTests.FindBinding(main, "BenefitType2Occupation").Control.Text);
-			Assert.Equal("Tovarniška 5, Maribor", ((DataGridView)JobTests2.AllControls(main).OfType<SilGrid>().First()).Rows[0].Cells["AddressSlo"].FormattedValue);
+			Assert.Equal("Tovarniška 5, Maribor", ((DataGridView)Grid("AddressSlo")).Rows[0].Cells["AddressSlo"].FormattedValue);
 		}
 
 		/// <summary>
@@ -276,7 +286,7 @@ namespace Quataza.Tests
 		{
 			JobTests1.Start("Fineus");
 			NewReturn(2012);
-			DataGridView grid = JobTests2.AllControls(Screen(0)).OfType<SilGrid>().First();
+			DataGridView grid = Grid("AddressSlo");
 			grid.Focus();
 			grid.CurrentCell = grid.Rows[0].Cells["RegistrationNumber"];
 			Assert.True(grid.BeginEdit(true));
@@ -310,7 +320,7 @@ namespace Quataza.Tests
 		{
 			JobTests1.Start("Fineus");
 			NewReturn(2016);
-			DataGridView grid = JobTests2.AllControls(Screen(0)).OfType<SilGrid>().ElementAt(1);
+			DataGridView grid = Grid("AddressForeign");
 			grid.Focus();
 			grid.CurrentCell = grid.Rows[0].Cells["Country"];
 			Assert.True(grid.BeginEdit(true));

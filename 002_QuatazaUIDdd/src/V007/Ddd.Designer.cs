@@ -1,4 +1,5 @@
 using Quataza.Classes.Ddd.V007;
+using Quataza.Common;
 using Quataza.UI.Common;
 
 namespace Quataza.UI.Ddd.V007
@@ -7,6 +8,8 @@ namespace Quataza.UI.Ddd.V007
 	{
 		private SilBindingSource AttDddBS;
 		private SilBindingSource AssessmentBS;
+		private SilBindingSource TaxSubjectExtData;
+		private SilBindingSource TaxpayerBS;
 		private SilFlowLayoutPanel silFlowLayoutPanel1;
 		private SilComboBox cbTypeOfDocument;
 		private SilBindingSource ActivitySloBS;
@@ -40,6 +43,8 @@ namespace Quataza.UI.Ddd.V007
 			SuspendLayout();
 			AttDddBS.DataSource = typeof(DDD_DDD);
 			AssessmentBS.DataSource = typeof(DDD_DDD.AssessmentOfTaxStatusData);
+			TaxSubjectExtData = MainDocumentLayout.Source(typeof(DDD_DDD.TaxSubjectExtData));
+			TaxpayerBS = MainDocumentLayout.Source(typeof(taxPayerType));
 			ActivitySloBS = MainDocumentLayout.Source(typeof(DDD_DDD.TableActivitySlo));
 			ActivityForeignBS = MainDocumentLayout.Source(typeof(DDD_DDD.TableActivityForeign));
 			RegularTerminationBS = MainDocumentLayout.Source(typeof(DDD_DDD.RegistryRemovalData));
@@ -58,6 +63,8 @@ namespace Quataza.UI.Ddd.V007
 			AdvanceIncomeTaxBS = MainDocumentLayout.Source(typeof(DDD_DDD.AdvanceIncomeTaxTableData));
 			silFlowLayoutPanel1 = MainDocumentLayout.Column(this);
 			cbTypeOfDocument = MainDocumentLayout.TypeOfDocument(silFlowLayoutPanel1, AttDddBS);
+			MainDocumentLayout.Heading(silFlowLayoutPanel1, "II. Osnovni podatki o zavezancu");
+			MainDocumentLayout.Taxpayer(silFlowLayoutPanel1, TaxpayerBS, TaxSubjectExtData, AttDddBS, TaxpayerBS, "countryID", true);
 			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Dodatne dejavnosti v Sloveniji:");
 			activitySloSilGrid = MainDocumentLayout.Grid(silFlowLayoutPanel1, ActivitySloBS, "RegistrationNumber AddressSlo CommunityCode ActivityCode", false, null, null, new SilCommunityComboBox(), MainDocumentLayout.Activities());
 			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Dodatne dejavnosti v tujini:");

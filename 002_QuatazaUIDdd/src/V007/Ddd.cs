@@ -22,6 +22,8 @@ namespace Quataza.UI.Ddd.V007
 			DDD_DDD ddd = ((Root)Root).Envelope.Body.DDD_DDD;
 			MainDocumentLayout.ListTypesOfDocument(cbTypeOfDocument, ddd.PeriodEnd.Value, Root);
 			AttDddBS.DataSource = ddd;
+			TaxpayerBS.DataSource = ((Root)Root).Envelope.Header.taxpayer;
+			TaxSubjectExtData.DataSource = ddd.TaxSubjectExt;
 			AssessmentBS.DataSource = ddd.AssessmentOfTaxStatus;
 			ActivitySloBS.DataSource = ddd.ActivitySlo;
 			ActivityForeignBS.DataSource = ddd.ActivityForeign;
@@ -46,6 +48,8 @@ namespace Quataza.UI.Ddd.V007
 			base.EndEdit();
 			AttDddBS.EndEdit();
 			AssessmentBS.EndEdit();
+			TaxSubjectExtData.EndEdit();
+			TaxpayerBS.EndEdit();
 			// the grids write their cells being edited first, so that the sources commit them
 			activitySloSilGrid.UpdateData();
 			activityForSilGrid.UpdateData();
@@ -53,6 +57,11 @@ namespace Quataza.UI.Ddd.V007
 			pravnaTransferSilGrid.UpdateData();
 			foreach (SilBindingSource part in new[] { ActivitySloBS, ActivityForeignBS, RegularTerminationBS, ExtraordinaryTerminationBS, StatusChangeBS, GospodarskaDruzbaBS, NovaKapatalskaDruzbaBS, PripojitevKKapatalskiDruzbiBS, NiGospodarskaDruzbaBS, NovaPravnaOsebaBS, PripojitevKPravniOsebiBS, CompanyTransferBS, FizicnaTransferBS, PravnaTransferBS, DebtEnforcementBS })
 				part.EndEdit();
+		}
+
+		public override string PrintTitle
+		{
+			get { return MainDocumentLayout.PrintTitle(Root); }
 		}
 
 		public DocumentBaseClass Document

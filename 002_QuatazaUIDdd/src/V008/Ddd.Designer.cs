@@ -1,4 +1,5 @@
 using Quataza.Classes.Ddd.V008;
+using Quataza.Common;
 using Quataza.UI.Common;
 
 namespace Quataza.UI.Ddd.V008
@@ -7,6 +8,8 @@ namespace Quataza.UI.Ddd.V008
 	{
 		private SilBindingSource AttDddBS;
 		private SilBindingSource TaxSubjectExtData;
+		private SilBindingSource TaxpayerBS;
+		private SilBindingSource ActivityCodesBS;
 		private SilBindingSource AssessmentBS;
 		private SilFlowLayoutPanel silFlowLayoutPanel1;
 		private SilComboBox cbTypeOfDocument;
@@ -28,6 +31,7 @@ namespace Quataza.UI.Ddd.V008
 		private SilBindingSource DebtEnforcementBS;
 		private SilBindingSource AfterTerminationBS;
 		private SilBindingSource MannerChangeBS;
+		private SilGrid activityCodesSilGrid;
 		private SilGrid activitySloSilGrid;
 		private SilGrid activityForSilGrid;
 		private SilGrid fizicnaTransferSilGrid;
@@ -45,6 +49,8 @@ namespace Quataza.UI.Ddd.V008
 			AttDddBS.DataSource = typeof(DDD_DDD);
 			TaxSubjectExtData.DataSource = typeof(DDD_DDD.TaxSubjectExtData);
 			AssessmentBS.DataSource = typeof(DDD_DDD.AssessmentOfTaxStatusData);
+			TaxpayerBS = MainDocumentLayout.Source(typeof(taxPayerType));
+			ActivityCodesBS = MainDocumentLayout.Source(typeof(DDD_DDD.TableActivityCodes));
 			ActivitySloBS = MainDocumentLayout.Source(typeof(DDD_DDD.TableActivitySlo));
 			ActivityForeignBS = MainDocumentLayout.Source(typeof(DDD_DDD.TableActivityForeign));
 			RegularTerminationBS = MainDocumentLayout.Source(typeof(DDD_DDD.RegistryRemovalData));
@@ -68,6 +74,9 @@ namespace Quataza.UI.Ddd.V008
 			MainDocumentLayout.Heading(silFlowLayoutPanel1, "I. Način ugotavljanja davčne osnove");
 			MainDocumentLayout.Choice(silFlowLayoutPanel1, AttDddBS, "VrstaOdhodkov", "Dejanski", "Normirani");
 			MainDocumentLayout.Heading(silFlowLayoutPanel1, "II. Osnovni podatki o zavezancu");
+			MainDocumentLayout.Taxpayer(silFlowLayoutPanel1, TaxpayerBS, TaxSubjectExtData, AttDddBS, TaxSubjectExtData, "CountryForNonResident");
+			MainDocumentLayout.Heading(silFlowLayoutPanel1, TaxSubjectExtData.GetFieldCaption("ActivityCodeList", 0));
+			activityCodesSilGrid = MainDocumentLayout.Grid(silFlowLayoutPanel1, ActivityCodesBS, "ActivityCode", false, MainDocumentLayout.Activities());
 			MainDocumentLayout.Rows(silFlowLayoutPanel1, TaxSubjectExtData, "Telephone Mail");
 			MainDocumentLayout.Heading(silFlowLayoutPanel1, "Dodatne dejavnosti v Sloveniji:");
 			activitySloSilGrid = MainDocumentLayout.Grid(silFlowLayoutPanel1, ActivitySloBS, "RegistrationNumber AddressSlo CommunityCode ActivityCode", false, null, null, new SilCommunityComboBox(), MainDocumentLayout.Activities());

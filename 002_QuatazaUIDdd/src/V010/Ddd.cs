@@ -22,6 +22,8 @@ namespace Quataza.UI.Ddd.V010
 			DDD_DDD ddd = ((Root)Root).Envelope.Body.DDD_DDD;
 			MainDocumentLayout.ListTypesOfDocument(cbTypeOfDocument, ddd.PeriodEnd.Value, Root);
 			AttDddBS.DataSource = ddd;
+			TaxpayerBS.DataSource = ((Root)Root).Envelope.Header.taxpayer;
+			ActivityCodesBS.DataSource = ddd.TaxSubjectExt.ActivityCodeList;
 			TaxSubjectExtData.DataSource = ddd.TaxSubjectExt;
 			AssessmentBS.DataSource = ddd.AssessmentOfTaxStatus;
 			ActivitySloBS.DataSource = ddd.ActivitySlo;
@@ -49,14 +51,21 @@ namespace Quataza.UI.Ddd.V010
 			base.EndEdit();
 			AttDddBS.EndEdit();
 			TaxSubjectExtData.EndEdit();
+			TaxpayerBS.EndEdit();
 			AssessmentBS.EndEdit();
 			// the grids write their cells being edited first, so that the sources commit them
+			activityCodesSilGrid.UpdateData();
 			activitySloSilGrid.UpdateData();
 			activityForSilGrid.UpdateData();
 			fizicnaTransferSilGrid.UpdateData();
 			pravnaTransferSilGrid.UpdateData();
-			foreach (SilBindingSource part in new[] { ActivitySloBS, ActivityForeignBS, RegularTerminationBS, ExtraordinaryTerminationBS, StatusChangeBS, GospodarskaDruzbaBS, NovaKapitalskaDruzbaBS, PripojitevKKapatalskiDruzbiBS, NiGospodarskaDruzbaBS, NovaPravnaOsebaBS, PripojitevKPravniOsebiBS, CompanyTransferBS, ZGDTransferBS, FizicnaTransferBS, PravnaTransferBS, DebtEnforcementBS, AfterTerminationBS, MannerChangeBS })
+			foreach (SilBindingSource part in new[] { ActivityCodesBS, ActivitySloBS, ActivityForeignBS, RegularTerminationBS, ExtraordinaryTerminationBS, StatusChangeBS, GospodarskaDruzbaBS, NovaKapitalskaDruzbaBS, PripojitevKKapatalskiDruzbiBS, NiGospodarskaDruzbaBS, NovaPravnaOsebaBS, PripojitevKPravniOsebiBS, CompanyTransferBS, ZGDTransferBS, FizicnaTransferBS, PravnaTransferBS, DebtEnforcementBS, AfterTerminationBS, MannerChangeBS })
 				part.EndEdit();
+		}
+
+		public override string PrintTitle
+		{
+			get { return MainDocumentLayout.PrintTitle(Root); }
 		}
 
 		public DocumentBaseClass Document
