@@ -296,12 +296,7 @@ namespace Quataza.UI.Ddd
 		/// </summary>
 		internal static void Taxpayer(Control column, SilBindingSource taxpayer, SilBindingSource subject, SilBindingSource document, SilBindingSource countries, string country, bool activity = false)
 		{
-			SilTableLayoutPanel table = new SilTableLayoutPanel();
-			table.ColumnCount = 2;
-			table.AutoSize = true;
-			table.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
-			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 250F));
-			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 557F));
+			SilTableLayoutPanel table = Table(250F, 557F);
 			Beside(table, taxpayer, "name", taxpayer.GetFieldCaption("name", 2), new SilTextBox());
 			SilTextBox taxNumber = new SilTextBox();
 			taxNumber.ReadOnly = true;
@@ -363,20 +358,21 @@ namespace Quataza.UI.Ddd
 		}
 
 		/// <summary>
-		/// A table of three columns (number, caption, value), bordered, so that each row lies inside
-		/// it and the print, which orders the controls by their place, meets the table first: a row
-		/// at the table's very place could come before it and stop the print. The columns take the
-		/// widths of the row's own, and the print theirs.
+		/// A table of columns of the given widths, by default three (number, caption, value), bordered,
+		/// so that each row lies inside it and the print, which orders the controls by their place,
+		/// meets the table first: a row at the table's very place could come before it and stop the
+		/// print. The columns take the widths of the row's own, and the print theirs.
 		/// </summary>
-		static SilTableLayoutPanel Table()
+		static SilTableLayoutPanel Table(params float[] widths)
 		{
 			SilTableLayoutPanel table = new SilTableLayoutPanel();
-			table.ColumnCount = 3;
+			if (widths.Length == 0)
+				widths = new[] { 49F, 658F, 100F };
+			table.ColumnCount = widths.Length;
 			table.AutoSize = true;
 			table.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
-			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 49F));
-			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 658F));
-			table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100F));
+			foreach (float width in widths)
+				table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, width));
 			return table;
 		}
 	}
