@@ -102,16 +102,18 @@ namespace Quataza.UI.Common
         /// <summary>
         /// Commits the values chosen in the bound controls that are never validated
         /// (CausesValidation false, as the forms' combo boxes; one with nothing chosen has nothing
-        /// to commit) before the item's edit ends: .NET's EndEdit commits the bound controls,
-        /// Mono's none.
+        /// to commit) and the emptied disabled ones (as the country a ticked resident box empties)
+        /// before the item's edit ends: .NET's EndEdit commits the bound controls, Mono's none.
         /// </summary>
         public new void EndEdit()
         {
             foreach (Binding binding in CurrencyManager.Bindings)
             {
                 Control control = binding.Control as Control;
-                if (control != null && !control.CausesValidation
-                    && TypeDescriptor.GetProperties(control)[binding.PropertyName].GetValue(control) != null)
+                if (control == null)
+                    continue;
+                object value = TypeDescriptor.GetProperties(control)[binding.PropertyName].GetValue(control);
+                if (!control.CausesValidation && value != null || !control.Enabled && value == null)
                     binding.WriteValue();
             }
             base.EndEdit();

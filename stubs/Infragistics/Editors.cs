@@ -46,8 +46,6 @@ namespace Infragistics.Win.UltraWinEditors
                     int i = value == null || value is DBNull ? -1 : IndexOfValue(value);
                     // a value that is no item's value shows as its text, which selects the item of that text
                     if (i < 0) i = value == null ? -1 : FindStringExact(value.ToString());
-                    // Mono's bound list, cleared from a later item, passes its first item on the way: unannounced
-                    if (i < 0 && SelectedIndex > 0) { var q = _quiet; _quiet = true; try { SelectedIndex = -1; } finally { _quiet = q; } }
                     SelectedIndex = i;
                     if (i < 0 && value != null) Text = value.ToString();
                 }
@@ -55,6 +53,17 @@ namespace Infragistics.Win.UltraWinEditors
                 _want = value;
                 OnValueChanged();
                 if (_nested) { _nested = false; Value = _next; }
+            }
+        }
+
+        /// <summary>Mono's bound list, cleared from a later item, passes its first item on the way (unannounced) and is cleared from there, as by an emptied SelectedValue.</summary>
+        public override int SelectedIndex
+        {
+            get => base.SelectedIndex;
+            set
+            {
+                if (value < 0 && base.SelectedIndex > 0) { var q = _quiet; _quiet = true; try { base.SelectedIndex = -1; } finally { _quiet = q; } }
+                base.SelectedIndex = value;
             }
         }
 

@@ -331,6 +331,26 @@ namespace Quataza.Tests
 			Assert.Contains(">040</Country>", SavedFile());
 		}
 
+		/// <summary>
+		/// The resident box unticked, Hrvaška chosen as the country of residence and the box ticked
+		/// again: the country is gone from its box and from the saved return.
+		/// </summary>
+		[Theory]
+		[InlineData(2009)]
+		[InlineData(2010)]
+		public void ACountryOfResidenceIsEmptiedWhenTheResidentBoxIsTickedAgain(int year)
+		{
+			JobTests1.Start("Fineus");
+			NewReturn(year);
+			Control main = Screen(0);
+			Enter(main, "Resident", c => ((CheckBox)c).Checked = false);
+			Enter(main, "countryID", c => ((ComboBox)c).SelectedIndex = ((ComboBox)c).FindStringExact("191 - Hrvaška"));
+			Assert.Contains(">191</", SavedFile());
+			Tick(main, "Resident");
+			Assert.Equal("", UIDddTests.FindBinding(main, "countryID").Control.Text);
+			Assert.DoesNotContain("countryID>", SavedFile());
+		}
+
 		[Theory]
 		[InlineData(2010, "V006")]
 		[InlineData(2012, "V007")]
