@@ -102,7 +102,8 @@ namespace Quataza.UI.Common
         /// <summary>
         /// Commits the values chosen in the bound controls that are never validated
         /// (CausesValidation false, as the forms' combo boxes; one with nothing chosen has nothing
-        /// to commit) and the emptied disabled ones (as the country a ticked resident box empties)
+        /// to commit) and the emptied disabled ones (as the country a ticked resident box empties,
+        /// or the amount an unticked box empties: its empty text leaves the return without it)
         /// before the item's edit ends: .NET's EndEdit commits the bound controls, Mono's none.
         /// </summary>
         public new void EndEdit()
@@ -115,6 +116,8 @@ namespace Quataza.UI.Common
                 object value = TypeDescriptor.GetProperties(control)[binding.PropertyName].GetValue(control);
                 if (!control.CausesValidation && value != null || !control.Enabled && value == null)
                     binding.WriteValue();
+                else if (!control.Enabled && "".Equals(value))
+                    binding.BindingManagerBase.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, false).SetValue(binding.BindingManagerBase.Current, null);
             }
             base.EndEdit();
         }

@@ -351,6 +351,25 @@ namespace Quataza.Tests
 			Assert.DoesNotContain("countryID>", SavedFile());
 		}
 
+		/// <summary>
+		/// The 56. člena box ticked with its amount and unticked again: the amount is gone from the
+		/// saved return, as from its box.
+		/// </summary>
+		[Theory]
+		[InlineData(2007)]
+		[InlineData(2009)]
+		public void AnAmountUnderABoxIsEmptiedWhenTheBoxIsUnticked(int year)
+		{
+			JobTests1.Start("Fineus");
+			NewReturn(year);
+			Control main = Screen(0);
+			Tick(main, "SocialSecurityType3");
+			Type(main, "SocialSecurityType3Amount", "600");
+			Assert.Contains("<SocialSecurityType3Amount>600<", SavedFile());
+			Enter(main, "SocialSecurityType3", c => ((CheckBox)c).Checked = false);
+			Assert.DoesNotContain("SocialSecurityType3Amount>600", SavedFile());
+		}
+
 		[Theory]
 		[InlineData(2010, "V006")]
 		[InlineData(2012, "V007")]

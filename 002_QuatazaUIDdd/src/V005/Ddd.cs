@@ -392,6 +392,7 @@ namespace Quataza.UI.Ddd.V005
                 ConfigControlsSocialSecurityType3();
                 ConfigControlsBenefitZDoh1Type1();
                 ConfigControlsBenefitZDoh1Type2();
+                ConfigControlsBenefitZDoh1Type3();
             }
             finally
             {
