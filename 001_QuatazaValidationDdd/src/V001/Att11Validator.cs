@@ -61,7 +61,8 @@ namespace Quataza.Validation.Ddd.V001
 
                         // Two periods count as overlapping unless one starts after the other ends,
                         // so a row ending on the same day another row starts is reported.
-                        if (!(rd.PeriodStart > rdOuter.PeriodEnd || rd.PeriodEnd < rdOuter.PeriodStart))
+                        if (rd.PeriodStart != null && rd.PeriodEnd != null && rdOuter.PeriodStart != null && rdOuter.PeriodEnd != null
+                            && !(rd.PeriodStart > rdOuter.PeriodEnd || rd.PeriodEnd < rdOuter.PeriodStart))
                         {
                             rd.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
                             rd.AddPropertyError("PeriodEnd", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
