@@ -453,8 +453,12 @@ namespace Quataza.Validation.Ddd.V002
                 Att13.RowData t1 = (Att13.RowData)x;
                 Att13.RowData t2 = (Att13.RowData)y;
 
-                // A missing year on either side makes the rows compare equal, so rows without a
-                // birth year get no fixed place in the order.
+                // Rows without a birth year sort after all dated rows and compare equal among
+                // themselves.
+                if (t1.YearOfBirth == null || t2.YearOfBirth == null)
+                {
+                    return (t1.YearOfBirth == null).CompareTo(t2.YearOfBirth == null);
+                }
                 if (t1.YearOfBirth > t2.YearOfBirth && t1.YearOfBirth != null && t2.YearOfBirth != null)
                 {
                     return 1;
