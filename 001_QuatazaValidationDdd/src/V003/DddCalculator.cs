@@ -450,8 +450,8 @@ namespace Quataza.Validation.Ddd.V003
 
 		#region class ComparerDataRow : IComparer
 		/// <summary>
-		/// Orders the rows by ascending YearOfBirth. When either year is null, or both years are
-		/// equal, the order falls back to comparing TaxNo as strings. Rows whose year and TaxNo are
+		/// Orders the rows by ascending YearOfBirth, with a null year before any year. When both
+		/// years are null or equal, the order falls back to comparing TaxNo as strings. Rows whose year and TaxNo are
 		/// both equal compare as 0.
 		/// </summary>
 		public class ComparerDataRow : IComparer  
@@ -461,10 +461,10 @@ namespace Quataza.Validation.Ddd.V003
 				Att13.RowData rowX = ((Att13.RowData)x);
 				Att13.RowData rowY = ((Att13.RowData)y);
 				
-				if(rowX.YearOfBirth > rowY.YearOfBirth && rowX.YearOfBirth != null && rowY.YearOfBirth != null)
+				if(rowX.YearOfBirth > rowY.YearOfBirth || (rowX.YearOfBirth != null && rowY.YearOfBirth == null))
 					return 1;
 				else
-				if(rowX.YearOfBirth < rowY.YearOfBirth && rowX.YearOfBirth != null && rowY.YearOfBirth != null)
+				if(rowX.YearOfBirth < rowY.YearOfBirth || (rowX.YearOfBirth == null && rowY.YearOfBirth != null))
 					return -1;
 				else
 							// Sort by TaxNo if YearOfBith have the same value
