@@ -37,6 +37,8 @@ namespace Quataza.Validation.Ddd.V004
             }
 
 
+            try
+            {
             foreach (var row in priloga.TableA)
             {
                 if (row.TaxNo == null)
@@ -63,12 +65,12 @@ namespace Quataza.Validation.Ddd.V004
 
 
                 // Each pair is compared from both sides, so both rows carrying a repeated number
-                // get the error. Rows whose tax numbers are both null also compare equal.
+                // get the error. Rows without a tax number are skipped.
                 foreach (var row2 in priloga.TableA)
                 {
                     if (row!=row2)
                     {
-                        if (row.TaxNo==row2.TaxNo)
+                        if (row.TaxNo != null && row.TaxNo==row2.TaxNo)
                         {
                             row.AddPropertyError(nameof(row.TaxNo), "Ista davčna številka se ne sme ponoviti v več vrsticah");
                         }
@@ -79,12 +81,16 @@ namespace Quataza.Validation.Ddd.V004
             }
 
 
+            }
+            finally
+            {
             if (priloga.TableA.Count>0)
             {
                 if (ValidationMode == ValidationMode.ExecuteCalculation)
                 {
                     ExternalDataControler.EeofDataManager.Close();
                 }
+            }
             }
 
 
