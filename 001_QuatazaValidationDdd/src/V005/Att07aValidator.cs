@@ -133,9 +133,9 @@ namespace Quataza.Validation.Ddd.V005
                 {
                     var priorLine = (Att07a.PeriodAtt07aData)lines[i - 1];
                     // Comparisons on nullable values are false when a value is missing, so this
-                    // warning needs a positive E90 in the previous row and a positive E80 in this
-                    // one.
-                    if (priorLine.E90 > 0 && line.E80 > 0)
+                    // warning needs a positive E90 in this row and an E80 in the previous row that
+                    // is larger than that row's E90.
+                    if (this.NullToZero(priorLine.E80) > this.NullToZero(priorLine.E90) && line.E90 > 0)
                     {
                         line.AddPropertyError("E80", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", Quataza.Common.ErrorType.Warning);
                     }
