@@ -79,9 +79,9 @@ namespace Quataza.Validation.Ddd.V005
                     }
                 }
                 // The allowed month count is the month span of the period, counting both ends:
-                // January to December gives 12 - 1 + 1 = 12. Only the month parts are compared,
+                // January to December gives 12 - 1 + 1 = 12. The year difference adds 12 months per year,
                 // and .Value throws if either period date is null.
-                if (base.NullToZero(rowb.NumberOfMonths) > ((decimal) ((form.PeriodEnd.Value.Month - form.PeriodStart.Value.Month) + 1)))
+                if (base.NullToZero(rowb.NumberOfMonths) > ((decimal) ((((form.PeriodEnd.Value.Year - form.PeriodStart.Value.Year) * 12) + form.PeriodEnd.Value.Month - form.PeriodStart.Value.Month) + 1)))
                 {
                     ((Quataza.Common.BaseClass) rowb).AddPropertyError("NumberOfMonths", "Število mesecev izvajanja praktičnega dela ne more biti daljše od obdobja obračuna.", base.WarningForBackEndAndErrorForOther);
                 }
