@@ -78,7 +78,7 @@ namespace Quataza.Validation.Ddd.V005
             // it.
             if (temp < NullToZero(eDavkiObrazec.E750))
             {
-                att10.TableA.AddPropertyError("ReliefE10", "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C", WarningForBackEndAndErrorForOther);
+                att10.TableA.AddPropertyError("E30", "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C", WarningForBackEndAndErrorForOther);
             }
 
             // Warning if nepriznani odhodki manjsi kot tabela A
@@ -196,7 +196,7 @@ namespace Quataza.Validation.Ddd.V005
             decimal razlikaMedDejanskoDvigovanoInUtemeljevanoDO = NullToZero(att10.TableB.E50Sum) + NullToZero(att10.TableA.ReliefE10);
             razlikaMedDejanskoDvigovanoInUtemeljevanoDO = CurrencyHelper.EURRoundUp(razlikaMedDejanskoDvigovanoInUtemeljevanoDO);
 
-            if (NullToZero(att10.TableB.E50Sum) > temp)
+            if (razlikaMedDejanskoDvigovanoInUtemeljevanoDO > temp)
             {
                 att10.TableB.AddPropertyError("E50Sum", "Davčna olajšava se lahko koristi največ v višini, ki je 0,5 % od podatka v Polju 4 obračuna(Davčno priznani prihodki)", WarningForBackEndAndErrorForOther);
             }
