@@ -74,7 +74,7 @@ namespace Quataza.Validation.Ddd.V005
                 // This code is refused with its own message even when the register accepts it.
                 if (country.CountryCode == "705")
                 {
-                    country.AddPropertyError("CountryCode", @"Podatkov za Slovenijo ne vnašate v to prilogo", ErrorType.HardValidation);
+                    country.AddPropertyError("CountryCode", String.Format(@"{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), ErrorType.HardValidation);
                 }
 
                 // Att11.Country.CountryCode can be used only once
