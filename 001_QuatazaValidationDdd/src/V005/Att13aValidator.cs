@@ -48,6 +48,8 @@ namespace Quataza.Validation.Ddd.V005
                 }
             }
 
+            try
+            {
             foreach (Att13a.RowData rowData in att13a.TableA)
             {
                 if (rowData.NameSurname == null)
@@ -79,13 +81,13 @@ namespace Quataza.Validation.Ddd.V005
 
                 // There is no break, so a row gets one duplicate error for each other row that
                 // shares its number. Example: three rows with the same number give each row two
-                // errors. Two rows with null tax numbers are equal here, so they get this error as
-                // well as the one for a missing number.
+                // errors. Rows with null tax numbers are skipped here, since they already get the
+                // error for a missing number.
                 foreach (Att13a.RowData rowData2 in att13a.TableA)
                 {
                     if (rowData != rowData2)
                     {
-                        if (rowData.TaxNo == rowData2.TaxNo)
+                        if (rowData.TaxNo != null && rowData.TaxNo == rowData2.TaxNo)
                         {
                             rowData.AddPropertyError("TaxNo", "Ista davčna številka se ne sme ponoviti v več vrsticah");
                         }
@@ -93,9 +95,13 @@ namespace Quataza.Validation.Ddd.V005
                 }
             }
 
-            if (att13a.TableA.Count > 0 && this.ValidationMode == ValidationMode.BackEnd)
+            }
+            finally
             {
-                EeofDataManager.Close();
+                if (att13a.TableA.Count > 0 && this.ValidationMode == ValidationMode.BackEnd)
+                {
+                    EeofDataManager.Close();
+                }
             }
 
             // table b
