@@ -134,9 +134,9 @@ namespace Quataza.Validation.Ddd.V005
                 attachment.AddPropertyError("PaymentDate", "Datum plačila obveznosti mora biti vpisan", this.WarningForBackEndAndErrorForOther);
             }
 
-            // The comparison is against PeriodEnd, so a self-report date on or after the period
-            // end passes.
-            if (attachment.SelfReportDate.HasValue && attachment.PeriodEnd.HasValue && attachment.SelfReportDate < attachment.PeriodEnd)
+            // The comparison is against Deadline, so a self-report date on or after the filing
+            // deadline passes.
+            if (attachment.SelfReportDate.HasValue && attachment.Deadline.HasValue && attachment.SelfReportDate < attachment.Deadline)
             {
                 attachment.AddPropertyError("SelfReportDate", "Samoprijave ne morete vložiti pred rokom za predložitev obračuna", this.WarningForBackEndAndErrorForOther);
             }
