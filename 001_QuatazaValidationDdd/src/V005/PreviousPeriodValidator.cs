@@ -98,7 +98,7 @@ namespace Quataza.Validation.Ddd.V005
 				if(prevPerData.PeriodsOfAtt06Values == null || prevPerData.PeriodsOfAtt06Values.Length == 0) {
 					// Row N is not inspected here because it covers the current period, which is
 					// not expected in the earlier return.
-					if(ddd.Att06.N8.E10 != null || ddd.Att06.N7.E10 != null || ddd.Att06.N6.E10 != null || ddd.Att06.N5.E10 != null ||
+					if(ddd.Att06.N9.E10 != null || ddd.Att06.N8.E10 != null || ddd.Att06.N7.E10 != null || ddd.Att06.N6.E10 != null || ddd.Att06.N5.E10 != null ||
 						ddd.Att06.N4.E10 != null || ddd.Att06.N3.E10 != null || ddd.Att06.N2.E10 != null || ddd.Att06.N1.E10 != null) {
 
 						ddd.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna");
@@ -198,8 +198,8 @@ namespace Quataza.Validation.Ddd.V005
 				// absent, it flags amounts in rows N5 to N1. When earlier data is present, it acts
 				// only if this return does not enclose attachment 7a.
 				if(prevPerData.PeriodsOfAtt07aValues == null || prevPerData.PeriodsOfAtt07aValues.Length == 0) {
-					if(ddd.Att07a.N5.E20 != null || ddd.Att07a.N4.E20 != null || ddd.Att07a.N3.E20 != null || ddd.Att07a.N2.E20 != null ||
-						ddd.Att07a.N1.E20 != null) {
+					if(ddd.Att07a.N5.E30 != null || ddd.Att07a.N4.E30 != null || ddd.Att07a.N3.E30 != null || ddd.Att07a.N2.E30 != null ||
+						ddd.Att07a.N1.E30 != null) {
 
 						ddd.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna");
 					}
