@@ -164,7 +164,7 @@ namespace Quataza.Validation.Ddd.V005
                 ddddata.Att08b1.RequiredAttachment = true;
                 if (!root.Envelope.Body.DDD_DDD.EnclosedAtt08b1 && !OnlyMarkRequired)
                 {
-                    ddddata.Att08b1.AddObjectError("Če je znesek v stolpcu 2 vrstice n v prilogi 8a (10 oziroma 20 % zneska vlaganj v raziskave in razvoj tekočega obdobja) večji od 0, potem je obvezna predložitev Priloge po Uredbi RRR.", WarningForBackEndAndErrorForOther);
+                    ddddata.Att08b1.AddObjectError("Če je znesek v stolpcu 2 vrstice n v prilogi 8b (10 oziroma 20 % zneska vlaganj v raziskave in razvoj tekočega obdobja) večji od 0, potem je obvezna predložitev Priloge po Uredbi RRR.", WarningForBackEndAndErrorForOther);
                 }
             }
             else
