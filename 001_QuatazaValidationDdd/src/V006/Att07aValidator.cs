@@ -138,13 +138,13 @@ namespace Quataza.Validation.Ddd.V006
             {
                 Att07a.PeriodAtt07aData node = (Att07a.PeriodAtt07aData)nodes[i];
 
-                // The first row has no predecessor and is skipped; otherwise a positive E90 in the
-                // previous row together with a positive E80 in this row gives a fixed warning on
-                // this row's E80, regardless of the severity the other checks use.
+                // The first row has no predecessor and is skipped; otherwise a remainder (E80 above
+                // E90) in the previous row together with a positive E90 in this row gives a fixed
+                // warning on this row's E80, regardless of the severity the other checks use.
                 if (i > 0)
                 {
 		    Att07a.PeriodAtt07aData previousNode=(Att07a.PeriodAtt07aData)nodes[i-1];
-		    if (NullToZero(previousNode.E90) >0 && NullToZero(node.E80)>0)
+		    if (NullToZero(previousNode.E80) - NullToZero(previousNode.E90) >0 && NullToZero(node.E90)>0)
 		    {	
 			node.AddPropertyError(NameOf(() => node.E80), "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning);
 	  	    }
