@@ -71,7 +71,7 @@ namespace Quataza.Validation.Ddd.V006
                                 sumReliefRows = NullToZero(att10.TableA.CheckE30);
 
                         if (sumReliefRows < NullToZero(ddd.E750))
-                                att10.TableA.AddPropertyError("ReliefE10", "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C", WarningForBackEndAndErrorForOther);
+                                att10.TableA.AddPropertyError("E30", "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C", WarningForBackEndAndErrorForOther);
 
 
                         //E310
@@ -164,7 +164,7 @@ namespace Quataza.Validation.Ddd.V006
                         decimal sumReliefAtt = 0;
                         sumReliefAtt = NullToZero(att10.TableB.E50Sum) + NullToZero(att10.TableA.ReliefE10);
                         sumReliefAtt = CurrencyHelper.EURRoundUp(sumReliefAtt);
-                        if (NullToZero(att10.TableB.E50Sum) > sumReliefRows)
+                        if (sumReliefAtt > sumReliefRows)
                                 att10.TableB.AddPropertyError("E50Sum", "Davčna olajšava se lahko koristi največ v višini, ki je 0,5 % od podatka v Polju 4 obračuna(Davčno priznani prihodki)", WarningForBackEndAndErrorForOther);
 
 
