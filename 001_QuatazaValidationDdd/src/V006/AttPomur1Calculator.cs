@@ -1,7 +1,7 @@
 /*
  * Fills each employee row with 70% of its salary and a share of ReliefSum, then writes back the
- * salary and 70% totals. Each share uses the SalarySum present on entry, because SalarySum is
- * overwritten only after the loop.
+ * salary and 70% totals. Each share uses the total of the row salaries, summed before the loop;
+ * SalarySum is overwritten only after the loop.
  */
 using Quataza.Common.Helpers;
 using Quataza.Validations.Common;
@@ -24,6 +24,12 @@ namespace Quataza.Validation.Ddd.V006
 
             if (data.Table.Count > 0)
             {
+                decimal salaryTotal = 0;
+                foreach (var row in data.Table)
+                {
+                    salaryTotal += NullToZero(row.Salary);
+                }
+
                 foreach (var row in data.Table)
                 {
                     // For example, a salary of 1000.01 gives 700.007 before EURRoundUp.
@@ -34,13 +40,13 @@ namespace Quataza.Validation.Ddd.V006
                     salarySum += NullToZero(row.Salary);
                     seventyPerSalarySum += NullToZero(row.SeventyPerSalary);
 
-                    if (NullToZero(data.SalarySum) > 0)
+                    if (salaryTotal > 0)
                     {
-                        // For example, a salary of 1000 with a SalarySum of 4000 and a ReliefSum
-                        // of 1000 gives 250 before rounding. A zero or null SalarySum gives every
+                        // For example, a salary of 1000 with a salary total of 4000 and a ReliefSum
+                        // of 1000 gives 250 before rounding. A zero salary total gives every
                         // row zero instead of dividing by zero.
                         sum = NullToZero(row.Salary) /
-                              NullToZero(data.SalarySum) * NullToZero(data.ReliefSum);
+                              salaryTotal * NullToZero(data.ReliefSum);
                         sum = CurrencyHelper.EURRoundUp(sum);
                         
                         row.Relief = sum;
