@@ -51,7 +51,7 @@ namespace Quataza.Validation.Ddd.V006
 
 			// Only the first two characters of the activity code are compared, and a null code
 			// skips the check.
-			if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0, 2) == "05")
+			if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.StartsWith("05"))
 			{
 				attPomur1.AddObjectError("Delodajalci iz dejavnosti v sektorju premogovništva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES, ne morejo uveljavljati olajšave za zaposlovanje v Pomurju!", ErrorType.Warning);
 			}
