@@ -40,7 +40,7 @@ namespace Quataza.Validation.Ddd.V006
 
 			// Codes are matched by prefix, some on three characters and some on two. Any match
 			// gives the same single warning, and a null code skips the whole check.
-			if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode != null)
+			if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Length >= 3)
 			{
 				if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0, 3) == "011" || root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0, 3) == "012" ||
 				    root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0, 3) == "031" || root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0, 2) == "05" ||
