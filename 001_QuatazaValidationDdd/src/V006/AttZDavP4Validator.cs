@@ -2,7 +2,7 @@
  * Validates the self-report attachment. The period dates must be present, in order and shorter
  * than a year. The deadline must be present and on a workday. The due date must fall on a workday
  * and equal the date recomputed with the 30-day rule. The self-report, due and payment dates are
- * required. The self-report and payment dates are checked against the period end and today. Every
+ * required. The self-report and payment dates are checked against the deadline and today. Every
  * finding is added to the attachment as a property error.
  */
 namespace Quataza.Validation.Ddd.V006
@@ -79,8 +79,8 @@ namespace Quataza.Validation.Ddd.V006
 					attZDavP4.AddPropertyError("Submited", "Datum predložitve obračuna mora biti vpisan", this.WarningForBackEndAndErrorForOther);
 				}
 
-				// For a received return the expected date is the submission date plus 30 days,
-				// moved to the next workday. A due date that falls on a non-working day gets only
+				// For a received return the expected date is the earlier of the submission date and
+				// the deadline, plus 30 days, moved to the next workday. A due date that falls on a non-working day gets only
 				// the workday error, not the mismatch error.
 				if (attZDavP4.Submited != null && attZDavP4.Deadline != null && attZDavP4.DueDate != null)
 				{
@@ -92,7 +92,7 @@ namespace Quataza.Validation.Ddd.V006
 					}
 					else
 					{
-						d = WorkdayHelper.ThisOrNextWorkdayDate(attZDavP4.Submited.Value.AddDays(30));
+						d = WorkdayHelper.ThisOrNextWorkdayDate((attZDavP4.Submited.Value < attZDavP4.Deadline.Value ? attZDavP4.Submited.Value : attZDavP4.Deadline.Value).AddDays(30));
 						// The message shows the expected date as day.month.year without zero
 						// padding, for example 5.4.2021.
 						if (attZDavP4.DueDate != d)
@@ -150,7 +150,7 @@ namespace Quataza.Validation.Ddd.V006
 
 			// A comparison of nullable dates is false when either side is null, so missing dates
 			// get only the required-field errors above.
-			if (attZDavP4.SelfReportDate < attZDavP4.PeriodEnd)
+			if (attZDavP4.SelfReportDate < attZDavP4.Deadline)
 			{
 				attZDavP4.AddPropertyError("SelfReportDate", "Samoprijave ne morete vložiti pred rokom za predložitev obračuna", this.WarningForBackEndAndErrorForOther);
 			}
