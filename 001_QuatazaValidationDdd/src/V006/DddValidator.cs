@@ -684,13 +684,13 @@ namespace Quataza.Validation.Ddd.V006
                 ddd.AddPropertyError("E760", _positive, ErrorType.Error);
 
             if (ddd.E751 < 0 && ddd.E751 != null)
-                ddd.AddPropertyError("E760", _positive, ErrorType.Error);
+                ddd.AddPropertyError("E751", _positive, ErrorType.Error);
 
             if (ddd.E752 < 0 && ddd.E752 != null)
-                ddd.AddPropertyError("E760", _positive, ErrorType.Error);
+                ddd.AddPropertyError("E752", _positive, ErrorType.Error);
 
             if (ddd.E753 < 0 && ddd.E753 != null)
-                ddd.AddPropertyError("E760", _positive, ErrorType.Error);
+                ddd.AddPropertyError("E753", _positive, ErrorType.Error);
 
             if (ddd.E763 < 0 && ddd.E763 != null)
                 ddd.AddPropertyError("E763", _positive, ErrorType.Error);
