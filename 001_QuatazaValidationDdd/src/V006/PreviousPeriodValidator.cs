@@ -114,11 +114,12 @@ namespace Quataza.Validation.Ddd.V006
             }
 
             // When the earlier return carried no attachment 6 data, any value in rows N1 through
-            // N8 is reported once, on the attachment as a whole. Rows N9 and N are not examined in
+            // N9 is reported once, on the attachment as a whole. Row N is not examined in
             // this case.
             if (prevPerData.PeriodsOfAtt06Values == null || prevPerData.PeriodsOfAtt06Values.Length == 0)
             {
-                if (ddd.Att06.N8.E10 != null ||
+                if (ddd.Att06.N9.E10 != null ||
+                    ddd.Att06.N8.E10 != null ||
                     ddd.Att06.N7.E10 != null ||
                     ddd.Att06.N6.E10 != null ||
                     ddd.Att06.N5.E10 != null ||
@@ -245,13 +246,13 @@ namespace Quataza.Validation.Ddd.V006
 
                 if (prevPerData.PeriodsOfAtt07aValues == null || prevPerData.PeriodsOfAtt07aValues.Length == 0)
                 {
-                    // The check for data present without earlier figures reads column E20 of rows
+                    // The check for data present without earlier figures reads column E30 of rows
                     // N1 to N5.
-                    if (ddd.Att07a.N5.E20 != null ||
-                        ddd.Att07a.N4.E20 != null ||
-                        ddd.Att07a.N3.E20 != null ||
-                        ddd.Att07a.N2.E20 != null ||
-                        ddd.Att07a.N1.E20 != null)
+                    if (ddd.Att07a.N5.E30 != null ||
+                        ddd.Att07a.N4.E30 != null ||
+                        ddd.Att07a.N3.E30 != null ||
+                        ddd.Att07a.N2.E30 != null ||
+                        ddd.Att07a.N1.E30 != null)
                         ddd.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.SchemaValidation);
                 }
                 else if (!ddd.EnclosedAtt07a)
