@@ -114,10 +114,10 @@ namespace Quataza.Validation.Ddd.V007
                     }
 
                 }
-                // The allowed months are end month minus start month plus one: January to December
+                // The allowed months are the calendar months from start to end inclusive: January to December
                 // gives 12, so 13 is flagged. A missing value counts as 0 and passes. Reading
                 // .Value requires both period bounds of the return to be set.
-                if (this.NullToZero(row.NumberOfMonths) > ddd2.PeriodEnd.Value.Month - ddd2.PeriodStart.Value.Month + 1)
+                if (this.NullToZero(row.NumberOfMonths) > (ddd2.PeriodEnd.Value.Year - ddd2.PeriodStart.Value.Year) * 12 + ddd2.PeriodEnd.Value.Month - ddd2.PeriodStart.Value.Month + 1)
                 {
                     row.AddPropertyError("NumberOfMonths", "Število mesecev izvajanja praktičnega dela ne more biti daljše od obdobja obračuna.", WarningForBackEndAndErrorForOther);
 
