@@ -72,7 +72,7 @@ namespace Quataza.Validation.Ddd.V007
 			// Same minimum rule for row C: E750 may not exceed the smaller of E30 and CheckE30.
 			if (correctE40Comparison < NullToZero(dddData.E750))
 			{
-				att10.TableA.AddPropertyError("ReliefE10", "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C", WarningForBackEndAndErrorForOther);
+				att10.TableA.AddPropertyError("E30", "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C", WarningForBackEndAndErrorForOther);
 			}
 
 			//comparison
@@ -170,7 +170,7 @@ namespace Quataza.Validation.Ddd.V007
 
 			differnce = NullToZero(att10.TableB.E50Sum) + NullToZero(att10.TableA.ReliefE10);
 			differnce = CurrencyHelper.EURRoundUp(differnce);
-			if (NullToZero(att10.TableB.E50Sum) > correctE40Comparison)
+			if (differnce > correctE40Comparison)
 			{
 				att10.TableB.AddPropertyError("E50Sum", "Davčna olajšava se lahko koristi največ v višini, ki je 0,5 % od podatka v Polju 4 obračuna(Davčno priznani prihodki)", WarningForBackEndAndErrorForOther);
 			}
