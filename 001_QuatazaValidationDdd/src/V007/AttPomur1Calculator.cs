@@ -29,9 +29,15 @@ namespace Quataza.Validation.Ddd.V007
 
 			decimal calc = 0;
 			decimal lastReliefVal = 0;
+			decimal salaryTotal = 0;
 
 			if (attData.Table.Count > 0)
 			{
+				foreach (Quataza.Classes.Ddd.V007.AttPomur1.RowData totalRow in attData.Table)
+				{
+					salaryTotal += NullToZero(totalRow.Salary);
+				}
+
 				foreach (Quataza.Classes.Ddd.V007.AttPomur1.RowData attRow in attData.Table)
 				{
 					calc = NullToZero(attRow.Salary) * 0.7M;
@@ -41,12 +47,12 @@ namespace Quataza.Validation.Ddd.V007
 					seventyPerSum += NullToZero(attRow.Salary);
 					calculatedSum += NullToZero(attRow.SeventyPerSalary);
 
-					// The share uses SalarySum as it stood before this run, since it is only
-					// overwritten after the loop. A zero or missing total gives every row but the
+					// The share uses the salary total of the current rows, summed before this
+					// loop. A zero total gives every row but the
 					// last a relief of 0.
-					if (NullToZero(attData.SalarySum) > 0)
+					if (salaryTotal > 0)
 					{
-						calc = NullToZero(attRow.Salary) / NullToZero(attData.SalarySum) * NullToZero(attData.ReliefSum);
+						calc = NullToZero(attRow.Salary) / salaryTotal * NullToZero(attData.ReliefSum);
 						calc = CurrencyHelper.EURRoundUp(calc);
 
 						if (attRow == attData.Table[attData.Table.Count - 1]) // zadnja vrstica
@@ -77,7 +83,7 @@ namespace Quataza.Validation.Ddd.V007
 				if (reliefSum != NullToZero(attData.ReliefSum))
 				{
 					// The last row gets ReliefSum minus the other rows' reliefs, so the column
-					// totals ReliefSum. When SalarySum was zero, that is all of ReliefSum.
+					// totals ReliefSum. When the salary total is zero, that is all of ReliefSum.
 					attData.Table[attData.Table.Count - 1].Relief = lastReliefVal + NullToZero(attData.ReliefSum) - reliefSum;
 				}
 				else
