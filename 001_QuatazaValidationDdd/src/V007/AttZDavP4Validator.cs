@@ -1,7 +1,7 @@
 /*
  * Validates the self-reporting attachment's period, filing deadline, payment due date, self-report
- * date and payment date. The expected due date depends on WasReceived: 30 days after submission if
- * the return was received, otherwise 30 days after the deadline, each moved to this or the next
+ * date and payment date. The expected due date depends on WasReceived: 30 days after the earlier of
+ * submission and deadline if the return was received, otherwise 30 days after the deadline, each moved to this or the next
  * working day. Each failed rule adds an error to the named property, and validation carries on, so
  * several errors can be reported together.
  */
@@ -63,10 +63,11 @@ namespace Quataza.Validation.Ddd.V007
                             WarningForBackEndAndErrorForOther);
                     else
                     {
-                        // For a received return, the expected date is the submission date plus 30
-                        // days, moved to this or the next working day: submitted 10 March gives 9
-                        // April. The date is shown in the message as day.month.year.
-                        var date = WorkdayHelper.ThisOrNextWorkdayDate(attachment.Submited.Value.AddDays(30));
+                        // For a received return, the expected date is the earlier of the submission
+                        // date and Deadline plus 30 days, moved to this or the next working day: submitted
+                        // 10 March before the deadline gives 9 April. The date is shown in the message as day.month.year.
+                        var baseDate = attachment.Submited.Value < attachment.Deadline.Value ? attachment.Submited.Value : attachment.Deadline.Value;
+                        var date = WorkdayHelper.ThisOrNextWorkdayDate(baseDate.AddDays(30));
                         if (attachment.DueDate != date)
                             attachment.AddPropertyError("DueDate",
                                 $"Rok za plačilo poteče 30 dni od dejanske predložitve obračuna oz. ne kasneje kot 30 dni od zadnjega roka za predložitev obračuna. Pravilen datum je: {date.Day}.{date.Month}.{date.Year}",
@@ -99,9 +100,9 @@ namespace Quataza.Validation.Ddd.V007
             if (attachment.PaymentDate == null)
                 attachment.AddPropertyError("PaymentDate", "Datum plačila obveznosti mora biti vpisan", WarningForBackEndAndErrorForOther);
 
-            // The self-report date may not be earlier than PeriodEnd. If either date is null, the
+            // The self-report date may not be earlier than Deadline. If either date is null, the
             // check is skipped.
-            if (attachment.SelfReportDate != null && attachment.PeriodEnd != null && (attachment.SelfReportDate < attachment.PeriodEnd))
+            if (attachment.SelfReportDate != null && attachment.Deadline != null && (attachment.SelfReportDate < attachment.Deadline))
                 attachment.AddPropertyError("SelfReportDate", "Samoprijave ne morete vložiti pred rokom za predložitev obračuna", WarningForBackEndAndErrorForOther);
 
             // Both payment rules compare the payment date with today, so the result depends on the
