@@ -21,9 +21,9 @@ namespace Quataza.Validation.Ddd.V007
     public class DddCalculator : Calculator
     {
         /// <summary>
-        /// Orders Att13 rows by year of birth, then by tax number, so rows that share both end up
-        /// next to each other; OlajOtroci relies on that to count each child once. string.Compare
-        /// places a null tax number before any other.
+        /// Orders Att13 rows by year of birth (a missing year first), then by tax number, so rows
+        /// that share both end up next to each other; OlajOtroci relies on that to count each
+        /// child once. string.Compare places a null tax number before any other.
         /// </summary>
         public class ComparerDataRow : IComparer
         {
@@ -31,8 +31,8 @@ namespace Quataza.Validation.Ddd.V007
             {
                 Att13.RowData rowA = (Att13.RowData)x;
                 Att13.RowData rowB = (Att13.RowData)y;
-                if (rowA.YearOfBirth > rowB.YearOfBirth) return 1;
-                if (rowA.YearOfBirth < rowB.YearOfBirth) return -1;
+                if (rowA.YearOfBirth > rowB.YearOfBirth || (rowA.YearOfBirth != null && rowB.YearOfBirth == null)) return 1;
+                if (rowA.YearOfBirth < rowB.YearOfBirth || (rowA.YearOfBirth == null && rowB.YearOfBirth != null)) return -1;
                 if (string.Compare(rowA.TaxNo, rowB.TaxNo) > 0) return 1;
                 if (string.Compare(rowA.TaxNo, rowB.TaxNo) < 0) return -1;
                 return 0;
@@ -547,9 +547,9 @@ namespace Quataza.Validation.Ddd.V007
                 att13a.TableB.E40 = NullToZero(att13a.TableB.E20);
             }
             TaxClasses taxClasses = TaxLoader.GetTaxClassesByYear(year);
-            if (taxClasses == null)
+            if (taxClasses == null || taxClasses.TaxBases == null)
             {
-                for (int taxPeriod = year; taxClasses == null && taxPeriod > 2000; taxPeriod--, taxClasses = TaxLoader.GetTaxClassesByYear(taxPeriod)) { }
+                for (int taxPeriod = year; (taxClasses == null || taxClasses.TaxBases == null) && taxPeriod > 2000; taxPeriod--, taxClasses = TaxLoader.GetTaxClassesByYear(taxPeriod)) { }
             }
             decimal E50A = NullToZero(att13a.TableB.E30) + NullToZero(att13a.TableB.E40);
             decimal DohodnaA = 0;
