@@ -486,9 +486,9 @@ namespace Quataza.Validation.Ddd.V007
             if (ddd.E750 < 0 && ddd.E750 != null) ddd.AddPropertyError("E750", _positive);
             if (ddd.E760 < 0 && ddd.E760 != null) ddd.AddPropertyError("E760", _positive);
 
-            if (ddd.E751 < 0 && ddd.E751 != null) ddd.AddPropertyError("E760", _positive);
-            if (ddd.E752 < 0 && ddd.E752 != null) ddd.AddPropertyError("E760", _positive);
-            if (ddd.E753 < 0 && ddd.E753 != null) ddd.AddPropertyError("E760", _positive);
+            if (ddd.E751 < 0 && ddd.E751 != null) ddd.AddPropertyError("E751", _positive);
+            if (ddd.E752 < 0 && ddd.E752 != null) ddd.AddPropertyError("E752", _positive);
+            if (ddd.E753 < 0 && ddd.E753 != null) ddd.AddPropertyError("E753", _positive);
 
             if (ddd.E763 < 0 && ddd.E763 != null) ddd.AddPropertyError("E763", _positive);
             if (ddd.E766 < 0 && ddd.E766 != null) ddd.AddPropertyError("E766", _positive);
