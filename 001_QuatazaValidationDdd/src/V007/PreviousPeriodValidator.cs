@@ -122,13 +122,14 @@ namespace Quataza.Validation.Ddd.V007
         }
       }
       
-      // When the earlier return has no attachment 6 values, an E10 amount in any of rows N1 to N8
-      // is an error on the attachment as a whole. N9 and N are not looked at, and this check runs
+      // When the earlier return has no attachment 6 values, an E10 amount in any of rows N1 to N9
+      // is an error on the attachment as a whole. N is not looked at, and this check runs
       // whether or not the attachment is enclosed.
       if (((prevPerData.PeriodsOfAtt06Values == null)
                   || (prevPerData.PeriodsOfAtt06Values.Length == 0)))
       {
-        if (((ddd.Att06.N8.E10 != null) 
+        if ((ddd.Att06.N9.E10 != null)
+                    || ((ddd.Att06.N8.E10 != null) 
                     || ((ddd.Att06.N7.E10 != null) 
                     || ((ddd.Att06.N6.E10 != null) 
                     || ((ddd.Att06.N5.E10 != null) 
@@ -184,8 +185,7 @@ namespace Quataza.Validation.Ddd.V007
                           && (att07_3.PeriodEnd == tmpObj_2.PeriodEnd)))
               {
                 atLeastOneEqualsPeriod_2 = true;
-                // Matching compares column E30, while the no-earlier-data check below looks at
-                // E20.
+                // Matching compares column E30, as does the no-earlier-data check below.
                 if ((base.NullToZero(att07_3.E30) != base.NullToZero(tmpObj_2.PerValue)))
                 {
                   att07_3.AddPropertyError("E30", (("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak " +
@@ -206,13 +206,13 @@ namespace Quataza.Validation.Ddd.V007
         if (((prevPerData.PeriodsOfAtt07aValues == null)
                     || (prevPerData.PeriodsOfAtt07aValues.Length == 0)))
         {
-          // Only an E20 amount in rows N1 to N5 counts as a carried amount here. The current row N
+          // Only an E30 amount in rows N1 to N5 counts as a carried amount here. The current row N
           // is left out.
-          if (((ddd.Att07a.N5.E20 != null) 
-                      || ((ddd.Att07a.N4.E20 != null) 
-                      || ((ddd.Att07a.N3.E20 != null) 
-                      || ((ddd.Att07a.N2.E20 != null) 
-                      || (ddd.Att07a.N1.E20 != null))))))
+          if (((ddd.Att07a.N5.E30 != null) 
+                      || ((ddd.Att07a.N4.E30 != null) 
+                      || ((ddd.Att07a.N3.E30 != null) 
+                      || ((ddd.Att07a.N2.E30 != null) 
+                      || (ddd.Att07a.N1.E30 != null))))))
           {
             ddd.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.Error);
           }
