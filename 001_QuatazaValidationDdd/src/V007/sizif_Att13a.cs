@@ -84,6 +84,8 @@ namespace Quataza.Validation.Ddd.V007
 			}
 
 
+			try
+			{
 			foreach (Att13a.RowData vrstica in a13a.TableA)
 			{
 				if (vrstica.NameSurname == null)
@@ -114,23 +116,26 @@ namespace Quataza.Validation.Ddd.V007
 					}
 				}
 
-				// Both rows of a duplicate pair get the error, and rows that both lack a tax
-				// number also match each other.
+				// Both rows of a duplicate pair get the error; rows that lack a tax number
+				// are skipped, as they already get the missing-number error.
 				foreach (Att13a.RowData vrsticaPrimerjajZ in a13a.TableA)
 				{
 					if (!(vrstica == vrsticaPrimerjajZ))
 					{
-						if (vrstica.TaxNo == vrsticaPrimerjajZ.TaxNo)
+						if (vrstica.TaxNo != null && vrstica.TaxNo == vrsticaPrimerjajZ.TaxNo)
 						{
 							vrstica.AddPropertyError("TaxNo", "Ista davčna številka se ne sme ponoviti v več vrsticah", ErrorType.Error);
 						}
 					}
 				}
 			}
-
+			}
+			finally
+			{
 			if (a13a.TableA.Count > 0 && ValidationMode == ValidationMode.FullChecking)
 			{
 				EeofDataManager.Close();
+			}
 			}
 
 			if (NullToZero(a13a.TableB.E20) < 0)
