@@ -516,17 +516,17 @@ namespace Quataza.Validation.Ddd.V008
 
             if (this.NullToZero(attachment.E751) < 0)
             {
-                attachment.AddPropertyError("E760", _positive, ErrorType.XSD);
+                attachment.AddPropertyError("E751", _positive, ErrorType.XSD);
             }
 
             if (this.NullToZero(attachment.E752) < 0)
             {
-                attachment.AddPropertyError("E760", _positive, ErrorType.XSD);
+                attachment.AddPropertyError("E752", _positive, ErrorType.XSD);
             }
 
             if (this.NullToZero(attachment.E753) < 0)
             {
-                attachment.AddPropertyError("E760", _positive, ErrorType.XSD);
+                attachment.AddPropertyError("E753", _positive, ErrorType.XSD);
             }
 
             if (this.NullToZero(attachment.E763) < 0)
