@@ -66,6 +66,7 @@ namespace Quataza.Validation.Ddd.V008
                         }
                         // Periods are inclusive at both ends: 1.1–31.3 and 31.3–30.6 overlap
                         // because neither start falls after the other period's end.
+                        if (w.PeriodStart == null || w.PeriodEnd == null || q.PeriodStart == null || q.PeriodEnd == null) continue;
                         if (w.PeriodStart > q.PeriodEnd) continue;
                         if (w.PeriodEnd < q.PeriodStart) continue;
                         w.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati");
