@@ -39,6 +39,8 @@ namespace Quataza.Validation.Ddd.V008
                 }
             }
 
+			try
+			{
 			foreach (Att13a.RowData a13Row in a13a.TableA)
 			{
                 if (a13Row.NameSurname == null)
@@ -71,14 +73,16 @@ namespace Quataza.Validation.Ddd.V008
                 {
                     if (a13Row != trow)
                     {
-                        if (a13Row.TaxNo == trow.TaxNo)
+                        if (a13Row.TaxNo != null && a13Row.TaxNo == trow.TaxNo)
                         {
                             a13Row.AddPropertyError("TaxNo", "Ista davčna številka se ne sme ponoviti v več vrsticah");
                         }
                     }
                 }
 			} // foreach
-
+			}
+			finally
+			{
 		    if (a13a.TableA.Count > 0)
 		    {
 		        if (ValidationMode == ValidationMode.DataImportAndCalculate)
@@ -86,6 +90,7 @@ namespace Quataza.Validation.Ddd.V008
 		            EeofDataManager.Close();
 		        }
 		    }
+			}
 
 		    if (NullToZero(a13a.TableB.E20) < 0)
 		    {
