@@ -33,7 +33,7 @@ namespace Quataza.Validation.Ddd.V008
             }
             // Only the first entry of ActivityCodeList is checked, and only by its first two
             // characters.
-            if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0] != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 2) == "05")
+            if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList.Count > 0 && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0] != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.StartsWith("05", System.StringComparison.Ordinal))
             {
                 data.AddObjectError("Delodajalci iz dejavnosti v sektorju premogovništva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES, ne morejo uveljavljati olajšave za zaposlovanje v Pomurju!", Quataza.Common.ErrorType.Warning);
             }
@@ -121,11 +121,11 @@ namespace Quataza.Validation.Ddd.V008
                 }
                 // Counts every row with the same TaxNo, including this row itself, so a count
                 // above 1 means a duplicate. Each of the duplicated rows gets the message, and
-                // rows whose TaxNo is null also match each other.
+                // rows whose TaxNo is null are not counted.
                 int counter = 0;
                 foreach (var attRow2 in data.Table)
                 {
-                    if (attRow.TaxNo == attRow2.TaxNo)
+                    if (attRow.TaxNo != null && attRow.TaxNo == attRow2.TaxNo)
                     {
                         counter++;
                     }
