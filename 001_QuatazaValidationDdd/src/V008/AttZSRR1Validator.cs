@@ -35,6 +35,12 @@ namespace Quataza.Validation.Ddd.V008
 
             if (att.Table.Count > 0)
             {
+                decimal SalaryTotal = 0;
+                foreach (AttZSRR1.RowData row in att.Table)
+                {
+                    SalaryTotal = SalaryTotal + NullToZero(row.Salary);
+                }
+
                 foreach (AttZSRR1.RowData occ in att.Table)
                 {
                     // Each row's figure is rounded by EURRoundUp before it is summed, so the total
@@ -43,15 +49,14 @@ namespace Quataza.Validation.Ddd.V008
                     SalarySumVar = SalarySumVar + NullToZero(occ.Salary);
                     SeventyPerSalarySumVar = SeventyPerSalarySumVar + NullToZero(occ.SeventyPerSalary);
 
-                    // Shares divide by att.SalarySum as it stood before this run. The new total is
-                    // written only after the loop, so a changed salary shows up in the shares on
-                    // the next calculation.
-                    if (NullToZero(att.SalarySum) > 0)
+                    // Shares divide by the salary total of the current rows, summed before this
+                    // loop. att.SalarySum itself is written only after the loop.
+                    if (SalaryTotal > 0)
                     {
                         // The share is the salary divided by the salary total, times the relief
                         // total. For example, salaries of 1000 and 2000 with a total of 3000 and a
                         // relief of 100 give 33.33… and 66.66… before rounding.
-                        decimal relief = CurrencyHelper.EURRoundUp(NullToZero(occ.Salary) / NullToZero(att.SalarySum) * NullToZero(att.ReliefSum));
+                        decimal relief = CurrencyHelper.EURRoundUp(NullToZero(occ.Salary) / SalaryTotal * NullToZero(att.ReliefSum));
 
                         // The last row is found by comparing each row with the table's final
                         // element; its share is held back so that it can absorb the rounding.
@@ -246,12 +251,12 @@ namespace Quataza.Validation.Ddd.V008
                 }
 
                 // Each row is compared with every row, itself included, so a count above one means
-                // a repeat. Both rows of a pair are flagged, and rows with no tax number also
-                // match each other.
+                // a repeat. Both rows of a pair are flagged, and rows with no tax number are not
+                // counted.
                 int stevec = 0;
                 foreach (AttZSRR1.RowData aux in att.Table)
                 {
-                    if (occ.TaxNo == aux.TaxNo)
+                    if (occ.TaxNo != null && occ.TaxNo == aux.TaxNo)
                     {
                         stevec++;
                     }
