@@ -117,10 +117,10 @@ namespace Quataza.Validation.Ddd.V008
             }
             
             // Runs whether or not Att06 is enclosed. With no earlier Att06 values, any filled E10
-            // in rows N8 to N1 is an attachment-level error; N9 and N are not looked at.
+            // in rows N9 to N1 is an attachment-level error; N is not looked at.
             if (prevPerData.PeriodsOfAtt06Values == null || prevPerData.PeriodsOfAtt06Values.Length == 0)
             {
-                if (ddd.Att06.N8.E10 != null || ddd.Att06.N7.E10 != null || ddd.Att06.N6.E10 != null || ddd.Att06.N5.E10 != null || ddd.Att06.N4.E10 != null || ddd.Att06.N3.E10 != null || ddd.Att06.N2.E10 != null || ddd.Att06.N1.E10 != null)
+                if (ddd.Att06.N9.E10 != null || ddd.Att06.N8.E10 != null || ddd.Att06.N7.E10 != null || ddd.Att06.N6.E10 != null || ddd.Att06.N5.E10 != null || ddd.Att06.N4.E10 != null || ddd.Att06.N3.E10 != null || ddd.Att06.N2.E10 != null || ddd.Att06.N1.E10 != null)
                 {
                     ddd.Att06.AddObjectError(String.Format("Ni podatkov v prilogi 6 za preteklo obdobje obračuna"), ErrorType.Error);
                 }
@@ -192,9 +192,9 @@ namespace Quataza.Validation.Ddd.V008
                
                 if (prevPerData.PeriodsOfAtt07aValues == null || prevPerData.PeriodsOfAtt07aValues.Length == 0)
                 {
-                    // Without earlier Att07a values, any filled E20 in rows N5 to N1 raises the
+                    // Without earlier Att07a values, any filled E30 in rows N5 to N1 raises the
                     // attachment error; N is not checked.
-                    if (ddd.Att07a.N5.E20 != null || ddd.Att07a.N4.E20 != null || ddd.Att07a.N3.E20 != null || ddd.Att07a.N2.E20 != null || ddd.Att07a.N1.E20 != null)
+                    if (ddd.Att07a.N5.E30 != null || ddd.Att07a.N4.E30 != null || ddd.Att07a.N3.E30 != null || ddd.Att07a.N2.E30 != null || ddd.Att07a.N1.E30 != null)
                     {
                         ddd.Att07a.AddObjectError(String.Format("Ni podatkov v prilogi 7a za preteklo obdobje obračuna"), ErrorType.Error);
                     }
