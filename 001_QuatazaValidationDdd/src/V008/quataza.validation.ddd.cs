@@ -104,7 +104,7 @@ namespace Quataza.Validation.Ddd.V008
 				}
 				if (num < this.NullToZero (att01d.E750))
 				{
-					att101.TableA.AddPropertyError ("ReliefE10", "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C", ErrorType.Error);
+					att101.TableA.AddPropertyError ("E30", "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C", ErrorType.Error);
 				}
 				// The sum of E10, E20 and E30 above E310 only raises a warning, not an error.
 				num = this.NullToZero (att101.TableA.E10) + this.NullToZero (att101.TableA.E20) + this.NullToZero (att101.TableA.E30);
@@ -532,7 +532,7 @@ namespace Quataza.Validation.Ddd.V008
 				// Code "705" is rejected with its own message, even when the register accepts it.
 				if (countryRowData.CountryCode == "705")
 				{
-					countryRowData.AddPropertyError ("CountryCode", "Podatkov za Slovenijo ne vnašate v to prilogo", ErrorType.Error);
+					countryRowData.AddPropertyError ("CountryCode", string.Format ("{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), ErrorType.Error);
 				}
 				int num = 0;
 				// The count includes the row itself, so num > 1 means another row has the same
