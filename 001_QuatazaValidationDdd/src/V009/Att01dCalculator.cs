@@ -485,13 +485,13 @@ namespace Quataza.Validation.Ddd.V009
             else
                 att13a.TableB.E40 = NullToZero(att13a.TableB.E20);
 
-            // Finds the bracket table for the year, falling back to earlier years while none is
-            // returned.
+            // Finds the bracket table for the year, falling back to earlier years while none with
+            // brackets is returned.
             var taxClasses = TaxLoader.GetTaxClassesByYear(year);
 
-            if (taxClasses == null)
+            if (taxClasses == null || taxClasses.TaxBases == null)
             {
-                for (int i = year; taxClasses == null && i > 2000; i--)
+                for (int i = year; (taxClasses == null || taxClasses.TaxBases == null) && i > 2000; i--)
                     taxClasses = TaxLoader.GetTaxClassesByYear(i - 1);
             }
 
