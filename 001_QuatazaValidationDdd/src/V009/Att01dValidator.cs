@@ -240,11 +240,11 @@ namespace Quataza.Validation.Ddd.V009
 			if (NullToZero(attachment.E760) < 0)
 				attachment.AddPropertyError("E760", _positive);
 			if (NullToZero(attachment.E751) < 0)
-				attachment.AddPropertyError("E760", _positive);
+				attachment.AddPropertyError("E751", _positive);
 			if (NullToZero(attachment.E752) < 0)
-				attachment.AddPropertyError("E760", _positive);
+				attachment.AddPropertyError("E752", _positive);
 			if (NullToZero(attachment.E753) < 0)
-				attachment.AddPropertyError("E760", _positive);
+				attachment.AddPropertyError("E753", _positive);
 	
 			// From here the sign checks continue, except for E767, which must be exactly zero, so
 			// a negative value is rejected as well.
@@ -333,9 +333,9 @@ namespace Quataza.Validation.Ddd.V009
 			if (NullToZero(attachment.E150) > NullToZero(attachment.E140))
 				attachment.AddPropertyError("E150", "Vrednost v polju 6 ne sme biti večja od vrednosti v polju 5.");
 
-			// For periods starting after 2014, any positive E580 or E583 draws a warning, so these
+			// For periods starting before 2015, any positive E580 or E583 draws a warning, so these
 			// rows are highlighted for review but never rejected.
-			if (body.PeriodStart.Value.Year > 2014)
+			if (body.PeriodStart.Value.Year < 2015)
 			{
 				if (NullToZero(attachment.E580) > 0)
 					attachment.AddPropertyError("E580", "Povečanje davčne osnove za delež zneska odprave rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki je zmanjševal davčno osnovo ob oblikovanju, je možno le za davčna obdobja, ki se začnejo od vključno 1. januarja 2015 dalje.", ErrorType.Warning);
