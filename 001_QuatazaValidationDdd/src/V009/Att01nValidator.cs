@@ -247,7 +247,7 @@ namespace Quataza.Validation.Ddd.V009 {
             // Only the start year of the period is tested, so a period starting in one year and
             // ending in the next is judged by where it starts. The result is reported with
             // ErrorType.Warning.
-            if (root.Envelope.Body.DDD_DDD.PeriodStart.Value.Year > 2014)
+            if (root.Envelope.Body.DDD_DDD.PeriodStart.Value.Year < 2015)
                 if (NullToZero(A01n.E580) > 0)
                     A01n.AddPropertyError("E580", "Povečanje davčne osnove za delež zneska odprave rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki je zmanjševal davčno osnovo ob oblikovanju, je možno le za davčna obdobja, ki se začnejo od vključno 1. januarja 2015 dalje.", ErrorType.Warning);
             #endregion
