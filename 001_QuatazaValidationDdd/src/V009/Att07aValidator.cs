@@ -154,13 +154,13 @@ namespace Quataza.Validation.Ddd.V009
                     if (rowIndex > 0)
                     {
                         S.Att07a.PeriodAtt07aData periodAtt07aBefore = (S.Att07a.PeriodAtt07aData)periodRows[rowIndex - 1];
-                        // Example: N3.E90 = 500 and N2.E80 = 200 puts this warning on N2.E80,
-                        // because the older row still shows unused relief while this one is being
-                        // drawn.
-                        if (NullToZero(periodAtt07aBefore.E90) > 0 && NullToZero(varPadAtt07a.E80) > 0)
+                        // Example: N3.E80 = 500 with N3.E90 = 0 and N2.E90 = 200 puts this warning
+                        // on N2.E90, because the older row still shows unused relief while this one
+                        // is being drawn.
+                        if (NullToZero(periodAtt07aBefore.E80) > NullToZero(periodAtt07aBefore.E90) && NullToZero(varPadAtt07a.E90) > 0)
                         {
                             varPadAtt07a.AddPropertyError
-                                ("E80", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", Quataza.Common.ErrorType.Warning);
+                                ("E90", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", Quataza.Common.ErrorType.Warning);
                         }
                     }
                 }
