@@ -122,7 +122,7 @@ namespace Quataza.Validation.Ddd.V009
                 if (_checkValue < NullToZero(_att01Data.E750))
                 {
                     _attachmentData.TableA.AddPropertyError(
-                        "ReliefE10",
+                        "E30",
                        "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C",
                        ErrorType.Error);
                 }
