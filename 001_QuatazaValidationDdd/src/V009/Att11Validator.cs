@@ -95,7 +95,7 @@ namespace Quataza.Validation.Ddd.V009
                 if(row.CountryCode == "705")
                 {
                      row.AddPropertyError(
-                        "CountryCode",  "Podatkov za Slovenijo ne vnašate v to prilogo", ErrorType.Error);
+                        "CountryCode",  string.Format("{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), ErrorType.Error);
                 }
 
                 // Counts rows with the same code, the row itself included, so cnt > 1 means a
