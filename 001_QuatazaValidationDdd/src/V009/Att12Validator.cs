@@ -80,7 +80,8 @@ namespace Quataza.Validation.Ddd.V009
                         }
                         // Periods are closed ranges: a row ending on a day and another starting on
                         // that same day count as overlapping.
-                        if (!(Row.PeriodStart > Row2.PeriodEnd || Row.PeriodEnd < Row2.PeriodStart))
+                        if (Row.PeriodStart != null && Row.PeriodEnd != null && Row2.PeriodStart != null && Row2.PeriodEnd != null
+                            && !(Row.PeriodStart > Row2.PeriodEnd || Row.PeriodEnd < Row2.PeriodStart))
                         {
                             Row.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", Quataza.Common.ErrorType.Error);
                             Row.AddPropertyError("PeriodEnd", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", Quataza.Common.ErrorType.Error);
