@@ -38,6 +38,8 @@ namespace Quataza.Validation.Ddd.V009
 
 
 
+            try
+            {
             foreach (Classes.Ddd.V009.Att13a.RowData Row in Att13a.TableA)
             {
                 // ime         
@@ -69,9 +71,9 @@ namespace Quataza.Validation.Ddd.V009
                 {
                     if (Row != Row2)
                     {
-                        // Two rows without a tax number also compare equal here. With three rows
+                        // Rows without a tax number are skipped here. With three rows
                         // sharing a number, each row collects two errors, one for each other row.
-                        if (Row.TaxNo == Row2.TaxNo)
+                        if (Row.TaxNo != null && Row.TaxNo == Row2.TaxNo)
                         {
                             Row.AddPropertyError("TaxNo", "Ista davčna številka se ne sme ponoviti v več vrsticah", Quataza.Common.ErrorType.Error);
                         }
@@ -81,10 +83,13 @@ namespace Quataza.Validation.Ddd.V009
 
 
             } // ---------------------- kontrole vrstic
-
+            }
+            finally
+            {
             if (Att13a.TableA.Count > 0 && ValidationMode == Classes.Common.ValidationMode.Elektronska)
             {
                 Quataza.Common.ExternalDataControler.EeofDataManager.Close(); // zaprem 
+            }
             }
 
 
