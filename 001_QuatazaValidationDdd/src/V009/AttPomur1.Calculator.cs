@@ -27,6 +27,12 @@ namespace Quataza.Validation.Ddd.V009
             decimal part2 = 0;
             if (data.Table.Count > 0)
             {
+                decimal salaryTotal = 0;
+                foreach (var salaryRow in data.Table)
+                {
+                    salaryTotal += base.NullToZero(salaryRow.Salary);
+                }
+
                 foreach (var row in data.Table)
                 {
                     // The rounded value is stored on the row first, and sum2 then adds the stored
@@ -37,11 +43,11 @@ namespace Quataza.Validation.Ddd.V009
                     sum1 += base.NullToZero(row.Salary);
                     sum2 += base.NullToZero(row.SeventyPerSalary);
 
-                    if (base.NullToZero(data.SalarySum) > 0)
+                    if (salaryTotal > 0)
                     {
-                        // Each row's share is computed with the SalarySum value present before
-                        // this run, because the new salary total is stored only at the end.
-                        part1 = (base.NullToZero(row.Salary) / base.NullToZero(data.SalarySum)) * base.NullToZero(data.ReliefSum);
+                        // Each row's share is computed with the salary total of the current rows,
+                        // summed before the loop; SalarySum itself is stored only at the end.
+                        part1 = (base.NullToZero(row.Salary) / salaryTotal) * base.NullToZero(data.ReliefSum);
                         part1 = CurrencyHelper.EURRoundUp(part1);
                         // The last row's share is added to reliefSum and kept in part2 but not
                         // stored, so the correction after the loop can still adjust it.
@@ -71,7 +77,7 @@ namespace Quataza.Validation.Ddd.V009
 
                 // The last row absorbs the rounding gap. If shares round to 33.34 and 66.67
                 // against a relief of 100, reliefSum is 100.01 and the last row gets 66.67 + 100 -
-                // 100.01 = 66.66. With SalarySum at zero, part2 and reliefSum stay zero, so the
+                // 100.01 = 66.66. With the salary total at zero, part2 and reliefSum stay zero, so the
                 // last row receives the whole ReliefSum.
                 if (reliefSum == base.NullToZero(data.ReliefSum)) 
                 {
