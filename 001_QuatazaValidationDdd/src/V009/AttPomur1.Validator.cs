@@ -32,8 +32,8 @@ namespace Quataza.Validation.Ddd.V009
 
             // Only the first activity code is examined, and only its first two characters; a code
             // starting with 05 yields a warning, not an error.
-            if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0] != null)                                   // preveri, ce je zavezanec delodajalec in nima dejavnosti v sektorju premogovništva ter družbe v težavah
-                if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 2) == "05") // ce ima sifro dejavnosti 05 (premogovništvo ali podatek o dejavnosti  sploh ni vpisan, gre naprej
+            if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList.Count > 0 && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0] != null)                                   // preveri, ce je zavezanec delodajalec in nima dejavnosti v sektorju premogovništva ter družbe v težavah
+                if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.StartsWith("05", System.StringComparison.Ordinal)) // ce ima sifro dejavnosti 05 (premogovništvo ali podatek o dejavnosti  sploh ni vpisan, gre naprej
                     data.AddObjectError("Delodajalci iz dejavnosti v sektorju premogovništva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES, ne morejo uveljavljati olajšave za zaposlovanje v Pomurju!", ErrorType.Warning);
 
             foreach (var row in data.Table)
@@ -139,11 +139,11 @@ namespace Quataza.Validation.Ddd.V009
                 var count = 0;
                 // Every row with the same TaxNo is counted, including the row itself, so a count
                 // above one means a duplicate and every row in the group gets the error. Rows with
-                // a null TaxNo also match one another. The nested loop makes this check quadratic
+                // a null TaxNo are not counted. The nested loop makes this check quadratic
                 // in the number of rows.
                 foreach (Classes.Ddd.V009.AttPomur1.RowData row2 in data.Table)
                 {
-                    if (row.TaxNo == row2.TaxNo)
+                    if (row.TaxNo != null && row.TaxNo == row2.TaxNo)
                     {
                         count++;
                     }
