@@ -3,6 +3,8 @@
  * Pomurje, settlement and activity eligibility rules as the employment relief, and whether the
  * claimed total E40Sum fits the possible total E30Sum and matches E753 on Att01d.
  */
+using System;
+using System.Linq;
 using Quataza.Classes.Ddd;
 using Quataza.Common;
 using Quataza.Common.Registers;
@@ -37,14 +39,16 @@ namespace Quataza.Validation.Ddd.V009
             // Only the first activity code is checked. Excluded sectors are matched by the
             // three-character prefixes 011, 012, 031 and 206 and the two-character prefixes 05 and
             // 24, and any match gives a single warning.
-            if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0] != null)                                   // preveri, ce je zavezanec delodajalec in nima dejavnosti iz sektorjev premogovništva, jeklarstva, sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ter družb v težavah
+            var firstActivity = root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList.FirstOrDefault();
+            if (firstActivity != null && firstActivity.ActivityCode != null)                                   // preveri, ce je zavezanec delodajalec in nima dejavnosti iz sektorjev premogovništva, jeklarstva, sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ter družb v težavah
             {
-                if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 3) == "011" || // ce ima šifro dejavnosti iz teh sektorjev , avtomatsko ne more
-                    root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 3) == "012" ||
-                    root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 3) == "031" ||
-                    root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 2) == "05" ||
-                    root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 3) == "206" ||
-                    root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 2) == "24"
+                var code = firstActivity.ActivityCode;
+                if (code.StartsWith("011", StringComparison.Ordinal) || // ce ima šifro dejavnosti iz teh sektorjev , avtomatsko ne more
+                    code.StartsWith("012", StringComparison.Ordinal) ||
+                    code.StartsWith("031", StringComparison.Ordinal) ||
+                    code.StartsWith("05", StringComparison.Ordinal) ||
+                    code.StartsWith("206", StringComparison.Ordinal) ||
+                    code.StartsWith("24", StringComparison.Ordinal)
                     )
                     data.AddObjectError("Zavezanci z dejavnostjo iz sektorjev premogovništva jeklarstva, sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES ne morejo uveljavljati olajšave za investiranje v Pomurju", ErrorType.Warning);
             }
