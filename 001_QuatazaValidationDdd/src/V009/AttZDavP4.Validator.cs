@@ -70,9 +70,9 @@ namespace Quataza.Validation.Ddd.V009
                         data.AddPropertyError("DueDate", "Vpisani datum je sobota, nedelja ali praznik. Rok za plačilo oz. vračilo davka po tem obračunu se izteče na dan po prazniku oz. dela prostem dnevu.", this.WarningForBackEndAndErrorForOther);
                     else
                     {
-                        // Here the 30 days always count from Submited, whether it is before or
-                        // after Deadline; Deadline only has to be present.
-                        var manualCalc = WorkdayHelper.ThisOrNextWorkdayDate(data.Submited.Value.AddDays(30));
+                        // Here the 30 days count from Submited, or from Deadline when Submited
+                        // falls after it.
+                        var manualCalc = WorkdayHelper.ThisOrNextWorkdayDate((data.Submited.Value > data.Deadline.Value ? data.Deadline.Value : data.Submited.Value).AddDays(30));
                         if (data.DueDate != manualCalc)
                         {
                             data.AddPropertyError("DueDate", $"Rok za plačilo poteče 30 dni od dejanske predložitve obračuna oz. ne kasneje kot 30 dni od zadnjega roka za predložitev obračuna. Pravilen datum je: {manualCalc.Day}.{manualCalc.Month}.{manualCalc.Year}", this.WarningForBackEndAndErrorForOther);
