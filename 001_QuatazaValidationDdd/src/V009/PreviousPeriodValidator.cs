@@ -95,11 +95,11 @@ namespace Quataza.Validation.Ddd.V009
                 }
             }
 
-            // When the earlier return had no attachment 6 values, a filled E10 in any row from N8
+            // When the earlier return had no attachment 6 values, a filled E10 in any row from N9
             // to N1 is reported once, on the attachment itself.
             if (prevPerData.PeriodsOfAtt06Values == null || prevPerData.PeriodsOfAtt06Values.Length == 0)
             {
-                if ((ddd.Att06.N8.E10 != null) || (ddd.Att06.N7.E10 != null) || (ddd.Att06.N6.E10 != null) || (ddd.Att06.N5.E10 != null) || (ddd.Att06.N4.E10 != null) || (ddd.Att06.N3.E10 != null) || (ddd.Att06.N2.E10 != null) || (ddd.Att06.N1.E10 != null))
+                if ((ddd.Att06.N9.E10 != null) || (ddd.Att06.N8.E10 != null) || (ddd.Att06.N7.E10 != null) || (ddd.Att06.N6.E10 != null) || (ddd.Att06.N5.E10 != null) || (ddd.Att06.N4.E10 != null) || (ddd.Att06.N3.E10 != null) || (ddd.Att06.N2.E10 != null) || (ddd.Att06.N1.E10 != null))
                     ddd.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", ErrorType.NASPInternal);
             }
             else
@@ -156,11 +156,11 @@ namespace Quataza.Validation.Ddd.V009
                             }
                         }
                     }
-                    // With no earlier 7a values, a filled E20 in any row from N5 to N1 gives a
+                    // With no earlier 7a values, a filled E30 in any row from N5 to N1 gives a
                     // single error on the attachment.
                     if (prevPerData.PeriodsOfAtt07aValues == null || prevPerData.PeriodsOfAtt07aValues.Length == 0)
                     {
-                        if ((ddd.Att07a.N5.E20 != null) || (ddd.Att07a.N4.E20 != null) || (ddd.Att07a.N3.E20 != null) || (ddd.Att07a.N2.E20 != null) || (ddd.Att07a.N1.E20 != null))
+                        if ((ddd.Att07a.N5.E30 != null) || (ddd.Att07a.N4.E30 != null) || (ddd.Att07a.N3.E30 != null) || (ddd.Att07a.N2.E30 != null) || (ddd.Att07a.N1.E30 != null))
                             ddd.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.NASPInternal);
                     }
                     else
