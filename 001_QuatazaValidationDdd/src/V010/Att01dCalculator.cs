@@ -618,11 +618,11 @@ namespace Quataza.Validation.Ddd.V010
             }
 
             Quataza.Common.Registers.TaxClasses mTCs = Quataza.Common.Registers.TaxLoader.GetTaxClassesByYear(year);
-            if (mTCs == null)
+            if (mTCs == null || mTCs.TaxBases == null)
             {
-                // Falls back to earlier years, down to 2000. This loop checks only for a missing
-                // table, not for missing TaxBases.
-                for (int i = year; mTCs == null && i > 2000; i--, mTCs = Quataza.Common.Registers.TaxLoader.GetTaxClassesByYear(i))
+                // Falls back to earlier years, down to 2000. This loop checks for a missing
+                // table and for missing TaxBases.
+                for (int i = year; (mTCs == null || mTCs.TaxBases == null) && i > 2000; i--, mTCs = Quataza.Common.Registers.TaxLoader.GetTaxClassesByYear(i))
                 {
                 }
             }
