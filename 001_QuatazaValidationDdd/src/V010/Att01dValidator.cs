@@ -430,15 +430,15 @@ public class Att01dValidator : Quataza.Validations.Common.Validator
           }
           if (NullToZero(form.E751) < 0)
           {
-               form.AddPropertyError(nameof(form.E760), _positive);
+               form.AddPropertyError(nameof(form.E751), _positive);
           }
           if (NullToZero(form.E752) < 0)
           {
-               form.AddPropertyError(nameof(form.E760), _positive);
+               form.AddPropertyError(nameof(form.E752), _positive);
           }
           if (NullToZero(form.E753) < 0)
           {
-               form.AddPropertyError(nameof(form.E760), _positive);
+               form.AddPropertyError(nameof(form.E753), _positive);
           }
           if (NullToZero(form.E763) < 0)
           {
