@@ -387,9 +387,9 @@ namespace Quataza.Validation.Ddd.V010
                 // threshold is 50,000, and E130 = 60,000 takes this branch.
                 if (NullToZero(att01.E130) > minPrihodkiNaPrehodki)
                 {
-                    if (NullToZero(att01.E500) > normRate.MaxNormAmount2)
+                    if (NullToZero(att01.E500) > normRate.MaxNormAmount2*kmtDejCount)
                     {
-                        // Over MaxNormAmount2, a subject with NosilecKmtDej set only gets a
+                        // Over MaxNormAmount2 per member, a subject with NosilecKmtDej set only gets a
                         // warning. Any other subject gets an error that quotes the cap.
                         if (dddDdd.TaxSubjectExt.NosilecKmtDej)
                         {
@@ -404,7 +404,7 @@ namespace Quataza.Validation.Ddd.V010
                     {
                         // Between the two caps, a warning is added. The exact-amount check below
                         // still runs in this case.
-                        if (NullToZero(att01.E500) <= normRate.MaxNormAmount2 && NullToZero(att01.E500) > normRate.MaxNormAmount1)
+                        if (NullToZero(att01.E500) <= normRate.MaxNormAmount2*kmtDejCount && NullToZero(att01.E500) > normRate.MaxNormAmount1)
                         {
                             att01.AddPropertyError("E500", "Normirani odhodki so lahko višji od 40.000 eurov le, če je bila v davčnem letu, za katerega se ugotavlja davčna osnova, pri zavezancu v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, obvezno zavarovana vsaj ena oseba za polni delovni čas neprekinjeno najmanj pet mesecev.", ErrorType.Warning);
                         }
