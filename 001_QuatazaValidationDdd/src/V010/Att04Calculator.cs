@@ -123,12 +123,13 @@ namespace Quataza.Validation.Ddd.V010
                 attForCalc.E440.LastYear = 0;
             }
 
-            // Only the month and day of PeriodStart and PeriodEnd are used, and the years are
-            // ignored. A start after day 15 drops the first month, and an end before day 16 drops
+            // The year, month and day of PeriodStart and PeriodEnd are used, and each year between
+            // them adds 12 months. A start after day 15 drops the first month, and an end before day 16 drops
             // the last one. E.g. a start on day 20 of month 3 and an end on day 10 of month 11
             // give 11 - 3 + 1 = 9, then minus 1 twice, which is 7.
             int stMesecev = 0;
-            stMesecev = header.PeriodEnd.Value.Month - header.PeriodStart.Value.Month + 1;
+            stMesecev = (header.PeriodEnd.Value.Year - header.PeriodStart.Value.Year) * 12
+                + header.PeriodEnd.Value.Month - header.PeriodStart.Value.Month + 1;
             if (header.PeriodStart.Value.Day > 15)
             {
                 stMesecev--;
@@ -137,8 +138,7 @@ namespace Quataza.Validation.Ddd.V010
             {
                 stMesecev--;
             }
-            // Sets a floor of 1, which also covers a period whose end month number is lower than
-            // its start month number.
+            // Sets a floor of 1.
             if (stMesecev < 1)
             {
                 stMesecev = 1;
