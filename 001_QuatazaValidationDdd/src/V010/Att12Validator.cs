@@ -79,6 +79,7 @@ namespace Quataza.Validation.Ddd.V010
                         }
                         //drugo se ne sme zgoditi: 1. zacetek je pred koncem 2m 2. konec je pred zacetkom 2m
                         if (
+                            row.PeriodStart == null || row.PeriodEnd == null || innerrow.PeriodStart == null || innerrow.PeriodEnd == null ||
                             (row.PeriodStart > innerrow.PeriodEnd) || (row.PeriodEnd < innerrow.PeriodStart))
                         {
                             continue;
