@@ -70,9 +70,9 @@ namespace Quataza.Validation.Ddd.V010
                 //ISTA DAVČNA SE NE SME PONOVITI
                 foreach (var innerrow in att13a.TableA)
                 {
-                    // Two rows that both lack TaxNo also compare equal, so each of them gets this
-                    // error too. A row gets the error once for every other row sharing its number.
-                    if (row != innerrow && row.TaxNo == innerrow.TaxNo)
+                    // Rows that lack TaxNo are skipped here, since they already get the required
+                    // error. A row gets the error once for every other row sharing its number.
+                    if (row != innerrow && row.TaxNo != null && row.TaxNo == innerrow.TaxNo)
                     {
                         row.AddPropertyError("TaxNo", "Ista davčna številka se ne sme ponoviti v več vrsticah");
                     }
