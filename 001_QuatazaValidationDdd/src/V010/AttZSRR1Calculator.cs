@@ -26,6 +26,12 @@ namespace Quataza.Validation.Ddd.V010
 
             if (zsrr1.Table.Count > 0)
             {
+                decimal pomTotalSalary = 0;
+                foreach (var salaryRow in zsrr1.Table)
+                {
+                    pomTotalSalary = pomTotalSalary + this.NullToZero(salaryRow.Salary);
+                }
+
                 foreach (var row in zsrr1.Table)
                 {
                     pomRelief = this.NullToZero(row.Salary) * 0.70M;
@@ -35,12 +41,11 @@ namespace Quataza.Validation.Ddd.V010
                     pomSalarySum = pomSalarySum + this.NullToZero(row.Salary);
                     pomSeventyPerSalarySum = pomSeventyPerSalarySum + this.NullToZero(row.SeventyPerSalary);
 
-                    // Each share uses the SalarySum stored on the form before this run, because
-                    // the new total is assigned only at the end. If that stored value is not
-                    // positive, every row except the last gets 0.
-                    if (this.NullToZero(zsrr1.SalarySum) > 0)
+                    // Each share uses the salary total of the current rows, summed before the loop.
+                    // If that total is not positive, every row except the last gets 0.
+                    if (pomTotalSalary > 0)
                     {
-                        pomRelief = (this.NullToZero(row.Salary) / this.NullToZero(zsrr1.SalarySum)) * this.NullToZero(zsrr1.ReliefSum);
+                        pomRelief = (this.NullToZero(row.Salary) / pomTotalSalary) * this.NullToZero(zsrr1.ReliefSum);
                         pomRelief = CurrencyHelper.EURRoundUp(pomRelief);
                         // The last row's share is held back instead of written, so that it can be
                         // corrected after the loop.
@@ -70,8 +75,8 @@ namespace Quataza.Validation.Ddd.V010
 
                 // The last row gets ReliefSum minus the reliefs of the other rows, and both
                 // branches give that value. Example: with ReliefSum 100, if the first two rows are
-                // rounded to 33.34 each, the last row gets 100 − 66.68 = 33.32. When the stored
-                // SalarySum is not positive, the last row receives the whole ReliefSum.
+                // rounded to 33.34 each, the last row gets 100 − 66.68 = 33.32. When the salary
+                // total is not positive, the last row receives the whole ReliefSum.
                 if (pomReliefSum != this.NullToZero(zsrr1.ReliefSum))
                 {
                     zsrr1.Table[zsrr1.Table.Count - 1].Relief = pomZadnjaRelief + this.NullToZero(zsrr1.ReliefSum) - pomReliefSum;
