@@ -327,8 +327,8 @@ namespace Quataza.Validation.Ddd.V010
                         prevPerData.PeriodsOfAtt07aValues.Length == 0)
                     {
                         // Rows N5 through N1 are tested here; N6 and N are left out of this test.
-                        if (ddd.Att07a.N5.E20 != null || ddd.Att07a.N4.E20 != null || ddd.Att07a.N3.E20 != null ||
-                            ddd.Att07a.N2.E20 != null || ddd.Att07a.N1.E20 != null)
+                        if (ddd.Att07a.N5.E30 != null || ddd.Att07a.N4.E30 != null || ddd.Att07a.N3.E30 != null ||
+                            ddd.Att07a.N2.E30 != null || ddd.Att07a.N1.E30 != null)
                         {
                             ddd.Att07a.AddObjectError($"Ni podatkov v prilogi 7a za preteklo obdobje obračuna");
                         }
