@@ -109,7 +109,8 @@ namespace Quataza.UI.Ddd.Forms
         {
             try
             {
-                FrmSearchTaxSubjects frm = new FrmSearchTaxSubjects(Common.Enumerators.FrmFindTaxSubjectsEntryTypeEnum.TaxSubjectNatural);
+                using (FrmSearchTaxSubjects frm = new FrmSearchTaxSubjects(Common.Enumerators.FrmFindTaxSubjectsEntryTypeEnum.TaxSubjectNatural))
+                {
 
                 frm.ShowDialog();
 
@@ -122,6 +123,7 @@ namespace Quataza.UI.Ddd.Forms
 
                     bEdit.Enabled = true;
                     bDelete.Enabled = true;
+                }
                 }
             }
             catch (Exception ex)
@@ -181,6 +183,8 @@ namespace Quataza.UI.Ddd.Forms
                 {
                     DeleteTaxSubject(tbxTaxNumber.Text.Trim());
                     ClearTaxSubject();
+                    _lastTaxSubjectFound = null;
+                    _lastTaxSubjectActivityFound = null;
                     bEdit.Enabled = false;
                     bDelete.Enabled = false;
                 }
@@ -472,6 +476,16 @@ namespace Quataza.UI.Ddd.Forms
             {
                 message += "Izberite občino. \n";
                 isOk = false;
+            }
+
+            // An invalid registration number only warns, as FrmCorporateTaxSubject does: a return also
+            // takes numbers of other lengths (cut or padded to seven characters).
+            if (!IsImmatriculationNumberValid())
+            {
+                if (message.Length > 0)
+                    message += "Matična številka ni pravilna. \n";
+                else
+                    message += "Matična številka ni pravilna.\nPodatki bodo kljub temu shranjeni. \n";
             }
 
             if (message.Length > 0)
