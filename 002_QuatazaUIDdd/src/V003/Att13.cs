@@ -55,7 +55,7 @@ namespace Quataza.UI.Ddd.V003
 
         DocumentBaseClass Common.Interfaces.IDocumentContainerControl.Document
         {
-            get { return ((Root)Root).Envelope.Body.DDD_DDD.Att13; }
+            get { return this.Document; }
         }
 
         #endregion
