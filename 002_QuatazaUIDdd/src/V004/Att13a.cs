@@ -206,12 +206,12 @@ namespace Quataza.UI.Ddd.V004
 			appearance1.BackColor = Color.FromArgb(234, 237, 242);
 			this.silGrid1.DisplayLayout.Appearance = appearance1;
 			ultraGridColumn1.Header.Caption = "Ime in priimek\r\n1.";
-			ultraGridColumn1.Header.VisiblePosition = 1;
+			ultraGridColumn1.Header.VisiblePosition = 0;
 			ultraGridColumn1.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
 			ultraGridColumn1.SortIndicator = SortIndicator.Disabled;
 			ultraGridColumn1.Width = 364;
 			ultraGridColumn2.Header.Caption = "Davčna številka\r\n2";
-			ultraGridColumn2.Header.VisiblePosition = 0;
+			ultraGridColumn2.Header.VisiblePosition = 1;
 			ultraGridColumn2.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
 			ultraGridColumn2.SortIndicator = SortIndicator.Disabled;
 			ultraGridBand1.Columns.AddRange(new object[] {
