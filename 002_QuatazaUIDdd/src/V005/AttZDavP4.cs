@@ -138,6 +138,7 @@ namespace Quataza.UI.Ddd.V005
 			if (Root.Envelope.Body.DDD_DDD.AttZDavP4.WasReceived) 
 			{
 				radioButtonYes.Checked = true;
+				silDTEDebtorIf.Value = DueDateNo;
 				EditTrue();
 			} 
 			else 
