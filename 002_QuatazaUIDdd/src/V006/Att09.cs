@@ -48,10 +48,12 @@ namespace Quataza.UI.Ddd.V006
         /// </summary>
         public override void EndEdit()
         {
-            // The order matters: the Table A grid pushes its active cell edit into its binding
-            // source first, and only then do the sources end editing.
+            // The order matters: the grids push their active cell edits into their binding
+            // sources first, and only then do the sources end editing.
             base.EndEdit();
             silGrid3.UpdateData();
+            silGrid4.UpdateData();
+            silGrid1.UpdateData();
             Att09TableA.EndEdit();
             Att09TableB.EndEdit();
             Att09TableC.EndEdit();
@@ -590,6 +592,7 @@ namespace Quataza.UI.Ddd.V006
             ultraGridColumn34.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
             ultraGridColumn34.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
             ultraGridColumn34.Width = 130;
+            ultraGridColumn35.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
             ultraGridColumn35.Header.Caption = "45 odstotkov izplačane plače zaposlenega.\r\n7 = 6 * 0,45";
             ultraGridColumn35.Header.VisiblePosition = 5;
             ultraGridColumn35.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
