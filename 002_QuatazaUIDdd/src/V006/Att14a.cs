@@ -506,6 +506,7 @@ namespace Quataza.UI.Ddd.V006
             // StatementI boxes stay cleared from DisableAllControls.
             if (data.Statement1Att14a)
             {
+                cbIzjava1Priloga.Checked = true;
                 // Deletion, restructuring and non-restructuring are tested in this order with
                 // else-if. Only the first true flag is applied: if both IsIzbrisPodjetja and
                 // IsStatusnoPreoblikovanje are set, only cbIzjava1IzbrisIzRegistra is checked and
