@@ -142,6 +142,7 @@ namespace Quataza.UI.Ddd.V006
             if (root.Envelope.Body.DDD_DDD.AttZDavP4.WasReceived)
             {
                 radioButtonYes.Checked = true;
+                silDTEDebtorIf.Value = DueDateNo;
                 EditTrue();
             }
             else
