@@ -77,8 +77,10 @@ namespace Quataza.UI.Ddd.V007
         public override void EndEdit()
         {
             base.EndEdit();
-            // Commits table A's active grid cell before the binding sources end their edits.
+            // Commits the active grid cells of tables A, B and C before the binding sources end their edits.
             silGrid3.UpdateData();
+            silGrid4.UpdateData();
+            silGrid1.UpdateData();
             Att09TableA.EndEdit();
             Att09TableB.EndEdit();
             Att09TableC.EndEdit();
@@ -595,6 +597,7 @@ namespace Quataza.UI.Ddd.V007
             ultraGridColumn18.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
             ultraGridColumn18.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
             ultraGridColumn18.Width = 130;
+            ultraGridColumn19.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
             ultraGridColumn19.Header.Caption = "45 odstotkov izplačane plače zaposlenega.\r\n7 = 6 * 0,45";
             ultraGridColumn19.Header.VisiblePosition = 5;
             ultraGridColumn19.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
