@@ -74,9 +74,11 @@ namespace Quataza.UI.Ddd.V008
         {
             base.EndEdit();          
                        
-            // Pushes the active cell edit of the table A grid into Att09TableA before that source
+            // Pushes the active cell edit of each grid into its binding source before that source
             // ends its edit.
             silGrid3.UpdateData();  
+            silGrid4.UpdateData();
+            silGrid1.UpdateData();
             Att09TableA.EndEdit();
             Att09TableB.EndEdit();
             Att09TableC.EndEdit();
@@ -590,6 +592,7 @@ namespace Quataza.UI.Ddd.V008
             ultraGridColumn18.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
             ultraGridColumn18.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
             ultraGridColumn18.Width = 130;
+            ultraGridColumn19.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
             ultraGridColumn19.Header.Caption = "45 odstotkov izplačane plače zaposlenega.\r\n7 = 6 * 0,45";
             ultraGridColumn19.Header.VisiblePosition = 5;
             ultraGridColumn19.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
