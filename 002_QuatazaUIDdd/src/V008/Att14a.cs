@@ -46,10 +46,11 @@ namespace Quataza.UI.Ddd.V008
             transferData3BS.DataSource = statementI.PrenosZGDDetails;
 
             // Options are restored only when the main statement is set; otherwise everything stays
-            // cleared. The main box is ticked indirectly, by the handler of whichever option box
-            // gets checked.
+            // cleared. The main box is ticked here, and again by the handler of whichever option
+            // box gets checked.
             if (statementI.Statement1Att14a == true)
             {
+                cbIzjava1Priloga.Checked = true;
                 // The four outcomes exclude each other. If several flags are stored, the else-if
                 // order gives priority to deletion, then the two transformation kinds, then the
                 // ZGD transfer.
