@@ -107,6 +107,7 @@ namespace Quataza.UI.Ddd.V008
             if (root.Envelope.Body.DDD_DDD.AttZDavP4.WasReceived == true)
             {
                 radioButtonYes.Checked = true;
+                silDTEDebtorIf.Value = DueDateNo;
                 EditTrue();
             }
             else
