@@ -54,6 +54,7 @@ namespace Quataza.UI.Ddd.V009
             // may be restored together.
             if (statement.Statement1Att14a)
             {
+                this.cbIzjava1Priloga.Checked = true;
                 if (statement.IsIzbrisPodjetja)
                 {
                     this.cbIzjava1IzbrisIzRegistra.Checked = true;
