@@ -252,7 +252,7 @@ namespace Quataza.UI.Ddd.V009
             // silLabel70
             // 
             this.silLabel70.AutoSize = true;
-            this.silLabel70.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData1BS, "TaxNumber", true));
+            this.silLabel70.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData2BS, "TaxNumber", true));
             this.silLabel70.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel70.Location = new System.Drawing.Point(389, 6);
             this.silLabel70.Name = "silLabel70";
@@ -271,7 +271,7 @@ namespace Quataza.UI.Ddd.V009
             // silLabel71
             // 
             this.silLabel71.AutoSize = true;
-            this.silLabel71.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData1BS, "Address", true));
+            this.silLabel71.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData2BS, "Address", true));
             this.silLabel71.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel71.Location = new System.Drawing.Point(205, 6);
             this.silLabel71.Name = "silLabel71";
@@ -290,7 +290,7 @@ namespace Quataza.UI.Ddd.V009
             // silLabel72
             // 
             this.silLabel72.AutoSize = true;
-            this.silLabel72.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData1BS, "Name", true));
+            this.silLabel72.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData2BS, "Name", true));
             this.silLabel72.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel72.Location = new System.Drawing.Point(3, 6);
             this.silLabel72.Name = "silLabel72";
