@@ -251,7 +251,9 @@ namespace Quataza.UI.Ddd.V009
 		private void EditTrue()
 		{
 
-			this.DueDateNo = this.silDTEDebtorIf.DateTime;
+			// silDTEDebtor is disabled only after EditFalse, i.e. while the No branch holds its date.
+			if (!this.silDTEDebtor.Enabled)
+				this.DueDateNo = this.silDTEDebtorIf.DateTime;
 			
 			this.silDTEPStart2.Value = this.silDTEPStart.Value;
 			this.silDTEPEnd2.Value = this.silDTEPEnd.Value;
