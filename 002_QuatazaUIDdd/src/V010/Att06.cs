@@ -696,7 +696,7 @@ namespace Quataza.UI.Ddd.V010
             // silTextBox48
             // 
             this.silTextBox48.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.n6BS, "E40", true));
-            this.silTextBox48.DataBindings.Add(new System.Windows.Forms.Binding("Tag", this.n6BS, "E40", true));
+            this.silTextBox48.DataBindings.Add(new System.Windows.Forms.Binding("Tag", this.n6BS, "E40", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.silTextBox48.Location = new System.Drawing.Point(595, 419);
             this.silTextBox48.Margin = new System.Windows.Forms.Padding(0);
             this.silTextBox48.Name = "silTextBox48";
