@@ -58,6 +58,8 @@ namespace Quataza.UI.Ddd.V010
             // stays unticked.
             if (doc.Statement1Att14a)
             {
+                this.cbIzjava1Priloga.Checked = true;
+
                 // The four status options are tested in this order and only the first true one is
                 // shown; for example, with IsIzbrisPodjetja and IsPrenosZGD both true, only
                 // cbIzjava1IzbrisIzRegistra ends up ticked.
