@@ -718,7 +718,7 @@ namespace Quataza.UI.Ddd.V010
             // silLabel57
             // 
             this.silLabel57.AutoSize = true;
-            this.silLabel57.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData1BS, "TaxNumber", true));
+            this.silLabel57.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData3BS, "TaxNumber", true));
             this.silLabel57.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel57.Location = new System.Drawing.Point(389, 6);
             this.silLabel57.Name = "silLabel57";
@@ -741,7 +741,7 @@ namespace Quataza.UI.Ddd.V010
             // silLabel86
             // 
             this.silLabel86.AutoSize = true;
-            this.silLabel86.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData1BS, "Address", true));
+            this.silLabel86.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData3BS, "Address", true));
             this.silLabel86.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel86.Location = new System.Drawing.Point(205, 6);
             this.silLabel86.Name = "silLabel86";
@@ -760,7 +760,7 @@ namespace Quataza.UI.Ddd.V010
             // silLabel91
             // 
             this.silLabel91.AutoSize = true;
-            this.silLabel91.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData1BS, "Name", true));
+            this.silLabel91.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.transferData3BS, "Name", true));
             this.silLabel91.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel91.Location = new System.Drawing.Point(3, 6);
             this.silLabel91.Name = "silLabel91";
