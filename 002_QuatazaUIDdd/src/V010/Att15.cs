@@ -33,7 +33,7 @@ namespace Quataza.UI.Ddd.V010
         {
             get
             {
-                return ((Root)this.Root).Envelope.Body.DDD_DDD.Att15;
+                return this.Document;
             }
         }
         #endregion IDocumentContainerControl Members
