@@ -480,7 +480,7 @@ namespace Quataza.Classes.Ddd.Samples
             periodAtt006.E30 = periodAtt006.E10 + periodAtt006.E20;
             periodAtt006.E40 = 150000;
             periodAtt006.E50 = periodAtt006.E30 - periodAtt006.E40;
-            _root.Envelope.Body.DDD_DDD.Att06.N = periodAtt006;
+            _root.Envelope.Body.DDD_DDD.Att06.N1 = periodAtt006;
 
             // The attachment sums are literals covering both period rows: E10Sum 220,000 = 100,000
             // + 120,000, and E50Sum 460,000 = 250,000 + 210,000.
@@ -604,7 +604,7 @@ namespace Quataza.Classes.Ddd.Samples
             RowC = new Quataza.Classes.Ddd.V001.Att08.RowCData();
             RowC.NameSurname = "Ana Zgledna";
             RowC.ReliefType = Att08.RowCData.ReliefTypeEnum.E;
-            RowC.TaxNo = "11114475";
+            RowC.TaxNo = "11114478";
             RowC.EmploymentDate = new DateTime(2003, 7, 4);
             RowC.Salary = 800000;
             RowC.FifthyPerSalary = decimal.Round(0.5m * RowC.Salary.Value);
@@ -661,7 +661,7 @@ namespace Quataza.Classes.Ddd.Samples
             deducationRow.E40 = 10;
             deducationRow.E50 = 12;
             deducationRow.E60 = 12;
-            deducationRow.E70 = 135;
+            deducationRow.E70 = 137;
             countryRow10.DeducationList.Add(deducationRow);
             // E10Sum, at 1,500, adds the two rows' E10 amounts, 1,000 + 500. The other country
             // sums are typed in.
