@@ -645,7 +645,7 @@ namespace Quataza.Classes.Ddd.V001
 		private decimal? _tableBThirtyPerSalarySum;
 		[XmlElement(Order = 6)]
 		[Caption("6", 0, ShortCut = true)]
-		[Caption("TABELA B: Skupaj - 30 odstotkov plače", 0, Doc = true, ShortDoc = true)]
+		[Caption("TABELA B: Skupaj - 30 odstotkov plače", 1, Doc = true, ShortDoc = true)]
 		[Format(FormatTypeEnum.Currency)]
 		public decimal? TableBThirtyPerSalarySum
 		{
