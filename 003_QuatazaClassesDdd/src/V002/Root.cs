@@ -640,10 +640,11 @@ namespace Quataza.Classes.Ddd.V002 {
             // test false. Example: a return first received 10 days before the deadline gets a
             // value date 30 days after receipt. One received 5 days after the deadline with no
             // positive refund gets the deadline plus 30 days, which is 25 days after receipt. A
-            // positive refund always counts from the receipt date.
-            if (((returnData.RokOddaje > this.MetaData.FirstReceivedOn) 
+            // positive refund counts from the receipt date whenever one is recorded.
+            if (((this.MetaData.FirstReceivedOn != null) 
+                        && ((returnData.RokOddaje > this.MetaData.FirstReceivedOn) 
                         || ((returnData.Vracilo != null) 
-                        && (returnData.Vracilo > 0)))) {
+                        && (returnData.Vracilo > 0))))) {
                 returnData.Valuta = this.MetaData.FirstReceivedOn.Value.AddDays(30);
             }
             else {
