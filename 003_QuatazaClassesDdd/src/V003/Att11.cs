@@ -465,14 +465,14 @@ namespace Quataza.Classes.Ddd.V003
             }
 
             /// <summary>
-            /// Its Doc and ShortDoc captions use levels 0 and 1, while the sibling totals use 1 and
-            /// 2, so lookups by level find different texts for this member than for E10Sum, E70Sum
+            /// Its Doc and ShortDoc captions use levels 1 and 2, like the sibling totals, so
+            /// lookups by level find the same kind of text for this member as for E10Sum, E70Sum
             /// and E80Sum.
             /// </summary>
             [XmlElement(Order = 5)]
             [Caption("11", 0, ShortCut = true)]
-            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
-            [Caption("Skupaj 11", 1, ShortDoc = true)]
+            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
+            [Caption("Skupaj 11", 2, ShortDoc = true)]
             [Format(FormatTypeEnum.Decimal)]
             public decimal? E90Sum
             {
