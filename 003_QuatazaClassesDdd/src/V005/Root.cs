@@ -702,14 +702,14 @@ namespace Quataza.Classes.Ddd.V005
 			// RokOddaje is PeriodEnd moved three calendar months later, with AddMonths clamping to
 			// the last valid day of the month. Valuta is FirstReceivedOn plus 30 days when the
 			// return was first received before that deadline or when E850 is positive; a null
-			// FirstReceivedOn makes the date comparison false, so without a positive E850 the else
-			// branch runs.
-			if (importantData.RokOddaje > this.MetaData.FirstReceivedOn || (importantData.Vracilo != null && importantData.Vracilo > 0)) { 
+			// FirstReceivedOn always takes the else branch.
+			if (this.MetaData.FirstReceivedOn != null && (importantData.RokOddaje > this.MetaData.FirstReceivedOn || (importantData.Vracilo != null && importantData.Vracilo > 0))) { 
 				importantData.Valuta = this.MetaData.FirstReceivedOn.Value.AddDays(30);
 			}
 			else {
-				// Received on or after the deadline with no positive E850: Valuta is the deadline
-				// plus 30 days, so a late return never gets a Valuta earlier than that.
+				// Not yet received, or received on or after the deadline with no positive E850:
+				// Valuta is the deadline plus 30 days, so a late return never gets a Valuta earlier
+				// than that.
 				importantData.Valuta = importantData.RokOddaje.Value.AddDays(30);
 			}
 
