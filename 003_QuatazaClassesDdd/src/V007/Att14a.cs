@@ -956,7 +956,7 @@ namespace Quataza.Classes.Ddd.V007 {
     [XmlElement(Order = 10)]
     [Caption("Znesek izkoriščenih olajšav iz naslova investiranja po 6. členu ZRPPR1015, za katera ob prenehanju še ni potekel rok petih let (za veliko podjetje) oziroma treh let (za srednje ali malo podjetje) po zaključku investicije", 1, Doc = true)]
     [Caption("2", 0, ShortCut = true)]
-    [Caption("vrstica 11", 2, ShortDoc = true)]
+    [Caption("vrstica 2", 2, ShortDoc = true)]
     [Format(FormatTypeEnum.Money)]
     public decimal? E32 {
       // Null leaves this relief amount empty. Any other value is stored exactly as passed.
