@@ -229,7 +229,7 @@ namespace Quataza.Classes.Ddd.V007 {
             [Caption("", 0)]
             [Caption("B", 1)]
             [Caption("Merilo B", 2, Doc = true, ShortDoc = true)]
-            [Caption("Izpolnjevanje meril za brezposelnega delavca", 2)]
+            [Caption("Izpolnjevanje meril za brezposelnega delavca", 3)]
             [Caption("B – brezposelna oseba je prijavljena v evidenci brezposelnih oseb in ni dosegla stopnje srednjega strokovnega izobraževanja, srednjega poklicnega, tehniškega izobraževanja ali splošnega srednjega izobraževanja", 4)]
             [XmlElement(Order = 4)]
             public bool CriterionB {
