@@ -133,8 +133,8 @@ namespace Quataza.Classes.Ddd.V007
         /// Serialised as the array at position 4, directly after the Slovenian activities and
         /// before the bookkeeping system.
         /// </summary>
-        [CaptionAttribute("Dodatne dejavnosti v Slo.: ", ShortDoc = true, Order = 1)]
-        [CaptionAttribute("Dodatne dejavnosti v Sloveniji:", Doc=true, Order = 0)]
+        [CaptionAttribute("Dodatne dejavnosti v tujini: ", ShortDoc = true, Order = 1)]
+        [CaptionAttribute("Dodatne dejavnosti v tujini:", Doc=true, Order = 0)]
         [XmlArray(Order = 4)]
         public TableActivityForeign ActivityForeign
         {
@@ -458,7 +458,7 @@ namespace Quataza.Classes.Ddd.V007
         [CaptionAttribute("Uveljavljanje ugodnosti po ZDoh-2 - Izjavljam, da sem rezident Slovenije, samostojno opravljam športni poklic in sem vpisan v razvid poklicnih športnikov, nimam sklenjenega delovnega razmerja in ne opravljam druge dejavnosti, zato uveljavljam zmanjšanje davčne osnove od dohodka iz dejavnosti v višini 15 odstotkov prihodkov.", Doc = true, Order = 3)]
         [CaptionAttribute("razmerja in ne opravljam druge dejavnosti, zato uveljavljam zmanjšanje davčne osnove od dohodka iz dejavnosti v višini 15 odstotkov prihodkov.", Order=5)]
         [CaptionAttribute("in sem vpisan v razvid poklicnih športnikov (navedite:", Order=1)]
-        [CaptionAttribute("Ug.po ZDoh-2 - novinar", ShortDoc = true, Order = 4)]
+        [CaptionAttribute("Ug.po ZDoh-2 - šport.", ShortDoc = true, Order = 4)]
         [XmlElement(Order = 19)]
         public bool BenefitType4
         {
@@ -3131,7 +3131,7 @@ namespace Quataza.Classes.Ddd.V007
             [XmlElement(Order = 2)]
             [CaptionAttribute("zaradi osebnega stečaja dne:")]
             [CaptionAttribute("Davčni obračun zaradi osebnega stečaja:", Doc = true, Order=1)]
-            [CaptionAttribute("Vrsta obračuna 3.b", ShortDoc = true, Order = 1)]
+            [CaptionAttribute("Vrsta obračuna 3.b", ShortDoc = true, Order = 2)]
             public bool IsPersonalBankruptcy
             {
                 get { return _isPersonalBankruptcy; }
@@ -3217,7 +3217,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             private NiGospodarskaDruzbaData _niGospodarskaDruzbaDetails = new NiGospodarskaDruzbaData();
             [XmlElement(Order = 4)]
-            [CaptionAttribute("V okviru statusnega preoblikovanja podjetnika po Zakonu o gospodarskih družbah - podatki", Doc = true)]
+            [CaptionAttribute("V okviru drugega statusnega preoblikovanja davčnega zavezanca, ki ni podjetnik po Zakonu o gospodarskih družbah - podatki", Doc = true)]
             [CaptionAttribute("Statusne spremembe", ShortDoc = true, Order = 1)]
             public NiGospodarskaDruzbaData NiGospodarskaDruzbaDetails 
             {
@@ -3318,7 +3318,7 @@ namespace Quataza.Classes.Ddd.V007
                 private bool _isPripojitevKKapatalskiDruzbi;
                 [XmlElement(Order = 2)]
                 [CaptionAttribute("zaradi pripojitve k prevzemni kapitalski družbi s podatki:", Doc = true)]
-                [CaptionAttribute("Vrsta obračuna 4.2.2", ShortDoc = true, Order = 1)]
+                [CaptionAttribute("Vrsta obračuna 4.1.2", ShortDoc = true, Order = 1)]
                 public bool IsPripojitevKKapatalskiDruzbi
                 {
                     get { return _isPripojitevKKapatalskiDruzbi; }
@@ -3437,7 +3437,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             private TableTransferData _fizicnaTransferData = new TableTransferData();
             [XmlElement(Order = 2)]
-            [CaptionAttribute("Davčni obračun pri postopku prisilne poravnave - podatki", Doc = true)]
+            [CaptionAttribute("Prenos na drugo (druge) fizično osebo - podatki", Doc = true)]
             [CaptionAttribute("Statusne spremembe", ShortDoc = true, Order = 1)]
             public TableTransferData FizicnaTransferData 
             {
@@ -3462,7 +3462,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             private TableTransferData _pravnaTransferData = new TableTransferData();
             [XmlElement(Order = 4)]
-            [CaptionAttribute("Davčni obračun pri postopku prisilne poravnave - podatki", Doc = true)]
+            [CaptionAttribute("Prenos na drugo (druge) pravno osebo - podatki", Doc = true)]
             [CaptionAttribute("Statusne spremembe", ShortDoc = true, Order = 1)]
             public TableTransferData PravnaTransferData 
             {
