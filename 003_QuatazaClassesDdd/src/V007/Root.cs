@@ -1135,9 +1135,10 @@ namespace Quataza.Classes.Ddd.V007 {
 
             // Lifted comparisons on nullable dates are false when either side is null, so the
             // first branch is taken when the deadline is later than FirstReceivedOn, or when the
-            // refund is positive. For example, a return first received before its deadline gets a
-            // payment date 30 days after receipt, and a late one gets 30 days after the deadline.
-            if (importantData.RokOddaje > this.MetaData.FirstReceivedOn || ( importantData.Vracilo != null && importantData.Vracilo > 0)) {
+            // refund is positive and FirstReceivedOn is set. For example, a return first received
+            // before its deadline gets a payment date 30 days after receipt, and a late one gets
+            // 30 days after the deadline.
+            if (importantData.RokOddaje > this.MetaData.FirstReceivedOn || (this.MetaData.FirstReceivedOn.HasValue && importantData.Vracilo != null && importantData.Vracilo > 0)) {
                 // ThisOrNextPaydayDate moves the 30-day date on to a payday, the same way the
                 // deadlines are moved on to a workday.
                 importantData.Valuta = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextPaydayDate(this.MetaData.FirstReceivedOn.Value.AddDays(30));
