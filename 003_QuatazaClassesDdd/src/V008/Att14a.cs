@@ -1128,7 +1128,7 @@ namespace Quataza.Classes.Ddd.V008
             System.Nullable<Decimal> _e31;
             [XmlElement(Order = 10)]
             [Caption("2", ShortCut = true)]
-            [Caption("vrstica 11", 2, ShortDoc = true)]
+            [Caption("vrstica 2", 2, ShortDoc = true)]
             [Caption("Znesek izkoriščenih olajšav iz naslova investiranja po 6. "
                + "členu ZRPPR1015, za katera ob prenehanju še ni potekel rok petih "
                + "let (za veliko podjetje) oziroma treh let (za srednje ali malo podjetje) "
