@@ -283,7 +283,7 @@ namespace Quataza.Classes.Ddd.V008
             /// same group heading text.
             /// </summary>
             private Boolean _criterionB;
-            [Caption("Izpolnjevanje meril za brezposelnega delavca", 2)]
+            [Caption("Izpolnjevanje meril za brezposelnega delavca", 3)]
             [Caption("Merilo B", 2, Doc = true, ShortDoc = true)]
             [Caption("B", 1)]
             [Caption("", 0)]
