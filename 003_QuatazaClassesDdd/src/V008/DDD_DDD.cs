@@ -201,8 +201,8 @@ namespace Quataza.Classes.Ddd.V008
         /// </summary>
         private TableActivityForeign _activityForeign = new TableActivityForeign();
         [XmlArray(Order = 5)]
-        [Caption("Dodatne dejavnosti v Sloveniji:", 0, Doc = true)]
-        [Caption("Dodatne dejavnosti v Slo.: ", 1, ShortDoc = true)]
+        [Caption("Dodatne dejavnosti v tujini:", 0, Doc = true)]
+        [Caption("Dodatne dejavnosti v tuj.: ", 1, ShortDoc = true)]
         public TableActivityForeign ActivityForeign
         {
             get { return this._activityForeign; }
@@ -2248,13 +2248,12 @@ namespace Quataza.Classes.Ddd.V008
                 }
             }
             /// <summary>
-            /// Holds the removal date for this kind. Its captions repeat the texts used for
-            /// DebtEnforcementDetails, so caption text alone does not identify this member.
+            /// Holds the removal date for this kind.
             /// </summary>
             private AfterTerminationData _afterTerminationDetails = new AfterTerminationData();
             [XmlElement(Order = 12)]
-            [Caption("Obračun pri postopku prisilne poravnave - podatki", 0, Doc = true)]
-            [Caption("Prisilna poravnava - podatki", 1, ShortDoc = true)]
+            [Caption("Obračun po zaključku opravljanja dejavnosti z izbrisom iz Poslovnega registra - podatki", 0, Doc = true)]
+            [Caption("Po zaključku dejavnosti - podatki", 1, ShortDoc = true)]
             public AfterTerminationData AfterTerminationDetails
             {
                 get { return this._afterTerminationDetails; }
@@ -2353,7 +2352,7 @@ namespace Quataza.Classes.Ddd.V008
             [XmlElement(Order = 2)]
             [Caption("Obračun zaradi osebnega stečaja:", 1, Doc = true)]
             [Caption("zaradi osebnega stečaja dne:", 0)]
-            [Caption("Vrsta obračuna 3.b", 1, ShortDoc = true)]
+            [Caption("Vrsta obračuna 3.b", 2, ShortDoc = true)]
             public bool IsPersonalBankruptcy
             {
                 get { return this._isPersonalBankruptcy; }
@@ -2480,12 +2479,11 @@ namespace Quataza.Classes.Ddd.V008
             }
 
             /// <summary>
-            /// Subcases for the second group. Its captions repeat those of
-            /// GospodarskaDruzbaDetails, so they do not distinguish the two members.
+            /// Subcases for the second group.
             /// </summary>
             private NiGospodarskaDruzbaData _niGospodarskaDruzbaDetails = new NiGospodarskaDruzbaData();
             [XmlElement(Order = 4)]
-            [Caption("V okviru statusnega preoblikovanja podjetnika po Zakonu o gospodarskih družbah - podatki", 0, Doc = true)]
+            [Caption("V okviru drugega statusnega preoblikovanja davčnega zavezanca, ki ni podjetnik po Zakonu o gospodarskih družbah - podatki", 0, Doc = true)]
             [Caption("Statusne spremembe", 1, ShortDoc = true)]
             public NiGospodarskaDruzbaData NiGospodarskaDruzbaDetails
             {
@@ -3023,10 +3021,10 @@ namespace Quataza.Classes.Ddd.V008
         }
 
         /// <summary>
-        /// Details for the return filed after termination. Its class caption repeats the settlement
-        /// caption, while its single date is captioned as the removal date.
+        /// Details for the return filed after termination. Its class caption names that return,
+        /// and its single date is captioned as the removal date.
         /// </summary>
-        [Caption("Obračun v postopku prisilne poravnave - podatki", 0, Doc = true, ShortDoc = true)]
+        [Caption("Obračun po zaključku opravljanja dejavnosti z izbrisom iz Poslovnega registra - podatki", 0, Doc = true, ShortDoc = true)]
         [XmlType(AnonymousType = true)]
         public class AfterTerminationData : BaseClass
         {
