@@ -1076,7 +1076,7 @@ namespace Quataza.Classes.Ddd.V009
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
-        [Caption("vrstica 11", 2, ShortDoc = true)]
+        [Caption("vrstica 2", 2, ShortDoc = true)]
         [Caption("2", 0, ShortCut = true)]
         [Format(FormatTypeEnum.Money)]
         [Caption("Znesek izkoriščenih olajšav iz naslova investiranja po 6. členu ZRPPR1015, za katera ob prenehanju še ni potekel rok petih let (za veliko podjetje) oziroma treh let (za srednje ali malo podjetje) po zaključku investicije", 1, Doc = true)]
