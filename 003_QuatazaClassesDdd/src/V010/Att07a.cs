@@ -388,7 +388,7 @@ namespace Quataza.Classes.Ddd.V010
         /// Column 9a is kept apart from the formulas for columns 7 and 9. Nothing here links it to
         /// E100Sum or to the rows' E110 values.
         /// </summary>
-        [CaptionAttribute("9a", 0, ShortCut = true), CaptionAttribute("9a", 1), CaptionAttribute("Skupaj - Neizkoriščeni del davčne olajšave iz naslova investiranja v osnovno kmetijsko in osnovno gozdarsko dejavnost", 2, Doc = true), CaptionAttribute("Skupaj 9", 3, ShortDoc = true), Format(FormatTypeEnum.Currency)]
+        [CaptionAttribute("9a", 0, ShortCut = true), CaptionAttribute("9a", 1), CaptionAttribute("Skupaj - Neizkoriščeni del davčne olajšave iz naslova investiranja v osnovno kmetijsko in osnovno gozdarsko dejavnost", 2, Doc = true), CaptionAttribute("Skupaj 9a", 3, ShortDoc = true), Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 17)]
         public decimal? E110Sum
         {
