@@ -600,8 +600,8 @@ namespace Quataza.Classes.Ddd.V010 {
             /// column added up over all countries.
             /// </summary>
             [Caption("11", Order = 0, ShortCut = true)]
-            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Order = 0, Doc = true)]
-            [Caption("Skupaj 11", Order = 1, ShortDoc=true)]
+            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Order = 1, Doc = true)]
+            [Caption("Skupaj 11", Order = 2, ShortDoc=true)]
             [Format(FormatTypeEnum.Numerical)]
             [XmlElement(Order = 5)]
             public decimal? E90Sum {
