@@ -575,7 +575,7 @@ namespace Quataza.Classes.Ddd.V010
 			[Caption("Znesek izkoriščenih olajšav iz naslova investiranja po 6. členu ZRPPR1015, za katera ob prenehanju še ni potekel rok petih let (za veliko podjetje) oziroma treh let (za srednje ali malo podjetje) po zaključku investicije", 1, Doc = true)]
 			[Caption("2", 0, ShortCut = true)]
 			[XmlElement(Order = 10)]
-			[Caption("vrstica 11", 2, ShortDoc = true)]
+			[Caption("vrstica 2", 2, ShortDoc = true)]
 			[Format(FormatTypeEnum.Money)]
 			public decimal? E32
 			{ get { return _e32; } set { if (OnPropertyChanging("E32", _e32, value)) { _e32 = value; OnPropertyChanged("E32"); } } }
