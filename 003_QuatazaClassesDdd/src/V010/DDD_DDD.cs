@@ -209,8 +209,8 @@ namespace Quataza.Classes.Ddd.V010
       /// AccountingType at Order 6.
       /// </summary>
       [XmlArray(Order = 5)]
-      [Caption("Dodatne dejavnosti v Sloveniji:", 0, Doc = true)]
-      [Caption("Dodatne dejavnosti v Slo.: ", 1, ShortDoc = true)]
+      [Caption("Dodatne dejavnosti v tujini:", 0, Doc = true)]
+      [Caption("Dodatne dejavnosti v tuj.: ", 1, ShortDoc = true)]
       public TableActivityForeign ActivityForeign
       {
          get
@@ -2559,8 +2559,8 @@ namespace Quataza.Classes.Ddd.V010
          /// AfterTerminationData holds only the removal date for this kind of return.
          /// </summary>
          private AfterTerminationData _afterTerminationDetails = new AfterTerminationData();
-         [Caption("Obračun pri postopku prisilne poravnave - podatki", 0, Doc = true)]
-         [Caption("Prisilna poravnava - podatki", 1, ShortDoc = true)]
+         [Caption("Obračun po zaključku opravljanja dejavnosti z izbrisom iz Poslovnega registra - podatki", 0, Doc = true)]
+         [Caption("Po zaključku dejavnosti - podatki", 1, ShortDoc = true)]
          [XmlElement(Order = 12)]
          public AfterTerminationData AfterTerminationDetails
          {
@@ -2666,7 +2666,7 @@ namespace Quataza.Classes.Ddd.V010
          [Caption("zaradi osebnega stečaja dne:", 0)]
          [XmlElement(Order = 2)]
          [Caption("Obračun zaradi osebnega stečaja:", 1, Doc = true)]
-         [Caption("Vrsta obračuna 3.b", 1, ShortDoc = true)]
+         [Caption("Vrsta obračuna 3.b", 2, ShortDoc = true)]
          public bool IsPersonalBankruptcy
          {
             get
@@ -2798,7 +2798,7 @@ namespace Quataza.Classes.Ddd.V010
             }
          }
          private NiGospodarskaDruzbaData _niGospodarskaDruzbaDetails = new NiGospodarskaDruzbaData();
-         [Caption("V okviru statusnega preoblikovanja podjetnika po Zakonu o gospodarskih družbah - podatki", 0, Doc = true)]
+         [Caption("V okviru drugega statusnega preoblikovanja davčnega zavezanca, ki ni podjetnik po Zakonu o gospodarskih družbah - podatki", 0, Doc = true)]
          [Caption("Statusne spremembe", 1, ShortDoc = true)]
          [XmlElement(Order = 4)]
          public NiGospodarskaDruzbaData NiGospodarskaDruzbaDetails
@@ -3363,7 +3363,7 @@ namespace Quataza.Classes.Ddd.V010
       /// <summary>
       /// One-date holder for AfterTerminationDetails.
       /// </summary>
-      [Caption("Obračun v postopku prisilne poravnave - podatki", 0, Doc = true, ShortDoc = true)]
+      [Caption("Obračun po zaključku opravljanja dejavnosti z izbrisom iz Poslovnega registra - podatki", 0, Doc = true, ShortDoc = true)]
       [XmlType(AnonymousType = true)]
       public class AfterTerminationData : BaseClass
       {
