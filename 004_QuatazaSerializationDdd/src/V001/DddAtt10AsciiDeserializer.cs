@@ -126,9 +126,9 @@ namespace Quataza.Serialization.Ddd.V001
                 }
                 else if (key.Substring(3, 3) == "999")
                 {
-                    // Country totals reach the model only when a detail row for the same country
-                    // was merged earlier in this loop. Otherwise c stays a fresh object that is
-                    // never added to CountryList.
+                    // Country totals go to the entry with the same code when a detail row for that
+                    // country was merged earlier in this loop. Otherwise c stays a fresh object
+                    // that is added to CountryList.
                     if (key.Substring(0, 3) != "999")
                     {
                         string vrstica = _firstPart[key];
@@ -136,16 +136,23 @@ namespace Quataza.Serialization.Ddd.V001
 
 
                         Att10.CountryRowData c = new Att10.CountryRowData();
+                        bool _found = false;
 
                         foreach (var c1 in root.Envelope.Body.DDD_DDD.Att10.CountryList)
                         {
                             if (c1.CountryCode == String(vrstica.Substring(14, 3)))
                             {
                                 c = c1;
+                                _found = true;
                                 break;
 
                             }
 
+                        }
+
+                        if (!_found)
+                        {
+                            root.Envelope.Body.DDD_DDD.Att10.CountryList.Add(c);
                         }
 
                         // vrstica2 carries the same key at 14–19, so this writes the code c
