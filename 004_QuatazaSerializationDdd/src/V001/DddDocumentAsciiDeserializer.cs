@@ -45,10 +45,10 @@ namespace Quataza.Serialization.Ddd.V001
                 // date below.
                 root.Envelope.Body.DDD_DDD.PeriodStart = Date(line.Substring(32, 8));
                 root.Envelope.Body.DDD_DDD.PeriodEnd = Date(line.Substring(40, 8));
-                // The name comes from a 116-character slice here. A 002 record read later replaces
+                // The name comes from a 112-character slice here. A 002 record read later replaces
                 // it with its own 23-character slice, so the final name depends on which record
                 // arrives last.
-                root.Envelope.Header.taxpayer.name = String(line.Substring(48, 116));
+                root.Envelope.Header.taxpayer.name = String(line.Substring(48, 112));
                 root.MetaData.CreationOrgin = OE(line.Substring(162, 1));
                 // The received date is optional. Any exception from Date, or from Substring when
                 // the line is shorter than 172 characters, leaves FirstReceivedOn null instead of
