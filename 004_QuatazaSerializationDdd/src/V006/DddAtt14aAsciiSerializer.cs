@@ -156,12 +156,7 @@ namespace Quataza.Serialization.Ddd.V006
                 {
                     line += "00000000"; //8 * 25
                 }
-                // A second run of zero blocks follows, using the same count of unused slots as the
-                // loop above.
-                for (int i = zaporednaStevilka; i < maxAfter; i++)  //evidencna 25*1
-                {
-                    line += "00000000"; //8 * 25
-                }
+
                 line += DddAtt14aAsciiSerializer.FixedLengthString("0", 6); // filer
                 writer.WriteLine(line);
 
@@ -183,14 +178,18 @@ namespace Quataza.Serialization.Ddd.V006
 
                     line += DddAtt14aAsciiSerializer.FixedLengthString(FormsLoader.GetFormDescription(rootData).CobolVersion, 5); //verzija - 33-37
 
-                    // Each further record restarts the slot counter at 1 and moves maxAfter to the
-                    // count written so far plus 26. Only entries whose slot counter lies above
-                    // that count and below maxAfter are written.
+                    // Each further record restarts the slot counter at 1 and sets maxAfter to 26.
+                    // Entries already written are skipped, then up to 25 more are written.
                     zaporednaStevilka = 1;
-                    maxAfter = stStevilFizicna + maxSteviloDavccnihStevil + 1;
+                    maxAfter = maxSteviloDavccnihStevil + 1;
+                    int preskociFizicna = stStevilFizicna;
                     foreach (var davcnaStevilka in att.StatementI.PrenosFizicnaDetails)
                     {
-                        if (zaporednaStevilka < maxAfter && zaporednaStevilka > stStevilFizicna)
+                        if (preskociFizicna > 0)
+                        {
+                            preskociFizicna -= 1;
+                        }
+                        else if (zaporednaStevilka < maxAfter)
                         {
                             line += DddAtt14aAsciiSerializer.FixedLengthString(davcnaStevilka.TaxNumber, 8); //8 * 25
 
@@ -244,10 +243,6 @@ namespace Quataza.Serialization.Ddd.V006
                 {
                     line += "00000000"; //8 * 25
                 }
-                for (int i = zaporednaStevilka; i < maxAfter; i++)  //evidencna 25*1
-                {
-                    line += "00000000"; //8 * 25
-                }
                 line += DddAtt14aAsciiSerializer.FixedLengthString("0", 6); // filer
                 writer.WriteLine(line);
 
@@ -270,10 +265,15 @@ namespace Quataza.Serialization.Ddd.V006
 
                     zaporednaStevilka = 1;
 
-                    maxAfter = stevilePravna + maxSteviloDavccnihStevil + 1;
+                    maxAfter = maxSteviloDavccnihStevil + 1;
+                    int preskociPravna = stevilePravna;
                     foreach (var davcnaStevilka in att.StatementI.PrenosPravnaDetails)
                     {
-                        if (zaporednaStevilka < maxAfter && zaporednaStevilka > stevilePravna)
+                        if (preskociPravna > 0)
+                        {
+                            preskociPravna -= 1;
+                        }
+                        else if (zaporednaStevilka < maxAfter)
                         {
                             line += DddAtt14aAsciiSerializer.FixedLengthString(davcnaStevilka.TaxNumber, 8); //8 * 25
 
