@@ -453,6 +453,10 @@ namespace Quataza.Serialization.Ddd.V006
                         insert += "00000000000000000000000000000000000000000000000000000000000000000000000000000000";
                             // 152 -> 232
                     }
+                    else
+                    {
+                        insert += "0000000000000000000000000000000000000000000000000000000000000000000000000000000000000000"; // 144 -> 232
+                    }
                 }
                 else if (
                     document.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzba)
@@ -477,6 +481,10 @@ namespace Quataza.Serialization.Ddd.V006
                                     PripojitevKPravniOsebiData.TaxNumber, 8); // 144 Field DDV-O-MATIČNO-ŠT-PD-1
                         insert += "00000000000000000000000000000000000000000000000000000000000000000000000000000000";
                             // 152 -> 232
+                    }
+                    else
+                    {
+                        insert += "0000000000000000000000000000000000000000000000000000000000000000000000000000000000000000"; // 144 -> 232
                     }
                 }
                 else
