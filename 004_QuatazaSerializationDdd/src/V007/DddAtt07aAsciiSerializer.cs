@@ -52,7 +52,7 @@ namespace Quataza.Serialization.Ddd.V007
             a += CobolHelper.DecToDecNOverpunch(att07a.E00, 14, 2); //TaxLossCurrentAccountingPeriod
             // The length of this filler depends on the fields before it, so adding or removing a
             // header field means changing this count to keep the record length fixed.
-            a += AsciSerializer.FixedLengthString(" ", 169); //Padding
+            a += AsciSerializer.FixedLengthString(" ", 167); //Padding
             writer.WriteLine(a);
             // A period line is written only when both its start and end dates are present. If
             // either date is missing, the whole line, amounts included, is left out and nothing is
