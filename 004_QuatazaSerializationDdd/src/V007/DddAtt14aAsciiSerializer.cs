@@ -147,10 +147,6 @@ namespace Quataza.Serialization.Ddd.V007
                     line += "00000000";
                 }
 
-                for (int i = countTo; i < countFrom; i++)
-                {
-                    line += "00000000";
-                }
                 line += FixedLengthString("0", 6);
                 writer.WriteLine(line);
 
@@ -178,9 +174,9 @@ namespace Quataza.Serialization.Ddd.V007
                         if (countTo < countFrom && countTo > allShowed)
                         {
                             line += FixedLengthString(item.TaxNumber, 8);
-                            countTo++;
                             allShowed++;
                         }
+                        countTo++;
                     }
 
                     for (int j = countTo; j < countFrom; j++)
@@ -226,10 +222,6 @@ namespace Quataza.Serialization.Ddd.V007
                     line += "00000000";
                 }
 
-                for (int i = countTo; i < countFrom; i++)
-                {
-                    line += "00000000";
-                }
                 line += FixedLengthString("0", 6);
                 writer.WriteLine(line);
                 for (int i = att14a.StatementI.PrenosPravnaDetails.Count - showRows; i > 0; i -= 25)
@@ -254,9 +246,9 @@ namespace Quataza.Serialization.Ddd.V007
                         if (countTo < countFrom && countTo > allShowed)
                         {
                             line += FixedLengthString(item.TaxNumber, 8);
-                            countTo++;
                             allShowed++;
                         }
+                        countTo++;
                     }
 
                     for (int j = countTo; j < countFrom; j++)
