@@ -465,6 +465,10 @@ class DddDocumentAsciiSerializer : AsciSerializer
                     s += FixedLengthString(document.AssessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData.TaxNumber, 8);
                     s += "00000000000000000000000000000000000000000000000000000000000000000000000000000000";
                 }
+                else
+                {
+                    s += "0000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
+                }
             }
             else if (document.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzba)
             {
@@ -477,6 +481,10 @@ class DddDocumentAsciiSerializer : AsciSerializer
                 {
                     s += FixedLengthString(document.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData.TaxNumber, 8);
                     s += "00000000000000000000000000000000000000000000000000000000000000000000000000000000";
+                }
+                else
+                {
+                    s += "0000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
                 }
             }
             else
