@@ -279,7 +279,7 @@ namespace Quataza.Serialization.Ddd.V008
             CreateLine(writer, keyStart, version, att14a.TableA.E20, "001", "002", "000");
             CreateLine(writer, keyStart, version, att14a.TableA.E30, "001", "003", "000");
             CreateLine(writer, keyStart, version, att14a.TableA.E40, "001", "004", "000");
-            CreateLine(writer, keyStart, version, att14a.TableA.E20, "001", "005", "000");
+            CreateLine(writer, keyStart, version, att14a.TableA.E50, "001", "005", "000");
             CreateLine(writer, keyStart, version, att14a.TableA.E60, "001", "006", "000");
             CreateLine(writer, keyStart, version, att14a.TableA.E70, "001", "007", "000");
             CreateLine(writer, keyStart, version, att14a.TableA.E80, "001", "008", "000");
