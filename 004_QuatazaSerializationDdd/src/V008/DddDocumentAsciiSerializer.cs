@@ -524,6 +524,10 @@ namespace Quataza.Serialization.Ddd.V008
                         title += AsciSerializer.FixedLengthString(ddd.AssessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData.TaxNumber, 8);
                         title += "00000000000000000000000000000000000000000000000000000000000000000000000000000000";
                     }
+                    else
+                    {
+                        title += "0000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
+                    }
                 }
                 else if (ddd.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzba)
                 {
@@ -536,6 +540,10 @@ namespace Quataza.Serialization.Ddd.V008
                     {
                         title += AsciSerializer.FixedLengthString(ddd.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData.TaxNumber, 8);
                         title += "00000000000000000000000000000000000000000000000000000000000000000000000000000000";
+                    }
+                    else
+                    {
+                        title += "0000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
                     }
                 }
                 else
@@ -734,7 +742,7 @@ namespace Quataza.Serialization.Ddd.V008
             }
             if (rootFin.MetaData.RowGuid == null)
             {
-                title += AsciSerializer.FixedLengthString(" ", 60);
+                title += AsciSerializer.FixedLengthString(" ", 100);
             }
             else
             {
