@@ -181,10 +181,6 @@ namespace Quataza.Serialization.Ddd.V009
                 {
                     value += "00000000";
                 }
-                for (int i = cnt; i < checkLimit; i++)
-                {
-                    value += "00000000";
-                }
                 value += FixedLengthString("0", 6);
                 writer.WriteLine(value);
                 // One more record is written for each further block of 25 items. d starts at Count
@@ -213,9 +209,9 @@ namespace Quataza.Serialization.Ddd.V009
                         if (cnt < checkLimit && cnt > counter)
                         {
                             value += FixedLengthString(item.TaxNumber, 8);
-                            cnt++;
                             counter++;
                         }
+                        cnt++;
                     }
                     for (int i = cnt; i < checkLimit; i++)
                     {
@@ -261,10 +257,6 @@ namespace Quataza.Serialization.Ddd.V009
                 {
                     value += "00000000";
                 }
-                for (int i = cnt; i < checkLimit; i++)
-                {
-                    value += "00000000";
-                }
                 value += FixedLengthString("0", 6);
                 writer.WriteLine(value);
                 for (int d = object_Att14a.StatementI.PrenosPravnaDetails.Count - limit; d > 0; d = d - limit)
@@ -288,9 +280,9 @@ namespace Quataza.Serialization.Ddd.V009
                         if (cnt < checkLimit && cnt > counter)
                         {
                             value += FixedLengthString(item.TaxNumber, 8);
-                            cnt++;
                             counter++;
                         }
+                        cnt++;
                     }
                     for (int i = cnt; i < checkLimit; i++)
                     {
