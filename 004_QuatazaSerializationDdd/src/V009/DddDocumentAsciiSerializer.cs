@@ -556,6 +556,10 @@ namespace Quataza.Serialization.Ddd.V009
                         cob += FixedLengthString(dddDdd.AssessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData.TaxNumber, 8); // davcna institucija na kateri je podjetnik obdavcen
                         cob += "00000000000000000000000000000000000000000000000000000000000000000000000000000000"; // ostali zapisi 
                     }
+                    else
+                    {
+                        cob += "0000000000000000000000000000000000000000000000000000000000000000000000000000000000000000"; // 88 mest
+                    }
                 }
                 else if (dddDdd.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzba)
                 {
@@ -568,6 +572,10 @@ namespace Quataza.Serialization.Ddd.V009
                     {
                         cob += FixedLengthString(dddDdd.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData.TaxNumber, 8); // davcna institucija na kateri je podjetnik obdavcen
                         cob += "00000000000000000000000000000000000000000000000000000000000000000000000000000000"; // ostali zapisi 
+                    }
+                    else
+                    {
+                        cob += "0000000000000000000000000000000000000000000000000000000000000000000000000000000000000000"; // 88 mest
                     }
                 }
                 else
