@@ -69,8 +69,8 @@ namespace Quataza.Serialization.Ddd.V010
             outString += CobolHelper.DecToDecNOverpunch(Att07a.E00, 14, 2); // E000
             // The header tail is filled with spaces, while period and totals records fill with
             // zeros. If an amount field is 16 characters, the tail after the dates is 2 + 2 + 16 +
-            // 169 = 187, the same as the Att08a header's 2 + 185.
-            outString += FixedLengthString(" ", 169); // Free
+            // 167 = 187, the same as the Att08a header's 2 + 185.
+            outString += FixedLengthString(" ", 167); // Free
             writer.WriteLine(outString);
 
             // A period record is written only when both of its dates are set; with one date
