@@ -526,6 +526,10 @@ namespace Quataza.Serialization.Ddd.V010
                         row += FixedLengthString(ddd.AssessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData.TaxNumber, 8);
                         row += "00000000000000000000000000000000000000000000000000000000000000000000000000000000";
                     }
+                    else
+                    {
+                        row += "0000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
+                    }
                 }
                 else if (ddd.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzba) // L1IZREND = 2 - NI gospodarska družba
                 {
@@ -538,6 +542,10 @@ namespace Quataza.Serialization.Ddd.V010
                     {
                         row += FixedLengthString(ddd.AssessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData.TaxNumber, 8);
                         row += "00000000000000000000000000000000000000000000000000000000000000000000000000000000";
+                    }
+                    else
+                    {
+                        row += "0000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
                     }
                 }
                 else
@@ -749,7 +757,7 @@ namespace Quataza.Serialization.Ddd.V010
             }
             if (doc.MetaData.RowGuid == null)
             {
-                row += FixedLengthString(" ", 60);
+                row += FixedLengthString(" ", 100);
             }
             else
             {
