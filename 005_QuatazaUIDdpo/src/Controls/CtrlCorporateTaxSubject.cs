@@ -20,7 +20,7 @@ namespace Quataza.UI.Ddpo.Controls
 		private SortedList<string, string> _slActivities;
 		private SortedList<string, string> _slTaxOfficeBranches;
 		/// <summary>
-		/// Tax number of the last subject picked in the search dialog; Cancel reloads it, and while
+		/// Tax number of the last subject picked in the search dialog or saved; Cancel reloads it, and while
 		/// null Cancel just clears the form.
 		/// </summary>
 		private string _lastTaxSubjectFound;
@@ -97,19 +97,21 @@ namespace Quataza.UI.Ddpo.Controls
 		{
 			try
 			{
-				FrmSearchTaxSubjects frmSts = new FrmSearchTaxSubjects();
-				frmSts.ShowDialog();
-				if (frmSts.DialogResult == DialogResult.OK)
+				using (FrmSearchTaxSubjects frmSts = new FrmSearchTaxSubjects())
 				{
-					// The cast assumes the search dialog returns only corporate subjects; any
-					// other type throws and reaches the error handler.
-					CorporateTaxSubject tsChosen = (CorporateTaxSubject)frmSts.ChosenTaxSubject;
-					this._lastTaxSubjectFound = tsChosen.TaxNumber;
+					frmSts.ShowDialog();
+					if (frmSts.DialogResult == DialogResult.OK)
+					{
+						// The cast assumes the search dialog returns only corporate subjects; any
+						// other type throws and reaches the error handler.
+						CorporateTaxSubject tsChosen = (CorporateTaxSubject)frmSts.ChosenTaxSubject;
+						this._lastTaxSubjectFound = tsChosen.TaxNumber;
 
-					this.ShowTaxSubject(tsChosen);
+						this.ShowTaxSubject(tsChosen);
 
-					this.bEdit.Enabled = true;
-					this.bDelete.Enabled = true;
+						this.bEdit.Enabled = true;
+						this.bDelete.Enabled = true;
+					}
 				}
 
 			}
@@ -450,6 +452,7 @@ namespace Quataza.UI.Ddpo.Controls
 			ts.TaxOfficeBranchCode = (string)this.cbxTaxOfficeBranch.SelectedValue;
 
 			Quataza.UI.Common.UIControler.TaxSubjectManager.SaveTaxSubject(ts);
+			this._lastTaxSubjectFound = ts.TaxNumber;
 			EndEdit();
 		}
 
