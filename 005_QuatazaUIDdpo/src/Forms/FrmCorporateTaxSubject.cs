@@ -73,17 +73,19 @@ namespace Quataza.UI.Ddpo.Forms
         {
             try
             {
-                FrmSearchTaxSubjects frm = new FrmSearchTaxSubjects(Quataza.UI.Common.Enumerators.FrmFindTaxSubjectsEntryTypeEnum.EntryCorporate);
-                frm.ShowDialog();
-                if (frm.DialogResult == DialogResult.OK)
+                using (FrmSearchTaxSubjects frm = new FrmSearchTaxSubjects(Quataza.UI.Common.Enumerators.FrmFindTaxSubjectsEntryTypeEnum.EntryCorporate))
                 {
-                    // The search dialog is opened in corporate mode, which is what this cast
-                    // relies on.
-                    CorporateTaxSubject taxSubject = (CorporateTaxSubject)frm.ChosenTaxSubject;
-                    _lastTaxSubjectFound = taxSubject;
-                    ShowTaxSubject(taxSubject);
-                    bEdit.Enabled = true;
-                    bDelete.Enabled = true;
+                    frm.ShowDialog();
+                    if (frm.DialogResult == DialogResult.OK)
+                    {
+                        // The search dialog is opened in corporate mode, which is what this cast
+                        // relies on.
+                        CorporateTaxSubject taxSubject = (CorporateTaxSubject)frm.ChosenTaxSubject;
+                        _lastTaxSubjectFound = taxSubject;
+                        ShowTaxSubject(taxSubject);
+                        bEdit.Enabled = true;
+                        bDelete.Enabled = true;
+                    }
                 }
             }
             catch (Exception ex)
@@ -111,8 +113,8 @@ namespace Quataza.UI.Ddpo.Forms
         {
             try
             {
-                // Cancel restores the last subject picked in search, not the last one saved. With
-                // no search yet, the form is cleared.
+                // Cancel restores the last subject picked in search or saved. With no such
+                // subject, the form is cleared.
                 if ((_lastTaxSubjectFound != null))
                     ShowTaxSubject(_lastTaxSubjectFound);
                 else
@@ -137,6 +139,7 @@ namespace Quataza.UI.Ddpo.Forms
                                     "Opozorilo", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
                     DeleteTaxSubject(tbxTaxNumber.Text.Trim());
+                    _lastTaxSubjectFound = null;
                     // DeleteTaxSubject already clears the form and ends editing. These lines also
                     // disable Edit and Delete, because EndEdit never turns them off.
                     ClearTaxSubject();
@@ -456,6 +459,7 @@ namespace Quataza.UI.Ddpo.Forms
             ts.Community = Convert.ToString(cbxCommunity.SelectedValue);
 
             UIControler.TaxSubjectManager.SaveTaxSubject(ts);
+            _lastTaxSubjectFound = ts;
 
             EndEdit();
         }
