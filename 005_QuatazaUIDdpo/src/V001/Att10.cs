@@ -176,6 +176,7 @@ namespace Quataza.UI.Ddpo.V001
             }
             att10Corrections.DeleteCorrection -= DeleteCorrection;
             ((Quataza.Classes.Ddpo.V001.Root)Root).Envelope.Body.DOD_DDPO.Att10.Corrections.Remove(att10Corrections.CorrectionsRow);
+            att10Corrections.Dispose();
         }
     }
 }
