@@ -171,6 +171,7 @@ namespace Quataza.UI.Ddpo.V002
             rowControl.DeleteRow -= DeleteRow;
             //delete element
             ((Root)Root).Envelope.Body.DOD_DDPO.Att03a.List.Remove(rowControl.Row);            
+            rowControl.Dispose();
         }
       
 
