@@ -188,6 +188,7 @@ namespace Quataza.UI.Ddpo.V002
             // longer in Corrections.
             att10Corrections.DeleteCorrection -= new EventHandler(DeleteCorrection);
             ((Root)Root).Envelope.Body.DOD_DDPO.Att10.Corrections.Remove(att10Corrections.CorrectionsRow);
+            att10Corrections.Dispose();
         }
 
         #region IDocumentContainerControl Members
