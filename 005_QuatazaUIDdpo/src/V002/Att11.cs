@@ -29,7 +29,7 @@ namespace Quataza.UI.Ddpo.V002
 
 		DocumentBaseClass IDocumentContainerControl.Document
 		{
-			get { return ((Quataza.Classes.Ddpo.V002.Root)Root).Envelope.Body.DOD_DDPO.Att11; }
+			get { return Document; }
 		}
 
 		#endregion
