@@ -198,6 +198,7 @@ namespace Quataza.UI.Ddpo.V003
             // the event.
             rowControl.DeleteRow -= new EventHandler(DeleteRow);
             ((Quataza.Classes.Ddpo.V003.Root)this.Root).Envelope.Body.DOD_DDPO.Att03a.List.Remove(rowControl.Row);
+            rowControl.Dispose();
         }
 
         private void silRowsStart_Click(object sender, EventArgs e)
