@@ -124,10 +124,10 @@ using Infragistics.Win.UltraWinGrid;
             AddEmptyIfNone();
             Index = 0;
             // Row numbers in ZapSt come from InitializeRow (position + 1). After a removal the
-            // rows below shift up, and redrawing every row keeps the shown numbers matching their
+            // rows below shift up, and re-initializing every row keeps the shown numbers matching their
             // new positions.
             foreach (UltraGridRow row in silGrid1.Rows) {
-                row.Refresh(RefreshRow.RefreshDisplay);
+                row.Refresh(RefreshRow.FireInitializeRow);
             }
         }
 
