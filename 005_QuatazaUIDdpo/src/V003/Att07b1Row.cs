@@ -279,11 +279,22 @@ namespace Quataza.UI.Ddpo.V003
         }
 
         /// <summary>
-        /// Only the designer container is disposed here; the eight sum helpers are disposed in
-        /// BindControls only when a later row replaces them.
+        /// The designer container and the eight sum helpers are disposed here; BindControls also
+        /// disposes a helper when a later row replaces it.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                if (tableSumHelperTable10 != null) tableSumHelperTable10.Dispose();
+                if (tableSumHelperTable20 != null) tableSumHelperTable20.Dispose();
+                if (tableSumHelperTable30 != null) tableSumHelperTable30.Dispose();
+                if (tableSumHelperTable40 != null) tableSumHelperTable40.Dispose();
+                if (tableSumHelperTable50 != null) tableSumHelperTable50.Dispose();
+                if (tableSumHelperTable60 != null) tableSumHelperTable60.Dispose();
+                if (tableSumHelperTable70 != null) tableSumHelperTable70.Dispose();
+                if (tableSumHelperTable80 != null) tableSumHelperTable80.Dispose();
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
