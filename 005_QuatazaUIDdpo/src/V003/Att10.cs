@@ -196,6 +196,7 @@ namespace Quataza.UI.Ddpo.V003
             // Unhooking the handler keeps a removed control from calling back into this screen.
             att10Corrections.DeleteCorrection -= this.DeleteCorrection;
             ((Root)this.Root).Envelope.Body.DOD_DDPO.Att10.Corrections.Remove(att10Corrections.CorrectionsRow);
+            att10Corrections.Dispose();
         }
 
         DocumentBaseClass IDocumentContainerControl.Document
