@@ -56,7 +56,7 @@ namespace Quataza.UI.Ddpo.V003
 
         Quataza.Common.DocumentBaseClass Quataza.UI.Common.Interfaces.IDocumentContainerControl.Document
         {
-            get { return ((Quataza.Classes.Ddpo.V003.Root)Root).Envelope.Body.DOD_DDPO.Att11; }
+            get { return Document; }
         }
 
         #endregion
