@@ -186,6 +186,7 @@ namespace Quataza.UI.Ddpo.V004
             }
             rowControl.DeleteRow -= DeleteRow;
             ((Classes.Ddpo.V004.Root)Root).Envelope.Body.DOD_DDPO.Att03a.List.Remove(rowControl.Row);
+            rowControl.Dispose();
         }
 
         private void silRowsStart_Click(object sender, EventArgs e)
