@@ -6,6 +6,17 @@ namespace Quataza.UI.Ddpo.V003
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                if (tableSumHelperTable10 != null) tableSumHelperTable10.Dispose();
+                if (tableSumHelperTable20 != null) tableSumHelperTable20.Dispose();
+                if (tableSumHelperTable30 != null) tableSumHelperTable30.Dispose();
+                if (tableSumHelperTable40 != null) tableSumHelperTable40.Dispose();
+                if (tableSumHelperTable50 != null) tableSumHelperTable50.Dispose();
+                if (tableSumHelperTable60 != null) tableSumHelperTable60.Dispose();
+                if (tableSumHelperTable70 != null) tableSumHelperTable70.Dispose();
+                if (tableSumHelperTable80 != null) tableSumHelperTable80.Dispose();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -249,8 +249,19 @@ namespace Quataza.UI.Ddpo.V004
 
         protected override void Dispose(bool disposing)
         {
-            // Only the designer's component container is released here. When disposing is false,
-            // managed objects are left untouched.
+            // The eight sum helpers and the designer's component container are released here. When
+            // disposing is false, managed objects are left untouched.
+            if (disposing)
+            {
+                tableSumHelperTable10?.Dispose();
+                tableSumHelperTable20?.Dispose();
+                tableSumHelperTable30?.Dispose();
+                tableSumHelperTable40?.Dispose();
+                tableSumHelperTable50?.Dispose();
+                tableSumHelperTable60?.Dispose();
+                tableSumHelperTable70?.Dispose();
+                tableSumHelperTable80?.Dispose();
+            }
             if (disposing && components != null)
             {
                 components.Dispose();

@@ -225,6 +225,7 @@ namespace Quataza.UI.Ddpo.V004
 
             //Brisanje objekta iz seznama objektov
             ((Root)Root).Envelope.Body.DOD_DDPO.Att10.Corrections.Remove(att10Corrections.CorrectionsRow);
+            att10Corrections.Dispose();
         }
 
     }

@@ -192,6 +192,7 @@ namespace Quataza.UI.Ddpo.V005
             rowControl.DeleteRow -= DeleteRow;
 
             ((Root) Root).Envelope.Body.DOD_DDPO.Att03a.List.Remove(rowControl.Row);
+            rowControl.Dispose();
         }
 
         #endregion

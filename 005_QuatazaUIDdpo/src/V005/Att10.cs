@@ -225,6 +225,7 @@ namespace Quataza.UI.Ddpo.V005
             // removed last, after the control is gone.
             att10Corrections.DeleteCorrection -= new EventHandler(DeleteCorrection);
             ((Classes.Ddpo.V005.Root)Root).Envelope.Body.DOD_DDPO.Att10.Corrections.Remove(att10Corrections.CorrectionsRow);
+            att10Corrections.Dispose();
         }
 
 

@@ -175,6 +175,7 @@ namespace Quataza.UI.Ddpo.V006
             }
             rowControl.DeleteRow -= DeleteRow;
             ((Root) Root).Envelope.Body.DOD_DDPO.Att03a.List.Remove(rowControl.Row);
+            rowControl.Dispose();
 
         }
 

@@ -208,6 +208,7 @@ namespace Quataza.UI.Ddpo.V006
             att10Corrections.DeleteCorrection -= new EventHandler(DeleteCorrection);
 
             ((Root)Root).Envelope.Body.DOD_DDPO.Att10.Corrections.Remove(att10Corrections.CorrectionsRow);
+            att10Corrections.Dispose();
         }
 
         protected override void Dispose(bool disposing)

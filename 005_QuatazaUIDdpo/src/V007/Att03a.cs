@@ -170,6 +170,7 @@ namespace Quataza.UI.Ddpo.V007
             // step with the visible rows.
             rowControl.DeleteRow -= DeleteRow;
             ((global::Quataza.Classes.Ddpo.V007.Root)Root).Envelope.Body.DOD_DDPO.Att03a.List.Remove(rowControl.Row);
+            rowControl.Dispose();
         }
 
         private void silRowsStart_Click(object sender, EventArgs e)

@@ -186,6 +186,7 @@ namespace Quataza.UI.Ddpo.V007
             att10Corrections.DeleteCorrection -= new EventHandler(DeleteCorrection);
 
             ((Quataza.Classes.Ddpo.V007.Root)this.Root).Envelope.Body.DOD_DDPO.Att10.Corrections.Remove(att10Corrections.CorrectionsRow);
+            att10Corrections.Dispose();
         }
     }
 }

@@ -161,6 +161,7 @@ namespace Quataza.UI.Ddpo.V008
       }
       rowControl.DeleteRow -= this.DeleteRow;
       ((Root)Root).Envelope.Body.DOD_DDPO.Att03a.List.Remove(rowControl.Row);
+      rowControl.Dispose();
     }
 
 

@@ -216,6 +216,7 @@ namespace Quataza.UI.Ddpo.V008
 
 			// brisemo zapis v XMLju, ki ga upravlja obrazec
 			((Quataza.Classes.Ddpo.V008.Root)Root).Envelope.Body.DOD_DDPO.Att10.Corrections.Remove(att10Corrections.CorrectionsRow);
+			att10Corrections.Dispose();
 			
 		}
 

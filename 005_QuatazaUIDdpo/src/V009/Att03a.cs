@@ -196,6 +196,7 @@ namespace Quataza.UI.Ddpo.V009
             rowControl.DeleteRow -= DeleteRow;
 
             ((Root)Root).Envelope.Body.DOD_DDPO.Att03a.List.Remove(rowControl.Row);
+            rowControl.Dispose();
         }
 
         private void silRowsStart_Click(object sender, EventArgs e)

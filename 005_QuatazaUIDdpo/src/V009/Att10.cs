@@ -202,6 +202,7 @@ namespace Quataza.UI.Ddpo.V009
 			}
 			att10Corrections.DeleteCorrection -= new EventHandler(DeleteCorrection);
 			((Quataza.Classes.Ddpo.V009.Root)this.Root).Envelope.Body.DOD_DDPO.Att10.Corrections.Remove(att10Corrections.CorrectionsRow);
+			att10Corrections.Dispose();
 		}
 
 		#region Component Designer generated code		
