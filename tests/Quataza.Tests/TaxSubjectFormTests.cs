@@ -120,5 +120,37 @@ namespace Quataza.Tests
 			Assert.Single(JobTests1.Restarted().LoadTaxSubjects());
 			Assert.Contains(">2005-03-15T00:00:00<", File.ReadAllText(file));
 		}
+
+		[Fact]
+		public void CancellingAnEditAfterASaveShowsTheSubjectAsSaved()
+		{
+			JobTests1.Start("Pelias");
+			Form form = (Form)Activator.CreateInstance(Type.GetType(Config.TaxSubjectForm, true));
+			form.Show();
+			try
+			{
+				TypeSubject(form, "12345679", "1234579", "Novak");
+				foreach (string list in Lists)
+					JobTests1.Get<ComboBox>(form, list).SelectedIndex = 3;
+				JobTests1.ClickIn(form, "bSave");
+				JobTests1.WithDialogs(() => JobTests1.ClickIn(form, "bFindTaxSubject"), search =>
+				{
+					JobTests1.Get<TextBox>(search, "tbxName").Text = "Novak";
+					JobTests1.ClickIn(search, "bFind");
+					JobTests1.ClickIn(search, "bChoose");
+				});
+				JobTests1.ClickIn(form, "bEdit");
+				JobTests1.Get<TextBox>(form, "tbxName").Text = "Novak in Kovač";
+				JobTests1.ClickIn(form, "bSave");
+				JobTests1.ClickIn(form, "bEdit");
+				JobTests1.ClickIn(form, "bCancel");
+
+				Assert.Equal("Novak in Kovač", JobTests1.Get<TextBox>(form, "tbxName").Text);
+			}
+			finally
+			{
+				form.Dispose();
+			}
+		}
 	}
 }
