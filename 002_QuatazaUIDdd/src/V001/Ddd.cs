@@ -559,6 +559,10 @@ namespace Quataza.UI.Ddd.V001
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && Root != null)
+            {
+                ((Quataza.Classes.Ddd.V001.Root) this.Root).Envelope.Body.DDD_DDD.AdvanceIncomeTax.ListChanged -= new System.ComponentModel.ListChangedEventHandler(AdvanceIncomeTax_ListChanged);
+            }
             // Disposes the designer container only for an explicit dispose, then lets the base
             // class release the rest.
             if (disposing && (components != null))

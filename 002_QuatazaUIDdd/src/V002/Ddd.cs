@@ -633,6 +633,10 @@ namespace Quataza.UI.Ddd.V002
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.Root != null)
+            {
+                ((Root)this.Root).Envelope.Body.DDD_DDD.AdvanceIncomeTax.ListChanged -= new ListChangedEventHandler(this.AdvanceIncomeTax_ListChanged);
+            }
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();

@@ -444,6 +444,10 @@ namespace Quataza.UI.Ddd.V003
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && Root != null)
+            {
+                ((Classes.Ddd.V003.Root)Root).Envelope.Body.DDD_DDD.AdvanceIncomeTax.ListChanged -= AdvanceIncomeTax_ListChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -169,6 +169,10 @@ namespace Quataza.UI.Ddd.V005
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && Root != null)
+            {
+                ((Root)Root).Envelope.Body.DDD_DDD.AdvanceIncomeTax.ListChanged -= new System.ComponentModel.ListChangedEventHandler(AdvanceIncomeTax_ListChanged);
+            }
             // The components container is disposed only on explicit disposal, before the base
             // class cleans up.
             if (disposing && (components != null))

@@ -110,7 +110,7 @@ namespace Quataza.UI.Ddd.V006
             appearance7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(237)))), ((int)(((byte)(242)))));
             this.silGrid1.DisplayLayout.Appearance = appearance7;
             ultraGridColumn3.Header.Caption = "Ime in priimek\r\n1.";
-            ultraGridColumn3.Header.VisiblePosition = 1;
+            ultraGridColumn3.Header.VisiblePosition = 0;
             ultraGridColumn3.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
             ultraGridColumn3.RowLayoutColumnInfo.ActualCellSize = new System.Drawing.Size(364, 16);
             ultraGridColumn3.RowLayoutColumnInfo.ActualLabelSize = new System.Drawing.Size(364, 33);
@@ -123,7 +123,7 @@ namespace Quataza.UI.Ddd.V006
             ultraGridColumn3.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
             ultraGridColumn3.Width = 364;
             ultraGridColumn4.Header.Caption = "Davčna številka\r\n2";
-            ultraGridColumn4.Header.VisiblePosition = 0;
+            ultraGridColumn4.Header.VisiblePosition = 1;
             ultraGridColumn4.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
             ultraGridColumn4.RowLayoutColumnInfo.ActualCellSize = new System.Drawing.Size(100, 16);
             ultraGridColumn4.RowLayoutColumnInfo.ActualLabelSize = new System.Drawing.Size(100, 33);

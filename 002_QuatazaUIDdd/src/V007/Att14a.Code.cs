@@ -398,6 +398,7 @@ namespace Quataza.UI.Ddd.V007
 
             if (statementI.Statement1Att14a)
             {
+                cbIzjava1Priloga.Checked = true;
                 if (statementI.IsIzbrisPodjetja)
                 {
                     cbIzjava1IzbrisIzRegistra.Checked = true;

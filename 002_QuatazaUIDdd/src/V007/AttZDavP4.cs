@@ -78,6 +78,7 @@ namespace Quataza.UI.Ddd.V007
             if (root0.Envelope.Body.DDD_DDD.AttZDavP4.WasReceived == true)
             {
                 this.radioButtonYes.Checked = true;
+                this.silDTEDebtorIf.Value = DueDateNo;
                 EditTrue();
             }
             else

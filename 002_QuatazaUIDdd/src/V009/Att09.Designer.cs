@@ -509,6 +509,7 @@ namespace Quataza.UI.Ddd.V009
             ultraGridColumn18.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
             ultraGridColumn18.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
             ultraGridColumn18.Width = 130;
+            ultraGridColumn19.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
             ultraGridColumn19.Header.Caption = "45 odstotkov izplačane plače zaposlenega.\r\n7 = 6 * 0,45";
             ultraGridColumn19.Header.VisiblePosition = 5;
             ultraGridColumn19.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;

@@ -40,9 +40,11 @@ namespace Quataza.UI.Ddd.V009
         public override void EndEdit()
         {
             base.EndEdit();
-            // Commits the Table A grid's pending cell edit to its bound row before the binding
-            // sources end their current edits.
+            // Commits each grid's pending cell edit to its bound row before the binding sources
+            // end their current edits.
             silGrid3.UpdateData();
+            silGrid4.UpdateData();
+            silGrid1.UpdateData();
 
             Att09TableA.EndEdit();
             Att09TableB.EndEdit();

@@ -93,7 +93,7 @@ namespace Quataza.UI.Ddd.V009 {
 			appearance1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(234)))), ((int)(((byte)(237)))), ((int)(((byte)(242)))));
 			this.silGrid1.DisplayLayout.Appearance = appearance1;
 			ultraGridColumn1.Header.Caption = "Ime in priimek\r\n1.";
-			ultraGridColumn1.Header.VisiblePosition = 1;
+			ultraGridColumn1.Header.VisiblePosition = 0;
 			ultraGridColumn1.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
 			ultraGridColumn1.RowLayoutColumnInfo.ActualCellSize = new System.Drawing.Size(364, 16);
 			ultraGridColumn1.RowLayoutColumnInfo.ActualLabelSize = new System.Drawing.Size(364, 33);
@@ -106,7 +106,7 @@ namespace Quataza.UI.Ddd.V009 {
 			ultraGridColumn1.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
 			ultraGridColumn1.Width = 364;
 			ultraGridColumn2.Header.Caption = "Davčna številka\r\n2";
-			ultraGridColumn2.Header.VisiblePosition = 0;
+			ultraGridColumn2.Header.VisiblePosition = 1;
 			ultraGridColumn2.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
 			ultraGridColumn2.RowLayoutColumnInfo.ActualCellSize = new System.Drawing.Size(100, 16);
 			ultraGridColumn2.RowLayoutColumnInfo.ActualLabelSize = new System.Drawing.Size(100, 33);

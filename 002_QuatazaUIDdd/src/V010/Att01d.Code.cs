@@ -191,6 +191,10 @@ namespace Quataza.UI.Ddd.V010
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && Root != null)
+            {
+                ((Root) Root).Envelope.Body.DDD_DDD.Att01d.AdvanceIncomeTax.ListChanged -= AdvanceIncomeTax_ListChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -515,6 +515,7 @@ namespace Quataza.UI.Ddd.V010
             ultraGridColumn43.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
             ultraGridColumn43.SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Disabled;
             ultraGridColumn43.Width = 130;
+            ultraGridColumn44.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
             ultraGridColumn44.Header.Caption = "45 odstotkov izplačane plače zaposlenega.\r\n7 = 6 * 0,45";
             ultraGridColumn44.Header.VisiblePosition = 5;
             ultraGridColumn44.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;

@@ -36,9 +36,11 @@ namespace Quataza.UI.Ddd.V010
 		public override void EndEdit()
 		{
 			base.EndEdit();
-			// Writes the table A grid's pending cell edit into its row before the binding sources
-			// end their edits.
+			// Writes each grid's pending cell edit into its row before the binding sources end
+			// their edits.
 			silGrid3.UpdateData();
+			silGrid4.UpdateData();
+			silGrid1.UpdateData();
 			Att09TableA.EndEdit();
 			Att09TableB.EndEdit();
 			Att09TableC.EndEdit();

@@ -156,6 +156,7 @@ namespace Quataza.UI.Ddpo.V004
 			if(r.Envelope.Body.DOD_DDPO.AttZDavP4.WasReceived == true)
 			{
 				this.radioButtonYes.Checked = true;
+				this.silDTEDebtorIf.Value = DueDateNo;
 				this.EditTrue();
 			}
 			else

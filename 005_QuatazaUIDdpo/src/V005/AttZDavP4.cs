@@ -80,6 +80,7 @@ namespace Quataza.UI.Ddpo.V005
 			if (root.Envelope.Body.DOD_DDPO.AttZDavP4.WasReceived == true)
 			{
 				radioButtonYes.Checked = true;
+				silDTEDebtorIf.Value = DueDateNo;
 				EditTrue();
 			}
 			else

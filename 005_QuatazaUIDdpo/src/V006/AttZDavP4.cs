@@ -82,6 +82,7 @@ namespace Quataza.UI.Ddpo.V006
             if (myRoot.Envelope.Body.DOD_DDPO.AttZDavP4.WasReceived == true)
             {
                 this.radioButtonYes.Checked = true;
+                this.silDTEDebtorIf.Value = DueDateNo;
                 EditTrue();
             }
             else

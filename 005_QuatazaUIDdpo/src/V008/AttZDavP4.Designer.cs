@@ -87,6 +87,7 @@ namespace Quataza.UI.Ddpo.V008 {
 
             if (root.Envelope.Body.DOD_DDPO.AttZDavP4.WasReceived) {
                 this.radioButtonYes.Checked = true;
+                this.silDTEDebtorIf.Value = DueDateNo;
                 EditTrue();
             }
             else {
