@@ -80,5 +80,27 @@ namespace Quataza.Tests
 				UIControler.MainForm.Hide();
 			}
 		}
+
+		[Fact]
+		public void AReceivedReturnSwitchedToNotReceivedKeepsItsDueDate()
+		{
+			Quataza.Classes.Ddd.V008.Root root = (Quataza.Classes.Ddd.V008.Root)Fineus.NewReturn(Fineus.Manager(), 8);
+			root.Envelope.Body.DDD_DDD.AttZDavP4.DueDate = new System.DateTime(2017, 7, 30);
+			root.Envelope.Body.DDD_DDD.AttZDavP4.WasReceived = true;
+			UIDocumentControler controler = UIControler.UIDocumentControler;
+			controler.OpenDocument(root);
+			try
+			{
+				Control control = controler.UIAttachments.Single(a => a.Control is Quataza.UI.Ddd.V008.AttZDavP4).Control;
+				((RadioButton)control.GetType().GetField("radioButtonNo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control)).PerformClick();
+			}
+			finally
+			{
+				controler.Close(true);
+			}
+
+			Assert.False(root.Envelope.Body.DDD_DDD.AttZDavP4.WasReceived);
+			Assert.Equal(new System.DateTime(2017, 7, 30), root.Envelope.Body.DDD_DDD.AttZDavP4.DueDate);
+		}
 	}
 }
