@@ -413,8 +413,8 @@ namespace Quataza.Classes.Ddd.V001
             private decimal? _e90Sum;
             [XmlElement(Order = 5)]
             [Caption("11", 0, ShortCut = true)]
-            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
-            [Caption("Skupaj 11", 1, ShortDoc = true)]
+            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
+            [Caption("Skupaj 11", 2, ShortDoc = true)]
             [Format(FormatTypeEnum.Decimal)]
             public decimal? E90Sum
             {

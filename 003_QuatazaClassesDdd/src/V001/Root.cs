@@ -730,10 +730,9 @@ namespace Quataza.Classes.Ddd.V001
             // The payment date is receipt plus 30 days when the return arrived before the deadline
             // or when a positive refund is due; otherwise it is the deadline plus 30 days. For
             // example, a return received 10 days late with no refund gets deadline plus 30. If
-            // FirstReceivedOn is null the date comparison is false, so the deadline branch is used
-            // unless a refund forces the .Value read.
-            if( data.RokOddaje > MetaData.FirstReceivedOn
-                    || (data.Vracilo != null && data.Vracilo > 0 ))
+            // FirstReceivedOn is null the deadline branch is used.
+            if( MetaData.FirstReceivedOn != null && (data.RokOddaje > MetaData.FirstReceivedOn
+                    || (data.Vracilo != null && data.Vracilo > 0 )))
                 data.Valuta = MetaData.FirstReceivedOn.Value.AddDays(30);
             else
                 data.Valuta = data.RokOddaje.Value.AddDays(30);

@@ -694,17 +694,17 @@ namespace Quataza.Classes.Ddd.V003
 			//Benefit
 			impData.RokOddaje = doc.PeriodEnd.Value.AddMonths(3);
 			//Benefit
-			if (impData.RokOddaje > this.MetaData.FirstReceivedOn || impData.Vracilo != null && (impData.Vracilo ?? 0) > decimal.Zero ) {
+			if (this.MetaData.FirstReceivedOn != null && (impData.RokOddaje > this.MetaData.FirstReceivedOn || impData.Vracilo != null && (impData.Vracilo ?? 0) > decimal.Zero)) {
 				// The deadline is PeriodEnd plus three months, and AddMonths clamps to the month's
 				// last day, so a 31st becomes the 30th or 31st. When the return arrived before the
 				// deadline, or a positive refund is due, the value date is first receipt plus 30
-				// days; a lifted comparison with a null FirstReceivedOn is false, and with a
-				// positive refund .Value then throws.
+				// days; a return not yet received takes the deadline branch.
 				impData.Valuta = this.MetaData.FirstReceivedOn.Value.AddDays(30);
 			}
 			else {
-				// A return received on or after the deadline with no refund gets deadline plus 30
-				// days, so filing late never moves the value date later than that.
+				// A return not yet received, or received on or after the deadline with no refund,
+				// gets deadline plus 30 days, so filing late never moves the value date later than
+				// that.
 				impData.Valuta = impData.RokOddaje.Value.AddDays(30);
 			}
 			//EndBenefit

@@ -391,9 +391,9 @@ namespace Quataza.Classes.Ddd.V004
             /// This country's possible deduction total for column 11, the sum of the rows' E90
             /// values. For example, rows with E90 of 90.00 and 30.00 give 120.00.
             /// </summary>
-            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
+            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
             [Caption("11", 0, ShortCut = true)]
-            [Caption("Skupaj 11", 1, ShortDoc = true)]
+            [Caption("Skupaj 11", 2, ShortDoc = true)]
             [Format(FormatTypeEnum.Valuta)]
             [XmlElement(Order = 5)]
             public decimal? E90Sum

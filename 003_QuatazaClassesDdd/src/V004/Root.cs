@@ -792,10 +792,10 @@ namespace Quataza.Classes.Ddd.V004
             // When the return was first received before the deadline, or there is a positive
             // refund, the value date is the receipt date plus 30 days; otherwise it is the
             // deadline plus 30 days. For example, a return received after the deadline with no
-            // refund gets its value date 30 days after the deadline. The first branch reads
-            // FirstReceivedOn.Value, so it must be set there.
-            if (importantData.RokOddaje > this.MetaData.FirstReceivedOn ||
-                importantData.Vracilo > 0)
+            // refund gets its value date 30 days after the deadline. A return not yet received
+            // (no FirstReceivedOn) takes the deadline branch.
+            if (this.MetaData.FirstReceivedOn != null && (importantData.RokOddaje > this.MetaData.FirstReceivedOn ||
+                importantData.Vracilo > 0))
                 importantData.Valuta = this.MetaData.FirstReceivedOn.Value.AddDays(30);
             else
                 importantData.Valuta = importantData.RokOddaje.Value.AddDays(30);

@@ -512,8 +512,8 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [CaptionAttribute("11", 0, ShortCut = true)]
             [XmlElement(Order = 5)]
-            [CaptionAttribute("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
-            [CaptionAttribute("Skupaj 11", 1, ShortDoc = true)]
+            [CaptionAttribute("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
+            [CaptionAttribute("Skupaj 11", 2, ShortDoc = true)]
             [FormatAttribute(FormatTypeEnum.MONEY)]
             public Nullable<decimal> E90Sum
             {

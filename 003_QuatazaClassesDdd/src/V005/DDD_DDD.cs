@@ -316,11 +316,11 @@ namespace Quataza.Classes.Ddd.V005
 
         /// <summary>
         /// Same shape as ActivitySlo, but it holds AddActivityForeign rows, which have a country
-        /// code in place of a registration number and municipality. Its captions are the same text
-        /// as ActivitySlo's.
+        /// code in place of a registration number and municipality. Its captions name the activities
+        /// abroad.
         /// </summary>
         [XmlArray(Order = 4)]
-        [Caption("Dodatne dejavnosti v Sloveniji:", 0, Doc = true), Caption("Dodatne dejavnosti v Slo.: ", 1, ShortDoc = true)]
+        [Caption("Dodatne dejavnosti v tujini:", 0, Doc = true), Caption("Dodatne dejavnosti v tuj.: ", 1, ShortDoc = true)]
         public TableActivityForeign ActivityForeign
         {
             get { return _activityForeign; }
@@ -653,14 +653,14 @@ namespace Quataza.Classes.Ddd.V005
         /// <summary>
         /// Sports-profession variant of the declaration. Its Order 19 puts it after the journalist
         /// group and before BenefitType3 at Order 22, which is why the backing fields are declared
-        /// 1, 2, 4, 3. Its ShortDoc caption reads the same as BenefitType2's.
+        /// 1, 2, 4, 3.
         /// </summary>
         [XmlElement(Order = 19)]
         [Caption("Izjavljam, da sem rezident Slovenije, samostojno opravljam športni poklic (navedite:", 0)]
         [Caption("in sem vpisan v razvid poklicnih športnikov (navedite:", 1)]
         [Caption("), nimam sklenjenega delovnega", 2)]
         [Caption("razmerja in ne opravljam druge dejavnosti, zato uveljavljam zmanjšanje davčne osnove od dohodka iz dejavnosti v višini 15 odstotkov prihodkov.", 5)]
-        [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Izjavljam, da sem rezident Slovenije, samostojno opravljam športni poklic in sem vpisan v razvid poklicnih športnikov, nimam sklenjenega delovnega razmerja in ne opravljam druge dejavnosti, zato uveljavljam zmanjšanje davčne osnove od dohodka iz dejavnosti v višini 15 odstotkov prihodkov.", 3, Doc = true), Caption("Ug.po ZDoh-2 - novinar", 4, ShortDoc = true)]
+        [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Izjavljam, da sem rezident Slovenije, samostojno opravljam športni poklic in sem vpisan v razvid poklicnih športnikov, nimam sklenjenega delovnega razmerja in ne opravljam druge dejavnosti, zato uveljavljam zmanjšanje davčne osnove od dohodka iz dejavnosti v višini 15 odstotkov prihodkov.", 3, Doc = true), Caption("Ug.po ZDoh-2 - šport.", 4, ShortDoc = true)]
         public bool BenefitType4
         {
             get { return _benefitType4; }

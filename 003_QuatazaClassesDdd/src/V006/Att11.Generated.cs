@@ -353,8 +353,8 @@ public class CountryRowData : BaseClass, Quataza.Common.Interfaces.ICountryRow {
 		// Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)
 		[System.Xml.Serialization.XmlElement(Order=5)]
 		[FormatAttribute(FormatTypeEnum.Decimal)]
-		[CaptionAttribute("Skupaj 11", 1, ShortDoc = true)]  // Skupaj 11
-		[CaptionAttribute("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]  // Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)
+		[CaptionAttribute("Skupaj 11", 2, ShortDoc = true)]  // Skupaj 11
+		[CaptionAttribute("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]  // Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)
 		[CaptionAttribute("11", 0, ShortCut = true)]  // 11
 		public decimal? E90Sum { get {return _e90Sum;} set { value = RoundUp(value, "E90Sum"); if ( OnPropertyChanging("E90Sum", _e90Sum, value) ) {_e90Sum = value; OnPropertyChanged("E90Sum");}} }
 		

@@ -128,8 +128,8 @@ namespace Quataza.Classes.Ddd.V006
         /// code) per child element.
         /// </summary>
         [XmlArray(Order = 4)]
-        [Caption("Dodatne dejavnosti v Sloveniji:", 0, Doc = true)]
-        [Caption("Dodatne dejavnosti v Slo.: ", 1, ShortDoc = true)]
+        [Caption("Dodatne dejavnosti v tujini:", 0, Doc = true)]
+        [Caption("Dodatne dejavnosti v tuj.: ", 1, ShortDoc = true)]
         public TableActivityForeign ActivityForeign
         {
             get { return this._activityForeign; }
@@ -476,7 +476,7 @@ namespace Quataza.Classes.Ddd.V006
         [Caption("), nimam sklenjenega delovnega", 2)]
         [Caption("razmerja in ne opravljam druge dejavnosti, zato uveljavljam zmanjšanje davčne osnove od dohodka iz dejavnosti v višini 15 odstotkov prihodkov.", 5)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Izjavljam, da sem rezident Slovenije, samostojno opravljam športni poklic in sem vpisan v razvid poklicnih športnikov, nimam sklenjenega delovnega razmerja in ne opravljam druge dejavnosti, zato uveljavljam zmanjšanje davčne osnove od dohodka iz dejavnosti v višini 15 odstotkov prihodkov.", 3, Doc = true)]
-        [Caption("Ug.po ZDoh-2 - novinar", 4, ShortDoc = true)]
+        [Caption("Ug.po ZDoh-2 - šport.", 4, ShortDoc = true)]
         public bool BenefitType4
         {
             get { return this._benefitType4; }
@@ -4563,7 +4563,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 2)]
             [Caption("Davčni obračun zaradi osebnega stečaja:", 1, Doc = true)]
-            [Caption("Vrsta obračuna 3.b", 1, ShortDoc = true)]
+            [Caption("Vrsta obračuna 3.b", 2, ShortDoc = true)]
             [Caption("zaradi osebnega stečaja dne:", 0)]
             public bool IsPersonalBankruptcy
             {
@@ -4703,7 +4703,7 @@ namespace Quataza.Classes.Ddd.V006
             /// person.
             /// </summary>
             [XmlElement(Order = 4)]
-            [Caption("V okviru statusnega preoblikovanja podjetnika po Zakonu o gospodarskih družbah - podatki", 0, Doc = true)]
+            [Caption("V okviru drugega statusnega preoblikovanja davčnega zavezanca, ki ni podjetnik po Zakonu o gospodarskih družbah - podatki", 0, Doc = true)]
             [Caption("Statusne spremembe", 1, ShortDoc = true)]
             public NiGospodarskaDruzbaData NiGospodarskaDruzbaDetails
             {
@@ -4855,7 +4855,7 @@ namespace Quataza.Classes.Ddd.V006
                 /// </summary>
                 [XmlElement(Order = 2)]
                 [Caption("zaradi pripojitve k prevzemni kapitalski družbi s podatki:", 0, Doc = true)]
-                [Caption("Vrsta obračuna 4.2.2", 1, ShortDoc = true)]
+                [Caption("Vrsta obračuna 4.1.2", 1, ShortDoc = true)]
                 public bool IsPripojitevKKapatalskiDruzbi
                 {
                     get { return this._isPripojitevKKapatalskiDruzbi; }
@@ -5042,7 +5042,7 @@ namespace Quataza.Classes.Ddd.V006
             /// wrapper element, unlike ActivitySlo.
             /// </summary>
             [XmlElement(Order = 2)]
-            [Caption("Davčni obračun pri postopku prisilne poravnave - podatki", 0, Doc = true)]
+            [Caption("Prenos na drugo (druge) fizično osebo - podatki", 0, Doc = true)]
             [Caption("Statusne spremembe", 1, ShortDoc = true)]
             public TableTransferData FizicnaTransferData
             {
@@ -5081,7 +5081,7 @@ namespace Quataza.Classes.Ddd.V006
             /// row.
             /// </summary>
             [XmlElement(Order = 4)]
-            [Caption("Davčni obračun pri postopku prisilne poravnave - podatki", 0, Doc = true)]
+            [Caption("Prenos na drugo (druge) pravno osebo - podatki", 0, Doc = true)]
             [Caption("Statusne spremembe", 1, ShortDoc = true)]
             public TableTransferData PravnaTransferData
             {

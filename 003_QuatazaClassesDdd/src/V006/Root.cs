@@ -1292,11 +1292,11 @@ namespace Quataza.Classes.Ddd.V006
 			}
 			// If the deadline is strictly later than the first receipt, or a positive refund
 			// exists, the value date is 30 days after first receipt; otherwise it is 30 days after
-			// the deadline. A form received exactly on its deadline day with no refund takes the
-			// second branch. For example, a form received 10 days early pays 30 days after
-			// receipt, and one received 5 days late with no refund pays 30 days after the
-			// deadline.
-			if (ret.RokOddaje > this.MetaData.FirstReceivedOn || (ret.Vracilo != null && ret.Vracilo > 0))
+			// the deadline. A form received exactly on its deadline day with no refund, or not yet
+			// received, takes the second branch. For example, a form received 10 days early pays 30
+			// days after receipt, and one received 5 days late with no refund pays 30 days after
+			// the deadline.
+			if (this.MetaData.FirstReceivedOn != null && (ret.RokOddaje > this.MetaData.FirstReceivedOn || (ret.Vracilo != null && ret.Vracilo > 0)))
 			{
 				// Value dates move to this or the next payday, a different helper from the workday
 				// rule used for deadlines.

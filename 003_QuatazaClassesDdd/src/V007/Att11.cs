@@ -327,14 +327,13 @@ public class Att11 : AttachmentBaseClass
       }
 
       /// <summary>
-      /// Per-country sum of column 11, the E90 values of the deduction rows. Unlike the other
-      /// totals, its captions use levels 0 and 1.
+      /// Per-country sum of column 11, the E90 values of the deduction rows.
       /// </summary>
       [XmlElement(Order = 5)]
       [Format(FormatTypeEnum.Decimal)]
       [Caption("11", 0, ShortCut = true)]
-      [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
-      [Caption("Skupaj 11", 1, ShortDoc = true)]
+      [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
+      [Caption("Skupaj 11", 2, ShortDoc = true)]
       public decimal? E90Sum
       {
         get

@@ -365,8 +365,8 @@ namespace Quataza.Classes.Ddd.V008
 			/// With 120 and 100 the value is 100.
 			/// </summary>
 			private decimal? _e90Sum;
-			[Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
-			[Caption("Skupaj 11", 1, ShortDoc = true)]
+			[Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
+			[Caption("Skupaj 11", 2, ShortDoc = true)]
 			[Caption("11", 0, ShortCut = true)]
 			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 5)]

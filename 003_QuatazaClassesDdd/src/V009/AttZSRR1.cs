@@ -257,7 +257,7 @@ namespace Quataza.Classes.Ddd.V009
             [CaptionAttribute("", 0)]
             [CaptionAttribute("B", 1)]
             [CaptionAttribute("Merilo B", 2, Doc = true, ShortDoc = true)]
-            [CaptionAttribute("Izpolnjevanje meril za brezposelnega delavca", 2)]
+            [CaptionAttribute("Izpolnjevanje meril za brezposelnega delavca", 3)]
             [CaptionAttribute("B – brezposelna oseba je stara od 15 do 24 let", 4)]
             public bool CriterionB
             {

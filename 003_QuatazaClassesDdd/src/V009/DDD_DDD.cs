@@ -785,8 +785,8 @@ namespace Quataza.Classes.Ddd.V009
       /// <summary>
       /// Details for kind 7: an AfterTerminationData holding the removal date.
       /// </summary>
-      [Caption("Prisilna poravnava - podatki", 1, ShortDoc = true)]
-      [Caption("Obračun pri postopku prisilne poravnave - podatki", 0, Doc = true)]
+      [Caption("Po zaključku dejavnosti - podatki", 1, ShortDoc = true)]
+      [Caption("Obračun po zaključku opravljanja dejavnosti z izbrisom iz Poslovnega registra - podatki", 0, Doc = true)]
       [XmlElement(Order = 12)]
       public AfterTerminationData AfterTerminationDetails
       {
@@ -894,9 +894,9 @@ namespace Quataza.Classes.Ddd.V009
       private System.DateTime? _dateOfDeath;
 
       /// <summary>
-      /// Cause 3.b, personal bankruptcy. Both its ShortDoc and its Doc caption use the number 1.
+      /// Cause 3.b, personal bankruptcy.
       /// </summary>
-      [Caption("Vrsta obračuna 3.b", 1, ShortDoc = true)]
+      [Caption("Vrsta obračuna 3.b", 2, ShortDoc = true)]
       [Caption("Obračun zaradi osebnega stečaja:", 1, Doc = true)]
       [Caption("zaradi osebnega stečaja dne:", 0)]
       [XmlElement(Order = 2)]
@@ -1057,7 +1057,7 @@ namespace Quataza.Classes.Ddd.V009
       /// </summary>
       [XmlElement(Order = 4)]
       [Caption("Statusne spremembe", 1, ShortDoc = true)]
-      [Caption("V okviru statusnega preoblikovanja podjetnika po Zakonu o gospodarskih družbah - podatki", 0, Doc = true)]
+      [Caption("V okviru drugega statusnega preoblikovanja davčnega zavezanca, ki ni podjetnik po Zakonu o gospodarskih družbah - podatki", 0, Doc = true)]
       public NiGospodarskaDruzbaData NiGospodarskaDruzbaDetails
       {
         get
@@ -1690,7 +1690,7 @@ namespace Quataza.Classes.Ddd.V009
     /// <summary>
     /// Details of kind 7, which hold only the date of removal from the business register.
     /// </summary>
-    [Caption("Obračun v postopku prisilne poravnave - podatki", 0, Doc = true, ShortDoc = true)]
+    [Caption("Obračun po zaključku opravljanja dejavnosti z izbrisom iz Poslovnega registra - podatki", 0, Doc = true, ShortDoc = true)]
     [XmlType(AnonymousType = true)]
     public class AfterTerminationData : BaseClass
     {
@@ -2037,8 +2037,8 @@ namespace Quataza.Classes.Ddd.V009
     /// Table ActivityForeign
     /// </summary>
     [XmlArray(Order = 5)]
-    [Caption("Dodatne dejavnosti v Slo.: ", 1, ShortDoc = true)]
-    [Caption("Dodatne dejavnosti v Sloveniji:", 0, Doc =true)]
+    [Caption("Dodatne dejavnosti v tuj.: ", 1, ShortDoc = true)]
+    [Caption("Dodatne dejavnosti v tujini:", 0, Doc =true)]
     public TableActivityForeign ActivityForeign
     {
       // Additional sites abroad, also an XmlArray, at Order 5, right after the domestic list.

@@ -351,8 +351,8 @@ namespace Quataza.Classes.Ddd.V009 {
             /// </summary>
             [XmlElement(Order = 5)]
             [Caption("11", 0, ShortCut = true)]
-            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
-            [Caption("Skupaj 11", 1, ShortDoc = true)]
+            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
+            [Caption("Skupaj 11", 2, ShortDoc = true)]
             [Format(FormatTypeEnum.Decimal)]
             public decimal? E90Sum { 
                 get { return _e90Sum; }

@@ -572,9 +572,8 @@ namespace Quataza.Classes.Ddpo.V001
 			// Filing is due three months after the period end, e.g. a period ending 31 Dec is due
 			// 31 Mar. The payment date is thirty days after first receipt when the return arrived
 			// before that due date or shows a refund, otherwise thirty days after the due date. A
-			// null FirstReceivedOn makes the comparison false, so with no refund the due-date
-			// branch is taken.
-			if (id.RokOddaje > MetaData.FirstReceivedOn || id.Vracilo > 0)
+			// return not yet received (null FirstReceivedOn) takes the due-date branch.
+			if (MetaData.FirstReceivedOn != null && (id.RokOddaje > MetaData.FirstReceivedOn || id.Vracilo > 0))
 				id.Valuta				= MetaData.FirstReceivedOn.Value.AddDays(30);
 			else
 				id.Valuta				= id.RokOddaje.Value.AddDays(30);

@@ -522,9 +522,9 @@ namespace Quataza.Classes.Ddpo.V002
             // Payment value date: 30 days after first receipt when the return arrived before the
             // deadline or a refund is claimed, otherwise 30 days after the deadline. Example:
             // period end 31 Dec, deadline 31 Mar; received 15 Mar gives 14 Apr, received 20 Apr
-            // with no refund gives 30 Apr. If FirstReceivedOn is null the comparison is false, so
-            // a refund return then throws on .Value.
-            if(importantData.RokOddaje > MetaData.FirstReceivedOn || (importantData.Vracilo != null && importantData.Vracilo > 0))
+            // with no refund gives 30 Apr. If FirstReceivedOn is null the deadline branch is
+            // taken.
+            if(MetaData.FirstReceivedOn != null && (importantData.RokOddaje > MetaData.FirstReceivedOn || (importantData.Vracilo != null && importantData.Vracilo > 0)))
                 importantData.Valuta = MetaData.FirstReceivedOn.Value.AddDays(30);
             else
                 importantData.Valuta = importantData.RokOddaje.Value.AddDays(30);

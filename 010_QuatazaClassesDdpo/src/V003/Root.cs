@@ -472,10 +472,9 @@ namespace Quataza.Classes.Ddpo.V003
             impData.RokOddaje = mainData.PeriodEnd.Value.AddMonths(3);
             // Valuta is 30 days after first receipt when the return arrived before the deadline or
             // a refund is claimed, otherwise 30 days after the deadline. If FirstReceivedOn is
-            // null the lifted comparison is false, so without a refund the deadline branch is
-            // taken; with a refund and no receipt date the next line throws.
-            if (impData.RokOddaje > MetaData.FirstReceivedOn
-                || (impData.Vracilo != null && impData.Vracilo > 0))
+            // null the deadline branch is taken.
+            if (MetaData.FirstReceivedOn != null && (impData.RokOddaje > MetaData.FirstReceivedOn
+                || (impData.Vracilo != null && impData.Vracilo > 0)))
             {
                 impData.Valuta = MetaData.FirstReceivedOn.Value.AddDays(30);
             }

@@ -562,9 +562,8 @@ namespace Quataza.Classes.Ddpo.V004
 			id.RokOddaje = dod.PeriodEnd.Value.AddMonths(3);
 			// Value date is 30 days after first receipt when the return arrived before the
 			// deadline or shows a refund; otherwise it is 30 days after the deadline. A null
-			// FirstReceivedOn makes the lifted comparison false, so a refund is then required to
-			// reach the first branch.
-			if( id.RokOddaje > this.MetaData.FirstReceivedOn || (id.Vracilo != null && id.Vracilo > 0) )
+			// FirstReceivedOn takes the deadline branch.
+			if( this.MetaData.FirstReceivedOn != null && (id.RokOddaje > this.MetaData.FirstReceivedOn || (id.Vracilo != null && id.Vracilo > 0)) )
 				id.Valuta = this.MetaData.FirstReceivedOn.Value.AddDays(30);
 			else 
 				id.Valuta = id.RokOddaje.Value.AddDays(30);

@@ -852,9 +852,9 @@ namespace Quataza.Classes.Ddpo.V005
                 // deadline or carries a refund; otherwise it is the deadline. For example, with a
                 // deadline of 31 Mar, a return first received on 15 Mar gets the base date 15 Mar,
                 // giving 14 Apr for a regular return. A return received on 10 Apr with no refund
-                // gets the base date 31 Mar, giving 30 Apr. A null on either side of the date
-                // comparison makes that test false.
-                if ((iData.RokOddaje > MetaData.FirstReceivedOn) || (iData.Vracilo != null && iData.Vracilo > 0))
+                // gets the base date 31 Mar, giving 30 Apr. A return not yet received (no
+                // FirstReceivedOn) gets the deadline as its base date.
+                if (MetaData.FirstReceivedOn != null && ((iData.RokOddaje > MetaData.FirstReceivedOn) || (iData.Vracilo != null && iData.Vracilo > 0)))
                 {
                     iData.Valuta = WorkdayHelper.ThisOrNextPaydayDate(MetaData.FirstReceivedOn.Value.AddDays(30));
                 }
@@ -865,7 +865,7 @@ namespace Quataza.Classes.Ddpo.V005
             }
             else
             {
-                if ((iData.RokOddaje > MetaData.FirstReceivedOn) || (iData.Vracilo != null && iData.Vracilo > 0))
+                if (MetaData.FirstReceivedOn != null && ((iData.RokOddaje > MetaData.FirstReceivedOn) || (iData.Vracilo != null && iData.Vracilo > 0)))
                 {
                     iData.Valuta = WorkdayHelper.ThisOrNextPaydayDate(MetaData.FirstReceivedOn.Value);
                 }

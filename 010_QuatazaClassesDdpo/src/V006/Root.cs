@@ -719,17 +719,17 @@ namespace Quataza.Classes.Ddpo.V006 {
 				(importantData.VrstaObracuna.K1 == 4 && importantData.VrstaObracuna.K3 == 2))
 			{
 				// regular annual && dissolving corp between stats && (vracilo > 0 || rok oddaje > prejeta napoved)
-				if(importantData.RokOddaje > this.MetaData.FirstReceivedOn || importantData.Vracilo>0)
+				if(this.MetaData.FirstReceivedOn != null && (importantData.RokOddaje > this.MetaData.FirstReceivedOn || importantData.Vracilo>0))
 				{
-					// If either date in the comparison is null, the lifted comparison is false,
-					// and a null Vracilo also compares false. The fallback branch then calls
+					// A return not yet received (no FirstReceivedOn) takes the fallback branch, as
+					// does a null Vracilo with a date test that fails. The fallback branch then calls
 					// RokOddaje.Value, which requires RokOddaje to have been set above.
 					importantData.Valuta = WorkdayHelper.ThisOrNextPaydayDate(MetaData.FirstReceivedOn.Value.AddDays(30));
 				}
 				else
 				{
-					// This branch is reached only when the return arrived on or before the
-					// deadline and there is no positive refund. The value date then counts from
+					// This branch is reached when the return is not yet received, or arrived on or
+					// after the deadline with no positive refund. The value date then counts from
 					// the deadline. For example, a deadline on day 1 gives day 31, shifted to a
 					// payday.
 					importantData.Valuta = WorkdayHelper.ThisOrNextPaydayDate(importantData.RokOddaje.Value.AddDays(30));
@@ -739,7 +739,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 			{
 				// In the other cases there is no 30-day delay, just the earlier of the receipt and
 				// deadline dates, moved to a payday.
-				if(importantData.RokOddaje > this.MetaData.FirstReceivedOn || importantData.Vracilo>0)
+				if(this.MetaData.FirstReceivedOn != null && (importantData.RokOddaje > this.MetaData.FirstReceivedOn || importantData.Vracilo>0))
 				{
 					importantData.Valuta = WorkdayHelper.ThisOrNextPaydayDate(MetaData.FirstReceivedOn.Value);
 				}
