@@ -9,6 +9,9 @@ using Quataza.Common.Interfaces;
 using Quataza.Serialization.Common;
 using Xunit;
 using V001 = Quataza.Classes.Ddd.V001;
+using V002 = Quataza.Classes.Ddd.V002;
+using V005 = Quataza.Classes.Ddd.V005;
+using V007 = Quataza.Classes.Ddd.V007;
 using V010 = Quataza.Classes.Ddd.V010;
 
 // The program's settings, calculator and document controller are process-wide statics.
@@ -193,6 +196,27 @@ namespace Quataza.Tests
 			ddd.VrstaOdhodkov = V010.DDD_DDD.VrstaOdhodkovEnum.Normirani;
 			Assert.Equal(30m, root.PaymentAmmount());
 			Assert.Equal(40m, root.ReturnOfAdvancedPaymentAmount());
+		}
+
+		[Theory]
+		[InlineData(2)]
+		[InlineData(5)]
+		[InlineData(7)]
+		public void ARefundOnAReturnNotYetReceivedKeepsTheDeadlineValueDate(int version)
+		{
+			IRoot root = Fineus.EmptyRoot(version);
+			Assert.Null(root.MetaData.FirstReceivedOn);
+			DateTime? withoutRefund = root.GetImportantData().Valuta;
+
+			if (version == 2)
+				((V002.Root)root).Envelope.Body.DDD_DDD.E850 = 500m;
+			else if (version == 5)
+				((V005.Root)root).Envelope.Body.DDD_DDD.E850 = 500m;
+			else
+				((V007.Root)root).Envelope.Body.DDD_DDD.E850 = 500m;
+
+			Assert.Equal(500m, root.GetImportantData().Vracilo);
+			Assert.Equal(withoutRefund, root.GetImportantData().Valuta);
 		}
 	}
 }
