@@ -109,11 +109,11 @@ namespace Quataza.Validation.Ddd.V006
                     }
                 }
                 // Stevilo mesecev ne more bit vec od obdobja
-                if (NullToZero(row.NumberOfMonths) > (dddDdd.PeriodEnd.Value.Month - dddDdd.PeriodStart.Value.Month + 1))
+                if (NullToZero(row.NumberOfMonths) > (dddDdd.PeriodEnd.Value.Year - dddDdd.PeriodStart.Value.Year) * 12 + dddDdd.PeriodEnd.Value.Month - dddDdd.PeriodStart.Value.Month + 1)
                 {
-                    // The allowed count is PeriodEnd month minus PeriodStart month plus one;
-                    // January to June gives 6, so 7 fails. Both period dates must have values
-                    // because .Value is read, and only month numbers are compared.
+                    // The allowed count is the calendar months from PeriodStart to PeriodEnd
+                    // inclusive; January to June gives 6, so 7 fails. Both period dates must have
+                    // values because .Value is read.
                     row.AddPropertyError("NumberOfMonths", "Število mesecev izvajanja praktičnega dela ne more biti daljše od obdobja obračuna.", WarningForBackEndAndErrorForOther);
                 }
             }

@@ -32,6 +32,8 @@ namespace Quataza.Validation.Ddd.V006
 				EeofDataManager.Odpri();
 			}
 
+			try
+			{
 			foreach (var row in p13a.TableA)
 			{
 				if (row.NameSurname == null)
@@ -71,10 +73,13 @@ namespace Quataza.Validation.Ddd.V006
 					}
 				}
 			}
-
+			}
+			finally
+			{
 			if (p13a.TableA.Count > 0 && ValidationMode == ValidationMode.Server)
 			{
 				EeofDataManager.Close();
+			}
 			}
 
 

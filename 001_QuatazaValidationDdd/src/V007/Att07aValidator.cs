@@ -108,11 +108,11 @@ namespace Quataza.Validation.Ddd.V007
         // ce je neizkoriscena prejsnja, ne morem koristiti nove
         if (i > 0)
         {
-          // rows[i - 1] is the next older period, so a positive E90 still there while E80 is used
-          // here is only a Warning, never an error.
+          // rows[i - 1] is the next older period, so a remainder (E80 above E90) still there while
+          // E90 is drawn here is only a Warning, never an error.
           Att07a.PeriodAtt07aData previousAtt0Data = (Att07a.PeriodAtt07aData)rows[i - 1];
 
-          if (NullToZero(previousAtt0Data.E90) > 0 && NullToZero(att07AData.E80)>0)
+          if (NullToZero(previousAtt0Data.E80) > NullToZero(previousAtt0Data.E90) && NullToZero(att07AData.E90)>0)
           {
             att07AData.AddPropertyError("E80", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning); 
           }

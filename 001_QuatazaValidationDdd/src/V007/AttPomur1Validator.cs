@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddd.V007
 			}
 
 			// Activity codes starting with 05 raise only a plain warning, not a blocking error.
-			if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0, 2) == "05")
+			if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.StartsWith("05"))
 			{
 				att.AddObjectError("Delodajalci iz dejavnosti v sektorju premogovništva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES, ne morejo uveljavljati olajšave za zaposlovanje v Pomurju!", ErrorType.Warning);
 			}

@@ -28,11 +28,11 @@ namespace Quataza.Validation.Ddd.V007
             if (!SettlementLoader.IsInSettlements(priloga.Settlement, priloga.Community))
                 priloga.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava za Pomurje", WarningForBackEndAndErrorForOther);
 
-            // A non-null ActivityCode must be at least three characters long, because
+            // A null ActivityCode, or one shorter than three characters, skips the check, because
             // Substring(0,3) is called on it. Only prefixes are compared: a code beginning 05
             // matches the two-character test, and one beginning 206 matches a three-character
             // test.
-            if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode != null)
+            if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Length >= 3)
                 if ((root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0,3) == "011") ||
                     (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0,3) == "012") ||
                     (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0,3) == "031") ||
