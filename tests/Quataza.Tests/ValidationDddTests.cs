@@ -5,6 +5,7 @@ using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Xunit;
 using V001 = Quataza.Classes.Ddd.V001;
+using V006 = Quataza.Classes.Ddd.V006;
 using V010 = Quataza.Classes.Ddd.V010;
 
 namespace Quataza.Tests
@@ -63,6 +64,36 @@ namespace Quataza.Tests
 			Assert.Equal(176000m, ddd.AdvanceIncomeTax[0].E30);
 			Assert.Equal(290565m, ddd.AdvanceIncomeTax[1].E30);
 			Assert.Equal(466565m, ddd.E780);
+		}
+
+		[Fact]
+		public void CalculatorSharesThePomurjeReliefBySalaryInOneRunInV006()
+		{
+			V006.Root root = (V006.Root)Fineus.NewReturn(Fineus.Manager(), 6);
+			V006.AttPomur1 att = root.Envelope.Body.DDD_DDD.AttPomur1;
+			att.Table.Add(new V006.AttPomur1.RowData { Salary = 1000m });
+			att.Table.Add(new V006.AttPomur1.RowData { Salary = 3000m });
+			att.ReliefSum = 100m;
+
+			FormsLoader.GetFormDescription(root).CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
+
+			Assert.Equal(25m, att.Table[0].Relief);
+			Assert.Equal(75m, att.Table[1].Relief);
+			Assert.Equal(4000m, att.SalarySum);
+		}
+
+		[Fact]
+		public void ValidatorTakesAnEmptyActivityCodeWithThePomurjeAttachmentsOfV006()
+		{
+			IDocumentManager manager = Fineus.Manager();
+			V006.Root root = (V006.Root)Fineus.NewReturn(manager, 6);
+			root.Envelope.Body.DDD_DDD.EnclosedAttPomur1 = true;
+			root.Envelope.Body.DDD_DDD.EnclosedAttPomur2 = true;
+			root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode = "";
+
+			DocumentErrors errors = manager.Validate(root, ValidationMode.FrontEnd, true);
+
+			Assert.True(errors.Summary.Critical > 0);
 		}
 
 		static int SocialSecurityErrors(DocumentErrors errors)
