@@ -56,7 +56,8 @@ namespace Quataza.Validation.Ddd.V003
                         // Two periods are separate only if one starts strictly after the other
                         // ends. A row that ends on the day another starts therefore counts as
                         // overlapping.
-                        if (!(att12Row.PeriodStart > okh.PeriodEnd || att12Row.PeriodEnd < okh.PeriodStart))
+                        if (att12Row.PeriodStart != null && att12Row.PeriodEnd != null && okh.PeriodStart != null && okh.PeriodEnd != null &&
+                            !(att12Row.PeriodStart > okh.PeriodEnd || att12Row.PeriodEnd < okh.PeriodStart))
                         {
                             att12Row.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", this.WarningForBackEndAndErrorForOther);
                             att12Row.AddPropertyError("PeriodEnd", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", this.WarningForBackEndAndErrorForOther);

@@ -73,7 +73,8 @@ namespace Quataza.Validation.Ddd.V004
                         // Two periods are disjoint when one ends before the other starts. For
                         // example, 1.1–31.3 and 1.4–30.6 pass, while 1.1–31.3 and 1.3–30.6
                         // overlap. A shared boundary day counts as overlap.
-                        var nezdruzljivo = row.PeriodStart > row2.PeriodEnd || row.PeriodEnd < row2.PeriodStart;
+                        var nezdruzljivo = row.PeriodStart == null || row.PeriodEnd == null || row2.PeriodStart == null || row2.PeriodEnd == null ||
+                            row.PeriodStart > row2.PeriodEnd || row.PeriodEnd < row2.PeriodStart;
                         if (!nezdruzljivo)
                         {
                             row.AddPropertyError(nameof(row.PeriodStart), "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);

@@ -77,9 +77,10 @@ namespace Quataza.Validation.Ddd.V005
                             // Two periods are kept apart only if this row starts after the other
                             // ends or ends before the other starts. Example: Jan–Mar against
                             // Mar–Jun fails both tests because they share March, so it is an
-                            // overlap. A missing date makes its test false, so such a row is
-                            // treated as overlapping.
-                            if (  !(rowData.PeriodStart.HasValue && rowData2.PeriodEnd.HasValue && rowData.PeriodStart.GetValueOrDefault() > rowData2.PeriodEnd.GetValueOrDefault()) &&
+                            // overlap. A row with a missing date is not tested here; it gets the
+                            // error for the missing date.
+                            if (  rowData.PeriodStart.HasValue && rowData.PeriodEnd.HasValue && rowData2.PeriodStart.HasValue && rowData2.PeriodEnd.HasValue &&
+                                !(rowData.PeriodStart.HasValue && rowData2.PeriodEnd.HasValue && rowData.PeriodStart.GetValueOrDefault() > rowData2.PeriodEnd.GetValueOrDefault()) &&
                                 !(rowData.PeriodEnd.HasValue && rowData2.PeriodStart.HasValue && rowData.PeriodEnd.GetValueOrDefault() < rowData2.PeriodStart.GetValueOrDefault()))
                             {
                                  rowData.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", this.WarningForBackEndAndErrorForOther);

@@ -46,10 +46,10 @@ namespace Quataza.Validation.Ddd.V006
 							break;
 						}
 						// Two closed ranges overlap unless one starts after the other ends, so
-						// touching ends count, e.g. 1 Jan–31 Mar and 31 Mar–30 Jun; a missing date
-						// makes both lifted comparisons false, so that row is reported as
-						// overlapping.
-						if (!(row.PeriodStart > row1.PeriodEnd) && !(row.PeriodEnd < row1.PeriodStart))
+						// touching ends count, e.g. 1 Jan–31 Mar and 31 Mar–30 Jun; a row with a missing date is not
+						// tested here, as it gets the error for the missing date.
+						if (row.PeriodStart != null && row.PeriodEnd != null && row1.PeriodStart != null && row1.PeriodEnd != null &&
+							!(row.PeriodStart > row1.PeriodEnd) && !(row.PeriodEnd < row1.PeriodStart))
 						{
 							row.AddPropertyError(nameof(row.PeriodStart), "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
 							row.AddPropertyError(nameof(row.PeriodEnd), "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);

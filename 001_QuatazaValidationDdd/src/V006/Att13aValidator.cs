@@ -64,9 +64,9 @@ namespace Quataza.Validation.Ddd.V006
 				{
 					if (row != row1)
 					{
-						// Each duplicate is reported on every row that carries it; two rows with
-						// null tax numbers also compare equal here.
-						if (row.TaxNo == row1.TaxNo)
+						// Each duplicate is reported on every row that carries it; rows with null
+						// tax numbers are skipped, as they already get the missing-number error.
+						if (row.TaxNo != null && row.TaxNo == row1.TaxNo)
 						{
 							row.AddPropertyError(nameof(row.TaxNo), "Ista davčna številka se ne sme ponoviti v več vrsticah");
 						}

@@ -52,7 +52,8 @@ namespace Quataza.Validation.Ddd.V007
 							vrstica.AddPropertyError("PeriodEnd", "Eno obdobje je lahko vpisano samo enkrat", WarningForBackEndAndErrorForOther);
 							break;
 						}
-						else if (vrstica.PeriodStart > vrsticaPreveri.PeriodEnd | vrstica.PeriodEnd < vrsticaPreveri.PeriodStart)
+						else if (vrstica.PeriodStart == null || vrstica.PeriodEnd == null || vrsticaPreveri.PeriodStart == null || vrsticaPreveri.PeriodEnd == null ||
+							vrstica.PeriodStart > vrsticaPreveri.PeriodEnd | vrstica.PeriodEnd < vrsticaPreveri.PeriodStart)
 						{
 						}
 						else

@@ -1,8 +1,8 @@
 /*
  * Splits the claimed relief across employee rows in proportion to each salary, and fills in 70% of
  * each salary and the salary totals. The last row takes whatever rounding leaves over, so the row
- * reliefs add up to ReliefSum. Each share is computed from the SalarySum already on the
- * attachment, and only at the end is SalarySum replaced by the newly summed total.
+ * reliefs add up to ReliefSum. Each share is computed from the salary total of the current rows,
+ * and SalarySum is set to that total at the end.
  */
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddd.V007;
@@ -25,6 +25,10 @@ namespace Quataza.Validation.Ddd.V007
             decimal reliefContainer = 0;
             if (priloga.Table.Count > 0)
             {
+                decimal totalSalary = 0;
+                foreach (var row in priloga.Table)
+                    totalSalary += NullToZero(row.Salary);
+
                 foreach (var row in priloga.Table)
                 {
                     // Each row's 70% share is rounded with EURRoundUp before it is stored and
@@ -37,11 +41,11 @@ namespace Quataza.Validation.Ddd.V007
                     sumBruttoPlacVsehZaposlenih += NullToZero(row.Salary);
                     sum70OdBrutoPlac += NullToZero(row.SeventyPerSalary);
 
-                    if (NullToZero(priloga.SalarySum) > 0)
+                    if (totalSalary > 0)
                     {
-                        // A row's share is its salary divided by SalarySum, times ReliefSum.
+                        // A row's share is its salary divided by the salary total, times ReliefSum.
                         // Salaries of 1000 and 3000 with a relief of 400 give 100 and 300.
-                        container = NullToZero(row.Salary) / NullToZero(priloga.SalarySum) * NullToZero(priloga.ReliefSum);
+                        container = NullToZero(row.Salary) / totalSalary * NullToZero(priloga.ReliefSum);
                         container = CurrencyHelper.EURRoundUp(container);
 
                         // The last row's share is held in reliefContainer rather than written to

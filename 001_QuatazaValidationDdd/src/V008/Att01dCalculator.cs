@@ -571,12 +571,11 @@ namespace Quataza.Validation.Ddd.V008
                 att13a.TableB.E40 = NullToZero(att13a.TableB.E20);
             }
 
-            // Uses the same earlier-year fallback as CalculateInternal, but here only a null
-            // result triggers it.
+            // Uses the same earlier-year fallback as CalculateInternal.
             TaxClasses tax = TaxLoader.GetTaxClassesByYear(year);
-            if (tax == null)
+            if (tax == null || tax.TaxBases == null)
             {
-                for (int startYear = year; tax == null && startYear > 2000; startYear--, tax = TaxLoader.GetTaxClassesByYear(startYear))
+                for (int startYear = year; (tax == null || tax.TaxBases == null) && startYear > 2000; startYear--, tax = TaxLoader.GetTaxClassesByYear(startYear))
                     ;
             }
 

@@ -25,6 +25,10 @@ namespace Quataza.Validation.Ddd.V009
 
       if (Att.Table.Count > 0)
       {
+        decimal totalSalary = 0;
+        foreach (AttZSRR1.RowData r in Att.Table)
+          totalSalary += NullToZero(r.Salary);
+
         foreach (AttZSRR1.RowData r in Att.Table)
         {
           //iz seznama v 7. stolpcu se 70% vsot v 8. stolpcu
@@ -37,9 +41,9 @@ namespace Quataza.Validation.Ddd.V009
           SalarySum = SalarySum + NullToZero(r.Salary);
           SeventyPerSalarySum = SeventyPerSalarySum + NullToZero(r.SeventyPerSalary);
 
-          if (NullToZero(Att.SalarySum) > 0)
+          if (totalSalary > 0)
           {
-            Relief = NullToZero(r.Salary) / NullToZero(Att.SalarySum) * NullToZero(Att.ReliefSum);
+            Relief = NullToZero(r.Salary) / totalSalary * NullToZero(Att.ReliefSum);
             Relief = CurrencyHelper.EURRoundUp(Relief);
             // The last row is found by reference comparison. Its share is kept in the local Salary
             // instead of on the row, so the remainder correction below can adjust it.

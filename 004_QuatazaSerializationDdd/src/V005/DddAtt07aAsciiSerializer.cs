@@ -47,11 +47,11 @@ namespace Quataza.Serialization.Ddd.V005
             x += Date(doc.PeriodStart);
             x += Date(doc.PeriodEnd);
             // Two 2-character blank fields sit between the period end and the E00 amount, and the
-            // 169 spaces after E00 pad out the rest of the line.
+            // 167 spaces after E00 pad out the rest of the line.
             x += "  ";
             x += "  ";
             x += CobolHelper.DecToDecNOverpunch(att.E00, 14, 2);
-            x += FixedLengthString(" ", 169);
+            x += FixedLengthString(" ", 167);
             writer.WriteLine(x);
             //2
             if (att.N5.PeriodStart != null && att.N5.PeriodEnd != null)

@@ -68,7 +68,7 @@ namespace Quataza.Serialization.Ddd.V006
             h += CobolHelper.DecToDecNOverpunch(document.E00, 14, 2);
             // Trailing spaces pad the header, so adding or widening a header field means shrinking
             // this count.
-            h += FixedLengthString(" ", 169);
+            h += FixedLengthString(" ", 167);
 
             writer.WriteLine(h);
 

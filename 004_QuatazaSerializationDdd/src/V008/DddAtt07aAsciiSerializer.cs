@@ -69,7 +69,7 @@ namespace Quataza.Serialization.Ddd.V008
             // E00 is the only amount in the header. Like every amount in this file, it goes
             // through CobolHelper.DecToDecNOverpunch with the arguments 14 and 2.
             row += (string)CobolHelper.DecToDecNOverpunch(obj.E00, 14, 2);
-            row += FixedLengthString(" ", 169);
+            row += FixedLengthString(" ", 167);
 
             writer.WriteLine(row);
 

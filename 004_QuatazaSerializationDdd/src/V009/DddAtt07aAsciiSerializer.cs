@@ -85,7 +85,7 @@ namespace Quataza.Serialization.Ddd.V009
             lineToWrite += CobolHelper.DecToDecNOverpunch(att07a.E00, 14, 2);               //Сума на глава първа от годишния отчет за дейността 1.7.1 – 1.7.6
             // Space padding closes the header. The period and totals lines instead end in '0'
             // characters.
-            lineToWrite += FixedLengthString(" ", 169);                                     //резрв
+            lineToWrite += FixedLengthString(" ", 167);                                     //резрв
 
             // The header is written unconditionally and first, before any slot is examined, so
             // even an appendix with no filled periods yields a header and a totals line.

@@ -173,10 +173,8 @@ namespace Quataza.Serialization.Ddd.V010
 					}
 				}
 				// Unused slots are filled with eight zeros each. With 3 tax numbers rowCount ends
-				// at 4, so 22 slots are padded. The next line adds the same count again for the
-				// dummy field.
+				// at 4, so 22 slots are padded.
 				for (int i = rowCount; i < maxRows; i++) { line += "00000000"; } 
-				for (int i = rowCount; i < maxRows; i++) { line += "00000000"; } //dummy field
 
 				line += FixedLengthString("0", 6);		
 
@@ -207,9 +205,9 @@ namespace Quataza.Serialization.Ddd.V010
 						if(rowCount < maxRows && rowCount > currRow)
 						{
 							line += FixedLengthString(t.TaxNumber, 8);
-							rowCount++;
 							currRow++;
 						}
+						rowCount++;
 					}
 					for (int j = rowCount; j < maxRows; j++) { line += "00000000"; } 
 					line += FixedLengthString("0", 6);		
@@ -248,7 +246,6 @@ namespace Quataza.Serialization.Ddd.V010
 					}
 				}
 				for (int i = rowCount; i < maxRows; i++) { line += "00000000"; } 
-				for (int i = rowCount; i < maxRows; i++) { line += "00000000"; } //dummy field
 				line += FixedLengthString("0", 6);		
 
 				writer.WriteLine(line);              
@@ -274,9 +271,9 @@ namespace Quataza.Serialization.Ddd.V010
 						if(rowCount < maxRows && rowCount > currRow)
 						{
 							line += FixedLengthString(t.TaxNumber, 8);
-							rowCount++;
 							currRow++;
 						}
+						rowCount++;
 					}
 					for (int j = rowCount; j < maxRows; j++) { line += "00000000"; } 
 					line += FixedLengthString("0", 6);		
