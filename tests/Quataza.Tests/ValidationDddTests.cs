@@ -41,6 +41,23 @@ namespace Quataza.Tests
 		}
 
 		[Fact]
+		public void CalculatorSharesTheZsrr1ReliefBySalaryOnTheFirstRunInV010()
+		{
+			V010.Root root = (V010.Root)Fineus.NewReturn(Fineus.Manager(), 10);
+			V010.DDD_DDD ddd = root.Envelope.Body.DDD_DDD;
+			ddd.EnclosedAttZSRR1 = true;
+			ddd.AttZSRR1.ReliefSum = 400m;
+			ddd.AttZSRR1.Table.Add(new V010.AttZSRR1.RowData { Salary = 1000m });
+			ddd.AttZSRR1.Table.Add(new V010.AttZSRR1.RowData { Salary = 3000m });
+
+			FormsLoader.GetFormDescription(root).CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
+
+			Assert.Equal(4000m, ddd.AttZSRR1.SalarySum);
+			Assert.Equal(100m, ddd.AttZSRR1.Table[0].Relief);
+			Assert.Equal(300m, ddd.AttZSRR1.Table[1].Relief);
+		}
+
+		[Fact]
 		public void CalculatorSumsTheReturnAndTaxesItByBracketsInV001()
 		{
 			V001.Root root = (V001.Root)Fineus.NewReturn(Fineus.Manager(), 1);
