@@ -69,10 +69,10 @@ namespace Quataza.Validation.Ddd.V006
                                 // application type.
                                 if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(countryRow.CountryCode, base.FormDescription.VersionNumber, base.FormDescription.ApplicationType))
                                         countryRow.AddPropertyError("CountryCode", obdobje + " Napačna šifra države");
-                                // Code "705" gets its own message, without the period label, in
+                                // Code "705" gets its own message, with the period label, in
                                 // addition to any other code error.
                                 if (countryRow.CountryCode == "705")
-                                        countryRow.AddPropertyError("CountryCode", "Podatkov za Slovenijo ne vnašate v to prilogo");
+                                        countryRow.AddPropertyError("CountryCode", obdobje + "Podatkov za Slovenijo ne vnašate v to prilogo");
 
 
                                 // Counts the rows in this table with the same code, including the

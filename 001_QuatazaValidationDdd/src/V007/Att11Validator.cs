@@ -76,7 +76,7 @@ namespace Quataza.Validation.Ddd.V007
 
 				if (ctrda.CountryCode == "705")
 				{
-					ctrda.AddPropertyError("CountryCode", "Podatkov za Slovenijo ne vnašate v to prilogo", Quataza.Common.ErrorType.Error);
+					ctrda.AddPropertyError("CountryCode", string.Format("{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), Quataza.Common.ErrorType.Error);
 				}
 
 				// The inner loop also meets the row itself, so count is at least 1 and anything

@@ -131,11 +131,11 @@ namespace Quataza.Validation.Ddd.V007
 				#region preverjanje preko celote
 				// Each row counts matching tax numbers across the whole table, itself included. A
 				// count above 1 therefore means a duplicate, and every copy gets the error. Rows
-				// with no tax number match each other too.
+				// with no tax number are not counted.
 				int countSameTaxNo = 0;
 				foreach (AttPomur1.RowData rowFE in att.Table)
 				{
-					if (row.TaxNo == rowFE.TaxNo)
+					if (row.TaxNo != null && row.TaxNo == rowFE.TaxNo)
 					{
 						countSameTaxNo++;
 					}

@@ -118,11 +118,11 @@ namespace Quataza.Validation.Ddd.V007
                 }
                 // Counts the rows that share this row's TaxNo, including the row itself, so a
                 // count above one means a duplicate. Every row in a duplicate group gets the
-                // error, and rows with a null TaxNo also match each other.
+                // error, and rows with a null TaxNo are not counted.
                 var c = 0;
                 foreach (var row1 in priloga.Table)
                 {
-                    if (row.TaxNo == row1.TaxNo)
+                    if (row.TaxNo != null && row.TaxNo == row1.TaxNo)
                         c += 1;
                 }
                 if (c > 1)

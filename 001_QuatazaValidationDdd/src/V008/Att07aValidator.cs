@@ -157,15 +157,15 @@ namespace Quataza.Validation.Ddd.V008
 
                 if (dddddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
-                    // N5 has no row before it and is skipped. For later rows, a positive E90 in
-                    // the row before together with a positive E80 in this row gives only a
-                    // warning.
+                    // N5 has no row before it and is skipped. For later rows, unused relief in
+                    // the row before (E80 above E90) together with a positive E90 in this row
+                    // gives only a warning.
                     if (i > 0)
                     {
                         var previousPeriodRow = (Att07a.PeriodAtt07aData) periodsN[i - 1];
-                        if ((NullToZero(previousPeriodRow.E90) > 0) && (NullToZero(currentPeriodRow.E80) > 0))
+                        if ((NullToZero(previousPeriodRow.E80) > NullToZero(previousPeriodRow.E90)) && (NullToZero(currentPeriodRow.E90) > 0))
                         {
-                            currentPeriodRow.AddPropertyError(nameof(currentPeriodRow.E80),
+                            currentPeriodRow.AddPropertyError(nameof(currentPeriodRow.E90),
                                 "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning);
                         }
                     }

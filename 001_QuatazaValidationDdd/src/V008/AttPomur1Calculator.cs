@@ -1,7 +1,7 @@
 /*
  * Fills the calculated columns of the Pomurje employment relief table. Each row's 70% value is 70%
  * of its salary, rounded with EURRoundUp. The declared ReliefSum is split among rows in proportion
- * to each row's share of SalarySum. The last row takes whatever amount makes the row reliefs add
+ * to each row's share of the salary total. The last row takes whatever amount makes the row reliefs add
  * up exactly to ReliefSum. After the loop, the attachment's salary and 70% totals are replaced
  * with the newly summed values.
  */
@@ -30,6 +30,10 @@ namespace Quataza.Validation.Ddd.V008
 
             if (data.Table.Count > 0)
             {
+                decimal salaryTotal = 0;
+                foreach (var attRow in data.Table)
+                    salaryTotal += NullToZero(attRow.Salary);
+
                 foreach (var attRow in data.Table)
                 {
                     //- vseh podatkov pod 8. zaporedno številko ni treba izpolnjevati, ker so se sami izpolnijo, zato je tistim vnosnim poljem
@@ -45,13 +49,13 @@ namespace Quataza.Validation.Ddd.V008
                     //uveljavljano znesek olajšave za nizko produktivnost = (znesek plače iz stolpca 5 te priloge vsakega zaposlenega 
                     //v obdobju / celotni znesek plače zaposlenih vseh zaposlenih v obdobju iz stolpca 5 te priloge) * 
                     //vpisani podatek celotnega znesek olajšave za nizko produktivnost v 8. točki obračuna.
-                    if (NullToZero(data.SalarySum) > 0)
+                    if (salaryTotal > 0)
                     {
-                        // This uses the SalarySum already stored on the attachment, not the total
-                        // being summed in this loop, which is written only at the end. For
-                        // example, salaries 1000 and 3000 with SalarySum 4000 and ReliefSum 100
-                        // give 25 for the first row and 75 for the last.
-                        recalulatingValue = (NullToZero(attRow.Salary) / NullToZero(data.SalarySum)) * NullToZero(data.ReliefSum);
+                        // This uses the salary total of the current rows, summed before this
+                        // loop; SalarySum is written only at the end. For example, salaries 1000
+                        // and 3000 with a total of 4000 and ReliefSum 100 give 25 for the first
+                        // row and 75 for the last.
+                        recalulatingValue = (NullToZero(attRow.Salary) / salaryTotal) * NullToZero(data.ReliefSum);
                         recalulatingValue = CurrencyHelper.EURRoundUp(recalulatingValue);
 
                         // Identifies the last row by reference. Its share is held back so the last
@@ -69,7 +73,7 @@ namespace Quataza.Validation.Ddd.V008
                     }
                     else
                     {
-                        // With no positive SalarySum there is nothing to share proportionally, so
+                        // With no positive salary total there is nothing to share proportionally, so
                         // the other rows get 0 and reliefSumSum stays 0.
                         if (attRow == data.Table[data.Table.Count - 1]) // if last row
                         {
@@ -86,8 +90,8 @@ namespace Quataza.Validation.Ddd.V008
                 if (reliefSumSum != NullToZero(data.ReliefSum))//raundanje: bottom row is subtracted by difference to fit with the control sum;
                 {
                     // The last row gets its own share plus the gap between ReliefSum and the
-                    // summed shares. If SalarySum was not positive, this means the whole ReliefSum
-                    // goes to the last row.
+                    // summed shares. If the salary total was not positive, this means the whole
+                    // ReliefSum goes to the last row.
                     data.Table[data.Table.Count - 1].Relief = seventyPerSalaryForLastAttRow + NullToZero(data.ReliefSum) - NullToZero(reliefSumSum);
                 }
                 else

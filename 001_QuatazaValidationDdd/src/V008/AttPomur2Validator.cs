@@ -37,14 +37,14 @@ namespace Quataza.Validation.Ddd.V008
 
             // Only the first listed activity code is tested, by its leading two or three
             // characters against a fixed set of prefixes; any match is a hard error.
-            if (rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0] != null)
+            if (rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList.Count > 0 && rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0] != null && rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode != null)
             {
-                if (rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 3) == "011"
-                || rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 3) == "012"
-                || rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 3) == "031"
-                || rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 2) == "05"
-                || rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 3) == "206"
-                || rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.Substring(0, 2) == "24"
+                if (rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.StartsWith("011", System.StringComparison.Ordinal)
+                || rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.StartsWith("012", System.StringComparison.Ordinal)
+                || rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.StartsWith("031", System.StringComparison.Ordinal)
+                || rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.StartsWith("05", System.StringComparison.Ordinal)
+                || rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.StartsWith("206", System.StringComparison.Ordinal)
+                || rd.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.StartsWith("24", System.StringComparison.Ordinal)
                    )
                 {
                     att.AddObjectError("Zavezanci z dejavnostjo iz sektorjev premogovništva jeklarstva, sintetičnih vlaken, pridelave kmetijskih proizvodov"

@@ -152,10 +152,10 @@ namespace Quataza.Validation.Ddd.V008
                     }
                     else
                     {
-                        // For a received return the expected due date always counts 30 days from
-                        // Submited and is moved by ThisOrNextWorkdayDate; the message prints it as
-                        // day.month.year.
-                        DateTime DDL2 = WorkdayHelper.ThisOrNextWorkdayDate(att.Submited.Value.AddDays(30));
+                        // For a received return the expected due date counts 30 days from
+                        // Submited, or from Deadline when Submited falls after it, and is moved by
+                        // ThisOrNextWorkdayDate; the message prints it as day.month.year.
+                        DateTime DDL2 = WorkdayHelper.ThisOrNextWorkdayDate((att.Submited.Value > att.Deadline.Value ? att.Deadline.Value : att.Submited.Value).AddDays(30));
 
                         if (att.DueDate != DDL2)
                         {

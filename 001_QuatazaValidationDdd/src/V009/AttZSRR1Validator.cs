@@ -186,11 +186,11 @@ namespace Quataza.Validation.Ddd.V009
 
         int count = 0;
         // Every row is compared with every row, including itself, so a count above 1 means a
-        // duplicate. Each row in a duplicate group gets its own error. Rows with a null TaxNo also
-        // match each other.
+        // duplicate. Each row in a duplicate group gets its own error. Rows with a null TaxNo are
+        // not counted.
         foreach (AttZSRR1.RowData rIn in Att.Table)
         {
-          if (r.TaxNo == rIn.TaxNo)
+          if (r.TaxNo != null && r.TaxNo == rIn.TaxNo)
           {
             count++;
           }

@@ -138,11 +138,12 @@ namespace Quataza.Validation.Ddd.V010
                     {
                         pdPrev = (Atts.Att07a.PeriodAtt07aData)data[i - 1];
                         // Under DejanskiStroski, a warning rather than an error is raised when the
-                        // preceding array row still shows a positive E90 while this row has a
-                        // positive E80. The first row, N6, has no predecessor and is skipped.
-                        if (this.NullToZero(pdPrev.E90) > 0 && this.NullToZero(pd.E80) > 0)
+                        // preceding array row still shows unused relief (E80 above E90) while this
+                        // row has a positive E90. The first row, N6, has no predecessor and is
+                        // skipped.
+                        if (this.NullToZero(pdPrev.E80) > this.NullToZero(pdPrev.E90) && this.NullToZero(pd.E90) > 0)
                         {
-                            pd.AddPropertyError("E80", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", Quataza.Common.ErrorType.Warning);
+                            pd.AddPropertyError("E90", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", Quataza.Common.ErrorType.Warning);
                         }
                     }
                 }

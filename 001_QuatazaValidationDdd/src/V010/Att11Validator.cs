@@ -88,7 +88,7 @@ namespace Quataza.Validation.Ddd.V010
         }
 
         /// <summary>
-        /// Checks every country row of one list; obdobje is the period label put before most
+        /// Checks every country row of one list; obdobje is the period label put before the
         /// messages.
         /// </summary>
         private void CheckTable(Att11.CountryTableData countryTableData, string obdobje)
@@ -105,13 +105,13 @@ namespace Quataza.Validation.Ddd.V010
                                                     obdobje + " Napačna šifra države");
                 }
 
-                // Code "705" is always rejected, with its own message that carries no period
+                // Code "705" is always rejected, with its own message that carries the period
                 // label.
                 if (countryRowData.CountryCode == "705")
                 {
                     countryRowData.AddPropertyError(
                                                     "CountryCode",
-                                                    "Podatkov za Slovenijo ne vnašate v to prilogo");
+                                                    obdobje + "Podatkov za Slovenijo ne vnašate v to prilogo");
                 }
 
                 // Counts the rows with the same CountryCode, the row itself included, so a count

@@ -167,11 +167,11 @@ namespace Quataza.Validation.Ddd.V010
 
                 // Each row is compared with every row, including itself, so a count above 1 means
                 // a duplicate, and every row sharing that number is flagged. Rows with a null
-                // TaxNo also match each other.
+                // TaxNo are not counted.
                 int pom = 0;
                 foreach (var rps in zsrr1.Table)
                 {
-                    if (rp.TaxNo == rps.TaxNo)
+                    if (rp.TaxNo != null && rp.TaxNo == rps.TaxNo)
                     {
                         pom++;
                     }
