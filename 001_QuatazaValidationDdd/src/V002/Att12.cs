@@ -110,12 +110,13 @@ namespace Quataza.Validation.Ddd.V002
                         }
 
                         // 2.) Check if period is overlapping with another row
-                        if (!(a_row.PeriodStart > internalRow.PeriodEnd || a_row.PeriodEnd < internalRow.PeriodStart))
+                        if (a_row.PeriodStart != null && a_row.PeriodEnd != null && internalRow.PeriodStart != null && internalRow.PeriodEnd != null
+                            && !(a_row.PeriodStart > internalRow.PeriodEnd || a_row.PeriodEnd < internalRow.PeriodStart))
                         {
                             // Two periods overlap unless one starts after the other ends. For
                             // example, periods ending on a day X and starting on that same day X
-                            // do overlap. If any compared date is null, both lifted comparisons
-                            // are false, so the pair is treated as overlapping.
+                            // do overlap. A pair with a missing date is not compared; the missing
+                            // date is reported on its own.
                             a_row.AddPropertyError(
                                     "PeriodStart",
                                     "Obdobja iz različnih vrstic tabele se ne smejo prekrivati",

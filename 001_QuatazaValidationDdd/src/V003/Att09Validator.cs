@@ -86,7 +86,7 @@ namespace Quataza.Validation.Ddd.V003
                     }
                 }
                 // The allowed month count is the month span of the period, counting both ends.
-                if (base.NullToZero(rowd.NumberOfMonths) > ((decimal) ((form.PeriodEnd.Value.Month - form.PeriodStart.Value.Month) + 1)))
+                if (base.NullToZero(rowd.NumberOfMonths) > ((decimal) ((((form.PeriodEnd.Value.Year - form.PeriodStart.Value.Year) * 12) + form.PeriodEnd.Value.Month - form.PeriodStart.Value.Month) + 1)))
                 {
                     rowd.AddPropertyError("NumberOfMonths", "Število mesecev izvajanja praktičnega dela ne more biti daljše od obdobja obračuna.", base.WarningForBackEndAndErrorForOther);
                 }

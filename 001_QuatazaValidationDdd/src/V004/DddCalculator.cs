@@ -559,8 +559,8 @@ namespace Quataza.Validation.Ddd.V004
         #region Sort
 
         /// <summary>
-        /// Orders Att13 rows by ascending YearOfBirth, then by TaxNo using culture-sensitive
-        /// String.Compare, and returns 0 only when both keys match. ArrayList.Sort is not stable,
+        /// Orders Att13 rows by ascending YearOfBirth, with a null year before any year, then by
+        /// TaxNo using culture-sensitive String.Compare, and returns 0 only when both keys match. ArrayList.Sort is not stable,
         /// so rows equal on both keys may come out in any order.
         /// </summary>
         public class ComparerDataRow : IComparer
@@ -570,11 +570,11 @@ namespace Quataza.Validation.Ddd.V004
                 Att13.RowData _x = (Att13.RowData)x;
                 Att13.RowData _y = (Att13.RowData)y;
 
-                if (_x.YearOfBirth > _y.YearOfBirth)
+                if (_x.YearOfBirth > _y.YearOfBirth || (_x.YearOfBirth != null && _y.YearOfBirth == null))
                 {
                     return 1;
                 }
-                if (_x.YearOfBirth < _y.YearOfBirth)
+                if (_x.YearOfBirth < _y.YearOfBirth || (_x.YearOfBirth == null && _y.YearOfBirth != null))
                 {
                     return -1;
                 }

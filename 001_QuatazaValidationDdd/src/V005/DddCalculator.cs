@@ -595,13 +595,13 @@ namespace Quataza.Validation.Ddd.V005
 				Attachment.RowData rowDataX = (Attachment.RowData) x;
 				Attachment.RowData rowDataY = (Attachment.RowData) y;
 
-				// Years of birth are compared only when both are present, with the earlier year
-				// sorting first. Otherwise the order falls back to the tax number.
-				if (rowDataX.YearOfBirth > rowDataY.YearOfBirth && rowDataX.YearOfBirth != null && rowDataY.YearOfBirth != null)
+				// Years of birth are compared with the earlier year sorting first and a missing
+				// year before any year. Equal years fall back to the tax number.
+				if (rowDataX.YearOfBirth > rowDataY.YearOfBirth || (rowDataX.YearOfBirth != null && rowDataY.YearOfBirth == null))
 				{
 					return 1;
 				}
-				if (rowDataX.YearOfBirth < rowDataY.YearOfBirth && rowDataX.YearOfBirth != null && rowDataY.YearOfBirth != null)
+				if (rowDataX.YearOfBirth < rowDataY.YearOfBirth || (rowDataX.YearOfBirth == null && rowDataY.YearOfBirth != null))
 				{
 					return -1;
 				}

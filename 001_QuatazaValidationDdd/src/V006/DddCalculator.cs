@@ -539,19 +539,19 @@ namespace Quataza.Validation.Ddd.V006
 			#region IComparer Members
 
 			/// <summary>
-			/// Orders rows by year of birth, ascending, when both years are present. If either year
-			/// is missing or the years match, it falls back to comparing tax numbers, and it
+			/// Orders rows by year of birth, ascending, with a missing year before any year. If the
+			/// years match or both are missing, it falls back to comparing tax numbers, and it
 			/// returns 0 only when both compare equal.
 			/// </summary>
 			public int Compare(object x, object y)
 			{
 				Att13.RowData row1 = (Att13.RowData) x;
 				Att13.RowData row2 = (Att13.RowData) y;
-				if (row1.YearOfBirth > row2.YearOfBirth && row1.YearOfBirth != null
-					&& row2.YearOfBirth != null)
+				if (row1.YearOfBirth > row2.YearOfBirth || (row1.YearOfBirth != null
+					&& row2.YearOfBirth == null))
 					return 1;
-				if (row1.YearOfBirth < row2.YearOfBirth && row1.YearOfBirth != null
-					&& row2.YearOfBirth != null)
+				if (row1.YearOfBirth < row2.YearOfBirth || (row1.YearOfBirth == null
+					&& row2.YearOfBirth != null))
 					return -1;
 
 				if (String.Compare(row1.TaxNo, row2.TaxNo) > 0)

@@ -210,7 +210,7 @@ namespace Quataza.Validation.Ddd.V006
                 {
                     if (!OnlyMarkRequired)
                     {
-                        doc.Att08b1.AddObjectError("Če je znesek v stolpcu 2 vrstice n v prilogi 8a (10 oziroma 20 % zneska vlaganj v raziskave in razvoj tekočega obdobja) večji od 0, potem je obvezna predložitev Priloge po Uredbi RRR.", WarningForBackEndAndErrorForOther);
+                        doc.Att08b1.AddObjectError("Če je znesek v stolpcu 2 vrstice n v prilogi 8b (10 oziroma 20 % zneska vlaganj v raziskave in razvoj tekočega obdobja) večji od 0, potem je obvezna predložitev Priloge po Uredbi RRR.", WarningForBackEndAndErrorForOther);
                     }
                 }
             }

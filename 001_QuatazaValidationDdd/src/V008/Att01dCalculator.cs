@@ -616,9 +616,9 @@ namespace Quataza.Validation.Ddd.V008
         }
 
         /// <summary>
-        /// Orders Att13 rows by YearOfBirth ascending, so older rows come first, and then by TaxNo
-        /// using string.Compare. Equal rows compare as 0, and ArrayList.Sort does not keep their
-        /// input order.
+        /// Orders Att13 rows by YearOfBirth ascending (a missing year first), so older rows come
+        /// first, and then by TaxNo using string.Compare. Equal rows compare as 0, and
+        /// ArrayList.Sort does not keep their input order.
         /// </summary>
         public class ComparerDataRow : IComparer
         {
@@ -627,9 +627,9 @@ namespace Quataza.Validation.Ddd.V008
                 Att13.RowData rowX = (Att13.RowData)x;
                 Att13.RowData rowY = (Att13.RowData)y;
 
-                if (rowX.YearOfBirth > rowY.YearOfBirth)
+                if (rowX.YearOfBirth > rowY.YearOfBirth || (rowX.YearOfBirth != null && rowY.YearOfBirth == null))
                     return 1;
-                if (rowX.YearOfBirth < rowY.YearOfBirth)
+                if (rowX.YearOfBirth < rowY.YearOfBirth || (rowX.YearOfBirth == null && rowY.YearOfBirth != null))
                     return -1;
                 if (string.Compare(rowX.TaxNo, rowY.TaxNo) > 0)
                     return 1;

@@ -117,11 +117,11 @@ namespace Quataza.Validation.Ddd.V008
                 }
 
                 // The limit is the number of calendar months from PeriodStart to PeriodEnd,
-                // counted by month number. A period from March to December gives 12 - 3 + 1 = 10,
-                // so 11 months is an error. A null NumberOfMonths counts as 0. Because .Value is
-                // used, PeriodStart and PeriodEnd must both be set or an InvalidOperationException
-                // is thrown.
-                if (NullToZero(row.NumberOfMonths) > (dddDdd.PeriodEnd.Value.Month - dddDdd.PeriodStart.Value.Month + 1))
+                // counted by month number, with 12 more for each year between. A period from March
+                // to December gives 12 - 3 + 1 = 10, so 11 months is an error. A null
+                // NumberOfMonths counts as 0. Because .Value is used, PeriodStart and PeriodEnd
+                // must both be set or an InvalidOperationException is thrown.
+                if (NullToZero(row.NumberOfMonths) > ((dddDdd.PeriodEnd.Value.Year - dddDdd.PeriodStart.Value.Year) * 12 + dddDdd.PeriodEnd.Value.Month - dddDdd.PeriodStart.Value.Month + 1))
                 {
                     row.AddPropertyError("NumberOfMonths",
                         "Število mesecev izvajanja praktičnega dela ne more biti daljše od obdobja obračuna.");

@@ -199,8 +199,8 @@ namespace Quataza.Validation.Ddd.V008
             }
 
 
-            // The self-report date may not come before the period end; the same day passes.
-            if (att.SelfReportDate != null && att.PeriodEnd != null && att.SelfReportDate < att.PeriodEnd)
+            // The self-report date may not come before the filing deadline; the same day passes.
+            if (att.SelfReportDate != null && att.Deadline != null && att.SelfReportDate < att.Deadline)
             {
                 att.AddPropertyError("SelfReportDate", "Samoprijave ne morete vložiti pred rokom za predložitev obračuna", WarningForBackEndAndErrorForOther);
             }

@@ -107,7 +107,7 @@ namespace Quataza.Validation.Ddd.V009
 				// The allowed count is the number of calendar months from start to end inclusive,
 				// so a period from April to June allows 3. Both period dates must be set, or Value
 				// throws.
-				if (NullToZero(row.NumberOfMonths) > (dddDDD.PeriodEnd.Value.Month - dddDDD.PeriodStart.Value.Month + 1))
+				if (NullToZero(row.NumberOfMonths) > ((dddDDD.PeriodEnd.Value.Year - dddDDD.PeriodStart.Value.Year) * 12 + dddDDD.PeriodEnd.Value.Month - dddDDD.PeriodStart.Value.Month + 1))
 				{
 					row.AddPropertyError("NumberOfMonths", "Število mesecev izvajanja praktičnega dela ne more biti daljše od obdobja obračuna.");
 				}
