@@ -5,6 +5,7 @@ using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Xunit;
 using V001 = Quataza.Classes.Ddd.V001;
+using V005 = Quataza.Classes.Ddd.V005;
 using V006 = Quataza.Classes.Ddd.V006;
 using V010 = Quataza.Classes.Ddd.V010;
 
@@ -111,6 +112,42 @@ namespace Quataza.Tests
 			DocumentErrors errors = manager.Validate(root, ValidationMode.FrontEnd, true);
 
 			Assert.True(errors.Summary.Critical > 0);
+		}
+
+		[Fact]
+		public void ValidatorPutsTheRowCDonationLimitOnRowCOfV005()
+		{
+			IDocumentManager manager = Fineus.Manager();
+			V005.Root root = (V005.Root)Fineus.NewReturn(manager, 5);
+			V005.DDD_DDD ddd = root.Envelope.Body.DDD_DDD;
+			ddd.EnclosedAtt10 = true;
+			ddd.Att10.TableA.E30 = 100m;
+			ddd.Att10.TableA.CheckE30 = 200m;
+			ddd.E750 = 150m;
+
+			manager.Validate(root, ValidationMode.FrontEnd, true);
+
+			DocumentErrorsError[] onRowC = ddd.Att10.TableA.GetPropertyErrors("E30") ?? new DocumentErrorsError[0];
+			Assert.Contains(onRowC, e => e.Message.StartsWith("15.12 obračuna"));
+		}
+
+		[Fact]
+		public void ValidatorWarnsWhenNewerInvestmentReliefIsDrawnBeforeOlderInV005()
+		{
+			IDocumentManager manager = Fineus.Manager();
+			V005.Root root = (V005.Root)Fineus.NewReturn(manager, 5);
+			V005.DDD_DDD ddd = root.Envelope.Body.DDD_DDD;
+			ddd.EnclosedAtt07a = true;
+			ddd.Att07a.N2.E30 = 500m;
+			ddd.Att07a.N2.E80 = 500m;
+			ddd.Att07a.N1.E30 = 300m;
+			ddd.Att07a.N1.E80 = 300m;
+			ddd.Att07a.N1.E90 = 200m;
+
+			manager.Validate(root, ValidationMode.FrontEnd, true);
+
+			DocumentErrorsError[] onN1 = ddd.Att07a.N1.GetPropertyErrors("E80") ?? new DocumentErrorsError[0];
+			Assert.Contains(onN1, e => e.Message.StartsWith("Priporočljivo je najprej črpati"));
 		}
 
 		static int SocialSecurityErrors(DocumentErrors errors)
