@@ -415,7 +415,7 @@ namespace Quataza.UI.Ddpo.V004
             silTableLayoutPanel1.Controls.Add(silPanel9, 3, 6);
             silTableLayoutPanel1.Controls.Add(silPanel5, 3, 5);
             silTableLayoutPanel1.Controls.Add(silPanel4, 3, 4);
-            silTableLayoutPanel1.Controls.Add(silPanel1, 5, 9);
+            silTableLayoutPanel1.Controls.Add(silPanel1, 6, 9);
             silTableLayoutPanel1.Controls.Add(silLabel5, 3, 0);
             silTableLayoutPanel1.Controls.Add(silLabel6, 4, 0);
             silTableLayoutPanel1.Controls.Add(silLabel7, 5, 0);
