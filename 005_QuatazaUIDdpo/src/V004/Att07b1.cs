@@ -128,6 +128,7 @@ namespace Quataza.UI.Ddpo.V004
 
             Root r = (Root)this.Root;
 
+            _firstItem.EndEdit();
             r.Envelope.Body.DOD_DDPO.Att07b1.List.Add(newRow);
             Index = r.Envelope.Body.DOD_DDPO.Att07b1.List.IndexOf(newRow);
         }
