@@ -242,7 +242,7 @@ namespace Quataza.UI.Ddpo.V004
 			ultraGridColumn2.Width = 84;
 			_colAppearance_TextHAlign.TextHAlignAsString = "Right";
 			ultraGridColumn3.CellAppearance = _colAppearance_TextHAlign;
-			ultraGridColumn3.Format = "N0";
+			ultraGridColumn3.Format = "N2";
 			ultraGridColumn3.Header.Caption = "Priznani odbitek v obdobju odbitka tujega davka\r\n2";
 			ultraGridColumn3.Header.VisiblePosition = 2;
 			ultraGridColumn3.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -250,7 +250,7 @@ namespace Quataza.UI.Ddpo.V004
 			ultraGridColumn3.Width = 96;
 			_colAppearance_TextHAlign2.TextHAlignAsString = "Right";
 			ultraGridColumn4.CellAppearance = _colAppearance_TextHAlign2;
-			ultraGridColumn4.Format = "N0";
+			ultraGridColumn4.Format = "N2";
 			ultraGridColumn4.Header.Caption = "Možni odbitek tujega davka ob upoštevanju sprememb**\r\n3";
 			ultraGridColumn4.Header.VisiblePosition = 3;
 			ultraGridColumn4.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -259,7 +259,7 @@ namespace Quataza.UI.Ddpo.V004
 			ultraGridColumn5.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
 			_colAppearance_TextHAlign3.TextHAlignAsString = "Right";
 			ultraGridColumn5.CellAppearance = _colAppearance_TextHAlign3;
-			ultraGridColumn5.Format = "N0";
+			ultraGridColumn5.Format = "N2";
 			ultraGridColumn5.Header.Caption = "Povečanje ali zmanjšanje davka \r\n4 = 2-3";
 			ultraGridColumn5.Header.VisiblePosition = 4;
 			ultraGridColumn5.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -275,7 +275,7 @@ namespace Quataza.UI.Ddpo.V004
 			_appearanceGridSummary.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(211)))), ((int)(((byte)(211)))));
 			_appearanceGridSummary.TextHAlignAsString = "Right";
 			summarySettings1.Appearance = _appearanceGridSummary;
-			summarySettings1.DisplayFormat = "{0:N0}";
+			summarySettings1.DisplayFormat = "{0:N2}";
 			summarySettings1.GroupBySummaryValueAppearance = appearance;
 			band0.Summaries.AddRange(new Infragistics.Win.UltraWinGrid.SummarySettings[] {
             summarySettings1});
