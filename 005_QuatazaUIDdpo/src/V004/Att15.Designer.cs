@@ -216,7 +216,7 @@ namespace Quataza.UI.Ddpo.V004
 	ultraGridColumn23.Width = 38;
 	appearance21.TextHAlignAsString = "Right";
 	ultraGridColumn24.CellAppearance = appearance21;
-	ultraGridColumn24.Format = "N0";
+	ultraGridColumn24.Format = "N2";
 	ultraGridColumn24.Header.Caption = "Skupna vrednost prejetih posojil";
 	ultraGridColumn24.Header.VisiblePosition = 10;
 	ultraGridColumn24.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -224,7 +224,7 @@ namespace Quataza.UI.Ddpo.V004
 	ultraGridColumn24.Width = 96;
 	appearance22.TextHAlignAsString = "Right";
 	ultraGridColumn25.CellAppearance = appearance22;
-	ultraGridColumn25.Format = "N0";
+	ultraGridColumn25.Format = "N2";
 	ultraGridColumn25.Header.Caption = "Skupna vrednost danih posojil";
 	ultraGridColumn25.Header.VisiblePosition = 11;
 	ultraGridColumn25.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
