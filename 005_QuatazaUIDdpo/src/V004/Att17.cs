@@ -16,7 +16,7 @@ namespace Quataza.UI.Ddpo.V004
 
     public DocumentBaseClass Document
     {
-      get { return Root == null ? null : ((Root)Root).Envelope.Body.DOD_DDPO.Att14; }
+      get { return Root == null ? null : ((Root)Root).Envelope.Body.DOD_DDPO.Att17; }
     }
 
     public override void BindControls()
