@@ -20,7 +20,7 @@ namespace Quataza.UI.Ddpo.V005
             {
                 if (this.Root != null)
                 {
-                    return ((Quataza.Classes.Ddpo.V005.Root)this.Root).Envelope.Body.DOD_DDPO.Att14;
+                    return ((Quataza.Classes.Ddpo.V005.Root)this.Root).Envelope.Body.DOD_DDPO.Att17;
                 }
 
                 return null;
