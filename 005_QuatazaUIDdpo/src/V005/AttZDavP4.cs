@@ -256,7 +256,7 @@ namespace Quataza.UI.Ddpo.V005
 			{
 				silDTEPEnd.Editable = false;
 			}
-			if (silDTEPStart3.Editable)
+			if (silDTEPStart2.Editable)
 			{
 				silDTEPStart2.Editable = false;
 			}
