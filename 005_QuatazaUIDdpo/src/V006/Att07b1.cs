@@ -116,6 +116,7 @@ namespace Quataza.UI.Ddpo.V006
         #region - Event Handlers
         private void btnAdd_Click(object sender, EventArgs e)
         {
+            _firstItem.EndEdit();
             V006.Att07b1.RowData rowData = new V006.Att07b1.RowData();
             var r = (V006.Root)Root;
             r.Envelope.Body.DOD_DDPO.Att07b1.List.Add(rowData);
