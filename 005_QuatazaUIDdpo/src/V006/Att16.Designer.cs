@@ -230,7 +230,7 @@ namespace Quataza.UI.Ddpo.V006
             ultraGridColumn7.Width = 42;
             appearance2.TextHAlignAsString = "Right";
             ultraGridColumn8.CellAppearance = appearance2;
-            ultraGridColumn8.Format = "N0";
+            ultraGridColumn8.Format = "N2";
             ultraGridColumn8.Header.Caption = "Kumulativni promet terjatev";
             ultraGridColumn8.Header.VisiblePosition = 7;
             ultraGridColumn8.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -238,7 +238,7 @@ namespace Quataza.UI.Ddpo.V006
             ultraGridColumn8.Width = 96;
             appearance3.TextHAlignAsString = "Right";
             ultraGridColumn9.CellAppearance = appearance3;
-            ultraGridColumn9.Format = "N0";
+            ultraGridColumn9.Format = "N2";
             ultraGridColumn9.Header.Caption = "Kumulativni promet obveznosti";
             ultraGridColumn9.Header.VisiblePosition = 8;
             ultraGridColumn9.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
