@@ -223,7 +223,7 @@ namespace Quataza.UI.Ddpo.V006
             ultraGridColumn68.Width = 97;
             appearance10.TextHAlignAsString = "Right";
             ultraGridColumn84.CellAppearance = appearance10;
-            ultraGridColumn84.Format = "N0";
+            ultraGridColumn84.Format = "N2";
             ultraGridColumn84.Header.Caption = "Kumulativni promet terjatev";
             ultraGridColumn84.Header.VisiblePosition = 6;
             ultraGridColumn84.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -231,7 +231,7 @@ namespace Quataza.UI.Ddpo.V006
             ultraGridColumn84.Width = 96;
             appearance11.TextHAlignAsString = "Right";
             ultraGridColumn85.CellAppearance = appearance11;
-            ultraGridColumn85.Format = "N0";
+            ultraGridColumn85.Format = "N2";
             ultraGridColumn85.Header.Caption = "Kumulativni promet obveznosti";
             ultraGridColumn85.Header.VisiblePosition = 7;
             ultraGridColumn85.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
