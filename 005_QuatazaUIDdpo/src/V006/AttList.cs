@@ -497,7 +497,7 @@ namespace Quataza.UI.Ddpo.V006
 			silCheckBoxAtt18.Name = "silCheckBoxAtt18";
 			silCheckBoxAtt18.Size = new System.Drawing.Size(621, 20);
 			silCheckBoxAtt18.TabIndex = 21;
-			silCheckBoxAtt18.Text = @"Priloga 17 – Podatki v zvezi s transfernimi cenami pri poslovanju med povezanimi osebami po 17. členu ZDDPO-2";
+			silCheckBoxAtt18.Text = @"Priloga 18";
 			silCheckBoxAtt18.CheckedChanged += new EventHandler(silCheckBoxAtt18_CheckedChanged);
 			// 
 			// silCheckBoxAtt19
@@ -510,7 +510,7 @@ namespace Quataza.UI.Ddpo.V006
 			silCheckBoxAtt19.Name = "silCheckBoxAtt19";
 			silCheckBoxAtt19.Size = new System.Drawing.Size(621, 20);
 			silCheckBoxAtt19.TabIndex = 22;
-			silCheckBoxAtt19.Text = @"Priloga 17 – Podatki v zvezi s transfernimi cenami pri poslovanju med povezanimi osebami po 17. členu ZDDPO-2";
+			silCheckBoxAtt19.Text = @"Priloga 19";
 			// 
 			// AttList
 			// 
