@@ -94,11 +94,11 @@ namespace Quataza.UI.Ddpo.V006
             CheckSettlement();
             try
             {
-                // The fields are only updated if the lookup returns; on any exception the combo is
-                // cleared and the fields keep their earlier codes.
-                cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(r.Envelope.Body.DOD_DDPO.AttPomur1.Settlement, r.Envelope.Body.DOD_DDPO.AttPomur1.Community);
+                // The fields take the document's codes before the lookup; on any exception the combo
+                // is cleared and the fields still hold the document's codes.
                 _settCode = r.Envelope.Body.DOD_DDPO.AttPomur1.Settlement;
                 _commCode = r.Envelope.Body.DOD_DDPO.AttPomur1.Community;
+                cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(r.Envelope.Body.DOD_DDPO.AttPomur1.Settlement, r.Envelope.Body.DOD_DDPO.AttPomur1.Community);
             }
             catch (Exception)
             {
@@ -197,12 +197,16 @@ namespace Quataza.UI.Ddpo.V006
         }
 
         /// <summary>
-        /// Runs on every repaint of the top panel and re-reads the codes from the document, so the
-        /// fields match the document after each paint.
+        /// Runs on every repaint of the top panel and re-reads the codes from the document, unless a
+        /// selection not yet written by EndEdit is pending.
         /// </summary>
         private void silFlowLayoutTop_Paint(object sender, PaintEventArgs e)
         {
             Quataza.Classes.Ddpo.V006.Root r = (Quataza.Classes.Ddpo.V006.Root)Root;
+            if (r.Envelope.Body.DOD_DDPO.AttPomur1.Settlement != _settCode || r.Envelope.Body.DOD_DDPO.AttPomur1.Community != _commCode)
+            {
+                return;
+            }
             try
             {
                 cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(r.Envelope.Body.DOD_DDPO.AttPomur1.Settlement, r.Envelope.Body.DOD_DDPO.AttPomur1.Community).SettlementForCombo;
