@@ -44,6 +44,8 @@ namespace Quataza.UI.Ddpo.V006 {
 				this._commCode = root.Envelope.Body.DOD_DDPO.AttPomur2.Community;
 			} catch(Exception) {
 				this.cmbKrajOpravljanjaED.Value = "";
+				this._settCode = root.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
+				this._commCode = root.Envelope.Body.DOD_DDPO.AttPomur2.Community;
 			}
 		}
 		#endregion
@@ -106,12 +108,15 @@ namespace Quataza.UI.Ddpo.V006 {
 
 		/// <summary>
 		/// Repaints can be frequent, so this reloads the combo from the document's settlement and
-		/// community codes each time and resets the cached codes. If the lookup throws, for example
+		/// community codes when they still match the cached codes, so a new selection is kept. If the lookup throws, for example
 		/// when codes are empty or unknown, the combo is blanked and the cached codes stay as they
 		/// were.
 		/// </summary>
 		private void silFlowLayoutPanel1_Paint(object sender, PaintEventArgs e) {
 			Root root = (Root)Root;
+			if (root.Envelope.Body.DOD_DDPO.AttPomur2.Settlement != this._settCode || root.Envelope.Body.DOD_DDPO.AttPomur2.Community != this._commCode) {
+				return;
+			}
 			try {
 				this.cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(root.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, root.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
 				this._settCode = root.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
