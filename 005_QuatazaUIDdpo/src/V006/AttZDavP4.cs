@@ -248,7 +248,7 @@ namespace Quataza.UI.Ddpo.V006
                 this.silDTEPEnd.Editable = false;
             }
             
-            if (this.silDTEPStart3.Editable == true)
+            if (this.silDTEPStart2.Editable == true)
             {
                 this.silDTEPStart2.Editable = false;
             }
