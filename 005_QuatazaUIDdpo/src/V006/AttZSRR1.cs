@@ -153,17 +153,15 @@ namespace Quataza.UI.Ddpo.V006
         }
 
         /// <summary>
-        /// Runs on every paint of the top panel and does the same reload from the document's stored
-        /// codes.
+        /// Runs on every paint of the top panel and shows the pending settlement in the combo again,
+        /// keeping a selection not yet saved by EndEdit.
         /// </summary>
         private void silFlowLayoutTop_Paint(object sender, PaintEventArgs e)
         {
             Root root = (Root)Root;
             try
             {
-                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(root.Envelope.Body.DOD_DDPO.AttZSRR1.Settlement, root.Envelope.Body.DOD_DDPO.AttZSRR1.Community).SettlementForCombo;
-                _settCode = root.Envelope.Body.DOD_DDPO.AttZSRR1.Settlement;
-                _commCode = root.Envelope.Body.DOD_DDPO.AttZSRR1.Community;
+                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(_settCode, _commCode).SettlementForCombo;
             }
             catch (Exception) { cmbKrajOpravljanjaED.Value = ""; }
         }
