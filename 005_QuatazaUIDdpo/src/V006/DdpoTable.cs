@@ -225,7 +225,8 @@ namespace Quataza.UI.Ddpo.V006
 
         /// <summary>
         /// Runs when a binding finishes and sets only boxes 1 and 2. The EUT zone unlocks box 1,
-        /// and every other zone unlocks box 2. Boxes 3 and 4 keep their state until SetTaxReadOnly
+        /// and every other zone unlocks box 2, except for a taxpayer outside a zone with an
+        /// undefined article, where box 2 stays locked. Boxes 3 and 4 keep their state until SetTaxReadOnly
         /// runs.
         /// </summary>
         private void ddpoBS_BindingComplete(object sender, BindingCompleteEventArgs e)
@@ -243,7 +244,8 @@ namespace Quataza.UI.Ddpo.V006
 
                     silTextBox1.ReadOnly = true;
                     silTextBox1.EndInit();
-                    silTextBox2.ReadOnly = false;
+                    silTextBox2.ReadOnly = !r.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone
+                        && r.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None;
                     silTextBox2.EndInit();
                     break;
             }
@@ -251,12 +253,15 @@ namespace Quataza.UI.Ddpo.V006
 
         private void silTextBox2_TextChanged(object sender, EventArgs e)
         {
+            // While the user is typing, the text is left as entered.
+            if (silTextBox2.Focused)
+                return;
             // Setting Text below raises TextChanged again, so the handler unsubscribes first to
             // keep from re-entering itself and resubscribes once the text is in place.
             silTextBox2.TextChanged -= new EventHandler(silTextBox2_TextChanged);
             Root r = (Root)Root;
-            // The box always shows the bound E950Per value reformatted to four decimals, not the
-            // text as typed. A null value clears the box.
+            // Outside typing, the box shows the bound E950Per value reformatted to four decimals.
+            // A null value clears the box.
             silTextBox2.Text = GetFormattedString4(r.Envelope.Body.DOD_DDPO.E950Per);
             silTextBox2.TextChanged += new EventHandler(silTextBox2_TextChanged);
         }
