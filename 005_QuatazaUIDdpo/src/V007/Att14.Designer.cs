@@ -129,7 +129,7 @@ namespace Quataza.UI.Ddpo.V007
             ultraGridColumn17.Width = 237;
             appearance13.TextHAlignAsString = "Right";
             ultraGridColumn18.CellAppearance = appearance13;
-            ultraGridColumn18.Format = "N0";
+            ultraGridColumn18.Format = "N2";
             ultraGridColumn18.Header.Caption = "Kumulativna vrednost nabav storitev in neopredmetenih osnovnih sredstev v davčn" +
                 "em obdobju";
             ultraGridColumn18.Header.VisiblePosition = 3;
