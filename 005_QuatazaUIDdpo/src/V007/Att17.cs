@@ -43,7 +43,7 @@ namespace Quataza.UI.Ddpo.V007
             {
                 // Returns null while no document is loaded, so callers must handle an empty
                 // container.
-                return this.Root == null ? null : ((Root)this.Root).Envelope.Body.DOD_DDPO.Att14;
+                return this.Root == null ? null : ((Root)this.Root).Envelope.Body.DOD_DDPO.Att17;
             }
         }
 
