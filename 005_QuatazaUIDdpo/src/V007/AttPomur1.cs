@@ -3,7 +3,7 @@
  * the combo box, points three binding sources at the taxpayer header, the worker table and the
  * appendix object, and fills in a missing place of business from the second appendix. The chosen
  * place is kept in two private code fields rather than bound directly. Combo selection, a label
- * click and every repaint of the top panel update those fields. EndEdit writes them back into the
+ * click and a repaint of the top panel with no pending choice update those fields. EndEdit writes them back into the
  * appendix before committing the binding sources. Any settlement lookup that throws leaves the
  * combo blank.
  */
@@ -111,12 +111,12 @@ namespace Quataza.UI.Ddpo.V007
       // Fill Settlement
       try
       {
-        // The two fields are assigned only after the lookup succeeds; if it throws, they keep
-        // their previous values and the combo is cleared.
-        cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(doc.Envelope.Body.DOD_DDPO.AttPomur1.Settlement, doc.Envelope.Body.DOD_DDPO.AttPomur1.Community);
-
+        // The two fields are assigned before the lookup, so they hold the document's codes even
+        // if it throws and the combo is cleared.
         _settCode = doc.Envelope.Body.DOD_DDPO.AttPomur1.Settlement;
         _commCode = doc.Envelope.Body.DOD_DDPO.AttPomur1.Community;
+
+        cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(doc.Envelope.Body.DOD_DDPO.AttPomur1.Settlement, doc.Envelope.Body.DOD_DDPO.AttPomur1.Community);
       }
       catch (Exception ex)
       {
@@ -228,13 +228,17 @@ namespace Quataza.UI.Ddpo.V007
 
     /// <summary>
     /// Paint fires on every repaint of the top panel, so the combo and fields are reset from the
-    /// document's codes each time the panel is drawn.
+    /// document's codes each time the panel is drawn, unless a chosen place still awaits EndEdit.
     /// </summary>
     private void silFlowLayoutTop_Paint(object sender, PaintEventArgs e)
     {
       Root doc = (Root)Root;
       try
       {
+        if (_settCode != doc.Envelope.Body.DOD_DDPO.AttPomur1.Settlement || _commCode != doc.Envelope.Body.DOD_DDPO.AttPomur1.Community)
+        {
+          return;
+        }
         cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(doc.Envelope.Body.DOD_DDPO.AttPomur1.Settlement, doc.Envelope.Body.DOD_DDPO.AttPomur1.Community).SettlementForCombo;
 
         _settCode = doc.Envelope.Body.DOD_DDPO.AttPomur1.Settlement;
