@@ -196,17 +196,15 @@ namespace Quataza.UI.Ddpo.V007
         }
 
         /// <summary>
-        /// Every paint of this panel reloads the combo and the cached codes from the model's
-        /// Settlement and Community, using the same lookup and fallback as BindControls.
+        /// Every paint of this panel reloads the combo from the cached settlement codes, using the
+        /// same lookup and fallback as BindControls.
         /// </summary>
         private void silFlowLayoutPanel1_Paint(object sender, PaintEventArgs e)
         {
             Si.Root rootNode = (Si.Root)this.Root;
             try
             {
-                this.cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(rootNode.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, rootNode.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
-                _settCode = rootNode.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
-                _commCode = rootNode.Envelope.Body.DOD_DDPO.AttPomur2.Community;
+                this.cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(_settCode, _commCode).SettlementForCombo;
             }
             catch (Exception)
             {
