@@ -144,12 +144,13 @@ namespace Quataza.UI.Ddpo.V007
         }
 
         /// <summary>
-        /// Runs on every repaint of the outer panel, so each paint resets the combo and tracked
-        /// codes to the document's values, replacing an unsaved selection.
+        /// Runs on every repaint of the outer panel and resets the combo and tracked codes to the
+        /// document's values, unless a selection not yet written by EndEdit is pending.
         /// </summary>
         private void silFlowLayoutTop_Paint(object sender, PaintEventArgs e)
         {
             Root z = (Root)Root;
+            if (_settCode != z.Envelope.Body.DOD_DDPO.AttZSRR1.Settlement || _commCode != z.Envelope.Body.DOD_DDPO.AttZSRR1.Community) return;
 
             try
             {
