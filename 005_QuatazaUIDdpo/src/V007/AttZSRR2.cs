@@ -48,11 +48,11 @@ namespace Quataza.UI.Ddpo.V007
             CheckSettlement();
             try
             {
-                // If the lookup throws, the combo is cleared and _settCode/_commCode keep their
-                // earlier values.
-                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(environment.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement, environment.Envelope.Body.DOD_DDPO.AttZSRR2.Community).SettlementForCombo;
+                // If the lookup throws, the combo is cleared and _settCode/_commCode keep the
+                // model's stored codes.
                 _settCode = environment.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement;
                 _commCode = environment.Envelope.Body.DOD_DDPO.AttZSRR2.Community;
+                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(environment.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement, environment.Envelope.Body.DOD_DDPO.AttZSRR2.Community).SettlementForCombo;
             }
             catch (Exception)
             {
@@ -119,11 +119,9 @@ namespace Quataza.UI.Ddpo.V007
 
             try
             {
-                // This runs on every repaint, so the combo is reset to the model's settlement each
+                // This runs on every repaint, so the combo is reset to the remembered settlement each
                 // time the panel is redrawn.
-                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(environment.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement, environment.Envelope.Body.DOD_DDPO.AttZSRR2.Community).SettlementForCombo;
-                _settCode = environment.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement;
-                _commCode = environment.Envelope.Body.DOD_DDPO.AttZSRR2.Community;
+                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(_settCode, _commCode).SettlementForCombo;
             }
             catch (Exception)
             {
