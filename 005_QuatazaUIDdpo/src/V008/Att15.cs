@@ -315,7 +315,7 @@ namespace Quataza.UI.Ddpo.V008
             ultraGridColumn10.Width = 38;
             appearance17.TextHAlignAsString = "Right";
             ultraGridColumn11.CellAppearance = appearance17;
-            ultraGridColumn11.Format = "N0";
+            ultraGridColumn11.Format = "N2";
             ultraGridColumn11.Header.Caption = "Skupna vrednost prejetih posojil";
             ultraGridColumn11.Header.VisiblePosition = 10;
             ultraGridColumn11.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -323,7 +323,7 @@ namespace Quataza.UI.Ddpo.V008
             ultraGridColumn11.Width = 96;
             appearance18.TextHAlignAsString = "Right";
             ultraGridColumn12.CellAppearance = appearance18;
-            ultraGridColumn12.Format = "N0";
+            ultraGridColumn12.Format = "N2";
             ultraGridColumn12.Header.Caption = "Skupna vrednost danih posojil";
             ultraGridColumn12.Header.VisiblePosition = 11;
             ultraGridColumn12.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
