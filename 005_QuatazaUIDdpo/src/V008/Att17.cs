@@ -22,7 +22,7 @@ namespace Quataza.UI.Ddpo.V008
                 // Null until Root is assigned.
                 if (Root != null)
                 {
-                    return ((Root)Root).Envelope.Body.DOD_DDPO.Att14;
+                    return ((Root)Root).Envelope.Body.DOD_DDPO.Att17;
                 }
                 else
                 {
