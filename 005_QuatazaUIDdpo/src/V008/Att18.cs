@@ -269,7 +269,7 @@ namespace Quataza.UI.Ddpo.V008
             ultraGridColumn10.AllowRowSummaries = Infragistics.Win.UltraWinGrid.AllowRowSummaries.True;
             appearance74.TextHAlignAsString = "Right";
             ultraGridColumn10.CellAppearance = appearance74;
-            ultraGridColumn10.Format = "N0";
+            ultraGridColumn10.Format = "N2";
             ultraGridColumn10.Header.Caption = "Znesek čistega dobička poslovnega leta\r\n2";
             ultraGridColumn10.Header.VisiblePosition = 8;
             ultraGridColumn10.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -285,7 +285,7 @@ namespace Quataza.UI.Ddpo.V008
             ultraGridColumn10.Width = 79;
             appearance82.TextHAlignAsString = "Right";
             ultraGridColumn14.CellAppearance = appearance82;
-            ultraGridColumn14.Format = "N0";
+            ultraGridColumn14.Format = "N2";
             ultraGridColumn14.Header.Caption = "Znesek čistega dobička, ki je namenjen delitvi delavcem v skladu z ZUDDob\r\n3";
             ultraGridColumn14.Header.VisiblePosition = 10;
             ultraGridColumn14.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
