@@ -110,11 +110,11 @@ namespace Quataza.UI.Ddpo.V008
 			CheckSettlement();
 			try
 			{
-				// If the lookup throws, the combo is cleared and the two code fields keep their
-				// previous values, because they are assigned only after the lookup succeeds.
-				cmbKrajOpravljanjaED.Value				  =SettlementLoader.GetSettlementByCode(r.Envelope.Body.DOD_DDPO.AttPomur1.Settlement,r.Envelope.Body.DOD_DDPO.AttPomur1.Community);
+				// If the lookup throws, the combo is cleared and the two code fields still hold
+				// the stored codes, because they are assigned before the lookup.
 				_settCode								  =r.Envelope.Body.DOD_DDPO.AttPomur1.Settlement;
 				_commCode							      =r.Envelope.Body.DOD_DDPO.AttPomur1.Community;
+				cmbKrajOpravljanjaED.Value				  =SettlementLoader.GetSettlementByCode(r.Envelope.Body.DOD_DDPO.AttPomur1.Settlement,r.Envelope.Body.DOD_DDPO.AttPomur1.Community).FullCode;
 			}
 			catch(Exception)
 			{
@@ -235,12 +235,14 @@ namespace Quataza.UI.Ddpo.V008
 		}
 
 		/// <summary>
-		/// Runs on every repaint of the top panel, so the combo and both code fields are reset to
-		/// the document's stored codes each time it paints; a choice lasts past a repaint only once
-		/// EndEdit has written it.
+		/// Runs on every repaint of the top panel; while the combo has no selected entry, the combo
+		/// and both code fields are reset to the document's stored codes each time it paints, and a
+		/// selected choice is kept.
 		/// </summary>
 		private void silFlowLayoutTop_Paint(object sender, PaintEventArgs e)
 		{
+			if(cmbKrajOpravljanjaED.SelectedItem != null)
+				return;
 			Root r = (Root)Root;
 			try
 			{
