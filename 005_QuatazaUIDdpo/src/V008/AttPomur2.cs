@@ -105,14 +105,13 @@ namespace Quataza.UI.Ddpo.V008
             try
             {
                 // Any failure of the lookup, including an unknown code pair, leaves the combo
-                // empty and keeps the previous cached codes.
+                // empty and still caches the document's codes.
+                _settCode = r.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
+                _commCode = r.Envelope.Body.DOD_DDPO.AttPomur2.Community;
                 cmbKrajOpravljanjaED.Value =
                     SettlementLoader.GetSettlementByCode(
                         r.Envelope.Body.DOD_DDPO.AttPomur2.Settlement,
                         r.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
-                // The cached codes are updated only after a successful lookup.
-                _settCode = r.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
-                _commCode = r.Envelope.Body.DOD_DDPO.AttPomur2.Community;
                 
             }
             catch(Exception)
@@ -179,8 +178,8 @@ namespace Quataza.UI.Ddpo.V008
         }
 
         /// <summary>
-        /// Re-reads the place from the document on every repaint of the panel, so the combo follows
-        /// changes made to the document elsewhere; this also resets the cached codes on each paint.
+        /// Shows the place held in the cached codes on every repaint of the panel, so a pick not
+        /// yet written back by EndEdit is kept.
         /// </summary>
         private void silFlowLayoutPanel1_Paint(object sender, PaintEventArgs e)
         {
@@ -188,11 +187,7 @@ namespace Quataza.UI.Ddpo.V008
             try
             {
                 cmbKrajOpravljanjaED.Value =
-                    SettlementLoader.GetSettlementByCode(
-                        r.Envelope.Body.DOD_DDPO.AttPomur2.Settlement,
-                        r.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
-                _settCode = r.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
-                _commCode = r.Envelope.Body.DOD_DDPO.AttPomur2.Community;
+                    SettlementLoader.GetSettlementByCode(_settCode, _commCode).SettlementForCombo;
                 
             }
             catch(Exception)
