@@ -22,7 +22,7 @@ namespace Quataza.UI.Ddpo.V008
         #region Variables...
         /// <summary>
         /// Pending settlement and community codes. They reach the document only in EndEdit, and
-        /// they keep these defaults if no lookup in BindControls succeeds.
+        /// BindControls loads them from the document.
         /// </summary>
         String _commCode = "0000", _settCode = "000";
         #endregion
@@ -60,11 +60,11 @@ namespace Quataza.UI.Ddpo.V008
             CheckSettlement();
             try
             {
-                // If this lookup throws, the combo is cleared and both fields keep their previous
+                // If this lookup throws, the combo is cleared and both fields keep the document's
                 // values, which EndEdit then writes back.
-                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(root.Envelope.Body.DOD_DDPO.AttZSRR1.Settlement, root.Envelope.Body.DOD_DDPO.AttZSRR1.Community);
                 _settCode = root.Envelope.Body.DOD_DDPO.AttZSRR1.Settlement;
                 _commCode = root.Envelope.Body.DOD_DDPO.AttZSRR1.Community;
+                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(root.Envelope.Body.DOD_DDPO.AttZSRR1.Settlement, root.Envelope.Body.DOD_DDPO.AttZSRR1.Community);
             }
             catch (Exception)
             {
@@ -153,11 +153,14 @@ namespace Quataza.UI.Ddpo.V008
             }
         }
         /// <summary>
-        /// Does the same resync as label11_Click, but on every repaint of the top panel.
+        /// Does the same resync as label11_Click, but on repaints of the top panel while no
+        /// selection is pending.
         /// </summary>
         private void silFlowLayoutTop_Paint(object sender, PaintEventArgs e)
         {
             Root root = (Root)Root;
+            if (_settCode != root.Envelope.Body.DOD_DDPO.AttZSRR1.Settlement || _commCode != root.Envelope.Body.DOD_DDPO.AttZSRR1.Community)
+                return;
             try
             {
                 cmbKrajOpravljanjaED.Value
