@@ -41,13 +41,13 @@ namespace Quataza.UI.Ddpo.V008
             // Must run before the lookup below, so that an empty Settlement is first filled from
             // AttZSRR1 and the combo shows that place.
             CheckSettlement();
+            _settCode = r.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement;
+            _commCode = r.Envelope.Body.DOD_DDPO.AttZSRR2.Community;
             try
             {
+                // The codes are copied before the lookup. If it throws, the fields keep the
+                // stored values and the combo is cleared.
                 cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(r.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement, r.Envelope.Body.DOD_DDPO.AttZSRR2.Community).SettlementForCombo;
-                // The codes are copied only after the lookup succeeds. If it throws, the fields
-                // keep their previous values and the combo is cleared.
-                _settCode = r.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement;
-                _commCode = r.Envelope.Body.DOD_DDPO.AttZSRR2.Community;
             }
             catch (Exception)
             {
@@ -69,7 +69,7 @@ namespace Quataza.UI.Ddpo.V008
         }
 
         /// <summary>
-        /// Defaults used until a lookup or selection sets them.
+        /// Defaults used until binding or a selection sets them.
         /// </summary>
         private string _commCode = "0000";
         private string _settCode = "000";
@@ -79,8 +79,8 @@ namespace Quataza.UI.Ddpo.V008
             base.EndEdit();
 
             // The combo box has no data binding, so these fields are the only route from the
-            // user's choice to the model. Whatever they hold here, including the "000"/"0000"
-            // defaults when no lookup ever succeeded, overwrites Settlement and Community.
+            // user's choice to the model. Whatever they hold here overwrites Settlement and
+            // Community.
             if (((Root)Root).Envelope.Body.DOD_DDPO.AttZSRR2.Settlement != _settCode || ((Root)Root).Envelope.Body.DOD_DDPO.AttZSRR2.Community != _commCode)
             {
                 ((Root)Root).Envelope.Body.DOD_DDPO.AttZSRR2.Settlement = _settCode;
@@ -120,17 +120,14 @@ namespace Quataza.UI.Ddpo.V008
         }
 
         /// <summary>
-        /// Runs on every repaint of the panel, re-reading the place from the model and resetting
-        /// the cached codes to the stored ones.
+        /// Runs on every repaint of the panel, showing the place held in the cached codes.
         /// </summary>
         private void silFlowLayoutPanel1_Paint(object sender, PaintEventArgs e)
         {
             Root r = (Root)Root;
             try
             {
-                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(r.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement, r.Envelope.Body.DOD_DDPO.AttZSRR2.Community).SettlementForCombo;
-                _settCode = r.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement;
-                _commCode = r.Envelope.Body.DOD_DDPO.AttZSRR2.Community;
+                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(_settCode, _commCode).SettlementForCombo;
             }
             catch (Exception)
             {
