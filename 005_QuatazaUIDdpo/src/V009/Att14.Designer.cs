@@ -123,7 +123,7 @@ namespace Quataza.UI.Ddpo.V009 {
             ultraGridColumn3.Width = 237;
             appearance2.TextHAlignAsString = "Right";
             ultraGridColumn4.CellAppearance = appearance2;
-            ultraGridColumn4.Format = "N0";
+            ultraGridColumn4.Format = "N2";
             ultraGridColumn4.Header.Caption = "Kumulativna vrednost nabav storitev in neopredmetenih osnovnih sredstev v davčnem obdobju";
             ultraGridColumn4.Header.VisiblePosition = 3;
             ultraGridColumn4.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
