@@ -173,7 +173,7 @@ namespace Quataza.UI.Ddpo.V009
             ultraGridColumn6.Width = 97;
             appearance2.TextHAlignAsString = "Right";
             ultraGridColumn7.CellAppearance = appearance2;
-            ultraGridColumn7.Format = "N0";
+            ultraGridColumn7.Format = "N2";
             ultraGridColumn7.Header.Caption = "Kumulativni promet terjatev";
             ultraGridColumn7.Header.VisiblePosition = 6;
             ultraGridColumn7.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -181,7 +181,7 @@ namespace Quataza.UI.Ddpo.V009
             ultraGridColumn7.Width = 96;
             appearance3.TextHAlignAsString = "Right";
             ultraGridColumn8.CellAppearance = appearance3;
-            ultraGridColumn8.Format = "N0";
+            ultraGridColumn8.Format = "N2";
             ultraGridColumn8.Header.Caption = "Kumulativni promet obveznosti";
             ultraGridColumn8.Header.VisiblePosition = 7;
             ultraGridColumn8.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
