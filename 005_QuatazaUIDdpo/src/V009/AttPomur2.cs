@@ -106,11 +106,11 @@ namespace Quataza.UI.Ddpo.V009 {
 			// from AttPomur1.
 			CheckSettlement();
 			// If no settlement matches the stored codes, the lookup throws, the combo is blanked
-			// and the cached codes are left as they were.
+			// and the cached codes keep the stored ones.
 			try {
-				cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, z.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
 				_settCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
 				_commCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Community;
+				cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, z.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
 			}
 			catch (Exception) {
 				cmbKrajOpravljanjaED.Value = "";
@@ -916,15 +916,13 @@ namespace Quataza.UI.Ddpo.V009 {
 		}
 
 		/// <summary>
-		/// Runs on every repaint of the top panel. It reloads the combo text and both cached codes
-		/// from the model, so a pick not yet written back by EndEdit gives way to the model values.
+		/// Runs on every repaint of the top panel. It reloads the combo text from the cached codes,
+		/// so a pick not yet written back by EndEdit is kept.
 		/// </summary>
 		private void silFlowLayoutPanel1_Paint(object sender, System.Windows.Forms.PaintEventArgs e) {
 			Root z = (Root)Root;
 			try {
-				cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, z.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
-				_settCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
-				_commCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Community;
+				cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(_settCode, _commCode).SettlementForCombo;
 			}
 			catch (Exception) {
 				cmbKrajOpravljanjaED.Value = "";
