@@ -46,14 +46,14 @@ namespace Quataza.UI.Ddpo.V009
 			this.CheckSettlement();
 			try
 			{
-				this.cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(root.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement, root.Envelope.Body.DOD_DDPO.AttZSRR2.Community).SettlementForCombo;
 				_settCode = root.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement;
 				_commCode = root.Envelope.Body.DOD_DDPO.AttZSRR2.Community;
+				this.cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(root.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement, root.Envelope.Body.DOD_DDPO.AttZSRR2.Community).SettlementForCombo;
 			}
 			catch (Exception)
 			{
-				// If the lookup throws, the combo is cleared and the held codes are left as they
-				// were. On first bind those are "0000" and "000".
+				// If the lookup throws, the combo is cleared and the held codes keep the
+				// model's settlement and community.
 				this.cmbKrajOpravljanjaED.Value = "";
 			}
 			
@@ -108,14 +108,12 @@ namespace Quataza.UI.Ddpo.V009
 
 		private void silFlowLayoutPanel1_Paint(object sender, PaintEventArgs e)
 		{
-			// This runs on every repaint of the panel, so the combo is reset from the model each
-			// time and the held codes follow the model.
+			// This runs on every repaint of the panel, so the combo is reset from the held codes
+			// each time.
 			var root = (Quataza.Classes.Ddpo.V009.Root)Root;
 			try
 			{
-				this.cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(root.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement, root.Envelope.Body.DOD_DDPO.AttZSRR2.Community).SettlementForCombo;
-				_settCode = root.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement;
-				_commCode = root.Envelope.Body.DOD_DDPO.AttZSRR2.Community;
+				this.cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(_settCode, _commCode).SettlementForCombo;
 			}
 			catch (Exception)
 			{
