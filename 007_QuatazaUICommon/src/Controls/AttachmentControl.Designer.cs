@@ -113,6 +113,7 @@ namespace Quataza.UI.Common.Controls
 			this.pbWarning.TabIndex = 5;
 			this.pbWarning.TabStop = false;
 			this.pbWarning.MouseLeave += new System.EventHandler(this.MouseLeave);
+			this.pbWarning.Click += new System.EventHandler(this.pnlAttInner_Click);
 			this.pbWarning.MouseEnter += new System.EventHandler(this.MouseEnter);
 			// 
 			// pnlAttBorder
