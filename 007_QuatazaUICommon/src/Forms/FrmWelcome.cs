@@ -150,7 +150,7 @@ namespace Quataza.UI.Common.Forms
                 // straight to NastavilPot.
                 if (System.IO.Path.GetFullPath(tbLocation.Text).Substring(1, 1) == ":")
                 {
-                    string driveLetter = System.IO.Path.GetPathRoot(tbLocation.Text).Substring(0, 1);
+                    string driveLetter = System.IO.Path.GetPathRoot(System.IO.Path.GetFullPath(tbLocation.Text)).Substring(0, 1);
                     System.IO.DriveInfo selectedDrive = new System.IO.DriveInfo("C");
 
                     bool crkniPogoj = false;
@@ -313,8 +313,16 @@ namespace Quataza.UI.Common.Forms
                         // message about rights and rejects the path.
                         System.Security.Permissions.FileIOPermission ioPerm = new System.Security.Permissions.FileIOPermission(System.Security.Permissions.FileIOPermissionAccess.AllAccess, dataDirectory.FullName);
                         ioPerm.Demand();
+                        // A temporary file is created and removed on close to confirm the folder
+                        // is writable by the current user.
+                        System.IO.File.Create(System.IO.Path.Combine(dataDirectory.FullName, System.IO.Path.GetRandomFileName()), 1, System.IO.FileOptions.DeleteOnClose).Dispose();
                     }
                     catch (System.Security.SecurityException)
+                    {
+                        MessageBox.Show("Na navedeni lokaciji nimate ustreznih pravic za zapisovanje!");
+                        return false;
+                    }
+                    catch (UnauthorizedAccessException)
                     {
                         MessageBox.Show("Na navedeni lokaciji nimate ustreznih pravic za zapisovanje!");
                         return false;
@@ -328,6 +336,21 @@ namespace Quataza.UI.Common.Forms
                 {
                     // Reached when Create throws DirectoryNotFoundException, for example when the
                     // path names a drive that does not exist.
+                    MessageBox.Show("Navedenega direktorija ni bilo mogoče kreirati!");
+                    return false;
+                }
+                catch (System.IO.IOException)
+                {
+                    MessageBox.Show("Navedenega direktorija ni bilo mogoče kreirati!");
+                    return false;
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    MessageBox.Show("Navedenega direktorija ni bilo mogoče kreirati!");
+                    return false;
+                }
+                catch (ArgumentException)
+                {
                     MessageBox.Show("Navedenega direktorija ni bilo mogoče kreirati!");
                     return false;
                 }
