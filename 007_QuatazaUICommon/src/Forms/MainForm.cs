@@ -310,8 +310,8 @@ namespace Quataza.UI.Common.Forms
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            FrmSettings frm = new FrmSettings();
-            frm.ShowDialog();
+            using (FrmSettings frm = new FrmSettings())
+                frm.ShowDialog();
         }
 
 
@@ -327,8 +327,8 @@ namespace Quataza.UI.Common.Forms
 
         private void vizitkaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FrmAbout frm = new FrmAbout();
-            frm.ShowDialog();
+            using (FrmAbout frm = new FrmAbout())
+                frm.ShowDialog();
         }
         /// <summary>
         /// In document view the help keyword is the active attachment's base-class type name, a
@@ -428,8 +428,8 @@ namespace Quataza.UI.Common.Forms
 
         private void posiljanjeNapakPredlogovtoolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FrmBugReport frm = new FrmBugReport();
-            frm.ShowDialog();
+            using (FrmBugReport frm = new FrmBugReport())
+                frm.ShowDialog();
         }
 
         /// <summary>
@@ -442,10 +442,12 @@ namespace Quataza.UI.Common.Forms
             // polna različica
             if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
             {
-                System.Diagnostics.Process proc = new System.Diagnostics.Process();
-                proc.StartInfo.UseShellExecute = true;
-                proc.StartInfo.FileName = Quataza.Common.Config.FaqUrl;
-                proc.Start();
+                using (System.Diagnostics.Process proc = new System.Diagnostics.Process())
+                {
+                    proc.StartInfo.UseShellExecute = true;
+                    proc.StartInfo.FileName = Quataza.Common.Config.FaqUrl;
+                    proc.Start();
+                }
             }
         }
 
