@@ -263,7 +263,10 @@ namespace Quataza.UI.Common.Forms
             string sPageNo = (_currentPage + 1).ToString();
             float x = e.MarginBounds.X + (e.MarginBounds.Width / 2) - 10;
             float y = e.MarginBounds.Y + e.MarginBounds.Height + 20;
-            e.Graphics.DrawString(sPageNo, new Font("Arial", 10), SystemBrushes.WindowText, x, y);
+            using (Font pageNoFont = new Font("Arial", 10))
+            {
+                e.Graphics.DrawString(sPageNo, pageNoFont, SystemBrushes.WindowText, x, y);
+            }
 
         }
 
