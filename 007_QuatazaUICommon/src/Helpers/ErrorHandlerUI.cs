@@ -33,11 +33,13 @@ namespace Quataza.UI.Common.Helpers
             {
                 FrmError errorForm = new FrmError(message, exception);
                 errorForm.ShowDialog(UIControler.MainForm);
+                errorForm.Dispose();
             }
             else
             {
                 FrmErrorBackEnd errorForm = new FrmErrorBackEnd(message, exception);
                 errorForm.ShowDialog(UIControler.MainForm);
+                errorForm.Dispose();
             }
         }
 	}
