@@ -728,6 +728,7 @@ namespace Quataza.UI.Common.PdfPrint
                     if (grid.DisplayLayout.Bands[0].Columns[i].Hidden)
                     {
                         count++;
+                        continue;
                     }
                     temp = grid.DisplayLayout.Bands[0].Columns[i].Header.VisiblePosition;
                     num = grid.DisplayLayout.Bands[0].Columns[i].Header.Caption;
