@@ -93,7 +93,7 @@ namespace Quataza.UI.Common.PdfPrint
             _tab.SetWidths(colW);
             _tab.Width = 100;
             _tab.DefaultHorizontalAlignment = Element.ALIGN_LEFT;
-            _tab.DefaultVerticalAlignment = Element.ALIGN_CENTER;
+            _tab.DefaultVerticalAlignment = Element.ALIGN_MIDDLE;
             _tab.CellsFitPage = false;
 
             _tab.Padding = 1;
