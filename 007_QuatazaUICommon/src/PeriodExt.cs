@@ -64,7 +64,7 @@ namespace Quataza.UI.Common
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return unchecked((PeriodStart.GetHashCode() * 397) ^ PeriodEnd.GetHashCode());
         }
 
         public override bool Equals(object obj)
