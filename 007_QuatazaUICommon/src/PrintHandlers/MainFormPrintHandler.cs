@@ -70,7 +70,7 @@ namespace Quataza.UI.Common.PrintHandlers
             }
             else
             {
-                _attachmentListPrintHandler.PrintPage(printPageEventArgs, 0);
+                _attachmentListPrintHandler.PrintPage(printPageEventArgs, pageIndex - base.PageNumbers);
             }
         }
 
@@ -90,12 +90,15 @@ namespace Quataza.UI.Common.PrintHandlers
                 foreach (string reportRow in reportRows)
                 {
                     string preparedReportRow = string.Format(reportRow, leftDate, rightDate);
-                    graphics.DrawString(preparedReportRow, new Font("Arial", 10), SystemBrushes.WindowText, pageRectangle.X, pageRectangle.Y + printY);
+                    using (Font headerFont = new Font("Arial", 10))
+                    {
+                        graphics.DrawString(preparedReportRow, headerFont, SystemBrushes.WindowText, pageRectangle.X, pageRectangle.Y + printY);
+                    }
                     printY = printY + 20;
                 }
                 printY = printY + 35;
 
-                RectangleF imageRectangle2 = new RectangleF(pageRectangle.X, pageRectangle.Y + printY, pageRectangle.Width, pageRectangle.Height + printY);
+                RectangleF imageRectangle2 = new RectangleF(pageRectangle.X, pageRectangle.Y + printY, pageRectangle.Width, pageRectangle.Height);
                 base.DrawPage(graphics, image, imageRectangle2, imageRectangle, graphicsUnit, pageIndex);
             }
             else
