@@ -135,10 +135,9 @@ namespace Quataza.UI.Common
                 {
                     Dictionary<Control, List<DocumentErrorsError>> controlErrors = new Dictionary<Control, List<DocumentErrorsError>>();
 
-                    // Processing stops at the first binding that has no control, so bindings after
-                    // it keep their previous icons.
+                    // Bindings that have no control are skipped.
                     if (itemBind.Control == null)
-                        return;
+                        continue;
 
                     Control control = itemBind.Control;
 
