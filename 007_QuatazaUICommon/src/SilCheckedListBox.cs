@@ -221,7 +221,7 @@ namespace Quataza.UI.Common
                 return;
             }
 
-            if (listType == typeof(int))
+            if (listType == typeof(int) || listType.IsInstanceOfType(value))
             {
                 _checkedValuesList.Add(value);
                 return;
@@ -363,7 +363,7 @@ namespace Quataza.UI.Common
 
             foreach (object item in _checkedValuesList)
             {
-                if (item.GetType() != typeof(string) && item.GetType() != typeof(int))
+                if (item.GetType() != typeof(string) && item.GetType() != typeof(int) && (value == null || !value.GetType().IsInstanceOfType(item)))
                 {
                     pi = item.GetType().GetProperty(ValueMember);
                     if (pi == null)
@@ -416,6 +416,7 @@ namespace Quataza.UI.Common
         {
             try
             {
+                base.OnDataSourceChanged(e);
                 GetDataFromBindingSource();
             }
             catch (Exception)
