@@ -235,11 +235,13 @@ namespace Quataza.UI.Common
                         {
                             // Cancel ends the method; progressStarted is already false, so finally
                             // does not stop the progress window a second time.
+                            frmVersionSelector.Dispose();
                             return;
                         }
                         else
                         {
                             versionNumber = frmVersionSelector.SelectedVersionNumber;
+                            frmVersionSelector.Dispose();
                             if (!progressStarted)
                             {
                                 Progress.StartProgress(MainForm, "Nalaganje obrazca");
@@ -1363,8 +1365,8 @@ namespace Quataza.UI.Common
         }
 
         /// <summary>
-        /// Reads a file into a root: a .xml extension goes to ImportXml, any other extension,
-        /// including .XML in upper case, to ImportAsci. taxSubject stays null when the root is
+        /// Reads a file into a root: a .xml extension in any letter case goes to ImportXml, any
+        /// other extension to ImportAsci. taxSubject stays null when the root is
         /// null, the payer's tax number is blank or its trimmed length is not 8. Example: "
         /// 12345678 " trims to eight characters and is looked up, "1234567" is left unresolved.
         /// </summary>
@@ -1378,7 +1380,7 @@ namespace Quataza.UI.Common
                 // Assigned before the import, so the out parameter is already null on every early
                 // return below.
                 taxSubject = null;
-                if (extension == ".xml")
+                if (string.Equals(extension, ".xml", StringComparison.OrdinalIgnoreCase))
                 {
                     root = DocumentManager.ImportXml(xmlText);
                 }
@@ -1557,7 +1559,7 @@ namespace Quataza.UI.Common
             if (messages.Count > 0)
             {
                 MessageBox.Show(
-                    string.Join("\n\r", messages.ToArray()),
+                    string.Join("\r\n", messages.ToArray()),
                     "Quataza",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error
