@@ -1127,10 +1127,10 @@ namespace Quataza.UI.Common
             DialogResult DR = SFD.ShowDialog();
 
             // GetDirectoryName returns no trailing separator, so the internal folders are compared
-            // with theirs trimmed. The comparison is exact and case-sensitive. The Export folder
+            // with theirs trimmed. The comparison ignores letter case. The Export folder
             // is allowed.
             string SelectedInternetFolder = System.IO.Path.GetDirectoryName(SFD.FileName);
-            if (SelectedInternetFolder == FolderDraft.TrimEnd('\\') || SelectedInternetFolder == FolderSend.TrimEnd('\\') || SelectedInternetFolder == FolderArchive.TrimEnd('\\'))
+            if (string.Equals(SelectedInternetFolder, FolderDraft.TrimEnd('\\'), StringComparison.OrdinalIgnoreCase) || string.Equals(SelectedInternetFolder, FolderSend.TrimEnd('\\'), StringComparison.OrdinalIgnoreCase) || string.Equals(SelectedInternetFolder, FolderArchive.TrimEnd('\\'), StringComparison.OrdinalIgnoreCase))
             {
                 MessageBox.Show("Shranjevanje v interni direktorij aplikacije ni dovoljeno.\nProsim izberite drugo mapo.");
                 return false;
