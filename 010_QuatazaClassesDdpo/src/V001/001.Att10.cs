@@ -178,7 +178,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Do", Level = 0)]
       [Caption("do", Level = 1)]
-      [Caption("Obdobje do", Level = 1, Doc = true, ShortDoc = true)]
+      [Caption("Obdobje do", Level = 2, Doc = true, ShortDoc = true)]
       [Format(FormatTypeEnum.Date, Required = true), XmlElement(Order = 1)]
       public DateTime? PeriodEnd
       {
@@ -242,7 +242,7 @@ namespace Quataza.Classes.Ddpo.V001
       }
       decimal? _e90Sum;
 
-      [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DOHDEJ)", Level = 1, Doc = true)]
+      [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", Level = 1, Doc = true)]
       [Caption("Skupaj 12", Level = 2, ShortDoc = true)]
       [Caption("12", Level = 0, ShortCut = true)]
       [Format(FormatTypeEnum.EuroAmount), XmlElement(Order = 4)]
@@ -410,8 +410,8 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// PossibleDeduction
       /// </summary>
-      [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Level = 0, Doc = true)]
-      [Caption("Skupaj 11", Level = 1, ShortDoc = true)]
+      [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Level = 1, Doc = true)]
+      [Caption("Skupaj 11", Level = 2, ShortDoc = true)]
       [Format(FormatTypeEnum.EuroAmount)]
       [Caption("11", Level = 0, ShortCut = true), XmlElement(Order = 5)]
       public decimal? E90Sum
