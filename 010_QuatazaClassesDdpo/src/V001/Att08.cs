@@ -46,9 +46,9 @@ namespace Quataza.Classes.Ddpo.V001 {
         public TableBData TableB {
             get { return _tableB; }
             set {
-                if (OnPropertyChanging("TabeleB", _tableB, value)) {
+                if (OnPropertyChanging("TableB", _tableB, value)) {
                     _tableB = value;
-                    OnPropertyChanged("TabeleB");
+                    OnPropertyChanged("TableB");
                 }
             }
         }
@@ -66,9 +66,9 @@ namespace Quataza.Classes.Ddpo.V001 {
         public TableCData TableC {
             get { return _tableC; }
             set {
-                if (OnPropertyChanging("TabeleC", _tableC, value)) {
+                if (OnPropertyChanging("TableC", _tableC, value)) {
                     _tableC = value;
-                    OnPropertyChanged("TabeleC");
+                    OnPropertyChanged("TableC");
                 }
             }
         }
