@@ -73,7 +73,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [Caption("Skupaj", 0)]
         [Caption("Skupaj (1 - 9)", 1, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 9), Format(FormatTypeEnum.Int)]
-        public decimal? Sum1 { get { return _sum1; } set { if (OnPropertyChanging("Sum1", _sum1, value)) { _sum1 = value; OnPropertyChanged("Sum1"); } } }
+        public decimal? Sum1 { get { return _sum1; } set { value = RoundUp(value, "Sum1"); if (OnPropertyChanging("Sum1", _sum1, value)) { _sum1 = value; OnPropertyChanged("Sum1"); } } }
         /// <summary>
         /// This control value is entered alongside the total of rows 1 to 9. It is not computed
         /// from the other properties in this class.
