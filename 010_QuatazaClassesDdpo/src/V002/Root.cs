@@ -159,7 +159,7 @@ namespace Quataza.Classes.Ddpo.V002
         public void SetTaxPayerTypeType()
         {
             // Throws NullReferenceException if no taxpayer header has been set yet.
-            this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.FO;
+            this.Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PO;
         }
 
         /// <summary>
@@ -216,8 +216,8 @@ namespace Quataza.Classes.Ddpo.V002
             else
                 Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode = corporateTaxSubject.ActivityCode;
 
-            // The taxpayer type is always forced to FO here, regardless of the subject passed in.
-            Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.FO;
+            // The taxpayer type is set to PO here, as the subject is always a legal person.
+            Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PO;
 
             MetaData.TaxOfficeBranchCode = corporateTaxSubject.TaxOfficeBranchCode;
             MetaData.CommunityCode = corporateTaxSubject.Community;
