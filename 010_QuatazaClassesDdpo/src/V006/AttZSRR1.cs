@@ -123,7 +123,7 @@ namespace Quataza.Classes.Ddpo.V006
 			/// Merilo B.
 			/// </summary>
 			[Caption("Merilo B", 2, Doc = true, ShortDoc = true)]
-			[Caption("Izpolnjevanje meril za brezposelnega delavca", 2)]
+			[Caption("Izpolnjevanje meril za brezposelnega delavca", 3)]
 			[Caption("", 0)]
 			[Caption("B", 1)]
 			[Caption("B – brezposelna oseba je prijavljena v evidenci brezposelnih oseb in ni dosegla stopnje srednjega strokovnega izobraževanja, srednjega poklicnega, tehniškega izobraževanja ali splošnega srednjega izobraževanja", 4)]
