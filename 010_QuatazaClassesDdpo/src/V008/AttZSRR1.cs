@@ -135,7 +135,7 @@ namespace Quataza.Classes.Ddpo.V008
       private bool _criterionB;
       [XmlElement(Order=4)]
       [Caption("", 0)]
-      [Caption("Izpolnjevanje meril za brezposelnega delavca", 2)]
+      [Caption("Izpolnjevanje meril za brezposelnega delavca", 3)]
       [Caption("Merilo B", 2, Doc = true, ShortDoc = true)]
       [Caption("B", 1)]
       [Caption("B – brezposelna oseba je stara od 15 do 24 let", 4)]
