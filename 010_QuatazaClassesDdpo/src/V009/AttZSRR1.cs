@@ -105,7 +105,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("Merilo B", 2, Doc = true, ShortDoc = true)]
 			[Caption("B", 1)]
 			[Caption("B – brezposelna oseba je stara od 15 do 24 let", 4)]
-			[Caption("Izpolnjevanje meril za brezposelnega delavca", 2)]
+			[Caption("Izpolnjevanje meril za brezposelnega delavca", 3)]
 			[Caption("", 0)]
 			[XmlElement(Order = 4)]
 			public bool CriterionB
