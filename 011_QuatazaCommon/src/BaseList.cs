@@ -92,7 +92,7 @@ namespace Quataza.Common
 				{
 					if (prop.GetIndexParameters().Length != 0)
 					{
-						return;
+						continue;
 					}
 					// Reads every public property getter through reflection, so any getter with
 					// side effects runs here.
