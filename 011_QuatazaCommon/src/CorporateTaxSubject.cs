@@ -242,7 +242,7 @@ namespace Quataza.Common
                 && konecObratovanja < DateTime.Today)
             {
                 p = new Period();
-                p.PeriodStart = new DateTime(DateTime.Now.Year, 1, 1);
+                p.PeriodStart = lastPeriod.PeriodEnd.AddDays(1);
                 p.PeriodEnd = konecObratovanja;
                 if (DodajOmejitveObratovanjaDdpo(taxSubject, p))
                 {
