@@ -5,6 +5,7 @@ namespace Quataza.Common
     /// <summary>
     /// Serialization constructor, so the exception can cross remoting boundaries.
     /// </summary>
+    [Serializable]
     public class CriticalApplicationException : ApplicationException
     {
         public CriticalApplicationException()
