@@ -86,11 +86,12 @@ namespace Quataza.Common
                     }
                 }
                 
-                forms = (FormDescription[]) list.ToArray(typeof (FormDescription));
+                FormDescription[] result = (FormDescription[]) list.ToArray(typeof (FormDescription));
                 
-                if (forms.Length == 0)
+                if (result.Length == 0)
                     throw new ApplicationException("Niso definirani ustrezni tipi dokumentov.");
 
+                forms = result;
                 return forms;
             }
         }
@@ -149,7 +150,7 @@ namespace Quataza.Common
 
             // Reached when no loaded form knows the namespace, e.g. a document from a newer form
             // version.
-            throw new ApplicationException(string.Format("Preverite, če imate zadnjo verzijo Silvestra. Namespace '{0}' elementa '{1}' ni veljaven.", xmlReader.Name, xmlReader.NamespaceURI));
+            throw new ApplicationException(string.Format("Preverite, če imate zadnjo verzijo Silvestra. Namespace '{0}' elementa '{1}' ni veljaven.", xmlReader.NamespaceURI, xmlReader.Name));
         }
 
         /// <summary>
