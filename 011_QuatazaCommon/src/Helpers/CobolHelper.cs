@@ -94,8 +94,8 @@ namespace Quataza.Common.Helpers
                     amount = "-" + s_amount + "9";
                     break;
                 case "-":
-                    // The whole trimmed text is kept, sign character included, so Parse sees it.
-                    amount = "-" + amount;
+                    // The sign character and trailer are dropped; the sign is prepended instead.
+                    amount = "-" + s_amount;
                     break;
                 case "+":
                     break;
@@ -109,8 +109,8 @@ namespace Quataza.Common.Helpers
         }
 
         /// <summary>
-        /// Splits into 80-character lines with CRLF. A trailing part shorter than 80, or a full
-        /// last line, is not included; empty input gives an empty string.
+        /// Splits into 80-character lines with CRLF. The last line may be shorter than 80; empty
+        /// input gives an empty string.
         /// </summary>
         public static string FixLines(string document)
         {
@@ -119,9 +119,9 @@ namespace Quataza.Common.Helpers
             string doc = document;
             string rt = "";
             
-            for (int i = 0; i + limit < doc.Length; i = i + limit)
+            for (int i = 0; i < doc.Length; i = i + limit)
             {
-                rt += (doc.Substring(i, limit) + "\r\n");
+                rt += (doc.Substring(i, Math.Min(limit, doc.Length - i)) + "\r\n");
             }
             
             return rt;
