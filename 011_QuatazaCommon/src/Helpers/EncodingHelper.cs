@@ -42,6 +42,7 @@ namespace Quataza.Common.Helpers
                 arrlength += descrypted.Length;
                 alist.Add(descrypted);
             }
+            rsa.Clear();
 
             byte[] resultarray = new byte[arrlength];
             int item = 0;
@@ -116,6 +117,7 @@ namespace Quataza.Common.Helpers
                 enccrypted = rsa.Encrypt(datatoenccrypt, false);
                 chiper.Add(enccrypted);
             }
+            rsa.Clear();
 
             // Each encrypted block is assumed to be exactly 128 bytes. A larger key would overflow
             // this array.
