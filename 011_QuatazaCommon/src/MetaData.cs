@@ -288,9 +288,9 @@ namespace Quataza.Common
 				NaturalTaxSubjectActivityHistory naTaxSubjectActivityHistory;
 				NaturalTaxSubjectActivity naTaxSubjectActivity;
 				natTaxSubject.GetActivityAndHistory(period, out naTaxSubjectActivity, out naTaxSubjectActivityHistory);
-				// Throws NullReferenceException if GetActivityAndHistory finds no history for the
+				// Community stays empty if GetActivityAndHistory finds no history for the
 				// period.
-				this.CommunityCode = naTaxSubjectActivityHistory.Community;
+				this.CommunityCode = naTaxSubjectActivityHistory != null ? naTaxSubjectActivityHistory.Community : null;
 			}
 		}
 	}
