@@ -38,13 +38,14 @@ namespace Quataza.Common
         }
 
         /// <summary>
-        /// The hash is based on the object reference, while Equals compares dates. Two equal
-        /// periods can therefore hash differently, so Period does not work as a dictionary or set
-        /// key.
+        /// The hash is based on both dates, as Equals is, so equal periods hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                return (_periodStart.GetHashCode() * 397) ^ _periodEnd.GetHashCode();
+            }
         }
 
         public override bool Equals(object obj)
