@@ -112,7 +112,7 @@ namespace Quataza.Common.Registers
 			List<Community> communitiesInPomje = new List<Community>();
 			foreach (Community item in communities)
 			{
-				if (item.RegionCode == "01" || item.Code == "087" || item.Code == "202" || item.Code == "205")
+				if (item.RegionCode == "01" || item.Code == "0087" || item.Code == "0202" || item.Code == "0205")
 				{
 					communitiesInPomje.Add(item);
 				}
