@@ -112,9 +112,9 @@ namespace Quataza.Common.Registers
                         }
                     }
 
-                    // Open end: only the opening date limits the window. A 0/9999 pair matches
-                    // both this block and the one above, so such a type can be added twice.
-                    if (tod.DiffMonthsTo == 9999)
+                    // Open end: only the opening date limits the window. A 0/9999 pair is
+                    // handled by the zero-start block above only.
+                    if (tod.DiffMonthsTo == 9999 && tod.DiffMonthsFrom != 0)
                     {
                         DateTime datumOd = WorkdayHelper.ThisOrNextWorkdayDate(datOd.AddMonths(tod.DiffMonthsFrom).AddDays(1));
 
