@@ -86,15 +86,21 @@ namespace Quataza.Common.UserSettings
 				{
 					XmlSerializer ser = new XmlSerializer(typeof(UserSettings));
 					XmlTextReader xmlTextReader = new XmlTextReader(filename);
-					// No external entity or DTD resolution happens while reading the file.
-					xmlTextReader.XmlResolver = null;
-					
-					_userSettings = (UserSettings)ser.Deserialize(xmlTextReader);
-					xmlTextReader.Close();
+					try
+					{
+						// No external entity or DTD resolution happens while reading the file.
+						xmlTextReader.XmlResolver = null;
+						
+						_userSettings = (UserSettings)ser.Deserialize(xmlTextReader);
+					}
+					finally
+					{
+						xmlTextReader.Close();
+					}
 				}
 				catch (Exception e)
 				{
-					// If Deserialize throws, the reader is not closed before the exception is
+					// If Deserialize throws, the reader is closed before the exception is
 					// wrapped.
 					throw new ApplicationException("Težave pri branju uporabniških nastavitev",e);
 
@@ -143,9 +149,14 @@ namespace Quataza.Common.UserSettings
 					XmlSerializer ser = new XmlSerializer(typeof(UserSettings));
 					// Overwrites the whole file in UTF-8.
 					XmlTextWriter xmlTextWriter = new XmlTextWriter(filename, Encoding.UTF8);
-
-					ser.Serialize(xmlTextWriter,_userSettings);
-					xmlTextWriter.Close();
+					try
+					{
+						ser.Serialize(xmlTextWriter,_userSettings);
+					}
+					finally
+					{
+						xmlTextWriter.Close();
+					}
 				}
 				catch (Exception e)
 				{
