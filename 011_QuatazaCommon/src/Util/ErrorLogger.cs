@@ -28,7 +28,9 @@ namespace Quataza.Common.Util
 			logfile = logFile;
 			if (ConfigurationManager.AppSettings["LogWriteLevel"]!=null) //če v konfiguracji ni ne javi napake
 			{
-				int.TryParse(System.Configuration.ConfigurationManager.AppSettings["LogWriteLevel"], out logLevel);
+				int parsedLevel;
+				if (int.TryParse(System.Configuration.ConfigurationManager.AppSettings["LogWriteLevel"], out parsedLevel))
+					logLevel = parsedLevel;
 			}
 		}
 		
