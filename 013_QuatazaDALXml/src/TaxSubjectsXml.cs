@@ -15,8 +15,7 @@ namespace Quataza.DAL.Xml {
 			
 		/// <summary>
 		/// Static, so every instance shares one cache. LoadTaxSubjects fills it filtered to the
-		/// current form type, while SaveTaxSubjects stores the full unfiltered collection in it.
-		/// Searches therefore see both kinds of taxpayer after a save, until the next load.
+		/// current form type, while SaveTaxSubjects clears it so the next search loads it again.
 		/// </summary>
 		private static TaxSubjectsCollection _taxSubjects;
 
@@ -142,7 +141,7 @@ namespace Quataza.DAL.Xml {
 				sw.Close();
 			}
 
-		    _taxSubjects = taxSubjects;
+		    _taxSubjects = null;
 
             // The backup is copied after the write, so it holds the content just saved. Overwrite
             // is true, so only one backup per form type is kept.
@@ -249,11 +248,18 @@ namespace Quataza.DAL.Xml {
 		
 		public TaxSubjectBaseClass GetTaxSubjectByTaxNumber(string taxNumber) 
 		{
-			// Matching is by prefix, so "123" can return a taxpayer numbered "12345". The first
-			// match in file order wins.
-			TaxSubjectsCollection taxSubjects = GetTaxSubjectsByTaxNumber(taxNumber, 1);
+			// An exact tax number match wins. Otherwise matching is by prefix, so "123" can return
+			// a taxpayer numbered "12345", and the first match in file order wins.
+			TaxSubjectsCollection taxSubjects = GetTaxSubjectsByTaxNumber(taxNumber, 0);
 			if (taxSubjects != null && taxSubjects.Count > 0)
+			{
+				foreach (TaxSubjectBaseClass taxSubject in taxSubjects)
+				{
+					if (taxSubject.TaxNumber == taxNumber)
+						return taxSubject;
+				}
 				return taxSubjects[0];
+			}
 			return null;
 		}
 			
