@@ -16,8 +16,8 @@ namespace Quataza.Serialization.Common {
 
     public void Deserialize(DocumentErrors documentErrors, StringBuilder sbVsebina) {
       for (int i = 0; i < maxVrstic; i++) {
-        // The content must hold whole lines of _lineLength; a shorter remainder makes Substring
-        // throw instead of ending the loop.
+        // The content holds whole lines of _lineLength; running out of whole lines ends the loop.
+        if ((i + 1) * _lineLength > sbVsebina.Length) return;
         string line = sbVsebina.ToString().Substring(i * _lineLength, _lineLength);
         if (line == new string(' ', _lineLength)) return;
 
