@@ -229,9 +229,18 @@ namespace Quataza.Serialization.Common
 
             // The EDP common schema is added first, before the envelope and root schemas that may
             // build on it.
-            settings.Schemas.Add(null, XmlReader.Create(rootDir + Path.DirectorySeparatorChar + EdpSchemaFileName));
-            settings.Schemas.Add(null, XmlReader.Create(rootDir + Path.DirectorySeparatorChar + EnvelopeSchemaFileName));
-            settings.Schemas.Add(null, XmlReader.Create(rootDir + Path.DirectorySeparatorChar + RootSchemaFileName));
+            using (XmlReader edpSchemaReader = XmlReader.Create(rootDir + Path.DirectorySeparatorChar + EdpSchemaFileName))
+            {
+                settings.Schemas.Add(null, edpSchemaReader);
+            }
+            using (XmlReader envelopeSchemaReader = XmlReader.Create(rootDir + Path.DirectorySeparatorChar + EnvelopeSchemaFileName))
+            {
+                settings.Schemas.Add(null, envelopeSchemaReader);
+            }
+            using (XmlReader rootSchemaReader = XmlReader.Create(rootDir + Path.DirectorySeparatorChar + RootSchemaFileName))
+            {
+                settings.Schemas.Add(null, rootSchemaReader);
+            }
 
             // Validation problems are sent to the handler rather than thrown, so the whole
             // document is read and every error is collected; malformed XML still throws from Read.
