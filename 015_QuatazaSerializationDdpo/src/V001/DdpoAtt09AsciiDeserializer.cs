@@ -37,14 +37,14 @@ namespace Quataza.Serialization.Ddpo.V001
                 case "010": root.Envelope.Body.DOD_DDPO.Att09.E100 = Amount(line.Substring(23, 15)); break;
                 case "011": root.Envelope.Body.DOD_DDPO.Att09.E110 = Amount(line.Substring(23, 15)); break;
                 // Sum records carry two amounts, the sum at offset 23 and the check sum read from
-                // offset 39.
+                // offset 38.
                 case "S01":
                     root.Envelope.Body.DOD_DDPO.Att09.Sum1 = Amount(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att09.CheckSum1 = Amount(line.Substring(39, 15));
+                    root.Envelope.Body.DOD_DDPO.Att09.CheckSum1 = Amount(line.Substring(38, 15));
                     break;
                 case "S02":
                     root.Envelope.Body.DOD_DDPO.Att09.Sum2 = Amount(line.Substring(23, 15));
-                    root.Envelope.Body.DOD_DDPO.Att09.CheckSum2 = Amount(line.Substring(39, 15));
+                    root.Envelope.Body.DOD_DDPO.Att09.CheckSum2 = Amount(line.Substring(38, 15));
                     break;
                 // Row code 000 belongs to the header record, which holds no amounts, so it is
                 // accepted and ignored.
