@@ -157,10 +157,10 @@ namespace Quataza.Serialization.Ddpo.V001
             writer.WriteLine(line);
 
             // S01 carries the sum and its check sum as two amounts. The deserializer reads them
-            // back at offsets 23 and 39.
+            // back at offsets 23 and 38.
             line = taxPayer;
             line += "009"; 
-            line += "010"; 
+            line += "002"; 
             line += "S01";
             line += "000"; 
             line += "000"; 
