@@ -41,11 +41,12 @@ namespace Quataza.Serialization.Ddpo.V006
             line += FixedLengthString(" ", 173);
             writer.WriteLine(line);
 
-            // This amount record has one fewer "000" than the other attachments' records before
-            // its zero dates, so fields start one group earlier.
+            // This amount record has the same number of "000" groups as the other attachments'
+            // records before its zero dates, so fields start at the same positions.
             line = keyStart;
             line += "711";
             line += "002";
+            line += "000";
             line += "000";
             line += "000";
             line += "000";
