@@ -312,14 +312,14 @@ namespace Quataza.Serialization.Ddpo.V006
 			}
 
 			// Company slots are 9 characters each: a 1-digit acquired/acquiring flag plus an
-			// 8-character tax number. The counter starts at 1 and stops below 15, so at most 14
-			// companies are written. Entries from the fifteenth on are skipped without error.
+			// 8-character tax number. The counter starts at 1 and stops after 15, so at most 15
+			// companies are written. Entries from the sixteenth on are skipped without error.
 			if (doddp.AssessmentOfTaxStatus.IsStatusChange)
 			{
 				int i = 1;
 				foreach (Quataza.Classes.Ddpo.V006.DOD_DDPO.CompaniesData companies in doddp.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails)
 				{
-					if (i < 15)
+					if (i <= 15)
 					{
 						// Acquired is checked before acquiring-or-new. If both are set, the
 						// company is written as 1.
@@ -341,7 +341,7 @@ namespace Quataza.Serialization.Ddpo.V006
 				}
 				// Pads the unused slots with zeros, so the section has the same length whatever
 				// the number of companies, including none.
-				for (int j = i; j < 15; j++)
+				for (int j = i; j <= 15; j++)
 				{
 					line += "000000000"; //zaradi dolzine, maticna stevilka in sifra da/ne. 
 				}
