@@ -45,9 +45,9 @@ namespace Quataza.Serialization.Ddpo.V007
 
 			rec = keyStart ;
 			rec = rec + "711" ;
-			// This amount record has only five "000" fields where other attachments' detail
-			// records have six.
+			// This amount record has six "000" fields, the same as the header.
 			rec = rec + "002";
+			rec = rec + "000" ;
 			rec = rec + "000" ;
 			rec = rec + "000" ;
 			rec = rec + "000" ;
