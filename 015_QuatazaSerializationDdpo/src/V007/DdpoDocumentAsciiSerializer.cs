@@ -340,16 +340,16 @@ namespace Quataza.Serialization.Ddpo.V007
             if (dod.AssessmentOfTaxStatus.IsStatusChange)
             {
 
-                Int32 counter = 1;
+                Int32 counter = 0;
                 // Each company takes nine characters: one role digit and an eight-character tax
-                // number. Only the first fourteen companies are written, because counter starts at
-                // 1 and a slot is written only while counter is below 15. Later entries are still
+                // number. Only the first fifteen companies are written, because counter starts at
+                // 0 and a slot is written only while counter is below 15. Later entries are still
                 // enumerated but add nothing, which keeps the record width fixed however many
                 // companies are declared.
                 foreach (var CompanyData in dod.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails)
                 {
                     // This bound and the padding loop below must use the same limit. Otherwise the
-                    // record would be longer or shorter than the fourteen slots the layout
+                    // record would be longer or shorter than the fifteen slots the layout
                     // reserves.
                     if (counter < 15)
                     {
@@ -364,7 +364,7 @@ namespace Quataza.Serialization.Ddpo.V007
                     }
                 }
                 // The remaining empty slots are padded with zeros, nine characters each. After an
-                // empty list this writes all fourteen slots.
+                // empty list this writes all fifteen slots.
                 for (int i = counter; i < 15; i++)
                 {
                     line += "000000000";
