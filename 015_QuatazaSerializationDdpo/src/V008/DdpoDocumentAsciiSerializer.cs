@@ -276,12 +276,12 @@ namespace Quataza.Serialization.Ddpo.V008
             // Ko je sprememba statusa se izpišejo prevzete in prevzemne družbe
             if (doc.AssessmentOfTaxStatus.IsStatusChange)
             {
-                // Only the first 14 companies are written, in list order. d counts filled slots
-                // from 1, so companies beyond the 14th are silently skipped.
+                // Only the first 15 companies are written, in list order. d counts filled slots
+                // from 1, so companies beyond the 15th are silently skipped.
                 var d = 1;
                 foreach (DOD_DDPO.CompaniesData item in doc.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails)
                 {
-                    if (d < 15)
+                    if (d <= 15)
                     {
                         // Acquired takes precedence over acquiring-or-new when both are set. A
                         // company with neither flag gets role 0 but still takes a slot.
@@ -296,14 +296,14 @@ namespace Quataza.Serialization.Ddpo.V008
                     }
                 }
                 // The free slots are padded with 9 zeros each, which is 1 role digit plus 8
-                // characters of tax number. This keeps the block at 14 slots whatever the list
-                // length, and an empty list gives 14 zero slots.
-                for (var i = d; i < 15; i++)
+                // characters of tax number. This keeps the block at 15 slots whatever the list
+                // length, and an empty list gives 15 zero slots.
+                for (var i = d; i <= 15; i++)
                     line += "000000000";
             }
             else // Vse prazno
             {
-                // This literal must stay as wide as the 14 slots of 9 characters that the
+                // This literal must stay as wide as the 15 slots of 9 characters that the
                 // status-change branch writes.
                 line += "000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
             }
