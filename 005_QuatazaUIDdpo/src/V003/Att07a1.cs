@@ -112,6 +112,7 @@ using Infragistics.Win.UltraWinGrid;
         private void btnAdd_Click(object sender, EventArgs e) {
             Quataza.Classes.Ddpo.V003.Att07a1.RowData rowData = new Quataza.Classes.Ddpo.V003.Att07a1.RowData();
             Root root = (Root)Root;
+            _firstItem.EndEdit();
             root.Envelope.Body.DOD_DDPO.Att07a1.List.Add(rowData);
             Index = root.Envelope.Body.DOD_DDPO.Att07a1.List.IndexOf(rowData);
         }

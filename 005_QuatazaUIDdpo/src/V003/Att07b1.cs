@@ -121,6 +121,7 @@ namespace Quataza.UI.Ddpo.V003
         {
             var newRow = new V003.Att07b1.RowData();
             var root = (V003.Root)Root;
+            _firstItem.EndEdit();
             root.Envelope.Body.DOD_DDPO.Att07b1.List.Add(newRow);
             // Selects the new form, which sits at the end of the list, e.g. index 2 when two forms
             // existed before.

@@ -121,6 +121,7 @@ namespace Quataza.UI.Ddpo.V004
         {
             Quataza.Classes.Ddpo.V004.Att07a1.RowData item = new Quataza.Classes.Ddpo.V004.Att07a1.RowData();
             Quataza.Classes.Ddpo.V004.Root root = (Quataza.Classes.Ddpo.V004.Root) base.Root;
+            this._firstItem.EndEdit();
             root.Envelope.Body.DOD_DDPO.Att07a1.List.Add(item);
             // The new entry is appended, so IndexOf returns Count - 1, e.g. 3 for a list that held
             // 3 entries.

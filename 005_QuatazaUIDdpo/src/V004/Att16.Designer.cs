@@ -198,7 +198,7 @@ namespace Quataza.UI.Ddpo.V004
             ultraGridColumn7.Width = 42;
             appearance66.TextHAlignAsString = "Right";
             ultraGridColumn8.CellAppearance = appearance66;
-            ultraGridColumn8.Format = "N0";
+            ultraGridColumn8.Format = "N2";
             ultraGridColumn8.Header.Caption = "Kumulativni promet terjatev";
             ultraGridColumn8.Header.VisiblePosition = 7;
             ultraGridColumn8.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -206,7 +206,7 @@ namespace Quataza.UI.Ddpo.V004
             ultraGridColumn8.Width = 96;
             appearance67.TextHAlignAsString = "Right";
             ultraGridColumn9.CellAppearance = appearance67;
-            ultraGridColumn9.Format = "N0";
+            ultraGridColumn9.Format = "N2";
             ultraGridColumn9.Header.Caption = "Kumulativni promet obveznosti";
             ultraGridColumn9.Header.VisiblePosition = 8;
             ultraGridColumn9.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;

@@ -138,6 +138,7 @@ namespace Quataza.UI.Ddpo.V005
         {
             RowData row = new RowData();
             Root root = (Root)Root;
+            _firstItem.EndEdit();
             root.Envelope.Body.DOD_DDPO.Att07a1.List.Add(row);
             // The new entry is appended at the end, so Index moves the editor and the grid
             // selection to the last row.

@@ -116,6 +116,7 @@ namespace Quataza.UI.Ddpo.V005
         {
             var row = new RowData();
             var root = (Root)Root;
+            _firstItem.EndEdit();
             root.Envelope.Body.DOD_DDPO.Att07b1.List.Add(row);
             this.Index = root.Envelope.Body.DOD_DDPO.Att07b1.List.IndexOf(row);
         }

@@ -155,7 +155,7 @@ namespace Quataza.UI.Ddpo.V005
             periodEndColumn.Width = 84;
             e10Appearance.TextHAlignAsString = "Right";
             e10Column.CellAppearance = e10Appearance;
-            e10Column.Format = "N0";
+            e10Column.Format = "N2";
             e10Column.Header.Caption = "Priznani odbitek v obdobju odbitka tujega davka\r\n2";
             e10Column.Header.VisiblePosition = 2;
             e10Column.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -163,7 +163,7 @@ namespace Quataza.UI.Ddpo.V005
             e10Column.Width = 96;
             e20Appearance.TextHAlignAsString = "Right";
             e20Column.CellAppearance = e20Appearance;
-            e20Column.Format = "N0";
+            e20Column.Format = "N2";
             e20Column.Header.Caption = "Možni odbitek tujega davka ob upoštevanju sprememb**\r\n3";
             e20Column.Header.VisiblePosition = 3;
             e20Column.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -172,7 +172,7 @@ namespace Quataza.UI.Ddpo.V005
             e30Column.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
             e30Appearance.TextHAlignAsString = "Right";
             e30Column.CellAppearance = e30Appearance;
-            e30Column.Format = "N0";
+            e30Column.Format = "N2";
             e30Column.Header.Caption = "Povečanje ali zmanjšanje davka \r\n4 = 2-3";
             e30Column.Header.VisiblePosition = 4;
             e30Column.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -188,7 +188,7 @@ namespace Quataza.UI.Ddpo.V005
             summaryAppearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(211)))), ((int)(((byte)(211)))));
             summaryAppearance.TextHAlignAsString = "Right";
             e30Summary.Appearance = summaryAppearance;
-            e30Summary.DisplayFormat = "{0:N0}";
+            e30Summary.DisplayFormat = "{0:N2}";
             e30Summary.GroupBySummaryValueAppearance = groupBySummaryAppearance;
             rowDataBand.Summaries.AddRange(new Infragistics.Win.UltraWinGrid.SummarySettings[] {
             e30Summary});

@@ -484,7 +484,7 @@ namespace Quataza.UI.Ddpo.V006
 			this.silTableLayoutPanel1.Controls.Add(this.silTextBox27, 7, 10);
 			this.silTableLayoutPanel1.Controls.Add(this.silLabel9, 0, 10);
 			this.silTableLayoutPanel1.Controls.Add(this.silPanel11, 4, 9);
-			this.silTableLayoutPanel1.Controls.Add(this.silPanel12, 5, 9);
+			this.silTableLayoutPanel1.Controls.Add(this.silPanel12, 6, 9);
 			this.silTableLayoutPanel1.Controls.Add(this.silTextBox11, 11, 3);
 			this.silTableLayoutPanel1.Controls.Add(this.silTextBox22, 11, 4);
 			this.silTableLayoutPanel1.Controls.Add(this.silTextBox29, 11, 5);

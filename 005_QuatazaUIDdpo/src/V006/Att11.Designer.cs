@@ -167,7 +167,7 @@ namespace Quataza.UI.Ddpo.V006
             ultraGridColumn46.Width = 84;
             appearance23.TextHAlignAsString = "Right";
             ultraGridColumn47.CellAppearance = appearance23;
-            ultraGridColumn47.Format = "N0";
+            ultraGridColumn47.Format = "N2";
             ultraGridColumn47.Header.Caption = "Priznani odbitek v obdobju odbitka tujega davka\r\n2";
             ultraGridColumn47.Header.VisiblePosition = 2;
             ultraGridColumn47.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -175,7 +175,7 @@ namespace Quataza.UI.Ddpo.V006
             ultraGridColumn47.Width = 96;
             appearance24.TextHAlignAsString = "Right";
             ultraGridColumn48.CellAppearance = appearance24;
-            ultraGridColumn48.Format = "N0";
+            ultraGridColumn48.Format = "N2";
             ultraGridColumn48.Header.Caption = "Možni odbitek tujega davka ob upoštevanju sprememb**\r\n3";
             ultraGridColumn48.Header.VisiblePosition = 3;
             ultraGridColumn48.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -184,7 +184,7 @@ namespace Quataza.UI.Ddpo.V006
             ultraGridColumn49.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
             appearance25.TextHAlignAsString = "Right";
             ultraGridColumn49.CellAppearance = appearance25;
-            ultraGridColumn49.Format = "N0";
+            ultraGridColumn49.Format = "N2";
             ultraGridColumn49.Header.Caption = "Povečanje ali zmanjšanje davka \r\n4 = 2-3";
             ultraGridColumn49.Header.VisiblePosition = 4;
             ultraGridColumn49.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -200,7 +200,7 @@ namespace Quataza.UI.Ddpo.V006
             appearance26.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(211)))), ((int)(((byte)(211)))));
             appearance26.TextHAlignAsString = "Right";
             summarySettings11.Appearance = appearance26;
-            summarySettings11.DisplayFormat = "{0:N0}";
+            summarySettings11.DisplayFormat = "{0:N2}";
             summarySettings11.GroupBySummaryValueAppearance = appearance27;
             ultraGridBand8.Summaries.AddRange(new Infragistics.Win.UltraWinGrid.SummarySettings[] {
             summarySettings11});

@@ -189,7 +189,7 @@ namespace Quataza.UI.Ddpo.V006
 			ultraGridColumn3.AllowRowSummaries = Infragistics.Win.UltraWinGrid.AllowRowSummaries.True;
 			appearance7.TextHAlignAsString = "Right";
 			ultraGridColumn3.CellAppearance = appearance7;
-			ultraGridColumn3.Format = "N0";
+			ultraGridColumn3.Format = "N2";
 			ultraGridColumn3.Header.Caption = "Znesek čistega dobička poslovnega leta\r\n2";
 			ultraGridColumn3.Header.VisiblePosition = 8;
 			ultraGridColumn3.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -205,7 +205,7 @@ namespace Quataza.UI.Ddpo.V006
 			ultraGridColumn3.Width = 79;
 			appearance6.TextHAlignAsString = "Right";
 			ultraGridColumn4.CellAppearance = appearance6;
-			ultraGridColumn4.Format = "N0";
+			ultraGridColumn4.Format = "N2";
 			ultraGridColumn4.Header.Caption = "Znesek čistega dobička, ki je namenjen delitvi delavcem v skladu z ZUDDob\r\n3";
 			ultraGridColumn4.Header.VisiblePosition = 10;
 			ultraGridColumn4.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;

@@ -57,14 +57,14 @@ namespace Quataza.UI.Ddpo.V006
             CheckSettlement();
             try
             {
-                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(_root.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement, _root.Envelope.Body.DOD_DDPO.AttZSRR2.Community).SettlementForCombo;
                 _settCode = _root.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement;
                 _commCode = _root.Envelope.Body.DOD_DDPO.AttZSRR2.Community;
+                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(_root.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement, _root.Envelope.Body.DOD_DDPO.AttZSRR2.Community).SettlementForCombo;
             }
             catch (Exception)
             {
                 // When the codes do not resolve to a settlement, the combo is blanked and the
-                // cached codes keep their earlier values.
+                // cached codes keep the document's codes.
                 cmbKrajOpravljanjaED.Value = "";
             }
         }
@@ -113,12 +113,9 @@ namespace Quataza.UI.Ddpo.V006
             Root _root = (Root)this.Root;
             try
             {
-                // Repaints re-sync the combo with the document's codes and reset the cached pair
-                // to match, so a selection not yet saved by EndEdit is replaced by the document's
-                // pair on the next paint.
-                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(_root.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement, _root.Envelope.Body.DOD_DDPO.AttZSRR2.Community).SettlementForCombo;
-                _settCode = _root.Envelope.Body.DOD_DDPO.AttZSRR2.Settlement;
-                _commCode = _root.Envelope.Body.DOD_DDPO.AttZSRR2.Community;
+                // Repaints re-sync the combo with the cached pair, so a selection not yet saved by
+                // EndEdit is kept.
+                cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(_settCode, _commCode).SettlementForCombo;
             }
             catch (Exception)
             {

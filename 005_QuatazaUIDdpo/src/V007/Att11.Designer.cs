@@ -167,7 +167,7 @@ namespace Quataza.UI.Ddpo.V007
             ultraGridColumn2.Width = 84;
             appearance3.TextHAlignAsString = "Right";
             ultraGridColumn3.CellAppearance = appearance3;
-            ultraGridColumn3.Format = "N0";
+            ultraGridColumn3.Format = "N2";
             ultraGridColumn3.Header.Caption = "Priznani odbitek v obdobju odbitka tujega davka\r\n2";
             ultraGridColumn3.Header.VisiblePosition = 2;
             ultraGridColumn3.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -175,7 +175,7 @@ namespace Quataza.UI.Ddpo.V007
             ultraGridColumn3.Width = 96;
             appearance4.TextHAlignAsString = "Right";
             ultraGridColumn4.CellAppearance = appearance4;
-            ultraGridColumn4.Format = "N0";
+            ultraGridColumn4.Format = "N2";
             ultraGridColumn4.Header.Caption = "Možni odbitek tujega davka ob upoštevanju sprememb**\r\n3";
             ultraGridColumn4.Header.VisiblePosition = 3;
             ultraGridColumn4.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -184,7 +184,7 @@ namespace Quataza.UI.Ddpo.V007
             ultraGridColumn5.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
             appearance5.TextHAlignAsString = "Right";
             ultraGridColumn5.CellAppearance = appearance5;
-            ultraGridColumn5.Format = "N0";
+            ultraGridColumn5.Format = "N2";
             ultraGridColumn5.Header.Caption = "Povečanje ali zmanjšanje davka \r\n4 = 2-3";
             ultraGridColumn5.Header.VisiblePosition = 4;
             ultraGridColumn5.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -200,7 +200,7 @@ namespace Quataza.UI.Ddpo.V007
             appearance6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(211)))), ((int)(((byte)(211)))));
             appearance6.TextHAlignAsString = "Right";
             summarySettings1.Appearance = appearance6;
-            summarySettings1.DisplayFormat = "{0:N0}";
+            summarySettings1.DisplayFormat = "{0:N2}";
             summarySettings1.GroupBySummaryValueAppearance = appearance8;
             ultraGridBand1.Summaries.AddRange(new Infragistics.Win.UltraWinGrid.SummarySettings[] {
             summarySettings1});

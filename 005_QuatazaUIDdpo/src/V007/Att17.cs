@@ -263,7 +263,7 @@ namespace Quataza.UI.Ddpo.V007
             ultraGridColumn44.Width = 97;
             appearance51.TextHAlignAsString = "Right";
             ultraGridColumn45.CellAppearance = appearance51;
-            ultraGridColumn45.Format = "N0";
+            ultraGridColumn45.Format = "N2";
             ultraGridColumn45.Header.Caption = "Kumulativni promet terjatev";
             ultraGridColumn45.Header.VisiblePosition = 6;
             ultraGridColumn45.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -271,7 +271,7 @@ namespace Quataza.UI.Ddpo.V007
             ultraGridColumn45.Width = 96;
             appearance52.TextHAlignAsString = "Right";
             ultraGridColumn46.CellAppearance = appearance52;
-            ultraGridColumn46.Format = "N0";
+            ultraGridColumn46.Format = "N2";
             ultraGridColumn46.Header.Caption = "Kumulativni promet obveznosti";
             ultraGridColumn46.Header.VisiblePosition = 7;
             ultraGridColumn46.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;

@@ -108,11 +108,11 @@ namespace Quataza.UI.Ddpo.V007
             try
             {
                 // The lookup throws when the codes match no known settlement or the result is
-                // null. Either way the combo is cleared and the cached codes keep their previous
-                // values, because the two assignments below are skipped.
-                this.cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(rootNode.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, rootNode.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
+                // null. Either way the combo is cleared and the cached codes keep the document's
+                // codes, because they are assigned first.
                 _settCode = rootNode.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
                 _commCode = rootNode.Envelope.Body.DOD_DDPO.AttPomur2.Community;
+                this.cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(rootNode.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, rootNode.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
             }
             catch (Exception)
             {

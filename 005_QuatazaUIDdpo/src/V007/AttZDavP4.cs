@@ -334,7 +334,7 @@ namespace Quataza.UI.Ddpo.V007
 			{
 				silDTEPEnd.Editable = false;
 			}
-			if (silDTEPStart3.Editable)
+			if (silDTEPStart2.Editable)
 			{
 				silDTEPStart2.Editable = false;
 			}

@@ -187,7 +187,8 @@ namespace Quataza.UI.Ddpo.V007
         }
 
         /// <summary>
-        /// Zone 3 unlocks box 1, every other zone unlocks box 2; boxes 3 and 4 keep their state
+        /// Zone 3 unlocks box 1, every other zone unlocks box 2, except for a taxpayer outside a
+        /// zone with no article, where box 2 stays locked; boxes 3 and 4 keep their state
         /// until SetTaxReadOnly runs.
         /// </summary>
         private void ddpoBS_BindingComplete(object sender, BindingCompleteEventArgs e)
@@ -204,7 +205,8 @@ namespace Quataza.UI.Ddpo.V007
             {
                 silTextBox1.ReadOnly = true;
                 silTextBox1.EndInit();
-                silTextBox2.ReadOnly = false;
+                silTextBox2.ReadOnly = !r.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone
+                    && r.Envelope.Body.DOD_DDPO.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None;
                 silTextBox2.EndInit();
             }
         }

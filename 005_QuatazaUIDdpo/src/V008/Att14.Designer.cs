@@ -121,7 +121,7 @@ namespace Quataza.UI.Ddpo.V008 {
             ultraGridColumn3.Width = 237;
             appearance2.TextHAlignAsString = "Right";
             ultraGridColumn4.CellAppearance = appearance2;
-            ultraGridColumn4.Format = "N0";
+            ultraGridColumn4.Format = "N2";
             ultraGridColumn4.Header.Caption = "Kumulativna vrednost nabav storitev in neopredmetenih osnovnih sredstev v davčn" +
                 "em obdobju";
             ultraGridColumn4.Header.VisiblePosition = 3;

@@ -251,7 +251,7 @@ namespace Quataza.UI.Ddpo.V008
          ultraGridColumn7.Width = 42;
          appearance3.TextHAlignAsString = "Right";
          ultraGridColumn8.CellAppearance = appearance3;
-         ultraGridColumn8.Format = "N0";
+         ultraGridColumn8.Format = "N2";
          ultraGridColumn8.Header.Caption = "Kumulativni promet terjatev";
          ultraGridColumn8.Header.VisiblePosition = 7;
          ultraGridColumn8.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -259,7 +259,7 @@ namespace Quataza.UI.Ddpo.V008
          ultraGridColumn8.Width = 96;
          appearance4.TextHAlignAsString = "Right";
          ultraGridColumn9.CellAppearance = appearance4;
-         ultraGridColumn9.Format = "N0";
+         ultraGridColumn9.Format = "N2";
          ultraGridColumn9.Header.Caption = "Kumulativni promet obveznosti";
          ultraGridColumn9.Header.VisiblePosition = 8;
          ultraGridColumn9.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;

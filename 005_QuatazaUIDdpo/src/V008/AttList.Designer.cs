@@ -394,7 +394,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silCheckBoxAtt18.Name = "silCheckBoxAtt18";
             this.silCheckBoxAtt18.Size = new System.Drawing.Size(621, 20);
             this.silCheckBoxAtt18.TabIndex = 21;
-            this.silCheckBoxAtt18.Text = "Priloga 17 – Podatki v zvezi s transfernimi cenami pri poslovanju med povezanimi osebami po 17. členu ZDDPO-2";
+            this.silCheckBoxAtt18.Text = "Priloga 18";
             this.silCheckBoxAtt18.CheckedChanged += new System.EventHandler(this.silCheckBoxAtt18_CheckedChanged);
             // 
             // silCheckBoxAtt19
@@ -407,7 +407,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silCheckBoxAtt19.Name = "silCheckBoxAtt19";
             this.silCheckBoxAtt19.Size = new System.Drawing.Size(621, 20);
             this.silCheckBoxAtt19.TabIndex = 22;
-            this.silCheckBoxAtt19.Text = "Priloga 17 – Podatki v zvezi s transfernimi cenami pri poslovanju med povezanimi osebami po 17. členu ZDDPO-2";
+            this.silCheckBoxAtt19.Text = "Priloga 19";
             // 
             // AttList
             // 

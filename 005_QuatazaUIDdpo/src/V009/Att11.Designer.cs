@@ -180,7 +180,7 @@ namespace Quataza.UI.Ddpo.V009
 			ultraGridColumn49.Width = 84;
 			appearance9.TextHAlignAsString = "Right";
 			ultraGridColumn48.CellAppearance = appearance9;
-			ultraGridColumn48.Format = "N0";
+			ultraGridColumn48.Format = "N2";
 			ultraGridColumn48.Header.Caption = "Priznani odbitek v obdobju odbitka tujega davka\r\n2";
 			ultraGridColumn48.Header.VisiblePosition = 2;
 			ultraGridColumn48.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -188,7 +188,7 @@ namespace Quataza.UI.Ddpo.V009
 			ultraGridColumn48.Width = 96;
 			appearance10.TextHAlignAsString = "Right";
 			ultraGridColumn57.CellAppearance = appearance10;
-			ultraGridColumn57.Format = "N0";
+			ultraGridColumn57.Format = "N2";
 			ultraGridColumn57.Header.Caption = "Možni odbitek tujega davka ob upoštevanju sprememb**\r\n3";
 			ultraGridColumn57.Header.VisiblePosition = 3;
 			ultraGridColumn57.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -197,7 +197,7 @@ namespace Quataza.UI.Ddpo.V009
 			ultraGridColumn51.CellActivation = Infragistics.Win.UltraWinGrid.Activation.ActivateOnly;
 			appearance11.TextHAlignAsString = "Right";
 			ultraGridColumn51.CellAppearance = appearance11;
-			ultraGridColumn51.Format = "N0";
+			ultraGridColumn51.Format = "N2";
 			ultraGridColumn51.Header.Caption = "Povečanje ali zmanjšanje davka \r\n4 = 2-3";
 			ultraGridColumn51.Header.VisiblePosition = 4;
 			ultraGridColumn51.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -213,7 +213,7 @@ namespace Quataza.UI.Ddpo.V009
 			appearance12.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(211)))), ((int)(((byte)(211)))));
 			appearance12.TextHAlignAsString = "Right";
 			summarySettings1.Appearance = appearance12;
-			summarySettings1.DisplayFormat = "{0:N0}";
+			summarySettings1.DisplayFormat = "{0:N2}";
 			summarySettings1.GroupBySummaryValueAppearance = appearance13;
 			ultraGridBand3.Summaries.AddRange(new Infragistics.Win.UltraWinGrid.SummarySettings[] {
             summarySettings1});

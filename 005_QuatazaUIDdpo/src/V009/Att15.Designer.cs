@@ -216,7 +216,7 @@ namespace Quataza.UI.Ddpo.V009
             ultraGridColumn10.Width = 38;
             appearance2.TextHAlignAsString = "Right";
             ultraGridColumn11.CellAppearance = appearance2;
-            ultraGridColumn11.Format = "N0";
+            ultraGridColumn11.Format = "N2";
             ultraGridColumn11.Header.Caption = "Skupna vrednost prejetih posojil";
             ultraGridColumn11.Header.VisiblePosition = 10;
             ultraGridColumn11.Nullable = Infragistics.Win.UltraWinGrid.Nullable.EmptyString;
@@ -224,7 +224,7 @@ namespace Quataza.UI.Ddpo.V009
             ultraGridColumn11.Width = 96;
             appearance3.TextHAlignAsString = "Right";
             ultraGridColumn12.CellAppearance = appearance3;
-            ultraGridColumn12.Format = "N0";
+            ultraGridColumn12.Format = "N2";
             ultraGridColumn12.Header.Caption = "Skupna vrednost danih posojil";
             ultraGridColumn12.Header.VisiblePosition = 11;
             ultraGridColumn12.Nullable = Infragistics.Win.UltraWinGrid.Nullable.EmptyString;

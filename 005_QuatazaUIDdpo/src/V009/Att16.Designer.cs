@@ -198,7 +198,7 @@ namespace Quataza.UI.Ddpo.V009
             RelationD.Width = 42;
             appearance33.TextHAlignAsString = "Right";
             E10.CellAppearance = appearance33;
-            E10.Format = "N0";
+            E10.Format = "N2";
             E10.Header.Caption = "Kumulativni promet terjatev";
             E10.Header.VisiblePosition = 7;
             E10.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -206,7 +206,7 @@ namespace Quataza.UI.Ddpo.V009
             E10.Width = 96;
             appearance26.TextHAlignAsString = "Right";
             E20.CellAppearance = appearance26;
-            E20.Format = "N0";
+            E20.Format = "N2";
             E20.Header.Caption = "Kumulativni promet obveznosti";
             E20.Header.VisiblePosition = 8;
             E20.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
