@@ -291,7 +291,7 @@ namespace Quataza.UI.Ddpo.V006
             RelationG_Column.Width = 38;
             appearance11.TextHAlignAsString = "Right";
             E10_Column.CellAppearance = appearance11;
-            E10_Column.Format = "N0";
+            E10_Column.Format = "N2";
             E10_Column.Header.Caption = "Skupna vrednost prejetih posojil";
             E10_Column.Header.VisiblePosition = 10;
             E10_Column.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -299,7 +299,7 @@ namespace Quataza.UI.Ddpo.V006
             E10_Column.Width = 96;
             appearance13.TextHAlignAsString = "Right";
             E20_Column.CellAppearance = appearance13;
-            E20_Column.Format = "N0";
+            E20_Column.Format = "N2";
             E20_Column.Header.Caption = "Skupna vrednost danih posojil";
             E20_Column.Header.VisiblePosition = 11;
             E20_Column.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
