@@ -1097,7 +1097,7 @@ namespace Quataza.UI.Common.PdfPrint
                 _tab.Width = 100;
             }
             _tab.DefaultHorizontalAlignment = Element.ALIGN_CENTER;
-            _tab.DefaultVerticalAlignment = Element.ALIGN_CENTER;
+            _tab.DefaultVerticalAlignment = Element.ALIGN_MIDDLE;
             _tab.CellsFitPage = false;
             _tab.Padding = 1F;
             // Top-level tables are left-aligned on the page; nested ones keep the default
