@@ -178,7 +178,7 @@ namespace Quataza.Classes.Ddpo.V002
                 private DateTime? _periodEnd;
                 [Caption("Do", 0)]
                 [Caption("do", 1)]
-                [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
+                [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
                 [Format(FormatTypeEnum.Date, Required = true)]
                 [XmlElement(Order = 1)]
                 public DateTime? PeriodEnd
@@ -239,12 +239,8 @@ namespace Quataza.Classes.Ddpo.V002
                 }
 
                 private decimal? _e100Sum;
-                /// <summary>
-                /// Unlike the matching caption on Att10, this description refers to line 17 of the
-                /// DOHDEJ return instead of the DDPO return.
-                /// </summary>
                 [Caption("12", 0, ShortCut = true)]
-                [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DOHDEJ)", 1, Doc = true)]
+                [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
                 [Caption("Skupaj 12", 2, ShortDoc = true)]
                 [XmlElement(Order = 4)]
                 [Format(FormatTypeEnum.Decimal)]
@@ -394,12 +390,9 @@ namespace Quataza.Classes.Ddpo.V002
                 }
 
                 private decimal? _e90Sum;
-                /// <summary>
-                /// The caption indexes here are 0 and 1, where E70Sum and E80Sum use 1 and 2.
-                /// </summary>
                 [Caption("11", 0, ShortCut = true)]
-                [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
-                [Caption("Skupaj 11", 1, ShortDoc = true)]
+                [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
+                [Caption("Skupaj 11", 2, ShortDoc = true)]
                 [XmlElement(Order = 5)]
                 [Format(FormatTypeEnum.Decimal)]
                 public decimal? E90Sum

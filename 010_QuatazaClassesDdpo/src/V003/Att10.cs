@@ -176,7 +176,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("do", 1)]
-            [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
+            [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
             [Format(FormatTypeEnum.Date, Required = true)]
             public DateTime? PeriodEnd
             {
@@ -250,7 +250,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 4)]
             [Caption("12", ShortCut = true)]
             [Caption("Skupaj 12", 2, ShortDoc = true)]
-            [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DOHDEJ)", 1, Doc = true)]
+            [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
             [Format(FormatTypeEnum.Money)]
             public decimal? E100Sum
             {
@@ -421,8 +421,8 @@ namespace Quataza.Classes.Ddpo.V003
             private decimal? _e90Sum;
             [XmlElement(Order = 5)]
             [Caption("11", ShortCut = true)]
-            [Caption("Skupaj 11", 1, ShortDoc = true)]
-            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Doc = true)]
+            [Caption("Skupaj 11", 2, ShortDoc = true)]
+            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
             [Format(FormatTypeEnum.Money)]
             public decimal? E90Sum
             {

@@ -141,7 +141,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<DateTime> _periodEnd;
 
-            [XmlElement(Order = 1), Caption("Do", 0), Caption("Obdobje do", 1, ShortDoc = true, Doc = true), Caption("do", 1), Format(FormatTypeEnum.Date, Required = true)]
+            [XmlElement(Order = 1), Caption("Do", 0), Caption("Obdobje do", 2, ShortDoc = true, Doc = true), Caption("do", 1), Format(FormatTypeEnum.Date, Required = true)]
             public Nullable<DateTime> PeriodEnd{
                 get { return _periodEnd; }
                 set
@@ -189,10 +189,9 @@ namespace Quataza.Classes.Ddpo.V004
             private Nullable<decimal> _e100Sum;
 
             /// <summary>
-            /// The DOHDEJ wording in this caption differs from the DDPO wording in the top-level
-            /// E100Sum caption. The captions are display text only and do not affect serialization.
+            /// The captions are display text only and do not affect serialization.
             /// </summary>
-            [XmlElement(Order = 4), Caption("12", 0, ShortCut = true), Caption("Skupaj 12", 2, ShortDoc = true), Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DOHDEJ)", 1, Doc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 4), Caption("12", 0, ShortCut = true), Caption("Skupaj 12", 2, ShortDoc = true), Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true), Format(FormatTypeEnum.Number)]
             public Nullable<decimal> E100Sum
             {
                 get { return _e100Sum; }
@@ -322,7 +321,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// Possible deduction for the country. Per the caption it is the lower of columns 9 and
             /// 10 summed per row. For example, E70Sum 300 and E80Sum 250 give 250.
             /// </summary>
-            [XmlElement(Order = 5), Caption("11", 0, ShortCut = true), Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true), Caption("Skupaj 11", 1, ShortDoc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 5), Caption("11", 0, ShortCut = true), Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true), Caption("Skupaj 11", 2, ShortDoc = true), Format(FormatTypeEnum.Number)]
             public Nullable<decimal> E90Sum{
                 get { return _e90Sum; }
                 set

@@ -161,7 +161,7 @@ namespace Quataza.Classes.Ddpo.V005
             [XmlElement(Order = 1)]
             [Caption("do", 1)]
             [Caption("Do", 0)]
-    [Caption("Obdobje do", 1, ShortDoc=true, Doc=true)]
+    [Caption("Obdobje do", 2, ShortDoc=true, Doc=true)]
       public DateTime? PeriodEnd
       {
         get { return _periodEnd; }
@@ -223,7 +223,7 @@ namespace Quataza.Classes.Ddpo.V005
         [Caption("Skupaj 12", 2, ShortDoc = true)]
         [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 4)]
-        [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DOHDEJ)", 1, Doc = true)]
+        [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
         [Caption("12", 0, ShortCut = true)]
         public decimal? E100Sum
         {
@@ -389,10 +389,10 @@ namespace Quataza.Classes.Ddpo.V005
       /// Unlike the attachment-level version, this one has no column 12 total per country.
       /// </summary>
       [XmlElement(Order = 5)]
-      [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
+      [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
       [Format(FormatTypeEnum.Decimal)]
       [Caption("11", 0, ShortCut = true)]
-      [Caption("Skupaj 11", 1, ShortDoc = true)]
+      [Caption("Skupaj 11", 2, ShortDoc = true)]
       public decimal? E90Sum
       {
         get { return _e90Sum; }

@@ -240,7 +240,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("Do", 0)]
             [Caption("do", 1)]
             [XmlElement(Order=1)]
-            [Caption("Obdobje do", 1, ShortDoc = true, Doc=true)]
+            [Caption("Obdobje do", 2, ShortDoc = true, Doc=true)]
             public DateTime? PeriodEnd
             {
                 // Returns the stored end date with no adjustment.
@@ -313,13 +313,13 @@ namespace Quataza.Classes.Ddpo.V006
             }
 
             /// <summary>
-            /// Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DOHDEJ)
+            /// Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)
             /// </summary>
             [XmlElement(Order = 4)]
             [Caption("Skupaj 12", 2, ShortDoc = true)]
             [Format(FormatTypeEnum.Decimal)]
             [Caption("12", 0, ShortCut = true)]
-            [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DOHDEJ)", 1, Doc = true)]
+            [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
             public decimal? E100Sum
             {
                 // Returns the stored column 12 total for this period. No cap is applied here.
@@ -522,8 +522,8 @@ namespace Quataza.Classes.Ddpo.V006
             /// <summary>
             /// Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)
             /// </summary>
-            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
-            [Caption("Skupaj 11", 1, ShortDoc = true)]
+            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
+            [Caption("Skupaj 11", 2, ShortDoc = true)]
             [Caption("11", 0, ShortCut = true)]
             [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]

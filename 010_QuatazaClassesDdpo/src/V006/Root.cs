@@ -127,7 +127,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 	
 		public void SetTaxPayerTypeType()
 		{
-			Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.FO;
+			Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PO;
 		}
 
 		/// <summary>
@@ -216,8 +216,8 @@ namespace Quataza.Classes.Ddpo.V006 {
 				Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode = corpTaxSubject.ActivityCode;
 			}
 
-			// The taxpayer type is always forced to FO here, whatever it was before.
-			Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.FO;
+			// The taxpayer type is set to PO here, as the subject is always a legal person.
+			Envelope.Header.taxpayer.taxpayerType = taxpayerTypeType.PO;
 
 			// set meta data
 			this.MetaData.TaxOfficeBranchCode = corpTaxSubject.TaxOfficeBranchCode;

@@ -129,13 +129,9 @@ namespace Quataza.Classes.Ddpo.V007
             private DateTime? _periodStart;
 
 
-            /// <summary>
-            /// Two captions share level 1 here, so any lookup by level gets two texts for this end
-            /// date.
-            /// </summary>
             [Format(FormatTypeEnum.Date, Required = true)]
             [Caption("Do", 0)]
-            [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
+            [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
             [Caption("do", 1)]
             [XmlElement(Order = 1)]
             public DateTime? PeriodEnd
@@ -172,12 +168,8 @@ namespace Quataza.Classes.Ddpo.V007
             private decimal? _e90Sum;
 
 
-            /// <summary>
-            /// This caption names item 17 of the DOHDEJ return, while the top-level total names the
-            /// DDPO return, so the two totals are not captioned alike.
-            /// </summary>
             [Caption("12", 0, ShortCut = true)]
-            [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DOHDEJ)", 1, Doc = true)]
+            [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
             [Caption("Skupaj 12", 2, ShortDoc = true)]
             [Format(FormatTypeEnum.Money)]
             [XmlElement(Order = 4)]
@@ -282,8 +274,8 @@ namespace Quataza.Classes.Ddpo.V007
 
             [Caption("11", 0, ShortCut = true)]
             [XmlElement(Order = 5)]
-            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
-            [Caption("Skupaj 11", 1, ShortDoc = true)]
+            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
+            [Caption("Skupaj 11", 2, ShortDoc = true)]
             [Format(FormatTypeEnum.Money)]
             public decimal? E90Sum
             {

@@ -113,7 +113,7 @@ namespace Quataza.Classes.Ddpo.V007
 			[Caption("", 0)]
 			[Caption("B", 1)]
 			[Caption("Merilo B", 2, ShortDoc = true, Doc = true)]
-			[Caption("Izpolnjevanje meril za brezposelnega delavca", 2)]
+			[Caption("Izpolnjevanje meril za brezposelnega delavca", 3)]
 			[Caption("B – brezposelna oseba je prijavljena v evidenci brezposelnih oseb in ni dosegla stopnje srednjega strokovnega izobraževanja, srednjega poklicnega, tehniškega izobraževanja ali splošnega srednjega izobraževanja", 4)]
 			[XmlElement(Order = 4)]
 			public bool CriterionB

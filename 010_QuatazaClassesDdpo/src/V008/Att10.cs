@@ -71,7 +71,7 @@ public class Att10 : AttachmentBaseClass
         [XmlElement(Order = 1)]
         [Caption("Do", 0)]
         [Caption("do", 1)]
-        [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
+        [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
         [Format(FormatTypeEnum.CompleteDate, Required = true)]
         public DateTime? PeriodEnd
         {
@@ -131,7 +131,7 @@ public class Att10 : AttachmentBaseClass
         /// of the return, but that limit is not enforced in the setter.
         /// </summary>
         [XmlElement(Order = 4)]
-        [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DOHDEJ)", 1, Doc = true)]
+        [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
         [Caption("Skupaj 12", 2, ShortDoc = true)]
         [Caption("12", 0, ShortCut = true)]
         [Format(FormatTypeEnum.Position)]
@@ -267,8 +267,8 @@ public class Att10 : AttachmentBaseClass
         /// these values up across countries.
         /// </summary>
         [XmlElement(Order = 5)]
-        [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
-        [Caption("Skupaj 11", 1, ShortDoc = true)]
+        [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
+        [Caption("Skupaj 11", 2, ShortDoc = true)]
         [Caption("11", 0, ShortCut = true)]
         [Format(FormatTypeEnum.Position)]
         public decimal? E90Sum

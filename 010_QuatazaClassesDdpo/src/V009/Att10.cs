@@ -179,7 +179,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             private DateTime? _periodEnd;
             [XmlElement(Order = 1)]
-            [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
+            [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
             [Caption("do", 1)]
             [Format(Quataza.Common.FormatTypeEnum.Date, Required = true)]
             [Caption("Do", 0)]
@@ -247,7 +247,7 @@ namespace Quataza.Classes.Ddpo.V009
             [XmlElement(Order = 4)]
             [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             [Caption("12", 0, ShortCut = true)]
-            [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DOHDEJ)", 1, Doc = true)]
+            [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
             [Caption("Skupaj 12", 2, ShortDoc = true)]
             public decimal? E100Sum
             {
@@ -257,8 +257,7 @@ namespace Quataza.Classes.Ddpo.V009
                 }
                 set
                 {
-                    // Rounded the same way as the top-level E100Sum; only the caption differs,
-                    // naming the DOHDEJ return instead of DDPO.
+                    // Rounded the same way as the top-level E100Sum.
                     value = RoundUp(value, "E100Sum");
                     if (OnPropertyChanging("E100Sum", _e100Sum, value))
                     {
@@ -405,8 +404,8 @@ namespace Quataza.Classes.Ddpo.V009
             [XmlElement(Order = 5)]
             [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             [Caption("11", 0, ShortCut = true)]
-            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 0, Doc = true)]
-            [Caption("Skupaj 11", 1, ShortDoc = true)]
+            [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
+            [Caption("Skupaj 11", 2, ShortDoc = true)]
             public decimal? E90Sum
             {
                 get
