@@ -41,8 +41,8 @@ namespace Quataza.Serialization.Ddpo.V009
 			text = keyStart;
 			text += "711";
 			text += "002";
-			// This record has five "000" groups instead of the six used elsewhere, giving only a
-			// partial key here.
+			// This record has six "000" groups, as the header and the other attachments' records.
+			text += "000";
 			text += "000";
 			text += "000";
 			text += "000";

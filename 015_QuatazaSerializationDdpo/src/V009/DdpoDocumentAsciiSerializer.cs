@@ -302,9 +302,9 @@ namespace Quataza.Serialization.Ddpo.V009
                 int i = 1;
                 foreach (DOD_DDPO.CompaniesData data1 in dod.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails)
                 {
-                    // Only the first 14 companies are written. i starts at 1, so i < 15 admits 14
+                    // Only the first 15 companies are written. i starts at 1, so i <= 15 admits 15
                     // entries, and any further entries are dropped without an error.
-                    if (i < 15)
+                    if (i <= 15)
                     {
                         if (data1.IsAcquired)
                         {
@@ -323,10 +323,10 @@ namespace Quataza.Serialization.Ddpo.V009
                     }
                 }
                 
-                // Pads the company list to exactly 14 slots of nine characters (one type digit and
-                // an eight-character tax number). With 3 companies given, 11 zero slots are added.
+                // Pads the company list to exactly 15 slots of nine characters (one type digit and
+                // an eight-character tax number). With 3 companies given, 12 zero slots are added.
                 // Without this the line would be shorter and every later field would shift.
-                for (; i < 15; i++)
+                for (; i <= 15; i++)
                 {
                     wline += "000000000";
                 }
