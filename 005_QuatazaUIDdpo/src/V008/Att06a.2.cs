@@ -513,7 +513,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTableLayoutPanel1.Controls.Add(this.silTextBox27, 7, 11);
             this.silTableLayoutPanel1.Controls.Add(this.silLabel9, 0, 11);
             this.silTableLayoutPanel1.Controls.Add(this.silPanel11, 4, 10);
-            this.silTableLayoutPanel1.Controls.Add(this.silPanel12, 5, 10);
+            this.silTableLayoutPanel1.Controls.Add(this.silPanel12, 6, 10);
             this.silTableLayoutPanel1.Controls.Add(this.silTextBox11, 11, 4);
             this.silTableLayoutPanel1.Controls.Add(this.silTextBox22, 11, 5);
             this.silTableLayoutPanel1.Controls.Add(this.silTextBox29, 11, 6);

@@ -172,7 +172,7 @@ namespace Quataza.UI.Ddpo.V009
             ultraGridColumn3.AllowRowSummaries = Infragistics.Win.UltraWinGrid.AllowRowSummaries.True;
             appearance2.TextHAlignAsString = "Right";
             ultraGridColumn3.CellAppearance = appearance2;
-            ultraGridColumn3.Format = "N0";
+            ultraGridColumn3.Format = "N2";
             ultraGridColumn3.Header.Caption = "Znesek čistega dobička poslovnega leta\r\n2";
             ultraGridColumn3.Header.VisiblePosition = 8;
             ultraGridColumn3.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
@@ -188,7 +188,7 @@ namespace Quataza.UI.Ddpo.V009
             ultraGridColumn3.Width = 79;
             appearance3.TextHAlignAsString = "Right";
             ultraGridColumn4.CellAppearance = appearance3;
-            ultraGridColumn4.Format = "N0";
+            ultraGridColumn4.Format = "N2";
             ultraGridColumn4.Header.Caption = "Znesek čistega dobička, ki je namenjen delitvi delavcem v skladu z ZUDDob\r\n3";
             ultraGridColumn4.Header.VisiblePosition = 10;
             ultraGridColumn4.Nullable = Infragistics.Win.UltraWinGrid.Nullable.Nothing;
