@@ -157,5 +157,75 @@ namespace Quataza.Tests
 
 			Assert.Equal(chosen, place.Text);
 		}
+
+		[Fact]
+		public void APomurjePlaceChosenInsteadOfTheStoredOneIsSavedAfterTheScreenRepaints()
+		{
+			New(2012);
+			Settlement[] settlements = SettlementLoader.Settlements;
+			Settlement chosen = settlements[1];
+			Settlement stored = settlements.First(s => s.Code != chosen.Code && s.CommunityCode != chosen.CommunityCode);
+			Quataza.Classes.Ddpo.V006.AttPomur1 att = ((Quataza.Classes.Ddpo.V006.Root)UIControler.UIDocumentControler.Root).Envelope.Body.DOD_DDPO.AttPomur1;
+			att.Settlement = stored.Code;
+			att.Community = stored.CommunityCode;
+			Quataza.UI.Ddpo.V006.AttPomur1 screen = Include<Quataza.UI.Ddpo.V006.AttPomur1>();
+			ComboBox place = JobTests1.Get<SilComboBox>(screen, "cmbKrajOpravljanjaED");
+
+			// another place chosen, then the top of the screen drawn again before the save
+			place.Focus();
+			place.SelectedIndex = 1;
+			UIControler.MainForm.SelectNextControl(place, true, true, true, true);
+			JobTests1.Get<Control>(screen, "silFlowLayoutTop").Refresh();
+			JobTests1.Settle();
+			JobTests1.WithDialogs(() => UIControler.UIDocumentControler.Save());
+
+			string saved = File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
+			Assert.Contains("<Settlement>" + chosen.Code + "</Settlement>", saved);
+			Assert.Contains("<Community>" + chosen.CommunityCode + "</Community>", saved);
+		}
+
+		[Fact]
+		public void APomurje2PlaceNotInTheSettlementListKeepsItsCodesOnSave()
+		{
+			New(2012);
+			// a stored place that this program's settlement list does not hold
+			Quataza.Classes.Ddpo.V006.AttPomur2 att = ((Quataza.Classes.Ddpo.V006.Root)UIControler.UIDocumentControler.Root).Envelope.Body.DOD_DDPO.AttPomur2;
+			att.Settlement = "999";
+			att.Community = "9999";
+			Include<Quataza.UI.Ddpo.V006.AttPomur2>();
+			JobTests1.Settle();
+			JobTests1.WithDialogs(() => UIControler.UIDocumentControler.Save());
+
+			string saved = File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
+			Assert.Contains("<Settlement>999</Settlement>", saved);
+			Assert.Contains("<Community>9999</Community>", saved);
+		}
+
+		[Fact]
+		public void ARegionalAidPlaceChosenAgainIsSavedAfterTheScreenIsRepainted()
+		{
+			New(2017);
+			Quataza.UI.Ddpo.V009.AttZSRR2 screen = Include<Quataza.UI.Ddpo.V009.AttZSRR2>();
+			ComboBox place = JobTests1.Get<SilComboBox>(screen, "cmbKrajOpravljanjaED");
+			place.Focus();
+			place.SelectedIndex = 1;
+			UIControler.MainForm.SelectNextControl(place, true, true, true, true);
+			JobTests1.WithDialogs(() => UIControler.UIDocumentControler.Save());
+
+			// another place chosen on Uredba RDP (investiranje); the screen is painted again (a window passed over it) before it is saved
+			place = JobTests1.Get<SilComboBox>(screen, "cmbKrajOpravljanjaED");
+			place.Focus();
+			RRSettlement first = (RRSettlement)place.SelectedItem;
+			place.SelectedIndex = Enumerable.Range(0, place.Items.Count).First(i => ((RRSettlement)place.Items[i]).FullCode != first.FullCode);
+			RRSettlement chosen = (RRSettlement)place.SelectedItem;
+			JobTests1.Get<Control>(screen, "silFlowLayoutPanel1").Refresh();
+			JobTests1.Settle();
+			UIControler.MainForm.SelectNextControl(place, true, true, true, true);
+			JobTests1.WithDialogs(() => UIControler.UIDocumentControler.Save());
+
+			Quataza.Classes.Ddpo.V009.AttZSRR2 stored = ((Quataza.Classes.Ddpo.V009.Root)UIControler.UIDocumentControler.Root).Envelope.Body.DOD_DDPO.AttZSRR2;
+			Assert.Equal(chosen.Code, stored.Settlement);
+			Assert.Equal(chosen.CommunityCode, stored.Community);
+		}
 	}
 }

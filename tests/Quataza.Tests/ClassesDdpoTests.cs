@@ -131,6 +131,19 @@ namespace Quataza.Tests
 		}
 
 		[Theory]
+		[InlineData(2)]
+		[InlineData(6)]
+		public void TheCompanyIsFiledAsALegalPersonAlsoWhenTheReturnIsOpenedAgain(int version)
+		{
+			IRoot root = Pelias.EmptyRoot(version);
+			root.ReadTaxSubject(Pelias.Company(), Pelias.PeriodOf(version));
+			Assert.Equal(taxpayerTypeType.PO, root.GetEdpTaxPayer().taxpayerType);
+			// FormsManager.GetDocument calls this on every saved return it reads
+			root.SetTaxPayerTypeType();
+			Assert.Equal(taxpayerTypeType.PO, root.GetEdpTaxPayer().taxpayerType);
+		}
+
+		[Theory]
 		[InlineData(9)]
 		[InlineData(1)]
 		public void ANaturalPersonIsRefused(int version)

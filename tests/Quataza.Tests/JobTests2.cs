@@ -290,6 +290,23 @@ namespace Quataza.Tests
 			Assert.Equal(DocStatusEnum.Importing, root.MetaData.DocStatus);
 		}
 
+		/// <summary>Job 7: a return file whose extension is written in capitals is read as XML.</summary>
+		[Fact]
+		public void AReturnFileWithAnUpperCaseXmlExtensionIsReadAsXml()
+		{
+			Start("Fineus");
+			IRoot made = NewReturn(1);
+			string file = _files + "return.XML";
+			File.WriteAllText(file, ToXml(made));
+
+			IRoot root;
+			TaxSubjectBaseClass subject;
+			UIControler.GetImportDocumentData(file, out root, out subject);
+
+			Assert.IsType(made.GetType(), root);
+			Assert.Equal("12345679", root.GetEdpTaxPayer().Item);
+		}
+
 		// ---------------------------------------------------------------- 8. send
 
 		/// <summary>A return that passes validation, as the user fills it in.</summary>

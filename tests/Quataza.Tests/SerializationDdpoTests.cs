@@ -8,6 +8,8 @@ using V001 = Quataza.Classes.Ddpo.V001;
 using V002 = Quataza.Classes.Ddpo.V002;
 using V003 = Quataza.Classes.Ddpo.V003;
 using V004 = Quataza.Classes.Ddpo.V004;
+using V006 = Quataza.Classes.Ddpo.V006;
+using V007 = Quataza.Classes.Ddpo.V007;
 using V009 = Quataza.Classes.Ddpo.V009;
 
 namespace Quataza.Tests
@@ -199,6 +201,54 @@ namespace Quataza.Tests
 				Assert.True(ddpo.EnclosedAtt05);
 				Assert.Equal(300000m, ddpo.Att05.N1.E10);
 			}
+		}
+
+		static string[] AsciiLines(IRoot root)
+		{
+			FormDescription form = FormsLoader.GetFormDescription(root);
+			form.CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
+			LineWriter writer = new LineWriter();
+			form.CreateSerializer().SerializeToAsci(writer, root);
+			return writer.Text.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+		}
+
+		[Fact]
+		public void Att07a1AmountsAreWrittenAtTheColumnsOfTheOtherRecords()
+		{
+			IRoot root = Pelias.NewReturn(Pelias.Manager(), 6);
+			V006.DOD_DDPO ddpo = ((V006.Root)root).Envelope.Body.DOD_DDPO;
+			ddpo.EnclosedAtt07a1 = true;
+			ddpo.Att07a1.Table1.E10 = 1234.56m;
+
+			string[] lines = AsciiLines(root);
+			string header = Array.Find(lines, l => l.Substring(17, 6) == "711001");
+			string amounts = Array.Find(lines, l => l.Substring(17, 6) == "711002");
+
+			// Key (17), eight three-digit codes, two zero dates, then E10 as 16 digits.
+			Assert.Equal(header.Length, amounts.Length);
+			Assert.Equal("0000000000123456", amounts.Substring(17 + 24 + 16, 16));
+		}
+
+		[Fact]
+		public void AllFifteenCompaniesOfAStatusChangeAreWritten()
+		{
+			IRoot root = Pelias.NewReturn(Pelias.Manager(), 7);
+			V007.DOD_DDPO ddpo = ((V007.Root)root).Envelope.Body.DOD_DDPO;
+			ddpo.AssessmentOfTaxStatus.IsStatusChange = true;
+			for (int i = 1; i <= 15; i++)
+			{
+				V007.DOD_DDPO.CompaniesData company = new V007.DOD_DDPO.CompaniesData();
+				company.IsAcquired = true;
+				company.TaxNumber = (10000000 + i).ToString();
+				ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails.Add(company);
+			}
+
+			string[] lines = AsciiLines(root);
+			string taxpayer = Array.Find(lines, l => l.Substring(17, 6) == "001002");
+
+			// 249 is the record width the readers pad every line to, as without a status change.
+			Assert.Equal(249, taxpayer.Length);
+			Assert.Contains("110000015", taxpayer);
 		}
 	}
 }

@@ -305,5 +305,60 @@ namespace Quataza.Tests
 			Assert.Contains("(12.345,67)", content);
 			reader.Close();
 		}
+
+		/// <summary>
+		/// An empty table of a form, whose first column is kept out of sight, is printed with the
+		/// captions of its shown columns only.
+		/// </summary>
+		[Fact]
+		public void AnEmptyGridIsPrintedWithTheCaptionsOfItsShownColumnsOnly()
+		{
+			SilBindingSource source = new SilBindingSource();
+			SilGrid grid = new SilGrid();
+			((System.ComponentModel.ISupportInitialize)source).BeginInit();
+			((System.ComponentModel.ISupportInitialize)grid).BeginInit();
+			grid.DataSource = source;
+			Infragistics.Win.UltraWinGrid.UltraGridBand band = new Infragistics.Win.UltraWinGrid.UltraGridBand("RowCData", -1);
+			string[] keys = { "NameSurname", "TaxNo", "ReliefType" };
+			for (int i = 0; i < keys.Length; i++)
+			{
+				Infragistics.Win.UltraWinGrid.UltraGridColumn column = new Infragistics.Win.UltraWinGrid.UltraGridColumn(keys[i]);
+				column.Header.VisiblePosition = i;
+				column.Hidden = i == 0;
+				band.Columns.AddRange(new object[] { column });
+			}
+			grid.DisplayLayout.BandsSerializer.Add(band);
+			grid.Size = new System.Drawing.Size(600, 200);
+			source.DataSource = typeof(V010.Att09.TableCData);
+			BaseFormControl formControl = new BaseFormControl();
+			formControl.Size = new System.Drawing.Size(700, 300);
+			formControl.Controls.Add(grid);
+
+			string[] captions;
+			PdfPrint pdf = new PdfPrint();
+			pdf.Create();
+			using (Form host = new Form())
+			{
+				host.Controls.Add(formControl);
+				((System.ComponentModel.ISupportInitialize)source).EndInit();
+				((System.ComponentModel.ISupportInitialize)grid).EndInit();
+				host.Show();
+				source.DataSource = new V010.Att09.TableCData();
+				Application.DoEvents();
+				Assert.Equal(0, grid.Rows.Count);
+				captions = grid.DisplayLayout.Bands[0].Columns.Cast<Infragistics.Win.UltraWinGrid.UltraGridColumn>().Select(c => c.Header.Caption.Split(new[] { "\r\n" }, StringSplitOptions.None)[0]).ToArray();
+				pdf.FillPdfDocument(formControl);
+			}
+			pdf.Close();
+
+			string file = (string)typeof(PdfPrintBase).GetField("_fileName", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pdf);
+			PdfReader reader = new PdfReader(file);
+			string content = string.Concat(Enumerable.Range(1, reader.NumberOfPages)
+				.Select(p => Encoding.GetEncoding(1250).GetString(reader.GetPageContent(p))));
+			reader.Close();
+			Assert.DoesNotContain("(" + captions[0] + ")", content);
+			Assert.Contains("(" + captions[1] + ")", content);
+			Assert.Contains("(" + captions[2] + ")", content);
+		}
 	}
 }
