@@ -141,16 +141,14 @@ namespace Quataza.UI.Ddpo.V005 {
         }
 
         private void silFlowLayoutTop_Paint(object sender, PaintEventArgs e) {
-            // Runs on every repaint of the top panel. It resets the combo and both codes from the
-            // attachment, unless a selection is pending that EndEdit has not stored yet.
+            // Runs on every repaint of the top panel. It resets the combo from the attachment,
+            // unless a selection is pending that EndEdit has not stored yet.
             Quataza.Classes.Ddpo.V005.AttPomur1 attachment = ((Quataza.Classes.Ddpo.V005.Root)Root).Envelope.Body.DOD_DDPO.AttPomur1;
             if (attachment.Settlement != _settCode || attachment.Community != _commCode) {
                 return;
             }
             try {
                 cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(attachment.Settlement, attachment.Community).SettlementForCombo;
-                _settCode = attachment.Settlement;
-                _commCode = attachment.Community;
             } catch (Exception) {
                 cmbKrajOpravljanjaED.Value = "";
             }

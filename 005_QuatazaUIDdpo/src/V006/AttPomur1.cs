@@ -197,7 +197,7 @@ namespace Quataza.UI.Ddpo.V006
         }
 
         /// <summary>
-        /// Runs on every repaint of the top panel and re-reads the codes from the document, unless a
+        /// Runs on every repaint of the top panel and shows the document's place again, unless a
         /// selection not yet written by EndEdit is pending.
         /// </summary>
         private void silFlowLayoutTop_Paint(object sender, PaintEventArgs e)
@@ -210,8 +210,6 @@ namespace Quataza.UI.Ddpo.V006
             try
             {
                 cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(r.Envelope.Body.DOD_DDPO.AttPomur1.Settlement, r.Envelope.Body.DOD_DDPO.AttPomur1.Community).SettlementForCombo;
-                _settCode = r.Envelope.Body.DOD_DDPO.AttPomur1.Settlement;
-                _commCode = r.Envelope.Body.DOD_DDPO.AttPomur1.Community;
             }
             catch (Exception)
             {

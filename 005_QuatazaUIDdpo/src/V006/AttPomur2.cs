@@ -38,14 +38,12 @@ namespace Quataza.UI.Ddpo.V006 {
 			// This must run before the lookup below so that an inherited place is shown in the
 			// combo.
 			CheckSettlement();
+			this._settCode = root.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
+			this._commCode = root.Envelope.Body.DOD_DDPO.AttPomur2.Community;
 			try {
 				this.cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(root.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, root.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
-				this._settCode = root.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
-				this._commCode = root.Envelope.Body.DOD_DDPO.AttPomur2.Community;
 			} catch(Exception) {
 				this.cmbKrajOpravljanjaED.Value = "";
-				this._settCode = root.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
-				this._commCode = root.Envelope.Body.DOD_DDPO.AttPomur2.Community;
 			}
 		}
 		#endregion
@@ -119,8 +117,6 @@ namespace Quataza.UI.Ddpo.V006 {
 			}
 			try {
 				this.cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(root.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, root.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
-				this._settCode = root.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
-				this._commCode = root.Envelope.Body.DOD_DDPO.AttPomur2.Community;
 			} catch(Exception) {
 				this.cmbKrajOpravljanjaED.Value = "";
 			}

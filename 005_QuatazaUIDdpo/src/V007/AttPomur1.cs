@@ -227,8 +227,8 @@ namespace Quataza.UI.Ddpo.V007
     }
 
     /// <summary>
-    /// Paint fires on every repaint of the top panel, so the combo and fields are reset from the
-    /// document's codes each time the panel is drawn, unless a chosen place still awaits EndEdit.
+    /// Paint fires on every repaint of the top panel, so the combo is reset from the document's
+    /// codes each time the panel is drawn, unless a chosen place still awaits EndEdit.
     /// </summary>
     private void silFlowLayoutTop_Paint(object sender, PaintEventArgs e)
     {
@@ -240,9 +240,6 @@ namespace Quataza.UI.Ddpo.V007
           return;
         }
         cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(doc.Envelope.Body.DOD_DDPO.AttPomur1.Settlement, doc.Envelope.Body.DOD_DDPO.AttPomur1.Community).SettlementForCombo;
-
-        _settCode = doc.Envelope.Body.DOD_DDPO.AttPomur1.Settlement;
-        _commCode = doc.Envelope.Body.DOD_DDPO.AttPomur1.Community;
       }
       catch (Exception ex)
       {

@@ -144,8 +144,8 @@ namespace Quataza.UI.Ddpo.V007
         }
 
         /// <summary>
-        /// Runs on every repaint of the outer panel and resets the combo and tracked codes to the
-        /// document's values, unless a selection not yet written by EndEdit is pending.
+        /// Runs on every repaint of the outer panel and resets the combo to the document's values,
+        /// unless a selection not yet written by EndEdit is pending.
         /// </summary>
         private void silFlowLayoutTop_Paint(object sender, PaintEventArgs e)
         {
@@ -155,8 +155,6 @@ namespace Quataza.UI.Ddpo.V007
             try
             {
                 cmbKrajOpravljanjaED.Value = RRSettlementLoader.GetRRSettlementByCode(z.Envelope.Body.DOD_DDPO.AttZSRR1.Settlement, z.Envelope.Body.DOD_DDPO.AttZSRR1.Community).SettlementForCombo;
-                _settCode = z.Envelope.Body.DOD_DDPO.AttZSRR1.Settlement;
-                _commCode = z.Envelope.Body.DOD_DDPO.AttZSRR1.Community;
             }
             catch (Exception)
             {

@@ -166,8 +166,6 @@ namespace Quataza.UI.Ddpo.V008
                 cmbKrajOpravljanjaED.Value
                     = RRSettlementLoader.GetRRSettlementByCode(root.Envelope.Body.DOD_DDPO.AttZSRR1.Settlement,
                         root.Envelope.Body.DOD_DDPO.AttZSRR1.Community).SettlementForCombo;
-                _settCode = root.Envelope.Body.DOD_DDPO.AttZSRR1.Settlement;
-                _commCode = root.Envelope.Body.DOD_DDPO.AttZSRR1.Community;
             }
             catch (Exception)
             {

@@ -177,16 +177,14 @@ namespace Quataza.UI.Ddpo.V009
         private void silFlowLayoutTop_Paint(object sender, PaintEventArgs e)
         {
             // Runs on every repaint of the top panel and, unless a selection is waiting for
-            // EndEdit, resets the combo and both fields to the codes stored in the appendix, in
-            // the same way as the label click.
+            // EndEdit, resets the combo to the codes stored in the appendix, in the same way as
+            // the label click.
             Classes.Ddpo.V009.Root root = (Classes.Ddpo.V009.Root)Root;
             try
             {
                 if (_settCode != root.Envelope.Body.DOD_DDPO.AttPomur1.Settlement || _commCode != root.Envelope.Body.DOD_DDPO.AttPomur1.Community)
                     return;
                 cmbKrajOpravljanjaED.Value = Quataza.Common.Registers.SettlementLoader.GetSettlementByCode(root.Envelope.Body.DOD_DDPO.AttPomur1.Settlement, root.Envelope.Body.DOD_DDPO.AttPomur1.Community).SettlementForCombo;
-                _settCode = root.Envelope.Body.DOD_DDPO.AttPomur1.Settlement;
-                _commCode = root.Envelope.Body.DOD_DDPO.AttPomur1.Community;
             }
             catch (Exception)
             {
