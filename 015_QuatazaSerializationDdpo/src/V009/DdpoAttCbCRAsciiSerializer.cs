@@ -83,7 +83,7 @@ namespace Quataza.Serialization.Ddpo.V009
             // This flag is the only three-state one: null is written as a blank, distinct from
             // "N".
             row += attachment.CbCRReporter.CbCRReporterRole.CanObtainInformations == null ? " " : attachment.CbCRReporter.CbCRReporterRole.CanObtainInformations == true ? "D" : "N";
-            row += FixedLengthString(attachment.CbCRReporter.ReporterName, 202);
+            row += FixedLengthString(attachment.CbCRReporter.ReporterName, 200);
 
 			writer.WriteLine(row);
 
