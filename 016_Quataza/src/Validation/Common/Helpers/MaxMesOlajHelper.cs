@@ -28,9 +28,8 @@ namespace Quataza.Validation.Common.Helpers
                 }
                 else
                 {
-                    // Across a year this subtracts months without adding 12, so it is only correct
-                    // when both dates fall in the same year.
-                    mes = doDat.Month - odDat.Month + 1; 
+                    // Across a year the month difference adds 12 for each year between the dates.
+                    mes = (doDatplus1.Year - odDat.Year) * 12 + doDatplus1.Month - odDat.Month;
                     odst = doDatplus1.Day - odDat.Day;
                     if (odst > 0)
                     {
