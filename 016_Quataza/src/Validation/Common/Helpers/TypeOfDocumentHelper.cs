@@ -62,8 +62,8 @@ namespace Quataza.Validation.Common.Helpers
 				}				
 			}
 
-			// Both blocks share the same lower bound, so between one and three months after the
-			// period both messages are added together.
+			// The second block starts where the first one ends, at the three-month deadline, so
+			// the two messages are not added together.
 			if(typeOfDocument == "R")
 			{
                 DateTime endDatePlus1Month = periodEnd.AddMonths(1);
@@ -77,7 +77,7 @@ namespace Quataza.Validation.Common.Helpers
                 }
 
                 // če pa je zakonski rok že potekel
-                DateTime endDatePlus1MonthAgain = periodEnd.AddMonths(1);
+                DateTime endDatePlus1MonthAgain = periodEnd.AddMonths(3);
                 if (WorkdayHelper.ThisOrNextWorkdayDate(endDatePlus1MonthAgain.AddDays(1)) < receivedOn)
                 {
                     DateTime endDatePlus15Months = periodEnd.AddMonths(15);
