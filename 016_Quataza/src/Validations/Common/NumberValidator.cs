@@ -16,7 +16,7 @@ namespace Quataza.Validations.Common
 			try
 			{
 				// long.Parse accepts a leading sign, so "-" plus twelve digits passes here and
-				// then fails on Int32.Parse of "-".
+				// is then rejected by the digit check below.
 				long.Parse(emso);
 			}
 			catch
@@ -24,6 +24,7 @@ namespace Quataza.Validations.Common
 				return false;
 			}
 
+			foreach (char c in emso) if (c < '0' || c > '9') return false;
 			int w = 0;
 			for (int i=0; i < 6; i++)
 			{
@@ -63,6 +64,7 @@ namespace Quataza.Validations.Common
 				return false;
 			}
 
+			foreach (char c in ds) if (c < '0' || c > '9') return false;
 			w = 0;
 			for (int i=0; i < 7; i++)
 			{
@@ -94,6 +96,7 @@ namespace Quataza.Validations.Common
 				return false;
 			}
 
+			foreach (char c in ms) if (c < '0' || c > '9') return false;
 			w = 0;
 			for (int i=0; i < 6; i++)
 			{
