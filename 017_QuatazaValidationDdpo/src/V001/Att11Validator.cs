@@ -60,9 +60,11 @@ namespace Quataza.Validation.Ddpo.V001
                     }
                     else
                     {
-                        // Disjoint only when one period lies wholly before the other; periods that
+                        // Rows with a missing date are not checked for overlap; otherwise disjoint only
+                        // when one period lies wholly before the other; periods that
                         // share a single boundary day count as overlapping.
-                        if ((row.PeriodStart > row2.PeriodEnd) || (row.PeriodEnd < row2.PeriodStart))
+                        if (row.PeriodStart is null || row.PeriodEnd is null || row2.PeriodStart is null || row2.PeriodEnd is null
+                            || (row.PeriodStart > row2.PeriodEnd) || (row.PeriodEnd < row2.PeriodStart))
                         {
                         }
                         else
