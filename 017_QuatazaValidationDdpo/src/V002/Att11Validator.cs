@@ -51,8 +51,9 @@ namespace Quataza.Validation.Ddpo.V002
             }
 
             // Bounds are inclusive, so periods sharing one boundary day overlap. With a null date
-            // both comparisons are false, and the row is flagged as overlapping.
-            if (!(item.PeriodStart > c.PeriodEnd) && !(item.PeriodEnd < c.PeriodStart))
+            // both comparisons are false, so rows with a missing date are skipped here.
+            if (item.PeriodStart != null && item.PeriodEnd != null && c.PeriodStart != null && c.PeriodEnd != null
+              && !(item.PeriodStart > c.PeriodEnd) && !(item.PeriodEnd < c.PeriodStart))
             {
               item.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
               item.AddPropertyError("PeriodEnd", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
