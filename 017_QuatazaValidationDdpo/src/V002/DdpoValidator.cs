@@ -38,7 +38,7 @@ namespace Quataza.Validation.Ddpo.V002
             if (!ddpo.PeriodEnd.HasValue)
                 ddpo.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano");
 
-            if (ddpo.PeriodEnd.Value.Year < 2007)
+            else if (ddpo.PeriodEnd.Value.Year < 2007)
                 ddpo.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov od leta 2007 dalje");
 
             // A lifted comparison is false when either date is null, so this check is silent if
@@ -117,7 +117,7 @@ namespace Quataza.Validation.Ddpo.V002
             if (ddpo.TaxSubjectExt.ActivitySkdCode == null)
                 ddpo.TaxSubjectExt.AddPropertyError("ActivitySkdCode", "Šifra dejavnosti je obvezen podatek");
             else
-                if (ddpo.PeriodEnd.Value.Year < 2008)
+                if (ddpo.PeriodEnd < new DateTime(2008, 1, 1))
                 {
                     if (!Quataza.Common.Registers.Registers.IsActivityCodeValid(ddpo.TaxSubjectExt.ActivitySkdCode))
                         ddpo.TaxSubjectExt.AddPropertyError("ActivitySkdCode", "Napačna šifra dejavnosti");
@@ -131,7 +131,7 @@ namespace Quataza.Validation.Ddpo.V002
             if (ddpo.TaxSubjectExt.PredominantActivityCode == null)
                 ddpo.TaxSubjectExt.AddPropertyError("PredominantActivityCode", "Šifra pretežne dejavnosti je obvezen podatek");
             else
-                if (ddpo.PeriodEnd.Value.Year < 2008)
+                if (ddpo.PeriodEnd < new DateTime(2008, 1, 1))
                 {
                     if (!Quataza.Common.Registers.Registers.IsActivityCodeValid(ddpo.TaxSubjectExt.PredominantActivityCode))
                         ddpo.TaxSubjectExt.AddPropertyError("PredominantActivityCode", "Napačna šifra pretežne dejavnosti");
@@ -724,7 +724,7 @@ namespace Quataza.Validation.Ddpo.V002
             if (base.NullToZero(ddpo.E846) > 0)
                 ddpo.AddPropertyError("E846", "Če je vpisan podatek v 15.7, je potrebno priložiti tudi priloge v skadu z Uredbo", Quataza.Common.ErrorType.Warning);
 
-            if (base.NullToZero(ddpo.E846) > 0)
+            if (base.NullToZero(ddpo.E846) > 0 && ddpo.PeriodEnd.HasValue)
             {
                 // Without a community code, or when the register has no such community, the region
                 // falls back to "00". "00" means no regional relief.
@@ -833,7 +833,7 @@ namespace Quataza.Validation.Ddpo.V002
             // The fixed statutory rate is enforced only when the period lies within one calendar
             // year and the payer is neither under article 61 nor an economic zone user. Other
             // returns get only the 0 to 25 range check.
-            if (ddpo.PeriodEnd.Value.Year == ddpo.PeriodStart.Value.Year && !ddpo.IsTax61Article && !ddpo.IsTaxPayerUserOfEconomicZone)
+            if (ddpo.PeriodEnd.HasValue && ddpo.PeriodStart.HasValue && ddpo.PeriodEnd.Value.Year == ddpo.PeriodStart.Value.Year && !ddpo.IsTax61Article && !ddpo.IsTaxPayerUserOfEconomicZone)
             {
                 decimal productionRate = Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYear(ddpo.PeriodEnd.Value.Year).TaxRate;
 
@@ -858,9 +858,9 @@ namespace Quataza.Validation.Ddpo.V002
             else
                 submittedOn = DateTime.Today;
 
-            // The cutoff is midnight at the start of 29.12.2009. ReceivedOn keeps its time of day,
+            // The cutoff is midnight at the start of 30.12.2009. ReceivedOn keeps its time of day,
             // while DateTime.Today does not.
-            if (submittedOn > new DateTime(2009, 12, 29))
+            if (submittedOn >= new DateTime(2009, 12, 30))
             {
                 if (ddpo.ReturnOfAdvancePaymentType == Classes.Ddpo.V002.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation)
                     ddpo.AddPropertyError("ReturnOfAdvancePaymentType", "Za oddajo od 30.12.2009 dalje polje ne sme biti označeno");
@@ -875,6 +875,10 @@ namespace Quataza.Validation.Ddpo.V002
 
 
 
+
+            // The recalculation below reads both period dates.
+            if (!ddpo.PeriodStart.HasValue || !ddpo.PeriodEnd.HasValue)
+                return;
 
             int cnt1 = 0, cnt2 = 0, cnt3 = 0;
             // CalcStMes fills the three counters that both Calc17 and Calc26 take, so it has to
