@@ -65,6 +65,8 @@ namespace Quataza.Validation.Ddpo.V003
 
             if (!ddpo.PeriodStart.HasValue)  ddpo.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano");
             if (!ddpo.PeriodEnd.HasValue)  ddpo.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano");
+            // The remaining checks depend on both period dates.
+            if (!ddpo.PeriodStart.HasValue || !ddpo.PeriodEnd.HasValue) return;
             // Only returns whose period ends in 2007 or later are accepted on this form version.
             if (ddpo.PeriodEnd.Value.Year < 2007) ddpo.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov od leta 2007 dalje");
             if (ddpo.PeriodStart > ddpo.PeriodEnd) ddpo.AddPropertyError("PeriodEnd", "Datum OD obračuna ne sme biti večji kot datum DO obračuna");
