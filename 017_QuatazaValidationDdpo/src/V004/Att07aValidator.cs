@@ -68,14 +68,14 @@ namespace Quataza.Validation.Ddpo.V004
                 att07a.N.AddPropertyError("E40", _mustBeNull);
 
             // Column 4 in row n-4 is allowed only if n-3 to n-1 together span less than 36 months.
-            // For example, a start of 1.1.2003 plus 36 months is 1.1.2006; an n-1 end of
-            // 31.12.2005 is earlier, so the value is accepted. A missing n-3 start or n-1 end
+            // For example, a start of 1.1.2003 plus 36 months is 1.1.2006; the day after an n-1 end
+            // of 31.12.2005 is the same date, so the value is rejected. A missing n-3 start or n-1 end
             // means the value is rejected.
             if (att07a.N4.E30 != null)
             {
                 if (att07a.N3.PeriodStart != null
                     && att07a.N1.PeriodEnd != null
-                    && att07a.N3.PeriodStart.Value.AddMonths(36) > att07a.N1.PeriodEnd.Value)
+                    && att07a.N3.PeriodStart.Value.AddMonths(36) > att07a.N1.PeriodEnd.Value.AddDays(1))
                 {
                 }
                 else
@@ -225,7 +225,7 @@ namespace Quataza.Validation.Ddpo.V004
 			if(isIn2Years)
 			{
 				if(periodTillY2005Sum != NullToZero(dddpo.E850)
-					|| periodFromY2006Sum != NullToZero(dddpo.E850))
+					|| periodFromY2006Sum != NullToZero(dddpo.E843))
 				{
 					att07a.AddPropertyError("E70Sum", "Vsota kolone 9 v vrsticah do leta 2005 mora biti enaka 15.5, od 2006 dalje pa 15.6 osnovnega obrazca.", WarningForBackEndAndErrorForOther);
 				}
