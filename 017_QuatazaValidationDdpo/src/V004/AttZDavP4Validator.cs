@@ -51,8 +51,8 @@ namespace Quataza.Validation.Ddpo.V004
                     o.AddPropertyError("Submited", "Datum predložitve obračuna mora biti vpisan", this.WarningForBackEndAndErrorForOther);
                 }
 
-                // Recomputes the due date from the submission date, the same rule the calculator
-                // uses for returns submitted before the deadline.
+                // Recomputes the due date from the submission date, or from the deadline when the
+                // return was submitted after it, the same rule the calculator uses.
                 if (o.Submited != null && o.Deadline != null && o.DueDate != null)
                     {
                     // A due date on a non-working day is reported on its own, and the 30-day
@@ -63,7 +63,7 @@ namespace Quataza.Validation.Ddpo.V004
                     }
                     else
                     { 
-                        var correctDate = WorkdayHelper.ThisOrNextWorkdayDate(o.Submited.Value.AddDays(30));
+                        var correctDate = WorkdayHelper.ThisOrNextWorkdayDate((o.Submited.Value <= o.Deadline.Value ? o.Submited.Value : o.Deadline.Value).AddDays(30));
                         if (o.DueDate != correctDate)
                             o.AddPropertyError("DueDate", string.Format("Rok za plačilo poteče 30 dni od dejanske predložitve obračuna oz. ne kasneje kot 30 dni od zadnjega roka za predložitev obračuna. Pravilen datum je: {0}.{1}.{2}", correctDate.Day, correctDate.Month, correctDate.Year), this.WarningForBackEndAndErrorForOther);
                         
@@ -105,8 +105,8 @@ namespace Quataza.Validation.Ddpo.V004
             if (o.PaymentDate == null)
                 o.AddPropertyError("PaymentDate", "Datum plačila obveznosti mora biti vpisan", this.WarningForBackEndAndErrorForOther);
 
-            // A self-report dated before the period end is rejected.
-            if ((o.SelfReportDate != null) && (o.PeriodEnd != null) && (o.SelfReportDate < o.PeriodEnd))
+            // A self-report dated before the filing deadline is rejected.
+            if ((o.SelfReportDate != null) && (o.Deadline != null) && (o.SelfReportDate < o.Deadline))
                 o.AddPropertyError("SelfReportDate", "Samoprijave ne morete vložiti pred rokom za predložitev obračuna", this.WarningForBackEndAndErrorForOther);
 
             // Any payment date after today only warns. Beyond tomorrow, the next check also raises
