@@ -22,7 +22,8 @@ namespace Quataza.Validation.Ddpo.V004
         /// Rules run in a fixed order: header and period, status flags, decisions, activity codes,
         /// receipt dates, attachments, non-negative amounts, rules between lines, rates, and then
         /// computed tax and advance payments. Later rules read PeriodStart.Value and
-        /// PeriodEnd.Value directly, so they rely on both dates being present.
+        /// PeriodEnd.Value directly, so validation stops after the period rules when either
+        /// date is missing.
         /// </summary>
         public override void ValidateInternal()
         {
@@ -53,8 +54,11 @@ namespace Quataza.Validation.Ddpo.V004
             }
 
             // The document type is checked against the period end and the reference date chosen
-            // above. The cast needs PeriodEnd to be set, and that is checked only further down.
-            Quataza.Validation.Common.Helpers.TypeOfDocumentHelper.ValidateTypeOfDocument(dod, dod.TypeOfDocument, (DateTime)dod.PeriodEnd, now);
+            // above. It runs only when PeriodEnd is set. A missing date is reported further down.
+            if (dod.PeriodEnd != null)
+            {
+                Quataza.Validation.Common.Helpers.TypeOfDocumentHelper.ValidateTypeOfDocument(dod, dod.TypeOfDocument, (DateTime)dod.PeriodEnd, now);
+            }
 
 
             if (dod.PeriodStart == null)
@@ -66,7 +70,7 @@ namespace Quataza.Validation.Ddpo.V004
                 dod.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", Quataza.Common.ErrorType.ErrorBackAndFront);
             }
             // Applies only when PeriodEnd has a value. Years before 2007 are rejected.
-            if (dod.PeriodEnd.Value.Year < 2007)
+            if (dod.PeriodEnd != null && dod.PeriodEnd.Value.Year < 2007)
             {
                 dod.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov od leta 2008 dalje", Quataza.Common.ErrorType.ErrorBackAndFront);
             }
@@ -88,6 +92,9 @@ namespace Quataza.Validation.Ddpo.V004
             {
                 dod.AddPropertyError("PeriodEnd", "Obdobje obračuna ne sme biti daljše od 12 mesecev.", Quataza.Common.ErrorType.ErrorBackAndFront);
             }
+            // The remaining rules read both period dates.
+            if (dod.PeriodStart == null || dod.PeriodEnd == null)
+                return;
 
             // Exactly one of resident and non-resident must be set. Both cases below mark both
             // fields so the form highlights the pair.
