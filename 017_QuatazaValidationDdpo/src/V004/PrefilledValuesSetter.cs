@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddpo.V004
                 ddpoData.E950Per = 10;
                 ddpoData.E1040Per = 10;
             }
-            else
+            else if (ddpoData.PeriodStart.HasValue && ddpoData.PeriodEnd.HasValue)
             {
                 if (ddpoData.PeriodEnd.Value.Year == ddpoData.PeriodStart.Value.Year)
                 {
@@ -52,7 +52,7 @@ namespace Quataza.Validation.Ddpo.V004
 
             // The community lookup is checked first so that a missing or unknown code falls
             // through to relief type One.
-            if (!string.IsNullOrEmpty(root.MetaData.CommunityCode)
+            if (ddpoData.PeriodEnd.HasValue && !string.IsNullOrEmpty(root.MetaData.CommunityCode)
                 && CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode) != null)
             {
                 string regionCode = CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode).RegionCode;
