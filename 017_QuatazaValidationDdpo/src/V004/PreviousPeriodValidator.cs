@@ -28,7 +28,7 @@ namespace Quataza.Validation.Ddpo.V004
                     foreach (IRoot document in documents)
                     {
                         // Any return ending in 2006 matches, and the last one in the array wins.
-                        // The loop below works the same way for the year before this period ends.
+                        // The loop below works the same way for returns ending in 2007.
                         if (document.GetPeriodEnd().Year == 2006 && document.GetEconomicZone() == Root.GetEconomicZone())
                         {
                             first2006Data = document.GetPreviousPeriodsData();
@@ -38,7 +38,7 @@ namespace Quataza.Validation.Ddpo.V004
                     PreviousPeriodsData second2006Data = null;
                     foreach (IRoot document in documents)
                     {
-                        if (document.GetPeriodEnd().Year == ddpo.PeriodEnd.Value.Year - 1 && document.GetEconomicZone() == Root.GetEconomicZone())
+                        if (document.GetPeriodEnd().Year == 2007 && document.GetEconomicZone() == Root.GetEconomicZone())
                         {
                             second2006Data = document.GetPreviousPeriodsData();
                         }
@@ -76,7 +76,7 @@ namespace Quataza.Validation.Ddpo.V004
                 ValidatePrevPeriod(ddpo, previousPeriodsData);
             }
 
-            if (ddpo.EnclosedAtt18)
+            if (ddpo.EnclosedAtt18 || previousPeriodsData != null)
             {
                 PreviousPeriodsData previousPeriodsData18 = null;
                 List<PreviousPeriodsData> listOfList18 = new List<PreviousPeriodsData>();
@@ -163,7 +163,7 @@ namespace Quataza.Validation.Ddpo.V004
                         }
                     }
 
-                    if (isDec && isJan07 != false)
+                    if (isDec && isJan07 != false && per2007Data != null)
                     {
                         // Remaining amount = 2006 attachment 3a amount minus what 2007 used in
                         // 11.1. For example, 1000 - 400 = 600, so E690 or E700 above 600 gets a
@@ -667,8 +667,8 @@ namespace Quataza.Validation.Ddpo.V004
                     }
                 }
 
-                // This loop runs whether or not attachment 18 is enclosed, so ddpo.Att18 and its
-                // Table have to exist even when the flag is false.
+                // Only an enclosed attachment 18 has its rows checked.
+                else
                 foreach (Quataza.Classes.Ddpo.V004.Att18.RowData row in ddpo.Att18.Table)
                 {
                     foreach (PreviousPeriodsData prevPerData in listOfList18)
