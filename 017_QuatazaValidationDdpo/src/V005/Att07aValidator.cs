@@ -66,7 +66,7 @@ namespace Quataza.Validation.Ddpo.V005 {
             // meaning at least one is shorter than 12. A missing start or end date counts as a
             // violation.
             if (att.N4.E30.HasValue)
-                if (!(att.N3.PeriodStart.HasValue && att.N1.PeriodEnd.HasValue && att.N3.PeriodStart.Value.AddMonths(36) > att.N1.PeriodEnd.Value))
+                if (!(att.N3.PeriodStart.HasValue && att.N1.PeriodEnd.HasValue && att.N3.PeriodStart.Value.AddMonths(36).AddDays(-1) > att.N1.PeriodEnd.Value))
                     att.N4.AddPropertyError("E30", "Kolona 4 v vrstici n-4 se lahko izpolnjuje le, če je katero od obdobij v n-3 do n-1 krajše od 12 mesecev.", WarningForBackEndAndErrorForOther);
 
             // Checked only when both dates are present; a missing date is caught by the per-row
@@ -149,11 +149,10 @@ namespace Quataza.Validation.Ddpo.V005 {
 
             if (aggregateValidation)
             {
-                // Each total is compared with E850 separately, so both totals must equal E850 to
-                // pass. With usage only before 2006, the total from 2006 on is 0 and fails unless
-                // E850 is 0.
+                // The total before 2006 is compared with E850 and the total from 2006 on with
+                // E843, and both must match to pass.
                 if (e70othomething != NullToZero(doddpo.E850) ||
-                    e70after2006 != NullToZero(doddpo.E850))
+                    e70after2006 != NullToZero(doddpo.E843))
                 {
                     att.AddPropertyError("E70Sum", "Vsota kolone 9 v vrsticah do leta 2005 mora biti enaka 15.5, od 2006 dalje pa 15.6 osnovnega obrazca.", WarningForBackEndAndErrorForOther);
                 }
