@@ -121,7 +121,7 @@ namespace Quataza.Validation.Ddpo.V005
                     // Relief covers the first 24 months. Example: employed 15 Mar 2010, the last
                     // covered day is 14 Mar 2012, so a return period starting later than that is
                     // flagged.
-                    if (rowC.EmploymentDate.Value.AddMonths(24).AddDays(-1) < ddpo.PeriodStart.Value)
+                    if (ddpo.PeriodStart != null && rowC.EmploymentDate.Value.AddMonths(24).AddDays(-1) < ddpo.PeriodStart.Value)
                     {
                         rowC.AddPropertyError("EmploymentDate", "Zavezanec lahko uveljavlja davčno olajšavo le za prvih 24 mesecev zaposlitve", WarningForBackEndAndErrorForOther);
                     }
