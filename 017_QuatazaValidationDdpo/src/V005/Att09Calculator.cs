@@ -48,6 +48,7 @@ namespace Quataza.Validation.Ddpo.V005
             e20Sum += NullToZero(tableB.N3.E20);
             e20Sum += NullToZero(tableB.N2.E20);
             e20Sum += NullToZero(tableB.N1.E20);
+            e20Sum += NullToZero(tableB.N.E20);
             tableB.E20Sum = e20Sum;
 
             e30Sum += NullToZero(tableB.N4.E30);
