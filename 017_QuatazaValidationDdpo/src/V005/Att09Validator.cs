@@ -95,9 +95,9 @@ namespace Quataza.Validation.Ddpo.V005
 					att09.TableB.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", WarningForBackEndAndErrorForOther);
 				}
 			}
-			// Throws if the return has no period end, since only PeriodEnd.Value is read here and
-			// it is not null-checked.
-			if (ddpo.PeriodEnd.Value.Year < 2007)
+			// Skipped if the return has no period end, since PeriodEnd.Value is read only after
+			// a null check.
+			if (ddpo.PeriodEnd != null && ddpo.PeriodEnd.Value.Year < 2007)
 			{
 				if ((att09.TableB.N4.PeriodStart != null) || (att09.TableB.N4.PeriodEnd != null) ||
 				(att09.TableB.N4.E10 != null) || (att09.TableB.N4.E20 != null) || (att09.TableB.N4.E30 != null) || (att09.TableB.N4.E50 != null) ||
