@@ -25,6 +25,11 @@ namespace Quataza.Validation.Ddpo.V005
             // to zero below.
             if (s.Table.Count > 0)
             {
+                decimal salaryTotal = 0;
+                foreach (AttPomur1.RowData row in s.Table)
+                    salaryTotal += NullToZero(row.Salary);
+                s.SalarySum = salaryTotal;
+
                 foreach (AttPomur1.RowData rd in s.Table)
                 {
                     // 70 percent of salary
@@ -38,8 +43,8 @@ namespace Quataza.Validation.Ddpo.V005
                     // relief share by salary
                     if (NullToZero(s.SalarySum) > 0)
                     {
-                        // The share uses SalarySum as stored before this run; the recomputed total
-                        // is written only after the loop.
+                        // The share uses SalarySum recomputed from this run's salaries before the
+                        // loop.
                         Punder = NullToZero(rd.Salary) / NullToZero(s.SalarySum) * NullToZero(s.ReliefSum);
                         Punder = CurrencyHelper.EURRoundUp(Punder);
                         // The last row's share is only held in Pprev so it can take the rounding
