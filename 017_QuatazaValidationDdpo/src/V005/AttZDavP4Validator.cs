@@ -71,10 +71,9 @@ namespace Quataza.Validation.Ddpo.V005
                     }
                     else
                     {
-                        // The expected date counts only from the submission date, while the
-                        // calculator uses the earlier of submission and deadline, so a late
-                        // submission can be flagged here even if its due date was derived.
-                        var deadline = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(obj.Submited.Value.AddDays(30));
+                        // The expected date counts from the earlier of submission and deadline,
+                        // as the calculator does.
+                        var deadline = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate((obj.Submited.Value < obj.Deadline.Value ? obj.Submited.Value : obj.Deadline.Value).AddDays(30));
 
                         // Runs only when DueDate is a workday; a non-workday gets just the message
                         // above.
@@ -135,9 +134,8 @@ namespace Quataza.Validation.Ddpo.V005
                 obj.AddPropertyError("PaymentDate", "Datum plačila obveznosti mora biti vpisan", WarningForBackEndAndErrorForOther);
             }
 
-            // The check is against the period end, though the message speaks of the filing
-            // deadline.
-            if (obj.SelfReportDate != null && obj.PeriodEnd != null && obj.SelfReportDate < obj.PeriodEnd)
+            // The check is against the filing deadline, as the message says.
+            if (obj.SelfReportDate != null && obj.Deadline != null && obj.SelfReportDate < obj.Deadline)
             {
                 obj.AddPropertyError("SelfReportDate", "Samoprijave ne morete vložiti pred rokom za predložitev obračuna", WarningForBackEndAndErrorForOther);
             }
