@@ -34,10 +34,6 @@ namespace Quataza.Validation.Ddpo.V005
             //MetaData
             DateTime referenceDate = (Config.AppType == AppTypeEnum.Debug) ? (r.MetaData.ReceivedOn ?? DateTime.Today) : DateTime.Today;
 
-            // PeriodEnd.Value is read here and in many later checks. A missing PeriodEnd throws
-            // instead of producing a field error, so these lines depend on the period having a
-            // value.
-            TypeOfDocumentHelper.ValidateTypeOfDocument(d, d.TypeOfDocument, d.PeriodEnd.Value, referenceDate);
             if (!d.PeriodStart.HasValue)
             {
                 d.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano");
@@ -46,6 +42,15 @@ namespace Quataza.Validation.Ddpo.V005
             {
                 d.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano");
             }
+            if (!d.PeriodStart.HasValue || !d.PeriodEnd.HasValue)
+            {
+                return;
+            }
+
+            // PeriodEnd.Value is read here and in many later checks. A missing PeriodStart or
+            // PeriodEnd produces a field error and ends validation above, so these lines can
+            // depend on the period having a value.
+            TypeOfDocumentHelper.ValidateTypeOfDocument(d, d.TypeOfDocument, d.PeriodEnd.Value, referenceDate);
 
             if (d.PeriodEnd.Value.Year < 2010)
             {
