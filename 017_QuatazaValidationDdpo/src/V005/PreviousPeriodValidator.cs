@@ -24,6 +24,9 @@ namespace Quataza.Validation.Ddpo.V005
         public override void ValidateInternal()
         {
             DOD_DDPO ddpo = ((Root)Root).Envelope.Body.DOD_DDPO;
+            // Without both period dates there is nothing to compare; DdpoValidator reports them.
+            if (!ddpo.PeriodStart.HasValue || !ddpo.PeriodEnd.HasValue)
+                return;
             IRoot[] prevDocs = DocumentManager.GetSendDocumentsForTaxSubject(Root.GetEdpTaxPayer().Item);//Pridobimo predhodne obračune te davčne stranke
 
             // The E690/E700 carry-over checks only apply to returns starting before 2009.
@@ -153,7 +156,7 @@ namespace Quataza.Validation.Ddpo.V005
                         }
                     }
 
-                    if (dataFor2006 && dataFor2007)
+                    if (dataFor2006 && dataFor2007 && per2007Data != null)
                     {
                         //Ce so podatki poznamo za obe leti drugi stoplec ni vsota med obracuni
                         decimal sum = NullToZero(per2006Data.att3aPppi) - NullToZero(per2007Data.Field11dot1);
@@ -223,7 +226,8 @@ namespace Quataza.Validation.Ddpo.V005
 					// older columns needs earlier attachment data to come from.
 					if (ddpo.Att05 != null && (ddpo.Att05.N8.E10 != null || ddpo.Att05.N7.E10 != null || ddpo.Att05.N6.E10 != null || 
                         ddpo.Att05.N5.E10 != null || ddpo.Att05.N4.E10 != null || ddpo.Att05.N3.E10 != null || 
-                        ddpo.Att05.N2.E10 != null || ddpo.Att05.N1.E10 != null))
+                        ddpo.Att05.N2.E10 != null || ddpo.Att05.N1.E10 != null || ddpo.Att05.N9.E10 != null ||
+                        ddpo.Att05.N10.E10 != null || ddpo.Att05.N11.E10 != null))
 						ddpo.Att05.AddObjectError("Ni podatkov v prilogi 5 za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
 				}
 				else if (!ddpo.EnclosedAtt05)
