@@ -284,7 +284,7 @@ namespace Quataza.Validation.Ddpo.V005
             }
             else
             {
-                if (root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4)
+                if (root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 && !this.OnlyMarkRequired)
                 {
                     dod_ddpo.AttZDavP4.AddObjectError("Oddaja Priloge 4 Pravilnika o izvajanju ZDavP-2 je možna le, če je za vrsto dokumenta izbrana Samoprijava", this.WarningForBackEndAndErrorForOther);
                 }
