@@ -43,7 +43,7 @@ namespace Quataza.Validation.Ddpo.V006
             // one of those periods was shorter than a year; a missing N3 start or N1 end also
             // rejects it.
             if (att07a.N4.E30.HasValue && !(att07a.N3.PeriodStart.HasValue && att07a.N1.PeriodEnd.HasValue
-                && att07a.N3.PeriodStart.Value.AddMonths(36) > att07a.N1.PeriodEnd.Value))
+                && att07a.N3.PeriodStart.Value.AddMonths(36).AddDays(-1) > att07a.N1.PeriodEnd.Value))
                 att07a.N4.AddPropertyError("E30", "Kolona 4 v vrstici n-4 se lahko izpolnjuje le, če je katero od obdobij v n-3 do n-1 krajše od 12 mesecev.", this.WarningForBackEndAndErrorForOther);
 
             // Compared only when both dates are filled in; a half-filled row N is left to the
@@ -148,8 +148,8 @@ namespace Quataza.Validation.Ddpo.V006
             if (sumAtRow28IsValid)
             {
 
-                // Both per-year sums are compared with the same field E850.
-                if ((sum2005 != NullToZero(body.E850)) || (sum2006 != NullToZero(body.E850)))
+                // The sum up to 2005 is compared with E850, the sum from 2006 with E843.
+                if ((sum2005 != NullToZero(body.E850)) || (sum2006 != NullToZero(body.E843)))
                 {
                     att07a.AddPropertyError("E70Sum", "Vsota kolone 9 v vrsticah do leta 2005 mora biti enaka 15.5, od 2006 dalje pa 15.6 osnovnega obrazca.", this.WarningForBackEndAndErrorForOther);
                 }
