@@ -165,9 +165,9 @@ namespace Quataza.Validation.Ddpo.V006
                 if (Att07b.N3.PeriodStart != null && Att07b.N1.PeriodEnd != null)
                 {
                     // Row n-4 column 4 is allowed when n-3 through n-1 span less than 36 months,
-                    // e.g. a start of 1.1.2009 plus 36 months is 1.1.2012, which must come after
-                    // the n-1 end.
-                    if (((DateTime)Att07b.N3.PeriodStart).AddMonths(36) > (DateTime)Att07b.N1.PeriodEnd)
+                    // e.g. a start of 1.1.2009 plus 36 months less one day is 31.12.2011, which must
+                    // come after the n-1 end.
+                    if (((DateTime)Att07b.N3.PeriodStart).AddMonths(36).AddDays(-1) > (DateTime)Att07b.N1.PeriodEnd)
                     {
                         //ok
                     }
