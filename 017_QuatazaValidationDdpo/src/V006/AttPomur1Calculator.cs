@@ -19,6 +19,10 @@ namespace Quataza.Validation.Ddpo.V006 {
 			// With an empty table no row exists to take the rounding remainder, so only the sums
 			// are written.
 			if (attPomur1.Table.Count > 0) {
+				decimal totalSalary = 0;
+				foreach (AttPomur1.RowData S in attPomur1.Table) {
+					totalSalary = totalSalary + NullToZero(S.Salary);
+				}
 				foreach (AttPomur1.RowData R in attPomur1.Table) {
 
 					reliefTemp = NullToZero(R.Salary) * (0.7M);
@@ -29,12 +33,12 @@ namespace Quataza.Validation.Ddpo.V006 {
 					salarySum = salarySum + NullToZero(R.Salary);
 					seventyPerSalarySum = seventyPerSalarySum + NullToZero(R.SeventyPerSalary);
 
-					// This uses SalarySum as it stood before this run, since it is overwritten
-					// only at the end. A zero or missing total gives every row zero relief.
-					if (NullToZero(attPomur1.SalarySum) > 0) {
+					// This uses the salary total of the current rows, summed before this loop.
+					// A zero total gives every row zero relief.
+					if (totalSalary > 0) {
 						// Each row's share is Salary / SalarySum * ReliefSum, rounded up. For
 						// example, salaries 1 and 2 with relief 10 give 3.34 and 6.67.
-						reliefTemp = NullToZero(R.Salary) / NullToZero(attPomur1.SalarySum) * NullToZero(attPomur1.ReliefSum);
+						reliefTemp = NullToZero(R.Salary) / totalSalary * NullToZero(attPomur1.ReliefSum);
 
 						reliefTemp = CurrencyHelper.EURRoundUp(reliefTemp);
 
