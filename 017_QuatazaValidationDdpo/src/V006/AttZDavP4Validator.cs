@@ -42,9 +42,10 @@ namespace Quataza.Validation.Ddpo.V006
                     if (WorkdayHelper.JeDelaProstDan(att.DueDate.Value)) att.AddPropertyError("DueDate", "Vpisani datum je sobota, nedelja ali praznik. Rok za plačilo oz. vračilo davka po tem obračunu se izteče na dan po prazniku oz. dela prostem dnevu.", WarningForBackEndAndErrorForOther);
                     else
                     {
-                        // The check here always uses submission plus 30 days, even when submission
-                        // is after the deadline, whereas the calculator then uses the deadline.
-                        var test = WorkdayHelper.ThisOrNextWorkdayDate(att.Submited.Value.AddDays(30));
+                        // The check uses submission plus 30 days, or the deadline plus 30 days when
+                        // submission is after the deadline, as the calculator does.
+                        var baseDate = att.Submited.Value > att.Deadline.Value ? att.Deadline.Value : att.Submited.Value;
+                        var test = WorkdayHelper.ThisOrNextWorkdayDate(baseDate.AddDays(30));
                         if (att.DueDate != test)
                             att.AddPropertyError("DueDate", "Rok za plačilo poteče 30 dni od dejanske predložitve obračuna oz. ne kasneje kot 30 dni od zadnjega roka za predložitev obračuna. Pravilen datum je: " + test.Day + "." + test.Month + "." + test.Year, WarningForBackEndAndErrorForOther);
                     }
@@ -74,8 +75,8 @@ namespace Quataza.Validation.Ddpo.V006
             if (!att.PaymentDate.HasValue) att.AddPropertyError("PaymentDate", "Datum plačila obveznosti mora biti vpisan", WarningForBackEndAndErrorForOther);
 
 
-            // The self-report date may not be before the period end.
-            if (att.SelfReportDate.HasValue && att.PeriodEnd.HasValue && att.SelfReportDate < att.PeriodEnd)
+            // The self-report date may not be before the submission deadline.
+            if (att.SelfReportDate.HasValue && att.Deadline.HasValue && att.SelfReportDate < att.Deadline)
                 att.AddPropertyError("SelfReportDate", "Samoprijave ne morete vložiti pred rokom za predložitev obračuna", WarningForBackEndAndErrorForOther);
 
             // Payment after today only warns; payment more than one day after today is an error in
