@@ -1732,15 +1732,15 @@ namespace Quataza.Validation.Ddpo.V006
                     if (tax950 != ddpo.E950)
                     {
                         ddpo.AddPropertyError("E950", String.Format("Napačno izračunan davek. Pravilna vrednost je {0}", tax950));
+                    }
 
-                        decimal tax1040;
-                        tax1040 = NullToZero(ddpo.E1030) * NullToZero(ddpo.E1040Per) / 100;
-                        tax1040 = CurrencyHelper.EURRoundUp(tax1040);
+                    decimal tax1040;
+                    tax1040 = NullToZero(ddpo.E1030) * NullToZero(ddpo.E1040Per) / 100;
+                    tax1040 = CurrencyHelper.EURRoundUp(tax1040);
 
-                        if (tax1040 != ddpo.E1040)
-                        {
-                            ddpo.AddPropertyError("E1040", String.Format("Napačno izračunana akontacija davka. Pravilna vrednost je {0}", tax1040));
-                        }
+                    if (tax1040 != ddpo.E1040)
+                    {
+                        ddpo.AddPropertyError("E1040", String.Format("Napačno izračunana akontacija davka. Pravilna vrednost je {0}", tax1040));
                     }
                 }
                 else
@@ -1979,7 +1979,14 @@ namespace Quataza.Validation.Ddpo.V006
                 // An empty table is reported, and a non-empty one goes through the row checks.
                 if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails == null || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails.Count==0)
                 {
-                    ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails.AddObjectError("Za obračun v primeru statusnih sprememb mora biti vpisana vsaj ena vrstica v tabelo prevzetih in prevzemnih/novoustanovljenih družb.");
+                    if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails == null)
+                    {
+                        ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeCompaniesDetails", "Za obračun v primeru statusnih sprememb mora biti vpisana vsaj ena vrstica v tabelo prevzetih in prevzemnih/novoustanovljenih družb.");
+                    }
+                    else
+                    {
+                        ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails.AddObjectError("Za obračun v primeru statusnih sprememb mora biti vpisana vsaj ena vrstica v tabelo prevzetih in prevzemnih/novoustanovljenih družb.");
+                    }
                 }
                 else
                 {
