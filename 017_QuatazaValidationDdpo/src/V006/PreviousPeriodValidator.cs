@@ -83,7 +83,7 @@ namespace Quataza.Validation.Ddpo.V006
                 ValidatePrevPeriod(ddpo, prevPerData);
             }
 
-            if (ddpo.EnclosedAtt18)
+            if (ddpo.EnclosedAtt18 || prevPerData != null)
             {
                 PreviousPeriodsData prevAtt18PerData = null;
                 List<PreviousPeriodsData> list18 = new List<PreviousPeriodsData>();
@@ -158,7 +158,7 @@ namespace Quataza.Validation.Ddpo.V006
                     // upper limit of 700 for both E690 and E700.
                     if (foundDocForYear2006 && foundDocForYear2007)  // obstaja obračun za obe leti
                     {
-                        decimal prevDecPrestPosliPostavke = NullToZero(per2006Data.att3aPppi) - NullToZero(per2007Data.Field11dot1);
+                        decimal prevDecPrestPosliPostavke = NullToZero(per2006Data.att3aPppi) - NullToZero(per2007Data != null ? per2007Data.Field11dot1 : null);
                         if (NullToZero(ddpo.E690) > prevDecPrestPosliPostavke)
                             ddpo.AddPropertyError("E690", 
                                 string.Format("Znesek 11.1 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: {0}", prevDecPrestPosliPostavke), 
@@ -629,6 +629,7 @@ namespace Quataza.Validation.Ddpo.V006
                 }
                 // Every row is compared with every attachment 18 value of every collected return.
                 // Duplicates therefore produce one warning per occurrence.
+                if (ddpo.EnclosedAtt18)
                 foreach (RowData rowData in ddpo.Att18.Table)
                 {
                     foreach(PreviousPeriodsData perData in listOfList18)
