@@ -306,7 +306,7 @@ namespace Quataza.Validation.Ddpo.V006
             else
             {
                 // Obvestilo, pri vrsti prijave, ki ni zvišanje se priloga 4 ne odda !!!
-                if (r.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4)
+                if (r.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 && !OnlyMarkRequired)
                 {
                     // For any other document type, enclosing Priloga 4 is itself reported, so the
                     // attachment is treated as not allowed rather than just optional.
