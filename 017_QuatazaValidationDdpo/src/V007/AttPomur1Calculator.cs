@@ -19,6 +19,12 @@ namespace Quataza.Validation.Ddpo.V007
             // With an empty table, no relief is assigned and both totals become zero.
             if (attPomur1.Table.Count > 0)
             {
+                var salaryTotal = 0m;
+                foreach (var salaryRow in attPomur1.Table)
+                {
+                    salaryTotal = salaryTotal + this.NullToZero(salaryRow.Salary);
+                }
+
                 foreach (var row in attPomur1.Table)
                 {
                     forCalc = this.NullToZero(row.Salary) * 0.7m;
@@ -28,12 +34,12 @@ namespace Quataza.Validation.Ddpo.V007
                     sumSalary = sumSalary + this.NullToZero(row.Salary);
                     sumSeventyPerSalary = sumSeventyPerSalary + this.NullToZero(row.SeventyPerSalary);
 
-                    if (this.NullToZero(attPomur1.SalarySum) > 0)
+                    if (salaryTotal > 0)
                     {
                         // Each row's share of the relief is proportional to its salary against the
-                        // previously stored salary total, rounded up. For example, 3,000 of 10,000
+                        // current salary total, rounded up. For example, 3,000 of 10,000
                         // with a relief of 1,000 gives 300.
-                        forCalc = this.NullToZero(row.Salary) / this.NullToZero(attPomur1.SalarySum) * this.NullToZero(attPomur1.ReliefSum);
+                        forCalc = this.NullToZero(row.Salary) / salaryTotal * this.NullToZero(attPomur1.ReliefSum);
                         forCalc = CurrencyHelper.EURRoundUp(forCalc);
 
                         // The last row is skipped here so that it can absorb the rounding
@@ -77,8 +83,8 @@ namespace Quataza.Validation.Ddpo.V007
                 }
             }
             attPomur1.SeventyPerSalarySum = sumSeventyPerSalary;
-            // SalarySum is overwritten only after the shares are computed. A changed salary
-            // therefore reaches the shares only on the next calculation pass.
+            // SalarySum is overwritten only after the shares are computed. The shares use the
+            // salary total of the current rows.
             attPomur1.SalarySum = sumSalary;
           
         }
