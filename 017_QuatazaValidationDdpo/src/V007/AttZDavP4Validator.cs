@@ -37,20 +37,20 @@ namespace Quataza.Validation.Ddpo.V007
 			if (att.WasReceived)
 			{
                 if (att.Submited == null) att.AddPropertyError("Submited", "Datum predložitve obračuna mora biti vpisan");
-                // For received returns, the expected date is always Submited plus 30 days, without
-                // the capping at the deadline that the calculator applies. A filing after the
-                // deadline therefore yields a mismatch with the calculated value.
+                // For received returns, the expected date is Submited plus 30 days, capped at the
+                // deadline plus 30 days, as the calculator applies it.
                 if (att.Submited != null && att.Deadline != null && att.DueDate != null)
                 {
+                    DateTime expectedDueDate = WorkdayHelper.ThisOrNextWorkdayDate((att.Submited < att.Deadline ? (DateTime)att.Submited : (DateTime)att.Deadline).AddDays(30));
                     // A due date on a non-working day is reported instead of the mismatch, never
                     // together with it.
                     if (WorkdayHelper.JeDelaProstDan((DateTime)att.DueDate))
                     {
                         att.AddPropertyError("DueDate", "Vpisani datum je sobota, nedelja ali praznik. Rok za plačilo oz. vračilo davka po tem obračunu se izteče na dan po prazniku oz. dela prostem dnevu.");
                     }
-                    else if (att.DueDate != WorkdayHelper.ThisOrNextWorkdayDate(((DateTime)att.Submited).AddDays(30)))
+                    else if (att.DueDate != expectedDueDate)
                     {
-                        att.AddPropertyError("DueDate", String.Format("Rok za plačilo poteče 30 dni od dejanske predložitve obračuna oz. ne kasneje kot 30 dni od zadnjega roka za predložitev obračuna. Pravilen datum je: {0}.{1}.{2}", WorkdayHelper.ThisOrNextWorkdayDate(((DateTime)att.Submited).AddDays(30)).Day, WorkdayHelper.ThisOrNextWorkdayDate(((DateTime)att.Submited).AddDays(30)).Month, WorkdayHelper.ThisOrNextWorkdayDate(((DateTime)att.Submited).AddDays(30)).Year));
+                        att.AddPropertyError("DueDate", String.Format("Rok za plačilo poteče 30 dni od dejanske predložitve obračuna oz. ne kasneje kot 30 dni od zadnjega roka za predložitev obračuna. Pravilen datum je: {0}.{1}.{2}", expectedDueDate.Day, expectedDueDate.Month, expectedDueDate.Year));
                     }
                 }
 			}
@@ -70,8 +70,8 @@ namespace Quataza.Validation.Ddpo.V007
 			if (att.DueDate == null) att.AddPropertyError("DueDate", "Rok za plačilo oz. vračilo davka mora biti vpisan");
 			if (att.PaymentDate == null) att.AddPropertyError("PaymentDate", "Datum plačila obveznosti mora biti vpisan");
 
-			// Compares with the period end, not with the deadline that the message mentions.
-			if (att.SelfReportDate != null && att.PeriodEnd != null && att.SelfReportDate < att.PeriodEnd) att.AddPropertyError("SelfReportDate", "Samoprijave ne morete vložiti pred rokom za predložitev obračuna");
+			// Compares with the deadline that the message mentions.
+			if (att.SelfReportDate != null && att.Deadline != null && att.SelfReportDate < att.Deadline) att.AddPropertyError("SelfReportDate", "Samoprijave ne morete vložiti pred rokom za predložitev obračuna");
 
 			// A payment dated after today gives a warning, and a payment later than tomorrow also
 			// gives the error below, so one entry can produce both messages.
