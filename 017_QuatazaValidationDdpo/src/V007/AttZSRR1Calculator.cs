@@ -38,6 +38,12 @@ namespace Quataza.Validation.Ddpo.V007
                 string emso = null;
                 if (att.Table.Count > 0)
                 {
+                    decimal salaryTotal = 0;
+                    foreach (AttZSRR1.RowData salaryRow in att.Table)
+                    {
+                        salaryTotal += NullToZero(salaryRow.Salary);
+                    }
+
                     foreach (AttZSRR1.RowData row in att.Table)
                     {
                         // Reset for each row so a lookup result from an earlier row is never
@@ -92,13 +98,12 @@ namespace Quataza.Validation.Ddpo.V007
                       
                         // The check guards against dividing by zero; with no positive salary total
                         // every row gets zero relief.
-                        if (NullToZero(att.SalarySum) > 0)
+                        if (salaryTotal > 0)
                         {
-                            // The salary total used here is the stored value from before this
-                            // pass, which is overwritten only at the end of the method, so the
-                            // shares follow the earlier total. Example: salary 3000 of a total
-                            // 10000 with a claimed 5000 gives 1500.
-                            accumulator = NullToZero(row.Salary) / NullToZero(att.SalarySum) * NullToZero(att.ReliefSum);
+                            // The salary total used here is summed from the current rows before
+                            // this pass, so the shares follow the current salaries. Example:
+                            // salary 3000 of a total 10000 with a claimed 5000 gives 1500.
+                            accumulator = NullToZero(row.Salary) / salaryTotal * NullToZero(att.ReliefSum);
                             accumulator = CurrencyHelper.EURRoundUp(accumulator);
                             // Rows are compared by reference, so only the row object that is last
                             // in the table is held back for the remainder adjustment.
