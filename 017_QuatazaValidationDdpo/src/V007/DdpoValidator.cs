@@ -38,16 +38,20 @@ namespace Quataza.Validation.Ddpo.V007
 					setReceivedOn = DateTime.Today;
 
 
-			// PeriodEnd is cast before its null check below, so a missing end date throws here
-			// rather than producing a field error.
-			Quataza.Validation.Common.Helpers.TypeOfDocumentHelper.ValidateTypeOfDocument(ddpo, ddpo.TypeOfDocument, (DateTime)ddpo.PeriodEnd, setReceivedOn);
+			// The document type is checked only when PeriodEnd is present. A missing end date is
+			// reported as a field error below.
+			if (ddpo.PeriodEnd != null)
+				Quataza.Validation.Common.Helpers.TypeOfDocumentHelper.ValidateTypeOfDocument(ddpo, ddpo.TypeOfDocument, (DateTime)ddpo.PeriodEnd, setReceivedOn);
 
 			if (ddpo.PeriodStart == null)
 				ddpo.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano");
 			if (ddpo.PeriodEnd == null)
 				ddpo.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano");
+			if (ddpo.PeriodStart == null || ddpo.PeriodEnd == null)
+				return;
 			// PeriodEnd.Value and, further down, PeriodStart.Value are read without a guard. Both
-			// dates must be present for the rest of the method to run.
+			// dates must be present for the rest of the method to run, so it stops above when
+			// either is missing.
 			if (ddpo.PeriodEnd.Value.Year < 2010)
 				ddpo.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov od leta 2010 dalje");
 			if (ddpo.PeriodStart != null && ddpo.PeriodEnd != null && ddpo.PeriodStart > ddpo.PeriodEnd)
@@ -169,8 +173,8 @@ namespace Quataza.Validation.Ddpo.V007
 
 
 			#region Date Validations - end date cannot be from the future and time period cannot be longer then 1 year
-			// When PeriodEnd is null the lifted comparison is false, so this also reports a
-			// missing end date. An end date equal to today fails too.
+			// PeriodEnd is present here, so this compares it with today. An end date equal to
+			// today fails too.
 			if (!(ddpo.PeriodEnd < DateTime.Today))
 			{
 				ddpo.AddPropertyError("PeriodEnd", "Datum DO obračuna  mora biti manjši od današnjega");
@@ -1254,19 +1258,19 @@ namespace Quataza.Validation.Ddpo.V007
             {
 
                decimal exists = NullToZero(ddpo.E940) * NullToZero(ddpo.E950Per) / 100;
-
+               exists = Quataza.Common.Helpers.CurrencyHelper.EURRoundUp(exists);
 
                if (exists != ddpo.E950)
                {
                   ddpo.AddPropertyError("E950",
                       string.Format("Napačno izračunan davek. Pravilna vrednost je {0}", exists));
-                  exists = NullToZero(ddpo.E1030) * NullToZero(ddpo.E1040Per) / 100;
-                  exists = Quataza.Common.Helpers.CurrencyHelper.EURRoundUp(exists);
-                  if (exists != ddpo.E1040)
-                     ddpo.AddPropertyError("E1040",
-                                           string.Format("Napačno izračunana akontacija davka. Pravilna vrednost je {0}", exists));
-
                }
+               exists = NullToZero(ddpo.E1030) * NullToZero(ddpo.E1040Per) / 100;
+               exists = Quataza.Common.Helpers.CurrencyHelper.EURRoundUp(exists);
+               if (exists != ddpo.E1040)
+                  ddpo.AddPropertyError("E1040",
+                                        string.Format("Napačno izračunana akontacija davka. Pravilna vrednost je {0}", exists));
+
             }
             else
             {
@@ -1481,8 +1485,11 @@ namespace Quataza.Validation.Ddpo.V007
 
             if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails == null || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails.Count == 0)
 				{
-					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails.
-						AddObjectError("Za obračun v primeru statusnih sprememb mora biti vpisana vsaj ena vrstica v tabelo prevzetih in prevzemnih/novoustanovljenih družb.");
+					if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails == null)
+						ddpo.AssessmentOfTaxStatus.AddObjectError("Za obračun v primeru statusnih sprememb mora biti vpisana vsaj ena vrstica v tabelo prevzetih in prevzemnih/novoustanovljenih družb.");
+					else
+						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails.
+							AddObjectError("Za obračun v primeru statusnih sprememb mora biti vpisana vsaj ena vrstica v tabelo prevzetih in prevzemnih/novoustanovljenih družb.");
 				}
 				else
 				{
