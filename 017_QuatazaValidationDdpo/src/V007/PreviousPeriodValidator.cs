@@ -105,9 +105,10 @@ namespace Quataza.Validation.Ddpo.V007
             #endregion EmiD4301
 
             #region EmIDDPO2007
-            // The overlap checks for attachment 18 only run when this return encloses attachment
-            // 18.
-            if (ddpo.EnclosedAtt18)
+            // The attachment 18 checks run when this return encloses attachment 18 or when the
+            // directly preceding return has attachment 18 values.
+            if (ddpo.EnclosedAtt18 || (prevPerData != null && prevPerData.PeriodsOfAtt18Values != null &&
+                prevPerData.PeriodsOfAtt18Values.Length > 0))
             {
                 PreviousPeriodsData per = null;
                 var sezPer = new List<PreviousPeriodsData>();
@@ -185,7 +186,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                     // The reduced cap applies only when both a 2006 and a full calendar-year 2007
                     // return exist. Otherwise the full 2006 value is the cap.
-                    if (isDDPOfor2006 && isDDPOfor2007 != false)
+                    if (isDDPOfor2006 && isDDPOfor2007 != false && per2007Data != null)
                     {
                         // The cap is the 2006 value minus what the following-year return already
                         // used in 11.1. Missing values count as zero. Example: 1000 - 400 = 600,
@@ -596,6 +597,7 @@ namespace Quataza.Validation.Ddpo.V007
                     }
                 }
                 //EmIDDPO2007_2
+                if (ddpo.EnclosedAtt18)
                 foreach (RowData per in ddpo.Att18.Table)
                 {
                     foreach (var prevPerData in listOfList18)
