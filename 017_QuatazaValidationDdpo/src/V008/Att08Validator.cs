@@ -85,8 +85,8 @@ namespace Quataza.Validation.Ddpo.V008
                     row.AddPropertyError("EmploymentDate","Olajšavo lahko delodajalec uveljavlja za novozaposlene delavce in ob izpolnjevanju vseh pogojev, za delavce, ki jih je na novo zaposlil od 1.1.2010 dalje");
                 // The relief covers 24 months, so its last day is one day before the 24-month
                 // anniversary; employment on 2010-03-15 ends on 2012-03-14, and a period starting
-                // later is reported. The dereference of PeriodStart throws if it is null.
-                if(row.EmploymentDate.Value.AddMonths(24).AddDays(-1) < data.PeriodStart.Value)
+                // later is reported. The check is skipped while PeriodStart is empty.
+                if(data.PeriodStart != null && row.EmploymentDate.Value.AddMonths(24).AddDays(-1) < data.PeriodStart.Value)
                     row.AddPropertyError("EmploymentDate","Zavezanec lahko uveljavlja davčno olajšavo le za prvih 24 mesecev zaposlitve");
                 // The relief type is checked only when an employment date is present.
                 if(!(row.ReliefType == Att08.RowCData.ReliefCTypeEnum.A || row.ReliefType == Att08.RowCData.ReliefCTypeEnum.B))
