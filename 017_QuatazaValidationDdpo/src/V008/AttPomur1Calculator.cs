@@ -27,6 +27,12 @@ namespace Quataza.Validation.Ddpo.V008
       //Izračuni
       if (Att.Table.Count > 0)
       {
+        decimal SalaryTotal = 0;
+        foreach (Classes.Ddpo.V008.AttPomur1.RowData row in Att.Table)
+        {
+          SalaryTotal = SalaryTotal + NullToZero(row.Salary);
+        }
+
         foreach (Classes.Ddpo.V008.AttPomur1.RowData row in Att.Table)
         {
           // Each row's possible relief is 70% of salary rounded up to the cent, e.g. 1000.01 gives
@@ -38,13 +44,12 @@ namespace Quataza.Validation.Ddpo.V008
           SeventyPerSalarySum = SeventyPerSalarySum + NullToZero(row.SeventyPerSalary);
 
           VSV = 0;
-          // Uses the stored salary total from before this run; it is only overwritten at the end,
-          // so a changed salary is reflected in the shares only on the next calculation.
-          if (NullToZero(Att.SalarySum) > 0)
+          // Uses the salary total of the current rows, summed before the shares are computed.
+          if (SalaryTotal > 0)
           {
             // Row share = salary / salary total * declared relief, e.g. 3000 / 10000 * 2000 = 600;
             // a zero total leaves every share at 0.
-            VSV = NullToZero(row.Salary) / NullToZero(Att.SalarySum) * NullToZero(Att.ReliefSum);
+            VSV = NullToZero(row.Salary) / SalaryTotal * NullToZero(Att.ReliefSum);
           }
           VSV = CurrencyHelper.EURRoundUp(VSV);
 
