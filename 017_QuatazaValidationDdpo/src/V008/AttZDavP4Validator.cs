@@ -44,7 +44,7 @@ namespace Quataza.Validation.Ddpo.V008
                     }
                     else
                     {
-                        DateTime date = WorkdayHelper.ThisOrNextWorkdayDate(Convert.ToDateTime(AttZDavP4.Submited).AddDays(30));
+                        DateTime date = WorkdayHelper.ThisOrNextWorkdayDate((Convert.ToDateTime(AttZDavP4.Submited) > Convert.ToDateTime(AttZDavP4.Deadline) ? Convert.ToDateTime(AttZDavP4.Deadline) : Convert.ToDateTime(AttZDavP4.Submited)).AddDays(30));
                         if (AttZDavP4.DueDate == null || AttZDavP4.DueDate != date)
                         {
                             AttZDavP4.AddPropertyError("DueDate", "Rok za plačilo poteče 30 dni od dejanske predložitve obračuna oz. ne kasneje kot 30 dni od zadnjega roka za predložitev obračuna. Pravilen datum je: " + date.Day + "." + date.Month + "." + date.Year);
