@@ -21,6 +21,12 @@ namespace Quataza.Validation.Ddpo.V008
 
                 if (AttZZRR1.Table.Count > 0)
                 {
+                    decimal totalSalary = 0;
+                    foreach (var SalaryRow in AttZZRR1.Table)
+                    {
+                        totalSalary = totalSalary + NullToZero(SalaryRow.Salary);
+                    }
+
                     foreach (var Row in AttZZRR1.Table)
                     {
                         if (this.ValidationMode == Classes.Common.ValidationMode.Standard && Row.TaxNo != null && NumberValidator.ValidateDS(Row.TaxNo) && Row.TaxNo.Length == 8)
@@ -53,9 +59,9 @@ namespace Quataza.Validation.Ddpo.V008
                         salarySum = salarySum + NullToZero(Row.Salary);
                         seventyPerSalarySum = seventyPerSalarySum + NullToZero(Row.SeventyPerSalary);
 
-                        if (NullToZero(AttZZRR1.SalarySum) > 0)
+                        if (totalSalary > 0)
                         {
-                            tempRel = NullToZero(Row.Salary) / NullToZero(AttZZRR1.SalarySum) * NullToZero(AttZZRR1.ReliefSum);
+                            tempRel = NullToZero(Row.Salary) / totalSalary * NullToZero(AttZZRR1.ReliefSum);
                             tempRel = CurrencyHelper.EURRoundUp(tempRel);
                             if (Row == AttZZRR1.Table[AttZZRR1.Table.Count - 1])
                             {
