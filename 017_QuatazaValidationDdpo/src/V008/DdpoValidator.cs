@@ -44,16 +44,19 @@ namespace Quataza.Validation.Ddpo.V008
                 today = DateTime.Today;
             }
 
-            // This relies on PeriodEnd having a value. The null checks on the period come later,
-            // so a missing end date throws here before its error can be added.
-            TypeOfDocumentHelper.ValidateTypeOfDocument(ddpo, ddpo.TypeOfDocument, ddpo.PeriodEnd.Value, today);
+            // This relies on PeriodEnd having a value, so it runs only when the end date is given.
+            // The null checks on the period come later.
+            if (ddpo.PeriodEnd != null)
+                TypeOfDocumentHelper.ValidateTypeOfDocument(ddpo, ddpo.TypeOfDocument, ddpo.PeriodEnd.Value, today);
            
             if (ddpo.PeriodStart == null)
                 ddpo.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano", ErrorType.ERROR);
             if (ddpo.PeriodEnd == null)
                 ddpo.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.ERROR);
-            // This dereferences PeriodEnd, and the null check above only adds an error without
-            // stopping. From here on, both period dates must have values.
+            if (ddpo.PeriodStart == null || ddpo.PeriodEnd == null)
+                return;
+            // This dereferences PeriodEnd. Validation stops above when a period date is missing,
+            // so from here on both period dates have values.
             if (ddpo.PeriodEnd.Value.Year < 2010)
                 ddpo.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov od leta 2014 dalje", ErrorType.ERROR);
             // If either date is null, the lifted comparison is false, so no error is added.
@@ -1358,9 +1361,11 @@ namespace Quataza.Validation.Ddpo.V008
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri izčlenitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prilogo dodajte vloženemu obračunu na portalu eDavki. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).", ErrorType.WARN);
 				}
 
-                // When the table is null this call is made on null. A non-empty table is checked
-                // row by row.
-                if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails == null || ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails.Count == 0)
+                // When the table is null the error is added on the status change details. A
+                // non-empty table is checked row by row.
+                if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails == null)
+                    ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeCompaniesDetails", "Za obračun v primeru statusnih sprememb mora biti vpisana vsaj ena vrstica v tabelo prevzetih in prevzemnih/novoustanovljenih družb.", ErrorType.ERROR);
+                else if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails.Count == 0)
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails.AddObjectError("Za obračun v primeru statusnih sprememb mora biti vpisana vsaj ena vrstica v tabelo prevzetih in prevzemnih/novoustanovljenih družb.", ErrorType.ERROR);
                 else
                     ValidateTable(ddpo);
