@@ -98,7 +98,7 @@ namespace Quataza.Validation.Ddpo.V008
             }
 
             //aference na S.18
-            if (ddpo.EnclosedAtt18)
+            if (ddpo.EnclosedAtt18 || prevPerData != null)
             {
                 PreviousPeriodsData prevPeriodData = null;
                 List<PreviousPeriodsData> list = new List<PreviousPeriodsData>();
@@ -181,7 +181,7 @@ namespace Quataza.Validation.Ddpo.V008
                         }
                     }
 
-                    if (is2006 && is2007)
+                    if (is2006 && is2007 && per2007Data != null)
                     {
                         // The cap is what remains of the 2006 amount after 2007 used part of it.
                         // For example, 1000 from line 18 of attachment 3a minus 400 claimed in
@@ -664,6 +664,7 @@ namespace Quataza.Validation.Ddpo.V008
                 
                 // Each current row is compared against every Att18 period of every collected
                 // return, so one row can receive several errors.
+                if (ddpo.EnclosedAtt18)
                 foreach (Att18.RowData row18 in ddpo.Att18.Table)
                 {
                     foreach (PreviousPeriodsData dta in listOfList18)
