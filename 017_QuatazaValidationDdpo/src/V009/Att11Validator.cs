@@ -68,7 +68,8 @@ namespace Quataza.Validation.Ddpo.V009
 
                     // Two ranges overlap unless one ends before the other starts. Example:
                     // 1.1–30.6 and 1.6–31.12 overlap; 1.1–30.6 and 1.7–31.12 do not.
-                    if (!(row.PeriodStart > row2.PeriodEnd || row.PeriodEnd < row2.PeriodStart))
+                    if (row.PeriodStart != null && row.PeriodEnd != null && row2.PeriodStart != null && row2.PeriodEnd != null
+                        && !(row.PeriodStart > row2.PeriodEnd || row.PeriodEnd < row2.PeriodStart))
                     {
                         row.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", this.WarningForBackEndAndErrorForOther);
                         row.AddPropertyError("PeriodEnd", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", this.WarningForBackEndAndErrorForOther);
