@@ -20,6 +20,12 @@ namespace Quataza.Validation.Ddpo.V009
        
             if (attPomur1.Table.Count > 0)
             {
+                decimal salaryTotal = 0;
+                foreach (AttPomur1.RowData salaryRow in attPomur1.Table)
+                {
+                    salaryTotal = salaryTotal + NullToZero(salaryRow.Salary);
+                }
+
                 foreach (AttPomur1.RowData row in attPomur1.Table)
                 {
                     // Each row's 70% is rounded before it is summed, so SeventyPerSalarySum is the
@@ -32,14 +38,13 @@ namespace Quataza.Validation.Ddpo.V009
                     full = full + NullToZero(row.Salary);
                     fullWantedRelief = fullWantedRelief + NullToZero(row.SeventyPerSalary);
 
-                    // The share uses SalarySum as it was on entry; SalarySum is overwritten with
-                    // the new total only at the end, so edited salaries are reflected one run
-                    // late.
-                    if (NullToZero(attPomur1.SalarySum) > 0)
+                    // The share uses the salary total of the current rows; SalarySum is
+                    // overwritten with the new total at the end.
+                    if (salaryTotal > 0)
                     {
                         // Example: salary 1,000 of a SalarySum of 4,000 with ReliefSum 2,000 gives
                         // 500.
-                        reliefSum = NullToZero(row.Salary) / NullToZero(attPomur1.SalarySum) * NullToZero(attPomur1.ReliefSum);
+                        reliefSum = NullToZero(row.Salary) / salaryTotal * NullToZero(attPomur1.ReliefSum);
                         reliefSum = Quataza.Common.Helpers.CurrencyHelper.EURRoundUp(reliefSum);
 
                         // The last row is found by reference; it gets no share here because it
