@@ -28,8 +28,8 @@ namespace Quataza.Validation.Ddpo.V009
 
             if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null)
             {
-				// An activity code shorter than two characters makes Substring throw.
-				if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
+				// An activity code shorter than two characters is skipped before Substring.
+				if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 2 && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
 				{
 					attPomur1.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje v Pomurju", ErrorType.Warning);
 				}
