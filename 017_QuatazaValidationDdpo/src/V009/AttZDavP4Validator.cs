@@ -100,7 +100,13 @@ internal class AttZDavP4Validator : Validator
         }
 
         // An empty table gets an object error, and the loop below then runs zero times.
-        if (att.Table == null || att.Table.Count == 0)
+        if (att.Table == null)
+        {
+            att!.AddPropertyError("Table", "V tabeli mora biti vpisana vsaj ena vrstica");
+            return;
+        }
+
+        if (att.Table.Count == 0)
         {
             att.Table.AddObjectError("V tabeli mora biti vpisana vsaj ena vrstica");
         }
