@@ -32,6 +32,13 @@ public class AttZSRR1Calculator : Calculator
 
             if (att.Table.Count > 0)
             {
+                decimal totalSalary = 0;
+                foreach (RowData salaryRow in att.Table)
+                {
+                    totalSalary += NullToZero(salaryRow.Salary);
+                }
+                att.SalarySum = totalSalary;
+
                 foreach (RowData row in att.Table)
                 {
                     nameSurname = null;
@@ -71,8 +78,8 @@ public class AttZSRR1Calculator : Calculator
                     sumSalary += NullToZero(row.Salary);
                     sum70 += NullToZero(row.SeventyPerSalary);
 
-                    // The relief share uses the previous SalarySum, because SalarySum is only
-                    // overwritten with the new row total after the loop.
+                    // The relief share uses the current SalarySum, because SalarySum is set to
+                    // the row total before the loop.
                     if (NullToZero(att.SalarySum) > 0)
                     {
                         // Example: salary 1000 of a 3000 total with a 900 relief gives 300.
