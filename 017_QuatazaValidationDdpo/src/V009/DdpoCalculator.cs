@@ -216,9 +216,9 @@ namespace Quataza.Validation.Ddpo.V009
 							num3 = (decimal) differenceInMonthsToAlg1 / differenceInMonths1 * taxRate + (decimal) differenceInMonthsToAlg2 / differenceInMonths1 * num4;
 							num3 = CurrencyHelper.TaxDegreeRoundUp(num3);
 						}
-						// The percent is written only when it differs from the current E1040
-						// amount. E1040Per is then read back as the input to Calc26.
-						if (num3 != this.NullToZero(dodDdpo.E1040))
+						// The percent is written only when it differs from the current E1040Per
+						// percent. E1040Per is then read back as the input to Calc26.
+						if (num3 != this.NullToZero(dodDdpo.E1040Per))
 							dodDdpo.E1040Per = new decimal?(num3);
 					}
 				}
