@@ -80,7 +80,10 @@ namespace Quataza.Validation.Ddpo.V009
                     ValidatePrevPeriod(ddpo, prevPeriodData);
                 }
 
-                if (ddpo.EnclosedAtt18)
+                if (ddpo.EnclosedAtt18
+                    || (prevPeriodData != null
+                        && prevPeriodData.PeriodsOfAtt18Values != null
+                        && prevPeriodData.PeriodsOfAtt18Values.Length > 0))
                 {
                     PreviousPeriodsData prevAtt18PeriodData = null;
                     List<PreviousPeriodsData> listOfList18 = new List<PreviousPeriodsData>();
@@ -147,7 +150,7 @@ namespace Quataza.Validation.Ddpo.V009
                         // The allowance is the 2006 amount minus what 2007 already used. For
                         // example, an att3aPppi of 1000 and a Field11dot1 of 300 leave 700 as the
                         // cap for each of E690 and E700.
-                        decimal maxValue = NullToZero(per2006Data.att3aPppi) - NullToZero(per2007Data.Field11dot1);
+                        decimal maxValue = NullToZero(per2006Data.att3aPppi) - (per2007Data != null ? NullToZero(per2007Data.Field11dot1) : 0);
 
                         // E690 and E700 are each compared to the same maxValue separately, not as
                         // a sum.
@@ -723,6 +726,7 @@ namespace Quataza.Validation.Ddpo.V009
                         }
                     }
                 }
+                else
                 // Each current row is checked against every stored row of every collected return.
                 foreach (Quataza.Classes.Ddpo.V009.Att18.RowData curLine in ddpo.Att18.Table)
                 {
