@@ -359,9 +359,9 @@ namespace Quataza.Validation.Ddpo.V009
             }
             else
             {
-                // This error is added without checking OnlyMarkRequired, unlike the other
+                // This error is added only when OnlyMarkRequired is false, like the other
                 // branches. It fires whenever the form is enclosed for a type other than "I".
-                if (r.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4)
+                if (r.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 && !OnlyMarkRequired)
                     body.AttZDavP4.AddObjectError("Oddaja Obrazca Obrazca Samoprijava-1po PZDavP je možna le, če je za vrsto dokumenta izbran Obračun na podlagi samoprijave ali v postopku DIN (55. ali 140.a člen ZDavP-2)", Quataza.Common.ErrorType.Unknown);  
                 body.AttZDavP4.RequiredAttachment = false;
                 body.AttZDavP4.ForbiddenAttachment = true;
