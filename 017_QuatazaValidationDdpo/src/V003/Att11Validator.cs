@@ -58,9 +58,10 @@ namespace Quataza.Validation.Ddpo.V003
                         }
 
                         // Inclusive overlap test: rows ending and starting on the same day
-                        // overlap. A null date makes both comparisons false, so a row with a null
-                        // date is reported as overlapping every other row.
-                        if (!(rowData1.PeriodStart > rowData2.PeriodEnd) && !(rowData1.PeriodEnd < rowData2.PeriodStart))
+                        // overlap. A null date makes both comparisons false, so rows with a null
+                        // date are skipped here.
+                        if (rowData1.PeriodStart != null && rowData1.PeriodEnd != null && rowData2.PeriodStart != null && rowData2.PeriodEnd != null
+                            && !(rowData1.PeriodStart > rowData2.PeriodEnd) && !(rowData1.PeriodEnd < rowData2.PeriodStart))
                         {
                             rowData1.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
                             rowData1.AddPropertyError("PeriodEnd", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);

@@ -45,7 +45,8 @@ namespace Quataza.Validation.Ddpo.V004
 							// Two periods are separate only if one ends strictly before the other
 							// starts. Equal boundary dates count as an overlap, e.g. 1.1–30.6 and
 							// 30.6–31.12.
-							if ((rowData.PeriodStart>rowData2.PeriodEnd) || (rowData.PeriodEnd<rowData2.PeriodStart)) {} // ok
+							if (rowData.PeriodStart==null || rowData.PeriodEnd==null || rowData2.PeriodStart==null || rowData2.PeriodEnd==null
+								|| (rowData.PeriodStart>rowData2.PeriodEnd) || (rowData.PeriodEnd<rowData2.PeriodStart)) {} // ok
 							else {
 								rowData.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
 								rowData.AddPropertyError("PeriodEnd", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);

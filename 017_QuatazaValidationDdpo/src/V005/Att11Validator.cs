@@ -55,9 +55,10 @@ namespace Quataza.Validation.Ddpo.V005
 						}
 
 						// Two ranges overlap unless one ends before the other starts; endpoints
-						// are inclusive, so sharing a single day counts as overlap. With null
-						// dates every comparison is false, so the negation reports an overlap.
-						if (!(row.PeriodStart > row2.PeriodEnd || row.PeriodEnd < row2.PeriodStart))
+						// are inclusive, so sharing a single day counts as overlap. Rows with a
+						// missing date are not checked for overlap.
+						if (row.PeriodStart != null && row.PeriodEnd != null && row2.PeriodStart != null && row2.PeriodEnd != null
+							&& !(row.PeriodStart > row2.PeriodEnd || row.PeriodEnd < row2.PeriodStart))
 						{
 							row.AddPropertyError (NameOf (() => row.PeriodStart), "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
 							row.AddPropertyError (NameOf (() => row.PeriodEnd), "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);

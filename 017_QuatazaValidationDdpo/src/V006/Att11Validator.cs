@@ -57,9 +57,10 @@ namespace Quataza.Validation.Ddpo.V006
                         else
                         {
                             // Both bounds are inclusive: periods ending and starting on the same
-                            // day overlap. With a null bound both comparisons are false, so the
-                            // row is reported as overlapping.
-                            if (!(row.PeriodStart > tempRow1.PeriodEnd) && !(row.PeriodEnd < tempRow1.PeriodStart))
+                            // day overlap. With a null bound both comparisons are false, so such
+                            // rows are skipped here.
+                            if (row.PeriodStart != null && row.PeriodEnd != null && tempRow1.PeriodStart != null && tempRow1.PeriodEnd != null
+                                && !(row.PeriodStart > tempRow1.PeriodEnd) && !(row.PeriodEnd < tempRow1.PeriodStart))
                             {
                                 row.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
                                 row.AddPropertyError("PeriodEnd", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);

@@ -57,8 +57,9 @@ namespace Quataza.Validation.Ddpo.V007
 
                         // Two periods overlap unless one ends strictly before the other starts;
                         // sharing a boundary day counts as overlap. With a null date both
-                        // comparisons are false, so such rows are reported as overlapping.
-                        if (!(row.PeriodStart > row2.PeriodEnd) && !(row.PeriodEnd < row2.PeriodStart))
+                        // comparisons are false, so such rows are skipped here.
+                        if (row.PeriodStart != null && row.PeriodEnd != null && row2.PeriodStart != null && row2.PeriodEnd != null
+                            && !(row.PeriodStart > row2.PeriodEnd) && !(row.PeriodEnd < row2.PeriodStart))
                         {
                             row.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);
                             row.AddPropertyError("PeriodEnd", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", WarningForBackEndAndErrorForOther);

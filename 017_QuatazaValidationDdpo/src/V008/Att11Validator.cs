@@ -52,9 +52,10 @@ namespace Quataza.Validation.Ddpo.V008
 						item.AddPropertyError("PeriodEnd", "Eno obdobje je lahko vpisano samo enkrat", base.WarningForBackEndAndErrorForOther);
 						break;
 					}
-					// Lifted comparisons with a null date give false, so a row with a missing date
-					// counts as overlapping every other row.
-					if (!(item.PeriodStart > item2.PeriodEnd) && !(item.PeriodEnd < item2.PeriodStart))
+					// Lifted comparisons with a null date give false, so rows with a missing date
+					// are skipped here.
+					if (item.PeriodStart.HasValue && item.PeriodEnd.HasValue && item2.PeriodStart.HasValue && item2.PeriodEnd.HasValue
+						&& !(item.PeriodStart > item2.PeriodEnd) && !(item.PeriodEnd < item2.PeriodStart))
 					{
 						item.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", base.WarningForBackEndAndErrorForOther);
 						item.AddPropertyError("PeriodEnd", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", base.WarningForBackEndAndErrorForOther);
