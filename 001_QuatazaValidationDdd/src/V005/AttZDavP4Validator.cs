@@ -60,8 +60,8 @@ namespace Quataza.Validation.Ddd.V005
                 attachment.AddPropertyError("Deadline", "Vpisani datum je sobota, nedelja ali praznik. Rok za predložitev obračuna davka se izteče na dan po prazniku oz. dela prostem dnevu.", this.WarningForBackEndAndErrorForOther);
             }
 
-            // When WasReceived is set, the due date is counted from the actual submission date;
-            // otherwise it is counted from the filing deadline.
+            // When WasReceived is set, the due date is counted from the actual submission date, or
+            // from the filing deadline when that is earlier; otherwise from the filing deadline.
             if (attachment.WasReceived)
             {
                 if (!attachment.Submited.HasValue)
@@ -83,7 +83,7 @@ namespace Quataza.Validation.Ddd.V005
                         // Example: a submission on the 1st of a 31-day month gives the 31st after
                         // AddDays(30). DueDate must equal whatever ThisOrNextWorkdayDate returns
                         // for that day, and the message shows the expected date as day.month.year.
-                        var checksum = WorkdayHelper.ThisOrNextWorkdayDate(attachment.Submited.Value.AddDays(30));
+                        var checksum = WorkdayHelper.ThisOrNextWorkdayDate((attachment.Submited.Value < attachment.Deadline.Value ? attachment.Submited.Value : attachment.Deadline.Value).AddDays(30));
                         if (attachment.DueDate == null || attachment.DueDate != checksum)
                         {
                             attachment.AddPropertyError("DueDate", string.Format("Rok za plačilo poteče 30 dni od dejanske predložitve obračuna oz. ne kasneje kot 30 dni od zadnjega roka za predložitev obračuna. Pravilen datum je: {0}.{1}.{2}", checksum.Day, checksum.Month, checksum.Year), this.WarningForBackEndAndErrorForOther);

@@ -118,7 +118,7 @@ namespace Quataza.Validation.Ddd.V009
 
 
             // logika učinkov
-            if (data.SelfReportDate < data.PeriodEnd)                                                               // samoprijave ni dopustno predložiti pred rokom za predlozitev!!!
+            if (data.SelfReportDate < data.Deadline)                                                                // samoprijave ni dopustno predložiti pred rokom za predlozitev!!!
                 data.AddPropertyError("SelfReportDate", "Samoprijave ne morete vložiti pred rokom za predložitev obračuna", this.WarningForBackEndAndErrorForOther);
 
             // Lifted comparisons are false when either date is null, so a missing date adds only

@@ -85,7 +85,7 @@ namespace Quataza.Validation.Ddpo.V008
                 AttZDavP4.AddPropertyError("PaymentDate", "Datum plačila obveznosti mora biti vpisan");
             }
 
-            if (AttZDavP4.SelfReportDate != null && AttZDavP4.PeriodEnd != null && AttZDavP4.SelfReportDate < AttZDavP4.PeriodEnd)
+            if (AttZDavP4.SelfReportDate != null && AttZDavP4.Deadline != null && AttZDavP4.SelfReportDate < AttZDavP4.Deadline)
             {
                 AttZDavP4.AddPropertyError("SelfReportDate", "Samoprijave ne morete vložiti pred rokom za predložitev obračuna");
             }
