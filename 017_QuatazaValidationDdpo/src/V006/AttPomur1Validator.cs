@@ -22,8 +22,8 @@ namespace Quataza.Validation.Ddpo.V006
             if (!SettlementLoader.IsInSettlements(att.Settlement, att.Community))
                 att.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava za Pomurje", WarningForBackEndAndErrorForOther);
             // Only the first two characters of the activity code are compared; a code shorter than
-            // two characters makes Substring throw.
-            if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
+            // two characters is skipped before Substring.
+            if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 2 && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
 
                 att.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje v Pomurju");
             // Added unconditionally, so every return carrying this attachment gets this message.

@@ -29,8 +29,8 @@ namespace Quataza.Validation.Ddpo.V006
                 current.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava po ZSRR-2", WarningForBackEndAndErrorForOther);
             }
             // Activity codes starting with "05" are refused; a code shorter than 2 characters
-            // makes Substring throw.
-            if (currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
+            // is skipped before Substring.
+            if (currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 2 && currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
             {
                 current.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje po ZSRR-2", ErrorType.Error);
             }

@@ -38,9 +38,8 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 current.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava po ZSRR-2", WarningForBackEndAndErrorForOther);
             }
-            // The 3-character prefix checks make Substring throw for codes shorter than 3
-            // characters.
-            if (currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null)
+            // Codes shorter than 3 characters are skipped before the 3-character prefix checks.
+            if (currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 3)
             {
                 // Prefixes 011, 012, 031, 05, 206 and 24 are excluded sectors, as the message
                 // lists.

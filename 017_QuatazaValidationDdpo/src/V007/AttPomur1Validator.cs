@@ -33,9 +33,9 @@ namespace Quataza.Validation.Ddpo.V007
                 att.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava za Pomurje", ErrorType.Obligation);
             }
 
-            // Substring(0, 2) throws on a code shorter than two characters; only null is guarded
-            // here.
+            // A null code, or one shorter than two characters, is skipped before Substring(0, 2).
             if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && 
+                root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 2 &&
                 root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
             {
                 att.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje v Pomurju", ErrorType.Warning);

@@ -28,9 +28,9 @@ namespace Quataza.Validation.Ddpo.V007
                 att.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava za Pomurje", ErrorType.Obligation);
             }
 
-            // Prefix checks take 2 or 3 characters; a non-null code shorter than that throws on
-            // Substring.
-            if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null)
+            // Prefix checks take 2 or 3 characters; a code shorter than three characters is
+            // skipped before Substring.
+            if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 3)
             {
                 if(root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 3) == "011" ||
                     root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 3) == "012" ||

@@ -184,9 +184,9 @@ namespace Quataza.Validation.Ddpo.V007
                 att.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava po ZSRR-2");
             }            
 
-            if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null)
+            // Codes shorter than two characters are skipped.
+            if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 2)
             {                
-                // Substring(0, 2) throws when the activity code is shorter than two characters.
                 if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
                 {
                     att.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje po ZSRR-2", ErrorType.Critical);

@@ -73,9 +73,9 @@ namespace Quataza.Validation.Ddpo.V007
                 }
             }
 
-            if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null)
+            // Codes shorter than three characters are skipped.
+            if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 3)
             {
-                // Substring(0, 3) throws when the code is shorter than three characters.
                 if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 3) == "011" ||
                     root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 3) == "012" ||
                     root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 3) == "031" ||

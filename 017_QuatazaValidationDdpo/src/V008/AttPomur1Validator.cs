@@ -31,8 +31,8 @@ namespace Quataza.Validation.Ddpo.V008
 
       if (Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null)
       {
-        // Substring throws if the activity code is shorter than two characters.
-        if (Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
+        // An activity code shorter than two characters is skipped before Substring.
+        if (Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 2 && Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
         {
           Att.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje v Pomurju", Quataza.Common.ErrorType.Warning);
         }

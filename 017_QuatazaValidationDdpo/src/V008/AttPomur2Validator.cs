@@ -30,10 +30,9 @@ namespace Quataza.Validation.Ddpo.V008
       }
 
 
-      if (Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null)
+      if (Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 3)
       {
-        // Substring(0, 3) throws for codes shorter than three characters, even when the
-        // two-character prefixes would decide.
+        // Codes shorter than three characters are skipped before Substring(0, 3).
         if (Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 3) == "011"
         || Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 3) == "012"
         || Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 3) == "031"

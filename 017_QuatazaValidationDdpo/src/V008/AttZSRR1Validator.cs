@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddpo.V008
                 AttZsrr1.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava po ZSRR-2 oziroma po ZRPPR1015");
             }
 
-            if (Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null)
+            if (Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 2)
             {
                 if (Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "01" || Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "02" || Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "03" || Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "30" || Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "35")
                 {

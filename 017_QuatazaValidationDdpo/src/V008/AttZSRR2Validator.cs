@@ -88,8 +88,8 @@ namespace Quataza.Validation.Ddpo.V008
 			}
 
 			// Only the first two or three characters are compared, so any code under an excluded
-			// division matches. Substring throws on codes shorter than three characters.
-			if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null)
+			// division matches. Codes shorter than three characters are skipped.
+			if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 3)
 			{
 				if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "01" ||
 					root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "02" ||

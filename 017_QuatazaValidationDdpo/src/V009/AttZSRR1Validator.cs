@@ -20,7 +20,7 @@ namespace Quataza.Validation.Ddpo.V009
 			// The settlement check uses the same widened window as the community check above, so
 			// the two stay consistent.
 			if (!RRSettlementLoader.IsRRInPeriodZap(attZsrr1.Settlement, attZsrr1.Community, root.Envelope.Body.DOD_DDPO.PeriodStart.Value.AddMonths(-12), root.Envelope.Body.DOD_DDPO.PeriodEnd.Value)) { attZsrr1.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava po ZSRR-2 oziroma po ZRPPR1015", ErrorType.Warning); }
-			if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null)
+			if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 2)
 			{
 				// Only the first two characters of the activity code are compared. Any code in
 				// divisions 01, 02, 03, 30 or 35 is rejected for this relief.

@@ -37,7 +37,7 @@ namespace Quataza.Validation.Ddpo.V009
 				else if (rRsettlement.Obmocje == ObmocjeEnum.Hrastnik) { attZsrr2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 27.7.2013) do " + rRsettlement.PeriodEndZap.Value.Day + "." + rRsettlement.PeriodEndZap.Value.Month + "." + rRsettlement.PeriodEndZap.Value.Year, ErrorType.Error); }
 				else if (rRsettlement.Obmocje == ObmocjeEnum.Pomurje) { attZsrr2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 1.1.2010) do " + rRsettlement.PeriodEndZap.Value.Day + "." + rRsettlement.PeriodEndZap.Value.Month + "." + rRsettlement.PeriodEndZap.Value.Year, ErrorType.Error); }
 			}
-			if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null)
+			if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 3)
 			{
 				// This list is wider than the hiring attachment's list: it also includes 05, 24
 				// and the three-character prefix 206.
