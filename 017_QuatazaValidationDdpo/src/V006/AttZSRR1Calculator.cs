@@ -31,6 +31,12 @@ namespace Quataza.Validation.Ddpo.V006{
                 // the declared totals below.
                 if (zsrr1.Table.Count > 0)
                 {
+                    decimal totalSalary = 0;
+                    foreach (AttZSRR1.RowData salaryRow in zsrr1.Table)
+                    {
+                        totalSalary = totalSalary + NullToZero(salaryRow.Salary);
+                    }
+
                     foreach (AttZSRR1.RowData row in zsrr1.Table)
                     {
                         rdgsNameSurname = null;
@@ -74,11 +80,11 @@ namespace Quataza.Validation.Ddpo.V006{
                         salarySum = salarySum + NullToZero(row.Salary);
                         seventyPerSalarySum = seventyPerSalarySum + NullToZero(row.SeventyPerSalary);
                         // The claimed ReliefSum is shared out in proportion to salary, using the
-                        // declared SalarySum read before it is overwritten, e.g. salary 1000 of
-                        // 4000 with relief 800 gives 200.
-                        if (NullToZero(zsrr1.SalarySum) > 0)
+                        // salary total of the current rows, e.g. salary 1000 of 4000 with relief
+                        // 800 gives 200.
+                        if (totalSalary > 0)
                         {
-                            percentageReleif = (NullToZero(row.Salary) / (NullToZero(zsrr1.SalarySum)) * NullToZero(zsrr1.ReliefSum));
+                            percentageReleif = (NullToZero(row.Salary) / totalSalary * NullToZero(zsrr1.ReliefSum));
                             percentageReleif = CurrencyHelper.EURRoundUp(percentageReleif);
                             // The last row is matched by reference; its share is held back so that
                             // it can absorb the rounding remainder after the loop.
@@ -94,7 +100,7 @@ namespace Quataza.Validation.Ddpo.V006{
                         }
                         else
                         {
-                            // With no positive declared salary sum, every row gets zero relief.
+                            // With no positive salary total, every row gets zero relief.
                             if (row == zsrr1.Table[zsrr1.Table.Count - 1])
                             {
                                 percentageReleif = 0;
