@@ -122,8 +122,8 @@ namespace Quataza.Validation.Ddpo.V005
         Decimal E1040Total = 0M;
         Decimal E1040Per = 0M;
         // A rate is only proposed for standard validation of Article 61.1 filers outside economic
-        // zone 3. It goes into E1040Per only when it differs from the entered E1040, so an equal
-        // rate leaves E1040Per untouched.
+        // zone 3. It goes into E1040Per only when it differs from the current E1040Per, so an
+        // equal rate leaves E1040Per untouched.
         if (this.ValidationMode == ValidationMode.Standard && body.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None && !(body.IsTaxPayerUserOfEconomicZone && body.EconomicZoneNo.GetValueOrDefault() == 3 && body.EconomicZoneNo.HasValue))
         {
           Decimal taxRate;
@@ -145,7 +145,7 @@ namespace Quataza.Validation.Ddpo.V005
             taxRate = (Decimal) num5 / (Decimal) num4 * rateFirst + (1M - (Decimal) num5 / (Decimal) num4) * rateSecond;
             taxRate = CurrencyHelper.EURRoundUp(taxRate);
           }
-          if (taxRate != this.NullToZero(body.E1040))
+          if (taxRate != this.NullToZero(body.E1040Per))
             body.E1040Per = new Decimal?(taxRate);
         }
         // hasE95 and hasE95Per are reused as out flags here. Calc26 may overwrite the E1040Per set

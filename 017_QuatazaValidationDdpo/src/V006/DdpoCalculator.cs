@@ -152,8 +152,8 @@ namespace Quataza.Validation.Ddpo.V006
                                 P1SM = ((decimal)P130) / (decimal)P100 * P1SM + ((decimal)P140) / (decimal)P100 * P1SP;
                                 P1SM = Quataza.Common.Helpers.CurrencyHelper.TaxDegreeRoundUp(P1SM);
                             }
-                            // E1040Per is only set when the computed rate differs from E1040.
-                            if (P1SM != NullToZero(root.Envelope.Body.DOD_DDPO.E1040))
+                            // E1040Per is only set when the computed rate differs from E1040Per.
+                            if (P1SM != NullToZero(root.Envelope.Body.DOD_DDPO.E1040Per))
                                 root.Envelope.Body.DOD_DDPO.E1040Per = P1SM;
                         }
                     }

@@ -456,9 +456,9 @@ namespace Quataza.Validation.Ddpo.V007
               vResult = CurrencyHelper.TaxDegreeRoundUp(vResult);
             }
 
-            // E1040Per is set only when the computed rate differs from E1040; otherwise it keeps
-            // its value.
-            if (vResult != NullToZero(vDaDDPO.E1040))
+            // E1040Per is set only when the computed rate differs from E1040Per; otherwise it
+            // keeps its value.
+            if (vResult != NullToZero(vDaDDPO.E1040Per))
             {
               vDaDDPO.E1040Per = vResult;
             }

@@ -382,9 +382,9 @@ namespace Quataza.Validation.Ddpo.V008
 							taxRate = CurrencyHelper.TaxDegreeRoundUp(taxRate);
 						}
 
-						// E1040Per is overwritten only when the rate differs from E1040, before
+						// E1040Per is overwritten only when the rate differs from E1040Per, before
 						// Calc26 reads it through E26Per.
-						if (taxRate != base.NullToZero(obj.E1040))
+						if (taxRate != base.NullToZero(obj.E1040Per))
 							obj.E1040Per = taxRate;
 					}
 				}
