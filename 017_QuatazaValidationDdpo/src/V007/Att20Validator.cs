@@ -20,9 +20,9 @@ namespace Quataza.Validation.Ddpo.V007
             }
             else
             {
-                // The entered year must be the year after the period start, e.g. a 2013 period
+                // The entered year must be the year after the period end, e.g. a 2013 period
                 // needs 2014.
-                if (att.YearNorm != dod.PeriodStart.Value.AddYears(1).Year)
+                if (att.YearNorm != dod.PeriodEnd.Value.AddYears(1).Year)
                 {
                     att.AddPropertyError("YearNorm", "Vpisano mora biti leto, ki sledi letu obračuna");
                 }
@@ -34,7 +34,7 @@ namespace Quataza.Validation.Ddpo.V007
             }
             else
             {
-                if (att.Statement2_year.Value != dod.PeriodStart.Value.Year)
+                if (att.Statement2_year.Value != dod.PeriodEnd.Value.Year)
                 {
                     att.AddPropertyError("Statement2_year", "Vpisano mora biti leto, ki je enako letu obračuna");
                 }

@@ -20,9 +20,9 @@ namespace Quataza.Validation.Ddpo.V008
       }
       else
       {
-        // PeriodStart.Value throws if the period start is missing; the expected year is the one
-        // after the period start year, e.g. a period starting in 2013 requires 2014.
-        if (Att.YearNorm != dod_ddpo.PeriodStart.Value.AddYears(1).Year)
+        // PeriodEnd.Value throws if the period end is missing; the expected year is the one
+        // after the period end year, e.g. a period ending in 2013 requires 2014.
+        if (Att.YearNorm != dod_ddpo.PeriodEnd.Value.AddYears(1).Year)
         {
           Att.AddPropertyError("YearNorm", "Vpisano mora biti leto, ki sledi letu obračuna", Quataza.Common.ErrorType.Regular);
         }
@@ -34,7 +34,7 @@ namespace Quataza.Validation.Ddpo.V008
       }
       else
       {
-        if (Att.Statement2_year != dod_ddpo.PeriodStart.Value.Year)
+        if (Att.Statement2_year != dod_ddpo.PeriodEnd.Value.Year)
         {
           Att.AddPropertyError("Statement2_year", "Vpisano mora biti leto, ki je enako letu obračuna", Quataza.Common.ErrorType.Regular);
         }

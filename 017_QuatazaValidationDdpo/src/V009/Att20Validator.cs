@@ -21,9 +21,9 @@ namespace Quataza.Validation.Ddpo.V009
 			}
 			else
 			{
-				// YearNorm must be the year after the period start, e.g. a period starting
-				// 1.3.2017 requires 2018.
-				if (att20.YearNorm != ddpo.PeriodStart.Value.AddYears(1).Year)
+				// YearNorm must be the year after the period end, e.g. a period ending
+				// 28.2.2018 requires 2019.
+				if (att20.YearNorm != ddpo.PeriodEnd.Value.AddYears(1).Year)
 				{
 					att20.AddPropertyError("YearNorm", "Vpisano mora biti leto, ki sledi letu obračuna");
 				}
@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddpo.V009
 				}
 				else
 				{
-					if (att20.Statement2_year != ddpo.PeriodStart.Value.Year)
+					if (att20.Statement2_year != ddpo.PeriodEnd.Value.Year)
 					{
 						att20.AddPropertyError("Statement2_year", "Vpisano mora biti leto, ki je enako letu obračuna");
 					}
