@@ -19,6 +19,9 @@ namespace Quataza.Validation.Ddpo.V002
         public override void ValidateInternal()
         {
             DOD_DDPO ddpo = ((Root)Root).Envelope.Body.DOD_DDPO;
+            // Without both period dates there is no previous period to compare with.
+            if (!ddpo.PeriodStart.HasValue || !ddpo.PeriodEnd.HasValue)
+                return;
 
             // Only returns in the same economic zone as this one are compared. If several match,
             // the last one found in the list is used.

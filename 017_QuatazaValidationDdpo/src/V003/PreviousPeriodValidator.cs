@@ -7,7 +7,7 @@ namespace Quataza.Validation.Ddpo.V003 {
 		/// </summary>
 		public override void ValidateInternal() {
 			// Returns ending in 2007 or 2008 are also checked against the return for 2006.
-			DOD_DDPO ddpo = ((Root)Root).Envelope.Body.DOD_DDPO; IRoot[] sentDocs = DocumentManager.GetSendDocumentsForTaxSubject(Root.GetEdpTaxPayer().Item); if (ddpo.PeriodEnd.Value.Year == 2007 || ddpo.PeriodEnd.Value.Year == 2008) {
+			DOD_DDPO ddpo = ((Root)Root).Envelope.Body.DOD_DDPO; if (!ddpo.PeriodStart.HasValue || !ddpo.PeriodEnd.HasValue) return; IRoot[] sentDocs = DocumentManager.GetSendDocumentsForTaxSubject(Root.GetEdpTaxPayer().Item); if (ddpo.PeriodEnd.Value.Year == 2007 || ddpo.PeriodEnd.Value.Year == 2008) {
 				PreviousPeriodsData prevPer2006Data = null; foreach (IRoot sentRoot in sentDocs) {
 					// If several matching returns exist, the last one in sentDocs wins.
 					if (sentRoot.GetPeriodEnd().Year == 2006 && sentRoot.GetEconomicZone() == Root.GetEconomicZone()) {

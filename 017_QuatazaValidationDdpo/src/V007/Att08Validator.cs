@@ -119,8 +119,8 @@ namespace Quataza.Validation.Ddpo.V007
                     }
                     // The last day of the 24-month window must not fall before the return's start.
                     // An employment date of 2010-03-15 gives 2012-03-14, so a return starting
-                    // 2012-03-15 is rejected. PeriodStart.Value throws if PeriodStart is null.
-                    if (rowDData.EmploymentDate.Value.AddMonths(24).AddDays(-1) < dodDdpo.PeriodStart.Value)
+                    // 2012-03-15 is rejected. The check is skipped while PeriodStart is empty.
+                    if (dodDdpo.PeriodStart != null && rowDData.EmploymentDate.Value.AddMonths(24).AddDays(-1) < dodDdpo.PeriodStart.Value)
                     {
                         rowDData.AddPropertyError("EmploymentDate", "Zavezanec lahko uveljavlja davčno olajšavo le za prvih 24 mesecev zaposlitve", ErrorType.BACK);
                     }

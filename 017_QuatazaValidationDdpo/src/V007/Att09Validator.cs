@@ -105,9 +105,9 @@ namespace Quataza.Validation.Ddpo.V007
             if (att09.TableB.N.PeriodStart != null && att09.TableB.N.PeriodEnd != null && (att09.TableB.N.PeriodStart != ddpo.PeriodStart || att09.TableB.N.PeriodEnd != ddpo.PeriodEnd))
                 att09.TableB.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna");
 
-            // Table B must stay completely empty when the return's period ends before 2007; this
-            // assumes the return's PeriodEnd is set.
-            if (ddpo.PeriodEnd.Value.Year < 2007 && (
+            // Table B must stay completely empty when the return's period ends before 2007; the
+            // check is skipped while the return's PeriodEnd is empty.
+            if (ddpo.PeriodEnd != null && ddpo.PeriodEnd.Value.Year < 2007 && (
                 att09.TableB.N4.PeriodStart != null ||
                 att09.TableB.N4.PeriodEnd != null ||
                 att09.TableB.N4.E10 != null ||

@@ -182,7 +182,7 @@ namespace Quataza.Validation.Ddpo.V008
 			
 
 			// Returns whose period ends before 2007 must leave every field of rows N4 to N empty.
-			if(ddpo.PeriodEnd.Value.Year < 2007)
+			if(ddpo.PeriodEnd != null && ddpo.PeriodEnd.Value.Year < 2007)
 			{
 				if(att09.TableB.N4.PeriodStart == null && att09.TableB.N4.PeriodEnd == null
 					&& att09.TableB.N4.E10 == null && att09.TableB.N4.E20 == null 
