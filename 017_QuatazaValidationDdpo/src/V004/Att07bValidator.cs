@@ -152,9 +152,9 @@ namespace Quataza.Validation.Ddpo.V004
 
 
             // N4 may hold E30 only if N3 to N1 together span less than 36 months. Example: if N3
-            // starts 1.1.2010, the cut-off is 1.1.2013. An N1 end of 31.12.2012 passes, but
-            // 1.1.2013 or later is flagged. A missing N3 start or N1 end is also flagged.
-            if (att7b.N4.E30 != null && (att7b.N3.PeriodStart == null || att7b.N1.PeriodEnd == null || att7b.N3.PeriodStart.Value.AddMonths(36) <= att7b.N1.PeriodEnd.Value))
+            // starts 1.1.2010, the cut-off is 31.12.2012. An N1 end of 30.12.2012 passes, but
+            // 31.12.2012 or later is flagged. A missing N3 start or N1 end is also flagged.
+            if (att7b.N4.E30 != null && (att7b.N3.PeriodStart == null || att7b.N1.PeriodEnd == null || att7b.N3.PeriodStart.Value.AddMonths(36).AddDays(-1) <= att7b.N1.PeriodEnd.Value))
             {
                 att7b.N4.AddPropertyError("E30", "Kolona 4 v vrstici n-4 se lahko izpolnjuje le, če je katero od obdobij v n-3 do n-1 krajše od 12 mesecev.", WarningForBackEndAndErrorForOther);
             }

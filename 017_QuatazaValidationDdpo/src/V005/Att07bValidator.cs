@@ -166,11 +166,11 @@ namespace Quataza.Validation.Ddpo.V005
 
             // Row n-4 column 4 is allowed only when n-3 to n-1 together span less than 36 months.
             // Example: n-3 starting 1 Jan and n-1 ending 31 Dec two years later gives start plus
-            // 36 months on the following 1 Jan, after the end, so it passes. A missing start or
-            // end also raises the error.
+            // 36 months less one day on that 31 Dec, not after the end, so it is an error. A
+            // missing start or end also raises the error.
             if (att.N4.E30 != null)
             {
-                if ((att.N3.PeriodStart == null) || (att.N1.PeriodEnd == null) || (att.N3.PeriodStart.Value.AddMonths(36) <= att.N1.PeriodEnd.Value))
+                if ((att.N3.PeriodStart == null) || (att.N1.PeriodEnd == null) || (att.N3.PeriodStart.Value.AddMonths(36).AddDays(-1) <= att.N1.PeriodEnd.Value))
                 {
                     att.N4.AddPropertyError("E30", "Kolona 4 v vrstici n-4 se lahko izpolnjuje le, če je katero od obdobij v n-3 do n-1 krajše od 12 mesecev.", WarningForBackEndAndErrorForOther);
                 }
