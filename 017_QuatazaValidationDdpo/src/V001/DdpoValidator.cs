@@ -765,9 +765,9 @@ namespace Quataza.Validation.Ddpo.V001
                 ? root.MetaData.ReceivedOn ?? DateTime.Today
                 : DateTime.Today;
 
-            // The value is compared with midnight of 29 Dec 2009. Today's date carries no time, so
-            // on that path the rule applies from 30 Dec 2009, as the message states.
-            if (receivedOn > new DateTime(2009, 12, 29)
+            // The rule applies from midnight of 30 Dec 2009, as the message states, also for a
+            // receipt date that carries a time of day.
+            if (receivedOn >= new DateTime(2009, 12, 30)
                 && d.ReturnOfAdvancePaymentType == DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation)
             {
                 d.AddPropertyError("ReturnOfAdvancePaymentType", "Za oddajo od 30.12.2009 dalje polje ne sme biti označeno");

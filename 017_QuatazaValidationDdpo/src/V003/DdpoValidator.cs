@@ -708,7 +708,7 @@ namespace Quataza.Validation.Ddpo.V003
             // The received date from metadata is used only for the ASP.NET client when it is
             // present. Everywhere else the check runs against today's date.
             receivedDate = (Quataza.Common.Config.AppType == AppTypeEnum.ASPNetClient && root.MetaData.ReceivedOn != null) ? root.MetaData.ReceivedOn.Value : DateTime.Today;
-            if (receivedDate > new DateTime(2009, 12, 29))
+            if (receivedDate >= new DateTime(2009, 12, 30))
             {
                 // After the cut-off date, the return request choice is rejected outright. Before
                 // it, a self-assessment with a positive E1020 must make a choice.

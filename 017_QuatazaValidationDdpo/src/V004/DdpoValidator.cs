@@ -1441,7 +1441,7 @@ namespace Quataza.Validation.Ddpo.V004
             }
             // From 30.12.2009 onward, choice Z is refused. The date is judged against the
             // reference date chosen at the start, not today's date.
-            if (now > new DateTime(2009, 12, 29) && dod.ReturnOfAdvancePaymentType == Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation)
+            if (now >= new DateTime(2009, 12, 30) && dod.ReturnOfAdvancePaymentType == Classes.Ddpo.V004.DOD_DDPO.ReturnOfAdvancePaymentTypeEnum.Compensation)
             {
                 dod.AddPropertyError("ReturnOfAdvancePaymentType", "Za oddajo od 30.12.2009 dalje polje ne sme biti označeno", Quataza.Common.ErrorType.ErrorBackAndFront);
             }

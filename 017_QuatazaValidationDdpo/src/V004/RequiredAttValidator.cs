@@ -220,9 +220,8 @@ namespace Quataza.Validation.Ddpo.V004
 			}
 			else
 			{
-				// An error is added even when OnlyMarkRequired is set, because enclosing this
-				// attachment is invalid for the type.
-				if(root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4)
+				// Enclosing this attachment is invalid for the type; a mark-only run reports nothing.
+				if(root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 && !OnlyMarkRequired)
 				{
 					ddpo.AttZDavP4.AddObjectError("Oddaja Priloge 4 Pravilnika o izvajanju ZDavP-2 je možna le, če je za vrsto dokumenta izbrana Samoprijava", WarningForBackEndAndErrorForOther);
 				}

@@ -91,7 +91,7 @@ namespace Quataza.Validation.Ddpo.V005
                 ValidatePrevPeriod(ddpo, prevPerData);
             }
 
-            if (ddpo.EnclosedAtt18)
+            if (ddpo.EnclosedAtt18 || prevPerData != null)
             {
 
                 PreviousPeriodsData att18Data = null;
@@ -546,9 +546,7 @@ namespace Quataza.Validation.Ddpo.V005
             if (listOfList18 != null && listOfList18.Count > 0)
 			{
 
-				// This branch is only reached when EnclosedAtt18 is false. The caller only calls
-				// this method when EnclosedAtt18 is true, so from that call site the branch does
-				// not run.
+				// A return without attachment 18 gets the warning when the preceding period had one.
 				if (!ddpo.EnclosedAtt18)
 				{
 					foreach (PreviousPeriodsData list18 in listOfList18)
@@ -567,6 +565,7 @@ namespace Quataza.Validation.Ddpo.V005
 				
 				}
 
+				if (ddpo.EnclosedAtt18)
 				foreach (RowData row in ddpo.Att18.Table)
 				{
 					foreach (PreviousPeriodsData list18 in listOfList18)
