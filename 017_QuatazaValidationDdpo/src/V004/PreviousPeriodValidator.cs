@@ -16,6 +16,9 @@ namespace Quataza.Validation.Ddpo.V004
         public override void ValidateInternal()
         {
             DOD_DDPO ddpo = ((Root)Root).Envelope.Body.DOD_DDPO;
+            // Without both period dates there is no previous period to compare with.
+            if (!ddpo.PeriodStart.HasValue || !ddpo.PeriodEnd.HasValue)
+                return;
 
 
             IRoot[] documents = DocumentManager.GetSendDocumentsForTaxSubject(Root.GetEdpTaxPayer().Item);

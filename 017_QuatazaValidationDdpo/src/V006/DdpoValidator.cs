@@ -19,7 +19,7 @@ namespace Quataza.Validation.Ddpo.V006
 
         /// <summary>
         /// Runs all checks in order. Later checks read PeriodStart and PeriodEnd through Value, so
-        /// both dates are expected to be present.
+        /// validation stops after the missing-date errors when either date is missing.
         /// </summary>
         public override void ValidateInternal()
         {
@@ -33,7 +33,9 @@ namespace Quataza.Validation.Ddpo.V006
             // On the back end, the document type is judged against the receipt date. Everywhere
             // else it is judged against today.
             DateTime receivedOn = Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.APP_BACK_END ? (root.MetaData.ReceivedOn ?? DateTime.Today) : DateTime.Today;
-            TypeOfDocumentHelper.ValidateTypeOfDocument(ddpo, ddpo.TypeOfDocument, ddpo.PeriodEnd.Value, receivedOn);
+            // It runs only when PeriodEnd is set. A missing date is reported below.
+            if (ddpo.PeriodEnd.HasValue)
+                TypeOfDocumentHelper.ValidateTypeOfDocument(ddpo, ddpo.TypeOfDocument, ddpo.PeriodEnd.Value, receivedOn);
 
             if (!ddpo.PeriodStart.HasValue)
             {
@@ -44,6 +46,10 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 ddpo.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano");
             }
+
+            // The remaining checks read both period dates.
+            if (!ddpo.PeriodStart.HasValue || !ddpo.PeriodEnd.HasValue)
+                return;
 
             if (ddpo.PeriodEnd.Value.Year < 2010)
             {

@@ -22,6 +22,9 @@ namespace Quataza.Validation.Ddpo.V006
         public override void ValidateInternal()
         {
             DOD_DDPO ddpo = ((Quataza.Classes.Ddpo.V006.Root)(object)Root).Envelope.Body.DOD_DDPO;
+            // Without both period dates there is no previous period to compare with.
+            if (!ddpo.PeriodStart.HasValue || !ddpo.PeriodEnd.HasValue)
+                return;
           
             // Priprava podatkov
             IRoot[] roots = DocumentManager.GetSendDocumentsForTaxSubject(Root.GetEdpTaxPayer().Item);

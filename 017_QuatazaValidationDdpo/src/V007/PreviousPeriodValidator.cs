@@ -24,6 +24,9 @@ namespace Quataza.Validation.Ddpo.V007
         public override void ValidateInternal()
         {
             var ddpo = ((Root)this.Root).Envelope.Body.DOD_DDPO;
+            // Without both period dates there is no previous period to compare with.
+            if (!ddpo.PeriodStart.HasValue || !ddpo.PeriodEnd.HasValue)
+                return;
 
             // This one list feeds all three checks below. Each check filters it by period and
             // economic zone on its own.

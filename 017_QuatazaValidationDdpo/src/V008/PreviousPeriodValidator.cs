@@ -25,6 +25,9 @@ namespace Quataza.Validation.Ddpo.V008
         {
             // The cast assumes Root is the V008 document type and fails otherwise.
             DOD_DDPO ddpo = ((Quataza.Classes.Ddpo.V008.Root)Root).Envelope.Body.DOD_DDPO;
+            // Without both period dates there is no previous period to compare with.
+            if (!ddpo.PeriodStart.HasValue || !ddpo.PeriodEnd.HasValue)
+                return;
 
             // This holds every sent return of the taxpayer, across all economic zones. Each search
             // below filters on the current zone itself.

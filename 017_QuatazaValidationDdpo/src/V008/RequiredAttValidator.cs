@@ -134,12 +134,11 @@ namespace Quataza.Validation.Ddpo.V008
             }
 
             //Att09 - 3 kriteriji
-            if (_body.PeriodStart.Value.Year < 2015)
+            if (_body.PeriodStart != null && _body.PeriodStart.Value.Year < 2015)
             {
                 // The rule depends on the year PeriodStart begins in. E910 counts only for periods
-                // that start before the cutoff year. For later periods only E900 and E903 decide.
-                // PeriodStart must have a value, otherwise .Value throws
-                // InvalidOperationException.
+                // that start before the cutoff year. For later periods only E900 and E903 decide,
+                // as they do while PeriodStart is empty.
                 if (NullToZero(_body.E900) > 0 || NullToZero(_body.E903) > 0 || NullToZero(_body.E910) > 0)
                 {
                     _body.Att09.RequiredAttachment = true;
@@ -186,9 +185,9 @@ namespace Quataza.Validation.Ddpo.V008
             //Att12 - od 2014 ni več dovoljena
             _body.Att12.RequiredAttachment = false;
             // Att12 is never required. For periods starting after the year in the condition it is
-            // forbidden, and an enclosed Att12 gives an error. For earlier periods it is neither
-            // required nor forbidden.
-            if (_body.PeriodStart.Value.Year > 2013)
+            // forbidden, and an enclosed Att12 gives an error. For earlier periods, or while
+            // PeriodStart is empty, it is neither required nor forbidden.
+            if (_body.PeriodStart != null && _body.PeriodStart.Value.Year > 2013)
             {
                 _body.Att12.ForbiddenAttachment = true;
                 if (_root.Envelope.Body.DOD_DDPO.EnclosedAtt12 && !OnlyMarkRequired)

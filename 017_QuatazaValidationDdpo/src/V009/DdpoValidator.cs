@@ -30,8 +30,8 @@ namespace Quataza.Validation.Ddpo.V009
         /// Runs all checks on the return in a fixed order: period, standard-rate expense choice,
         /// residency, tax options, activity codes, receipt dates, attachments, submission type,
         /// field sign and relations, then rates and tax amounts. Later sections read PeriodStart
-        /// and PeriodEnd through .Value without testing for null, so the earlier "must be filled"
-        /// errors do not protect them.
+        /// and PeriodEnd through .Value without testing for null, so validation stops after the
+        /// "must be filled" errors when either date is missing.
         /// </summary>
         public override void ValidateInternal()
         {
@@ -64,15 +64,16 @@ namespace Quataza.Validation.Ddpo.V009
                 fromDate = DateTime.Today;
 
             // Document-type rules depend on both the period end and the reference date, so they
-            // are checked before the period fields themselves.
-            TypeOfDocumentHelper.ValidateTypeOfDocument(ddpo, ddpo.TypeOfDocument, (DateTime) ddpo.PeriodEnd, fromDate);
+            // are checked before the period fields themselves, only when PeriodEnd is set.
+            if (ddpo.PeriodEnd != null)
+                TypeOfDocumentHelper.ValidateTypeOfDocument(ddpo, ddpo.TypeOfDocument, (DateTime) ddpo.PeriodEnd, fromDate);
 
 
             #region obdobje obračuna
 
 
-            // Missing period dates are reported here, but the method carries on. The checks that
-            // follow still read these values.
+            // Missing period dates are reported here, and the method stops after them, since the
+            // checks that follow read these values.
             if (ddpo.PeriodStart == null)
             {
                 ddpo.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano", ErrorType.Control);
@@ -83,6 +84,9 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 ddpo.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Control);
             }
+
+            if (ddpo.PeriodStart == null || ddpo.PeriodEnd == null)
+                return;
 
             if (ddpo.PeriodEnd.Value.Year < 2010)
             {

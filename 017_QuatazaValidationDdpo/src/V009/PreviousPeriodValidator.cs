@@ -17,6 +17,9 @@ namespace Quataza.Validation.Ddpo.V009
         public override void ValidateInternal()
         {
             DOD_DDPO ddpo = ((Quataza.Classes.Ddpo.V009.Root)this.Root).Envelope.Body.DOD_DDPO;
+            // Without both period dates there is no previous period to compare with.
+            if (!ddpo.PeriodStart.HasValue || !ddpo.PeriodEnd.HasValue)
+                return;
             var otherPeriods = DocumentManager.GetSendDocumentsForTaxSubject(this.Root.GetEdpTaxPayer().Item);
 
             // The 2006/2007 carry-over check runs only for returns whose period starts before

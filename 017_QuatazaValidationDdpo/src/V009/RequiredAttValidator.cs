@@ -32,10 +32,10 @@ namespace Quataza.Validation.Ddpo.V009
             else           
                 body.Att03a.RequiredAttachment = false;  
 
-            // PeriodStart.Value throws if PeriodStart is null, so every period check below
-            // requires a start date. Year > 2017 means a period starting on 1.1.2018 or later. For
-            // example, a start of 31.12.2017 still falls under the amount rule in the else branch.
-            if (body.PeriodStart.Value.Year > 2017)
+            // While PeriodStart is empty, no period condition below is met. Year > 2017 means a
+            // period starting on 1.1.2018 or later. For example, a start of 31.12.2017 still falls
+            // under the amount rule in the else branch.
+            if (body.PeriodStart != null && body.PeriodStart.Value.Year > 2017)
             {
                 body.Att04.RequiredAttachment = false;
                 body.Att04.ForbiddenAttachment = true;
@@ -110,7 +110,7 @@ namespace Quataza.Validation.Ddpo.V009
             
 
             //15.7
-            if (body.PeriodStart.Value.Year > 2017)
+            if (body.PeriodStart != null && body.PeriodStart.Value.Year > 2017)
             {
                 body.Att07b.RequiredAttachment = false;
                 body.Att07b.ForbiddenAttachment = true;
@@ -151,7 +151,7 @@ namespace Quataza.Validation.Ddpo.V009
             }
 
             //15.13, 15.14 ali 15.15 - DO 2015
-            if (body.PeriodStart.Value.Year < 2015)
+            if (body.PeriodStart != null && body.PeriodStart.Value.Year < 2015)
             {
                 // Periods starting before 2015 also count E910. From 2015 on, only E900 and E903
                 // make attachment 9 required, so E910 alone is ignored for 2015 and later.
@@ -208,7 +208,7 @@ namespace Quataza.Validation.Ddpo.V009
             body.Att12.RequiredAttachment = false;           
             // Attachment 12 is never required. It is only forbidden or allowed. Periods starting
             // in 2014 or later forbid it, and 2013 and earlier allow it.
-            if (body.PeriodStart.Value.Year > 2013)
+            if (body.PeriodStart != null && body.PeriodStart.Value.Year > 2013)
             {          
                 body.Att12.ForbiddenAttachment = true;
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAtt12 && !OnlyMarkRequired)
@@ -243,7 +243,7 @@ namespace Quataza.Validation.Ddpo.V009
                 body.Att18.RequiredAttachment = false;
 
             //19
-            if (body.PeriodStart.Value.Year >2017)
+            if (body.PeriodStart != null && body.PeriodStart.Value.Year >2017)
            {
                 body.Att19.RequiredAttachment = false;
                 body.Att19.ForbiddenAttachment = true;
