@@ -36,8 +36,18 @@ namespace Quataza.Tests
 			Assert.True(NumberValidator.ValidateDS("12345679"));
 			Assert.False(NumberValidator.ValidateDS("12345678"));
 			Assert.False(NumberValidator.ValidateDS(" 1234567"));
+			Assert.False(NumberValidator.ValidateDS("-1234567"));
 			Assert.True(NumberValidator.ValidateEmso("0101990500003"));
 			Assert.False(NumberValidator.ValidateEmso("0101990500004"));
+		}
+	}
+
+	public class MaxMesOlajTests
+	{
+		[Fact]
+		public void ABusinessYearAcrossTwoCalendarYearsHasTwelveMonths()
+		{
+			Assert.Equal(12, Quataza.Validation.Common.Helpers.MaxMesOlajHelper.MaxMesOlaj(new DateTime(2008, 7, 1), new DateTime(2009, 6, 30)));
 		}
 	}
 }

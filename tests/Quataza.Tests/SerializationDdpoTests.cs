@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Quataza.Classes.Common;
 using Quataza.Common;
 using Quataza.Common.Interfaces;
@@ -249,6 +250,21 @@ namespace Quataza.Tests
 			// 249 is the record width the readers pad every line to, as without a status change.
 			Assert.Equal(249, taxpayer.Length);
 			Assert.Contains("110000015", taxpayer);
+		}
+
+		[Fact]
+		public void EveryCbCRRecordHasTheWidthOfTheOthers()
+		{
+			IRoot root = Pelias.NewReturn(Pelias.Manager(), 9);
+			V009.DOD_DDPO ddpo = ((V009.Root)root).Envelope.Body.DOD_DDPO;
+			ddpo.EnclosedAttCbCR = true;
+			ddpo.AttCbCR.CbCRGroup.ParentCompanyCountryCode = "705";
+			ddpo.AttCbCR.CbCRReporter.ReporterCountryCode = "705";
+			ddpo.AttCbCR.CbCRReporter.ReporterName = "Skupina";
+
+			string id = ddpo.AttCbCR.CobolId;
+			int[] widths = AsciiLines(root).Where(l => l.Substring(17, id.Length) == id).Select(l => l.Length).Distinct().ToArray();
+			Assert.Equal(new[] { 249 }, widths);
 		}
 	}
 }
