@@ -339,17 +339,7 @@ namespace Quataza.UI.Common.Forms
                     MessageBox.Show("Navedenega direktorija ni bilo mogoče kreirati!");
                     return false;
                 }
-                catch (System.IO.IOException)
-                {
-                    MessageBox.Show("Navedenega direktorija ni bilo mogoče kreirati!");
-                    return false;
-                }
-                catch (UnauthorizedAccessException)
-                {
-                    MessageBox.Show("Navedenega direktorija ni bilo mogoče kreirati!");
-                    return false;
-                }
-                catch (ArgumentException)
+                catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException || ex is ArgumentException)
                 {
                     MessageBox.Show("Navedenega direktorija ni bilo mogoče kreirati!");
                     return false;

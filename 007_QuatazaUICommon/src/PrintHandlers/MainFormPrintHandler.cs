@@ -87,14 +87,14 @@ namespace Quataza.UI.Common.PrintHandlers
                 string leftDate = _root.GetPeriodStart().ToShortDateString();
                 string rightDate = _root.GetPeriodEnd().ToShortDateString();
                 int printY = 0;
-                foreach (string reportRow in reportRows)
+                using (Font headerFont = new Font("Arial", 10))
                 {
-                    string preparedReportRow = string.Format(reportRow, leftDate, rightDate);
-                    using (Font headerFont = new Font("Arial", 10))
+                    foreach (string reportRow in reportRows)
                     {
+                        string preparedReportRow = string.Format(reportRow, leftDate, rightDate);
                         graphics.DrawString(preparedReportRow, headerFont, SystemBrushes.WindowText, pageRectangle.X, pageRectangle.Y + printY);
+                        printY = printY + 20;
                     }
-                    printY = printY + 20;
                 }
                 printY = printY + 35;
 

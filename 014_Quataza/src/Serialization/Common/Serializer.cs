@@ -229,17 +229,12 @@ namespace Quataza.Serialization.Common
 
             // The EDP common schema is added first, before the envelope and root schemas that may
             // build on it.
-            using (XmlReader edpSchemaReader = XmlReader.Create(rootDir + Path.DirectorySeparatorChar + EdpSchemaFileName))
+            foreach (string schemaFileName in new string[] { EdpSchemaFileName, EnvelopeSchemaFileName, RootSchemaFileName })
             {
-                settings.Schemas.Add(null, edpSchemaReader);
-            }
-            using (XmlReader envelopeSchemaReader = XmlReader.Create(rootDir + Path.DirectorySeparatorChar + EnvelopeSchemaFileName))
-            {
-                settings.Schemas.Add(null, envelopeSchemaReader);
-            }
-            using (XmlReader rootSchemaReader = XmlReader.Create(rootDir + Path.DirectorySeparatorChar + RootSchemaFileName))
-            {
-                settings.Schemas.Add(null, rootSchemaReader);
+                using (XmlReader schemaReader = XmlReader.Create(rootDir + Path.DirectorySeparatorChar + schemaFileName))
+                {
+                    settings.Schemas.Add(null, schemaReader);
+                }
             }
 
             // Validation problems are sent to the handler rather than thrown, so the whole
