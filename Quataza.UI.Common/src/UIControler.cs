@@ -183,8 +183,7 @@ namespace Quataza.UI.Common
         {
             DocumentErrors documentErrors1 = taxSubject.ValidatePartKeyForNewDocument(documentPartKey);
             DocumentErrors documentErrors2 = DocumentManager.ValidatePartKeyForNewDocument(documentPartKey);
-            DocumentErrors documentErrors = DocumentErrors.Merge(documentErrors1, documentErrors2);
-            return documentErrors;
+            return DocumentErrors.Merge(documentErrors1, documentErrors2);
         }
 
         /// <summary>
@@ -791,8 +790,7 @@ namespace Quataza.UI.Common
         {
             if (UIState == UIStateEnum.DocumentView)
             {
-                bool result = UIDocumentControler.Close(force);
-                return result;
+                return UIDocumentControler.Close(force);
             }
             return true;
         }
