@@ -471,7 +471,7 @@ namespace Quataza.UI.Common.PdfPrint
                 // Every public property whose name starts with "EnclosedAtt" is treated as one
                 // attachment and, in the order reflection returns them, printed with an "X "
                 // marker if set or blanks of the same width if not.
-                System.Reflection.PropertyInfo[] infos = ((object)doc).GetType().GetProperties();
+                System.Reflection.PropertyInfo[] infos = doc.GetType().GetProperties();
                 foreach (System.Reflection.PropertyInfo info in infos)
                 {
                     if (info.Name.StartsWith("EnclosedAtt"))
@@ -516,9 +516,9 @@ namespace Quataza.UI.Common.PdfPrint
                 // responsible person, and every other marked form gets the taxpayer signature
                 // line.
                 if(_ddpo)
-                    _document.Add(new Paragraph(ods.ToString(), _font));
+                    _document.Add(new Paragraph(ods, _font));
                 else
-                    _document.Add(new Paragraph(zav.ToString(), _font));
+                    _document.Add(new Paragraph(zav, _font));
             }
         }
         

@@ -134,7 +134,7 @@ namespace Quataza.UI.Common.PrintHandlers
                 formHeight = _image.Width;
                 imageLength = _image.Height;
                 float k1 = (float)_pageMarginBounds.Height / (float)_pageMarginBounds.Width;
-                pageLength = (float)ImageWidth * k1 - _overlapBetweenPages;
+                pageLength = ImageWidth * k1 - _overlapBetweenPages;
             }
             else
             {
@@ -144,7 +144,7 @@ namespace Quataza.UI.Common.PrintHandlers
                 float k1 = (float)_pageMarginBounds.Width / (float)_pageMarginBounds.Height;
                 formHeight = ImageWidth / k1;
                 imageLength = _image.Width;
-                pageLength = (float)ImageWidth - _overlapBetweenPages;
+                pageLength = ImageWidth - _overlapBetweenPages;
             }
             
             // The break positions are joined by the image start and end and then sorted. Because
@@ -252,7 +252,7 @@ namespace Quataza.UI.Common.PrintHandlers
             if (!_landscape)
             {
                 float yk = (float)_pageMarginBounds.Height / (float)_pageMarginBounds.Width;
-                float ydif = (float)ImageWidth * yk - _overlapBetweenPages;
+                float ydif = ImageWidth * yk - _overlapBetweenPages;
                 for (float ypos = 0; ypos < _image.Height; ypos += ydif)
                 {
                     RectangleF rect = new RectangleF(0, ypos, ImageWidth, ydif + _overlapBetweenPages);
@@ -263,7 +263,7 @@ namespace Quataza.UI.Common.PrintHandlers
             {
                 float yk = (float)_pageMarginBounds.Width / (float)_pageMarginBounds.Height;
                 float ydif = ImageWidth / yk;
-                float xdif = (float)ImageWidth - _overlapBetweenPages;
+                float xdif = ImageWidth - _overlapBetweenPages;
                 for (float xpos = 0; xpos < _image.Width; xpos += xdif)
                 {
                     RectangleF rect = new RectangleF(xpos, _image.Height - ydif, xdif + _overlapBetweenPages, ydif);
