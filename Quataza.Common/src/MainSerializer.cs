@@ -130,7 +130,7 @@ namespace Quataza.Common
         /// </summary>
         public static IRoot DeserializeAnyXmlAndGetFormDescription(TextReader textReader, out FormDescription formDescription)
         {
-            //NOTE: tx-565, read string because TextReader can be read only once
+            //NOTE: read string because TextReader can be read only once
             var textString = textReader.ReadToEnd();
 
             bool deserializeRootRequested;
@@ -238,7 +238,7 @@ namespace Quataza.Common
         /// </summary>
         public static IRoot DeserializeAnyAsciAndGetFormDescription(TextReader textReader, out FormDescription formDescription)
         {
-            //NOTE: tx-565, read string because TextReader can be read only once
+            //NOTE: read string because TextReader can be read only once
             var textString = textReader.ReadToEnd();
 
             IRoot result;

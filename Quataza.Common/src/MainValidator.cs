@@ -17,7 +17,7 @@ namespace Quataza.Common
         /// </summary>		
         public DocumentErrors ValidateSchema(TextReader textReader)
         {
-            //NOTE: tx-565, read the string, because TextReader could be read only once
+            //NOTE: read the string, because TextReader could be read only once
             var xml = textReader.ReadToEnd();
 
             //V vhodni datoteki preberemo tip obrazca:
