@@ -150,14 +150,14 @@ namespace Quataza.Common.Helpers
             amount = amount.Trim();
 
             string num = amount.Substring(0, amount.Length - 1);
-            string rairo = amount.Substring(amount.Length - 1, 1);
+            string zadnji = amount.Substring(amount.Length - 1, 1);
             
             string primary;
             decimal rt;
 
             bool pos = false;
 
-            switch (rairo)
+            switch (zadnji)
             {
                 case "p":
                     primary = num + "0";
@@ -190,43 +190,43 @@ namespace Quataza.Common.Helpers
                     primary = num + "9";
                     break;
                 case "0":
-                    primary = num + rairo;
+                    primary = num + zadnji;
                     pos = true;
                     break;
                 case "1":
-                    primary = num + rairo;
+                    primary = num + zadnji;
                     pos = true;
                     break;
                 case "2":
-                    primary = num + rairo;
+                    primary = num + zadnji;
                     pos = true;
                     break;
                 case "3":
-                    primary = num + rairo;
+                    primary = num + zadnji;
                     pos = true;
                     break;
                 case "4":
-                    primary = num + rairo;
+                    primary = num + zadnji;
                     pos = true;
                     break;
                 case "5":
-                    primary = num + rairo;
+                    primary = num + zadnji;
                     pos = true;
                     break;
                 case "6":
-                    primary = num + rairo;
+                    primary = num + zadnji;
                     pos = true;
                     break;
                 case "7":
-                    primary = num + rairo;
+                    primary = num + zadnji;
                     pos = true;
                     break;
                 case "8":
-                    primary = num + rairo;
+                    primary = num + zadnji;
                     pos = true;
                     break;
                 case "9":
-                    primary = num + rairo;
+                    primary = num + zadnji;
                     pos = true;
                     break;
                 default:
@@ -283,9 +283,9 @@ namespace Quataza.Common.Helpers
             {
                 value = CurrencyHelper.SITRoundUp(Convert.ToDecimal(value));
                 
-                signStr = (((decimal?)value) < 0 && value != null ? ((decimal)value * -1).ToString() : ((decimal)value).ToString());
+                signStr = (value < 0 && value != null ? ((decimal)value * -1).ToString() : ((decimal)value).ToString());
 
-                if (((decimal?)value) < 0 && value != null)
+                if (value < 0 && value != null)
                 {
                     string first = signStr.Substring(0, signStr.Length - 1);
                     string secondNum = signStr.Substring(signStr.Length - 1, 1);
