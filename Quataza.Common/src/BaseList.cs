@@ -86,7 +86,7 @@ namespace Quataza.Common
 				{
 					return;
 				}
-				BaseClass newValue = (BaseClass)this[e.NewIndex];
+				BaseClass newValue = this[e.NewIndex];
 				System.Reflection.PropertyInfo[] propreties = newValue.GetType().GetProperties();
 				foreach (System.Reflection.PropertyInfo prop in propreties)
 				{

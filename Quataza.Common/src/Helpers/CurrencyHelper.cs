@@ -116,7 +116,7 @@ namespace Quataza.Common.Helpers
             // The rate of 239.64 units per euro is fixed here. Dividing first and rounding
             // afterwards keeps the full precision until the final step: 1000 / 239.64 = 4.17292...
             // and rounds to 4.17.
-            decimal? result = ((decimal?)value) / (decimal?)(239.64M);
+            decimal? result = value / 239.64M;
 
             // Matematično zaokroževanje na dve decimali
             result = EURRoundUp(result.Value);
@@ -136,7 +136,7 @@ namespace Quataza.Common.Helpers
             // This is the reverse direction, multiplying and then rounding to a whole unit: 4.17 *
             // 239.64 = 999.3 and rounds to 999. A value converted to euros and back therefore need
             // not return to the original amount.
-            decimal? result = ((decimal?)value) * (decimal?)(239.64M);
+            decimal? result = value * 239.64M;
 
             // Matematično zaokroževanje na 0 decimal (na celo število)
             result = SITRoundUp(result.Value);

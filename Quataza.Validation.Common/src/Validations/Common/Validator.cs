@@ -192,7 +192,7 @@ namespace Quataza.Validations.Common
 		protected decimal NullToZero(int? i)
 		{
 			if (i == null) return 0m;
-			return (decimal)i.Value;
+			return i.Value;
 		}
 
 	}
