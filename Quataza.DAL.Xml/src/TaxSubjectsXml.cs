@@ -32,7 +32,7 @@ namespace Quataza.DAL.Xml {
 			// same applies to formsPath in the second constructor.
 			_documentSavePath = Config.DataFolder;
 			//
-			if (Config.FormType == FormTypeEnum.DDD) 
+			if (Config.FormType == FormTypeEnum.Ddd) 
 			{
 				_taxSubjectsPath = Config.DataFolder + "TaxSubjectsDDD.xml";
 			}
@@ -62,8 +62,8 @@ namespace Quataza.DAL.Xml {
 			// Loop through data
 			foreach (TaxSubjectBaseClass taxSubject in _taxSubjects) {
 				// If corporate when DDD or natural when DDPO - remove
-				if ((Config.FormType == FormTypeEnum.DDD && taxSubject is CorporateTaxSubject) ||
-				    (Config.FormType == FormTypeEnum.DDPO && taxSubject is NaturalTaxSubject)) {
+				if ((Config.FormType == FormTypeEnum.Ddd && taxSubject is CorporateTaxSubject) ||
+				    (Config.FormType == FormTypeEnum.Ddpo && taxSubject is NaturalTaxSubject)) {
 				    removeList.Add(taxSubject);
 				}
 			}
@@ -162,7 +162,7 @@ namespace Quataza.DAL.Xml {
                 // The backup name depends on Config.FormType, not on _taxSubjects.Path. A file
                 // given through the second constructor is still backed up as TaxSubjectsDDD.bak or
                 // TaxSubjectsDDPO.bak.
-                if (Config.FormType == FormTypeEnum.DDD) {
+                if (Config.FormType == FormTypeEnum.Ddd) {
                     File.Copy(_taxSubjectsPath,
                               fileInfo.DirectoryName + @"\Archive\TaxSubjectsDDD.bak",
                               true);

@@ -27,7 +27,7 @@ namespace Quataza.DAL
             string fileName = string.Empty;
 
             // Any form type other than DDPO is named with the "DDD_" prefix.
-            if (appType == FormTypeEnum.DDPO)
+            if (appType == FormTypeEnum.Ddpo)
                 fileName += "DDPO_";
             else
                 fileName += "DDD_";
@@ -349,7 +349,7 @@ namespace Quataza.DAL
         /// </summary>
         public DocumentKey GetDocumentKeyFromFileName(string fileName)
         {
-            DocStatusEnum folderPath;
+            DocStatusEnum docStatus;
             int? fileNoDB = null;
 
             string taxNo;
@@ -358,15 +358,15 @@ namespace Quataza.DAL
 
             if (fileName.StartsWith(FileNameHelper.GetFolderForDocStatus(DocStatusEnum.Draft)))
             {
-                folderPath = DocStatusEnum.Draft;
+                docStatus = DocStatusEnum.Draft;
             }
             else if (fileName.StartsWith(FileNameHelper.GetFolderForDocStatus(DocStatusEnum.Sent)))
             {
-                folderPath = DocStatusEnum.Sent;
+                docStatus = DocStatusEnum.Sent;
             }
             else if (fileName.StartsWith(FileNameHelper.GetFolderForDocStatus(DocStatusEnum.Archived)))
             {
-                folderPath = DocStatusEnum.Archived;
+                docStatus = DocStatusEnum.Archived;
             }
             else
                 return null;
@@ -485,7 +485,7 @@ namespace Quataza.DAL
             {
                 throw new ApplicationException(String.Format("Neveljaven status procesa '{0}'.", pt_str));
             }
-            DocumentKey documentKey = new DocumentKey(procTypeEnum, folderPath, fileNoDB, taxNo, period, ez);
+            DocumentKey documentKey = new DocumentKey(procTypeEnum, docStatus, fileNoDB, taxNo, period, ez);
             return documentKey;
         }
 
