@@ -140,7 +140,7 @@ namespace Quataza.UI.Ddd.V005
             var silRoot = (Root) Root;
             // Value throws if PeriodEnd holds no date, so this handler needs a period end to be
             // set.
-            DateTime ddd101618PeriodEnd = silRoot.Envelope.Body.DDD_DDD.PeriodEnd.Value;
+            DateTime periodEnd = silRoot.Envelope.Body.DDD_DDD.PeriodEnd.Value;
             DateTime recievedOn;
             // When the receipt-date picker is hidden, the current time is used, so the offered
             // types depend on when the event fires.
@@ -155,7 +155,7 @@ namespace Quataza.UI.Ddd.V005
             // The whole list is replaced each time, so the offered types always match the latest
             // period end and receipt date.
             cbTypeOfDocument.DataSource =
-                Quataza.Common.Registers.TypeOfDocumentLoader.GetTypeOfDocumentThis(ddd101618PeriodEnd,recievedOn).ToArray();        
+                Quataza.Common.Registers.TypeOfDocumentLoader.GetTypeOfDocumentThis(periodEnd,recievedOn).ToArray();        
 
         }
         #endregion
