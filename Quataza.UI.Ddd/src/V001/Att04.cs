@@ -32,14 +32,14 @@ namespace Quataza.UI.Ddd.V001
 		{
 			base.BindControls();            
 
-			Att04BS.DataSource = ((Quataza.Classes.Ddd.V001.Root)(object)Root).Envelope.Body.DDD_DDD.Att04;
+			Att04BS.DataSource = ((Quataza.Classes.Ddd.V001.Root)Root).Envelope.Body.DDD_DDD.Att04;
                        }
 
         public DocumentBaseClass Document
         {
             get
             {
-                return ((Quataza.Classes.Ddd.V001.Root)(object)Root).Envelope.Body.DDD_DDD.Att04;
+                return ((Quataza.Classes.Ddd.V001.Root)Root).Envelope.Body.DDD_DDD.Att04;
             }
         }
         
