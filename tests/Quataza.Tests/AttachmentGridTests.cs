@@ -18,14 +18,14 @@ namespace Quataza.Tests
 	{
 		public void Dispose()
 		{
-			new JobTests1().Dispose();
+			new ReturnJobTests().Dispose();
 		}
 
 		static void New(int year)
 		{
-			JobTests1.Start("Pelias");
+			ReturnJobTests.Start("Pelias");
 			Period period = new Period(new DateTime(year, 1, 1), new DateTime(year, 12, 31));
-			JobTests1.WithDialogs(() => UIControler.CreateOrOpenDocument(period, EconomicZoneEnum.NoZone, JobTests1.Subject("Pelias")));
+			ReturnJobTests.WithDialogs(() => UIControler.CreateOrOpenDocument(period, EconomicZoneEnum.NoZone, ReturnJobTests.Subject("Pelias")));
 		}
 
 		/// <summary>The attachment's screen, opened from the list and included (Vključi prilogo).</summary>
@@ -35,9 +35,9 @@ namespace Quataza.Tests
 			UIAttachment attachment = controler.UIAttachments.Single(a => a.Control is T);
 			// changes not yet saved are saved first, at the user's OK
 			Action<Form>[] save = controler.DocumentChanged ? new Action<Form>[] { question => question.DialogResult = DialogResult.OK } : new Action<Form>[0];
-			JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(attachment)), save);
+			ReturnJobTests.WithDialogs(() => Assert.True(controler.OpenAttachment(attachment)), save);
 			if (!attachment.Enclosed)
-				JobTests1.WithDialogs(() => controler.AddActiveAttachment());
+				ReturnJobTests.WithDialogs(() => controler.AddActiveAttachment());
 			return (T)(Control)attachment.Control;
 		}
 
@@ -45,8 +45,8 @@ namespace Quataza.Tests
 		static void Click(Control control)
 		{
 			IntPtr at = (IntPtr)((control.Height / 2 << 16) | 6);
-			JobTests1.Send(control.Handle, 0x201 /* WM_LBUTTONDOWN */, (IntPtr)1, at);
-			JobTests1.Send(control.Handle, 0x202 /* WM_LBUTTONUP */, IntPtr.Zero, at);
+			ReturnJobTests.Send(control.Handle, 0x201 /* WM_LBUTTONDOWN */, (IntPtr)1, at);
+			ReturnJobTests.Send(control.Handle, 0x202 /* WM_LBUTTONUP */, IntPtr.Zero, at);
 		}
 
 		/// <summary>Keys typed to the focused window: '>' is the right arrow, '\t' Tab pressed and released (in the window it moved to).</summary>
@@ -54,14 +54,14 @@ namespace Quataza.Tests
 		{
 			foreach (char c in typed)
 				if (c == '>')
-					JobTests1.Press(Keys.Right);
+					ReturnJobTests.Press(Keys.Right);
 				else if (c == '\t')
 				{
-					JobTests1.Tab();
-					JobTests1.Press(Keys.Tab, true);
+					ReturnJobTests.Tab();
+					ReturnJobTests.Press(Keys.Tab, true);
 				}
 				else
-					JobTests1.Key(c);
+					ReturnJobTests.Key(c);
 		}
 
 		[Fact]
@@ -69,20 +69,20 @@ namespace Quataza.Tests
 		{
 			New(2017);
 			// the Izjava date, empty: the user clicks its day and types it, then the month and year after the right arrow
-			Click(JobTests1.Field("SubmitedToDRADETROOnDate"));
+			Click(ReturnJobTests.Field("SubmitedToDRADETROOnDate"));
 			Type("15>03>2017\t");
 			// the registration date, clicked and left
-			Click(JobTests1.Field("RegistrationDate"));
+			Click(ReturnJobTests.Field("RegistrationDate"));
 			Type("\t");
 			// Priloga 14: a supplier's name and tax number typed; the country's list opened and left with Tab, nothing chosen
-			DataGridView grid = JobTests1.Get<SilGrid>(Include<Quataza.UI.Ddpo.V009.Att14>(), "silGrid1");
+			DataGridView grid = ReturnJobTests.Get<SilGrid>(Include<Quataza.UI.Ddpo.V009.Att14>(), "silGrid1");
 			grid.Focus();
 			grid.CurrentCell = grid.Rows[0].Cells["SupplierName"];
 			Assert.True(grid.BeginEdit(true));
 			Type("Beta\t12345679\t");
 			Assert.True(grid.BeginEdit(true));
 			Type("\t");
-			JobTests1.WithDialogs(() => UIControler.MainForm.tsbtnSave.PerformClick());
+			ReturnJobTests.WithDialogs(() => UIControler.MainForm.tsbtnSave.PerformClick());
 
 			string saved = File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
 			Assert.Contains("<SubmitedToDRADETROOnDate>2017-03-15T00:00:00</SubmitedToDRADETROOnDate>", saved);
@@ -96,11 +96,11 @@ namespace Quataza.Tests
 		{
 			New(2017);
 			// the Izjava date and the registration date, empty, entered as the error list enters them (no click); each typed whole
-			JobTests1.Field("SubmitedToDRADETROOnDate").Focus();
+			ReturnJobTests.Field("SubmitedToDRADETROOnDate").Focus();
 			Type("15.03.2017\t");
-			JobTests1.Field("RegistrationDate").Focus();
+			ReturnJobTests.Field("RegistrationDate").Focus();
 			Type("31.02.2017\t");
-			JobTests1.WithDialogs(() => UIControler.MainForm.tsbtnSave.PerformClick());
+			ReturnJobTests.WithDialogs(() => UIControler.MainForm.tsbtnSave.PerformClick());
 
 			string saved = File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
 			Assert.Contains("<SubmitedToDRADETROOnDate>2017-03-15T00:00:00</SubmitedToDRADETROOnDate>", saved);
@@ -112,7 +112,7 @@ namespace Quataza.Tests
 		{
 			New(2017);
 			Quataza.UI.Ddpo.V009.Att03a screen = Include<Quataza.UI.Ddpo.V009.Att03a>();
-			DataGridView grid = JobTests1.Get<SilGrid>(JobTests1.Get<Control>(screen, "_firstItem"), "silGrid1");
+			DataGridView grid = ReturnJobTests.Get<SilGrid>(ReturnJobTests.Get<Control>(screen, "_firstItem"), "silGrid1");
 
 			// line 1, column 2 (fair value): the user types into it and leaves it
 			grid.Focus();
@@ -120,7 +120,7 @@ namespace Quataza.Tests
 			Assert.True(grid.BeginEdit(true));
 			grid.EditingControl.Text = "1000";
 			Assert.True(grid.EndEdit());
-			JobTests1.Settle();
+			ReturnJobTests.Settle();
 
 			// line 8, the sum of lines 1 to 7
 			Assert.Equal(8, grid.Rows.Count);
@@ -131,7 +131,7 @@ namespace Quataza.Tests
 		public void ThePravilnikGridShowsItsColumnsInTheDesignersOrderWithTheirHeaders()
 		{
 			New(2012);
-			DataGridView grid = JobTests1.Get<SilGrid>(Include<Quataza.UI.Ddpo.V006.AttZDavP4>(), "silGrid1");
+			DataGridView grid = ReturnJobTests.Get<SilGrid>(Include<Quataza.UI.Ddpo.V006.AttZDavP4>(), "silGrid1");
 
 			string[] headers = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
 			Assert.Equal(new[] { "1\r\nVrsta obveznosti", "2\r\nPremalo obračunan davek", "3\r\nObračunane obresti", "4\r\nSkupaj" }, headers);
@@ -143,17 +143,17 @@ namespace Quataza.Tests
 		public void AStoredPomurjePlaceShowsAfterReopening()
 		{
 			New(2012);
-			ComboBox place = JobTests1.Get<SilComboBox>(Include<Quataza.UI.Ddpo.V006.AttPomur1>(), "cmbKrajOpravljanjaED");
+			ComboBox place = ReturnJobTests.Get<SilComboBox>(Include<Quataza.UI.Ddpo.V006.AttPomur1>(), "cmbKrajOpravljanjaED");
 			place.Focus();
 			place.SelectedIndex = 1;
 			string chosen = ((Settlement)place.SelectedItem).SettlementForCombo;
 			UIControler.MainForm.SelectNextControl(place, true, true, true, true);
-			JobTests1.WithDialogs(() => UIControler.UIDocumentControler.Save());
+			ReturnJobTests.WithDialogs(() => UIControler.UIDocumentControler.Save());
 
 			UIControler.CloseDocument(true);
-			JobTests1.WithDialogs(() => UIControler.OpenDocument(Assert.Single(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false))));
-			place = JobTests1.Get<SilComboBox>(Include<Quataza.UI.Ddpo.V006.AttPomur1>(), "cmbKrajOpravljanjaED");
-			JobTests1.Settle();
+			ReturnJobTests.WithDialogs(() => UIControler.OpenDocument(Assert.Single(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false))));
+			place = ReturnJobTests.Get<SilComboBox>(Include<Quataza.UI.Ddpo.V006.AttPomur1>(), "cmbKrajOpravljanjaED");
+			ReturnJobTests.Settle();
 
 			Assert.Equal(chosen, place.Text);
 		}
@@ -169,15 +169,15 @@ namespace Quataza.Tests
 			att.Settlement = stored.Code;
 			att.Community = stored.CommunityCode;
 			Quataza.UI.Ddpo.V006.AttPomur1 screen = Include<Quataza.UI.Ddpo.V006.AttPomur1>();
-			ComboBox place = JobTests1.Get<SilComboBox>(screen, "cmbKrajOpravljanjaED");
+			ComboBox place = ReturnJobTests.Get<SilComboBox>(screen, "cmbKrajOpravljanjaED");
 
 			// another place chosen, then the top of the screen drawn again before the save
 			place.Focus();
 			place.SelectedIndex = 1;
 			UIControler.MainForm.SelectNextControl(place, true, true, true, true);
-			JobTests1.Get<Control>(screen, "silFlowLayoutTop").Refresh();
-			JobTests1.Settle();
-			JobTests1.WithDialogs(() => UIControler.UIDocumentControler.Save());
+			ReturnJobTests.Get<Control>(screen, "silFlowLayoutTop").Refresh();
+			ReturnJobTests.Settle();
+			ReturnJobTests.WithDialogs(() => UIControler.UIDocumentControler.Save());
 
 			string saved = File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
 			Assert.Contains("<Settlement>" + chosen.Code + "</Settlement>", saved);
@@ -193,8 +193,8 @@ namespace Quataza.Tests
 			att.Settlement = "999";
 			att.Community = "9999";
 			Include<Quataza.UI.Ddpo.V006.AttPomur2>();
-			JobTests1.Settle();
-			JobTests1.WithDialogs(() => UIControler.UIDocumentControler.Save());
+			ReturnJobTests.Settle();
+			ReturnJobTests.WithDialogs(() => UIControler.UIDocumentControler.Save());
 
 			string saved = File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
 			Assert.Contains("<Settlement>999</Settlement>", saved);
@@ -206,22 +206,22 @@ namespace Quataza.Tests
 		{
 			New(2017);
 			Quataza.UI.Ddpo.V009.AttZSRR2 screen = Include<Quataza.UI.Ddpo.V009.AttZSRR2>();
-			ComboBox place = JobTests1.Get<SilComboBox>(screen, "cmbKrajOpravljanjaED");
+			ComboBox place = ReturnJobTests.Get<SilComboBox>(screen, "cmbKrajOpravljanjaED");
 			place.Focus();
 			place.SelectedIndex = 1;
 			UIControler.MainForm.SelectNextControl(place, true, true, true, true);
-			JobTests1.WithDialogs(() => UIControler.UIDocumentControler.Save());
+			ReturnJobTests.WithDialogs(() => UIControler.UIDocumentControler.Save());
 
 			// another place chosen on Uredba RDP (investiranje); the screen is painted again (a window passed over it) before it is saved
-			place = JobTests1.Get<SilComboBox>(screen, "cmbKrajOpravljanjaED");
+			place = ReturnJobTests.Get<SilComboBox>(screen, "cmbKrajOpravljanjaED");
 			place.Focus();
 			RRSettlement first = (RRSettlement)place.SelectedItem;
 			place.SelectedIndex = Enumerable.Range(0, place.Items.Count).First(i => ((RRSettlement)place.Items[i]).FullCode != first.FullCode);
 			RRSettlement chosen = (RRSettlement)place.SelectedItem;
-			JobTests1.Get<Control>(screen, "silFlowLayoutPanel1").Refresh();
-			JobTests1.Settle();
+			ReturnJobTests.Get<Control>(screen, "silFlowLayoutPanel1").Refresh();
+			ReturnJobTests.Settle();
 			UIControler.MainForm.SelectNextControl(place, true, true, true, true);
-			JobTests1.WithDialogs(() => UIControler.UIDocumentControler.Save());
+			ReturnJobTests.WithDialogs(() => UIControler.UIDocumentControler.Save());
 
 			Quataza.Classes.Ddpo.V009.AttZSRR2 stored = ((Quataza.Classes.Ddpo.V009.Root)UIControler.UIDocumentControler.Root).Envelope.Body.DOD_DDPO.AttZSRR2;
 			Assert.Equal(chosen.Code, stored.Settlement);

@@ -155,7 +155,7 @@ namespace Quataza.Tests
 			string draft = Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single();
 			Assert.Contains("<root:DocStatus>Draft</root:DocStatus>", File.ReadAllText(draft));
 			Assert.True(ToolbarButton("tsbtnSend").Enabled);
-			JobTests1.Type("E10", "50000");
+			ReturnJobTests.Type("E10", "50000");
 			List<string> answered = Answering(() => ToolbarButton("tsbtnSend").PerformClick());
 
 			Assert.Equal("MessageBox: Prenos je bil uspešen.", answered.Last());

@@ -18,18 +18,18 @@ using Xunit;
 namespace Quataza.Tests
 {
 	/// <summary>
-	/// The main-document screens of Fineus V006-V010, from the program's start as JobTests1 starts it.
+	/// The main-document screens of Fineus V006-V010, from the program's start as ReturnJobTests starts it.
 	/// </summary>
 	public class FineusMainScreenTests : IDisposable
 	{
 		public void Dispose()
 		{
-			new JobTests1().Dispose();
+			new ReturnJobTests().Dispose();
 		}
 
 		static IRoot NewReturn(int year)
 		{
-			JobTests1.WithDialogs(() => UIControler.CreateOrOpenDocument(new Period(new DateTime(year, 1, 1), new DateTime(year, 12, 31)), EconomicZoneEnum.NoZone, Fineus.Person()));
+			ReturnJobTests.WithDialogs(() => UIControler.CreateOrOpenDocument(new Period(new DateTime(year, 1, 1), new DateTime(year, 12, 31)), EconomicZoneEnum.NoZone, Fineus.Person()));
 			Assert.Equal(UIStateEnum.DocumentView, UIControler.UIState);
 			return UIControler.UIDocumentControler.Root;
 		}
@@ -67,7 +67,7 @@ namespace Quataza.Tests
 		[Fact]
 		public void A2016ReturnFilledOnItsMainScreenIsPreparedForFiling()
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			IRoot root = NewReturn(2016);
 			Control main = Screen(0);
 			Assert.IsType<Quataza.UI.Ddd.V010.Ddd>(main);
@@ -80,9 +80,9 @@ namespace Quataza.Tests
 			// Priloga 1-D opened from the list and included, as the user does
 			UIDocumentControler controler = UIControler.UIDocumentControler;
 			UIAttachment att01d = controler.UIAttachments[1];
-			JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(att01d)), question => question.DialogResult = DialogResult.OK);
+			ReturnJobTests.WithDialogs(() => Assert.True(controler.OpenAttachment(att01d)), question => question.DialogResult = DialogResult.OK);
 			if (!att01d.Enclosed)
-				JobTests1.WithDialogs(() => controler.AddActiveAttachment());
+				ReturnJobTests.WithDialogs(() => controler.AddActiveAttachment());
 			Type(att01d.Control, "E10", "80000");
 			Type(att01d.Control, "E140", "30000");
 			Type(att01d.Control, "E830", "0");
@@ -120,22 +120,22 @@ namespace Quataza.Tests
 		[InlineData(2016, "Telephone", "041123456", "Telefon")]
 		public void ThePrintOfTheMainScreenHoldsItsTypedRows(int year, string field, string typed, string caption)
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			NewReturn(year);
 			Tick(Screen(0), "SocialSecurityType1");
-			JobTests1.Type("SocialSecurityType1Amount", "1234,56");
-			JobTests1.Type(field, typed);
-			Control row = JobTests1.Field(field);
+			ReturnJobTests.Type("SocialSecurityType1Amount", "1234,56");
+			ReturnJobTests.Type(field, typed);
+			Control row = ReturnJobTests.Field(field);
 			while (!(row is SilTableProperty))
 				row = row.Parent;
 			Assert.Equal(caption, row.Controls.Find("labelSecond", true).Single().Text);
-			string[] shown = { JobTests1.Field("SocialSecurityType1Amount").Text, JobTests1.Field(field).Text };
+			string[] shown = { ReturnJobTests.Field("SocialSecurityType1Amount").Text, ReturnJobTests.Field(field).Text };
 			// checked first, which marks the rows still wanting (the mail of V010)
-			Assert.StartsWith("FrmValidationErrors", JobTests2.Answering(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick()).Single());
+			Assert.StartsWith("FrmValidationErrors", JobTests2.Answering(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick()).Single());
 			List<string> files = (List<string>)typeof(PdfPrintBase).GetField("_files", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 			int before = files.Count;
 
-			List<string> answered = JobTests2.Answering(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnPrint").PerformClick(), f => f is FrmPdfPrintProgress);
+			List<string> answered = JobTests2.Answering(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnPrint").PerformClick(), f => f is FrmPdfPrintProgress);
 
 			Assert.StartsWith("MessageBox: Za oddajo na mediju", answered[0]);
 			PdfReader reader = new PdfReader(files.Skip(before).Single());
@@ -156,36 +156,36 @@ namespace Quataza.Tests
 		[Fact]
 		public void AnotherScreenOpensWhileTheCaretIsInAnAmountNotSaved()
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			NewReturn(2016);
-			JobTests1.Type("E10", "80000");
+			ReturnJobTests.Type("E10", "80000");
 			// the user clicks back into row 1 of Priloga 1-D, shown 80.000,00, and then the main document in the list
-			JobTests1.Field("E10").Focus();
+			ReturnJobTests.Field("E10").Focus();
 			UIDocumentControler controler = UIControler.UIDocumentControler;
-			JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(controler.UIAttachments[0])), question => question.DialogResult = DialogResult.OK);
+			ReturnJobTests.WithDialogs(() => Assert.True(controler.OpenAttachment(controler.UIAttachments[0])), question => question.DialogResult = DialogResult.OK);
 			// the question has closed over the main window, which is active again
-			JobTests1.Activate();
-			Assert.Same(Screen(0), Assert.Single(JobTests1.Get<Control>(controler.DocumentViewControl, "documentContainerControl1").Controls.Cast<Control>()));
+			ReturnJobTests.Activate();
+			Assert.Same(Screen(0), Assert.Single(ReturnJobTests.Get<Control>(controler.DocumentViewControl, "documentContainerControl1").Controls.Cast<Control>()));
 		}
 
 		[Fact]
 		public void AnotherScreenOpensWhileTheCaretIsInVrstaDokumentaLeftEmpty()
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			NewReturn(2016);
-			JobTests1.Type("Telephone", "041123456");
+			ReturnJobTests.Type("Telephone", "041123456");
 			// the user clicks into Vrsta dokumenta, nothing chosen, and then Priloga 1-D in the list
-			JobTests1.Field("TypeOfDocument").Focus();
+			ReturnJobTests.Field("TypeOfDocument").Focus();
 			UIDocumentControler controler = UIControler.UIDocumentControler;
-			JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(controler.UIAttachments[1])), question => question.DialogResult = DialogResult.OK);
-			JobTests1.Activate();
+			ReturnJobTests.WithDialogs(() => Assert.True(controler.OpenAttachment(controler.UIAttachments[1])), question => question.DialogResult = DialogResult.OK);
+			ReturnJobTests.Activate();
 			// the screen of Priloga 1-D, not yet included in the return
-			Assert.Equal("Priloga ni vključena v obračun.", Assert.Single(JobTests1.Get<Control>(controler.DocumentViewControl, "documentContainerControl1").Controls.Cast<Control>()).Controls[0].Text);
+			Assert.Equal("Priloga ni vključena v obračun.", Assert.Single(ReturnJobTests.Get<Control>(controler.DocumentViewControl, "documentContainerControl1").Controls.Cast<Control>()).Controls[0].Text);
 		}
 
 		static string SavedFile()
 		{
-			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnSave").PerformClick());
+			ReturnJobTests.WithDialogs(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnSave").PerformClick());
 			return File.ReadAllText(Directory.GetFiles(Config.DataFolder.Replace('\\', '/') + "Draft", "*.xml").Single());
 		}
 
@@ -201,14 +201,14 @@ namespace Quataza.Tests
 		[InlineData(2016, "IsRegularTermination IsExtraordinaryTermination IsDeath", "DateOfDeath", "Datum smrti", "2016-12-31")]
 		public void TheDateOfAChoiceIsGivenInItsBoxUnderTheChoice(int year, string choice, string field, string caption, string given)
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			NewReturn(year);
 			Control main = Screen(0);
 			foreach (string ticked in choice.Split(' '))
 				Tick(main, ticked);
-			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick(), errors =>
+			ReturnJobTests.WithDialogs(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick(), errors =>
 			{
-				ListView list = JobTests1.Get<ListView>(errors, "lvErrors");
+				ListView list = ReturnJobTests.Get<ListView>(errors, "lvErrors");
 				foreach (ListViewItem item in list.Items)
 					item.Selected = item.SubItems[3].Text.Contains(caption) && item.SubItems[3].Text.EndsWith("Obvezen podatek.");
 				Assert.Single(list.SelectedItems);
@@ -219,12 +219,12 @@ namespace Quataza.Tests
 						errors.DialogResult = DialogResult.Cancel;
 				});
 			});
-			JobTests1.Activate();
+			ReturnJobTests.Activate();
 			SilDateTimeEditor date = Assert.IsType<SilDateTimeEditor>(UIControler.MainForm.ActiveControl);
 			Assert.Same(date, UIDddTests.FindBinding(main, field).Control);
 
 			Enter(main, field, c => ((SilDateTimeEditor)c).Value = DateTime.Parse(given));
-			Assert.DoesNotContain(caption, JobTests2.Answering(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick()).Single());
+			Assert.DoesNotContain(caption, JobTests2.Answering(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick()).Single());
 			Assert.Contains("<" + field + ">" + given, SavedFile());
 		}
 
@@ -235,7 +235,7 @@ namespace Quataza.Tests
 		[Fact]
 		public void AChoiceUntickedLeavesNoDateUnderItInTheSavedReturn()
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			NewReturn(2016);
 			Control main = Screen(0);
 			Tick(main, "IsExtraordinaryTermination");
@@ -244,7 +244,7 @@ namespace Quataza.Tests
 			Assert.Contains("<DateOfDeath>2016-06-15", SavedFile());
 
 			Enter(main, "IsExtraordinaryTermination", c => ((CheckBox)c).Checked = false);
-			Assert.False(JobTests1.Field("DateOfDeath").Enabled);
+			Assert.False(ReturnJobTests.Field("DateOfDeath").Enabled);
 			string saved = SavedFile();
 			Assert.DoesNotContain("<DateOfDeath>", saved);
 			Assert.Contains("<IsDeath>false</IsDeath>", saved);
@@ -254,7 +254,7 @@ namespace Quataza.Tests
 		[Fact]
 		public void ABenefitAndABusinessUnitAreSavedAndShownAgain()
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			NewReturn(2016);
 			Control main = Screen(0);
 			Tick(main, "BenefitType2");
@@ -265,13 +265,13 @@ namespace Quataza.Tests
 			Assert.True(grid.BeginEdit(true));
 			grid.EditingControl.Text = "Tovarniška 5, Maribor";
 			Assert.True(grid.EndEdit());
-			JobTests1.Settle();
+			ReturnJobTests.Settle();
 
 			string saved = SavedFile();
 			foreach (string written in new[] { "<BenefitType2>true</BenefitType2>", ">novinar</BenefitType2Occupation>", ">Tovarniška 5, Maribor</AddressSlo>" })
 				Assert.Contains(written, saved);
 			UIControler.CloseDocument(true);
-			JobTests1.WithDialogs(() => UIControler.OpenDocument(UIControler.DocumentManager.GetDocumentKeys(Fineus.Person().TaxNumber, true, false, false).Single()));
+			ReturnJobTests.WithDialogs(() => UIControler.OpenDocument(UIControler.DocumentManager.GetDocumentKeys(Fineus.Person().TaxNumber, true, false, false).Single()));
 			main = Screen(0);
 			Assert.Equal("novinar", UIDddTests.FindBinding(main, "BenefitType2Occupation").Control.Text);
 			Assert.Equal("Tovarniška 5, Maribor", ((DataGridView)Grid("AddressSlo")).Rows[0].Cells["AddressSlo"].FormattedValue);
@@ -284,7 +284,7 @@ namespace Quataza.Tests
 		[Fact]
 		public void AnErrorOfAGridRowIsMarkedInItsCellAndLeadsToIt()
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			NewReturn(2012);
 			DataGridView grid = Grid("AddressSlo");
 			grid.Focus();
@@ -292,10 +292,10 @@ namespace Quataza.Tests
 			Assert.True(grid.BeginEdit(true));
 			grid.EditingControl.Text = "12345";
 			Assert.True(grid.EndEdit());
-			JobTests1.Field("TypeOfDocument").Focus();
-			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick(), errors =>
+			ReturnJobTests.Field("TypeOfDocument").Focus();
+			ReturnJobTests.WithDialogs(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick(), errors =>
 			{
-				ListView list = JobTests1.Get<ListView>(errors, "lvErrors");
+				ListView list = ReturnJobTests.Get<ListView>(errors, "lvErrors");
 				foreach (ListViewItem item in list.Items)
 					item.Selected = item.SubItems[3].Text.EndsWith("MŠ mora imeti 7 znakov");
 				errors.BeginInvoke((Action)delegate
@@ -305,12 +305,12 @@ namespace Quataza.Tests
 						errors.DialogResult = DialogResult.Cancel;
 				});
 			});
-			JobTests1.Activate();
+			ReturnJobTests.Activate();
 			DataGridViewCell cell = grid.Rows[0].Cells["RegistrationNumber"];
 			Assert.EndsWith("MŠ mora imeti 7 znakov\r\n", cell.ErrorText);
 			Assert.Same(grid, UIControler.MainForm.ActiveControl);
 			Assert.Same(cell, grid.CurrentCell);
-			JobTests1.Key('7');
+			ReturnJobTests.Key('7');
 			Assert.Equal("7", grid.EditingControl.Text);
 		}
 
@@ -318,7 +318,7 @@ namespace Quataza.Tests
 		[Fact]
 		public void ACountryChosenFromTheForeignUnitsListIsSavedAsItsCode()
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			NewReturn(2016);
 			DataGridView grid = Grid("AddressForeign");
 			grid.Focus();
@@ -327,7 +327,7 @@ namespace Quataza.Tests
 			ComboBox list = (ComboBox)grid.EditingControl;
 			list.SelectedIndex = list.FindStringExact("040 - Avstrija");
 			Assert.True(grid.EndEdit());
-			JobTests1.Settle();
+			ReturnJobTests.Settle();
 			Assert.Contains(">040</Country>", SavedFile());
 		}
 
@@ -340,7 +340,7 @@ namespace Quataza.Tests
 		[InlineData(2010)]
 		public void ACountryOfResidenceIsEmptiedWhenTheResidentBoxIsTickedAgain(int year)
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			NewReturn(year);
 			Control main = Screen(0);
 			Enter(main, "Resident", c => ((CheckBox)c).Checked = false);
@@ -360,7 +360,7 @@ namespace Quataza.Tests
 		[InlineData(2009)]
 		public void AnAmountUnderABoxIsEmptiedWhenTheBoxIsUnticked(int year)
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			NewReturn(year);
 			Control main = Screen(0);
 			Tick(main, "SocialSecurityType3");
@@ -377,7 +377,7 @@ namespace Quataza.Tests
 		[InlineData(2015, "V009")]
 		public void EachVersionOpensOnTheScreenOfItsMainDocument(int year, string version)
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			NewReturn(year);
 			Control main = Screen(0);
 			Assert.Equal("Quataza.UI.Ddd." + version + ".Ddd", main.GetType().FullName);

@@ -19,20 +19,20 @@ namespace Quataza.Tests
 	/// Fineus return for 2006 (Ddd V001), and the option buttons of a Fineus 2016 and a Pelias 2010
 	/// return, from the program's start, as a user types, chooses, leaves
 	/// the field and clicks the toolbar (typed amounts and the computed rows:
-	/// JobTests1.TypedValuesAreCalculatedIntoTheComputedFields).
+	/// ReturnJobTests.TypedValuesAreCalculatedIntoTheComputedFields).
 	/// </summary>
 	public class ScreenInputTests : IDisposable
 	{
 		public void Dispose()
 		{
-			new JobTests1().Dispose();
+			new ReturnJobTests().Dispose();
 		}
 
 		static void Open()
 		{
-			JobTests1.Start("Pelias");
+			ReturnJobTests.Start("Pelias");
 			Period year2017 = new Period(new DateTime(2017, 1, 1), new DateTime(2017, 12, 31));
-			JobTests1.WithDialogs(() => UIControler.CreateOrOpenDocument(year2017, EconomicZoneEnum.NoZone, JobTests1.Subject("Pelias")));
+			ReturnJobTests.WithDialogs(() => UIControler.CreateOrOpenDocument(year2017, EconomicZoneEnum.NoZone, ReturnJobTests.Subject("Pelias")));
 			Assert.Equal(9, FormsLoader.GetFormDescription(UIControler.UIDocumentControler.Root).VersionNumber);
 		}
 
@@ -40,7 +40,7 @@ namespace Quataza.Tests
 		static void Tab(Control control)
 		{
 			UIControler.MainForm.SelectNextControl(control, true, true, true, true);
-			JobTests1.Settle();
+			ReturnJobTests.Settle();
 		}
 
 		/// <summary>The panels round the control that scroll what they hold.</summary>
@@ -53,7 +53,7 @@ namespace Quataza.Tests
 
 		static void Toolbar(string button, params Action<Form>[] answers)
 		{
-			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, button).PerformClick(), answers);
+			ReturnJobTests.WithDialogs(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, button).PerformClick(), answers);
 		}
 
 		static string SavedFile()
@@ -65,11 +65,11 @@ namespace Quataza.Tests
 		public void TheChosenDocumentTypeAndMainActivityAreSaved()
 		{
 			Open();
-			ComboBox type = JobTests1.Get<ComboBox>(UIControler.UIDocumentControler.ActiveUIAttachment.Control, "cbTypeOfDocument");
+			ComboBox type = ReturnJobTests.Get<ComboBox>(UIControler.UIDocumentControler.ActiveUIAttachment.Control, "cbTypeOfDocument");
 			type.Focus();
 			type.SelectedValue = "O";
 			Tab(type);
-			ComboBox activity = JobTests1.Get<ComboBox>(UIControler.UIDocumentControler.ActiveUIAttachment.Control, "silActivityControl1");
+			ComboBox activity = ReturnJobTests.Get<ComboBox>(UIControler.UIDocumentControler.ActiveUIAttachment.Control, "silActivityControl1");
 			activity.Focus();
 			activity.SelectedIndex = 1;
 			string code = (string)activity.SelectedValue;
@@ -85,9 +85,9 @@ namespace Quataza.Tests
 		public void ADeclinedDocumentTypeLeavesTheReturnOriginal()
 		{
 			Open();
-			ComboBox type = JobTests1.Get<ComboBox>(UIControler.UIDocumentControler.ActiveUIAttachment.Control, "cbTypeOfDocument");
+			ComboBox type = ReturnJobTests.Get<ComboBox>(UIControler.UIDocumentControler.ActiveUIAttachment.Control, "cbTypeOfDocument");
 			type.Focus();
-			JobTests1.WithDialogs(() => type.SelectedIndex = type.FindStringExact("Obračun po 52. členu ZDavP-2"), question => question.DialogResult = DialogResult.No);
+			ReturnJobTests.WithDialogs(() => type.SelectedIndex = type.FindStringExact("Obračun po 52. členu ZDavP-2"), question => question.DialogResult = DialogResult.No);
 			Tab(type);
 
 			Assert.Equal("Original", type.Text);
@@ -118,7 +118,7 @@ namespace Quataza.Tests
 
 			Toolbar("tsbtnSave");
 			UIControler.CloseDocument(true);
-			JobTests1.WithDialogs(() => UIControler.OpenDocument(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false).Single()));
+			ReturnJobTests.WithDialogs(() => UIControler.OpenDocument(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false).Single()));
 			Assert.Equal(shown, Att05ScreenTests.Shown(CountryGrid("Priloga 4")));
 		}
 
@@ -126,16 +126,16 @@ namespace Quataza.Tests
 		public void DoubleClickingAnErrorFocusesItsField()
 		{
 			Open();
-			JobTests1.Type("E10", "100000");
-			JobTests1.Type("E40", "500");
+			ReturnJobTests.Type("E10", "100000");
+			ReturnJobTests.Type("E40", "500");
 			// the user clicks back into row 1, shown 100.000,00, and scrolls the screen to its top
-			JobTests1.Field("E10").Focus();
-			Control box = JobTests1.Field("E40");
+			ReturnJobTests.Field("E10").Focus();
+			Control box = ReturnJobTests.Field("E40");
 			foreach (ScrollableControl parent in ScrollingParents(box))
 				parent.AutoScrollPosition = Point.Empty;
 			Toolbar("tsbtnValidate", errors =>
 			{
-				ListView list = JobTests1.Get<ListView>(errors, "lvErrors");
+				ListView list = ReturnJobTests.Get<ListView>(errors, "lvErrors");
 				// the user clicks the message of row 2.1, which selects it alone
 				foreach (ListViewItem item in list.Items)
 					item.Selected = item.SubItems[3].Text.Contains(" 2.1: ");
@@ -149,7 +149,7 @@ namespace Quataza.Tests
 			});
 			// the list has closed over the main window, which shows row 2.1: its box lies in the shown
 			// part of each scrolling panel round it, less the panel's scroll bars
-			JobTests1.Activate();
+			ReturnJobTests.Activate();
 			foreach (ScrollableControl parent in ScrollingParents(box))
 			{
 				Size shown = parent.ClientSize - new Size(parent.VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0,
@@ -157,26 +157,26 @@ namespace Quataza.Tests
 				Assert.True(parent.RectangleToScreen(new Rectangle(Point.Empty, shown)).Contains(box.Parent.RectangleToScreen(box.Bounds)), parent.Name);
 			}
 			// and the next key typed goes into row 2.1
-			JobTests1.Key('7');
-			Assert.Equal("7", JobTests1.Field("E40").Text);
+			ReturnJobTests.Key('7');
+			Assert.Equal("7", ReturnJobTests.Field("E40").Text);
 			// and Tab moves on from there to the next row
-			JobTests1.Tab();
-			JobTests1.Key('8');
-			Assert.Equal("8", JobTests1.Field("E50").Text);
+			ReturnJobTests.Tab();
+			ReturnJobTests.Key('8');
+			Assert.Equal("8", ReturnJobTests.Field("E50").Text);
 		}
 
 		[Fact]
 		public void KeysTypedAfterAChangeOfScreenDoNotGoIntoTheScreenLeft()
 		{
 			Open();
-			JobTests1.Type("E40", "500");
+			ReturnJobTests.Type("E40", "500");
 			Toolbar("tsbtnSave");
 			// the user clicks back into row 2.1 and then Priloga 4 in the list: nothing to save, nothing asked
-			Control box = JobTests1.Field("E40");
+			Control box = ReturnJobTests.Field("E40");
 			box.Focus();
 			string shown = box.Text;
 			Assert.Empty(Att05ScreenTests.ClickTile(a => a.Name == "Priloga 4"));
-			JobTests1.Key('3');
+			ReturnJobTests.Key('3');
 			Assert.Equal(shown, box.Text);
 		}
 
@@ -184,21 +184,21 @@ namespace Quataza.Tests
 		public void IzhodEndsTheProgramWithAStoredReturnOpen()
 		{
 			Open();
-			JobTests1.Type("E10", "150000");
+			ReturnJobTests.Type("E10", "150000");
 			Toolbar("tsbtnSave");
 			UIControler.CloseDocument(true);
-			JobTests1.WithDialogs(() => UIControler.OpenDocument(Assert.Single(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false))));
-			Assert.Equal("150.000,00", JobTests1.Field("E10").Text);
+			ReturnJobTests.WithDialogs(() => UIControler.OpenDocument(Assert.Single(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false))));
+			Assert.Equal("150.000,00", ReturnJobTests.Field("E10").Text);
 
 			MainForm window = UIControler.MainForm;
-			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripMenuItem>(window, "izhodToolStripMenuItem").PerformClick());
+			ReturnJobTests.WithDialogs(() => ReturnJobTests.Get<ToolStripMenuItem>(window, "izhodToolStripMenuItem").PerformClick());
 			Assert.True(window.IsDisposed);
 		}
 
 		/// <summary>The option button of the field's choice that stands for the value.</summary>
 		static SilRadioButton Option(string field, string value)
 		{
-			return JobTests2.AllControls(JobTests1.Field(field).Parent).OfType<SilRadioButton>().Single(b => b.CheckedValue == value);
+			return JobTests2.AllControls(ReturnJobTests.Field(field).Parent).OfType<SilRadioButton>().Single(b => b.CheckedValue == value);
 		}
 
 		/// <summary>
@@ -211,11 +211,11 @@ namespace Quataza.Tests
 		[InlineData("Pelias", 2010, "ReliefType", "Relief20")]
 		public void AClickedChoiceIsSavedAndShownAgain(string program, int year, string field, string value)
 		{
-			JobTests1.Start(program);
+			ReturnJobTests.Start(program);
 			Period period = new Period(new DateTime(year, 1, 1), new DateTime(year, 12, 31));
-			JobTests1.WithDialogs(() => UIControler.CreateOrOpenDocument(period, EconomicZoneEnum.NoZone, JobTests1.Subject(program)));
+			ReturnJobTests.WithDialogs(() => UIControler.CreateOrOpenDocument(period, EconomicZoneEnum.NoZone, ReturnJobTests.Subject(program)));
 			Option(field, value).PerformClick();
-			Assert.True(JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnSave").Enabled);
+			Assert.True(ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnSave").Enabled);
 			Toolbar("tsbtnSave");
 			Assert.Contains("<" + field + ">" + value + "</" + field + ">", SavedFile());
 			UIDocumentControler controler = UIControler.UIDocumentControler;
@@ -223,33 +223,33 @@ namespace Quataza.Tests
 			{
 				// Priloga 1-N, allowed now, is included
 				UIAttachment att01n = controler.UIAttachments.Single(a => a.Name == "Priloga 1-N (normirani)");
-				JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(att01n)));
-				JobTests1.WithDialogs(() => controler.AddActiveAttachment());
+				ReturnJobTests.WithDialogs(() => Assert.True(controler.OpenAttachment(att01n)));
+				ReturnJobTests.WithDialogs(() => controler.AddActiveAttachment());
 				Assert.True(att01n.Enclosed);
 			}
 
 			UIControler.CloseDocument(true);
-			JobTests1.WithDialogs(() => UIControler.OpenDocument(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false).Single()));
-			JobTests1.WithDialogs(() => controler.OpenAttachment(controler.UIAttachments.First(a => UIDddTests.FindBinding(a.Control, field) != null)));
+			ReturnJobTests.WithDialogs(() => UIControler.OpenDocument(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false).Single()));
+			ReturnJobTests.WithDialogs(() => controler.OpenAttachment(controler.UIAttachments.First(a => UIDddTests.FindBinding(a.Control, field) != null)));
 			Assert.True(Option(field, value).Checked);
 		}
 
 		[Fact]
 		public void AfterTabTheNextAmountGoesIntoTheNextTwoYearBox()
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			Period year2006 = new Period(new DateTime(2006, 1, 1), new DateTime(2006, 12, 31));
-			JobTests1.WithDialogs(() => UIControler.CreateOrOpenDocument(year2006, EconomicZoneEnum.NoZone, Fineus.Person()));
+			ReturnJobTests.WithDialogs(() => UIControler.CreateOrOpenDocument(year2006, EconomicZoneEnum.NoZone, Fineus.Person()));
 			Assert.Equal(1, FormsLoader.GetFormDescription(UIControler.UIDocumentControler.Root).VersionNumber);
 			// Priloga 4, opened (the new return saved) and included
 			UIDocumentControler controler = UIControler.UIDocumentControler;
-			JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(controler.UIAttachments[2])), question => question.DialogResult = DialogResult.OK);
-			JobTests1.WithDialogs(() => controler.AddActiveAttachment());
+			ReturnJobTests.WithDialogs(() => Assert.True(controler.OpenAttachment(controler.UIAttachments[2])), question => question.DialogResult = DialogResult.OK);
+			ReturnJobTests.WithDialogs(() => controler.AddActiveAttachment());
 			Control screen = controler.ActiveUIAttachment.Control;
 			Control row1 = (Control)UIDddTests.FindBinding(screen, "E10").Control;
 			Control income = (Control)UIDddTests.FindBinding(screen, "E260").Control;
 
-			TextBox current = JobTests1.Get<TextBox>(row1, "silTextBox1");
+			TextBox current = ReturnJobTests.Get<TextBox>(row1, "silTextBox1");
 			current.Focus();
 			current.Text = "1000000";
 			Tab(current);
@@ -261,9 +261,9 @@ namespace Quataza.Tests
 			Tab(focused);
 
 			Assert.Equal("1.000.000,00", current.Text);
-			Assert.Equal("900.000,00", JobTests1.Get<TextBox>(row1, "silTextBox2").Text);
-			Assert.Equal("1.000.000,00", JobTests1.Get<TextBox>(income, "silTextBox1").Text);
-			Assert.Equal("900.000,00", JobTests1.Get<TextBox>(income, "silTextBox2").Text);
+			Assert.Equal("900.000,00", ReturnJobTests.Get<TextBox>(row1, "silTextBox2").Text);
+			Assert.Equal("1.000.000,00", ReturnJobTests.Get<TextBox>(income, "silTextBox1").Text);
+			Assert.Equal("900.000,00", ReturnJobTests.Get<TextBox>(income, "silTextBox2").Text);
 		}
 	}
 }

@@ -20,18 +20,18 @@ namespace Quataza.Tests
 	{
 		public void Dispose()
 		{
-			new JobTests1().Dispose();
+			new ReturnJobTests().Dispose();
 		}
 
 		static void NewReturn(string program, int year)
 		{
-			JobTests1.Start(program);
-			JobTests1.WithDialogs(() => UIControler.CreateOrOpenDocument(new Period(new DateTime(year, 1, 1), new DateTime(year, 12, 31)), EconomicZoneEnum.NoZone, JobTests1.Subject(program)));
+			ReturnJobTests.Start(program);
+			ReturnJobTests.WithDialogs(() => UIControler.CreateOrOpenDocument(new Period(new DateTime(year, 1, 1), new DateTime(year, 12, 31)), EconomicZoneEnum.NoZone, ReturnJobTests.Subject(program)));
 		}
 
 		static void Save()
 		{
-			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnSave").PerformClick());
+			ReturnJobTests.WithDialogs(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnSave").PerformClick());
 		}
 
 		/// <summary>The return saved, the attachment of the screen type opened from the list and included, as the user does.</summary>
@@ -40,8 +40,8 @@ namespace Quataza.Tests
 			UIDocumentControler controler = UIControler.UIDocumentControler;
 			UIAttachment attachment = controler.UIAttachments.First(a => a.Control.GetType().Name == screen);
 			Save();
-			JobTests1.WithDialogs(() => Assert.True(controler.OpenAttachment(attachment)));
-			JobTests1.WithDialogs(() => controler.AddActiveAttachment());
+			ReturnJobTests.WithDialogs(() => Assert.True(controler.OpenAttachment(attachment)));
+			ReturnJobTests.WithDialogs(() => controler.AddActiveAttachment());
 			return attachment.Control;
 		}
 
@@ -106,7 +106,7 @@ namespace Quataza.Tests
 		public void TheLastFieldOfTheFineusV010MainScreenIsReachedAndTicked()
 		{
 			NewReturn("Fineus", 2016);
-			CheckBox statement = (CheckBox)JobTests1.Field("StatementSendToDradetro");
+			CheckBox statement = (CheckBox)ReturnJobTests.Field("StatementSendToDradetro");
 			ScrollTo(statement);
 			AssertShown(statement);
 			statement.Focus();
@@ -120,19 +120,19 @@ namespace Quataza.Tests
 		{
 			NewReturn("Pelias", 2017);
 			Control screen = Included("Att03a");
-			Button add = JobTests1.Get<Button>(screen, "btnAdd");
+			Button add = ReturnJobTests.Get<Button>(screen, "btnAdd");
 			ScrollTo(add);
 			AssertShown(add);
 			add.PerformClick();
-			JobTests1.Settle();
-			ScrollableControl flow = JobTests1.Get<ScrollableControl>(screen, "silFlowLayoutPanel");
+			ReturnJobTests.Settle();
+			ScrollableControl flow = ReturnJobTests.Get<ScrollableControl>(screen, "silFlowLayoutPanel");
 			Control first = flow.Controls.Cast<Control>().First(c => c.GetType().Name == "Att03aRow");
 			Control second = flow.Controls.Cast<Control>().Where(c => c.GetType().Name == "Att03aRow").ElementAt(1);
 			// laid out while scrolled, scrolled back to the top: the first block below the line above it
 			flow.AutoScrollPosition = Point.Empty;
 			Control above = flow.Controls[flow.Controls.GetChildIndex(first) - 1];
 			Assert.True(first.Top >= above.Bottom, "the first block at " + first.Top + " over " + above.Name + " ending at " + above.Bottom);
-			CheckBox join = JobTests1.Get<CheckBox>(second, "cbTransformationJoin");
+			CheckBox join = ReturnJobTests.Get<CheckBox>(second, "cbTransformationJoin");
 			ScrollTo(join);
 			AssertShown(join);
 			join.Focus();
@@ -147,19 +147,19 @@ namespace Quataza.Tests
 		public void ThePeliasV001TaxRows17And28ShowAfterRow1IsTyped()
 		{
 			NewReturn("Pelias", 2006);
-			Control row1 = JobTests1.Field("E10");
+			Control row1 = ReturnJobTests.Field("E10");
 			ScrollTo(row1);
 			AssertShown(row1);
-			JobTests1.Type("E10", "1000000");
+			ReturnJobTests.Type("E10", "1000000");
 			// row 17, the tax, in its row of the table
-			Control tax = JobTests1.Get<Control>(UIControler.UIDocumentControler.ActiveUIAttachment.Control, "silTextBoxPolje17");
+			Control tax = ReturnJobTests.Get<Control>(UIControler.UIDocumentControler.ActiveUIAttachment.Control, "silTextBoxPolje17");
 			ScrollTo(tax);
 			AssertShown(tax);
 			Assert.Equal("250.000,00", tax.Text);
-			Control row28 = JobTests1.Field("E1060");
+			Control row28 = ReturnJobTests.Field("E1060");
 			ScrollTo(row28);
 			AssertShown(row28);
-			Assert.NotEqual("", JobTests1.Field("E1040").Text);
+			Assert.NotEqual("", ReturnJobTests.Field("E1040").Text);
 		}
 
 		[Fact]
@@ -167,8 +167,8 @@ namespace Quataza.Tests
 		{
 			NewReturn("Pelias", 2013);
 			Control screen = Included("Att05");
-			Control from = JobTests1.Get<Control>(screen, "silDateTimeEditor39");
-			Control to = JobTests1.Get<Control>(screen, "silDateTimeEditor40");
+			Control from = ReturnJobTests.Get<Control>(screen, "silDateTimeEditor39");
+			Control to = ReturnJobTests.Get<Control>(screen, "silDateTimeEditor40");
 			ScrollTo(to);
 			AssertShown(from);
 			AssertShown(to);
@@ -181,15 +181,15 @@ namespace Quataza.Tests
 		{
 			NewReturn("Pelias", 2012);
 			Control block = Included("Att07b1").Controls.Find("silPanel1", true).Single().Controls.Cast<Control>().First(c => c.GetType().Name == "Att07b1Row");
-			SilGrid grid = JobTests1.Get<SilGrid>(block, "silGridTable80");
+			SilGrid grid = ReturnJobTests.Get<SilGrid>(block, "silGridTable80");
 			ScrollTo(grid);
 			AssertShown(grid);
 			grid.Rows[0].Cells["Amount"].Activate();
 			grid.BeginEdit(true);
 			grid.EditingControl.Text = "20000";
 			grid.UpdateData();
-			JobTests1.Settle();
-			Assert.Equal("20.000,00", JobTests1.Get<Control>(block, "tbTable80").Text);
+			ReturnJobTests.Settle();
+			Assert.Equal("20.000,00", ReturnJobTests.Get<Control>(block, "tbTable80").Text);
 		}
 	}
 }

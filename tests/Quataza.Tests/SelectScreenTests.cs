@@ -89,10 +89,10 @@ namespace Quataza.Tests
 			JobTests2.Get<RadioButton>(select, "rbNewPeriod").PerformClick();
 			SilDateTimeEditor start = JobTests2.Get<SilDateTimeEditor>(select, "dtPeriodStart");
 			IntPtr year = (IntPtr)((start.Height / 2 << 16) | (start.Width - 30));
-			JobTests1.Send(start.Handle, 0x201 /* WM_LBUTTONDOWN */, (IntPtr)1, year);
-			JobTests1.Send(start.Handle, 0x202 /* WM_LBUTTONUP */, IntPtr.Zero, year);
+			ReturnJobTests.Send(start.Handle, 0x201 /* WM_LBUTTONDOWN */, (IntPtr)1, year);
+			ReturnJobTests.Send(start.Handle, 0x202 /* WM_LBUTTONUP */, IntPtr.Zero, year);
 			foreach (char typed in "01.01.2006")
-				JobTests1.Key(typed);
+				ReturnJobTests.Key(typed);
 			Assert.Equal(2006, ((DateTime)start.Value).Year);
 		}
 	}
@@ -126,7 +126,7 @@ namespace Quataza.Tests
 		public void AValueIn22IsExplainedOnPriloga5WhichTheValidatorThenAccepts()
 		{
 			SelectScreenTests.New2016Return();
-			JobTests1.Type("E50", "500,25");
+			ReturnJobTests.Type("E50", "500,25");
 			Assert.Contains(Validated(), e => e.Contains("Priloga 5: Če sta vpisana 2.2 ali 6.7, je obvezna oddaja priloge 5."));
 
 			UIDocumentControler controler = UIControler.UIDocumentControler;
@@ -171,13 +171,13 @@ namespace Quataza.Tests
 			combo.Focus();
 			combo.SelectedValue = country;
 			UIControler.MainForm.SelectNextControl(combo, true, true, true, true);
-			JobTests1.Settle();
+			ReturnJobTests.Settle();
 			foreach (string text in typed)
 			{
 				Control box = grid.Controls.Cast<Control>().Single(c => c.Focused);
 				box.Text = text;
 				UIControler.MainForm.SelectNextControl(box, true, true, true, true);
-				JobTests1.Settle();
+				ReturnJobTests.Settle();
 			}
 		}
 
@@ -235,13 +235,13 @@ namespace Quataza.Tests
 		public void ADeletedCountryTakesItsErrorIconsWithIt()
 		{
 			SelectScreenTests.New2016Return();
-			JobTests1.Type("E50", "200");
+			ReturnJobTests.Type("E50", "200");
 			SoltatroCountriesGrid grid = ScreenInputTests.CountryGrid("Priloga 5");
 			TypeCountryLine(grid, "752", "Dividende", "200");
 			SilComboBox second = grid.Controls.OfType<SilComboBox>().OrderBy(c => c.Top).ElementAt(1);
 			second.Focus();
 			second.SelectedValue = "752";
-			JobTests1.Settle();
+			ReturnJobTests.Settle();
 			Assert.Contains(Validated(), e => e.Contains("Ista država se ne sme ponoviti"));
 
 			second.Focus();

@@ -18,7 +18,7 @@ namespace Quataza.Tests
 
 		public void Dispose()
 		{
-			new JobTests1().Dispose();
+			new ReturnJobTests().Dispose();
 		}
 
 		static readonly string[] Lists = { "cbxActivityOld", "cbxActivity", "cbxTaxOfficeBranch", "cbxCommunity" };
@@ -26,15 +26,15 @@ namespace Quataza.Tests
 		/// <summary>Types a new subject's numbers, name and address (and, in Fineus, its premises).</summary>
 		static void TypeSubject(Form form, string taxNumber, string immatriculationNumber, string name)
 		{
-			JobTests1.ClickIn(form, "bNew");
-			JobTests1.Get<TextBox>(form, "tbxTaxNumber").Text = taxNumber;
-			JobTests1.Get<TextBox>(form, "tbxName").Text = name;
-			JobTests1.Get<TextBox>(form, "tbxAddress").Text = "Glavna 1, Ljubljana";
-			JobTests1.Get<TextBox>(form, "tbxImmatriculationNumber").Text = immatriculationNumber;
+			ReturnJobTests.ClickIn(form, "bNew");
+			ReturnJobTests.Get<TextBox>(form, "tbxTaxNumber").Text = taxNumber;
+			ReturnJobTests.Get<TextBox>(form, "tbxName").Text = name;
+			ReturnJobTests.Get<TextBox>(form, "tbxAddress").Text = "Glavna 1, Ljubljana";
+			ReturnJobTests.Get<TextBox>(form, "tbxImmatriculationNumber").Text = immatriculationNumber;
 			if (form.GetType().GetField("tbxActivityName", Any) != null)
 			{
-				JobTests1.Get<TextBox>(form, "tbxActivityName").Text = "Delavnica";
-				JobTests1.Get<TextBox>(form, "tbxActivityAddress").Text = "Stranska 2, Kranj";
+				ReturnJobTests.Get<TextBox>(form, "tbxActivityName").Text = "Delavnica";
+				ReturnJobTests.Get<TextBox>(form, "tbxActivityAddress").Text = "Stranska 2, Kranj";
 			}
 		}
 
@@ -58,53 +58,53 @@ namespace Quataza.Tests
 		[Fact]
 		public void AStoredSubjectChosenInTheSearchShowsItsActivityBefore2008()
 		{
-			JobTests1.Start("Fineus");
+			ReturnJobTests.Start("Fineus");
 			UIControler.TaxSubjectManager.SaveTaxSubject(Fineus.Person());
 			string shown = null;
-			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnTaxSubjects").PerformClick(), form =>
+			ReturnJobTests.WithDialogs(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnTaxSubjects").PerformClick(), form =>
 			{
 				// clicked after this answer, so that the next one answers the search window that it opens
 				form.BeginInvoke((Action)(() =>
 				{
-					JobTests1.ClickIn(form, "bFindTaxSubject");
-					shown = JobTests1.Get<ComboBox>(form, "cbxActivityOld").Text;
-					JobTests1.ClickIn(form, "bClose");
+					ReturnJobTests.ClickIn(form, "bFindTaxSubject");
+					shown = ReturnJobTests.Get<ComboBox>(form, "cbxActivityOld").Text;
+					ReturnJobTests.ClickIn(form, "bClose");
 				}));
 			}, search =>
 			{
-				JobTests1.Get<TextBox>(search, "tbxName").Text = "Novak";
-				JobTests1.ClickIn(search, "bFind");
-				JobTests1.ClickIn(search, "bChoose");
+				ReturnJobTests.Get<TextBox>(search, "tbxName").Text = "Novak";
+				ReturnJobTests.ClickIn(search, "bFind");
+				ReturnJobTests.ClickIn(search, "bChoose");
 			});
 
 			Assert.StartsWith("74120 ", shown);
 		}
 
 		[Theory]
-		[MemberData(nameof(JobTests1.Programs), MemberType = typeof(JobTests1))]
+		[MemberData(nameof(ReturnJobTests.Programs), MemberType = typeof(ReturnJobTests))]
 		public void ASecondNewSubjectStartsWithItsListsUnchosenAndATypedDateIsStoredAsADate(string program)
 		{
-			JobTests1.Start(program);
+			ReturnJobTests.Start(program);
 			string file = Config.DataFolder + (program == "Fineus" ? "TaxSubjectsDDD.xml" : "TaxSubjectsDDPO.xml");
 			string refused = null;
 			List<string> listsOfTheSecond = null;
-			JobTests1.WithDialogs(() => JobTests1.Get<ToolStripButton>(UIControler.MainForm, "tsbtnTaxSubjects").PerformClick(), form =>
+			ReturnJobTests.WithDialogs(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnTaxSubjects").PerformClick(), form =>
 			{
 				TypeSubject(form, "12345679", "1234579", "Novak");
-				TypeDate(JobTests1.Get<UltraDateTimeEditor>(form, "dtePeriodStart"), "15.03.2005");
+				TypeDate(ReturnJobTests.Get<UltraDateTimeEditor>(form, "dtePeriodStart"), "15.03.2005");
 				foreach (string list in Lists)
-					JobTests1.Get<ComboBox>(form, list).SelectedIndex = 3;
-				JobTests1.ClickIn(form, "bSave");
-				Assert.False(JobTests1.Get<Button>(form, "bSave").Enabled);
+					ReturnJobTests.Get<ComboBox>(form, list).SelectedIndex = 3;
+				ReturnJobTests.ClickIn(form, "bSave");
+				Assert.False(ReturnJobTests.Get<Button>(form, "bSave").Enabled);
 
 				TypeSubject(form, "23456787", "2345676", "Kranjc");
-				listsOfTheSecond = Lists.Select(l => JobTests1.Get<ComboBox>(form, l).Text).ToList();
+				listsOfTheSecond = Lists.Select(l => ReturnJobTests.Get<ComboBox>(form, l).Text).ToList();
 				// clicked after this answer, so that the next one answers the message box that Save opens
 				form.BeginInvoke((Action)(() =>
 				{
-					JobTests1.ClickIn(form, "bSave");
-					JobTests1.ClickIn(form, "bCancel");
-					JobTests1.ClickIn(form, "bClose");
+					ReturnJobTests.ClickIn(form, "bSave");
+					ReturnJobTests.ClickIn(form, "bCancel");
+					ReturnJobTests.ClickIn(form, "bClose");
 				}));
 			}, box =>
 			{
@@ -117,35 +117,35 @@ namespace Quataza.Tests
 			Assert.Contains("Izberite dejavnost do 31.12.2007.", refused);
 			Assert.Contains("Izberite davčno izpostavo.", refused);
 			Assert.Contains("Izberite občino.", refused);
-			Assert.Single(JobTests1.Restarted().LoadTaxSubjects());
+			Assert.Single(ReturnJobTests.Restarted().LoadTaxSubjects());
 			Assert.Contains(">2005-03-15T00:00:00<", File.ReadAllText(file));
 		}
 
 		[Fact]
 		public void CancellingAnEditAfterASaveShowsTheSubjectAsSaved()
 		{
-			JobTests1.Start("Pelias");
+			ReturnJobTests.Start("Pelias");
 			Form form = (Form)Activator.CreateInstance(Type.GetType(Config.TaxSubjectForm, true));
 			form.Show();
 			try
 			{
 				TypeSubject(form, "12345679", "1234579", "Novak");
 				foreach (string list in Lists)
-					JobTests1.Get<ComboBox>(form, list).SelectedIndex = 3;
-				JobTests1.ClickIn(form, "bSave");
-				JobTests1.WithDialogs(() => JobTests1.ClickIn(form, "bFindTaxSubject"), search =>
+					ReturnJobTests.Get<ComboBox>(form, list).SelectedIndex = 3;
+				ReturnJobTests.ClickIn(form, "bSave");
+				ReturnJobTests.WithDialogs(() => ReturnJobTests.ClickIn(form, "bFindTaxSubject"), search =>
 				{
-					JobTests1.Get<TextBox>(search, "tbxName").Text = "Novak";
-					JobTests1.ClickIn(search, "bFind");
-					JobTests1.ClickIn(search, "bChoose");
+					ReturnJobTests.Get<TextBox>(search, "tbxName").Text = "Novak";
+					ReturnJobTests.ClickIn(search, "bFind");
+					ReturnJobTests.ClickIn(search, "bChoose");
 				});
-				JobTests1.ClickIn(form, "bEdit");
-				JobTests1.Get<TextBox>(form, "tbxName").Text = "Novak in Kovač";
-				JobTests1.ClickIn(form, "bSave");
-				JobTests1.ClickIn(form, "bEdit");
-				JobTests1.ClickIn(form, "bCancel");
+				ReturnJobTests.ClickIn(form, "bEdit");
+				ReturnJobTests.Get<TextBox>(form, "tbxName").Text = "Novak in Kovač";
+				ReturnJobTests.ClickIn(form, "bSave");
+				ReturnJobTests.ClickIn(form, "bEdit");
+				ReturnJobTests.ClickIn(form, "bCancel");
 
-				Assert.Equal("Novak in Kovač", JobTests1.Get<TextBox>(form, "tbxName").Text);
+				Assert.Equal("Novak in Kovač", ReturnJobTests.Get<TextBox>(form, "tbxName").Text);
 			}
 			finally
 			{

@@ -22,17 +22,17 @@ using Xunit;
 namespace Quataza.Tests
 {
 	/// <summary>
-	/// Jobs 1-6 of both programs from the program's start: the settings of its App.config, the
-	/// main window as UIControler.RunApplication opens it (as FineusWindow does, for either
-	/// program), and a new data folder.
+	/// The jobs of both programs around a return, from the program's start: the settings of its
+	/// App.config, the main window as UIControler.RunApplication opens it (as FineusWindow does,
+	/// for either program), and a new data folder.
 	/// </summary>
-	public class JobTests1 : IDisposable
+	public class ReturnJobTests : IDisposable
 	{
 		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
 		static string ProgramFolder()
 		{
-			return Path.GetDirectoryName(new Uri(typeof(JobTests1).Assembly.CodeBase).LocalPath) + "/";
+			return Path.GetDirectoryName(new Uri(typeof(ReturnJobTests).Assembly.CodeBase).LocalPath) + "/";
 		}
 
 		/// <summary>Sets every setting of the program's App.config as Config would read it.</summary>
@@ -227,7 +227,7 @@ namespace Quataza.Tests
 			messageBox.DialogResult = DialogResult.Yes;
 		}
 
-		#region Job 1: the first start of a new user
+		#region The first start of a new user
 
 		[Theory]
 		[MemberData(nameof(Programs))]
@@ -334,7 +334,7 @@ namespace Quataza.Tests
 
 		#endregion
 
-		#region Job 1: tax subjects
+		#region Tax subjects
 
 		/// <summary>The tax-subject file read by a new TaxSubjectsXml, as after a restart.</summary>
 		internal static TaxSubjectsXml Restarted()
@@ -403,7 +403,7 @@ namespace Quataza.Tests
 
 		#endregion
 
-		#region Job 2: new return
+		#region New return
 
 		[Theory]
 		[MemberData(nameof(Programs))]
@@ -451,7 +451,7 @@ namespace Quataza.Tests
 
 		#endregion
 
-		#region Job 3: automatic calculation
+		#region Automatic calculation
 
 		[Theory]
 		[MemberData(nameof(Programs))]
@@ -468,7 +468,7 @@ namespace Quataza.Tests
 
 		#endregion
 
-		#region Job 4: validation
+		#region Validation
 
 		[Theory]
 		[MemberData(nameof(Programs))]
@@ -498,7 +498,7 @@ namespace Quataza.Tests
 
 		#endregion
 
-		#region Job 5: draft, list, open again
+		#region Draft, list, open again
 
 		static void ListButton(string text)
 		{
@@ -542,7 +542,7 @@ namespace Quataza.Tests
 
 		#endregion
 
-		#region Job 6: copy, delete a return, delete an attachment
+		#region Copy, delete a return, delete an attachment
 
 		[Theory]
 		[MemberData(nameof(Programs))]
@@ -553,7 +553,7 @@ namespace Quataza.Tests
 			Type("E10", "1000,50");
 			WithDialogs(() => UIControler.UIDocumentControler.Save());
 			UIControler.CloseDocument(true);
-			// stored as sent, as the sending of job 9 leaves it
+			// stored as sent, as the sending leaves it
 			DocumentKey draftKey = root.GetDocumentKey();
 			root.MetaData.DocStatus = DocStatusEnum.Sent;
 			new FormsManager().Save(root, false, draftKey);
