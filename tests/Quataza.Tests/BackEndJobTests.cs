@@ -14,18 +14,18 @@ using Quataza.UI.Common;
 using Quataza.UI.Common.Controls;
 using Quataza.UI.Common.Enumerators;
 using Xunit;
-using static Quataza.Tests.JobTests2;
+using static Quataza.Tests.ProgramJobTests;
 
 namespace Quataza.Tests
 {
 	/// <summary>
 	/// The tax office's configuration of both programs: the program's App.config with AppType set to
-	/// BackEnd, as the user changes it beside the program, started as JobTests2 starts a program.
+	/// BackEnd, as the user changes it beside the program, started as ProgramJobTests starts a program.
 	/// </summary>
 	public class BackEndJobTests : IDisposable
 	{
 		// the user folder, the guard of unanswered windows and the reset afterwards of the other job tests
-		readonly JobTests2 _jobTests = new JobTests2();
+		readonly ProgramJobTests _jobTests = new ProgramJobTests();
 
 		public void Dispose()
 		{

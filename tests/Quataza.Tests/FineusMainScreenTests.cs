@@ -42,7 +42,7 @@ namespace Quataza.Tests
 		/// <summary>The grid of the main screen with the column (of the business units in Slovenia or abroad).</summary>
 		static SilGrid Grid(string column)
 		{
-			return JobTests2.AllControls(Screen(0)).OfType<SilGrid>().First(grid => grid.DisplayLayout.Bands[0].Columns.Exists(column));
+			return ProgramJobTests.AllControls(Screen(0)).OfType<SilGrid>().First(grid => grid.DisplayLayout.Bands[0].Columns.Exists(column));
 		}
 
 		/// <summary>The control of the screen bound to the field, changed as a user changes it, and left.</summary>
@@ -88,14 +88,14 @@ namespace Quataza.Tests
 			Type(att01d.Control, "E830", "0");
 
 			string exportFile = (Config.DataFolder + "Export\\").Replace('\\', '/') + "oddaja.xml";
-			ToolStripButton send = JobTests2.Get<ToolStripButton>(UIControler.MainForm, "tsbtnSend");
+			ToolStripButton send = ProgramJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnSend");
 			Assert.True(send.Enabled);
-			var answered = JobTests2.Answering(() => send.PerformClick(), f =>
+			var answered = ProgramJobTests.Answering(() => send.PerformClick(), f =>
 			{
 				FrmSendLocation location = f as FrmSendLocation;
 				if (location == null)
 					return false;
-				f.BeginInvoke((Action)(() => JobTests2.ClickButton(location, JobTests2.Get<Button>(location, "bContinue").Text)));
+				f.BeginInvoke((Action)(() => ProgramJobTests.ClickButton(location, ProgramJobTests.Get<Button>(location, "bContinue").Text)));
 				return true;
 			}, exportFile);
 
@@ -131,11 +131,11 @@ namespace Quataza.Tests
 			Assert.Equal(caption, row.Controls.Find("labelSecond", true).Single().Text);
 			string[] shown = { ReturnJobTests.Field("SocialSecurityType1Amount").Text, ReturnJobTests.Field(field).Text };
 			// checked first, which marks the rows still wanting (the mail of V010)
-			Assert.StartsWith("FrmValidationErrors", JobTests2.Answering(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick()).Single());
+			Assert.StartsWith("FrmValidationErrors", ProgramJobTests.Answering(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick()).Single());
 			List<string> files = (List<string>)typeof(PdfPrintBase).GetField("_files", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 			int before = files.Count;
 
-			List<string> answered = JobTests2.Answering(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnPrint").PerformClick(), f => f is FrmPdfPrintProgress);
+			List<string> answered = ProgramJobTests.Answering(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnPrint").PerformClick(), f => f is FrmPdfPrintProgress);
 
 			Assert.StartsWith("MessageBox: Za oddajo na mediju", answered[0]);
 			PdfReader reader = new PdfReader(files.Skip(before).Single());
@@ -224,7 +224,7 @@ namespace Quataza.Tests
 			Assert.Same(date, UIDddTests.FindBinding(main, field).Control);
 
 			Enter(main, field, c => ((SilDateTimeEditor)c).Value = DateTime.Parse(given));
-			Assert.DoesNotContain(caption, JobTests2.Answering(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick()).Single());
+			Assert.DoesNotContain(caption, ProgramJobTests.Answering(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick()).Single());
 			Assert.Contains("<" + field + ">" + given, SavedFile());
 		}
 

@@ -99,8 +99,8 @@ namespace Quataza.Tests
 		{
 			Att05ScreenTests.ClickTile(a => a.Name == attachment);
 			if (!UIControler.UIDocumentControler.ActiveUIAttachment.Enclosed)
-				JobTests2.Answering(() => JobTests2.AllControls(UIControler.MainForm).OfType<Button>().Single(b => b.Text == "Vključi prilogo" && b.Visible).PerformClick());
-			return JobTests2.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single(g => g.Name == "silCountriesGrid1");
+				ProgramJobTests.Answering(() => ProgramJobTests.AllControls(UIControler.MainForm).OfType<Button>().Single(b => b.Text == "Vključi prilogo" && b.Visible).PerformClick());
+			return ProgramJobTests.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single(g => g.Name == "silCountriesGrid1");
 		}
 
 		[Fact]
@@ -198,7 +198,7 @@ namespace Quataza.Tests
 		/// <summary>The option button of the field's choice that stands for the value.</summary>
 		static SilRadioButton Option(string field, string value)
 		{
-			return JobTests2.AllControls(ReturnJobTests.Field(field).Parent).OfType<SilRadioButton>().Single(b => b.CheckedValue == value);
+			return ProgramJobTests.AllControls(ReturnJobTests.Field(field).Parent).OfType<SilRadioButton>().Single(b => b.CheckedValue == value);
 		}
 
 		/// <summary>

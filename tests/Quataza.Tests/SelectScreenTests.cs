@@ -12,10 +12,10 @@ using Xunit;
 
 namespace Quataza.Tests
 {
-	/// <summary>The Fineus select screen from the program's start, as JobTests2 starts the program.</summary>
+	/// <summary>The Fineus select screen from the program's start, as ProgramJobTests starts the program.</summary>
 	public class SelectScreenTests : IDisposable
 	{
-		readonly JobTests2 _program = new JobTests2();
+		readonly ProgramJobTests _program = new ProgramJobTests();
 
 		public void Dispose()
 		{
@@ -26,26 +26,26 @@ namespace Quataza.Tests
 		/// The tax number cleared before the program is left: the screen stays subscribed to the
 		/// program's events and would read the documents of its subject in the next test's start.
 		/// </summary>
-		internal static void Leave(JobTests2 program)
+		internal static void Leave(ProgramJobTests program)
 		{
 			Control select = (Control)typeof(UIControler).GetField("_documentSelectControl", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 			if (select != null)
-				JobTests2.Get<TextBox>(select, "tbTaxNo").Text = "";
+				ProgramJobTests.Get<TextBox>(select, "tbTaxNo").Text = "";
 			program.Dispose();
 		}
 
 		/// <summary>The select screen where the user typed the tax number and loaded a new period of 2016.</summary>
 		internal static DocumentSelectBaseControl New2016Return()
 		{
-			JobTests2.Start("Fineus");
+			ProgramJobTests.Start("Fineus");
 			UIControler.TaxSubjectManager.SaveTaxSubject(Fineus.Person());
-			DocumentSelectBaseControl select = (DocumentSelectBaseControl)JobTests2.Shown();
-			JobTests2.Get<TextBox>(select, "tbTaxNo").Text = "12345679";
-			JobTests2.Settle();
-			JobTests2.Get<RadioButton>(select, "rbNewPeriod").PerformClick();
-			JobTests2.Get<SilDateTimeEditor>(select, "dtPeriodStart").Value = new DateTime(2016, 1, 1);
-			JobTests2.Get<SilDateTimeEditor>(select, "dtPeriodEnd").Value = new DateTime(2016, 12, 31);
-			Assert.Empty(JobTests2.Answering(() => JobTests2.Get<Button>(select, "bLoadForm").PerformClick()));
+			DocumentSelectBaseControl select = (DocumentSelectBaseControl)ProgramJobTests.Shown();
+			ProgramJobTests.Get<TextBox>(select, "tbTaxNo").Text = "12345679";
+			ProgramJobTests.Settle();
+			ProgramJobTests.Get<RadioButton>(select, "rbNewPeriod").PerformClick();
+			ProgramJobTests.Get<SilDateTimeEditor>(select, "dtPeriodStart").Value = new DateTime(2016, 1, 1);
+			ProgramJobTests.Get<SilDateTimeEditor>(select, "dtPeriodEnd").Value = new DateTime(2016, 12, 31);
+			Assert.Empty(ProgramJobTests.Answering(() => ProgramJobTests.Get<Button>(select, "bLoadForm").PerformClick()));
 			Assert.Equal(UIStateEnum.DocumentView, UIControler.UIState);
 			return select;
 		}
@@ -53,26 +53,26 @@ namespace Quataza.Tests
 		static void Toolbar(ToolStripButton button)
 		{
 			button.PerformClick();
-			JobTests2.Settle();
+			ProgramJobTests.Settle();
 		}
 
 		[Fact]
 		public void AfterAReturnIsClosedTheSuggestedPeriodsShowTheirFirstAsOnTheFirstShowAndLoadTheChosenOne()
 		{
 			DocumentSelectBaseControl select = New2016Return();
-			ComboBox suggested = JobTests2.Get<ComboBox>(select, "cbSuggestedPeriods");
+			ComboBox suggested = ProgramJobTests.Get<ComboBox>(select, "cbSuggestedPeriods");
 			string firstShown = suggested.Text;
 			Assert.EndsWith("(Novo)", firstShown);
-			Assert.Empty(JobTests2.Answering(() => Toolbar(UIControler.MainForm.tsbtnSave)));
+			Assert.Empty(ProgramJobTests.Answering(() => Toolbar(UIControler.MainForm.tsbtnSave)));
 			string quatazaId = UIControler.UIDocumentControler.Root.MetaData.QuatazaID;
 
 			Toolbar(UIControler.MainForm.tsbtnNew);
-			Assert.Same(select, JobTests2.Shown());
-			Assert.True(JobTests2.Get<RadioButton>(select, "rbSuggestedPeriods").Checked);
+			Assert.Same(select, ProgramJobTests.Shown());
+			Assert.True(ProgramJobTests.Get<RadioButton>(select, "rbSuggestedPeriods").Checked);
 			Assert.Equal(firstShown, suggested.Text);
 
 			suggested.SelectedItem = suggested.Items.Cast<object>().Single(i => suggested.GetItemText(i).Contains("2016"));
-			Assert.Empty(JobTests2.Answering(() => JobTests2.Get<Button>(select, "bLoadForm").PerformClick()));
+			Assert.Empty(ProgramJobTests.Answering(() => ProgramJobTests.Get<Button>(select, "bLoadForm").PerformClick()));
 			Assert.Equal(UIStateEnum.DocumentView, UIControler.UIState);
 			Assert.Equal(quatazaId, UIControler.UIDocumentControler.Root.MetaData.QuatazaID);
 		}
@@ -81,13 +81,13 @@ namespace Quataza.Tests
 		public void AfterTheListTheClickedDateTakesTheTypedYear()
 		{
 			DocumentSelectBaseControl select = New2016Return();
-			Assert.Empty(JobTests2.Answering(() => Toolbar(UIControler.MainForm.tsbtnSave)));
+			Assert.Empty(ProgramJobTests.Answering(() => Toolbar(UIControler.MainForm.tsbtnSave)));
 			// the user clicks the return in the list, then Nov, Novo obdobje and the year of its start, and types the start
-			Toolbar(JobTests2.Get<ToolStripButton>(UIControler.MainForm, "tsbtnDocumentList"));
-			JobTests2.AllControls(JobTests2.Shown()).OfType<DataGridView>().Single().Focus();
+			Toolbar(ProgramJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnDocumentList"));
+			ProgramJobTests.AllControls(ProgramJobTests.Shown()).OfType<DataGridView>().Single().Focus();
 			Toolbar(UIControler.MainForm.tsbtnNew);
-			JobTests2.Get<RadioButton>(select, "rbNewPeriod").PerformClick();
-			SilDateTimeEditor start = JobTests2.Get<SilDateTimeEditor>(select, "dtPeriodStart");
+			ProgramJobTests.Get<RadioButton>(select, "rbNewPeriod").PerformClick();
+			SilDateTimeEditor start = ProgramJobTests.Get<SilDateTimeEditor>(select, "dtPeriodStart");
 			IntPtr year = (IntPtr)((start.Height / 2 << 16) | (start.Width - 30));
 			ReturnJobTests.Send(start.Handle, 0x201 /* WM_LBUTTONDOWN */, (IntPtr)1, year);
 			ReturnJobTests.Send(start.Handle, 0x202 /* WM_LBUTTONUP */, IntPtr.Zero, year);
@@ -100,7 +100,7 @@ namespace Quataza.Tests
 	/// <summary>Priloga 5 of Fineus V010, filled in on its screen.</summary>
 	public class Att05ScreenTests : IDisposable
 	{
-		readonly JobTests2 _program = new JobTests2();
+		readonly ProgramJobTests _program = new ProgramJobTests();
 
 		public void Dispose()
 		{
@@ -109,7 +109,7 @@ namespace Quataza.Tests
 
 		static List<string> Validated()
 		{
-			List<string> shown = JobTests2.Answering(() => UIControler.MainForm.tsbtnValidate.PerformClick());
+			List<string> shown = ProgramJobTests.Answering(() => UIControler.MainForm.tsbtnValidate.PerformClick());
 			return shown.Single().Split(new[] { "; " }, StringSplitOptions.None).ToList();
 		}
 
@@ -130,26 +130,26 @@ namespace Quataza.Tests
 			Assert.Contains(Validated(), e => e.Contains("Priloga 5: Če sta vpisana 2.2 ali 6.7, je obvezna oddaja priloge 5."));
 
 			UIDocumentControler controler = UIControler.UIDocumentControler;
-			AttachmentControl tile = JobTests2.AllControls(UIControler.MainForm).OfType<AttachmentControl>().Single(a => a.UIAttachment.Name == "Priloga 5");
+			AttachmentControl tile = ProgramJobTests.AllControls(UIControler.MainForm).OfType<AttachmentControl>().Single(a => a.UIAttachment.Name == "Priloga 5");
 			// the tile clicked; the changes of Priloga 1-D saved on the question
-			Assert.Equal(new[] { "MessageBox: Želite shraniti spremembe?" }, JobTests2.Answering(() =>
+			Assert.Equal(new[] { "MessageBox: Želite shraniti spremembe?" }, ProgramJobTests.Answering(() =>
 				typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tile, new object[] { EventArgs.Empty })));
 			Assert.Equal("Priloga 5", controler.ActiveUIAttachment.Name);
-			Button enclose = JobTests2.AllControls(UIControler.MainForm).OfType<Button>().Single(b => b.Text == "Vključi prilogo" && b.Visible);
-			Assert.Empty(JobTests2.Answering(() => enclose.PerformClick()));
+			Button enclose = ProgramJobTests.AllControls(UIControler.MainForm).OfType<Button>().Single(b => b.Text == "Vključi prilogo" && b.Visible);
+			Assert.Empty(ProgramJobTests.Answering(() => enclose.PerformClick()));
 			Assert.True(controler.ActiveUIAttachment.Enclosed);
 
-			SoltatroCountriesGrid grid = JobTests2.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single();
+			SoltatroCountriesGrid grid = ProgramJobTests.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single();
 			SilComboBox country = grid.Controls.OfType<SilComboBox>().Single();
 			country.SelectedValue = "752";
-			JobTests2.Settle();
+			ProgramJobTests.Settle();
 			List<SilTextBox> line = grid.Controls.OfType<SilTextBox>().Where(b => !b.ReadOnly).Take(3).ToList();
 			TypeIn(line[0], "Dividende");
 			TypeIn(line[1], "500,25");
 			Assert.Equal(2, grid.Controls.OfType<SilComboBox>().Count());
 			Assert.DoesNotContain(Validated(), e => e.Contains("Priloga 5"));
 
-			Assert.Empty(JobTests2.Answering(() => Toolbar(UIControler.MainForm.tsbtnSave)));
+			Assert.Empty(ProgramJobTests.Answering(() => Toolbar(UIControler.MainForm.tsbtnSave)));
 			string saved = File.ReadAllText(Directory.GetFiles(Config.DataFolder + "Draft", "*.xml").Single());
 			Assert.Contains("<EnclosedAtt05>true</EnclosedAtt05>", saved);
 			Assert.Contains("<CountryCode>752</CountryCode>", saved);
@@ -184,8 +184,8 @@ namespace Quataza.Tests
 		/// <summary>The tile of the attachment clicked; the windows it opened, answered.</summary>
 		internal static List<string> ClickTile(Func<UIAttachment, bool> attachment)
 		{
-			AttachmentControl tile = JobTests2.AllControls(UIControler.MainForm).OfType<AttachmentControl>().Single(a => attachment(a.UIAttachment));
-			return JobTests2.Answering(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tile, new object[] { EventArgs.Empty }));
+			AttachmentControl tile = ProgramJobTests.AllControls(UIControler.MainForm).OfType<AttachmentControl>().Single(a => attachment(a.UIAttachment));
+			return ProgramJobTests.Answering(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tile, new object[] { EventArgs.Empty }));
 		}
 
 		[Fact]
@@ -193,8 +193,8 @@ namespace Quataza.Tests
 		{
 			SelectScreenTests.New2016Return();
 			ClickTile(a => a.Name == "Priloga 5");
-			Assert.Empty(JobTests2.Answering(() => JobTests2.AllControls(UIControler.MainForm).OfType<Button>().Single(b => b.Text == "Vključi prilogo" && b.Visible).PerformClick()));
-			SoltatroCountriesGrid grid = JobTests2.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single();
+			Assert.Empty(ProgramJobTests.Answering(() => ProgramJobTests.AllControls(UIControler.MainForm).OfType<Button>().Single(b => b.Text == "Vključi prilogo" && b.Visible).PerformClick()));
+			SoltatroCountriesGrid grid = ProgramJobTests.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single();
 			TypeCountryLine(grid, "752", "Storitve", "500,25", "100");
 			string[] shown =
 			{
@@ -203,11 +203,11 @@ namespace Quataza.Tests
 			};
 			Assert.Equal(shown, Shown(grid));
 
-			Assert.Empty(JobTests2.Answering(() => Toolbar(UIControler.MainForm.tsbtnSave)));
+			Assert.Empty(ProgramJobTests.Answering(() => Toolbar(UIControler.MainForm.tsbtnSave)));
 			UIControler.CloseDocument(true);
-			JobTests2.Answering(() => UIControler.OpenDocument(Assert.Single(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false))));
+			ProgramJobTests.Answering(() => UIControler.OpenDocument(Assert.Single(UIControler.DocumentManager.GetDocumentKeys("12345679", true, false, false))));
 			Assert.Empty(ClickTile(a => a.Name == "Priloga 5"));
-			Assert.Equal(shown, Shown(JobTests2.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single()));
+			Assert.Equal(shown, Shown(ProgramJobTests.AllControls(UIControler.MainForm).OfType<SoltatroCountriesGrid>().Single()));
 			// nothing was changed: the main screen opens without asking to save
 			Assert.Empty(ClickTile(a => a.Main));
 		}
@@ -245,8 +245,8 @@ namespace Quataza.Tests
 			Assert.Contains(Validated(), e => e.Contains("Ista država se ne sme ponoviti"));
 
 			second.Focus();
-			LinkLabel delete = JobTests2.AllControls(UIControler.MainForm).OfType<LinkLabel>().Single(l => l.Text == "Briši državo" && l.Visible);
-			Assert.Equal(new[] { "MessageBox: Ste prepričani, da želite izbrisati državo?" }, JobTests2.Answering(() =>
+			LinkLabel delete = ProgramJobTests.AllControls(UIControler.MainForm).OfType<LinkLabel>().Single(l => l.Text == "Briši državo" && l.Visible);
+			Assert.Equal(new[] { "MessageBox: Ste prepričani, da želite izbrisati državo?" }, ProgramJobTests.Answering(() =>
 				typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(delete, new object[] { new LinkLabelLinkClickedEventArgs(delete.Links[0]) })));
 			Assert.DoesNotContain(Validated(), e => e.Contains("Priloga 5"));
 			Assert.DoesNotContain(grid.Controls.Cast<Control>(), c => c.Visible && c.GetType().DeclaringType == typeof(ErrorProvider));
@@ -255,7 +255,7 @@ namespace Quataza.Tests
 		static void Toolbar(ToolStripButton button)
 		{
 			button.PerformClick();
-			JobTests2.Settle();
+			ProgramJobTests.Settle();
 		}
 	}
 }

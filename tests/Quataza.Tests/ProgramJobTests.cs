@@ -29,16 +29,17 @@ using Timer = System.Windows.Forms.Timer;
 namespace Quataza.Tests
 {
 	/// <summary>
-	/// Jobs 7, 8, 10, 11 and 12 of both programs, each from the program's start: the settings of its
-	/// App.config, the main window's Load and Shown handlers, the managers they create by type name.
+	/// Import, send, print, reports, settings, about, help, bug report and every form version of
+	/// both programs, each from the program's start: the settings of its App.config, the main
+	/// window's Load and Shown handlers, the managers they create by type name.
 	/// </summary>
-	public class JobTests2 : IDisposable
+	public class ProgramJobTests : IDisposable
 	{
 		readonly string _userFolder = Path.Combine(Path.GetTempPath(), "quataza-user-" + Guid.NewGuid().ToString("N"));
 		readonly string _xdgDataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
 		readonly string _files = Path.Combine(Path.GetTempPath(), "quataza-files-" + Guid.NewGuid().ToString("N")) + "/";
 
-		public JobTests2()
+		public ProgramJobTests()
 		{
 			// the user settings file goes to a folder of the test's own, which the program makes
 			Environment.SetEnvironmentVariable("XDG_DATA_HOME", _userFolder);
@@ -85,7 +86,7 @@ namespace Quataza.Tests
 
 		internal static string ProgramFolder()
 		{
-			return Path.GetDirectoryName(new Uri(typeof(JobTests2).Assembly.CodeBase).LocalPath) + "/";
+			return Path.GetDirectoryName(new Uri(typeof(ProgramJobTests).Assembly.CodeBase).LocalPath) + "/";
 		}
 
 		/// <summary>
@@ -235,10 +236,10 @@ namespace Quataza.Tests
 			return writer.Text.ToString();
 		}
 
-		// ---------------------------------------------------------------- 7. import
+		// ---------------------------------------------------------------- import
 
 		/// <summary>
-		/// Job 7: a return of another program installation written to an XML file and to an ASCII
+		/// A return of another program installation written to an XML file and to an ASCII
 		/// file is chosen on the import screen; the user gives the receipt date and the period,
 		/// answers the checks, and the return opens with them.
 		/// </summary>
@@ -290,7 +291,7 @@ namespace Quataza.Tests
 			Assert.Equal(DocStatusEnum.Importing, root.MetaData.DocStatus);
 		}
 
-		/// <summary>Job 7: a return file whose extension is written in capitals is read as XML.</summary>
+		/// <summary>A return file whose extension is written in capitals is read as XML.</summary>
 		[Fact]
 		public void AReturnFileWithAnUpperCaseXmlExtensionIsReadAsXml()
 		{
@@ -307,7 +308,7 @@ namespace Quataza.Tests
 			Assert.Equal("12345679", root.GetEdpTaxPayer().Item);
 		}
 
-		// ---------------------------------------------------------------- 8. send
+		// ---------------------------------------------------------------- send
 
 		/// <summary>A return that passes validation, as the user fills it in.</summary>
 		internal static IRoot SendableReturn()
@@ -334,7 +335,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>
-		/// Job 8: the open draft is sent. Without a connection to the portal the send location
+		/// The open draft is sent. Without a connection to the portal the send location
 		/// window offers saving to a file; the user saves it in the Export folder, where the XML is
 		/// written, and the return becomes Sent. The front end allows no reversal. A period up to
 		/// 2017 is long past the Pelias filing deadline: the checks warn of it and the user goes on.
@@ -389,7 +390,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>
-		/// Job 8, the portal route that the send location window offers when the portal answers:
+		/// The portal route that the send location window offers when the portal answers:
 		/// the envelope goes to the Export folder of the data folder.
 		/// </summary>
 		[Fact]
@@ -415,10 +416,10 @@ namespace Quataza.Tests
 			}
 		}
 
-		// ---------------------------------------------------------------- 9. print
+		// ---------------------------------------------------------------- print
 
 		/// <summary>
-		/// Job 9 for the later versions: the main form of the open return is printed into a PDF file
+		/// Printing for the later versions: the main form of the open return is printed into a PDF file
 		/// while the progress window shows, and the file is handed to the system's viewer.
 		/// </summary>
 		[Fact]
@@ -445,7 +446,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>
-		/// Job 9 for a return of version 1: the print preview lays its main form out on a page, and
+		/// Printing a return of version 1: the print preview lays its main form out on a page, and
 		/// with the old way of printing set the return is shown as HTML made by the stylesheet.
 		/// </summary>
 		[Fact]
@@ -478,10 +479,10 @@ namespace Quataza.Tests
 			}
 		}
 
-		// ---------------------------------------------------------------- 10. reports
+		// ---------------------------------------------------------------- reports
 
 		/// <summary>
-		/// Job 10: only the back end shows the reports screen; the front end programs build no
+		/// Only the back end shows the reports screen; the front end programs build no
 		/// reports at their start, so their reports screen lists none.
 		/// </summary>
 		[Theory]
@@ -509,10 +510,10 @@ namespace Quataza.Tests
 			}
 		}
 
-		// ---------------------------------------------------------------- 11. settings, about, help, bug report, send location
+		// ---------------------------------------------------------------- settings, about, help, bug report, send location
 
 		/// <summary>
-		/// Job 11, settings: the user types another data folder and presses OK; it is written to
+		/// Settings: the user types another data folder and presses OK; it is written to
 		/// the program's user settings file, and the next return is saved there.
 		/// </summary>
 		[Theory]
@@ -550,7 +551,7 @@ namespace Quataza.Tests
 			Assert.Equal(folder + "\\", Config.DataFolder);
 		}
 
-		/// <summary>Job 11, About: the program's name and the version of its settings.</summary>
+		/// <summary>About: the program's name and the version of its settings.</summary>
 		[Theory]
 		[InlineData("Fineus", "Quataza Fineus")]
 		[InlineData("Pelias", "Quataza Pelias")]
@@ -567,7 +568,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>
-		/// Job 11, help: the help button of a window opens the program's .chm file beside the
+		/// Help: the help button of a window opens the program's .chm file beside the
 		/// program at the page of its keyword. No .chm viewer is here, so the file and page handed
 		/// to the help call are the result.
 		/// </summary>
@@ -625,7 +626,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>
-		/// Job 11, bug report: the user describes a fault with the open return attached and sends
+		/// Bug report: the user describes a fault with the open return attached and sends
 		/// it; the bug-report service (its stand-in, started here) keeps the report as a file.
 		/// </summary>
 		[Theory]
@@ -686,7 +687,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>
-		/// Job 11, send location: without a connection to the portal the window offers saving to a
+		/// Send location: without a connection to the portal the window offers saving to a
 		/// file, and Continue gives that choice.
 		/// </summary>
 		[Fact]
@@ -707,7 +708,7 @@ namespace Quataza.Tests
 			}
 		}
 
-		// ---------------------------------------------------------------- 12. every form version
+		// ---------------------------------------------------------------- every form version
 
 		public static IEnumerable<object[]> FormVersions()
 		{
@@ -718,7 +719,7 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>
-		/// Job 12: a new return of each version in the form list opens in the main window, is
+		/// A new return of each version in the form list opens in the main window, is
 		/// calculated, validated and saved, and its XML and ASCII forms are written and read back.
 		/// </summary>
 		[Theory]
