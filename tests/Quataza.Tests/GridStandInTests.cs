@@ -10,7 +10,7 @@ using V010 = Quataza.Classes.Ddd.V010;
 
 namespace Quataza.Tests
 {
-	/// <summary>The Infragistics stand-in as 007's controls use it, laid out and bound as the forms' designer code does.</summary>
+	/// <summary>The Infragistics stand-in as the controls of Quataza.UI.Common use it, laid out and bound as the forms' designer code does.</summary>
 	public class GridStandInTests : IDisposable
 	{
 		readonly Form _window = new Form();
