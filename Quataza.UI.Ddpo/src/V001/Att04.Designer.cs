@@ -51,7 +51,7 @@ namespace Quataza.UI.Ddpo.V001 {
             this.lblDeleteLineTableB = new Quataza.UI.Common.SilLinkLabel();
             this.silCountriesGrid2 = new Quataza.UI.Common.SoltatroCountriesGrid();
             this.tableBBS = new Quataza.UI.Common.SilBindingSource();
-            ((System.Windows.Forms.Control)(this.silFlowLayoutPanel1)).SuspendLayout();
+            this.silFlowLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel27)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.att04BS)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel3)).BeginInit();
@@ -258,8 +258,8 @@ namespace Quataza.UI.Ddpo.V001 {
             this.Controls.Add(this.silFlowLayoutPanel1);
             this.Name = "Att04";
             this.Size = new System.Drawing.Size(843, 532);
-            ((System.Windows.Forms.Control)(this.silFlowLayoutPanel1)).ResumeLayout(false);
-            ((System.Windows.Forms.Control)(this.silFlowLayoutPanel1)).PerformLayout();
+            this.silFlowLayoutPanel1.ResumeLayout(false);
+            this.silFlowLayoutPanel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel27)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.att04BS)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.silLabel3)).EndInit();
