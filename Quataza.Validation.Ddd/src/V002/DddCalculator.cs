@@ -194,12 +194,12 @@ namespace Quataza.Validation.Ddd.V002
             // dividing by zero.
             if (body.E50 > 0)
             {
-                decimal oders1 = toTax + incomeTax_2;
+                decimal totalTax = toTax + incomeTax_2;
                 decimal test;
                 if (skupna_davcna_osnova2 == 0)
                     test = classes.TaxBases[0].TaxRate;
                 else
-                    test = 100 * oders1 / skupna_davcna_osnova2;
+                    test = 100 * totalTax / skupna_davcna_osnova2;
 
                 from1 = 0;
                 from2 = 0;
@@ -246,23 +246,23 @@ namespace Quataza.Validation.Ddd.V002
             #region Dajatev od mesecne akontacije 33.-41. okvir
             // Counts the months the period covers, where a partial month counts only if at least
             // half of it falls inside the period.
-            int zmi = 0;
+            int monthCount = 0;
 
             if (body.PeriodStart.Value.Year == body.PeriodEnd.Value.Year)
             {
                 // For example, 20 March to 10 November gives 11 - 3 + 1 = 9, minus one for the
                 // late start and one for the early end, so 7. The floor of 1 keeps the division
                 // below safe.
-                zmi = body.PeriodEnd.Value.Month - body.PeriodStart.Value.Month + 1;
+                monthCount = body.PeriodEnd.Value.Month - body.PeriodStart.Value.Month + 1;
 
                 if (body.PeriodStart.Value.Day > 15) 
-                    zmi--;
+                    monthCount--;
 
                 if (body.PeriodEnd.Value.Day < 16)
-                    zmi--;
+                    monthCount--;
 
-                if (zmi < 1)
-                    zmi = 1;
+                if (monthCount < 1)
+                    monthCount = 1;
             }
             else
             {
@@ -270,16 +270,16 @@ namespace Quataza.Validation.Ddd.V002
                 // only when the start day exceeds the end day by more than 15. For example, 20
                 // July to 3 June gives 12 + 6 - 7 + 1 = 12, and since 20 - 3 = 17, both rules fire
                 // and the result is 10.
-                zmi = (12 + body.PeriodEnd.Value.Month) - body.PeriodStart.Value.Month + 1;
+                monthCount = (12 + body.PeriodEnd.Value.Month) - body.PeriodStart.Value.Month + 1;
 
                 if (body.PeriodStart.Value.Day > 15 && (body.PeriodStart.Value.Day > body.PeriodEnd.Value.Day && body.PeriodStart.Value.Day - body.PeriodEnd.Value.Day > 15))
-                    zmi--;
+                    monthCount--;
 
                 if (body.PeriodEnd.Value.Day < 16 && (body.PeriodStart.Value.Day > body.PeriodEnd.Value.Day && body.PeriodStart.Value.Day - body.PeriodEnd.Value.Day > 15))
-                    zmi--;
+                    monthCount--;
 
-                if (zmi < 1)
-                    zmi = 1;
+                if (monthCount < 1)
+                    monthCount = 1;
 
             }
 
@@ -292,13 +292,13 @@ namespace Quataza.Validation.Ddd.V002
             
             // Scales the base to a full year, so 7,000 over 7 months becomes 7,000 * 12 / 7 =
             // 12,000.
-            if (zmi == 12)
+            if (monthCount == 12)
             {
                 body.E860 = this.NullToZero(body.E770);
             }
             else
             {
-                body.E860 = this.NullToZero(body.E770) * 12 / zmi;
+                body.E860 = this.NullToZero(body.E770) * 12 / monthCount;
 
             }
 

@@ -29,8 +29,8 @@ namespace Quataza.Validation.Ddd.V002
                 return;
             }
             var regionCode = CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode).RegionCode;
-            var ergy = RegionReliefLoader.GetRegionReliefByYearCode(ddd.PeriodEnd.Value.Year, regionCode);
-            if (ergy == 20)
+            var regionRelief = RegionReliefLoader.GetRegionReliefByYearCode(ddd.PeriodEnd.Value.Year, regionCode);
+            if (regionRelief == 20)
             {
                 ddd.Att08b.ReliefType = ReliefTypeEnum.Relief20;
                 return;

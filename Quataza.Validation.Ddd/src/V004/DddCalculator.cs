@@ -22,7 +22,7 @@ namespace Quataza.Validation.Ddd.V004
     {
         /// <summary>
         /// Both period dates must be set, because PeriodEnd's year selects the relief and bracket
-        /// tables and both dates feed the month count es. The checks throw before any row is
+        /// tables and both dates feed monthCount. The checks throw before any row is
         /// written, so a rejected form is left unchanged.
         /// </summary>
         protected override void CalculateInternal()
@@ -288,30 +288,30 @@ namespace Quataza.Validation.Ddd.V004
                 DDD_DDD.E850 = 0;
             }
 
-            // es counts the months of the period. The start month is dropped when the start day is
+            // monthCount counts the months of the period. The start month is dropped when the start day is
             // after 15, and the end month when the end day is before 16. Example in one year:
             // start day 20 of month 3 and end day 10 of month 11 give 11 - 3 + 1 = 9, minus one
-            // for each adjustment, so es = 7.
-            int es = 0;
+            // for each adjustment, so monthCount = 7.
+            int monthCount = 0;
 
             if (DDD_DDD.PeriodStart.Value.Year == DDD_DDD.PeriodEnd.Value.Year)
             {
-                es = ((DateTime)DDD_DDD.PeriodEnd).Month - DDD_DDD.PeriodStart.Value.Month + 1;
+                monthCount = ((DateTime)DDD_DDD.PeriodEnd).Month - DDD_DDD.PeriodStart.Value.Month + 1;
                 if (DDD_DDD.PeriodStart.Value.Day > 15)
                 {
-                    es--;
+                    monthCount--;
                 }
 
                 if (DDD_DDD.PeriodEnd.Value.Day < 16)
                 {
-                    es--;
+                    monthCount--;
                 }
 
-                // es is kept at least 1, here and in the cross-year branch, so the division by es
+                // monthCount is kept at least 1, here and in the cross-year branch, so the division by monthCount
                 // for E860 cannot fail.
-                if (es < 1)
+                if (monthCount < 1)
                 {
-                    es = 1;
+                    monthCount = 1;
                 }
             }
             else
@@ -320,31 +320,31 @@ namespace Quataza.Validation.Ddd.V004
                 // boundary. The day adjustments here apply only when the start day exceeds the end
                 // day by more than 15. Example: start day 5 of month 10 and end day 31 of month 3
                 // give 12 + 3 - 10 + 1 = 6, with no adjustment.
-                es = (12 + DDD_DDD.PeriodEnd.Value.Month) - DDD_DDD.PeriodStart.Value.Month + 1; //načeloma
+                monthCount = (12 + DDD_DDD.PeriodEnd.Value.Month) - DDD_DDD.PeriodStart.Value.Month + 1; //načeloma
 
                 if (DDD_DDD.PeriodStart.Value.Day > 15 && DDD_DDD.PeriodStart.Value.Day > DDD_DDD.PeriodEnd.Value.Day && DDD_DDD.PeriodStart.Value.Day - DDD_DDD.PeriodEnd.Value.Day > 15)
                 {
-                    es--;
+                    monthCount--;
                 }
                 if (DDD_DDD.PeriodEnd.Value.Day < 16 && DDD_DDD.PeriodStart.Value.Day > DDD_DDD.PeriodEnd.Value.Day && DDD_DDD.PeriodStart.Value.Day - DDD_DDD.PeriodEnd.Value.Day > 15)
                 {
-                    es--;
+                    monthCount--;
                 }
-                if (es < 1)
+                if (monthCount < 1)
                 {
-                    es = 1;
+                    monthCount = 1;
                 }
             }
 
-            // E860 scales E770 to a full year. Example: E770 = 7000 with es = 7 gives 7000 * 12 /
+            // E860 scales E770 to a full year. Example: E770 = 7000 with monthCount = 7 gives 7000 * 12 /
             // 7 = 12000.
-            if (es == 12)
+            if (monthCount == 12)
             {
                 DDD_DDD.E860 = NullToZero(DDD_DDD.E770);
             }
             else
             {
-                DDD_DDD.E860 = NullToZero(DDD_DDD.E770) * 12 / es;
+                DDD_DDD.E860 = NullToZero(DDD_DDD.E770) * 12 / monthCount;
             }
 
             // E870 is the tax on the annualised E860. It uses the Att13a average rate when that

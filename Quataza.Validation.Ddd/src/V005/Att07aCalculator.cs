@@ -29,11 +29,11 @@ namespace Quataza.Validation.Ddd.V005
             // Only the current year N gets a derived E20, and earlier years keep whatever E20 they
             // already hold. For example, an E00 of 1000 gives 300 before CurrencyHelper.EURRoundUp
             // is applied.
-            var fpe20 = NullToZero(att07a.E00) * (decimal)0.3;
-            fpe20 = CurrencyHelper.EURRoundUp(fpe20);
+            var e20 = NullToZero(att07a.E00) * (decimal)0.3;
+            e20 = CurrencyHelper.EURRoundUp(e20);
             // A zero or negative result, including the one from a missing E00, leaves N.E20 null
             // instead of 0.
-            att07a.N.E20 = fpe20 > 0 ? fpe20 : (decimal?)null;
+            att07a.N.E20 = e20 > 0 ? e20 : (decimal?)null;
 
             // This runs after N.E20 has been set, so the total includes the freshly derived value;
             // moving the derivation below this block would total the stale one.

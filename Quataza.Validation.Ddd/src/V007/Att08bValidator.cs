@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddd.V007
             // kept as shortcuts that every check below reads.
             var ddd = (Root)Root;
             var att8b = ddd.Envelope.Body.DDD_DDD.Att08b;
-            var dddDddddd = ddd.Envelope.Body.DDD_DDD;
+            var dddDdd = ddd.Envelope.Body.DDD_DDD;
 
 
             //N
@@ -62,19 +62,19 @@ namespace Quataza.Validation.Ddd.V007
 
             //skupna vsota ge. polja 15.5
 
-            if (this.NullToZero(att8b.E60Sum) != this.NullToZero(dddDddddd.E675))
+            if (this.NullToZero(att8b.E60Sum) != this.NullToZero(dddDdd.E675))
             {
                 // Both sides go through NullToZero, so a missing total matches a missing or zero
                 // E675. For example, E60Sum 500 against E675 480 is flagged on the attachment's
                 // E60Sum property.
-                dddDddddd.Att08b.AddPropertyError("E60Sum", "Skupni znesek  koriščenje davčne olajšave v dav. obd (kolona 6) mora biti enak polju 15.5 na osnovnem obrazcu.", WarningForBackEndAndErrorForOther);
+                dddDdd.Att08b.AddPropertyError("E60Sum", "Skupni znesek  koriščenje davčne olajšave v dav. obd (kolona 6) mora biti enak polju 15.5 na osnovnem obrazcu.", WarningForBackEndAndErrorForOther);
             }
 
             //preveri obdobje vrstice N in obdobje obračuna
 
             if ((att8b.N.PeriodStart != null)
                 && (att8b.N.PeriodEnd != null)
-                && ((att8b.N.PeriodStart != dddDddddd.PeriodStart) || (att8b.N.PeriodEnd != dddDddddd.PeriodEnd))) // (obdobje v vrstici N in obračuna ne sovpadata)
+                && ((att8b.N.PeriodStart != dddDdd.PeriodStart) || (att8b.N.PeriodEnd != dddDdd.PeriodEnd))) // (obdobje v vrstici N in obračuna ne sovpadata)
             {
                 // Only runs when both bounds of N are filled, because a missing bound is reported
                 // by the loop instead. A mismatch in either bound is reported on PeriodStart

@@ -308,25 +308,25 @@ namespace Quataza.Validation.Ddd.V008
                 att.E850 = 0m;
             }
 
-            // xRocni counts the months of the period. It drops one month when the period starts
+            // monthCount counts the months of the period. It drops one month when the period starts
             // after day 15 and one when it ends before day 16. For example, day 20 of month 3 to
             // day 10 of month 11 in the same year gives 9 - 1 - 1 = 7. It never falls below 1, so
             // the division below is never by zero.
-            int xRocni = 0;
+            int monthCount = 0;
             if (ddd.PeriodStart.Value.Year == ddd.PeriodEnd.Value.Year)
             {
-                xRocni = ddd.PeriodEnd.Value.Month - ddd.PeriodStart.Value.Month + 1;
+                monthCount = ddd.PeriodEnd.Value.Month - ddd.PeriodStart.Value.Month + 1;
                 if (ddd.PeriodStart.Value.Day > 15)
                 {
-                    xRocni--;
+                    monthCount--;
                 }
                 if (ddd.PeriodEnd.Value.Day < 16)
                 {
-                    xRocni--;
+                    monthCount--;
                 }
-                if (xRocni < 1)
+                if (monthCount < 1)
                 {
-                    xRocni = 1;
+                    monthCount = 1;
                 }
             }
             else
@@ -335,19 +335,19 @@ namespace Quataza.Validation.Ddd.V008
                 // year; for example, start month 7 and end month 6 give 12 + 6 - 7 + 1 = 12. A
                 // partial month is dropped only when the start day exceeds the end day by more
                 // than 15.
-                xRocni = 12 + ddd.PeriodEnd.Value.Month - ddd.PeriodStart.Value.Month + 1;
+                monthCount = 12 + ddd.PeriodEnd.Value.Month - ddd.PeriodStart.Value.Month + 1;
                 if (ddd.PeriodStart.Value.Day > 15 && ddd.PeriodStart.Value.Day > ddd.PeriodEnd.Value.Day && ddd.PeriodStart.Value.Day - ddd.PeriodEnd.Value.Day > 15)
                 {
-                    xRocni--;
+                    monthCount--;
                 }
                 if (ddd.PeriodEnd.Value.Day < 16 && ddd.PeriodStart.Value.Day > ddd.PeriodEnd.Value.Day && ddd.PeriodStart.Value.Day - ddd.PeriodEnd.Value.Day > 15)
                 {
-                    xRocni--;
+                    monthCount--;
                 }
 
-                if (xRocni < 1)
+                if (monthCount < 1)
                 {
-                    xRocni = 1;
+                    monthCount = 1;
                 }
             }
 
@@ -365,15 +365,15 @@ namespace Quataza.Validation.Ddd.V008
                 return;
             }
 
-            // E860 annualises E770: E770 9000 over an xRocni of 9 gives 12000. A twelve-month
+            // E860 annualises E770: E770 9000 over a monthCount of 9 gives 12000. A twelve-month
             // period copies E770 unchanged.
-            if (xRocni == 12)
+            if (monthCount == 12)
             {
                 att.E860 = NullToZero(att.E770);
             }
             else
             {
-                att.E860 = NullToZero(att.E770) * 12 / xRocni;
+                att.E860 = NullToZero(att.E770) * 12 / monthCount;
             }
 
             // Uses the same Att13a condition as above, so tempRate here is the rate computed

@@ -370,22 +370,22 @@ namespace Quataza.Validation.Ddd.V010
 
             #region 3.Izračun mesečne akontacije
 
-            // mesecemiselca counts the months of the period, with the half-month rules below.
+            // monthCount counts the months of the period, with the half-month rules below.
             // Example: a period running from the 20th of March to the 31st of December of the same
             // year gives 12 - 3 + 1 = 10, minus 1 because the start day is after the 15th, so 9
             // months.
-            int mesecemiselca = 0;
+            int monthCount = 0;
 
             if (body.PeriodStart.Value.Year == body.PeriodEnd.Value.Year)
             {
-                mesecemiselca = body.PeriodEnd.Value.Month - body.PeriodStart.Value.Month + 1;
+                monthCount = body.PeriodEnd.Value.Month - body.PeriodStart.Value.Month + 1;
 
                 if (body.PeriodStart.Value.Day > 15)
-                    mesecemiselca--;
+                    monthCount--;
                 if (body.PeriodEnd.Value.Day < 16)
-                    mesecemiselca--;
-                if (mesecemiselca < 1)
-                    mesecemiselca = 1;
+                    monthCount--;
+                if (monthCount < 1)
+                    monthCount = 1;
             }
             else
             {
@@ -393,26 +393,26 @@ namespace Quataza.Validation.Ddd.V010
                 // one. For example, the 1st of July to the 30th of June of the next year gives 12
                 // + 6 - 7 + 1 = 12. A month is dropped only when the start day is more than 15
                 // days later in the month than the end day.
-                mesecemiselca = 12 + body.PeriodEnd.Value.Month - body.PeriodStart.Value.Month + 1;
+                monthCount = 12 + body.PeriodEnd.Value.Month - body.PeriodStart.Value.Month + 1;
 
                 if (body.PeriodStart.Value.Day > 15 && body.PeriodStart.Value.Day > body.PeriodEnd.Value.Day && ((body.PeriodStart.Value.Day - body.PeriodEnd.Value.Day) > 15))
-                    mesecemiselca--;
+                    monthCount--;
 
                 if (body.PeriodEnd.Value.Day < 16 && body.PeriodStart.Value.Day > body.PeriodEnd.Value.Day && ((body.PeriodStart.Value.Day - body.PeriodEnd.Value.Day) > 15))
-                    mesecemiselca--;
-                if (mesecemiselca < 1)
-                    mesecemiselca = 1;
+                    monthCount--;
+                if (monthCount < 1)
+                    monthCount = 1;
             }
 
             // E860 annualises E770 over the counted months. For 9 months, E770 = 900 gives 900 *
             // 12 / 9 = 1200. The floor of 1 month above keeps the divisor non-zero.
-            if (mesecemiselca == 12)
+            if (monthCount == 12)
             {
                 att01d.E860 = this.NullToZero(att01d.E770);
             }
             else
             {
-                att01d.E860 = this.NullToZero(att01d.E770) * 12 / mesecemiselca;
+                att01d.E860 = this.NullToZero(att01d.E770) * 12 / monthCount;
             }
 
             // Any termination, status change, transfer, enforcement or post-termination flag

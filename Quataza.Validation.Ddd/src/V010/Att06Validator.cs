@@ -38,9 +38,9 @@ namespace Quataza.Validation.Ddd.V010
         /// </summary>
         public override void ValidateInternal()
         {
-            var fo = (Root)Root;
-            var att06 = fo.Envelope.Body.DDD_DDD.Att06;
-            var ddd = fo.Envelope.Body.DDD_DDD;
+            var root = (Root)Root;
+            var att06 = root.Envelope.Body.DDD_DDD.Att06;
+            var ddd = root.Envelope.Body.DDD_DDD;
             var att01d = ddd.Att01d;
             var att01n = ddd.Att01n;
 

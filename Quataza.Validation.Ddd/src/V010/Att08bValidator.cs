@@ -28,8 +28,8 @@ namespace Quataza.Validation.Ddd.V010
             var root = (Root)Root;
 
             var att = root.Envelope.Body.DDD_DDD.Att08b;
-            var roottop = root.Envelope.Body.DDD_DDD;
-            var att01d= roottop.Att01d;
+            var dddDdd = root.Envelope.Body.DDD_DDD;
+            var att01d= dddDdd.Att01d;
             // Ko se polje 'N.E20' ne izpolni
             if (NullToZero(att.N.E20) > 0)
                 att.N.AddPropertyError("E20", _mustBeNull2011);
@@ -60,15 +60,15 @@ namespace Quataza.Validation.Ddd.V010
 
             // Both sides go through NullToZero, so an empty E60Sum matches an empty or zero E675.
             // The error lands on Att08b, which is the same object as att.
-            if ((roottop.VrstaOdhodkov==DDD_DDD.VrstaOdhodkovEnum.Dejanski) && NullToZero(att.E60Sum)!=NullToZero(att01d.E675))
+            if ((dddDdd.VrstaOdhodkov==DDD_DDD.VrstaOdhodkovEnum.Dejanski) && NullToZero(att.E60Sum)!=NullToZero(att01d.E675))
             {
-                roottop.Att08b.AddPropertyError("E60Sum", "Skupni znesek  koriščenje davčne olajšave v dav. obd (kolona 6) mora biti enak polju 15.5 na osnovnem obrazcu.");
+                dddDdd.Att08b.AddPropertyError("E60Sum", "Skupni znesek  koriščenje davčne olajšave v dav. obd (kolona 6) mora biti enak polju 15.5 na osnovnem obrazcu.");
             }
 
             // OBDOBJE za vrstici "SKUPAJ" in "R"
             if (att.N.PeriodStart != null && att.N.PeriodEnd != null &&
-                (att.N.PeriodStart != roottop.PeriodStart ||
-                 att.N.PeriodEnd != roottop.PeriodEnd))
+                (att.N.PeriodStart != dddDdd.PeriodStart ||
+                 att.N.PeriodEnd != dddDdd.PeriodEnd))
                 att.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna");
 
             // The loop below reads index - 1 as the preceding row, so this order, N5 first and N
@@ -92,7 +92,7 @@ namespace Quataza.Validation.Ddd.V010
                 attachment: att,
                 maxMonthsDiference: 99999,
                 oldestYear:2007,
-                periodEnd: roottop.PeriodEnd);
+                periodEnd: dddDdd.PeriodEnd);
 
 
            for (var index = 0; index < periodData.Length; index++)
@@ -103,7 +103,7 @@ namespace Quataza.Validation.Ddd.V010
                // A row whose start lies after 2011 is flagged whatever its amounts; a row with no
                // start date is skipped here.
                if ((period.PeriodStart!=null)&&(period.PeriodStart.Value.Year>2011)) period.AddPropertyError("PeriodStart", "Olajšavo je bilo možno uveljavljati le do konca koledarskega leta 2011.");
-               if (roottop.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
+               if (dddDdd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                {
                    // The first row has no predecessor and is skipped. Otherwise, use in a row is
                    // refused while the previous row still has a positive remainder; e.g. previous

@@ -84,7 +84,7 @@ namespace Quataza.Validation.Ddpo.V005 {
 
             // Totals of E70 usage split by the year a period ends, before 2006 or from 2006 on,
             // and used only while every period lies within one calendar year.
-            decimal e70othomething = 0;
+            decimal e70before2006 = 0;
             decimal e70after2006 = 0;
 
             // Cleared as soon as any row spans two calendar years or lacks a date, which switches
@@ -117,7 +117,7 @@ namespace Quataza.Validation.Ddpo.V005 {
                 if (data.PeriodStart.HasValue && data.PeriodEnd.HasValue && data.PeriodStart.Value.Year == data.PeriodEnd.Value.Year)
                 {
                     if (data.PeriodEnd.Value.Year < 2006)
-                        e70othomething += NullToZero(data.E70);
+                        e70before2006 += NullToZero(data.E70);
                     else
                         e70after2006 += NullToZero(data.E70);
                 }
@@ -151,7 +151,7 @@ namespace Quataza.Validation.Ddpo.V005 {
             {
                 // The total before 2006 is compared with E850 and the total from 2006 on with
                 // E843, and both must match to pass.
-                if (e70othomething != NullToZero(doddpo.E850) ||
+                if (e70before2006 != NullToZero(doddpo.E850) ||
                     e70after2006 != NullToZero(doddpo.E843))
                 {
                     att.AddPropertyError("E70Sum", "Vsota kolone 9 v vrsticah do leta 2005 mora biti enaka 15.5, od 2006 dalje pa 15.6 osnovnega obrazca.", WarningForBackEndAndErrorForOther);

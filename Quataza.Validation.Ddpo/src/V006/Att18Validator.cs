@@ -103,9 +103,9 @@ namespace Quataza.Validation.Ddpo.V006 {
 			}
 
 			// 7.12 must equal 1% of SumE90, rounded up. For example, SumE90 = 12345 gives 123.45.
-			var elemch31 = NullToZero(att18.SumE90) / 100;
-			elemch31 = CurrencyHelper.EURRoundUp(elemch31);
-			if (elemch31 != NullToZero(dod_ddpo.E648)) {
+			var e648 = NullToZero(att18.SumE90) / 100;
+			e648 = CurrencyHelper.EURRoundUp(e648);
+			if (e648 != NullToZero(dod_ddpo.E648)) {
 				dod_ddpo.AddPropertyError("E648", "Vrednost v 7.12 obračuna mora biti enaka 1% vsote v koloni 10 priloge 18", WarningForBackEndAndErrorForOther);
 			}
 

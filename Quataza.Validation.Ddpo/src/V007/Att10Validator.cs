@@ -40,15 +40,15 @@ namespace Quataza.Validation.Ddpo.V007
                 if (correction.PeriodEnd < correction.PeriodStart)
                     correction.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma začetka obdobja");
 
-                string okidok;
+                string periodPrefix;
                 // This prefix is added to the table messages so errors can be told apart between
                 // correction periods.
                 if (correction.PeriodStart != null && correction.PeriodEnd != null)
-                    okidok = "(Od " + ((DateTime)correction.PeriodStart).ToString("d") + " Do " + ((DateTime)correction.PeriodEnd).ToString("d") + ") ";
+                    periodPrefix = "(Od " + ((DateTime)correction.PeriodStart).ToString("d") + " Do " + ((DateTime)correction.PeriodEnd).ToString("d") + ") ";
                 else
-                    okidok = "(napačno obdobje)";
+                    periodPrefix = "(napačno obdobje)";
 
-                CheckTable(correction.CountryList, okidok);
+                CheckTable(correction.CountryList, periodPrefix);
             }
         }
 

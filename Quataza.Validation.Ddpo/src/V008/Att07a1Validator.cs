@@ -39,8 +39,8 @@ namespace Quataza.Validation.Ddpo.V008
                 {
                     // Lower bound for a 2011/2012 year: 40% of the 7a1 total. Example: E90 1000
                     // allows 7a row N column 2 from 400 to 1000.
-                    decimal lambda = NullToZero(att07a1.E90) * (decimal)40 / (decimal)100;
-                    if (NullToZero(att07a.N.E10) < lambda || NullToZero(att07a.N.E10) > NullToZero(att07a1.E90))
+                    decimal lowerBound = NullToZero(att07a1.E90) * (decimal)40 / (decimal)100;
+                    if (NullToZero(att07a.N.E10) < lowerBound || NullToZero(att07a.N.E10) > NullToZero(att07a1.E90))
                     {
                         att07a1.AddPropertyError("E90", "Za obračune za poslovno leto 2011/2012 mora biti znesek v koloni 2 vrstice n priloge 7a med 40% in 100% zneska Skupaj iz priloge 1 po Pravilniku RR", ErrorType.Error);
                         att07a.N.AddPropertyError("E10", "Za obračune za poslovno leto 2011/2012 mora biti znesek v koloni 2 vrstice n priloge 7a med 40% in 100% zneska Skupaj iz priloge 1 po Pravilniku RR", ErrorType.Error);
