@@ -30,7 +30,7 @@ namespace Quataza.Validation.Ddd.V004
             string reginCode = CommunityLoader.GetCommunityByCode(root.MetaData.CommunityCode).RegionCode;
             // The relief is picked by the year of the period end, not the start. A period that
             // starts in one year and ends in the next uses the later year's value.
-            decimal value = RegionReliefLoader.GetRegionReliefByYearCode((int)ddd.PeriodEnd.Value.Year, reginCode);
+            decimal value = RegionReliefLoader.GetRegionReliefByYearCode(ddd.PeriodEnd.Value.Year, reginCode);
             if (value== 20m)
             {
                 ddd.Att08b.ReliefType = ReliefTypeEnum.Relief20;

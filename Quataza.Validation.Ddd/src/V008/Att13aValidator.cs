@@ -60,7 +60,7 @@ namespace Quataza.Validation.Ddd.V008
                     {
                         // This needs the return's PeriodEnd to be set, because .Value throws
                         // otherwise; a member who is not found produces only a warning.
-                        if (!(EeofDataManager.IsInsured(a13Row.TaxNo, (int)ddd.PeriodEnd.Value.Year)))
+                        if (!(EeofDataManager.IsInsured(a13Row.TaxNo, ddd.PeriodEnd.Value.Year)))
                         {
                             a13Row.AddPropertyError("TaxNo", "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.Warning);
                         }

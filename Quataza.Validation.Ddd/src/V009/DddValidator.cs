@@ -197,7 +197,7 @@ namespace Quataza.Validation.Ddd.V009
 					// Asks the register about the whole next calendar year. For example, a period
 					// ending in year Y is checked from the 1st of January to the 31st of December
 					// of Y+1.
-					if (ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item , new DateTime((int)ddd.PeriodEnd.Value.Year + 1, 1, 01), new DateTime((int)ddd.PeriodEnd.Value.Year + 1, 12, 31)))
+					if (ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item , new DateTime(ddd.PeriodEnd.Value.Year + 1, 1, 01), new DateTime(ddd.PeriodEnd.Value.Year + 1, 12, 31)))
                         ddd.MannerChange.AddPropertyError("IsNormNextYear", "V evidenci normirancev že obstaja prijava za naslednje leto", ErrorType.Error);
 					// The outer condition already requires a taxpayer-created return, so inside
 					// this block this warning is always added.
@@ -224,7 +224,7 @@ namespace Quataza.Validation.Ddd.V009
 				// or leaving is impossible.
 				if (procPath.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == ValidationMode.Send && root.MetaData.CreationOrgin == OrginEnum.TaxPayer)
 				{
-					if (!ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item , new DateTime((int)ddd.PeriodEnd.Value.Year + 1, 1, 01), new DateTime((int)ddd.PeriodEnd.Value.Year + 1, 12, 31)))
+					if (!ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item , new DateTime(ddd.PeriodEnd.Value.Year + 1, 1, 01), new DateTime(ddd.PeriodEnd.Value.Year + 1, 12, 31)))
                         ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "V evidenci normirancev ni prijave za naslednje leto, zato izstop ni možen", ErrorType.Error);
 					if (root.MetaData.CreationOrgin == OrginEnum.TaxPayer) ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če je v obračunu, ki ni prevzet preko eDavkov, označeno obvestilo o izstopu iz normiranstva, morate ta podatek ročno vnesti skozi RDZ.", ErrorType.Warning);
 					if (ExternalDataControler.NormDataManager.StVlog(root.GetEdpTaxPayer().Item , dateReceive) > 0)

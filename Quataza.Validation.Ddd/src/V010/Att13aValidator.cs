@@ -60,7 +60,7 @@ namespace Quataza.Validation.Ddd.V010
                     {
                         // PeriodEnd must be set here, because .Value on an empty nullable throws.
                         // Only its year is passed.
-                        if (!ExternalDataControler.EeofDataManager.IsInsured(row.TaxNo, (int)ddd_ddd.PeriodEnd.Value.Year))
+                        if (!ExternalDataControler.EeofDataManager.IsInsured(row.TaxNo, ddd_ddd.PeriodEnd.Value.Year))
                         {                            
                             // A number missing from the insured list is reported only as Info.
                             row.AddPropertyError("TaxNo", "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.Info);

@@ -89,7 +89,7 @@ namespace Quataza.Validation.Ddpo.V003 {
 					// falls to the second year. Example: 3 of 12 months on 1200 gives 300 and 900.
 					tmpZnes = ((stMesFirstYear * NullToZero(ddpo.E940)) / stMes);
 					tmpDavznos = NullToZero(ddpo.E940) - tmpZnes;
-					znes17 = ((tmpZnes * Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYear((int)ddpo.PeriodStart.Value.Year).TaxRate) + (tmpDavznos * Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYear((int)ddpo.PeriodEnd.Value.Year).TaxRate)) / 100;
+					znes17 = ((tmpZnes * Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYear(ddpo.PeriodStart.Value.Year).TaxRate) + (tmpDavznos * Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYear(ddpo.PeriodEnd.Value.Year).TaxRate)) / 100;
 					calcZnes = true;
 					if (NullToZero(ddpo.E940) != 0) {
 						st17 = (znes17 * 100) / NullToZero(ddpo.E940);
@@ -120,7 +120,7 @@ namespace Quataza.Validation.Ddpo.V003 {
 					decimal tmpZnes, tmpDavznos;
 					tmpZnes = ((stMesFirstYear * NullToZero(ddpo.E1030)) / stMes);
 					tmpDavznos = NullToZero(ddpo.E1030) - tmpZnes;
-					znes26 = ((tmpZnes * Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYear((int)ddpo.PeriodStart.Value.Year).TaxRate) + (tmpDavznos * Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYear((int)ddpo.PeriodEnd.Value.Year).TaxRate)) / 100;
+					znes26 = ((tmpZnes * Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYear(ddpo.PeriodStart.Value.Year).TaxRate) + (tmpDavznos * Quataza.Common.Registers.TaxDdpoLoader.GetTaxClassesDdpoByYear(ddpo.PeriodEnd.Value.Year).TaxRate)) / 100;
 					calcZnes = true;
 					if (NullToZero(ddpo.E1030) != 0) {
 						st26 = (znes26 * 100) / NullToZero(ddpo.E1030);

@@ -9,7 +9,7 @@ namespace Quataza.Validation.Ddpo.V003 {
 			if (ddpo.EconomicZoneNo == 1 && ddpo.EconomicZoneNo != null) {
 				ddpo.E950Per = 10;
 			} else if (ddpo.PeriodEnd.Value.Year == ddpo.PeriodStart.Value.Year) {
-				ddpo.E950Per = TaxDdpoLoader.GetTaxClassesDdpoByYear((int)ddpo.PeriodEnd.Value.Year).TaxRate;
+				ddpo.E950Per = TaxDdpoLoader.GetTaxClassesDdpoByYear(ddpo.PeriodEnd.Value.Year).TaxRate;
 			} else {
 				 ddpo.E950Per = PerForTwoYears(ddpo);
 			}
@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddpo.V003 {
 				string regionCode = community.RegionCode;
 				// Only a regional relief of exactly 20 selects Item20. Any other value gives
 				// Item10.
-				decimal regionRelief = RegionReliefLoader.GetRegionReliefByYearCode((int)ddpo.PeriodEnd.Value.Year, regionCode);
+				decimal regionRelief = RegionReliefLoader.GetRegionReliefByYearCode(ddpo.PeriodEnd.Value.Year, regionCode);
 				if (regionRelief == 20) {
 					ddpo.Att07b.ReliefType = Quataza.Classes.Ddpo.V003.Att07b.ReliefTypeEnum.Relief20;
 				} else {
@@ -69,8 +69,8 @@ namespace Quataza.Validation.Ddpo.V003 {
 
 			// Weights each year's rate by its share of months. Example: 3 of 12 months at 20 and 9
 			// at 22 gives 5 + 16.5 = 21.5, which is then rounded up to cents.
-			decimal tmpMesFirstYear = (decimal)stMesFirstYear / stMes * TaxDdpoLoader.GetTaxClassesDdpoByYear((int)ddpo.PeriodStart.Value.Year).TaxRate;
-			decimal tmpMesSecondYear = (1 - (decimal)stMesFirstYear / stMes) * TaxDdpoLoader.GetTaxClassesDdpoByYear((int)ddpo.PeriodEnd.Value.Year).TaxRate;
+			decimal tmpMesFirstYear = (decimal)stMesFirstYear / stMes * TaxDdpoLoader.GetTaxClassesDdpoByYear(ddpo.PeriodStart.Value.Year).TaxRate;
+			decimal tmpMesSecondYear = (1 - (decimal)stMesFirstYear / stMes) * TaxDdpoLoader.GetTaxClassesDdpoByYear(ddpo.PeriodEnd.Value.Year).TaxRate;
 			decimal per = tmpMesFirstYear + tmpMesSecondYear;
 			per = CurrencyHelper.EURRoundUp(per);
 			return per;

@@ -104,7 +104,7 @@ namespace Quataza.Validation.Ddpo.V005
 					// = 1200 gives E1 = 900 and E2 = 300, each taxed at its own year's rate.
 					E1 = stMesFirstYear * NullToZero ( ddpo.E940 ) / stMes;
 					E2 = NullToZero ( ddpo.E940 ) - E1;
-					znes17 = ( E1 * TaxDdpoLoader.GetTaxClassesDdpoByYearDate ( (int)ddpo.PeriodStart.Value.Year, root.MetaData.ReceivedOn ).TaxRate + E2 * TaxDdpoLoader.GetTaxClassesDdpoByYearDate ( (int)ddpo.PeriodEnd.Value.Year, root.MetaData.ReceivedOn ).TaxRate ) / 100;
+					znes17 = ( E1 * TaxDdpoLoader.GetTaxClassesDdpoByYearDate ( ddpo.PeriodStart.Value.Year, root.MetaData.ReceivedOn ).TaxRate + E2 * TaxDdpoLoader.GetTaxClassesDdpoByYearDate ( ddpo.PeriodEnd.Value.Year, root.MetaData.ReceivedOn ).TaxRate ) / 100;
 					calcZnes = true;
 					if ( NullToZero ( ddpo.E940 ) != 0 )
 					{

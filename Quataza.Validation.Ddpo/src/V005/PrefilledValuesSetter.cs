@@ -23,7 +23,7 @@ namespace Quataza.Validation.Ddpo.V005
       {
 				
         if ( ddpo.PeriodEnd.Value.Year == ddpo.PeriodStart.Value.Year )
-					ddpo.E950Per = TaxDdpoLoader.GetTaxClassesDdpoByYearDate ( (int)ddpo.PeriodEnd.Value.Year, root.MetaData.ReceivedOn ).TaxRate;
+					ddpo.E950Per = TaxDdpoLoader.GetTaxClassesDdpoByYearDate ( ddpo.PeriodEnd.Value.Year, root.MetaData.ReceivedOn ).TaxRate;
         else
           ddpo.E950Per = PerForTwoYears ( ddpo.PeriodStart.Value, ddpo.PeriodEnd.Value, root );
         // The second rate covers the year after the period. When the next day and the date one
@@ -43,7 +43,7 @@ namespace Quataza.Validation.Ddpo.V005
       {
 				string regionCode = CommunityLoader.GetCommunityByCode ( root.MetaData.CommunityCode ).RegionCode;
 
-				decimal per = RegionReliefLoader.GetRegionReliefByYearCode ( (int)ddpo.PeriodEnd.Value.Year, regionCode );
+				decimal per = RegionReliefLoader.GetRegionReliefByYearCode ( ddpo.PeriodEnd.Value.Year, regionCode );
         // Only a regional relief of exactly 20 sets the flag to Yes.
         if ( per == 20 )
 					ddpo.Att07b.ReliefType = Att07b.ReliefTypeEnum.Relief20;

@@ -1689,7 +1689,7 @@ namespace Quataza.Validation.Ddpo.V007
 			// The month split assumes the period crosses exactly one year boundary. For 1.7.2012
 			// to 30.6.2013: total 12+6-7+1 = 12 months, of which 6 fall in the old year and 6 in
 			// the new one.
-			int numberOfMonths = 12 + (int)periodEnd.Month - (int)periodStart.Month + 1;
+			int numberOfMonths = 12 + periodEnd.Month - periodStart.Month + 1;
 			int monthInOldYear = 12 - periodStart.Month + 1;
 			int monthInNewYear = periodEnd.Month;
 

@@ -164,7 +164,7 @@ namespace Quataza.Validation.Ddpo.V008
 			// E660, so at most one of the two is non-zero.
 			if (E210 < 0 && E210 != null)
 			{
-				obj.E670 = E210 * (decimal)-1;
+				obj.E670 = E210 * -1;
 				obj.E660 = 0;
 			}
 			else
@@ -321,7 +321,7 @@ namespace Quataza.Validation.Ddpo.V008
 			// and leaves E1010 at zero.
 			if (E980 < 0 && E980 != null)
 			{
-				obj.E1020 = E980 * (decimal)-1;
+				obj.E1020 = E980 * -1;
 				obj.E1010 = 0;
 			}
 			else
@@ -410,12 +410,12 @@ namespace Quataza.Validation.Ddpo.V008
 
 			if (base.NullToZero(obj.E1040) > 400)
 			{
-				obj.E1050 = base.NullToZero(obj.E1040) / (decimal)(12);
+				obj.E1050 = base.NullToZero(obj.E1040) / 12;
 				obj.E1060 = 0;
 			}
 			else
 			{
-				obj.E1060 = base.NullToZero(obj.E1040) / (decimal)(4);
+				obj.E1060 = base.NullToZero(obj.E1040) / 4;
 				obj.E1050 = 0;
 			}
 

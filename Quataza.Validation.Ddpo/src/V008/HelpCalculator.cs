@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddpo.V008
 		{
 			if(ddpo.PeriodStart.Value.Year == ddpo.PeriodEnd.Value.Year)
 			{
-				stMes = (int)(ddpo.PeriodEnd.Value.Month - ddpo.PeriodStart.Value.Month + 1);
+				stMes = ddpo.PeriodEnd.Value.Month - ddpo.PeriodStart.Value.Month + 1;
 				if (ddpo.PeriodStart.Value.Day > 15) { stMes--; }
 				if (ddpo.PeriodEnd.Value.Day < 16) { stMes --; }
 				// A period inside a single month can reach zero or below; at least one month is
@@ -37,7 +37,7 @@ namespace Quataza.Validation.Ddpo.V008
 			{
 				// Spans across a year boundary add 12, which assumes the end lies in the very next
 				// year.
-				stMes = (int)(12 + ddpo.PeriodEnd.Value.Month - ddpo.PeriodStart.Value.Month + 1);
+				stMes = 12 + ddpo.PeriodEnd.Value.Month - ddpo.PeriodStart.Value.Month + 1;
 
 				stMesFirstYear = 12 - ddpo.PeriodStart.Value.Month + 1;
 				stMesSecondYear = ddpo.PeriodEnd.Value.Month;
@@ -79,7 +79,7 @@ namespace Quataza.Validation.Ddpo.V008
 
 			if(d1.Year == d2.Year)
 			{
-				stMes = (int)(d2.Month - d1.Month + 1);
+				stMes = d2.Month - d1.Month + 1;
 				if(d1.Day > 15) { stMes--; }
 				if(d2.Day < 16) { stMes--; }
 				if(stMes < 1) { stMes = 1; }
@@ -88,7 +88,7 @@ namespace Quataza.Validation.Ddpo.V008
 			}
 			else
 			{
-				stMes = (int)(12 + d2.Month - d1.Month + 1);
+				stMes = 12 + d2.Month - d1.Month + 1;
 
 				stMesFirstYear = 12 - d1.Month + 1;
 				stMesSecondYear = d2.Month;
