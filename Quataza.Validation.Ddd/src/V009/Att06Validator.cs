@@ -30,11 +30,11 @@ namespace Quataza.Validation.Ddd.V009
 
             if (att.N.E20.HasValue)
             {
-                att.N.AddPropertyError("E20", "Polje mora biti prazno.", ErrorType.Error);
+                att.N.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
             }
             if (att.N.E40.HasValue)
             {
-                att.N.AddPropertyError("E40", "Polje mora biti prazno.", ErrorType.Error);
+                att.N.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
             }
             // Under VrstaOdhodkov _0 the attachment must agree with the main form: E40Sum with
             // Att01d.E660, and row N's E10 with Att01d.E640. Empty values on either side count as
