@@ -2,22 +2,6 @@ using System;
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddpo.V001;
 using Quataza.Validations.Common;
-using Quataza.Validations.Common.Atts;
-using positiveNumberAttribute = Quataza.Validations.Common.Atts.Attribute;
-using numberAttribute = Quataza.Validations.Common.Atts.Attribute;
-using maxNumberAttribute = Quataza.Validations.Common.Atts.Attribute;
-using fkemsoAttribute = Quataza.Validations.Common.Atts.Attribute;
-using fkemsoruAttribute = Quataza.Validations.Common.Atts.Attribute;
-using ibanAttribute = Quataza.Validations.Common.Atts.Attribute;
-using bicAttribute = Quataza.Validations.Common.Atts.Attribute;
-using singleStringAttribute = Quataza.Validations.Common.Atts.Attribute;
-using fieldTextHrAttribute = Quataza.Validations.Common.Atts.Attribute;
-using fieldAddressHrAttribute = Quataza.Validations.Common.Atts.Attribute;
-using sectionHrAttribute = Quataza.Validations.Common.Atts.Attribute;
-using mSoftDateOnlyAttribute = Quataza.Validations.Common.Atts.Attribute;
-using dateRPFormatAttribute = Quataza.Validations.Common.Atts.Attribute;
-using logicalAttribute = Quataza.Validations.Common.Atts.Attribute;
-using numberFieldGroupAttribute = Quataza.Validations.Common.Atts.Attribute;
 
 namespace Quataza.Validation.Ddpo.V001
 {

@@ -1,7 +1,6 @@
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddpo.V004;
 using Quataza.Validations.Common;
-using Quataza.Validations.Common.Atts;
 
 namespace Quataza.Validation.Ddpo.V004
 {

@@ -2,7 +2,6 @@ using System;
 using Quataza.Classes.Common;
 using Quataza.Classes.Ddpo.V004;
 using Quataza.Validations.Common;
-using Quataza.Validations.Common.Atts;
 using Quataza.Common.Interfaces;
 using Quataza.Validation.Ddpo.V004;
 namespace Quataza.Validation.Ddpo.V004
