@@ -1035,107 +1035,107 @@ namespace Quataza.Classes.Ddpo.V007 {
         {
             Quataza.Common.PreviousPeriodsData previousPeriods = new Quataza.Common.PreviousPeriodsData();
 
-            Att05 getAtt05 = (Att05)this.Envelope.Body.DOD_DDPO.Att05;
+            Att05 att05 = this.Envelope.Body.DOD_DDPO.Att05;
             // Rows are listed from the oldest (N20) to the current period (N). Only rows with both
             // dates set are kept, so the output stays in chronological order with gaps removed. A
             // row that is not a PeriodAtt05Data makes the foreach cast throw InvalidCastException.
-            INPeriodRow[] nPeriodRowArray1 = new INPeriodRow[21] { getAtt05.N20, getAtt05.N19, getAtt05.N18, getAtt05.N17, getAtt05.N16, getAtt05.N15, getAtt05.N14, getAtt05.N13, getAtt05.N12, getAtt05.N11, getAtt05.N10, getAtt05.N9, getAtt05.N8, getAtt05.N7, getAtt05.N6, getAtt05.N5, getAtt05.N4, getAtt05.N3, getAtt05.N2, getAtt05.N1, getAtt05.N };
-            ArrayList list1 = new ArrayList();
-            foreach (Att05.PeriodAtt05Data valueInPeriod1 in nPeriodRowArray1)
+            INPeriodRow[] att05Periods = new INPeriodRow[21] { att05.N20, att05.N19, att05.N18, att05.N17, att05.N16, att05.N15, att05.N14, att05.N13, att05.N12, att05.N11, att05.N10, att05.N9, att05.N8, att05.N7, att05.N6, att05.N5, att05.N4, att05.N3, att05.N2, att05.N1, att05.N };
+            ArrayList att05Values = new ArrayList();
+            foreach (Att05.PeriodAtt05Data period in att05Periods)
             {
-                if (valueInPeriod1.PeriodStart.HasValue && valueInPeriod1.PeriodEnd.HasValue)
+                if (period.PeriodStart.HasValue && period.PeriodEnd.HasValue)
                 {
-                    ValueInPeriod valueInPeriod2 = new ValueInPeriod();
-                    valueInPeriod2.PeriodStart = valueInPeriod1.PeriodStart;
-                    valueInPeriod2.PeriodEnd = valueInPeriod1.PeriodEnd;
-                    valueInPeriod2.PerValue = valueInPeriod1.E60;
-                    list1.Add((object)valueInPeriod2);
+                    ValueInPeriod valueInPeriod = new ValueInPeriod();
+                    valueInPeriod.PeriodStart = period.PeriodStart;
+                    valueInPeriod.PeriodEnd = period.PeriodEnd;
+                    valueInPeriod.PerValue = period.E60;
+                    att05Values.Add(valueInPeriod);
                 }
             }
-            previousPeriods.PeriodsOfAtt05Values = (ValueInPeriod[])list1.ToArray(typeof(ValueInPeriod));
+            previousPeriods.PeriodsOfAtt05Values = (ValueInPeriod[])att05Values.ToArray(typeof(ValueInPeriod));
 
-            ArrayList list2 = new ArrayList();
+            ArrayList att06Values = new ArrayList();
             // PeriodsOfAtt06Values is always an empty array.
-            previousPeriods.PeriodsOfAtt06Values = (ValueInPeriod[])list2.ToArray(typeof(ValueInPeriod));
+            previousPeriods.PeriodsOfAtt06Values = (ValueInPeriod[])att06Values.ToArray(typeof(ValueInPeriod));
 
-            Att06a getAtt06a = (Att06a)this.Envelope.Body.DOD_DDPO.Att06a;
-            INPeriodRow[] nPeriodRowArray3 = new INPeriodRow[8] { getAtt06a.N7, getAtt06a.N6, getAtt06a.N5, getAtt06a.N4, getAtt06a.N3, getAtt06a.N2, getAtt06a.N1, getAtt06a.N };
-            ArrayList list3 = new ArrayList();
-            foreach (Att06a.PeriodAtt06aData valueInPeriod3 in nPeriodRowArray3)
+            Att06a att06a = this.Envelope.Body.DOD_DDPO.Att06a;
+            INPeriodRow[] att06aPeriods = new INPeriodRow[8] { att06a.N7, att06a.N6, att06a.N5, att06a.N4, att06a.N3, att06a.N2, att06a.N1, att06a.N };
+            ArrayList att06aValues = new ArrayList();
+            foreach (Att06a.PeriodAtt06aData period in att06aPeriods)
             {
-                if (valueInPeriod3.PeriodStart.HasValue && valueInPeriod3.PeriodEnd.HasValue)
+                if (period.PeriodStart.HasValue && period.PeriodEnd.HasValue)
                 {
-                    ValueInPeriod valueInPeriod2 = new ValueInPeriod();
-                    valueInPeriod2.PeriodStart = valueInPeriod3.PeriodStart;
-                    valueInPeriod2.PeriodEnd = valueInPeriod3.PeriodEnd;
-                    valueInPeriod2.PerValue = valueInPeriod3.E100;
-                    list3.Add((object)valueInPeriod2);
+                    ValueInPeriod valueInPeriod = new ValueInPeriod();
+                    valueInPeriod.PeriodStart = period.PeriodStart;
+                    valueInPeriod.PeriodEnd = period.PeriodEnd;
+                    valueInPeriod.PerValue = period.E100;
+                    att06aValues.Add(valueInPeriod);
                 }
             }
-            previousPeriods.PeriodsOfAtt06aValues = (ValueInPeriod[])list3.ToArray(typeof(ValueInPeriod));
+            previousPeriods.PeriodsOfAtt06aValues = (ValueInPeriod[])att06aValues.ToArray(typeof(ValueInPeriod));
 
-            Att07a getAtt07a = (Att07a)this.Envelope.Body.DOD_DDPO.Att07a;
-            INPeriodRow[] nPeriodRowArray5 = new INPeriodRow[8] { getAtt07a.N7, getAtt07a.N6, getAtt07a.N5, getAtt07a.N4, getAtt07a.N3, getAtt07a.N2, getAtt07a.N1, getAtt07a.N };
-            ArrayList list5 = new ArrayList();
-            foreach (Att07a.PeriodAtt07aData valueInPeriod5 in nPeriodRowArray5)
+            Att07a att07a = this.Envelope.Body.DOD_DDPO.Att07a;
+            INPeriodRow[] att07aPeriods = new INPeriodRow[8] { att07a.N7, att07a.N6, att07a.N5, att07a.N4, att07a.N3, att07a.N2, att07a.N1, att07a.N };
+            ArrayList att07aValues = new ArrayList();
+            foreach (Att07a.PeriodAtt07aData period in att07aPeriods)
             {
-                if (valueInPeriod5.PeriodStart.HasValue && valueInPeriod5.PeriodEnd.HasValue)
+                if (period.PeriodStart.HasValue && period.PeriodEnd.HasValue)
                 {
-                    ValueInPeriod valueInPeriod2 = new ValueInPeriod();
-                    valueInPeriod2.PeriodStart = valueInPeriod5.PeriodStart;
-                    valueInPeriod2.PeriodEnd = valueInPeriod5.PeriodEnd;
-                    valueInPeriod2.PerValue = valueInPeriod5.E80;
-                    list5.Add((object)valueInPeriod2);
+                    ValueInPeriod valueInPeriod = new ValueInPeriod();
+                    valueInPeriod.PeriodStart = period.PeriodStart;
+                    valueInPeriod.PeriodEnd = period.PeriodEnd;
+                    valueInPeriod.PerValue = period.E80;
+                    att07aValues.Add(valueInPeriod);
                 }
             }
-            previousPeriods.PeriodsOfAtt07aValues = (ValueInPeriod[])list5.ToArray(typeof(ValueInPeriod));
+            previousPeriods.PeriodsOfAtt07aValues = (ValueInPeriod[])att07aValues.ToArray(typeof(ValueInPeriod));
 
-            Att07b getAtt07b = (Att07b)this.Envelope.Body.DOD_DDPO.Att07b;
-            INPeriodRow[] nPeriodRowArray7 = new INPeriodRow[8] { getAtt07b.N7, getAtt07b.N6, getAtt07b.N5, getAtt07b.N4, getAtt07b.N3, getAtt07b.N2, getAtt07b.N1, getAtt07b.N };
-            ArrayList list7 = new ArrayList();
-            foreach (Att07b.PeriodAtt07bData valueInPeriod7 in nPeriodRowArray7)
+            Att07b att07b = this.Envelope.Body.DOD_DDPO.Att07b;
+            INPeriodRow[] att07bPeriods = new INPeriodRow[8] { att07b.N7, att07b.N6, att07b.N5, att07b.N4, att07b.N3, att07b.N2, att07b.N1, att07b.N };
+            ArrayList att07bValues = new ArrayList();
+            foreach (Att07b.PeriodAtt07bData period in att07bPeriods)
             {
-                if (valueInPeriod7.PeriodStart.HasValue && valueInPeriod7.PeriodEnd.HasValue)
+                if (period.PeriodStart.HasValue && period.PeriodEnd.HasValue)
                 {
-                    ValueInPeriod valueInPeriod2 = new ValueInPeriod();
-                    valueInPeriod2.PeriodStart = valueInPeriod7.PeriodStart;
-                    valueInPeriod2.PeriodEnd = valueInPeriod7.PeriodEnd;
-                    valueInPeriod2.PerValue = valueInPeriod7.E80;
-                    list7.Add((object)valueInPeriod2);
+                    ValueInPeriod valueInPeriod = new ValueInPeriod();
+                    valueInPeriod.PeriodStart = period.PeriodStart;
+                    valueInPeriod.PeriodEnd = period.PeriodEnd;
+                    valueInPeriod.PerValue = period.E80;
+                    att07bValues.Add(valueInPeriod);
                 }
             }
-            previousPeriods.PeriodsOfAtt07bValues = (ValueInPeriod[])list7.ToArray(typeof(ValueInPeriod));
+            previousPeriods.PeriodsOfAtt07bValues = (ValueInPeriod[])att07bValues.ToArray(typeof(ValueInPeriod));
 
             // Only table B of Att09 is read. It holds five rows, N4 down to N.
-            Att09.TableBData getAtt09 = ((Att09.TableBData)this.Envelope.Body.DOD_DDPO.Att09.TableB);
-            INPeriodRow[] nPeriodRowArray9 = new INPeriodRow[5] { getAtt09.N4, getAtt09.N3, getAtt09.N2, getAtt09.N1, getAtt09.N };
-            ArrayList list9 = new ArrayList();
-            foreach (Att09.TableBData.PeriodAtt09Data valueInPeriod9 in nPeriodRowArray9)
+            Att09.TableBData att09 = this.Envelope.Body.DOD_DDPO.Att09.TableB;
+            INPeriodRow[] att09Periods = new INPeriodRow[5] { att09.N4, att09.N3, att09.N2, att09.N1, att09.N };
+            ArrayList att09Values = new ArrayList();
+            foreach (Att09.TableBData.PeriodAtt09Data period in att09Periods)
             {
-                if (valueInPeriod9.PeriodStart.HasValue && valueInPeriod9.PeriodEnd.HasValue)
+                if (period.PeriodStart.HasValue && period.PeriodEnd.HasValue)
                 {
-                    ValueInPeriod valueInPeriod2 = new ValueInPeriod();
-                    valueInPeriod2.PeriodStart = valueInPeriod9.PeriodStart;
-                    valueInPeriod2.PeriodEnd = valueInPeriod9.PeriodEnd;
-                    valueInPeriod2.PerValue = valueInPeriod9.E60;
-                    list9.Add((object)valueInPeriod2);
+                    ValueInPeriod valueInPeriod = new ValueInPeriod();
+                    valueInPeriod.PeriodStart = period.PeriodStart;
+                    valueInPeriod.PeriodEnd = period.PeriodEnd;
+                    valueInPeriod.PerValue = period.E60;
+                    att09Values.Add(valueInPeriod);
                 }
             }
-            previousPeriods.PeriodsOfAtt09Values = (ValueInPeriod[])list9.ToArray(typeof(ValueInPeriod));
+            previousPeriods.PeriodsOfAtt09Values = (ValueInPeriod[])att09Values.ToArray(typeof(ValueInPeriod));
 
-            Att18 getAtt18 = (Att18)this.Envelope.Body.DOD_DDPO.Att18;
-            ArrayList list18 = new ArrayList();
+            Att18 att18 = this.Envelope.Body.DOD_DDPO.Att18;
+            ArrayList att18Values = new ArrayList();
             // Att18 rows are copied unfiltered, including rows with null dates, unlike the other
             // attachments.
-            foreach (Att18.RowData valueInPeriod18 in getAtt18.Table)
+            foreach (Att18.RowData row in att18.Table)
             {
-                ValueInPeriod valueInPeriod2 = new ValueInPeriod();
-                valueInPeriod2.PeriodStart = valueInPeriod18.PeriodStart;
-                valueInPeriod2.PeriodEnd = valueInPeriod18.PeriodEnd;
-                valueInPeriod2.PerValue = valueInPeriod18.E90;
-                list18.Add((object)valueInPeriod2);
+                ValueInPeriod valueInPeriod = new ValueInPeriod();
+                valueInPeriod.PeriodStart = row.PeriodStart;
+                valueInPeriod.PeriodEnd = row.PeriodEnd;
+                valueInPeriod.PerValue = row.E90;
+                att18Values.Add(valueInPeriod);
             }
-            previousPeriods.PeriodsOfAtt18Values = (ValueInPeriod[])list18.ToArray(typeof(ValueInPeriod));
+            previousPeriods.PeriodsOfAtt18Values = (ValueInPeriod[])att18Values.ToArray(typeof(ValueInPeriod));
 
             return previousPeriods;
         }
