@@ -666,7 +666,7 @@ namespace Quataza.Classes.Ddpo.V009 {
                         idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddMonths(3));
                     }
                     else {
-                        idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(UlatotavljanjeDavka.StatusChangeDetails.RegistrationDate.Value.AddDays((double)(30)));
+                        idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(UlatotavljanjeDavka.StatusChangeDetails.RegistrationDate.Value.AddDays(30));
                     }
                     if ((UlatotavljanjeDavka.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)) {
                         idata.VrstaObracuna.K2 = 1;
@@ -707,7 +707,7 @@ namespace Quataza.Classes.Ddpo.V009 {
                     // when needed.
                     if ((UlatotavljanjeDavka.IsDebtEnforcement == true)) {
                         idata.VrstaObracuna.K1 = 3;
-                        idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays((double)(21)));
+                        idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays(21));
                     }
                     else {
                         // For dissolution, K2 is the kind of procedure (1 bankruptcy, 2
@@ -723,7 +723,7 @@ namespace Quataza.Classes.Ddpo.V009 {
                                     // Two months plus one day after the period end. For a period
                                     // ending on the 10th, the deadline is the 11th of the month
                                     // two months later, moved to a workday when needed.
-                                    idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddMonths(2).AddDays((double)(1)));
+                                    idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddMonths(2).AddDays(1));
                                 }
                                 else {
                                     if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)) {
@@ -735,7 +735,7 @@ namespace Quataza.Classes.Ddpo.V009 {
                                             idata.VrstaObracuna.K3 = 3;
                                             // After the procedure, the deadline is 16 days after
                                             // the period end.
-                                            idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays((double)(16)));
+                                            idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays(16));
                                         }
                                         else {
                                             // A bankruptcy stage that matches none of the three
@@ -753,7 +753,7 @@ namespace Quataza.Classes.Ddpo.V009 {
                                         idata.VrstaObracuna.K3 = 1;
                                         // Before liquidation, the deadline is 21 days after the
                                         // period end.
-                                        idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays((double)(21)));
+                                        idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays(21));
                                     }
                                     else {
                                         if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.During)) {
@@ -763,7 +763,7 @@ namespace Quataza.Classes.Ddpo.V009 {
                                         else {
                                             if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)) {
                                                 idata.VrstaObracuna.K3 = 3;
-                                                idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays((double)(16)));
+                                                idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays(16));
                                             }
                                             else {
                                                 idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddMonths(3));
@@ -776,12 +776,12 @@ namespace Quataza.Classes.Ddpo.V009 {
                                         idata.VrstaObracuna.K2 = 3;
                                         // Reduction and other termination are both due 31 days
                                         // after the period end.
-                                        idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays((double)(31)));
+                                        idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays(31));
                                     }
                                     else {
                                         if ((UlatotavljanjeDavka.DissolvingCorporationDetails.OtherTermination == true)) {
                                             idata.VrstaObracuna.K2 = 4;
-                                            idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays((double)(31)));
+                                            idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays(31));
                                         }
                                         else {
                                             idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddMonths(3));
@@ -816,7 +816,7 @@ namespace Quataza.Classes.Ddpo.V009 {
                     if (((idata.RokOddaje.Value > _now) 
                                 || (idata.Vracilo.HasValue 
                                 && (idata.Vracilo.GetValueOrDefault() > new decimal(0))))) {
-                        idata.Valuta = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextPaydayDate(_now.AddDays((double)(30)));
+                        idata.Valuta = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextPaydayDate(_now.AddDays(30));
                         return idata;
                     }
                 }
@@ -824,13 +824,13 @@ namespace Quataza.Classes.Ddpo.V009 {
                     if (((idata.RokOddaje.Value > this.MetaData.FirstReceivedOn.Value) 
                                 || (idata.Vracilo.HasValue 
                                 && (idata.Vracilo.GetValueOrDefault() > new decimal(0))))) {
-                        idata.Valuta = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextPaydayDate(this.MetaData.FirstReceivedOn.Value.AddDays((double)(30)));
+                        idata.Valuta = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextPaydayDate(this.MetaData.FirstReceivedOn.Value.AddDays(30));
                         return idata;
                     }
                 }
                 // Reached only for a late return without a positive refund. The 30 days are
                 // counted from the deadline, not from receipt.
-                idata.Valuta = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextPaydayDate(idata.RokOddaje.Value.AddDays((double)(30)));
+                idata.Valuta = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextPaydayDate(idata.RokOddaje.Value.AddDays(30));
             }
             else {
                 // Same rule without the 30-day offset. The value date is the receipt date (or
