@@ -955,7 +955,7 @@ namespace Quataza.Classes.Ddd.V008
 
 				// The status flags below are tested in a fixed order and the first true one wins.
 				// If several are set, only the earliest in the chain decides K1 and RokOddaje.
-				DDD_DDD.AssessmentOfTaxStatusData dat = Envelope.Body.DDD_DDD.AssessmentOfTaxStatus;
+				DDD_DDD.AssessmentOfTaxStatusData assessmentOfTaxStatus = Envelope.Body.DDD_DDD.AssessmentOfTaxStatus;
 
 				returnValue.VrstaObracuna = new ImportantData.VrstaObracunaData();
 				// K1 to K4 start at 0, so any code a branch does not set stays 0 in the result.
@@ -975,64 +975,64 @@ namespace Quataza.Classes.Ddd.V008
 					* - vpis v ali izpis iz Registra pri prehodu iz glavnega v neglavni proračun oziroma obratno (zelenei tiskanici). 
 
 					*/
-				if (dat.IsAssessmentOfTaxRegular)
+				if (assessmentOfTaxStatus.IsAssessmentOfTaxRegular)
 				{
 					// Regular assessment: PeriodEnd plus three months, moved forward to a workday;
 					// a period ending at year end lands at the end of March.
 					returnValue.VrstaObracuna.K1 = 1;
 					returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddMonths(3));
 				}
-				else if (dat.IsRegularTermination)
+				else if (assessmentOfTaxStatus.IsRegularTermination)
 				{
 					// With no removal date the deadline is PeriodEnd plus 60 days. A removal on
 					// the last day of the year is treated like a regular assessment, giving
 					// PeriodEnd plus three months. Any other removal date counts 60 days from that
 					// date.
 					returnValue.VrstaObracuna.K1 = 2;
-					if (dat.RegularTerminationDetails.RegistryRemovalDate == null)
+					if (assessmentOfTaxStatus.RegularTerminationDetails.RegistryRemovalDate == null)
 						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddDays(60));
-					else if (dat.RegularTerminationDetails.RegistryRemovalDate.Value.Month == 12 &&
-							 dat.RegularTerminationDetails.RegistryRemovalDate.Value.Day == 31)
+					else if (assessmentOfTaxStatus.RegularTerminationDetails.RegistryRemovalDate.Value.Month == 12 &&
+							 assessmentOfTaxStatus.RegularTerminationDetails.RegistryRemovalDate.Value.Day == 31)
 						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddMonths(3));
 					else
-						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dat.RegularTerminationDetails.RegistryRemovalDate.Value.AddDays(60));
+						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.RegularTerminationDetails.RegistryRemovalDate.Value.AddDays(60));
 				}
-				else if (dat.IsExtraordinaryTermination)
+				else if (assessmentOfTaxStatus.IsExtraordinaryTermination)
 				{
 					// Death sets K9 to "a" and personal bankruptcy sets it to "b". Any other
 					// extraordinary termination leaves K9 empty and takes PeriodEnd plus 60 days.
 					returnValue.VrstaObracuna.K1 = 3;
-					if (dat.ExtraordinaryTerminationDetails.IsDeath)
+					if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.IsDeath)
 					{
 						returnValue.VrstaObracuna.K9 = "a";
 						// A missing date gives PeriodEnd plus 60 days. A year-end date, or any
 						// date other than PeriodEnd, gives PeriodEnd plus three months. Only a
 						// death date equal to PeriodEnd and not on the last day of the year counts
 						// 60 days from that date.
-						if (dat.ExtraordinaryTerminationDetails.DateOfDeath == null)
+						if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath == null)
 							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddDays(60));
-						else if (dat.ExtraordinaryTerminationDetails.DateOfDeath.Value.Month == 12 &&
-								 dat.ExtraordinaryTerminationDetails.DateOfDeath.Value.Day == 31)
+						else if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath.Value.Month == 12 &&
+								 assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath.Value.Day == 31)
 							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddMonths(3));
-						else if (dat.ExtraordinaryTerminationDetails.DateOfDeath.Value != dddDDD.PeriodEnd.Value)
+						else if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath.Value != dddDDD.PeriodEnd.Value)
 							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddMonths(3));
 						else
-							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dat.ExtraordinaryTerminationDetails.DateOfDeath.Value.AddDays(60));
+							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath.Value.AddDays(60));
 					}
-					else if (dat.ExtraordinaryTerminationDetails.IsPersonalBankruptcy)
+					else if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.IsPersonalBankruptcy)
 					{
 						returnValue.VrstaObracuna.K9 = "b";
 						// Bankruptcy counts 59 days, from the bankruptcy date when one is given
 						// and from PeriodEnd otherwise.
-						if (dat.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy == null)
+						if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy == null)
 							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddDays(59));
 						else
-							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dat.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy.Value.AddDays(59));
+							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy.Value.AddDays(59));
 					}
 					else
 						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddDays(60));
 				}
-				else if (dat.IsStatusChange)
+				else if (assessmentOfTaxStatus.IsStatusChange)
 				{
 					// The deadline is 30 days from RegistrationDate, or from PeriodEnd when none
 					// is given. K2 is 1 or 2 for the two detail kinds and K3 is 1 or 2 for the
@@ -1040,48 +1040,48 @@ namespace Quataza.Classes.Ddd.V008
 					// tax number and 2 as second argument. With no sub-case flag, K3 stays 0 and
 					// nothing is added.
 					returnValue.VrstaObracuna.K1 = 4;
-					if (dat.StatusChangeDetails.RegistrationDate == null)
+					if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate == null)
 						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddDays(30));
 					else
-						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dat.StatusChangeDetails.RegistrationDate.Value.AddDays(30));
+						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate.Value.AddDays(30));
 
-					if (dat.StatusChangeDetails.IsGospodarskaDruzba)
+					if (assessmentOfTaxStatus.StatusChangeDetails.IsGospodarskaDruzba)
 					{
 						returnValue.VrstaObracuna.K2 = 1;
-						if (dat.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba)
+						if (assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba)
 						{
 							returnValue.VrstaObracuna.K3 = 1;
-							returnValue.VrstaObracuna.TabDruga.Add(new ImportantData.DrugaDruzba(dat.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData.TaxNumber, 2));
+							returnValue.VrstaObracuna.TabDruga.Add(new ImportantData.DrugaDruzba(assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData.TaxNumber, 2));
 						}
-						else if (dat.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi)
+						else if (assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi)
 						{
 							returnValue.VrstaObracuna.K3 = 2;
-							returnValue.VrstaObracuna.TabDruga.Add(new ImportantData.DrugaDruzba(dat.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData.TaxNumber, 2));
+							returnValue.VrstaObracuna.TabDruga.Add(new ImportantData.DrugaDruzba(assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData.TaxNumber, 2));
 						}
 					}
-					else if (dat.StatusChangeDetails.NiGospodarskaDruzba)
+					else if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzba)
 					{
 						returnValue.VrstaObracuna.K2 = 2;
-						if (dat.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba)
+						if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba)
 						{
 							returnValue.VrstaObracuna.K3 = 1;
-							returnValue.VrstaObracuna.TabDruga.Add(new ImportantData.DrugaDruzba(dat.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData.TaxNumber, 2));
+							returnValue.VrstaObracuna.TabDruga.Add(new ImportantData.DrugaDruzba(assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData.TaxNumber, 2));
 						}
-						else if (dat.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi)
+						else if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi)
 						{
 							returnValue.VrstaObracuna.K3 = 2;
-							returnValue.VrstaObracuna.TabDruga.Add(new ImportantData.DrugaDruzba(dat.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData.TaxNumber, 2));
+							returnValue.VrstaObracuna.TabDruga.Add(new ImportantData.DrugaDruzba(assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData.TaxNumber, 2));
 						}
 					}
 
 					// DoMarca is checked first, so with both flags set K9 becomes "a"; with
 					// neither set it stays empty.
-					if (dat.StatusChangeDetails.DoMarca)
+					if (assessmentOfTaxStatus.StatusChangeDetails.DoMarca)
 						returnValue.VrstaObracuna.K9 = "a";
-					else if (dat.StatusChangeDetails.OdMarca)
+					else if (assessmentOfTaxStatus.StatusChangeDetails.OdMarca)
 						returnValue.VrstaObracuna.K9 = "b";
 				}
-				else if (dat.IsCompanyTransfer)
+				else if (assessmentOfTaxStatus.IsCompanyTransfer)
 				{
 					// K2 is first set to 1 for IsTransferZGD, then overwritten when either other
 					// flag is set: Fizicna and Pravna together give 9, Fizicna alone gives 2 and
@@ -1089,62 +1089,62 @@ namespace Quataza.Classes.Ddd.V008
 					// alone keeps 1, and no flags keep 0.
 					returnValue.VrstaObracuna.K1 = 5;
 
-					if (dat.CompanyTransferDetails.IsTransferZGD)
+					if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferZGD)
 						returnValue.VrstaObracuna.K2 = 1;
-					if (dat.CompanyTransferDetails.IsTransferFizicna && dat.CompanyTransferDetails.IsTransferPravna)
+					if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferFizicna && assessmentOfTaxStatus.CompanyTransferDetails.IsTransferPravna)
 						returnValue.VrstaObracuna.K2 = 9;
-					else if (dat.CompanyTransferDetails.IsTransferFizicna)
+					else if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferFizicna)
 						returnValue.VrstaObracuna.K2 = 2;
-					else if (dat.CompanyTransferDetails.IsTransferPravna)
+					else if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferPravna)
 						returnValue.VrstaObracuna.K2 = 3;
 
 					// Every flagged kind adds its parties to TabDruga: one ZGD entry and each
 					// Fizicna entry with 1, each Pravna entry with 2, so one transfer can add
 					// several rows.
-					if (dat.CompanyTransferDetails.IsTransferZGD)
-						returnValue.VrstaObracuna.TabDruga.Add(new ImportantData.DrugaDruzba(dat.CompanyTransferDetails.ZGDTransferData.TaxNumber, 1));
-					if (dat.CompanyTransferDetails.IsTransferFizicna)
+					if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferZGD)
+						returnValue.VrstaObracuna.TabDruga.Add(new ImportantData.DrugaDruzba(assessmentOfTaxStatus.CompanyTransferDetails.ZGDTransferData.TaxNumber, 1));
+					if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferFizicna)
 					{
-						foreach (var item in dat.CompanyTransferDetails.FizicnaTransferData)
+						foreach (var item in assessmentOfTaxStatus.CompanyTransferDetails.FizicnaTransferData)
 							returnValue.VrstaObracuna.TabDruga.Add(new ImportantData.DrugaDruzba(item.TaxNumber, 1));
 					}
-					if (dat.CompanyTransferDetails.IsTransferPravna)
+					if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferPravna)
 					{
-						foreach (var item in dat.CompanyTransferDetails.PravnaTransferData)
+						foreach (var item in assessmentOfTaxStatus.CompanyTransferDetails.PravnaTransferData)
 							returnValue.VrstaObracuna.TabDruga.Add(new ImportantData.DrugaDruzba(item.TaxNumber, 2));
 					}
 
-					if (dat.CompanyTransferDetails.DoMarca)
+					if (assessmentOfTaxStatus.CompanyTransferDetails.DoMarca)
 						returnValue.VrstaObracuna.K9 = "a";
-					else if (dat.CompanyTransferDetails.OdMarca)
+					else if (assessmentOfTaxStatus.CompanyTransferDetails.OdMarca)
 						returnValue.VrstaObracuna.K9 = "b";
 					// A ZGD transfer counts 30 days from TransferStartDate, or from PeriodEnd when
 					// no start date is given. Otherwise the 60-day rule applies, and a start date
 					// on the last day of the year falls back to PeriodEnd plus three months.
-					if (dat.CompanyTransferDetails.IsTransferZGD)
+					if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferZGD)
 					{
-						if (!dat.CompanyTransferDetails.TransferStartDate.HasValue)
+						if (!assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate.HasValue)
 							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddDays(30));
 						else
-							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dat.CompanyTransferDetails.TransferStartDate.Value.AddDays(30));
+							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate.Value.AddDays(30));
 					}
 					else
 					{
-						if (!dat.CompanyTransferDetails.TransferStartDate.HasValue)
+						if (!assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate.HasValue)
 							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddDays(60));
-						else if (dat.CompanyTransferDetails.TransferStartDate.Value.Month == 12 && dat.CompanyTransferDetails.TransferStartDate.Value.Day == 31)
+						else if (assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate.Value.Month == 12 && assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate.Value.Day == 31)
 							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddMonths(3));
 						else
-							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dat.CompanyTransferDetails.TransferStartDate.Value.AddDays(60));
+							returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate.Value.AddDays(60));
 					}
 				}
-				else if (dat.IsDebtEnforcement)
+				else if (assessmentOfTaxStatus.IsDebtEnforcement)
 				{
 					// Debt enforcement: PeriodEnd plus 21 days, moved forward to a workday.
 					returnValue.VrstaObracuna.K1 = 6;
 					returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dddDDD.PeriodEnd.Value.AddDays(21));
 				}
-				else if (dat.IsAfterTermination)
+				else if (assessmentOfTaxStatus.IsAfterTermination)
 				{
 					returnValue.VrstaObracuna.K1 = 7;
 					// After termination the deadline is the last day of March in the year after

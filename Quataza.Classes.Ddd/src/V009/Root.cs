@@ -832,7 +832,7 @@ namespace Quataza.Classes.Ddd.V009
 			// The status flags below are tested in a fixed priority (regular, regular termination,
 			// extraordinary termination, status change, transfer, enforcement, after termination),
 			// and the first one that is true decides K1 and the deadline.
-			DDD_DDD.AssessmentOfTaxStatusData aotsd = this.Envelope.Body.DDD_DDD.AssessmentOfTaxStatus;
+			DDD_DDD.AssessmentOfTaxStatusData assessmentOfTaxStatus = this.Envelope.Body.DDD_DDD.AssessmentOfTaxStatus;
 
 			ret.VrstaObracuna = new Quataza.Common.ImportantData.VrstaObracunaData();
 
@@ -847,7 +847,7 @@ namespace Quataza.Classes.Ddd.V009
 
 
 
-			if (aotsd.IsAssessmentOfTaxRegular == true)
+			if (assessmentOfTaxStatus.IsAssessmentOfTaxRegular == true)
 			{
 				ret.VrstaObracuna.K1 = 1;
 
@@ -856,30 +856,30 @@ namespace Quataza.Classes.Ddd.V009
 				ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddMonths(3));
 			}
 
-			else if (aotsd.IsRegularTermination == true)
+			else if (assessmentOfTaxStatus.IsRegularTermination == true)
 			{
 				ret.VrstaObracuna.K1 = 2;
 
 				// With no removal date, the deadline is 60 days after the period end.
-				if (aotsd.RegularTerminationDetails.RegistryRemovalDate == null) ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(60)); //Če rok pade na soboto, nedeljo ali na praznik, se rok izteče prvi naslednji delovni dan.
+				if (assessmentOfTaxStatus.RegularTerminationDetails.RegistryRemovalDate == null) ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(60)); //Če rok pade na soboto, nedeljo ali na praznik, se rok izteče prvi naslednji delovni dan.
 				else
 				{
 
 					// A removal on the last day of December uses the three-month rule from the
 					// period end; any other removal date gives 60 days after the removal itself.
-					if (aotsd.RegularTerminationDetails.RegistryRemovalDate.Value.Month == 12 && aotsd.RegularTerminationDetails.RegistryRemovalDate.Value.Day == 31)
+					if (assessmentOfTaxStatus.RegularTerminationDetails.RegistryRemovalDate.Value.Month == 12 && assessmentOfTaxStatus.RegularTerminationDetails.RegistryRemovalDate.Value.Day == 31)
 					{
 						ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddMonths(3));
 					}
 					else
 					{
-						ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(aotsd.RegularTerminationDetails.RegistryRemovalDate.Value.AddDays(60));
+						ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.RegularTerminationDetails.RegistryRemovalDate.Value.AddDays(60));
 					}
 
 				}
 			}
 
-			else if (aotsd.IsExtraordinaryTermination == true)
+			else if (assessmentOfTaxStatus.IsExtraordinaryTermination == true)
 			{
 				// Covers three cases: death sets K9 to "a", personal bankruptcy sets it to "b",
 				// and neither leaves it empty with 60 days from the period end.
@@ -888,13 +888,13 @@ namespace Quataza.Classes.Ddd.V009
 
 
 
-				if (aotsd.ExtraordinaryTerminationDetails.IsDeath == true)
+				if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.IsDeath == true)
 				{
 					ret.VrstaObracuna.K9 = "a";
 
 					// Without a date of death, the deadline is 60 days after the period end.
-					if (aotsd.ExtraordinaryTerminationDetails.DateOfDeath == null) ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(60));
-					else if ((aotsd.ExtraordinaryTerminationDetails.DateOfDeath.Value.Month == 12 && aotsd.ExtraordinaryTerminationDetails.DateOfDeath.Value.Day == 31) || aotsd.ExtraordinaryTerminationDetails.DateOfDeath.Value != doc.PeriodEnd.Value)
+					if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath == null) ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(60));
+					else if ((assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath.Value.Month == 12 && assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath.Value.Day == 31) || assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath.Value != doc.PeriodEnd.Value)
 					{
 
 						// Reached when the death falls on the last day of December or on any day
@@ -902,19 +902,19 @@ namespace Quataza.Classes.Ddd.V009
 						// plus three months.
 						ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddMonths(3));
 					}
-					else ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(aotsd.ExtraordinaryTerminationDetails.DateOfDeath.Value.AddDays(60)); //Če rok pade na soboto, nedeljo ali na praznik, se rok izteče prvi naslednji delovni dan.
+					else ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath.Value.AddDays(60)); //Če rok pade na soboto, nedeljo ali na praznik, se rok izteče prvi naslednji delovni dan.
 				}
 
 
 
-				else if (aotsd.ExtraordinaryTerminationDetails.IsPersonalBankruptcy == true)
+				else if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.IsPersonalBankruptcy == true)
 				{
 					ret.VrstaObracuna.K9 = "b";
 
 					// Bankruptcy uses 59 days, not 60, counted from the bankruptcy date when it is
 					// set and from the period end otherwise.
-					if (aotsd.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy == null) ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(59));
-					else ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(aotsd.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy.Value.AddDays(59)); //Če rok pade na soboto, nedeljo ali na praznik, se rok izteče prvi naslednji delovni dan.
+					if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy == null) ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(59));
+					else ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy.Value.AddDays(59)); //Če rok pade na soboto, nedeljo ali na praznik, se rok izteče prvi naslednji delovni dan.
 				}
 				else
 				{
@@ -925,7 +925,7 @@ namespace Quataza.Classes.Ddd.V009
 
 			}
 
-			else if (aotsd.IsStatusChange == true)
+			else if (assessmentOfTaxStatus.IsStatusChange == true)
 			{
 				// The deadline is 30 days after the registration date, or after the period end
 				// when that date is missing. K2 and K3 are then set from the company kind and the
@@ -935,8 +935,8 @@ namespace Quataza.Classes.Ddd.V009
 
 
 
-				if (aotsd.StatusChangeDetails.RegistrationDate == null) ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(30));
-				else ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(aotsd.StatusChangeDetails.RegistrationDate.Value.AddDays(30)); //Če rok pade na soboto, nedeljo ali na praznik, se rok izteče prvi naslednji delovni dan.
+				if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate == null) ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(30));
+				else ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate.Value.AddDays(30)); //Če rok pade na soboto, nedeljo ali na praznik, se rok izteče prvi naslednji delovni dan.
 
 
 
@@ -945,77 +945,77 @@ namespace Quataza.Classes.Ddd.V009
 				// K2 is 1 or 2 depending on which company-kind flag is true, and K3 is 1 for a new
 				// entity or 2 for joining an existing one. The other entity's tax number is added
 				// to TabDruga with 2 as the second argument.
-				if (aotsd.StatusChangeDetails.IsGospodarskaDruzba == true)
+				if (assessmentOfTaxStatus.StatusChangeDetails.IsGospodarskaDruzba == true)
 				{
 
 					ret.VrstaObracuna.K2 = 1;
 
-					if (aotsd.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba == true)
+					if (assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba == true)
 					{
 						ret.VrstaObracuna.K3 = 1;
 
-						ret.VrstaObracuna.TabDruga.Add(new Quataza.Common.ImportantData.DrugaDruzba(aotsd.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData.TaxNumber, 2));
+						ret.VrstaObracuna.TabDruga.Add(new Quataza.Common.ImportantData.DrugaDruzba(assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData.TaxNumber, 2));
 					}
-					else if (aotsd.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi == true)
+					else if (assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi == true)
 					{
 						ret.VrstaObracuna.K3 = 2;
 
-						ret.VrstaObracuna.TabDruga.Add(new Quataza.Common.ImportantData.DrugaDruzba(aotsd.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData.TaxNumber, 2));
+						ret.VrstaObracuna.TabDruga.Add(new Quataza.Common.ImportantData.DrugaDruzba(assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData.TaxNumber, 2));
 					}
 				}
-				else if (aotsd.StatusChangeDetails.NiGospodarskaDruzba == true)
+				else if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzba == true)
 				{
 
 					ret.VrstaObracuna.K2 = 2;
 
-					if (aotsd.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba == true)
+					if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba == true)
 					{
 						ret.VrstaObracuna.K3 = 1;
 
-						ret.VrstaObracuna.TabDruga.Add(new Quataza.Common.ImportantData.DrugaDruzba(aotsd.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData.TaxNumber, 2));
+						ret.VrstaObracuna.TabDruga.Add(new Quataza.Common.ImportantData.DrugaDruzba(assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData.TaxNumber, 2));
 					}
-					else if (aotsd.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi == true)
+					else if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi == true)
 					{
 						ret.VrstaObracuna.K3 = 2;
 
-						ret.VrstaObracuna.TabDruga.Add(new Quataza.Common.ImportantData.DrugaDruzba(aotsd.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData.TaxNumber, 2));
+						ret.VrstaObracuna.TabDruga.Add(new Quataza.Common.ImportantData.DrugaDruzba(assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData.TaxNumber, 2));
 					}
 
 				}
 
 
 				// DoMarca takes precedence: when both flags are true, K9 becomes "a".
-				if (aotsd.StatusChangeDetails.DoMarca == true)
+				if (assessmentOfTaxStatus.StatusChangeDetails.DoMarca == true)
 				{
 					ret.VrstaObracuna.K9 = "a";
 				}
-				else if (aotsd.StatusChangeDetails.OdMarca == true)
+				else if (assessmentOfTaxStatus.StatusChangeDetails.OdMarca == true)
 				{
 					ret.VrstaObracuna.K9 = "b";
 				}
 			}
 
-			else if (aotsd.IsCompanyTransfer == true)
+			else if (assessmentOfTaxStatus.IsCompanyTransfer == true)
 			{
 				// K2 is first set to 1 for a ZGD transfer, then overwritten by the natural and
 				// legal-person checks. For example, ZGD plus a natural-person transfer ends with
 				// K2 = 2, and both person kinds together give 9.
 				ret.VrstaObracuna.K1 = 5;
 
-				if (aotsd.CompanyTransferDetails.IsTransferZGD == true)
+				if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferZGD == true)
 				{
 					ret.VrstaObracuna.K2 = 1;
 				}
 
-				if (aotsd.CompanyTransferDetails.IsTransferFizicna == true && aotsd.CompanyTransferDetails.IsTransferPravna == true)
+				if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferFizicna == true && assessmentOfTaxStatus.CompanyTransferDetails.IsTransferPravna == true)
 				{
 					ret.VrstaObracuna.K2 = 9;
 				}
-				else if (aotsd.CompanyTransferDetails.IsTransferFizicna == true)
+				else if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferFizicna == true)
 				{
 					ret.VrstaObracuna.K2 = 2;
 				}
-				else if (aotsd.CompanyTransferDetails.IsTransferPravna == true)
+				else if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferPravna == true)
 				{
 					ret.VrstaObracuna.K2 = 3;
 				}
@@ -1023,21 +1023,21 @@ namespace Quataza.Classes.Ddd.V009
 				// TabDruga receives the ZGD tax number first (second argument 1), then every
 				// natural-person transfer (1), then every legal-person transfer (2), in list
 				// order.
-				if (aotsd.CompanyTransferDetails.IsTransferZGD == true)
+				if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferZGD == true)
 				{
-					ret.VrstaObracuna.TabDruga.Add(new Quataza.Common.ImportantData.DrugaDruzba(aotsd.CompanyTransferDetails.ZGDTransferData.TaxNumber, 1));
+					ret.VrstaObracuna.TabDruga.Add(new Quataza.Common.ImportantData.DrugaDruzba(assessmentOfTaxStatus.CompanyTransferDetails.ZGDTransferData.TaxNumber, 1));
 				}
 
-				if (aotsd.CompanyTransferDetails.IsTransferFizicna == true)
+				if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferFizicna == true)
 				{
-					foreach (DDD_DDD.TransferData td in aotsd.CompanyTransferDetails.FizicnaTransferData)
+					foreach (DDD_DDD.TransferData td in assessmentOfTaxStatus.CompanyTransferDetails.FizicnaTransferData)
 					{
 						ret.VrstaObracuna.TabDruga.Add(new Quataza.Common.ImportantData.DrugaDruzba(td.TaxNumber, 1));
 					}
 				}
-				if (aotsd.CompanyTransferDetails.IsTransferPravna == true)
+				if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferPravna == true)
 				{
-					foreach (DDD_DDD.TransferData td in aotsd.CompanyTransferDetails.PravnaTransferData)
+					foreach (DDD_DDD.TransferData td in assessmentOfTaxStatus.CompanyTransferDetails.PravnaTransferData)
 					{
 						ret.VrstaObracuna.TabDruga.Add(new Quataza.Common.ImportantData.DrugaDruzba(td.TaxNumber, 2));
 					}
@@ -1047,11 +1047,11 @@ namespace Quataza.Classes.Ddd.V009
 
 
 				// As with a status change, DoMarca wins when both flags are true.
-				if (aotsd.CompanyTransferDetails.DoMarca == true)
+				if (assessmentOfTaxStatus.CompanyTransferDetails.DoMarca == true)
 				{
 					ret.VrstaObracuna.K9 = "a";
 				}
-				else if (aotsd.CompanyTransferDetails.OdMarca == true)
+				else if (assessmentOfTaxStatus.CompanyTransferDetails.OdMarca == true)
 				{
 					ret.VrstaObracuna.K9 = "b";
 				}
@@ -1059,10 +1059,10 @@ namespace Quataza.Classes.Ddd.V009
 
 				// A ZGD transfer gets 30 days from the transfer start, or from the period end when
 				// no start date is set.
-				if (aotsd.CompanyTransferDetails.IsTransferZGD == true)
+				if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferZGD == true)
 				{
-					if (aotsd.CompanyTransferDetails.TransferStartDate == null) ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(30));
-					else ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(aotsd.CompanyTransferDetails.TransferStartDate.Value.AddDays(30));
+					if (assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate == null) ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(30));
+					else ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate.Value.AddDays(30));
 
 
 				}
@@ -1071,25 +1071,25 @@ namespace Quataza.Classes.Ddd.V009
 					// Other transfers follow the termination rule: 60 days from the period end
 					// without a start date, the period end plus three months for a start on the
 					// last day of December, otherwise 60 days after the start.
-					if (aotsd.CompanyTransferDetails.TransferStartDate == null) ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(60));
-					else if (aotsd.CompanyTransferDetails.TransferStartDate.Value.Month == 12 && aotsd.CompanyTransferDetails.TransferStartDate.Value.Day == 31)
+					if (assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate == null) ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(60));
+					else if (assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate.Value.Month == 12 && assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate.Value.Day == 31)
 					{
 						ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddMonths(3));
 					}
 					else
 					{
-						ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(aotsd.CompanyTransferDetails.TransferStartDate.Value.AddDays(60));
+						ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate.Value.AddDays(60));
 					}
 				}
 			}
-			else if (aotsd.IsDebtEnforcement == true)
+			else if (assessmentOfTaxStatus.IsDebtEnforcement == true)
 			{
 				ret.VrstaObracuna.K1 = 6;
 
 				// Enforcement gets 21 days after the period end.
 				ret.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(doc.PeriodEnd.Value.AddDays(21));
 			}
-			else if (aotsd.IsAfterTermination == true)
+			else if (assessmentOfTaxStatus.IsAfterTermination == true)
 			{
 				ret.VrstaObracuna.K1 = 7;
 

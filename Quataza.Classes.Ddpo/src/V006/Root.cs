@@ -567,7 +567,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 			importantData.AllMyAttachements.IsAttZDavP4 = Envelope.Body.DOD_DDPO.EnclosedAttZDavP4;
 			importantData.AllMyAttachements.IsDradetro = Envelope.Body.DOD_DDPO.StatementSendToDradetro;
 
-			DOD_DDPO.AssessmentOfTaxStatusData dataw = data.AssessmentOfTaxStatus;
+			DOD_DDPO.AssessmentOfTaxStatusData assessmentOfTaxStatus = data.AssessmentOfTaxStatus;
 			importantData.VrstaObracuna = new ImportantData.VrstaObracunaData();
 			// K1 to K4 start at 0 and K9 starts empty, so any case below that sets no sub-code
 			// leaves a defined value. K4 is never changed in this method.
@@ -580,7 +580,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 			// Only the first true flag among regular, status change, debt enforcement and
 			// dissolving is used. K1 records which one matched (1 to 4), and K2, K3 and K9 refine
 			// it. If none matches, the codes stay 0 or empty and RokOddaje is never assigned.
-			if(dataw.IsAssessmentOfTaxRegular)
+			if(assessmentOfTaxStatus.IsAssessmentOfTaxRegular)
 			{
 				importantData.VrstaObracuna.K1 = 1;
 				// The regular deadline is three months after the period end, moved forward to a
@@ -588,86 +588,86 @@ namespace Quataza.Classes.Ddpo.V006 {
 				// length, so day 31 becomes day 30 when the target month has 30 days.
 				importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddMonths(3));
 				
-				if(dataw.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
+				if(assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
 				{
 					importantData.VrstaObracuna.K2 = 1;
 				}
-				else if(dataw.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
+				else if(assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
 				{
 					importantData.VrstaObracuna.K2 = 2;
 				}
-				else if(dataw.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
+				else if(assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
 				{
 					importantData.VrstaObracuna.K2 = 3;
 				}
 			}
-			else if(dataw.IsStatusChange)
+			else if(assessmentOfTaxStatus.IsStatusChange)
 			{
 				importantData.VrstaObracuna.K1 = 2;
 				// A status change runs from its registration date, not from the period end.
 				// StatusChangeDetails and RegistrationDate must be set here, or the access throws.
-				importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(dataw.StatusChangeDetails.RegistrationDate.Value.AddDays(30));
+				importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate.Value.AddDays(30));
 				
-				if(dataw.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
+				if(assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
 				{
 					importantData.VrstaObracuna.K2 = 1;
 				}
-				else if(dataw.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
+				else if(assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
 				{
 					importantData.VrstaObracuna.K2 = 2;
 				}
-				else if(dataw.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
+				else if(assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
 				{
 					importantData.VrstaObracuna.K2 = 3;
 				}
-				else if(dataw.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
+				else if(assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
 				{
 					importantData.VrstaObracuna.K2 = 4;
 				}
-				else if(dataw.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer)
+				else if(assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer)
 				{
 					importantData.VrstaObracuna.K2 = 5;
 				}
 
 				// K9 is independent of K2. It stays empty unless the second status-change type is
 				// transmission ("a") or acquiring ("b").
-				if(dataw.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission)
+				if(assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 				{
 					importantData.VrstaObracuna.K9 = "a";
 				}
-				else if(dataw.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring)
+				else if(assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring)
 				{
 					importantData.VrstaObracuna.K9 = "b";
 				}
 			}
-			else if(dataw.IsDebtEnforcement)
+			else if(assessmentOfTaxStatus.IsDebtEnforcement)
 			{
 				importantData.VrstaObracuna.K1 = 3;
 				// Debt enforcement uses 21 days after the period end, shifted to a workday.
 				importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddDays(21)); 
 			}
-			else if(dataw.IsDissolvingCorporation)
+			else if(assessmentOfTaxStatus.IsDissolvingCorporation)
 			{
 				importantData.VrstaObracuna.K1 = 4;
 
 				// Bankruptcy is checked before liquidation, and liquidation before reduction or
 				// other termination. If several are set, only the first one counts.
-				if(dataw.DissolvingCorporationDetails.Bankruptcy!=DOD_DDPO.BankruptcyEnum.None)
+				if(assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy!=DOD_DDPO.BankruptcyEnum.None)
 				{
 					importantData.VrstaObracuna.K2 = 1;	
-					if(dataw.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Before)
+					if(assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Before)
 					{
 						importantData.VrstaObracuna.K3 = 1;
 						// Two months plus one day, not three months. For example, a period ending
 						// on day 10 gives day 11 two months later, before the workday shift.
 						importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddMonths(2).AddDays(1));	
 					}
-					else if(dataw.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
+					else if(assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
 					{
 						importantData.VrstaObracuna.K3 = 2;
 						importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddMonths(3));	
 					}
-					else if(dataw.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.After)
+					else if(assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.After)
 					{
 						importantData.VrstaObracuna.K3 = 3;
 						// A bankruptcy "after" the period has a 16-day deadline, the same as
@@ -675,32 +675,32 @@ namespace Quataza.Classes.Ddpo.V006 {
 						importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddDays(16));	
 					}
 				}
-				else if(dataw.DissolvingCorporationDetails.Liquidation!=DOD_DDPO.LiquidationEnum.None)
+				else if(assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation!=DOD_DDPO.LiquidationEnum.None)
 				{
 					importantData.VrstaObracuna.K2 = 2;	
-					if(dataw.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
+					if(assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
 					{
 						importantData.VrstaObracuna.K3 = 1;
 						importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddDays(21));	
 					}
-					else if(dataw.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.During)
+					else if(assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.During)
 					{
 						importantData.VrstaObracuna.K3 = 2;
 						importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddMonths(3));	
 					}
-					else if(dataw.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
+					else if(assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
 					{
 						importantData.VrstaObracuna.K3 = 3;
 						importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddDays(16));	
 					}
 				}
-				else if(dataw.DissolvingCorporationDetails.ReductionProcess==true)
+				else if(assessmentOfTaxStatus.DissolvingCorporationDetails.ReductionProcess==true)
 				{
 					importantData.VrstaObracuna.K2 = 3;
 					// Reduction and other termination both use 31 days after the period end.
 					importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddDays(31));	
 				}
-				else if(dataw.DissolvingCorporationDetails.OtherTermination==true)
+				else if(assessmentOfTaxStatus.DissolvingCorporationDetails.OtherTermination==true)
 				{
 					importantData.VrstaObracuna.K2 = 4;
 					importantData.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(data.PeriodEnd.Value.AddDays(31));	

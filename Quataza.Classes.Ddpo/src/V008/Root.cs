@@ -624,7 +624,7 @@ namespace Quataza.Classes.Ddpo.V008
 			returnValue.AllMyAttachements.IsAttZDavP4 = this.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4;
 			returnValue.AllMyAttachements.IsDradetro = this.Envelope.Body.DOD_DDPO.StatementSendToDradetro;
 
-			DOD_DDPO.AssessmentOfTaxStatusData ass = this.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus;
+			DOD_DDPO.AssessmentOfTaxStatusData assessmentOfTaxStatus = this.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus;
 			returnValue.VrstaObracuna = new ImportantData.VrstaObracunaData();
 			// K1 = 0 - Nedoločena
 			returnValue.VrstaObracuna.K1 = 0;
@@ -632,7 +632,7 @@ namespace Quataza.Classes.Ddpo.V008
 			returnValue.VrstaObracuna.K3 = 0;
 			returnValue.VrstaObracuna.K4 = 0;
 			returnValue.VrstaObracuna.K9 = "";
-			if ( ass.IsAssessmentOfTaxRegular )
+			if ( assessmentOfTaxStatus.IsAssessmentOfTaxRegular )
 			{
 				// K1 = 1 - Redna oddaja
 				returnValue.VrstaObracuna.K1 = 1;
@@ -640,81 +640,81 @@ namespace Quataza.Classes.Ddpo.V008
 				// workday if needed; for a period ending 31 Dec the base date is 31 Mar.
 				returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(this.Envelope.Body.DOD_DDPO.PeriodEnd.Value.AddMonths(3));
 
-				if ( ass.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear )
+				if ( assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear )
 				{
 					returnValue.VrstaObracuna.K2 = 1;
 				}
-				else if ( ass.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear )
+				else if ( assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear )
 				{
 					returnValue.VrstaObracuna.K2 = 2;
 				}
-				else if ( ass.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod )
+				else if ( assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod )
 				{
 					returnValue.VrstaObracuna.K2 = 3;
 				}
 			}
-			else if ( ass.IsStatusChange )
+			else if ( assessmentOfTaxStatus.IsStatusChange )
 			{
 				// K1 = 2 - Sprememba statusa
 				returnValue.VrstaObracuna.K1 = 2;
 				// if regDate != null ? 30 dni : dej. konca dav. obd. + 3 mesece
-				if (ass.StatusChangeDetails.RegistrationDate == null)
+				if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate == null)
 				{
 					returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(this.Envelope.Body.DOD_DDPO.PeriodEnd.Value.AddMonths(3));
 				}
 				else
 				{
-					returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(ass.StatusChangeDetails.RegistrationDate.Value.AddDays(30));
+					returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate.Value.AddDays(30));
 				}
 
 
-				if ( ass.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join )
+				if ( assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join )
 				{
 					returnValue.VrstaObracuna.K2 = 1;
 				}
-				else if ( ass.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide )
+				else if ( assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide )
 				{
 					returnValue.VrstaObracuna.K2 = 2;
 				}
-				else if ( ass.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff )
+				else if ( assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff )
 				{
 					returnValue.VrstaObracuna.K2 = 3;
 				}
-				else if ( ass.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut )
+				else if ( assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut )
 				{
 					returnValue.VrstaObracuna.K2 = 4;
 				}
-				else if ( ass.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer )
+				else if ( assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer )
 				{
 					returnValue.VrstaObracuna.K2 = 5;
 				}
 
-				if ( ass.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission )
+				if ( assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission )
 				{
 					returnValue.VrstaObracuna.K9 = "a";
 				}
-				else if ( ass.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring )
+				else if ( assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring )
 				{
 					returnValue.VrstaObracuna.K9 = "b";
 				}
 			}
-			else if ( ass.IsDebtEnforcement )
+			else if ( assessmentOfTaxStatus.IsDebtEnforcement )
 			{
 				// K1 = 3 - Izvršba
 				returnValue.VrstaObracuna.K1 = 3;
 				returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(this.Envelope.Body.DOD_DDPO.PeriodEnd.Value.AddDays(21));
 			}
-			else if ( ass.IsDissolvingCorporation )
+			else if ( assessmentOfTaxStatus.IsDissolvingCorporation )
 			{
 				// K1 = 4 - Prenehanje
 				returnValue.VrstaObracuna.K1 = 4;
 
-				if ( ass.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None )
+				if ( assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None )
 				{
 					// Stečaj
 					returnValue.VrstaObracuna.K2 = 1;
 
-					if ( ass.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Before )
+					if ( assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Before )
 					{
 						// pred odločitvijo da se ne bo izvedel stečaj
 						returnValue.VrstaObracuna.K3 = 1;
@@ -723,13 +723,13 @@ namespace Quataza.Classes.Ddpo.V008
 						// the workday shift.
 						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(this.Envelope.Body.DOD_DDPO.PeriodEnd.Value.AddMonths(2).AddDays(1));
 					}
-					else if ( ass.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During )
+					else if ( assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During )
 					{
 						// v času stečaja
 						returnValue.VrstaObracuna.K3 = 2;
 						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(this.Envelope.Body.DOD_DDPO.PeriodEnd.Value.AddMonths(3));
 					}
-					else if ( ass.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.After )
+					else if ( assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.After )
 					{
 						// po zaključku stečaja
 						returnValue.VrstaObracuna.K3 = 3;
@@ -742,24 +742,24 @@ namespace Quataza.Classes.Ddpo.V008
 						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(this.Envelope.Body.DOD_DDPO.PeriodEnd.Value.AddMonths(3));
 					}
 				}
-				else if ( ass.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None )
+				else if ( assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None )
 				{
 					// Prisilna poravnava
 					returnValue.VrstaObracuna.K2 = 2;
 
-					if ( ass.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before )
+					if ( assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before )
 					{
 						// pred sklepom o začetku prisilne poravnave
 						returnValue.VrstaObracuna.K3 = 1;
 						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(this.Envelope.Body.DOD_DDPO.PeriodEnd.Value.AddDays(21));
 					}
-					else if ( ass.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.During )
+					else if ( assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.During )
 					{
 						// v času prisilne poravnave
 						returnValue.VrstaObracuna.K3 = 2;
 						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(this.Envelope.Body.DOD_DDPO.PeriodEnd.Value.AddMonths(3));
 					}
-					else if ( ass.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After )
+					else if ( assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After )
 					{
 						// po zaključku prisilne poravnave
 						returnValue.VrstaObracuna.K3 = 3;
@@ -770,7 +770,7 @@ namespace Quataza.Classes.Ddpo.V008
 						returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(this.Envelope.Body.DOD_DDPO.PeriodEnd.Value.AddMonths(3));
 					}
 				}
-				else if  ( ass.DissolvingCorporationDetails.ReductionProcess )
+				else if  ( assessmentOfTaxStatus.DissolvingCorporationDetails.ReductionProcess )
 				{
 					// Postopek zmanjšanja osnovnega kapitala
 					returnValue.VrstaObracuna.K2 = 3;
@@ -778,7 +778,7 @@ namespace Quataza.Classes.Ddpo.V008
 					// period end.
 					returnValue.RokOddaje = WorkdayHelper.ThisOrNextWorkdayDate(this.Envelope.Body.DOD_DDPO.PeriodEnd.Value.AddDays(31));
 				}
-				else if ( ass.DissolvingCorporationDetails.OtherTermination )
+				else if ( assessmentOfTaxStatus.DissolvingCorporationDetails.OtherTermination )
 				{
 					// Drug način prenehanja
 					returnValue.VrstaObracuna.K2 = 4;

@@ -626,7 +626,7 @@ namespace Quataza.Classes.Ddpo.V009 {
             idata.AllMyAttachements.IsAttZSRR2 = this.Envelope.Body.DOD_DDPO.EnclosedAttZSRR2;
             idata.AllMyAttachements.IsAttZDavP4 = this.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4;
             idata.AllMyAttachements.IsDradetro = this.Envelope.Body.DOD_DDPO.StatementSendToDradetro;
-            DOD_DDPO.AssessmentOfTaxStatusData UlatotavljanjeDavka = this.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus;
+            DOD_DDPO.AssessmentOfTaxStatusData assessmentOfTaxStatus = this.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus;
             idata.VrstaObracuna = new ImportantData.VrstaObracunaData();
             // The codes start at 0 and an empty K9. An enum value that matches no branch below
             // leaves its code at these defaults rather than failing.
@@ -637,21 +637,21 @@ namespace Quataza.Classes.Ddpo.V009 {
             idata.VrstaObracuna.K9 = "";
             // The branches are checked in this order: regular, status change, debt enforcement,
             // dissolution, then the default. If several flags are true, only the first one counts.
-            if ((UlatotavljanjeDavka.IsAssessmentOfTaxRegular == true)) {
+            if ((assessmentOfTaxStatus.IsAssessmentOfTaxRegular == true)) {
                 idata.VrstaObracuna.K1 = 1;
                 // The regular deadline is three months after the period end, moved to a workday
                 // when needed. AddMonths clamps to the month's length, so a period ending on the
                 // 30th of November falls on the last day of February.
                 idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddMonths(3));
-                if ((UlatotavljanjeDavka.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)) {
+                if ((assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)) {
                     idata.VrstaObracuna.K2 = 1;
                 }
                 else {
-                    if ((UlatotavljanjeDavka.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)) {
+                    if ((assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)) {
                         idata.VrstaObracuna.K2 = 2;
                     }
                     else {
-                        if ((UlatotavljanjeDavka.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)) {
+                        if ((assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)) {
                             idata.VrstaObracuna.K2 = 3;
                         }
                     }
@@ -660,31 +660,31 @@ namespace Quataza.Classes.Ddpo.V009 {
             else {
                 // For a status change, a known registration date gives a deadline 30 days after
                 // that date. Otherwise the regular three-month deadline is used.
-                if ((UlatotavljanjeDavka.IsStatusChange == true)) {
+                if ((assessmentOfTaxStatus.IsStatusChange == true)) {
                     idata.VrstaObracuna.K1 = 2;
-                    if (!UlatotavljanjeDavka.StatusChangeDetails.RegistrationDate.HasValue) {
+                    if (!assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate.HasValue) {
                         idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddMonths(3));
                     }
                     else {
-                        idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(UlatotavljanjeDavka.StatusChangeDetails.RegistrationDate.Value.AddDays(30));
+                        idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate.Value.AddDays(30));
                     }
-                    if ((UlatotavljanjeDavka.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)) {
+                    if ((assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)) {
                         idata.VrstaObracuna.K2 = 1;
                     }
                     else {
-                        if ((UlatotavljanjeDavka.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)) {
+                        if ((assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)) {
                             idata.VrstaObracuna.K2 = 2;
                         }
                         else {
-                            if ((UlatotavljanjeDavka.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff)) {
+                            if ((assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff)) {
                                 idata.VrstaObracuna.K2 = 3;
                             }
                             else {
-                                if ((UlatotavljanjeDavka.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut)) {
+                                if ((assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut)) {
                                     idata.VrstaObracuna.K2 = 4;
                                 }
                                 else {
-                                    if ((UlatotavljanjeDavka.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer)) {
+                                    if ((assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.PropertyTransfer)) {
                                         idata.VrstaObracuna.K2 = 5;
                                     }
                                 }
@@ -693,11 +693,11 @@ namespace Quataza.Classes.Ddpo.V009 {
                     }
                     // K9 records the direction of the status change: "a" for transmission and "b"
                     // for acquiring. Any other value leaves it empty.
-                    if ((UlatotavljanjeDavka.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission)) {
+                    if ((assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission)) {
                         idata.VrstaObracuna.K9 = "a";
                     }
                     else {
-                        if ((UlatotavljanjeDavka.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring)) {
+                        if ((assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring)) {
                             idata.VrstaObracuna.K9 = "b";
                         }
                     }
@@ -705,7 +705,7 @@ namespace Quataza.Classes.Ddpo.V009 {
                 else {
                     // Debt enforcement is due 21 days after the period end, moved to a workday
                     // when needed.
-                    if ((UlatotavljanjeDavka.IsDebtEnforcement == true)) {
+                    if ((assessmentOfTaxStatus.IsDebtEnforcement == true)) {
                         idata.VrstaObracuna.K1 = 3;
                         idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays(21));
                     }
@@ -714,11 +714,11 @@ namespace Quataza.Classes.Ddpo.V009 {
                         // liquidation, 3 reduction, 4 other termination) and K3 is the stage (1
                         // before, 2 during, 3 after). Bankruptcy is checked first, so a return
                         // with both bankruptcy and liquidation set is treated as bankruptcy.
-                        if ((UlatotavljanjeDavka.IsDissolvingCorporation == true)) {
+                        if ((assessmentOfTaxStatus.IsDissolvingCorporation == true)) {
                             idata.VrstaObracuna.K1 = 4;
-                            if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)) {
+                            if ((assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)) {
                                 idata.VrstaObracuna.K2 = 1;
-                                if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Before)) {
+                                if ((assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.Before)) {
                                     idata.VrstaObracuna.K3 = 1;
                                     // Two months plus one day after the period end. For a period
                                     // ending on the 10th, the deadline is the 11th of the month
@@ -726,12 +726,12 @@ namespace Quataza.Classes.Ddpo.V009 {
                                     idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddMonths(2).AddDays(1));
                                 }
                                 else {
-                                    if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)) {
+                                    if ((assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)) {
                                         idata.VrstaObracuna.K3 = 2;
                                         idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddMonths(3));
                                     }
                                     else {
-                                        if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.After)) {
+                                        if ((assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.After)) {
                                             idata.VrstaObracuna.K3 = 3;
                                             // After the procedure, the deadline is 16 days after
                                             // the period end.
@@ -747,21 +747,21 @@ namespace Quataza.Classes.Ddpo.V009 {
                                 }
                             }
                             else {
-                                if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)) {
+                                if ((assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)) {
                                     idata.VrstaObracuna.K2 = 2;
-                                    if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)) {
+                                    if ((assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)) {
                                         idata.VrstaObracuna.K3 = 1;
                                         // Before liquidation, the deadline is 21 days after the
                                         // period end.
                                         idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays(21));
                                     }
                                     else {
-                                        if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.During)) {
+                                        if ((assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.During)) {
                                             idata.VrstaObracuna.K3 = 2;
                                             idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddMonths(3));
                                         }
                                         else {
-                                            if ((UlatotavljanjeDavka.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)) {
+                                            if ((assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)) {
                                                 idata.VrstaObracuna.K3 = 3;
                                                 idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays(16));
                                             }
@@ -772,14 +772,14 @@ namespace Quataza.Classes.Ddpo.V009 {
                                     }
                                 }
                                 else {
-                                    if ((UlatotavljanjeDavka.DissolvingCorporationDetails.ReductionProcess == true)) {
+                                    if ((assessmentOfTaxStatus.DissolvingCorporationDetails.ReductionProcess == true)) {
                                         idata.VrstaObracuna.K2 = 3;
                                         // Reduction and other termination are both due 31 days
                                         // after the period end.
                                         idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays(31));
                                     }
                                     else {
-                                        if ((UlatotavljanjeDavka.DissolvingCorporationDetails.OtherTermination == true)) {
+                                        if ((assessmentOfTaxStatus.DissolvingCorporationDetails.OtherTermination == true)) {
                                             idata.VrstaObracuna.K2 = 4;
                                             idata.RokOddaje = Quataza.Common.Helpers.WorkdayHelper.ThisOrNextWorkdayDate(DDPO.PeriodEnd.Value.AddDays(31));
                                         }
