@@ -92,7 +92,7 @@ namespace Quataza.Classes.Ddd.V001
 					// as a gate. When it returns false, the field keeps its old value and no
 					// OnPropertyChanged is raised. The same pattern repeats in every setter of
 					// this file.
-					if (OnPropertyChanging("NameSurname", (object)_nameSurname, (object)value))
+					if (OnPropertyChanging("NameSurname", _nameSurname, value))
 					{
 						_nameSurname = value;
 						OnPropertyChanged("NameSurname");
@@ -113,7 +113,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _taxNo; }
 				set
 				{
-					if (OnPropertyChanging("TaxNo", (object)_taxNo, (object)value))
+					if (OnPropertyChanging("TaxNo", _taxNo, value))
 					{
 						_taxNo = value;
 						OnPropertyChanged("TaxNo");
@@ -134,7 +134,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _reliefType; }
 				set
 				{
-					if (OnPropertyChanging("ReliefType", (object)_reliefType, (object)value))
+					if (OnPropertyChanging("ReliefType", _reliefType, value))
 					{
 						_reliefType = value;
 						OnPropertyChanged("ReliefType");
@@ -156,7 +156,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _employmentDate; }
 				set
 				{
-					if (OnPropertyChanging("EmploymentDate", (object)_employmentDate, (object)value))
+					if (OnPropertyChanging("EmploymentDate", _employmentDate, value))
 					{
 						_employmentDate = value;
 						OnPropertyChanged("EmploymentDate");
@@ -180,7 +180,7 @@ namespace Quataza.Classes.Ddd.V001
 					// OnPropertyChanging and the stored field see the rounded figure, never the
 					// raw input.
 					value = RoundUp(value, "Salary");
-					if (OnPropertyChanging("Salary", (object)_salary, (object)value))
+					if (OnPropertyChanging("Salary", _salary, value))
 					{
 						_salary = value;
 						OnPropertyChanged("Salary");
@@ -204,7 +204,7 @@ namespace Quataza.Classes.Ddd.V001
 				set
 				{
 					value = RoundUp(value, "ThirtyPerSalary");
-					if (OnPropertyChanging("ThirtyPerSalary", (object)_thirtyPerSalary, (object)value))
+					if (OnPropertyChanging("ThirtyPerSalary", _thirtyPerSalary, value))
 					{
 						_thirtyPerSalary = value;
 						OnPropertyChanged("ThirtyPerSalary");
@@ -245,7 +245,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _nameSurname; }
 				set
 				{
-					if (OnPropertyChanging("NameSurname", (object)_nameSurname, (object)value))
+					if (OnPropertyChanging("NameSurname", _nameSurname, value))
 					{
 						_nameSurname = value;
 						OnPropertyChanged("NameSurname");
@@ -262,7 +262,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _taxNo; }
 				set
 				{
-					if (OnPropertyChanging("TaxNo", (object)_taxNo, (object)value))
+					if (OnPropertyChanging("TaxNo", _taxNo, value))
 					{
 						_taxNo = value;
 						OnPropertyChanged("TaxNo");
@@ -280,7 +280,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _employmentDate; }
 				set
 				{
-					if (OnPropertyChanging("EmploymentDate", (object)_employmentDate, (object)value))
+					if (OnPropertyChanging("EmploymentDate", _employmentDate, value))
 					{
 						_employmentDate = value;
 						OnPropertyChanged("EmploymentDate");
@@ -298,7 +298,7 @@ namespace Quataza.Classes.Ddd.V001
 				set
 				{
 					value = RoundUp(value, "Salary");
-					if (OnPropertyChanging("Salary", (object)_salary, (object)value))
+					if (OnPropertyChanging("Salary", _salary, value))
 					{
 						_salary = value;
 						OnPropertyChanged("Salary");
@@ -321,7 +321,7 @@ namespace Quataza.Classes.Ddd.V001
 				set
 				{
 					value = RoundUp(value, "ThirtyPerSalary");
-					if (OnPropertyChanging("ThirtyPerSalary", (object)_thirtyPerSalary, (object)value))
+					if (OnPropertyChanging("ThirtyPerSalary", _thirtyPerSalary, value))
 					{
 						_thirtyPerSalary = value;
 						OnPropertyChanged("ThirtyPerSalary");
@@ -382,7 +382,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _nameSurname; }
 				set
 				{
-					if (OnPropertyChanging("NameSurname", (object)_nameSurname, (object)value))
+					if (OnPropertyChanging("NameSurname", _nameSurname, value))
 					{
 						_nameSurname = value;
 						OnPropertyChanged("NameSurname");
@@ -399,7 +399,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _taxNo; }
 				set
 				{
-					if (OnPropertyChanging("TaxNo", (object)_taxNo, (object)value))
+					if (OnPropertyChanging("TaxNo", _taxNo, value))
 					{
 						_taxNo = value;
 						OnPropertyChanged("TaxNo");
@@ -416,7 +416,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _reliefType; }
 				set
 				{
-					if (OnPropertyChanging("ReliefType", (object)_reliefType, (object)value))
+					if (OnPropertyChanging("ReliefType", _reliefType, value))
 					{
 						_reliefType = value;
 						OnPropertyChanged("ReliefType");
@@ -434,7 +434,7 @@ namespace Quataza.Classes.Ddd.V001
 				get { return _employmentDate; }
 				set
 				{
-					if (OnPropertyChanging("EmploymentDate", (object)_employmentDate, (object)value))
+					if (OnPropertyChanging("EmploymentDate", _employmentDate, value))
 					{
 						_employmentDate = value;
 						OnPropertyChanged("EmploymentDate");
@@ -452,7 +452,7 @@ namespace Quataza.Classes.Ddd.V001
 				set
 				{
 					value = RoundUp(value, "Salary");
-					if (OnPropertyChanging("Salary", (object)_salary, (object)value))
+					if (OnPropertyChanging("Salary", _salary, value))
 					{
 						_salary = value;
 						OnPropertyChanged("Salary");
@@ -477,7 +477,7 @@ namespace Quataza.Classes.Ddd.V001
 					// The property name strings passed to OnPropertyChanging and OnPropertyChanged
 					// are plain literals that the compiler does not check. They must stay
 					// identical to the property name they belong to.
-					if (OnPropertyChanging("FifthyPerSalary", (object)_fifthyPerSalary, (object)value))
+					if (OnPropertyChanging("FifthyPerSalary", _fifthyPerSalary, value))
 					{
 						_fifthyPerSalary = value;
 						OnPropertyChanged("FifthyPerSalary");
@@ -500,7 +500,7 @@ namespace Quataza.Classes.Ddd.V001
 				set
 				{
 					value = RoundUp(value, "SeventyPerSalary");
-					if (OnPropertyChanging("SeventyPerSalary", (object)_seventyPerSalary, (object)value))
+					if (OnPropertyChanging("SeventyPerSalary", _seventyPerSalary, value))
 					{
 						_seventyPerSalary = value;
 						OnPropertyChanged("SeventyPerSalary");
@@ -528,7 +528,7 @@ namespace Quataza.Classes.Ddd.V001
 			{
 				// Replacing the whole list passes through the same gate as a scalar value. Changes
 				// inside the list, such as adding or removing a row, never reach this setter.
-				if (OnPropertyChanging("TableA", (object)_tableA, (object)value))
+				if (OnPropertyChanging("TableA", _tableA, value))
 				{
 					_tableA = value;
 					OnPropertyChanged("TableA");
@@ -546,7 +546,7 @@ namespace Quataza.Classes.Ddd.V001
 			get { return _tableB; }
 			set
 			{
-				if (OnPropertyChanging("TableB", (object)_tableB, (object)value))
+				if (OnPropertyChanging("TableB", _tableB, value))
 				{
 					_tableB = value;
 					OnPropertyChanged("TableB");
@@ -564,7 +564,7 @@ namespace Quataza.Classes.Ddd.V001
 			get { return _tableC; }
 			set
 			{
-				if (OnPropertyChanging("TableC", (object)_tableC, (object)value))
+				if (OnPropertyChanging("TableC", _tableC, value))
 				{
 					_tableC = value;
 					OnPropertyChanged("TableC");
@@ -588,7 +588,7 @@ namespace Quataza.Classes.Ddd.V001
 			set
 			{
 				value = RoundUp(value, "TableASalarySum");
-				if (OnPropertyChanging("TableASalarySum", (object)_tableASalarySum, (object)value))
+				if (OnPropertyChanging("TableASalarySum", _tableASalarySum, value))
 				{
 					_tableASalarySum = value;
 					OnPropertyChanged("TableASalarySum");
@@ -611,7 +611,7 @@ namespace Quataza.Classes.Ddd.V001
 			set
 			{
 				value = RoundUp(value, "TableAThirtyPerSalarySum");
-				if (OnPropertyChanging("TableAThirtyPerSalarySum", (object)_tableAThirtyPerSalarySum, (object)value))
+				if (OnPropertyChanging("TableAThirtyPerSalarySum", _tableAThirtyPerSalarySum, value))
 				{
 					_tableAThirtyPerSalarySum = value;
 					OnPropertyChanged("TableAThirtyPerSalarySum");
@@ -630,7 +630,7 @@ namespace Quataza.Classes.Ddd.V001
 			set
 			{
 				value = RoundUp(value, "TableBSalarySum");
-				if (OnPropertyChanging("TableBSalarySum", (object)_tableBSalarySum, (object)value))
+				if (OnPropertyChanging("TableBSalarySum", _tableBSalarySum, value))
 				{
 					_tableBSalarySum = value;
 					OnPropertyChanged("TableBSalarySum");
@@ -653,7 +653,7 @@ namespace Quataza.Classes.Ddd.V001
 			set
 			{
 				value = RoundUp(value, "TableBThirtyPerSalarySum");
-				if (OnPropertyChanging("TableBThirtyPerSalarySum", (object)_tableBThirtyPerSalarySum, (object)value))
+				if (OnPropertyChanging("TableBThirtyPerSalarySum", _tableBThirtyPerSalarySum, value))
 				{
 					_tableBThirtyPerSalarySum = value;
 					OnPropertyChanged("TableBThirtyPerSalarySum");
@@ -676,7 +676,7 @@ namespace Quataza.Classes.Ddd.V001
 			set
 			{
 				value = RoundUp(value, "TableCSalarySum");
-				if (OnPropertyChanging("TableCSalarySum", (object)_tableCSalarySum, (object)value))
+				if (OnPropertyChanging("TableCSalarySum", _tableCSalarySum, value))
 				{
 					_tableCSalarySum = value;
 					OnPropertyChanged("TableCSalarySum");
@@ -695,7 +695,7 @@ namespace Quataza.Classes.Ddd.V001
 			set
 			{
 				value = RoundUp(value, "TableCFifthyPerSalarySum");
-				if (OnPropertyChanging("TableCFifthyPerSalarySum", (object)_tableCFifthyPerSalarySum, (object)value))
+				if (OnPropertyChanging("TableCFifthyPerSalarySum", _tableCFifthyPerSalarySum, value))
 				{
 					_tableCFifthyPerSalarySum = value;
 					OnPropertyChanged("TableCFifthyPerSalarySum");
@@ -714,7 +714,7 @@ namespace Quataza.Classes.Ddd.V001
 			set
 			{
 				value = RoundUp(value, "TableCSeventyPerSalarySum");
-				if (OnPropertyChanging("TableCSeventyPerSalarySum", (object)_tableCSeventyPerSalarySum, (object)value))
+				if (OnPropertyChanging("TableCSeventyPerSalarySum", _tableCSeventyPerSalarySum, value))
 				{
 					_tableCSeventyPerSalarySum = value;
 					OnPropertyChanged("TableCSeventyPerSalarySum");

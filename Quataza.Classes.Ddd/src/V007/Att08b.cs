@@ -37,7 +37,7 @@ namespace Quataza.Classes.Ddd.V007
             {
                 // OnPropertyChanging acts as a gate. When it returns false the setter exits early,
                 // so _n5 keeps its previous row object and no changed notification is raised.
-                if (!this.OnPropertyChanging(nameof(N5), (object)this._n5, (object)value))
+                if (!this.OnPropertyChanging(nameof(N5), this._n5, value))
                     return;
                 // The field is written before OnPropertyChanged, so handlers that read N5 during
                 // the notification already see the new row.
@@ -54,7 +54,7 @@ namespace Quataza.Classes.Ddd.V007
             get => this._n4;
             set
             {
-                if (!this.OnPropertyChanging(nameof(N4), (object)this._n4, (object)value))
+                if (!this.OnPropertyChanging(nameof(N4), this._n4, value))
                     return;
                 this._n4 = value;
                 this.OnPropertyChanged(nameof(N4));
@@ -69,7 +69,7 @@ namespace Quataza.Classes.Ddd.V007
             get => this._n3;
             set
             {
-                if (!this.OnPropertyChanging(nameof(N3), (object)this._n3, (object)value))
+                if (!this.OnPropertyChanging(nameof(N3), this._n3, value))
                     return;
                 this._n3 = value;
                 this.OnPropertyChanged(nameof(N3));
@@ -84,7 +84,7 @@ namespace Quataza.Classes.Ddd.V007
             get => this._n2;
             set
             {
-                if (!this.OnPropertyChanging(nameof(N2), (object)this._n2, (object)value))
+                if (!this.OnPropertyChanging(nameof(N2), this._n2, value))
                     return;
                 this._n2 = value;
                 this.OnPropertyChanged(nameof(N2));
@@ -99,7 +99,7 @@ namespace Quataza.Classes.Ddd.V007
             get => this._n1;
             set
             {
-                if (!this.OnPropertyChanging(nameof(N1), (object)this._n1, (object)value))
+                if (!this.OnPropertyChanging(nameof(N1), this._n1, value))
                     return;
                 this._n1 = value;
                 this.OnPropertyChanged(nameof(N1));
@@ -117,7 +117,7 @@ namespace Quataza.Classes.Ddd.V007
             get => this._n;
             set
             {
-                if (!this.OnPropertyChanging(nameof(N), (object)this._n, (object)value))
+                if (!this.OnPropertyChanging(nameof(N), this._n, value))
                     return;
                 this._n = value;
                 this.OnPropertyChanged(nameof(N));
@@ -138,7 +138,7 @@ namespace Quataza.Classes.Ddd.V007
             get => this._skupaj;
             set
             {
-                if (!this.OnPropertyChanging(nameof(Skupaj), (object)this._skupaj, (object)value))
+                if (!this.OnPropertyChanging(nameof(Skupaj), this._skupaj, value))
                     return;
                 this._skupaj = value;
                 this.OnPropertyChanged(nameof(Skupaj));
@@ -166,7 +166,7 @@ namespace Quataza.Classes.Ddd.V007
                 // as a string literal rather than with nameof, so renaming the property does not
                 // update it.
                 value = RoundUp(value, "E20Sum");
-                if (!this.OnPropertyChanging(nameof(E20Sum), (object)this._e20Sum, (object)value))
+                if (!this.OnPropertyChanging(nameof(E20Sum), this._e20Sum, value))
                     return;
                 this._e20Sum = value;
                 this.OnPropertyChanged(nameof(E20Sum));
@@ -186,7 +186,7 @@ namespace Quataza.Classes.Ddd.V007
             set
             {
                 value = RoundUp(value, "E30Sum");
-                if (!this.OnPropertyChanging(nameof(E30Sum), (object)this._e30Sum, (object)value))
+                if (!this.OnPropertyChanging(nameof(E30Sum), this._e30Sum, value))
                     return;
                 this._e30Sum = value;
                 this.OnPropertyChanged(nameof(E30Sum));
@@ -206,7 +206,7 @@ namespace Quataza.Classes.Ddd.V007
             set
             {
                 value = RoundUp(value, "E40Sum");
-                if (!this.OnPropertyChanging(nameof(E40Sum), (object)this._e40Sum, (object)value))
+                if (!this.OnPropertyChanging(nameof(E40Sum), this._e40Sum, value))
                     return;
                 this._e40Sum = value;
                 this.OnPropertyChanged(nameof(E40Sum));
@@ -228,7 +228,7 @@ namespace Quataza.Classes.Ddd.V007
             set
             {
                 value = RoundUp(value, "E50Sum");
-                if (!this.OnPropertyChanging(nameof(E50Sum), (object)this._e50Sum, (object)value))
+                if (!this.OnPropertyChanging(nameof(E50Sum), this._e50Sum, value))
                     return;
                 this._e50Sum = value;
                 this.OnPropertyChanged(nameof(E50Sum));
@@ -249,7 +249,7 @@ namespace Quataza.Classes.Ddd.V007
             set
             {
                 value = RoundUp(value, "E60Sum");
-                if (!this.OnPropertyChanging(nameof(E60Sum), (object)this._e60Sum, (object)value))
+                if (!this.OnPropertyChanging(nameof(E60Sum), this._e60Sum, value))
                     return;
                 this._e60Sum = value;
                 this.OnPropertyChanged(nameof(E60Sum));
@@ -271,7 +271,7 @@ namespace Quataza.Classes.Ddd.V007
             set
             {
                 value = RoundUp(value, "E70Sum");
-                if (!this.OnPropertyChanging(nameof(E70Sum), (object)this._e70Sum, (object)value))
+                if (!this.OnPropertyChanging(nameof(E70Sum), this._e70Sum, value))
                     return;
                 this._e70Sum = value;
                 this.OnPropertyChanged(nameof(E70Sum));
@@ -319,7 +319,7 @@ namespace Quataza.Classes.Ddd.V007
                 get => this._periodStart;
                 set
                 {
-                    if (!this.OnPropertyChanging(nameof(PeriodStart), (object)this._periodStart, (object)value))
+                    if (!this.OnPropertyChanging(nameof(PeriodStart), this._periodStart, value))
                         return;
                     this._periodStart = value;
                     this.OnPropertyChanged(nameof(PeriodStart));
@@ -334,7 +334,7 @@ namespace Quataza.Classes.Ddd.V007
                 get => this._periodEnd;
                 set
                 {
-                    if (!this.OnPropertyChanging(nameof(PeriodEnd), (object)this._periodEnd, (object)value))
+                    if (!this.OnPropertyChanging(nameof(PeriodEnd), this._periodEnd, value))
                         return;
                     this._periodEnd = value;
                     this.OnPropertyChanged(nameof(PeriodEnd));
@@ -356,7 +356,7 @@ namespace Quataza.Classes.Ddd.V007
                     // As in the outer class, the property name goes to RoundUp as a literal, so it
                     // has to be kept in step with the property by hand.
                     value = RoundUp(value, "E20");
-                    if (!this.OnPropertyChanging(nameof(E20), (object)this._e20, (object)value))
+                    if (!this.OnPropertyChanging(nameof(E20), this._e20, value))
                         return;
                     this._e20 = value;
                     this.OnPropertyChanged(nameof(E20));
@@ -373,7 +373,7 @@ namespace Quataza.Classes.Ddd.V007
                 set
                 {
                     value = RoundUp(value, "E30");
-                    if (!this.OnPropertyChanging(nameof(E30), (object)this._e30, (object)value))
+                    if (!this.OnPropertyChanging(nameof(E30), this._e30, value))
                         return;
                     this._e30 = value;
                     this.OnPropertyChanged(nameof(E30));
@@ -389,7 +389,7 @@ namespace Quataza.Classes.Ddd.V007
                 set
                 {
                     value = RoundUp(value, "E40");
-                    if (!this.OnPropertyChanging(nameof(E40), (object)this._e40, (object)value))
+                    if (!this.OnPropertyChanging(nameof(E40), this._e40, value))
                         return;
                     this._e40 = value;
                     this.OnPropertyChanged(nameof(E40));
@@ -414,7 +414,7 @@ namespace Quataza.Classes.Ddd.V007
                     // E50 is rounded on its own, so a caller-computed sum of rounded inputs is
                     // rounded once more here before the change check.
                     value = RoundUp(value, "E50");
-                    if (!this.OnPropertyChanging(nameof(E50), (object)this._e50, (object)value))
+                    if (!this.OnPropertyChanging(nameof(E50), this._e50, value))
                         return;
                     this._e50 = value;
                     this.OnPropertyChanged(nameof(E50));
@@ -434,7 +434,7 @@ namespace Quataza.Classes.Ddd.V007
                 set
                 {
                     value = RoundUp(value, "E60");
-                    if (!this.OnPropertyChanging(nameof(E60), (object)this._e60, (object)value))
+                    if (!this.OnPropertyChanging(nameof(E60), this._e60, value))
                         return;
                     this._e60 = value;
                     this.OnPropertyChanged(nameof(E60));
@@ -459,7 +459,7 @@ namespace Quataza.Classes.Ddd.V007
                     // E70 goes through the same rounding and gate as the other amounts, so a
                     // refused change leaves the previous remainder in place.
                     value = RoundUp(value, "E70");
-                    if (!this.OnPropertyChanging(nameof(E70), (object)this._e70, (object)value))
+                    if (!this.OnPropertyChanging(nameof(E70), this._e70, value))
                         return;
                     this._e70 = value;
                     this.OnPropertyChanged(nameof(E70));

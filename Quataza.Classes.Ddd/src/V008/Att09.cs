@@ -97,7 +97,7 @@ namespace Quataza.Classes.Ddd.V008
                 // returns false, the old list and its rows stay in place and no change event is
                 // raised. Adding, removing or editing rows inside the current list never passes
                 // through this setter.
-                if ((this.OnPropertyChanging("TableA", ((object)(this._tableA)), ((object)(value))) == true))
+                if ((this.OnPropertyChanging("TableA", this._tableA, value) == true))
                 {
                     this._tableA = value;
                     // The event is raised only after the field is assigned, so a handler that
@@ -123,7 +123,7 @@ namespace Quataza.Classes.Ddd.V008
             }
             set
             {
-                if ((this.OnPropertyChanging("TableB", ((object)(this._tableB)), ((object)(value))) == true))
+                if ((this.OnPropertyChanging("TableB", this._tableB, value) == true))
                 {
                     this._tableB = value;
                     this.OnPropertyChanged("TableB");
@@ -147,7 +147,7 @@ namespace Quataza.Classes.Ddd.V008
             }
             set
             {
-                if ((this.OnPropertyChanging("TableC", ((object)(this._tableC)), ((object)(value))) == true))
+                if ((this.OnPropertyChanging("TableC", this._tableC, value) == true))
                 {
                     this._tableC = value;
                     this.OnPropertyChanged("TableC");
@@ -177,7 +177,7 @@ namespace Quataza.Classes.Ddd.V008
                 value = RoundUp(value, "TableASalarySum");
                 // When this returns false, the previous total stays and no event fires. A caller
                 // cannot assume that an assignment took effect.
-                if ((this.OnPropertyChanging("TableASalarySum", ((object)(this._tableASalarySum)), ((object)(value))) == true))
+                if ((this.OnPropertyChanging("TableASalarySum", this._tableASalarySum, value) == true))
                 {
                     this._tableASalarySum = value;
                     this.OnPropertyChanged("TableASalarySum");
@@ -202,7 +202,7 @@ namespace Quataza.Classes.Ddd.V008
             set
             {
                 value = RoundUp(value, "TableAFifthyPerSalarySum");
-                if ((this.OnPropertyChanging("TableAFifthyPerSalarySum", ((object)(this._tableAFifthyPerSalarySum)), ((object)(value))) == true))
+                if ((this.OnPropertyChanging("TableAFifthyPerSalarySum", this._tableAFifthyPerSalarySum, value) == true))
                 {
                     this._tableAFifthyPerSalarySum = value;
                     this.OnPropertyChanged("TableAFifthyPerSalarySum");
@@ -226,7 +226,7 @@ namespace Quataza.Classes.Ddd.V008
             set
             {
                 value = RoundUp(value, "TableASeventyPerSalarySum");
-                if ((this.OnPropertyChanging("TableASeventyPerSalarySum", ((object)(this._tableASeventyPerSalarySum)), ((object)(value))) == true))
+                if ((this.OnPropertyChanging("TableASeventyPerSalarySum", this._tableASeventyPerSalarySum, value) == true))
                 {
                     this._tableASeventyPerSalarySum = value;
                     this.OnPropertyChanged("TableASeventyPerSalarySum");
@@ -251,7 +251,7 @@ namespace Quataza.Classes.Ddd.V008
             set
             {
                 value = RoundUp(value, "TableBMinimumOf5And6Sum");
-                if ((this.OnPropertyChanging("TableBMinimumOf5And6Sum", ((object)(this._tableBMinimumOf5And6Sum)), ((object)(value))) == true))
+                if ((this.OnPropertyChanging("TableBMinimumOf5And6Sum", this._tableBMinimumOf5And6Sum, value) == true))
                 {
                     this._tableBMinimumOf5And6Sum = value;
                     this.OnPropertyChanged("TableBMinimumOf5And6Sum");
@@ -276,7 +276,7 @@ namespace Quataza.Classes.Ddd.V008
             set
             {
                 value = RoundUp(value, "TableCSalarySum");
-                if ((this.OnPropertyChanging("TableCSalarySum", ((object)(this._tableCSalarySum)), ((object)(value))) == true))
+                if ((this.OnPropertyChanging("TableCSalarySum", this._tableCSalarySum, value) == true))
                 {
                     this._tableCSalarySum = value;
                     this.OnPropertyChanged("TableCSalarySum");
@@ -300,7 +300,7 @@ namespace Quataza.Classes.Ddd.V008
             set
             {
                 value = RoundUp(value, "TableCFortyFivePerSalarySum");
-                if ((this.OnPropertyChanging("TableCFortyFivePerSalarySum", ((object)(this._tableCFortyFivePerSalarySum)), ((object)(value))) == true))
+                if ((this.OnPropertyChanging("TableCFortyFivePerSalarySum", this._tableCFortyFivePerSalarySum, value) == true))
                 {
                     this._tableCFortyFivePerSalarySum = value;
                     this.OnPropertyChanged("TableCFortyFivePerSalarySum");
@@ -325,7 +325,7 @@ namespace Quataza.Classes.Ddd.V008
             {
                 // Unlike the amount setters, there is no rounding step here; the bool goes
                 // straight to the change check.
-                if ((this.OnPropertyChanging("StatementAtt9", ((object)(this._statementAtt9)), ((object)(value))) == true))
+                if ((this.OnPropertyChanging("StatementAtt9", this._statementAtt9, value) == true))
                 {
                     this._statementAtt9 = value;
                     this.OnPropertyChanged("StatementAtt9");
@@ -391,7 +391,7 @@ namespace Quataza.Classes.Ddd.V008
                 }
                 set
                 {
-                    if ((this.OnPropertyChanging("NameSurname", ((object)(this._nameSurname)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("NameSurname", this._nameSurname, value) == true))
                     {
                         this._nameSurname = value;
                         this.OnPropertyChanged("NameSurname");
@@ -415,7 +415,7 @@ namespace Quataza.Classes.Ddd.V008
                 }
                 set
                 {
-                    if ((this.OnPropertyChanging("TaxNo", ((object)(this._taxNo)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("TaxNo", this._taxNo, value) == true))
                     {
                         this._taxNo = value;
                         this.OnPropertyChanged("TaxNo");
@@ -439,7 +439,7 @@ namespace Quataza.Classes.Ddd.V008
                 }
                 set
                 {
-                    if ((this.OnPropertyChanging("ReliefType", ((object)(this._reliefType)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("ReliefType", this._reliefType, value) == true))
                     {
                         this._reliefType = value;
                         this.OnPropertyChanged("ReliefType");
@@ -464,7 +464,7 @@ namespace Quataza.Classes.Ddd.V008
                 }
                 set
                 {
-                    if ((this.OnPropertyChanging("EmploymentDate", ((object)(this._employmentDate)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("EmploymentDate", this._employmentDate, value) == true))
                     {
                         this._employmentDate = value;
                         this.OnPropertyChanged("EmploymentDate");
@@ -489,7 +489,7 @@ namespace Quataza.Classes.Ddd.V008
                 set
                 {
                     value = RoundUp(value, "Salary");
-                    if ((this.OnPropertyChanging("Salary", ((object)(this._salary)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("Salary", this._salary, value) == true))
                     {
                         this._salary = value;
                         this.OnPropertyChanged("Salary");
@@ -519,7 +519,7 @@ namespace Quataza.Classes.Ddd.V008
                     // is passed to RoundUp again. For example, Salary 1235 gives 617.5 before this
                     // call.
                     value = RoundUp(value, "FifthyPerSalary");
-                    if ((this.OnPropertyChanging("FifthyPerSalary", ((object)(this._fifthyPerSalary)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("FifthyPerSalary", this._fifthyPerSalary, value) == true))
                     {
                         this._fifthyPerSalary = value;
                         this.OnPropertyChanged("FifthyPerSalary");
@@ -545,7 +545,7 @@ namespace Quataza.Classes.Ddd.V008
                 set
                 {
                     value = RoundUp(value, "SeventyPerSalary");
-                    if ((this.OnPropertyChanging("SeventyPerSalary", ((object)(this._seventyPerSalary)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("SeventyPerSalary", this._seventyPerSalary, value) == true))
                     {
                         this._seventyPerSalary = value;
                         this.OnPropertyChanged("SeventyPerSalary");
@@ -623,7 +623,7 @@ namespace Quataza.Classes.Ddd.V008
                 }
                 set
                 {
-                    if ((this.OnPropertyChanging("NameSurname", ((object)(this._nameSurname)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("NameSurname", this._nameSurname, value) == true))
                     {
                         this._nameSurname = value;
                         this.OnPropertyChanged("NameSurname");
@@ -643,7 +643,7 @@ namespace Quataza.Classes.Ddd.V008
                 }
                 set
                 {
-                    if ((this.OnPropertyChanging("TaxNo", ((object)(this._taxNo)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("TaxNo", this._taxNo, value) == true))
                     {
                         this._taxNo = value;
                         this.OnPropertyChanged("TaxNo");
@@ -664,7 +664,7 @@ namespace Quataza.Classes.Ddd.V008
                 }
                 set
                 {
-                    if ((this.OnPropertyChanging("NumberOfMonths", ((object)(this._numberOfMonths)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("NumberOfMonths", this._numberOfMonths, value) == true))
                     {
                         this._numberOfMonths = value;
                         this.OnPropertyChanged("NumberOfMonths");
@@ -689,7 +689,7 @@ namespace Quataza.Classes.Ddd.V008
                 set
                 {
                     value = RoundUp(value, "Salary");
-                    if ((this.OnPropertyChanging("Salary", ((object)(this._salary)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("Salary", this._salary, value) == true))
                     {
                         this._salary = value;
                         this.OnPropertyChanged("Salary");
@@ -715,7 +715,7 @@ namespace Quataza.Classes.Ddd.V008
                 set
                 {
                     value = RoundUp(value, "MaxRelief");
-                    if ((this.OnPropertyChanging("MaxRelief", ((object)(this._maxRelief)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("MaxRelief", this._maxRelief, value) == true))
                     {
                         this._maxRelief = value;
                         this.OnPropertyChanged("MaxRelief");
@@ -742,7 +742,7 @@ namespace Quataza.Classes.Ddd.V008
                 set
                 {
                     value = RoundUp(value, "MinimumOf5And6");
-                    if ((this.OnPropertyChanging("MinimumOf5And6", ((object)(this._minimumOf5And6)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("MinimumOf5And6", this._minimumOf5And6, value) == true))
                     {
                         this._minimumOf5And6 = value;
                         this.OnPropertyChanged("MinimumOf5And6");
@@ -795,7 +795,7 @@ namespace Quataza.Classes.Ddd.V008
                 }
                 set
                 {
-                    if ((this.OnPropertyChanging("NameSurname", ((object)(this._nameSurname)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("NameSurname", this._nameSurname, value) == true))
                     {
                         this._nameSurname = value;
                         this.OnPropertyChanged("NameSurname");
@@ -815,7 +815,7 @@ namespace Quataza.Classes.Ddd.V008
                 }
                 set
                 {
-                    if ((this.OnPropertyChanging("TaxNo", ((object)(this._taxNo)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("TaxNo", this._taxNo, value) == true))
                     {
                         this._taxNo = value;
                         this.OnPropertyChanged("TaxNo");
@@ -839,7 +839,7 @@ namespace Quataza.Classes.Ddd.V008
                 }
                 set
                 {
-                    if ((this.OnPropertyChanging("ReliefType", ((object)(this._reliefType)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("ReliefType", this._reliefType, value) == true))
                     {
                         this._reliefType = value;
                         this.OnPropertyChanged("ReliefType");
@@ -860,7 +860,7 @@ namespace Quataza.Classes.Ddd.V008
                 }
                 set
                 {
-                    if ((this.OnPropertyChanging("EmploymentDate", ((object)(this._employmentDate)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("EmploymentDate", this._employmentDate, value) == true))
                     {
                         this._employmentDate = value;
                         this.OnPropertyChanged("EmploymentDate");
@@ -881,7 +881,7 @@ namespace Quataza.Classes.Ddd.V008
                 set
                 {
                     value = RoundUp(value, "Salary");
-                    if ((this.OnPropertyChanging("Salary", ((object)(this._salary)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("Salary", this._salary, value) == true))
                     {
                         this._salary = value;
                         this.OnPropertyChanged("Salary");
@@ -908,7 +908,7 @@ namespace Quataza.Classes.Ddd.V008
                 set
                 {
                     value = RoundUp(value, "FortyFivePerSalary");
-                    if ((this.OnPropertyChanging("FortyFivePerSalary", ((object)(this._fortyFivePerSalary)), ((object)(value))) == true))
+                    if ((this.OnPropertyChanging("FortyFivePerSalary", this._fortyFivePerSalary, value) == true))
                     {
                         this._fortyFivePerSalary = value;
                         this.OnPropertyChanged("FortyFivePerSalary");
