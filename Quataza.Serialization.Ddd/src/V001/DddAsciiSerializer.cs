@@ -22,9 +22,9 @@ namespace Quataza.Serialization.Ddd.V001
         protected override void SerializeInternal(IAsciiStringWriter writer, IRoot root, DocumentErrors documentErrors)
         {
             Root dddRoot = (Root)root;
-            // metka is used here only for the error records; the other writers read it from root
+            // edp is used here only for the error records; the other writers read it from root
             // themselves.
-            string metka = dddRoot.GetEdpTaxPayer().Item;
+            string edp = dddRoot.GetEdpTaxPayer().Item;
             Envelope envelope = ((Root)root).Envelope;
 
             // On PRED the method returns right after the cancellation records. No attachments,
@@ -121,11 +121,11 @@ namespace Quataza.Serialization.Ddd.V001
             }
 
             // A null documentErrors skips the error records. A non-null one is written with the
-            // same metka prefix as the other lines.
+            // same edp prefix as the other lines.
             if (documentErrors != null)
             {
                 DocumentErrorsSerializer serializer = new DocumentErrorsSerializer();
-                serializer.Serialize(writer, documentErrors, metka);
+                serializer.Serialize(writer, documentErrors, edp);
             }
 
             // Opis zapisa datoteke

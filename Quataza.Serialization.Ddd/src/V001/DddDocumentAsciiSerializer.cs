@@ -1,7 +1,7 @@
 /*
  * Builds the regular, non-cancellation part of the return as a series of fixed-width text lines.
  * Each line is assembled by string concatenation and passed to the writer with WriteLine. Every
- * line opens with the same prefix: the metka value, section "001", a three-character record number
+ * line opens with the same prefix: the edp value, section "001", a three-character record number
  * and three "000" groups. The fixed records come first: header 001, basic data 002, optional
  * benefit records 003 and 004, and receipt record 009. The declared amounts follow through
  * WriteProperty, with the advance-tax table rows written by hand in the middle of that run. The
@@ -32,18 +32,18 @@ namespace Quataza.Serialization.Ddd.V001
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             Root root1 = (Root)root;
-            // metka is read once and reused as the first field of every line this method writes,
+            // edp is read once and reused as the first field of every line this method writes,
             // so all records of one return carry the same prefix.
-            string metka = root1.GetEdpTaxPayer().Item;
+            string edp = root1.GetEdpTaxPayer().Item;
 
-            // outputLine is reused for each record, and every record starts by assigning metka to
+            // outputLine is reused for each record, and every record starts by assigning edp to
             // it, which discards the previous line's text.
             String outputLine;
 
             // Header record 001 holds the period, the taxpayer name and the filing metadata.
             // PeriodEnd is read through .Value, so a return without a period end throws
             // InvalidOperationException before any line is written.
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "001"; //stevilkaoddelka
             // "001" is already three characters, matching the width of 3 given to
             // FixedLengthString.
@@ -78,7 +78,7 @@ namespace Quataza.Serialization.Ddd.V001
             writer.WriteLine(outputLine);
 
             // osnovne
-            outputLine = metka;
+            outputLine = edp;
             // Record 002 carries the taxpayer identification, residence, activity code, accounting
             // type and social-security flags.
             outputLine = outputLine + "001"; //stevilkaoddelka
@@ -147,7 +147,7 @@ namespace Quataza.Serialization.Ddd.V001
             {
                 // The occupation and evidence fields take 75 positions each, 150 after the fixed
                 // prefix.
-                outputLine = metka;
+                outputLine = edp;
                 outputLine = outputLine + "001"; //stevilkaoddelka
                 outputLine = outputLine + FixedLengthString("003", 3);
                 outputLine = outputLine + "000"; // IDRazlicice
@@ -165,7 +165,7 @@ namespace Quataza.Serialization.Ddd.V001
             // fields.
             if (root1.Envelope.Body.DDD_DDD.BenefitZDoh1Type2)
             {
-                outputLine = metka;
+                outputLine = edp;
                 outputLine = outputLine + "001"; //stevilkaoddelka
                 outputLine = outputLine + FixedLengthString("004", 3);
                 outputLine = outputLine + "000"; // IDRazlicice
@@ -180,7 +180,7 @@ namespace Quataza.Serialization.Ddd.V001
             }
 
             // Record 009 holds the receipt number and the row GUID.
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "001"; //stevilkaoddelka
             outputLine = outputLine + FixedLengthString("009", 3);
             outputLine = outputLine + "000"; // IDRazlicice
@@ -215,93 +215,93 @@ namespace Quataza.Serialization.Ddd.V001
 
             writer.WriteLine(outputLine);
 
-            // Each call passes the metka prefix, "001010" (section 001 and record 010, the same
+            // Each call passes the edp prefix, "001010" (section 001 and record 010, the same
             // prefix the hand-written table rows use below), a property name of DDD_DDD as a
             // string and the number 3. Names run in ascending order from E10 to E780. DDD_DDD is
             // passed as object, so the helper receives it without its static type.
-            WriteProperty(writer, metka, "001010", "E10", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E20", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E30", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E40", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E50", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E60", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E70", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E80", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E90", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E100", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E110", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E120", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E130", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E140", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E150", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E160", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E170", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E180", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E190", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E200", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E210", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E220", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E230", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E240", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E250", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E260", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E270", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E280", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E290", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E300", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E310", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E320", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E330", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E340", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E350", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E360", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E370", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E380", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E390", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E400", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E410", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E420", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E430", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E440", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E450", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E460", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E470", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E480", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E490", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E500", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E510", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E520", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E530", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E540", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E550", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E560", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E570", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E580", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E590", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E600", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E610", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E620", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E630", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E640", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E650", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E660", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E670", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E680", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E690", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E700", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E710", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E720", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E730", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E740", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E750", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E760", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E770", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E10", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E20", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E30", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E40", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E50", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E60", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E70", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E80", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E90", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E100", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E110", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E120", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E130", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E140", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E150", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E160", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E170", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E180", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E190", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E200", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E210", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E220", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E230", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E240", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E250", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E260", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E270", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E280", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E290", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E300", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E310", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E320", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E330", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E340", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E350", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E360", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E370", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E380", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E390", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E400", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E410", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E420", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E430", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E440", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E450", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E460", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E470", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E480", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E490", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E500", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E510", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E520", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E530", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E540", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E550", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E560", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E570", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E580", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E590", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E600", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E610", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E620", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E630", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E640", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E650", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E660", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E670", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E680", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E690", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E700", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E710", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E720", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E730", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E740", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E750", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E760", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E770", 3, (object)root1.Envelope.Body.DDD_DDD);
             // E780 ends the first run. The advance-tax table rows are written between E780 and
             // E790, and moving them changes where they appear in the output.
-            WriteProperty(writer, metka, "001010", "E780", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E780", 3, (object)root1.Envelope.Body.DDD_DDD);
 
             // DDD_DodatneVrsticeDohodkovODavkihPoznOpraviVtabeliNaP2
-            outputLine = metka;
+            outputLine = edp;
             // Table rows bypass WriteProperty. They carry the same "001" and "010" prefix,
             // followed by a nine-digit position made of table 017, a three-digit row and a
             // three-digit column.
@@ -318,7 +318,7 @@ namespace Quataza.Serialization.Ddd.V001
             writer.WriteLine(outputLine);
 
             // DDD_DodatneVrsticeDohodkovODavkihPoznOpraviVtabeliNaP2
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "001"; // stevilkaoddelka
             outputLine = outputLine + "010"; // stevilkavrzice
             outputLine = outputLine + "017001002"; // stevilka tabele, vrstice, stolpca - A, 1,2
@@ -327,7 +327,7 @@ namespace Quataza.Serialization.Ddd.V001
             writer.WriteLine(outputLine);
 
             // DDD_DodatneVrsticeDohodkovODavkihPoznOpraviVtabeliNaP2
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "001"; // stevilkaoddelka
             outputLine = outputLine + "010"; // stevilkavrzice
             outputLine = outputLine + "017001003"; // stevilka tabele, vrstice, stolpca - A, 1,3
@@ -336,7 +336,7 @@ namespace Quataza.Serialization.Ddd.V001
             writer.WriteLine(outputLine);
 
             // DDD_DodatneVrsticeDohodkovODavkihPoznOpraviVtabeliNaP2
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "001"; // stevilkaoddelka
             outputLine = outputLine + "010"; // stevilkavrzice
             outputLine = outputLine + "017001004"; // stevilka tabele, vrstice, stolpca - A, 1,4
@@ -345,7 +345,7 @@ namespace Quataza.Serialization.Ddd.V001
             writer.WriteLine(outputLine);
 
             // DDD_DodatneVrsticeDohodkovODavkihPoznOpraviVtabeliNaP2
-            outputLine = metka;
+            outputLine = edp;
             // The second table row reads AdvanceIncomeTax[1] with the same column-to-property
             // mapping as the first.
             outputLine = outputLine + "001"; // stevilkaoddelka
@@ -356,7 +356,7 @@ namespace Quataza.Serialization.Ddd.V001
             writer.WriteLine(outputLine);
 
             // DDD_DodatneVrsticeDohodkovODavkihPoznOpraviVtabeliNaP2
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "001"; // stevilkaoddelka
             outputLine = outputLine + "010"; // stevilkavrzice
             outputLine = outputLine + "017002002"; // stevilka tabele, vrstice, stolpca - A, 2,2
@@ -365,7 +365,7 @@ namespace Quataza.Serialization.Ddd.V001
             writer.WriteLine(outputLine);
 
             // DDD_DodatneVrsticeDohodkovODavkihPoznOpraviVtabeliNaP2
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "001"; // stevilkaoddelka
             outputLine = outputLine + "010"; // stevilkavrzice
             outputLine = outputLine + "017002003"; // stevilka tabele, vrstice, stolpca - A, 2,3
@@ -374,7 +374,7 @@ namespace Quataza.Serialization.Ddd.V001
             writer.WriteLine(outputLine);
 
             // DDD_DodatneVrsticeDohodkovODavkihPoznOpraviVtabeliNaP2
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "001"; // stevilkaoddelka
             outputLine = outputLine + "010"; // stevilkavrzice
             outputLine = outputLine + "017002004"; // stevilka tabele, vrstice, stolpca - A, 2,4
@@ -383,19 +383,19 @@ namespace Quataza.Serialization.Ddd.V001
             writer.WriteLine(outputLine);
 
             // The amount run resumes at E790 and ends at E890, after the table rows.
-            WriteProperty(writer, metka, "001010", "E790", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E800", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E810", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E820", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E830", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E840", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E850", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E860", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E870", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, metka, "001010", "E880", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E790", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E800", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E810", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E820", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E830", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E840", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E850", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E860", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E870", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E880", 3, (object)root1.Envelope.Body.DDD_DDD);
             // E890 is the last line this method writes. The caller then appends attachments,
             // errors and the closing records.
-            WriteProperty(writer, metka, "001010", "E890", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E890", 3, (object)root1.Envelope.Body.DDD_DDD);
         }
     }
 }

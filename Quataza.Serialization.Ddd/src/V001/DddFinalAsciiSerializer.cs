@@ -15,12 +15,12 @@ namespace Quataza.Serialization.Ddd.V001
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             Envelope envelope = ((Root)root).Envelope;
-            string metka = root.GetEdpTaxPayer().Item;
+            string edp = root.GetEdpTaxPayer().Item;
 
             string outputLine;
 
             // Opis zapisa
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "999"; // Stevilka_oddelka
             outputLine = outputLine + "000000000000000000000000000";
 
@@ -33,7 +33,7 @@ namespace Quataza.Serialization.Ddd.V001
 
             // Končni opis zapisa dokumenta
             outputLine = "";
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "999"; // Stevilka_oddelka
             outputLine = outputLine + "999"; // ID
             outputLine = outputLine + "999"; // ID

@@ -21,11 +21,11 @@ namespace Quataza.Serialization.Ddd.V001
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             Root root1 = (Root)root;
-            string metka = root1.GetEdpTaxPayer().Item;
+            string edp = root1.GetEdpTaxPayer().Item;
 
             String outputLine;
 
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "001"; //stevilkaoddelka
             outputLine = outputLine + FixedLengthString("001", 3);
             outputLine = outputLine + "000"; // IDRazlicice
@@ -53,7 +53,7 @@ namespace Quataza.Serialization.Ddd.V001
             writer.WriteLine(outputLine);
 
             // B9
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "001"; //stevilkaoddelka
             outputLine = outputLine + FixedLengthString("009", 3);
             outputLine = outputLine + "000"; // IDRazlicice
@@ -96,7 +96,7 @@ namespace Quataza.Serialization.Ddd.V001
 
 
             // Opis zapisa
-            outputLine = metka;
+            outputLine = edp;
             outputLine = outputLine + "999"; // Stevilka_oddelka
             outputLine = outputLine + "999"; // ID
             outputLine = outputLine + "999"; // ID

@@ -1,7 +1,7 @@
 /*
  * Writes one attachment as fixed-width text lines: a header, then for each country one line per
  * income entry plus a country total line, then one overall total line. Every line begins with the
- * same obligor prefix, built once from the taxpayer item and the year of the period end. Total
+ * same keyStart prefix, built once from the taxpayer item and the year of the period end. Total
  * lines use the detail layout and differ only by "999" in the counter slot, or in both the country
  * and counter slots. An empty country list yields just the header and the overall total.
  */
@@ -21,18 +21,18 @@ namespace Quataza.Serialization.Ddd.V002
 		{
 			Root r = (Root)root;
 			Quataza.Classes.Ddd.V002.DDD_DDD b = r.Envelope.Body.DDD_DDD;
-			Quataza.Classes.Ddd.V002.Att05 tt = b.Att05;
+			Quataza.Classes.Ddd.V002.Att05 att05 = b.Att05;
 
             string taxId = r.GetEdpTaxPayer().Item;
             // PeriodEnd must have a value, or .Value throws before any line is written; the prefix
             // is the tax id, then the period-end year as a four-character field, then "01".
-            string obligor = taxId + FixedLengthString(b.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = taxId + FixedLengthString(b.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string s;
 
             // The header uses record kind "001" and six zero groups, the same eight
             // three-character groups that open every detail line below.
-            s = obligor;
+            s = keyStart;
 			s += "004";
 			s += "001";
 			s += "000";
@@ -49,7 +49,7 @@ namespace Quataza.Serialization.Ddd.V002
 
             writer.WriteLine(s);
 
-            foreach (var x in tt.Table.CountryList)
+            foreach (var x in att05.Table.CountryList)
             {
                 // The counter restarts for each country, so a country with three income entries
                 // writes counters 1, 2 and 3 before its total line.
@@ -57,7 +57,7 @@ namespace Quataza.Serialization.Ddd.V002
                 foreach (var a in x.IncomeList)
                 {
                     ++counter;
-                    s = obligor;
+                    s = keyStart;
                     s += "004";
                     s += "002";
                     s += "  A";
@@ -75,7 +75,7 @@ namespace Quataza.Serialization.Ddd.V002
                     writer.WriteLine(s);
                 }
 
-                s = obligor;
+                s = keyStart;
                 s += "004";
                 s += "002";
                 s += "  A";
@@ -96,7 +96,7 @@ namespace Quataza.Serialization.Ddd.V002
 
             }
 
-            s = obligor;
+            s = keyStart;
             s += "004";
             s += "002";
             s += "  A";
@@ -107,8 +107,8 @@ namespace Quataza.Serialization.Ddd.V002
             s += "000";
             s += "000";
             s += new string(' ', 100);
-            s += CobolHelper.DecToDecNOverpunch(tt.Table.ExcludedIncomeSum, 14, 2);
-            s += CobolHelper.DecToDecNOverpunch(tt.Table.ExcludedExpensesSum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att05.Table.ExcludedIncomeSum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att05.Table.ExcludedExpensesSum, 14, 2);
             s += new string('0', 64);
             s += new string(' ', 12);
 

@@ -23,18 +23,18 @@ namespace Quataza.Serialization.Ddd.V002
 			// The cast throws if root is not this Root type.
 			Root r = (Root)root;
 			Quataza.Classes.Ddd.V002.DDD_DDD b = r.Envelope.Body.DDD_DDD;
-			Quataza.Classes.Ddd.V002.Att06 tt = b.Att06;
+			Quataza.Classes.Ddd.V002.Att06 att06 = b.Att06;
 
             string taxId = r.GetEdpTaxPayer().Item;
             // Calling .Value on PeriodEnd throws when the period end is missing, so in that case
             // nothing is written.
-            string obligor = taxId + FixedLengthString(b.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = taxId + FixedLengthString(b.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string s;
 
             // The header uses record kind "001" under attachment code "005"; the period lines and
             // the totals line use "002".
-            s = obligor;
+            s = keyStart;
 			s += "005";
 			s += "001";
 			s += "000";
@@ -59,26 +59,26 @@ namespace Quataza.Serialization.Ddd.V002
 
             // Both dates must be set; a slot with only one date is skipped entirely, its amounts
             // included.
-            if (tt.N7.PeriodStart != null && tt.N7.PeriodEnd != null)
+            if (att06.N7.PeriodStart != null && att06.N7.PeriodEnd != null)
             {
                 /*
                  *              line starting with:  005002001
                  */
 
 
-                s = obligor;
+                s = keyStart;
                 // The prefix packs eight three-character groups: attachment code, record kind
                 // "002", slot number 001 for N7, then five zero groups.
                 s += "005002001000000000000000";
-                s += Date(tt.N7.PeriodStart);
-                s += Date(tt.N7.PeriodEnd);
+                s += Date(att06.N7.PeriodStart);
+                s += Date(att06.N7.PeriodEnd);
                 // Every amount here and in the totals line goes through DecToDecNOverpunch with
                 // the arguments 14 and 2.
-                s += CobolHelper.DecToDecNOverpunch(tt.N7.E10, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N7.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N7.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N7.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N7.E50, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N7.E10, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N7.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N7.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N7.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N7.E50, 14, 2);
                 // Zero filler follows the five amounts and closes the line.
                 s += new string('0', 112);
 
@@ -88,22 +88,22 @@ namespace Quataza.Serialization.Ddd.V002
 
             // N6 takes slot 002; if N7 was skipped, this is the first period line written, and it
             // is still numbered 002.
-            if (tt.N6.PeriodStart != null && tt.N6.PeriodEnd != null)
+            if (att06.N6.PeriodStart != null && att06.N6.PeriodEnd != null)
             {
                 /*
                  *              line starting with:  005002002
                  */
 
 
-                s = obligor;
+                s = keyStart;
                 s += "005002002000000000000000";
-                s += Date(tt.N6.PeriodStart);
-                s += Date(tt.N6.PeriodEnd);
-                s += CobolHelper.DecToDecNOverpunch(tt.N6.E10, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N6.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N6.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N6.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N6.E50, 14, 2);
+                s += Date(att06.N6.PeriodStart);
+                s += Date(att06.N6.PeriodEnd);
+                s += CobolHelper.DecToDecNOverpunch(att06.N6.E10, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N6.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N6.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N6.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N6.E50, 14, 2);
                 s += new string('0', 112);
 
                 writer.WriteLine(s);
@@ -111,7 +111,7 @@ namespace Quataza.Serialization.Ddd.V002
 
 
             // N5 takes slot 003 under the same rule: both dates present or no line at all.
-            if (tt.N5.PeriodStart != null && tt.N5.PeriodEnd != null)
+            if (att06.N5.PeriodStart != null && att06.N5.PeriodEnd != null)
             {
                 /*
                  *              line starting with:  005002003
@@ -120,81 +120,81 @@ namespace Quataza.Serialization.Ddd.V002
 
 
 
-                s = obligor;
+                s = keyStart;
                 s += "005002003000000000000000";
-                s += Date(tt.N5.PeriodStart);
-                s += Date(tt.N5.PeriodEnd);
-                s += CobolHelper.DecToDecNOverpunch(tt.N5.E10, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N5.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N5.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N5.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N5.E50, 14, 2);
+                s += Date(att06.N5.PeriodStart);
+                s += Date(att06.N5.PeriodEnd);
+                s += CobolHelper.DecToDecNOverpunch(att06.N5.E10, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N5.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N5.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N5.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N5.E50, 14, 2);
                 s += new string('0', 112);
 
                 writer.WriteLine(s);
             }
 
 
-            if (tt.N4.PeriodStart != null && tt.N4.PeriodEnd != null)
+            if (att06.N4.PeriodStart != null && att06.N4.PeriodEnd != null)
             {
                 /*
                  *              line starting with:  005002004
                  */
 
 
-                s = obligor;
+                s = keyStart;
                 s += "005002004000000000000000";
-                s += Date(tt.N4.PeriodStart);
-                s += Date(tt.N4.PeriodEnd);
-                s += CobolHelper.DecToDecNOverpunch(tt.N4.E10, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N4.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N4.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N4.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N4.E50, 14, 2);
+                s += Date(att06.N4.PeriodStart);
+                s += Date(att06.N4.PeriodEnd);
+                s += CobolHelper.DecToDecNOverpunch(att06.N4.E10, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N4.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N4.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N4.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N4.E50, 14, 2);
                 s += new string('0', 112);
 
                 writer.WriteLine(s);
             }
 
 
-            if (tt.N3.PeriodStart != null && tt.N3.PeriodEnd != null)
+            if (att06.N3.PeriodStart != null && att06.N3.PeriodEnd != null)
             {
                 /*
                  *              line starting with:  005002005
                  */
 
 
-                s = obligor;
+                s = keyStart;
                 s += "005002005000000000000000";
-                s += Date(tt.N3.PeriodStart);
-                s += Date(tt.N3.PeriodEnd);
-                s += CobolHelper.DecToDecNOverpunch(tt.N3.E10, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N3.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N3.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N3.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N3.E50, 14, 2);
+                s += Date(att06.N3.PeriodStart);
+                s += Date(att06.N3.PeriodEnd);
+                s += CobolHelper.DecToDecNOverpunch(att06.N3.E10, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N3.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N3.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N3.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N3.E50, 14, 2);
                 s += new string('0', 112);
 
                 writer.WriteLine(s);
             }
 
 
-            if (tt.N2.PeriodStart != null && tt.N2.PeriodEnd != null)
+            if (att06.N2.PeriodStart != null && att06.N2.PeriodEnd != null)
             {
                 /*
                  *              line starting with:  005002006
                  */
 
 
-                s = obligor;
+                s = keyStart;
                 s += "005002006000000000000000";
-                s += Date(tt.N2.PeriodStart);
-                s += Date(tt.N2.PeriodEnd);
-                s += CobolHelper.DecToDecNOverpunch(tt.N2.E10, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N2.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N2.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N2.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N2.E50, 14, 2);
+                s += Date(att06.N2.PeriodStart);
+                s += Date(att06.N2.PeriodEnd);
+                s += CobolHelper.DecToDecNOverpunch(att06.N2.E10, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N2.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N2.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N2.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N2.E50, 14, 2);
                 s += new string('0', 112);
 
                 writer.WriteLine(s);
@@ -202,22 +202,22 @@ namespace Quataza.Serialization.Ddd.V002
 
 
             // N1 takes slot 007, and N below takes 008.
-            if (tt.N1.PeriodStart != null && tt.N1.PeriodEnd != null)
+            if (att06.N1.PeriodStart != null && att06.N1.PeriodEnd != null)
             {
                 /*
                  *              line starting with:  005002007
                  */
 
 
-                s = obligor;
+                s = keyStart;
                 s += "005002007000000000000000";
-                s += Date(tt.N1.PeriodStart);
-                s += Date(tt.N1.PeriodEnd);
-                s += CobolHelper.DecToDecNOverpunch(tt.N1.E10, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N1.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N1.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N1.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N1.E50, 14, 2);
+                s += Date(att06.N1.PeriodStart);
+                s += Date(att06.N1.PeriodEnd);
+                s += CobolHelper.DecToDecNOverpunch(att06.N1.E10, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N1.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N1.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N1.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N1.E50, 14, 2);
                 s += new string('0', 112);
 
                 writer.WriteLine(s);
@@ -225,22 +225,22 @@ namespace Quataza.Serialization.Ddd.V002
 
 
             // N is the last slot visited, so its line comes directly before the totals line.
-            if (tt.N.PeriodStart != null && tt.N.PeriodEnd != null)
+            if (att06.N.PeriodStart != null && att06.N.PeriodEnd != null)
             {
                 /*
                  *              line starting with:  005002008
                  */
 
 
-                s = obligor;
+                s = keyStart;
                 s += "005002008000000000000000";
-                s += Date(tt.N.PeriodStart);
-                s += Date(tt.N.PeriodEnd);
-                s += CobolHelper.DecToDecNOverpunch(tt.N.E10, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N.E50, 14, 2);
+                s += Date(att06.N.PeriodStart);
+                s += Date(att06.N.PeriodEnd);
+                s += CobolHelper.DecToDecNOverpunch(att06.N.E10, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att06.N.E50, 14, 2);
                 s += new string('0', 112);
 
                 writer.WriteLine(s);
@@ -249,18 +249,18 @@ namespace Quataza.Serialization.Ddd.V002
 
             // The totals line is written unconditionally, even when every period slot was skipped,
             // and carries "999" as its slot number.
-            s = obligor;
+            s = keyStart;
             s += "005002999000000000000000";
             // Two eight-character zero runs stand where a period line has its start and end dates.
             s += new string('0', 8);
             s += new string('0', 8);
             // The sums are read as stored on the attachment; they are not added up from the period
             // lines written above.
-            s += CobolHelper.DecToDecNOverpunch(tt.E10Sum, 14, 2);
-            s += CobolHelper.DecToDecNOverpunch(tt.E20Sum, 14, 2);
-            s += CobolHelper.DecToDecNOverpunch(tt.E30Sum, 14, 2);
-            s += CobolHelper.DecToDecNOverpunch(tt.E40Sum, 14, 2);
-            s += CobolHelper.DecToDecNOverpunch(tt.E50Sum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att06.E10Sum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att06.E20Sum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att06.E30Sum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att06.E40Sum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att06.E50Sum, 14, 2);
             s += new string('0', 112);
 
             writer.WriteLine(s);

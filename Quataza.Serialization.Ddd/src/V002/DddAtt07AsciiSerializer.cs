@@ -22,18 +22,18 @@ namespace Quataza.Serialization.Ddd.V002
 			// The cast throws if root is not this Root type.
 			Root r = (Root)root;
 			Quataza.Classes.Ddd.V002.DDD_DDD b =r.Envelope.Body.DDD_DDD;
-			Quataza.Classes.Ddd.V002.Att07 tt =b.Att07;
+			Quataza.Classes.Ddd.V002.Att07 att07 =b.Att07;
 
             string taxId = r.GetEdpTaxPayer().Item;
             // PeriodEnd.Value throws when the period end is missing, so no line is written in that
             // case.
-            string obligor = taxId + FixedLengthString(b.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = taxId + FixedLengthString(b.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string s;
 
             // The header has the same eight three-character groups as the period prefixes below,
             // with record kind "001" in the second group.
-            s = obligor;
+            s = keyStart;
 			s += "006";
 			s += "001";
 			s += "000";
@@ -57,28 +57,28 @@ namespace Quataza.Serialization.Ddd.V002
 
             // N5 is visited first and takes slot 001; unless both dates are set, the slot's seven
             // amounts are dropped too.
-            if (tt.N5.PeriodStart != null && tt.N5.PeriodEnd != null)
+            if (att07.N5.PeriodStart != null && att07.N5.PeriodEnd != null)
             {
                 /*
                  *              line starting with:	006002001000000000000000
                  */
 
 
-                s = obligor;
+                s = keyStart;
                 // Groups in the prefix: code "006", record kind "002", slot "001", then five zero
                 // groups.
                 s += "006002001000000000000000";
-                s += Date(tt.N5.PeriodStart);
-                s += Date(tt.N5.PeriodEnd);
+                s += Date(att07.N5.PeriodStart);
+                s += Date(att07.N5.PeriodEnd);
                 // Fields are placed by position only, so the order of these seven calls decides
                 // which column each amount lands in.
-                s += CobolHelper.DecToDecNOverpunch(tt.N5.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N5.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N5.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N5.E50, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N5.E60, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N5.E70, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N5.E80, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N5.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N5.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N5.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N5.E50, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N5.E60, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N5.E70, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N5.E80, 14, 2);
                 // Zero filler completes the line after the seven amounts.
                 s += new string('0', 80);
 
@@ -90,7 +90,7 @@ namespace Quataza.Serialization.Ddd.V002
 
 
             // N4 takes slot 002 whether or not N5 produced a line.
-            if (tt.N4.PeriodStart != null && tt.N4.PeriodEnd != null)
+            if (att07.N4.PeriodStart != null && att07.N4.PeriodEnd != null)
             {
                 /*
                  *              line starting with:	006002002000000000000000
@@ -98,17 +98,17 @@ namespace Quataza.Serialization.Ddd.V002
 
 
 
-                s = obligor;
+                s = keyStart;
                 s += "006002002000000000000000";
-                s += Date(tt.N4.PeriodStart);
-                s += Date(tt.N4.PeriodEnd);
-                s += CobolHelper.DecToDecNOverpunch(tt.N4.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N4.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N4.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N4.E50, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N4.E60, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N4.E70, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N4.E80, 14, 2);
+                s += Date(att07.N4.PeriodStart);
+                s += Date(att07.N4.PeriodEnd);
+                s += CobolHelper.DecToDecNOverpunch(att07.N4.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N4.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N4.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N4.E50, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N4.E60, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N4.E70, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N4.E80, 14, 2);
                 s += new string('0', 80);
 
 
@@ -116,24 +116,24 @@ namespace Quataza.Serialization.Ddd.V002
             }
 
 
-            if (tt.N3.PeriodStart != null && tt.N3.PeriodEnd != null)
+            if (att07.N3.PeriodStart != null && att07.N3.PeriodEnd != null)
             {
                 /*
                  *              line starting with:	006002003000000000000000
                  */
 
 
-                s = obligor;
+                s = keyStart;
                 s += "006002003000000000000000";
-                s += Date(tt.N3.PeriodStart);
-                s += Date(tt.N3.PeriodEnd);
-                s += CobolHelper.DecToDecNOverpunch(tt.N3.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N3.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N3.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N3.E50, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N3.E60, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N3.E70, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N3.E80, 14, 2);
+                s += Date(att07.N3.PeriodStart);
+                s += Date(att07.N3.PeriodEnd);
+                s += CobolHelper.DecToDecNOverpunch(att07.N3.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N3.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N3.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N3.E50, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N3.E60, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N3.E70, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N3.E80, 14, 2);
                 s += new string('0', 80);
 
 
@@ -142,24 +142,24 @@ namespace Quataza.Serialization.Ddd.V002
 
 
             // N2 and N1 below follow the same pattern, with slots 004 and 005.
-            if (tt.N2.PeriodStart != null && tt.N2.PeriodEnd != null)
+            if (att07.N2.PeriodStart != null && att07.N2.PeriodEnd != null)
             {
                 /*
                  *              line starting with:	006002004000000000000000
                  */
 
 
-                s = obligor;
+                s = keyStart;
                 s += "006002004000000000000000";
-                s += Date(tt.N2.PeriodStart);
-                s += Date(tt.N2.PeriodEnd);
-                s += CobolHelper.DecToDecNOverpunch(tt.N2.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N2.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N2.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N2.E50, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N2.E60, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N2.E70, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N2.E80, 14, 2);
+                s += Date(att07.N2.PeriodStart);
+                s += Date(att07.N2.PeriodEnd);
+                s += CobolHelper.DecToDecNOverpunch(att07.N2.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N2.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N2.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N2.E50, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N2.E60, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N2.E70, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N2.E80, 14, 2);
                 s += new string('0', 80);
 
 
@@ -167,24 +167,24 @@ namespace Quataza.Serialization.Ddd.V002
             }
 
 
-            if (tt.N1.PeriodStart != null && tt.N1.PeriodEnd != null)
+            if (att07.N1.PeriodStart != null && att07.N1.PeriodEnd != null)
             {
                 /*
                  *              line starting with:	006002005000000000000000
                  */
 
 
-                s = obligor;
+                s = keyStart;
                 s += "006002005000000000000000";
-                s += Date(tt.N1.PeriodStart);
-                s += Date(tt.N1.PeriodEnd);
-                s += CobolHelper.DecToDecNOverpunch(tt.N1.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N1.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N1.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N1.E50, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N1.E60, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N1.E70, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N1.E80, 14, 2);
+                s += Date(att07.N1.PeriodStart);
+                s += Date(att07.N1.PeriodEnd);
+                s += CobolHelper.DecToDecNOverpunch(att07.N1.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N1.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N1.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N1.E50, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N1.E60, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N1.E70, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N1.E80, 14, 2);
                 s += new string('0', 80);
 
 
@@ -193,24 +193,24 @@ namespace Quataza.Serialization.Ddd.V002
 
 
             // N is visited last and takes slot 006, the highest period slot in this attachment.
-            if (tt.N.PeriodStart != null && tt.N.PeriodEnd != null)
+            if (att07.N.PeriodStart != null && att07.N.PeriodEnd != null)
             {
                 /*
                  *              line starting with:	006002006000000000000000
                  */
 
 
-                s = obligor;
+                s = keyStart;
                 s += "006002006000000000000000";
-                s += Date(tt.N.PeriodStart);
-                s += Date(tt.N.PeriodEnd);
-                s += CobolHelper.DecToDecNOverpunch(tt.N.E20, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N.E30, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N.E40, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N.E50, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N.E60, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N.E70, 14, 2);
-                s += CobolHelper.DecToDecNOverpunch(tt.N.E80, 14, 2);
+                s += Date(att07.N.PeriodStart);
+                s += Date(att07.N.PeriodEnd);
+                s += CobolHelper.DecToDecNOverpunch(att07.N.E20, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N.E30, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N.E40, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N.E50, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N.E60, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N.E70, 14, 2);
+                s += CobolHelper.DecToDecNOverpunch(att07.N.E80, 14, 2);
                 s += new string('0', 80);
 
                 writer.WriteLine(s);
@@ -219,19 +219,19 @@ namespace Quataza.Serialization.Ddd.V002
 
             // The totals line is always written, with slot "999" and zero runs in place of the two
             // dates.
-            s = obligor;
+            s = keyStart;
             s += "006002999000000000000000";
             s += new string('0', 8);
             s += new string('0', 8);
             // Totals come from the stored Sum fields, in the same E20 to E80 order as the period
             // lines; they are not added up from the lines written above.
-            s += CobolHelper.DecToDecNOverpunch(tt.E20Sum, 14, 2);
-            s += CobolHelper.DecToDecNOverpunch(tt.E30Sum, 14, 2);
-            s += CobolHelper.DecToDecNOverpunch(tt.E40Sum, 14, 2);
-            s += CobolHelper.DecToDecNOverpunch(tt.E50Sum, 14, 2);
-            s += CobolHelper.DecToDecNOverpunch(tt.E60Sum, 14, 2);
-            s += CobolHelper.DecToDecNOverpunch(tt.E70Sum, 14, 2);
-            s += CobolHelper.DecToDecNOverpunch(tt.E80Sum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att07.E20Sum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att07.E30Sum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att07.E40Sum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att07.E50Sum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att07.E60Sum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att07.E70Sum, 14, 2);
+            s += CobolHelper.DecToDecNOverpunch(att07.E80Sum, 14, 2);
             s += new string('0', 80);
 
 

@@ -264,12 +264,12 @@ namespace Quataza.Serialization.Ddd.V002
 			// Binds the Envelope member of the configured V003 or V004 Root to an element in
 			// EnvelopeXmlns at order 0. This lets the Envelope of a V002 document still fill the
 			// newer Root during deserialization.
-			XmlAttributes xad = new XmlAttributes();
-			XmlElementAttribute xeldad = new XmlElementAttribute();
-			xeldad.Namespace = EnvelopeXmlns;
-			xeldad.Order = 0;
-			xad.XmlElements.Add(xeldad);
-			xmlAttributeOverrides.Add(RootType, "Envelope", xad);
+			XmlAttributes xmlAttributes = new XmlAttributes();
+			XmlElementAttribute xmlElementAttribute = new XmlElementAttribute();
+			xmlElementAttribute.Namespace = EnvelopeXmlns;
+			xmlElementAttribute.Order = 0;
+			xmlAttributes.XmlElements.Add(xmlElementAttribute);
+			xmlAttributeOverrides.Add(RootType, "Envelope", xmlAttributes);
 		}
 		#endregion Submits ali lemmas
 

@@ -46,10 +46,10 @@ namespace Quataza.Serialization.Ddd.V003
             }
 
             // ========== HEADER
-            var doce = new DddDocumentAsciiSerializer();
+            var documentSerializer = new DddDocumentAsciiSerializer();
             // The header is written before any attachment, so its records always lead a
             // non-cancellation output.
-            doce.Serialize(writer, root);
+            documentSerializer.Serialize(writer, root);
             // !!! ========== ATTACHMENTS BEGIN
 
             // ATT03
@@ -155,9 +155,9 @@ namespace Quataza.Serialization.Ddd.V003
             }
 
             // ========== FOOTER
-            var docf = new DddFinalAsciiSerializer();
+            var finalSerializer = new DddFinalAsciiSerializer();
             // The closing record is always the last line of a non-cancellation output.
-            docf.Serialize(writer, root);
+            finalSerializer.Serialize(writer, root);
         }
     }
 

@@ -21,7 +21,7 @@ namespace Quataza.Serialization.Ddd.V003
             var ddd = (Root)root;
             DDD_DDD dddDddData = ddd.Envelope.Body.DDD_DDD;
             Att05 att05 = dddDddData.Att05;
-            string eib1 =  ddd.GetEdpTaxPayer().Item;
+            string edp =  ddd.GetEdpTaxPayer().Item;
             // PeriodEnd must have a value, because .Value on an empty nullable throws
             // InvalidOperationException before any line is written.
             string eib8 = $"{ddd.GetEdpTaxPayer().Item}{FixedLengthString(dddDddData.PeriodEnd.Value.Year.ToString(), 4)}{"01"}";

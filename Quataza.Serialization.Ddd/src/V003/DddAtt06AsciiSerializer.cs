@@ -22,7 +22,7 @@ namespace Quataza.Serialization.Ddd.V003
             var ddd = (Root) root;
             DDD_DDD dddDddData = ddd.Envelope.Body.DDD_DDD;
             Att06 att06 = dddDddData.Att06;
-            string eib1 =  ddd.GetEdpTaxPayer().Item;
+            string edp =  ddd.GetEdpTaxPayer().Item;
             // Reading PeriodEnd.Value throws InvalidOperationException if the main period has no
             // end date, and this happens before anything reaches the writer.
             string eib8 = $"{ddd.GetEdpTaxPayer().Item}{FixedLengthString(dddDddData.PeriodEnd.Value.Year.ToString(), 4)}{"01"}";

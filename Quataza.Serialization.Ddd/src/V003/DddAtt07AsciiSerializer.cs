@@ -21,7 +21,7 @@ namespace Quataza.Serialization.Ddd.V003
             var ddd = (Root) root;
             DDD_DDD dddDddData = ddd.Envelope.Body.DDD_DDD;
             Att07 att07 = dddDddData.Att07;
-            string eib1 =  ddd.GetEdpTaxPayer().Item;
+            string edp =  ddd.GetEdpTaxPayer().Item;
             // PeriodEnd.Value throws InvalidOperationException when the main period has no end
             // date, so nothing is written in that case.
             string eib8 = $"{ddd.GetEdpTaxPayer().Item}{FixedLengthString(dddDddData.PeriodEnd.Value.Year.ToString(), 4)}{"01"}";

@@ -34,7 +34,7 @@ namespace Quataza.Serialization.Ddd.V003
             var data = doc.Envelope.Body.DDD_DDD;
             var att09 = data.Att09;
 
-            var taxOffice = doc.GetEdpTaxPayer().Item;
+            var edp = doc.GetEdpTaxPayer().Item;
             // Built once and reused for every record below, so all records of this attachment
             // group under one taxpayer, year and "01" key.
             var keyStart = doc.GetEdpTaxPayer().Item + FixedLengthString(data.PeriodEnd.Value.Year.ToString(), 4) + "01";

@@ -24,7 +24,7 @@ namespace Quataza.Serialization.Ddd.V003
             var data = doc.Envelope.Body.DDD_DDD;
             var att10 = data.Att10;
 
-            var taxOffice = doc.GetEdpTaxPayer().Item;
+            var edp = doc.GetEdpTaxPayer().Item;
             // PeriodEnd must have a value, because its year is read through .Value.
             var keyStart = doc.GetEdpTaxPayer().Item + FixedLengthString(data.PeriodEnd.Value.Year.ToString(), 4) + "01";
 

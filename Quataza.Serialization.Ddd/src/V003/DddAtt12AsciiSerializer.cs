@@ -22,7 +22,7 @@ namespace Quataza.Serialization.Ddd.V003
             var data = doc.Envelope.Body.DDD_DDD;
             var att12 = data.Att12;
 
-            var taxOffice = doc.GetEdpTaxPayer().Item;
+            var edp = doc.GetEdpTaxPayer().Item;
             // PeriodEnd must have a value, because its year is read through .Value.
             var keyStart = doc.GetEdpTaxPayer().Item + FixedLengthString(data.PeriodEnd.Value.Year.ToString(), 4) + "01";
 

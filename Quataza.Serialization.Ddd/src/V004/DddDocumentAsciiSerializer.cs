@@ -28,7 +28,7 @@ namespace Quataza.Serialization.Ddd.V004
         {
             Root _root = (Root)root;
             DDD_DDD body = _root.Envelope.Body.DDD_DDD;
-            var davcarojen = _root.GetEdpTaxPayer().Item;
+            var edp = _root.GetEdpTaxPayer().Item;
             // Example: a period ending in 2023 gives the taxpayer Item followed by "2023" and
             // "01", with FixedLengthString fitting the year to four characters.
             string leto = _root.GetEdpTaxPayer().Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";

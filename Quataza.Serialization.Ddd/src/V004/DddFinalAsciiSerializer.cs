@@ -17,12 +17,12 @@ namespace Quataza.Serialization.Ddd.V004
         {
             Envelope envelope = ((Root)root).Envelope;
 
-            var davcarojen = root.GetEdpTaxPayer().Item;
+            var edp = root.GetEdpTaxPayer().Item;
             string tempL = "";
 
             // footer za document
 
-            tempL = davcarojen;
+            tempL = edp;
             tempL += "999";
             tempL += "000000000000000000000000000";
             tempL += root.MetaData.QuatazaID;
@@ -31,7 +31,7 @@ namespace Quataza.Serialization.Ddd.V004
             // footer na visjem levelu
 
             tempL = "";
-            tempL += davcarojen;
+            tempL += edp;
             tempL += "999";
             tempL += "999";
             tempL += "999";

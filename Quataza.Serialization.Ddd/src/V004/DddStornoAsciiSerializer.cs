@@ -22,7 +22,7 @@ namespace Quataza.Serialization.Ddd.V004
             Root _root = (Root)root;
             DDD_DDD body = _root.Envelope.Body.DDD_DDD;
 
-            string davcarojen = root.GetEdpTaxPayer().Item;
+            string edp = root.GetEdpTaxPayer().Item;
 
             string leto = _root.GetEdpTaxPayer().Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
             string tempL = "";
@@ -95,7 +95,7 @@ namespace Quataza.Serialization.Ddd.V004
 
 
             // footer za document
-            tempL = davcarojen;
+            tempL = edp;
             tempL += "999";
             tempL += "999";
             tempL += "999";

@@ -35,16 +35,16 @@ namespace Quataza.Serialization.Ddd.V005
 			Quataza.Classes.Ddd.V005.Att08b specific = ddd.Att08b;
 
 			string edp = rootDDD.GetEdpTaxPayer().Item;
-			// pait is the key prefix reused by every record below. PeriodEnd must have a value,
+			// keyStart is the key prefix reused by every record below. PeriodEnd must have a value,
 			// because its Value is read without a check, and only its year enters the key.
-			string pait = edp + FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+			string keyStart = edp + FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
 			// Header
 			string fixedHeaderTxt = "";
 			// The header has record number 001 and zeros in every series counter. The period
 			// records use 002 with series 001 to 006, and the totals use 999, so no two records
 			// written here share the same counters.
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			fixedHeaderTxt += "072"; //  009 12 15 Obrazec za priloga k DDD
 			fixedHeaderTxt += "001"; //  018 3  9(3) Redna stevilka obrazca
 			fixedHeaderTxt += "000"; //  021 3  9(3) Redna stevilka v seriji
@@ -92,7 +92,7 @@ namespace Quataza.Serialization.Ddd.V005
 			// below repeat the same layout for N4 to N with series 002 to 006.
 			if (specific.N5.PeriodStart != null && specific.N5.PeriodEnd != null)
 			{
-				fixedHeaderTxt = pait;
+				fixedHeaderTxt = keyStart;
 				fixedHeaderTxt += "072"; //  009 12 15 Obrazec za priloga k DDD
 				fixedHeaderTxt += "002"; //  018 3  9(3) Redna stevilka obrazca
 				fixedHeaderTxt += "001"; //  021 3  9(3) Redna stevilka v seriji
@@ -120,7 +120,7 @@ namespace Quataza.Serialization.Ddd.V005
 			// even when N5 was skipped, which leaves a gap in the series.
 			if (specific.N4.PeriodStart != null && specific.N4.PeriodEnd != null)
 			{
-				fixedHeaderTxt = pait;
+				fixedHeaderTxt = keyStart;
 				fixedHeaderTxt += "072"; //  009 12 15 Obrazec za priloga k DDD
 				fixedHeaderTxt += "002"; //  018 3  9(3) Redna stevilka obrazca
 				fixedHeaderTxt += "002"; //  021 3  9(3) Redna stevilka v seriji
@@ -145,7 +145,7 @@ namespace Quataza.Serialization.Ddd.V005
 			// N3 gets series 003 under the same both-dates rule.
 			if (specific.N3.PeriodStart != null && specific.N3.PeriodEnd != null)
 			{
-				fixedHeaderTxt = pait;
+				fixedHeaderTxt = keyStart;
 				fixedHeaderTxt += "072"; //  009 12 15 Obrazec za priloga k DDD
 				fixedHeaderTxt += "002"; //  018 3  9(3) Redna stevilka obrazca
 				fixedHeaderTxt += "003"; //  021 3  9(3) Redna stevilka v seriji
@@ -170,7 +170,7 @@ namespace Quataza.Serialization.Ddd.V005
 			// N2 gets series 004 under the same both-dates rule.
 			if (specific.N2.PeriodStart != null && specific.N2.PeriodEnd != null)
 			{
-				fixedHeaderTxt = pait;
+				fixedHeaderTxt = keyStart;
 				fixedHeaderTxt += "072"; //  009 12 15 Obrazec za priloga k DDD
 				fixedHeaderTxt += "002"; //  018 3  9(3) Redna stevilka obrazca
 				fixedHeaderTxt += "004"; //  021 3  9(3) Redna stevilka v seriji
@@ -195,7 +195,7 @@ namespace Quataza.Serialization.Ddd.V005
 			// N1 gets series 005 under the same both-dates rule.
 			if (specific.N1.PeriodStart != null && specific.N1.PeriodEnd != null)
 			{
-				fixedHeaderTxt = pait;
+				fixedHeaderTxt = keyStart;
 				fixedHeaderTxt += "072"; //  009 12 15 Obrazec za priloga k DDD
 				fixedHeaderTxt += "002"; //  018 3  9(3) Redna stevilka obrazca
 				fixedHeaderTxt += "005"; //  021 3  9(3) Redna stevilka v seriji
@@ -220,7 +220,7 @@ namespace Quataza.Serialization.Ddd.V005
 			// N gets series 006, the last period record before the totals.
 			if (specific.N.PeriodStart != null && specific.N.PeriodEnd != null)
 			{
-				fixedHeaderTxt = pait;
+				fixedHeaderTxt = keyStart;
 				fixedHeaderTxt += "072"; //  009 12 15 Obrazec za priloga k DDD
 				fixedHeaderTxt += "002"; //  018 3  9(3) Redna stevilka obrazca
 				fixedHeaderTxt += "006"; //  021 3  9(3) Redna stevilka v seriji
@@ -247,7 +247,7 @@ namespace Quataza.Serialization.Ddd.V005
 			// and both dates as eight zeros. Its amounts are E10Sum to E70Sum, taken from the
 			// model as they are; nothing here adds up the period amounts or checks them against
 			// these sums.
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			fixedHeaderTxt += "072"; //  009 12 15 Obrazec za priloga k DDD
 			fixedHeaderTxt += "002"; //  018 3  9(3) Redna stevilka obrazca
 			fixedHeaderTxt += "999"; //  021 3  9(3) Redna stevilka v seriji
@@ -274,7 +274,7 @@ namespace Quataza.Serialization.Ddd.V005
 
 			// This record puts 999 in the record-number position, after all 002 records. Its
 			// figures come partly straight from DDD_DDD and partly from the calculation below.
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			fixedHeaderTxt += "072"; //  009 12 15 Obrazec za priloga k DDD
 			fixedHeaderTxt += "999"; //  018 3  9(3) Redna stevilka obrazca
 			fixedHeaderTxt += "000"; //  021 3  9(3) Redna stevilka v seriji

@@ -30,11 +30,11 @@ namespace Quataza.Serialization.Ddd.V005
 			string edp = rootDDD.GetEdpTaxPayer().Item;
 			// PeriodEnd must hold a value, since its Value is read directly to put the year into
 			// the key.
-			string pait = edp + FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+			string keyStart = edp + FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
 			// Header
 			string fixedHeaderTxt = "";
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			fixedHeaderTxt += "008"; //  009 12 15 Obrazec za priloga k DDD
 			fixedHeaderTxt += "001"; //  018 3  9(3) Redna stevilka obrazca
 			fixedHeaderTxt += "000"; //  021 3  9(3) Redna stevilka v seriji
@@ -63,7 +63,7 @@ namespace Quataza.Serialization.Ddd.V005
 			foreach (Quataza.Classes.Ddd.V005.Att09.RowAData rowAData in att09.TableA)
 			{
 				i++;
-				fixedHeaderTxt = pait;
+				fixedHeaderTxt = keyStart;
 				fixedHeaderTxt += "008"; //  009 12 15 Obrazec za priloga k DDD
 				fixedHeaderTxt += "002"; //  030 3  9(3) Redna stevilka obrazca
 				fixedHeaderTxt += "  A"; //  021 3  9(3) Priloga
@@ -86,7 +86,7 @@ namespace Quataza.Serialization.Ddd.V005
 			}
 
 			// vsotnica
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			// The TableA totals record is always written after the rows, with row number 999999, a
 			// blank name and a zero tax number and date. Its amounts are TableASalarySum,
 			// TableAFifthyPerSalarySum and TableASeventyPerSalarySum, taken from the model rather
@@ -113,7 +113,7 @@ namespace Quataza.Serialization.Ddd.V005
 			foreach (Quataza.Classes.Ddd.V005.Att09.RowBData rowData in att09.TableB)
 			{
 				i++;
-				fixedHeaderTxt = pait;
+				fixedHeaderTxt = keyStart;
 				fixedHeaderTxt += "008"; //  009 12 15 Obrazec za priloga k DDD
 				fixedHeaderTxt += "002"; //  030 3  9(3) Redna stevilka obrazca
 				fixedHeaderTxt += "  B"; //  021 3  9(3) Priloga
@@ -137,7 +137,7 @@ namespace Quataza.Serialization.Ddd.V005
 			}
 
 			// vsotnica
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			fixedHeaderTxt += "008"; //  009 12 15 Obrazec za priloga k DDD
 			fixedHeaderTxt += "002"; //  030 3  9(3) Redna stevilka obrazca
 			fixedHeaderTxt += "  B"; //  021 3  9(3) Priloga

@@ -28,11 +28,11 @@ namespace Quataza.Serialization.Ddd.V005
 			Quataza.Classes.Ddd.V005.Att10 att10 = ddd.Att10;
 
 			string edp = rootDDD.GetEdpTaxPayer().Item;
-			string pait = edp + FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+			string keyStart = edp + FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
 			// Header
 			string fixedHeaderTxt = "";
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			fixedHeaderTxt += "009"; //  009 12 15 Obrazec za priloga k DDD
 			fixedHeaderTxt += "001"; //  018 3  9(3) Redna stevilka obrazca
 			fixedHeaderTxt += "000"; //  021 3  9(3) Redna stevilka v seriji
@@ -53,7 +53,7 @@ namespace Quataza.Serialization.Ddd.V005
 
 			// DDD_ATT10TABELAA____
 			// tabela A DDD_ATT10TABELAA____
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			// The four TableA records differ only in the code after "  A" ("  A", "  B", " AB", "
 			// C") and in which amounts they carry. They are written even when TableA holds no
 			// values.
@@ -78,7 +78,7 @@ namespace Quataza.Serialization.Ddd.V005
 
 			writer.WriteLine(fixedHeaderTxt);
 
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			fixedHeaderTxt += "009"; //  009 12 15 Obrazec za priloga k DDD
 			fixedHeaderTxt += "002"; //  030 3  9(3) Redna stevilka obrazca
 			fixedHeaderTxt += "  A"; //  021 3  9(3) Priloga
@@ -99,7 +99,7 @@ namespace Quataza.Serialization.Ddd.V005
 			writer.WriteLine(fixedHeaderTxt);
 
 
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			fixedHeaderTxt += "009"; //  009 12 15 Obrazec za priloga k DDD
 			fixedHeaderTxt += "002"; //  030 3  9(3) Redna stevilka obrazca
 			fixedHeaderTxt += "  A"; //  021 3  9(3) Priloga
@@ -120,7 +120,7 @@ namespace Quataza.Serialization.Ddd.V005
 			writer.WriteLine(fixedHeaderTxt);
 		
 
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			fixedHeaderTxt += "009"; //  009 12 15 Obrazec za priloga k DDD
 			fixedHeaderTxt += "002"; //  030 3  9(3) Redna stevilka obrazca
 			fixedHeaderTxt += "  A"; //  021 3  9(3) Priloga
@@ -146,26 +146,26 @@ namespace Quataza.Serialization.Ddd.V005
 			// DDD_ATT10TABELAB____
 			if (att10.TableB.N3.PeriodStart != null && att10.TableB.N3.PeriodEnd != null)
 			{
-				CreateLine(writer, pait, att10.TableB.N3, "001");
+				CreateLine(writer, keyStart, att10.TableB.N3, "001");
 			}
 
 			if (att10.TableB.N2.PeriodStart != null && att10.TableB.N2.PeriodEnd != null)
 			{
-				CreateLine(writer, pait, att10.TableB.N2, "002");
+				CreateLine(writer, keyStart, att10.TableB.N2, "002");
 			}
 
 			if (att10.TableB.N1.PeriodStart != null && att10.TableB.N1.PeriodEnd != null)
 			{
-				CreateLine(writer, pait, att10.TableB.N1, "003");
+				CreateLine(writer, keyStart, att10.TableB.N1, "003");
 			}
 
 			if (att10.TableB.N.PeriodStart != null && att10.TableB.N.PeriodEnd != null)
 			{
-				CreateLine(writer, pait, att10.TableB.N, "004");
+				CreateLine(writer, keyStart, att10.TableB.N, "004");
 			}
 
 			// skupne vsote
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			// The totals pair uses sequence 999 and is always written. Its first record has only
 			// zeros after the counters: the layout of CreateLine's dates record, but with no
 			// dates.
@@ -184,7 +184,7 @@ namespace Quataza.Serialization.Ddd.V005
 
 			writer.WriteLine(fixedHeaderTxt);
 
-			fixedHeaderTxt = pait;
+			fixedHeaderTxt = keyStart;
 			fixedHeaderTxt += "009"; //  009 12 15 Obrazec za priloga k DDD
 			fixedHeaderTxt += "002"; //  030 3  9(3) Redna stevilka obrazca
 			fixedHeaderTxt += "  B"; //  021 3  9(3) Priloga

@@ -38,7 +38,7 @@ namespace Quataza.Serialization.Ddd.V005
 
             // The taxpayer item is interpolated into the prefix as it is, with no padding. Its
             // length therefore shifts every later column on every line.
-            var xmlFileNamePart1 = r.GetEdpTaxPayer().Item;
+            var edp = r.GetEdpTaxPayer().Item;
             // PeriodEnd is read through Value, so the method relies on the period end being set.
             // The year is then passed through FixedLengthString with width 4, so a year such as
             // 2023 takes four columns.
@@ -47,7 +47,7 @@ namespace Quataza.Serialization.Ddd.V005
             // Shared prefix for all lines. With an item of X and a year of 2023 it reads X202301.
             // Each block below starts by resetting row to this value, so nothing carries over from
             // the previous line.
-            string str = $"{xmlFileNamePart1}{periodEnd}01";
+            string str = $"{edp}{periodEnd}01";
             // The empty initial value is never written; every block replaces it with the prefix
             // first.
             string row = "";

@@ -34,7 +34,7 @@ namespace Quataza.Serialization.Ddd.V005
             // has been written.
             Att04 att04 = fields.Att04;
 
-            var xmlFileNamePart1 = r.GetEdpTaxPayer().Item;
+            var edp = r.GetEdpTaxPayer().Item;
             var yearInt = fields.PeriodEnd.Value.Year;
             // PeriodEnd is accessed through Value, so a period end must be present. Its year goes
             // through FixedLengthString with width 4, and that year is repeated in every line's
@@ -42,7 +42,7 @@ namespace Quataza.Serialization.Ddd.V005
             var periodEnd = FixedLengthString(yearInt.ToString(), 4);
             // Prefix shared by all 30 lines, for example X202301 for item X and year 2023. Each
             // block begins by copying it into row.
-            string str = $"{xmlFileNamePart1}{periodEnd}01";
+            string str = $"{edp}{periodEnd}01";
             string row = "";
 
             //*********************************************TXT 1

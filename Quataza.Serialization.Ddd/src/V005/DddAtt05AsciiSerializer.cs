@@ -25,10 +25,10 @@ namespace Quataza.Serialization.Ddd.V005
             DDD_DDD fields = r.Envelope.Body.DDD_DDD;
             Att05 att05 = fields.Att05;
 
-            var xmlFileNamePart1 = r.GetEdpTaxPayer().Item;
+            var edp = r.GetEdpTaxPayer().Item;
             var yearInt = fields.PeriodEnd.Value.Year;
             var periodEnd = FixedLengthString(yearInt.ToString(), 4);
-            string str = $"{xmlFileNamePart1}{periodEnd}01";
+            string str = $"{edp}{periodEnd}01";
             string row = "";
 
             //*********************************************TXT 1

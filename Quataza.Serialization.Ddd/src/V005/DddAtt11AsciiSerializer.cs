@@ -27,14 +27,14 @@ namespace Quataza.Serialization.Ddd.V005
             var dddDdd = ddd.Envelope.Body.DDD_DDD;
             var att11 = dddDdd.Att11;
 
-            var jemcoitlje = ddd.GetEdpTaxPayer().Item;
+            var edp = ddd.GetEdpTaxPayer().Item;
             // The prefix starts every record unchanged, so the taxpayer and year identify every
             // line of this attachment.
-            var preslik = jemcoitlje + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            var keyStart = edp + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string s = "";
 
-            s = preslik;
+            s = keyStart;
             // The first three-digit field is the attachment code and the second is the record
             // kind: 001 for this header, 002 for the data and total records below. The following
             // zero groups fill the key slots that those records use for country, sequence and
@@ -69,7 +69,7 @@ namespace Quataza.Serialization.Ddd.V005
                 {
                     tj++;
 
-                    s = preslik;
+                    s = keyStart;
                     s += "010"; // 12
                     s += "002"; // 15
                     // int.Parse needs a digits-only CountryCode. A null code throws
@@ -88,7 +88,7 @@ namespace Quataza.Serialization.Ddd.V005
                     writer.WriteLine(s);
 
 
-                    s = preslik;
+                    s = keyStart;
                     s += "010"; // 12
                     s += "002"; // 15
                     s += FixedLengthInt(int.Parse(count.CountryCode), 3); // 18
@@ -121,7 +121,7 @@ namespace Quataza.Serialization.Ddd.V005
 
                 // Country total pair: 999 takes the sequence slot after the per-deduction numbers.
                 // Its text record is blank, and its amount record keeps the same column layout.
-                s = preslik;
+                s = keyStart;
                 s += "010"; // 12
                 s += "002"; // 15
                 s += FixedLengthInt(int.Parse(count.CountryCode), 3); // 18
@@ -133,7 +133,7 @@ namespace Quataza.Serialization.Ddd.V005
                 s += FixedLengthString(" ", 208); // 241
                 writer.WriteLine(s);
 
-                s = preslik;
+                s = keyStart;
                 s += "010"; // 12
                 s += "002"; // 15
                 s += FixedLengthInt(int.Parse(count.CountryCode), 3); // 18
@@ -164,7 +164,7 @@ namespace Quataza.Serialization.Ddd.V005
             // Grand total pair, with 999 in both the country and sequence slots, written once
             // after all countries. With an empty CountryList only the header and this pair are
             // written, and a country without deductions yields only its total pair.
-            s = preslik;
+            s = keyStart;
             s += "010"; // 12
             s += "002"; // 15
             s += "999"; // 18
@@ -176,7 +176,7 @@ namespace Quataza.Serialization.Ddd.V005
             s += FixedLengthString(" ", 208); // 241
             writer.WriteLine(s);
 
-            s = preslik;
+            s = keyStart;
             s += "010"; // 12
             s += "002"; // 15
             s += "999"; // 18

@@ -19,12 +19,12 @@ namespace Quataza.Serialization.Ddd.V005
             var dddDdd = ddd.Envelope.Body.DDD_DDD;
             var att12 = dddDdd.Att12;
 
-            var jemcoitlje = ddd.GetEdpTaxPayer().Item;
-            var preslik = jemcoitlje + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            var edp = ddd.GetEdpTaxPayer().Item;
+            var keyStart = edp + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string s = "";
 
-            s = preslik;
+            s = keyStart;
             s += "011"; // 12
             s += "001"; // 15
             s += "000"; // 18
@@ -50,7 +50,7 @@ namespace Quataza.Serialization.Ddd.V005
             {
                 i++;
 
-                s = preslik;
+                s = keyStart;
                 s += "011"; // 12
                 s += "002"; // 15
                 s += FixedLengthInt(i, 3); // 18
@@ -72,7 +72,7 @@ namespace Quataza.Serialization.Ddd.V005
 
             // Total record: key 999, zero dates, and only E30Sum, with the E10 and E20 columns
             // left at zero. With an empty Table only the header and this record are written.
-            s = preslik;
+            s = keyStart;
             s += "011"; // 12
             s += "002"; // 15
             s += "999"; // 18

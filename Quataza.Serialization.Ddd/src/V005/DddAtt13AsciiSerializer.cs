@@ -20,8 +20,8 @@ namespace Quataza.Serialization.Ddd.V005
             var dddDdd = ddd.Envelope.Body.DDD_DDD;
             var att13 = dddDdd.Att13;
 
-            var jemcoitlje = ddd.GetEdpTaxPayer().Item;
-            var preslik = jemcoitlje + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            var edp = ddd.GetEdpTaxPayer().Item;
+            var keyStart = edp + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string s = "";
 
@@ -31,7 +31,7 @@ namespace Quataza.Serialization.Ddd.V005
             {
                 i++;
 
-                s = preslik;
+                s = keyStart;
                 s += "012"; // 12
                 s += FixedLengthInt(i, 3); // 15
                 s += "000000000000000000"; // 33

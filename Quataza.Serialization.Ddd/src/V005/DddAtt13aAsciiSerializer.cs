@@ -23,10 +23,10 @@ namespace Quataza.Serialization.Ddd.V005
             var dddDdd = ddd.Envelope.Body.DDD_DDD;
             var att13a = dddDdd.Att13a;
 
-            var jemcoitlje = ddd.GetEdpTaxPayer().Item;
+            var edp = ddd.GetEdpTaxPayer().Item;
             var s = "";
 
-            var preslik = jemcoitlje + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            var keyStart = edp + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
                
             int i = 0;
             
@@ -36,7 +36,7 @@ namespace Quataza.Serialization.Ddd.V005
             {
                 i++;
 
-                s = preslik;
+                s = keyStart;
                 s += "131"; // 12
                 s += "001"; // 15
                 s += FixedLengthInt(i, 3); // 18
@@ -53,9 +53,9 @@ namespace Quataza.Serialization.Ddd.V005
                 s += FixedLengthString(" ", 138); // 241
                 writer.WriteLine(s);
             }
-            preslik = ddd.GetEdpTaxPayer().Item + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            keyStart = ddd.GetEdpTaxPayer().Item + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
-            s = preslik;
+            s = keyStart;
             s += "131"; // 12
             s += "002"; // 15
             // TableB records are keyed by the slot pair at columns 18 and 21: (001,000),
@@ -70,7 +70,7 @@ namespace Quataza.Serialization.Ddd.V005
             s += new string('0', 176); // 239
             writer.WriteLine(s);
 
-            s = preslik;
+            s = keyStart;
             s += "131"; // 12
             s += "002"; // 15
             s += "001"; // 18
@@ -82,7 +82,7 @@ namespace Quataza.Serialization.Ddd.V005
             s += new string('0', 176); // 239
             writer.WriteLine(s);
 
-            s = preslik;
+            s = keyStart;
             s += "131"; // 12
             s += "002"; // 15
             s += "001"; // 18
@@ -94,7 +94,7 @@ namespace Quataza.Serialization.Ddd.V005
             s += new string('0', 176); // 239
             writer.WriteLine(s);
 
-            s = preslik;
+            s = keyStart;
             s += "131"; // 12
             s += "002"; // 15
             s += "002"; // 18
@@ -106,7 +106,7 @@ namespace Quataza.Serialization.Ddd.V005
             s += new string('0', 176); // 239
             writer.WriteLine(s);
 
-            s = preslik;
+            s = keyStart;
             s += "131"; // 12
             s += "002"; // 15
             s += "003"; // 18
@@ -118,7 +118,7 @@ namespace Quataza.Serialization.Ddd.V005
             s += new string('0', 176); // 239
             writer.WriteLine(s);
 
-            s = preslik;
+            s = keyStart;
             s += "131"; // 12
             s += "002"; // 15
             s += "004"; // 18
@@ -134,7 +134,7 @@ namespace Quataza.Serialization.Ddd.V005
 
             // Closing record: kind 999 comes directly after the attachment code, and eighteen
             // zeros fill the remaining key slots up to column 33.
-            s = preslik;
+            s = keyStart;
             s += "131"; // 12
             s += "999"; // 15
             s += "000000000000000000"; // 33

@@ -18,12 +18,12 @@ namespace Quataza.Serialization.Ddd.V005
             var dddDdd = ddd.Envelope.Body.DDD_DDD;
             var att14 = dddDdd.Att14;
 
-            var jemcoitlje = ddd.GetEdpTaxPayer().Item;
-            var preslik = jemcoitlje + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            var edp = ddd.GetEdpTaxPayer().Item;
+            var keyStart = edp + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string s = "";
 
-            s = preslik;
+            s = keyStart;
             // Unlike the headers of attachments 11 and 12, this record puts 000 in the record-kind
             // slot, not 001.
             s += "013"; // 12

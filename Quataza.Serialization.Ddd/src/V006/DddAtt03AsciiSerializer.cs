@@ -36,14 +36,14 @@ namespace Quataza.Serialization.Ddd.V006
       // The prefix is built once and reused for every record, so all records of this attachment
       // share the same taxpayer, year and trailing 01. The year comes only from PeriodEnd, so a
       // period that crosses a year boundary is filed under its end year.
-      string decpTaxPayer = edpTaxPayer + FixedLengthString(inputBody.PeriodEnd.Value.Year.ToString(), 4) + "01";
+      string keyStart = edpTaxPayer + FixedLengthString(inputBody.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
       string str = "";
 
       // The header key is 311, then 001, then six zero groups. This gives the same eight-group,
       // 24-digit shape that the item keys use, so fields after the key start at the same offset in
       // every record.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311";
       str = str + "001";
       str = str + "000";
@@ -68,7 +68,7 @@ namespace Quataza.Serialization.Ddd.V006
       // field ahead of the amounts. CurrentYear comes before LastYear, and both use the same (14,
       // 2) arguments so the two amount fields share one layout. 160 zeros fill the rest of the
       // record.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002001000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E10.CurrentYear, 14, 2));
@@ -76,7 +76,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
       
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002002000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E20.CurrentYear, 14, 2));
@@ -84,7 +84,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002003000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E30.CurrentYear, 14, 2));
@@ -92,7 +92,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002004000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E40.CurrentYear, 14, 2));
@@ -100,7 +100,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002005000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E50.CurrentYear, 14, 2));
@@ -111,7 +111,7 @@ namespace Quataza.Serialization.Ddd.V006
       // Each block rebuilds str starting from the prefix, so nothing from the previous record
       // carries over. Leaving out a block drops that item's record without changing any other key,
       // because every key is a literal.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002006000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E60.CurrentYear, 14, 2));
@@ -119,7 +119,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002007000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E70.CurrentYear, 14, 2));
@@ -127,7 +127,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002008000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E80.CurrentYear, 14, 2));
@@ -135,7 +135,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002009000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E90.CurrentYear, 14, 2));
@@ -145,7 +145,7 @@ namespace Quataza.Serialization.Ddd.V006
 
       // Item numbers are zero-padded three-digit sequence positions. Group1.E100 is the tenth
       // element written, so its number is 010.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002010000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E100.CurrentYear, 14, 2));
@@ -153,7 +153,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002011000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E110.CurrentYear, 14, 2));
@@ -161,7 +161,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002012000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E120.CurrentYear, 14, 2));
@@ -169,7 +169,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002013000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E130.CurrentYear, 14, 2));
@@ -177,7 +177,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002014000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E140.CurrentYear, 14, 2));
@@ -185,7 +185,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002015000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E150.CurrentYear, 14, 2));
@@ -193,7 +193,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002016000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group1.E160.CurrentYear, 14, 2));
@@ -204,7 +204,7 @@ namespace Quataza.Serialization.Ddd.V006
       // Group2 continues the numbering where Group1 stopped. Group1.E160 was item 016, so
       // Group2.E10 becomes 017 rather than restarting at 001. Item numbers follow the order of
       // writing, not the E suffix.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002017000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group2.E10.CurrentYear, 14, 2));
@@ -212,7 +212,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002018000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group2.E20.CurrentYear, 14, 2));
@@ -220,7 +220,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002019000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group2.E30.CurrentYear, 14, 2));
@@ -228,7 +228,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002020000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group2.E40.CurrentYear, 14, 2));
@@ -236,7 +236,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002021000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group2.E50.CurrentYear, 14, 2));
@@ -244,7 +244,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002022000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group2.E60.CurrentYear, 14, 2));
@@ -252,7 +252,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002023000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group2.E70.CurrentYear, 14, 2));
@@ -260,7 +260,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002024000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group2.E80.CurrentYear, 14, 2));
@@ -268,7 +268,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002025000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group2.E90.CurrentYear, 14, 2));
@@ -278,7 +278,7 @@ namespace Quataza.Serialization.Ddd.V006
 
       // This is the last record of the attachment: Group2.E100 is item 026. A new item would be
       // appended as a block with key 027 in the same layout.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "311002026000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.Group2.E100.CurrentYear, 14, 2));

@@ -33,13 +33,13 @@ namespace Quataza.Serialization.Ddd.V006
       string edpTaxPayer = inputroot.GetEdpTaxPayer().Item;
       // Same prefix rule as the other attachments: taxpayer number, the four-character year of
       // PeriodEnd, then 01. It is reused unchanged for every record in this block.
-      string decpTaxPayer = edpTaxPayer + FixedLengthString(inputBody.PeriodEnd.Value.Year.ToString(), 4) + "01";
+      string keyStart = edpTaxPayer + FixedLengthString(inputBody.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
       string str = "";
 
       // The header key is 312, then 001, then six zero groups. This is the 24-digit shape the item
       // keys also use, so the version and dates sit where the amount area begins in item records.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312";
       str = str + "001";
       str = str + "000";
@@ -62,7 +62,7 @@ namespace Quataza.Serialization.Ddd.V006
       // First item: 312, 002, then item 001 and a zero sub-item. 16 zeros fill the field ahead of
       // the amounts, CurrentYear comes before LastYear with identical (14, 2) encoding, and 160
       // zeros close the record.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002001000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E10.CurrentYear, 14, 2));
@@ -70,7 +70,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002002000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E20.CurrentYear, 14, 2));
@@ -78,7 +78,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002003000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E30.CurrentYear, 14, 2));
@@ -86,7 +86,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002004000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E40.CurrentYear, 14, 2));
@@ -94,7 +94,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002005000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E50.CurrentYear, 14, 2));
@@ -105,7 +105,7 @@ namespace Quataza.Serialization.Ddd.V006
       // E60 is the first sub-item. The third group stays 005, as it was for E50, and the fourth
       // becomes 001, giving 312 002 005 001. E70 follows as 005 002. A parent record is always
       // written before its sub-items.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002005001000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E60.CurrentYear, 14, 2));
@@ -113,7 +113,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002005002000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E70.CurrentYear, 14, 2));
@@ -122,7 +122,7 @@ namespace Quataza.Serialization.Ddd.V006
       writer.WriteLine(str);
 
       // E80 opens item 006 with a zero sub-item group. E90 to E120 are its sub-items 001 to 004.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002006000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E80.CurrentYear, 14, 2));
@@ -130,7 +130,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002006001000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E90.CurrentYear, 14, 2));
@@ -138,7 +138,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002006002000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E100.CurrentYear, 14, 2));
@@ -146,7 +146,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002006003000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E110.CurrentYear, 14, 2));
@@ -154,7 +154,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002006004000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E120.CurrentYear, 14, 2));
@@ -163,7 +163,7 @@ namespace Quataza.Serialization.Ddd.V006
       writer.WriteLine(str);
 
       // E130 is item 007, and E140 to E160 below it are sub-items 001 to 003.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002007000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E130.CurrentYear, 14, 2));
@@ -171,7 +171,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002007001000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E140.CurrentYear, 14, 2));
@@ -179,7 +179,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002007002000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E150.CurrentYear, 14, 2));
@@ -187,7 +187,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002007003000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E160.CurrentYear, 14, 2));
@@ -197,7 +197,7 @@ namespace Quataza.Serialization.Ddd.V006
 
       // From here the keys are flat again. E170 is the 17th element but becomes item 008, because
       // nine sub-item records (two under 005, four under 006, three under 007) came before it.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002008000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E170.CurrentYear, 14, 2));
@@ -205,7 +205,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002009000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E180.CurrentYear, 14, 2));
@@ -213,7 +213,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002010000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E190.CurrentYear, 14, 2));
@@ -221,7 +221,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002011000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E200.CurrentYear, 14, 2));
@@ -232,7 +232,7 @@ namespace Quataza.Serialization.Ddd.V006
       // Every key is a literal, so inserting a new sub-item higher up does not renumber these
       // records. Each later literal would have to be edited by hand to keep the sequence
       // continuous.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002012000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E210.CurrentYear, 14, 2));
@@ -240,7 +240,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002013000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E220.CurrentYear, 14, 2));
@@ -248,7 +248,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002014000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E230.CurrentYear, 14, 2));
@@ -256,7 +256,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002015000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E240.CurrentYear, 14, 2));
@@ -264,7 +264,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002016000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E250.CurrentYear, 14, 2));
@@ -272,7 +272,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002017000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E260.CurrentYear, 14, 2));
@@ -280,7 +280,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002018000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E270.CurrentYear, 14, 2));
@@ -288,7 +288,7 @@ namespace Quataza.Serialization.Ddd.V006
       str = str + new string('0', 160);
       writer.WriteLine(str);
 
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002019000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E280.CurrentYear, 14, 2));
@@ -298,7 +298,7 @@ namespace Quataza.Serialization.Ddd.V006
 
       // This is the last record: E290 is item 020, which is 29 elements less the nine sub-items. A
       // further item would use key 021 in the same layout.
-      str = decpTaxPayer;
+      str = keyStart;
       str = str + "312002020000000000000000";
       str = str + new string('0', 16);
       str = str + (CobolHelper.DecToDecNOverpunch(inputData.E290.CurrentYear, 14, 2));

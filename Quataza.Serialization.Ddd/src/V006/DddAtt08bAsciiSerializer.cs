@@ -37,16 +37,16 @@ namespace Quataza.Serialization.Ddd.V006
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             // local objects
-            Root tf = (Root)root;
+            Root typedRoot = (Root)root;
             
-            DDD_DDD dddddd = tf.Envelope.Body.DDD_DDD;
-            Att08b att8b = dddddd.Att08b;
+            DDD_DDD dddDdd = typedRoot.Envelope.Body.DDD_DDD;
+            Att08b att8b = dddDdd.Att08b;
 
-            string idZavezanca = tf.GetEdpTaxPayer().Item;
+            string idZavezanca = typedRoot.GetEdpTaxPayer().Item;
 
             // Shared record key, prefixed to every record. PeriodEnd must be set, because .Value
             // on an empty nullable throws InvalidOperationException before any record is written.
-            string keyStart = idZavezanca + FixedLengthString(dddddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = idZavezanca + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
             
             string vrsta;
 
@@ -62,9 +62,9 @@ namespace Quataza.Serialization.Ddd.V006
             vrsta += "000"; // zaporedna stevilka
             vrsta += "000"; // zaporedna stevilka
             vrsta += "000"; // zaporedna stevilka
-            vrsta += FixedLengthString(FormsLoader.GetFormDescription(tf).CobolVersion, 5);
-            vrsta += Date(dddddd.PeriodStart);
-            vrsta += Date(dddddd.PeriodEnd);
+            vrsta += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+            vrsta += Date(dddDdd.PeriodStart);
+            vrsta += Date(dddDdd.PeriodEnd);
             vrsta += "  "; // koda vrste izvajalca
 
             // ReliefType maps to the code 10, 20 or 0, written in the amount format. Any other
@@ -261,7 +261,7 @@ namespace Quataza.Serialization.Ddd.V006
             writer.WriteLine(vrsta);
             
             // B row - oproscenost od davka za leto
-            Att08b1 bData = tf.Envelope.Body.DDD_DDD.Att08b1;
+            Att08b1 bData = typedRoot.Envelope.Body.DDD_DDD.Att08b1;
             // The last row has 999 in the record-type position instead of 002. Its date comes from
             // the metadata's FirstReceivedOn, not from the period.
             vrsta = keyStart;
@@ -273,7 +273,7 @@ namespace Quataza.Serialization.Ddd.V006
             vrsta += "000"; 
             vrsta += "000"; 
             vrsta += "000"; 
-            vrsta += Date(tf.MetaData.FirstReceivedOn);
+            vrsta += Date(typedRoot.MetaData.FirstReceivedOn);
             // The relief code again, this time in a narrower 3,2 amount format. The header has
             // already thrown for any unknown ReliefType, so this else branch only ever sees
             // Nepriznani and writes 0.
@@ -284,9 +284,9 @@ namespace Quataza.Serialization.Ddd.V006
             else
                 vrsta += CobolHelper.DecToDecNOverpunch(0, 3, 2);
 
-            vrsta += CobolHelper.DecToDecNOverpunch(dddddd.E675, 14, 2);
-            vrsta += CobolHelper.DecToDecNOverpunch(dddddd.E770, 14, 2);
-            vrsta += CobolHelper.DecToDecNOverpunch(dddddd.E780, 14, 2);
+            vrsta += CobolHelper.DecToDecNOverpunch(dddDdd.E675, 14, 2);
+            vrsta += CobolHelper.DecToDecNOverpunch(dddDdd.E770, 14, 2);
+            vrsta += CobolHelper.DecToDecNOverpunch(dddDdd.E780, 14, 2);
             // Adds TableAllSum over every Att08b1 row, counting null as zero. An empty list writes
             // 0.
             decimal tabelSum=0;
@@ -297,9 +297,9 @@ namespace Quataza.Serialization.Ddd.V006
             
            
             // Brackets are looked up by the year of PeriodEnd, the same year used in the key.
-            Quataza.Common.Registers.TaxClasses taxClasses = Quataza.Common.Registers.TaxLoader.GetTaxClassesByYear(dddddd.PeriodEnd.Value.Year);
+            Quataza.Common.Registers.TaxClasses taxClasses = Quataza.Common.Registers.TaxLoader.GetTaxClassesByYear(dddDdd.PeriodEnd.Value.Year);
             // The tax base is E770 plus E675, with nulls counted as zero.
-            decimal d70PlusE770 = NullToZero(dddddd.E770) + NullToZero(dddddd.E675);
+            decimal d70PlusE770 = NullToZero(dddDdd.E770) + NullToZero(dddDdd.E675);
             decimal pravDavek=0;
             // Each bracket whose TaxAbove is below the base overwrites pravDavek, so the last
             // qualifying bracket in list order decides the result. That is the top bracket only
@@ -339,7 +339,7 @@ namespace Quataza.Serialization.Ddd.V006
 
             // The computed tax minus E780, with null counted as zero. It is negative when E780 is
             // larger than the computed tax, and the overpunch encoding carries the sign.
-            decimal oproscenost = pravDavek - this.NullToZero(dddddd.E780);
+            decimal oproscenost = pravDavek - this.NullToZero(dddDdd.E780);
 
 
             vrsta += CobolHelper.DecToDecNOverpunch(oproscenost, 14, 2);

@@ -35,16 +35,16 @@ namespace Quataza.Serialization.Ddd.V006
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             // local objects
-            Root tf = (Root)root;
+            Root typedRoot = (Root)root;
             
-            DDD_DDD dddddd = tf.Envelope.Body.DDD_DDD;
-            Att09 att9 = dddddd.Att09;
+            DDD_DDD dddDdd = typedRoot.Envelope.Body.DDD_DDD;
+            Att09 att9 = dddDdd.Att09;
 
-            string idZavezanca = tf.GetEdpTaxPayer().Item;
+            string idZavezanca = typedRoot.GetEdpTaxPayer().Item;
 
             // PeriodEnd must be set, because .Value on an empty nullable throws before the header
             // is written.
-            string keyStart = idZavezanca + FixedLengthString(dddddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = idZavezanca + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
             
             string vrsta;
 
@@ -58,9 +58,9 @@ namespace Quataza.Serialization.Ddd.V006
             vrsta += "000"; // zaporedna stevilka
             vrsta += "000"; // zaporedna stevilka
             vrsta += "000"; // zaporedna stevilka
-            vrsta += FixedLengthString(FormsLoader.GetFormDescription(tf).CobolVersion, 5);
-            vrsta += Date(dddddd.PeriodStart);
-            vrsta += Date(dddddd.PeriodEnd);
+            vrsta += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+            vrsta += Date(dddDdd.PeriodStart);
+            vrsta += Date(dddDdd.PeriodEnd);
             // The statement flag is written as DA when true and NE when false. Both take two
             // characters, so the same 185-space filler fits either one.
             if (att9.StatementAtt9)

@@ -32,16 +32,16 @@ namespace Quataza.Serialization.Ddd.V006
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             // local objects
-            Root tf = (Root)root;
+            Root typedRoot = (Root)root;
             
-            DDD_DDD dddddd = tf.Envelope.Body.DDD_DDD;
-            Att10 att10 = dddddd.Att10;
+            DDD_DDD dddDdd = typedRoot.Envelope.Body.DDD_DDD;
+            Att10 att10 = dddDdd.Att10;
 
-            string idZavezanca = tf.GetEdpTaxPayer().Item;
+            string idZavezanca = typedRoot.GetEdpTaxPayer().Item;
 
             // PeriodEnd must be set, because .Value on an empty nullable throws before any record
             // is written.
-            string keyStart = idZavezanca + FixedLengthString(dddddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = idZavezanca + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
             
             string vrsta;
 
@@ -55,9 +55,9 @@ namespace Quataza.Serialization.Ddd.V006
             vrsta += "000"; // zaporedna stevilka
             vrsta += "000"; // zaporedna stevilka
             vrsta += "000"; // zaporedna stevilka
-            vrsta += FixedLengthString(FormsLoader.GetFormDescription(tf).CobolVersion, 5);
-            vrsta += Date(dddddd.PeriodStart);
-            vrsta += Date(dddddd.PeriodEnd);
+            vrsta += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+            vrsta += Date(dddDdd.PeriodStart);
+            vrsta += Date(dddDdd.PeriodEnd);
             vrsta += "  "; // koda vrste izvajalca
 
             vrsta += FixedLengthString(" ", 185);

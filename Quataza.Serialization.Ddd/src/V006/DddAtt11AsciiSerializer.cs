@@ -25,11 +25,11 @@ namespace Quataza.Serialization.Ddd.V006
             // This is the shared prefix for every line of the attachment. PeriodEnd.Value throws
             // if PeriodEnd is null, so the period end must be set. A period ending in 2023 puts
             // "2023" and then "01" after the id.
-            var kontroll = id +FixedLengthString( ddd.PeriodEnd.Value.Year.ToString(), 4 ) +"01";
+            var keyStart = id +FixedLengthString( ddd.PeriodEnd.Value.Year.ToString(), 4 ) +"01";
             string str;
 
             //Fejsor: 01
-            str = kontroll;
+            str = keyStart;
             // The header line is marked by "001" after the code. The six "000" fields that follow
             // are constant, then come the form's Cobol version, both period dates and space
             // padding.
@@ -59,7 +59,7 @@ namespace Quataza.Serialization.Ddd.V006
                 foreach ( var deducationRowData in countryRowData.DeducationList )
                 {
                     i++;
-                    str = kontroll;
+                    str = keyStart;
                     str += "010"; // kód
                     str += "002"; // melléklet
 
@@ -78,7 +78,7 @@ namespace Quataza.Serialization.Ddd.V006
                     str += FixedLengthString( deducationRowData.IncomeType, 208 );
                     writer.WriteLine( str );
 
-                    str = kontroll;
+                    str = keyStart;
                     str += "010"; // kód
                     str += "002"; // melléklet
 
@@ -112,7 +112,7 @@ namespace Quataza.Serialization.Ddd.V006
 
                     writer.WriteLine( str );
                 }
-                str = kontroll;
+                str = keyStart;
                 str += "010"; // kód
                 str += "002"; // melléklet
 
@@ -128,7 +128,7 @@ namespace Quataza.Serialization.Ddd.V006
                 str += FixedLengthString( " ", 208 );
                 writer.WriteLine( str );
 
-                str = kontroll;
+                str = keyStart;
                 str += "010"; // kód
                 str += "002"; // melléklet
 
@@ -161,7 +161,7 @@ namespace Quataza.Serialization.Ddd.V006
             }
 
             //Összesen
-            str = kontroll;
+            str = keyStart;
             str += "010"; // kód
             str += "002"; // melléklet
 
@@ -177,7 +177,7 @@ namespace Quataza.Serialization.Ddd.V006
             str += FixedLengthString( " ", 208 );
             writer.WriteLine( str );
 
-            str = kontroll;
+            str = keyStart;
             str += "010"; // kód
             str += "002"; // melléklet
 

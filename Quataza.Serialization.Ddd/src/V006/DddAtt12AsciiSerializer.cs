@@ -19,11 +19,11 @@ namespace Quataza.Serialization.Ddd.V006
             var att = ddd.Att12;
             var id = doc.GetEdpTaxPayer().Item;
           
-            var kontroll = id +FixedLengthString( ddd.PeriodEnd.Value.Year.ToString(), 4 ) +"01";
+            var keyStart = id +FixedLengthString( ddd.PeriodEnd.Value.Year.ToString(), 4 ) +"01";
             string str;
 
             //Fejsor: 01
-            str = kontroll;
+            str = keyStart;
             str += "011"; // kód
             str += "001"; // fejsor
             str += "000"; // hatóság
@@ -44,7 +44,7 @@ namespace Quataza.Serialization.Ddd.V006
             {
                 i++;
                 //Mutatókulcs
-                str = kontroll;
+                str = keyStart;
                 str += "011"; // kód
                 str += "002"; // melléklet
 
@@ -73,7 +73,7 @@ namespace Quataza.Serialization.Ddd.V006
             }
 
             //Összesen
-            str = kontroll;
+            str = keyStart;
             str += "011"; // kód
             str += "002"; // melléklet
 

@@ -21,7 +21,7 @@ namespace Quataza.Serialization.Ddd.V006
           
             string str = "";
 
-            var kontroll = id + FixedLengthString( ddd.PeriodEnd.Value.Year.ToString(), 4 ) + "01";
+            var keyStart = id + FixedLengthString( ddd.PeriodEnd.Value.Year.ToString(), 4 ) + "01";
             
             //Listázása
             var i = 0;
@@ -29,7 +29,7 @@ namespace Quataza.Serialization.Ddd.V006
             {
                 i++;
                 //Mutatókulcs
-                str = kontroll;
+                str = keyStart;
                 str += "012"; // kód
 
                 // No second code field follows "012" here, so the row number comes right after it.

@@ -25,7 +25,7 @@ namespace Quataza.Serialization.Ddd.V006
 
             string str = "";
 
-            var kontroll = id + FixedLengthString( ddd.PeriodEnd.Value.Year.ToString(), 4 ) + "01";
+            var keyStart = id + FixedLengthString( ddd.PeriodEnd.Value.Year.ToString(), 4 ) + "01";
 
             //Listázása
             var i = 0;
@@ -36,7 +36,7 @@ namespace Quataza.Serialization.Ddd.V006
               
                 i++;
                 //Mutatókulcs
-                str = kontroll;
+                str = keyStart;
                 str += "131"; // kód
                 str += "001"; // melléklet
 
@@ -62,8 +62,8 @@ namespace Quataza.Serialization.Ddd.V006
             }
 
             //Fog10
-            kontroll = id + FixedLengthString( ddd.PeriodEnd.Value.Year.ToString(), 4 ) + "01";
-            str = kontroll;
+            keyStart = id + FixedLengthString( ddd.PeriodEnd.Value.Year.ToString(), 4 ) + "01";
+            str = keyStart;
             str += "131"; // kód
             str += "002"; // melléklet
 
@@ -84,7 +84,7 @@ namespace Quataza.Serialization.Ddd.V006
             writer.WriteLine( str );
 
             //Fog20
-            str = kontroll;
+            str = keyStart;
             str += "131"; // kód
             str += "002"; // melléklet
 
@@ -100,7 +100,7 @@ namespace Quataza.Serialization.Ddd.V006
             writer.WriteLine( str );
 
             //Fog30
-            str = kontroll;
+            str = keyStart;
             str += "131"; // kód
             str += "002"; // melléklet
 
@@ -116,7 +116,7 @@ namespace Quataza.Serialization.Ddd.V006
             writer.WriteLine( str );
 
             //Fog40
-            str = kontroll;
+            str = keyStart;
             str += "131"; // kód
             str += "002"; // melléklet
 
@@ -132,7 +132,7 @@ namespace Quataza.Serialization.Ddd.V006
             writer.WriteLine( str );
 
             //Fog50
-            str = kontroll;
+            str = keyStart;
             str += "131"; // kód
             str += "002"; // melléklet
 
@@ -147,7 +147,7 @@ namespace Quataza.Serialization.Ddd.V006
 
             writer.WriteLine( str );
 
-            str = kontroll;
+            str = keyStart;
             str += "131"; // kód
             str += "002"; // melléklet
             str += "004"; // fog10
@@ -164,7 +164,7 @@ namespace Quataza.Serialization.Ddd.V006
             writer.WriteLine( str );
 
             //Összesen
-            str = kontroll;
+            str = keyStart;
             str += "131"; // kód
             // The total line puts "999" where the other lines put "001" or "002", and 18 zeros
             // cover the selector fields.

@@ -23,16 +23,16 @@ namespace Quataza.Serialization.Ddd.V007
             Quataza.Classes.Ddd.V007.Root r = (Quataza.Classes.Ddd.V007.Root)root;
             Quataza.Classes.Ddd.V007.DDD_DDD dDD_DDD = r.Envelope.Body.DDD_DDD;
             Quataza.Classes.Ddd.V007.Att07a att07a = dDD_DDD.Att07a;
-            string ICO2 = r.GetEdpTaxPayer().Item;            
+            string edp = r.GetEdpTaxPayer().Item;            
             // PeriodEnd must be set, because reading .Value on an empty nullable throws before any
             // line is written. The key is built once and starts every record, so all lines of the
             // section share it.
-            string pref2 = ICO2 + AsciSerializer.FixedLengthString(dDD_DDD.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = edp + AsciSerializer.FixedLengthString(dDD_DDD.PeriodEnd.Value.Year.ToString(), 4) + "01";
             string a = "";
             // Header control block: section code 061, NumberRetention 001, then six zero codes, 24
             // characters in all. Period and totals lines keep the same 24-character layout but put
             // 002 in the NumberRetention slot and their own sequence code in the slot after it.
-            a = pref2 + "061"; //FieldDefinition
+            a = keyStart + "061"; //FieldDefinition
             a += "001";  //NumberRetention
             a += "000";  //TaxCorrectionNumber
             a += "000"; //NumberRetentionOriginal
@@ -59,7 +59,7 @@ namespace Quataza.Serialization.Ddd.V007
             // written in its place.
             if (att07a.N5.PeriodStart != null && att07a.N5.PeriodEnd != null)
             {
-                a = pref2;
+                a = keyStart;
                 a += "061002001000000000000000";              
                 a += AsciSerializer.Date(att07a.N5.PeriodStart);
                 a += AsciSerializer.Date(att07a.N5.PeriodEnd);
@@ -82,7 +82,7 @@ namespace Quataza.Serialization.Ddd.V007
             // Same layout as the N5 line, reading slot N4 with sequence code 002.
             if (att07a.N4.PeriodStart != null && att07a.N4.PeriodEnd != null)
             {
-                a = pref2;
+                a = keyStart;
                 a += "061002002000000000000000";
                 a += AsciSerializer.Date(att07a.N4.PeriodStart);
                 a += AsciSerializer.Date(att07a.N4.PeriodEnd);
@@ -101,7 +101,7 @@ namespace Quataza.Serialization.Ddd.V007
             // Slot N3, sequence code 003.
             if (att07a.N3.PeriodStart != null && att07a.N3.PeriodEnd != null)
             {
-                a = pref2;
+                a = keyStart;
                 a += "061002003000000000000000";
                 a += AsciSerializer.Date(att07a.N3.PeriodStart);
                 a += AsciSerializer.Date(att07a.N3.PeriodEnd);
@@ -120,7 +120,7 @@ namespace Quataza.Serialization.Ddd.V007
             // Slot N2, sequence code 004.
             if (att07a.N2.PeriodStart != null && att07a.N2.PeriodEnd != null)
             {
-                a = pref2;
+                a = keyStart;
                 a += "061002004000000000000000";
                 a += AsciSerializer.Date(att07a.N2.PeriodStart);
                 a += AsciSerializer.Date(att07a.N2.PeriodEnd);
@@ -139,7 +139,7 @@ namespace Quataza.Serialization.Ddd.V007
             // Slot N1, sequence code 005.
             if (att07a.N1.PeriodStart != null && att07a.N1.PeriodEnd != null)
             {
-                a = pref2;
+                a = keyStart;
                 a += "061002005000000000000000";
                 a += AsciSerializer.Date(att07a.N1.PeriodStart);
                 a += AsciSerializer.Date(att07a.N1.PeriodEnd);
@@ -158,7 +158,7 @@ namespace Quataza.Serialization.Ddd.V007
             // Slot N, sequence code 006, the last period line before the totals.
             if (att07a.N.PeriodStart != null && att07a.N.PeriodEnd != null)
             {
-                a = pref2;
+                a = keyStart;
                 a += "061002006000000000000000";
                 a += AsciSerializer.Date(att07a.N.PeriodStart);
                 a += AsciSerializer.Date(att07a.N.PeriodEnd);
@@ -175,7 +175,7 @@ namespace Quataza.Serialization.Ddd.V007
             }
             // The totals line is written even when no period line was, so the section always ends
             // with code 999.
-            a = pref2;
+            a = keyStart;
             a += "061002999000000000000000";
             // The totals line has no period of its own, so both date positions hold eight zeros
             // each.

@@ -20,12 +20,12 @@ namespace Quataza.Serialization.Ddd.V007
             Quataza.Classes.Ddd.V007.Root r = (Quataza.Classes.Ddd.V007.Root)root;
             Quataza.Classes.Ddd.V007.DDD_DDD dDD_DDD = r.Envelope.Body.DDD_DDD;
             Quataza.Classes.Ddd.V007.Att08a1 Att08a1 = r.Envelope.Body.DDD_DDD.Att08a1;
-            string ICO2 = r.GetEdpTaxPayer().Item;            
+            string edp = r.GetEdpTaxPayer().Item;            
             // PeriodEnd must be set, because .Value on an empty nullable throws before any line is
             // written.
-            string pref2 = ICO2 + AsciSerializer.FixedLengthString(dDD_DDD.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = edp + AsciSerializer.FixedLengthString(dDD_DDD.PeriodEnd.Value.Year.ToString(), 4) + "01";
             string a = "";
-            a = pref2;
+            a = keyStart;
             a += "711"; //FieldDefinition
             a += "001";  //NumberRetention
             a += "000";  //TaxCorrectionNumber
@@ -47,7 +47,7 @@ namespace Quataza.Serialization.Ddd.V007
 
             // The data line keeps the header's 24-character control block, with 002 as
             // NumberRetention and all six following codes at 000.
-            a = pref2;
+            a = keyStart;
             a += "711";
             a += "002";  //NumberRetention
             a += "000";  //TaxCorrectionNumber

@@ -21,12 +21,12 @@ namespace Quataza.Serialization.Ddd.V007
             Quataza.Classes.Ddd.V007.Root r = (Quataza.Classes.Ddd.V007.Root)root;
             Quataza.Classes.Ddd.V007.DDD_DDD dDD_DDD = r.Envelope.Body.DDD_DDD;
             Quataza.Classes.Ddd.V007.Att08a att08a = dDD_DDD.Att08a;
-            string ICO2 = r.GetEdpTaxPayer().Item;            
+            string edp = r.GetEdpTaxPayer().Item;            
             // PeriodEnd must be set, because .Value on an empty nullable throws before any line is
             // written. The resulting key starts every record in the section.
-            string pref2 = ICO2 + AsciSerializer.FixedLengthString(dDD_DDD.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = edp + AsciSerializer.FixedLengthString(dDD_DDD.PeriodEnd.Value.Year.ToString(), 4) + "01";
             string a = "";
-            a = pref2;
+            a = keyStart;
             // Header control block: section code 071, NumberRetention 001, then six zero codes.
             a += "071"; //FieldDefinition
             a += "001";  //NumberRetention
@@ -50,7 +50,7 @@ namespace Quataza.Serialization.Ddd.V007
             // the line and all its amounts are dropped.
             if (att08a.N5.PeriodStart != null && att08a.N5.PeriodEnd != null)
             {
-                a = pref2;
+                a = keyStart;
                 // Slot N5 gets sequence code 001, and N4 through N get 002 to 006. A skipped slot
                 // leaves a gap in the codes instead of renumbering the later lines, so with only N
                 // filled the section holds 006 and then 999.
@@ -74,7 +74,7 @@ namespace Quataza.Serialization.Ddd.V007
             // Same layout as the N5 line, reading slot N4 with sequence code 002.
             if (att08a.N4.PeriodStart != null && att08a.N4.PeriodEnd != null)
             {
-                a = pref2;
+                a = keyStart;
                 a += "071002002000000000000000";
                 a += AsciSerializer.Date(att08a.N4.PeriodStart);
                 a += AsciSerializer.Date(att08a.N4.PeriodEnd);
@@ -92,7 +92,7 @@ namespace Quataza.Serialization.Ddd.V007
             // Slot N3, sequence code 003.
             if (att08a.N3.PeriodStart != null && att08a.N3.PeriodEnd != null)
             {
-                a = pref2;
+                a = keyStart;
                 a += "071002003000000000000000";
                 a += AsciSerializer.Date(att08a.N3.PeriodStart);
                 a += AsciSerializer.Date(att08a.N3.PeriodEnd);
@@ -110,7 +110,7 @@ namespace Quataza.Serialization.Ddd.V007
             // Slot N2, sequence code 004.
             if (att08a.N2.PeriodStart != null && att08a.N2.PeriodEnd != null)
             {
-                a = pref2;
+                a = keyStart;
                 a += "071002004000000000000000";
                 a += AsciSerializer.Date(att08a.N2.PeriodStart);
                 a += AsciSerializer.Date(att08a.N2.PeriodEnd);
@@ -128,7 +128,7 @@ namespace Quataza.Serialization.Ddd.V007
             // Slot N1, sequence code 005.
             if (att08a.N1.PeriodStart != null && att08a.N1.PeriodEnd != null)
             {
-                a = pref2;
+                a = keyStart;
                 a += "071002005000000000000000";
                 a += AsciSerializer.Date(att08a.N1.PeriodStart);
                 a += AsciSerializer.Date(att08a.N1.PeriodEnd);
@@ -146,7 +146,7 @@ namespace Quataza.Serialization.Ddd.V007
             // Slot N, sequence code 006, the last period line.
             if (att08a.N.PeriodStart != null && att08a.N.PeriodEnd != null)
             {
-                a = pref2;
+                a = keyStart;
                 a += "071002006000000000000000";
                 a += AsciSerializer.Date(att08a.N.PeriodStart);
                 a += AsciSerializer.Date(att08a.N.PeriodEnd);
@@ -162,7 +162,7 @@ namespace Quataza.Serialization.Ddd.V007
             }
             // The totals line is always written, even when no period line was, so the section
             // always ends with code 999.
-            a = pref2;
+            a = keyStart;
             a += "071002999000000000000000";
             // Both date positions are zero-filled because the totals line covers no single period.
             a += new string('0', 8); //DelimitationPaymentFrom

@@ -111,16 +111,16 @@ namespace Quataza.Serialization.Ddd.V007
 
             #region --- line 2 ... n --- 
             // Natural-person recipients are written only when there is at least one. Their records
-            // carry group 002, subgroup 001 and a three-digit page number rnk that starts at 1.
+            // carry group 002, subgroup 001 and a three-digit page number pageNumber that starts at 1.
             if (att14a.StatementI.PrenosFizicnaDetails.Count > 0)
             {
-                var rnk = 1;
+                var pageNumber = 1;
                 line = keyStart;
                 line += "141";
                 line += "000";
                 line += "002";
                 line += "001";
-                line += FixedLengthInt(rnk, 3);
+                line += FixedLengthInt(pageNumber, 3);
                 line += "000";
                 line += "000";
                 line += "000";
@@ -151,17 +151,17 @@ namespace Quataza.Serialization.Ddd.V007
                 writer.WriteLine(line);
 
                 // One more record follows for each further 25 recipients or part of 25. With 60
-                // recipients, i takes the values 35 and 10, giving records with rnk 2 and 3; with
+                // recipients, i takes the values 35 and 10, giving records with pageNumber 2 and 3; with
                 // exactly 25 recipients there are none.
                 for (int i = att14a.StatementI.PrenosFizicnaDetails.Count - showRows; i > 0; i -= 25)
                 {
-                    rnk++;
+                    pageNumber++;
                     line = keyStart;
                     line += "141";
                     line += "000";
                     line += "002";
                     line += "001";
-                    line += FixedLengthInt(rnk, 3);
+                    line += FixedLengthInt(pageNumber, 3);
                     line += "000";
                     line += "000";
                     line += "000";
@@ -192,13 +192,13 @@ namespace Quataza.Serialization.Ddd.V007
             // Legal-person recipients use the same layout and paging, told apart by subgroup 002.
             if (att14a.StatementI.PrenosPravnaDetails.Count > 0)
             {
-                var rnk = 1;
+                var pageNumber = 1;
                 line = keyStart;
                 line += "141";
                 line += "000";
                 line += "002";
                 line += "002";
-                line += FixedLengthInt(rnk, 3);
+                line += FixedLengthInt(pageNumber, 3);
                 line += "000";
                 line += "000";
                 line += "000";
@@ -226,13 +226,13 @@ namespace Quataza.Serialization.Ddd.V007
                 writer.WriteLine(line);
                 for (int i = att14a.StatementI.PrenosPravnaDetails.Count - showRows; i > 0; i -= 25)
                 {
-                    rnk++;
+                    pageNumber++;
                     line = keyStart;
                     line += "141";
                     line += "000";
                     line += "002";
                     line += "002";
-                    line += FixedLengthInt(rnk, 3);
+                    line += FixedLengthInt(pageNumber, 3);
                     line += "000";
                     line += "000";
                     line += "000";

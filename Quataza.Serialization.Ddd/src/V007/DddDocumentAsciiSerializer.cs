@@ -1,7 +1,7 @@
 /*
  * Turns one DDD_DDD return held in a Root envelope into a series of fixed-width text lines, each
  * sent to the supplied IAsciiStringWriter with one WriteLine call. Serialize builds every line the
- * same way. It starts from zapSIF1, which is the taxpayer Item, the four-digit period-end year and
+ * same way. It starts from keyStart, which is the taxpayer Item, the four-digit period-end year and
  * "01". It then appends a 24-character block of group, subgroup and counter codes, followed by
  * fields at fixed widths, so the order of the appends is the record layout. Lines come out in a
  * fixed sequence: header, status, optional benefit rows, activity rows, metadata, amount rows with
@@ -48,25 +48,25 @@ class DddDocumentAsciiSerializer : AsciSerializer
 
         #region Prepare Supplier
 
-        string zapSIF = r.GetEdpTaxPayer().Item;
+        string edp = r.GetEdpTaxPayer().Item;
 
         #endregion
 
         #region Prepare Recipient
 
-        // zapSIF1 opens every record written below, so all lines of one return share the same
+        // keyStart opens every record written below, so all lines of one return share the same
         // prefix. Item is appended without a width helper, so every later position shifts with its
         // length. PeriodEnd is read through .Value, so a return without PeriodEnd throws
         // InvalidOperationException here before anything is written.
-        string zapSIF1 = r.GetEdpTaxPayer().Item + FixedLengthString(document.PeriodEnd.Value.Year.ToString(), 4) + "01";
+        string keyStart = r.GetEdpTaxPayer().Item + FixedLengthString(document.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
         #endregion
 
         #region Write Main Row CobaolGroupCode=001, CobolSubGroupCode=001
 
         string s = "";
-        s = zapSIF1;
-        // The 24 characters after zapSIF1 form the record key: three-digit group and subgroup
+        s = keyStart;
+        // The 24 characters after keyStart form the record key: three-digit group and subgroup
         // codes followed by six three-digit counters, all zero on this header row.
         s += "001";//CobolGroupCode
         s += "001";//CobolSubGroupCode
@@ -130,9 +130,9 @@ class DddDocumentAsciiSerializer : AsciSerializer
 
         #region Write Main Row CobaolGroupCode=001, CobolSubGroupCode=002
 
-        // Reassigning s to zapSIF1 discards the header text, so nothing carries over from the
+        // Reassigning s to keyStart discards the header text, so nothing carries over from the
         // previous line; every later row starts the same way.
-        s = zapSIF1;
+        s = keyStart;
         s += "001";//CobolGroupCode
         s += "002";//CobolSubGroupCode
         s += "000";//CobolCounter
@@ -559,7 +559,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
         // key.
         if (document.BenefitType1)
         {
-            s = zapSIF1;
+            s = keyStart;
             s += "001";//CobolGroupCode
             s += "003";//CobolSubGroupCode
             s += "000";//CobolCounter
@@ -583,7 +583,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
         if (document.BenefitType2)
         {
 
-            s = zapSIF1;
+            s = keyStart;
             s += "001";//CobolGroupCode
             s += "004";//CobolSubGroupCode
             s += "000";//CobolCounter
@@ -608,7 +608,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
         if (document.BenefitType4)
         {
 
-            s = zapSIF1;
+            s = keyStart;
             s += "001";//CobolGroupCode
             s += "005";//CobolSubGroupCode
             s += "000";//CobolCounter
@@ -643,7 +643,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
             foreach (DDD_DDD.AddActivitySlo activity in document.ActivitySlo)
             {
                 count++;
-                s = zapSIF1;
+                s = keyStart;
                 s += "001";//CobolGroupCode
                 s += "006";//CobolSubGroupCode
                 s += "001";//CobolCounter
@@ -679,7 +679,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
             foreach (DDD_DDD.AddActivityForeign activity in document.ActivityForeign)
             {
                 count++;
-                s = zapSIF1;
+                s = keyStart;
                 s += "001";//CobolGroupCode
                 s += "006";//CobolSubGroupCode
                 s += "002";//CobolCounter
@@ -707,7 +707,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
         #region Write Main Row CobaolGroupCode=001, CobolSubGroupCode=009
 
         // The 009 row is written for every return and carries the metadata identifiers.
-        s = zapSIF1;
+        s = keyStart;
         s += "001";//CobolGroupCode
         s += "009";//CobolSubGroupCode
         s += "000";//CobolCounter
@@ -746,105 +746,105 @@ class DddDocumentAsciiSerializer : AsciSerializer
 
         #region Write Main Row CobaolGroupCode=001, CobolSubGroupCode=010, CobolCounter=001, CobolCounter2=001
 
-        // Each call passes the same zapSIF1, the "001010" group and subgroup, a field name and 3.
+        // Each call passes the same keyStart, the "001010" group and subgroup, a field name and 3.
         // The call order is the output row order, and the list is not strictly numeric (E480 comes
         // before E470, E760 before E751), so reordering it changes the file. The names are plain
         // strings, so the compiler does not check them against DDD_DDD members.
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E10", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E20", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E30", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E40", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E50", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E60", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E70", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E75", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E80", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E83", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E90", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E100", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E110", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E115", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E125", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E127", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E130", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E140", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E150", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E160", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E170", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E180", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E193", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E196", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E200", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E210", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E220", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E240", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E250", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E260", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E270", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E280", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E290", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E300", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E310", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E320", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E330", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E350", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E10", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E20", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E30", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E40", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E50", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E60", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E70", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E75", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E80", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E83", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E90", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E100", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E110", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E115", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E125", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E127", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E130", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E140", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E150", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E160", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E170", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E180", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E193", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E196", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E200", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E210", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E220", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E240", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E250", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E260", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E270", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E280", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E290", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E300", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E310", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E320", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E330", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E350", 3, document);
 
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E370", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E380", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E385", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E395", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E370", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E380", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E385", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E395", 3, document);
 
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E400", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E410", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E420", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E422", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E424", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E426", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E430", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E440", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E450", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E455", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E480", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E470", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E490", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E493", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E496", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E500", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E510", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E520", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E530", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E560", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E570", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E580", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E583", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E590", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E600", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E610", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E626", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E630", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E640", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E650", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E655", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E660", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E663", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E666", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E675", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E700", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E710", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E720", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E730", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E740", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E745", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E750", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E760", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E751", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E752", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E753", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E763", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E766", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E768", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E770", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E780", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E400", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E410", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E420", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E422", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E424", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E426", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E430", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E440", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E450", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E455", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E480", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E470", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E490", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E493", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E496", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E500", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E510", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E520", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E530", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E560", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E570", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E580", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E583", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E590", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E600", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E610", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E626", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E630", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E640", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E650", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E655", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E660", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E663", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E666", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E675", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E700", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E710", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E720", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E730", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E740", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E745", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E750", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E760", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E751", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E752", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E753", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E763", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E766", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E768", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E770", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E780", 3, document);
 
         #endregion
 
@@ -859,7 +859,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
         // zeros come before the amount. These rows sit between the E780 and E790 rows, so moving
         // them changes the row order. AdvanceIncomeTax must hold at least two entries or the
         // indexing fails.
-        s = zapSIF1;
+        s = keyStart;
 
 
         s += "001";//CobolGroupCode
@@ -881,7 +881,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
 
         #region Write Main Row CobaolGroupCode=001, CobolSubGroupCode=010, CobolCounter=020001002 CobolCounter2=000000000
 
-        s = zapSIF1;
+        s = keyStart;
 
 
         s += "001";//CobolGroupCode
@@ -903,7 +903,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
 
         #region Write Main Row CobaolGroupCode=001, CobolSubGroupCode=010, CobolCounter=020001003 CobolCounter2=000000000
 
-        s = zapSIF1;
+        s = keyStart;
 
 
         s += "001";//CobolGroupCode
@@ -925,7 +925,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
 
         #region Write Main Row CobaolGroupCode=001, CobolSubGroupCode=010, CobolCounter=020001004 CobolCounter2=000000000
 
-        s = zapSIF1;
+        s = keyStart;
 
 
         s += "001";//CobolGroupCode
@@ -949,7 +949,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
 
         // From here the same four values are taken from the second entry, AdvanceIncomeTax[1],
         // under counter 020002.
-        s = zapSIF1;
+        s = keyStart;
 
 
         s += "001";//CobolGroupCode
@@ -971,7 +971,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
 
         #region Write Main Row CobaolGroupCode=001, CobolSubGroupCode=010, CobolCounter=020002002 CobolCounter2=000000000
 
-        s = zapSIF1;
+        s = keyStart;
 
 
         s += "001";//CobolGroupCode
@@ -993,7 +993,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
 
         #region Write Main Row CobaolGroupCode=001, CobolSubGroupCode=010, CobolCounter=020002003 CobolCounter2=000000000
 
-        s = zapSIF1;
+        s = keyStart;
 
 
         s += "001";//CobolGroupCode
@@ -1015,7 +1015,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
 
         #region Write Main Row CobaolGroupCode=001, CobolSubGroupCode=010, CobolCounter=020002004 CobolCounter2=000000000
 
-        s = zapSIF1;
+        s = keyStart;
 
 
         s += "001";//CobolGroupCode
@@ -1040,17 +1040,17 @@ class DddDocumentAsciiSerializer : AsciSerializer
 
         // The remaining amount rows come after the advance payment block and are again written in
         // list order.
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E790", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E800", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E810", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E820", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E830", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E840", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E850", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E860", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E870", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E880", 3, document);
-        WritePropertyCobolPodZneski(writer, zapSIF1, "001010", "E890", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E790", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E800", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E810", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E820", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E830", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E840", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E850", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E860", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E870", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E880", 3, document);
+        WritePropertyCobolPodZneski(writer, keyStart, "001010", "E890", 3, document);
 
         #endregion
 
@@ -1067,7 +1067,7 @@ class DddDocumentAsciiSerializer : AsciSerializer
             )
         {
 
-            s = zapSIF1;
+            s = keyStart;
 
 
             s += "001";//CobolGroupCode

@@ -28,13 +28,13 @@ namespace Quataza.Serialization.Ddd.V008
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             Root doc = (Root)root;
-            DDD_DDD odp = doc.Envelope.Body.DDD_DDD;
-            Att07a obj = odp.Att07a;
+            DDD_DDD dddDdd = doc.Envelope.Body.DDD_DDD;
+            Att07a obj = dddDdd.Att07a;
 
 
             // PeriodEnd is nullable, so an unset end date throws InvalidOperationException here
             // before any line is written. The year is fitted to four characters for the key.
-            string rok = FixedLengthString(odp.PeriodEnd.Value.Year.ToString(), 4);
+            string rok = FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4);
             // The month part of the key is always "01", whatever the period dates are.
             string mesic = "01";
             // Every record of this attachment begins with this key. For a period ending in 2019 it
@@ -62,8 +62,8 @@ namespace Quataza.Serialization.Ddd.V008
             row += FixedLengthString(FormsLoader.GetFormDescription(doc).CobolVersion, 5);
             // The header carries the period of the whole return, taken from DDD_DDD rather than
             // from the attachment.
-            row += Date(odp.PeriodStart);
-            row += Date(odp.PeriodEnd);
+            row += Date(dddDdd.PeriodStart);
+            row += Date(dddDdd.PeriodEnd);
             row += "  ";
             row += "  ";
             // E00 is the only amount in the header. Like every amount in this file, it goes

@@ -21,13 +21,13 @@ namespace Quataza.Serialization.Ddd.V008
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             Root doc = (Root)root;
-            DDD_DDD odp = doc.Envelope.Body.DDD_DDD;
+            DDD_DDD dddDdd = doc.Envelope.Body.DDD_DDD;
             Att08a1 obj = doc.Envelope.Body.DDD_DDD.Att08a1;
 
 
             // An unset PeriodEnd throws InvalidOperationException through .Value before anything
             // is written.
-            string rok = FixedLengthString(odp.PeriodEnd.Value.Year.ToString(), 4);
+            string rok = FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4);
             string mesic = "01";
             string deklID = doc.GetEdpTaxPayer().Item + rok + mesic;
 
@@ -43,8 +43,8 @@ namespace Quataza.Serialization.Ddd.V008
             row += "000";
             row += "000";
             row += FixedLengthString(FormsLoader.GetFormDescription(doc).CobolVersion, 5);
-            row += Date(odp.PeriodStart);
-            row += Date(odp.PeriodEnd);
+            row += Date(dddDdd.PeriodStart);
+            row += Date(dddDdd.PeriodEnd);
             row += "  ";
             // The project count is fitted to twelve characters with FixedLengthInt.
             row += FixedLengthInt(obj.NumberoOfProjects,12);

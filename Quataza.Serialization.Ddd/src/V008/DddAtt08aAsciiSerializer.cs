@@ -25,13 +25,13 @@ namespace Quataza.Serialization.Ddd.V008
             // The cast throws InvalidCastException unless root is a Root whose DDD_DDD body
             // carries Att08a.
             Root doc = (Root)root;
-            DDD_DDD odp = doc.Envelope.Body.DDD_DDD;
+            DDD_DDD dddDdd = doc.Envelope.Body.DDD_DDD;
             Att08a obj = doc.Envelope.Body.DDD_DDD.Att08a;
 
 
             // PeriodEnd.Value throws InvalidOperationException when the return has no end date, so
             // nothing is written in that case.
-            string rok = FixedLengthString(odp.PeriodEnd.Value.Year.ToString(), 4);
+            string rok = FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4);
             // The month is always "01". For a period ending in 2020, the key is the taxpayer item
             // followed by "202001".
             string mesic = "01";
@@ -55,8 +55,8 @@ namespace Quataza.Serialization.Ddd.V008
             // characters.
             row += FixedLengthString(FormsLoader.GetFormDescription(doc).CobolVersion, 5);
             // The header uses the whole return's period from DDD_DDD.
-            row += Date(odp.PeriodStart);
-            row += Date(odp.PeriodEnd);
+            row += Date(dddDdd.PeriodStart);
+            row += Date(dddDdd.PeriodEnd);
             row += "  ";
             // After the two blanks, the rest of the header is space filler; unlike attachment 07a,
             // this header carries no amount.

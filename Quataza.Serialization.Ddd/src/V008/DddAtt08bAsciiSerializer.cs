@@ -33,17 +33,17 @@ namespace Quataza.Serialization.Ddd.V008
         /// </summary>
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            Root rootWss = (Root)root;
-            var dddDdd = rootWss.Envelope.Body.DDD_DDD;
+            Root typedRoot = (Root)root;
+            var dddDdd = typedRoot.Envelope.Body.DDD_DDD;
             var att01d = dddDdd.Att01d;
             var att08b = dddDdd.Att08b;
-            var edp = rootWss.GetEdpTaxPayer().Item;
+            var edp = typedRoot.GetEdpTaxPayer().Item;
 
 
             // Key shared by every record: the taxpayer item, the year of PeriodEnd fitted to 4
             // characters by FixedLengthString, and the constant "01". PeriodEnd.Value throws if
             // PeriodEnd is null, so the return needs an end date before anything is written.
-            string start = rootWss.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string start = typedRoot.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string line = "";
             //Header
@@ -56,7 +56,7 @@ namespace Quataza.Serialization.Ddd.V008
             line += "000"; //FIELD 09 Sifra oslobodjenja placanja
             line += "000"; //FIELD 11 Spol
             line += "000"; //FIELD 12 Oznaka za razdoblje specifikacije
-            line += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(rootWss).CobolVersion, 5); //FIELD 13 verzija forme, 2012
+            line += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5); //FIELD 13 verzija forme, 2012
             line += AsciSerializer.Date(dddDdd.PeriodStart);//FIELD 14 Datum pocetka razdoblja specifikacije
             line += AsciSerializer.Date(dddDdd.PeriodEnd);//FIELD 15 Datum zavrsetka razdoblja specifikacije
             line += "  ";                          //FIELD 16
@@ -257,7 +257,7 @@ namespace Quataza.Serialization.Ddd.V008
                 line += "0"; //FIELD 12 Oznaka za vrstu dohotka
 
                 // Writes MetaData.FirstReceivedOn in the first date position.
-                line += AsciSerializer.Date(rootWss.MetaData.FirstReceivedOn); //FIELD 13 Datum pocetka razdoblja za koje se specifikacija podnosi
+                line += AsciSerializer.Date(typedRoot.MetaData.FirstReceivedOn); //FIELD 13 Datum pocetka razdoblja za koje se specifikacija podnosi
                 // Formatted with 3 and 2 rather than the 14 and 2 used for money fields, so this
                 // zero does not follow the money-field layout.
                 line += CobolHelper.DecToDecNOverpunch(0m, 3, 2);

@@ -27,12 +27,12 @@ namespace Quataza.Serialization.Ddd.V008
         /// </summary>
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            Root rootWss = (Root)root;
-            var dddDdd = rootWss.Envelope.Body.DDD_DDD;
+            Root typedRoot = (Root)root;
+            var dddDdd = typedRoot.Envelope.Body.DDD_DDD;
             Att10 att10 = dddDdd.Att10;
-            var edp = rootWss.GetEdpTaxPayer().Item;
+            var edp = typedRoot.GetEdpTaxPayer().Item;
 
-            string start = rootWss.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string start = typedRoot.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string line = "";
             //Header
@@ -45,7 +45,7 @@ namespace Quataza.Serialization.Ddd.V008
             line += "000"; //FIELD 09 Sifra oslobodjenja placanja
             line += "000"; //FIELD 11 Spol
             line += "000"; //FIELD 12 Oznaka za razdoblje specifikacije
-            line += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(rootWss).CobolVersion, 5);//FIELD 13 verzija forme, 2012
+            line += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);//FIELD 13 verzija forme, 2012
             line += AsciSerializer.Date(dddDdd.PeriodStart);//FIELD 14 Datum pocetka razdoblja specifikacije
             line += AsciSerializer.Date(dddDdd.PeriodEnd);//FIELD 15 Datum zavrsetka razdoblja specifikacije
             // Field 16 is always two spaces here, unlike the statement flag other attachments

@@ -30,13 +30,13 @@ namespace Quataza.Serialization.Ddd.V008
 		/// </summary>
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			var md = (Root)root;
-			var ddd = md.Envelope.Body.DDD_DDD;
+			var typedRoot = (Root)root;
+			var ddd = typedRoot.Envelope.Body.DDD_DDD;
 			var att11 = ddd.Att11;
-			var taxpayer = md.GetEdpTaxPayer().Item;
+			var taxpayer = typedRoot.GetEdpTaxPayer().Item;
 
 			// TAX PAYER
-			var tajStr = md.GetEdpTaxPayer().Item +
+			var keyStart = typedRoot.GetEdpTaxPayer().Item +
 			  FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) +
 			  "01";
 
@@ -53,7 +53,7 @@ namespace Quataza.Serialization.Ddd.V008
 			var line = "";
 			// The header is the only record with type 001; the operator, return, citation and
 			// commission slots are fixed three-character zero strings, not values from the model.
-			line = tajStr;    // TAT + YEAR + 01
+			line = keyStart;    // TAT + YEAR + 01
 			line += "010";                   //DDD_type_of_document
 			line += "001";                   //DDD_Att11_TypeOfDocument
 			line += "000";                   //DDD_Att11_OperatorCode
@@ -65,7 +65,7 @@ namespace Quataza.Serialization.Ddd.V008
 			// CobolVersion comes from the form description that FormsLoader finds for the whole
 			// root and is fitted to five positions; it is followed by the period start and end
 			// dates in the layout of the inherited Date helper.
-			line += FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(md).CobolVersion, 5);    //DDD_Att11_CobolVersion
+			line += FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);    //DDD_Att11_CobolVersion
 			line += Serialization.Common.AsciSerializer.Date(ddd.PeriodStart); //DDD_Att11_PeriodStartDate
 			line += Serialization.Common.AsciSerializer.Date(ddd.PeriodEnd);   //DDD_Att11_PeriodEndDate
 			// The header's tail is padded with blanks (two literal spaces plus 185 more), whereas
@@ -77,7 +77,7 @@ namespace Quataza.Serialization.Ddd.V008
 			// Countries are written in list order. An empty CountryList goes straight to the
 			// grand-total records, and a country with no deductions still gets its V1 and M1
 			// lines.
-			foreach (var countryRow in md.Envelope.Body.DDD_DDD.Att11.CountryList)
+			foreach (var countryRow in typedRoot.Envelope.Body.DDD_DDD.Att11.CountryList)
 			{
 				// The counter restarts for each country, so the pair of country code and counter
 				// identifies a deduction; two countries with two deductions each both produce
@@ -92,7 +92,7 @@ namespace Quataza.Serialization.Ddd.V008
 
 					// DDD_Att11_Row1
 
-					line = tajStr;    // TAT + YEAR + 01
+					line = keyStart;    // TAT + YEAR + 01
 					line += "010";                       //DDD_type_of_document
 					line += "002";                       //DDD_Att11_Row1_TypeOfDocument
 					// int.Parse turns the code text into a number before FixedLengthInt lays it
@@ -114,7 +114,7 @@ namespace Quataza.Serialization.Ddd.V008
 
 					// DDD_Att11_Row2A
 
-					line = tajStr;    // TAT + YEAR + 01
+					line = keyStart;    // TAT + YEAR + 01
 					line += "010";                       //DDD_type_of_document
 					line += "002";                       //DDD_Att11_Row2A_TypeOfDocument
 					line += FixedLengthInt(int.Parse(countryRow.CountryCode), 3); //DDD_Att11_Row1_CountryCode
@@ -151,7 +151,7 @@ namespace Quataza.Serialization.Ddd.V008
 
 				// DDD_Att11_V1
 
-				line = tajStr;    // TAT + YEAR + 01
+				line = keyStart;    // TAT + YEAR + 01
 				// V1 closes a country's deductions. It keeps the Row1 layout, but 999 stands where
 				// the deduction counter was and blanks replace the income type.
 				line += "010";                       //DDD_type_of_document
@@ -167,7 +167,7 @@ namespace Quataza.Serialization.Ddd.V008
 
 				// DDD_Att11_M1
 
-				line = tajStr;    // TAT + YEAR + 01
+				line = keyStart;    // TAT + YEAR + 01
 				// M1 keeps the Row2A layout for the country totals. Only E10Sum, E70Sum, E80Sum
 				// and E90Sum come from the country row; every other amount column is written as
 				// zero.
@@ -198,7 +198,7 @@ namespace Quataza.Serialization.Ddd.V008
 
 			// DDD_Att11_V1 - SUM TOTAL
 
-			line = tajStr;    // TAT + YEAR + 01
+			line = keyStart;    // TAT + YEAR + 01
 			// The closing V1/M1 pair puts 999 in both the country slot and the counter slot. It
 			// stays apart from the per-country totals only as long as no country code parses to
 			// 999.
@@ -215,7 +215,7 @@ namespace Quataza.Serialization.Ddd.V008
 
 			// DDD_Att11_M1 - SUM TOTAL
 
-			line = tajStr;    // TAT + YEAR + 01
+			line = keyStart;    // TAT + YEAR + 01
 			line += "010";                       //DDD_type_of_document
 			line += "002";                       //DDD_Att11_M1_TypeOfDocument
 			line += "999";                       //DDD_Att11_Row1_CountryCode

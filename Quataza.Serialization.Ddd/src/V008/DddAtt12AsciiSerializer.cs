@@ -21,13 +21,13 @@ namespace Quataza.Serialization.Ddd.V008
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			var md = (Root)root;
-			var ddd = md.Envelope.Body.DDD_DDD;
+			var typedRoot = (Root)root;
+			var ddd = typedRoot.Envelope.Body.DDD_DDD;
 			var att12 = ddd.Att12;
-			var taxpayer = md.GetEdpTaxPayer().Item;
+			var taxpayer = typedRoot.GetEdpTaxPayer().Item;
 
 			// TAX PAYER
-			var tajStr = md.GetEdpTaxPayer().Item +
+			var keyStart = typedRoot.GetEdpTaxPayer().Item +
 			  FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) +
 			  "01";
 
@@ -43,7 +43,7 @@ namespace Quataza.Serialization.Ddd.V008
 			var line = "";
 			// The header has the same field order as the other attachments' headers; only the
 			// document type 011 differs.
-			line = tajStr;    // TAT + YEAR + 01
+			line = keyStart;    // TAT + YEAR + 01
 			line += "011";                   //DDD_type_of_document
 			line += "001";                   //DDD_Att12_TypeOfDocument
 			line += "000";                   //DDD_Att12_OperatorCode
@@ -52,7 +52,7 @@ namespace Quataza.Serialization.Ddd.V008
 			line += "000";                   //DDD_Att12_CitatinNumber
 			line += "000";                   //DDD_Att12_CommissionNumber
 			line += "000";                   //DDD_Att12_CommissionNumber
-			line += FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(md).CobolVersion, 5);    //DDD_Att12_CobolVersion
+			line += FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);    //DDD_Att12_CobolVersion
 			line += Serialization.Common.AsciSerializer.Date(ddd.PeriodStart); //DDD_Att12_PeriodStartDate
 			line += Serialization.Common.AsciSerializer.Date(ddd.PeriodEnd);   //DDD_Att12_PeriodEndDate
 			line += "  ";                   //DDD_Att12_Filler_2
@@ -66,7 +66,7 @@ namespace Quataza.Serialization.Ddd.V008
 			foreach (var row in ddd.Att12.Table)
 			{
 				rowCounter++;
-				line = tajStr;    // TAT + YEAR + 01
+				line = keyStart;    // TAT + YEAR + 01
 				line += "011";                       //DDD_type_of_document
 				line += "002";                       //DDD_Att12_Row1_TypeOfDocument
 				line += FixedLengthInt(rowCounter, 3); //DDD_Att12_Row_RowCounter
@@ -89,7 +89,7 @@ namespace Quataza.Serialization.Ddd.V008
 			// The summary record keeps the row layout, but its two date positions are eight zeros
 			// each and only E30 is filled. That value comes from att12.E30Sum as supplied by the
 			// model; this method does not sum the rows.
-			line = tajStr;    // TAT + YEAR + 01
+			line = keyStart;    // TAT + YEAR + 01
 			line += "011";                       //DDD_type_of_document
 			line += "002";                       //DDD_Att12_V1_TypeOfDocument
 			line += "999";                       //DDD_Att12_V1_SummaryRow

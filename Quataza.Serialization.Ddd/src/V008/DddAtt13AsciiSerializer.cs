@@ -19,13 +19,13 @@ namespace Quataza.Serialization.Ddd.V008
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			var md = (Root)root;
-			var ddd = md.Envelope.Body.DDD_DDD;
+			var typedRoot = (Root)root;
+			var ddd = typedRoot.Envelope.Body.DDD_DDD;
 			var att13 = ddd.Att13;
-			var taxpayer = md.GetEdpTaxPayer().Item;
+			var taxpayer = typedRoot.GetEdpTaxPayer().Item;
 
 			// TAX PAYER
-			var tajStr = md.GetEdpTaxPayer().Item +
+			var keyStart = typedRoot.GetEdpTaxPayer().Item +
 			  FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) +
 			  "01";
 
@@ -41,7 +41,7 @@ namespace Quataza.Serialization.Ddd.V008
 			foreach (var row in att13.Table)
 			{
 				rowCounter++;
-				line = tajStr;    // TAT + YEAR + 01
+				line = keyStart;    // TAT + YEAR + 01
 				line += "012";                  //DDD_type_of_document
 				line += FixedLengthInt(rowCounter, 3); // DDD_Att13A_1_Number
 				line += "000000000000000000";   //DDD_Att13A_9_Filler

@@ -23,16 +23,16 @@ namespace Quataza.Serialization.Ddd.V008
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			var md = (Root)root;
-			var ddd = md.Envelope.Body.DDD_DDD;
+			var typedRoot = (Root)root;
+			var ddd = typedRoot.Envelope.Body.DDD_DDD;
 			var att13a = ddd.Att13a;
-			var taxpayer = md.GetEdpTaxPayer().Item;
+			var taxpayer = typedRoot.GetEdpTaxPayer().Item;
 
 			string line = "";
 
 			// PeriodEnd must have a value, because reading .Value on an empty nullable throws
 			// InvalidOperationException.
-			var tajStr = md.GetEdpTaxPayer().Item +
+			var keyStart = typedRoot.GetEdpTaxPayer().Item +
 			 FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) +
 			 "01";
 
@@ -42,7 +42,7 @@ namespace Quataza.Serialization.Ddd.V008
 			foreach (var mem in att13a.TableA)
 			{
 				rowCounter++;
-				line = tajStr;    // TAT + YEAR + 01
+				line = keyStart;    // TAT + YEAR + 01
 				line += "131";                  //DDD_type_of_document
 				line += "001";                  //DDD_Att13A_TypeOfDocument
 				line += FixedLengthInt(rowCounter, 3); // DDD_Att13A_1_Number
@@ -64,7 +64,7 @@ namespace Quataza.Serialization.Ddd.V008
 			// zero dates, one amount and 176 zeros. Only the index pair and the amount change:
 			// 001/000, 001/001, 001/002, 002/000, 003/000 and 004/000 carry E10, E20, E30, E40,
 			// E50 and AverageDegree.
-			line = tajStr;    // TAT + YEAR + 01
+			line = keyStart;    // TAT + YEAR + 01
 			line += "131";              //DDD_type_of_document
 			line += "002";              //DDD_Att13A_TypeOfDocument
 			line += "001";              //DDD_Att13A_2_Number
@@ -76,7 +76,7 @@ namespace Quataza.Serialization.Ddd.V008
 			line += new string('0', 176); // DDD_Att13A_14_Filler
 			writer.WriteLine(line);
 
-			line = tajStr;    // TAT + YEAR + 01
+			line = keyStart;    // TAT + YEAR + 01
 			line += "131";              //DDD_type_of_document
 			line += "002";              //DDD_Att13A_TypeOfDocument
 			line += "001";              //DDD_Att13A_2_Number
@@ -88,7 +88,7 @@ namespace Quataza.Serialization.Ddd.V008
 			line += new string('0', 176); // DDD_Att13A_14_Filler
 			writer.WriteLine(line);
 
-			line = tajStr;    // TAT + YEAR + 01
+			line = keyStart;    // TAT + YEAR + 01
 			line += "131";              //DDD_type_of_document
 			line += "002";              //DDD_Att13A_TypeOfDocument
 			line += "001";              //DDD_Att13A_2_Number
@@ -100,7 +100,7 @@ namespace Quataza.Serialization.Ddd.V008
 			line += new string('0', 176); // DDD_Att13A_14_Filler
 			writer.WriteLine(line);
 
-			line = tajStr;    // TAT + YEAR + 01
+			line = keyStart;    // TAT + YEAR + 01
 			line += "131";              //DDD_type_of_document
 			line += "002";              //DDD_Att13A_TypeOfDocument
 			line += "002";              //DDD_Att13A_2_Number
@@ -112,7 +112,7 @@ namespace Quataza.Serialization.Ddd.V008
 			line += new string('0', 176); // DDD_Att13A_14_Filler
 			writer.WriteLine(line);
 
-			line = tajStr;    // TAT + YEAR + 01
+			line = keyStart;    // TAT + YEAR + 01
 			line += "131";              //DDD_type_of_document
 			line += "002";              //DDD_Att13A_TypeOfDocument
 			line += "003";              //DDD_Att13A_2_Number
@@ -124,7 +124,7 @@ namespace Quataza.Serialization.Ddd.V008
 			line += new string('0', 176); // DDD_Att13A_14_Filler
 			writer.WriteLine(line);
 
-			line = tajStr;    // TAT + YEAR + 01
+			line = keyStart;    // TAT + YEAR + 01
 			line += "131";              //DDD_type_of_document
 			line += "002";              //DDD_Att13A_TypeOfDocument
 			line += "004";              //DDD_Att13A_2_Number
@@ -141,7 +141,7 @@ namespace Quataza.Serialization.Ddd.V008
 			// The 999 record has no index pair. Its 18 zeros fill exactly the positions taken by
 			// "001", "000" and twelve zeros in the 002 records, so the dates and the first value
 			// stay at the same offsets.
-			line = tajStr;    // TAT + YEAR + 01
+			line = keyStart;    // TAT + YEAR + 01
 			line += "131";              //DDD_type_of_document
 			line += "999";              //DDD_Att13A_TypeOfDocument
 			line += "000000000000000000";      //DDD_Att13A_16A_Filler

@@ -25,15 +25,15 @@ namespace Quataza.Serialization.Ddd.V008
         /// </summary>
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            Root csddRoot = (Root) root;
-            DDD_DDD csddServiceData = csddRoot.Envelope.Body.DDD_DDD;
-            Att14a att14a = csddServiceData.Att14a;
+            Root typedRoot = (Root) root;
+            DDD_DDD dddDdd = typedRoot.Envelope.Body.DDD_DDD;
+            Att14a att14a = dddDdd.Att14a;
 
-            var taxPayer = csddRoot.GetEdpTaxPayer().Item;
+            var taxPayer = typedRoot.GetEdpTaxPayer().Item;
 
             // Every line below begins with this key: the taxpayer item, the period-end year fitted
             // to four characters, and "01". It is built once and reused.
-            string keyStart = csddRoot.GetEdpTaxPayer().Item + FixedLengthString(csddServiceData.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = typedRoot.GetEdpTaxPayer().Item + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string rowData = "";
             // Header line: form 141, table 000, row 001 and zero sub-codes, then the
@@ -47,9 +47,9 @@ namespace Quataza.Serialization.Ddd.V008
             rowData += "000";
             rowData += "000";
             rowData += "000";
-            rowData += FixedLengthString(FormsLoader.GetFormDescription(csddRoot).CobolVersion, 5);
-            rowData += Date(csddServiceData.PeriodStart);
-            rowData += Date(csddServiceData.PeriodEnd);
+            rowData += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+            rowData += Date(dddDdd.PeriodStart);
+            rowData += Date(dddDdd.PeriodEnd);
             // "DA" is written when the statement flag is set, or when StatementII is Yes. Every
             // other case, including any other StatementII value, gives "NE".
             if (att14a.StatementI.Statement1Att14a)
@@ -116,7 +116,7 @@ namespace Quataza.Serialization.Ddd.V008
                 rowData += "000";
                 rowData += "000";
                 rowData += "000";
-                rowData += FixedLengthString(FormsLoader.GetFormDescription(csddRoot).CobolVersion, 5);
+                rowData += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
 
                 // indexInRow counts used slots from 1, and realLen is one past the last slot.
                 // realIndex records how many entries have been written, so the continuation lines
@@ -162,7 +162,7 @@ namespace Quataza.Serialization.Ddd.V008
                     rowData += "000";
                     rowData += "000";
                     rowData += "000";
-                    rowData += FixedLengthString(FormsLoader.GetFormDescription(csddRoot).CobolVersion, 5);
+                    rowData += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
 
                     indexInRow = 1;
                     // realLen now points 25 slots past the entries already written, e.g. 25 + 25 +
@@ -210,7 +210,7 @@ namespace Quataza.Serialization.Ddd.V008
                 rowData += "000";
                 rowData += "000";
                 rowData += "000";
-                rowData += FixedLengthString(FormsLoader.GetFormDescription(csddRoot).CobolVersion, 5);
+                rowData += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
 
                 int indexInRow = 1;
                 int maxIndexInRow = 25;
@@ -245,7 +245,7 @@ namespace Quataza.Serialization.Ddd.V008
                     rowData += "000";
                     rowData += "000";
                     rowData += "000";
-                    rowData += FixedLengthString(FormsLoader.GetFormDescription(csddRoot).CobolVersion, 5);
+                    rowData += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
 
                     indexInRow = 1;
                     realLen = realIndex + maxIndexInRow + 1;
@@ -271,7 +271,7 @@ namespace Quataza.Serialization.Ddd.V008
             }
 
             // The version string is computed once here and passed to every value-table line.
-            var version = FixedLengthString(FormsLoader.GetFormDescription(csddRoot).CobolVersion, 5);
+            var version = FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
 
             // Table A lines use table code 001, with the row number in the second code field and
             // 000 in the third.

@@ -12,15 +12,15 @@ namespace Quataza.Serialization.Ddd.V008
     {
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            Root csddRoot = (Root) root;
-            DDD_DDD csddServiceData = csddRoot.Envelope.Body.DDD_DDD;
-            Att14b att14b = csddServiceData.Att14b;
+            Root typedRoot = (Root) root;
+            DDD_DDD dddDdd = typedRoot.Envelope.Body.DDD_DDD;
+            Att14b att14b = dddDdd.Att14b;
 
-            var taxPayer = csddRoot.GetEdpTaxPayer().Item;
+            var taxPayer = typedRoot.GetEdpTaxPayer().Item;
 
             // The key is built as in the other attachments: taxpayer item, four-character
             // period-end year, "01".
-            string keyStart = csddRoot.GetEdpTaxPayer().Item + FixedLengthString(csddServiceData.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = typedRoot.GetEdpTaxPayer().Item + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string rowData = "";
             rowData = keyStart;
@@ -32,9 +32,9 @@ namespace Quataza.Serialization.Ddd.V008
             rowData += "000";
             rowData += "000";
             rowData += "000";
-            rowData += FixedLengthString(FormsLoader.GetFormDescription(csddRoot).CobolVersion, 5);
-            rowData += Date(csddServiceData.PeriodStart);
-            rowData += Date(csddServiceData.PeriodEnd);
+            rowData += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+            rowData += Date(dddDdd.PeriodStart);
+            rowData += Date(dddDdd.PeriodEnd);
             // "DA" or "NE" per statement. Any StatementII value other than Yes gives "NE".
             if (att14b.StatementI.Statement1Att14b)
                 rowData += "DA";
@@ -74,7 +74,7 @@ namespace Quataza.Serialization.Ddd.V008
             rowData += "000";
             rowData += "000";
             rowData += "000";
-            rowData += FixedLengthString(FormsLoader.GetFormDescription(csddRoot).CobolVersion, 5);
+            rowData += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
 
             rowData += CobolHelper.DecToDecNOverpunch(att14b.TableI.E10, 14, 2);
             rowData += CobolHelper.DecToDecNOverpunch(att14b.TableI.E20, 14, 2);
@@ -98,7 +98,7 @@ namespace Quataza.Serialization.Ddd.V008
             rowData += "000";
             rowData += "000";
             rowData += "000";
-            rowData += FixedLengthString(FormsLoader.GetFormDescription(csddRoot).CobolVersion, 5);
+            rowData += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
 
             // The first four Table II values are whole numbers. Each is written in 14 positions
             // followed by "00" as a zero fractional part.

@@ -17,14 +17,14 @@ namespace Quataza.Serialization.Ddd.V008
     {
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            Root csddRoot = (Root)root;
-            DDD_DDD csddServiceData = csddRoot.Envelope.Body.DDD_DDD;
+            Root typedRoot = (Root)root;
+            DDD_DDD dddDdd = typedRoot.Envelope.Body.DDD_DDD;
             // att14a here holds the AttPomur1 form, and its sum fields feed the totals line.
-            AttPomur1 att14a = csddRoot.Envelope.Body.DDD_DDD.AttPomur1;
+            AttPomur1 att14a = typedRoot.Envelope.Body.DDD_DDD.AttPomur1;
 
-            var taxPayer = csddRoot.GetEdpTaxPayer().Item;
+            var taxPayer = typedRoot.GetEdpTaxPayer().Item;
 
-            string keyStart = csddRoot.GetEdpTaxPayer().Item + FixedLengthString(csddServiceData.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = typedRoot.GetEdpTaxPayer().Item + FixedLengthString(dddDdd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string curLine = "";
             curLine = keyStart;
@@ -36,18 +36,18 @@ namespace Quataza.Serialization.Ddd.V008
             curLine += "000";
             curLine += "000";
             curLine += "000";
-            curLine += FixedLengthString(FormsLoader.GetFormDescription(csddRoot).CobolVersion, 5);
-            curLine += Date(csddRoot.Envelope.Body.DDD_DDD.PeriodStart);
-            curLine += Date(csddRoot.Envelope.Body.DDD_DDD.PeriodEnd);
+            curLine += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+            curLine += Date(typedRoot.Envelope.Body.DDD_DDD.PeriodStart);
+            curLine += Date(typedRoot.Envelope.Body.DDD_DDD.PeriodEnd);
             // Community and settlement are written as four-character numeric fields, followed by
             // space fill.
-            curLine += FixedLengthStringInt(csddRoot.Envelope.Body.DDD_DDD.AttPomur1.Community, 4);
-            curLine += FixedLengthStringInt(csddRoot.Envelope.Body.DDD_DDD.AttPomur1.Settlement, 4);
+            curLine += FixedLengthStringInt(typedRoot.Envelope.Body.DDD_DDD.AttPomur1.Community, 4);
+            curLine += FixedLengthStringInt(typedRoot.Envelope.Body.DDD_DDD.AttPomur1.Settlement, 4);
             curLine += FixedLengthString(" ", 179);
             writer.WriteLine(curLine);
 
             int index = 0;
-            foreach (var row in csddRoot.Envelope.Body.DDD_DDD.AttPomur1.Table)
+            foreach (var row in typedRoot.Envelope.Body.DDD_DDD.AttPomur1.Table)
             {
                 // index is raised before use, so the first employee line gets row 001.
                 index++; 

@@ -41,8 +41,8 @@ namespace Quataza.Serialization.Ddd.V009
             // flag is what keeps it from running when that attachment is absent.
             if (envelope.Body.DDD_DDD.EnclosedAtt03)
             {
-                var draavnoizvSerializer = new DddAtt03AsciiSerializer();
-                draavnoizvSerializer.Serialize(writer, root);
+                var att03Serializer = new DddAtt03AsciiSerializer();
+                att03Serializer.Serialize(writer, root);
             }
             if (envelope.Body.DDD_DDD.EnclosedAtt04)
             {

@@ -28,14 +28,14 @@ namespace Quataza.Serialization.Ddd.V009
             string edp = sourceRoot.GetEdpTaxPayer().Item;
            
             //DOSYA ANAHTARI           
-            string kod = sourceRoot.GetEdpTaxPayer().Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = sourceRoot.GetEdpTaxPayer().Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             //KAYIT TİPİ 001 -KÜNYE
             string line = "";
-            // kod is the taxpayer item, then the period-end year fitted to 4, then the fixed "01".
+            // keyStart is the taxpayer item, then the period-end year fitted to 4, then the fixed "01".
             // PeriodEnd.Value throws InvalidOperationException when no period end is set. Every
-            // line written below starts with kod.
-            line = kod;
+            // line written below starts with keyStart.
+            line = keyStart;
             line += "010";
             line += "001";
             line += "000";
@@ -57,20 +57,20 @@ namespace Quataza.Serialization.Ddd.V009
 
             foreach (Att11.CountryRowData item in sourceRoot.Envelope.Body.DDD_DDD.Att11.CountryList)
             {
-                // rayir restarts at 1 for each country, so row numbers are unique only within one
+                // rowCounter restarts at 1 for each country, so row numbers are unique only within one
                 // country; 999 is used after the real rows as the country-total row number.
-                int rayir = 0;
+                int rowCounter = 0;
                 foreach (Att11.DeducationRowData Deduc in item.DeducationList)
                 {
-                    rayir += 1;
-                    line = kod;
+                    rowCounter += 1;
+                    line = keyStart;
                     line += "010";
                     line += "002";
                     // int.Parse turns a country code that is not all digits, or is null, into an
                     // exception that stops the whole write. FixedLengthInt lays out the parsed
                     // number, not the original text, in 3 positions.
                     line += FixedLengthInt(int.Parse(item.CountryCode), 3);
-                    line += FixedLengthInt(rayir, 3);
+                    line += FixedLengthInt(rowCounter, 3);
                     line += "001";
                     line += "000";
                     line += "000";
@@ -80,11 +80,11 @@ namespace Quataza.Serialization.Ddd.V009
                     line += FixedLengthString(Deduc.IncomeType, 208);
                     writer.WriteLine(line);
 
-                    line = kod;
+                    line = keyStart;
                     line += "010";
                     line += "002";
                     line += FixedLengthInt(int.Parse(item.CountryCode), 3);
-                    line += FixedLengthInt(rayir, 3);
+                    line += FixedLengthInt(rowCounter, 3);
                     line += "002";
                     line += "000";
                     line += "000";
@@ -112,7 +112,7 @@ namespace Quataza.Serialization.Ddd.V009
 
                 // Country total, first line: row number 999 with a blank 208-character text field,
                 // in the same layout as a row's text line.
-                line = kod;
+                line = keyStart;
                 line += "010";
                 line += "002";
                 line += FixedLengthInt(int.Parse(item.CountryCode), 3);
@@ -124,7 +124,7 @@ namespace Quataza.Serialization.Ddd.V009
                 line += FixedLengthString(" ", 208);
                 writer.WriteLine(line);
 
-                line = kod;
+                line = keyStart;
                 line += "010";
                 line += "002";
                 line += FixedLengthInt(int.Parse(item.CountryCode), 3);
@@ -155,7 +155,7 @@ namespace Quataza.Serialization.Ddd.V009
             // Genel Toplam
             //Anlaşmasız Ülkelere Dair Genel Toplam Kayıt İçeriği
 
-            line = kod;
+            line = keyStart;
             // The grand total uses 999 for both country and row number. It is written once, after
             // all countries, even when CountryList is empty.
             line += "010";
@@ -169,7 +169,7 @@ namespace Quataza.Serialization.Ddd.V009
             line += FixedLengthString(" ", 208);
             writer.WriteLine(line);
 
-            line = kod;
+            line = keyStart;
             line += "010";
             line += "002";
             line += "999";

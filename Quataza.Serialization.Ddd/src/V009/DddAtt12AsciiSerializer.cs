@@ -24,11 +24,11 @@ namespace Quataza.Serialization.Ddd.V009
             string edp = sourceRoot.GetEdpTaxPayer().Item;
            
             //DOSYA ANAHTARI           
-            string kod = sourceRoot.GetEdpTaxPayer().Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = sourceRoot.GetEdpTaxPayer().Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             //KAYIT TİPİ 001 -KÜNYE
             string line = "";
-            line = kod;
+            line = keyStart;
             line += "011";
             line += "001";
             line += "000";
@@ -47,18 +47,18 @@ namespace Quataza.Serialization.Ddd.V009
 
             //KAYIT TİPİ 002 -ÜCRETLER
 
-            int rayir = 0;
-            // rayir counts rows across the whole table from 1 and is never reset, so the order of
+            int rowCounter = 0;
+            // rowCounter counts rows across the whole table from 1 and is never reset, so the order of
             // Table decides the numbers written.
             foreach (Att12.RowData item in body.Att12.Table)
             {
-                rayir += 1;
-                line = kod;
+                rowCounter += 1;
+                line = keyStart;
                 line += "011";
                 line += "002";
-                // rayir and the five "000" fields after "011" and "002" make a 24-character key
-                // area after kod, the same width as in every other record here.
-                line += FixedLengthInt(rayir, 3);
+                // rowCounter and the five "000" fields after "011" and "002" make a 24-character key
+                // area after keyStart, the same width as in every other record here.
+                line += FixedLengthInt(rowCounter, 3);
                 line += "000";
                 line += "000";
                 line += "000";
@@ -76,7 +76,7 @@ namespace Quataza.Serialization.Ddd.V009
             }
 
             // Genel Toplam
-            line = kod;
+            line = keyStart;
             line += "011";
             line += "002";
             line += FixedLengthInt(999, 3);

@@ -22,19 +22,19 @@ namespace Quataza.Serialization.Ddd.V009
             string edp = sourceRoot.GetEdpTaxPayer().Item;
            
             //DOSYA ANAHTARI           
-            string kod = sourceRoot.GetEdpTaxPayer().Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = sourceRoot.GetEdpTaxPayer().Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             //KAYIT TİPİ 012
             string line = "";
-            int rayir = 0;
+            int rowCounter = 0;
             // Rows are numbered from 1 in Table order; the 18 zeros after the number complete the
             // 24-character key area.
             foreach (Att13.RowData item in att.Table)
             {
-                rayir += 1;
-                line = kod;
+                rowCounter += 1;
+                line = keyStart;
                 line += "012";
-                line += FixedLengthInt(rayir, 3);
+                line += FixedLengthInt(rowCounter, 3);
                 line += "000000000000000000";
                 line += FixedLengthString(item.NameSurname, 50);
                 line += FixedLengthInt(item.YearOfBirth, 4);

@@ -28,18 +28,18 @@ namespace Quataza.Serialization.Ddd.V009
            
             //DOSYA ANAHTARI           
             string line = "";
-            string kod = sourceRoot.GetEdpTaxPayer().Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string keyStart = sourceRoot.GetEdpTaxPayer().Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             //TABLE-A KAYIT TİPİNİN İÇERİĞİ
-            int rayir = 0;
+            int rowCounter = 0;
             foreach (Att13a.RowData item in att.TableA)
             {
-                rayir += 1;
-                line = kod;
+                rowCounter += 1;
+                line = keyStart;
                 line += "131";
                 line += "001";
-                line += FixedLengthInt(rayir, 3);
-                // After "131", "001" and rayir, the 15 zeros bring the key area after kod to 24
+                line += FixedLengthInt(rowCounter, 3);
+                // After "131", "001" and rowCounter, the 15 zeros bring the key area after keyStart to 24
                 // characters, as in every other record.
                 line += "000000000000000";
                 line += FixedLengthString(item.NameSurname, 50);
@@ -57,9 +57,9 @@ namespace Quataza.Serialization.Ddd.V009
 
 
             //TABLE-B KAYIT TİPİNİN İÇERİĞİ
-            kod = sourceRoot.GetEdpTaxPayer().Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            keyStart = sourceRoot.GetEdpTaxPayer().Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
-            line = kod;
+            line = keyStart;
              line += "131";
             line += "002";
             // Table B codes: 001/000, 001/001 and 001/002 carry E10, E20 and E30; 002/000, 003/000
@@ -82,7 +82,7 @@ namespace Quataza.Serialization.Ddd.V009
             writer.WriteLine(line);
 
 
-            line = kod;
+            line = keyStart;
              line += "131";
             line += "002";
             line += "001";
@@ -100,7 +100,7 @@ namespace Quataza.Serialization.Ddd.V009
             line += new string('0', 176);
             writer.WriteLine(line);
 
-            line = kod;
+            line = keyStart;
              line += "131";
             line += "002";
             line += "001";
@@ -118,7 +118,7 @@ namespace Quataza.Serialization.Ddd.V009
             line += new string('0', 176);
             writer.WriteLine(line);
 
-            line = kod;
+            line = keyStart;
              line += "131";
             line += "002";
             line += "002";
@@ -136,7 +136,7 @@ namespace Quataza.Serialization.Ddd.V009
             line += new string('0', 176);
             writer.WriteLine(line);
 
-            line = kod;
+            line = keyStart;
              line += "131";
             line += "002";
             line += "003";
@@ -153,7 +153,7 @@ namespace Quataza.Serialization.Ddd.V009
             line += new string('0', 176);
             writer.WriteLine(line);
 
-            line = kod;
+            line = keyStart;
              line += "131";
             line += "002";
             line += "004";
@@ -174,7 +174,7 @@ namespace Quataza.Serialization.Ddd.V009
             writer.WriteLine(line);
 
 
-            line = kod;
+            line = keyStart;
             line += "131";
             line += "999";
 

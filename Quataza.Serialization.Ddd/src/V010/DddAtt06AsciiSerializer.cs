@@ -45,13 +45,13 @@ namespace Quataza.Serialization.Ddd.V010
             // Built once and reused as the start of each line, so all lines from one call share
             // the same key. For example, a PeriodEnd in 2023 puts "2023" into a 4-character field,
             // followed by "01".
-            var creset = taxPayer +
+            var keyStart = taxPayer +
                          FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) +
                          "01";
             var line = "";
             // The header uses the same prefix as the detail and totals lines, so all three kinds
             // line up on the key columns.
-            line = creset;
+            line = keyStart;
             // 005 starts every line this method writes. Detail and totals lines repeat it inside
             // their 24-character literal.
             line += "005"; // const Recordnummer
@@ -87,7 +87,7 @@ namespace Quataza.Serialization.Ddd.V010
             {
                 // Resets the shared string to the prefix. Without this, the previous line's text
                 // would be carried into this line.
-                line = creset;
+                line = keyStart;
                 // Reads as 005, then sub-number 002, then sequence 001 for N20, then five zero
                 // fields. The sequence rises by one per group, up to 021 for N.
                 line += "005002001000000000000000";
@@ -115,7 +115,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N19
             if (xObj.N19.PeriodStart != null && xObj.N19.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 002 for N19. It is written whether or not the N20 line was written.
                 line += "005002002000000000000000";
                 line += Date(xObj.N19.PeriodStart);
@@ -132,7 +132,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N18
             if (xObj.N18.PeriodStart != null && xObj.N18.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 003 for N18. Same layout and the same rule that both dates must be set.
                 line += "005002003000000000000000";
                 line += Date(xObj.N18.PeriodStart);
@@ -149,7 +149,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N17
             if (xObj.N17.PeriodStart != null && xObj.N17.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 004 for N17.
                 line += "005002004000000000000000";
                 line += Date(xObj.N17.PeriodStart);
@@ -166,7 +166,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N16
             if (xObj.N16.PeriodStart != null && xObj.N16.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 005 for N16.
                 line += "005002005000000000000000";
                 line += Date(xObj.N16.PeriodStart);
@@ -183,7 +183,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N15
             if (xObj.N15.PeriodStart != null && xObj.N15.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 006 for N15.
                 line += "005002006000000000000000";
                 line += Date(xObj.N15.PeriodStart);
@@ -200,7 +200,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N14
             if (xObj.N14.PeriodStart != null && xObj.N14.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 007 for N14.
                 line += "005002007000000000000000";
                 line += Date(xObj.N14.PeriodStart);
@@ -217,7 +217,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N13
             if (xObj.N13.PeriodStart != null && xObj.N13.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 008 for N13.
                 line += "005002008000000000000000";
                 line += Date(xObj.N13.PeriodStart);
@@ -234,7 +234,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N12
             if (xObj.N12.PeriodStart != null && xObj.N12.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 009 for N12.
                 line += "005002009000000000000000";
                 line += Date(xObj.N12.PeriodStart);
@@ -251,7 +251,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N11
             if (xObj.N11.PeriodStart != null && xObj.N11.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 010 for N11. From here the sequence has two non-zero digits, still
                 // within 3 characters.
                 line += "005002010000000000000000";
@@ -269,7 +269,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N10
             if (xObj.N10.PeriodStart != null && xObj.N10.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 011 for N10.
                 line += "005002011000000000000000";
                 line += Date(xObj.N10.PeriodStart);
@@ -286,7 +286,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N9
             if (xObj.N9.PeriodStart != null && xObj.N9.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 012 for N9.
                 line += "005002012000000000000000";
                 line += Date(xObj.N9.PeriodStart);
@@ -303,7 +303,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N8
             if (xObj.N8.PeriodStart != null && xObj.N8.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 013 for N8.
                 line += "005002013000000000000000";
                 line += Date(xObj.N8.PeriodStart);
@@ -320,7 +320,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N7
             if (xObj.N7.PeriodStart != null && xObj.N7.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 014 for N7.
                 line += "005002014000000000000000";
                 line += Date(xObj.N7.PeriodStart);
@@ -337,7 +337,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N6
             if (xObj.N6.PeriodStart != null && xObj.N6.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 015 for N6.
                 line += "005002015000000000000000";
                 line += Date(xObj.N6.PeriodStart);
@@ -354,7 +354,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N5
             if (xObj.N5.PeriodStart != null && xObj.N5.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 016 for N5.
                 line += "005002016000000000000000";
                 line += Date(xObj.N5.PeriodStart);
@@ -371,7 +371,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N4
             if (xObj.N4.PeriodStart != null && xObj.N4.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 017 for N4.
                 line += "005002017000000000000000";
                 line += Date(xObj.N4.PeriodStart);
@@ -388,7 +388,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N3
             if (xObj.N3.PeriodStart != null && xObj.N3.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 018 for N3.
                 line += "005002018000000000000000";
                 line += Date(xObj.N3.PeriodStart);
@@ -405,7 +405,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N2
             if (xObj.N2.PeriodStart != null && xObj.N2.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 019 for N2.
                 line += "005002019000000000000000";
                 line += Date(xObj.N2.PeriodStart);
@@ -422,7 +422,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N1
             if (xObj.N1.PeriodStart != null && xObj.N1.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 020 for N1.
                 line += "005002020000000000000000";
                 line += Date(xObj.N1.PeriodStart);
@@ -439,7 +439,7 @@ namespace Quataza.Serialization.Ddd.V010
             // N
             if (xObj.N.PeriodStart != null && xObj.N.PeriodEnd != null)
             {
-                line = creset;
+                line = keyStart;
                 // Sequence 021 for N, the last and highest detail sequence. A new group would need
                 // its own block and a new number below 999.
                 line += "005002021000000000000000";
@@ -456,7 +456,7 @@ namespace Quataza.Serialization.Ddd.V010
             }
             // The totals line is written in every case, after whichever detail lines qualified, so
             // every call ends with it.
-            line = creset;
+            line = keyStart;
             // Uses sequence 999 in the place where detail lines carry 001 to 021. This keeps
             // totals after every detail sequence and easy to tell apart.
             line += "005002999000000000000000";

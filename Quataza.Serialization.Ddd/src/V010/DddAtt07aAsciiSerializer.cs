@@ -33,7 +33,7 @@ namespace Quataza.Serialization.Ddd.V010
             var body = myRoot.Envelope.Body.DDD_DDD;
             var Att07a = body.Att07a;
 
-            var af10id = myRoot.GetEdpTaxPayer();
+            var edpTaxPayer = myRoot.GetEdpTaxPayer();
 
 
 
@@ -41,7 +41,7 @@ namespace Quataza.Serialization.Ddd.V010
             // and year. body.PeriodEnd must have a value, since its year is read through Value
             // without a check; the year goes through FixedLengthString with width 4 and the
             // constant 01 follows it.
-            string edpId = af10id.Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string edpId = edpTaxPayer.Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string outString = "";
 

@@ -22,11 +22,11 @@ namespace Quataza.Serialization.Ddd.V010
             // This is the same object as body.Att08a1, reached through the full path.
             var Att08a1 = myRoot.Envelope.Body.DDD_DDD.Att08a1;
 
-            var af10id = myRoot.GetEdpTaxPayer();
+            var edpTaxPayer = myRoot.GetEdpTaxPayer();
 
 
 
-            string edpId = af10id.Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string edpId = edpTaxPayer.Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string outString = "";
 

@@ -31,14 +31,14 @@ namespace Quataza.Serialization.Ddd.V010
             var body = myRoot.Envelope.Body.DDD_DDD;
             var Att08a = body.Att08a;
 
-            var af10id = myRoot.GetEdpTaxPayer();
+            var edpTaxPayer = myRoot.GetEdpTaxPayer();
 
 
 
             // edpId prefixes every record of this annex. body.PeriodEnd must have a value, since
             // its year is read through Value without a check; the year goes through
             // FixedLengthString with width 4 and the constant 01 follows it.
-            string edpId = af10id.Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string edpId = edpTaxPayer.Item + FixedLengthString(body.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string outString = "";
 

@@ -34,175 +34,175 @@ namespace Quataza.Serialization.Ddd.V010 {
             // FixedLengthString with length 4, then "01". Every record below begins with this same
             // prefix.
             string key = source.GetEdpTaxPayer().Item + FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
-            string somestring = "";
-            somestring = key;
+            string line = "";
+            line = key;
             // The record code is followed by seven three-character sub-codes. The later records
             // write these same 24 characters as a single literal, so the two forms must stay
             // aligned.
-            somestring += "072";
-            somestring += "001";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
+            line += "072";
+            line += "001";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
             // The form version goes through FixedLengthString with length 5, and the dates written
             // after it depend on that width.
-            somestring += FixedLengthString(FormsLoader.GetFormDescription(source).CobolVersion, 5);
-            somestring += Date(ddd.PeriodStart);
-            somestring += Date(ddd.PeriodEnd);
-            somestring += "  ";
+            line += FixedLengthString(FormsLoader.GetFormDescription(source).CobolVersion, 5);
+            line += Date(ddd.PeriodStart);
+            line += Date(ddd.PeriodEnd);
+            line += "  ";
             // The header carries no amount of its own, so a zero amount and 169 blanks end the
             // record.
-            somestring += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            somestring += FixedLengthString(" ", 169);
+            line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += FixedLengthString(" ", 169);
 
-            writer.WriteLine(somestring);
+            writer.WriteLine(line);
 
             // A period line is written only when both its start and end dates are set. A skipped
             // period leaves its sequence code unused, so the written codes 001 to 006 can have
             // gaps.
             if (att08b.N5.PeriodStart != null &&
                 att08b.N5.PeriodEnd != null) {
-                somestring = key;
+                line = key;
                 // The third group in the literal is the sequence code, fixed to the period: N5
                 // gets 001, N4 002, and so on down to N with 006.
-                somestring += "072002001000000000000000";
-                somestring += Date(att08b.N5.PeriodStart);
-                somestring += Date(att08b.N5.PeriodEnd);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N5.E20, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N5.E30, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N5.E40, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N5.E50, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N5.E60, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N5.E70, 14, 2);
+                line += "072002001000000000000000";
+                line += Date(att08b.N5.PeriodStart);
+                line += Date(att08b.N5.PeriodEnd);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N5.E20, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N5.E30, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N5.E40, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N5.E50, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N5.E60, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N5.E70, 14, 2);
                 // Every period line and the sum line end with 96 zeros after their six amounts.
-                somestring += new string('0', 96);
+                line += new string('0', 96);
 
-                writer.WriteLine(somestring);
+                writer.WriteLine(line);
             }
 
             if (att08b.N4.PeriodStart != null &&
                 att08b.N4.PeriodEnd != null) {
-                somestring = key;
-                somestring += "072002002000000000000000";
-                somestring += Date(att08b.N4.PeriodStart);
-                somestring += Date(att08b.N4.PeriodEnd);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N4.E20, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N4.E30, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N4.E40, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N4.E50, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N4.E60, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N4.E70, 14, 2);
-                somestring += new string('0', 96);
+                line = key;
+                line += "072002002000000000000000";
+                line += Date(att08b.N4.PeriodStart);
+                line += Date(att08b.N4.PeriodEnd);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N4.E20, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N4.E30, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N4.E40, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N4.E50, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N4.E60, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N4.E70, 14, 2);
+                line += new string('0', 96);
 
-                writer.WriteLine(somestring);
+                writer.WriteLine(line);
             }
 
             if (att08b.N3.PeriodStart != null &&
                 att08b.N3.PeriodEnd != null) {
-                somestring = key;
-                somestring += "072002003000000000000000";
-                somestring += Date(att08b.N3.PeriodStart);
-                somestring += Date(att08b.N3.PeriodEnd);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N3.E20, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N3.E30, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N3.E40, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N3.E50, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N3.E60, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N3.E70, 14, 2);
-                somestring += new string('0', 96);
+                line = key;
+                line += "072002003000000000000000";
+                line += Date(att08b.N3.PeriodStart);
+                line += Date(att08b.N3.PeriodEnd);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N3.E20, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N3.E30, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N3.E40, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N3.E50, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N3.E60, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N3.E70, 14, 2);
+                line += new string('0', 96);
 
-                writer.WriteLine(somestring);
+                writer.WriteLine(line);
             }
 
             if (att08b.N2.PeriodStart != null &&
                 att08b.N2.PeriodEnd != null) {
-                somestring = key;
-                somestring += "072002004000000000000000";
-                somestring += Date(att08b.N2.PeriodStart);
-                somestring += Date(att08b.N2.PeriodEnd);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N2.E20, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N2.E30, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N2.E40, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N2.E50, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N2.E60, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N2.E70, 14, 2);
-                somestring += new string('0', 96);
+                line = key;
+                line += "072002004000000000000000";
+                line += Date(att08b.N2.PeriodStart);
+                line += Date(att08b.N2.PeriodEnd);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N2.E20, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N2.E30, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N2.E40, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N2.E50, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N2.E60, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N2.E70, 14, 2);
+                line += new string('0', 96);
 
-                writer.WriteLine(somestring);
+                writer.WriteLine(line);
             }
 
             if (att08b.N1.PeriodStart != null &&
                 att08b.N1.PeriodEnd != null) {
-                somestring = key;
-                somestring += "072002005000000000000000";
-                somestring += Date(att08b.N1.PeriodStart);
-                somestring += Date(att08b.N1.PeriodEnd);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N1.E20, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N1.E30, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N1.E40, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N1.E50, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N1.E60, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N1.E70, 14, 2);
-                somestring += new string('0', 96);
+                line = key;
+                line += "072002005000000000000000";
+                line += Date(att08b.N1.PeriodStart);
+                line += Date(att08b.N1.PeriodEnd);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N1.E20, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N1.E30, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N1.E40, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N1.E50, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N1.E60, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N1.E70, 14, 2);
+                line += new string('0', 96);
 
-                writer.WriteLine(somestring);
+                writer.WriteLine(line);
             }
 
             if (att08b.N.PeriodStart != null &&
                 att08b.N.PeriodEnd != null) {
-                somestring = key;
-                somestring += "072002006000000000000000";
-                somestring += Date(att08b.N.PeriodStart);
-                somestring += Date(att08b.N.PeriodEnd);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N.E20, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N.E30, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N.E40, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N.E50, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N.E60, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(att08b.N.E70, 14, 2);
-                somestring += new string('0', 96);
-                writer.WriteLine(somestring);
+                line = key;
+                line += "072002006000000000000000";
+                line += Date(att08b.N.PeriodStart);
+                line += Date(att08b.N.PeriodEnd);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N.E20, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N.E30, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N.E40, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N.E50, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N.E60, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(att08b.N.E70, 14, 2);
+                line += new string('0', 96);
+                writer.WriteLine(line);
             }
 
             // The sum line is always written, even when no period line was, and uses 999 as
             // sequence code. Its date positions are zeros, and its amounts are the E…Sum values
             // read from Att08b, not added up here.
-            somestring = key;
-            somestring += "072002999000000000000000";
-            somestring += new string('0', 8);
-            somestring += new string('0', 8);
-            somestring += CobolHelper.DecToDecNOverpunch(att08b.E20Sum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att08b.E30Sum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att08b.E40Sum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att08b.E50Sum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att08b.E60Sum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att08b.E70Sum, 14, 2);
-            somestring += new string('0', 96);
+            line = key;
+            line += "072002999000000000000000";
+            line += new string('0', 8);
+            line += new string('0', 8);
+            line += CobolHelper.DecToDecNOverpunch(att08b.E20Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att08b.E30Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att08b.E40Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att08b.E50Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att08b.E60Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att08b.E70Sum, 14, 2);
+            line += new string('0', 96);
 
-            writer.WriteLine(somestring);
+            writer.WriteLine(line);
 
             // The closing record puts 999 in the first sub-code position and carries the
             // first-received date instead of the return period.
-            somestring = key;
-            somestring += "072";
-            somestring += "999";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += Date(source.MetaData.FirstReceivedOn);
-            somestring += CobolHelper.DecToDecNOverpunch(0, 3, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att01d.E675, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att01d.E770, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att01d.E780, 14, 2);
+            line = key;
+            line += "072";
+            line += "999";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += Date(source.MetaData.FirstReceivedOn);
+            line += CobolHelper.DecToDecNOverpunch(0, 3, 2);
+            line += CobolHelper.DecToDecNOverpunch(att01d.E675, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att01d.E770, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att01d.E780, 14, 2);
             //i08bUkupnoNeoporezivihPravaIOlakšica
             decimal p03 = 0;
-            somestring += CobolHelper.DecToDecNOverpunch(p03, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(p03, 14, 2);
             //i08bDohodakOsnovnaOsnova
             TaxClasses taxClasses = TaxLoader.GetTaxClassesByYear(ddd.PeriodEnd.Value.Year);
             // Both inputs count as zero when missing. For example, E770 of 30000 and E675 of 10000
@@ -224,14 +224,14 @@ namespace Quataza.Serialization.Ddd.V010 {
             // p10 is rounded through CurrencyHelper.EURRoundUp before it is written and before p11
             // is derived from it, so the two fields agree.
             p10 = CurrencyHelper.EURRoundUp(p10);
-            somestring += CobolHelper.DecToDecNOverpunch(p10, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(p10, 14, 2);
             //i08bIznos
             decimal p11 =  p10 - NullToZero(att01d.E780);
-            somestring += CobolHelper.DecToDecNOverpunch(p11, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(p11, 14, 2);
             // 99 blanks end the closing record.
-            somestring += FixedLengthString(" ", 99);
+            line += FixedLengthString(" ", 99);
 
-            writer.WriteLine(somestring);
+            writer.WriteLine(line);
         }
 
         /// <summary>

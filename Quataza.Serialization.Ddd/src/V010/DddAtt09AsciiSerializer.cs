@@ -26,27 +26,27 @@ namespace Quataza.Serialization.Ddd.V010 {
             ClassesXsi.Att09 att09 = ddd.Att09;
             string taxPayerId = source.GetEdpTaxPayer().Item;
             string key = source.GetEdpTaxPayer().Item + FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
-            string somestring = "";
-            somestring = key;
-            somestring += "008";
-            somestring += "001";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += FixedLengthString(FormsLoader.GetFormDescription(source).CobolVersion, 5);
-            somestring += Date(ddd.PeriodStart);
-            somestring += Date(ddd.PeriodEnd);
+            string line = "";
+            line = key;
+            line += "008";
+            line += "001";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += FixedLengthString(FormsLoader.GetFormDescription(source).CobolVersion, 5);
+            line += Date(ddd.PeriodStart);
+            line += Date(ddd.PeriodEnd);
             // Only a StatementAtt9 of true writes DA; every other value writes NE, so the field
             // always takes two characters.
             if (att09.StatementAtt9 == true)
-                somestring += "DA";
+                line += "DA";
             else
-                somestring += "NE";
-            somestring += FixedLengthString(" ", 185);
-            writer.WriteLine(somestring);
+                line += "NE";
+            line += FixedLengthString(" ", 185);
+            writer.WriteLine(line);
 
             // index is reset to 0 before each table, so numbering restarts at 1 for A, B and C.
             // Two A rows get 1 and 2, and the first B row gets 1 again.
@@ -54,120 +54,120 @@ namespace Quataza.Serialization.Ddd.V010 {
             index = 0;
             foreach (ClassesXsi.Att09.RowAData row in att09.TableA) {
                 index++;
-                somestring = key;
+                line = key;
                 // The table letter sits after two blanks in the three-character position that
                 // follows the 002 code.
-                somestring += "008002  A";
-                somestring += FixedLengthInt(index, 6);
-                somestring += "000000000";
-                somestring += FixedLengthString(row.NameSurname, 23);
-                somestring += FixedLengthString(row.TaxNo, 8);
-                somestring += Enum(row.ReliefType, 1);
-                somestring += Date(row.EmploymentDate);
-                somestring += CobolHelper.DecToDecNOverpunch(row.Salary, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(row.FifthyPerSalary, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(row.SeventyPerSalary, 14, 2);
+                line += "008002  A";
+                line += FixedLengthInt(index, 6);
+                line += "000000000";
+                line += FixedLengthString(row.NameSurname, 23);
+                line += FixedLengthString(row.TaxNo, 8);
+                line += Enum(row.ReliefType, 1);
+                line += Date(row.EmploymentDate);
+                line += CobolHelper.DecToDecNOverpunch(row.Salary, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(row.FifthyPerSalary, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(row.SeventyPerSalary, 14, 2);
                 // Amounts and zero padding change together. A rows carry three amounts and 112
                 // zeros, B rows four and 96, C rows two and 128, so each extra amount goes with 16
                 // fewer zeros.
-                somestring += new string('0', 112);
-                somestring += new string(' ', 8);
-                writer.WriteLine(somestring);
+                line += new string('0', 112);
+                line += new string(' ', 8);
+                writer.WriteLine(line);
             }
 
             // The A total is written even when TableA is empty. Its name, tax number, relief type
             // and date positions are blanks and zeros. Its amounts are the sums held on Att09, not
             // added from the rows.
-            somestring = key;
-            somestring += "008002  A";
-            somestring += "999999";
-            somestring += "000000000";
-            somestring += new string(' ', 23);
-            somestring += new string('0', 8);
-            somestring += " ";
-            somestring += "00000000";
-            somestring += CobolHelper.DecToDecNOverpunch(att09.TableASalarySum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att09.TableAFifthyPerSalarySum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att09.TableASeventyPerSalarySum, 14, 2);
-            somestring += new string('0', 112);
-            somestring += new string(' ', 8);
-            writer.WriteLine(somestring);
+            line = key;
+            line += "008002  A";
+            line += "999999";
+            line += "000000000";
+            line += new string(' ', 23);
+            line += new string('0', 8);
+            line += " ";
+            line += "00000000";
+            line += CobolHelper.DecToDecNOverpunch(att09.TableASalarySum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att09.TableAFifthyPerSalarySum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att09.TableASeventyPerSalarySum, 14, 2);
+            line += new string('0', 112);
+            line += new string(' ', 8);
+            writer.WriteLine(line);
 
             index = 0;
             foreach (ClassesXsi.Att09.RowBData row in att09.TableB) {
                 index++;
-                somestring = key;
-                somestring += "008002  B";
-                somestring += FixedLengthInt(index, 6);
-                somestring += "000000000";
-                somestring += FixedLengthString(row.NameSurname, 23);
-                somestring += FixedLengthString(row.TaxNo, 8);
+                line = key;
+                line += "008002  B";
+                line += FixedLengthInt(index, 6);
+                line += "000000000";
+                line += FixedLengthString(row.NameSurname, 23);
+                line += FixedLengthString(row.TaxNo, 8);
                 // B rows have no relief type or employment date, so a blank and eight zeros fill
                 // those positions.
-                somestring += " ";
-                somestring += "00000000";
+                line += " ";
+                line += "00000000";
                 // NumberOfMonths goes through Convert.ToDecimal so it can be written in the same
                 // format as the money fields.
-                somestring += CobolHelper.DecToDecNOverpunch(Convert.ToDecimal(row.NumberOfMonths), 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(row.Salary, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(row.MaxRelief, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(row.MinimumOf5And6, 14, 2);
-                somestring += new string('0', 96);
-                somestring += new string(' ', 8);
-                writer.WriteLine(somestring);
+                line += CobolHelper.DecToDecNOverpunch(Convert.ToDecimal(row.NumberOfMonths), 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(row.Salary, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(row.MaxRelief, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(row.MinimumOf5And6, 14, 2);
+                line += new string('0', 96);
+                line += new string(' ', 8);
+                writer.WriteLine(line);
             }
 
-            somestring = key;
-            somestring += "008002  B";
-            somestring += "999999";
-            somestring += "000000000";
-            somestring += new string(' ', 23);
-            somestring += new string('0', 8);
-            somestring += " ";
-            somestring += "00000000";
+            line = key;
+            line += "008002  B";
+            line += "999999";
+            line += "000000000";
+            line += new string(' ', 23);
+            line += new string('0', 8);
+            line += " ";
+            line += "00000000";
             // Only the MinimumOf5And6 sum is carried on the B total; its first three amounts are
             // written as zero.
-            somestring += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att09.TableBMinimumOf5And6Sum, 14, 2);
-            somestring += new string('0', 96);
-            somestring += new string(' ', 8);
-            writer.WriteLine(somestring);
+            line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att09.TableBMinimumOf5And6Sum, 14, 2);
+            line += new string('0', 96);
+            line += new string(' ', 8);
+            writer.WriteLine(line);
 
             index = 0;
             foreach (ClassesXsi.Att09.RowCData row in att09.TableC) {
                 index++;
-                somestring = key;
-                somestring += "008002  C";
-                somestring += FixedLengthInt(index, 6);
-                somestring += "000000000";
-                somestring += FixedLengthString(row.NameSurname, 23);
-                somestring += FixedLengthString(row.TaxNo, 8);
-                somestring += Enum(row.ReliefType, 1);
-                somestring += Date(row.EmploymentDate);
-                somestring += CobolHelper.DecToDecNOverpunch(row.Salary, 14, 2);
-                somestring += CobolHelper.DecToDecNOverpunch(row.FortyFivePerSalary, 14, 2);
-                somestring += new string('0', 128);
-                somestring += new string(' ', 8);
-                writer.WriteLine(somestring);
+                line = key;
+                line += "008002  C";
+                line += FixedLengthInt(index, 6);
+                line += "000000000";
+                line += FixedLengthString(row.NameSurname, 23);
+                line += FixedLengthString(row.TaxNo, 8);
+                line += Enum(row.ReliefType, 1);
+                line += Date(row.EmploymentDate);
+                line += CobolHelper.DecToDecNOverpunch(row.Salary, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(row.FortyFivePerSalary, 14, 2);
+                line += new string('0', 128);
+                line += new string(' ', 8);
+                writer.WriteLine(line);
             }
 
             // The C total uses the A total's layout, with two sums and the wider zero padding of C
             // rows.
-            somestring = key;
-            somestring += "008002  C";
-            somestring += "999999";
-            somestring += "000000000";
-            somestring += new string(' ', 23);
-            somestring += new string('0', 8);
-            somestring += " ";
-            somestring += "00000000";
-            somestring += CobolHelper.DecToDecNOverpunch(att09.TableCSalarySum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att09.TableCFortyFivePerSalarySum, 14, 2);
-            somestring += new string('0', 128);
-            somestring += new string(' ', 8);
-            writer.WriteLine(somestring);
+            line = key;
+            line += "008002  C";
+            line += "999999";
+            line += "000000000";
+            line += new string(' ', 23);
+            line += new string('0', 8);
+            line += " ";
+            line += "00000000";
+            line += CobolHelper.DecToDecNOverpunch(att09.TableCSalarySum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att09.TableCFortyFivePerSalarySum, 14, 2);
+            line += new string('0', 128);
+            line += new string(' ', 8);
+            writer.WriteLine(line);
         }
     }
 }

@@ -25,82 +25,82 @@ namespace Quataza.Serialization.Ddd.V010 {
             ClassesXsi.Att10 att10 = ddd.Att10;
             string taxPayerId = source.GetEdpTaxPayer().Item;
             string key = source.GetEdpTaxPayer().Item + FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
-            string somestring = "";
-            somestring = key;
-            somestring += "009";
-            somestring += "001";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += FixedLengthString(FormsLoader.GetFormDescription(source).CobolVersion, 5);
-            somestring += Date(ddd.PeriodStart);
-            somestring += Date(ddd.PeriodEnd);
+            string line = "";
+            line = key;
+            line += "009";
+            line += "001";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += FixedLengthString(FormsLoader.GetFormDescription(source).CobolVersion, 5);
+            line += Date(ddd.PeriodStart);
+            line += Date(ddd.PeriodEnd);
             // The header carries no flag or amount here, so two blanks and 185 more fill its
             // remainder.
-            somestring += "  ";
-            somestring += FixedLengthString(" ", 185);
-            writer.WriteLine(somestring);
+            line += "  ";
+            line += FixedLengthString(" ", 185);
+            writer.WriteLine(line);
 
             // The first table A line carries E10 with its CheckE10 and ReliefE10, written as read
             // from TableA.
-            somestring = key;
-            somestring += "009";
-            somestring += "002";
-            somestring += "  A";
-            somestring += "  A";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
+            line = key;
+            line += "009";
+            line += "002";
+            line += "  A";
+            line += "  A";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
             // Table A lines have no dates, so sixteen zeros fill both date positions, followed by
             // three amounts and 144 zeros.
-            somestring += "00000000";
-            somestring += "00000000";
-            somestring += CobolHelper.DecToDecNOverpunch(att10.TableA.E10, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att10.TableA.CheckE10, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att10.TableA.ReliefE10, 14, 2);
-            somestring += new string('0', 144);
-            writer.WriteLine(somestring);
+            line += "00000000";
+            line += "00000000";
+            line += CobolHelper.DecToDecNOverpunch(att10.TableA.E10, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att10.TableA.CheckE10, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att10.TableA.ReliefE10, 14, 2);
+            line += new string('0', 144);
+            writer.WriteLine(line);
 
             // The second table A line takes only E20 from TableA; its other two amounts are always
             // written as zero.
-            somestring = key;
-            somestring += "009";
-            somestring += "002";
-            somestring += "  A";
-            somestring += "  B";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "00000000";
-            somestring += "00000000";
-            somestring += CobolHelper.DecToDecNOverpunch(att10.TableA.E20, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(0, 14, 2); //e20Pdv 
-            somestring += CobolHelper.DecToDecNOverpunch(0, 14, 2); //e20Prirez
-            somestring += new string('0', 144);
-            writer.WriteLine(somestring);
+            line = key;
+            line += "009";
+            line += "002";
+            line += "  A";
+            line += "  B";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "00000000";
+            line += "00000000";
+            line += CobolHelper.DecToDecNOverpunch(att10.TableA.E20, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(0, 14, 2); //e20Pdv 
+            line += CobolHelper.DecToDecNOverpunch(0, 14, 2); //e20Prirez
+            line += new string('0', 144);
+            writer.WriteLine(line);
 
             // The " AB" line is always written, with three zero amounts.
-            somestring = key;
-            somestring += "009";
-            somestring += "002";
-            somestring += "  A";
-            somestring += " AB";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += "00000000";
-            somestring += "00000000";
-            somestring += CobolHelper.DecToDecNOverpunch(0, 14, 2); //c10Drzb 
-            somestring += CobolHelper.DecToDecNOverpunch(0, 14, 2); //c10DrugaD
-            somestring += CobolHelper.DecToDecNOverpunch(0, 14, 2); //c10TrecaD
-            somestring += new string('0', 144);
-            writer.WriteLine(somestring);
+            line = key;
+            line += "009";
+            line += "002";
+            line += "  A";
+            line += " AB";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "00000000";
+            line += "00000000";
+            line += CobolHelper.DecToDecNOverpunch(0, 14, 2); //c10Drzb 
+            line += CobolHelper.DecToDecNOverpunch(0, 14, 2); //c10DrugaD
+            line += CobolHelper.DecToDecNOverpunch(0, 14, 2); //c10TrecaD
+            line += new string('0', 144);
+            writer.WriteLine(line);
 
             // Periods are written N3, N2, N1, N with sequence codes 001 to 004. A period without
             // both dates is skipped and its code is not reused, so the codes can have gaps.
@@ -126,41 +126,41 @@ namespace Quataza.Serialization.Ddd.V010 {
 
             // Both total lines are always written, with 999 as sequence code. Part 001 is all
             // zeros because totals carry no dates.
-            somestring = key;
-            somestring += "009";
-            somestring += "002";
-            somestring += "  B";
-            somestring += "999";
-            somestring += "001";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += new string('0', 8);
-            somestring += new string('0', 8);
-            somestring += new string('0', 192);
-            writer.WriteLine(somestring);
+            line = key;
+            line += "009";
+            line += "002";
+            line += "  B";
+            line += "999";
+            line += "001";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += new string('0', 8);
+            line += new string('0', 8);
+            line += new string('0', 192);
+            writer.WriteLine(line);
 
             // Part 002 of the totals holds the E…Sum values read from TableB. Its tail matches
             // CreateLine's part 002, so totals and period amounts share the same columns.
-            somestring = key;
-            somestring += "009";
-            somestring += "002";
-            somestring += "  B";
-            somestring += "999";
-            somestring += "002";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
-            somestring += new string('0', 8);
-            somestring += new string('0', 8);
-            somestring += CobolHelper.DecToDecNOverpunch(att10.TableB.E10Sum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att10.TableB.E20Sum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att10.TableB.E30Sum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att10.TableB.E40Sum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att10.TableB.E50Sum, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(att10.TableB.E60Sum, 14, 2);
-            somestring += new string('0', 96);
-            writer.WriteLine(somestring);
+            line = key;
+            line += "009";
+            line += "002";
+            line += "  B";
+            line += "999";
+            line += "002";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += new string('0', 8);
+            line += new string('0', 8);
+            line += CobolHelper.DecToDecNOverpunch(att10.TableB.E10Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att10.TableB.E20Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att10.TableB.E30Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att10.TableB.E40Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att10.TableB.E50Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att10.TableB.E60Sum, 14, 2);
+            line += new string('0', 96);
+            writer.WriteLine(line);
         }
 
         /// <summary>
@@ -169,43 +169,43 @@ namespace Quataza.Serialization.Ddd.V010 {
         /// PeriodStart and PeriodEnd first, so both dates are set when this runs.
         /// </summary>
         private void CreateLine(IAsciiStringWriter writer, string keyStart, ClassesXsi.Att10.TableBData.PeriodAtt10Data vrsta, string zap) {
-            string somestring = "";
-            somestring = keyStart;
-            somestring += "009";
-            somestring += "002";
-            somestring += "  B";
-            somestring += zap;
-            somestring += "001";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
+            string line = "";
+            line = keyStart;
+            line += "009";
+            line += "002";
+            line += "  B";
+            line += zap;
+            line += "001";
+            line += "000";
+            line += "000";
+            line += "000";
             // Part 001 carries only the period dates, followed by 192 zeros instead of amounts.
-            somestring += Date(vrsta.PeriodStart);
-            somestring += Date(vrsta.PeriodEnd);
-            somestring += new string('0', 192);
-            writer.WriteLine(somestring);
+            line += Date(vrsta.PeriodStart);
+            line += Date(vrsta.PeriodEnd);
+            line += new string('0', 192);
+            writer.WriteLine(line);
 
-            somestring = keyStart;
-            somestring += "009";
-            somestring += "002";
-            somestring += "  B";
-            somestring += zap;
-            somestring += "002";
-            somestring += "000";
-            somestring += "000";
-            somestring += "000";
+            line = keyStart;
+            line += "009";
+            line += "002";
+            line += "  B";
+            line += zap;
+            line += "002";
+            line += "000";
+            line += "000";
+            line += "000";
             // Part 002 writes zeros in the date positions and then E10 to E60, the same layout as
             // the 999 total line.
-            somestring += new string('0', 8);
-            somestring += new string('0', 8);
-            somestring += CobolHelper.DecToDecNOverpunch(vrsta.E10, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(vrsta.E20, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(vrsta.E30, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(vrsta.E40, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(vrsta.E50, 14, 2);
-            somestring += CobolHelper.DecToDecNOverpunch(vrsta.E60, 14, 2);
-            somestring += new string('0', 96);
-            writer.WriteLine(somestring);
+            line += new string('0', 8);
+            line += new string('0', 8);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E10, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E20, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E30, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E40, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E50, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E60, 14, 2);
+            line += new string('0', 96);
+            writer.WriteLine(line);
         }
     }
 }

@@ -1,6 +1,6 @@
 /*
  * Writes the regional-employment relief attachment (AttZSRR1) as fixed-width text. It writes one
- * header line, then one detail line per row of com.Table, then one totals line with serial 999.
+ * header line, then one detail line per row of attZSRR1.Table, then one totals line with serial 999.
  * Every line begins with the same id prefix and key 811, so all three kinds of line share their
  * leading columns. Serialize reads everything from the Root's envelope body and the form
  * description. It writes the lines through the supplied writer in that fixed order and keeps no
@@ -24,15 +24,15 @@ namespace Quataza.Serialization.Ddd.V010
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             // The cast throws InvalidCastException if root is not a Root.
-            Root util = (Root)root;
-            var body = util.Envelope.Body;
-            var com = util.Envelope.Body.DDD_DDD.AttZSRR1;
+            Root typedRoot = (Root)root;
+            var body = typedRoot.Envelope.Body;
+            var attZSRR1 = typedRoot.Envelope.Body.DDD_DDD.AttZSRR1;
 
-            var davcna = util.GetEdpTaxPayer().Item;
+            var davcna = typedRoot.GetEdpTaxPayer().Item;
             // Shared prefix for every line: the taxpayer item, then the period-end year fixed to
             // four characters, then the literal 01. PeriodEnd must be set, since .Value on an
             // empty nullable throws before any line is written.
-            string id = util.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthString(body.DDD_DDD.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string id = typedRoot.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthString(body.DDD_DDD.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string line = "";
 
@@ -50,18 +50,18 @@ namespace Quataza.Serialization.Ddd.V010
             line += "000".PadLeft(3, '0');                    // ThirdQuaterType
             // The version from the form description is fixed to five characters so the date and
             // code columns after it keep their positions.
-            line += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription((IRoot)util).CobolVersion, 5);
-            line += AsciSerializer.Date(util.Envelope.Body.DDD_DDD.PeriodStart);
-            line += AsciSerializer.Date(util.Envelope.Body.DDD_DDD.PeriodEnd);
-            line += AsciSerializer.FixedLengthStringInt(com.Community, 4);
-            line += AsciSerializer.FixedLengthStringInt(com.Settlement, 4);
+            line += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription((IRoot)typedRoot).CobolVersion, 5);
+            line += AsciSerializer.Date(typedRoot.Envelope.Body.DDD_DDD.PeriodStart);
+            line += AsciSerializer.Date(typedRoot.Envelope.Body.DDD_DDD.PeriodEnd);
+            line += AsciSerializer.FixedLengthStringInt(attZSRR1.Community, 4);
+            line += AsciSerializer.FixedLengthStringInt(attZSRR1.Settlement, 4);
             RRSettlement settlement;
             // The region code is always two characters. If the settlement lookup throws, or
             // returns null so reading Obmocje throws, or the region is none of the four listed,
             // two spaces keep the following columns aligned.
             try
             {
-                settlement = RRSettlementLoader.GetRRSettlementByCode(com.Settlement, com.Community);
+                settlement = RRSettlementLoader.GetRRSettlementByCode(attZSRR1.Settlement, attZSRR1.Community);
                 if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Pokolpje)
                 {
                     line += "PO";
@@ -98,7 +98,7 @@ namespace Quataza.Serialization.Ddd.V010
             // Serial numbers start at 1 because the counter is raised before it is written, so the
             // first row gets 001 and the second 002; 999 is kept for the totals line.
             int colNum = 0;
-            foreach (AttZSRR1.RowData row in com.Table)
+            foreach (AttZSRR1.RowData row in attZSRR1.Table)
             {
                 colNum++;
                 line = id;
@@ -165,9 +165,9 @@ namespace Quataza.Serialization.Ddd.V010
             line += new string('0', 8);
             // The sums are read from the model, not added up from the rows here, so they must
             // already match the table or the totals line will disagree with the details.
-            line += CobolHelper.DecToDecNOverpunch(com.SalarySum, 14, 2);
-            line += CobolHelper.DecToDecNOverpunch(com.SeventyPerSalarySum, 14, 2);
-            line += CobolHelper.DecToDecNOverpunch(com.ReliefSum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(attZSRR1.SalarySum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(attZSRR1.SeventyPerSalarySum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(attZSRR1.ReliefSum, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(0M, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(0M, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(0M, 14, 2);

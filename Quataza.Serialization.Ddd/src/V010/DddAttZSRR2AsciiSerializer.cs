@@ -25,17 +25,17 @@ namespace Quataza.Serialization.Ddd.V010
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             // The cast throws InvalidCastException if root is not a Root.
-            Root util = (Root)root;
-            var body = util.Envelope.Body;
-            var com = util.Envelope.Body.DDD_DDD.AttZSRR2;
+            Root typedRoot = (Root)root;
+            var body = typedRoot.Envelope.Body;
+            var attZSRR2 = typedRoot.Envelope.Body.DDD_DDD.AttZSRR2;
             // Serial number of the current amount line; it is set explicitly for each block rather
             // than counted.
             int ind = 0;
 
-            var davcna = util.GetEdpTaxPayer().Item;
+            var davcna = typedRoot.GetEdpTaxPayer().Item;
             // PeriodEnd must be set, since .Value on an empty nullable throws before any line is
             // written.
-            string id = util.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthString(body.DDD_DDD.PeriodEnd.Value.Year.ToString(), 4) + "01";
+            string id = typedRoot.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthString(body.DDD_DDD.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
             string line = "";
 
@@ -52,18 +52,18 @@ namespace Quataza.Serialization.Ddd.V010
             line += "000".PadLeft(3, '0');                    // ThirdQuaterType
             // The version from the form description is fixed to five characters so the period
             // dates that follow keep their columns.
-            line += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription((IRoot)util).CobolVersion, 5);
-            line += AsciSerializer.Date(util.Envelope.Body.DDD_DDD.PeriodStart);
-            line += AsciSerializer.Date(util.Envelope.Body.DDD_DDD.PeriodEnd);
-            line += AsciSerializer.FixedLengthStringInt(com.Community, 4);
-            line += AsciSerializer.FixedLengthStringInt(com.Settlement, 4);
+            line += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription((IRoot)typedRoot).CobolVersion, 5);
+            line += AsciSerializer.Date(typedRoot.Envelope.Body.DDD_DDD.PeriodStart);
+            line += AsciSerializer.Date(typedRoot.Envelope.Body.DDD_DDD.PeriodEnd);
+            line += AsciSerializer.FixedLengthStringInt(attZSRR2.Community, 4);
+            line += AsciSerializer.FixedLengthStringInt(attZSRR2.Settlement, 4);
             RRSettlement settlement;
             // The region code is always two characters. A throwing lookup, a null settlement, or a
             // region other than the four listed all give two spaces, keeping the columns after it
             // aligned.
             try
             {
-                settlement = RRSettlementLoader.GetRRSettlementByCode(com.Settlement, com.Community);
+                settlement = RRSettlementLoader.GetRRSettlementByCode(attZSRR2.Settlement, attZSRR2.Community);
                 if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Pokolpje)
                 {
                     line += "PO";
@@ -114,9 +114,9 @@ namespace Quataza.Serialization.Ddd.V010
             line += "00000000";
             // E20, E30 and E40 fill the first three amount columns, each through the helper with
             // arguments 14 and 2; the eight zero amounts after them complete the record.
-            line += CobolHelper.DecToDecNOverpunch(com.Equipment.E20, 14, 2);
-            line += CobolHelper.DecToDecNOverpunch(com.Equipment.E30, 14, 2);
-            line += CobolHelper.DecToDecNOverpunch(com.Equipment.E40, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(attZSRR2.Equipment.E20, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(attZSRR2.Equipment.E30, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(attZSRR2.Equipment.E40, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(0M, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(0M, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(0M, 14, 2);
@@ -142,9 +142,9 @@ namespace Quataza.Serialization.Ddd.V010
             line += "000";                                  // Fith Occurence
             line += "00000000";
             line += "00000000";
-            line += CobolHelper.DecToDecNOverpunch(com.IntangibleAssets.E20, 14, 2);
-            line += CobolHelper.DecToDecNOverpunch(com.IntangibleAssets.E30, 14, 2);
-            line += CobolHelper.DecToDecNOverpunch(com.IntangibleAssets.E40, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(attZSRR2.IntangibleAssets.E20, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(attZSRR2.IntangibleAssets.E30, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(attZSRR2.IntangibleAssets.E40, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(0M, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(0M, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(0M, 14, 2);
@@ -174,9 +174,9 @@ namespace Quataza.Serialization.Ddd.V010
             // The sums come from the model and are not recomputed from Equipment and
             // IntangibleAssets here. For example, E20 values of 100.00 and 50.00 should give an
             // E20Sum of 150.00, but whatever E20Sum holds is what gets written.
-            line += CobolHelper.DecToDecNOverpunch(com.E20Sum, 14, 2);
-            line += CobolHelper.DecToDecNOverpunch(com.E30Sum, 14, 2);
-            line += CobolHelper.DecToDecNOverpunch(com.E40Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(attZSRR2.E20Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(attZSRR2.E30Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(attZSRR2.E40Sum, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(0M, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(0M, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(0M, 14, 2);

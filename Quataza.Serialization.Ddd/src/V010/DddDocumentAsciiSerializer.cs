@@ -42,7 +42,7 @@ namespace Quataza.Serialization.Ddd.V010
             DDD_DDD ddd = doc.Envelope.Body.DDD_DDD;
             Att01d att01d = ddd.Att01d;
             Att01n att01n = ddd.Att01n;
-            String CountryID = doc.GetEdpTaxPayer().Item;
+            String edp = doc.GetEdpTaxPayer().Item;
             //====================        1. ROW
             string idUvoz = doc.GetEdpTaxPayer().Item + FixedLengthString(ddd.PeriodEnd.Value.Year.ToString(), 4) + "01";
 
@@ -984,7 +984,7 @@ namespace Quataza.Serialization.Ddd.V010
                     row += CobolHelper.DecToDecNOverpunch(att01d.E780, 14, 2);
 
                    // Brackets for the period-end year; the same set feeds both computations below.
-                   TaxClasses ddddd = TaxLoader.GetTaxClassesByYear(ddd.PeriodEnd.Value.Year);
+                   TaxClasses taxClasses = TaxLoader.GetTaxClassesByYear(ddd.PeriodEnd.Value.Year);
                     // First base is E770 plus E700. The loop keeps the result of the last bracket
                     // whose TaxAbove is below the base, so TaxBases must rise by TaxAbove.
                     // TaxAbove 0 means a flat rate on the whole base; higher brackets add
@@ -993,7 +993,7 @@ namespace Quataza.Serialization.Ddd.V010
                     // 1800, which is kept. A base of 0 or less matches nothing and gives 0.
                     decimal dochodek = NullToZero(att01d.E770) + NullToZero(att01d.E700);
                     decimal odmerjenaDohodnina = 0;
-                    foreach (TaxBase k in ddddd.TaxBases)
+                    foreach (TaxBase k in taxClasses.TaxBases)
                     {
                         if (dochodek > k.TaxAbove)
                         {
@@ -1019,7 +1019,7 @@ namespace Quataza.Serialization.Ddd.V010
                     // reduced by E780.
                     dochodek = NullToZero(att01d.E770) + NullToZero(att01d.E710);
                     odmerjenaDohodnina = 0;
-                    foreach (TaxBase k in ddddd.TaxBases)
+                    foreach (TaxBase k in taxClasses.TaxBases)
                     {
                         if (dochodek > k.TaxAbove)
                         {
