@@ -16,13 +16,13 @@ namespace Quataza.Serialization.Ddpo.V001
 	{
 		protected override void SerializeInternal(IAsciiStringWriter writer, IRoot root, DocumentErrors documentErrors)
 		{
-			Root rootCm = (Root)root;
+			Root typedRoot = (Root)root;
 			string edp = root.GetEdpTaxPayer().Item;
 
 			Quataza.Classes.Ddpo.V001.Envelope envelope = ((Root)root).Envelope;
 			// A STORNO document writes only the cancellation output. No attachments, errors or
 			// closing records follow it.
-			if (rootCm.MetaData.ProcessingType == ProcessingTypeEnum.STORNO)
+			if (typedRoot.MetaData.ProcessingType == ProcessingTypeEnum.STORNO)
 			{
 				DdpoStornoAsciiSerializer serializer = new DdpoStornoAsciiSerializer();
 				serializer.Serialize(writer, root);

@@ -13,8 +13,8 @@ namespace Quataza.Serialization.Ddpo.V001
     {
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			Root rootCm = (Root)root;
-			string edp = rootCm.GetEdpTaxPayer().Item;
+			Root typedRoot = (Root)root;
+			string edp = typedRoot.GetEdpTaxPayer().Item;
 			string line = "";
 
 			line = edp;
@@ -23,13 +23,13 @@ namespace Quataza.Serialization.Ddpo.V001
 			line += "000";  //  OznSestavy
 			line += "000";  //  OznVetve
 			line += "000";  //  CisRadku
-			line += FormsLoader.GetFormDescription(rootCm).CobolVersion;  //  PriznTypVypDat
-			line += Date(rootCm.Envelope.Body.DOD_DDPO.PeriodStart);    //  DatOd
-			line += Date(rootCm.Envelope.Body.DOD_DDPO.PeriodEnd);    //  DatDo
+			line += FormsLoader.GetFormDescription(typedRoot).CobolVersion;  //  PriznTypVypDat
+			line += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);    //  DatOd
+			line += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);    //  DatDo
 			writer.WriteLine(line);
 
 			// Countries and their income rows are written in list order; nothing here sorts them.
-			foreach (Quataza.Classes.Common.V001.DoubleTaxTableData.CountryRowData countryRows in rootCm.Envelope.Body.DOD_DDPO.Att04.TableA.CountryList)
+			foreach (Quataza.Classes.Common.V001.DoubleTaxTableData.CountryRowData countryRows in typedRoot.Envelope.Body.DOD_DDPO.Att04.TableA.CountryList)
 			{
 				// The income counter restarts at 1 for each country. For example, three incomes
 				// give row numbers 001, 002 and 003, and the subtotal then uses 999.
@@ -81,14 +81,14 @@ namespace Quataza.Serialization.Ddpo.V001
 				line += "999";  //  PorStatTab
 				line += "999";  //  PorPrijmu
 				line += new string(' ', 100);  //  UzPrijmu
-				line += Amount(rootCm.Envelope.Body.DOD_DDPO.Att04.TableA.ExcludedIncomeSum);  //  BezuKcPrijmFyz
-				line += Amount(rootCm.Envelope.Body.DOD_DDPO.Att04.TableA.ExcludedExpensesSum);  //  BezuKcVydajeFyz
+				line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att04.TableA.ExcludedIncomeSum);  //  BezuKcPrijmFyz
+				line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att04.TableA.ExcludedExpensesSum);  //  BezuKcVydajeFyz
 
 				writer.WriteLine(line);
 
 				// Table B is built exactly like table A, and only the table letter "  B" differs,
 				// so any change to the layout of one table must be made in both.
-				foreach (Quataza.Classes.Common.V001.DoubleTaxTableData.CountryRowData countryRows in rootCm.Envelope.Body.DOD_DDPO.Att04.TableB.CountryList)
+				foreach (Quataza.Classes.Common.V001.DoubleTaxTableData.CountryRowData countryRows in typedRoot.Envelope.Body.DOD_DDPO.Att04.TableB.CountryList)
 			{
 				int poradi = 1;
 
@@ -129,8 +129,8 @@ namespace Quataza.Serialization.Ddpo.V001
 				line += "999";  //  PorStatTab
 				line += "999";  //  PorPrijmu
 				line += new string(' ', 100);  //  UzPrijmu
-				line += Amount(rootCm.Envelope.Body.DOD_DDPO.Att04.TableB.ExcludedIncomeSum);  //  BezuKcPrijmFyz
-				line += Amount(rootCm.Envelope.Body.DOD_DDPO.Att04.TableB.ExcludedExpensesSum);  //  BezuKcVydajeFyz
+				line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att04.TableB.ExcludedIncomeSum);  //  BezuKcPrijmFyz
+				line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att04.TableB.ExcludedExpensesSum);  //  BezuKcVydajeFyz
 
 				writer.WriteLine(line);
 		}

@@ -20,10 +20,10 @@ namespace Quataza.Serialization.Ddpo.V001
 			Root ddpo = (Root)root;
 			// Every line begins with this id. Its width comes from the taxpayer record and is not
 			// padded here.
-			string jib = ddpo.GetEdpTaxPayer().Item;
+			string edp = ddpo.GetEdpTaxPayer().Item;
 			string s = "";
 
-			s = jib;
+			s = edp;
 			s += "005";
 			s += "001";
 			s += "000";
@@ -52,7 +52,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			if (ddpo.Envelope.Body.DOD_DDPO.Att05.N9.PeriodStart != null &&
 				ddpo.Envelope.Body.DOD_DDPO.Att05.N9.PeriodEnd != null)
 			{
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				// The third key field gives the period's position, 001 for N9 up to 010 for N. The
@@ -65,7 +65,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				s += Date(ddpo.Envelope.Body.DOD_DDPO.Att05.N9.PeriodEnd);
 				writer.WriteLine(s);
 
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "001";
@@ -93,7 +93,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			if (ddpo.Envelope.Body.DOD_DDPO.Att05.N8.PeriodStart != null &&
 				ddpo.Envelope.Body.DOD_DDPO.Att05.N8.PeriodEnd != null)
 			{
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "002";
@@ -103,7 +103,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				s += Date(ddpo.Envelope.Body.DOD_DDPO.Att05.N8.PeriodEnd);
 				writer.WriteLine(s);
 
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "002";
@@ -127,7 +127,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			if (ddpo.Envelope.Body.DOD_DDPO.Att05.N7.PeriodStart != null &&
 				ddpo.Envelope.Body.DOD_DDPO.Att05.N7.PeriodEnd != null)
 			{
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "003";
@@ -137,7 +137,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				s += Date(ddpo.Envelope.Body.DOD_DDPO.Att05.N7.PeriodEnd);
 				writer.WriteLine(s);
 
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "003";
@@ -161,7 +161,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			if (ddpo.Envelope.Body.DOD_DDPO.Att05.N6.PeriodStart != null &&
 				ddpo.Envelope.Body.DOD_DDPO.Att05.N6.PeriodEnd != null)
 			{
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "004";
@@ -171,7 +171,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				s += Date(ddpo.Envelope.Body.DOD_DDPO.Att05.N6.PeriodEnd);
 				writer.WriteLine(s);
 
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "004";
@@ -195,7 +195,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			if (ddpo.Envelope.Body.DOD_DDPO.Att05.N5.PeriodStart != null &&
 				ddpo.Envelope.Body.DOD_DDPO.Att05.N5.PeriodEnd != null)
 			{
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "005";
@@ -205,7 +205,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				s += Date(ddpo.Envelope.Body.DOD_DDPO.Att05.N5.PeriodEnd);
 				writer.WriteLine(s);
 
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "005";
@@ -229,7 +229,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			if (ddpo.Envelope.Body.DOD_DDPO.Att05.N4.PeriodStart != null &&
 				ddpo.Envelope.Body.DOD_DDPO.Att05.N4.PeriodEnd != null)
 			{
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "006";
@@ -239,7 +239,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				s += Date(ddpo.Envelope.Body.DOD_DDPO.Att05.N4.PeriodEnd);
 				writer.WriteLine(s);
 
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "006";
@@ -263,7 +263,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			if (ddpo.Envelope.Body.DOD_DDPO.Att05.N3.PeriodStart != null &&
 				ddpo.Envelope.Body.DOD_DDPO.Att05.N3.PeriodEnd != null)
 			{
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "007";
@@ -273,7 +273,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				s += Date(ddpo.Envelope.Body.DOD_DDPO.Att05.N3.PeriodEnd);
 				writer.WriteLine(s);
 
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "007";
@@ -297,7 +297,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			if (ddpo.Envelope.Body.DOD_DDPO.Att05.N2.PeriodStart != null &&
 				ddpo.Envelope.Body.DOD_DDPO.Att05.N2.PeriodEnd != null)
 			{
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "008";
@@ -307,7 +307,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				s += Date(ddpo.Envelope.Body.DOD_DDPO.Att05.N2.PeriodEnd);
 				writer.WriteLine(s);
 
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "008";
@@ -331,7 +331,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			if (ddpo.Envelope.Body.DOD_DDPO.Att05.N1.PeriodStart != null &&
 				ddpo.Envelope.Body.DOD_DDPO.Att05.N1.PeriodEnd != null)
 			{
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "009";
@@ -341,7 +341,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				s += Date(ddpo.Envelope.Body.DOD_DDPO.Att05.N1.PeriodEnd);
 				writer.WriteLine(s);
 
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "009";
@@ -367,7 +367,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			if (ddpo.Envelope.Body.DOD_DDPO.Att05.N.PeriodStart != null &&
 				ddpo.Envelope.Body.DOD_DDPO.Att05.N.PeriodEnd != null)
 			{
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "010";
@@ -377,7 +377,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				s += Date(ddpo.Envelope.Body.DOD_DDPO.Att05.N.PeriodEnd);
 				writer.WriteLine(s);
 
-				s = jib;
+				s = edp;
 				s += "005";
 				s += "002";
 				s += "010";
@@ -400,7 +400,7 @@ namespace Quataza.Serialization.Ddpo.V001
 
 			// The totals use sequence 999 and are always written, even when no period was. The
 			// dates line keeps its layout with 16 blanks where the two 8-character dates would go.
-			s = jib;
+			s = edp;
 			s += "005";
 			s += "002";
 			s += "999";
@@ -410,7 +410,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			s += "".PadLeft(8, ' ');
 			writer.WriteLine(s);
 
-			s = jib;
+			s = edp;
 			s += "005";
 			s += "002";
 			s += "999";

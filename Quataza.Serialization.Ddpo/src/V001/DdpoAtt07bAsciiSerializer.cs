@@ -15,10 +15,10 @@ namespace Quataza.Serialization.Ddpo.V001
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
 			var d = (Quataza.Classes.Ddpo.V001.Root)root;
-			var edb = d.GetEdpTaxPayer().Item;
+			var edp = d.GetEdpTaxPayer().Item;
 			var operType = "000";
 			string line = "";
-			line = edb;
+			line = edp;
 			line += "072";
 			line += "001";
 			line += operType;
@@ -48,7 +48,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			{
 				// Every column writes two lines: sub-record "001" holds the period dates and
 				// sub-record "002" holds the amounts E10 to E80.
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				// Columns are written from 6 down to 1 and then N, with sequence numbers 001 to
@@ -61,7 +61,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				line += Date(d.Envelope.Body.DOD_DDPO.Att07b.N6.PeriodEnd);
 				writer.WriteLine(line);
 
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "001";
@@ -81,7 +81,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			// Kolona 5
 			if (d.Envelope.Body.DOD_DDPO.Att07b.N5.PeriodStart != null && d.Envelope.Body.DOD_DDPO.Att07b.N5.PeriodEnd != null)
 			{
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "002";
@@ -91,7 +91,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				line += Date(d.Envelope.Body.DOD_DDPO.Att07b.N5.PeriodEnd);
 				writer.WriteLine(line);
 
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "002";
@@ -111,7 +111,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			// Kolona 4
 			if (d.Envelope.Body.DOD_DDPO.Att07b.N4.PeriodStart != null && d.Envelope.Body.DOD_DDPO.Att07b.N4.PeriodEnd != null)
 			{
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "003";
@@ -121,7 +121,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				line += Date(d.Envelope.Body.DOD_DDPO.Att07b.N4.PeriodEnd);
 				writer.WriteLine(line);
 
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "003";
@@ -141,7 +141,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			// Kolona 3
 			if (d.Envelope.Body.DOD_DDPO.Att07b.N3.PeriodStart != null && d.Envelope.Body.DOD_DDPO.Att07b.N3.PeriodEnd != null)
 			{
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "004";
@@ -151,7 +151,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				line += Date(d.Envelope.Body.DOD_DDPO.Att07b.N3.PeriodEnd);
 				writer.WriteLine(line);
 
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "004";
@@ -171,7 +171,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			// Kolona 2
 			if (d.Envelope.Body.DOD_DDPO.Att07b.N2.PeriodStart != null && d.Envelope.Body.DOD_DDPO.Att07b.N2.PeriodEnd != null)
 			{
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "005";
@@ -181,7 +181,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				line += Date(d.Envelope.Body.DOD_DDPO.Att07b.N2.PeriodEnd);
 				writer.WriteLine(line);
 
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "005";
@@ -201,7 +201,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			// Kolona 1
 			if (d.Envelope.Body.DOD_DDPO.Att07b.N1.PeriodStart != null && d.Envelope.Body.DOD_DDPO.Att07b.N1.PeriodEnd != null)
 			{
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "006";
@@ -211,7 +211,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				line += Date(d.Envelope.Body.DOD_DDPO.Att07b.N1.PeriodEnd);
 				writer.WriteLine(line);
 
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "006";
@@ -233,7 +233,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			if (d.Envelope.Body.DOD_DDPO.Att07b.N.PeriodStart != null && d.Envelope.Body.DOD_DDPO.Att07b.N.PeriodEnd != null)
 			{
 				// Column N gets sequence number 007, after column 1.
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "007";
@@ -243,7 +243,7 @@ namespace Quataza.Serialization.Ddpo.V001
 				line += Date(d.Envelope.Body.DOD_DDPO.Att07b.N.PeriodEnd);
 				writer.WriteLine(line);
 
-				line = edb;
+				line = edp;
 				line += "072";
 				line += "002";
 				line += "007";
@@ -261,7 +261,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			}
 
 			// Sumi - Prv Red
-			line = edb;
+			line = edp;
 			line += "072";
 			line += "002";
 			line += "999";
@@ -274,7 +274,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			writer.WriteLine(line);
 
 			// Sumi - Vtor Red
-			line = edb;
+			line = edp;
 			line += "072";
 			line += "002";
 			line += "999";

@@ -14,10 +14,10 @@ namespace Quataza.Serialization.Ddpo.V001
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
 			var d = (Quataza.Classes.Ddpo.V001.Root)root;
-			var edb = d.GetEdpTaxPayer().Item;
+			var edp = d.GetEdpTaxPayer().Item;
 			var operType = "000";
 			string line = "";
-			line = edb;
+			line = edp;
 			line += "008";
 			line += "001";
 			line += operType;
@@ -32,7 +32,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			{
 				// Each row line starts with the taxpayer ID, form code "008", record type "002",
 				// then the table letter padded to three characters and a running row number.
-				line = edb;
+				line = edp;
 				line += "008";
 				line += "002";
 				line += "  A";
@@ -54,7 +54,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			// lines at all.
 			if (d.Envelope.Body.DOD_DDPO.Att08.TableA.Count > 0)
 			{
-				line = edb;
+				line = edp;
 				line += "008";
 				line += "002";
 				line += "  A";
@@ -74,7 +74,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			i = 1;
 			foreach (var data in d.Envelope.Body.DOD_DDPO.Att08.TableB)
 			{
-				line = edb;
+				line = edp;
 				line += "008";
 				line += "002";
 				line += "  B";
@@ -91,7 +91,7 @@ namespace Quataza.Serialization.Ddpo.V001
 
 			if (d.Envelope.Body.DOD_DDPO.Att08.TableB.Count > 0)
 			{
-				line = edb;
+				line = edp;
 				line += "008";
 				line += "002";
 				line += "  B";
@@ -111,7 +111,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			i = 1;
 			foreach (var data in d.Envelope.Body.DOD_DDPO.Att08.TableC)
 			{
-				line = edb;
+				line = edp;
 				line += "008";
 				line += "002";
 				line += "  C";
@@ -130,7 +130,7 @@ namespace Quataza.Serialization.Ddpo.V001
 
 			if (d.Envelope.Body.DOD_DDPO.Att08.TableC.Count > 0)
 			{
-				line = edb;
+				line = edp;
 				line += "008";
 				line += "002";
 				line += "  C";

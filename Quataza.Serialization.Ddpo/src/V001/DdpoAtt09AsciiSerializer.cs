@@ -15,9 +15,9 @@ namespace Quataza.Serialization.Ddpo.V001
     {
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            Root dmpRoot = (Root)root;
+            Root typedRoot = (Root)root;
 
-            String taxPayer = dmpRoot.GetEdpTaxPayer().Item;
+            String taxPayer = typedRoot.GetEdpTaxPayer().Item;
 
             String line = "";
             line = taxPayer;
@@ -26,9 +26,9 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "000";
             line += "000";
             line += "000";
-            line += FormsLoader.GetFormDescription(dmpRoot).CobolVersion;
-            line += Date(dmpRoot.Envelope.Body.DOD_DDPO.PeriodStart);
-            line += Date(dmpRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
+            line += FormsLoader.GetFormDescription(typedRoot).CobolVersion;
+            line += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+            line += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
             writer.WriteLine(line);
 
             // Each fixed row has the amount at offset 23, followed by a zero second amount (14
@@ -41,7 +41,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "000"; 
             // Changing the row code or the order of fields here means changing the deserializer
             // offsets, 14 and 23, as well.
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.E10); 
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.E10); 
             line += new String('0', 14);
 			line += new String('+', 1);
             writer.WriteLine(line);
@@ -52,7 +52,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "002";
             line += "000"; 
             line += "000"; 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.E20); 
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.E20); 
             line += new String('0', 14);
 			line += new String('+', 1);
             writer.WriteLine(line);
@@ -63,7 +63,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "003";
             line += "000"; 
             line += "000"; 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.E30); 
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.E30); 
             line += new String('0', 14);
 			line += new String('+', 1);
             writer.WriteLine(line);
@@ -74,7 +74,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "004";
             line += "000"; 
             line += "000"; 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.E40);
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.E40);
             line += new String('0', 14); 
 			line += new String('+', 1);
             writer.WriteLine(line);
@@ -85,7 +85,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "005";
             line += "000"; 
             line += "000"; 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.E50); 
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.E50); 
             line += new String('0', 14);
 			line += new String('+', 1);
             writer.WriteLine(line);
@@ -96,7 +96,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "006";
             line += "000"; 
             line += "000"; 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.E60); 
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.E60); 
             line += new String('0', 14);
 			line += new String('+', 1);
             writer.WriteLine(line);
@@ -107,7 +107,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "007";
             line += "000"; 
             line += "000"; 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.E70); 
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.E70); 
             line += new String('0', 14);
 			line += new String('+', 1);
             writer.WriteLine(line);
@@ -118,7 +118,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "008";
             line += "000"; 
             line += "000"; 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.E80);
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.E80);
             line += new String('0', 14); 
 			line += new String('+', 1);
             writer.WriteLine(line);
@@ -129,7 +129,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "009";
             line += "000"; 
             line += "000"; 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.E90); 
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.E90); 
             line += new String('0', 14);
 			line += new String('+', 1);
             writer.WriteLine(line);
@@ -140,7 +140,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "010";
             line += "000"; 
             line += "000"; 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.E100); 
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.E100); 
             line += new String('0', 14);
 			line += new String('+', 1);
             writer.WriteLine(line);
@@ -151,7 +151,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "011";
             line += "000"; 
             line += "000"; 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.E110); 
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.E110); 
             line += new String('0', 14);
 			line += new String('+', 1);
             writer.WriteLine(line);
@@ -164,8 +164,8 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "S01";
             line += "000"; 
             line += "000"; 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.Sum1); 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.CheckSum1);
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.Sum1); 
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.CheckSum1);
             writer.WriteLine(line);
 
             // S02 follows S01 and has the same layout: the sum and then the check sum.
@@ -175,8 +175,8 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "S02";
             line += "000"; 
             line += "000"; 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.Sum2); 
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att09.CheckSum2);
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.Sum2); 
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att09.CheckSum2);
             writer.WriteLine(line);
         }
     }

@@ -16,9 +16,9 @@ namespace Quataza.Serialization.Ddpo.V001
     {
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            Root dmpRoot = (Root)root;
+            Root typedRoot = (Root)root;
 
-            String taxPayer = dmpRoot.GetEdpTaxPayer().Item;
+            String taxPayer = typedRoot.GetEdpTaxPayer().Item;
 
             String line = "";
             line = taxPayer;
@@ -27,12 +27,12 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "000";
             line += "000";
             line += "000";
-            line += FormsLoader.GetFormDescription(dmpRoot).CobolVersion;
-            line += Date(dmpRoot.Envelope.Body.DOD_DDPO.PeriodStart);
-            line += Date(dmpRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
+            line += FormsLoader.GetFormDescription(typedRoot).CobolVersion;
+            line += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+            line += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
             writer.WriteLine(line);
 
-            foreach (Att10.CountryRowData rd in dmpRoot.Envelope.Body.DOD_DDPO.Att10.CountryList)
+            foreach (Att10.CountryRowData rd in typedRoot.Envelope.Body.DOD_DDPO.Att10.CountryList)
             {
                 // Deduction numbers start again at 1 for every country.
                 int i = 1;
@@ -131,8 +131,8 @@ namespace Quataza.Serialization.Ddpo.V001
             line += new String('0', 14) + "+";
             line += new String('0', 14) + "+";
             line += new String('0', 14) + "+";
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att10.E90Sum);
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att10.E100Sum);
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att10.E90Sum);
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att10.E100Sum);
             writer.WriteLine(line);
 
         }

@@ -16,9 +16,9 @@ namespace Quataza.Serialization.Ddpo.V001
 
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            Root dmpRoot = (Root)root;
+            Root typedRoot = (Root)root;
 
-            String taxPayer = dmpRoot.GetEdpTaxPayer().Item;
+            String taxPayer = typedRoot.GetEdpTaxPayer().Item;
 
             String line = "";
             line = taxPayer;
@@ -27,15 +27,15 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "000";
             line += "000";
             line += "000";
-            line += FormsLoader.GetFormDescription(dmpRoot).CobolVersion;
-            line += Date(dmpRoot.Envelope.Body.DOD_DDPO.PeriodStart);
-            line += Date(dmpRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
+            line += FormsLoader.GetFormDescription(typedRoot).CobolVersion;
+            line += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+            line += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
             writer.WriteLine(line);
 
             // Row numbers start at 1. The totals record is still written when the table is empty.
             int i = 1;
             
-            foreach (Att11.RowData rd in dmpRoot.Envelope.Body.DOD_DDPO.Att11.Table)
+            foreach (Att11.RowData rd in typedRoot.Envelope.Body.DOD_DDPO.Att11.Table)
             {
                 line = taxPayer;
                 line += "011";
@@ -67,7 +67,7 @@ namespace Quataza.Serialization.Ddpo.V001
             line += new String('+', 1);
             line += new String('0', 14);
             line += new String('+', 1);
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att11.E30Sum);
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att11.E30Sum);
             writer.WriteLine(line);
 
         }

@@ -15,9 +15,9 @@ namespace Quataza.Serialization.Ddpo.V001
     {
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            Root dmpRoot = (Root)root;
+            Root typedRoot = (Root)root;
 
-            String taxPayer = dmpRoot.GetEdpTaxPayer().Item;
+            String taxPayer = typedRoot.GetEdpTaxPayer().Item;
 
             String line = "";
             line = taxPayer;
@@ -26,14 +26,14 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "000";
             line += "000";
             line += "000";
-            line += FormsLoader.GetFormDescription(dmpRoot).CobolVersion;
-            line += Date(dmpRoot.Envelope.Body.DOD_DDPO.PeriodStart);
-            line += Date(dmpRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
+            line += FormsLoader.GetFormDescription(typedRoot).CobolVersion;
+            line += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+            line += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
             writer.WriteLine(line);
 
             int rowNumber = 1;
 
-            foreach (Att12.RowData rd in dmpRoot.Envelope.Body.DOD_DDPO.Att12.TableA)
+            foreach (Att12.RowData rd in typedRoot.Envelope.Body.DOD_DDPO.Att12.TableA)
             {
                 line = taxPayer;
                 line += "012";
@@ -72,7 +72,7 @@ namespace Quataza.Serialization.Ddpo.V001
             // together with the number.
             rowNumber = 1;
 
-            foreach (Att12.RowData rd in dmpRoot.Envelope.Body.DOD_DDPO.Att12.TableB)
+            foreach (Att12.RowData rd in typedRoot.Envelope.Body.DOD_DDPO.Att12.TableB)
             {
                 line = taxPayer;
                 line += "012";

@@ -16,9 +16,9 @@ namespace Quataza.Serialization.Ddpo.V001
     {
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            Root dmpRoot = (Root)root;
+            Root typedRoot = (Root)root;
 
-            String taxPayer = dmpRoot.GetEdpTaxPayer().Item;
+            String taxPayer = typedRoot.GetEdpTaxPayer().Item;
 
             String line = "";
             line = taxPayer;
@@ -27,16 +27,16 @@ namespace Quataza.Serialization.Ddpo.V001
             line += "000";
             line += "000";
             line += "000";
-            line += FormsLoader.GetFormDescription(dmpRoot).CobolVersion;
-            line += Date(dmpRoot.Envelope.Body.DOD_DDPO.PeriodStart);
-            line += Date(dmpRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
+            line += FormsLoader.GetFormDescription(typedRoot).CobolVersion;
+            line += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+            line += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
             writer.WriteLine(line);
 
             // Rows of type "other" are numbered 8, 9 and so on, in table order. GetTypeNumber
             // increments before it returns, which is why this starts at 7.
             int customTypeNo = 7;
 
-            foreach (Att13.RowData rd in dmpRoot.Envelope.Body.DOD_DDPO.Att13.Table)
+            foreach (Att13.RowData rd in typedRoot.Envelope.Body.DOD_DDPO.Att13.Table)
             {
                 int type = GetTypeNumber(rd.Type, ref customTypeNo);
 
@@ -93,10 +93,10 @@ namespace Quataza.Serialization.Ddpo.V001
             // The first amount column has no total and is written as zero. Only E20 to E50 are
             // summed.
             line += Amount(0);
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att13.E20Sum);
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att13.E30Sum);
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att13.E40Sum);
-            line += Amount(dmpRoot.Envelope.Body.DOD_DDPO.Att13.E50Sum);
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att13.E20Sum);
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att13.E30Sum);
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att13.E40Sum);
+            line += Amount(typedRoot.Envelope.Body.DOD_DDPO.Att13.E50Sum);
             writer.WriteLine(line);
         }
 

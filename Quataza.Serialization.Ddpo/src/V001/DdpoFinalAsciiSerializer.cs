@@ -15,7 +15,7 @@ namespace Quataza.Serialization.Ddpo.V001
     {
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            Root dmpRoot = (Root)root;
+            Root typedRoot = (Root)root;
             MetaData meta = root.MetaData;
 
             // Every record starts with the taxpayer identifier, as in the attachment serializers.

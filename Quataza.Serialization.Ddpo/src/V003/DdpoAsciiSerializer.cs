@@ -15,7 +15,7 @@ namespace Quataza.Serialization.Ddpo.V003
 		{
 			#region Cast
 			Classes.Ddpo.V003.Root myRoot = (Classes.Ddpo.V003.Root)root;
-			string xxx = root.GetEdpTaxPayer().Item;
+			string edp = root.GetEdpTaxPayer().Item;
 			Classes.Ddpo.V003.Envelope Envelope = ((Classes.Ddpo.V003.Root)root).Envelope;
 			#endregion
 
@@ -154,7 +154,7 @@ namespace Quataza.Serialization.Ddpo.V003
 				if (documentErrors != null)
 				{
 					DocumentErrorsSerializer documentErrorsSerializer = new DocumentErrorsSerializer();
-					documentErrorsSerializer.Serialize(writer, documentErrors, xxx);
+					documentErrorsSerializer.Serialize(writer, documentErrors, edp);
 				}
 				#endregion
 			}

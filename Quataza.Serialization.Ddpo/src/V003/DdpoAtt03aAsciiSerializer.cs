@@ -20,8 +20,8 @@ namespace Quataza.Serialization.Ddpo.V003
 			Classes.Ddpo.V003.Att03a Att03a = ((Classes.Ddpo.V003.Root)root).Envelope.Body.DOD_DDPO.Att03a;
 			// Shared row prefix: the tax payer, the economic zone as 1 digit and the period end
 			// date.
-			string xxx = root.GetEdpTaxPayer().Item + FixedLengthInt(myRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(myRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
-			string myCounter;
+			string keyStart = root.GetEdpTaxPayer().Item + FixedLengthInt(myRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(myRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
+			string line;
 
 			// xrow numbers list entries from 1 and goes into ZAP on both the header and the detail
 			// rows of that entry.
@@ -29,33 +29,33 @@ namespace Quataza.Serialization.Ddpo.V003
 			foreach (Classes.Ddpo.V003.Att03a.RowData myRow in Att03a.List)
 			{
 				xrow++;
-				myCounter = "";
+				line = "";
 
-				myCounter = xxx;
-				myCounter = myCounter + "351"; // EF_KONTO = A351
-				myCounter = myCounter + "001"; // ST_PP
-				myCounter = myCounter + FixedLengthInt(xrow, 3); // ZAP
-				myCounter = myCounter + "000"; // KD
-				myCounter = myCounter + "000"; // ZNI
-				myCounter = myCounter + "000"; // ZNI_MESEC
-				myCounter = myCounter + "000"; // VST
-				myCounter = myCounter + "000"; // VST_MESEC
-				myCounter = myCounter + FixedLengthString(FormsLoader.GetFormDescription(myRoot).CobolVersion, 5);
-				myCounter = myCounter + Date(myRow.Date);
-				myCounter = myCounter + "00000000";
+				line = keyStart;
+				line = line + "351"; // EF_KONTO = A351
+				line = line + "001"; // ST_PP
+				line = line + FixedLengthInt(xrow, 3); // ZAP
+				line = line + "000"; // KD
+				line = line + "000"; // ZNI
+				line = line + "000"; // ZNI_MESEC
+				line = line + "000"; // VST
+				line = line + "000"; // VST_MESEC
+				line = line + FixedLengthString(FormsLoader.GetFormDescription(myRoot).CobolVersion, 5);
+				line = line + Date(myRow.Date);
+				line = line + "00000000";
 
 				// Any other type value writes two spaces so the field width stays fixed.
 				if (myRow.FormRelatingToType == Classes.Ddpo.V003.Att03a.FormRelatingToTypeEnum.RemainingProperty) // PP
-					myCounter = myCounter + "OP";
+					line = line + "OP";
 				else if (myRow.FormRelatingToType == Classes.Ddpo.V003.Att03a.FormRelatingToTypeEnum.TransferredProperty) // NAP
-					myCounter = myCounter + "NP";
+					line = line + "NP";
 				else
-					myCounter = myCounter + "  ";
+					line = line + "  ";
 
-				myCounter = myCounter + FixedLengthString(" ", 185);
+				line = line + FixedLengthString(" ", 185);
 
 				// izpis v datoteko
-				writer.WriteLine(myCounter);
+				writer.WriteLine(line);
 
 				/////////////////////////////////////////////////////////
 				// drobnjak
@@ -63,141 +63,141 @@ namespace Quataza.Serialization.Ddpo.V003
 				foreach (Classes.Ddpo.V003.Att03a.ResourceData myDrow in myRow.Resource)
 				{
 					drow++;
-					myCounter = "";
+					line = "";
 
-					myCounter = xxx;
-					myCounter = myCounter + "351"; // EF_KONTO = A351
-					myCounter = myCounter + "002"; // ST_PP
-					myCounter = myCounter + FixedLengthInt(xrow, 3); // ZAP
-					myCounter = myCounter + FixedLengthInt(drow, 3); // ST_DR
-					myCounter = myCounter + "000"; // KD
-					myCounter = myCounter + "000"; // ZNI
-					myCounter = myCounter + "000"; // ZNI_MESEC
-					myCounter = myCounter + "000"; // VST
-					myCounter = myCounter + "00000000"; // VST_MESEC
+					line = keyStart;
+					line = line + "351"; // EF_KONTO = A351
+					line = line + "002"; // ST_PP
+					line = line + FixedLengthInt(xrow, 3); // ZAP
+					line = line + FixedLengthInt(drow, 3); // ST_DR
+					line = line + "000"; // KD
+					line = line + "000"; // ZNI
+					line = line + "000"; // ZNI_MESEC
+					line = line + "000"; // VST
+					line = line + "00000000"; // VST_MESEC
 
-					myCounter = myCounter + "00000000"; // ST_OB
+					line = line + "00000000"; // ST_OB
 
 					// Amounts use 14 digits with 2 decimals and an overpunched sign. For example,
 					// 1234.50 becomes the digits 00000000123450 with the sign carried in the last
 					// character.
-					myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myDrow.FairValue, 14, 2);
-					myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myDrow.TaxValue, 14, 2);
-					myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myDrow.ReserveOrLoss, 14, 2);
+					line = line + CobolHelper.DecToDecNOverpunch(myDrow.FairValue, 14, 2);
+					line = line + CobolHelper.DecToDecNOverpunch(myDrow.TaxValue, 14, 2);
+					line = line + CobolHelper.DecToDecNOverpunch(myDrow.ReserveOrLoss, 14, 2);
 
-					myCounter = myCounter + new String('0', 144);
+					line = line + new String('0', 144);
 
 					// izpis v datoteko
-					writer.WriteLine(myCounter);
+					writer.WriteLine(line);
 				}
 				// skupaj
 				drow = 8;
-				myCounter = "";
+				line = "";
 
-				myCounter = xxx;
-				myCounter = myCounter + "351"; // EF_KONTO = A351
-				myCounter = myCounter + "002"; // ST_PP
-				myCounter = myCounter + FixedLengthInt(xrow, 3); // ZAP
-				myCounter = myCounter + FixedLengthInt(drow, 3); // ST_DR
-				myCounter = myCounter + "000"; // KD
-				myCounter = myCounter + "000"; // ZNI
-				myCounter = myCounter + "000"; // ZNI_MESEC
-				myCounter = myCounter + "000"; // VST
-				myCounter = myCounter + "00000000"; // VST_MESEC
+				line = keyStart;
+				line = line + "351"; // EF_KONTO = A351
+				line = line + "002"; // ST_PP
+				line = line + FixedLengthInt(xrow, 3); // ZAP
+				line = line + FixedLengthInt(drow, 3); // ST_DR
+				line = line + "000"; // KD
+				line = line + "000"; // ZNI
+				line = line + "000"; // ZNI_MESEC
+				line = line + "000"; // VST
+				line = line + "00000000"; // VST_MESEC
 
-				myCounter = myCounter + "00000000"; // ST_OB
+				line = line + "00000000"; // ST_OB
 
 				// vsota X1
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.Sum1.FairValue, 14, 2);
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.Sum1.TaxValue, 14, 2);
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.Sum1.ReserveOrLoss, 14, 2);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.Sum1.FairValue, 14, 2);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.Sum1.TaxValue, 14, 2);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.Sum1.ReserveOrLoss, 14, 2);
 
-				myCounter = myCounter + new String('0', 144);
+				line = line + new String('0', 144);
 
 				// izpis v datoteko
-				writer.WriteLine(myCounter);
+				writer.WriteLine(line);
 
 				// aliquota udeležbe na dobičku, realiziranih pri prenosu družbenega premoženja
 				foreach (Classes.Ddpo.V003.Att03a.ResourceData myDrow in myRow.ObligationToResource)
 				{
 					drow++;
-					myCounter = "";
+					line = "";
 
-					myCounter = xxx;
-					myCounter = myCounter + "351"; // EF_KONTO = A351
-					myCounter = myCounter + "002"; // ST_PP
-					myCounter = myCounter + FixedLengthInt(xrow, 3); // ZAP
-					myCounter = myCounter + FixedLengthInt(drow, 3); // ST_DR
-					myCounter = myCounter + "000"; // KD
-					myCounter = myCounter + "000"; // ZNI
-					myCounter = myCounter + "000"; // ZNI_MESEC
-					myCounter = myCounter + "000"; // VST
-					myCounter = myCounter + "00000000"; // VST_MESEC
+					line = keyStart;
+					line = line + "351"; // EF_KONTO = A351
+					line = line + "002"; // ST_PP
+					line = line + FixedLengthInt(xrow, 3); // ZAP
+					line = line + FixedLengthInt(drow, 3); // ST_DR
+					line = line + "000"; // KD
+					line = line + "000"; // ZNI
+					line = line + "000"; // ZNI_MESEC
+					line = line + "000"; // VST
+					line = line + "00000000"; // VST_MESEC
 
-					myCounter = myCounter + "00000000"; // ST_OB
+					line = line + "00000000"; // ST_OB
 
-					myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myDrow.FairValue, 14, 2);
-					myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myDrow.TaxValue, 14, 2);
-					myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myDrow.ReserveOrLoss, 14, 2);
+					line = line + CobolHelper.DecToDecNOverpunch(myDrow.FairValue, 14, 2);
+					line = line + CobolHelper.DecToDecNOverpunch(myDrow.TaxValue, 14, 2);
+					line = line + CobolHelper.DecToDecNOverpunch(myDrow.ReserveOrLoss, 14, 2);
 
-					myCounter = myCounter + new String('0', 144);
+					line = line + new String('0', 144);
 
 					// izpis v datoteko
-					writer.WriteLine(myCounter);
+					writer.WriteLine(line);
 				}
 				// skupaj X2
 				drow = 11;
-				myCounter = "";
+				line = "";
 
-				myCounter = xxx;
-				myCounter = myCounter + "351"; // EF_KONTO = A351
-				myCounter = myCounter + "002"; // ST_PP
-				myCounter = myCounter + FixedLengthInt(xrow, 3); // ZAP
-				myCounter = myCounter + FixedLengthInt(drow, 3); // ST_DR
-				myCounter = myCounter + "000"; // KD
-				myCounter = myCounter + "000"; // ZNI
-				myCounter = myCounter + "000"; // ZNI_MESEC
-				myCounter = myCounter + "000"; // VST
-				myCounter = myCounter + "00000000"; // VST_MESEC
+				line = keyStart;
+				line = line + "351"; // EF_KONTO = A351
+				line = line + "002"; // ST_PP
+				line = line + FixedLengthInt(xrow, 3); // ZAP
+				line = line + FixedLengthInt(drow, 3); // ST_DR
+				line = line + "000"; // KD
+				line = line + "000"; // ZNI
+				line = line + "000"; // ZNI_MESEC
+				line = line + "000"; // VST
+				line = line + "00000000"; // VST_MESEC
 
-				myCounter = myCounter + "00000000"; // ST_OB
+				line = line + "00000000"; // ST_OB
 
 				// vsota X2
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.Sum2.FairValue, 14, 2);
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.Sum2.TaxValue, 14, 2);
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.Sum2.ReserveOrLoss, 14, 2);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.Sum2.FairValue, 14, 2);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.Sum2.TaxValue, 14, 2);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.Sum2.ReserveOrLoss, 14, 2);
 
-				myCounter = myCounter + new String('0', 144);
+				line = line + new String('0', 144);
 
 				// izpis v datoteko
-				writer.WriteLine(myCounter);
+				writer.WriteLine(line);
 
 				// vsota skupaj
 				drow = 12;
-				myCounter = "";
+				line = "";
 
-				myCounter = xxx;
-				myCounter = myCounter + "351"; // EF_KONTO = A351
-				myCounter = myCounter + "002"; // ST_PP
-				myCounter = myCounter + FixedLengthInt(xrow, 3); // ZAP
-				myCounter = myCounter + FixedLengthInt(drow, 3); // ST_DR
-				myCounter = myCounter + "000"; // KD
-				myCounter = myCounter + "000"; // ZNI
-				myCounter = myCounter + "000"; // ZNI_MESEC
-				myCounter = myCounter + "000"; // VST
-				myCounter = myCounter + "00000000"; // VST_MESEC
+				line = keyStart;
+				line = line + "351"; // EF_KONTO = A351
+				line = line + "002"; // ST_PP
+				line = line + FixedLengthInt(xrow, 3); // ZAP
+				line = line + FixedLengthInt(drow, 3); // ST_DR
+				line = line + "000"; // KD
+				line = line + "000"; // ZNI
+				line = line + "000"; // ZNI_MESEC
+				line = line + "000"; // VST
+				line = line + "00000000"; // VST_MESEC
 
-				myCounter = myCounter + "00000000"; // ST_OB
+				line = line + "00000000"; // ST_OB
 
 				// vsota XV
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.TotalSum.FairValue, 14, 2);
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.TotalSum.TaxValue, 14, 2);
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.TotalSum.ReserveOrLoss, 14, 2);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.TotalSum.FairValue, 14, 2);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.TotalSum.TaxValue, 14, 2);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.TotalSum.ReserveOrLoss, 14, 2);
 
-				myCounter = myCounter + new String('0', 144);
+				line = line + new String('0', 144);
 
 				// izpis v datoteko
-				writer.WriteLine(myCounter);
+				writer.WriteLine(line);
 			}
 		}
 		#endregion

@@ -18,29 +18,29 @@ namespace Quataza.Serialization.Ddpo.V003
 			Classes.Ddpo.V003.Root myRoot = (Classes.Ddpo.V003.Root)root;
 
 			Classes.Ddpo.V003.Att04 Att04 = ((Classes.Ddpo.V003.Root)root).Envelope.Body.DOD_DDPO.Att04;
-			string xxx = root.GetEdpTaxPayer().Item + FixedLengthInt(myRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(myRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
-			string myCounter;
+			string keyStart = root.GetEdpTaxPayer().Item + FixedLengthInt(myRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(myRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
+			string line;
 
 			#region Header
-			myCounter = "";
+			line = "";
 
-			myCounter = xxx;
-			myCounter = myCounter + "004"; // EF_KONTO
-			myCounter = myCounter + "001"; // ST_PP
-			myCounter = myCounter + "000"; // ZAP
-			myCounter = myCounter + "000"; // ST_DR
-			myCounter = myCounter + "000"; // KD
-			myCounter = myCounter + "000"; // ZNI
-			myCounter = myCounter + "000"; // ZNI_MESEC
-			myCounter = myCounter + "000"; // VST
-			myCounter = myCounter + FixedLengthString(FormsLoader.GetFormDescription(myRoot).CobolVersion, 5); // VERZIJA
-			myCounter = myCounter + Date(myRoot.Envelope.Body.DOD_DDPO.PeriodStart); // DATUM_OD
-			myCounter = myCounter + Date(myRoot.Envelope.Body.DOD_DDPO.PeriodEnd); // DATUM_DO
-			myCounter = myCounter + "  "; // VRSTA DOHODKA
-			myCounter = myCounter + FixedLengthString(" ", 185);
+			line = keyStart;
+			line = line + "004"; // EF_KONTO
+			line = line + "001"; // ST_PP
+			line = line + "000"; // ZAP
+			line = line + "000"; // ST_DR
+			line = line + "000"; // KD
+			line = line + "000"; // ZNI
+			line = line + "000"; // ZNI_MESEC
+			line = line + "000"; // VST
+			line = line + FixedLengthString(FormsLoader.GetFormDescription(myRoot).CobolVersion, 5); // VERZIJA
+			line = line + Date(myRoot.Envelope.Body.DOD_DDPO.PeriodStart); // DATUM_OD
+			line = line + Date(myRoot.Envelope.Body.DOD_DDPO.PeriodEnd); // DATUM_DO
+			line = line + "  "; // VRSTA DOHODKA
+			line = line + FixedLengthString(" ", 185);
 
 			// izpis v datoteko
-			writer.WriteLine(myCounter);
+			writer.WriteLine(line);
 			#endregion
 
 			#region A
@@ -55,80 +55,80 @@ namespace Quataza.Serialization.Ddpo.V003
 				foreach (Classes.Common.V003.DoubleTaxTableData.IncomeRowData iRow in myRow.IncomeList)
 				{
 					counter++;
-					myCounter = "";
+					line = "";
 
-					myCounter = xxx;
-					myCounter = myCounter + "004"; // EF_KONTO
-					myCounter = myCounter + "002"; // ST_PP
-					myCounter = myCounter + "  A"; // KAT
+					line = keyStart;
+					line = line + "004"; // EF_KONTO
+					line = line + "002"; // ST_PP
+					line = line + "  A"; // KAT
 					// The country code must parse as an integer. A non-numeric code throws
 					// FormatException, and a value over 999 would not fit the 3-digit field.
-					myCounter = myCounter + FixedLengthInt(int.Parse(myRow.CountryCode), 3); // DRZAVA
-					myCounter = myCounter + FixedLengthInt(counter, 3); // ZAP
-					myCounter = myCounter + "000"; // ST_DR
-					myCounter = myCounter + "000"; // KD
-					myCounter = myCounter + "000"; // ZNI
-					myCounter = myCounter + FixedLengthString(iRow.IncomeType, 100);
+					line = line + FixedLengthInt(int.Parse(myRow.CountryCode), 3); // DRZAVA
+					line = line + FixedLengthInt(counter, 3); // ZAP
+					line = line + "000"; // ST_DR
+					line = line + "000"; // KD
+					line = line + "000"; // ZNI
+					line = line + FixedLengthString(iRow.IncomeType, 100);
 
-					myCounter = myCounter + CobolHelper.DecToDecNOverpunch(iRow.ExcludedIncome, 14, 2);
-					myCounter = myCounter + CobolHelper.DecToDecNOverpunch(iRow.ExcludedExpenses, 14, 2);
+					line = line + CobolHelper.DecToDecNOverpunch(iRow.ExcludedIncome, 14, 2);
+					line = line + CobolHelper.DecToDecNOverpunch(iRow.ExcludedExpenses, 14, 2);
 
-					myCounter = myCounter + new string('0', 64);
-					myCounter = myCounter + FixedLengthString(" ", 12);
+					line = line + new string('0', 64);
+					line = line + FixedLengthString(" ", 12);
 
 					// izpis v datoteko
-					writer.WriteLine(myCounter);
+					writer.WriteLine(line);
 				}
 				// vsota za državo
-				myCounter = "";
+				line = "";
 
-				myCounter = xxx;
-				myCounter = myCounter + "004"; // EF_KONTO
-				myCounter = myCounter + "002"; // ST_PP
-				myCounter = myCounter + "  A"; // KAT
-				myCounter = myCounter + FixedLengthInt(int.Parse(myRow.CountryCode), 3); // DRZAVA
-				myCounter = myCounter + "999"; // ZAP
-				myCounter = myCounter + "000"; // ST_DR
-				myCounter = myCounter + "000"; // KD
-				myCounter = myCounter + "000"; // ZNI
+				line = keyStart;
+				line = line + "004"; // EF_KONTO
+				line = line + "002"; // ST_PP
+				line = line + "  A"; // KAT
+				line = line + FixedLengthInt(int.Parse(myRow.CountryCode), 3); // DRZAVA
+				line = line + "999"; // ZAP
+				line = line + "000"; // ST_DR
+				line = line + "000"; // KD
+				line = line + "000"; // ZNI
 				// "Skupaj:" is 7 characters plus 93 spaces, filling the 100-character description
 				// field used by income rows.
-				myCounter = myCounter + "Skupaj:"; // OPIS_VIRA_DOHODKA
-				myCounter = myCounter + FixedLengthString(" ", 93);
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.ExcludedIncomeSum, 14, 2);
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.ExcludedExpensesSum, 14, 2);
+				line = line + "Skupaj:"; // OPIS_VIRA_DOHODKA
+				line = line + FixedLengthString(" ", 93);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.ExcludedIncomeSum, 14, 2);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.ExcludedExpensesSum, 14, 2);
 
-				myCounter = myCounter + new string('0', 64);
-				myCounter = myCounter + FixedLengthString(" ", 12);
+				line = line + new string('0', 64);
+				line = line + FixedLengthString(" ", 12);
 
 				// izpis v datoteko
-				writer.WriteLine(myCounter);
+				writer.WriteLine(line);
 			}
 			// skupina A
-			myCounter = "";
+			line = "";
 
-			myCounter = xxx;
-			myCounter = myCounter + "004"; // EF_KONTO
-			myCounter = myCounter + "002"; // ST_PP
-			myCounter = myCounter + "  A"; // KAT
+			line = keyStart;
+			line = line + "004"; // EF_KONTO
+			line = line + "002"; // ST_PP
+			line = line + "  A"; // KAT
 			// 999 in both DRZAVA and ZAP marks the table total row, which sorts after every
 			// country.
-			myCounter = myCounter + "999"; // DRZAVA
-			myCounter = myCounter + "999"; // ZAP
-			myCounter = myCounter + "000"; // ST_DR
-			myCounter = myCounter + "000"; // KD
-			myCounter = myCounter + "000"; // ZNI
+			line = line + "999"; // DRZAVA
+			line = line + "999"; // ZAP
+			line = line + "000"; // ST_DR
+			line = line + "000"; // KD
+			line = line + "000"; // ZNI
 			// The 16-character label plus 84 spaces keeps the description field at 100 characters.
-			myCounter = myCounter + "Skupaj tabela A:"; // OPIS_VIRA_DOHODKA
-			myCounter = myCounter + FixedLengthString(" ", 84);
-			myCounter = myCounter + CobolHelper.DecToDecNOverpunch(Att04.TableA.ExcludedIncomeSum, 14, 2);
-			myCounter = myCounter + CobolHelper.DecToDecNOverpunch(Att04.TableA.ExcludedExpensesSum, 14, 2);
+			line = line + "Skupaj tabela A:"; // OPIS_VIRA_DOHODKA
+			line = line + FixedLengthString(" ", 84);
+			line = line + CobolHelper.DecToDecNOverpunch(Att04.TableA.ExcludedIncomeSum, 14, 2);
+			line = line + CobolHelper.DecToDecNOverpunch(Att04.TableA.ExcludedExpensesSum, 14, 2);
 
-			myCounter = myCounter + new string('0', 64);
-			myCounter = myCounter + FixedLengthString(" ", 12);
+			line = line + new string('0', 64);
+			line = line + FixedLengthString(" ", 12);
 
 			// izpis v datoteko
-			writer.WriteLine(myCounter);
+			writer.WriteLine(line);
 			#endregion
 
 			#region B
@@ -140,72 +140,72 @@ namespace Quataza.Serialization.Ddpo.V003
 				foreach (Classes.Common.V003.DoubleTaxTableData.IncomeRowData iRow in myRow.IncomeList)
 				{
 					counter++;
-					myCounter = "";
+					line = "";
 
-					myCounter = xxx;
-					myCounter = myCounter + "004"; // EF_KONTO
-					myCounter = myCounter + "002"; // ST_PP
-					myCounter = myCounter + "  B"; // KAT
-					myCounter = myCounter + FixedLengthInt(int.Parse(myRow.CountryCode), 3); // DRZAVA
-					myCounter = myCounter + FixedLengthInt(counter, 3); // ZAP
-					myCounter = myCounter + "000"; // ST_DR
-					myCounter = myCounter + "000"; // KD
-					myCounter = myCounter + "000"; // ZNI
-					myCounter = myCounter + FixedLengthString(iRow.IncomeType, 100);
-					myCounter = myCounter + CobolHelper.DecToDecNOverpunch(iRow.ExcludedIncome, 14, 2);
-					myCounter = myCounter + CobolHelper.DecToDecNOverpunch(iRow.ExcludedExpenses, 14, 2);
+					line = keyStart;
+					line = line + "004"; // EF_KONTO
+					line = line + "002"; // ST_PP
+					line = line + "  B"; // KAT
+					line = line + FixedLengthInt(int.Parse(myRow.CountryCode), 3); // DRZAVA
+					line = line + FixedLengthInt(counter, 3); // ZAP
+					line = line + "000"; // ST_DR
+					line = line + "000"; // KD
+					line = line + "000"; // ZNI
+					line = line + FixedLengthString(iRow.IncomeType, 100);
+					line = line + CobolHelper.DecToDecNOverpunch(iRow.ExcludedIncome, 14, 2);
+					line = line + CobolHelper.DecToDecNOverpunch(iRow.ExcludedExpenses, 14, 2);
 
-					myCounter = myCounter + new string('0', 64);
-					myCounter = myCounter + FixedLengthString(" ", 12);
+					line = line + new string('0', 64);
+					line = line + FixedLengthString(" ", 12);
 
 					// izpis v datoteko
-					writer.WriteLine(myCounter);
+					writer.WriteLine(line);
 				}
 				// vsota za državo
-				myCounter = "";
+				line = "";
 
-				myCounter = xxx;
-				myCounter = myCounter + "004"; // EF_KONTO
-				myCounter = myCounter + "002"; // ST_PP
-				myCounter = myCounter + "  B"; // KAT
-				myCounter = myCounter + FixedLengthInt(int.Parse(myRow.CountryCode), 3); // DRZAVA
-				myCounter = myCounter + "999"; // ZAP
-				myCounter = myCounter + "000"; // ST_DR
-				myCounter = myCounter + "000"; // KD
-				myCounter = myCounter + "000"; // ZNI
-				myCounter = myCounter + "Skupaj:"; // OPIS_VIRA_DOHODKA
-				myCounter = myCounter + FixedLengthString(" ", 93);
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.ExcludedIncomeSum, 14, 2);
-				myCounter = myCounter + CobolHelper.DecToDecNOverpunch(myRow.ExcludedExpensesSum, 14, 2);
+				line = keyStart;
+				line = line + "004"; // EF_KONTO
+				line = line + "002"; // ST_PP
+				line = line + "  B"; // KAT
+				line = line + FixedLengthInt(int.Parse(myRow.CountryCode), 3); // DRZAVA
+				line = line + "999"; // ZAP
+				line = line + "000"; // ST_DR
+				line = line + "000"; // KD
+				line = line + "000"; // ZNI
+				line = line + "Skupaj:"; // OPIS_VIRA_DOHODKA
+				line = line + FixedLengthString(" ", 93);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.ExcludedIncomeSum, 14, 2);
+				line = line + CobolHelper.DecToDecNOverpunch(myRow.ExcludedExpensesSum, 14, 2);
 
-				myCounter = myCounter + new string('0', 64);
-				myCounter = myCounter + FixedLengthString(" ", 12);
+				line = line + new string('0', 64);
+				line = line + FixedLengthString(" ", 12);
 
 				// izpis v datoteko
-				writer.WriteLine(myCounter);
+				writer.WriteLine(line);
 			}
 			// skupina B
-			myCounter = "";
+			line = "";
 
-			myCounter = xxx;
-			myCounter = myCounter + "004"; // EF_KONTO
-			myCounter = myCounter + "002"; // ST_PP
-			myCounter = myCounter + "  B"; // KAT
-			myCounter = myCounter + "999"; // DRZAVA
-			myCounter = myCounter + "999"; // ZAP
-			myCounter = myCounter + "000"; // ST_DR
-			myCounter = myCounter + "000"; // KD
-			myCounter = myCounter + "000"; // ZNI
-			myCounter = myCounter + "Skupaj tabela B:"; // OPIS_VIRA_DOHODKA
-			myCounter = myCounter + FixedLengthString(" ", 84);
-			myCounter = myCounter + CobolHelper.DecToDecNOverpunch(Att04.TableB.ExcludedIncomeSum, 14, 2);
-			myCounter = myCounter + CobolHelper.DecToDecNOverpunch(Att04.TableB.ExcludedExpensesSum, 14, 2);
+			line = keyStart;
+			line = line + "004"; // EF_KONTO
+			line = line + "002"; // ST_PP
+			line = line + "  B"; // KAT
+			line = line + "999"; // DRZAVA
+			line = line + "999"; // ZAP
+			line = line + "000"; // ST_DR
+			line = line + "000"; // KD
+			line = line + "000"; // ZNI
+			line = line + "Skupaj tabela B:"; // OPIS_VIRA_DOHODKA
+			line = line + FixedLengthString(" ", 84);
+			line = line + CobolHelper.DecToDecNOverpunch(Att04.TableB.ExcludedIncomeSum, 14, 2);
+			line = line + CobolHelper.DecToDecNOverpunch(Att04.TableB.ExcludedExpensesSum, 14, 2);
 
-			myCounter = myCounter + new string('0', 64);
-			myCounter = myCounter + FixedLengthString(" ", 12);
+			line = line + new string('0', 64);
+			line = line + FixedLengthString(" ", 12);
 
 			// izpis v datoteko
-			writer.WriteLine(myCounter);
+			writer.WriteLine(line);
 			#endregion
 		}
 		#endregion

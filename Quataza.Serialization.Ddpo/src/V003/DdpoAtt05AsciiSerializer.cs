@@ -19,7 +19,7 @@ namespace Quataza.Serialization.Ddpo.V003
             var att = document.Envelope.Body.DOD_DDPO.Att05;
 
             // The same taxpayer value starts the zaglavlje key below.
-            string PIB = document.GetEdpTaxPayer().Item;
+            string edp = document.GetEdpTaxPayer().Item;
 
             #region obrazac
 
@@ -27,33 +27,33 @@ namespace Quataza.Serialization.Ddpo.V003
             // period end, so all records share the same leading fields.
             string zaglavlje = document.GetEdpTaxPayer().Item + FixedLengthInt(document.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(document.Envelope.Body.DOD_DDPO.PeriodEnd);
 
-            String satk = "";
-            satk = zaglavlje;
-            satk += "005"; //1 i 2. k.o. cifra
-            satk += "001"; //3. k.o. c.
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
+            String line = "";
+            line = zaglavlje;
+            line += "005"; //1 i 2. k.o. cifra
+            line += "001"; //3. k.o. c.
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
             // The version is padded or cut to exactly 5 characters so the fields after it stay at
             // their fixed positions.
-            satk += FixedLengthString(FormsLoader.GetFormDescription(document).CobolVersion, 5);
+            line += FixedLengthString(FormsLoader.GetFormDescription(document).CobolVersion, 5);
 
-            satk += Date(document.Envelope.Body.DOD_DDPO.PeriodStart);
-            satk += Date(document.Envelope.Body.DOD_DDPO.PeriodEnd);
+            line += Date(document.Envelope.Body.DOD_DDPO.PeriodStart);
+            line += Date(document.Envelope.Body.DOD_DDPO.PeriodEnd);
 
             // This two-character flag is what gives the header the same width as the other
             // records: 24 code chars + 5 + 8 + 8 + 2 + 185 = 232, equal to 24 + 8 + 8 + 192 in the
             // period records.
             if (document.Envelope.Body.DOD_DDPO.Att05.ChangeOfOwnership50)
-                satk += "DA";
+                line += "DA";
             else
-                satk += "NE";
+                line += "NE";
 
-            satk += FixedLengthString(" ", 185);//filler 
-            writer.WriteLine(satk);
+            line += FixedLengthString(" ", 185);//filler 
+            writer.WriteLine(line);
 
             #endregion
 
@@ -94,47 +94,47 @@ namespace Quataza.Serialization.Ddpo.V003
 
             #region ukupno
 
-            satk = zaglavlje;
-            satk += "005"; //1 i 2. k.o. cifra
-            satk += "002"; //3. k.o. c.
+            line = zaglavlje;
+            line += "005"; //1 i 2. k.o. cifra
+            line += "002"; //3. k.o. c.
             // Sequence 999 marks the totals pair and sorts after every period number.
-            satk += "999"; // 4.-6. k.o. cifra
-            satk += "001"; // 7. k.o. c. Veza sa ATT05, ili ATT06
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
+            line += "999"; // 4.-6. k.o. cifra
+            line += "001"; // 7. k.o. c. Veza sa ATT05, ili ATT06
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
             // The date fields are zero-filled so that the totals record keeps the same layout as a
             // period record.
-            satk += new string('0', 8);
-            satk += new string('0', 8);
-            satk += new string('0', 192);
+            line += new string('0', 8);
+            line += new string('0', 8);
+            line += new string('0', 192);
 
-            writer.WriteLine(satk);
+            writer.WriteLine(line);
 
-            satk = zaglavlje;
-            satk += "005"; //1 i 2. k.o. cifra
-            satk += "002"; //3. k.o. c.
-            satk += "999"; // 4.-6. k.o. cifra
-            satk += "002"; // 7. k.o. c. Veza sa ATT05, ili ATT06
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += new string('0', 8);
-            satk += new string('0', 8);
+            line = zaglavlje;
+            line += "005"; //1 i 2. k.o. cifra
+            line += "002"; //3. k.o. c.
+            line += "999"; // 4.-6. k.o. cifra
+            line += "002"; // 7. k.o. c. Veza sa ATT05, ili ATT06
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += new string('0', 8);
+            line += new string('0', 8);
             // The totals pair uses the *Sum fields in the same column order as E10..E60 in
             // CreateLine, so each total lines up under its period column.
-            satk += CobolHelper.DecToDecNOverpunch(att.E10Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E20Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E30Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E35Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E40Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E50Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E60Sum, 14, 2);
-            satk += new string('0', 80);// filler 80
+            line += CobolHelper.DecToDecNOverpunch(att.E10Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E20Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E30Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E35Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E40Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E50Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E60Sum, 14, 2);
+            line += new string('0', 80);// filler 80
 
-            writer.WriteLine(satk);
+            writer.WriteLine(line);
             #endregion
             #endregion
         }
@@ -145,51 +145,51 @@ namespace Quataza.Serialization.Ddpo.V003
         /// </summary>
         private void CreateLine(IAsciiStringWriter writer, string keyStart, Classes.Ddpo.V003.Att05.PeriodAtt05Data vrsta, string zap)
         {
-            string satk = "";
+            string line = "";
 
-            satk = keyStart;
-            satk += "005"; //1 i 2. k.o. cifra
-            satk += "002"; //3. k.o. c.
-            satk += zap; // 4.-6. k.o. cifra
-            satk += "001"; // 7. k.o. c. Veza sa ATT05, ili ATT06
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += Date(vrsta.PeriodStart);
-            satk += Date(vrsta.PeriodEnd);
+            line = keyStart;
+            line += "005"; //1 i 2. k.o. cifra
+            line += "002"; //3. k.o. c.
+            line += zap; // 4.-6. k.o. cifra
+            line += "001"; // 7. k.o. c. Veza sa ATT05, ili ATT06
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += Date(vrsta.PeriodStart);
+            line += Date(vrsta.PeriodEnd);
             // The 192 zeros fill the space that the amounts and filler take in record 002.
-            satk += new string('0', 192);
+            line += new string('0', 192);
 
-            writer.WriteLine(satk);
+            writer.WriteLine(line);
 
-            satk = keyStart;
-            satk += "005"; //1 i 2. k.o. cifra
-            satk += "002"; //3. k.o. c.
-            satk += zap; // 4.-6. k.o. cifra
-            satk += "002"; // 7. k.o. c. Veza sa ATT05, ili ATT06
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
+            line = keyStart;
+            line += "005"; //1 i 2. k.o. cifra
+            line += "002"; //3. k.o. c.
+            line += zap; // 4.-6. k.o. cifra
+            line += "002"; // 7. k.o. c. Veza sa ATT05, ili ATT06
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
             // The dates are zeroed here because they were already written in record 001 of this
             // pair.
-            satk += new string('0', 8);
-            satk += new string('0', 8);
+            line += new string('0', 8);
+            line += new string('0', 8);
             // Each amount is written with 2 implied decimals and its sign carried by overpunch, so
             // no separate sign or decimal point appears.
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E10, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E20, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E30, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E35, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E40, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E50, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E60, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E10, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E20, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E30, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E35, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E40, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E50, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E60, 14, 2);
             // The amount count and this filler belong together: if a column is added or removed,
             // the filler must change to keep the record length.
-            satk += new string('0', 80);// filler 80
+            line += new string('0', 80);// filler 80
 
-            writer.WriteLine(satk);
+            writer.WriteLine(line);
         }
     }
 }

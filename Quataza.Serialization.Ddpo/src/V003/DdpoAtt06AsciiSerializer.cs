@@ -18,7 +18,7 @@ namespace Quataza.Serialization.Ddpo.V003
             var document = (Classes.Ddpo.V003.Root)root;
             var att = document.Envelope.Body.DOD_DDPO.Att06;
 
-            string PIB = document.GetEdpTaxPayer().Item;
+            string edp = document.GetEdpTaxPayer().Item;
 
             #region obrazac
 
@@ -26,24 +26,24 @@ namespace Quataza.Serialization.Ddpo.V003
             // taxpayer, zone and period end.
             string zaglavlje = document.GetEdpTaxPayer().Item + FixedLengthInt(document.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(document.Envelope.Body.DOD_DDPO.PeriodEnd);
 
-            String satk = "";
-            satk = zaglavlje;
-            satk += "006"; //1 i 2. k.o. cifra
-            satk += "001"; //3. k.o. c.
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += FixedLengthString(FormsLoader.GetFormDescription(document).CobolVersion, 5);
-            satk += Date(document.Envelope.Body.DOD_DDPO.PeriodStart);
-            satk += Date(document.Envelope.Body.DOD_DDPO.PeriodEnd);
+            String line = "";
+            line = zaglavlje;
+            line += "006"; //1 i 2. k.o. cifra
+            line += "001"; //3. k.o. c.
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += FixedLengthString(FormsLoader.GetFormDescription(document).CobolVersion, 5);
+            line += Date(document.Envelope.Body.DOD_DDPO.PeriodStart);
+            line += Date(document.Envelope.Body.DOD_DDPO.PeriodEnd);
             // This attachment has no yes/no option, but the two spaces must stay so that the
             // filler and the record length match those of attachment 05.
-            satk += "  ";//nema nekih opcija
-            satk += FixedLengthString(" ", 185);//filler 
-            writer.WriteLine(satk);
+            line += "  ";//nema nekih opcija
+            line += FixedLengthString(" ", 185);//filler 
+            writer.WriteLine(line);
 
             #endregion
 
@@ -77,48 +77,48 @@ namespace Quataza.Serialization.Ddpo.V003
 
             #region ukupno
 
-            satk = zaglavlje;
-            satk += "006"; //1 i 2. k.o. cifra
-            satk += "002"; //3. k.o. c.
+            line = zaglavlje;
+            line += "006"; //1 i 2. k.o. cifra
+            line += "002"; //3. k.o. c.
             // Sequence 999 holds the totals and sorts after the highest period number, 007.
-            satk += "999"; // 4.-6. k.o. cifra
-            satk += "001"; // 7. k.o. c. Veza sa ATT05, ili ATT06
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += new string('0', 8);
-            satk += new string('0', 8);
-            satk += new string('0', 192);
+            line += "999"; // 4.-6. k.o. cifra
+            line += "001"; // 7. k.o. c. Veza sa ATT05, ili ATT06
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += new string('0', 8);
+            line += new string('0', 8);
+            line += new string('0', 192);
 
-            writer.WriteLine(satk);
+            writer.WriteLine(line);
 
-            satk = zaglavlje;
-            satk += "006"; //1 i 2. k.o. cifra
-            satk += "002"; //3. k.o. c.
-            satk += "999"; // 4.-6. k.o. cifra
-            satk += "002"; // 7. k.o. c. Veza sa ATT05, ili ATT06
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += new string('0', 8);
-            satk += new string('0', 8);
+            line = zaglavlje;
+            line += "006"; //1 i 2. k.o. cifra
+            line += "002"; //3. k.o. c.
+            line += "999"; // 4.-6. k.o. cifra
+            line += "002"; // 7. k.o. c. Veza sa ATT05, ili ATT06
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += new string('0', 8);
+            line += new string('0', 8);
             // The totals follow the same E20..E90 column order as CreateLine. This attachment has
             // no E10 or E35 column.
-            satk += CobolHelper.DecToDecNOverpunch(att.E20Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E30Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E40Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E50Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E60Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E70Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E80Sum, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(att.E90Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E20Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E30Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E40Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E50Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E60Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E70Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E80Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E90Sum, 14, 2);
             // There are eight amount columns here, one more than in attachment 05, so the filler
             // is 64 instead of 80 to keep the same 192-character payload.
-            satk += new string('0', 64);// filler 64
+            line += new string('0', 64);// filler 64
 
-            writer.WriteLine(satk);
+            writer.WriteLine(line);
             #endregion
             #endregion
         }        
@@ -129,48 +129,48 @@ namespace Quataza.Serialization.Ddpo.V003
         /// </summary>
         private void CreateLine(IAsciiStringWriter writer, string keyStart, Classes.Ddpo.V003.Att06.PeriodAtt06Data vrsta, string zap)
         {
-            string satk = "";
+            string line = "";
 
-            satk = keyStart;
-            satk += "006"; //1 i 2. k.o. cifra
-            satk += "002"; //3. k.o. c.
-            satk += zap; // 4.-6. k.o. cifra
-            satk += "001"; // 7. k.o. c. Veza sa ATT05, ili ATT06
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += Date(vrsta.PeriodStart);
-            satk += Date(vrsta.PeriodEnd);
+            line = keyStart;
+            line += "006"; //1 i 2. k.o. cifra
+            line += "002"; //3. k.o. c.
+            line += zap; // 4.-6. k.o. cifra
+            line += "001"; // 7. k.o. c. Veza sa ATT05, ili ATT06
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += Date(vrsta.PeriodStart);
+            line += Date(vrsta.PeriodEnd);
             // The 192 zeros stand in for the amount area that is used only in record 002.
-            satk += new string('0', 192);
+            line += new string('0', 192);
 
-            writer.WriteLine(satk);
+            writer.WriteLine(line);
 
-            satk = keyStart;
-            satk += "006"; //1 i 2. k.o. cifra
-            satk += "002"; //3. k.o. c.
-            satk += zap; // 4.-6. k.o. cifra
-            satk += "002"; // 7. k.o. c. Veza sa ATT05, ili ATT06
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += "000";
-            satk += new string('0', 8);
-            satk += new string('0', 8);
+            line = keyStart;
+            line += "006"; //1 i 2. k.o. cifra
+            line += "002"; //3. k.o. c.
+            line += zap; // 4.-6. k.o. cifra
+            line += "002"; // 7. k.o. c. Veza sa ATT05, ili ATT06
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += new string('0', 8);
+            line += new string('0', 8);
             // Each amount is written with 2 implied decimals and an overpunch sign, which is the
             // same encoding as the totals record.
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E20, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E30, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E40, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E50, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E60, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E70, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E80, 14, 2);
-            satk += CobolHelper.DecToDecNOverpunch(vrsta.E90, 14, 2);
-            satk += new string('0', 64);// filler 64
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E20, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E30, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E40, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E50, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E60, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E70, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E80, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(vrsta.E90, 14, 2);
+            line += new string('0', 64);// filler 64
 
-            writer.WriteLine(satk);
+            writer.WriteLine(line);
         }
     }
 }

@@ -20,8 +20,8 @@ namespace Quataza.Serialization.Ddpo.V003
             var edpIdPlusYearMonth = ddpoRoot.GetEdpTaxPayer().Item + FixedLengthInt(ddpo.EconomicZoneNo, 1) + Date(ddpo.PeriodEnd);
 
             
-            string brz = edpIdPlusYearMonth;
-            brz += "011"; //вид строки запись 011
+            string line = edpIdPlusYearMonth;
+            line += "011"; //вид строки запись 011
 
             // - Вид строки – 011
             // - Пореден номер на вид строки – 001
@@ -34,21 +34,21 @@ namespace Quataza.Serialization.Ddpo.V003
             // - Край на данъчен период – 20110210
             // - Филлер
 
-            brz += "001"; // вид на строка: вид строка
-            brz += "000"; // вид на строка: пореден номер на вид строка
-            brz += "000"; // вид на строка: пореден номе на раздел 
-            brz += "000"; // вид на строка: пореден номер на приложение 
-            brz += "000"; // вид на строка: пореден номер на лист 
-            brz += "000"; // вид на строка: ?
-            brz += "000"; // вид на строка: ?
-            brz += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца, база за която коректност да проверява входния файл.
-            brz += Date(ddpo.PeriodStart); // начало на данъчен период
-            brz += Date(ddpo.PeriodEnd); // край на данъчен период
-            brz += "  ";
+            line += "001"; // вид на строка: вид строка
+            line += "000"; // вид на строка: пореден номер на вид строка
+            line += "000"; // вид на строка: пореден номе на раздел 
+            line += "000"; // вид на строка: пореден номер на приложение 
+            line += "000"; // вид на строка: пореден номер на лист 
+            line += "000"; // вид на строка: ?
+            line += "000"; // вид на строка: ?
+            line += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца, база за която коректност да проверява входния файл.
+            line += Date(ddpo.PeriodStart); // начало на данъчен период
+            line += Date(ddpo.PeriodEnd); // край на данъчен период
+            line += "  ";
             // Pads the header to the same fixed width as the row records. Changing 185 shifts
             // every position the reader expects.
-            brz += FixedLengthString(" ", 185); //185х  "  {235}185"
-            writer.WriteLine(brz);
+            line += FixedLengthString(" ", 185); //185х  "  {235}185"
+            writer.WriteLine(line);
 
             // The row sequence number starts at 1 for the first table row and is written as three
             // digits. It is only unique while there are fewer than 999 rows.
@@ -57,63 +57,63 @@ namespace Quataza.Serialization.Ddpo.V003
             {
                 bzrCode++;
 
-                // Each row record rebuilds the shared prefix, because brz still holds the previous
+                // Each row record rebuilds the shared prefix, because line still holds the previous
                 // record.
-                brz = edpIdPlusYearMonth + "011";
-                brz += "002";
-                brz += FixedLengthInt(bzrCode, 3);
+                line = edpIdPlusYearMonth + "011";
+                line += "002";
+                line += FixedLengthInt(bzrCode, 3);
 
-                brz += "000"; // вид на строка: Пореден номе на раздел
-                brz += "000"; // вид на строка: Пореден номер на приложение
-                brz += "000"; // вид на строка: Пореден номер на лист 
-                brz += "000"; // вид на строка: ?
-                brz += "000"; // вид на строка: ?
+                line += "000"; // вид на строка: Пореден номе на раздел
+                line += "000"; // вид на строка: Пореден номер на приложение
+                line += "000"; // вид на строка: Пореден номер на лист 
+                line += "000"; // вид на строка: ?
+                line += "000"; // вид на строка: ?
 
                 // - Начало на данъчен период
-                brz += Date(r.PeriodStart);
+                line += Date(r.PeriodStart);
                 // - Край на данъчен период
-                brz += Date(r.PeriodEnd);
+                line += Date(r.PeriodEnd);
 
                 // - Облагаема доставка          
-                brz += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
                 // - Облагаема доставка получател
-                brz += CobolHelper.DecToDecNOverpunch(r.E20, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E20, 14, 2);
                 // - ДДС дължим при промяна на цената
-                brz += CobolHelper.DecToDecNOverpunch(r.E30, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E30, 14, 2);
                 // - Филлер
-                brz += new string('0', 144);
+                line += new string('0', 144);
 
-                writer.WriteLine(brz);
+                writer.WriteLine(line);
             }
 
 
-            brz = edpIdPlusYearMonth;
-            brz += "011";
-            brz += "002";
+            line = edpIdPlusYearMonth;
+            line += "011";
+            line += "002";
             // Row number 999 marks the totals record, so it cannot clash with an ordinary row
             // number.
-            brz += "999";
+            line += "999";
          
-            brz += "000"; // вид на строка: Пореден номе на раздел
-            brz += "000"; // вид на строка: Пореден номер на приложение
-            brz += "000"; // вид на строка: Пореден номер на лист 
-            brz += "000"; // вид на строка: ?
-            brz += "000"; // вид на строка: ?
+            line += "000"; // вид на строка: Пореден номе на раздел
+            line += "000"; // вид на строка: Пореден номер на приложение
+            line += "000"; // вид на строка: Пореден номер на лист 
+            line += "000"; // вид на строка: ?
+            line += "000"; // вид на строка: ?
             // - Начало на данъчен период
-            brz += "00000000";
+            line += "00000000";
             // - Край на данъчен период
-            brz += "00000000";
+            line += "00000000";
 
             // - Облагаема доставка          
-            brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
             // - Облагаема доставка получател
-            brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
             // - ДДС дължим при промяна на цената
-            brz += CobolHelper.DecToDecNOverpunch(att.E30Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E30Sum, 14, 2);
             // - Филлер
-            brz += new string('0', 144);
+            line += new string('0', 144);
 
-            writer.WriteLine(brz);
+            writer.WriteLine(line);
         }
 
     }

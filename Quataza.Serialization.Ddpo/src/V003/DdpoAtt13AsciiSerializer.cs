@@ -21,8 +21,8 @@ namespace Quataza.Serialization.Ddpo.V003
                 
             var edpIdPlusYearMonth = ddpoRoot.GetEdpTaxPayer().Item + FixedLengthInt(ddpo.EconomicZoneNo, 1) + Date(ddpo.PeriodEnd);
                  
-            string brz = edpIdPlusYearMonth;
-            brz += "013"; // вид на строка: запись 013
+            string line = edpIdPlusYearMonth;
+            line += "013"; // вид на строка: запись 013
 
             // - Вид строка – 013 -  {0-3}      013
             // - Пореден номер на вид строки – 001 - 001
@@ -35,19 +35,19 @@ namespace Quataza.Serialization.Ddpo.V003
             // - Край на данъчен период – 20110210
             // - Филлер
 
-            brz += "001";
-            brz += "000";
-            brz += "000";
-            brz += "000";
-            brz += "000";
-            brz += "000";
-            brz += "000";
-            brz += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца, база за която коректност да проверява входния файл.
-            brz += Date(ddpo.PeriodStart); // начало на данъчен период
-            brz += Date(ddpo.PeriodEnd); // край на данъчен период
-            brz += "  ";
-            brz += FixedLengthString(" ", 185); //185х  "  {235}185"
-            writer.WriteLine(brz);
+            line += "001";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += "000";
+            line += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца, база за която коректност да проверява входния файл.
+            line += Date(ddpo.PeriodStart); // начало на данъчен период
+            line += Date(ddpo.PeriodEnd); // край на данъчен период
+            line += "  ";
+            line += FixedLengthString(" ", 185); //185х  "  {235}185"
+            writer.WriteLine(line);
 
             // The counter starts at 7, so the first Other row gets number 8, the next 9, and so
             // on. This keeps them after the built-in type numbers.
@@ -58,54 +58,54 @@ namespace Quataza.Serialization.Ddpo.V003
                 // therefore fixes their numbers.
                 var i = GetTypeNumber(r.Type, ref j);
 
-                brz = edpIdPlusYearMonth;
-                brz += "013";
-                brz += "002";
+                line = edpIdPlusYearMonth;
+                line += "013";
+                line += "002";
 
-                brz += FixedLengthInt(i, 3);
+                line += FixedLengthInt(i, 3);
 
-                brz += "001"; // обединен в едно поле: пореден номер на вид строка + ?
-                brz += "000";
-                brz += "000"; // обединен в едно поле: пореден номер на раздел + ?
-                brz += "000"; // обединен в едно поле: пореден номер на приложение + ?
-                brz += "000"; // обединен в едно поле: ?  + пореден номер на лист  
+                line += "001"; // обединен в едно поле: пореден номер на вид строка + ?
+                line += "000";
+                line += "000"; // обединен в едно поле: пореден номер на раздел + ?
+                line += "000"; // обединен в едно поле: пореден номер на приложение + ?
+                line += "000"; // обединен в едно поле: ?  + пореден номер на лист  
 
                 // Other rows carry their own free-text description. All other types write the
                 // description attached to the enum value.
                 if (r.Type == Att13.TypeEnum.CustomType )
                 {
-                    brz += FixedLengthString(r.TypeDescription, 208);
+                    line += FixedLengthString(r.TypeDescription, 208);
                 }
                 else
                 {
-                    brz += FixedLengthString(EnumUtil.GetDescription(r.Type), 208);
+                    line += FixedLengthString(EnumUtil.GetDescription(r.Type), 208);
                 }
 
                 // Each row is written as two records: a 001 text line and a 002 amounts line.
-                writer.WriteLine(brz);
-                brz = edpIdPlusYearMonth;
-                brz += "013"; // вид на строка: запись 013
-                brz += "002";
-                brz += FixedLengthInt(i, 3);
+                writer.WriteLine(line);
+                line = edpIdPlusYearMonth;
+                line += "013"; // вид на строка: запись 013
+                line += "002";
+                line += FixedLengthInt(i, 3);
 
-                brz += "002";
-                brz += "000"; // обединен в едно поле: вид на строка + пореден номе на раздел
-                brz += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
-                brz += "000"; // обединен в едно поле: ? + ?
-                brz += "000";
+                line += "002";
+                line += "000"; // обединен в едно поле: вид на строка + пореден номе на раздел
+                line += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
+                line += "000"; // обединен в едно поле: ? + ?
+                line += "000";
 
                 // Two eight-character zero fields stand where dates would go. This row type sends
                 // no dates.
-                brz += new string('0', 8); //"           {37-8}    SHIFT20{ 55-8}SHIFT20"
-                brz += new string('0', 8);
-                brz += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
-                brz += CobolHelper.DecToDecNOverpunch(r.E20, 14, 2);
-                brz += CobolHelper.DecToDecNOverpunch(r.E30, 14, 2);
+                line += new string('0', 8); //"           {37-8}    SHIFT20{ 55-8}SHIFT20"
+                line += new string('0', 8);
+                line += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E20, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E30, 14, 2);
 
-                brz += CobolHelper.DecToDecNOverpunch(r.E40, 14, 2);
-                brz += CobolHelper.DecToDecNOverpunch(r.E50, 14, 2);
-                brz += new string('0', 112); // ФИЛЕР
-                writer.WriteLine(brz);
+                line += CobolHelper.DecToDecNOverpunch(r.E40, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E50, 14, 2);
+                line += new string('0', 112); // ФИЛЕР
+                writer.WriteLine(line);
             }
 
 
@@ -113,39 +113,39 @@ namespace Quataza.Serialization.Ddpo.V003
             // because totals have no description.
             var defLen = 208;
 
-            brz = edpIdPlusYearMonth;
-            brz += "013";
-            brz += "002";
-            brz += "999";
-            brz += "001";
-            brz += "000"; // обединен в едно поле: пореден номер на вид строка + ?
-            brz += "000"; // обединен в едно поле: пореден номер на раздел + ?
-            brz += "000"; // обединен в едно поле: пореден номер на приложение + ?
-            brz += "000"; // обединен в едно поле: ?  + пореден номер на лист  
-            brz += FixedLengthString(" ", defLen);
-            writer.WriteLine(brz);
-            brz = edpIdPlusYearMonth;
-            brz += "013";
-            brz += "002";
-            brz += "999";
-            brz += "002";
+            line = edpIdPlusYearMonth;
+            line += "013";
+            line += "002";
+            line += "999";
+            line += "001";
+            line += "000"; // обединен в едно поле: пореден номер на вид строка + ?
+            line += "000"; // обединен в едно поле: пореден номер на раздел + ?
+            line += "000"; // обединен в едно поле: пореден номер на приложение + ?
+            line += "000"; // обединен в едно поле: ?  + пореден номер на лист  
+            line += FixedLengthString(" ", defLen);
+            writer.WriteLine(line);
+            line = edpIdPlusYearMonth;
+            line += "013";
+            line += "002";
+            line += "999";
+            line += "002";
 
-            brz += "000"; // обединен в едно поле: вид на строка + пореден номер на раздел
-            brz += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
-            brz += "000"; // обединен в едно поле: ? + ?
-            brz += "000";
-            brz += new string('0', 8); //"           {37-8}    SHIFT20{ 55-8}SHIFT20"
-            brz += new string('0', 8);
+            line += "000"; // обединен в едно поле: вид на строка + пореден номер на раздел
+            line += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
+            line += "000"; // обединен в едно поле: ? + ?
+            line += "000";
+            line += new string('0', 8); //"           {37-8}    SHIFT20{ 55-8}SHIFT20"
+            line += new string('0', 8);
             // The first amount column has no total and is written as zero. The remaining four
             // columns use the annex sums.
-            brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-            brz += CobolHelper.DecToDecNOverpunch(att.E20Sum, 14, 2);
-            brz += CobolHelper.DecToDecNOverpunch(att.E30Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E20Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E30Sum, 14, 2);
 
-            brz += CobolHelper.DecToDecNOverpunch(att.E40Sum, 14, 2);
-            brz += CobolHelper.DecToDecNOverpunch(att.E50Sum, 14, 2);
-            brz += new string('0', 112); // ФИЛЕР
-            writer.WriteLine(brz);
+            line += CobolHelper.DecToDecNOverpunch(att.E40Sum, 14, 2);
+            line += CobolHelper.DecToDecNOverpunch(att.E50Sum, 14, 2);
+            line += new string('0', 112); // ФИЛЕР
+            writer.WriteLine(line);
         }
 
         /// <summary>

@@ -20,8 +20,8 @@ namespace Quataza.Serialization.Ddpo.V003
                 
             var edpIdPlusYearMonth = ddpoRoot.GetEdpTaxPayer().Item + FixedLengthInt(ddpo.EconomicZoneNo, 1) + Date(ddpo.PeriodEnd);
                 
-            string brz = edpIdPlusYearMonth;
-            brz += "014"; //вид на строка: запись 014
+            string line = edpIdPlusYearMonth;
+            line += "014"; //вид на строка: запись 014
 
             // - Вид строка – 014 -  {0-3}      014
             // - Пореден номер на вид строки – 001 - 001
@@ -34,19 +34,19 @@ namespace Quataza.Serialization.Ddpo.V003
             // - Край на данъчен период – 20110210
             // - Филлер
 
-            brz += "001"; // обединен в едно поле: Пореден номер на вид строки
-            brz += "000"; // обединен в едно поле: Пореден номе на раздел
-            brz += "000"; // обединен в едно поле: Пореден номер на приложение
-            brz += "000"; // обединен в едно поле: Пореден номер на лист 
-            brz += "000"; // обединен в едно поле: ?
-            brz += "000"; // обединен в едно поле: ?
-            brz += "000"; // обединен в едно поле: ?
-            brz += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца.
-            brz += Date(ddpo.PeriodStart); // начало на данъчен период
-            brz += Date(ddpo.PeriodEnd); // край на данъчен период
-            brz += "  ";
-            brz += FixedLengthString(" ", 185); //185х  "  {235}185"
-            writer.WriteLine(brz);
+            line += "001"; // обединен в едно поле: Пореден номер на вид строки
+            line += "000"; // обединен в едно поле: Пореден номе на раздел
+            line += "000"; // обединен в едно поле: Пореден номер на приложение
+            line += "000"; // обединен в едно поле: Пореден номер на лист 
+            line += "000"; // обединен в едно поле: ?
+            line += "000"; // обединен в едно поле: ?
+            line += "000"; // обединен в едно поле: ?
+            line += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца.
+            line += Date(ddpo.PeriodStart); // начало на данъчен период
+            line += Date(ddpo.PeriodEnd); // край на данъчен период
+            line += "  ";
+            line += FixedLengthString(" ", 185); //185х  "  {235}185"
+            writer.WriteLine(line);
 
 
 
@@ -55,38 +55,38 @@ namespace Quataza.Serialization.Ddpo.V003
             foreach (var r in att.Table)
             {
                 rowCode++;
-                brz = edpIdPlusYearMonth;
-                brz += "014"; //вид на строка: запись 014
-                brz += "002";
+                line = edpIdPlusYearMonth;
+                line += "014"; //вид на строка: запись 014
+                line += "002";
 
-                brz += FixedLengthInt(rowCode, 3);
+                line += FixedLengthInt(rowCode, 3);
 
-                brz += "000"; // обединен в едно поле: вид на строка + пореден номер на раздел
-                brz += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
-                brz += "000"; // обединен в едно поле: ? + ?
-                brz += "000";
-                brz += "000";
+                line += "000"; // обединен в едно поле: вид на строка + пореден номер на раздел
+                line += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
+                line += "000"; // обединен в едно поле: ? + ?
+                line += "000";
+                line += "000";
 
                 // The name is fixed at 100 characters and the tax number at 20. Longer values are
                 // cut to fit and shorter ones are padded.
-                brz += FixedLengthString(r.SupplierName, 100);
-                brz += FixedLengthString(r.TaxNo, 20);
+                line += FixedLengthString(r.SupplierName, 100);
+                line += FixedLengthString(r.TaxNo, 20);
                 // int.Parse throws if CountryCode is null, empty or not numeric. Parsing and
                 // rewriting it gives a zero-padded three-digit code, for example "40" becomes
                 // "040".
-                brz += FixedLengthInt(int.Parse(r.CountryCode), 3);
+                line += FixedLengthInt(int.Parse(r.CountryCode), 3);
                 // These blanks fill the slots that annexes 15 to 17 use for relation flags and the
                 // no-adjustment marker, so all four layouts line up.
-                brz += FixedLengthString(" ", 7);
-                brz += " ";
-                brz += FixedLengthString(" ", 13);
+                line += FixedLengthString(" ", 7);
+                line += " ";
+                line += FixedLengthString(" ", 13);
 
-                brz += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
                 // Only E10 carries an amount. The other three amount columns are written as zero.
-                brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                writer.WriteLine(brz);
+                line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                writer.WriteLine(line);
             }
         }
         public DdpoAtt14AsciiSerializer()

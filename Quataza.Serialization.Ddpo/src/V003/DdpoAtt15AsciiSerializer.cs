@@ -21,8 +21,8 @@ namespace Quataza.Serialization.Ddpo.V003
                 
             var edpIdPlusYearMonth = ddpoRoot.GetEdpTaxPayer().Item + FixedLengthInt(ddpo.EconomicZoneNo, 1) + Date(ddpo.PeriodEnd);
                 
-            string brz = edpIdPlusYearMonth;
-            brz += "015"; //вид на строка: запись 015
+            string line = edpIdPlusYearMonth;
+            line += "015"; //вид на строка: запись 015
 
             // - Вид строка – 015 -  {0-3}      015
             // - Пореден номер на вид строки – 001 - 001
@@ -35,63 +35,63 @@ namespace Quataza.Serialization.Ddpo.V003
             // - Край на данъчен период – 20110210
             // - Филлер
 
-            brz += "001"; // обединен в едно поле: Пореден номер на вид строки
-            brz += "000"; // обединен в едно поле: Пореден номе на раздел
-            brz += "000"; // обединен в едно поле: Пореден номер на приложение
-            brz += "000"; // обединен в едно поле: Пореден номер на лист 
-            brz += "000"; // обединен в едно поле: ?
-            brz += "000"; // обединен в едно поле: ?
-            brz += "000"; // обединен в едно поле: ?
-            brz += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца.
-            brz += Date(ddpo.PeriodStart); // начало на данъчен период
-            brz += Date(ddpo.PeriodEnd); // край на данъчен период
-            brz += "  ";
-            brz += FixedLengthString(" ", 185); //185х  "  {235}185"
-            writer.WriteLine(brz);
+            line += "001"; // обединен в едно поле: Пореден номер на вид строки
+            line += "000"; // обединен в едно поле: Пореден номе на раздел
+            line += "000"; // обединен в едно поле: Пореден номер на приложение
+            line += "000"; // обединен в едно поле: Пореден номер на лист 
+            line += "000"; // обединен в едно поле: ?
+            line += "000"; // обединен в едно поле: ?
+            line += "000"; // обединен в едно поле: ?
+            line += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца.
+            line += Date(ddpo.PeriodStart); // начало на данъчен период
+            line += Date(ddpo.PeriodEnd); // край на данъчен период
+            line += "  ";
+            line += FixedLengthString(" ", 185); //185х  "  {235}185"
+            writer.WriteLine(line);
 
             // Rows are numbered from 1 in table order, written as three digits.
             int rowCode = 0;
             foreach (var r in att.Table)
             {
                 rowCode++;
-                brz = edpIdPlusYearMonth;
-                brz += "015"; //вид на строка: запись 015
-                brz += "002";
+                line = edpIdPlusYearMonth;
+                line += "015"; //вид на строка: запись 015
+                line += "002";
 
-                brz += FixedLengthInt(rowCode, 3);
+                line += FixedLengthInt(rowCode, 3);
 
-                brz += "000"; // обединен в едно поле: вид на строка + пореден номер на раздел
-                brz += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
-                brz += "000"; // обединен в едно поле: ? + ?
-                brz += "000";
-                brz += "000";
+                line += "000"; // обединен в едно поле: вид на строка + пореден номер на раздел
+                line += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
+                line += "000"; // обединен в едно поле: ? + ?
+                line += "000";
+                line += "000";
 
-                brz += FixedLengthString(r.RelatedPersonName, 100);
-                brz += FixedLengthString(r.TaxNo, 20);
+                line += FixedLengthString(r.RelatedPersonName, 100);
+                line += FixedLengthString(r.TaxNo, 20);
                 // int.Parse throws if CountryCode is null, empty or not numeric. The code is
                 // rewritten as three zero-padded digits.
-                brz += FixedLengthInt(int.Parse(r.CountryCode), 3);
+                line += FixedLengthInt(int.Parse(r.CountryCode), 3);
 
                 // There is one column per relation, A to G. Each holds its letter when the flag is
                 // set, or a space otherwise, so each letter stays in a fixed position.
-                brz += r.RelationA ? "A" : " ";
-                brz += r.RelationB ? "B" : " ";
-                brz += r.RelationC ? "C" : " ";
-                brz += r.RelationD ? "D" : " ";
-                brz += r.RelationE ? "E" : " ";
-                brz += r.RelationF ? "F" : " ";
-                brz += r.RelationG ? "G" : " ";
+                line += r.RelationA ? "A" : " ";
+                line += r.RelationB ? "B" : " ";
+                line += r.RelationC ? "C" : " ";
+                line += r.RelationD ? "D" : " ";
+                line += r.RelationE ? "E" : " ";
+                line += r.RelationF ? "F" : " ";
+                line += r.RelationG ? "G" : " ";
                 // The no-adjustment flag occupies the single position after the seven relation
                 // columns.
-                brz += Bool1(r.NoAdjustment);
-                brz += FixedLengthString(" ", 13);
+                line += Bool1(r.NoAdjustment);
+                line += FixedLengthString(" ", 13);
 
-                brz += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
-                brz += CobolHelper.DecToDecNOverpunch(r.E20, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E20, 14, 2);
                 // Only E10 and E20 carry amounts. The last two amount columns are always zero.
-                brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                writer.WriteLine(brz);
+                line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                writer.WriteLine(line);
             }
         }
         public DdpoAtt15AsciiSerializer()

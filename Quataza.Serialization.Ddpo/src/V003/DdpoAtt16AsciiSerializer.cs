@@ -21,8 +21,8 @@ namespace Quataza.Serialization.Ddpo.V003
                 
             var edpIdPlusYearMonth = ddpoRoot.GetEdpTaxPayer().Item + FixedLengthInt(ddpo.EconomicZoneNo, 1) + Date(ddpo.PeriodEnd);
                 
-            string brz = edpIdPlusYearMonth;
-            brz += "016"; //вид на строка: запись 016
+            string line = edpIdPlusYearMonth;
+            line += "016"; //вид на строка: запись 016
 
             // - Вид строка – 016 -  {0-3}      016
             // - Пореден номер на вид строки – 001 - 001
@@ -35,62 +35,62 @@ namespace Quataza.Serialization.Ddpo.V003
             // - Край на данъчен период – 20110210
             // - Филлер
 
-            brz += "001"; // обединен в едно поле: Пореден номер на вид строки
-            brz += "000"; // обединен в едно поле: Пореден номе на раздел
-            brz += "000"; // обединен в едно поле: Пореден номер на приложение
-            brz += "000"; // обединен в едно поле: Пореден номер на лист 
-            brz += "000"; // обединен в едно поле: ?
-            brz += "000"; // обединен в едно поле: ?
-            brz += "000"; // обединен в едно поле: ?
-            brz += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца.
-            brz += Date(ddpo.PeriodStart); // начало на данъчен период
-            brz += Date(ddpo.PeriodEnd); // край на данъчен период
-            brz += "  ";
-            brz += FixedLengthString(" ", 185); //185х  "  {235}185"
-            writer.WriteLine(brz);
+            line += "001"; // обединен в едно поле: Пореден номер на вид строки
+            line += "000"; // обединен в едно поле: Пореден номе на раздел
+            line += "000"; // обединен в едно поле: Пореден номер на приложение
+            line += "000"; // обединен в едно поле: Пореден номер на лист 
+            line += "000"; // обединен в едно поле: ?
+            line += "000"; // обединен в едно поле: ?
+            line += "000"; // обединен в едно поле: ?
+            line += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца.
+            line += Date(ddpo.PeriodStart); // начало на данъчен период
+            line += Date(ddpo.PeriodEnd); // край на данъчен период
+            line += "  ";
+            line += FixedLengthString(" ", 185); //185х  "  {235}185"
+            writer.WriteLine(line);
 
             // Rows are numbered from 1 in table order, written as three digits.
             int rowCode = 0;
             foreach (var r in att.Table)
             {
                 rowCode++;
-                brz = edpIdPlusYearMonth;
-                brz += "016"; //вид на строка: запись 016
-                brz += "002";
+                line = edpIdPlusYearMonth;
+                line += "016"; //вид на строка: запись 016
+                line += "002";
 
-                brz += FixedLengthInt(rowCode, 3);
+                line += FixedLengthInt(rowCode, 3);
 
-                brz += "000"; // обединен в едно поле: вид на строка + пореден номер на раздел
-                brz += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
-                brz += "000"; // обединен в едно поле: ? + ?
-                brz += "000";
-                brz += "000";
+                line += "000"; // обединен в едно поле: вид на строка + пореден номер на раздел
+                line += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
+                line += "000"; // обединен в едно поле: ? + ?
+                line += "000";
+                line += "000";
 
-                brz += FixedLengthString(r.RelatedPersonName, 100);
-                brz += FixedLengthString(r.TaxNo, 20);
+                line += FixedLengthString(r.RelatedPersonName, 100);
+                line += FixedLengthString(r.TaxNo, 20);
                 // int.Parse throws if CountryCode is null, empty or not numeric. The code is
                 // rewritten as three zero-padded digits.
-                brz += FixedLengthInt(int.Parse(r.CountryCode), 3);
+                line += FixedLengthInt(int.Parse(r.CountryCode), 3);
 
                 // Only relations A to D exist here.
-                brz += r.RelationA ? "A" : " ";
-                brz += r.RelationB ? "B" : " ";
-                brz += r.RelationC ? "C" : " ";
-                brz += r.RelationD ? "D" : " ";
+                line += r.RelationA ? "A" : " ";
+                line += r.RelationB ? "B" : " ";
+                line += r.RelationC ? "C" : " ";
+                line += r.RelationD ? "D" : " ";
                 // These four spaces fill the E to G relation positions and the no-adjustment
                 // position used by annex 15, keeping the same layout.
-                brz += " ";
-                brz += " ";
-                brz += " ";
-                brz += " ";
-                brz += FixedLengthString(" ", 13);
+                line += " ";
+                line += " ";
+                line += " ";
+                line += " ";
+                line += FixedLengthString(" ", 13);
 
-                brz += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
-                brz += CobolHelper.DecToDecNOverpunch(r.E20, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E20, 14, 2);
                 // Only E10 and E20 carry amounts. The last two amount columns are always zero.
-                brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                writer.WriteLine(brz);
+                line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                writer.WriteLine(line);
             }
         }
         public DdpoAtt16AsciiSerializer()

@@ -21,8 +21,8 @@ namespace Quataza.Serialization.Ddpo.V003
                 
             var edpIdPlusYearMonth = ddpoRoot.GetEdpTaxPayer().Item + FixedLengthInt(ddpo.EconomicZoneNo, 1) + Date(ddpo.PeriodEnd);
                 
-            string brz = edpIdPlusYearMonth;
-            brz += "017"; //вид на строка: запись 017
+            string line = edpIdPlusYearMonth;
+            line += "017"; //вид на строка: запись 017
 
             // - Вид строка – 017 -  {0-3}      017
             // - Пореден номер на вид строки – 001 - 001
@@ -35,62 +35,62 @@ namespace Quataza.Serialization.Ddpo.V003
             // - Край на данъчен период – 20110210
             // - Филлер
 
-            brz += "001"; // обединен в едно поле: Пореден номер на вид строки
-            brz += "000"; // обединен в едно поле: Пореден номе на раздел
-            brz += "000"; // обединен в едно поле: Пореден номер на приложение
-            brz += "000"; // обединен в едно поле: Пореден номер на лист 
-            brz += "000"; // обединен в едно поле: ?
-            brz += "000"; // обединен в едно поле: ?
-            brz += "000"; // обединен в едно поле: ?
-            brz += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца.
-            brz += Date(ddpo.PeriodStart); // начало на данъчен период
-            brz += Date(ddpo.PeriodEnd); // край на данъчен период
-            brz += "  ";
-            brz += FixedLengthString(" ", 185); //185х  "  {235}185"
-            writer.WriteLine(brz);
+            line += "001"; // обединен в едно поле: Пореден номер на вид строки
+            line += "000"; // обединен в едно поле: Пореден номе на раздел
+            line += "000"; // обединен в едно поле: Пореден номер на приложение
+            line += "000"; // обединен в едно поле: Пореден номер на лист 
+            line += "000"; // обединен в едно поле: ?
+            line += "000"; // обединен в едно поле: ?
+            line += "000"; // обединен в едно поле: ?
+            line += FixedLengthString(FormsLoader.GetFormDescription(ddpoRoot).CobolVersion, 5); // вид на строка: Кодирана версия на образеца.
+            line += Date(ddpo.PeriodStart); // начало на данъчен период
+            line += Date(ddpo.PeriodEnd); // край на данъчен период
+            line += "  ";
+            line += FixedLengthString(" ", 185); //185х  "  {235}185"
+            writer.WriteLine(line);
 
             // Rows are numbered from 1 in table order, written as three digits.
             int rowCode = 0;
             foreach (var r in att.Table)
             {
                 rowCode++;
-                brz = edpIdPlusYearMonth;
-                brz += "017"; //вид на строка: запись 017
-                brz += "002";
+                line = edpIdPlusYearMonth;
+                line += "017"; //вид на строка: запись 017
+                line += "002";
 
-                brz += FixedLengthInt(rowCode, 3);
+                line += FixedLengthInt(rowCode, 3);
 
-                brz += "000"; // обединен в едно поле: вид на строка + пореден номер на раздел
-                brz += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
-                brz += "000"; // обединен в едно поле: ? + ?
-                brz += "000";
-                brz += "000";
+                line += "000"; // обединен в едно поле: вид на строка + пореден номер на раздел
+                line += "000"; // обединен в едно поле: пореден номер на приложение + пореден номер на лист 
+                line += "000"; // обединен в едно поле: ? + ?
+                line += "000";
+                line += "000";
 
-                brz += FixedLengthString(r.RelatedPersonName, 100);
-                brz += FixedLengthString(r.TaxNo, 20);
+                line += FixedLengthString(r.RelatedPersonName, 100);
+                line += FixedLengthString(r.TaxNo, 20);
                 // No country code is read for this annex. The three-digit country position is
                 // always filled with "000".
-                brz += "000";
+                line += "000";
 
                 // Only relations A to C exist here. The following four spaces fill the D to G
                 // positions, so the no-adjustment flag sits where it does in annex 15.
-                brz += r.RelationA ? "A" : " ";
-                brz += r.RelationB ? "B" : " ";
-                brz += r.RelationC ? "C" : " ";
-                brz += " ";
-                brz += " ";
-                brz += " ";
-                brz += " ";
+                line += r.RelationA ? "A" : " ";
+                line += r.RelationB ? "B" : " ";
+                line += r.RelationC ? "C" : " ";
+                line += " ";
+                line += " ";
+                line += " ";
+                line += " ";
                 // The no-adjustment flag is written in the same position as in annex 15.
-                brz += Bool1(r.NoAdjustment);
-                brz += FixedLengthString(" ", 13);
+                line += Bool1(r.NoAdjustment);
+                line += FixedLengthString(" ", 13);
 
-                brz += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
-                brz += CobolHelper.DecToDecNOverpunch(r.E20, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E10, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(r.E20, 14, 2);
                 // Only E10 and E20 carry amounts. The last two amount columns are always zero.
-                brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                brz += CobolHelper.DecToDecNOverpunch(0, 14, 2);
-                writer.WriteLine(brz);
+                line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                line += CobolHelper.DecToDecNOverpunch(0, 14, 2);
+                writer.WriteLine(line);
             }
         }
         public DdpoAtt17AsciiSerializer()

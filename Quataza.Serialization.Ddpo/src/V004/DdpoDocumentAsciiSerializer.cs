@@ -12,7 +12,7 @@ namespace Quataza.Serialization.Ddpo.V004
             // serializer only accepts documents of this form version.
             var d = (S.Root)root;
 
-            var tipDavkaVrsta = d.GetEdpTaxPayer().Item;
+            var edp = d.GetEdpTaxPayer().Item;
             // Every record written below starts with this common prefix: the taxpayer item, the
             // economic zone number as one digit, and the period end date. The legacy side keys
             // records on it, so it must stay the same for all lines of one return.

@@ -13,12 +13,12 @@ namespace Quataza.Serialization.Ddpo.V005
     {
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            var df = (Quataza.Classes.Ddpo.V005.Root)root;
-            var t = df.Envelope.Body.DOD_DDPO.Att12;
-            var regon = df.GetEdpTaxPayer().Item;
+            var typedRoot = (Quataza.Classes.Ddpo.V005.Root)root;
+            var t = typedRoot.Envelope.Body.DOD_DDPO.Att12;
+            var edp = typedRoot.GetEdpTaxPayer().Item;
             // Key prefix shared by every record: taxpayer item, one-digit economic zone number and
             // period end date. Each record has to start with it.
-            var u = df.GetEdpTaxPayer().Item + FixedLengthInt(df.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(df.Envelope.Body.DOD_DDPO.PeriodEnd);
+            var u = typedRoot.GetEdpTaxPayer().Item + FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
             var s = "";
             s = u;
             // Attachment number 012, then record type 001 for the header. Later in the record come
@@ -31,16 +31,16 @@ namespace Quataza.Serialization.Ddpo.V005
             s += "000";
             s += "000";
             s += "000";
-            s += FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(df).CobolVersion, 5);
-            s += Date(df.Envelope.Body.DOD_DDPO.PeriodStart);
-            s += Date(df.Envelope.Body.DOD_DDPO.PeriodEnd);
+            s += FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+            s += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+            s += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
             s += "  ";
             s += FixedLengthString(" ", 185);
             writer.WriteLine(s);
             // Row numbering starts again at 1 for each table, so tables A and B both run 001, 002
             // and so on. The table letter in the record is what tells them apart.
             var row = 0;
-            foreach (var ro in df.Envelope.Body.DOD_DDPO.Att12.TableA)
+            foreach (var ro in typedRoot.Envelope.Body.DOD_DDPO.Att12.TableA)
             {
                 row++;
                 s = u;
@@ -81,7 +81,7 @@ namespace Quataza.Serialization.Ddpo.V005
                 writer.WriteLine(s);
             }
             row = 0;
-            foreach (var ro in df.Envelope.Body.DOD_DDPO.Att12.TableB)
+            foreach (var ro in typedRoot.Envelope.Body.DOD_DDPO.Att12.TableB)
             {
                 row++;
                 s = u;

@@ -11,10 +11,10 @@ namespace Quataza.Serialization.Ddpo.V005
     {
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            var df = (Quataza.Classes.Ddpo.V005.Root)root;
-            var t = df.Envelope.Body.DOD_DDPO.Att16;
-            var regon = df.GetEdpTaxPayer().Item;
-            var u = df.GetEdpTaxPayer().Item + FixedLengthInt(df.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(df.Envelope.Body.DOD_DDPO.PeriodEnd);
+            var typedRoot = (Quataza.Classes.Ddpo.V005.Root)root;
+            var t = typedRoot.Envelope.Body.DOD_DDPO.Att16;
+            var edp = typedRoot.GetEdpTaxPayer().Item;
+            var u = typedRoot.GetEdpTaxPayer().Item + FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
             var s = "";
             s = u;
             s += "016";
@@ -25,14 +25,14 @@ namespace Quataza.Serialization.Ddpo.V005
             s += "000";
             s += "000";
             s += "000";
-            s += FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(df).CobolVersion, 5);
-            s += Date(df.Envelope.Body.DOD_DDPO.PeriodStart);
-            s += Date(df.Envelope.Body.DOD_DDPO.PeriodEnd);
+            s += FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+            s += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+            s += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
             s += "  ";
             s += FixedLengthString(" ", 185);
             writer.WriteLine(s);
             var row = 0;
-            foreach (var ro in df.Envelope.Body.DOD_DDPO.Att16.Table)
+            foreach (var ro in typedRoot.Envelope.Body.DOD_DDPO.Att16.Table)
             {
                 row++;
                 s = u;

@@ -27,10 +27,10 @@ namespace Quataza.Serialization.Ddpo.V005
             // Record key: taxpayer id, a one-digit economic zone number, then the period end date.
             // The deserializer reads the id from positions 0-7, so with an 8-character id the key
             // is 8 + 1 + 8 = 17 characters.
-            var klz = doc.GetEdpTaxPayer().Item + FixedLengthInt(doc.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(doc.Envelope.Body.DOD_DDPO.PeriodEnd);
+            var keyStart = doc.GetEdpTaxPayer().Item + FixedLengthInt(doc.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(doc.Envelope.Body.DOD_DDPO.PeriodEnd);
             string ascii = "";
 
-            ascii = klz;
+            ascii = keyStart;
                 ascii += att.CobolId; 
                 // Record kind 001 marks the header. The six "000" groups that follow keep the
                 // positions that detail records use for sequence and sub-keys.
@@ -54,7 +54,7 @@ namespace Quataza.Serialization.Ddpo.V005
                 {
                     counter++;
 
-                    ascii = klz;
+                    ascii = keyStart;
                     ascii += att.CobolId; 
                     // Record kind 002 holds table data. The three digits after it are the row
                     // sequence, so row 1 becomes "001".
@@ -84,7 +84,7 @@ namespace Quataza.Serialization.Ddpo.V005
 
                 // The totals record reuses kind 002 with sequence 999. It takes its sums from the
                 // attachment, not from the rows above.
-                ascii = klz;
+                ascii = keyStart;
                 ascii += att.CobolId; 
                 ascii += "002";
                 ascii += "999";

@@ -21,10 +21,10 @@ namespace Quataza.Serialization.Ddpo.V005
 
             // Key layout: taxpayer id + zone digit + period end. This must match the other
             // attachments of the same return.
-            var klz = doc.GetEdpTaxPayer().Item + FixedLengthInt(doc.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(doc.Envelope.Body.DOD_DDPO.PeriodEnd);
+            var keyStart = doc.GetEdpTaxPayer().Item + FixedLengthInt(doc.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(doc.Envelope.Body.DOD_DDPO.PeriodEnd);
             string ascii = "";
 
-            ascii = klz;
+            ascii = keyStart;
                 ascii += "801";
                 ascii += "001";
                 ascii += "000";
@@ -48,7 +48,7 @@ namespace Quataza.Serialization.Ddpo.V005
                 {
                     counter++;
 
-                    ascii = klz;
+                    ascii = keyStart;
                     ascii += "801";
                     ascii += "002";
                     // Employee rows are numbered from 1 in the order of the table. There is no

@@ -21,10 +21,10 @@ namespace Quataza.Serialization.Ddpo.V005
 
             // Same 17-character key as the other attachments, so every record of the return groups
             // together.
-            var klz = doc.GetEdpTaxPayer().Item + FixedLengthInt(doc.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(doc.Envelope.Body.DOD_DDPO.PeriodEnd);
+            var keyStart = doc.GetEdpTaxPayer().Item + FixedLengthInt(doc.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(doc.Envelope.Body.DOD_DDPO.PeriodEnd);
             string ascii = "";
 
-            ascii = klz;
+            ascii = keyStart;
                 ascii += "802";
                 ascii += "001";
                 ascii += "000";
@@ -46,7 +46,7 @@ namespace Quataza.Serialization.Ddpo.V005
                 // Row numbers are fixed here, not counted. Sequence 1 always means equipment and 2
                 // always means intangible assets, whatever their values.
                 int rowCounter = 1;
-                ascii = klz;
+                ascii = keyStart;
                 ascii += "802";
                 ascii += "002";
                 ascii += FixedLengthInt(rowCounter, 3);
@@ -79,7 +79,7 @@ namespace Quataza.Serialization.Ddpo.V005
                 // Intangible assets use the same layout as the equipment row. Only the sequence
                 // and the source object change.
                 rowCounter = 2;
-                ascii = klz;
+                ascii = keyStart;
                 ascii += "802";
                 ascii += "002";
                 ascii += FixedLengthInt(rowCounter, 3);
@@ -108,7 +108,7 @@ namespace Quataza.Serialization.Ddpo.V005
                 // Sequence 999 marks the totals record. Its sums come from the attachment, not
                 // from adding rows 1 and 2 here.
                 rowCounter = 999;
-                ascii = klz;
+                ascii = keyStart;
                 ascii += "802";
                 ascii += "002";
                 ascii += FixedLengthInt(rowCounter, 3);

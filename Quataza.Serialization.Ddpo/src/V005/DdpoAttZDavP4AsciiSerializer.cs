@@ -21,10 +21,10 @@ namespace Quataza.Serialization.Ddpo.V005
 
             // Same 17-character record key as the other attachment serializers: taxpayer id, zone
             // digit, period end.
-            var klz = doc.GetEdpTaxPayer().Item + FixedLengthInt(doc.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(doc.Envelope.Body.DOD_DDPO.PeriodEnd);
+            var keyStart = doc.GetEdpTaxPayer().Item + FixedLengthInt(doc.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(doc.Envelope.Body.DOD_DDPO.PeriodEnd);
             string ascii = "";
 
-            ascii = klz;
+            ascii = keyStart;
                 ascii += att.CobolId; 
                 ascii += "001";
                 ascii += "000";
@@ -54,7 +54,7 @@ namespace Quataza.Serialization.Ddpo.V005
                 {
                     counter++;
 
-                    ascii = klz;
+                    ascii = keyStart;
                     ascii += att.CobolId; 
                     ascii += "002";
                     // Row sequence starts at 1 in the order of the table. With more than 999 rows

@@ -14,17 +14,17 @@ namespace Quataza.Serialization.Ddpo.V005
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
 			Classes.Ddpo.V005.Envelope _envelope = ((Classes.Ddpo.V005.Root)root).Envelope;
-			string s1 = root.GetEdpTaxPayer().Item;
+			string edp = root.GetEdpTaxPayer().Item;
 
 			string line = "";
-			line = s1;
+			line = edp;
 			line += "999";
 			line += "000000000000000000000000000";
 			line += String(root.MetaData.QuatazaID);
 			writer.WriteLine(line);
 
 			line = "";
-			line = s1;
+			line = edp;
 			line += "999";
 			line += "999";
 			line += "999";

@@ -15,10 +15,10 @@ namespace Quataza.Serialization.Ddpo.V005
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
 			Classes.Ddpo.V005.Root concreteRoot = (Classes.Ddpo.V005.Root)root;
-			string s1 = concreteRoot.GetEdpTaxPayer().Item;
+			string edp = concreteRoot.GetEdpTaxPayer().Item;
 
 			string line = "";
-			line = s1;
+			line = edp;
 			// The taxpayer number, economic zone digit and period end date lead every record, as
 			// they do in the attachment rows.
 			line += FixedLengthInt(concreteRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1);
@@ -52,7 +52,7 @@ namespace Quataza.Serialization.Ddpo.V005
 			line += FixedLengthString(" ", 131);
 			writer.WriteLine(line);
 
-			line = s1;
+			line = edp;
 			line += FixedLengthInt(concreteRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1);
 			line += Date(concreteRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			line += "001";
@@ -86,7 +86,7 @@ namespace Quataza.Serialization.Ddpo.V005
 			writer.WriteLine(line);
 
 			// row 999999999
-			line = s1;
+			line = edp;
 			line += "999";
 			line += "999";
 			line += "999";

@@ -19,7 +19,7 @@ namespace Quataza.Serialization.Ddpo.V005
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             var doc = (Root)root;
-            var obrazec = doc.GetEdpTaxPayer().Item;
+            var edp = doc.GetEdpTaxPayer().Item;
             // Every record begins with this same key: the taxpayer item, the one-digit economic
             // zone number and the period end date. The receiving system can only group lines that
             // share it, so any change here must be applied to all record kinds at once.

@@ -16,7 +16,7 @@ namespace Quataza.Serialization.Ddpo.V006
 		protected override void SerializeInternal(IAsciiStringWriter writer, IRoot root, DocumentErrors documentErrors)
 		{
 			Quataza.Classes.Ddpo.V006.Root concreteRoot = (Quataza.Classes.Ddpo.V006.Root)root;
-			string s1 = root.GetEdpTaxPayer().Item;
+			string edp = root.GetEdpTaxPayer().Item;
 
 			Envelope envelope = ((Classes.Ddpo.V006.Root)root).Envelope;
 
@@ -222,7 +222,7 @@ namespace Quataza.Serialization.Ddpo.V006
 			if (documentErrors != null)
             {
 				Common.DocumentErrorsSerializer documentErrorsSerializer = new Common.DocumentErrorsSerializer();
-				documentErrorsSerializer.Serialize(writer, documentErrors, s1);
+				documentErrorsSerializer.Serialize(writer, documentErrors, edp);
 			}
 
 			// final row

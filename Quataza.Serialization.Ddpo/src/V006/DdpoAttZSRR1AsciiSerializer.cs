@@ -17,7 +17,7 @@ namespace Quataza.Serialization.Ddpo.V006
 			Quataza.Classes.Ddpo.V006.Root concreteRoot = (Quataza.Classes.Ddpo.V006.Root)root;
 			AttZSRR1 attZSRR1 = concreteRoot.Envelope.Body.DOD_DDPO.AttZSRR1;
 
-			string s1 = concreteRoot.GetEdpTaxPayer().Item;
+			string edp = concreteRoot.GetEdpTaxPayer().Item;
 
 			string tmpS = concreteRoot.GetEdpTaxPayer().Item + FixedLengthInt(concreteRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(concreteRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 

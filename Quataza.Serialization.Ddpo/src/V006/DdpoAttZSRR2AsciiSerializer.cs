@@ -17,7 +17,7 @@ namespace Quataza.Serialization.Ddpo.V006
 			Quataza.Classes.Ddpo.V006.Root concreteRoot = (Quataza.Classes.Ddpo.V006.Root)root;
 			AttZSRR2 attZSRR2 = concreteRoot.Envelope.Body.DOD_DDPO.AttZSRR2;
 
-			string s1 = concreteRoot.GetEdpTaxPayer().Item;
+			string edp = concreteRoot.GetEdpTaxPayer().Item;
 
 			// The taxpayer number, economic zone digit and period end date form the prefix shared
 			// by every row of the attachment.

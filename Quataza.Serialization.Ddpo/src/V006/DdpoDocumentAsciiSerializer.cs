@@ -21,7 +21,7 @@ namespace Quataza.Serialization.Ddpo.V006
         {
 			Root r = (Root)root;
 			Quataza.Classes.Ddpo.V006.DOD_DDPO doddp = r.Envelope.Body.DOD_DDPO;
-			string obdvTaxPayer = r.GetEdpTaxPayer().Item;
+			string edp = r.GetEdpTaxPayer().Item;
 			// Header layout: taxpayer item, the economic zone number as one digit, then the period
 			// end date. It is built once and reused as the prefix of every record.
 			string header = r.GetEdpTaxPayer().Item + FixedLengthInt(r.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(r.Envelope.Body.DOD_DDPO.PeriodEnd);

@@ -16,13 +16,13 @@ namespace Quataza.Serialization.Ddpo.V007
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             Root r = (Root)root;
-            var helplin = r.GetEdpTaxPayer().Item;
+            var edp = r.GetEdpTaxPayer().Item;
             // Every record starts with this key of taxpayer item, one digit of economic zone
             // number and period end, so all lines of one return share a prefix.
-            var helplinx = r.GetEdpTaxPayer().Item + FixedLengthInt(r.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(r.Envelope.Body.DOD_DDPO.PeriodEnd);
+            var keyStart = r.GetEdpTaxPayer().Item + FixedLengthInt(r.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(r.Envelope.Body.DOD_DDPO.PeriodEnd);
 
             var s = "";
-            s = helplinx;
+            s = keyStart;
             s += "071";//šifra obrazca
             s += "001";//zap
             s += "000";
@@ -46,27 +46,27 @@ namespace Quataza.Serialization.Ddpo.V007
             // A period is written only when both its dates are set; a half-filled period is
             // skipped with no record at all.
             if(tableA07.N7.PeriodStart != null && tableA07.N7.PeriodEnd != null)
-                CreateLine(writer, helplinx, tableA07.N7, "001");
+                CreateLine(writer, keyStart, tableA07.N7, "001");
             if (tableA07.N6.PeriodStart != null && tableA07.N6.PeriodEnd != null)
-                CreateLine(writer, helplinx, tableA07.N6, "002");
+                CreateLine(writer, keyStart, tableA07.N6, "002");
             if (tableA07.N5.PeriodStart != null && tableA07.N5.PeriodEnd != null)
-                CreateLine(writer, helplinx, tableA07.N5, "003");
+                CreateLine(writer, keyStart, tableA07.N5, "003");
             if (tableA07.N4.PeriodStart != null && tableA07.N4.PeriodEnd != null)
-                CreateLine(writer, helplinx, tableA07.N4, "004");
+                CreateLine(writer, keyStart, tableA07.N4, "004");
             if (tableA07.N3.PeriodStart != null && tableA07.N3.PeriodEnd != null)
-                CreateLine(writer, helplinx, tableA07.N3, "005");
+                CreateLine(writer, keyStart, tableA07.N3, "005");
             if (tableA07.N2.PeriodStart != null && tableA07.N2.PeriodEnd != null)
-                CreateLine(writer, helplinx, tableA07.N2, "006");
+                CreateLine(writer, keyStart, tableA07.N2, "006");
             if (tableA07.N1.PeriodStart != null && tableA07.N1.PeriodEnd != null)
-                CreateLine(writer, helplinx, tableA07.N1, "007");
+                CreateLine(writer, keyStart, tableA07.N1, "007");
             // Periods run from N7 down to N, so the record numbers 001 to 008 go from the oldest
             // period to the current one.
             if (tableA07.N.PeriodStart != null && tableA07.N.PeriodEnd != null)
-                CreateLine(writer, helplinx, tableA07.N, "008");
+                CreateLine(writer, keyStart, tableA07.N, "008");
 
             // Record number 999 marks the totals; its first sub-record carries no dates and only
             // zero amounts.
-            s = helplinx;
+            s = keyStart;
             s += "071";//šifra obrazca
             s += "002";//zap
             s += "999";
@@ -86,7 +86,7 @@ namespace Quataza.Serialization.Ddpo.V007
 
             Att07a att07 = r.Envelope.Body.DOD_DDPO.Att07a;
 
-            s = helplinx;
+            s = keyStart;
             s += "071";//šifra obrazca
             s += "002";//zap
             s += "999";

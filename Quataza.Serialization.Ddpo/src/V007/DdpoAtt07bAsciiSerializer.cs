@@ -20,11 +20,11 @@ namespace Quataza.Serialization.Ddpo.V007
 
             Att07b att07 = r.Envelope.Body.DOD_DDPO.Att07b;
 
-            var helplin = r.GetEdpTaxPayer().Item;
-            var helplinx = r.GetEdpTaxPayer().Item + FixedLengthInt(r.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(r.Envelope.Body.DOD_DDPO.PeriodEnd);
+            var edp = r.GetEdpTaxPayer().Item;
+            var keyStart = r.GetEdpTaxPayer().Item + FixedLengthInt(r.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(r.Envelope.Body.DOD_DDPO.PeriodEnd);
 
             var s = "";
-            s = helplinx;
+            s = keyStart;
             s += "072";//šifra obrazca
             s += "001";//zap
             s += "000";
@@ -48,25 +48,25 @@ namespace Quataza.Serialization.Ddpo.V007
             // As in 07a, only periods with both dates set are written, and the oldest period comes
             // first.
             if (att07.N7.PeriodStart != null && att07.N7.PeriodEnd != null)
-                CreateLine(writer, helplinx, att07.N7, "001");
+                CreateLine(writer, keyStart, att07.N7, "001");
             if (att07.N6.PeriodStart != null && att07.N6.PeriodEnd != null)
-                CreateLine(writer, helplinx, att07.N6, "002");
+                CreateLine(writer, keyStart, att07.N6, "002");
             if (att07.N5.PeriodStart != null && att07.N5.PeriodEnd != null)
-                CreateLine(writer, helplinx, att07.N5, "003");
+                CreateLine(writer, keyStart, att07.N5, "003");
             if (att07.N4.PeriodStart != null && att07.N4.PeriodEnd != null)
-                CreateLine(writer, helplinx, att07.N4, "004");
+                CreateLine(writer, keyStart, att07.N4, "004");
             if (att07.N3.PeriodStart != null && att07.N3.PeriodEnd != null)
-                CreateLine(writer, helplinx, att07.N3, "005");
+                CreateLine(writer, keyStart, att07.N3, "005");
             if (att07.N2.PeriodStart != null && att07.N2.PeriodEnd != null)
-                CreateLine(writer, helplinx, att07.N2, "006");
+                CreateLine(writer, keyStart, att07.N2, "006");
             if (att07.N1.PeriodStart != null && att07.N1.PeriodEnd != null)
-                CreateLine(writer, helplinx, att07.N1, "007");
+                CreateLine(writer, keyStart, att07.N1, "007");
             if (att07.N.PeriodStart != null && att07.N.PeriodEnd != null)
-                CreateLine(writer, helplinx, att07.N, "008");
+                CreateLine(writer, keyStart, att07.N, "008");
 
 
             // The totals sub-record 001 carries only zeros; the sums follow in sub-record 002.
-            s = helplinx;
+            s = keyStart;
             s += "072";//šifra obrazca
             s += "002";//zap
             s += "999";
@@ -82,7 +82,7 @@ namespace Quataza.Serialization.Ddpo.V007
 
             writer.WriteLine(s);
 
-            s = helplinx;
+            s = keyStart;
             s += "072";//šifra obrazca
             s += "002";//zap
             s += "999";
@@ -110,7 +110,7 @@ namespace Quataza.Serialization.Ddpo.V007
 
             // The closing record uses 999 in the record number position itself, after all period
             // and totals records.
-            s = helplinx;
+            s = keyStart;
             s += "072";//šifra obrazca
             s += "999";//zap
             s += "000";

@@ -17,12 +17,12 @@ namespace Quataza.Serialization.Ddpo.V007
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             Root r = (Root)root;
-            var helplin = r.GetEdpTaxPayer().Item;
-            var helplinx = r.GetEdpTaxPayer().Item + FixedLengthInt(r.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(r.Envelope.Body.DOD_DDPO.PeriodEnd);
+            var edp = r.GetEdpTaxPayer().Item;
+            var keyStart = r.GetEdpTaxPayer().Item + FixedLengthInt(r.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(r.Envelope.Body.DOD_DDPO.PeriodEnd);
 
 
             var s = "";
-            s = helplinx;
+            s = keyStart;
             s += "008";//šifra obrazca
             s += "001";//zap
             s += "000";
@@ -45,7 +45,7 @@ namespace Quataza.Serialization.Ddpo.V007
             foreach (var item in r.Envelope.Body.DOD_DDPO.Att08.TableA)
             {
                 i++;
-                s = helplinx;
+                s = keyStart;
                 s += "008"; s += "002"; s += "  A";//zapisi A
                 // The row number is zero-padded to 6 digits and takes the place of the three-digit
                 // fields used in the 07 attachments.
@@ -71,7 +71,7 @@ namespace Quataza.Serialization.Ddpo.V007
             // all.
             if (r.Envelope.Body.DOD_DDPO.Att08.TableA.Count > 0)
             {
-                s = helplinx;
+                s = keyStart;
                 s += "008"; s += "002"; s += "  A";//zapisi A
                 s += "999999"; s += "000"; s += "000"; s += "000";
                 // A literal label 23 characters long sits where the employee name goes.
@@ -96,7 +96,7 @@ namespace Quataza.Serialization.Ddpo.V007
             foreach (var item in r.Envelope.Body.DOD_DDPO.Att08.TableB)
             {
                 i++;
-                s = helplinx;
+                s = keyStart;
                 s += "008"; s += "002"; s += "  B";//zapisi
 
                 s += FixedLengthInt(i, 6);
@@ -123,7 +123,7 @@ namespace Quataza.Serialization.Ddpo.V007
 
             if (r.Envelope.Body.DOD_DDPO.Att08.TableB.Count > 0)
             {
-                s = helplinx;
+                s = keyStart;
                 s += "008"; s += "002"; s += "  B";//zapisi B
                 s += "999999"; s += "000"; s += "000"; s += "000";
                 s += "Skupaj tabela B        ";//23
@@ -150,7 +150,7 @@ namespace Quataza.Serialization.Ddpo.V007
             foreach (var item in r.Envelope.Body.DOD_DDPO.Att08.TableC)
             {
                 i++;
-                s = helplinx;
+                s = keyStart;
                 s += "008"; s += "002"; s += "  C";//zapisi
 
                 s += FixedLengthInt(i, 6);
@@ -173,7 +173,7 @@ namespace Quataza.Serialization.Ddpo.V007
 
             if (r.Envelope.Body.DOD_DDPO.Att08.TableC.Count > 0)
             {
-                s = helplinx;
+                s = keyStart;
                 s += "008"; s += "002"; s += "  C";//zapisi
                 s += "999999"; s += "000"; s += "000"; s += "000";
                 s += "Skupaj tabela C        ";//23

@@ -17,7 +17,7 @@ namespace Quataza.Serialization.Ddpo.V007
         {
             Root form = (Root)root;
             Att09 body = form.Envelope.Body.DOD_DDPO.Att09;
-            string taxObligator = form.GetEdpTaxPayer().Item;
+            string edp = form.GetEdpTaxPayer().Item;
 
             // Every record of this attachment starts with this key, so the taxpayer item, the
             // one-digit zone number and the period end date group all its lines together.

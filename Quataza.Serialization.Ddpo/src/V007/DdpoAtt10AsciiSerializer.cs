@@ -17,7 +17,7 @@ namespace Quataza.Serialization.Ddpo.V007
         {
             Root form = (Root)root;
             Att10 body = form.Envelope.Body.DOD_DDPO.Att10;
-            string taxObligator = form.GetEdpTaxPayer().Item;
+            string edp = form.GetEdpTaxPayer().Item;
 
             string key = form.GetEdpTaxPayer().Item + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) +
                         Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);

@@ -24,7 +24,7 @@ namespace Quataza.Serialization.Ddpo.V007
 
             var dod = v007.Envelope.Body.DOD_DDPO;
 
-            string EdpTaxPayerInytem = v007.GetEdpTaxPayer().Item;
+            string edp = v007.GetEdpTaxPayer().Item;
 
 
 

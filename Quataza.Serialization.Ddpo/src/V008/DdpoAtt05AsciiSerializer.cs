@@ -23,7 +23,7 @@ namespace Quataza.Serialization.Ddpo.V008
             Root dodRoot = (Root)root;
             Att05 att05 = dodRoot.Envelope.Body.DOD_DDPO.Att05;
 
-            string vatNum8 = dodRoot.GetEdpTaxPayer().Item;
+            string edp = dodRoot.GetEdpTaxPayer().Item;
             // Every line starts with this key: taxpayer item, a 1-digit economic zone number, then
             // the period end date. Readers match lines to one return by this prefix, so all
             // annexes must build it the same way.

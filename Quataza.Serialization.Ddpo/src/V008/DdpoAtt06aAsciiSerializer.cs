@@ -20,7 +20,7 @@ namespace Quataza.Serialization.Ddpo.V008
         {
             Root dodRoot = (Root)root;
             Att06a att06a = dodRoot.Envelope.Body.DOD_DDPO.Att06a;
-            string vatNum8 = dodRoot.GetEdpTaxPayer().Item;
+            string edp = dodRoot.GetEdpTaxPayer().Item;
             // Same key prefix as the other annexes. It must match exactly so these lines group
             // with the rest of the return.
             string keyStart = dodRoot.GetEdpTaxPayer().Item + FixedLengthInt(dodRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(dodRoot.Envelope.Body.DOD_DDPO.PeriodEnd);

@@ -22,7 +22,7 @@ namespace Quataza.Serialization.Ddpo.V008
             Root dodRoot = (Root)root;
             var vrsta = dodRoot.Envelope.Body.DOD_DDPO;
             Att07a1 att07a1 = dodRoot.Envelope.Body.DOD_DDPO.Att07a1;
-            string vatNum8 = dodRoot.GetEdpTaxPayer().Item;
+            string edp = dodRoot.GetEdpTaxPayer().Item;
             string keyStart = dodRoot.GetEdpTaxPayer().Item + FixedLengthInt(dodRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(dodRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 
             string line = "";

@@ -19,7 +19,7 @@ namespace Quataza.Serialization.Ddpo.V008
         {
             Root dodRoot = (Root)root;
             Att07a att07a = dodRoot.Envelope.Body.DOD_DDPO.Att07a;
-            string vatNum8 = dodRoot.GetEdpTaxPayer().Item;
+            string edp = dodRoot.GetEdpTaxPayer().Item;
             // Same key prefix as the other annexes. Every line of this annex starts with it.
             string keyStart = dodRoot.GetEdpTaxPayer().Item + FixedLengthInt(dodRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(dodRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 

@@ -24,12 +24,12 @@ namespace Quataza.Serialization.Ddpo.V008
             string edpTaxPayer = form.GetEdpTaxPayer().Item;
             // Every row starts with this shared key: taxpayer id, a one-digit economic zone number
             // and the period end date. It holds no row data, despite the name.
-            string empty = edpTaxPayer + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);
+            string keyStart = edpTaxPayer + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);
             string textLine = "";
 
 
             #region Title row
-            textLine = empty;
+            textLine = keyStart;
             // The first six three-digit codes after the key identify the row: attachment number,
             // row kind (001 title, 002 data), then position fields padded with "000".
             textLine += "010";
@@ -65,10 +65,10 @@ namespace Quataza.Serialization.Ddpo.V008
                     // 1. Past 999 it no longer fits the three-digit field.
                     counter++;
                     #region Detail E00
-                    textLine = empty;
+                    textLine = keyStart;
                     textLine += "010";
                     textLine += "002";
-                    // CountryCode must be a numeric string. int.Parse throws on an empty or
+                    // CountryCode must be a numeric string. int.Parse throws on an keyStart or
                     // non-numeric code, and no row is written for that country.
                     textLine += FixedLengthInt(int.Parse(country.CountryCode), 3);
                     textLine += FixedLengthInt(counter, 3);
@@ -84,7 +84,7 @@ namespace Quataza.Serialization.Ddpo.V008
                     #endregion Detail E00
 
                     #region Detail E01
-                    textLine = empty;
+                    textLine = keyStart;
                     textLine += "010";
                     textLine += "002";
                     textLine += FixedLengthInt(int.Parse(country.CountryCode), 3);
@@ -118,7 +118,7 @@ namespace Quataza.Serialization.Ddpo.V008
                     #endregion Detail E01
                 }
                 #region Sum for country E00
-                textLine = empty;
+                textLine = keyStart;
                 textLine += "010";
                 textLine += "002";
                 textLine += FixedLengthInt(int.Parse(country.CountryCode), 3);
@@ -135,7 +135,7 @@ namespace Quataza.Serialization.Ddpo.V008
                 #endregion Sum for country E00
 
                 #region Sum for country E01
-                textLine = empty;
+                textLine = keyStart;
                 textLine += "010";
                 textLine += "002";
                 textLine += FixedLengthInt(int.Parse(country.CountryCode), 3);
@@ -167,7 +167,7 @@ namespace Quataza.Serialization.Ddpo.V008
             }
 
             #region Sum for all countries E00
-            textLine = empty;
+            textLine = keyStart;
             textLine += "010";
             textLine += "002";
             // "999" in both the country and the counter slots marks the totals over all countries.
@@ -184,7 +184,7 @@ namespace Quataza.Serialization.Ddpo.V008
 
             #region Sum for all countries E01
 
-            textLine = empty;
+            textLine = keyStart;
             textLine += "010";
             textLine += "002";
             textLine += "999";

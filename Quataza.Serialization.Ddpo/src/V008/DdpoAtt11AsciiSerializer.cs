@@ -23,11 +23,11 @@ namespace Quataza.Serialization.Ddpo.V008
             string edpTaxPayer = form.GetEdpTaxPayer().Item;
             // Shared row key: taxpayer id, one-digit zone number and period end date, the same as
             // in the other attachments.
-            string empty = edpTaxPayer + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);
+            string keyStart = edpTaxPayer + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);
             string textLine = "";
 
             #region Title row
-            textLine = empty;
+            textLine = keyStart;
             textLine += "011";
             textLine += "001";
             textLine += "000";
@@ -51,7 +51,7 @@ namespace Quataza.Serialization.Ddpo.V008
             {
                 counter++;
                 #region Detail E00
-                textLine = empty;
+                textLine = keyStart;
                 textLine += "011";
                 textLine += "002";
                 // The row counter comes right after the row kind. Unlike the deduction rows, these
@@ -76,7 +76,7 @@ namespace Quataza.Serialization.Ddpo.V008
                 #endregion Detail E00
             }
             #region Sum row
-            textLine = empty;
+            textLine = keyStart;
             textLine += "011";
             textLine += "002";
             // "999" in the counter slot marks the sum row. Its date slots are zero because a total

@@ -22,11 +22,11 @@ namespace Quataza.Serialization.Ddpo.V008
             Classes.Ddpo.V008.Root form = (Classes.Ddpo.V008.Root)root;
 
             string edpTaxPayer = form.GetEdpTaxPayer().Item;
-            string empty = edpTaxPayer + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);
+            string keyStart = edpTaxPayer + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);
             string textLine = "";
 
             #region Title row
-            textLine = empty;
+            textLine = keyStart;
             textLine += "012";
             textLine += "001";
             textLine += "000";
@@ -50,7 +50,7 @@ namespace Quataza.Serialization.Ddpo.V008
             {
                 counter++;
                 #region Detail E00
-                textLine = empty;
+                textLine = keyStart;
                 textLine += "012";
                 textLine += "002";
                 // The table letter is right-aligned in the three-character slot that other
@@ -70,7 +70,7 @@ namespace Quataza.Serialization.Ddpo.V008
                 #endregion Detail E00
 
                 #region Detail E01
-                textLine = empty;
+                textLine = keyStart;
                 textLine += "012";
                 textLine += "002";
                 textLine += "  A";
@@ -105,7 +105,7 @@ namespace Quataza.Serialization.Ddpo.V008
             {
                 counter++;
                 #region Detail E00
-                textLine = empty;
+                textLine = keyStart;
                 textLine += "012";
                 textLine += "002";
                 textLine += "  B";
@@ -120,7 +120,7 @@ namespace Quataza.Serialization.Ddpo.V008
                 #endregion Detail E00
 
                 #region Detail E01
-                textLine = empty;
+                textLine = keyStart;
                 textLine += "012";
                 textLine += "002";
                 textLine += "  B";

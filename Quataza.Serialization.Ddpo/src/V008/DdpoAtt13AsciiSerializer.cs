@@ -24,11 +24,11 @@ namespace Quataza.Serialization.Ddpo.V008
             Classes.Ddpo.V008.Att13 att13form = form.Envelope.Body.DOD_DDPO.Att13;
 
             string edpTaxPayer = form.GetEdpTaxPayer().Item;
-            string empty = edpTaxPayer + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);
+            string keyStart = edpTaxPayer + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);
             string textLine = "";
 
             #region Title row
-            textLine = empty;
+            textLine = keyStart;
             textLine += "013";
             textLine += "001";
             textLine += "000";
@@ -58,7 +58,7 @@ namespace Quataza.Serialization.Ddpo.V008
                 int typeNo = GetTypeNumber(row.Type, ref customTypeNo);
 
                 #region Detail E00
-                textLine = empty;
+                textLine = keyStart;
                 textLine += "013";
                 textLine += "002";
                 textLine += FixedLengthInt(typeNo, 3);
@@ -79,7 +79,7 @@ namespace Quataza.Serialization.Ddpo.V008
                 #endregion Detail E00
 
                 #region Detail E01
-                textLine = empty;
+                textLine = keyStart;
                 textLine += "013";
                 textLine += "002";
                 textLine += FixedLengthInt(typeNo, 3);
@@ -103,7 +103,7 @@ namespace Quataza.Serialization.Ddpo.V008
             }
 
             #region Sum E00
-            textLine = empty;
+            textLine = keyStart;
             textLine += "013";
             textLine += "002";
             textLine += "999";
@@ -119,7 +119,7 @@ namespace Quataza.Serialization.Ddpo.V008
 
             #region Sum E01
 
-            textLine = empty;
+            textLine = keyStart;
             textLine += "013";
             textLine += "002";
             textLine += "999";

@@ -21,11 +21,11 @@ namespace Quataza.Serialization.Ddpo.V008
             Classes.Ddpo.V008.Root form = (Classes.Ddpo.V008.Root)root;
             
             string edpTaxPayer = form.GetEdpTaxPayer().Item;
-            string empty = edpTaxPayer + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);
+            string keyStart = edpTaxPayer + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);
             string textLine = "";
 
             #region Title row
-            textLine = empty;
+            textLine = keyStart;
             textLine += "014";
             textLine += "001";
             textLine += "000";
@@ -49,7 +49,7 @@ namespace Quataza.Serialization.Ddpo.V008
             {
                 counter++;
                 #region Detail E00
-                textLine = empty;
+                textLine = keyStart;
                 textLine += "014";
                 textLine += "002";
                 // The counter starts at 1, and the rest of the row key stays "000".
@@ -63,7 +63,7 @@ namespace Quataza.Serialization.Ddpo.V008
                 // the columns after them at fixed offsets.
                 textLine += FixedLengthString(row.SupplierName, 100);
                 textLine += FixedLengthString(row.TaxNo, 20); 
-                // CountryCode must parse as an integer. An empty or non-numeric code throws here.
+                // CountryCode must parse as an integer. An keyStart or non-numeric code throws here.
                 textLine += FixedLengthInt(int.Parse(row.CountryCode), 3);
                 // Blank fields fill the layout slots that this attachment does not use, so the
                 // amounts start where the reader expects them.

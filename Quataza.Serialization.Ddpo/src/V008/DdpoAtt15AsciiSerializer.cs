@@ -20,11 +20,11 @@ namespace Quataza.Serialization.Ddpo.V008
             Classes.Ddpo.V008.Root form = (Classes.Ddpo.V008.Root)root;
 
             string edpTaxPayer = form.GetEdpTaxPayer().Item;
-            string empty = edpTaxPayer + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);
+            string keyStart = edpTaxPayer + FixedLengthInt(form.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(form.Envelope.Body.DOD_DDPO.PeriodEnd);
             string textLine = "";
 
             #region Title row
-            textLine = empty;
+            textLine = keyStart;
             textLine += "015";
             textLine += "001";
             textLine += "000";
@@ -48,7 +48,7 @@ namespace Quataza.Serialization.Ddpo.V008
             {
                 counter++;
                 #region Detail E00
-                textLine = empty;
+                textLine = keyStart;
                 textLine += "015";
                 textLine += "002";
                 textLine += FixedLengthInt(counter, 3);

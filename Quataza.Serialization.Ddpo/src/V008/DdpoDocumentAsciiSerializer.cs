@@ -16,7 +16,7 @@ namespace Quataza.Serialization.Ddpo.V008
         /// <summary>
         /// Writes the whole return as fixed-width lines in a fixed order: the tax record, the
         /// taxpayer record, the optional zone record, the documents record, the page-1 fields, and
-        /// the optional page-2 record. Each line starts with odpremnica, then the 3-digit header
+        /// the optional page-2 record. Each line starts with keyStart, then the 3-digit header
         /// fields, then the record body.
         /// </summary>
         public void Serialize(IAsciiStringWriter writer, IRoot root)
@@ -24,10 +24,10 @@ namespace Quataza.Serialization.Ddpo.V008
             var rootRet = (Root)root;
             var doc = rootRet.Envelope.Body.DOD_DDPO;
             var id = rootRet.GetEdpTaxPayer().Item;
-            // odpremnica is the key that prefixes every record of this export: the taxpayer item,
+            // keyStart is the key that prefixes every record of this export: the taxpayer item,
             // one digit of economic zone number, and the period end date. Any change to its width
             // shifts every field on every line.
-            var odpremnica = rootRet.GetEdpTaxPayer().Item
+            var keyStart = rootRet.GetEdpTaxPayer().Item
                                 + FixedLengthInt(rootRet.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1)
                                 + Date(rootRet.Envelope.Body.DOD_DDPO.PeriodEnd);
 
@@ -36,7 +36,7 @@ namespace Quataza.Serialization.Ddpo.V008
             // =======-------------------------------------------------------------------------------------
             // TIP 001 PODATKI O DAVKU
             // =======-------------------------------------------------------------------------------------
-            line = odpremnica;
+            line = keyStart;
             line += "001"; // tip = 001(prvi)
             line += "001"; // Skupina = 001(prvi)
             line += "000"; // Podskupina = 000(prva)
@@ -102,7 +102,7 @@ namespace Quataza.Serialization.Ddpo.V008
             // =======-------------------------------------------------------------------------------------
             // TIP 002 PODATKI O DAVČNEM ZAVEZANCU
             // =======-------------------------------------------------------------------------------------
-            line = odpremnica;
+            line = keyStart;
             line += "001"; // tip = 001(prvi)
             line += "002"; // Skupina = 002(drugi)
             line += "000"; // Podskupina = 000(prva)
@@ -321,7 +321,7 @@ namespace Quataza.Serialization.Ddpo.V008
             // =======-------------------------------------------------------------------------------------
             if (rootRet.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone)
             {
-                line = odpremnica;
+                line = keyStart;
                 line += "001"; // tip = 001(prvi)
                 line += "003"; // Skupina = 003(tretji)
                 line += "000"; // Podskupina = 000(prva)
@@ -343,7 +343,7 @@ namespace Quataza.Serialization.Ddpo.V008
             // =======-------------------------------------------------------------------------------------
             // TIP 009 DOKUMENTI KI SE POŠLJEJO Z VLOGO
             // =======-------------------------------------------------------------------------------------
-            line = odpremnica;
+            line = keyStart;
             line += "001"; // tip = 001(prvi)
             line += "009"; // Skupina = 009
             line += "000"; // Podskupina = 000(prva)
@@ -372,7 +372,7 @@ namespace Quataza.Serialization.Ddpo.V008
             // =======-------------------------------------------------------------------------------------
             // TIP 010 OBRAZEC ddpo – NA, stran 1
             // =======-------------------------------------------------------------------------------------
-            line = odpremnica;
+            line = keyStart;
             line += "001"; // tip = 001(prvi)
             line += "010"; // Skupina = 010
             line += "000"; // Podskupina = 000(prva)
@@ -389,36 +389,36 @@ namespace Quataza.Serialization.Ddpo.V008
             writer.WriteLine(line);
 
             // E10 = 001.010.E10
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E10", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E20", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E30", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E40", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E50", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E60", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E70", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E75", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E80", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E83", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E86", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E90", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E95", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E105", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E110", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E115", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E117", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E120", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E130", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E140", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E150", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E155", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E157", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E158", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E170", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E180", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E10", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E20", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E30", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E40", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E50", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E60", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E70", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E75", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E80", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E83", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E86", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E90", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E95", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E105", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E110", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E115", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E117", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E120", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E130", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E140", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E150", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E155", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E157", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E158", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E170", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E180", 3, doc);
 
             // E182 = 001.010.E182
 
-            line = AsciSerializer.FixedLengthString(odpremnica, odpremnica.Length) + "0010100059010000000000000000000000000000";
+            line = AsciSerializer.FixedLengthString(keyStart, keyStart.Length) + "0010100059010000000000000000000000000000";
             // E182 goes straight to the formatter here, while NormRate and the page-2 inputs go
             // through NullToZero first.
             line += CobolHelper.DecToDecNOverpunch(doc.E182, 14, 2);
@@ -426,123 +426,123 @@ namespace Quataza.Serialization.Ddpo.V008
 
             writer.WriteLine(line);
 
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E190", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E200", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E210", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E220", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E230", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E233", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E236", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E260", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E263", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E266", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E273", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E280", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E300", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E310", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E330", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E340", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E350", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E370", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E380", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E390", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E400", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E410", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E430", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E420", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E423", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E440", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E450", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E460", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E480", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E490", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E190", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E200", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E210", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E220", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E230", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E233", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E236", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E260", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E263", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E266", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E273", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E280", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E300", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E310", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E330", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E340", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E350", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E370", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E380", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E390", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E400", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E410", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E430", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E420", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E423", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E440", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E450", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E460", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E480", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E490", 3, doc);
 
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E510", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E570", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E515", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E520", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E530", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E535", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E540", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E545", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E550", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E555", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E567", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E569", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E571", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E573", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E578", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E579", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E580", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E590", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E600", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E605", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E615", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E625", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E630", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E620", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E640", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E645", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E646", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E647", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E648", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E650", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E660", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E670", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E680", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E510", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E570", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E515", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E520", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E530", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E535", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E540", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E545", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E550", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E555", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E567", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E569", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E571", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E573", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E578", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E579", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E580", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E590", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E600", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E605", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E615", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E625", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E630", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E620", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E640", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E645", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E646", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E647", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E648", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E650", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E660", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E670", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E680", 3, doc);
 
             // E682 = 001.010.E682
 
-            line = AsciSerializer.FixedLengthString(odpremnica, odpremnica.Length) + "0010100119010000000000000000000000000000";
+            line = AsciSerializer.FixedLengthString(keyStart, keyStart.Length) + "0010100119010000000000000000000000000000";
             line += CobolHelper.DecToDecNOverpunch(doc.E682, 14, 2);
             line += new String('0', 176);
 
             writer.WriteLine(line);
 
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E690", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E700", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E710", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E720", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E730", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E732", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E740", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E750", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E760", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E743", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E746", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E753", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E756", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E763", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E766", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E780", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E790", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E800", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E810", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E815", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E820", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E830", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E850", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E843", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E846", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E853", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E870", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E880", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E860", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E890", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E900", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E903", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E910", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E920", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E930", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E932", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E934", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E936", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E940", 3, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E950", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E690", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E700", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E710", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E720", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E730", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E732", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E740", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E750", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E760", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E743", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E746", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E753", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E756", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E763", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E766", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E780", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E790", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E800", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E810", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E815", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E820", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E830", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E850", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E843", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E846", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E853", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E870", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E880", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E860", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E890", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E900", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E903", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E910", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E920", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E930", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E932", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E934", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E936", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E940", 3, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E950", 3, doc);
 
 
             // E950Per
-            line = odpremnica;
+            line = keyStart;
             line += "001"; // tip = 001(prvi)
             line += "010"; // Skupina = 010
             line += "017"; // Podskupina = 017(E950)
@@ -561,18 +561,18 @@ namespace Quataza.Serialization.Ddpo.V008
 
 
             // From here on the calls pass 2 instead of 3.
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E960", 2, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E970", 2, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E980", 2, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E990", 2, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E1000", 2, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E1010", 2, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E1020", 2, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E1030", 2, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E1040", 2, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E960", 2, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E970", 2, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E980", 2, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E990", 2, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E1000", 2, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E1010", 2, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E1020", 2, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E1030", 2, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E1040", 2, doc);
 
             // E1040Per
-            line = odpremnica;
+            line = keyStart;
             line += "001"; // tip = 001(prvi)
             line += "010"; // Skupina = 010
             line += "026"; // Podskupina = 026(E1040PER)
@@ -588,8 +588,8 @@ namespace Quataza.Serialization.Ddpo.V008
             line += new String('0', 176);
             writer.WriteLine(line);
 
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E1050", 2, doc);
-            WritePropertyCobolPodZneski(writer, odpremnica, "001010", "E1060", 2, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E1050", 2, doc);
+            WritePropertyCobolPodZneski(writer, keyStart, "001010", "E1060", 2, doc);
 
 
 
@@ -598,7 +598,7 @@ namespace Quataza.Serialization.Ddpo.V008
             // =======-------------------------------------------------------------------------------------
             if (doc.E880 > 0)
             {
-                line = odpremnica;
+                line = keyStart;
                 line += "001"; // tip = 001(prvi)
                 line += "011"; // Skupina = 011
                 line += "001"; // Podskupina = 001

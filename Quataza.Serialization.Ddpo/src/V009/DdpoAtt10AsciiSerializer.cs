@@ -20,7 +20,7 @@ namespace Quataza.Serialization.Ddpo.V009
         {
             Root model = (Root)root;
             Classes.Ddpo.V009.Att10 att10 = model.Envelope.Body.DOD_DDPO.Att10;
-            string Nso = model.GetEdpTaxPayer().Item;
+            string edp = model.GetEdpTaxPayer().Item;
 
             // Every record starts with this key: taxpayer item, one-digit economic zone and period
             // end date, so all attachments of one return share the same prefix.

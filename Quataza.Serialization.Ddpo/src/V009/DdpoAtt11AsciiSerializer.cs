@@ -17,7 +17,7 @@ namespace Quataza.Serialization.Ddpo.V009
         {
             Root model = (Root)root;
             Classes.Ddpo.V009.Att11 att = model.Envelope.Body.DOD_DDPO.Att11;
-            string Nso = model.GetEdpTaxPayer().Item;
+            string edp = model.GetEdpTaxPayer().Item;
 
             var key = model.GetEdpTaxPayer().Item +
                       AsciSerializer.FixedLengthInt(model.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) +

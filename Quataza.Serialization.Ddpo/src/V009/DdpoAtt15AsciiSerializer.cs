@@ -16,7 +16,7 @@ namespace Quataza.Serialization.Ddpo.V009
         {
             Root model = (Root)root;
             Classes.Ddpo.V009.Att15 att = model.Envelope.Body.DOD_DDPO.Att15;
-            string Nso = model.GetEdpTaxPayer().Item;
+            string edp = model.GetEdpTaxPayer().Item;
 
             var key = model.GetEdpTaxPayer().Item +
                       AsciSerializer.FixedLengthInt(model.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) +
