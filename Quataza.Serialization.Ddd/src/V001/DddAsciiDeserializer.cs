@@ -42,7 +42,7 @@ namespace Quataza.Serialization.Ddd.V001
             DddAtt06AsciiDeserializer DddAtt06serializer = new DddAtt06AsciiDeserializer();
 
             //Attachment07
-            DddAtt07sciDeserializer DddAtt07serializer = new DddAtt07sciDeserializer();
+            DddAtt07AsciiDeserializer DddAtt07serializer = new DddAtt07AsciiDeserializer();
 
             //Attachment08
             DddAtt08AsciiDeserializer DddAtt08serializer = new DddAtt08AsciiDeserializer();

@@ -15,7 +15,7 @@ namespace Quataza.Serialization.Ddd.V001
     /// Date conversion comes from the AsciDeserializer base. This class declares no fields, so
     /// nothing carries over from one line to the next except what is written into Root.
     /// </summary>
-    class DddAtt07sciDeserializer : AsciDeserializer
+    class DddAtt07AsciiDeserializer : AsciDeserializer
     {
         /// <summary>
         /// The line must be long enough for its kind: a 001 line must reach position 44 and a 002
