@@ -1,5 +1,0 @@
-namespace Quataza.Classes.Ddpo.V006 {
-    using System.Xml.Serialization;
-    
-
-}
