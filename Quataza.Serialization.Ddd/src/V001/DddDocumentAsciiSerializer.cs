@@ -118,7 +118,7 @@ namespace Quataza.Serialization.Ddd.V001
             // DDD_DDD.
             outputLine = outputLine + FixedLengthString(root1.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode, 5); // NACE
             // AccountingType is boxed to object for Enum and written with width 1.
-            outputLine = outputLine + Enum((object)root1.Envelope.Body.DDD_DDD.AccountingType, 1); // SkupinaVodenja
+            outputLine = outputLine + Enum(root1.Envelope.Body.DDD_DDD.AccountingType, 1); // SkupinaVodenja
             // B2DohodekDoh1
             outputLine = outputLine + Bool(root1.Envelope.Body.DDD_DDD.SocialSecurityType1);
             // B2DohodekDoh2
@@ -219,86 +219,86 @@ namespace Quataza.Serialization.Ddd.V001
             // prefix the hand-written table rows use below), a property name of DDD_DDD as a
             // string and the number 3. Names run in ascending order from E10 to E780. DDD_DDD is
             // passed as object, so the helper receives it without its static type.
-            WriteProperty(writer, edp, "001010", "E10", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E20", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E30", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E40", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E50", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E60", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E70", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E80", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E90", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E100", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E110", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E120", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E130", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E140", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E150", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E160", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E170", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E180", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E190", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E200", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E210", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E220", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E230", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E240", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E250", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E260", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E270", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E280", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E290", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E300", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E310", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E320", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E330", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E340", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E350", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E360", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E370", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E380", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E390", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E400", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E410", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E420", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E430", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E440", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E450", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E460", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E470", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E480", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E490", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E500", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E510", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E520", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E530", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E540", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E550", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E560", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E570", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E580", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E590", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E600", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E610", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E620", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E630", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E640", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E650", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E660", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E670", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E680", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E690", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E700", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E710", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E720", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E730", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E740", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E750", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E760", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E770", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E10", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E20", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E30", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E40", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E50", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E60", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E70", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E80", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E90", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E100", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E110", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E120", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E130", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E140", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E150", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E160", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E170", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E180", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E190", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E200", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E210", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E220", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E230", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E240", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E250", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E260", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E270", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E280", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E290", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E300", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E310", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E320", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E330", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E340", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E350", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E360", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E370", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E380", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E390", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E400", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E410", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E420", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E430", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E440", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E450", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E460", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E470", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E480", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E490", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E500", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E510", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E520", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E530", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E540", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E550", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E560", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E570", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E580", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E590", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E600", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E610", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E620", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E630", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E640", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E650", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E660", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E670", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E680", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E690", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E700", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E710", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E720", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E730", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E740", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E750", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E760", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E770", 3, root1.Envelope.Body.DDD_DDD);
             // E780 ends the first run. The advance-tax table rows are written between E780 and
             // E790, and moving them changes where they appear in the output.
-            WriteProperty(writer, edp, "001010", "E780", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E780", 3, root1.Envelope.Body.DDD_DDD);
 
             // DDD_DodatneVrsticeDohodkovODavkihPoznOpraviVtabeliNaP2
             outputLine = edp;
@@ -383,19 +383,19 @@ namespace Quataza.Serialization.Ddd.V001
             writer.WriteLine(outputLine);
 
             // The amount run resumes at E790 and ends at E890, after the table rows.
-            WriteProperty(writer, edp, "001010", "E790", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E800", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E810", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E820", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E830", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E840", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E850", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E860", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E870", 3, (object)root1.Envelope.Body.DDD_DDD);
-            WriteProperty(writer, edp, "001010", "E880", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E790", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E800", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E810", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E820", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E830", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E840", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E850", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E860", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E870", 3, root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E880", 3, root1.Envelope.Body.DDD_DDD);
             // E890 is the last line this method writes. The caller then appends attachments,
             // errors and the closing records.
-            WriteProperty(writer, edp, "001010", "E890", 3, (object)root1.Envelope.Body.DDD_DDD);
+            WriteProperty(writer, edp, "001010", "E890", 3, root1.Envelope.Body.DDD_DDD);
         }
     }
 }

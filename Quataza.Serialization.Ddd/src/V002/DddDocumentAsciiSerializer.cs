@@ -89,7 +89,7 @@ namespace Quataza.Serialization.Ddd.V002
 			v101 += AsciSerializer.Date(body.PeriodEnd);
 
 			// Informacija  o verziji obrazca
-			v101 += AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription((IRoot)v002Root).CobolVersion, 5);
+			v101 += AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(v002Root).CobolVersion, 5);
 
 			// Vir nastanka vloge
 			v101 += AsciSerializer.Origin(v002Root.MetaData.CreationOrgin);

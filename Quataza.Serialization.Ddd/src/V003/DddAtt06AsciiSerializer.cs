@@ -41,7 +41,7 @@ namespace Quataza.Serialization.Ddd.V003
             eib18 += "000";
             eib18 += "000";
             eib18 += "000";
-            eib18 += FixedLengthString(FormsLoader.GetFormDescription((IRoot) ddd).CobolVersion, 5);
+            eib18 += FixedLengthString(FormsLoader.GetFormDescription(ddd).CobolVersion, 5);
             eib18 += Date(dddDddData.PeriodStart);
             eib18 += Date(dddDddData.PeriodEnd);
             eib18 +="  ";

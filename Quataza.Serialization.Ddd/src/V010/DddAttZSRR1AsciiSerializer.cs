@@ -50,7 +50,7 @@ namespace Quataza.Serialization.Ddd.V010
             line += "000".PadLeft(3, '0');                    // ThirdQuaterType
             // The version from the form description is fixed to five characters so the date and
             // code columns after it keep their positions.
-            line += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription((IRoot)typedRoot).CobolVersion, 5);
+            line += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
             line += AsciSerializer.Date(typedRoot.Envelope.Body.DDD_DDD.PeriodStart);
             line += AsciSerializer.Date(typedRoot.Envelope.Body.DDD_DDD.PeriodEnd);
             line += AsciSerializer.FixedLengthStringInt(attZSRR1.Community, 4);

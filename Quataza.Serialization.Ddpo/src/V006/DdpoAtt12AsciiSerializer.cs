@@ -5,7 +5,7 @@ namespace Quataza.Serialization.Ddpo.V006 {
 	/// </summary>
 	internal class DdpoAtt12AsciiSerializer : Quataza.Serialization.Common.AsciSerializer {
 		public void Serialize(Quataza.Common.Interfaces.IAsciiStringWriter writer, Quataza.Common.Interfaces.IRoot root) {
-			Quataza.Classes.Ddpo.V006.Root root2 = (Quataza.Classes.Ddpo.V006.Root)(object)root;
+			Quataza.Classes.Ddpo.V006.Root root2 = (Quataza.Classes.Ddpo.V006.Root)root;
 			_ = root2.Envelope.Body.DOD_DDPO.Att12;
 			_ = root2.GetEdpTaxPayer().Item;
 			// Every record starts with this prefix: the taxpayer item, a one-digit economic zone
@@ -63,7 +63,7 @@ namespace Quataza.Serialization.Ddpo.V006 {
 				text2 += "000";
 				text2 += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(item.E10, 12);
 				text2 += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(item.E30, 12);
-				text2 += Enum((object)item.E40, 1);
+				text2 += Enum(item.E40, 1);
 				text2 += Quataza.Serialization.Common.AsciSerializer.Date(item.E50);
 				// E60 is scaled by 100 before it is written, so 1.25 is written as 125.00, while a
 				// null value stays null.
@@ -112,7 +112,7 @@ namespace Quataza.Serialization.Ddpo.V006 {
 				text2 += "000";
 				text2 += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(item2.E10, 12);
 				text2 += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(item2.E30, 12);
-				text2 += Enum((object)item2.E40, 1);
+				text2 += Enum(item2.E40, 1);
 				text2 += Quataza.Serialization.Common.AsciSerializer.Date(item2.E50);
 				val = item2.E60;
 				System.Nullable<decimal> num2;

@@ -5,7 +5,7 @@ namespace Quataza.Serialization.Ddpo.V006 {
 	/// </summary>
 	internal class DdpoAtt14AsciiSerializer : Quataza.Serialization.Common.AsciSerializer {
 		public void Serialize(Quataza.Common.Interfaces.IAsciiStringWriter writer, Quataza.Common.Interfaces.IRoot root) {
-			Quataza.Classes.Ddpo.V006.Root root2 = (Quataza.Classes.Ddpo.V006.Root)(object)root;
+			Quataza.Classes.Ddpo.V006.Root root2 = (Quataza.Classes.Ddpo.V006.Root)root;
 			_ = root2.Envelope.Body.DOD_DDPO.Att14;
 			_ = root2.GetEdpTaxPayer().Item;
 			string text = root2.GetEdpTaxPayer().Item + Quataza.Serialization.Common.AsciSerializer.FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Quataza.Serialization.Common.AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);

@@ -5,7 +5,7 @@ namespace Quataza.Serialization.Ddpo.V006 {
 	/// </summary>
 	internal class DdpoAtt18AsciiSerializer : Quataza.Serialization.Common.AsciSerializer {
 		public void Serialize(Quataza.Common.Interfaces.IAsciiStringWriter writer, Quataza.Common.Interfaces.IRoot root) {
-			Quataza.Classes.Ddpo.V006.Root root2 = (Quataza.Classes.Ddpo.V006.Root)(object)root;
+			Quataza.Classes.Ddpo.V006.Root root2 = (Quataza.Classes.Ddpo.V006.Root)root;
 			Quataza.Classes.Ddpo.V006.Att18 att = root2.Envelope.Body.DOD_DDPO.Att18;
 			_ = root2.GetEdpTaxPayer().Item;
 			string text = root2.GetEdpTaxPayer().Item + Quataza.Serialization.Common.AsciSerializer.FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Quataza.Serialization.Common.AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);

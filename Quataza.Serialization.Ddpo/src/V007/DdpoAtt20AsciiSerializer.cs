@@ -34,7 +34,7 @@ namespace Quataza.Serialization.Ddpo.V007
             // As in the other records, this extra "000" shifts everything after it three places to
             // the right of the position comments.
             Res += "000";
-            Res += FixedLengthString(FormsLoader.GetFormDescription((IRoot)data).CobolVersion, 5); //49-53
+            Res += FixedLengthString(FormsLoader.GetFormDescription(data).CobolVersion, 5); //49-53
             Res += Date(data2.Body.DOD_DDPO.PeriodStart);            //54-61
             Res += Date(data2.Body.DOD_DDPO.PeriodEnd);              //62-69
             Res += FixedLengthInt(data4.YearNorm, 4);                 //70-73

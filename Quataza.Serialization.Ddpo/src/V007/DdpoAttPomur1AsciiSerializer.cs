@@ -15,7 +15,7 @@ namespace Quataza.Serialization.Ddpo.V007
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			global::Quataza.Classes.Ddpo.V007.Root root2 = (global::Quataza.Classes.Ddpo.V007.Root)(object)root;
+			global::Quataza.Classes.Ddpo.V007.Root root2 = (global::Quataza.Classes.Ddpo.V007.Root)root;
 			AttPomur1 attPomur = root2.Envelope.Body.DOD_DDPO.AttPomur1;
 			string item = root2.GetEdpTaxPayer().Item;
 			// Every record starts with this prefix of taxpayer item, one-digit economic zone and
@@ -31,7 +31,7 @@ namespace Quataza.Serialization.Ddpo.V007
 			value += "000";
 			value += "000";
 			value += "000";
-			value += FixedLengthString(FormsLoader.GetFormDescription((IRoot)root2).CobolVersion, 5);
+			value += FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion, 5);
 			value += Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
 			value += Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
 			value += FixedLengthStringInt(root2.Envelope.Body.DOD_DDPO.AttPomur1.Community, 4);

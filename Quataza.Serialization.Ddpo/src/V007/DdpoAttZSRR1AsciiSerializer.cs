@@ -15,7 +15,7 @@ namespace Quataza.Serialization.Ddpo.V007
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			global::Quataza.Classes.Ddpo.V007.Root root2 = (global::Quataza.Classes.Ddpo.V007.Root)(object)root;
+			global::Quataza.Classes.Ddpo.V007.Root root2 = (global::Quataza.Classes.Ddpo.V007.Root)root;
 			AttZSRR1 attZSRR = root2.Envelope.Body.DOD_DDPO.AttZSRR1;
 			string item = root2.GetEdpTaxPayer().Item;
 			string text = root2.GetEdpTaxPayer().Item + FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
@@ -29,7 +29,7 @@ namespace Quataza.Serialization.Ddpo.V007
 			value += "000";
 			value += "000";
 			value += "000";
-			value += FixedLengthString(FormsLoader.GetFormDescription((IRoot)root2).CobolVersion, 5);
+			value += FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion, 5);
 			value += Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
 			value += Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
 			value += FixedLengthStringInt(attZSRR.Community, 4);
