@@ -216,7 +216,7 @@ namespace Quataza.BLL.Common
             {
                 case AppTypeEnum.FrontEnd:
 #if(MI)
-                    validationMode = ValidationMode.MEInputAssistant_DoNotValidateCalculations;
+                    validationMode = ValidationMode.FrontEnd;
                     break;
 #else
                     validationMode = ValidationMode.FrontEnd;
@@ -364,7 +364,7 @@ namespace Quataza.BLL.Common
             {
                 case AppTypeEnum.FrontEnd:
 #if(MI)
-                    validationMode = ValidationMode.MEInputAssistant_DoNotValidateCalculations;
+                    validationMode = ValidationMode.FrontEnd;
                     break;
 #else
                     validationMode = ValidationMode.FrontEnd;
@@ -717,7 +717,7 @@ namespace Quataza.BLL.Common
                             {
                                 DocumentErrorsError error = new DocumentErrorsError();
                                 error.Message = "POZOR! Obračun za tega zavezanca z istim obdobjem že obstaja v vaši evidenci";
-                                error.Type = ErrorType.Warning;
+                                error.Type = ErrorType.NonCritical;
                                 result.AddError(error);
                                 outputEconomicZone = true;
                             }
@@ -744,7 +744,7 @@ namespace Quataza.BLL.Common
                                 {
                                     DocumentErrorsError error = new DocumentErrorsError();
                                     error.Message = "POZOR! Obračun za tega zavezanca z istim obdobjem in isto šifro poslovanja v ekonomski coni že obstaja v vaši evidenci";
-                                    error.Type = ErrorType.Warning;
+                                    error.Type = ErrorType.NonCritical;
                                     result.AddError(error);
                                     outputEconomicZone = true;
                                 }

@@ -11,21 +11,7 @@ namespace Quataza.Common
 	{
 		Critical,
 		NonCritical,
-		PrefilledMismatch,
-		Error = Critical,
-		Warning = NonCritical,
-		ERROR = Critical,
-		Control = Critical, ErrorBackAndFront = Critical, Invalid = Critical, Regular = Critical, Unknown = Critical,
-		BACK = Critical, XSD = Critical, def = Critical, SchemaValidation = Critical, ErrorForBackEnd = Critical,
-		ToFinish = Critical, NASPInternal = Critical, ErrorForBackEndAndForOther = Critical, Fatal = Critical,
-		User = Critical, MAJOR_WARNING = Critical, Business = Critical, Backend = Critical,
-		ErrorForFrontendAndBackend = Critical, Mandatory = Critical, FormalNotValid = Critical,
-		HardValidation = Critical, MustCorrectToSend = Critical, Obligation = Critical, Block = Critical,
-		ErrorForBackend = Critical, FatalError = Critical, Technical = Critical, FatalValidation = Critical,
-		WARN = NonCritical, Info = NonCritical, WarningForOther = NonCritical, WarningBack = NonCritical,
-		WARNING = NonCritical, CODE_ERROR = NonCritical, FATAL = NonCritical, BackendWarning = NonCritical,
-		WarningForUser = NonCritical, DataMissing = NonCritical, WarningForAll = NonCritical, ToWarn = NonCritical,
-		INFO = NonCritical, None = NonCritical
+		PrefilledMismatch
 	}
 
 	[XmlType(Namespace = "http://edavki.durs.si/Documents/Schemas/EDP-Common-1.xsd", IncludeInSchema = false)]

@@ -303,7 +303,7 @@ namespace Quataza.UI.Common
                         {
                             switch (formatAttribute.FormatType)
                             {
-                                case FormatTypeEnum.STRING:
+                                case FormatTypeEnum.String:
                                     // Text columns with a lookup or an enum type keep their combo
                                     // and get no length limit or multi-line cells.
                                     if (lookupAttribute != null ||
@@ -316,7 +316,7 @@ namespace Quataza.UI.Common
                                         col.CellMultiLine = DefaultableBoolean.True;
                                     }
                                     break;
-                                case FormatTypeEnum.AMOUNT_IN_FORM_CURRENCY:
+                                case FormatTypeEnum.Currency:
                                     // The form's currency picks the digits. With SIT (N0),
                                     // 1234.5 shows as 1,235 in an English culture; with EUR (N2)
                                     // it shows as 1,234.50. Any other currency leaves Format
@@ -338,7 +338,7 @@ namespace Quataza.UI.Common
                                     col.Width = 96;
                                     break;
 
-                                case FormatTypeEnum.AMOUNT:
+                                case FormatTypeEnum.Decimal:
                                     // FractionDigitsNullable sets the digits, so a value of 3
                                     // gives N3 and 1.2345 shows as 1.235; without it, N2 is used.
                                     if (formatAttribute.FractionDigitsNullable.HasValue)
@@ -352,14 +352,14 @@ namespace Quataza.UI.Common
                                     col.CellAppearance.TextHAlign = HAlign.Right;
 
                                     break;
-                                case FormatTypeEnum.PERCENTAGE:
+                                case FormatTypeEnum.PositivePercent:
                                     if (formatAttribute.FractionDigitsNullable.HasValue)
                                         col.Format = "N" + formatAttribute.FractionDigitsNullable.Value;
                                     else
                                         col.Format = "N2";
                                     col.CellAppearance.TextHAlign = HAlign.Right;
                                     break;
-                                case FormatTypeEnum.TIME:
+                                case FormatTypeEnum.Int:
                                     // Time columns accept at most 8 characters and show as a whole
                                     // number in a 60-pixel column.
                                     col.MaxLength = 8;

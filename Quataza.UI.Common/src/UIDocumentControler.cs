@@ -521,7 +521,7 @@ namespace Quataza.UI.Common
                         ne morejo zaznati. Pri ločitvi WireEvents začnemo nadzorovati 
                         spremembe podatkov, ki so posledica ročnega vnosa.
                         */
-                    CalculatorControler.GlobalCalculator.WireEvents(Root, CalculateModeEnum.eNormal);
+                    CalculatorControler.GlobalCalculator.WireEvents(Root, CalculateModeEnum.Calculate);
 
                     //obrazec na novo odprt ali izbran iz kataloga
                     if (root.MetaData.DocStatus == DocStatusEnum.Draft)

@@ -67,7 +67,7 @@ namespace Quataza.UI.Ddd
 		/// </summary>
 		internal static void ListTypesOfDocument(SilComboBox combo, DateTime periodEnd, IRoot root)
 		{
-			combo.DataSource = TypeOfDocumentLoader.GetTypeOfDocumentThis(periodEnd, (Config.AppType != AppTypeEnum.web || root.MetaData.ReceivedOn == null) ? DateTime.Today : root.MetaData.ReceivedOn.Value).ToArray();
+			combo.DataSource = TypeOfDocumentLoader.GetTypeOfDocumentThis(periodEnd, (Config.AppType != AppTypeEnum.BackEnd || root.MetaData.ReceivedOn == null) ? DateTime.Today : root.MetaData.ReceivedOn.Value).ToArray();
 		}
 
 		/// <summary>One radio button per named value of the enum field, in a group of their own.</summary>

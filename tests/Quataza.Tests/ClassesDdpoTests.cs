@@ -158,13 +158,13 @@ namespace Quataza.Tests
 		{
 			IRoot v001 = Pelias.EmptyRoot(1);
 			v001.ReadTaxSubject(Pelias.Company(), Pelias.PeriodOf(1));
-			v001.SetEconomicZone(EconomicZoneEnum.EconomicRB);
+			v001.SetEconomicZone(EconomicZoneEnum.Zone2);
 			Assert.Equal(EconomicZoneEnum.Zone2, v001.GetDocumentKey().EconomicZone);
 			Assert.Equal(2, ((V001.Root)v001).Envelope.Body.DOD_DDPO.EconomicZoneNo);
 
 			IRoot v009 = Pelias.EmptyRoot(9);
 			v009.ReadTaxSubject(Pelias.Company(), Pelias.PeriodOf(9));
-			v009.SetEconomicZone(EconomicZoneEnum.EconomicRB);
+			v009.SetEconomicZone(EconomicZoneEnum.Zone2);
 			Assert.Equal(EconomicZoneEnum.NoZone, v009.GetDocumentKey().EconomicZone);
 		}
 

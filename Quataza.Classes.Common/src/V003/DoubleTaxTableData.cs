@@ -39,7 +39,7 @@ namespace Quataza.Classes.Common.V003
         }
         
         // Nullable properties----------------------
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Izvzeti prihodek", 2, ShortDoc = true)]
         [Caption("Skupaj za vse države - Znesek izvzetega prihodka", 1, Doc = true)]
         [Caption("3", 0, ShortCut = true)]
@@ -64,7 +64,7 @@ namespace Quataza.Classes.Common.V003
         /// <summary>
         /// The ShortDoc caption says income while this property holds the expenses total.
         /// </summary>
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("4", 0, ShortCut = true)]
         [XmlElement(Order=2)]
         [Caption("Skupaj za vse države - Znesek izvzetega odhodka", 1, Doc = true)]
@@ -150,7 +150,7 @@ namespace Quataza.Classes.Common.V003
             }
             
             // Nullable properties----------------------
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("3", 0, ShortCut = true)]
             [XmlElement(Order=2)]
             [Caption("Skupaj", 1)]
@@ -173,7 +173,7 @@ namespace Quataza.Classes.Common.V003
             [Caption("4", 0, ShortCut = true)]
             [XmlElement(Order=3)]
             [Caption("Skupaj", 1)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Skupaj za državo - Znesek izvzetega odhodka", 2, ShortDoc = true, Doc = true)]
             public decimal? ExcludedExpensesSum
             {
@@ -229,7 +229,7 @@ namespace Quataza.Classes.Common.V003
             // Nullable properties----------------------
             [Caption("3", 0, ShortCut = true)]
             [XmlElement(Order=1)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Znesek izvzetega prihodka", 1, Doc = true)]
             [Caption("Izvzeti prihodek", 2, ShortDoc = true)]
             public decimal? ExcludedIncome 
@@ -247,7 +247,7 @@ namespace Quataza.Classes.Common.V003
                 }
             }
             
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("4", 0, ShortCut = true)]
             [XmlElement(Order=2)]
             [Caption("Znesek izvzetega odhodka", 1, Doc = true)]

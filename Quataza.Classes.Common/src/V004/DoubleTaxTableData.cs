@@ -40,7 +40,7 @@ namespace Quataza.Classes.Common.V004
         
         // Nullable properties----------------------
         [Caption("Izvzeti prihodek", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Skupaj za vse države - Znesek izvzetega prihodka", 1, Doc = true)]
         [XmlElement(Order=1)]
         [Caption("3", 0, ShortCut = true)]
@@ -68,7 +68,7 @@ namespace Quataza.Classes.Common.V004
         /// name comes from the property name, not from the caption.
         /// </summary>
         [Caption("Izvzeti dohodek", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Skupaj za vse države - Znesek izvzetega odhodka", 1, Doc = true)]
         [XmlElement(Order=2)]
         [Caption("4", 0, ShortCut = true)]
@@ -162,7 +162,7 @@ namespace Quataza.Classes.Common.V004
             [Caption("Skupaj za državo - Znesek izvzetega prihodka", 2, ShortDoc = true, Doc = true)]
             [Caption("3", 0, ShortCut = true)]
             [Caption("Skupaj", 1)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? ExcludedIncomeSum 
             { 
                 get { return _excludedIncomeSum; }
@@ -183,7 +183,7 @@ namespace Quataza.Classes.Common.V004
             [XmlElement(Order=3)]
             [Caption("4", 0, ShortCut = true)]
             [Caption("Skupaj", 1)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? ExcludedExpensesSum
             {
                 get { return _excludedExpensesSum; }
@@ -247,7 +247,7 @@ namespace Quataza.Classes.Common.V004
             [Caption("Izvzeti prihodek", 2, ShortDoc = true)]
             [XmlElement(Order=1)]
             [Caption("3", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? ExcludedIncome 
             { 
                 get { return _excludedIncome; }
@@ -268,7 +268,7 @@ namespace Quataza.Classes.Common.V004
             [Caption("Izvzeti dohodek", 2, ShortDoc = true)]
             [XmlElement(Order=2)]
             [Caption("4", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? ExcludedExpenses
             {
                 get { return _excludedExpenses; }

@@ -26,7 +26,7 @@ namespace Quataza.Classes.Common.V005
         /// Order 2 places this total after the country list and the income total in the XML;
         /// changing Order values changes the element sequence the serializer writes and expects.
         /// </summary>
-        [XmlElement(Order=2), Caption("Skupaj za vse države - Znesek izvzetega odhodka", 1, Doc=true), Caption("Izvzeti dohodek", 2, ShortDoc=true), Caption("4", 0, ShortCut=true), Format(FormatTypeEnum.Number)]
+        [XmlElement(Order=2), Caption("Skupaj za vse države - Znesek izvzetega odhodka", 1, Doc=true), Caption("Izvzeti dohodek", 2, ShortDoc=true), Caption("4", 0, ShortCut=true), Format(FormatTypeEnum.Decimal)]
         public decimal? ExcludedExpensesSum
         {
             get
@@ -48,7 +48,7 @@ namespace Quataza.Classes.Common.V005
             }
         }
 
-        [Caption("Izvzeti prihodek", 2, ShortDoc=true), XmlElement(Order=1), Caption("Skupaj za vse države - Znesek izvzetega prihodka", 1, Doc=true), Caption("3", 0, ShortCut=true), Format(FormatTypeEnum.Number)]
+        [Caption("Izvzeti prihodek", 2, ShortDoc=true), XmlElement(Order=1), Caption("Skupaj za vse države - Znesek izvzetega prihodka", 1, Doc=true), Caption("3", 0, ShortCut=true), Format(FormatTypeEnum.Decimal)]
         public decimal? ExcludedIncomeSum
         {
             get
@@ -102,7 +102,7 @@ namespace Quataza.Classes.Common.V005
             /// Country total of exempted expenses, stored independently of the income rows below;
             /// nothing here keeps it equal to their sum.
             /// </summary>
-            [Format(FormatTypeEnum.Number), Caption("4", 0, ShortCut=true), Caption("Skupaj", 1), Caption("Skupaj za državo - Znesek izvzetega odhodka", 2, ShortDoc=true, Doc=true), XmlElement(Order=3)]
+            [Format(FormatTypeEnum.Decimal), Caption("4", 0, ShortCut=true), Caption("Skupaj", 1), Caption("Skupaj za državo - Znesek izvzetega odhodka", 2, ShortDoc=true, Doc=true), XmlElement(Order=3)]
             public decimal? ExcludedExpensesSum
             {
                 get
@@ -120,7 +120,7 @@ namespace Quataza.Classes.Common.V005
                 }
             }
 
-            [Format(FormatTypeEnum.Number), Caption("Skupaj za državo - Znesek izvzetega prihodka", 2, ShortDoc=true, Doc=true), XmlElement(Order=2), Caption("3", 0, ShortCut=true), Caption("Skupaj", 1)]
+            [Format(FormatTypeEnum.Decimal), Caption("Skupaj za državo - Znesek izvzetega prihodka", 2, ShortDoc=true, Doc=true), XmlElement(Order=2), Caption("3", 0, ShortCut=true), Caption("Skupaj", 1)]
             public decimal? ExcludedIncomeSum
             {
                 get
@@ -204,7 +204,7 @@ namespace Quataza.Classes.Common.V005
             /// Order 2 puts expenses after the income amount, matching the country and overall
             /// totals.
             /// </summary>
-            [Format(FormatTypeEnum.Number), Caption("Znesek izvzetega odhodka", 1, Doc=true), XmlElement(Order=2), Caption("Izvzeti dohodek", 2, ShortDoc=true), Caption("4", 0, ShortCut=true)]
+            [Format(FormatTypeEnum.Decimal), Caption("Znesek izvzetega odhodka", 1, Doc=true), XmlElement(Order=2), Caption("Izvzeti dohodek", 2, ShortDoc=true), Caption("4", 0, ShortCut=true)]
             public decimal? ExcludedExpenses
             {
                 get
@@ -222,7 +222,7 @@ namespace Quataza.Classes.Common.V005
                 }
             }
 
-            [XmlElement(Order=1), Caption("Znesek izvzetega prihodka", 1, Doc=true), Caption("Izvzeti prihodek", 2, ShortDoc=true), Caption("3", 0, ShortCut=true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order=1), Caption("Znesek izvzetega prihodka", 1, Doc=true), Caption("Izvzeti prihodek", 2, ShortDoc=true), Caption("3", 0, ShortCut=true), Format(FormatTypeEnum.Decimal)]
             public decimal? ExcludedIncome
             {
                 get

@@ -25,7 +25,7 @@ namespace Quataza.Classes.Common.V007
         /// Order 2 places this total last in the XML; altering Order values changes the element
         /// sequence.
         /// </summary>
-        [Caption("Izvzeti dohodek", 2, ShortDoc=true), Caption("Skupaj za vse države - Znesek izvzetega odhodka", 1, Doc=true), XmlElement(Order=2), Caption("4", 0, ShortCut=true), Format(FormatTypeEnum.Number)]
+        [Caption("Izvzeti dohodek", 2, ShortDoc=true), Caption("Skupaj za vse države - Znesek izvzetega odhodka", 1, Doc=true), XmlElement(Order=2), Caption("4", 0, ShortCut=true), Format(FormatTypeEnum.Decimal)]
         public decimal? ExcludedExpensesSum
         {
             get
@@ -47,7 +47,7 @@ namespace Quataza.Classes.Common.V007
             }
         }
 
-        [XmlElement(Order=1), Caption("Skupaj za vse države - Znesek izvzetega prihodka", 1, Doc=true), Caption("3", 0, ShortCut=true), Caption("Izvzeti prihodek", 2, ShortDoc=true), Format(FormatTypeEnum.Number)]
+        [XmlElement(Order=1), Caption("Skupaj za vse države - Znesek izvzetega prihodka", 1, Doc=true), Caption("3", 0, ShortCut=true), Caption("Izvzeti prihodek", 2, ShortDoc=true), Format(FormatTypeEnum.Decimal)]
         public decimal? ExcludedIncomeSum
         {
             get
@@ -101,7 +101,7 @@ namespace Quataza.Classes.Common.V007
             /// Country expense total, stored separately from the income rows; nothing here keeps it
             /// equal to their sum.
             /// </summary>
-            [XmlElement(Order=3), Caption("4", 0, ShortCut=true), Caption("Skupaj", 1), Caption("Skupaj za državo - Znesek izvzetega odhodka", 2, ShortDoc=true, Doc=true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order=3), Caption("4", 0, ShortCut=true), Caption("Skupaj", 1), Caption("Skupaj za državo - Znesek izvzetega odhodka", 2, ShortDoc=true, Doc=true), Format(FormatTypeEnum.Decimal)]
             public decimal? ExcludedExpensesSum
             {
                 get
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Common.V007
                 }
             }
 
-            [Format(FormatTypeEnum.Number), Caption("Skupaj za državo - Znesek izvzetega prihodka", 2, ShortDoc=true, Doc=true), Caption("3", 0, ShortCut=true), Caption("Skupaj", 1), XmlElement(Order=2)]
+            [Format(FormatTypeEnum.Decimal), Caption("Skupaj za državo - Znesek izvzetega prihodka", 2, ShortDoc=true, Doc=true), Caption("3", 0, ShortCut=true), Caption("Skupaj", 1), XmlElement(Order=2)]
             public decimal? ExcludedIncomeSum
             {
                 get
@@ -198,7 +198,7 @@ namespace Quataza.Classes.Common.V007
             private decimal? _excludedIncome;
             private string _incomeType;
 
-            [XmlElement(Order=2), Caption("Znesek izvzetega odhodka", 1, Doc=true), Caption("Izvzeti dohodek", 2, ShortDoc=true), Caption("4", 0, ShortCut=true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order=2), Caption("Znesek izvzetega odhodka", 1, Doc=true), Caption("Izvzeti dohodek", 2, ShortDoc=true), Caption("4", 0, ShortCut=true), Format(FormatTypeEnum.Decimal)]
             public decimal? ExcludedExpenses
             {
                 get
@@ -216,7 +216,7 @@ namespace Quataza.Classes.Common.V007
                 }
             }
 
-            [Caption("Znesek izvzetega prihodka", 1, Doc=true), Caption("Izvzeti prihodek", 2, ShortDoc=true), XmlElement(Order=1), Caption("3", 0, ShortCut=true), Format(FormatTypeEnum.Number)]
+            [Caption("Znesek izvzetega prihodka", 1, Doc=true), Caption("Izvzeti prihodek", 2, ShortDoc=true), XmlElement(Order=1), Caption("3", 0, ShortCut=true), Format(FormatTypeEnum.Decimal)]
             public decimal? ExcludedIncome
             {
                 get

@@ -136,7 +136,7 @@ namespace Quataza.Classes.Common.V009
             [Caption("Država", 1, ShortDoc = true, Doc = true)]
             [Caption("Država, v kateri imajo izvzeti prihodki vir", 2)]
             [Caption("Država, v kateri so obdavčeni izvzeti dobički ali deli dobičkov", 3)]
-            [Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
             [XmlElement(Order = 0)]
             public string CountryCode
             {
@@ -256,7 +256,7 @@ namespace Quataza.Classes.Common.V009
             private string _incomeType;
             [Caption("2", 0, ShortCut = true)]
             [Caption("Vrsta dohodka", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, AverageChars = 20, MinChars = 1, MaxChars = 100, Required = true)]
+            [Format(FormatTypeEnum.String, AverageChars = 20, MinChars = 1, MaxChars = 100, Required = true)]
             [XmlElement(Order = 0)]
             public string IncomeType
             {

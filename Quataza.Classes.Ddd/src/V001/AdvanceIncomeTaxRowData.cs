@@ -23,7 +23,7 @@ namespace Quataza.Classes.Ddd.V001
             /// </summary>
             [CaptionAttribute("Nad", ShortDoc = true, Doc = true)]
             [System.Xml.Serialization.XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -39,7 +39,7 @@ namespace Quataza.Classes.Ddd.V001
             }
 
             [CaptionAttribute("Do", ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElement(Order = 1)]
             public decimal? E20 
             {
@@ -56,7 +56,7 @@ namespace Quataza.Classes.Ddd.V001
             }
 
             [CaptionAttribute("Znesek davka", ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElement(Order = 2)]
             public decimal? E30 
             {
@@ -77,7 +77,7 @@ namespace Quataza.Classes.Ddd.V001
             /// before it is stored.
             /// </summary>
             [CaptionAttribute("Stopnja davka", ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             [System.Xml.Serialization.XmlElement(Order = 3)]
             public decimal? E40 
             {

@@ -32,7 +32,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("1", 1)]
             [Caption("Od", 2)]
             [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart
             {
                 get
@@ -60,7 +60,7 @@ namespace Quataza.Classes.Ddd.V001
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd
             {
                 get
@@ -88,7 +88,7 @@ namespace Quataza.Classes.Ddd.V001
             [XmlElement(Order = 2)]
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true)]
-            [Format(FormatTypeEnum.Num2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10
             {
                 get
@@ -120,7 +120,7 @@ namespace Quataza.Classes.Ddd.V001
             [XmlElement(Order = 3)]
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true)]
-            [Format(FormatTypeEnum.Num2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20
             {
                 get
@@ -148,7 +148,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Skupaj nepokrita davčna izguba", 2, Doc = true)]
             [Caption("4 = 2 + 3", 1)]
-            [Format(FormatTypeEnum.Num2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E30
             {
                 get
@@ -177,7 +177,7 @@ namespace Quataza.Classes.Ddd.V001
             [XmlElement(Order = 5)]
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Pokrivanje davčne izgube v dav. obdobju n", 1, Doc = true)]
-            [Format(FormatTypeEnum.Num2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E40
             {
                 get
@@ -207,7 +207,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("6 = 4 – 5", 1)]
             [Caption("Ostanek nepokrite davčne izgube", 2 , Doc = true)]
-            [Format(FormatTypeEnum.Num2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E50
             {
                 get

@@ -128,7 +128,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true)]
         [Caption("Skupaj 2", 2, ShortDoc = true)]
         [Caption("Skupaj", 3)]
-        [Format(FormatTypeEnum.Num2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 8)]
         public decimal? E10Sum
         {
@@ -162,7 +162,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("3", ShortCut = true)]
         [Caption("Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Num2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 9)]
         public decimal? E20Sum
         {
@@ -193,7 +193,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Skupaj - Skupaj nepokrita davčna izguba", 1, Doc = true)]
         [Caption("Skupaj 4", 2, ShortDoc = true)]
         [Caption("4 = 2 + 3", 3)]
-        [Format(FormatTypeEnum.Num2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 10)]
         public decimal? E30Sum
         {
@@ -223,7 +223,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("5", ShortCut = true)]
         [Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju n", 1, Doc = true)]
         [Caption("Skupaj 5", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Num2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 11)]
         public decimal? E40Sum
         {
@@ -254,7 +254,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Skupaj - Ostanek nepokrite davčne izgube", 1, Doc = true)]
         [Caption("Skupaj 6", 2, ShortDoc = true)]
         [Caption("6 = 4 - 5", 3)]
-        [Format(FormatTypeEnum.Num2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 12)]
         public decimal? E50Sum
         {

@@ -61,7 +61,7 @@ namespace Quataza.Classes.Ddd.V001
       [CaptionAttribute("Obdobje od", 3, Doc = true, ShortDoc = true)]
       [CaptionAttribute("Davčno obdobje", 0)]
       [CaptionAttribute("1", 1)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       public DateTime? PeriodStart
       {
         get
@@ -85,7 +85,7 @@ namespace Quataza.Classes.Ddd.V001
       [XmlElement(Order = 1)]
       [CaptionAttribute("Do", 0)]
       [CaptionAttribute("Obdobje do", 1, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       public DateTime? PeriodEnd
       {
         get
@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddd.V001
       [XmlElement(Order = 2)]
       [CaptionAttribute("2", 0, ShortDoc = true, ShortCut = true)]
       [CaptionAttribute("20 odstotkov investiranega zneska tekočega obdobja", 1, Doc = true)]
-      [Format(FormatTypeEnum.Numeric)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E10
       {
         get
@@ -136,7 +136,7 @@ namespace Quataza.Classes.Ddd.V001
       [XmlElement(Order = 3)]
       [CaptionAttribute("3", 0, ShortDoc = true, ShortCut = true)]
       [CaptionAttribute("Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
-      [Format(FormatTypeEnum.Numeric)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E20
       {
         get
@@ -159,7 +159,7 @@ namespace Quataza.Classes.Ddd.V001
       [XmlElement(Order = 4)]
       [CaptionAttribute("4", 0, ShortDoc = true, ShortCut = true)]
       [CaptionAttribute("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc = true)]
-      [Format(FormatTypeEnum.Numeric)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E30
       {
         get
@@ -184,7 +184,7 @@ namespace Quataza.Classes.Ddd.V001
       [XmlElement(Order = 5)]
       [CaptionAttribute("5", 0, ShortDoc = true, ShortCut = true)]
       [CaptionAttribute("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 1, Doc = true)]
-      [Format(FormatTypeEnum.Numeric)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E40
       {
         get
@@ -207,7 +207,7 @@ namespace Quataza.Classes.Ddd.V001
       [XmlElement(Order = 6)]
       [CaptionAttribute("6", 0, ShortDoc = true, ShortCut = true)]
       [CaptionAttribute("Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
-      [Format(FormatTypeEnum.Numeric)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E50
       {
         get
@@ -231,7 +231,7 @@ namespace Quataza.Classes.Ddd.V001
       [CaptionAttribute("7", 0, ShortDoc = true, ShortCut = true)]
       [CaptionAttribute("Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
       [CaptionAttribute("7 = 2+3-4+5+6", 1)]
-      [Format(FormatTypeEnum.Numeric)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E60
       {
         get
@@ -257,7 +257,7 @@ namespace Quataza.Classes.Ddd.V001
       [XmlElement(Order = 8)]
       [CaptionAttribute("8", 0, ShortDoc = true, ShortCut = true)]
       [CaptionAttribute("Koriščenje davčne olajšave v letu n", 1, Doc = true)]
-      [Format(FormatTypeEnum.Numeric)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E70
       {
         get
@@ -281,7 +281,7 @@ namespace Quataza.Classes.Ddd.V001
       [CaptionAttribute("9", 0, ShortDoc = true, ShortCut = true)]
       [CaptionAttribute("Neizkoriščeni del dav. ol.", 2, Doc = true)]
       [CaptionAttribute("9 = 7 - 8", 1)]
-      [Format(FormatTypeEnum.Numeric)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E80
       {
         get
@@ -497,7 +497,7 @@ namespace Quataza.Classes.Ddd.V001
     [CaptionAttribute("Skupaj - 20 odstotkov investiranega zneska tekočega obdobja", 1, Doc = true)]
     [CaptionAttribute("Skupaj 2", 2, ShortDoc = true)]
     [CaptionAttribute("Skupaj", 3)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E10Sum
     {
       get
@@ -523,7 +523,7 @@ namespace Quataza.Classes.Ddd.V001
     [CaptionAttribute("3", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
     [CaptionAttribute("Skupaj 3", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E20Sum
     {
       get
@@ -547,7 +547,7 @@ namespace Quataza.Classes.Ddd.V001
     [CaptionAttribute("4", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc = true)]
     [CaptionAttribute("Skupaj 4", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E30Sum
     {
       get
@@ -573,7 +573,7 @@ namespace Quataza.Classes.Ddd.V001
     [CaptionAttribute("5", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 2, Doc = true)]
     [CaptionAttribute("Skupaj 5", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E40Sum
     {
       get
@@ -597,7 +597,7 @@ namespace Quataza.Classes.Ddd.V001
     [CaptionAttribute("6", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti ", 1, Doc = true)]
     [CaptionAttribute("Skupaj 6", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E50Sum
     {
       get
@@ -621,7 +621,7 @@ namespace Quataza.Classes.Ddd.V001
     [CaptionAttribute("7", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
     [CaptionAttribute("Skupaj 7", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E60Sum
     {
       get
@@ -647,7 +647,7 @@ namespace Quataza.Classes.Ddd.V001
     [CaptionAttribute("8", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj - Koriščenje davčne olajšave v letu n", 2, Doc = true)]
     [CaptionAttribute("Skupaj 8", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E70Sum
     {
       get
@@ -672,7 +672,7 @@ namespace Quataza.Classes.Ddd.V001
     [CaptionAttribute("Skupaj - Neizkoriščeni del dav. ol.", 2, Doc = true)]
     [CaptionAttribute("Skupaj 9", 3, ShortDoc = true)]
     [CaptionAttribute("9 = 7 - 8", 1)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E80Sum
     {
       get

@@ -150,7 +150,7 @@ namespace Quataza.Classes.Ddd.V001
 			[Caption("5", 0, ShortCut = true)]
 			[Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
 			[Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			public DateTime? EmploymentDate
 			{
 				get { return _employmentDate; }
@@ -274,7 +274,7 @@ namespace Quataza.Classes.Ddd.V001
 			[Caption("4", 0, ShortCut = true)]
 			[Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
 			[Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			public DateTime? EmploymentDate
 			{
 				get { return _employmentDate; }
@@ -428,7 +428,7 @@ namespace Quataza.Classes.Ddd.V001
 			[Caption("5", 0, ShortCut = true)]
 			[Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
 			[Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			public DateTime? EmploymentDate
 			{
 				get { return _employmentDate; }

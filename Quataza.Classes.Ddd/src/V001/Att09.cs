@@ -66,7 +66,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("4", 8)]
         [Caption("Znesek donacij v davčnem obdobju", 6)]
         [XmlElement(Order=0)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E10
         {
             // Rounds first, then asks OnPropertyChanging for permission. A refused change leaves
@@ -103,7 +103,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Dobrodelni nameni", 1, Doc = true, ShortDoc = true)]
         [Caption("2", 0, ShortCut = true)]
         [XmlElement(Order = 1)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E20
         {
             // Same steps as E10: round under the name "E20", ask OnPropertyChanging, then store
@@ -131,7 +131,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Znanstveni nameni", 1, Doc = true, ShortDoc = true)]
         [Caption("3", 0, ShortCut = true)]
         [XmlElement(Order = 2)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30
         {
             // Same steps as E10, using the name "E30" for rounding and for both change calls.
@@ -156,7 +156,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Vzgojno-izobraževalni nameni", 1, Doc = true, ShortDoc = true)]
         [Caption("4", 0, ShortCut = true)]
         [XmlElement(Order = 3)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E40
         {
             // Same steps as E10, using the name "E40". Order 3 puts this element fourth in the
@@ -182,7 +182,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Športni nameni", 1, Doc = true, ShortDoc = true)]
         [Caption("5", 0, ShortCut = true)]
         [XmlElement(Order = 4)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E50
         {
             // Same steps as E10, using the name "E50".
@@ -207,7 +207,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Kulturni nameni", 1, Doc = true, ShortDoc = true)]
         [Caption("6", 0, ShortCut = true)]
         [XmlElement(Order = 5)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E60
         {
             // Same steps as E10, using the name "E60". Assigning null passes null to RoundUp and
@@ -233,7 +233,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Ekološki nameni", 1, Doc = true, ShortDoc = true)]
         [Caption("7", 0, ShortCut = true)]
         [XmlElement(Order = 6)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E70
         {
             // Same steps as E10, using the name "E70".
@@ -258,7 +258,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Religiozni nameni", 1, Doc = true, ShortDoc = true)]
         [Caption("8", 0, ShortCut = true)]
         [XmlElement(Order = 7)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E80
         {
             // Same steps as E10, using the name "E80". This is the last purpose line counted in
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Skupaj (1 - 8) - Znesek donacij v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj (1 - 8)", 2, ShortDoc = true)]
         [XmlElement(Order = 8)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? Sum1
         {
             // Sum1 is assigned like any line amount, and setting E10 to E80 leaves it untouched.
@@ -314,7 +314,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Kontr.p.-0,3% prih.", 1, ShortDoc = true)]
         [Caption("Kontrolni podatek – 0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 0, Doc = true)]
         [XmlElement(Order = 9)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? CheckSum1
         {
             // Stored and serialized like the other amounts. Order 9 places it directly after Sum1
@@ -344,7 +344,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Izplačila političnim strankam", 1, Doc = true, ShortDoc = true)]
         [Caption("9", 0, ShortCut = true)]
         [XmlElement(Order = 10)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E90
         {
             // Same steps as E10, using the name "E90". Order 10 starts the Table B elements right
@@ -371,7 +371,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Izplačila reprezentativnim sindikatom", 1, Doc = true)]
         [Caption("10", 0, ShortCut = true)]
         [XmlElement(Order = 11)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E100
         {
             // Same steps as E10, using the name "E100".
@@ -396,7 +396,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Skupaj", 0)]
         [Caption("Skupaj (9 in 10) - Znesek donacij v davčnem obdobju", 1, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 12)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? Sum2
         {
             // Sum2 is not derived from E90 and E100. For example, E90 = 200 and E100 = 300 leave
@@ -424,7 +424,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Kontr.p.-3x plače", 1, ShortDoc = true)]
         [Caption("Kontrolni podatek – znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu", 0, Doc = true)]
         [XmlElement(Order = 13)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? CheckSum2
         {
             // Stored control amount for Table B, serialized last with Order 13.

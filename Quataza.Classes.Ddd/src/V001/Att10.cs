@@ -169,7 +169,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Ponovni preračun za obdobje od", 3)]
             [Caption("Od", 1)]
             [Caption("Obdobje od", 2, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodStart
             {
                 get { return this._periodStart; }
@@ -188,7 +188,7 @@ namespace Quataza.Classes.Ddd.V001
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodEnd
             {
                 get { return this._periodEnd; }
@@ -501,7 +501,7 @@ namespace Quataza.Classes.Ddd.V001
             [XmlElement(Order = 2)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.StopnjaDavka)]
+            [Format(FormatTypeEnum.PositivePercent)]
             public decimal? E20
             {
                 get { return this._e20; }
@@ -544,7 +544,7 @@ namespace Quataza.Classes.Ddd.V001
             [XmlElement(Order = 4)]
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
-            [Format(FormatTypeEnum.StopnjaDavka)]
+            [Format(FormatTypeEnum.PositivePercent)]
             public decimal? E40
             {
                 get { return this._e40; }

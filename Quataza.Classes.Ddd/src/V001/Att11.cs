@@ -101,7 +101,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Obdobje odbitka tujega davka - Od", 1)]
             [Caption("Od", 2)]
             [Caption("Obodbje od", 3, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodStart
             {
                 get { return this._periodStart; }
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Ddd.V001
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("Obodbje do", 2, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodEnd
             {
                 get { return this._periodEnd; }

@@ -66,7 +66,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Davčno priznani prihodki iz naslova oddajanja premoženja v najem", 1, Doc = true)]
             [Caption("1.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.currency_dual)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10
             {
                 set
@@ -95,7 +95,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Davčno priznani odhodki iz naslova oddajanja premoženja v najem", 1, Doc = true)]
             [Caption("2.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.currency_dual)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E20
             {
                 set
@@ -122,7 +122,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Davčna osnova (1 – 2)", 1, Doc = true)]
             [Caption("3.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.currency_dual)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E30
             {
                 set
@@ -148,7 +148,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Povečanje davčne osnove", 1, Doc = true)]
             [Caption("4.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.currency_dual)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E40
             {
                 set
@@ -175,7 +175,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Zmanjšanje davčne osnove in davčne olajšave", 1, Doc = true)]
             [Caption("5.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.currency_dual)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E50
             {
                 set
@@ -202,7 +202,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Osnova za davek (3 + 4 – 5)", 1, Doc = true)]
             [Caption("6.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.currency_dual)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E60
             {
                 set
@@ -266,7 +266,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Davčno priznani prihodki iz naslova prenosa premoženjskih pravic", 1, Doc = true)]
             [Caption("1.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.currency_dual)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10
             {
                 set
@@ -291,7 +291,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Davčno priznani odhodki iz naslova prenosa premoženjskih pravic", 1, Doc = true)]
             [Caption("2.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.currency_dual)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E20
             {
                 set
@@ -317,7 +317,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Davčna osnova (1 – 2)", 1, Doc = true)]
             [Caption("3.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.currency_dual)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E30
             {
                 set
@@ -340,7 +340,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Povečanje davčne osnove", 1, Doc = true)]
             [Caption("4.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.currency_dual)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E40
             {
                 set
@@ -363,7 +363,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Zmanjšanje davčne osnove in davčne olajšave", 1, Doc = true)]
             [Caption("5.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.currency_dual)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E50
             {
                 set
@@ -386,7 +386,7 @@ namespace Quataza.Classes.Ddd.V001
             [Caption("Osnova za davek (3 + 4 – 5)", 1, Doc = true)]
             [Caption("6.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.currency_dual)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E60
             {
                 set

@@ -29,7 +29,7 @@ namespace Quataza.Classes.Ddd.V001
         [XmlElement(Order = 0)]
         [Caption("Znesek uveljavljene olajšave po 47. členu ZDoh-1 za prevzeta sredstva", 1, Doc = true)]
         [Caption("1", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E10
         {
             // Rounds under the name "E10", then stores and notifies only if OnPropertyChanging
@@ -58,7 +58,7 @@ namespace Quataza.Classes.Ddd.V001
         [XmlElement(Order = 1)]
         [Caption("Znesek uveljavljene olajšave za novozaposlene delavce (prvi odstavek 48. člena ZDoh-1)", 1, Doc = true)]
         [Caption("2", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E20
         {
             // Same steps as E10, using the name "E20".
@@ -83,7 +83,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Znesek uveljavljene olajšave za delavce, ki prvič sklenejo delovno razmerje (prvi odstavek 48. člena ZDoh-1)", 1, Doc = true)]
         [Caption("3", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 2)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30
         {
             // Same steps as E10, using the name "E30".
@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddd.V001
         [Caption("Znesek uveljavljene olajšave za zaposlitev doktorjev znanosti (drugi odstavek 48. člena ZDoh-1)", 1, Doc = true)]
         [Caption("4", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 3)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E40
         {
             // Same steps as E10, using the name "E40".
@@ -133,7 +133,7 @@ namespace Quataza.Classes.Ddd.V001
         [XmlElement(Order = 4)]
         [Caption("Obračunana amortizacija za prevzeta sredstva", 1, Doc = true)]
         [Caption("5", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.currency_dual)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E50
         {
             // Same steps as E10, using the name "E50". Order 4 makes this the last element.

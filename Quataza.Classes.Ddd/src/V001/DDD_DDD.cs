@@ -62,7 +62,7 @@ namespace Quataza.Classes.Ddd.V001
             [XmlElement(Order=0)]
             [CaptionAttribute("Šifra dej. po SKD", 1, ShortDoc = true)]
 		    [CaptionAttribute("Šifra dejejavnosti po SKD", 2, Doc = true)]
-		    [Format(FormatTypeEnum.Text, 5, 5, Required = true)]
+		    [Format(FormatTypeEnum.String, 5, 5, Required = true)]
             public string ActivityCode
             {
                 get { return _activityCode; }
@@ -105,7 +105,7 @@ namespace Quataza.Classes.Ddd.V001
         /// </summary>
         [CaptionAttribute("Obdobje od", 1, Doc=true, ShortDoc=true)]
 		[CaptionAttribute("Za obdobje od", 0)]
-		[Format(FormatTypeEnum.Date, Required = true)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 		[XmlElement(Order=0)]
 		public DateTime? PeriodStart 
 		{
@@ -128,7 +128,7 @@ namespace Quataza.Classes.Ddd.V001
 		/// </summary>
 		[CaptionAttribute("do", 0)]
 		[CaptionAttribute("Obdobje do", 1, Doc=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Date, Required = true)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 		[XmlElement(Order=1)]
 		public DateTime? PeriodEnd 
 		{
@@ -147,7 +147,7 @@ namespace Quataza.Classes.Ddd.V001
 		/// format. Replacing the whole object raises one notification for TaxSubjectExt, while
 		/// later edits inside it call OnPropertyChanged on the inner object.
 		/// </summary>
-		[Format(FormatTypeEnum.Table, Required = true)]
+		[Format(FormatTypeEnum.Object, Required = true)]
         [XmlElement(Order = 2)]
 		public TaxSubjectExtData TaxSubjectExt
 		{
@@ -210,7 +210,7 @@ namespace Quataza.Classes.Ddd.V001
 		[CaptionAttribute("(obračunani znesek prispevkov za socialno varnost v tem poslovnem letu),", 0)]
 		[CaptionAttribute("Socialno zavarovanje iz naslova opravljanja dejavnosti - obračunani znesek prispevkov za socialno varnost v tem poslovnem letu", 1, Doc=true)]
 		[CaptionAttribute("Soc.z.iz dej.-znes.prisp.", 2, ShortDoc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order=5)]
 		public decimal? SocialSecurityType1Amount 
 		{
@@ -277,7 +277,7 @@ namespace Quataza.Classes.Ddd.V001
 		/// </summary>
 		[CaptionAttribute("Obvezno socialno zavarovanje v skladu z drugim odstavkom 43. člena ZDoh-1 - država sklada v katerega se plačujejo prispevki za socialno varnost", 0, Doc=true)]
 		[CaptionAttribute("Soc.z.-43. čl. - drž.sklada", 2, ShortDoc=true)]
-		[Format(FormatTypeEnum.Text, MinChars=3, MaxChars=3)]
+		[Format(FormatTypeEnum.String, MinChars=3, MaxChars=3)]
 		[XmlElement(Order=8)]
 		public string SocialSecurityType3Country 
 		{
@@ -297,7 +297,7 @@ namespace Quataza.Classes.Ddd.V001
 		[CaptionAttribute("; višina prispevkov je v tem poslovnem letu znašala", 0)]
 		[CaptionAttribute("Obvezno socialno zavarovanje v skladu z drugim odstavkom 43. člena ZDoh-1 - višina prispevkov je v tem poslovnem letu", 1, Doc=true)]
 		[CaptionAttribute("Soc.z.-43. čl. - znes.prisp.", 2, ShortDoc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=9)]
 		public decimal? SocialSecurityType3Amount 
 		{
@@ -366,7 +366,7 @@ namespace Quataza.Classes.Ddd.V001
 		/// </summary>
 		[CaptionAttribute("Uveljavljanje ugodnosti po ZDoh-1 - Specializiran poklic na področju kulturne dejavnosti", 0, Doc=true)]
 		[CaptionAttribute("Ug.po ZDoh-1, kult.dej. - poklic", 1, ShortDoc=true)]
-		[Format(FormatTypeEnum.Text, MaxChars=75)]
+		[Format(FormatTypeEnum.String, MaxChars=75)]
 		[XmlElement(Order=12)]
 		public string BenefitZDoh1Type1Occupation
 		{
@@ -386,7 +386,7 @@ namespace Quataza.Classes.Ddd.V001
 		/// </summary>
 		[CaptionAttribute("Uveljavljanje ugodnosti po ZDoh-1 - Razvid samozaposlenih v kulturi", 0, Doc=true)]
 		[CaptionAttribute("Ug.po ZDoh-1, kult.dej. - razvid", 1, ShortDoc=true)]
-		[Format(FormatTypeEnum.Text, MaxChars=75)]
+		[Format(FormatTypeEnum.String, MaxChars=75)]
 		[XmlElement(Order=13)]
 		public string BenefitZDoh1Type1Evidence
 		{
@@ -430,7 +430,7 @@ namespace Quataza.Classes.Ddd.V001
 		/// </summary>
 		[CaptionAttribute("Uveljavljanje ugodnosti po ZDoh-1 - Novinarski poklic", 0, Doc=true)]
 		[CaptionAttribute("Ug.po ZDoh-1, nov. - poklic", 1, ShortDoc=true)]
-		[Format(FormatTypeEnum.Text, MaxChars=75)]
+		[Format(FormatTypeEnum.String, MaxChars=75)]
 		[XmlElement(Order=15)]
 		public string BenefitZDoh1Type2Occupation
 		{
@@ -446,7 +446,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("Uveljavljanje ugodnosti po ZDoh-1 - Razvid samostojnih novinarjev", 0, Doc=true)]
 		[CaptionAttribute("Ug.po ZDoh-1, nov. - razvid", 1, ShortDoc=true)]
-		[Format(FormatTypeEnum.Text, MaxChars=75)]
+		[Format(FormatTypeEnum.String, MaxChars=75)]
 		[XmlElement(Order=16)]
 		public string BenefitZDoh1Type2Evidence
 		{
@@ -482,7 +482,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("PRIHODKI, ugotovljeni po računovodskih predpisih, od tega:", 1, Doc=true)]
 		[CaptionAttribute("1.", 0, ShortCut=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=18)]
 		public decimal? E10 
 		{
@@ -499,7 +499,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc=true)]
 		[CaptionAttribute("1.1", 0, ShortCut=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=19)]
 		public decimal? E20 
 		{
@@ -516,7 +516,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("2.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Popravek prihodkov na raven davčno priznanih – zmanjšanja (vsota 2.1 do 2.5)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=20)]
 		public decimal? E30 
 		{
@@ -533,7 +533,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("Zmanjšanje prihodkov za odpravo in porabo že obdavčenih rezervacij", 1, Doc=true)]
 		[CaptionAttribute("2.1", 0, ShortCut=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=21)]
 		public decimal? E40 
 		{
@@ -550,7 +550,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("2.2", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=22)]
 		public decimal? E50 
 		{
@@ -567,7 +567,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("2.3", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=23)]
 		public decimal? E60 
 		{
@@ -584,7 +584,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("2.4", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Izvzem prihodkov iz naslova dividend, obresti, dohodka iz vzajemnih skladov, dohodka iz odsvojitve lastniških deležev ali odsvojitve dolžniških vrednostnih papirjev, ki se obdavčujejo kot dohodek iz premoženja", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=24)]
 		public decimal? E70 
 		{
@@ -601,7 +601,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("2.5", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov, v skladu z 19.a členom ZDDPO-1", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=25)]
 		public decimal? E80 
 		{
@@ -618,7 +618,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("3.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Popravek prihodkov na raven davčno priznanih – povečanja (vsota 3.1 do 3.3)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=26)]
 		public decimal? E90 
 		{
@@ -635,7 +635,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami", 1, Doc=true)]
 		[CaptionAttribute("3.1", 0, ShortCut=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=27)]
 		public decimal? E100 
 		{
@@ -652,7 +652,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami rezidenti  ", 1, Doc=true)]
 		[CaptionAttribute("3.2", 0, ShortCut=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=28)]
 		public decimal? E110 
 		{
@@ -669,7 +669,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("Povečanje prihodkov od obresti na dana posojila povezanim osebam", 1, Doc=true)]
 		[CaptionAttribute("3.3", 0, ShortCut=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=29)]
 		public decimal? E120 
 		{
@@ -686,7 +686,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc=true)]
 		[CaptionAttribute("4.", 0, ShortCut=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=30)]
 		public decimal? E130 
 		{
@@ -703,7 +703,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("5.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("ODHODKI, ugotovljeni po računovodskih predpisih", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=31)]
 		public decimal? E140 
 		{
@@ -720,7 +720,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Popravek odhodkov na raven davčno priznanih – zmanjšanja (vsota 6.1 do 6.27)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=32)]
 		public decimal? E150 
 		{
@@ -737,7 +737,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.1", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=33)]
 		public decimal? E160 
 		{
@@ -754,7 +754,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.2", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami rezidenti ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=34)]
 		public decimal? E170 
 		{
@@ -771,7 +771,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.3", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Zmanjšanje odhodkov od obresti na prejeta posojila od povezanih oseb", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=35)]
 		public decimal? E180 
 		{
@@ -788,7 +788,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.4", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Zmanjšanje odhodkov za oblikovane rezervacije na račun dolgoročno vnaprej vračunanih stroškov oziroma odhodkov", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=36)]
 		public decimal? E190 
 		{
@@ -805,7 +805,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.5", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Zmanjšanje odhodkov za odhodke prevrednotenja sredstev in dolgov (razen odhodkov prevrednotenja dolgov, terjatev, finančnih naložb in denarnih terjatev, ki se po slovenskih računovodskih standardih prevrednotujejo zaradi spremembe valutnega tečaja)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=37)]
 		public decimal? E200 
 		{
@@ -822,7 +822,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.6", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Izvzem odhodkov, ki se nanašajo na izvzete prihodke na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=38)]
 		public decimal? E210 
 		{
@@ -839,7 +839,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.7", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za pokrivanje izgub iz preteklih let", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=39)]
 		public decimal? E220 
 		{
@@ -856,7 +856,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.8", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za rezervacije za kritje možnih izgub", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=40)]
 		public decimal? E230 
 		{
@@ -873,7 +873,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.9", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za stroške, ki se nanašajo na privatno življenje ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=41)]
 		public decimal? E240 
 		{
@@ -890,7 +890,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.10", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za stroške prisilne izterjave davkov in drugih dajatev ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=42)]
 		public decimal? E250 
 		{
@@ -907,7 +907,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.11", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za kazni, ki jih izreče pristojni organ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=43)]
 		public decimal? E260 
 		{
@@ -924,7 +924,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.12", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za davke ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=44)]
 		public decimal? E270 
 		{
@@ -941,7 +941,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.13", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za obresti od nepravočasno plačanih davkov ali drugih dajatev ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=45)]
 		public decimal? E280 
 		{
@@ -958,7 +958,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.14", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za obresti od posojil, prejetih od oseb, določenih v 9.b točki prvega odstavka 21. čl. ZDDPO-1", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=46)]
 		public decimal? E290 
 		{
@@ -975,7 +975,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.15", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za podkupnine in druge oblike premoženjskih koristi ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=47)]
 		public decimal? E300 
 		{
@@ -992,7 +992,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.16", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za donacije", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=48)]
 		public decimal? E310 
 		{
@@ -1009,7 +1009,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.17", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Drugi odhodki, ki se ne priznajo v skladu z 20. členom ZDDPO-1", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=49)]
 		public decimal? E320 
 		{
@@ -1026,7 +1026,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.18", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=50)]
 		public decimal? E330 
 		{
@@ -1043,7 +1043,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.19", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Zmanjšanje odhodkov za učinke ob spremembi izbrane metode vrednotenja zalog pred potekom petih let", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=51)]
 		public decimal? E340 
 		{
@@ -1060,7 +1060,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.20", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za obračunano amortizacijo, ki presega amortizacijo, obračunano po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj, oziroma celotni znesek davčno priznane amortizacije", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=52)]
 		public decimal? E350 
 		{
@@ -1077,7 +1077,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.21", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za amortizacijo dokončno amortiziranih sredstev", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=53)]
 		public decimal? E360 
 		{
@@ -1094,7 +1094,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.22", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za amortizacijo opredmetenih osnovnih sredstev, katerih nabavna vrednost je bila predhodno odpisana in davčno priznana", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=54)]
 		public decimal? E370 
 		{
@@ -1111,7 +1111,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.23", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za nagrade vajencem", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=55)]
 		public decimal? E380 
 		{
@@ -1128,7 +1128,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.24", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Nepriznani odhodki za druga izplačila v zvezi z zaposlitvijo", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=56)]
 		public decimal? E390 
 		{
@@ -1145,7 +1145,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.25", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Odhodki, nastali v zvezi s prihodki iz zap. št. 2.4", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=57)]
 		public decimal? E400 
 		{
@@ -1162,7 +1162,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.26", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Zmanjšanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za davčne namene in amortizacijo, obračunano za poslovne namene", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=58)]
 		public decimal? E410 
 		{
@@ -1179,7 +1179,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("6.27", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Drugi nepriznani odhodki", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=59)]
 		public decimal? E420 
 		{
@@ -1196,7 +1196,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("7.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Popravek odhodkov na raven davčno priznanih – povečanja (vsota 7.1 do 7.6)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=60)]
 		public decimal? E430 
 		{
@@ -1213,7 +1213,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("7.1", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Povečanje odhodkov za porabo rezervacij", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=61)]
 		public decimal? E440 
 		{
@@ -1230,7 +1230,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("7.2", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Povečanje odhodkov za odhodke prevrednotenja, ki se priznajo ob prodaji  oziroma odtujitvi sredstev in ob poravnavi oziroma odtujitvi dolgov", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=62)]
 		public decimal? E450 
 		{
@@ -1247,7 +1247,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("7.3", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Povečanje odhodkov za predhodne odpise terjatev, ki niso bili davčno priznani ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=63)]
 		public decimal? E460 
 		{
@@ -1264,7 +1264,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("7.4", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Povečanje odhodkov za odpis celotne nabavne vrednosti za opredmetena osnovna sredstva", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=64)]
 		public decimal? E470 
 		{
@@ -1281,7 +1281,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("7.5", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Povečanje odhodkov za razliko pri amortizaciji, do zneska, obračunanega po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=65)]
 		public decimal? E480 
 		{
@@ -1298,7 +1298,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("7.6", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Povečanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za poslovne namene, in amortizacijo, obračunano za davčne namene", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=66)]
 		public decimal? E490 
 		{
@@ -1315,7 +1315,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("8.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=67)]
 		public decimal? E500 
 		{
@@ -1332,7 +1332,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("9.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=68)]
 		public decimal? E510 
 		{
@@ -1349,7 +1349,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("10.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=69)]
 		public decimal? E520 
 		{
@@ -1366,7 +1366,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("11.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Sprememba davčne osnove pri prehodu na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih (11.1 - 11.2 + 11.3 -11.4 + 11.5)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=70)]
 		public decimal? E530 
 		{
@@ -1383,7 +1383,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("11.1", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Povečanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=71)]
 		public decimal? E540 
 		{
@@ -1400,7 +1400,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("11.2", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Zmanjšanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=72)]
 		public decimal? E550 
 		{
@@ -1417,7 +1417,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("11.3", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=73)]
 		public decimal? E560 
 		{
@@ -1434,7 +1434,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("11.4", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=74)]
 		public decimal? E570 
 		{
@@ -1451,7 +1451,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("11.5", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Povečanje davčne osnove za znesek prevrednotovalnega popravka kapitala zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=75)]
 		public decimal? E580 
 		{
@@ -1468,7 +1468,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("12.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Povečanje davčne osnove (vsota 12.1 do 12.3)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=76)]
 		public decimal? E590 
 		{
@@ -1485,7 +1485,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("12.1", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Znesek izkoriščene davčne olajšave za znesek investicij, zaradi prodaje oziroma odtujitve ali prenosa sredstev izven RS, zaradi izgube pravice do uporabe opredmetenega osnovnega sredstva pri finančnem najemu, zaradi prenosa sredstva iz podjetja v gospodinjstvo in odtujitve sredstva, kakor je določeno s prvim odstavkom 38. člena ZDoh-1 ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=77)]
 		public decimal? E600 
 		{
@@ -1502,7 +1502,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("12.2", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Znesek izkoriščene davčne olajšave za novozaposlene delavce zaradi predčasne prekinitve delovnega razmerja", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=78)]
 		public decimal? E610 
 		{
@@ -1519,7 +1519,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("12.3", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Neporabljeni del investicijskih rezerv ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=79)]
 		public decimal? E620 
 		{
@@ -1536,7 +1536,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("13.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("DAVČNA OSNOVA (9 + 11 + 12) ali (11+12-10),  če je > 0", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=80)]
 		public decimal? E630 
 		{
@@ -1553,7 +1553,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("14.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("DAVČNA IZGUBA (11 + 12 – 10), če je < 0", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=81)]
 		public decimal? E640 
 		{
@@ -1570,7 +1570,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("15.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.11, vendar največ do višine davčne osnove iz zap. št. 13)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=82)]
 		public decimal? E650 
 		{
@@ -1587,7 +1587,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("15.1", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Pokrivanje izgube", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=83)]
 		public decimal? E660 
 		{
@@ -1604,7 +1604,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("15.2", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Olajšava za investirani znesek v opredmetena osnovna sredstva in v neopredmetena dolgoročna sredstva", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=84)]
 		public decimal? E670 
 		{
@@ -1621,7 +1621,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("15.3", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Olajšava za zaposlovanje delavcev, ki prvič sklenejo delovno razmerje, in brezposelnih oseb", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=85)]
 		public decimal? E680 
 		{
@@ -1638,7 +1638,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("15.4", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Olajšava za zaposlovanje doktorjev znanosti", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=86)]
 		public decimal? E690 
 		{
@@ -1655,7 +1655,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("15.5", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Olajšava za zaposlovanje invalidov ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=87)]
 		public decimal? E700 
 		{
@@ -1672,7 +1672,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("15.6", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Olajšava za zavezanca invalida", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=88)]
 		public decimal? E710 
 		{
@@ -1689,7 +1689,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("15.7", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Olajšava za izvajanje praktičnega dela v strokovnem izobraževanju", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=89)]
 		public decimal? E720 
 		{
@@ -1706,7 +1706,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("15.8", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Olajšava za prostovoljno dodatno pokojninsko zavarovanje", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=90)]
 		public decimal? E730 
 		{
@@ -1723,7 +1723,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("15.9", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Olajšava za donacije – izplačila za humanitarne, dobrodelne, znanstvene, vzgojno-izobraževalne, športne, kulturne, ekološke in religiozne namene", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=91)]
 		public decimal? E740 
 		{
@@ -1740,7 +1740,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("15.10", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Izplačila političnim strankam in reprezentativnim sindikatom", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=92)]
 		public decimal? E750 
 		{
@@ -1757,7 +1757,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("15.11", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Posebna osebna olajšava", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=93)]
 		public decimal? E760 
 		{
@@ -1774,7 +1774,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("16.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("OSNOVA ZA AKONTACIJO DOHODNINE (13 – 15)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=94)]
 		public decimal? E770 
 		{
@@ -1791,7 +1791,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("17.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("AKONTACIJA DOHODNINE", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=95)]
 		public decimal? E780 
 		{
@@ -1823,7 +1823,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("18.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Odbitek tujega davka", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=97)]
 		public decimal? E790 
 		{
@@ -1840,7 +1840,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("19.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Povečanje davka zaradi spremembe odbitka tujega davka", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=98)]
 		public decimal? E800 
 		{
@@ -1857,7 +1857,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("20.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("DAVČNA OBVEZNOST (17 – 18 + 19)", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=99)]
 		public decimal? E810 
 		{
@@ -1874,7 +1874,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("21.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka ", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=100)]
 		public decimal? E820 
 		{
@@ -1891,7 +1891,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("22.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Obračunana predhodna akontacija", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=101)]
 		public decimal? E830 
 		{
@@ -1908,7 +1908,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("23.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("OBVEZNOST ZA DOPLAČILO AKONTACIJE (20 – 21 – 22), če je > 0", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=102)]
 		public decimal? E840 
 		{
@@ -1925,7 +1925,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("24.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("PREVEČ OBRAČUNANA PREDHODNA AKONTACIJA (20 – 21 – 22), če je < 0", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order=103)]
 		public decimal? E850 
 		{
@@ -1942,7 +1942,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("25.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("OSNOVA ZA DOLOČITEV PREDHODNE AKONTACIJE", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number, ValidateCalculation = false)]
+		[Format(FormatTypeEnum.Decimal, ValidateCalculation = false)]
 		[XmlElement(Order=104)]
 		public decimal? E860 
 		{
@@ -1959,7 +1959,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("26.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Predhodna akontacija", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number, ValidateCalculation = false)]
+		[Format(FormatTypeEnum.Decimal, ValidateCalculation = false)]
 		[XmlElement(Order=105)]
 		public decimal? E870 
 		{
@@ -1976,7 +1976,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("27.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Mesečni obrok predhodne akontacije", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number, ValidateCalculation = false)]
+		[Format(FormatTypeEnum.Decimal, ValidateCalculation = false)]
 		[XmlElement(Order=106)]
 		public decimal? E880 
 		{
@@ -1993,7 +1993,7 @@ namespace Quataza.Classes.Ddd.V001
 		}
 		[CaptionAttribute("28.", 0, ShortCut=true, ShortDoc=true)]
 		[CaptionAttribute("Trimesečni obrok predhodne akontacije", 1, Doc=true)]
-		[Format(FormatTypeEnum.Number, ValidateCalculation = false)]
+		[Format(FormatTypeEnum.Decimal, ValidateCalculation = false)]
 		[XmlElement(Order=107)]
 		public decimal? E890 
 		{
@@ -2031,7 +2031,7 @@ namespace Quataza.Classes.Ddd.V001
 		/// when the runtime value's type is one it knows, such as a byte array; other instances
 		/// make serialisation fail.
 		/// </summary>
-		[Format(FormatTypeEnum.Blob)]
+		[Format(FormatTypeEnum.Object)]
 		[CaptionAttribute("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
         [XmlElement(Order=109)]
         public object AttDradetro

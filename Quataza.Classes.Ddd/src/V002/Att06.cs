@@ -171,7 +171,7 @@ namespace Quataza.Classes.Ddd.V002 {
         [Caption("2", 0, ShortCut=true)]
         [Caption("Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc=true)]
         [Caption("Skupaj 2", 2, ShortDoc=true)]
-        [Format(FormatTypeEnum.Number3)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E10Sum {
             get { return _e10Sum; }
             set {
@@ -190,7 +190,7 @@ namespace Quataza.Classes.Ddd.V002 {
         
         [Caption("Skupaj 3", 2, ShortDoc=true)]
         [Caption("3", 0, ShortCut=true)]
-        [Format(FormatTypeEnum.Number3)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E20Sum {
             get { return _e20Sum; }
             set {
@@ -207,7 +207,7 @@ namespace Quataza.Classes.Ddd.V002 {
         [Caption("Skupaj - Skupaj nepokrita davčna izguba", 1, Doc=true)]
         [Caption("Skupaj 4", 2, ShortDoc=true)]
         [Caption("4 = 2 + 3", 3)]
-        [Format(FormatTypeEnum.Number3)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("4", 0, ShortCut=true)]
         public decimal? E30Sum {
             get { return _e30Sum; }
@@ -227,7 +227,7 @@ namespace Quataza.Classes.Ddd.V002 {
         [Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju n", 1, Doc=true)]
         [Caption("Skupaj 5", 2, ShortDoc=true)]
         [Caption("5", 0, ShortCut=true)]
-        [Format(FormatTypeEnum.Number3)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E40Sum {
             get { return _e40Sum; }
             set {
@@ -245,7 +245,7 @@ namespace Quataza.Classes.Ddd.V002 {
         [Caption("Skupaj 6", 2, ShortDoc=true)]
         [Caption("6 = 4 - 5", 3)]
         [Caption("6", 0, ShortCut=true)]
-        [Format(FormatTypeEnum.Number3)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E50Sum {
             get { return _e50Sum; }
             set {
@@ -300,7 +300,7 @@ namespace Quataza.Classes.Ddd.V002 {
             [Caption("Davčno obdobje", 0)]
             [Caption("1", 1)]
             [Caption("Od", 2)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart {
                 get { return _periodStart; }
                 set {
@@ -315,7 +315,7 @@ namespace Quataza.Classes.Ddd.V002 {
             [XmlElement(Order = 1)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc=true)]
             [Caption("Do", 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd {
                 get { return _periodEnd; }
                 set {
@@ -331,7 +331,7 @@ namespace Quataza.Classes.Ddd.V002 {
             [XmlElement(Order = 2)]
             [Caption("Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc=true)]
             [Caption("2", 0, ShortCut=true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number3)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10 {
                 get { return _e10; }
                 set {
@@ -348,7 +348,7 @@ namespace Quataza.Classes.Ddd.V002 {
             [XmlElement(Order = 3)]
             [Caption("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc=true)]
             [Caption("3", 0, ShortCut=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Number3)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20 {
                 get { return _e20; }
                 set {
@@ -366,7 +366,7 @@ namespace Quataza.Classes.Ddd.V002 {
             [Caption("Skupaj nepokrita davčna izguba", 2, Doc=true)]
             [Caption("4 = 2 + 3", 1)]
             [Caption("4", 0, ShortCut=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Number3)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E30 {
                 get { return _e30; }
                 set {
@@ -383,7 +383,7 @@ namespace Quataza.Classes.Ddd.V002 {
             [XmlElement(Order = 5)]
             [Caption("Pokrivanje davčne izgube v dav. obdobju n", 1, Doc=true)]
             [Caption("5", 0, ShortCut=true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number3)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E40 {
                 get { return _e40; }
                 set {
@@ -400,7 +400,7 @@ namespace Quataza.Classes.Ddd.V002 {
             [Caption("Ostanek nepokrite davčne izgube", 2, Doc=true)]
             [Caption("6 = 4 – 5", 1)]
             [Caption("6", 0, ShortCut=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Number3)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E50 {
                 get { return _e50; }
                 set {

@@ -54,7 +54,7 @@ namespace Quataza.Classes.Ddd.V002
             [Caption("Od", 2)]
             [Caption("1", 1)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.YearMonthDay)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart
             {
                 get { return _periodStart; }
@@ -76,7 +76,7 @@ namespace Quataza.Classes.Ddd.V002
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.YearMonthDay)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd
             {
                 get { return _periodEnd; }
@@ -96,7 +96,7 @@ namespace Quataza.Classes.Ddd.V002
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E20
             {
                 get { return _e20; }
@@ -124,7 +124,7 @@ namespace Quataza.Classes.Ddd.V002
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let ", 1, Doc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E30
             {
                 get { return _e30; }
@@ -146,7 +146,7 @@ namespace Quataza.Classes.Ddd.V002
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi  ", 1, Doc = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E40
             {
                 get { return _e40; }
@@ -168,7 +168,7 @@ namespace Quataza.Classes.Ddd.V002
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E50
             {
                 get { return _e50; }
@@ -193,7 +193,7 @@ namespace Quataza.Classes.Ddd.V002
             [Caption("6=2-3+4+5", 1)]
             [Caption("Skupaj neizkoriščeni del  davčne olajšave", 2, Doc = true)]
             [XmlElement(Order = 6)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E60
             {
                 get { return _e60; }
@@ -215,7 +215,7 @@ namespace Quataza.Classes.Ddd.V002
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Koriščenje davčne olajšave v letu n", 1, Doc = true)]
             [XmlElement(Order = 7)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E70
             {
                 get { return _e70; }
@@ -240,7 +240,7 @@ namespace Quataza.Classes.Ddd.V002
             [Caption("8 = 6 - 7", 1)]
             [Caption("Neizkoriščeni del dav. olajšave", 2, Doc = true)]
             [XmlElement(Order = 8)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E80
             {
                 get { return _e80; }
@@ -377,7 +377,7 @@ namespace Quataza.Classes.Ddd.V002
         [Caption("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
         [Caption("Skupaj 2", 2, ShortDoc = true)]
         [XmlElement(Order = 6)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E20Sum
         {
             get { return _e20Sum; }
@@ -399,7 +399,7 @@ namespace Quataza.Classes.Ddd.V002
         [Caption("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let ", 1, Doc = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
         [XmlElement(Order = 7)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30Sum
         {
             get { return _e30Sum; }
@@ -423,7 +423,7 @@ namespace Quataza.Classes.Ddd.V002
         [Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 2, Doc = true)]
         [Caption("Skupaj 4", 3, ShortDoc = true)]
         [XmlElement(Order = 8)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E40Sum
         {
             get { return _e40Sum; }
@@ -443,7 +443,7 @@ namespace Quataza.Classes.Ddd.V002
         [Caption("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
         [Caption("Skupaj 5", 2, ShortDoc = true)]
         [XmlElement(Order = 9)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E50Sum
         {
             get { return _e50Sum; }
@@ -467,7 +467,7 @@ namespace Quataza.Classes.Ddd.V002
         [Caption("Skupaj - Skupaj neizkoriščeni del  davčne olajšave", 2, Doc = true)]
         [Caption("Skupaj 6", 3, ShortDoc = true)]
         [XmlElement(Order = 10)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E60Sum
         {
             get { return _e60Sum; }
@@ -487,7 +487,7 @@ namespace Quataza.Classes.Ddd.V002
         [Caption("Skupaj - Koriščenje  davčne olajšave v letu n", 2, Doc = true)]
         [Caption("Skupaj 7", 3, ShortDoc = true)]
         [XmlElement(Order = 11)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E70Sum
         {
             get { return _e70Sum; }
@@ -512,7 +512,7 @@ namespace Quataza.Classes.Ddd.V002
         [Caption("Skupaj - Neizkoriščeni del dav. olajšave", 2, Doc = true)]
         [Caption("Skupaj 8", 3, ShortDoc = true)]
         [XmlElement(Order = 12)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E80Sum
         {
             get { return _e80Sum; }

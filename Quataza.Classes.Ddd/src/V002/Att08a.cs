@@ -148,7 +148,7 @@ namespace Quataza.Classes.Ddd.V002
     [Caption("Skupaj 2", 2, ShortDoc = true)]
     [Caption("Skupaj - 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
     [Caption("2", 0, ShortCut = true)]
-    [Format(FormatTypeEnum.Decimal2)]
+    [Format(FormatTypeEnum.Decimal)]
     [Xml.XmlElement(Order = 6)]
     public decimal? E10Sum
     {
@@ -175,7 +175,7 @@ namespace Quataza.Classes.Ddd.V002
     [Caption("Skupaj 3", 2, ShortDoc = true)]
     [Caption("Skupaj - Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc = true)]
     [Caption("3", 0, ShortCut = true)]
-    [Format(FormatTypeEnum.Decimal2)]
+    [Format(FormatTypeEnum.Decimal)]
     [Xml.XmlElement(Order = 7)]
     public decimal? E20Sum
     {
@@ -196,7 +196,7 @@ namespace Quataza.Classes.Ddd.V002
     [Caption("Skupaj 4", 3, ShortDoc = true)]
     [Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 2, Doc = true)]
     [Caption("4", 0, ShortCut = true)]
-    [Format(FormatTypeEnum.Decimal2)]
+    [Format(FormatTypeEnum.Decimal)]
     [Xml.XmlElement(Order = 8)]
     public decimal? E30Sum
     {
@@ -217,7 +217,7 @@ namespace Quataza.Classes.Ddd.V002
     [Caption("Skupaj 5", 2, ShortDoc = true)]
     [Caption("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
     [Caption("5", 0, ShortCut = true)]
-    [Format(FormatTypeEnum.Decimal2)]
+    [Format(FormatTypeEnum.Decimal)]
     [Xml.XmlElement(Order = 9)]
     public decimal? E40Sum
     {
@@ -238,7 +238,7 @@ namespace Quataza.Classes.Ddd.V002
     [Caption("Skupaj 6", 3, ShortDoc = true)]
     [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
     [Caption("6", 0, ShortCut = true)]
-    [Format(FormatTypeEnum.Decimal2)]
+    [Format(FormatTypeEnum.Decimal)]
     [Xml.XmlElement(Order = 10)]
     public decimal? E50Sum
     {
@@ -261,7 +261,7 @@ namespace Quataza.Classes.Ddd.V002
     [Caption("Skupaj 7", 3, ShortDoc = true)]
     [Caption("Skupaj - Koriščenje davčne olajšave v dav. obd. n", 2, Doc = true)]
     [Caption("7", 0, ShortCut = true)]
-    [Format(FormatTypeEnum.Decimal2)]
+    [Format(FormatTypeEnum.Decimal)]
     [Xml.XmlElement(Order = 11)]
     public decimal? E60Sum
     {
@@ -283,7 +283,7 @@ namespace Quataza.Classes.Ddd.V002
     [Caption("Skupaj - Neizkoriščeni del dav. olajšave", 2, Doc = true)]
     [Caption("8 = 6 - 7", 1)]
     [Caption("8", 0, ShortCut = true)]
-    [Format(FormatTypeEnum.Decimal2)]
+    [Format(FormatTypeEnum.Decimal)]
     [Xml.XmlElement(Order = 12)]
     public decimal? E70Sum
     {
@@ -314,7 +314,7 @@ namespace Quataza.Classes.Ddd.V002
       [Caption("Od", 2)]
       [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
       [Caption("1", 1)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [Xml.XmlElement(Order = 0)]
       public DateTime? PeriodStart
       {
@@ -335,7 +335,7 @@ namespace Quataza.Classes.Ddd.V002
       /// <summary> Davčno obdobje do </summary>
       [Caption("Do", 0)]
       [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [Xml.XmlElement(Order = 1)]
       public DateTime? PeriodEnd
       {
@@ -354,7 +354,7 @@ namespace Quataza.Classes.Ddd.V002
       /// <summary> E10 </summary>
       [Caption("2", 0, ShortCut = true, ShortDoc = true)]
       [Caption("20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-      [Format(FormatTypeEnum.Decimal2)]
+      [Format(FormatTypeEnum.Decimal)]
       [Xml.XmlElement(Order = 2)]
       public decimal? E10
       {
@@ -376,7 +376,7 @@ namespace Quataza.Classes.Ddd.V002
       /// <summary> E20 </summary>
       [Caption("3", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc = true)]
-      [Format(FormatTypeEnum.Decimal2)]
+      [Format(FormatTypeEnum.Decimal)]
       [Xml.XmlElement(Order = 3)]
       public decimal? E20
       {
@@ -397,7 +397,7 @@ namespace Quataza.Classes.Ddd.V002
       [Caption("4", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 1, Doc = true)]
 
-      [Format(FormatTypeEnum.Decimal2)]
+      [Format(FormatTypeEnum.Decimal)]
       [Xml.XmlElement(Order = 4)]
       public decimal? E30
       {
@@ -417,7 +417,7 @@ namespace Quataza.Classes.Ddd.V002
       /// <summary> E40 </summary>
       [Caption("5", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
-      [Format(FormatTypeEnum.Decimal2)]
+      [Format(FormatTypeEnum.Decimal)]
       [Xml.XmlElement(Order = 5)]
       public decimal? E40
       {
@@ -438,7 +438,7 @@ namespace Quataza.Classes.Ddd.V002
       [Caption("6=2+3+4+5", 1)]
       [Caption("6", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
-      [Format(FormatTypeEnum.Decimal2)]
+      [Format(FormatTypeEnum.Decimal)]
       [Xml.XmlElement(Order = 6)]
       public decimal? E50
       {
@@ -461,7 +461,7 @@ namespace Quataza.Classes.Ddd.V002
       /// <summary> E60 </summary>
       [Caption("7", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Koriščenje davčne olajšave v dav. obd. n", 1, Doc = true)]
-      [Format(FormatTypeEnum.Decimal2)]
+      [Format(FormatTypeEnum.Decimal)]
       [Xml.XmlElement(Order = 7)]
       public decimal? E60
       {
@@ -482,7 +482,7 @@ namespace Quataza.Classes.Ddd.V002
       [Caption("8", 0, ShortCut = true, ShortDoc = true)]
       [Caption("8 = 6 - 7", 1)]
       [Caption("Neizkoriščeni del dav. olajšave", 2, Doc = true)]
-      [Format(FormatTypeEnum.Decimal2)]
+      [Format(FormatTypeEnum.Decimal)]
       [Xml.XmlElement(Order = 8)]
       public decimal? E70
       {

@@ -178,7 +178,7 @@ namespace Quataza.Classes.Ddd.V002
     [CaptionAttribute("2", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj - 10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
     [CaptionAttribute("Skupaj 2", 2, ShortDoc = true)]
-    [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+    [FormatAttribute(FormatTypeEnum.Currency)]
     public decimal? E10Sum
     {
       get { return _e10Sum; }
@@ -201,7 +201,7 @@ namespace Quataza.Classes.Ddd.V002
     [CaptionAttribute("3", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj 3", 2, ShortDoc = true)]
     [CaptionAttribute("Skupaj - Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc = true)]
-    [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+    [FormatAttribute(FormatTypeEnum.Currency)]
     public decimal? E20Sum
     {
       get { return _e20Sum; }
@@ -220,7 +220,7 @@ namespace Quataza.Classes.Ddd.V002
     [CaptionAttribute("4", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 2, Doc = true)]
     [CaptionAttribute("Skupaj 4", 3, ShortDoc = true)]
-    [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+    [FormatAttribute(FormatTypeEnum.Currency)]
     public decimal? E30Sum
     {
       get { return _e30Sum; }
@@ -239,7 +239,7 @@ namespace Quataza.Classes.Ddd.V002
     [CaptionAttribute("5", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj 5", 2, ShortDoc = true)]
     [CaptionAttribute("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
-    [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+    [FormatAttribute(FormatTypeEnum.Currency)]
     public decimal? E40Sum
     {
       get { return _e40Sum; }
@@ -258,7 +258,7 @@ namespace Quataza.Classes.Ddd.V002
     [CaptionAttribute("6", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
     [CaptionAttribute("Skupaj 6", 3, ShortDoc = true)]
-    [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+    [FormatAttribute(FormatTypeEnum.Currency)]
     public decimal? E50Sum
     {
       get { return _e50Sum; }
@@ -277,7 +277,7 @@ namespace Quataza.Classes.Ddd.V002
     [CaptionAttribute("7", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj - Koriščenje davčne olajšave v dav. obd", 2, Doc = true)]
     [CaptionAttribute("Skupaj 7", 3, ShortDoc = true)]
-    [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+    [FormatAttribute(FormatTypeEnum.Currency)]
     public decimal? E60Sum
     {
       get { return _e60Sum; }
@@ -297,7 +297,7 @@ namespace Quataza.Classes.Ddd.V002
     [CaptionAttribute("8 = 6 - 7", 1)]
     [CaptionAttribute("Skupaj - Neizkoriščeni del dav. olajšave", 2, Doc = true)]
     [CaptionAttribute("Skupaj 8", 3, ShortDoc = true)]
-    [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+    [FormatAttribute(FormatTypeEnum.Currency)]
     public decimal? E70Sum
     {
       get { return _e70Sum; }
@@ -382,7 +382,7 @@ namespace Quataza.Classes.Ddd.V002
       [CaptionAttribute("1", 1)]
       [CaptionAttribute("Od", 2)]
       [CaptionAttribute("Obdobje od", 3, ShortDoc = true, Doc = true)]
-      [FormatAttribute(FormatTypeEnum.Date)]
+      [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
       public DateTime? PeriodStart
       {
         get { return _periodStart; }
@@ -401,7 +401,7 @@ namespace Quataza.Classes.Ddd.V002
       [XmlElement(Order = 1)]
       [CaptionAttribute("Do", 0)]
       [CaptionAttribute("Obdobje do", 1, ShortDoc = true, Doc = true)]
-      [FormatAttribute(FormatTypeEnum.Date)]
+      [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
       public DateTime? PeriodEnd
       {
         get { return _periodEnd; }
@@ -423,7 +423,7 @@ namespace Quataza.Classes.Ddd.V002
       [XmlElement(Order = 2)]
       [CaptionAttribute("2", 0, ShortCut = true, ShortDoc = true)]
       [CaptionAttribute("10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-      [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+      [FormatAttribute(FormatTypeEnum.Currency)]
       public decimal? E10
       {
         get { return _e10; }
@@ -444,7 +444,7 @@ namespace Quataza.Classes.Ddd.V002
       [XmlElement(Order = 3)]
       [CaptionAttribute("3", 0, ShortCut = true, ShortDoc = true)]
       [CaptionAttribute("Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc = true)]
-      [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+      [FormatAttribute(FormatTypeEnum.Currency)]
       public decimal? E20
       {
         get { return _e20; }
@@ -462,7 +462,7 @@ namespace Quataza.Classes.Ddd.V002
       [XmlElement(Order = 4)]
       [CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true)]
       [CaptionAttribute("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 1, Doc = true)]
-      [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+      [FormatAttribute(FormatTypeEnum.Currency)]
       public decimal? E30
       {
         get { return _e30; }
@@ -480,7 +480,7 @@ namespace Quataza.Classes.Ddd.V002
       [XmlElement(Order = 5)]
       [CaptionAttribute("5", 0, ShortCut = true, ShortDoc = true)]
       [CaptionAttribute("Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
-      [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+      [FormatAttribute(FormatTypeEnum.Currency)]
       public decimal? E40
       {
         get { return _e40; }
@@ -499,7 +499,7 @@ namespace Quataza.Classes.Ddd.V002
       [CaptionAttribute("6", 0, ShortCut = true, ShortDoc = true)]
       [CaptionAttribute("6=2+3+4+5", 1)]
       [CaptionAttribute("Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
-      [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+      [FormatAttribute(FormatTypeEnum.Currency)]
       public decimal? E50
       {
         // The caption 6=2+3+4+5 describes E50 as the sum of E10, E20, E30 and E40. For example,
@@ -520,7 +520,7 @@ namespace Quataza.Classes.Ddd.V002
       [XmlElement(Order = 7)]
       [CaptionAttribute("7", 0, ShortCut = true, ShortDoc = true)]
       [CaptionAttribute("Koriščenje davčne olajšave v dav. obd. n", 1, Doc = true)]
-      [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+      [FormatAttribute(FormatTypeEnum.Currency)]
       public decimal? E60
       {
         get { return _e60; }
@@ -541,7 +541,7 @@ namespace Quataza.Classes.Ddd.V002
       [CaptionAttribute("8", 0, ShortCut = true, ShortDoc = true)]
       [CaptionAttribute("8 = 6 - 7", 1)]
       [CaptionAttribute("Neizkoriščeni del dav. olajšave", 2, Doc = true)]
-      [FormatAttribute(FormatTypeEnum.MonetaryValue)]
+      [FormatAttribute(FormatTypeEnum.Currency)]
       public decimal? E70
       {
         get { return _e70; }

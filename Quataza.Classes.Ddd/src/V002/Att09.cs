@@ -79,7 +79,7 @@ namespace Quataza.Classes.Ddd.V002 {
 		/// Total of table A's Salary column. Nothing here sums the TableA rows into it, so it stays
 		/// null until a caller sets it and can disagree with the rows.
 		/// </summary>
-		[Caption("Skupaj"), Caption(1, Name = "TABELA A: Skupaj - Plača zaposlenega", ShortDoc = true, Doc = true), XmlElement(Order = 4), Format(FormatTypeEnum.Money)]
+		[Caption("Skupaj"), Caption(1, Name = "TABELA A: Skupaj - Plača zaposlenega", ShortDoc = true, Doc = true), XmlElement(Order = 4), Format(FormatTypeEnum.Currency)]
 		public decimal? TableASalarySum {
 			get { return _tableASalarySum; }
 			set {
@@ -96,7 +96,7 @@ namespace Quataza.Classes.Ddd.V002 {
 		/// Total of table A's 30 percent column, stored as given after RoundUp like the other
 		/// totals.
 		/// </summary>
-		[XmlElement(Order = 5), Caption("TABELA A: Skupaj - 30 odstotkov plače", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Money)]
+		[XmlElement(Order = 5), Caption("TABELA A: Skupaj - 30 odstotkov plače", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Currency)]
 		public decimal? TableAThirtyPerSalarySum {
 			get { return _tableAThirtyPerSalarySum; }
 			set {
@@ -107,7 +107,7 @@ namespace Quataza.Classes.Ddd.V002 {
 				}
 			}
 		}
-		[XmlElement(Order = 6), Caption("TABELA B: Skupaj - Plača zaposlenega", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Money)]
+		[XmlElement(Order = 6), Caption("TABELA B: Skupaj - Plača zaposlenega", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Currency)]
 		public decimal? TableBSalarySum {
 			get { return _tableBSalarySum; }
 			set {
@@ -118,7 +118,7 @@ namespace Quataza.Classes.Ddd.V002 {
 				}
 			}
 		}
-		[XmlElement(Order = 7), Caption("TABELA B: Skupaj - 30 odstotkov plače", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Money)]
+		[XmlElement(Order = 7), Caption("TABELA B: Skupaj - 30 odstotkov plače", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Currency)]
 		public decimal? TableBThirtyPerSalarySum {
 			get { return _tableBThirtyPerSalarySum; }
 			set {
@@ -129,7 +129,7 @@ namespace Quataza.Classes.Ddd.V002 {
 				}
 			}
 		}
-		[XmlElement(Order = 8), Caption("TABELA C: Skupaj - Plača zaposlenega", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Money)]
+		[XmlElement(Order = 8), Caption("TABELA C: Skupaj - Plača zaposlenega", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Currency)]
 		public decimal? TableCSalarySum {
 			get { return _tableCSalarySum; }
 			set {
@@ -145,7 +145,7 @@ namespace Quataza.Classes.Ddd.V002 {
 		/// with its spelling Fifthy, is also the XML element name, and renaming the property
 		/// changes the serialized output.
 		/// </summary>
-		[XmlElement(Order = 9), Caption("TABELA C: Skupaj - 50 odstotkov plače", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Money)]
+		[XmlElement(Order = 9), Caption("TABELA C: Skupaj - 50 odstotkov plače", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Currency)]
 		public decimal? TableCFifthyPerSalarySum {
 			get { return _tableCFifthyPerSalarySum; }
 			set {
@@ -156,7 +156,7 @@ namespace Quataza.Classes.Ddd.V002 {
 				}
 			}
 		}
-		[XmlElement(Order = 10), Caption("TABELA C: Skupaj - 70 odstotkov plače", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Money)]
+		[XmlElement(Order = 10), Caption("TABELA C: Skupaj - 70 odstotkov plače", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Currency)]
 		public decimal? TableCSeventyPerSalarySum {
 			get { return _tableCSeventyPerSalarySum; }
 			set {
@@ -171,7 +171,7 @@ namespace Quataza.Classes.Ddd.V002 {
 		/// Total of table D's column 7, that is of each row's MinimumOf5And6; it is stored here,
 		/// not computed.
 		/// </summary>
-		[XmlElement(Order = 11), Caption("TABELA D: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Money)]
+		[XmlElement(Order = 11), Caption("TABELA D: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Currency)]
 		public decimal? TableDMinimumOf5And6Sum {
 			get { return _tableDMinimumOf5And6Sum; }
 			set {
@@ -245,7 +245,7 @@ namespace Quataza.Classes.Ddd.V002 {
 			/// The tax number is held as a string, so leading zeros and length stay exactly as
 			/// entered instead of passing through a numeric conversion.
 			/// </summary>
-			[XmlElement(Order = 1), Caption("3", ShortCut = true), Caption(1, Doc = true, Name = "Davčna številka", ShortDoc = true), Format(FormatTypeEnum.LongNumber, Required = true)]
+			[XmlElement(Order = 1), Caption("3", ShortCut = true), Caption(1, Doc = true, Name = "Davčna številka", ShortDoc = true), Format(FormatTypeEnum.TaxNo, Required = true)]
 			public string TaxNo {
 				get { return _taxNo; }
 				set {
@@ -269,7 +269,7 @@ namespace Quataza.Classes.Ddd.V002 {
 			/// The date is nullable, so a new row can exist without one, while Required in the
 			/// Format attribute marks it as needing a value.
 			/// </summary>
-			[XmlElement(Order = 3), Caption("5", ShortCut = true), Caption(1, Doc = true, Name = "Datum sklenitve delovnega razmerja"), Caption(2, Name = "Datum sklenitve del. razm.", ShortDoc = true), Format(FormatTypeEnum.Date, Required = true)]
+			[XmlElement(Order = 3), Caption("5", ShortCut = true), Caption(1, Doc = true, Name = "Datum sklenitve delovnega razmerja"), Caption(2, Name = "Datum sklenitve del. razm.", ShortDoc = true), Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			public DateTime? EmploymentDate {
 				get { return _employmentDate; }
 				set {
@@ -282,7 +282,7 @@ namespace Quataza.Classes.Ddd.V002 {
 			/// <summary>
 			/// Column 6 of table A, the base for column 7.
 			/// </summary>
-			[XmlElement(Order = 4), Caption("6", ShortCut = true), Caption(1, Name = "Plača zaposlenega", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Money)]
+			[XmlElement(Order = 4), Caption("6", ShortCut = true), Caption(1, Name = "Plača zaposlenega", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? Salary {
 				get { return _salary; }
 				set {
@@ -298,7 +298,7 @@ namespace Quataza.Classes.Ddd.V002 {
 			/// corresponds to 450.00. The setter stores whatever it receives after RoundUp, though,
 			/// and nothing here derives the value from Salary.
 			/// </summary>
-			[XmlElement(Order = 5), Caption(2, Name = "7", ShortCut = true), Caption(0, Name = "7 = 6 * 0,3"), Caption(1, Doc = true, Name = "30 odstotkov plače.", ShortDoc = true), Format(FormatTypeEnum.Money)]
+			[XmlElement(Order = 5), Caption(2, Name = "7", ShortCut = true), Caption(0, Name = "7 = 6 * 0,3"), Caption(1, Doc = true, Name = "30 odstotkov plače.", ShortDoc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? ThirtyPerSalary {
 				get { return _thirtyPerSalary; }
 				set {
@@ -341,7 +341,7 @@ namespace Quataza.Classes.Ddd.V002 {
 					}
 				}
 			}
-			[XmlElement(Order = 1), Caption("3", ShortCut = true), Caption(1, Doc = true, Name = "Davčna številka", ShortDoc = true), Format(FormatTypeEnum.LongNumber, Required = true)]
+			[XmlElement(Order = 1), Caption("3", ShortCut = true), Caption(1, Doc = true, Name = "Davčna številka", ShortDoc = true), Format(FormatTypeEnum.TaxNo, Required = true)]
 			public string TaxNo {
 				get { return _taxNo; }
 				set {
@@ -351,7 +351,7 @@ namespace Quataza.Classes.Ddd.V002 {
 					}
 				}
 			}
-			[XmlElement(Order = 2), Caption("4", ShortCut = true), Caption(1, Doc = true, Name = "Datum sklenitve delovnega razmerja"), Caption(2, Name = "Datum sklenitve del. razm.", ShortDoc = true), Format(FormatTypeEnum.Date, Required = true)]
+			[XmlElement(Order = 2), Caption("4", ShortCut = true), Caption(1, Doc = true, Name = "Datum sklenitve delovnega razmerja"), Caption(2, Name = "Datum sklenitve del. razm.", ShortDoc = true), Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			public DateTime? EmploymentDate {
 				get { return _employmentDate; }
 				set {
@@ -361,7 +361,7 @@ namespace Quataza.Classes.Ddd.V002 {
 					}
 				}
 			}
-			[XmlElement(Order = 3), Caption("5", ShortCut = true), Caption(1, Name = "Plača zaposlenega", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Money)]
+			[XmlElement(Order = 3), Caption("5", ShortCut = true), Caption(1, Name = "Plača zaposlenega", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? Salary {
 				get { return _salary; }
 				set {
@@ -376,7 +376,7 @@ namespace Quataza.Classes.Ddd.V002 {
 			/// The caption defines column 6 as column 5 times 0,3, so a Salary of 2000.00
 			/// corresponds to 600.00. As in table A, the value is stored, not computed.
 			/// </summary>
-			[XmlElement(Order = 4), Caption(2, Name = "6", ShortCut = true), Caption(0, Name = "6 = 5 * 0,3"), Caption(1, Doc = true, Name = "30 odstotkov plače.", ShortDoc = true), Format(FormatTypeEnum.Money)]
+			[XmlElement(Order = 4), Caption(2, Name = "6", ShortCut = true), Caption(0, Name = "6 = 5 * 0,3"), Caption(1, Doc = true, Name = "30 odstotkov plače.", ShortDoc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? ThirtyPerSalary {
 				get { return _thirtyPerSalary; }
 				set {
@@ -425,7 +425,7 @@ namespace Quataza.Classes.Ddd.V002 {
 					}
 				}
 			}
-			[XmlElement(Order = 1), Caption("3", ShortCut = true), Caption(1, Doc = true, Name = "Davčna številka", ShortDoc = true), Format(FormatTypeEnum.LongNumber, Required = true)]
+			[XmlElement(Order = 1), Caption("3", ShortCut = true), Caption(1, Doc = true, Name = "Davčna številka", ShortDoc = true), Format(FormatTypeEnum.TaxNo, Required = true)]
 			public string TaxNo {
 				get { return _taxNo; }
 				set {
@@ -445,7 +445,7 @@ namespace Quataza.Classes.Ddd.V002 {
 					}
 				}
 			}
-			[XmlElement(Order = 3), Caption("5", ShortCut = true), Caption(1, Doc = true, Name = "Datum sklenitve delovnega razmerja"), Caption(2, Name = "Datum sklenitve del. razm.", ShortDoc = true), Format(FormatTypeEnum.Date, Required = true)]
+			[XmlElement(Order = 3), Caption("5", ShortCut = true), Caption(1, Doc = true, Name = "Datum sklenitve delovnega razmerja"), Caption(2, Name = "Datum sklenitve del. razm.", ShortDoc = true), Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			public DateTime? EmploymentDate {
 				get { return _employmentDate; }
 				set {
@@ -455,7 +455,7 @@ namespace Quataza.Classes.Ddd.V002 {
 					}
 				}
 			}
-			[XmlElement(Order = 4), Caption("6", ShortCut = true), Caption(1, Name = "Plača zaposlenega", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Money)]
+			[XmlElement(Order = 4), Caption("6", ShortCut = true), Caption(1, Name = "Plača zaposlenega", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? Salary {
 				get { return _salary; }
 				set {
@@ -470,7 +470,7 @@ namespace Quataza.Classes.Ddd.V002 {
 			/// The caption makes column 7 half of column 6, so a Salary of 1200.00 corresponds to
 			/// 600.00. The value is stored as given, not derived here.
 			/// </summary>
-			[XmlElement(Order = 5), Caption(2, Name = "7", ShortCut = true), Caption(0, Name = "7 = 6 * 0,5"), Caption(1, Doc = true, Name = "50% plače", ShortDoc = true), Format(FormatTypeEnum.Money)]
+			[XmlElement(Order = 5), Caption(2, Name = "7", ShortCut = true), Caption(0, Name = "7 = 6 * 0,5"), Caption(1, Doc = true, Name = "50% plače", ShortDoc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? FifthyPerSalary {
 				get { return _fifthyPerSalary; }
 				set {
@@ -486,7 +486,7 @@ namespace Quataza.Classes.Ddd.V002 {
 			/// Every row carries both percentage columns, and nothing here chooses between them by
 			/// ReliefType.
 			/// </summary>
-			[XmlElement(Order = 6), Caption(2, Name = "8", ShortCut = true), Caption(0, Name = "8 = 6 * 0,7"), Caption(1, Doc = true, Name = "70% plače", ShortDoc = true), Format(FormatTypeEnum.Money)]
+			[XmlElement(Order = 6), Caption(2, Name = "8", ShortCut = true), Caption(0, Name = "8 = 6 * 0,7"), Caption(1, Doc = true, Name = "70% plače", ShortDoc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? SeventyPerSalary {
 				get { return _seventyPerSalary; }
 				set {
@@ -530,7 +530,7 @@ namespace Quataza.Classes.Ddd.V002 {
 					}
 				}
 			}
-			[XmlElement(Order = 1), Caption("3", ShortCut = true), Caption(1, Doc = true, Name = "Davčna številka", ShortDoc = true), Format(FormatTypeEnum.LongNumber, Required = true)]
+			[XmlElement(Order = 1), Caption("3", ShortCut = true), Caption(1, Doc = true, Name = "Davčna številka", ShortDoc = true), Format(FormatTypeEnum.TaxNo, Required = true)]
 			public string TaxNo {
 				get { return _taxNo; }
 				set {
@@ -544,7 +544,7 @@ namespace Quataza.Classes.Ddd.V002 {
 			/// A whole number of months, null until entered; the Format attribute declares no
 			/// range.
 			/// </summary>
-			[XmlElement(Order = 2), Caption("4", ShortCut = true), Caption(1, Doc = true, Name = "Število mesecev izvajanja praktičnega dela"), Caption(2, Name = "Št. mes. izvajanja prakt. dela", ShortDoc = true), Format(FormatTypeEnum.Integer)]
+			[XmlElement(Order = 2), Caption("4", ShortCut = true), Caption(1, Doc = true, Name = "Število mesecev izvajanja praktičnega dela"), Caption(2, Name = "Št. mes. izvajanja prakt. dela", ShortDoc = true), Format(FormatTypeEnum.Int)]
 			public int? NumberOfMonths {
 				get { return _numberOfMonths; }
 				set {
@@ -557,7 +557,7 @@ namespace Quataza.Classes.Ddd.V002 {
 			/// <summary>
 			/// Column 5 holds the payment made, which is compared with column 6 to give column 7.
 			/// </summary>
-			[XmlElement(Order = 3), Caption("5", ShortCut = true), Caption(1, Name = "Višina plačila", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Money)]
+			[XmlElement(Order = 3), Caption("5", ShortCut = true), Caption(1, Name = "Višina plačila", ShortDoc = true, Doc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? Salary {
 				get { return _salary; }
 				set {
@@ -573,7 +573,7 @@ namespace Quataza.Classes.Ddd.V002 {
 			/// monthly salary times NumberOfMonths: with an average of 1800.00 and 3 months, that
 			/// is 360.00 × 3 = 1080.00. The class does not hold the average itself.
 			/// </summary>
-			[XmlElement(Order = 4), Caption("6", ShortCut = true), Caption(1, Doc = true, Name = "20% povprečne mesečne plače zaposlenih v Sloveniji * št. mesecev iz stolpca 4"), Caption(2, Name = "20% povp. plače zap. v Slo. * št. mes.", ShortDoc = true), Format(FormatTypeEnum.Money)]
+			[XmlElement(Order = 4), Caption("6", ShortCut = true), Caption(1, Doc = true, Name = "20% povprečne mesečne plače zaposlenih v Sloveniji * št. mesecev iz stolpca 4"), Caption(2, Name = "20% povp. plače zap. v Slo. * št. mes.", ShortDoc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? MaxRelief {
 				get { return _maxRelief; }
 				set {
@@ -589,7 +589,7 @@ namespace Quataza.Classes.Ddd.V002 {
 			/// MaxRelief of 1080.00 gives 900.00. The value is stored as given after RoundUp, and
 			/// TableDMinimumOf5And6Sum is captioned as the total of these values.
 			/// </summary>
-			[XmlElement(Order = 5), Caption("7", ShortCut = true),Caption(1, Doc = true, Name ="Nižji znesek od zneskov iz stolpca 5 in 6"), Caption(2, Name = "Min. od  5 in 6 stolpca", ShortDoc = true), Format(FormatTypeEnum.Money)]
+			[XmlElement(Order = 5), Caption("7", ShortCut = true),Caption(1, Doc = true, Name ="Nižji znesek od zneskov iz stolpca 5 in 6"), Caption(2, Name = "Min. od  5 in 6 stolpca", ShortDoc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? MinimumOf5And6 {
 				get { return _minimumOf5And6; }
 				set {

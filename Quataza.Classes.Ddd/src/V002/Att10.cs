@@ -137,7 +137,7 @@ namespace Quataza.Classes.Ddd.V002
          [Caption("A. izplačila za namene iz prvega odstavka 66. člena ZDoh-2, razen izplačil za namene iz drugega odstavka tega člena  - Znesek izplačil za donacije v davčnem obdobju", 3, Doc = true)]
          [Caption("2", 0)]
          [Caption("Znesek izplačil za donacije v davčnem obdobju", 1)]
-         [Format( FormatTypeEnum.S2Decimal2Comma)]
+         [Format( FormatTypeEnum.Decimal)]
          public decimal? E10
          {
             get { return _e10; }
@@ -163,7 +163,7 @@ namespace Quataza.Classes.Ddd.V002
          [Caption("Kontrolni podatek", 0)]
          [Caption("0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 2, Doc = true)]
          [Caption("0,3 % obdavčenega prih. davč. obd. zav.", 3, ShortDoc = true)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? CheckE10
          {
             get { return _checkE10; }
@@ -187,7 +187,7 @@ namespace Quataza.Classes.Ddd.V002
          [Caption("Znesek koriščenja olajšave", 2, ShortDoc = true)]
          [Caption("Znesek koriščenja olajšave (zap. št. 15.12 obračuna)", 1, Doc = true)]
          [Caption("Uveljavljanje olajšav", 3)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? ReliefE10
          {
             get { return _reliefE10; }
@@ -211,7 +211,7 @@ namespace Quataza.Classes.Ddd.V002
          [Caption("B. izplačila po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena", 1)]
          [Caption("B. izplačila po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
          [Caption("B. - Znesek donacij", 3, ShortDoc = true)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? E20
          {
             get { return _e20; }
@@ -233,7 +233,7 @@ namespace Quataza.Classes.Ddd.V002
          [XmlElement(Order = 4)]
          [Caption("0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 0, Doc = true)]
          [Caption("0,5 % obdavčenega prih. davč. obd. zav.", 1, ShortDoc = true)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? CheckE20
          {
             get { return _checkE20; }
@@ -251,7 +251,7 @@ namespace Quataza.Classes.Ddd.V002
          /// Znesek možne olajšave za donacije na B
          /// </summary>
          [Caption("Znesek možne olajšave ", 0, Doc = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          [XmlElement(Order = 5)]
          public decimal? ReliefE20
          {
@@ -273,7 +273,7 @@ namespace Quataza.Classes.Ddd.V002
          /// </summary>
          [XmlElement(Order = 6)]
          [Caption("Skupaj A + B (največ 0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca)", 0, Doc = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? SumReliefE10ReliefE20
          {
             get { return _sumReliefE10ReliefE20; }
@@ -298,7 +298,7 @@ namespace Quataza.Classes.Ddd.V002
          [Caption("C. izplačila po tretjem odstavku 66. člena ZDoh-2 - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
          [Caption("Znesek izplačil za donacije v davčnem obdobju", 0)]
          [Caption("C. izplačila po tretjem odstavku 66. člena ZDoh-2", 1)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? E30
          {
             get { return _e30; }
@@ -321,7 +321,7 @@ namespace Quataza.Classes.Ddd.V002
          [XmlElement(Order = 8)]
          [Caption("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ", 0, Doc = true)]
          [Caption("Znes. 3x-ne povp mes. plače", 1, ShortDoc = true)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? CheckE30
          {
             get { return _checkE30; }
@@ -369,7 +369,7 @@ namespace Quataza.Classes.Ddd.V002
             [Caption("Od", 2)]
             [Caption("1", 1)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart
             {
                get { return _periodStart; }
@@ -393,7 +393,7 @@ namespace Quataza.Classes.Ddd.V002
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd
             {
                get { return _periodEnd; }
@@ -417,7 +417,7 @@ namespace Quataza.Classes.Ddd.V002
             [XmlElement(Order = 2)]
             [Caption("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.S2Decimal2Comma)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10
             {
                get { return _e10; }
@@ -442,7 +442,7 @@ namespace Quataza.Classes.Ddd.V002
             [XmlElement(Order = 3)]
             [Caption("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.S2Decimal2Comma)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20
             {
                get { return _e20; }
@@ -463,7 +463,7 @@ namespace Quataza.Classes.Ddd.V002
             [XmlElement(Order = 4)]
             [Caption("Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.S2Decimal2Comma)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E30
             {
                get { return _e30; }
@@ -490,7 +490,7 @@ namespace Quataza.Classes.Ddd.V002
             [Caption("Skupaj možna olajšava", 2, Doc = true)]
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("5 = 2 + 3 + 4", 1)]
-            [Format(FormatTypeEnum.S2Decimal2Comma)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E40
             {
                get { return _e40; }
@@ -515,7 +515,7 @@ namespace Quataza.Classes.Ddd.V002
             [XmlElement(Order = 6)]
             [Caption("Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 1, Doc = true)]
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.S2Decimal2Comma)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E50
             {
                get { return _e50; }
@@ -542,7 +542,7 @@ namespace Quataza.Classes.Ddd.V002
             [Caption("Neizkoriščeni del davčne olajšave", 2, Doc = true)]
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [Caption("7 = 5 – 6", 1)]
-            [Format(FormatTypeEnum.S2Decimal2Comma)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E60
             {
                get { return _e60; }
@@ -670,7 +670,7 @@ namespace Quataza.Classes.Ddd.V002
          [Caption("2", 0, ShortCut = true)]
          [Caption("Skupaj 2", 2, ShortDoc = true)]
          [Caption("Skupaj", 5)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? E10Sum
          {
             get { return _e10Sum; }
@@ -696,7 +696,7 @@ namespace Quataza.Classes.Ddd.V002
          [Caption("Skupaj - Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
          [Caption("Skupaj 3", 2, ShortDoc = true)]
          [Caption("3", 0, ShortCut = true)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? E20Sum
          {
             get { return _e20Sum; }
@@ -718,7 +718,7 @@ namespace Quataza.Classes.Ddd.V002
          [Caption("Skupaj - Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
          [Caption("Skupaj 4", 2, ShortDoc = true)]
          [Caption("4", 0, ShortCut = true)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? E30Sum
          {
             get { return _e30Sum; }
@@ -745,7 +745,7 @@ namespace Quataza.Classes.Ddd.V002
          [Caption("Skupaj 5", 3, ShortDoc = true)]
          [Caption("5", 0, ShortCut = true)]
          [Caption("5 = 2 + 3 + 4", 1)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? E40Sum
          {
             get { return _e40Sum; }
@@ -772,7 +772,7 @@ namespace Quataza.Classes.Ddd.V002
          [Caption("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 2, Doc = true)]
          [Caption("Skupaj 6", 3, ShortDoc = true)]
          [Caption("6", 0, ShortCut = true)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? E50Sum
          {
             get { return _e50Sum; }
@@ -799,7 +799,7 @@ namespace Quataza.Classes.Ddd.V002
          [Caption("Skupaj 7", 3, ShortDoc = true)]
          [Caption("7", 0, ShortCut = true)]
          [Caption("7 = 5 – 6", 1)]
-         [Format(FormatTypeEnum.S2Decimal2Comma)]
+         [Format(FormatTypeEnum.Decimal)]
          public decimal? E60Sum
          {
             get { return _e60Sum; }

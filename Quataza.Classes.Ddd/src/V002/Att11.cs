@@ -102,14 +102,14 @@ namespace Quataza.Classes.Ddd.V002
 			[Caption("Obdobje od",2,Doc = true, ShortDoc = true)]
 			[Caption("Od",1)]
 			[Caption("Ponovni preračun za obdobje od",3)]
-			[Format(FormatTypeEnum.Date, Required=true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required=true)]
 			public Nullable<DateTime> PeriodStart {get{return(_periodStart);}set{if(OnPropertyChanging("PeriodStart",_periodStart,value)){_periodStart=value;OnPropertyChanged("PeriodStart");}}}
 
 			private Nullable<DateTime> _periodEnd;
 			[XmlElement(Order = 1)]
 			[Caption("Obdobje do",1,Doc = true, ShortDoc = true)]
 			[Caption("Do",0)]
-			[Format(FormatTypeEnum.Date, Required=true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required=true)]
 			public Nullable<DateTime> PeriodEnd {get{return(_periodEnd);}set{if(OnPropertyChanging("PeriodEnd",_periodEnd,value)){_periodEnd=value;OnPropertyChanged("PeriodEnd");}}}
 
 			/// <summary>
@@ -255,7 +255,7 @@ namespace Quataza.Classes.Ddd.V002
 			[XmlElement(Order = 2)]
 			[Caption("Stopnja davka",1,Doc = true)]
 			[Caption("4",0,ShortCut=true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Percent)]
+			[Format(FormatTypeEnum.PositivePercent)]
 			public Nullable<decimal> E20 {get{return(_e20);}set{value=RoundUp(value,"E20");if(OnPropertyChanging("E20",_e20,value)){_e20=value;OnPropertyChanged("E20");}}}
 
 			private Nullable<decimal> _e30;
@@ -269,7 +269,7 @@ namespace Quataza.Classes.Ddd.V002
 			[XmlElement(Order = 4)]
 			[Caption("Stopnja davka iz mednarodne pogodbe",1,Doc = true)]
 			[Caption("6",0,ShortCut=true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Percent)]
+			[Format(FormatTypeEnum.PositivePercent)]
 			public Nullable<decimal> E40 {get{return(_e40);}set{value=RoundUp(value,"E40");if(OnPropertyChanging("E40",_e40,value)){_e40=value;OnPropertyChanged("E40");}}}
 
 			private Nullable<decimal> _e50;

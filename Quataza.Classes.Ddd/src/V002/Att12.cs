@@ -60,7 +60,7 @@ namespace Quataza.Classes.Ddd.V002
 			[Caption("Od",2)]
 			[Caption("Obodbje od",3,ShortDoc=true,Doc=true)]
 			[Caption("1",0)]
-			[Format(FormatTypeEnum.Date, Required=true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required=true)]
 			[Caption("Obdobje odbitka tujega davka",4)]
 			public Nullable<DateTime> PeriodStart {get{return(_periodStart);}set{if(OnPropertyChanging("PeriodStart",_periodStart,value)){_periodStart=value;OnPropertyChanged("PeriodStart");}}}
 
@@ -68,7 +68,7 @@ namespace Quataza.Classes.Ddd.V002
 			[XmlElement(Order = 1)]
 			[Caption("Do",0)]
 			[Caption("Obodbje do",2,ShortDoc=true,Doc=true)]
-			[Format(FormatTypeEnum.Date, Required=true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required=true)]
 			public Nullable<DateTime> PeriodEnd {get{return(_periodEnd);}set{if(OnPropertyChanging("PeriodEnd",_periodEnd,value)){_periodEnd=value;OnPropertyChanged("PeriodEnd");}}}
 
 			private Nullable<decimal> _e10;

@@ -294,7 +294,7 @@ namespace Quataza.Classes.Ddd.V002
 		[Caption("Za obdobje od", 0)]
 		[Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
 		[XmlElement(Order = 0)]
-		[Format(FormatTypeEnum.Date, Required = true)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 		public DateTime? PeriodStart
 		{
 			get { return _periodStart; }
@@ -320,7 +320,7 @@ namespace Quataza.Classes.Ddd.V002
 		[Caption("do", 0)]
 		[Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
 		[XmlElement(Order = 1)]
-		[Format(FormatTypeEnum.Date, Required = true)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 		public DateTime? PeriodEnd
 		{
 			get { return _periodEnd; }
@@ -340,7 +340,7 @@ namespace Quataza.Classes.Ddd.V002
 		/// not this object's.
 		/// </summary>
 		[XmlElement(Order = 2)]
-		[Format(FormatTypeEnum.Extension, Required = true)]
+		[Format(FormatTypeEnum.Object, Required = true)]
 		public TaxSubjectExtData TaxSubjectExt
 		{
 			get { return _taxSubjectExt; }
@@ -472,7 +472,7 @@ namespace Quataza.Classes.Ddd.V002
 		[Caption("Obvezno socialno zavarovanje v skladu z drugim odstavkom 56. člena ZDoh-2 - država sklada v katerega se plačujejo prispevki za socialno varnost", 0, Doc = true)]
 		[Caption("Soc.z.-56. čl. - drž.sklada", 2, ShortDoc = true)]
 		[XmlElement(Order = 8)]
-		[Format(FormatTypeEnum.Text, MaxChars = 3, MinChars = 3)]
+		[Format(FormatTypeEnum.String, MaxChars = 3, MinChars = 3)]
 		public string SocialSecurityType3Country
 		{
 			get { return _socialSecurityType3Country; }
@@ -570,7 +570,7 @@ namespace Quataza.Classes.Ddd.V002
 		[Caption("Uveljavljanje ugodnosti po ZDoh-2 - Specializiran poklic na področju kulturne dejavnosti", 0, Doc = true)]
 		[Caption("Ug.po ZDoh-2, kult.dej. - poklic", 1, ShortDoc = true)]
 		[XmlElement(Order = 12)]
-		[Format(FormatTypeEnum.Text, MaxChars = 75)]
+		[Format(FormatTypeEnum.String, MaxChars = 75)]
 		public string BenefitType1Occupation
 		{
 			get { return _benefitType1Occupation; }
@@ -591,7 +591,7 @@ namespace Quataza.Classes.Ddd.V002
 		[Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid samozaposlenih v kulturi", 0, Doc = true)]
 		[Caption("Ug.po ZDoh-2, kult.dej. - razvid", 1, ShortDoc = true)]
 		[XmlElement(Order = 13)]
-		[Format(FormatTypeEnum.Text, MaxChars = 75)]
+		[Format(FormatTypeEnum.String, MaxChars = 75)]
 		public string BenefitType1Evidence
 		{
 			get { return _benefitType1Evidence; }
@@ -637,7 +637,7 @@ namespace Quataza.Classes.Ddd.V002
 		[Caption("Uveljavljanje ugodnosti po ZDoh-2 - Novinarski poklic", 0, Doc = true)]
 		[Caption("Ug.po ZDoh-2, nov. - poklic", 1, ShortDoc = true)]
 		[XmlElement(Order = 15)]
-		[Format(FormatTypeEnum.Text, MaxChars = 75)]
+		[Format(FormatTypeEnum.String, MaxChars = 75)]
 		public string BenefitType2Occupation
 		{
 			get { return _benefitType2Occupation; }
@@ -657,7 +657,7 @@ namespace Quataza.Classes.Ddd.V002
 		[Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid samostojnih novinarjev", 0, Doc = true)]
 		[Caption("Ug.po ZDoh-2, nov. - razvid", 1, ShortDoc = true)]
 		[XmlElement(Order = 16)]
-		[Format(FormatTypeEnum.Text, MaxChars = 75)]
+		[Format(FormatTypeEnum.String, MaxChars = 75)]
 		public string BenefitType2Evidence
 		{
 			get { return _benefitType2Evidence; }
@@ -3014,7 +3014,7 @@ namespace Quataza.Classes.Ddd.V002
 		/// </summary>
 		[Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
 		[XmlElement(Order = 117)]
-		[Format(FormatTypeEnum.Attachment)]
+		[Format(FormatTypeEnum.Object)]
 		public object AttDradetro
 		{
 			get { return _attDradetro; }
@@ -3455,7 +3455,7 @@ namespace Quataza.Classes.Ddd.V002
 			[Caption("Šifra dej. po SKD", 1, ShortDoc = true)]
 			[Caption("Šifra dejejavnosti po SKD", 2, Doc = true)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.Text, 5, 5, Required = true)]
+			[Format(FormatTypeEnum.String, 5, 5, Required = true)]
 			public string ActivityCode
 			{
 				get
@@ -3587,7 +3587,7 @@ namespace Quataza.Classes.Ddd.V002
 			/// </summary>
 			[Caption("Stopnja davka", 0, ShortDoc = true, Doc = true)]
 			[XmlElement(Order = 3)]
-			[Format(FormatTypeEnum.Percent)]
+			[Format(FormatTypeEnum.PositivePercent)]
 			public decimal? E40
 			{
 				get { return _e40; }

@@ -264,7 +264,7 @@ namespace Quataza.Classes.Ddd.V002 {
         [Quataza.Common.CaptionAttribute("Znesek uveljavljene olajšave po 47. členu ZDoh-1 za prevzeta sredstva", 1, Doc=true)]
         [Quataza.Common.CaptionAttribute("1", 0, ShortCut=true, ShortDoc=true)]
         [XmlElementAttribute(Order=0)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Bool)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         public decimal? E10 {
             get {
                 return _e10;
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddd.V002 {
         
         [Quataza.Common.CaptionAttribute("Znesek uveljavljene olajšave za novozaposlene delavce (48. člen ZDoh-1, prvi odstavek)", 1, Doc=true)]
         [XmlElementAttribute(Order=1)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Bool)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.CaptionAttribute("2", 0, ShortCut=true, ShortDoc=true)]
         public decimal? E20 {
             get {
@@ -306,7 +306,7 @@ namespace Quataza.Classes.Ddd.V002 {
         [XmlElementAttribute(Order=2)]
         [Quataza.Common.CaptionAttribute("3", 0, ShortCut=true, ShortDoc=true)]
         [Quataza.Common.CaptionAttribute("Znesek uveljavljene olajšave za delavce, ki prvič sklenejo delovno razmerje (48. člen ZDoh-1, prvi odstavek)", 1, Doc=true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Bool)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         public decimal? E30 {
             get {
                 return _e30;
@@ -325,7 +325,7 @@ namespace Quataza.Classes.Ddd.V002 {
         [XmlElementAttribute(Order=3)]
         [Quataza.Common.CaptionAttribute("Znesek uveljavljene olajšave za zaposlitev doktorjev znanosti (48. člen ZDoh-1, drugi odstavek)", 1, Doc=true)]
         [Quataza.Common.CaptionAttribute("4", 0, ShortCut=true, ShortDoc=true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Bool)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         public decimal? E40 {
             get {
                 return _e40;
@@ -342,7 +342,7 @@ namespace Quataza.Classes.Ddd.V002 {
         
         [Quataza.Common.CaptionAttribute("Znesek uveljavljene olajšave za vlaganja v raziskave in razvoj (61. člen ZDoh-2, prvi odstavek)", 1, Doc=true)]
         [XmlElementAttribute(Order=4)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Bool)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.CaptionAttribute("5", 0, ShortCut=true, ShortDoc=true)]
         public decimal? E43 {
             get {
@@ -362,7 +362,7 @@ namespace Quataza.Classes.Ddd.V002 {
         [Quataza.Common.CaptionAttribute("6", 0, ShortCut=true, ShortDoc=true)]
         [XmlElementAttribute(Order=5)]
         [Quataza.Common.CaptionAttribute("Znesek uveljavljene olajšave regijske olajšave za vlaganja v raziskave in razvoj (61. člen ZDoh-2, prvi odstavek)", 1, Doc=true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Bool)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         public decimal? E46 {
             get {
                 return _e46;
@@ -380,7 +380,7 @@ namespace Quataza.Classes.Ddd.V002 {
         [Quataza.Common.CaptionAttribute("7", 0, ShortCut=true, ShortDoc=true)]
         [Quataza.Common.CaptionAttribute("Obračunana amortizacija za prevzeta sredstva", 1, Doc=true)]
         [XmlElementAttribute(Order=6)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Bool)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         public decimal? E50 {
             get {
                 return _e50;

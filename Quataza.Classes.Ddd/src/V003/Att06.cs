@@ -45,7 +45,7 @@ namespace Quataza.Classes.Ddd.V003
             /// </summary>
             [Caption("Davčno obdobje", 0), Caption("1", 1), Caption("Od", 2)]
             [Caption("Obdobje od", 3, ShortDoc=true, Doc=true)]
-            [Format(FormatTypeEnum.SimpleDate)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order=0)]
             public Nullable<DateTime> PeriodStart
             {
@@ -65,7 +65,7 @@ namespace Quataza.Classes.Ddd.V003
             }
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc=true, Doc=true)]
-            [Format(FormatTypeEnum.SimpleDate)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order=1)]
             public Nullable<DateTime> PeriodEnd
             {

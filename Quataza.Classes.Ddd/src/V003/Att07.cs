@@ -30,7 +30,7 @@ public class Att07 : AttachmentBaseClass
     [Caption("Skupaj 2", 2, ShortDoc=true)]
     [Caption("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc=true)]
     [Caption("2", 0, ShortCut=true)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order = 6)]
     public decimal? E20Sum { get { return _e20Sum;} set { value = RoundUp(value, "E20Sum");if (OnPropertyChanging("E20Sum", _e20Sum, value)) { _e20Sum = value; OnPropertyChanged("E20Sum"); } } } decimal? _e20Sum;
     ///<summary>
@@ -40,7 +40,7 @@ public class Att07 : AttachmentBaseClass
     [Caption("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let ", 1, Doc=true)]
     [Caption("3", 0, ShortCut=true)]
     [XmlElement(Order = 7)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E30Sum { get { return _e30Sum;} set { value = RoundUp(value, "E30Sum");if (OnPropertyChanging("E30Sum", _e30Sum, value)) { _e30Sum = value; OnPropertyChanged("E30Sum"); } } } decimal? _e30Sum;
     ///<summary>
     /// сума: 4
@@ -48,7 +48,7 @@ public class Att07 : AttachmentBaseClass
     [Caption("Skupaj 4", 3, ShortDoc=true)]
     [Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 2, Doc=true)]
     [Caption("4", 0, ShortCut=true)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order = 8)]
     public decimal? E40Sum { get { return _e40Sum;} set { value = RoundUp(value, "E40Sum");if (OnPropertyChanging("E40Sum", _e40Sum, value)) { _e40Sum = value; OnPropertyChanged("E40Sum"); } } } decimal? _e40Sum;
     ///<summary>
@@ -57,7 +57,7 @@ public class Att07 : AttachmentBaseClass
     [Caption("Skupaj 5", 2, ShortDoc=true)]
     [Caption("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc=true)]
     [Caption("5", 0, ShortCut=true)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order = 9)]
     public decimal? E50Sum { get { return _e50Sum;} set { value = RoundUp(value, "E50Sum");if (OnPropertyChanging("E50Sum", _e50Sum, value)) { _e50Sum = value; OnPropertyChanged("E50Sum"); } } } decimal? _e50Sum;
     ///<summary>
@@ -66,7 +66,7 @@ public class Att07 : AttachmentBaseClass
     [Caption("Skupaj 6", 3, ShortDoc=true)]
     [Caption("Skupaj - Skupaj neizkoriščeni del  davčne olajšave", 2, Doc=true)]
     [Caption("6", 0, ShortCut=true)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order = 10)]
     public decimal? E60Sum { get { return _e60Sum;} set { value = RoundUp(value, "E60Sum");if (OnPropertyChanging("E60Sum", _e60Sum, value)) { _e60Sum = value; OnPropertyChanged("E60Sum"); } } } decimal? _e60Sum;
     ///<summary>
@@ -75,7 +75,7 @@ public class Att07 : AttachmentBaseClass
     [Caption("Skupaj 7", 3, ShortDoc=true)]
     [Caption("Skupaj - Koriščenje  davčne olajšave v letu n", 2, Doc=true)]
     [Caption("7", 0, ShortCut=true)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order = 11)]
     public decimal? E70Sum { get { return _e70Sum;} set { value = RoundUp(value, "E70Sum");if (OnPropertyChanging("E70Sum", _e70Sum, value)) { _e70Sum = value; OnPropertyChanged("E70Sum"); } } } decimal? _e70Sum;
     ///<summary>
@@ -85,7 +85,7 @@ public class Att07 : AttachmentBaseClass
     [Caption("Skupaj - Neizkoriščeni del dav. olajšave", 2, Doc=true)]
     [Caption("8", 0, ShortCut=true)]
     [Caption("8 = 6 - 7", 1)]
-    [Format(FormatTypeEnum.Numeric)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order = 12)]
     public decimal? E80Sum { get { return _e80Sum;} set { value = RoundUp(value, "E80Sum");if (OnPropertyChanging("E80Sum", _e80Sum, value)) { _e80Sum = value; OnPropertyChanged("E80Sum"); } } } decimal? _e80Sum;
 
@@ -151,7 +151,7 @@ public class Att07 : AttachmentBaseClass
         [Caption("Od", 2)]
         [Caption("Davčno obdobje", 0)]
         [Caption("1", 1)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         [XmlElement(Order = 0)]
         public DateTime? PeriodStart { get { return _periodStart;} set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } } DateTime? _periodStart;
         ///<summary>
@@ -159,7 +159,7 @@ public class Att07 : AttachmentBaseClass
         ///</summary>
         [Caption("Obdobje do", 1, ShortDoc=true, Doc=true)]
         [Caption("Do", 0)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         [XmlElement(Order = 1)]
         public DateTime? PeriodEnd { get { return _periodEnd;} set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } } DateTime? _periodEnd;
 
@@ -170,7 +170,7 @@ public class Att07 : AttachmentBaseClass
         ///</summary>
         [Caption("Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc=true)]
         [Caption("2", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 2)]
         public decimal? E20 { get { return _e20;} set { value = RoundUp(value, "E20");if (OnPropertyChanging("E20", _e20, value)) { _e20 = value; OnPropertyChanged("E20"); } } } decimal? _e20;
         ///<summary>
@@ -178,7 +178,7 @@ public class Att07 : AttachmentBaseClass
         ///</summary>
         [Caption("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let ", 1, Doc=true)]
         [Caption("3", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 3)]
         public decimal? E30 { get { return _e30;} set { value = RoundUp(value, "E30");if (OnPropertyChanging("E30", _e30, value)) { _e30 = value; OnPropertyChanged("E30"); } } } decimal? _e30;
         ///<summary>
@@ -186,7 +186,7 @@ public class Att07 : AttachmentBaseClass
         ///</summary>
         [Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi  ", 1, Doc=true)]
         [Caption("4", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 4)]
         public decimal? E40 { get { return _e40;} set { value = RoundUp(value, "E40");if (OnPropertyChanging("E40", _e40, value)) { _e40 = value; OnPropertyChanged("E40"); } } } decimal? _e40;
         ///<summary>
@@ -194,7 +194,7 @@ public class Att07 : AttachmentBaseClass
         ///</summary>
         [Caption("Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc=true)]
         [Caption("5", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 5)]
         public decimal? E50 { get { return _e50;} set { value = RoundUp(value, "E50");if (OnPropertyChanging("E50", _e50, value)) { _e50 = value; OnPropertyChanged("E50"); } } } decimal? _e50;
         ///<summary>
@@ -203,7 +203,7 @@ public class Att07 : AttachmentBaseClass
         [Caption("Skupaj neizkoriščeni del  davčne olajšave", 2, Doc=true)]
         [Caption("6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("6=2-3+4+5", 1)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 6)]
         public decimal? E60 { get { return _e60;} set { value = RoundUp(value, "E60");if (OnPropertyChanging("E60", _e60, value)) { _e60 = value; OnPropertyChanged("E60"); } } } decimal? _e60;
         ///<summary>
@@ -211,7 +211,7 @@ public class Att07 : AttachmentBaseClass
         ///</summary>
         [Caption("Koriščenje davčne olajšave v letu n", 1, Doc=true)]
         [Caption("7", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 7)]
         public decimal? E70 { get { return _e70;} set { value = RoundUp(value, "E70");if (OnPropertyChanging("E70", _e70, value)) { _e70 = value; OnPropertyChanged("E70"); } } } decimal? _e70;
         ///<summary>
@@ -220,7 +220,7 @@ public class Att07 : AttachmentBaseClass
         [Caption("Neizkoriščeni del dav. olajšave", 2, Doc=true)]
         [Caption("8", 0, ShortCut = true, ShortDoc = true)]
         [Caption("8 = 6 - 7", 1)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 8)]
         public decimal? E80 { get { return _e80;} set { value = RoundUp(value, "E80");if (OnPropertyChanging("E80", _e80, value)) { _e80 = value; OnPropertyChanged("E80"); } } } decimal? _e80;
     }

@@ -154,7 +154,7 @@ namespace Quataza.Classes.Ddd.V003
         [CaptionAttribute("Skupaj 2",2,ShortDoc=true)]
         [CaptionAttribute("2",0,ShortCut=true)]
         [XmlElement(Order=6)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public System.Nullable<decimal> E10Sum {
             get {
                 return this._e10Sum;
@@ -184,7 +184,7 @@ namespace Quataza.Classes.Ddd.V003
         [CaptionAttribute("Skupaj 3",2,ShortDoc=true)]
         [CaptionAttribute("3",0,ShortCut=true)]
         [XmlElement(Order=7)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public System.Nullable<decimal> E20Sum {
             get {
                 return this._e20Sum;
@@ -209,7 +209,7 @@ namespace Quataza.Classes.Ddd.V003
         [CaptionAttribute("Skupaj 4",3,ShortDoc=true)]
         [CaptionAttribute("4",0,ShortCut=true)]
         [XmlElement(Order=8)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public System.Nullable<decimal> E30Sum {
             get {
                 return this._e30Sum;
@@ -235,7 +235,7 @@ namespace Quataza.Classes.Ddd.V003
         [CaptionAttribute("Skupaj 5",2,ShortDoc=true)]
         [CaptionAttribute("5",0,ShortCut=true)]
         [XmlElement(Order=9)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public System.Nullable<decimal> E40Sum {
             get {
                 return this._e40Sum;
@@ -258,7 +258,7 @@ namespace Quataza.Classes.Ddd.V003
         [CaptionAttribute("Skupaj 6",3,ShortDoc=true)]
         [CaptionAttribute("6",0,ShortCut=true)]
         [XmlElement(Order=10)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public System.Nullable<decimal> E50Sum {
             get {
                 return this._e50Sum;
@@ -284,7 +284,7 @@ namespace Quataza.Classes.Ddd.V003
         [CaptionAttribute("Skupaj 7",3,ShortDoc=true)]
         [CaptionAttribute("7",0,ShortCut=true)]
         [XmlElement(Order=11)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public System.Nullable<decimal> E60Sum {
             get {
                 return this._e60Sum;
@@ -310,7 +310,7 @@ namespace Quataza.Classes.Ddd.V003
         [CaptionAttribute("8",0,ShortCut=true)]
         [CaptionAttribute("8 = 6 - 7",1)]
         [XmlElement(Order=12)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public System.Nullable<decimal> E70Sum {
             // Worked through the caption rule 8 = 6 - 7: with E50Sum at 140.00 and E60Sum at
             // 40.00, the total row should show E70Sum as 100.00. The setter stores the value it is
@@ -366,7 +366,7 @@ namespace Quataza.Classes.Ddd.V003
             [CaptionAttribute("Davčno obdobje",0)]
             [CaptionAttribute("1",1)]
             [XmlElement(Order=0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public System.Nullable<System.DateTime> PeriodStart {
                 get {
                     return this._periodStart;
@@ -389,7 +389,7 @@ namespace Quataza.Classes.Ddd.V003
             [CaptionAttribute("Obdobje do",1,ShortDoc=true,Doc=true)]
             [CaptionAttribute("Do",0)]
             [XmlElement(Order=1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public System.Nullable<System.DateTime> PeriodEnd {
                 get {
                     return this._periodEnd;
@@ -412,7 +412,7 @@ namespace Quataza.Classes.Ddd.V003
             [CaptionAttribute("20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja",1,Doc=true)]
             [CaptionAttribute("2",0,ShortCut=true,ShortDoc=true)]
             [XmlElement(Order=2)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<decimal> E10 {
                 get {
                     return this._e10;
@@ -436,7 +436,7 @@ namespace Quataza.Classes.Ddd.V003
             [CaptionAttribute("Neizkoriščen del dav. ol. preteklega obdobja",1,Doc=true)]
             [CaptionAttribute("3",0,ShortCut=true,ShortDoc=true)]
             [XmlElement(Order=3)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<decimal> E20 {
                 get {
                     return this._e20;
@@ -458,7 +458,7 @@ namespace Quataza.Classes.Ddd.V003
             [CaptionAttribute("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ",1,Doc=true)]
             [CaptionAttribute("4",0,ShortCut=true,ShortDoc=true)]
             [XmlElement(Order=4)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<decimal> E30 {
                 get {
                     return this._e30;
@@ -480,7 +480,7 @@ namespace Quataza.Classes.Ddd.V003
             [CaptionAttribute("Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti",1,Doc=true)]
             [CaptionAttribute("5",0,ShortCut=true,ShortDoc=true)]
             [XmlElement(Order=5)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<decimal> E40 {
                 get {
                     return this._e40;
@@ -503,7 +503,7 @@ namespace Quataza.Classes.Ddd.V003
             [CaptionAttribute("6",0,ShortCut=true,ShortDoc=true)]
             [CaptionAttribute("6=2+3+4+5",1)]
             [XmlElement(Order=6)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<decimal> E50 {
                 get {
                     return this._e50;
@@ -532,7 +532,7 @@ namespace Quataza.Classes.Ddd.V003
             [CaptionAttribute("Koriščenje davčne olajšave v dav. obd. n",1,Doc=true)]
             [CaptionAttribute("7",0,ShortCut=true,ShortDoc=true)]
             [XmlElement(Order=7)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<decimal> E60 {
                 get {
                     return this._e60;
@@ -555,7 +555,7 @@ namespace Quataza.Classes.Ddd.V003
             [CaptionAttribute("8",0,ShortCut=true,ShortDoc=true)]
             [CaptionAttribute("8 = 6 - 7",1)]
             [XmlElement(Order=8)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<decimal> E70 {
                 get {
                     return this._e70;

@@ -200,7 +200,7 @@ namespace Quataza.Classes.Ddd.V003
         [Caption("Od", 2)]
         [Caption("1", 1)]
         [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         [XmlElement(Order = 0)]
         public DateTime? PeriodStart
         {
@@ -211,7 +211,7 @@ namespace Quataza.Classes.Ddd.V003
         }
         [Caption("Do", 0)]
         [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         [XmlElement(Order = 1)]
         public DateTime? PeriodEnd
         {

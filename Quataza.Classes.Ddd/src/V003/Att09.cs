@@ -92,7 +92,7 @@ namespace Quataza.Classes.Ddd.V003
             /// as entered; checking is left to whatever reads the Format attribute.
             /// </summary>
             [Caption("3", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.FixedInt, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
             [System.Xml.Serialization.XmlElement(Order = 1)]
             public String TaxNo
@@ -139,7 +139,7 @@ namespace Quataza.Classes.Ddd.V003
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [Caption("5", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.DateDDMMYYYY, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate
             {
                 get { return _employmentDate; }
@@ -228,7 +228,7 @@ namespace Quataza.Classes.Ddd.V003
 
             [System.Xml.Serialization.XmlElement(Order = 1)]
             [Caption("3", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.FixedInt, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
             public String TaxNo
             {
@@ -240,7 +240,7 @@ namespace Quataza.Classes.Ddd.V003
             [System.Xml.Serialization.XmlElement(Order = 2)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [Caption("4", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.DateDDMMYYYY, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             public DateTime? EmploymentDate
             {
@@ -318,7 +318,7 @@ namespace Quataza.Classes.Ddd.V003
 			private String _nameSurname;
 
             [Caption("3", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.FixedInt, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
             [System.Xml.Serialization.XmlElement(Order = 1)]
             public String TaxNo
@@ -361,7 +361,7 @@ namespace Quataza.Classes.Ddd.V003
             [Caption("5", 0, ShortCut = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [System.Xml.Serialization.XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.DateDDMMYYYY, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             public DateTime? EmploymentDate
             {
@@ -458,7 +458,7 @@ namespace Quataza.Classes.Ddd.V003
 
             [System.Xml.Serialization.XmlElement(Order = 1)]
             [Caption("3", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.FixedInt, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
             public string TaxNo
             {

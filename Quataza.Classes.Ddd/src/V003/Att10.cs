@@ -480,7 +480,7 @@ namespace Quataza.Classes.Ddd.V003 {
 				[Caption("1", Order = 1)]
 				[Caption("Od", Order = 2)]
 				[Caption("Obdobje od", ShortDoc = true, Doc = true, Order = 3)]
-				[Format(FormatTypeEnum.Date)]
+				[Format(FormatTypeEnum.DateWithoutTime)]
 				[XmlElement(Order = 0)]
 				public Nullable<DateTime> PeriodStart {
 					get { return _periodStart; }
@@ -496,7 +496,7 @@ namespace Quataza.Classes.Ddd.V003 {
 
 				[Caption("Do", Order = 0)]
 				[Caption("Obdobje do", ShortDoc = true, Doc = true, Order = 1)]
-				[Format(FormatTypeEnum.Date)]
+				[Format(FormatTypeEnum.DateWithoutTime)]
 				[XmlElement(Order = 1)]
 				public Nullable<DateTime> PeriodEnd {
 					get { return _periodEnd; }

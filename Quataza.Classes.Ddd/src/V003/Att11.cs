@@ -191,7 +191,7 @@ namespace Quataza.Classes.Ddd.V003
             [Caption("Od", 1)]
             [Caption("Obdobje od", 2, Doc = true, ShortDoc = true)]
             [Caption("Ponovni preračun za obdobje od", 3)]
-            [Format(FormatTypeEnum.PeriodMonth, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodStart
             {
                 get
@@ -217,7 +217,7 @@ namespace Quataza.Classes.Ddd.V003
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.PeriodMonth, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodEnd
             {
                 get
@@ -347,7 +347,7 @@ namespace Quataza.Classes.Ddd.V003
             /// </summary>
             [XmlElement(Order = 0)]
             [Caption("1", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
             [Caption("Država, v kateri imajo tuji dohodki vir", 1, Doc = true)]
             [Caption("Država", 2, ShortDoc = true)]
             public string CountryCode
@@ -530,7 +530,7 @@ namespace Quataza.Classes.Ddd.V003
             [XmlElement(Order = 0)]
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Vrsta posameznega dohodka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Text, MaxChars = 100)]
+            [Format(FormatTypeEnum.String, MaxChars = 100)]
             public string IncomeType
             {
                 get
@@ -579,7 +579,7 @@ namespace Quataza.Classes.Ddd.V003
             [XmlElement(Order = 2)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             public decimal? E20
             {
                 get
@@ -625,7 +625,7 @@ namespace Quataza.Classes.Ddd.V003
             [XmlElement(Order = 4)]
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             public decimal? E40
             {
                 get

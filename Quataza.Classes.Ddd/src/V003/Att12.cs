@@ -121,7 +121,7 @@ namespace Quataza.Classes.Ddd.V003
             [Caption("Od", 2)]
             [Caption("Obodbje od", 3, Doc = true, ShortDoc = true)]
             [Caption("Obdobje odbitka tujega davka", 4)]
-            [Format(FormatTypeEnum.PeriodMonth, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodStart
             {
                 get
@@ -144,7 +144,7 @@ namespace Quataza.Classes.Ddd.V003
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("Obodbje do", 2, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.PeriodMonth, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodEnd
             {
                 get

@@ -32,7 +32,7 @@ namespace Quataza.Classes.Ddd.V003
         /// and to the first position in the XML. The other amounts repeat this pattern with numbers
         /// 2 to 7 and Orders 1 to 6.
         /// </summary>
-        [Format(FormatTypeEnum.Decimal8_2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Znesek uveljavljene olajšave po 47. členu ZDoh-1 za prevzeta sredstva", 1, Doc = true)]
         [Caption("1", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 0)]
@@ -55,7 +55,7 @@ namespace Quataza.Classes.Ddd.V003
         }
         private System.Nullable<decimal> _e20;
 
-        [Format(FormatTypeEnum.Decimal8_2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Znesek uveljavljene olajšave za novozaposlene delavce (48. člen ZDoh-1, prvi odstavek)", 1, Doc = true)]
         [Caption("2", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 1)]
@@ -76,7 +76,7 @@ namespace Quataza.Classes.Ddd.V003
 
         private System.Nullable<decimal> _e30;
 
-        [Format(FormatTypeEnum.Decimal8_2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Znesek uveljavljene olajšave za delavce, ki prvič sklenejo delovno razmerje (48. člen ZDoh-1, prvi odstavek)", 1, Doc = true)]
         [Caption("3", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 2)]
@@ -95,7 +95,7 @@ namespace Quataza.Classes.Ddd.V003
         }
         private System.Nullable<decimal> _e40;
 
-        [Format(FormatTypeEnum.Decimal8_2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Znesek uveljavljene olajšave za zaposlitev doktorjev znanosti (48. člen ZDoh-1, drugi odstavek)", 1, Doc = true)]
         [Caption("4", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 3)]
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Ddd.V003
         /// </summary>
         private System.Nullable<decimal> _e43;
 
-        [Format(FormatTypeEnum.Decimal8_2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Znesek uveljavljene olajšave za vlaganja v raziskave in razvoj (61. člen ZDoh-2, prvi odstavek)", 1, Doc = true)]
         [Caption("5", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 4)]
@@ -139,7 +139,7 @@ namespace Quataza.Classes.Ddd.V003
 
         private System.Nullable<decimal> _e46;
 
-        [Format(FormatTypeEnum.Decimal8_2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Znesek uveljavljene olajšave regijske olajšave za vlaganja v raziskave in razvoj (61. člen ZDoh-2, prvi odstavek)", 1, Doc = true)]
         [Caption("6", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 5)]
@@ -162,7 +162,7 @@ namespace Quataza.Classes.Ddd.V003
         /// </summary>
         private System.Nullable<decimal> _e50;
 
-        [Format(FormatTypeEnum.Decimal8_2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Obračunana amortizacija za prevzeta sredstva", 1, Doc = true)]
         [Caption("7", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 6)]

@@ -222,7 +222,7 @@ namespace Quataza.Classes.Ddd.V003
 		/// </summary>
 		[Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
 		[Caption("Za obdobje od", 0)]
-		[Format(FormatTypeEnum.Date, Required = true)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 		[XmlElement(Order = 0)]
 		public DateTime? PeriodStart
 		{
@@ -250,7 +250,7 @@ namespace Quataza.Classes.Ddd.V003
 		/// </summary>
 		[Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
 		[Caption("do", 0)]
-		[Format(FormatTypeEnum.Date, Required = true)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 		[XmlElement(Order = 1)]
 		public DateTime? PeriodEnd
 		{
@@ -270,7 +270,7 @@ namespace Quataza.Classes.Ddd.V003
 		/// The Data format with Required marks the nested object as mandatory.
 		/// </summary>
 		[XmlElement(Order = 2)]
-		[Format(FormatTypeEnum.Data, Required = true)]
+		[Format(FormatTypeEnum.Object, Required = true)]
 		public TaxSubjectExtData TaxSubjectExt
 		{
 			get { return _taxSubjectExt; }
@@ -407,7 +407,7 @@ namespace Quataza.Classes.Ddd.V003
 		/// </summary>
 		[Caption("Obvezno socialno zavarovanje v skladu z drugim odstavkom 56. člena ZDoh-2 - država sklada v katerega se plačujejo prispevki za socialno varnost", 0, Doc = true)]
 		[Caption("Soc.z.-56. čl. - drž.sklada", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3)]
+		[Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3)]
 		[XmlElement(Order = 8)]
 		public string SocialSecurityType3Country
 		{
@@ -502,7 +502,7 @@ namespace Quataza.Classes.Ddd.V003
 		/// </summary>
 		[Caption("Uveljavljanje ugodnosti po ZDoh-2 - Specializiran poklic na področju kulturne dejavnosti", 0, Doc = true)]
 		[Caption("Ug.po ZDoh-2, kult.dej. - poklic", 1, ShortDoc = true)]
-		[Format(FormatTypeEnum.Text, MaxChars = 75)]
+		[Format(FormatTypeEnum.String, MaxChars = 75)]
 		[XmlElement(Order = 12)]
 		public string BenefitType1Occupation
 		{
@@ -523,7 +523,7 @@ namespace Quataza.Classes.Ddd.V003
 		/// </summary>
 		[Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid samozaposlenih v kulturi", 0, Doc = true)]
 		[Caption("Ug.po ZDoh-2, kult.dej. - razvid", 1, ShortDoc = true)]
-		[Format(FormatTypeEnum.Text, MaxChars = 75)]
+		[Format(FormatTypeEnum.String, MaxChars = 75)]
 		[XmlElement(Order = 13)]
 		public string BenefitType1Evidence
 		{
@@ -569,7 +569,7 @@ namespace Quataza.Classes.Ddd.V003
 		/// </summary>
 		[Caption("Uveljavljanje ugodnosti po ZDoh-2 - Novinarski poklic", 0, Doc = true)]
 		[Caption("Ug.po ZDoh-2, nov. - poklic", 1, ShortDoc = true)]
-		[Format(FormatTypeEnum.Text, MaxChars = 75)]
+		[Format(FormatTypeEnum.String, MaxChars = 75)]
 		[XmlElement(Order = 15)]
 		public string BenefitType2Occupation
 		{
@@ -590,7 +590,7 @@ namespace Quataza.Classes.Ddd.V003
 		/// </summary>
 		[Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid samostojnih novinarjev", 0, Doc = true)]
 		[Caption("Ug.po ZDoh-2, nov. - razvid", 1, ShortDoc = true)]
-		[Format(FormatTypeEnum.Text, MaxChars = 75)]
+		[Format(FormatTypeEnum.String, MaxChars = 75)]
 		[XmlElement(Order = 16)]
 		public string BenefitType2Evidence
 		{
@@ -2626,7 +2626,7 @@ namespace Quataza.Classes.Ddd.V003
 		/// </summary>
 		[Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
 		[XmlElement(Order = 117)]
-		[Format(FormatTypeEnum.SummaryLink)]
+		[Format(FormatTypeEnum.Object)]
 		public object AttDradetro
 		{
 			get { return _attDradetro; }
@@ -3074,7 +3074,7 @@ namespace Quataza.Classes.Ddd.V003
 			[Caption("Šifra dej. po SKD", 1, ShortDoc = true)]
 			[Caption("Šifra dejejavnosti po SKD", 2, Doc = true)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.Text, 5, 5, Required = true)]
+			[Format(FormatTypeEnum.String, 5, 5, Required = true)]
 			public string ActivityCode
 			{
 				get { return _activityCode; }
@@ -3195,7 +3195,7 @@ namespace Quataza.Classes.Ddd.V003
 			/// </summary>
 			[Caption("Stopnja davka", 0, ShortDoc = true, Doc = true)]
 			[XmlElement(Order = 3)]
-			[Format(FormatTypeEnum.Percent)]
+			[Format(FormatTypeEnum.PositivePercent)]
 			public decimal? E40
 			{
 				get { return _e40; }

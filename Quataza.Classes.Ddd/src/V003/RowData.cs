@@ -27,7 +27,7 @@ namespace Quataza.Classes.Ddd.V003
             /// Declared as required, 1 to 50 characters, with ValidateCalculation off. The setter
             /// itself stores any string OnPropertyChanging accepts, including null or an empty one.
             /// </summary>
-            [Format(FormatTypeEnum.Char, MinChars = 1, MaxChars = 50, Required = true, ValidateCalculation = false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 50, Required = true, ValidateCalculation = false)]
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             [Caption("1.", 0, ShortCut = true)]
             [XmlElement(Order = 0)]
@@ -49,7 +49,7 @@ namespace Quataza.Classes.Ddd.V003
             /// </summary>
             private System.Nullable<int> _yearOfBirth;
 
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Leto rojstva", 1, Doc = true)]
             [Caption("2.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
@@ -71,7 +71,7 @@ namespace Quataza.Classes.Ddd.V003
             /// Stored exactly as given. TaxNo10 is only declared on the attribute, and the setter
             /// neither trims nor checks the text.
             /// </summary>
-            [Format(FormatTypeEnum.TaxNo10)]
+            [Format(FormatTypeEnum.TaxNo)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
             [Caption("3", 0, ShortCut = true)]
             [XmlElement(Order = 2)]
@@ -114,7 +114,7 @@ namespace Quataza.Classes.Ddd.V003
             /// </summary>
             private System.Nullable<int> _supportFromMonth;
 
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Od meseca", 1, Doc = true)]
             [Caption("5.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 4)]
@@ -134,7 +134,7 @@ namespace Quataza.Classes.Ddd.V003
 
             private System.Nullable<int> _supportToMonth;
 
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Do meseca", 1, Doc = true)]
             [Caption("6.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 5)]
@@ -157,7 +157,7 @@ namespace Quataza.Classes.Ddd.V003
             /// </summary>
             private System.Nullable<int> _numberOfMonthsOfSupport;
             
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Število mesecev vzdrževanja", 1, Doc = true)]
             [Caption("7.", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 6)]

@@ -161,7 +161,7 @@ namespace Quataza.Classes.Ddd.V004 {
         [Caption("Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij", order: 1, Doc = true)]
         [Caption("Skupaj 2", order: 2, ShortDoc = true)]
         [Caption("Skupaj", order: 3)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 8)]
         public decimal? E10Sum {
             get { return _e10Sum; }
@@ -187,7 +187,7 @@ namespace Quataza.Classes.Ddd.V004 {
         [Caption("Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", order: 1, Doc = true)]
         [Caption("Skupaj 3", order: 2, ShortDoc = true)]
         [XmlElement(Order = 9)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E20Sum {
             get { return _e20Sum; }
             set {
@@ -205,7 +205,7 @@ namespace Quataza.Classes.Ddd.V004 {
         [Caption("Skupaj - Skupaj nepokrita davčna izguba", order: 1, Doc = true)]
         [XmlElement(Order = 10)]
         [Caption("4 = 2 + 3", order: 3)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30Sum {
             get { return _e30Sum; }
             set {
@@ -224,7 +224,7 @@ namespace Quataza.Classes.Ddd.V004 {
         [XmlElement(Order = 11)]
         [Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju n", order: 1, Doc = true)]
         [Caption("Skupaj 5", order: 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E40Sum {
             get { return _e40Sum; }
             set {
@@ -245,7 +245,7 @@ namespace Quataza.Classes.Ddd.V004 {
         [Caption("6 = 4 - 5", order: 3)]
         [Caption("Skupaj 6", order: 2, ShortDoc = true)]
         [Caption("Skupaj - Ostanek nepokrite davčne izgube", order: 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E50Sum {
             get { return _e50Sum; }
             set {
@@ -274,7 +274,7 @@ namespace Quataza.Classes.Ddd.V004 {
             [Caption("1", order: 1)]
             [Caption("Od", order: 2)]
             [Caption("Obdobje od", order: 3, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.ShortDate)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart {
                 get { return _periodStart; }
                 set {
@@ -292,7 +292,7 @@ namespace Quataza.Classes.Ddd.V004 {
             /// Order 0 and 1 put the dates ahead of the five amounts inside each row element.
             /// </summary>
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.ShortDate)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Do", order: 0)]
             [Caption("Obdobje do", order: 1, ShortDoc = true, Doc = true)]
             public DateTime? PeriodEnd {
@@ -309,7 +309,7 @@ namespace Quataza.Classes.Ddd.V004 {
             [Caption("Nepokrita davčna izguba iz preteklih davčnih obdobij", order: 1, Doc = true)]
             [Caption("2", order: 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10 {
                 get { return _e10; }
                 set {
@@ -327,7 +327,7 @@ namespace Quataza.Classes.Ddd.V004 {
             [Caption("3", order: 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 3)]
             [Caption("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", order: 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E20 {
                 get { return _e20; }
                 set {
@@ -344,7 +344,7 @@ namespace Quataza.Classes.Ddd.V004 {
             /// describes the column, but nothing in the setter keeps it true.
             /// </summary>
             private decimal? _e30;
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Skupaj nepokrita davčna izguba", order: 2, Doc = true)]
             [XmlElement(Order = 4)]
             [Caption("4", order: 0, ShortCut = true, ShortDoc = true)]
@@ -366,7 +366,7 @@ namespace Quataza.Classes.Ddd.V004 {
             [Caption("Pokrivanje davčne izgube v dav. obdobju n", order: 1, Doc = true)]
             [XmlElement(Order = 5)]
             [Caption("5", order: 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E40 {
                 get { return _e40; }
                 set {
@@ -386,7 +386,7 @@ namespace Quataza.Classes.Ddd.V004 {
             [Caption("6 = 4 – 5", order: 1)]
             [XmlElement(Order = 6)]
             [Caption("Ostanek nepokrite davčne izgube", order: 2, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("6", order: 0, ShortCut = true, ShortDoc = true)]
             public decimal? E50 {
                 get { return _e50; }

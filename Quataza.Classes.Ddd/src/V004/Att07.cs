@@ -167,7 +167,7 @@ namespace Quataza.Classes.Ddd.V004
         [Caption("2", 0, ShortCut = true)]
         [Caption("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
         [Caption("Skupaj 2", 2, ShortDoc = true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElement(Order = 6)]
         public System.Nullable<decimal> E20Sum
         {
@@ -194,7 +194,7 @@ namespace Quataza.Classes.Ddd.V004
         /// </summary>
         private System.Nullable<decimal> _e30Sum;
         [Caption("3", 0, ShortCut = true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElement(Order = 7)]
         [Caption("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let ", 1, Doc = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
@@ -221,7 +221,7 @@ namespace Quataza.Classes.Ddd.V004
         /// Same pattern as E20Sum, serialized at Order 8.
         /// </summary>
         private System.Nullable<decimal> _e40Sum;
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElement(Order = 8)]
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 2, Doc = true)]
@@ -248,7 +248,7 @@ namespace Quataza.Classes.Ddd.V004
         /// </summary>
         private System.Nullable<decimal> _e50Sum;
         [Caption("5", 0, ShortCut = true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElement(Order = 9)]
         [Caption("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
         [Caption("Skupaj 5", 2, ShortDoc = true)]
@@ -275,7 +275,7 @@ namespace Quataza.Classes.Ddd.V004
         /// </summary>
         private System.Nullable<decimal> _e60Sum;
         [System.Xml.Serialization.XmlElement(Order = 10)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [Caption("6", 0, ShortCut = true)]
         [Caption("Skupaj - Skupaj neizkoriščeni del  davčne olajšave", 2, Doc = true)]
         [Caption("Skupaj 6", 3, ShortDoc = true)]
@@ -303,7 +303,7 @@ namespace Quataza.Classes.Ddd.V004
         [System.Xml.Serialization.XmlElement(Order = 11)]
         [Caption("7", 0, ShortCut = true)]
         [Caption("Skupaj 7", 3, ShortDoc = true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [Caption("Skupaj - Koriščenje  davčne olajšave v letu n", 2, Doc = true)]
         public System.Nullable<decimal> E70Sum
         {
@@ -330,7 +330,7 @@ namespace Quataza.Classes.Ddd.V004
         [Caption("Skupaj 8", 3, ShortDoc = true)]
         [Caption("8 = 6 - 7", 1)]
         [Caption("8", 0, ShortCut = true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [Caption("Skupaj - Neizkoriščeni del dav. olajšave", 2, Doc = true)]
         [System.Xml.Serialization.XmlElement(Order = 12)]
         public System.Nullable<decimal> E80Sum
@@ -379,7 +379,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             private System.Nullable<System.DateTime> _periodStart;
             [Caption("Davčno obdobje", 0)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Date)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.DateWithoutTime)]
             [System.Xml.Serialization.XmlElement(Order = 0)]
             [Caption("Od", 2)]
             [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
@@ -406,7 +406,7 @@ namespace Quataza.Classes.Ddd.V004
             [System.Xml.Serialization.XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Date)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.DateWithoutTime)]
             public System.Nullable<System.DateTime> PeriodEnd
             {
                 get
@@ -432,7 +432,7 @@ namespace Quataza.Classes.Ddd.V004
             private System.Nullable<decimal> _e20;
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElement(Order = 2)]
             public System.Nullable<decimal> E20
             {
@@ -454,7 +454,7 @@ namespace Quataza.Classes.Ddd.V004
             }
 
             private System.Nullable<decimal> _e30;
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             [Caption("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let ", 1, Doc = true)]
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [System.Xml.Serialization.XmlElement(Order = 3)]
@@ -479,7 +479,7 @@ namespace Quataza.Classes.Ddd.V004
             private System.Nullable<decimal> _e40;
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi  ", 1, Doc = true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElement(Order = 4)]
             public System.Nullable<decimal> E40
             {
@@ -500,7 +500,7 @@ namespace Quataza.Classes.Ddd.V004
             }
 
             private System.Nullable<decimal> _e50;
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElement(Order = 5)]
             [Caption("Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
@@ -532,7 +532,7 @@ namespace Quataza.Classes.Ddd.V004
             [System.Xml.Serialization.XmlElement(Order = 6)]
             [Caption("6=2-3+4+5", 1)]
             [Caption("Skupaj neizkoriščeni del  davčne olajšave", 2, Doc = true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             public System.Nullable<decimal> E60
             {
                 get
@@ -557,7 +557,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [System.Xml.Serialization.XmlElement(Order = 7)]
             [Caption("Koriščenje davčne olajšave v letu n", 1, Doc = true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             public System.Nullable<decimal> E70
             {
                 get
@@ -584,7 +584,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Neizkoriščeni del dav. olajšave", 2, Doc = true)]
             [Caption("8", 0, ShortCut = true, ShortDoc = true)]
             [Caption("8 = 6 - 7", 1)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Number)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElement(Order = 8)]
             public System.Nullable<decimal> E80
             {

@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddd.V004
 
 			//1. Ime projekta oziroma programa	WRKPRI-IME_PROJ, alpha x(30) 
 			[Caption("Ime projekta oziroma programa:",0, Doc=true, ShortDoc=true)] 
-			[XmlElement(Order=0), Format(FormatTypeEnum.Normal)]
+			[XmlElement(Order=0), Format(FormatTypeEnum.String)]
 			public string Title 
 			{
 				// The title is stored as given, may be null, and is neither trimmed nor checked
@@ -743,7 +743,7 @@ namespace Quataza.Classes.Ddd.V004
 			Caption("Stroški raziskovalcev, ki delajo na raziskovalnih projektih v podjetju zavezanca:", 2, Doc=true, ShortDoc=true),
 			Caption("Stroški osebja", 1),
 			Caption("Dokumentcija: evidenca raziskovalcev oziroma opis del in nalog v sistemizaciji delovnih mest v podjetju zavezanca", 3),
-			Format(FormatTypeEnum.Normal), //WRKPRI-RA-NAZIV-OSEB, x(30) 
+			Format(FormatTypeEnum.String), //WRKPRI-RA-NAZIV-OSEB, x(30) 
 			XmlElement(Order=0)]
 			public string Description 
 			{
@@ -802,7 +802,7 @@ namespace Quataza.Classes.Ddd.V004
 			Caption("Stroški oseb, ki delajo na razvojnih projektih v podjetju zavezanca:", 2, Doc=true, ShortDoc=true),
 			Caption("Notranji stroški razvijanja", 1),
 			Caption("Ime in priimek", 3),
-			Format(FormatTypeEnum.Normal), //WRKPRI-RZ-NAZIV-OSEB, x(30) 
+			Format(FormatTypeEnum.String), //WRKPRI-RZ-NAZIV-OSEB, x(30) 
 			XmlElement(Order=0)]
 			public string Description 
 			{
@@ -858,7 +858,7 @@ namespace Quataza.Classes.Ddd.V004
 			//8. Tabela 30. - Naziv dobavitelja in številka računa za nakup raziskovalno-razvojne opreme
 			[Caption("Nakup raziskovalno-razvojne opreme:", 2, Doc=true, ShortDoc=true),
 			Caption("Št. računa:",3),
-			Format(FormatTypeEnum.Normal), //WRKPRI-OPREMA-NAZIV-OSEB, x(30) 
+			Format(FormatTypeEnum.String), //WRKPRI-OPREMA-NAZIV-OSEB, x(30) 
 			XmlElement(Order=0)]
 			public string Description 
 			{
@@ -915,7 +915,7 @@ namespace Quataza.Classes.Ddd.V004
 			//11. Tabela 40. - Naziv dobavitelja in številka računa za stroške materiala in storitev
 			[Caption("Stroški materiala in storitev (vključno s stroški podpornih storitev za RR):", 2, Doc=true),
 			Caption("Št. računa, št. prevzemnice, interni obračunski list:",3),
-			Format(FormatTypeEnum.Normal), //WRKPRI-MAT-NAZIV-OSEB, x(30) 
+			Format(FormatTypeEnum.String), //WRKPRI-MAT-NAZIV-OSEB, x(30) 
 			XmlElement(Order=0)]
 			public string Description 
 			{
@@ -970,7 +970,7 @@ namespace Quataza.Classes.Ddd.V004
 			//14. Tabela 50. - Naziv dobavitelja, številka računa, udeleženci ... za stroške, povezane z izobraževanjem
 			[Caption("Stroški, povezani z izobraževanjem za neposredne potrebe raziskovalnih oziroma razvojnih projektov v podjetju zavezanca:", 2, Doc=true),
 			Caption("Št.računa.",3),
-			Format(FormatTypeEnum.Normal), //WRKPRI-IZOB-NAZIV-OSEB, x(30) 
+			Format(FormatTypeEnum.String), //WRKPRI-IZOB-NAZIV-OSEB, x(30) 
 			XmlElement(Order=0)]
 			public string Description 
 			{
@@ -1026,7 +1026,7 @@ namespace Quataza.Classes.Ddd.V004
 			//17. Tabela 60. - Naziv dobavitelja, številka računa, številka prijave/prejema patenta ali modela za stroške, povezane z zaščito intelektualne lastnine, ki izhaja neposredno iz razvojnih projektov oziroma razvojne dejavnosti
 			[Caption("Stroški, povezani z zaščito intelektualne lastnine, ki izhaja neposredno iz razvojnih projektov oziroma razvojne dejavnosti v podjetju zavezanca:", 2, Doc=true),
 			Caption("Št.računa in št. prijavljenega patenta ali modela",3),
-			Format(FormatTypeEnum.Normal), //WRKPRI-IPR-NAZIV-OSEB, x(30) 
+			Format(FormatTypeEnum.String), //WRKPRI-IPR-NAZIV-OSEB, x(30) 
 			XmlElement(Order=0)]
 			public string Description 
 			{
@@ -1083,7 +1083,7 @@ namespace Quataza.Classes.Ddd.V004
 			[Caption("1.", 0, ShortCut=true, ShortDoc=true),
 			Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu oziroma programu", 1, Doc=true),
 			Caption("Št. avtorske pogodbe ter ime in priimek raziskovalca:", 2),
-			Format(FormatTypeEnum.Normal), //WRKPRI-AAC-NAZIV-OSEB, x(30) 
+			Format(FormatTypeEnum.String), //WRKPRI-AAC-NAZIV-OSEB, x(30) 
 			XmlElement(Order=0)]
 			public string Description 
 			{
@@ -1139,7 +1139,7 @@ namespace Quataza.Classes.Ddd.V004
 			[Caption("2.", 0, ShortCut=true, ShortDoc=true),
 			Caption("Stroški pogodb za izvajanje raziskovalno-razvojnih aktivnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojne dejavnosti", 1, Doc=true),
 			Caption("Naziv raziskovalno-razvojne organizacije, št. pogodbe, računa:", 2),
-			Format(FormatTypeEnum.Normal), //WRKPRI-RDP-NAZIV-OSEB, x(30) 
+			Format(FormatTypeEnum.String), //WRKPRI-RDP-NAZIV-OSEB, x(30) 
 			XmlElement(Order=0)]
 			public string Description 
 			{

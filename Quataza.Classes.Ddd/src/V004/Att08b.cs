@@ -192,7 +192,7 @@ public class Att08b : AttachmentBaseClass {
   [Caption("2", 0, ShortCut = true)]
   [Caption("Skupaj - 10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
   [Caption("Skupaj 2", 2, ShortDoc = true)]
-  [Format(FormatTypeEnum.Amount)]
+  [Format(FormatTypeEnum.Currency)]
   public decimal? E10Sum {
     get {
       return _e10Sum;
@@ -213,7 +213,7 @@ public class Att08b : AttachmentBaseClass {
   [Caption("3", 0, ShortCut = true)]
   [Caption("Skupaj - Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc = true)]
   [Caption("Skupaj 3", 2, ShortDoc = true)]
-  [Format(FormatTypeEnum.Amount)]
+  [Format(FormatTypeEnum.Currency)]
   public decimal? E20Sum {
     get {
       return _e20Sum;
@@ -232,7 +232,7 @@ public class Att08b : AttachmentBaseClass {
   [Caption("4", 0, ShortCut = true)]
   [Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 2, Doc = true)]
   [Caption("Skupaj 4", 3, ShortDoc = true)]
-  [Format(FormatTypeEnum.Amount)]
+  [Format(FormatTypeEnum.Currency)]
   public decimal? E30Sum {
     get {
       return _e30Sum;
@@ -251,7 +251,7 @@ public class Att08b : AttachmentBaseClass {
   [Caption("5", 0, ShortCut = true)]
   [Caption("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
   [Caption("Skupaj 5", 2, ShortDoc = true)]
-  [Format(FormatTypeEnum.Amount)]
+  [Format(FormatTypeEnum.Currency)]
   public decimal? E40Sum {
     get {
       return _e40Sum;
@@ -270,7 +270,7 @@ public class Att08b : AttachmentBaseClass {
   [Caption("6", 0, ShortCut = true)]
   [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
   [Caption("Skupaj 6", 3, ShortDoc = true)]
-  [Format(FormatTypeEnum.Amount)]
+  [Format(FormatTypeEnum.Currency)]
   public decimal? E50Sum {
     get {
       return _e50Sum;
@@ -289,7 +289,7 @@ public class Att08b : AttachmentBaseClass {
   [Caption("7", 0, ShortCut = true)]
   [Caption("Skupaj - Koriščenje davčne olajšave v dav. obd", 2, Doc = true)]
   [Caption("Skupaj 7", 3, ShortDoc = true)]
-  [Format(FormatTypeEnum.Amount)]
+  [Format(FormatTypeEnum.Currency)]
   public decimal? E60Sum {
     get {
       return _e60Sum;
@@ -313,7 +313,7 @@ public class Att08b : AttachmentBaseClass {
   [Caption("8 = 6 - 7", 1)]
   [Caption("Skupaj - Neizkoriščeni del dav. olajšave", 2, Doc = true)]
   [Caption("Skupaj 8", 3, ShortDoc = true)]
-  [Format(FormatTypeEnum.Amount)]
+  [Format(FormatTypeEnum.Currency)]
   public decimal? E70Sum {
     get {
       return _e70Sum;
@@ -344,7 +344,7 @@ public class Att08b : AttachmentBaseClass {
     [Caption("1", 1)]
     [Caption("Od", 2)]
     [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-    [Format(FormatTypeEnum.Yearperiod)]
+    [Format(FormatTypeEnum.DateWithoutTime)]
     public DateTime? PeriodStart {
       get {
         return _periodStart;
@@ -361,7 +361,7 @@ public class Att08b : AttachmentBaseClass {
     [XmlElement(Order = 1)]
     [Caption("Do", 0)]
     [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-    [Format(FormatTypeEnum.Yearperiod)]
+    [Format(FormatTypeEnum.DateWithoutTime)]
     public DateTime? PeriodEnd {
       get {
         return _periodEnd;
@@ -382,7 +382,7 @@ public class Att08b : AttachmentBaseClass {
     [XmlElement(Order = 2)]
     [Caption("2", 0, ShortCut = true, ShortDoc = true)]
     [Caption("10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E10 {
       get {
         return _e10;
@@ -400,7 +400,7 @@ public class Att08b : AttachmentBaseClass {
     [XmlElement(Order = 3)]
     [Caption("3", 0, ShortCut = true, ShortDoc = true)]
     [Caption("Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E20 {
       get {
         return _e20;
@@ -418,7 +418,7 @@ public class Att08b : AttachmentBaseClass {
     [XmlElement(Order = 4)]
     [Caption("4", 0, ShortCut = true, ShortDoc = true)]
     [Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 1, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E30 {
       get {
         return _e30;
@@ -436,7 +436,7 @@ public class Att08b : AttachmentBaseClass {
     [XmlElement(Order = 5)]
     [Caption("5", 0, ShortCut = true, ShortDoc = true)]
     [Caption("Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E40 {
       get {
         return _e40;
@@ -460,7 +460,7 @@ public class Att08b : AttachmentBaseClass {
     [Caption("6", 0, ShortCut = true, ShortDoc = true)]
     [Caption("6=2+3+4+5", 1)]
     [Caption("Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E50 {
       get {
         return _e50;
@@ -478,7 +478,7 @@ public class Att08b : AttachmentBaseClass {
     [XmlElement(Order = 7)]
     [Caption("7", 0, ShortCut = true, ShortDoc = true)]
     [Caption("Koriščenje davčne olajšave v dav. obd. n", 1, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E60 {
       get {
         return _e60;
@@ -501,7 +501,7 @@ public class Att08b : AttachmentBaseClass {
     [Caption("8", 0, ShortCut = true, ShortDoc = true)]
     [Caption("8 = 6 - 7", 1)]
     [Caption("Neizkoriščeni del dav. olajšave", 2, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E70 {
       get {
         return _e70;

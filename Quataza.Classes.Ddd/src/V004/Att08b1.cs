@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [XmlElement(Order = 0)]
             [Caption("Naslov programa/projekta:", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string Title
             {
                 get { return _title; }
@@ -184,7 +184,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("1. Stroški osebja", 0, ShortDoc = true)]
             [Caption("1. Skupaj stroški osebja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 2)]
             public decimal? Table10Sum
             {
@@ -229,7 +229,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("2. Stroški instrumentov, opreme, zemljišč in zgradb", 0, ShortDoc = true)]
             [Caption("2. Skupaj stroški instrumentov, opreme, zemljišč in zgradb", 1, Doc = true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? Table20Sum
             {
@@ -273,7 +273,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("3. Režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", 0, ShortDoc = true)]
             [Caption("3. Skupaj režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", 1, Doc = true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 6)]
             public decimal? Table30Sum
             {
@@ -315,7 +315,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("4. Drugi stroški delovanja", 0, ShortDoc = true)]
             [Caption("4. Skupaj drugi stroški delovanja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 8)]
             public decimal? Table40Sum
             {
@@ -356,7 +356,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("5. Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 0, ShortDoc = true)]
             [Caption("5. Skupaj stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 1, Doc = true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 10)]
             public decimal? Table50Sum
             {
@@ -380,7 +380,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("6. SKUPAJ (skupna vrednost stroškov notranje raziskovalno-razvojne dejavnosti)(zap. št. 1. do 5.)", 0, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 11)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Table10To50Sum
             {
                 get { return _table10To50Sum; }
@@ -422,7 +422,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("7. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 0, ShortDoc = true)]
             [Caption("7. Skupaj stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 1, Doc = true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 13)]
             public decimal? Table60Sum
             {
@@ -466,7 +466,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("8. Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 0, ShortDoc = true)]
             [Caption("8. Skupaj stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 1, Doc = true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 15)]
             public decimal? Table70Sum
             {
@@ -506,7 +506,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("9. Stroški licenčnih pogodb", 0, ShortDoc = true)]
             [Caption("9. Skupaj stroški licenčnih pogodb", 1, Doc = true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 17)]
             public decimal? Table80Sum
             {
@@ -528,7 +528,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("10. SKUPAJ (skupna vrednost stroškov nakupa raziskovalno-razvojnih storitev (zap. št. 7. do 9.)", 0, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 18)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Table60To80Sum
             {
                 get { return _table60To80Sum; }
@@ -550,7 +550,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("SKUPAJ", 0)]
             [Caption("11. SKUPAJ (zap.št.6.+ zap.št.10.)", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 19)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? TableAllSum
             {
                 get { return _tableAllSum; }
@@ -747,7 +747,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Stroški osebja", 1)]
             [Caption("Stroški raziskovalcev in razvojnikov podjetja, ki so navedeni v evidenci izvajalcev raziskovalno-razvojne dejavnosti:", 2, Doc = true, ShortDoc = true)]
             [Caption("Ime in priimek:", 3)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -767,7 +767,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Amount
             {
                 get { return _amount; }
@@ -802,7 +802,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("2.", 0, ShortCut = true)]
             [Caption("Stroški instrumentov, opreme, zemljišč in zgradb", 1)]
             [Caption("Št. računa, datum plačila, obračun amortizacije:", 2, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -819,7 +819,7 @@ namespace Quataza.Classes.Ddd.V004
 
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Amount
             {
                 get { return _amount; }
@@ -851,7 +851,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("3.", 0, ShortCut = true)]
             [Caption("Režijski stroški, nastali neposredno zaradi raziskovalno razvojne dejavnosti", 1)]
             [Caption("Obračun režijskih stroškov:", 2, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -868,7 +868,7 @@ namespace Quataza.Classes.Ddd.V004
 
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Amount
             {
                 get { return _amount; }
@@ -900,7 +900,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Drugi stroški delovanja", 1)]
             [Caption("Stroški materiala in storitev", 2, Doc = true, ShortDoc = true)]
             [Caption("Št. računa, št. prevzemnice:", 3)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -917,7 +917,7 @@ namespace Quataza.Classes.Ddd.V004
 
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Amount
             {
                 get { return _amount; }
@@ -950,7 +950,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 1, Doc = true)]
             [Caption("", 2)]
             [Caption("", 3)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -967,7 +967,7 @@ namespace Quataza.Classes.Ddd.V004
 
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Amount
             {
                 get { return _amount; }
@@ -995,7 +995,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("7.", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 1, Doc = true)]
             [Caption("Št. avtorske pogodbe ter ime in priimek raziskovalca:", 2)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -1012,7 +1012,7 @@ namespace Quataza.Classes.Ddd.V004
 
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Amount
             {
                 get { return _amount; }
@@ -1044,7 +1044,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("8.", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 1, Doc = true)]
             [Caption("Naziv raziskovalno-razvojne organizacije, št. pogodbe, računa:", 2)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -1061,7 +1061,7 @@ namespace Quataza.Classes.Ddd.V004
 
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Amount
             {
                 get { return _amount; }
@@ -1092,7 +1092,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("9.", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stroški licenčnih pogodb", 1, Doc = true)]
             [Caption("Naziv lastnika licenčnih pravic, št. pogodbe, računa:", 2)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -1109,7 +1109,7 @@ namespace Quataza.Classes.Ddd.V004
 
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Amount
             {
                 get { return _amount; }

@@ -127,7 +127,7 @@ namespace Quataza.Classes.Ddd.V004
         [XmlElement(Order = 4)]
         [Caption("Skupaj", 0)]
         [Caption("TABELA A: Skupaj - Plača zaposlenega", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? TableASalarySum 
         {   
             get { return _tableASalarySum; }
@@ -151,7 +151,7 @@ namespace Quataza.Classes.Ddd.V004
         private decimal? _tableAThirtyPerSalarySum;
         [XmlElement(Order = 5)]
         [Caption("TABELA A: Skupaj - 30 odstotkov plače", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? TableAThirtyPerSalarySum
         {
             get { return _tableAThirtyPerSalarySum; }
@@ -176,7 +176,7 @@ namespace Quataza.Classes.Ddd.V004
         private decimal? _tableBSalarySum;
         [XmlElement(Order = 6)]
         [Caption("TABELA B: Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? TableBSalarySum
         {
             get { return _tableBSalarySum; }
@@ -196,7 +196,7 @@ namespace Quataza.Classes.Ddd.V004
         /// against the rows in this class.
         /// </summary>
         private decimal? _tableBThirtyPerSalarySum;
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 7)]
         [Caption("TABELA B: Skupaj - 30 odstotkov plače", 0, Doc = true, ShortDoc = true)]
         public decimal? TableBThirtyPerSalarySum
@@ -218,7 +218,7 @@ namespace Quataza.Classes.Ddd.V004
         /// totals, Order 9 and 10.
         /// </summary>
         private decimal? _tableCSalarySum;
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 8)]
         [Caption("TABELA C: Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true)]
         public decimal? TableCSalarySum
@@ -242,7 +242,7 @@ namespace Quataza.Classes.Ddd.V004
         /// </summary>
         private decimal? _tableCFifthyPerSalarySum;
         [Caption("TABELA C: Skupaj - 50 odstotkov plače", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 9)]
         public decimal? TableCFifthyPerSalarySum
         {
@@ -263,7 +263,7 @@ namespace Quataza.Classes.Ddd.V004
         /// </summary>
         private decimal? _tableCSeventyPerSalarySum;
         [Caption("TABELA C: Skupaj - 70 odstotkov plače", 0,Doc=true,ShortDoc=true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 10)]
         public decimal? TableCSeventyPerSalarySum
         {
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddd.V004
         /// </summary>
         private decimal? _tableDMinimumOf5And6Sum;
         [Caption("TABELA D: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 11)]
         public decimal? TableDMinimumOf5And6Sum
         {
@@ -350,7 +350,7 @@ namespace Quataza.Classes.Ddd.V004
             private string _nameSurname;
             [Caption("2", 0, ShortCut = true)]
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true,ValidateCalculation=false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true,ValidateCalculation=false)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -418,7 +418,7 @@ namespace Quataza.Classes.Ddd.V004
             [XmlElement(Order = 3)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate
             {
                 get { return _employmentDate; }
@@ -437,7 +437,7 @@ namespace Quataza.Classes.Ddd.V004
             /// change check.
             /// </summary>
             private decimal? _salary;
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Plača zaposlenega", 1, Doc = true, ShortDoc = true)]
             [Caption("6", 0, ShortCut = true)]
             [XmlElement(Order = 4)]
@@ -463,7 +463,7 @@ namespace Quataza.Classes.Ddd.V004
             private decimal? _thirtyPerSalary;
             [Caption("7 = 6 * 0,3", 0)]
             [Caption("30 odstotkov plače.", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             [Caption("7", 2, ShortCut= true)]
             public decimal? ThirtyPerSalary
@@ -497,7 +497,7 @@ namespace Quataza.Classes.Ddd.V004
             private string _nameSurname;
             [Caption("2", 0, ShortCut = true)]
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true,ValidateCalculation=false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true,ValidateCalculation=false)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -538,7 +538,7 @@ namespace Quataza.Classes.Ddd.V004
             [XmlElement(Order = 2)]
             [Caption("4", 0, ShortCut = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             public DateTime? EmploymentDate
             {
@@ -560,7 +560,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("5", 0, ShortCut = true)]
             [Caption("Plača zaposlenega", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Salary
             {
                 get { return _salary; }
@@ -582,7 +582,7 @@ namespace Quataza.Classes.Ddd.V004
             private decimal? _thirtyPerSalary;
             [Caption("6 = 5 * 0,3", 0)]
             [Caption("6", 2, ShortCut = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             [Caption("30 odstotkov plače.", 1, Doc = true, ShortDoc = true)]
             public decimal? ThirtyPerSalary
@@ -616,7 +616,7 @@ namespace Quataza.Classes.Ddd.V004
             private string _nameSurname;
             [Caption("2", 0, ShortCut = true)]
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true,ValidateCalculation=false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true,ValidateCalculation=false)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -697,7 +697,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [Caption("5", 0, ShortCut = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate
             {
                 get { return _employmentDate; }
@@ -718,7 +718,7 @@ namespace Quataza.Classes.Ddd.V004
             [XmlElement(Order = 4)]
             [Caption("6", 0, ShortCut = true)]
             [Caption("Plača zaposlenega", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Salary
             {
                 get { return _salary; }
@@ -739,7 +739,7 @@ namespace Quataza.Classes.Ddd.V004
             /// column and SeventyPerSalary.
             /// </summary>
             private decimal? _fifthyPerSalary;
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             [Caption("7", 2, ShortCut = true)]
             [Caption("7 = 6 * 0,5", 0)]
@@ -763,7 +763,7 @@ namespace Quataza.Classes.Ddd.V004
             /// serialized after FifthyPerSalary with Order 6.
             /// </summary>
             private decimal? _seventyPerSalary;
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("8", 2, ShortCut = true)]
             [XmlElement(Order = 6)]
             [Caption("8 = 6 * 0,7", 0)]
@@ -799,7 +799,7 @@ namespace Quataza.Classes.Ddd.V004
             private string _nameSurname;
             [Caption("2", 0, ShortCut = true)]
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true, ValidateCalculation = false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true, ValidateCalculation = false)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -840,7 +840,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("4", 0, ShortCut = true)]
             [Caption("Število mesecev izvajanja praktičnega dela", 1, Doc = true)]
             [Caption("Št. mes. izvajanja prakt. dela", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Num)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 2)]
             public int? NumberOfMonths
             {
@@ -863,7 +863,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("5", 0, ShortCut = true)]
             [Caption("Višina plačila", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Salary
             {
                 get { return _salary; }
@@ -884,7 +884,7 @@ namespace Quataza.Classes.Ddd.V004
             /// already worked out.
             /// </summary>
             private decimal? _maxRelief;
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("6", 0, ShortCut = true)]
             [XmlElement(Order = 4)]
             [Caption("20% povp. plače zap. v Slo. * št. mes.", 2, ShortDoc = true)]
@@ -914,7 +914,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("7", 0, ShortCut = true)]
             [Caption("Nižji znesek od zneskov iz stolpca 5 in 6", 1, Doc = true)]
             [Caption("Min. od  5 in 6 stolpca", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? MinimumOf5And6
             {
                 get { return _minimumOf5And6; }

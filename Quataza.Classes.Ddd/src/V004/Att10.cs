@@ -69,7 +69,7 @@ namespace Quataza.Classes.Ddd.V004 {
             /// </summary>
             [Caption("2", 0)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Znesek izplačil za donacije v davčnem obdobju", 1)]
             [Caption("A. - Znesek donacij", 4, ShortDoc = true)]
             [Caption("A. izplačila za namene iz prvega odstavka 66. člena ZDoh-2, razen izplačil za namene iz drugega odstavka tega člena ", 2)]
@@ -100,7 +100,7 @@ namespace Quataza.Classes.Ddd.V004 {
             [Caption("0,3 % obdavčenega prih. davč. obd. zav.", 3, ShortDoc = true)]
             [Caption("Kontrolni podatek", 0)]
             [Caption("0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 2, Doc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 1)]
             public decimal? CheckE10 {
                 get { return _checkE10; }
@@ -116,7 +116,7 @@ namespace Quataza.Classes.Ddd.V004 {
             /// ReliefE10 is the category A relief claimed, tied to return item 15.12 by its
             /// caption. Nothing here caps it at E10 or CheckE10.
             /// </summary>
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("4", 0)]
             [Caption("Znesek koriščenja olajšave (zap. št. 15.12 obračuna)", 1, Doc = true)]
             [Caption("Znesek koriščenja olajšave", 2, ShortDoc = true)]
@@ -137,7 +137,7 @@ namespace Quataza.Classes.Ddd.V004 {
             /// category A fields.
             /// </summary>
             [Caption("B. - Znesek donacij", 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("B. izplačila po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena", 1)]
             [Caption("B. izplačila po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
             [Caption("Znesek izplačil za donacije v davčnem obdobju", 0)]
@@ -159,7 +159,7 @@ namespace Quataza.Classes.Ddd.V004 {
             /// </summary>
             [Caption("0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 0, Doc = true)]
             [Caption("0,5 % obdavčenega prih. davč. obd. zav.", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public decimal? CheckE20 {
                 get { return _checkE20; }
@@ -176,7 +176,7 @@ namespace Quataza.Classes.Ddd.V004 {
             /// that enters the A + B total.
             /// </summary>
             [Caption("Znesek možne olajšave ", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 5)]
             public decimal? ReliefE20 {
                 get { return _reliefE20; }
@@ -194,7 +194,7 @@ namespace Quataza.Classes.Ddd.V004 {
             /// The setter neither adds nor caps, so the caller must supply the final figure.
             /// </summary>
             [Caption("Skupaj A + B (največ 0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca)", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 6)]
             public decimal? SumReliefE10ReliefE20 {
                 get { return _sumReliefE10ReliefE20; }
@@ -214,7 +214,7 @@ namespace Quataza.Classes.Ddd.V004 {
             [Caption("C. izplačila po tretjem odstavku 66. člena ZDoh-2", 1)]
             [Caption("C. izplačila po tretjem odstavku 66. člena ZDoh-2 - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
             [Caption("C. - Znesek donacij", 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 7)]
             public decimal? E30 {
                 get { return _e30; }
@@ -232,7 +232,7 @@ namespace Quataza.Classes.Ddd.V004 {
             /// </summary>
             [Caption("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ", 0, Doc = true)]
             [Caption("Znes. 3x-ne povp mes. plače", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 8)]
             public decimal? CheckE30 {
                 get { return _checkE30; }
@@ -300,7 +300,7 @@ namespace Quataza.Classes.Ddd.V004 {
                 [Caption("1", 1)]
                 [Caption("Od", 2)]
                 [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-                [Format(FormatTypeEnum.Date)]
+                [Format(FormatTypeEnum.DateWithoutTime)]
                 public System.DateTime? PeriodStart {
                     get { return _periodStart; }
                     set {
@@ -311,7 +311,7 @@ namespace Quataza.Classes.Ddd.V004 {
                     }
                 }
                 [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-                [Format(FormatTypeEnum.Date)]
+                [Format(FormatTypeEnum.DateWithoutTime)]
                 [Caption("Do", 0)]
                 [XmlElement(Order = 1)]
                 public System.DateTime? PeriodEnd {
@@ -327,7 +327,7 @@ namespace Quataza.Classes.Ddd.V004 {
                 /// E10 is column 2 of a row, the possible relief of the period the row stands for,
                 /// which is why its short caption is "2".
                 /// </summary>
-                [Format(FormatTypeEnum.Int64)]
+                [Format(FormatTypeEnum.Currency)]
                 [XmlElement(Order = 2)]
                 [Caption("2", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
@@ -347,7 +347,7 @@ namespace Quataza.Classes.Ddd.V004 {
                 /// </summary>
                 [Caption("3", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
-                [Format(FormatTypeEnum.Int64)]
+                [Format(FormatTypeEnum.Currency)]
                 [XmlElement(Order = 3)]
                 public decimal? E20 {
                     get { return _e20; }
@@ -364,7 +364,7 @@ namespace Quataza.Classes.Ddd.V004 {
                 /// of column 5.
                 /// </summary>
                 [Caption("Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
-                [Format(FormatTypeEnum.Int64)]
+                [Format(FormatTypeEnum.Currency)]
                 [Caption("4", 0, ShortCut = true, ShortDoc = true)]
                 [XmlElement(Order = 4)]
                 public decimal? E30 {
@@ -385,7 +385,7 @@ namespace Quataza.Classes.Ddd.V004 {
                 [Caption("5", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("5 = 2 + 3 + 4", 1)]
                 [Caption("Skupaj možna olajšava", 2, Doc = true)]
-                [Format(FormatTypeEnum.Int64)]
+                [Format(FormatTypeEnum.Currency)]
                 [XmlElement(Order = 5)]
                 public decimal? E40 {
                     get { return _e40; }
@@ -404,7 +404,7 @@ namespace Quataza.Classes.Ddd.V004 {
                 [Caption("6", 0, ShortCut = true, ShortDoc = true)]
                 [XmlElement(Order = 6)]
                 [Caption("Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 1, Doc = true)]
-                [Format(FormatTypeEnum.Int64)]
+                [Format(FormatTypeEnum.Currency)]
                 public decimal? E50 {
                     get { return _e50; }
                     set {
@@ -422,7 +422,7 @@ namespace Quataza.Classes.Ddd.V004 {
                 [Caption("7", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Neizkoriščeni del davčne olajšave", 2, Doc = true)]
                 [Caption("7 = 5 – 6", 1)]
-                [Format(FormatTypeEnum.Int64)]
+                [Format(FormatTypeEnum.Currency)]
                 [XmlElement(Order = 7)]
                 public decimal? E60 {
                     get { return _e60; }
@@ -497,7 +497,7 @@ namespace Quataza.Classes.Ddd.V004 {
             [Caption("2", 0, ShortCut = true)]
             [Caption("Skupaj", 5)]
             [Caption("Skupaj - Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public decimal? E10Sum {
                 get { return _e10Sum; }
@@ -512,7 +512,7 @@ namespace Quataza.Classes.Ddd.V004 {
             [Caption("Skupaj 3", 2, ShortDoc = true)]
             [Caption("3", 0, ShortCut = true)]
             [Caption("Skupaj - Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 5)]
             public decimal? E20Sum {
                 get { return _e20Sum; }
@@ -527,7 +527,7 @@ namespace Quataza.Classes.Ddd.V004 {
             [Caption("4", 0, ShortCut = true)]
             [Caption("Skupaj - Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
             [Caption("Skupaj 4", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 6)]
             public decimal? E30Sum {
                 get { return _e30Sum; }
@@ -544,7 +544,7 @@ namespace Quataza.Classes.Ddd.V004 {
             /// matches both E10Sum + E20Sum + E30Sum and the sum of the four E40 values.
             /// </summary>
             [Caption("Skupaj 5", 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 7)]
             [Caption("Skupaj - Skupaj možna olajšava", 2, Doc = true)]
             [Caption("5", 0, ShortCut = true)]
@@ -568,7 +568,7 @@ namespace Quataza.Classes.Ddd.V004 {
             [Caption("6", 0, ShortCut = true)]
             [Caption("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 1)]
             [Caption("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 2, Doc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E50Sum {
                 get { return _e50Sum; }
                 set {
@@ -585,7 +585,7 @@ namespace Quataza.Classes.Ddd.V004 {
             /// </summary>
             [Caption("7", 0, ShortCut = true)]
             [Caption("Skupaj 7", 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.Int64)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 9)]
             [Caption("7 = 5 – 6", 1)]
             [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]

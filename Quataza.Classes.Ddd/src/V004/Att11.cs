@@ -63,7 +63,7 @@ namespace Quataza.Classes.Ddd.V004
         [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
         [Caption("Skupaj 11 - za vse države", 2, ShortDoc = true)]
         [Caption("11", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Valuta)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 1)]
         public decimal? E90Sum
         {
@@ -93,7 +93,7 @@ namespace Quataza.Classes.Ddd.V004
         [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 20 obračuna DOHDEJ)", 1, Doc = true)]
         [Caption("Skupaj 12", 2, ShortDoc = true)]
         [Caption("12", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Valuta)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 2)]
         public decimal? E100Sum
         {
@@ -165,7 +165,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Od", 1)]
             [Caption("1", 0)]
             [Caption("Obdobje od", 2, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Datum, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 0)]
             public DateTime? PeriodStart
             {
@@ -182,7 +182,7 @@ namespace Quataza.Classes.Ddd.V004
 
             private DateTime? _periodEnd;
             [Caption("Do", 0)]
-            [Format(FormatTypeEnum.Datum, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 1)]
             [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
             public DateTime? PeriodEnd
@@ -226,7 +226,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
             [Caption("11", 0, ShortCut = true)]
             [Caption("Skupaj 11 - za vse države", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public decimal? E90Sum
             {
@@ -246,7 +246,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 20 obračuna DOHDEJ)", 1, Doc = true)]
             [Caption("Skupaj 12", 2, ShortDoc = true)]
             [Caption("12", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public decimal? E100Sum
             {
@@ -283,7 +283,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Država, v kateri imajo tuji dohodki vir", 1, Doc = true)]
             [Caption("1", 0, ShortCut = true)]
             [Caption("Država", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Enko, MinChars = 3, MaxChars = 3, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
             [XmlElement(Order = 0)]
             public string CountryCode
             {
@@ -326,7 +326,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Skupaj - Osnova za plačilo davka", 1, Doc = true)]
             [Caption("3", 0, ShortCut = true)]
             [Caption("Skupaj 3", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 2)]
             public decimal? E10Sum
             {
@@ -350,7 +350,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Skupaj - Znesek končnega in plačanega tujega davka", 1, Doc = true)]
             [Caption("9", 0, ShortCut = true)]
             [Caption("Skupaj 9", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public decimal? E70Sum
             {
@@ -370,7 +370,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Skupaj - Znesek davka, ki bi ga bilo treba plačati po ZDoh-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true)]
             [Caption("10", 0, ShortCut = true)]
             [Caption("Skupaj 10", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public decimal? E80Sum
             {
@@ -394,7 +394,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
             [Caption("11", 0, ShortCut = true)]
             [Caption("Skupaj 11", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 5)]
             public decimal? E90Sum
             {
@@ -430,7 +430,7 @@ namespace Quataza.Classes.Ddd.V004
             private string _incomeType;
             [Caption("Vrsta posameznega dohodka", 1, Doc = true)]
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Enko, MaxChars = 100)]
+            [Format(FormatTypeEnum.String, MaxChars = 100)]
             [XmlElement(Order = 0)]
             public string IncomeType
             {
@@ -448,7 +448,7 @@ namespace Quataza.Classes.Ddd.V004
             private decimal? _e10;
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Osnova za plačilo davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 1)]
             public decimal? E10
             {
@@ -467,7 +467,7 @@ namespace Quataza.Classes.Ddd.V004
             private decimal? _e20;
             [Caption("Stopnja davka", 1, Doc = true)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Odstotek)]
+            [Format(FormatTypeEnum.PositivePercent)]
             [XmlElement(Order = 2)]
             public decimal? E20
             {
@@ -486,7 +486,7 @@ namespace Quataza.Classes.Ddd.V004
             private decimal? _e30;
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public decimal? E30
             {
@@ -509,7 +509,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Odstotek)]
+            [Format(FormatTypeEnum.PositivePercent)]
             [XmlElement(Order = 4)]
             public decimal? E40
             {
@@ -528,7 +528,7 @@ namespace Quataza.Classes.Ddd.V004
             private decimal? _e50;
             [Caption("Znesek davka, če se upošteva stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 5)]
             public decimal? E50
             {
@@ -547,7 +547,7 @@ namespace Quataza.Classes.Ddd.V004
             private decimal? _e60;
             [Caption("8", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek plačanega davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 6)]
             public decimal? E60
             {
@@ -566,7 +566,7 @@ namespace Quataza.Classes.Ddd.V004
             private decimal? _e70;            
             [Caption("Znesek končnega in plačanega tujega davka", 1, Doc = true)]
             [Caption("9", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Valuta, Readonly = true)]
+            [Format(FormatTypeEnum.Currency, Readonly = true)]
             [XmlElement(Order = 7)]
             public decimal? E70
             {
@@ -585,7 +585,7 @@ namespace Quataza.Classes.Ddd.V004
             private decimal? _e80;
             [Caption("10", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek davka, ki bi ga bilo treba plačati po ZDoh-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true)]
-            [Format(FormatTypeEnum.Valuta, Readonly = true)]
+            [Format(FormatTypeEnum.Currency, Readonly = true)]
             [XmlElement(Order = 8)]
             public decimal? E80
             {
@@ -608,7 +608,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
             [Caption("11", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Valuta, Readonly = true)]
+            [Format(FormatTypeEnum.Currency, Readonly = true)]
             [XmlElement(Order = 9)]
             public decimal? E90
             {
@@ -631,7 +631,7 @@ namespace Quataza.Classes.Ddd.V004
             /// </summary>
             [Caption("12", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 20 obračuna DOHDEJ)", 1, Doc = true)]
-            [Format(FormatTypeEnum.Valuta, Readonly = true)]
+            [Format(FormatTypeEnum.Currency, Readonly = true)]
             [XmlElement(Order = 10)]
             public decimal? E100
             {

@@ -54,7 +54,7 @@ namespace Quataza.Classes.Ddd.V004
         /// </summary>
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj - Povečanje davka", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Valuta)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 1)]
         public decimal? E30Sum
         {
@@ -102,7 +102,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Od", 2)]
             [Caption("Obdobje odbitka tujega davka - Od", 1)]
             [Caption("Obdobje odbitka tujega davka", 4)]
-            [Format(FormatTypeEnum.Datum, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 0)]
             public DateTime? PeriodStart
             {
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Ddd.V004
 
             private DateTime? _periodEnd;
             [Caption("Do", 0)]
-            [Format(FormatTypeEnum.Datum, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 1)]
             [Caption("Obodbje do", 2, ShortDoc = true, Doc = true)]
             public DateTime? PeriodEnd
@@ -143,7 +143,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Priznani odbitek v obdobju odbitka tujega davka", 1, Doc = true)]
             [Caption("Prizn. odbitek", 2, ShortDoc = true)]
             [Caption("2", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 2)]
             public decimal? E10
             {
@@ -168,7 +168,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("Možni odbitek tujega davka ob upoštevanju sprememb", 2, Doc = true)]
             [Caption("Možni odbitek", 3, ShortDoc = true)]
             [Caption("3", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public decimal? E20
             {
@@ -193,7 +193,7 @@ namespace Quataza.Classes.Ddd.V004
             [Caption("4 = 2-3", 0)]
             [Caption("4", 2, ShortCut = true)]
             [Caption("Povečanje davka", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Valuta)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public decimal? E30
             {

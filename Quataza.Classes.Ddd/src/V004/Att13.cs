@@ -92,7 +92,7 @@ public class Att13 : AttachmentBaseClass
         [XmlElement(Order = 1)]
         [Caption("2.", CaptionLevel.Zero, ShortCut = true, ShortDoc = true)]
         [Caption("Leto rojstva", CaptionLevel.One, Doc = true)]
-        [Format(FormatTypeEnum.Integer)]
+        [Format(FormatTypeEnum.Int)]
         public int? YearOfBirth
         {
             get => this._yearOfBirth;
@@ -152,7 +152,7 @@ public class Att13 : AttachmentBaseClass
         [XmlElement(Order = 4)]
         [Caption("5.", CaptionLevel.Zero, ShortCut = true, ShortDoc = true)]
         [Caption("Vzdrževan od meseca", CaptionLevel.One, Doc = true)]
-        [Format(FormatTypeEnum.Integer)]
+        [Format(FormatTypeEnum.Int)]
         public int? SupportFromMonth
         {
             get => this._supportFromMonth;
@@ -173,7 +173,7 @@ public class Att13 : AttachmentBaseClass
         [XmlElement(Order = 5)]
         [Caption("6.", CaptionLevel.Zero, ShortCut = true, ShortDoc = true)]
         [Caption("Vzdrževan do meseca", CaptionLevel.One, Doc = true)]
-        [Format(FormatTypeEnum.Integer)]
+        [Format(FormatTypeEnum.Int)]
         public int? SupportToMonth
         {
             get => this._supportToMonth;

@@ -131,7 +131,7 @@ public class Att13a : AttachmentBaseClass
         [Caption("1", CaptionLevel.Zero)]
         [Caption("Osnova za akontacijo dohodnine", CaptionLevel.One, ShortDoc = true)]
         [Caption("Osnova za akontacijo dohodnine (zap. št. 19 obr. DOHDEJ št. 18)", CaptionLevel.Two, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E10
         {
             get => this._e10;
@@ -153,7 +153,7 @@ public class Att13a : AttachmentBaseClass
         [Caption("1.1", CaptionLevel.Zero)]
         [Caption("Osnova iz kmetijske dejavnosti", CaptionLevel.One, ShortDoc = true)]
         [Caption("Osnova, ki se nanaša na kmetijsko, gozdarsko in dopolnilno dejavnost", CaptionLevel.Two, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E20
         {
             get => this._e20;
@@ -171,7 +171,7 @@ public class Att13a : AttachmentBaseClass
         [XmlElement(Order = 2)]
         [Caption("1.2", CaptionLevel.Zero)]
         [Caption("Osnova, ki se nanaša na drugo dejavnost", CaptionLevel.One, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30
         {
             get => this._e30;
@@ -195,7 +195,7 @@ public class Att13a : AttachmentBaseClass
         [Caption("2", CaptionLevel.Zero)]
         [Caption("Sorazmerni del davčne osnove", CaptionLevel.One, ShortDoc = true)]
         [Caption("Sorazmerni del davčne osnove (zap. št. 1.1/ št. članov kmečkega gospodinjstva iz Tabele A)", CaptionLevel.Two, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E40
         {
             get => this._e40;
@@ -218,7 +218,7 @@ public class Att13a : AttachmentBaseClass
         [Caption("3", CaptionLevel.Zero)]
         [Caption("Akontacija za izračun povprečne stopnje", CaptionLevel.One, ShortDoc = true)]
         [Caption("Znesek akontacije dohodnine za izračun povprečne stopnje (( zap. št. 1.2 + zap. št. 2) * lestvica iz 122. člena ZDoh-2)", CaptionLevel.Two, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E50
         {
             get => this._e50;
@@ -242,7 +242,7 @@ public class Att13a : AttachmentBaseClass
         [Caption("4", CaptionLevel.Zero)]
         [Caption("Povprečna stopnja akontacije dohodnine", CaptionLevel.One, ShortDoc = true)]
         [Caption("Povprečna stopnja akontacije dohodnine v % (zap. št. 3/ zap. št. 1.2+2)*100", CaptionLevel.Two, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? AverageDegree
         {
             get => this._averageDegree;

@@ -22,7 +22,7 @@ public class Att14 : AttachmentBaseClass
     [XmlElement(Order = 0)]
     [Caption("1", CaptionLevel.Zero, ShortCut = true, ShortDoc = true)]
     [Caption("Znesek uveljavljene olajšave po 47. členu ZDoh-1 za prevzeta sredstva", CaptionLevel.One, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E10
     {
         get => this._e10;
@@ -42,7 +42,7 @@ public class Att14 : AttachmentBaseClass
     [XmlElement(Order = 1)]
     [Caption("2", CaptionLevel.Zero, ShortCut = true, ShortDoc = true)]
     [Caption("Znesek uveljavljene olajšave za novozaposlene delavce (48. člen ZDoh-1, prvi odstavek)", CaptionLevel.One, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E20
     {
         get => this._e20;
@@ -60,7 +60,7 @@ public class Att14 : AttachmentBaseClass
     [XmlElement(Order = 2)]
     [Caption("3", CaptionLevel.Zero, ShortCut = true, ShortDoc = true)]
     [Caption("Znesek uveljavljene olajšave za delavce, ki prvič sklenejo delovno razmerje (48. člen ZDoh-1, prvi odstavek)", CaptionLevel.One, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E30
     {
         get => this._e30;
@@ -78,7 +78,7 @@ public class Att14 : AttachmentBaseClass
     [XmlElement(Order = 3)]
     [Caption("4", CaptionLevel.Zero, ShortCut = true, ShortDoc = true)]
     [Caption("Znesek uveljavljene olajšave za zaposlitev doktorjev znanosti (48. člen ZDoh-1, drugi odstavek)", CaptionLevel.One, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E40
     {
         get => this._e40;
@@ -100,7 +100,7 @@ public class Att14 : AttachmentBaseClass
     [XmlElement(Order = 4)]
     [Caption("5", CaptionLevel.Zero, ShortCut = true, ShortDoc = true)]
     [Caption("Znesek uveljavljene olajšave za vlaganja v raziskave in razvoj (61. člen ZDoh-2, prvi odstavek)", CaptionLevel.One, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E43
     {
         get => this._e43;
@@ -118,7 +118,7 @@ public class Att14 : AttachmentBaseClass
     [XmlElement(Order = 5)]
     [Caption("6", CaptionLevel.Zero, ShortCut = true, ShortDoc = true)]
     [Caption("Znesek uveljavljene regijske olajšave za vlaganja v raziskave in razvoj (61. člen ZDoh-2, prvi odstavek)", CaptionLevel.One, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E46
     {
         get => this._e46;
@@ -139,7 +139,7 @@ public class Att14 : AttachmentBaseClass
     [XmlElement(Order = 6)]
     [Caption("7", CaptionLevel.Zero, ShortCut = true, ShortDoc = true)]
     [Caption("Obračunana amortizacija za prevzeta sredstva", CaptionLevel.One, Doc = true)]
-    [Format(FormatTypeEnum.Amount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E50
     {
         get => this._e50;

@@ -52,7 +52,7 @@ namespace Quataza.Classes.Ddd.V004 {
       [Caption("Davčno obdobje", 0)]
       [Caption("Od", 2)]
       [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-      [Format(FormatTypeEnum.Date)]          
+      [Format(FormatTypeEnum.DateWithoutTime)]          
       [System.Xml.Serialization.XmlElement(Order = 0)]
       public DateTime? PeriodStart {
         get { return _periodStart; }
@@ -67,7 +67,7 @@ namespace Quataza.Classes.Ddd.V004 {
       }
       [Caption("Do", 0)]
       [Caption("Obdobje do", 1, ShortDoc=true,Doc=true)]
-      [Format(FormatTypeEnum.Date)]          
+      [Format(FormatTypeEnum.DateWithoutTime)]          
       [System.Xml.Serialization.XmlElement(Order = 1)]
       public DateTime? PeriodEnd {
         get { return _periodEnd; }
@@ -81,7 +81,7 @@ namespace Quataza.Classes.Ddd.V004 {
 
       [Caption("2", 0, ShortCut = true,ShortDoc=true)]
       [Caption("20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]          
-      [Format(FormatTypeEnum.Number)]      
+      [Format(FormatTypeEnum.Decimal)]      
       [System.Xml.Serialization.XmlElement(Order = 2)]
       public decimal? E10 {
         get { return _e10; }
@@ -99,7 +99,7 @@ namespace Quataza.Classes.Ddd.V004 {
  
       [Caption("3", 0, ShortCut = true,ShortDoc=true)]
       [Caption("Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc = true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [System.Xml.Serialization.XmlElement(Order = 3)]
       public decimal? E20 {
         get { return _e20; }
@@ -114,7 +114,7 @@ namespace Quataza.Classes.Ddd.V004 {
 
       [Caption("4", 0, ShortCut = true,ShortDoc=true)]
       [Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 1, Doc =true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [System.Xml.Serialization.XmlElement(Order = 4)]
       public decimal? E30 {
         get { return _e30; }
@@ -129,7 +129,7 @@ namespace Quataza.Classes.Ddd.V004 {
 
       [Caption("5", 0, ShortCut = true,ShortDoc=true)]
       [Caption("Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [System.Xml.Serialization.XmlElement(Order = 5)]
       public decimal? E40 {
         get { return _e40; }
@@ -149,7 +149,7 @@ namespace Quataza.Classes.Ddd.V004 {
       [Caption("6", 0, ShortCut = true,ShortDoc=true)]
       [Caption("6=2+3+4+5", 1)]
       [Caption("Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [System.Xml.Serialization.XmlElement(Order = 6)]
       public decimal? E50 {
         get { return _e50; }
@@ -164,7 +164,7 @@ namespace Quataza.Classes.Ddd.V004 {
 
       [Caption("7", 0, ShortCut = true,ShortDoc=true)]
       [Caption("Koriščenje davčne olajšave v dav. obd. n", 1, Doc = true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [System.Xml.Serialization.XmlElement(Order = 7)]
       public decimal? E60 {
         get { return _e60; }
@@ -184,7 +184,7 @@ namespace Quataza.Classes.Ddd.V004 {
       [Caption("8", 0, ShortCut = true,ShortDoc=true)]
       [Caption("8 = 6 - 7", 1)]
       [Caption("Neizkoriščeni del dav. olajšave", 2, Doc = true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [System.Xml.Serialization.XmlElement(Order = 8)]
       public decimal? E70 {
         get { return _e70; }
@@ -313,7 +313,7 @@ namespace Quataza.Classes.Ddd.V004 {
     [Caption("2", 0, ShortCut = true)]
     [Caption("Skupaj - 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
     [Caption("Skupaj 2", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [System.Xml.Serialization.XmlElement(Order = 6)]
     public decimal? E10Sum {
       get { return _e10Sum; }
@@ -331,7 +331,7 @@ namespace Quataza.Classes.Ddd.V004 {
     [Caption("3", 0, ShortCut = true)]
     [Caption("Skupaj - Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc = true)]
     [Caption("Skupaj 3", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [System.Xml.Serialization.XmlElement(Order = 7)]
     public decimal? E20Sum {
       get { return _e20Sum; }
@@ -347,7 +347,7 @@ namespace Quataza.Classes.Ddd.V004 {
     [Caption("4", 0, ShortCut = true)]
     [Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 2, Doc = true)]
     [Caption("Skupaj 4", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [System.Xml.Serialization.XmlElement(Order = 8)]
     public decimal? E30Sum {
       get { return _e30Sum; }
@@ -363,7 +363,7 @@ namespace Quataza.Classes.Ddd.V004 {
     [Caption("5", 0, ShortCut = true)]
     [Caption("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
     [Caption("Skupaj 5", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [System.Xml.Serialization.XmlElement(Order = 9)]
     public decimal? E40Sum {
       get { return _e40Sum; }
@@ -379,7 +379,7 @@ namespace Quataza.Classes.Ddd.V004 {
     [Caption("6", 0, ShortCut = true)]
     [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
     [Caption("Skupaj 6", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [System.Xml.Serialization.XmlElement(Order = 10)]
     public decimal? E50Sum {
       get { return _e50Sum; }
@@ -395,7 +395,7 @@ namespace Quataza.Classes.Ddd.V004 {
     [Caption("7", 0, ShortCut = true)]
     [Caption("Skupaj - Koriščenje davčne olajšave v dav. obd. n", 2, Doc = true)]
     [Caption("Skupaj 7", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [System.Xml.Serialization.XmlElement(Order = 11)]
     public decimal? E60Sum {
       get { return _e60Sum; }
@@ -416,7 +416,7 @@ namespace Quataza.Classes.Ddd.V004 {
     [Caption("Skupaj - Neizkoriščeni del dav. olajšave", 2, Doc = true)]
     [Caption("8 = 6 - 7", 1)]
     [Caption("Skupaj 8", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [System.Xml.Serialization.XmlElement(Order = 12)]
     public decimal? E70Sum {
       get { return _e70Sum; }

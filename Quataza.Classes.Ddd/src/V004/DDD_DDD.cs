@@ -41,7 +41,7 @@ namespace Quataza.Classes.Ddd.V004
     [Caption("Za obdobje od", 0)]
     [Caption("Obdobje od", 1, ShortDoc=true, Doc=true)]
     [XmlElement(Order=0)]
-    [Format(FormatTypeEnum.Date, Required=true)]
+    [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
     public DateTime? PeriodStart { get { return _periodStart; } set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } }
 
     /// <summary>
@@ -52,7 +52,7 @@ namespace Quataza.Classes.Ddd.V004
     [Caption("do", 0)]
     [Caption("Obdobje do", 1, ShortDoc=true, Doc=true)]
     [XmlElement(Order=1)]
-    [Format(FormatTypeEnum.Date, Required=true)]
+    [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
     public DateTime? PeriodEnd { get { return _periodEnd; } set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } }
 
     /// <summary>
@@ -66,7 +66,7 @@ namespace Quataza.Classes.Ddd.V004
     /// the two period dates.
     /// </summary>
     [XmlElement(Order=2)]
-    [Format(FormatTypeEnum.ExtData, Required=true)]
+    [Format(FormatTypeEnum.Object, Required=true)]
     public TaxSubjectExtData TaxSubjectExt { get { return _taxSubjectExt; } set { if (OnPropertyChanging("TaxSubjectExt", _taxSubjectExt, value)) { _taxSubjectExt = value; OnPropertyChanged("TaxSubjectExt"); } } }
 
     /// <summary>
@@ -88,7 +88,7 @@ namespace Quataza.Classes.Ddd.V004
       [Caption("Šifra dej. po SKD", 1, ShortDoc=true)]
       [Caption("Vrsta dejavnosti (po SKD): šifra:", 0)]
       [XmlElement(Order=0)]
-      [Format(FormatTypeEnum.Text, 5, 5, Required=true)]
+      [Format(FormatTypeEnum.String, 5, 5, Required=true)]
       public string ActivityCode { get { return _activityCode; } set { if (OnPropertyChanging("ActivityCode", _activityCode, value)) { _activityCode = value; OnPropertyChanged("ActivityCode"); } } }
     }
 
@@ -185,7 +185,7 @@ namespace Quataza.Classes.Ddd.V004
     [XmlElement(Order=8)]
     [Caption("Obvezno socialno zavarovanje v skladu z drugim odstavkom 56. člena ZDoh-2 - država sklada v katerega se plačujejo prispevki za socialno varnost", 0, Doc=true)]
     [Caption("Soc.z.-56. čl. - drž.sklada", 2, ShortDoc=true)]
-    [Format(FormatTypeEnum.Text, MinChars=3, MaxChars=3)]
+    [Format(FormatTypeEnum.String, MinChars=3, MaxChars=3)]
     public string SocialSecurityType3Country   { get { return _socialSecurityType3Country; } set { if (OnPropertyChanging("SocialSecurityType3Country", _socialSecurityType3Country, value)) { _socialSecurityType3Country = value; OnPropertyChanged("SocialSecurityType3Country"); } } }
 
     /// <summary>
@@ -239,7 +239,7 @@ namespace Quataza.Classes.Ddd.V004
     [Caption("Ug.po ZDoh-2, kult.dej. - poklic", 1, ShortDoc=true)]
     [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Specializiran poklic na področju kulturne dejavnosti", 0, Doc=true)]
     [XmlElement(Order=12)]
-    [Format(FormatTypeEnum.Text, MaxChars=75)]
+    [Format(FormatTypeEnum.String, MaxChars=75)]
     public string BenefitType1Occupation   { get { return _benefitType1Occupation; } set { if (OnPropertyChanging("BenefitType1Occupation", _benefitType1Occupation, value)) { _benefitType1Occupation = value; OnPropertyChanged("BenefitType1Occupation"); } } }
 
     /// <summary>
@@ -250,7 +250,7 @@ namespace Quataza.Classes.Ddd.V004
     [Caption("Ug.po ZDoh-2, kult.dej. - razvid", 1, ShortDoc=true)]
     [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid samozaposlenih v kulturi", 0, Doc=true)]
     [XmlElement(Order=13)]
-    [Format(FormatTypeEnum.Text, MaxChars=75)]
+    [Format(FormatTypeEnum.String, MaxChars=75)]
     public string BenefitType1Evidence   { get { return _benefitType1Evidence; } set { if (OnPropertyChanging("BenefitType1Evidence", _benefitType1Evidence, value)) { _benefitType1Evidence = value; OnPropertyChanged("BenefitType1Evidence"); } } }
 
     /// <summary>
@@ -275,7 +275,7 @@ namespace Quataza.Classes.Ddd.V004
     [Caption("Ug.po ZDoh-2, nov. - poklic", 1, ShortDoc=true)]
     [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Novinarski poklic", 0, Doc=true)]
     [XmlElement(Order=15)]
-    [Format(FormatTypeEnum.Text, MaxChars=75)]
+    [Format(FormatTypeEnum.String, MaxChars=75)]
     public string BenefitType2Occupation   { get { return _benefitType2Occupation; } set { if (OnPropertyChanging("BenefitType2Occupation", _benefitType2Occupation, value)) { _benefitType2Occupation = value; OnPropertyChanged("BenefitType2Occupation"); } } }
 
     /// <summary>
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddd.V004
     [Caption("Ug.po ZDoh-2, nov. - razvid", 1, ShortDoc=true)]
     [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid samostojnih novinarjev", 0, Doc=true)]
     [XmlElement(Order=16)]
-    [Format(FormatTypeEnum.Text, MaxChars=75)]
+    [Format(FormatTypeEnum.String, MaxChars=75)]
     public string BenefitType2Evidence   { get { return _benefitType2Evidence; } set { if (OnPropertyChanging("BenefitType2Evidence", _benefitType2Evidence, value)) { _benefitType2Evidence = value; OnPropertyChanged("BenefitType2Evidence"); } } }
 
     /// <summary>
@@ -954,7 +954,7 @@ namespace Quataza.Classes.Ddd.V004
 
       private decimal? _e40;
       [XmlElement(Order=3)]
-      [Format(FormatTypeEnum.Boolean4)]
+      [Format(FormatTypeEnum.PositivePercent)]
       [Caption("Stopnja davka", 0, Doc=true, ShortDoc=true)]
       public decimal? E40 { get { return _e40; } set { value = RoundUp(value, "E40"); if (OnPropertyChanging("E40", _e40, value)) { _e40 = value; OnPropertyChanged("E40"); } } }
     }
@@ -1053,7 +1053,7 @@ namespace Quataza.Classes.Ddd.V004
     private object _attDradetro;
     [Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc=true)]
     [XmlElement(Order=117)]
-    [Format(FormatTypeEnum.Attachment)]
+    [Format(FormatTypeEnum.Object)]
     public object AttDradetro     { get { return _attDradetro; } set { if (OnPropertyChanging("AttDradetro", _attDradetro, value)) { _attDradetro = value; OnPropertyChanged("AttDradetro"); } } }
 
     /// <summary>
@@ -1270,7 +1270,7 @@ namespace Quataza.Classes.Ddd.V004
     private string _sentAgainReason;
     [Caption("Razlog ponovne oddaje obrazca. Šifre možnih razlogov so (bodo) zapisane v pravilniku.", 0, Doc=true)]
     [XmlElement(Order=151)]
-    [Format(FormatTypeEnum.Text, MaxChars=10)]
+    [Format(FormatTypeEnum.String, MaxChars=10)]
     public string SentAgainReason   { get { return _sentAgainReason; } set { if (OnPropertyChanging("SentAgainReason", _sentAgainReason, value)) { _sentAgainReason = value; OnPropertyChanged("SentAgainReason"); } } }
 
     /// <summary>

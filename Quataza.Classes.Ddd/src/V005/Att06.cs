@@ -91,7 +91,7 @@ namespace Quataza.Classes.Ddd.V005
         [Caption("Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc=true)]
         [Caption("2", 0, ShortCut=true)]
         [XmlElement(Order = 10)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E10Sum { get { return _e10Sum; } set { value = RoundUp(value, "E10Sum"); if (OnPropertyChanging("E10Sum", _e10Sum, value)) { _e10Sum = value; OnPropertyChanged("E10Sum"); } } } decimal? _e10Sum;
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace Quataza.Classes.Ddd.V005
         [Caption("Skupaj 3", 2, ShortDoc=true)]
         [Caption("Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc=true)]
         [XmlElement(Order = 11)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E20Sum { get { return _e20Sum; } set { value = RoundUp(value, "E20Sum"); if (OnPropertyChanging("E20Sum", _e20Sum, value)) { _e20Sum = value; OnPropertyChanged("E20Sum"); } } } decimal? _e20Sum;
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace Quataza.Classes.Ddd.V005
         [Caption("Skupaj 4", 2, ShortDoc=true)]
         [Caption("Skupaj - Skupaj nepokrita davčna izguba", 1, Doc=true)]
         [XmlElement(Order = 12)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30Sum { get { return _e30Sum; } set { value = RoundUp(value, "E30Sum"); if (OnPropertyChanging("E30Sum", _e30Sum, value)) { _e30Sum = value; OnPropertyChanged("E30Sum"); } } } decimal? _e30Sum;
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace Quataza.Classes.Ddd.V005
         [Caption("Skupaj 5", 2, ShortDoc=true)]
         [Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju n", 1, Doc=true)]
         [XmlElement(Order = 13)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E40Sum { get { return _e40Sum; } set { value = RoundUp(value, "E40Sum"); if (OnPropertyChanging("E40Sum", _e40Sum, value)) { _e40Sum = value; OnPropertyChanged("E40Sum"); } } } decimal? _e40Sum;
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace Quataza.Classes.Ddd.V005
         [Caption("6", 0, ShortCut=true)]
         [Caption("Skupaj - Ostanek nepokrite davčne izgube", 1, Doc=true)]
         [XmlElement(Order = 14)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E50Sum { get { return _e50Sum; } set { value = RoundUp(value, "E50Sum"); if (OnPropertyChanging("E50Sum", _e50Sum, value)) { _e50Sum = value; OnPropertyChanged("E50Sum"); } } } decimal? _e50Sum;
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("Davčno obdobje", 0)]
             [Caption("Obdobje od", 3, Doc=true, ShortDoc=true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.ShortDate)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart { get { return _periodStart; } set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } } DateTime? _periodStart;
 
             /// <summary>
@@ -166,7 +166,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, Doc=true, ShortDoc=true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.ShortDate)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd { get { return _periodEnd; } set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } } DateTime? _periodEnd;
 
             /// <summary>
@@ -177,7 +177,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("2", 0, ShortCut=true, ShortDoc=true)]
             [Caption("Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc=true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10 { get { return _e10; } set { value = RoundUp(value, "E10"); if (OnPropertyChanging("E10", _e10, value)) { _e10 = value; OnPropertyChanged("E10"); } } } decimal? _e10;
 
             /// <summary>
@@ -187,7 +187,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("3", 0, ShortCut=true, ShortDoc=true)]
             [Caption("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc=true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E20 { get { return _e20; } set { value = RoundUp(value, "E20"); if (OnPropertyChanging("E20", _e20, value)) { _e20 = value; OnPropertyChanged("E20"); } } } decimal? _e20;
 
             /// <summary>
@@ -198,7 +198,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("4", 0, ShortCut=true, ShortDoc=true)]
             [Caption("Skupaj nepokrita davčna izguba", 2, Doc=true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E30 { get { return _e30; } set { value = RoundUp(value, "E30"); if (OnPropertyChanging("E30", _e30, value)) { _e30 = value; OnPropertyChanged("E30"); } } } decimal? _e30;
 
             /// <summary>
@@ -208,7 +208,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("5", 0, ShortCut=true, ShortDoc=true)]
             [Caption("Pokrivanje davčne izgube v dav. obdobju n", 1, Doc=true)]
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E40 { get { return _e40; } set { value = RoundUp(value, "E40"); if (OnPropertyChanging("E40", _e40, value)) { _e40 = value; OnPropertyChanged("E40"); } } } decimal? _e40;
 
             /// <summary>
@@ -219,7 +219,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("6", 0, ShortCut=true, ShortDoc=true)]
             [Caption("Ostanek nepokrite davčne izgube", 2, Doc=true)]
             [XmlElement(Order = 6)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E50 { get { return _e50; } set { value = RoundUp(value, "E50"); if (OnPropertyChanging("E50", _e50, value)) { _e50 = value; OnPropertyChanged("E50"); } } } decimal? _e50;
 
 

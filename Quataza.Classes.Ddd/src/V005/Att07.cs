@@ -150,7 +150,7 @@ namespace Quataza.Classes.Ddd.V005
 		[Caption("Skupaj 2", order: 2, ShortDoc=true)]
       [Caption("2", ShortCut = true)]
       [Caption("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", order: 1, Doc = true)]
-      [Format(FormatTypeEnum.FixedDecimal)]
+      [Format(FormatTypeEnum.Decimal)]
       public Decimal? E20Sum
 		{
 			get { return _e20Sum; }
@@ -172,7 +172,7 @@ namespace Quataza.Classes.Ddd.V005
 		[Caption("Skupaj 3", order: 2, ShortDoc=true)]
       [Caption("3", ShortCut = true)]
       [Caption("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let ", order: 1, Doc = true)]
-      [Format(FormatTypeEnum.FixedDecimal)]
+      [Format(FormatTypeEnum.Decimal)]
       public Decimal? E30Sum
 		{
 			get { return _e30Sum; }
@@ -191,7 +191,7 @@ namespace Quataza.Classes.Ddd.V005
 		[Caption("Skupaj 4", order: 3, ShortDoc=true)]
       [Caption("4", ShortCut = true)]
       [Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", order: 2, Doc = true)]
-      [Format(FormatTypeEnum.FixedDecimal)]
+      [Format(FormatTypeEnum.Decimal)]
       public Decimal? E40Sum
 		{
 			get { return _e40Sum; }
@@ -210,7 +210,7 @@ namespace Quataza.Classes.Ddd.V005
 		[Caption("Skupaj 5", order: 2, ShortDoc=true)]
       [Caption("5", ShortCut = true)]
       [Caption("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", order: 1, Doc = true)]
-      [Format(FormatTypeEnum.FixedDecimal)]
+      [Format(FormatTypeEnum.Decimal)]
       public Decimal? E50Sum
 		{
 			get { return _e50Sum; }
@@ -229,7 +229,7 @@ namespace Quataza.Classes.Ddd.V005
 		[Caption("Skupaj 6", order: 3, ShortDoc=true)]
       [Caption("6", ShortCut = true)]
       [Caption("Skupaj - Skupaj neizkoriščeni del  davčne olajšave", order: 2, Doc = true)]
-      [Format(FormatTypeEnum.FixedDecimal)]
+      [Format(FormatTypeEnum.Decimal)]
       public Decimal? E60Sum
 		{
 			get { return _e60Sum; }
@@ -248,7 +248,7 @@ namespace Quataza.Classes.Ddd.V005
 		[Caption("Skupaj 7", order: 3, ShortDoc=true)]
       [Caption("7", ShortCut = true)]
 		[Caption("Skupaj - Koriščenje  davčne olajšave v letu n", order: 2, Doc=true)]
-		[Format(FormatTypeEnum.FixedDecimal)]
+		[Format(FormatTypeEnum.Decimal)]
 		public Decimal? E70Sum
 		{
 			get { return _e70Sum; }
@@ -268,7 +268,7 @@ namespace Quataza.Classes.Ddd.V005
 		[Caption("Skupaj 8", order: 3, ShortDoc=true)]
       [Caption("8", ShortCut = true)]
       [Caption("Skupaj - Neizkoriščeni del dav. olajšave", order: 2, Doc = true)]
-      [Format(FormatTypeEnum.FixedDecimal)]
+      [Format(FormatTypeEnum.Decimal)]
       public Decimal? E80Sum
 		{
 			get { return _e80Sum; }
@@ -332,7 +332,7 @@ namespace Quataza.Classes.Ddd.V005
          [Caption("Obdobje od", 3, Doc = true, ShortDoc=true)]
          [Caption("1", 1)]
          [Caption("Od", 2)]
-         [Format(FormatTypeEnum.ShortDateWithDefaultSeparator)]
+         [Format(FormatTypeEnum.DateWithoutTime)]
          public DateTime? PeriodStart
 			{
 				get { return _periodStart; }
@@ -351,7 +351,7 @@ namespace Quataza.Classes.Ddd.V005
 			[XmlElement(Order=1)]
          [Caption("Obdobje do", 1, Doc = true, ShortDoc=true)]
          [Caption("Do", 0)]
-         [Format(FormatTypeEnum.ShortDateWithDefaultSeparator)]
+         [Format(FormatTypeEnum.DateWithoutTime)]
          public DateTime? PeriodEnd
 			{
 				get { return _periodEnd; }
@@ -368,7 +368,7 @@ namespace Quataza.Classes.Ddd.V005
 			[XmlElement(Order=2)]
          [Caption("Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
          [Caption("2", ShortCut=true, ShortDoc = true)]
-         [Format(FormatTypeEnum.FixedDecimal)]
+         [Format(FormatTypeEnum.Decimal)]
          public Decimal? E20
 			{
 				get { return _e20; }
@@ -389,7 +389,7 @@ namespace Quataza.Classes.Ddd.V005
 			[XmlElement(Order=3)]
          [Caption("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let ", 1, Doc = true)]
          [Caption("3", ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.FixedDecimal)]
+         [Format(FormatTypeEnum.Decimal)]
          public Decimal? E30
 			{
 				get { return _e30; }
@@ -407,7 +407,7 @@ namespace Quataza.Classes.Ddd.V005
 			[XmlElement(Order=4)]
          [Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi  ", 1, Doc = true)]
          [Caption("4", ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.FixedDecimal)]
+         [Format(FormatTypeEnum.Decimal)]
          public Decimal? E40
 			{
 				get { return _e40; }
@@ -425,7 +425,7 @@ namespace Quataza.Classes.Ddd.V005
 			[XmlElement(Order=5)]
          [Caption("Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
          [Caption("5", ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.FixedDecimal)]
+         [Format(FormatTypeEnum.Decimal)]
          public Decimal? E50
 			{
 				get { return _e50; }
@@ -444,7 +444,7 @@ namespace Quataza.Classes.Ddd.V005
          [Caption("6=2-3+4+5", order: 1)]
          [Caption("Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
          [Caption("6", ShortCut=true, ShortDoc = true)]
-         [Format(FormatTypeEnum.FixedDecimal)]
+         [Format(FormatTypeEnum.Decimal)]
          public Decimal? E60
 			{
 				get { return _e60; }
@@ -465,7 +465,7 @@ namespace Quataza.Classes.Ddd.V005
 			[XmlElement(Order=7)]
          [Caption("Koriščenje davčne olajšave v letu n", 1, Doc = true)]
          [Caption("7", ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.FixedDecimal)]
+         [Format(FormatTypeEnum.Decimal)]
          public Decimal? E70
 			{
 				get { return _e70; }
@@ -484,7 +484,7 @@ namespace Quataza.Classes.Ddd.V005
          [Caption("8 = 6 - 7", order: 1)]
          [Caption("Neizkoriščeni del dav. olajšave", 2, Doc=true)]
          [Caption("8", ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.FixedDecimal)]
+         [Format(FormatTypeEnum.Decimal)]
          public Decimal? E80
 			{
 				get { return _e80; }

@@ -281,7 +281,7 @@ namespace Quataza.Classes.Ddd.V005
       /// Dates are stored as given: no rounding and no comparison with PeriodEnd, so either can be
       /// set alone or left null.
       /// </summary>
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 0)]
       [Caption("Davčno obdobje", 0)]
       [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
@@ -296,7 +296,7 @@ namespace Quataza.Classes.Ddd.V005
         }
       } private DateTime? _periodStart;
 
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 1)]
       [Caption("Do", 0)]
       [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]

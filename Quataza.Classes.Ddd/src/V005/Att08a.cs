@@ -60,7 +60,7 @@ namespace Quataza.Classes.Ddd.V005
 			[Caption("Davčno obdobje")]
 			[Caption("Od", 2)]
 			[Caption("Obdobje od", ShortDoc = true, Doc = true, Order = 3)]
-			[Format(FormatTypeEnum.YearMonthShortDotted)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[Caption("1", 1)]
 			public DateTime? PeriodStart
 			{
@@ -81,7 +81,7 @@ namespace Quataza.Classes.Ddd.V005
 			[XmlElement(Order=1)]
 			[Caption("Do")]
 			[Caption("Obdobje do", ShortDoc = true, Doc = true, Order = 1)]
-			[Format(FormatTypeEnum.YearMonthShortDotted)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodEnd
 			{
 				get { return _periodEnd; }

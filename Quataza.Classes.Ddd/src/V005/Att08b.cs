@@ -106,7 +106,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("1", 1)]
             [Caption("Od", 2)]
             [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.IsoDate)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 0)]
             public DateTime? PeriodStart
             {
@@ -129,7 +129,7 @@ namespace Quataza.Classes.Ddd.V005
             private DateTime? _periodEnd;
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.IsoDate)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 1)]
             public DateTime? PeriodEnd
             {
@@ -154,7 +154,7 @@ namespace Quataza.Classes.Ddd.V005
             private decimal? _e10;
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-            [Format(FormatTypeEnum.DecimalMaximum2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 2)]
             public decimal? E10
             {
@@ -183,7 +183,7 @@ namespace Quataza.Classes.Ddd.V005
             private decimal? _e20;
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščen del dav. olaj. preteklega obdobja", 1, Doc = true)]
-            [Format(FormatTypeEnum.DecimalMaximum2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 3)]
             public decimal? E20
             {
@@ -208,7 +208,7 @@ namespace Quataza.Classes.Ddd.V005
             private decimal? _e30;
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Sprememba neizkoriščenega dela dav. olaj. iz preteklega obd. zaradi spremembe po odločbi ", 1, Doc = true)]
-            [Format(FormatTypeEnum.DecimalMaximum2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? E30
             {
@@ -233,7 +233,7 @@ namespace Quataza.Classes.Ddd.V005
             private decimal? _e40;
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
-            [Format(FormatTypeEnum.DecimalMaximum2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             public decimal? E40
             {
@@ -260,7 +260,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("6=2+3+4+5", 1)]
             [Caption("Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
-            [Format(FormatTypeEnum.DecimalMaximum2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 6)]
             public decimal? E50
             {
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddd.V005
             private decimal? _e60;
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Koriščenje davčne olajšave v dav. obd. n", 1, Doc = true)]
-            [Format(FormatTypeEnum.DecimalMaximum2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 7)]
             public decimal? E60
             {
@@ -311,7 +311,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("8", 0, ShortCut = true, ShortDoc = true)]
             [Caption("8 = 6 - 7", 1)]
             [Caption("Neizkoriščeni del dav. olajšave", 2, Doc = true)]
-            [Format(FormatTypeEnum.DecimalMaximum2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 8)]
             public decimal? E70
             {
@@ -464,7 +464,7 @@ namespace Quataza.Classes.Ddd.V005
         [Caption("2", 0, ShortCut = true)]
         [Caption("Skupaj 2", 2, ShortDoc = true)]
         [Caption("Skupaj - 10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-        [Format(FormatTypeEnum.DecimalMaximum2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 7)]
         public decimal? E10Sum
         {
@@ -491,7 +491,7 @@ namespace Quataza.Classes.Ddd.V005
         [Caption("3", 0, ShortCut = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
         [Caption("Skupaj - Neizkoriščen del dav. olaj. preteklega obdobja", 1, Doc = true)]
-        [Format(FormatTypeEnum.DecimalMaximum2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 8)]
         public decimal? E20Sum
         {
@@ -517,7 +517,7 @@ namespace Quataza.Classes.Ddd.V005
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj 4", 3, ShortDoc = true)]
         [Caption("Skupaj - Sprememba neizkoriščenega dela dav. olaj. iz preteklega obd. zaradi spremembe po odločbi ", 2, Doc = true)]
-        [Format(FormatTypeEnum.DecimalMaximum2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 9)]
         public decimal? E30Sum
         {
@@ -542,7 +542,7 @@ namespace Quataza.Classes.Ddd.V005
         [Caption("5", 0, ShortCut = true)]
         [Caption("Skupaj 5", 2, ShortDoc = true)]
         [Caption("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
-        [Format(FormatTypeEnum.DecimalMaximum2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 10)]
         public decimal? E40Sum
         {
@@ -568,7 +568,7 @@ namespace Quataza.Classes.Ddd.V005
         [Caption("6", 0, ShortCut = true)]
         [Caption("Skupaj 6", 3, ShortDoc = true)]
         [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
-        [Format(FormatTypeEnum.DecimalMaximum2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 11)]
         public decimal? E50Sum
         {
@@ -593,7 +593,7 @@ namespace Quataza.Classes.Ddd.V005
         [Caption("7", 0, ShortCut = true)]
         [Caption("Skupaj 7", 3, ShortDoc = true)]
         [Caption("Skupaj - Koriščenje davčne olajšave v dav. obd", 2, Doc = true)]
-        [Format(FormatTypeEnum.DecimalMaximum2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 12)]
         public decimal? E60Sum
         {
@@ -620,7 +620,7 @@ namespace Quataza.Classes.Ddd.V005
         [Caption("Skupaj 8", 3, ShortDoc = true)]
         [Caption("Skupaj - Neizkoriščeni del dav. olajšave", 2, Doc = true)]
         [Caption("8 = 6 - 7", 1)]
-        [Format(FormatTypeEnum.DecimalMaximum2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 13)]
         public decimal? E70Sum
         {

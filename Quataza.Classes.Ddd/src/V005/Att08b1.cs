@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddd.V005
             /// checking, so null and empty strings are stored like any other text.
             /// </summary>
             [Caption("Naslov programa/projekta:", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.S_String)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Title
             {
@@ -185,7 +185,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [Caption("1. Stroški osebja", 0, ShortDoc = true)]
             [Caption("1. Skupaj stroški osebja", 1, Doc = true)]
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 2)]
             public decimal? Table10Sum
             {
@@ -231,7 +231,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [Caption("2. Stroški instrumentov, opreme, zemljišč in zgradb", 0, ShortDoc = true)]
             [Caption("2. Skupaj stroški instrumentov, opreme, zemljišč in zgradb", 1, Doc = true)]
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? Table20Sum
             {
@@ -274,7 +274,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [Caption("3. Režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", 0, ShortDoc = true)]
             [Caption("3. Skupaj režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", 1, Doc = true)]
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 6)]
             public decimal? Table30Sum
             {
@@ -318,7 +318,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [Caption("4. Drugi stroški delovanja", 0, ShortDoc = true)]
             [Caption("4. Skupaj drugi stroški delovanja", 1, Doc = true)]
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 8)]
             public decimal? Table40Sum
             {
@@ -360,7 +360,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [Caption("5. Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 0, ShortDoc = true)]
             [Caption("5. Skupaj stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 1, Doc = true)]
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 10)]
             public decimal? Table50Sum
             {
@@ -382,7 +382,7 @@ namespace Quataza.Classes.Ddd.V005
             /// RoundUp step, so it stores exactly the value assigned.
             /// </summary>
             [Caption("6. SKUPAJ (skupna vrednost stroškov notranje raziskovalno-razvojne dejavnosti)(zap. št. 1. do 5.)", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 11)]
             public decimal? Table10To50Sum
             {
@@ -423,7 +423,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [Caption("7. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 0, ShortDoc = true)]
             [Caption("7. Skupaj stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 1, Doc = true)]
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 13)]
             public decimal? Table60Sum
             {
@@ -463,7 +463,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [Caption("8. Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 0, ShortDoc = true)]
             [Caption("8. Skupaj stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 1, Doc = true)]
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 15)]
             public decimal? Table70Sum
             {
@@ -504,7 +504,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [Caption("9. Stroški licenčnih pogodb", 0, ShortDoc = true)]
             [Caption("9. Skupaj stroški licenčnih pogodb", 1, Doc = true)]
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 17)]
             public decimal? Table80Sum
             {
@@ -526,7 +526,7 @@ namespace Quataza.Classes.Ddd.V005
             /// and no computation here.
             /// </summary>
             [Caption("10. SKUPAJ (skupna vrednost stroškov nakupa raziskovalno-razvojnih storitev (zap. št. 7. do 9.)", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 18)]
             public decimal? Table60To80Sum
             {
@@ -548,7 +548,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [Caption("SKUPAJ", 0)]
             [Caption("11. SKUPAJ (zap.št.6.+ zap.št.10.)", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 19)]
             public decimal? TableAllSum
             {
@@ -781,7 +781,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [Caption("Stroški osebja", 1)]
             [Caption("Stroški raziskovalcev in razvojnikov podjetja, ki so navedeni v evidenci izvajalcev raziskovalno-razvojne dejavnosti:", 2, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.S_String)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             [Caption("Ime in priimek:", 3)]
             [Caption("1.", 0, ShortCut = true)]
@@ -802,7 +802,7 @@ namespace Quataza.Classes.Ddd.V005
             /// Amount in euros with cents, going by its caption. Null is allowed and means no
             /// amount entered.
             /// </summary>
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 1)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public decimal? Amount
@@ -849,7 +849,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("2.", 0, ShortCut = true)]
             [Caption("Stroški instrumentov, opreme, zemljišč in zgradb", 1)]
             [Caption("Št. računa, datum plačila, obračun amortizacije:", 2, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.S_String)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -867,7 +867,7 @@ namespace Quataza.Classes.Ddd.V005
             /// <summary>
             /// Serialised at Order 1, after Description, in every row type.
             /// </summary>
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 1)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public decimal? Amount
@@ -907,7 +907,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("3.", 0, ShortCut = true)]
             [Caption("Režijski stroški, nastali neposredno zaradi raziskovalno razvojne dejavnosti", 1)]
             [Caption("Obračun režijskih stroškov:", 2, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.S_String)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -926,7 +926,7 @@ namespace Quataza.Classes.Ddd.V005
             /// Amount for an overhead entry. It follows the same RoundUp, change-check and notify
             /// sequence as every other row amount.
             /// </summary>
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 1)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public decimal? Amount
@@ -970,7 +970,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("Drugi stroški delovanja", 1)]
             [Caption("Stroški materiala in storitev", 2, Doc = true, ShortDoc = true)]
             [Caption("Št. računa, št. prevzemnice:", 3)]
-            [Format(FormatTypeEnum.S_String)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -989,7 +989,7 @@ namespace Quataza.Classes.Ddd.V005
             /// Amount for an item 4 entry. Null passes through to OnPropertyChanging along with
             /// whatever RoundUp returns for it.
             /// </summary>
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 1)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public decimal? Amount
@@ -1033,7 +1033,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 1, Doc = true)]
             [Caption("", 2)]
             [Caption("", 3)]
-            [Format(FormatTypeEnum.S_String)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -1052,7 +1052,7 @@ namespace Quataza.Classes.Ddd.V005
             /// Amount for a patent-cost entry, stored after RoundUp and only if OnPropertyChanging
             /// allows it.
             /// </summary>
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 1)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public decimal? Amount
@@ -1093,7 +1093,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("7.", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 1, Doc = true)]
             [Caption("Št. avtorske pogodbe ter ime in priimek raziskovalca:", 2)]
-            [Format(FormatTypeEnum.S_String)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -1111,7 +1111,7 @@ namespace Quataza.Classes.Ddd.V005
             /// <summary>
             /// Amount for an outside-expert contract; the same pattern as the other amounts.
             /// </summary>
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 1)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public decimal? Amount
@@ -1152,7 +1152,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("8.", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 1, Doc = true)]
             [Caption("Naziv raziskovalno-razvojne organizacije, št. pogodbe, računa:", 2)]
-            [Format(FormatTypeEnum.S_String)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -1170,7 +1170,7 @@ namespace Quataza.Classes.Ddd.V005
             /// <summary>
             /// Amount for a contracted-research entry; the stored value is RoundUp's result.
             /// </summary>
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 1)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public decimal? Amount
@@ -1211,7 +1211,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("9.", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stroški licenčnih pogodb", 1, Doc = true)]
             [Caption("Naziv lastnika licenčnih pravic, št. pogodbe, računa:", 2)]
-            [Format(FormatTypeEnum.S_String)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Description
             {
@@ -1230,7 +1230,7 @@ namespace Quataza.Classes.Ddd.V005
             /// Amount for a licence entry. As with every row amount, nothing here adds it into
             /// Table80Sum.
             /// </summary>
-            [Format(FormatTypeEnum.D_Decimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 1)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public decimal? Amount

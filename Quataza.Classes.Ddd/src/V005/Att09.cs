@@ -87,7 +87,7 @@ namespace Quataza.Classes.Ddd.V005
         private Nullable<decimal> _tableASalarySum;
         [Caption("TABELA A: Skupaj - Plača zaposlenega", 0, Doc=true, ShortDoc=true)]
         [XmlElement(Order = 8)]
-        [Format(FormatTypeEnum.DecimalPlaces2)]
+        [Format(FormatTypeEnum.Decimal)]
         public Nullable<decimal> TableASalarySum
         {
             get { return _tableASalarySum; }
@@ -111,7 +111,7 @@ namespace Quataza.Classes.Ddd.V005
         private Nullable<decimal> _tableAFifthyPerSalarySum;
         [Caption("TABELA A: Skupaj - 50 odstotkov plače", 0, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 9)]
-        [Format(FormatTypeEnum.DecimalPlaces2)]
+        [Format(FormatTypeEnum.Decimal)]
         public Nullable<decimal> TableAFifthyPerSalarySum
         {
             get { return _tableAFifthyPerSalarySum; }
@@ -133,7 +133,7 @@ namespace Quataza.Classes.Ddd.V005
         private Nullable<decimal> _tableASeventyPerSalarySum;
         [Caption("TABELA A: Skupaj - 70 odstotkov plače", 0, Doc = true, ShortDoc= true)]
         [XmlElement(Order = 10)]
-        [Format(FormatTypeEnum.DecimalPlaces2)]
+        [Format(FormatTypeEnum.Decimal)]
         public Nullable<decimal> TableASeventyPerSalarySum
         {
             get { return _tableASeventyPerSalarySum; }
@@ -155,7 +155,7 @@ namespace Quataza.Classes.Ddd.V005
         private Nullable<decimal> _tableBMinimumOf5And6Sum;
         [Caption("TABELA A: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", 0, Doc = true, ShortDoc= true)]
         [XmlElement(Order = 11)]
-        [Format(FormatTypeEnum.DecimalPlaces2)]
+        [Format(FormatTypeEnum.Decimal)]
         public Nullable<decimal> TableBMinimumOf5And6Sum
         {
             get { return _tableBMinimumOf5And6Sum; }
@@ -208,7 +208,7 @@ namespace Quataza.Classes.Ddd.V005
             private string _nameSurname;
             [Caption("2", 0, ShortCut = true)]
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc=true)]
-            [Format(FormatTypeEnum.AlphaNumeric, MinChars = 1, MaxChars = 23, Required = true, ValidateCalculation = false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true, ValidateCalculation = false)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -230,7 +230,7 @@ namespace Quataza.Classes.Ddd.V005
             private string _taxNo;
             [Caption("3", 0, ShortCut = true)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.TaxID, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [XmlElement(Order = 1)]
             public string TaxNo
             {
@@ -294,7 +294,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("5", 0, ShortCut = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 3)]
             public Nullable<DateTime> EmploymentDate
             {
@@ -316,7 +316,7 @@ namespace Quataza.Classes.Ddd.V005
             private Nullable<decimal> _salary;
             [Caption("6", 0, ShortCut = true)]
             [Caption("Plača zaposlenega", 1, Doc = true, ShortDoc=true)]
-            [Format(FormatTypeEnum.DecimalPlaces2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public Nullable<decimal> Salary
             {
@@ -341,7 +341,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("7", 2, ShortCut = true)]
             [Caption("50% plače", 1, Doc = true, ShortDoc=true)]
             [Caption("7 = 6 * 0,5", 0)]
-            [Format(FormatTypeEnum.DecimalPlaces2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             public Nullable<decimal> FifthyPerSalary
             {
@@ -365,7 +365,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("8", 2, ShortCut = true)]
             [Caption("70% plače", 1, Doc = true, ShortDoc=true)]
             [Caption("8 = 6 * 0,7", 0)]
-            [Format(FormatTypeEnum.DecimalPlaces2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 6)]
             public Nullable<decimal> SeventyPerSalary
             {
@@ -410,7 +410,7 @@ namespace Quataza.Classes.Ddd.V005
             private string _nameSurname;
             [Caption("2", 0, ShortCut = true)]
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc=true)]
-            [Format(FormatTypeEnum.AlphaNumeric, MinChars = 1, MaxChars = 23, Required = true, ValidateCalculation = false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true, ValidateCalculation = false)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -428,7 +428,7 @@ namespace Quataza.Classes.Ddd.V005
             private string _taxNo;
             [Caption("3", 0, ShortCut = true)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc=true)]
-            [Format(FormatTypeEnum.TaxID, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [XmlElement(Order = 1)]
             public string TaxNo
             {
@@ -451,7 +451,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("4", 0, ShortCut = true)]
             [Caption("Število mesecev izvajanja praktičnega dela", 1, Doc = true)]
             [Caption("Št. mes. izvajanja prakt. dela", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 2)]
             public Nullable<int> NumberOfMonths
             {
@@ -469,7 +469,7 @@ namespace Quataza.Classes.Ddd.V005
             private Nullable<decimal> _salary;
             [Caption("5", 0, ShortCut = true)]
             [Caption("Višina plačila", 1, Doc = true, ShortDoc=true)]
-            [Format(FormatTypeEnum.DecimalPlaces2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 3)]
             public Nullable<decimal> Salary
             {
@@ -494,7 +494,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("6", 0, ShortCut = true)]
             [Caption("20% povprečne mesečne plače zaposlenih v Sloveniji * št. mesecev iz stolpca 4", 1, Doc = true)]
             [Caption("20% povp. plače zap. v Slo. * št. mes.", 2, ShortDoc= true)]
-            [Format(FormatTypeEnum.DecimalPlaces2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public Nullable<decimal> MaxRelief
             {
@@ -519,7 +519,7 @@ namespace Quataza.Classes.Ddd.V005
             [Caption("7", 0, ShortCut = true)]
             [Caption("Nižji znesek od zneskov iz stolpca 5 in 6", 1, Doc = true)]
             [Caption("Min. od  5 in 6 stolpca", 2, ShortDoc= true)]
-            [Format(FormatTypeEnum.DecimalPlaces2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             public Nullable<decimal> MinimumOf5And6
             {

@@ -113,7 +113,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             private decimal? _e10;
 
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 0)]
             [Caption("A. izplačila za namene iz prvega odstavka 66. člena ZDoh-2, razen izplačil za namene iz drugega odstavka tega člena  - Znesek izplačil za donacije v davčnem obdobju", 3, Doc=true)]
             [Caption("A. - Znesek donacij", 4, ShortDoc = true)]
@@ -150,7 +150,7 @@ namespace Quataza.Classes.Ddd.V005
             /// taxed income for the period. For example, an income of 2,000,000 gives 6,000. The
             /// class stores whatever is set and does not compare E10 or ReliefE10 against it.
             /// </summary>
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 1)]
             [Caption("Kontrolni podatek", 0)]
             [Caption("0,3 % obdavčenega prih. davč. obd. zav.", 3, ShortDoc = true)]
@@ -180,7 +180,7 @@ namespace Quataza.Classes.Ddd.V005
             /// return. With Order 2 it sits between group A and group B in the XML, so changing the
             /// order changes the element sequence of serialized documents.
             /// </summary>
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 2)]
             [Caption("4", 0)]
             [Caption("Uveljavljanje olajšav", 3)]
@@ -210,7 +210,7 @@ namespace Quataza.Classes.Ddd.V005
             /// of the second paragraph. TableBData's caption names this same group, and that table
             /// follows its relief over the periods.
             /// </summary>
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 3)]
             [Caption("B. izplačila po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
             [Caption("B. izplačila po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena", 1)]
@@ -239,7 +239,7 @@ namespace Quataza.Classes.Ddd.V005
             /// Group C covers payments under the third paragraph. It is written after group B, at
             /// Order 4.
             /// </summary>
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             [Caption("C. izplačila po tretjem odstavku 66. člena ZDoh-2 - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
             [Caption("Znesek izplačil za donacije v davčnem obdobju", 0)]
@@ -269,7 +269,7 @@ namespace Quataza.Classes.Ddd.V005
             /// wage per employee. For example, an average wage of 1,500 gives 4,500. Unlike its
             /// neighbours, it carries no numbered column caption.
             /// </summary>
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             [Caption("Znes. 3x-ne povp mes. plače", 1, ShortDoc = true)]
             [Caption("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ", 0, Doc = true)]
@@ -408,7 +408,7 @@ namespace Quataza.Classes.Ddd.V005
             /// adds the rows up: rows with E10 of 100, 200, 0 and 300 give 600 only if the caller
             /// stores 600.
             /// </summary>
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             [Caption("2", 0, ShortCut = true)]
             [Caption("Skupaj 2", 2, ShortDoc = true)]
@@ -437,7 +437,7 @@ namespace Quataza.Classes.Ddd.V005
             /// Holds the total of column 3, the change in relief ordered by a decision in an audit
             /// procedure.
             /// </summary>
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             [Caption("Skupaj 3", 2, ShortDoc = true)]
             [Caption("3", 0, ShortCut = true)]
@@ -464,7 +464,7 @@ namespace Quataza.Classes.Ddd.V005
             /// <summary>
             /// Holds the total of column 4, the increase in relief because the activity continues.
             /// </summary>
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 6)]
             [Caption("Skupaj 4", 2, ShortDoc = true)]
             [Caption("Skupaj - Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
@@ -492,7 +492,7 @@ namespace Quataza.Classes.Ddd.V005
             /// Holds the total of column 5. The caption formula 5 = 2 + 3 + 4 means sums of 600,
             /// -50 and 100 give 650, but the setter neither computes nor checks this relation.
             /// </summary>
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 7)]
             [Caption("Skupaj 5", 3, ShortDoc = true)]
             [Caption("5 = 2 + 3 + 4", 1)]
@@ -521,7 +521,7 @@ namespace Quataza.Classes.Ddd.V005
             /// Holds the total of column 6, the relief used in period n. Two captions carry the
             /// same wording under different integers, and only one of them is flagged Doc.
             /// </summary>
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 8)]
             [Caption("Skupaj 6", 3, ShortDoc = true)]
             [Caption("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 2, Doc = true)]
@@ -551,7 +551,7 @@ namespace Quataza.Classes.Ddd.V005
             /// 250 remains unused. The value is stored as set, never derived from E40Sum and
             /// E50Sum.
             /// </summary>
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 9)]
             [Caption("7", 0, ShortCut = true)]
             [Caption("7 = 5 – 6", 1)]
@@ -600,7 +600,7 @@ namespace Quataza.Classes.Ddd.V005
                 /// Dates skip RoundUp and go straight to OnPropertyChanging. Nothing here checks
                 /// that PeriodStart precedes PeriodEnd.
                 /// </summary>
-                [Format(FormatTypeEnum.DateOnly)]
+                [Format(FormatTypeEnum.DateWithoutTime)]
                 [XmlElement(Order = 0)]
                 [Caption("Davčno obdobje", 0)]
                 [Caption("1", 1)]
@@ -626,7 +626,7 @@ namespace Quataza.Classes.Ddd.V005
                 /// Holds the last day of the period and uses the same unrounded guarded assignment
                 /// as PeriodStart.
                 /// </summary>
-                [Format(FormatTypeEnum.DateOnly)]
+                [Format(FormatTypeEnum.DateWithoutTime)]
                 [XmlElement(Order = 1)]
                 [Caption("Do", 0)]
                 [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
@@ -649,7 +649,7 @@ namespace Quataza.Classes.Ddd.V005
                 /// <summary>
                 /// Column 2 holds the relief possible for donations in this period.
                 /// </summary>
-                [Format(FormatTypeEnum.Number)]
+                [Format(FormatTypeEnum.Decimal)]
                 [XmlElement(Order = 2)]
                 [Caption("2", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
@@ -673,7 +673,7 @@ namespace Quataza.Classes.Ddd.V005
                 /// <summary>
                 /// Column 3 holds the change in relief caused by a decision in an audit procedure.
                 /// </summary>
-                [Format(FormatTypeEnum.Number)]
+                [Format(FormatTypeEnum.Decimal)]
                 [XmlElement(Order = 3)]
                 [Caption("3", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
@@ -697,7 +697,7 @@ namespace Quataza.Classes.Ddd.V005
                 /// <summary>
                 /// Column 4 holds the increase in relief because the activity continues.
                 /// </summary>
-                [Format(FormatTypeEnum.Number)]
+                [Format(FormatTypeEnum.Decimal)]
                 [XmlElement(Order = 4)]
                 [Caption("4", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
@@ -722,7 +722,7 @@ namespace Quataza.Classes.Ddd.V005
                 /// Column 5 follows 5 = 2 + 3 + 4: with 1,000, -100 and 0 the row total is 900. The
                 /// setter only rounds and stores; it does not recompute when columns 2 to 4 change.
                 /// </summary>
-                [Format(FormatTypeEnum.Number)]
+                [Format(FormatTypeEnum.Decimal)]
                 [XmlElement(Order = 5)]
                 [Caption("5", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Skupaj možna olajšava", 2, Doc = true)]
@@ -748,7 +748,7 @@ namespace Quataza.Classes.Ddd.V005
                 /// Column 6 holds the part of this row's relief used in period n, the period of the
                 /// return.
                 /// </summary>
-                [Format(FormatTypeEnum.Number)]
+                [Format(FormatTypeEnum.Decimal)]
                 [XmlElement(Order = 6)]
                 [Caption("6", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 1, Doc = true)]
@@ -773,7 +773,7 @@ namespace Quataza.Classes.Ddd.V005
                 /// Column 7 follows 7 = 5 – 6: with 900 possible and 300 used, 600 remains. Like
                 /// column 5, it is stored as given.
                 /// </summary>
-                [Format(FormatTypeEnum.Number)]
+                [Format(FormatTypeEnum.Decimal)]
                 [XmlElement(Order = 7)]
                 [Caption("7", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Neizkoriščeni del davčne olajšave", 2, Doc = true)]

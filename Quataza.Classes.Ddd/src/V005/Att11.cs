@@ -102,7 +102,7 @@ namespace Quataza.Classes.Ddd.V005
         /// defined as the lower of columns 9 and 10. For example, 120 paid and 100 due gives 100.
         /// The setter stores the rounded value without checking it against the rows.
         /// </summary>
-        [FormatAttribute(FormatTypeEnum.MONEY)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [CaptionAttribute("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
         [CaptionAttribute("11", 0, ShortCut = true)]
         [CaptionAttribute("Skupaj 11 - za vse države", 2, ShortDoc = true)]
@@ -135,7 +135,7 @@ namespace Quataza.Classes.Ddd.V005
         [XmlElement(Order = 2)]
         [CaptionAttribute("12", 0, ShortCut = true)]
         [CaptionAttribute("Skupaj 12", 2, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.MONEY)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public Nullable<decimal> E100Sum
         {
             get
@@ -225,7 +225,7 @@ namespace Quataza.Classes.Ddd.V005
             [CaptionAttribute("Od", 1)]
             [CaptionAttribute("Obdobje od", 2, ShortDoc = true, Doc = true)]
             [CaptionAttribute("Ponovni preračun za obdobje od", 3)]
-            [FormatAttribute(FormatTypeEnum.DATE, Required = true)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodStart
             {
                 get
@@ -245,7 +245,7 @@ namespace Quataza.Classes.Ddd.V005
             [XmlElement(Order = 1)]
             [CaptionAttribute("Do", 0)]
             [CaptionAttribute("Obdobje do", 1, ShortDoc = true, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.DATE, Required = true)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodEnd
             {
                 get
@@ -291,7 +291,7 @@ namespace Quataza.Classes.Ddd.V005
             [CaptionAttribute("11", 0, ShortCut = true)]
             [XmlElement(Order = 3)]
             [CaptionAttribute("Skupaj 11 - za vse države", 2, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             public Nullable<decimal> E90Sum
             {
                 get
@@ -315,7 +315,7 @@ namespace Quataza.Classes.Ddd.V005
             [XmlElement(Order = 4)]
             [CaptionAttribute("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 20 obračuna DOHDEJ)", 1, Doc = true)]
             [CaptionAttribute("Skupaj 12", 2, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             public Nullable<decimal> E100Sum
             {
                 get
@@ -387,7 +387,7 @@ namespace Quataza.Classes.Ddd.V005
             [CaptionAttribute("1", 0, ShortCut = true)]
             [CaptionAttribute("Država", 2, ShortDoc = true)]
             [CaptionAttribute("Država, v kateri imajo tuji dohodki vir", 1, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.ALPHA, MinChars = 3, MaxChars = 3, Required = true)]
+            [FormatAttribute(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
             [XmlElement(Order = 0)]
             public string CountryCode
             {
@@ -432,7 +432,7 @@ namespace Quataza.Classes.Ddd.V005
             /// example, row bases of 1000 and 500 give 1500, if a caller assigns that sum.
             /// </summary>
             [XmlElement(Order = 2)]
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("3", 0, ShortCut = true)]
             [CaptionAttribute("Skupaj - Osnova za plačilo davka", 1, Doc = true)]
             [CaptionAttribute("Skupaj 3", 2, ShortDoc = true)]
@@ -458,7 +458,7 @@ namespace Quataza.Classes.Ddd.V005
             /// <summary>
             /// Column 9 total, the final foreign tax paid, which the caption ties to the rows' E70.
             /// </summary>
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             [CaptionAttribute("9", 0, ShortCut = true)]
             [CaptionAttribute("Skupaj - Znesek končnega in plačanega tujega davka", 1, Doc = true)]
@@ -485,7 +485,7 @@ namespace Quataza.Classes.Ddd.V005
             /// applied, tied to the rows' E80.
             /// </summary>
             [CaptionAttribute("10", 0, ShortCut = true)]
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             [CaptionAttribute("Skupaj - Znesek davka, ki bi ga bilo treba plačati po ZDoh-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true)]
             [CaptionAttribute("Skupaj 10", 2, ShortDoc = true)]
@@ -514,7 +514,7 @@ namespace Quataza.Classes.Ddd.V005
             [XmlElement(Order = 5)]
             [CaptionAttribute("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
             [CaptionAttribute("Skupaj 11", 2, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             public Nullable<decimal> E90Sum
             {
                 get
@@ -587,7 +587,7 @@ namespace Quataza.Classes.Ddd.V005
             [CaptionAttribute("2", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 0)]
             [CaptionAttribute("Vrsta posameznega dohodka", 1, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.ALPHA, MaxChars = 100)]
+            [FormatAttribute(FormatTypeEnum.String, MaxChars = 100)]
             public string IncomeType
             {
                 get
@@ -607,7 +607,7 @@ namespace Quataza.Classes.Ddd.V005
             [CaptionAttribute("Osnova za plačilo davka", 1, Doc = true)]
             [CaptionAttribute("3", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             public Nullable<decimal> E10
             {
                 get
@@ -632,7 +632,7 @@ namespace Quataza.Classes.Ddd.V005
             [CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 2)]
             [CaptionAttribute("Stopnja davka", 1, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.PERCENTAGE)]
+            [FormatAttribute(FormatTypeEnum.PositivePercent)]
             public Nullable<decimal> E20
             {
                 get
@@ -650,7 +650,7 @@ namespace Quataza.Classes.Ddd.V005
                 }
             }
             
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("5", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 3)]
             [CaptionAttribute("Znesek davka", 1, Doc = true)]
@@ -675,7 +675,7 @@ namespace Quataza.Classes.Ddd.V005
             /// Column 6, the rate from the international treaty; column 7 (E50) holds the tax at
             /// that rate. Both are stored as given after rounding.
             /// </summary>
-            [FormatAttribute(FormatTypeEnum.PERCENTAGE)]
+            [FormatAttribute(FormatTypeEnum.PositivePercent)]
             [XmlElement(Order = 4)]
             [CaptionAttribute("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
             [CaptionAttribute("6", 0, ShortCut = true, ShortDoc = true)]
@@ -697,7 +697,7 @@ namespace Quataza.Classes.Ddd.V005
             }
 
             [CaptionAttribute("7", 0, ShortCut = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("Znesek davka, če se upošteva stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
             [XmlElement(Order = 5)]
             public Nullable<decimal> E50
@@ -723,7 +723,7 @@ namespace Quataza.Classes.Ddd.V005
             [CaptionAttribute("8", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 6)]
             [CaptionAttribute("Znesek plačanega davka", 1, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             public Nullable<decimal> E60
             {
                 get
@@ -745,7 +745,7 @@ namespace Quataza.Classes.Ddd.V005
             /// Column 9, the final and paid foreign tax. The Readonly flag sits only in the format
             /// attribute; the setter accepts assignments like any other.
             /// </summary>
-            [FormatAttribute(FormatTypeEnum.MONEY, Readonly = true)]
+            [FormatAttribute(FormatTypeEnum.Currency, Readonly = true)]
             [CaptionAttribute("9", 0, ShortCut = true, ShortDoc = true)]
             [CaptionAttribute("Znesek končnega in plačanega tujega davka", 1, Doc = true)]
             [XmlElement(Order = 7)]
@@ -771,7 +771,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [CaptionAttribute("Znesek davka, ki bi ga bilo treba plačati po ZDoh-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true)]
             [CaptionAttribute("10", 0, ShortCut = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.MONEY, Readonly = true)]
+            [FormatAttribute(FormatTypeEnum.Currency, Readonly = true)]
             [XmlElement(Order = 8)]
             public Nullable<decimal> E80
             {
@@ -797,7 +797,7 @@ namespace Quataza.Classes.Ddd.V005
             [CaptionAttribute("Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
             [XmlElement(Order = 9)]
             [CaptionAttribute("11", 0, ShortCut = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.MONEY, Readonly = true)]
+            [FormatAttribute(FormatTypeEnum.Currency, Readonly = true)]
             public Nullable<decimal> E90
             {
                 get
@@ -823,7 +823,7 @@ namespace Quataza.Classes.Ddd.V005
             [CaptionAttribute("Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 20 obračuna DOHDEJ)", 1, Doc = true)]
             [XmlElement(Order = 10)]
             [CaptionAttribute("12", 0, ShortCut = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.MONEY, Readonly = true)]
+            [FormatAttribute(FormatTypeEnum.Currency, Readonly = true)]
             public Nullable<decimal> E100
             {
                 get

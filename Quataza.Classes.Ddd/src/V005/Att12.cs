@@ -60,7 +60,7 @@ namespace Quataza.Classes.Ddd.V005
         }
 
         [CaptionAttribute("Skupaj - Povečanje davka", 1, Doc = true, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.MONEY)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [XmlElement(Order = 1)]
         [CaptionAttribute("4", 0, ShortCut = true)]
         public Nullable<decimal> E30Sum
@@ -133,7 +133,7 @@ namespace Quataza.Classes.Ddd.V005
 
             [CaptionAttribute("Obdobje odbitka tujega davka - Od", 1)]
             [CaptionAttribute("1", 0)]
-            [FormatAttribute(FormatTypeEnum.DATE, Required = true)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 0)]
             [CaptionAttribute("Obodbje od", 3, ShortDoc = true, Doc = true)]
             [CaptionAttribute("Obdobje odbitka tujega davka", 4)]
@@ -156,7 +156,7 @@ namespace Quataza.Classes.Ddd.V005
 
             [CaptionAttribute("Obodbje do", 2, ShortDoc = true, Doc = true)]
             [CaptionAttribute("Do", 0)]
-            [FormatAttribute(FormatTypeEnum.DATE, Required = true)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 1)]
             public DateTime? PeriodEnd
             {
@@ -181,7 +181,7 @@ namespace Quataza.Classes.Ddd.V005
             [XmlElement(Order = 2)]
             [CaptionAttribute("Priznani odbitek v obdobju odbitka tujega davka", 1, Doc = true)]
             [CaptionAttribute("Prizn. odbitek", 2, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             public Nullable<decimal> E10            
             {
                 get
@@ -208,7 +208,7 @@ namespace Quataza.Classes.Ddd.V005
             [CaptionAttribute("Možni odbitek tujega davka ob upoštevanju sprememb*", 1)]
             [CaptionAttribute("Možni odbitek tujega davka ob upoštevanju sprememb", 2, Doc = true)]
             [CaptionAttribute("Možni odbitek", 3, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             public Nullable<decimal> E20
             {
                 get
@@ -232,7 +232,7 @@ namespace Quataza.Classes.Ddd.V005
             /// stores; it neither computes nor checks the difference.
             /// </summary>
             [CaptionAttribute("4", 2, ShortCut = true)]
-            [FormatAttribute(FormatTypeEnum.MONEY)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             [CaptionAttribute("4 = 2-3", 0)]
             [CaptionAttribute("Povečanje davka", 1, Doc = true, ShortDoc = true)]

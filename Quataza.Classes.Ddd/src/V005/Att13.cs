@@ -216,7 +216,7 @@ namespace Quataza.Classes.Ddd.V005
 			private decimal? _e10;
 			/// <summary>Osnova za akontacijo dohodnine</summary>
 			[Caption("1", 0)] [Caption("Osnova za akontacijo dohodnine", 1, ShortDoc = true)] [Caption("Osnova za akontacijo dohodnine (zap. št. 19 obr. DOHDEJ št. 18)", 2, Doc = true)] 
-			[XmlElement(Order=0),  Format(FormatTypeEnum.Dec2)]
+			[XmlElement(Order=0),  Format(FormatTypeEnum.Decimal)]
 			public decimal? E10{get{return _e10;} set {value = RoundUp(value, "E10"); if(OnPropertyChanging("E10", _e10, value)){_e10 = value; OnPropertyChanged("E10");}}}
 
 			/// <summary>
@@ -226,13 +226,13 @@ namespace Quataza.Classes.Ddd.V005
 			private decimal? _e20;
 			/// <summary>Osnova iz kmetijske dejavnosti</summary>
 			[Caption("1.1", 0)] [Caption("Osnova iz kmetijske dejavnosti", 1, ShortDoc = true)] [Caption("Osnova, ki se nanaša na kmetijsko, gozdarsko in dopolnilno dejavnost", 2, Doc = true)] 
-			[XmlElement(Order=1),  Format(FormatTypeEnum.Dec2)]
+			[XmlElement(Order=1),  Format(FormatTypeEnum.Decimal)]
 			public decimal? E20{get{return _e20;} set {value = RoundUp(value, "E20"); if(OnPropertyChanging("E20", _e20, value)){_e20 = value; OnPropertyChanged("E20");}}}
 
 			private decimal? _e30;
 			/// <summary>Osnova, ki se nanaša na drugo dejavnost</summary>
 			[Caption("1.2", 0)] [Caption("Osnova, ki se nanaša na drugo dejavnost", 1, ShortDoc = true, Doc = true)] 
-			[XmlElement(Order=2),  Format(FormatTypeEnum.Dec2)]
+			[XmlElement(Order=2),  Format(FormatTypeEnum.Decimal)]
 			public decimal? E30{get{return _e30;} set {value = RoundUp(value, "E30"); if(OnPropertyChanging("E30", _e30, value)){_e30 = value; OnPropertyChanged("E30");}}}
 
 			/// <summary>
@@ -242,7 +242,7 @@ namespace Quataza.Classes.Ddd.V005
 			private decimal? _e40;
 			/// <summary>Sorazmerni del davčne osnove</summary>
 			[Caption("2", 0)] [Caption("Sorazmerni del davčne osnove", 1, ShortDoc = true)] [Caption("Sorazmerni del davčne osnove (zap. št. 1.1/ štev. članov kmečkega gospodinjstva iz Tabele A)", 2, Doc = true)] 
-			[XmlElement(Order=3),  Format(FormatTypeEnum.Dec2)]
+			[XmlElement(Order=3),  Format(FormatTypeEnum.Decimal)]
 			public decimal? E40{get{return _e40;} set {value = RoundUp(value, "E40"); if(OnPropertyChanging("E40", _e40, value)){_e40 = value; OnPropertyChanged("E40");}}}
 			
 			/// <summary>
@@ -252,7 +252,7 @@ namespace Quataza.Classes.Ddd.V005
 			private decimal? _e50;
 			/// <summary>Akontacija za izračun povprečne stopnje
 			/// </summary>
-			[XmlElement(Order=4),  Format(FormatTypeEnum.Dec2)][Caption("3", 0)] [Caption("Akontacija za izračun povprečne stopnje", 1, ShortDoc = true)] [Caption("Znesek akontacije dohodnine za izračun povprečne stopnje (( zap. št. 1.2 + zap. št. 2) * usklajena lestvica iz 122. člena ZDoh-2)", 2, Doc = true)] 
+			[XmlElement(Order=4),  Format(FormatTypeEnum.Decimal)][Caption("3", 0)] [Caption("Akontacija za izračun povprečne stopnje", 1, ShortDoc = true)] [Caption("Znesek akontacije dohodnine za izračun povprečne stopnje (( zap. št. 1.2 + zap. št. 2) * usklajena lestvica iz 122. člena ZDoh-2)", 2, Doc = true)] 
 			public decimal? E50{get{return _e50;} set {value = RoundUp(value, "E50"); if(OnPropertyChanging("E50", _e50, value)){_e50 = value; OnPropertyChanged("E50");}}}
 			
 			/// <summary>
@@ -262,7 +262,7 @@ namespace Quataza.Classes.Ddd.V005
 			private decimal? _averageDegree;
 			/// <summary>Povprečna stopnja akontacije dohodnine</summary>
 			[Caption("4", 0)] [Caption("Povprečna stopnja akontacije dohodnine", 1, ShortDoc = true)] [Caption("Povprečna stopnja akontacije dohodnine v % (zap. št. 3/(zap. št. 1.2 + zap. št. 2))*100", 2, Doc = true)] 
-			[XmlElement(Order=5),  Format(FormatTypeEnum.Dec2)]
+			[XmlElement(Order=5),  Format(FormatTypeEnum.Decimal)]
 			public decimal? AverageDegree{get{return _averageDegree;} set {value = RoundUp(value, "AverageDegree"); if(OnPropertyChanging("AverageDegree", _averageDegree, value)){_averageDegree = value; OnPropertyChanged("AverageDegree");}}}
 		}
 	}
@@ -283,28 +283,28 @@ namespace Quataza.Classes.Ddd.V005
         /// <summary>
         ///Znesek uveljavljene olajšave po 47. členu ZDoh-1 za prevzeta sredstva
         /// </summary>
-        [XmlElement(Order=0), Format(FormatTypeEnum.Dec2)][Caption("1", 0, ShortCut = true, ShortDoc = true)] [Caption("Znesek uveljavljene olajšave po 47. členu ZDoh-1 za prevzeta sredstva", 1, Doc = true)] 
+        [XmlElement(Order=0), Format(FormatTypeEnum.Decimal)][Caption("1", 0, ShortCut = true, ShortDoc = true)] [Caption("Znesek uveljavljene olajšave po 47. členu ZDoh-1 za prevzeta sredstva", 1, Doc = true)] 
         public decimal? E10{get{return _e10;} set {value = RoundUp(value, "E10"); if(OnPropertyChanging("E10", _e10, value)){_e10 = value; OnPropertyChanged("E10");}}}
 
         private decimal? _e20;
         /// <summary>
         ///Znesek uveljavljene olajšave za vlaganja v raziskave in razvoj (prvi odstavek 61. člena ZDoh-2)
         /// </summary>
-        [XmlElement(Order=1), Format(FormatTypeEnum.Dec2)] [Caption("2", 0, ShortCut = true, ShortDoc = true)] [Caption("Znesek uveljavljene olajšave za vlaganja v raziskave in razvoj (prvi odstavek 61. člena ZDoh-2)", 1, Doc = true)]
+        [XmlElement(Order=1), Format(FormatTypeEnum.Decimal)] [Caption("2", 0, ShortCut = true, ShortDoc = true)] [Caption("Znesek uveljavljene olajšave za vlaganja v raziskave in razvoj (prvi odstavek 61. člena ZDoh-2)", 1, Doc = true)]
         public decimal? E20{get{return _e20;} set {value = RoundUp(value, "E20"); if(OnPropertyChanging("E20", _e20, value)){_e20 = value; OnPropertyChanged("E20");}}}
 
         private decimal? _e30;
         /// <summary>
         ///Znesek uveljavljene regijske olajšave za vlaganja v raziskave in razvoj (prvi odstavek 61. člena ZDoh-2)
         /// </summary>
-        [XmlElement(Order=2), Format(FormatTypeEnum.Dec2)]  [Caption("3", 0, ShortCut = true, ShortDoc = true)] [Caption("Znesek uveljavljene regijske olajšave za vlaganja v raziskave in razvoj (prvi odstavek 61. člena ZDoh-2", 1, Doc = true)]
+        [XmlElement(Order=2), Format(FormatTypeEnum.Decimal)]  [Caption("3", 0, ShortCut = true, ShortDoc = true)] [Caption("Znesek uveljavljene regijske olajšave za vlaganja v raziskave in razvoj (prvi odstavek 61. člena ZDoh-2", 1, Doc = true)]
         public decimal? E30{get{return _e30;} set {value = RoundUp(value, "E30"); if(OnPropertyChanging("E30", _e30, value)){_e30 = value; OnPropertyChanged("E30");}}}
 
         private decimal? _e40;
         /// <summary>
         ///Znesek uveljavljene olajšave za donacije po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena
         /// </summary>
-        [XmlElement(Order=3), Format(FormatTypeEnum.Dec2)] [Caption("4", 0, ShortCut = true, ShortDoc = true)] [Caption("Znesek uveljavljene olajšave za donacije po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena", 1, Doc = true)]
+        [XmlElement(Order=3), Format(FormatTypeEnum.Decimal)] [Caption("4", 0, ShortCut = true, ShortDoc = true)] [Caption("Znesek uveljavljene olajšave za donacije po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena", 1, Doc = true)]
         public decimal? E40{get{return _e40;} set {value = RoundUp(value, "E40"); if(OnPropertyChanging("E40", _e40, value)){_e40 = value; OnPropertyChanged("E40");}}}
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace Quataza.Classes.Ddd.V005
         /// <summary>
         ///Znesek uveljavljene olajšave za investiranje po 1.1.2008 (prvi odstavek 66. a člena ZDoh-2)
         /// </summary>
-        [XmlElement(Order=45), Format(FormatTypeEnum.Dec2)] [Caption("5", 0, ShortCut = true, ShortDoc = true)] [Caption("Znesek uveljavljene olajšave za investiranje po 1.1.2008 (prvi odstavek 66. a člena ZDoh-2)", 1, Doc = true)]
+        [XmlElement(Order=45), Format(FormatTypeEnum.Decimal)] [Caption("5", 0, ShortCut = true, ShortDoc = true)] [Caption("Znesek uveljavljene olajšave za investiranje po 1.1.2008 (prvi odstavek 66. a člena ZDoh-2)", 1, Doc = true)]
         public decimal? E50{get{return _e50;} set {value = RoundUp(value, "E50"); if(OnPropertyChanging("E50", _e50, value)){_e50 = value; OnPropertyChanged("E50");}}}
 
         /// <summary>
@@ -326,7 +326,7 @@ namespace Quataza.Classes.Ddd.V005
         /// <summary>
         ///Obračunana amortizacija za prevzeta sredstva
         /// </summary>
-        [XmlElement(Order=5), Format(FormatTypeEnum.Dec2)] [Caption("6", 0, ShortCut = true, ShortDoc = true)] [Caption("Obračunana amortizacija za prevzeta sredstva", 1, Doc = true)]
+        [XmlElement(Order=5), Format(FormatTypeEnum.Decimal)] [Caption("6", 0, ShortCut = true, ShortDoc = true)] [Caption("Obračunana amortizacija za prevzeta sredstva", 1, Doc = true)]
         public decimal? E60{get{return _e60;} set {value = RoundUp(value, "E60"); if(OnPropertyChanging("E60", _e60, value)){_e60 = value; OnPropertyChanged("E60");}}}
 
         /// <summary>

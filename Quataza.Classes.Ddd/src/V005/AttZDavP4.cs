@@ -35,7 +35,7 @@ namespace Quataza.Classes.Ddd.V005
         ///  Samoprijava na podlagi obračuna:
         /// </summary>
         [XmlElement(Order = 0)]
-        [FormatAttribute(FormatTypeEnum.OtherText)]
+        [FormatAttribute(FormatTypeEnum.String)]
         [CaptionAttribute("Samoprijava na podlagi obračuna:", 0, Doc = true, ShortDoc = true)]
         public string Settlement
         {
@@ -60,7 +60,7 @@ namespace Quataza.Classes.Ddd.V005
         [CaptionAttribute("Za obdobje od:", 0)]
         [XmlElement(Order = 1)]
         [CaptionAttribute("Obdobje od", 1, Doc = true, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Date, Required = false)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = false)]
         public DateTime? PeriodStart
         {
             get { return _periodStart; }
@@ -78,7 +78,7 @@ namespace Quataza.Classes.Ddd.V005
         [CaptionAttribute("Obdobje do:", 1, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 2)]
         [CaptionAttribute("do", 0)]
-        [FormatAttribute(FormatTypeEnum.Date, Required = false)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = false)]
         public DateTime? PeriodEnd
         {
             get { return _periodEnd; }
@@ -94,7 +94,7 @@ namespace Quataza.Classes.Ddd.V005
 
         private DateTime? _deadline;
 
-        [FormatAttribute(FormatTypeEnum.Date,Required=false)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime,Required=false)]
         [XmlElement(Order=3)]
         
         [CaptionAttribute("Rok za predložitev obračuna je potekel:", 0, Doc = true, ShortDoc = true)]
@@ -138,7 +138,7 @@ namespace Quataza.Classes.Ddd.V005
         private DateTime? _submited;
         [CaptionAttribute("Obračun je bil predložen dne:", 0, Doc=true, ShortDoc=true)]
         [XmlElement(Order = 5)]
-        [FormatAttribute(FormatTypeEnum.Date, Required = false)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = false)]
         [CaptionAttribute("je bil predložen dne:", 1)]
         public DateTime? Submited
         {
@@ -161,7 +161,7 @@ namespace Quataza.Classes.Ddd.V005
         /// ShortDoc.
         /// </summary>
         [CaptionAttribute("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel (če bi bil obračun vložen zadnji dan roka) dne:", 2, Doc = true, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Date, Required = false)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 6)]
         [CaptionAttribute("Rok za plačilo oziroma vračilo davka po tem obračunu je potekel dne:", 0)]
         [CaptionAttribute("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel dne:", 1)]
@@ -211,7 +211,7 @@ namespace Quataza.Classes.Ddd.V005
 
 
         [XmlElement(Order = 8)]
-        [FormatAttribute(FormatTypeEnum.Date, Required = false)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = false)]
         [CaptionAttribute("Obračun na podlagi samoprijave je predložen dne:", 0, Doc=true, ShortDoc=true)]
         public DateTime? SelfReportDate
         {
@@ -228,7 +228,7 @@ namespace Quataza.Classes.Ddd.V005
         private DateTime? _paymentDate;
 
         [XmlElement(Order = 9)]
-        [FormatAttribute(FormatTypeEnum.Date, Required = false)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = false)]
         [CaptionAttribute("Obveznost je plačana dne:", 0, ShortDoc = true, Doc = true)]
         
         public DateTime? PaymentDate
@@ -275,7 +275,7 @@ namespace Quataza.Classes.Ddd.V005
 			/// vrsta obveznosti
 			/// </summary>
 			[CaptionAttribute("Vrsta obveznosti", 0, ShortDoc = true, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.OtherText)]
+			[FormatAttribute(FormatTypeEnum.String)]
 			[XmlElement(Order = 0)]
 			[CaptionAttribute("1", 1)]
 			public string KindOfObligation
@@ -296,7 +296,7 @@ namespace Quataza.Classes.Ddd.V005
             /// captions.
             /// </summary>
             private decimal? _e10;//2
-			[FormatAttribute(FormatTypeEnum.Number)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 1)]
 			[CaptionAttribute("2", 1)]
 			[CaptionAttribute("Premalo obračunan davek", 0, Doc = true, ShortDoc = true)]
@@ -320,7 +320,7 @@ namespace Quataza.Classes.Ddd.V005
             private decimal? _e20;//3
 			[XmlElement(Order = 2)]
 			[CaptionAttribute("3", 1)]
-			[FormatAttribute(FormatTypeEnum.Number)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[CaptionAttribute("Obračunane obresti", 0, Doc = true, ShortDoc = true)]
 			public decimal? E20
 			{
@@ -339,7 +339,7 @@ namespace Quataza.Classes.Ddd.V005
             private decimal? _e30;//4
 			[XmlElement(Order = 3)]
 			[CaptionAttribute("4", 1)]
-			[FormatAttribute(FormatTypeEnum.Number)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[CaptionAttribute("Skupaj", 0, Doc = true, ShortDoc = true)]
 			public decimal? E30
 			{

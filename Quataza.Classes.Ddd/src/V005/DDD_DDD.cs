@@ -236,7 +236,7 @@ namespace Quataza.Classes.Ddd.V005
         /// </summary>
         [XmlElement(Order = 0)]
         [Caption("Za obdobje od", 0), Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodStart
         {
             get { return _periodStart; }
@@ -262,7 +262,7 @@ namespace Quataza.Classes.Ddd.V005
         [XmlElement(Order = 1)]
         [Caption("do", 0)]
         [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodEnd
         {
             get { return _periodEnd; }
@@ -280,7 +280,7 @@ namespace Quataza.Classes.Ddd.V005
         /// Format Class with Required marks the nested taxpayer block as mandatory. The setter
         /// itself still accepts null.
         /// </summary>
-        [Format(FormatTypeEnum.Class, Required = true)]
+        [Format(FormatTypeEnum.Object, Required = true)]
         [XmlElement(Order = 2)]
         public TaxSubjectExtData TaxSubjectExt
         {
@@ -461,7 +461,7 @@ namespace Quataza.Classes.Ddd.V005
         /// </summary>
         [XmlElement(Order = 10)]
         [Caption("Obvezno socialno zavarovanje v skladu z drugim odstavkom 56. člena ZDoh-2 - država sklada v katerega se plačujejo prispevki za socialno varnost", 0, Doc = true), Caption("Soc.z.-56. čl. - drž.sklada", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3)]
+        [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3)]
         public string SocialSecurityType3Country
         {
             get { return _socialSecurityType3Country; }
@@ -554,7 +554,7 @@ namespace Quataza.Classes.Ddd.V005
         /// </summary>
         [XmlElement(Order = 14)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Specializiran poklic na področju kulturne dejavnosti", 0, Doc = true), Caption("Ug.po ZDoh-2, kult.dej. - poklic", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.Text, MaxChars = 75)]
+        [Format(FormatTypeEnum.String, MaxChars = 75)]
         public string BenefitType1Occupation
         {
             get { return _benefitType1Occupation; }
@@ -574,7 +574,7 @@ namespace Quataza.Classes.Ddd.V005
         /// </summary>
         [XmlElement(Order = 15)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid samozaposlenih v kulturi", 0, Doc = true), Caption("Ug.po ZDoh-2, kult.dej. - razvid", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.Text, MaxChars = 75)]
+        [Format(FormatTypeEnum.String, MaxChars = 75)]
         public string BenefitType1Evidence
         {
             get { return _benefitType1Evidence; }
@@ -617,7 +617,7 @@ namespace Quataza.Classes.Ddd.V005
         /// </summary>
         [XmlElement(Order = 17)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Novinarski poklic", 0, Doc = true), Caption("Ug.po ZDoh-2, nov. - poklic", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.Text, MaxChars = 75)]
+        [Format(FormatTypeEnum.String, MaxChars = 75)]
         public string BenefitType2Occupation
         {
             get { return _benefitType2Occupation; }
@@ -636,7 +636,7 @@ namespace Quataza.Classes.Ddd.V005
         /// </summary>
         [XmlElement(Order = 18)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid samostojnih novinarjev", 0, Doc = true), Caption("Ug.po ZDoh-2, nov. - razvid", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.Text, MaxChars = 75)]
+        [Format(FormatTypeEnum.String, MaxChars = 75)]
         public string BenefitType2Evidence
         {
             get { return _benefitType2Evidence; }
@@ -679,7 +679,7 @@ namespace Quataza.Classes.Ddd.V005
         /// </summary>
         [XmlElement(Order = 20)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Športni poklic", 0, Doc = true), Caption("Ug.po ZDoh-2, šport. - poklic", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.Text, MaxChars = 75)]
+        [Format(FormatTypeEnum.String, MaxChars = 75)]
         public string BenefitType4Occupation
         {
             get { return _benefitType4Occupation; }
@@ -698,7 +698,7 @@ namespace Quataza.Classes.Ddd.V005
         /// </summary>
         [XmlElement(Order = 21)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid poklicnih športnikov", 0, Doc = true), Caption("Ug.po ZDoh-2, šport. - razvid", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.Text, MaxChars = 75)]
+        [Format(FormatTypeEnum.String, MaxChars = 75)]
         public string BenefitType4Evidence
         {
             get { return _benefitType4Evidence; }
@@ -2606,7 +2606,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [XmlElement(Order = 3)]
             [Caption("Stopnja davka", 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Percentage)]
+            [Format(FormatTypeEnum.PositivePercent)]
             public decimal? E40
             {
                 get { return _e40; }
@@ -2863,7 +2863,7 @@ namespace Quataza.Classes.Ddd.V005
         /// setter.
         /// </summary>
         [XmlElement(Order = 130)]
-        [Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true), Format(FormatTypeEnum.Blob)]
+        [Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true), Format(FormatTypeEnum.Object)]
         public object AttDradetro
         {
             get { return _attDradetro; }
@@ -3357,7 +3357,7 @@ namespace Quataza.Classes.Ddd.V005
         /// </summary>
         [XmlElement(Order = 168)]
         [Caption("Vrsta obračuna.", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Text, MaxChars = 10)]
+        [Format(FormatTypeEnum.String, MaxChars = 10)]
         public string TypeOfDocument
         {
             get { return _typeOfDocument; }
@@ -3398,7 +3398,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [XmlElement(Order = 0)]
             [Caption("Vrsta dejavnosti (po SKD): šifra:", 0), Caption("Šifra dej. po SKD", 1, ShortDoc = true), Caption("Šifra dejavnosti po SKD", 2, Doc = true)]
-            [Format(FormatTypeEnum.Text, 5, 5, Required = true)]
+            [Format(FormatTypeEnum.String, 5, 5, Required = true)]
             public string ActivityCode
             {
                 get { return _activityCode; }
@@ -3418,7 +3418,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [XmlElement(Order = 1)]
             [Caption("Matična številka", 0, ShortDoc = true), Caption("Matična številka obrata", 2, Doc = true)]
-            [Format(FormatTypeEnum.Text, MaxChars = 7, MinChars = 7)]
+            [Format(FormatTypeEnum.String, MaxChars = 7, MinChars = 7)]
             public string RegistrationNumber
             {
                 get { return _registrationNumber; }
@@ -3478,7 +3478,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [XmlElement(Order = 0)]
             [Caption("Dodatna matična številka:", 0), Caption("Dodatna matična številka", 1, ShortDoc = true), Caption("Dodatna matična številka obrata", 2, Doc = true), Caption("Matična številka obrata", 3)]
-            [Format(FormatTypeEnum.Text, MaxChars = 7, MinChars = 7)]
+            [Format(FormatTypeEnum.String, MaxChars = 7, MinChars = 7)]
             public string RegistrationNumber
             {
                 get { return _registrationNumber; }
@@ -3497,7 +3497,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [XmlElement(Order = 1)]
             [Caption("Sedež poslovanja:", 0), Caption("Dodatni sedež oziroma kraj poslovanja", 1, ShortDoc = true), Caption("Dodatni podatki o sedežu oziroma kraju poslovanja:", 2, Doc = true)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string AddressSlo
             {
                 get { return _addressSlo; }
@@ -3517,7 +3517,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [XmlElement(Order = 2)]
             [Caption("Občina:", 0, Doc = true), Caption("Občina, kjer je sedež dodatne dejavnosti:", 1), Caption("naslov - 2. vrstica", 2), Caption("Naslov (pošta)", 3)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string CommunityCode
             {
                 get { return _communityCode; }
@@ -3537,7 +3537,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [XmlElement(Order = 3)]
             [Caption("Dodatna dejavnost (po SKD): šifra:", 0), Caption("Dodatna šifra dej. po SKD", 1, ShortDoc = true), Caption("Dodatna šifra dejavnosti po SKD", 2, Doc = true), Caption("Šifra dejavnosti po SKD", 3)]
-            [Format(FormatTypeEnum.Text, 5, 5, Required = false)]
+            [Format(FormatTypeEnum.String, 5, 5, Required = false)]
             public string ActivityCode
             {
                 get { return _activityCode; }
@@ -3578,7 +3578,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [XmlElement(Order = 0)]
             [Caption("Država:", 0), Caption("Dodatni sedež oziroma kraj poslovanja v državi (šifra države)", 1, ShortDoc = true, Doc = true), Caption("Šifra države", 2)]
-            [Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3)]
+            [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3)]
             public string Country
             {
                 get { return _country; }
@@ -3598,7 +3598,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [XmlElement(Order = 1)]
             [Caption("Sedež oziroma kraj poslovanja v tujini", 0, ShortDoc = true, Doc = true), Caption("Sedež oziroma kraj poslovanja v tujini", 1), Caption("Sedež oziroma kraj poslovanja", 2)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string AddressForeign
             {
                 get { return _addressForeign; }
@@ -3618,7 +3618,7 @@ namespace Quataza.Classes.Ddd.V005
             /// </summary>
             [XmlElement(Order = 2)]
             [Caption("Dodatna dejavnost (po SKD): šifra:", 0), Caption("Dodatna šifra dej. po SKD", 1, ShortDoc = true), Caption("Dodatna šifra dejavnosti po SKD", 2, Doc = true), Caption("Šifra dejavnosti po SKD", 3)]
-            [Format(FormatTypeEnum.Text, 5, 5, Required = false)]
+            [Format(FormatTypeEnum.String, 5, 5, Required = false)]
             public string ActivityCode
             {
                 get { return _activityCode; }

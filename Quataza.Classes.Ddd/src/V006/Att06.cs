@@ -230,7 +230,7 @@ public	 class Att06 : AttachmentBaseClass {
 	[Caption("Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij",1,Doc=true)]
 	[Caption("Skupaj 2",2,ShortDoc=true)]
 	[Caption("Skupaj",3)]
-	[Format(FormatTypeEnum.Money)]
+	[Format(FormatTypeEnum.Currency)]
 	[System.Xml.Serialization.XmlElement(Order = 13)]
 	public decimal? E10Sum { 
 		get {return _e10Sum;}
@@ -251,7 +251,7 @@ public	 class Att06 : AttachmentBaseClass {
 	[Caption("3",0,ShortCut=true)]
 	[Caption("Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora",1,Doc=true)]
 	[Caption("Skupaj 3",2,ShortDoc=true)]
-	[Format(FormatTypeEnum.Money)]
+	[Format(FormatTypeEnum.Currency)]
 	[System.Xml.Serialization.XmlElement(Order = 14)]
 	public decimal? E20Sum { 
 		get {return _e20Sum;}
@@ -273,7 +273,7 @@ public	 class Att06 : AttachmentBaseClass {
 	[Caption("Skupaj - Skupaj nepokrita davčna izguba",1,Doc=true)]
 	[Caption("Skupaj 4",2,ShortDoc=true)]
 	[Caption("4 = 2 + 3",3)]
-	[Format(FormatTypeEnum.Money)]
+	[Format(FormatTypeEnum.Currency)]
 	[System.Xml.Serialization.XmlElement(Order = 15)]
 	public decimal? E30Sum { 
 		get {return _e30Sum;}
@@ -292,7 +292,7 @@ public	 class Att06 : AttachmentBaseClass {
 	[Caption("5",0,ShortCut=true)]
 	[Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju n",1,Doc=true)]
 	[Caption("Skupaj 5",2,ShortDoc=true)]
-	[Format(FormatTypeEnum.Money)]
+	[Format(FormatTypeEnum.Currency)]
 	[System.Xml.Serialization.XmlElement(Order = 16)]
 	public decimal? E40Sum { 
 		get {return _e40Sum;}
@@ -314,7 +314,7 @@ public	 class Att06 : AttachmentBaseClass {
 	[Caption("Skupaj - Ostanek nepokrite davčne izgube",1,Doc=true)]
 	[Caption("Skupaj 6",2,ShortDoc=true)]
 	[Caption("6 = 4 - 5",3)]
-	[Format(FormatTypeEnum.Money)]
+	[Format(FormatTypeEnum.Currency)]
 	[System.Xml.Serialization.XmlElement(Order = 17)]
 	public decimal? E50Sum { 
 		get {return _e50Sum;}
@@ -352,7 +352,7 @@ public	 class Att06 : AttachmentBaseClass {
 		[Caption("Od",2)]
 		[Caption("Davčno obdobje",0)]
 		[Caption("1",1)]
-		[Format(FormatTypeEnum.Date)]
+		[Format(FormatTypeEnum.DateWithoutTime)]
 		[System.Xml.Serialization.XmlElement(Order = 0)]
 		public DateTime? PeriodStart { 
 			get {return _periodStart;}
@@ -367,7 +367,7 @@ public	 class Att06 : AttachmentBaseClass {
 		private DateTime? _periodEnd;
 		[Caption("Obdobje do",1,ShortDoc=true,Doc=true)]
 		[Caption("Do",0)]
-		[Format(FormatTypeEnum.Date)]
+		[Format(FormatTypeEnum.DateWithoutTime)]
 		[System.Xml.Serialization.XmlElement(Order = 1)]
 		public DateTime? PeriodEnd { 
 			get {return _periodEnd;}
@@ -382,7 +382,7 @@ public	 class Att06 : AttachmentBaseClass {
 		private decimal? _e10;
 		[Caption("2",0,ShortCut=true,ShortDoc=true)]
 		[Caption("Nepokrita davčna izguba iz preteklih davčnih obdobij",1,Doc=true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[System.Xml.Serialization.XmlElement(Order = 2)]
 		public decimal? E10 { 
 			get {return _e10;}
@@ -400,7 +400,7 @@ public	 class Att06 : AttachmentBaseClass {
 		private decimal? _e20;
 		[Caption("3",0,ShortCut=true,ShortDoc=true)]
 		[Caption("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora",1,Doc=true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[System.Xml.Serialization.XmlElement(Order = 3)]
 		public decimal? E20 { 
 			get {return _e20;}
@@ -424,7 +424,7 @@ public	 class Att06 : AttachmentBaseClass {
 		[Caption("4",0,ShortCut=true,ShortDoc=true)]
 		[Caption("4 = 2 + 3",1)]
 		[Caption("Skupaj nepokrita davčna izguba",2,Doc=true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[System.Xml.Serialization.XmlElement(Order = 4)]
 		public decimal? E30 { 
 			get {return _e30;}
@@ -440,7 +440,7 @@ public	 class Att06 : AttachmentBaseClass {
 		private decimal? _e40;
 		[Caption("5",0,ShortCut=true,ShortDoc=true)]
 		[Caption("Pokrivanje davčne izgube v dav. obdobju n",1,Doc=true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[System.Xml.Serialization.XmlElement(Order = 5)]
 		public decimal? E40 { 
 			get {return _e40;}
@@ -465,7 +465,7 @@ public	 class Att06 : AttachmentBaseClass {
 		[Caption("6",0,ShortCut=true,ShortDoc=true)]
 		[Caption("6 = 4 – 5",1)]
 		[Caption("Ostanek nepokrite davčne izgube",2,Doc=true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[System.Xml.Serialization.XmlElement(Order = 6)]
 		public decimal? E50 { 
 			get {return _e50;}

@@ -160,14 +160,14 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("1", 1)]
 			[Caption("Davčno obdobje", 0)]
 			[Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order = 0)]
 		    public DateTime? PeriodStart { get { return _periodStart; } set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } }   
 			private DateTime? _periodStart;
 
 			[Caption("Do", 0)]
 			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order = 1)]
 		    public DateTime? PeriodEnd { get { return _periodEnd; } set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } }   
 			private DateTime? _periodEnd;

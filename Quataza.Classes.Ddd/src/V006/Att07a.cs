@@ -421,7 +421,7 @@ namespace Quataza.Classes.Ddd.V006
 			[CaptionAttribute("Davčno obdobje", 0)]
 			[CaptionAttribute("1", 1)]
 			[CaptionAttribute("Od", 2)]
-			[FormatAttribute(FormatTypeEnum.Date)]
+			[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodStart
 			{
 				get
@@ -446,7 +446,7 @@ namespace Quataza.Classes.Ddd.V006
 			[XmlElement(Order = 1)]
 			[CaptionAttribute("Do", 0)]
 			[CaptionAttribute("Obdobje do", 1, ShortDoc = true, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.Date)]
+			[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodEnd
 			{
 				get

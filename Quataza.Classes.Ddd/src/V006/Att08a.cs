@@ -99,13 +99,13 @@ namespace Quataza.Classes.Ddd.V006 {
 				[CaptionAttribute("Od", 2)]
 				[CaptionAttribute("Obdobje od", 3, ShortDoc = true, Doc = true)]
 				[CaptionAttribute("1", 1)]
-				[Format(FormatTypeEnum.Date)]
+				[Format(FormatTypeEnum.DateWithoutTime)]
 				[XmlElement(Order=0)]
 				public DateTime? PeriodStart { get {return _periodStart;} set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } }
 
 				[CaptionAttribute("Obdobje do", 1, ShortDoc = true, Doc = true)]
 				[CaptionAttribute("Do", 0)]
-				[Format(FormatTypeEnum.Date)]
+				[Format(FormatTypeEnum.DateWithoutTime)]
 				[XmlElement(Order=1)]
 				public DateTime? PeriodEnd { get {return _periodEnd;} set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } }
 

@@ -129,7 +129,7 @@ namespace Quataza.Classes.Ddd.V006
 			/// </summary>
 			[Caption("Ime projekta oziroma programa:", 0, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			public string Title
 			{
 				get { return _title; }
@@ -170,7 +170,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("1. Notranji stroški raziskovanja *", 0, ShortDoc = true)]
 			[Caption("1. Skupaj notranji stroški raziskovanja", 1, Doc = true)]
 			[XmlElement(Order = 2)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Table10Sum
 			{
 				get { return _table10Sum; }
@@ -214,7 +214,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("2. Notranji stroški razvijanja", 0, ShortDoc = true)]
 			[Caption("2. Skupaj notranji stroški razvijanja", 1, Doc = true)]
 			[XmlElement(Order = 4)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Table20Sum
 			{
 				get { return _table20Sum; }
@@ -253,7 +253,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("Nakup raziskovalno-razvoje opreme:", 0, ShortDoc = true)]
 			[Caption("Skupaj nakup raziskovalno-razvoje opreme", 3, Doc = true)]
 			[XmlElement(Order = 6)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Table30Sum
 			{
 				get { return _table30Sum; }
@@ -291,7 +291,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("Stroški materiala in storitev (vključno s stroški podpornih storitev za RR):", 0, ShortDoc = true)]
 			[Caption("Skupaj stroški materiala in storitev (vključno s stroški podpornih storitev za RR)", 1, Doc = true)]
 			[XmlElement(Order = 8)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Table40Sum
 			{
 				get { return _table40Sum; }
@@ -329,7 +329,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("Stroški, povezani z izobraževanjem za neposredne potrebe raziskovalnih oziroma razvojnih projektov v podjetju zavezanca:", 0, ShortDoc = true)]
 			[Caption("Skupaj stroški, povezani z izobraževanjem za neposredne potrebe raziskovalnih oziroma razvojnih projektov v podjetju zavezanca", 1, Doc = true)]
 			[XmlElement(Order = 10)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Table50Sum
 			{
 				get { return _table50Sum; }
@@ -369,7 +369,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("Stroški, povezani z zaščito intelektualne lastnine, ki izhaja neposredno iz razvojnih projektov oziroma razvojne dejavnosti v podjetju zavezanca:", 0, ShortDoc = true)]
 			[Caption("Skupaj stroški, povezani z zaščito intelektualne lastnine, ki izhaja neposredno iz razvojnih projektov oziroma razvojne dejavnosti v podjetju zavezanca", 1, Doc = true)]
 			[XmlElement(Order = 12)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Table60Sum
 			{
 				get { return _table60Sum; }
@@ -391,7 +391,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("3. SKUPAJ (Druga vlaganja v notranje raziskovalne in razvojne dejavnosti)", 2, Doc = true)]
 			[Caption("SKUPAJ (Druga vlaganja v notranje raziskovalne in razvojne dejavnosti)", 1, ShortDoc = true)]
 			[XmlElement(Order = 13)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Table30To60Sum
 			{
 				get { return _table30To60Sum; }
@@ -412,7 +412,7 @@ namespace Quataza.Classes.Ddd.V006
 			/// </summary>
 			[Caption("SKUPAJ (skupna vrednost stroškov notranje raziskovalno-razvojne dejavnosti)", 0, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 14)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Table10To60Sum
 			{
 				get { return _table10To60Sum; }
@@ -451,7 +451,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("1. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu oziroma programu", 0, ShortDoc = true)]
 			[Caption("1. Skupaj stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu oziroma programu", 1, Doc = true)]
 			[XmlElement(Order = 16)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Table70Sum
 			{
 				get { return _table70Sum; }
@@ -490,7 +490,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("2. Stroški pogodb za izvajanje raziskovalno-razvojnih aktivnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojne dejavnosti", 0, ShortDoc = true)]
 			[Caption("2. Skupaj stroški pogodb za izvajanje raziskovalno-razvojnih aktivnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojne dejavnosti", 1, Doc = true)]
 			[XmlElement(Order = 18)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Table80Sum
 			{
 				get { return _table80Sum; }
@@ -510,7 +510,7 @@ namespace Quataza.Classes.Ddd.V006
 			/// </summary>
 			[Caption("SKUPAJ (skupna vrednost stroškov nakupa raziskovalno-razvojnih storitev)", 0, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 19)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Table70To80Sum
 			{
 				get { return _table70To80Sum; }
@@ -530,7 +530,7 @@ namespace Quataza.Classes.Ddd.V006
 			/// </summary>
 			[Caption("SKUPAJ", 0, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 20)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? TableAllSum
 			{
 				get { return _tableAllSum; }
@@ -717,7 +717,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("Stroški osebja", 1)]
 			[Caption("Dokumentcija: evidenca raziskovalcev oziroma opis del in nalog v sistemizaciji delovnih mest v podjetju zavezanca", 3)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -736,7 +736,7 @@ namespace Quataza.Classes.Ddd.V006
 			/// </summary>
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Amount
 			{
 				get { return _amount; }
@@ -772,7 +772,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("Notranji stroški razvijanja", 1)]
 			[Caption("Ime in priimek", 3)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -787,7 +787,7 @@ namespace Quataza.Classes.Ddd.V006
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Amount
 			{
 				get { return _amount; }
@@ -818,7 +818,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("Nakup raziskovalno-razvojne opreme:", 2, Doc = true, ShortDoc = true)]
 			[Caption("Št. računa:", 3)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -833,7 +833,7 @@ namespace Quataza.Classes.Ddd.V006
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Amount
 			{
 				get { return _amount; }
@@ -865,7 +865,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("Stroški materiala in storitev (vključno s stroški podpornih storitev za RR):", 2, Doc = true)]
 			[Caption("Št. računa, št. prevzemnice, interni obračunski list:", 3)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -880,7 +880,7 @@ namespace Quataza.Classes.Ddd.V006
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Amount
 			{
 				get { return _amount; }
@@ -911,7 +911,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("Stroški, povezani z izobraževanjem za neposredne potrebe raziskovalnih oziroma razvojnih projektov v podjetju zavezanca:", 2, Doc = true)]
 			[Caption("Št.računa.", 3)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -926,7 +926,7 @@ namespace Quataza.Classes.Ddd.V006
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Amount
 			{
 				get { return _amount; }
@@ -957,7 +957,7 @@ namespace Quataza.Classes.Ddd.V006
 
 			[Caption("Stroški, povezani z zaščito intelektualne lastnine, ki izhaja neposredno iz razvojnih projektov oziroma razvojne dejavnosti v podjetju zavezanca:", 2, Doc = true)]
 			[Caption("Št.računa in št. prijavljenega patenta ali modela", 3)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			[XmlElement(Order = 0)]
 			public string Description
 			{
@@ -973,7 +973,7 @@ namespace Quataza.Classes.Ddd.V006
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Amount
 			{
 				get { return _amount; }
@@ -1005,7 +1005,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("1.", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu oziroma programu", 1, Doc = true)]
 			[Caption("Št. avtorske pogodbe ter ime in priimek raziskovalca:", 2)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			[XmlElement(Order = 0)]
 			public string Description
 			{
@@ -1021,7 +1021,7 @@ namespace Quataza.Classes.Ddd.V006
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Amount
 			{
 				get { return _amount; }
@@ -1053,7 +1053,7 @@ namespace Quataza.Classes.Ddd.V006
 			[Caption("2.", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Stroški pogodb za izvajanje raziskovalno-razvojnih aktivnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojne dejavnosti", 1, Doc = true)]
 			[Caption("Naziv raziskovalno-razvojne organizacije, št. pogodbe, računa:", 2)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			[XmlElement(Order = 0)]
 			public string Description
 			{
@@ -1069,7 +1069,7 @@ namespace Quataza.Classes.Ddd.V006
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.NumberWith2DecimalPlaces)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? Amount
 			{
 				get { return _amount; }

@@ -57,7 +57,7 @@ namespace Quataza.Classes.Ddd.V006 {
             [Caption("Od", 2)]
             [Caption("Obdobje od", 3, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart {
                 get { return _periodStart; }
                 set {
@@ -77,7 +77,7 @@ namespace Quataza.Classes.Ddd.V006 {
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd {
                 get { return _periodEnd; }
                 set {
@@ -92,7 +92,7 @@ namespace Quataza.Classes.Ddd.V006 {
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.DecimalWith2Decimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10 {
                 get { return _e10; }
                 set {
@@ -111,7 +111,7 @@ namespace Quataza.Classes.Ddd.V006 {
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščen del dav. olaj. preteklega obdobja", 1, Doc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.DecimalWith2Decimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20 {
                 get { return _e20; }
                 set {
@@ -127,7 +127,7 @@ namespace Quataza.Classes.Ddd.V006 {
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Sprememba neizkoriščenega dela dav. olaj. iz preteklega obd. zaradi spremembe po odločbi ", 1, Doc = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.DecimalWith2Decimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E30 {
                 get { return _e30; }
                 set {
@@ -143,7 +143,7 @@ namespace Quataza.Classes.Ddd.V006 {
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.DecimalWith2Decimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E40 {
                 get { return _e40; }
                 set {
@@ -165,7 +165,7 @@ namespace Quataza.Classes.Ddd.V006 {
             [Caption("6=2+3+4+5", 1)]
             [Caption("Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
             [XmlElement(Order = 6)]
-            [Format(FormatTypeEnum.DecimalWith2Decimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E50 {
                 get { return _e50; }
                 set {
@@ -181,7 +181,7 @@ namespace Quataza.Classes.Ddd.V006 {
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Koriščenje davčne olajšave v dav. obd. n", 1, Doc = true)]
             [XmlElement(Order = 7)]
-            [Format(FormatTypeEnum.DecimalWith2Decimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E60 {
                 get { return _e60; }
                 set {
@@ -202,7 +202,7 @@ namespace Quataza.Classes.Ddd.V006 {
             [Caption("8 = 6 - 7", 1)]
             [Caption("Neizkoriščeni del dav. olajšave", 2, Doc = true)]
             [XmlElement(Order = 8)]
-            [Format(FormatTypeEnum.DecimalWith2Decimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E70 {
                 get { return _e70; }
                 set {
@@ -337,7 +337,7 @@ namespace Quataza.Classes.Ddd.V006 {
         [Caption("Skupaj - 10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
         [Caption("Skupaj 2", 2, ShortDoc = true)]
         [XmlElement(Order = 7)]
-        [Format(FormatTypeEnum.DecimalWith2Decimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E10Sum {
             get { return _e10Sum; }
             set {
@@ -356,7 +356,7 @@ namespace Quataza.Classes.Ddd.V006 {
         [Caption("Skupaj - Neizkoriščen del dav. olaj. preteklega obdobja", 1, Doc = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
         [XmlElement(Order = 8)]
-        [Format(FormatTypeEnum.DecimalWith2Decimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E20Sum {
             get { return _e20Sum;  }
             set {
@@ -373,7 +373,7 @@ namespace Quataza.Classes.Ddd.V006 {
         [Caption("Skupaj - Sprememba neizkoriščenega dela dav. olaj. iz preteklega obd. zaradi spremembe po odločbi ", 2, Doc = true)]
         [Caption("Skupaj 4", 3, ShortDoc = true )]
         [XmlElement(Order = 9)]
-        [Format(FormatTypeEnum.DecimalWith2Decimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E30Sum {
             get { return _e30Sum; }
             set {
@@ -390,7 +390,7 @@ namespace Quataza.Classes.Ddd.V006 {
         [Caption("Skupaj - Povečanje dav. ol. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
         [Caption("Skupaj 5", 2, ShortDoc = true)]
         [XmlElement(Order = 10)]
-        [Format(FormatTypeEnum.DecimalWith2Decimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E40Sum {
             get { return _e40Sum; }
             set {
@@ -411,7 +411,7 @@ namespace Quataza.Classes.Ddd.V006 {
         [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
         [Caption("Skupaj 6", 3, ShortDoc = true)]
         [XmlElement(Order = 11)]
-        [Format(FormatTypeEnum.DecimalWith2Decimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E50Sum {
             get { return _e50Sum; }
             set {
@@ -428,7 +428,7 @@ namespace Quataza.Classes.Ddd.V006 {
         [Caption("Skupaj - Koriščenje davčne olajšave v dav. obd", 2, Doc = true)]
         [Caption("Skupaj 7", 3, ShortDoc = true)]
         [XmlElement(Order = 12)]
-        [Format(FormatTypeEnum.DecimalWith2Decimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E60Sum {
             get { return _e60Sum; }
             set {
@@ -452,7 +452,7 @@ namespace Quataza.Classes.Ddd.V006 {
         [Caption("Skupaj - Neizkoriščeni del dav. olajšave", 2, Doc = true)]
         [Caption("Skupaj 8", 3, ShortDoc = true)]
         [XmlElement(Order = 13)]
-        [Format(FormatTypeEnum.DecimalWith2Decimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E70Sum {
             get { return _e70Sum; }
             set {

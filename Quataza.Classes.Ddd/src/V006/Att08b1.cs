@@ -88,7 +88,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [Caption("Naslov programa/projekta:", 0, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.CharacterTypeEnum)]
+            [Format(FormatTypeEnum.String)]
             public String Title
             {
                 get { return _title; }
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 2)]
             [Caption("1. Stroški osebja", 0, ShortDoc = true)]
             [Caption("1. Skupaj stroški osebja", 1, Doc = true)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             public Decimal? Table10Sum
             {
                 get { return _table10Sum; }
@@ -152,7 +152,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 4)]
             [Caption("2. Stroški instrumentov, opreme, zemljišč in zgradb", 0, ShortDoc = true)]
             [Caption("2. Skupaj stroški instrumentov, opreme, zemljišč in zgradb", 1, Doc = true)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             public Decimal? Table20Sum
             {
                 get { return _table20Sum; }
@@ -178,7 +178,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 6)]
             [Caption("3. Režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", 0, ShortDoc = true)]
             [Caption("3. Skupaj režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", 1, Doc = true)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             public Decimal? Table30Sum
             {
                 get { return _table30Sum; }
@@ -203,7 +203,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 8)]
             [Caption("4. Drugi stroški delovanja", 0, ShortDoc = true)]
             [Caption("4. Skupaj drugi stroški delovanja", 1, Doc = true)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             public Decimal? Table40Sum
             {
                 get { return _table40Sum; }
@@ -229,7 +229,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 10)]
             [Caption("5. Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 0, ShortDoc = true)]
             [Caption("5. Skupaj stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 1, Doc = true)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             public Decimal? Table50Sum
             {
                 get { return _table50Sum; }
@@ -243,7 +243,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 11)]
             [Caption("6. SKUPAJ (skupna vrednost stroškov notranje raziskovalno-razvojne dejavnosti)(zap. št. 1. do 5.)", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             public Decimal? Table10To50Sum
             {
                 get { return _table10To50Sum; }
@@ -271,7 +271,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 13)]
             [Caption("7. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 0, ShortDoc = true)]
             [Caption("7. Skupaj stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 1, Doc = true)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             public Decimal? Table60Sum
             {
                 get { return _table60Sum; }
@@ -298,7 +298,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 15)]
             [Caption("8. Skupaj stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 1, Doc = true)]
             [Caption("8. Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 0, ShortDoc = true)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             public Decimal? Table70Sum
             {
                 get { return _table70Sum; }
@@ -323,7 +323,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 17)]
             [Caption("9. Stroški licenčnih pogodb", 0, ShortDoc = true)]
             [Caption("9. Skupaj stroški licenčnih pogodb", 1, Doc = true)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             public Decimal? Table80Sum
             {
                 get { return _table80Sum; }
@@ -337,7 +337,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 18)]
             [Caption("10. SKUPAJ (skupna vrednost stroškov nakupa raziskovalno-razvojnih storitev (zap. št. 7. do 9.)", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             public Decimal? Table60To80Sum
             {
                 get { return _table60To80Sum; }
@@ -352,7 +352,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 19)]
             [Caption("11. SKUPAJ (zap.št.6.+ zap.št.10.)", 1, Doc = true, ShortDoc = true)]
             [Caption("SKUPAJ", 0)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             public Decimal? TableAllSum
             {
                 get { return _tableAllSum; }
@@ -502,7 +502,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Stroški raziskovalcev in razvojnikov podjetja, ki so navedeni v evidenci izvajalcev raziskovalno-razvojne dejavnosti:", 2, Doc = true, ShortDoc = true)]
             [Caption("1.", 0, ShortCut = true)]
             [Caption("Stroški osebja", 1)]
-            [Format(FormatTypeEnum.CharacterTypeEnum)]
+            [Format(FormatTypeEnum.String)]
             [Caption("Ime in priimek:", 3)]
             [XmlElement(Order = 0)]
             public String Description
@@ -513,7 +513,7 @@ namespace Quataza.Classes.Ddd.V006
             private String _description;
             [XmlElement(Order = 1)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             public Decimal? Amount
             {
                 get { return _amount; }
@@ -540,7 +540,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("2.", 0, ShortCut = true)]
             [Caption("Stroški instrumentov, opreme, zemljišč in zgradb", 1)]
             [Caption("Št. računa, datum plačila, obračun amortizacije:", 2, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.CharacterTypeEnum)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public String Description
              {
@@ -549,7 +549,7 @@ namespace Quataza.Classes.Ddd.V006
             }  
             private String _description;
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public Decimal? Amount
             {
@@ -573,7 +573,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("3.", 0, ShortCut = true)]
             [Caption("Režijski stroški, nastali neposredno zaradi raziskovalno razvojne dejavnosti", 1)]
             [Caption("Obračun režijskih stroškov:", 2, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.CharacterTypeEnum)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public String Description
             {
@@ -582,7 +582,7 @@ namespace Quataza.Classes.Ddd.V006
             }
             private String _description;
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public Decimal? Amount
             {
@@ -605,7 +605,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Drugi stroški delovanja", 1)]
             [Caption("Stroški materiala in storitev", 2, Doc = true, ShortDoc = true)]
             [Caption("Št. računa, št. prevzemnice:", 3)]
-            [Format(FormatTypeEnum.CharacterTypeEnum)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public String Description
             {
@@ -614,7 +614,7 @@ namespace Quataza.Classes.Ddd.V006
             }
             private String _description;
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public Decimal? Amount
             {
@@ -641,7 +641,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 1, Doc = true)]
             [Caption("", 2)]
             [Caption("", 3)]
-            [Format(FormatTypeEnum.CharacterTypeEnum)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public String Description
             {
@@ -650,7 +650,7 @@ namespace Quataza.Classes.Ddd.V006
             }
             private String _description;
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public Decimal? Amount
             {
@@ -673,7 +673,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("7.", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 1, Doc = true)]
             [Caption("Št. avtorske pogodbe ter ime in priimek raziskovalca:", 2)]
-            [Format(FormatTypeEnum.CharacterTypeEnum)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public String Description
             {
@@ -682,7 +682,7 @@ namespace Quataza.Classes.Ddd.V006
             }
             private String _description;
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public Decimal? Amount
             {
@@ -704,7 +704,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("8.", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 1, Doc = true)]
             [Caption("Naziv raziskovalno-razvojne organizacije, št. pogodbe, računa:", 2)]
-            [Format(FormatTypeEnum.CharacterTypeEnum)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public String Description
             {
@@ -713,7 +713,7 @@ namespace Quataza.Classes.Ddd.V006
             }
             private String _description;
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public Decimal? Amount
             {
@@ -737,7 +737,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("9.", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stroški licenčnih pogodb", 1, Doc = true)]
             [Caption("Naziv lastnika licenčnih pravic, št. pogodbe, računa:", 2)]
-            [Format(FormatTypeEnum.CharacterTypeEnum)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public String Description
             {
@@ -746,7 +746,7 @@ namespace Quataza.Classes.Ddd.V006
             }
             private String _description;
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.DecimalTypeEnum)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
             public Decimal? Amount
             {

@@ -54,7 +54,7 @@ namespace Quataza.Classes.Ddd.V006
         private decimal? _tableASalarySum;
         [XmlElement(Order = 3)]
         [CaptionAttribute("TABELA A: Skupaj - Izplačana plača zaposlenega", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? TableASalarySum
         {
             get { return _tableASalarySum; }
@@ -79,7 +79,7 @@ namespace Quataza.Classes.Ddd.V006
         private decimal? _tableAFifthyPerSalarySum;
         [XmlElement(Order = 4)]
         [CaptionAttribute("TABELA A: Skupaj - 50% izplačane plače", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? TableAFifthyPerSalarySum
         {
             get { return _tableAFifthyPerSalarySum; }
@@ -102,7 +102,7 @@ namespace Quataza.Classes.Ddd.V006
         private decimal? _tableASeventyPerSalarySum;
         [XmlElement(Order = 5)]
         [CaptionAttribute("TABELA A: Skupaj - 70% izplačane plače", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? TableASeventyPerSalarySum
         {
             get { return _tableASeventyPerSalarySum; }
@@ -143,7 +143,7 @@ namespace Quataza.Classes.Ddd.V006
         private decimal? _tableBMinimumOf5And6Sum;
         [XmlElement(Order = 6)]
         [CaptionAttribute("TABELA B: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? TableBMinimumOf5And6Sum
         {
             get { return _tableBMinimumOf5And6Sum; }
@@ -179,7 +179,7 @@ namespace Quataza.Classes.Ddd.V006
         private decimal? _tableCSalarySum;
         [XmlElement(Order = 7)]
         [CaptionAttribute("TABELA C: Skupaj - Izplačana plača zaposlenega", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? TableCSalarySum
         {
             get { return _tableCSalarySum; }
@@ -201,7 +201,7 @@ namespace Quataza.Classes.Ddd.V006
         private decimal? _tableCFortyFivePerSalarySum;
         [XmlElement(Order = 8)]
         [CaptionAttribute("TABELA C: Skupaj - 45 odstotkov izplačane plače zaposlenega", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? TableCFortyFivePerSalarySum
         {
             get { return _tableCFortyFivePerSalarySum; }
@@ -334,7 +334,7 @@ namespace Quataza.Classes.Ddd.V006
             [CaptionAttribute("5", 0, ShortCut = true)]
             [CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate
             {
                 get { return _employmentDate; }
@@ -348,7 +348,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 4)]
             [CaptionAttribute("6", 0, ShortCut = true)]
             [CaptionAttribute("Izplačana plača zaposlenega", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? Salary
             {
                 get { return _salary; }
@@ -366,7 +366,7 @@ namespace Quataza.Classes.Ddd.V006
             [CaptionAttribute("7", 2, ShortCut = true)]
             [CaptionAttribute("50% izplačane plače", 1, Doc = true, ShortDoc = true)]
             [CaptionAttribute("7 = 6 * 0,5", 0)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? FifthyPerSalary
             {
                 get { return _fifthyPerSalary; }
@@ -383,7 +383,7 @@ namespace Quataza.Classes.Ddd.V006
             [CaptionAttribute("8", 2, ShortCut = true)]
             [CaptionAttribute("70% izplačane plače", 1, Doc = true, ShortDoc = true)]
             [CaptionAttribute("8 = 6 * 0,7", 0)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? SeventyPerSalary
             {
                 get { return _seventyPerSalary; }
@@ -433,7 +433,7 @@ namespace Quataza.Classes.Ddd.V006
             [CaptionAttribute("4", 0, ShortCut = true)]
             [CaptionAttribute("Št. mes. izvajanja prakt. dela", 2, ShortDoc = true)]
             [CaptionAttribute("Število mesecev izvajanja praktičnega dela", 1, Doc = true)]
-            [Format(FormatTypeEnum.Year)]
+            [Format(FormatTypeEnum.Int)]
             public int? NumberOfMonths
             {
                 get { return _numberOfMonths; }
@@ -444,7 +444,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 3)]
             [CaptionAttribute("5", 0, ShortCut = true)]
             [CaptionAttribute("Višina plačila", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? Salary
             {
                 get { return _salary; }
@@ -462,7 +462,7 @@ namespace Quataza.Classes.Ddd.V006
             [CaptionAttribute("6", 0, ShortCut = true)]
             [CaptionAttribute("20% povp. plače zap. v Slo. * št. mes.", 2, ShortDoc = true)]
             [CaptionAttribute("20% povprečne mesečne plače zaposlenih v Sloveniji * št. mesecev iz stolpca 4", 1, Doc=true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? MaxRelief
             {
                 get { return _maxRelief; }
@@ -480,7 +480,7 @@ namespace Quataza.Classes.Ddd.V006
             [CaptionAttribute("7", 0, ShortCut = true)]
             [CaptionAttribute("Min. od  5 in 6 stolpca", 2, ShortDoc = true)]
             [CaptionAttribute("Nižji znesek od zneskov iz stolpca 5 in 6", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? MinimumOf5And6
             {
                 get { return _minimumOf5And6; }
@@ -593,7 +593,7 @@ namespace Quataza.Classes.Ddd.V006
             [CaptionAttribute("5", 0, ShortCut = true)]
             [CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate
             {
                 get { return _employmentDate; }
@@ -607,7 +607,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 4)]
             [CaptionAttribute("6", 0, ShortCut = true)]
             [CaptionAttribute("Izplačana plača zaposlenega", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? Salary
             {
                 get { return _salary; }
@@ -626,7 +626,7 @@ namespace Quataza.Classes.Ddd.V006
             [CaptionAttribute("7", 2, ShortCut = true)]
             [CaptionAttribute("7 = 6 * 0,45", 0)]
             [CaptionAttribute("45 odstotkov izplačane plače zaposlenega.",1, ShortDoc=true, Doc=true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? FortyFivePerSalary
             {
                 get { return _fortyFivePerSalary; }

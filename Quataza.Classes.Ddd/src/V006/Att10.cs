@@ -46,7 +46,7 @@ namespace Quataza.Classes.Ddd.V006
             /// the setter runs, and null and zero remain distinct values of decimal?.
             /// </summary>
             private decimal? _e10;
-            [XmlElement(Order = 0), CaptionAttribute("A. izplačila za namene iz prvega odstavka 66. člena ZDoh-2, razen izplačil za namene iz drugega odstavka tega člena ", 2), CaptionAttribute("Znesek izplačil za donacije v davčnem obdobju", 1), CaptionAttribute("A. - Znesek donacij", 4, ShortDoc = true), CaptionAttribute("2", 0), Format(FormatTypeEnum.Valuta)]
+            [XmlElement(Order = 0), CaptionAttribute("A. izplačila za namene iz prvega odstavka 66. člena ZDoh-2, razen izplačil za namene iz drugega odstavka tega člena ", 2), CaptionAttribute("Znesek izplačil za donacije v davčnem obdobju", 1), CaptionAttribute("A. - Znesek donacij", 4, ShortDoc = true), CaptionAttribute("2", 0), Format(FormatTypeEnum.Currency)]
             [CaptionAttribute("A. izplačila za namene iz prvega odstavka 66. člena ZDoh-2, razen izplačil za namene iz drugega odstavka tega člena  - Znesek izplačil za donacije v davčnem obdobju", 3, Doc = true)]
 			public decimal? E10
 			{
@@ -76,7 +76,7 @@ namespace Quataza.Classes.Ddd.V006
             /// CheckE10 is the comparison amount placed after E10; it is rounded and vetoable in
             /// the same way, and nothing here compares it with E10 or ReliefE10.
             /// </summary>
-            [XmlElement(Order = 1), CaptionAttribute("0,3 % obdavčenega prih. davč. obd. zav.", 3, ShortDoc = true), CaptionAttribute("0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 2, Doc = true), CaptionAttribute("Kontrolni podatek", 0), CaptionAttribute("3", 1), Format(FormatTypeEnum.Valuta)]
+            [XmlElement(Order = 1), CaptionAttribute("0,3 % obdavčenega prih. davč. obd. zav.", 3, ShortDoc = true), CaptionAttribute("0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 2, Doc = true), CaptionAttribute("Kontrolni podatek", 0), CaptionAttribute("3", 1), Format(FormatTypeEnum.Currency)]
 			public decimal? CheckE10
 			{
                 get { return _checkE10; }
@@ -97,7 +97,7 @@ namespace Quataza.Classes.Ddd.V006
             /// CheckE10 and has no range check, so RoundUp is the only transformation applied
             /// before storing.
             /// </summary>
-            [XmlElement(Order = 2), CaptionAttribute("Znesek koriščenja olajšave", 2, ShortDoc = true), CaptionAttribute("Znesek koriščenja olajšave (zap. št. 15.10 obračuna)", 1, Doc = true), CaptionAttribute("Uveljavljanje olajšav", 3), CaptionAttribute("4", 0), Format(FormatTypeEnum.Valuta)]
+            [XmlElement(Order = 2), CaptionAttribute("Znesek koriščenja olajšave", 2, ShortDoc = true), CaptionAttribute("Znesek koriščenja olajšave (zap. št. 15.10 obračuna)", 1, Doc = true), CaptionAttribute("Uveljavljanje olajšav", 3), CaptionAttribute("4", 0), Format(FormatTypeEnum.Currency)]
             public decimal? ReliefE10
 			{
                 get { return _reliefE10; }
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Ddd.V006
             /// written and read.
             /// </summary>
             [XmlElement(Order = 3), CaptionAttribute("B. izplačila po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true), CaptionAttribute("B. - Znesek donacij", 3, ShortDoc = true)]
-            [CaptionAttribute("Znesek izplačil za donacije v davčnem obdobju", 0), CaptionAttribute("B. izplačila po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena", 1), Format(FormatTypeEnum.Valuta)]
+            [CaptionAttribute("Znesek izplačil za donacije v davčnem obdobju", 0), CaptionAttribute("B. izplačila po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena", 1), Format(FormatTypeEnum.Currency)]
 			public decimal? E20
 			{
                 get { return _e20; }
@@ -139,7 +139,7 @@ namespace Quataza.Classes.Ddd.V006
             /// E30 has no relief property of its own in this table; CheckE30 after it is its only
             /// companion value.
             /// </summary>
-            [XmlElement(Order = 4), CaptionAttribute("C. izplačila po tretjem odstavku 66. člena ZDoh-2 - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true), CaptionAttribute("C. - Znesek donacij", 3, ShortDoc = true), CaptionAttribute("Znesek izplačil za donacije v davčnem obdobju", 0), CaptionAttribute("C. izplačila po tretjem odstavku 66. člena ZDoh-2", 1), Format(FormatTypeEnum.Valuta)]
+            [XmlElement(Order = 4), CaptionAttribute("C. izplačila po tretjem odstavku 66. člena ZDoh-2 - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true), CaptionAttribute("C. - Znesek donacij", 3, ShortDoc = true), CaptionAttribute("Znesek izplačil za donacije v davčnem obdobju", 0), CaptionAttribute("C. izplačila po tretjem odstavku 66. člena ZDoh-2", 1), Format(FormatTypeEnum.Currency)]
 			public decimal? E30
 			{
                 get { return _e30; }
@@ -159,7 +159,7 @@ namespace Quataza.Classes.Ddd.V006
             /// CheckE30 is the last element of TableA at Order 5, and like the other five amounts
             /// it is stored as rounded without reference to E30.
             /// </summary>
-            [XmlElement(Order = 5), CaptionAttribute("Znes. 3x-ne povp mes. plače", 1, ShortDoc = true), CaptionAttribute("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ", 0, Doc = true), Format(FormatTypeEnum.Valuta)]
+            [XmlElement(Order = 5), CaptionAttribute("Znes. 3x-ne povp mes. plače", 1, ShortDoc = true), CaptionAttribute("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ", 0, Doc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? CheckE30
 			{
                 get { return _checkE30; }
@@ -193,7 +193,7 @@ namespace Quataza.Classes.Ddd.V006
                 : BaseClass, INPeriodRow, IPeriodRow, IDataObject
             {
                 private DateTime? _periodStart;
-                [XmlElement(Order = 0), CaptionAttribute("Od", 2), CaptionAttribute("Obdobje od", 3, ShortDoc = true, Doc = true), CaptionAttribute("Davčno obdobje", 0), CaptionAttribute("1", 1), Format(FormatTypeEnum.Date)]
+                [XmlElement(Order = 0), CaptionAttribute("Od", 2), CaptionAttribute("Obdobje od", 3, ShortDoc = true, Doc = true), CaptionAttribute("Davčno obdobje", 0), CaptionAttribute("1", 1), Format(FormatTypeEnum.DateWithoutTime)]
                 public DateTime? PeriodStart
                 {
                     get { return _periodStart; }
@@ -211,7 +211,7 @@ namespace Quataza.Classes.Ddd.V006
                 }
 
                 private DateTime? _periodEnd;
-                [XmlElement(Order = 1), CaptionAttribute("Do", 0), CaptionAttribute("Obdobje do", 1, ShortDoc = true, Doc = true), Format(FormatTypeEnum.Date)]
+                [XmlElement(Order = 1), CaptionAttribute("Do", 0), CaptionAttribute("Obdobje do", 1, ShortDoc = true, Doc = true), Format(FormatTypeEnum.DateWithoutTime)]
                 public DateTime? PeriodEnd
                 {
                     get { return _periodEnd; }
@@ -230,7 +230,7 @@ namespace Quataza.Classes.Ddd.V006
                 /// Column 2 of a period row holds the relief available for that period; ShortCut is
                 /// set only on the column-number captions of the row amounts and totals.
                 /// </summary>
-                [XmlElement(Order = 2), CaptionAttribute("2", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true), Format(FormatTypeEnum.Valuta)]
+                [XmlElement(Order = 2), CaptionAttribute("2", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true), Format(FormatTypeEnum.Currency)]
                 public decimal? E10
                 {
                     get { return _e10; }
@@ -250,7 +250,7 @@ namespace Quataza.Classes.Ddd.V006
                 /// E20 holds the change to the relief from a supervision decision; decimal? admits
                 /// negative amounts, and the setter has no range check.
                 /// </summary>
-                [XmlElement(Order = 3), CaptionAttribute("3", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true), Format(FormatTypeEnum.Valuta)]
+                [XmlElement(Order = 3), CaptionAttribute("3", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true), Format(FormatTypeEnum.Currency)]
                 public decimal? E20
                 {
                     get { return _e20; }
@@ -270,7 +270,7 @@ namespace Quataza.Classes.Ddd.V006
                 /// E30 holds the increase in relief caption for continued activity; it is rounded,
                 /// vetoable and stored independently of its neighbours.
                 /// </summary>
-                [XmlElement(Order = 4), CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true), Format(FormatTypeEnum.Valuta)]
+                [XmlElement(Order = 4), CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true), Format(FormatTypeEnum.Currency)]
                 public decimal? E30
                 {
                     get { return _e30; }
@@ -291,7 +291,7 @@ namespace Quataza.Classes.Ddd.V006
                 /// E30 0 gives 80, but this setter only rounds and stores what it is given, so E40
                 /// is not refreshed when E10, E20 or E30 change.
                 /// </summary>
-                [XmlElement(Order = 5), CaptionAttribute("5 = 2 + 3 + 4", 1), CaptionAttribute("Skupaj možna olajšava", 2, Doc = true), CaptionAttribute("5", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Valuta)]
+                [XmlElement(Order = 5), CaptionAttribute("5 = 2 + 3 + 4", 1), CaptionAttribute("Skupaj možna olajšava", 2, Doc = true), CaptionAttribute("5", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Currency)]
                 public decimal? E40
                 {
                     get { return _e40; }
@@ -311,7 +311,7 @@ namespace Quataza.Classes.Ddd.V006
                 /// E50 records, within each period row, the relief used in the period n for which
                 /// the return is prepared; it is stored independently of E40.
                 /// </summary>
-                [XmlElement(Order = 6), CaptionAttribute("6", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 1, Doc = true), Format(FormatTypeEnum.Valuta)]
+                [XmlElement(Order = 6), CaptionAttribute("6", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 1, Doc = true), Format(FormatTypeEnum.Currency)]
                 public decimal? E50
                 {
                     get { return _e50; }
@@ -331,7 +331,7 @@ namespace Quataza.Classes.Ddd.V006
                 /// Column 7 is captioned 5 − 6. With E40 80 and E50 30 that gives 50, yet E60 is a
                 /// separate stored value and is not recalculated when E40 or E50 change.
                 /// </summary>
-                [XmlElement(Order = 7), CaptionAttribute("7", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("7 = 5 – 6", 1), CaptionAttribute("Neizkoriščeni del davčne olajšave", 2, Doc = true), Format(FormatTypeEnum.Valuta)]
+                [XmlElement(Order = 7), CaptionAttribute("7", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("7 = 5 – 6", 1), CaptionAttribute("Neizkoriščeni del davčne olajšave", 2, Doc = true), Format(FormatTypeEnum.Currency)]
                 public decimal? E60
                 {
                     get { return _e60; }
@@ -424,7 +424,7 @@ namespace Quataza.Classes.Ddd.V006
             /// column total would be 100, but the setter does not add the rows up, and row changes
             /// do not update it.
             /// </summary>
-            [XmlElement(Order = 4), CaptionAttribute("2", 0, ShortCut = true), CaptionAttribute("Skupaj - Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true), CaptionAttribute("Skupaj 2", 2, ShortDoc = true), CaptionAttribute("Skupaj", 5), Format(FormatTypeEnum.Valuta)]
+            [XmlElement(Order = 4), CaptionAttribute("2", 0, ShortCut = true), CaptionAttribute("Skupaj - Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true), CaptionAttribute("Skupaj 2", 2, ShortDoc = true), CaptionAttribute("Skupaj", 5), Format(FormatTypeEnum.Currency)]
 			public decimal? E10Sum
 			{
                 get { return _e10Sum; }
@@ -440,7 +440,7 @@ namespace Quataza.Classes.Ddd.V006
 			}
 
             private decimal? _e20Sum;
-            [XmlElement(Order = 5), CaptionAttribute("3", 0, ShortCut = true), CaptionAttribute("Skupaj - Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true), CaptionAttribute("Skupaj 3", 2, ShortDoc = true), Format(FormatTypeEnum.Valuta)]
+            [XmlElement(Order = 5), CaptionAttribute("3", 0, ShortCut = true), CaptionAttribute("Skupaj - Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true), CaptionAttribute("Skupaj 3", 2, ShortDoc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? E20Sum
 			{
                 get { return _e20Sum; }
@@ -456,7 +456,7 @@ namespace Quataza.Classes.Ddd.V006
 			}
 
             private decimal? _e30Sum;
-            [XmlElement(Order = 6), CaptionAttribute("4", 0, ShortCut = true), CaptionAttribute("Skupaj - Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true), CaptionAttribute("Skupaj 4", 2, ShortDoc = true), Format(FormatTypeEnum.Valuta)]
+            [XmlElement(Order = 6), CaptionAttribute("4", 0, ShortCut = true), CaptionAttribute("Skupaj - Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true), CaptionAttribute("Skupaj 4", 2, ShortDoc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? E30Sum
 			{
                 get { return _e30Sum; }
@@ -476,7 +476,7 @@ namespace Quataza.Classes.Ddd.V006
             /// E40Sum carries the same 5 = 2 + 3 + 4 caption as its row column, here applied to the
             /// totals; it is stored as assigned, not computed from E10Sum, E20Sum and E30Sum.
             /// </summary>
-            [XmlElement(Order = 7), CaptionAttribute("5", 0, ShortCut = true), CaptionAttribute("5 = 2 + 3 + 4", 1), CaptionAttribute("Skupaj - Skupaj možna olajšava", 2, Doc = true), CaptionAttribute("Skupaj 5", 3, ShortDoc = true), Format(FormatTypeEnum.Valuta)]
+            [XmlElement(Order = 7), CaptionAttribute("5", 0, ShortCut = true), CaptionAttribute("5 = 2 + 3 + 4", 1), CaptionAttribute("Skupaj - Skupaj možna olajšava", 2, Doc = true), CaptionAttribute("Skupaj 5", 3, ShortDoc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? E40Sum
 			{
                 get { return _e40Sum; }
@@ -496,7 +496,7 @@ namespace Quataza.Classes.Ddd.V006
             /// E50Sum carries two captions with identical text under different integer arguments,
             /// and only the second is flagged Doc.
             /// </summary>
-            [XmlElement(Order = 8), CaptionAttribute("6", 0, ShortCut = true), CaptionAttribute("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 1), CaptionAttribute("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 2, Doc = true), CaptionAttribute("Skupaj 6", 3, ShortDoc = true), Format(FormatTypeEnum.Valuta)]
+            [XmlElement(Order = 8), CaptionAttribute("6", 0, ShortCut = true), CaptionAttribute("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 1), CaptionAttribute("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 2, Doc = true), CaptionAttribute("Skupaj 6", 3, ShortDoc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? E50Sum
 			{
                 get { return _e50Sum; }
@@ -516,7 +516,7 @@ namespace Quataza.Classes.Ddd.V006
             /// E60Sum is the last element of TableB at Order 9. Like E40Sum, its 7 = 5 – 6 caption
             /// describes the value without the setter deriving it from E40Sum and E50Sum.
             /// </summary>
-            [XmlElement(Order = 9), CaptionAttribute("7", 0, ShortCut = true), CaptionAttribute("7 = 5 – 6", 1), CaptionAttribute("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true), CaptionAttribute("Skupaj 7", 3, ShortDoc = true), Format(FormatTypeEnum.Valuta)]
+            [XmlElement(Order = 9), CaptionAttribute("7", 0, ShortCut = true), CaptionAttribute("7 = 5 – 6", 1), CaptionAttribute("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true), CaptionAttribute("Skupaj 7", 3, ShortDoc = true), Format(FormatTypeEnum.Currency)]
 			public decimal? E60Sum
 			{
                 get { return _e60Sum; }

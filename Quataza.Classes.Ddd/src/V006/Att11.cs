@@ -167,7 +167,7 @@ public class CorrectionsRowData : BaseClass, Quataza.Common.Interfaces.IPeriodRo
 		/// </summary>
 		// Obdobje od
 		[System.Xml.Serialization.XmlElement(Order=0)]
-		[FormatAttribute(FormatTypeEnum.Date, Required=true)]
+		[FormatAttribute(FormatTypeEnum.DateWithoutTime, Required=true)]
 		[CaptionAttribute("Od", 1)]  // Od
 		[CaptionAttribute("Ponovni preračun za obdobje od", 3)]  // Ponovni preračun za obdobje od
 		[CaptionAttribute("1", 0)]  // 1
@@ -181,7 +181,7 @@ public class CorrectionsRowData : BaseClass, Quataza.Common.Interfaces.IPeriodRo
 		/// </summary>
 		// Obdobje do
 		[System.Xml.Serialization.XmlElement(Order=1)]
-		[FormatAttribute(FormatTypeEnum.Date, Required=true)]
+		[FormatAttribute(FormatTypeEnum.DateWithoutTime, Required=true)]
 		[CaptionAttribute("Do", 0)]  // Do
 		[CaptionAttribute("Obdobje do", 1, ShortDoc = true, Doc = true)]  // Obdobje do
 		public DateTime? PeriodEnd { get {return _periodEnd;} set { if ( OnPropertyChanging("PeriodEnd", _periodEnd, value) ) {_periodEnd = value; OnPropertyChanged("PeriodEnd");}} }
@@ -286,7 +286,7 @@ public class CountryRowData : BaseClass, Quataza.Common.Interfaces.ICountryRow {
 		/// </summary>
 		// Država, v kateri imajo tuji dohodki vir
 		[System.Xml.Serialization.XmlElement(Order=0)]
-		[FormatAttribute(FormatTypeEnum.Text, MinChars=3, MaxChars=3, Required=true)]
+		[FormatAttribute(FormatTypeEnum.String, MinChars=3, MaxChars=3, Required=true)]
 		[CaptionAttribute("1", 0, ShortCut = true)]  // 1
 		[CaptionAttribute("Država", 2, ShortDoc = true)]  // Država
 		[CaptionAttribute("Država, v kateri imajo tuji dohodki vir", 1, Doc = true)]  // Država, v kateri imajo tuji dohodki vir
@@ -444,7 +444,7 @@ public class DeducationRowData : BaseClass {
 		/// </summary>
 		// Vrsta posameznega dohodka
 		[System.Xml.Serialization.XmlElement(Order=0)]
-		[FormatAttribute(FormatTypeEnum.Text, MaxChars=100)]
+		[FormatAttribute(FormatTypeEnum.String, MaxChars=100)]
 		[CaptionAttribute("2", 0, ShortCut = true, ShortDoc = true)]  // 2
 		[CaptionAttribute("Vrsta posameznega dohodka", 1, Doc = true)]  // Vrsta posameznega dohodka
 		public string IncomeType { get {return _incomeType;} set { if ( OnPropertyChanging("IncomeType", _incomeType, value) ) {_incomeType = value; OnPropertyChanged("IncomeType");}} }
@@ -470,7 +470,7 @@ public class DeducationRowData : BaseClass {
 		/// </summary>
 		// Stopnja davka
 		[System.Xml.Serialization.XmlElement(Order=2)]
-		[FormatAttribute(FormatTypeEnum.Percent)]
+		[FormatAttribute(FormatTypeEnum.PositivePercent)]
 		[CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true)]  // 4
 		[CaptionAttribute("Stopnja davka", 1, Doc = true)]  // Stopnja davka
 		public decimal? E20 { get {return _e20;} set { value = RoundUp(value, "E20"); if ( OnPropertyChanging("E20", _e20, value) ) {_e20 = value; OnPropertyChanged("E20");}} }
@@ -496,7 +496,7 @@ public class DeducationRowData : BaseClass {
 		/// </summary>
 		// Stopnja davka iz mednarodne pogodbe
 		[System.Xml.Serialization.XmlElement(Order=4)]
-		[FormatAttribute(FormatTypeEnum.Percent)]
+		[FormatAttribute(FormatTypeEnum.PositivePercent)]
 		[CaptionAttribute("6", 0, ShortCut = true, ShortDoc = true)]  // 6
 		[CaptionAttribute("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]  // Stopnja davka iz mednarodne pogodbe
 		public decimal? E40 { get {return _e40;} set { value = RoundUp(value, "E40"); if ( OnPropertyChanging("E40", _e40, value) ) {_e40 = value; OnPropertyChanged("E40");}} }

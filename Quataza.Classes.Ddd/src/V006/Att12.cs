@@ -117,7 +117,7 @@ public class RowData : BaseClass, Quataza.Common.Interfaces.IPeriodRow, Quataza.
 		/// </summary>
 		// Obdobje odbitka tujega davka - Od
 		[System.Xml.Serialization.XmlElement(Order=0)]
-		[FormatAttribute(FormatTypeEnum.Date, Required=true)]
+		[FormatAttribute(FormatTypeEnum.DateWithoutTime, Required=true)]
 		[CaptionAttribute("1", 0)]  // 1
 		[CaptionAttribute("Obdobje odbitka tujega davka - Od", 1)]  // Obdobje odbitka tujega davka - Od
 		[CaptionAttribute("Od", 2)]  // Od
@@ -132,7 +132,7 @@ public class RowData : BaseClass, Quataza.Common.Interfaces.IPeriodRow, Quataza.
 		/// </summary>
 		// Obdobje odbitka tujega davka - Do
 		[System.Xml.Serialization.XmlElement(Order=1)]
-		[FormatAttribute(FormatTypeEnum.Date, Required=true)]
+		[FormatAttribute(FormatTypeEnum.DateWithoutTime, Required=true)]
 		[CaptionAttribute("Do", 0)]  // Do
 		[CaptionAttribute("Obodbje do", 2, ShortDoc = true, Doc = true)]  // Obodbje do
 		public DateTime? PeriodEnd { get {return _periodEnd;} set { if ( OnPropertyChanging("PeriodEnd", _periodEnd, value) ) {_periodEnd = value; OnPropertyChanged("PeriodEnd");}} }

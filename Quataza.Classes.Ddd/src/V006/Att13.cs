@@ -90,7 +90,7 @@ namespace Quataza.Classes.Ddd.V006
       /// </summary>
       [XmlElement(Order=0)]
       [Caption("1.", 0, ShortCut = true), Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Text, MinChars=1, MaxChars=50, Required=true, ValidateCalculation=false)]
+      [Format(FormatTypeEnum.String, MinChars=1, MaxChars=50, Required=true, ValidateCalculation=false)]
       public string NameSurname
       {
         get
@@ -117,7 +117,7 @@ namespace Quataza.Classes.Ddd.V006
       /// </summary>
       [XmlElement(Order=1)]
       [Caption("2.", 0, ShortCut = true, ShortDoc = true), Caption("Leto rojstva", 1, Doc = true)]
-      [Format(FormatTypeEnum.Integer)]
+      [Format(FormatTypeEnum.Int)]
       public int? YearOfBirth
       {
         get
@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddd.V006
       /// <summary>
       /// [2](StringFormat) Davčna številka
       /// </summary>
-      [XmlElement(Order=2), Caption("3", 0, ShortCut = true), Caption("Davčna številka", 1, Doc = true, ShortDoc = true), Format(FormatTypeEnum.TaxPayerId)]
+      [XmlElement(Order=2), Caption("3", 0, ShortCut = true), Caption("Davčna številka", 1, Doc = true, ShortDoc = true), Format(FormatTypeEnum.TaxNo)]
       public string TaxNo
       {
         get
@@ -197,7 +197,7 @@ namespace Quataza.Classes.Ddd.V006
       /// </summary>
       [XmlElement(Order=4)]
       [Caption("5.", 0, ShortCut = true, ShortDoc = true), Caption("Vzdrževan od meseca", 1, Doc = true)]
-      [Format(FormatTypeEnum.Integer)]
+      [Format(FormatTypeEnum.Int)]
       public int? SupportFromMonth
       {
         get
@@ -223,7 +223,7 @@ namespace Quataza.Classes.Ddd.V006
       /// <summary>
       /// [5](Integer) Vzdrževan do meseca
       /// </summary>
-      [XmlElement(Order=5), Caption("6.", 0, ShortCut = true, ShortDoc = true), Caption("Vzdrževan do meseca", 1, Doc = true), Format(FormatTypeEnum.Integer)]
+      [XmlElement(Order=5), Caption("6.", 0, ShortCut = true, ShortDoc = true), Caption("Vzdrževan do meseca", 1, Doc = true), Format(FormatTypeEnum.Int)]
       public int? SupportToMonth
       {
         get

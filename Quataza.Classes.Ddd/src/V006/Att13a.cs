@@ -101,7 +101,7 @@ namespace Quataza.Classes.Ddd.V006
       /// [0](Char 50 M) Ime in priimek[MaxChar=50]
       /// </summary>
       [Caption("1.", 0, ShortCut = true), Caption("Ime in priimek", 1, Doc = true, ShortDoc=true)]
-      [Format(FormatTypeEnum.Text, MinChars=1, MaxChars=50, Required=true, ValidateCalculation=false)]
+      [Format(FormatTypeEnum.String, MinChars=1, MaxChars=50, Required=true, ValidateCalculation=false)]
       [XmlElement(Order=0)]
       public string NameSurname
       {
@@ -124,7 +124,7 @@ namespace Quataza.Classes.Ddd.V006
       /// <summary>
       /// [1](StringFormat) Davčna številka
       /// </summary>
-      [XmlElement(Order=1), Caption("2", 0, ShortCut = true), Caption("Davčna številka", 1, Doc = true, ShortDoc=true), Format(FormatTypeEnum.TaxPayerId)]
+      [XmlElement(Order=1), Caption("2", 0, ShortCut = true), Caption("Davčna številka", 1, Doc = true, ShortDoc=true), Format(FormatTypeEnum.TaxNo)]
       public string TaxNo
       {
         get

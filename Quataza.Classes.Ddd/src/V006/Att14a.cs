@@ -899,7 +899,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("RAZLIKA med podatkoma v  zap. št. 12 in zap. št. 17 stolpca 4", 1, Doc = true)]
             [Caption("18", 0, ShortCut = true)]
             [Caption("vrstica 18", 2, ShortDoc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Amount)]
+            [Format(Quataza.Common.FormatTypeEnum.Currency)]
             public decimal? E180
             {
                 get
@@ -937,7 +937,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Poštena vrednost / primerljiva tržna cena", 1, Doc = true)]
             [Caption("Poštena vrednost", 0, ShortCut = true)]
             [Caption("2", 2, ShortDoc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Amount)]
+            [Format(Quataza.Common.FormatTypeEnum.Currency)]
             public decimal? FairValue
             {
                 get
@@ -968,7 +968,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Davčna vrednost", 1, Doc = true)]
             [Caption("Davčna vrednost", 0, ShortCut = true)]
             [Caption("3", 2, ShortDoc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Amount)]
+            [Format(Quataza.Common.FormatTypeEnum.Currency)]
             public decimal? TaxValue
             {
                 get
@@ -999,7 +999,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Znesek skrite rezerve oz. skrite izgube", 1, Doc = true)]
             [Caption("4 (2-3)", 2, ShortDoc = true)]
             [Caption("Rezerva/izguba", 0, ShortCut = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Amount)]
+            [Format(Quataza.Common.FormatTypeEnum.Currency)]
             public decimal? ReserveLoss
             {
                 get
@@ -1223,7 +1223,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("RAZLIKA med podatkoma v  zap. št. 18 TABELE A in  zap. št. 8 TABELE B stolpca 4", 1, Doc = true)]
             [Caption("9", 0, ShortCut = true)]
             [Caption("tabela B, vrstica 9", 2, ShortDoc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Amount)]
+            [Format(Quataza.Common.FormatTypeEnum.Currency)]
             public decimal? E90
             {
                 get
@@ -1251,7 +1251,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Znesek izkoriščenih olajšav iz naslova investiranja v opremo in neopredmetena dolgoročna sredstva po 1.1.2008 (prvi odstavek 66.a člena ZDoh-2), za katera ob prenehanju še ni potekel rok treh let od dne vlaganja", 1, Doc = true)]
             [Caption("1", 0, ShortCut = true)]
             [Caption("vrstica 1", 2, ShortDoc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Amount)]
+            [Format(Quataza.Common.FormatTypeEnum.Currency)]
             public decimal? E31
             {
                 get
@@ -1279,7 +1279,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Znesek izkoriščenih olajšav iz naslova investiranja po 6. členu ZRPPR1015, za katera ob prenehanju še ni potekel rok petih let (za veliko podjetje) oziroma treh let (za srednje ali malo podjetje) po zaključku investicije", 1, Doc = true)]
             [Caption("2", 0, ShortCut = true)]
             [Caption("vrstica 2", 2, ShortDoc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Amount)]
+            [Format(Quataza.Common.FormatTypeEnum.Currency)]
             public decimal? E32
             {
                 get
@@ -1306,7 +1306,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Znesek neporabljenih rezervacij", 1, Doc = true)]
             [Caption("3", 0, ShortCut = true)]
             [Caption("vrstica 3", 2, ShortDoc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Amount)]
+            [Format(Quataza.Common.FormatTypeEnum.Currency)]
             public decimal? E33
             {
                 get
@@ -1341,7 +1341,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 0)]
             [Caption("1", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Nominalna vrednost lastniškega deleža v pravni osebi, pridobljena s statusnim preoblikovanjem ", 1, Doc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Amount)]
+            [Format(Quataza.Common.FormatTypeEnum.Currency)]
             public decimal? E10
             {
                 get
@@ -1377,7 +1377,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 0)]
             [Caption("Naziv:", 0, ShortDoc = true, Doc = true)]
             [Caption("Ime in Priimek:", 1)]
-            [Format(Quataza.Common.FormatTypeEnum.Text)]
+            [Format(Quataza.Common.FormatTypeEnum.String)]
             public string Name
             {
                 get
@@ -1402,7 +1402,7 @@ namespace Quataza.Classes.Ddd.V006
 
             [XmlElement(Order = 1)]
             [Caption("Naslov:", 0, ShortDoc = true, Doc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Text)]
+            [Format(Quataza.Common.FormatTypeEnum.String)]
             public string Address
             {
                 get
@@ -1420,14 +1420,14 @@ namespace Quataza.Classes.Ddd.V006
                 }
             }
             /// <summary>
-            /// The tax number is kept as a string marked with FormatTypeEnum.TaxNumber, so its
+            /// The tax number is kept as a string marked with FormatTypeEnum.TaxNo, so its
             /// digits, including any leading zeros, are stored exactly as entered.
             /// </summary>
             string _taxNumber;
 
             [XmlElement(Order = 2)]
             [Caption("Davčna številka:", 0, ShortDoc = true, Doc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.TaxNumber)]
+            [Format(Quataza.Common.FormatTypeEnum.TaxNo)]
             public string TaxNumber
             {
                 get

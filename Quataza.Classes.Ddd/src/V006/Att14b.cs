@@ -190,7 +190,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [CaptionAttribute("Datum smrti", Order = 0, Doc = true, ShortDoc = true)]
             [CaptionAttribute("dne", Order = 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 3)]
             public DateTime? DateOfDeath
             {
@@ -242,7 +242,7 @@ namespace Quataza.Classes.Ddd.V006
             private string _taxNumber;
 
             [CaptionAttribute("Ime in Priimek:", Order = 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Name
             {
@@ -257,7 +257,7 @@ namespace Quataza.Classes.Ddd.V006
                 }
             }
 
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [CaptionAttribute("Naslov:", Order = 0, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
             public string Address
@@ -278,7 +278,7 @@ namespace Quataza.Classes.Ddd.V006
             /// length or digits.
             /// </summary>
             [CaptionAttribute("Davčna številka:", Order = 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Tax)]
+            [Format(FormatTypeEnum.TaxNo)]
             [XmlElement(Order = 2)]
             public string TaxNumber
             {
@@ -310,7 +310,7 @@ namespace Quataza.Classes.Ddd.V006
 
             [CaptionAttribute("Neizkoriščena olajšava po 47. člen ZDoh-1 za prevzeta sredstva", Order = 1, Doc = true)]
             [CaptionAttribute("1", Order = 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 0)]
             public decimal? E10
             {
@@ -331,7 +331,7 @@ namespace Quataza.Classes.Ddd.V006
 
             [CaptionAttribute("Neizkoriščena olajšava za vlaganja v raziskave in razvoj (1. stavek prvega odstavka 61. člena ZDoh-2)", Order = 1, Doc = true)]
             [CaptionAttribute("2", Order = 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 1)]
             public decimal? E20
             {
@@ -349,7 +349,7 @@ namespace Quataza.Classes.Ddd.V006
 
             [CaptionAttribute("Neizkoriščena regijska olajšava za vlaganja v raziskave in razvoj (2. točka prvega odstavka 61. člena ZDoh-2)", Order = 1, Doc = true)]
             [CaptionAttribute("3", Order = 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 2)]
             public decimal? E30
             {
@@ -367,7 +367,7 @@ namespace Quataza.Classes.Ddd.V006
 
             [CaptionAttribute("Neizkoriščena olajšava za donacije po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena", Order = 1, Doc = true)]
             [CaptionAttribute("4", Order = 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public decimal? E40
             {
@@ -389,7 +389,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [CaptionAttribute("Neizkoriščena olajšava za investiranje v opremo in neopredmetena dolgoročna sredstva po 1.1.2008 (prvi odstavek 66. a člena ZDoh-2))", Order = 1, Doc = true)]
             [CaptionAttribute("5", Order = 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public decimal? E50
             {
@@ -412,7 +412,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [CaptionAttribute("SKUPAJ znesek prevzetih davčnih olajšav (1 do 5)", Order = 1, Doc = true)]
             [CaptionAttribute("6", Order = 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 5)]
             public decimal? SumI
             {
@@ -448,7 +448,7 @@ namespace Quataza.Classes.Ddd.V006
 
             [CaptionAttribute("Število delavcev prevzetih od delodajalca – prenosnika podjetja", Order = 1, Doc = true)]
             [CaptionAttribute("1", Order = 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.IntegerOrNl)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 0)]
             public int? E10
             {
@@ -465,7 +465,7 @@ namespace Quataza.Classes.Ddd.V006
 
             [CaptionAttribute("Število delavcev prevzetih od delodajalca – prenosnika podjetja, za katere je prenosnik že uveljavljal olajšavo za zaposlovanje po 61. a členu ZDoh-2", Order = 1, Doc = true)]
             [CaptionAttribute("2", Order = 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.IntegerOrNl)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 1)]
             public int? E20
             {
@@ -486,7 +486,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [CaptionAttribute("Skupno število mesecev (največ 24 za posameznega delavca) za katere je prenosnik že uveljavljal ali bi lahko uveljavljal olajšavo za zaposlovanje svojih delavcev po 61. a členu ZDoh-2", Order = 1, Doc = true)]
             [CaptionAttribute("3", Order = 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.IntegerOrNl)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 2)]
             public int? E30
             {
@@ -503,7 +503,7 @@ namespace Quataza.Classes.Ddd.V006
 
             [CaptionAttribute("Skupno število mesecev (največ 24 za posameznega delavca) za katere se še lahko uveljavlja olajšava za zaposlovanje prevzetih delavcev po 61. a členu ZDoh-2", Order = 1, Doc = true)]
             [CaptionAttribute("4", Order = 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.IntegerOrNl)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 3)]
             public int? E40
             {
@@ -524,7 +524,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [CaptionAttribute("Vrednost prevzetih neporabljenih rezervacij v eurih", Order = 1, Doc = true)]
             [CaptionAttribute("5", Order = 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public decimal? E50
             {

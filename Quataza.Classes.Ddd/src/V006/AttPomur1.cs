@@ -61,7 +61,7 @@ namespace Quataza.Classes.Ddd.V006
             /// Per its Format attribute this field is required and holds between 1 and 23
             /// characters.
             /// </summary>
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             [Caption("2", 0, ShortCut = true)]
             [Caption("Ime in priimek prikrajšanega delavca", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 0)]
@@ -70,7 +70,7 @@ namespace Quataza.Classes.Ddd.V006
             /// Kept as a string even though its Format is SignedNumber, so the text is stored
             /// exactly as entered and the numeric rule lives only in the attribute.
             /// </summary>
-            [Format(FormatTypeEnum.SignedNumber, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [Caption("3", 0, ShortCut = true)]
 			[Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 1)]
@@ -78,7 +78,7 @@ namespace Quataza.Classes.Ddd.V006
             /// <summary>
             /// Required text, with no length limits set in its Format attribute.
             /// </summary>
-            [Format(FormatTypeEnum.Text, Required = true)]
+            [Format(FormatTypeEnum.String, Required = true)]
 			[Caption("4", 0, ShortCut = true)]
             [Caption("EMŠO", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 2)]
@@ -129,7 +129,7 @@ namespace Quataza.Classes.Ddd.V006
             /// Nullable, so a row can exist before the employment date is filled in. The long
             /// caption and the shorter ShortDoc caption label the same value.
             /// </summary>
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
 			[Caption("6", 0, ShortCut = true)]
@@ -139,7 +139,7 @@ namespace Quataza.Classes.Ddd.V006
             /// RoundUp runs before OnPropertyChanging, so both the change check and the stored
             /// value see the rounded amount rather than the raw input.
             /// </summary>
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Bruto plača zaposlenega in prispevki delodajalca", 1, Doc = true, ShortDoc = true)]
             [Caption("7", 0, ShortCut = true)]
             [XmlElement(Order = 10)]
@@ -149,7 +149,7 @@ namespace Quataza.Classes.Ddd.V006
             /// 1,000.00 gives 700.00. The setter does not compute this; it only rounds and stores
             /// the value it is given.
             /// </summary>
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("8 = 7 * 0,7", 0)]
             [Caption("70 odstotkov bruto plače in prispevkov delodajalca.", 1, Doc = true, ShortDoc = true)]
             [Caption("8", 2, ShortCut = true)]
@@ -160,7 +160,7 @@ namespace Quataza.Classes.Ddd.V006
             /// to the last row. For example, 100.00 over three rows gives 33.33, 33.33 and 33.34.
             /// The setter itself only rounds and stores.
             /// </summary>
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Znesek koriščenja davčne olajšave", 1)]
             [Caption("Znesek koriščenja olajšave", 2, ShortDoc = true)]
             [Caption("Znesek koriščenja davčne olajšave. Po delitvi skupne olajšave na posamezne vrstice se parska izravnava doda k znesku v zadnji vrstici tabele.", 4, Doc = true)]
@@ -196,14 +196,14 @@ namespace Quataza.Classes.Ddd.V006
         /// A stored total for the Salary column. Editing a row does not change it, because nothing
         /// in this class recomputes it.
         /// </summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
 		[Caption("Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true)]
 		[XmlElement(Order = 3)]
         public decimal? SalarySum { get { return _salarySum; } set { value = this.RoundUp(value, "SalarySum"); if (this.OnPropertyChanging("SalarySum", _salarySum, value)) { _salarySum = value; OnPropertyChanged("SalarySum"); } } }
         /// <summary>
         /// A stored total for the 70 percent column, rounded like the row amounts.
         /// </summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
 		[Caption("Skupaj - 70 odstotkov plače", 0, Doc = true, ShortDoc = true)]
 		[XmlElement(Order = 4)]
         public decimal? SeventyPerSalarySum { get { return _seventyPerSalarySum; } set { value = this.RoundUp(value, "SeventyPerSalarySum"); if (this.OnPropertyChanging("SeventyPerSalarySum", _seventyPerSalarySum, value)) { _seventyPerSalarySum = value; OnPropertyChanged("SeventyPerSalarySum"); } } }
@@ -211,7 +211,7 @@ namespace Quataza.Classes.Ddd.V006
         /// A stored total of Relief over the rows. Under the split rule, it matches the sum of the
         /// row amounts including the remainder on the last row.
         /// </summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
 		[Caption("Skupaj - koriščenje davčne olajšave", 0, Doc = true, ShortDoc = true)]
 		[XmlElement(Order = 5)]
         public decimal? ReliefSum { get { return _reliefSum; } set { value = this.RoundUp(value, "ReliefSum"); if (this.OnPropertyChanging("ReliefSum", _reliefSum, value)) { _reliefSum = value; OnPropertyChanged("ReliefSum"); } } }

@@ -26,7 +26,7 @@ namespace Quataza.Classes.Ddd.V006
 			private decimal? _e30;
 			private decimal? _e40;
 
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Znesek investicije v davčnem obdobju", 1, Doc = true)]
 			[XmlElement(Order = 2)]
@@ -35,7 +35,7 @@ namespace Quataza.Classes.Ddd.V006
 			/// Per its caption, this is 70 percent of E20. For example, an investment of 10,000.00
 			/// gives 7,000.00. The setter only rounds and stores the value it is given.
 			/// </summary>
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("3", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
 			[XmlElement(Order = 3)]
@@ -43,7 +43,7 @@ namespace Quataza.Classes.Ddd.V006
 			/// <summary>
 			/// The relief actually used for this row, rounded the same way.
 			/// </summary>
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Znesek koriščenja davčne olajšave", 1, Doc = true)]
 			[XmlElement(Order = 4)]
@@ -82,19 +82,19 @@ namespace Quataza.Classes.Ddd.V006
         /// The total of column 2 across both rows. For example, 10,000.00 for equipment plus
         /// 2,000.00 for intangibles gives 12,000.00. It is stored, not computed here.
         /// </summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
 		[Caption("Skupaj - Znesek investicije v davčnem obdobju", 1, Doc = true)]
 		[Caption("Skupaj stolpec 2.", 2, ShortDoc = true)]
 		[Caption("2", 0, ShortCut = true)]
 		[XmlElement(Order = 4)]
         public decimal? E20Sum { get { return _e20Sum; } set { value = this.RoundUp(value, "E20Sum"); if (this.OnPropertyChanging("E20Sum", _e20Sum, value)) { _e20Sum = value; OnPropertyChanged("E20Sum"); } } }
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
 		[Caption("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
 		[Caption("Skupaj stolpec 3.", 2, ShortDoc = true)]
 		[Caption("3", 0, ShortCut = true)]
 		[XmlElement(Order = 5)]
 		public decimal? E30Sum { get { return _e30Sum; } set { value = this.RoundUp(value, "E30Sum"); if (this.OnPropertyChanging("E30Sum", _e30Sum, value)) { _e30Sum = value; OnPropertyChanged("E30Sum"); } } }
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
 		[Caption("Skupaj - Koriščenje dačne olajšave", 1, Doc = true)]
 		[Caption("Skupaj stolpec 4.", 2, ShortDoc = true)]
 		[Caption("4", 0, ShortCut = true)]

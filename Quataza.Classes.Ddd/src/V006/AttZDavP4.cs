@@ -48,7 +48,7 @@ namespace Quataza.Classes.Ddd.V006
 
         [CaptionAttribute("Samoprijava na podlagi obračuna:", Order = 0, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 0)]
-        [Format(FormatTypeEnum.Text)]
+        [Format(FormatTypeEnum.String)]
         public string Settlement
         {
             get { return _settlement; }
@@ -66,7 +66,7 @@ namespace Quataza.Classes.Ddd.V006
 
         [CaptionAttribute("Za obdobje od:", Order = 0)]
         [CaptionAttribute("Obdobje od", Order = 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 1)]
         public DateTime? PeriodStart
         {
@@ -83,7 +83,7 @@ namespace Quataza.Classes.Ddd.V006
 
         [CaptionAttribute("Obdobje do:", Order = 1, Doc = true, ShortDoc = true)]
         [CaptionAttribute("do", Order = 0)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 2)]
         public DateTime? PeriodEnd
         {
@@ -99,7 +99,7 @@ namespace Quataza.Classes.Ddd.V006
         }
 
         [CaptionAttribute("Rok za predložitev obračuna je potekel:", Order = 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 3)]
         public DateTime? Deadline
         {
@@ -131,7 +131,7 @@ namespace Quataza.Classes.Ddd.V006
 
         [CaptionAttribute("Obračun je bil predložen dne:", Order = 0, Doc = true, ShortDoc = true)]
         [CaptionAttribute("je bil predložen dne:", Order = 1)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 5)]
         public DateTime? Submited
         {
@@ -154,7 +154,7 @@ namespace Quataza.Classes.Ddd.V006
         [CaptionAttribute("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel dne:", Order = 1)]
         [CaptionAttribute("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel (če bi bil obračun vložen zadnji dan roka) dne:", Order = 2, Doc = true, ShortDoc = true)]
         [CaptionAttribute("(če bi bil obračun vložen zadnji dan roka).", Order = 3)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 6)]
         public DateTime? DueDate
         {
@@ -189,7 +189,7 @@ namespace Quataza.Classes.Ddd.V006
 
         [CaptionAttribute("Obračun na podlagi samoprijave je predložen dne:", Order = 0, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 8)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         public DateTime? SelfReportDate
         {
             get { return _selfReportDate; }
@@ -205,7 +205,7 @@ namespace Quataza.Classes.Ddd.V006
 
         [CaptionAttribute("Obveznost je plačana dne:", Order = 0, ShortDoc = true, Doc = true)]
         [XmlElement(Order = 9)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         public DateTime? PaymentDate
         {
             get { return _paymentDate; }
@@ -247,7 +247,7 @@ namespace Quataza.Classes.Ddd.V006
 
             [CaptionAttribute("Vrsta obveznosti", Order = 0, ShortDoc = true, Doc = true)]
             [CaptionAttribute("1", Order = 1)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string KindOfObligation
             {
@@ -265,7 +265,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 1)]
             [CaptionAttribute("Premalo obračunan davek", Order = 0, Doc = true, ShortDoc = true)]
             [CaptionAttribute("2", Order = 1)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -286,7 +286,7 @@ namespace Quataza.Classes.Ddd.V006
             [CaptionAttribute("Obračunane obresti", Order = 0, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 2)]
             [CaptionAttribute("3", Order = 1)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E20
             {
                 get { return _e20; }
@@ -308,7 +308,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [CaptionAttribute("Skupaj", Order = 0, Doc = true, ShortDoc = true)]
             [CaptionAttribute("4", Order = 1)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public decimal? E30
             {

@@ -36,7 +36,7 @@ namespace Quataza.Classes.Ddd.V006
         [XmlElement(Order = 0)]
         [Caption("Za obdobje od", 0)]
         [Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required=true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
         public DateTime? PeriodStart
         {
             get { return this._periodStart; }
@@ -66,7 +66,7 @@ namespace Quataza.Classes.Ddd.V006
         [XmlElement(Order = 1)]
         [Caption("do", 0)]
         [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required=true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
         public DateTime? PeriodEnd
         {
             get { return this._periodEnd; }
@@ -87,7 +87,7 @@ namespace Quataza.Classes.Ddd.V006
         /// also accepts null, which replaces the whole section.
         /// </summary>
         [XmlElement(Order = 2)]
-        [Format(FormatTypeEnum.Table, Required=true)]
+        [Format(FormatTypeEnum.Object, Required=true)]
         public TaxSubjectExtData TaxSubjectExt
         {
             get { return this._taxSubjectExt; }
@@ -196,7 +196,7 @@ namespace Quataza.Classes.Ddd.V006
         [Caption("(obračunani znesek prispevkov za socialno varnost v tem poslovnem letu),", 0)]
         [Caption("Socialno zavarovanje iz naslova opravljanja dejavnosti - obračunani znesek prispevkov za socialno varnost v tem poslovnem letu", 1, Doc = true)]
         [Caption("Soc.z.iz dej.-znes.prisp.", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? SocialSecurityType1Amount
         {
             get { return this._socialSecurityType1Amount; }
@@ -266,7 +266,7 @@ namespace Quataza.Classes.Ddd.V006
         [XmlElement(Order = 10)]
         [Caption("Obvezno socialno zavarovanje v skladu z drugim odstavkom 56. člena ZDoh-2 - država sklada v katerega se plačujejo prispevki za socialno varnost", 0, Doc = true)]
         [Caption("Soc.z.-56. čl. - drž.sklada", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Text)]
+        [Format(FormatTypeEnum.String)]
         public string SocialSecurityType3Country
         {
             get { return this._socialSecurityType3Country; }
@@ -290,7 +290,7 @@ namespace Quataza.Classes.Ddd.V006
         [Caption("Obvezno socialno zavarovanje v skladu z drugim odstavkom 56. člena ZDoh-2 - višina prispevkov je v tem poslovnem letu", 1, Doc = true)]
         [Caption("; višina prispevkov", 3)]
         [Caption("Soc.z.-56. čl. - znes.prisp.", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? SocialSecurityType3Amount
         {
             get { return this._socialSecurityType3Amount; }
@@ -361,7 +361,7 @@ namespace Quataza.Classes.Ddd.V006
         /// The setter itself does not truncate or reject longer text.
         /// </summary>
         [XmlElement(Order = 14)]
-        [Format(FormatTypeEnum.Text, MaxChars = 75)]
+        [Format(FormatTypeEnum.String, MaxChars = 75)]
         [Caption("Ug.po ZDoh-2, kult.dej. - poklic", 1, ShortDoc = true)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Specializiran poklic na področju kulturne dejavnosti", 0, Doc = true)]
         public string BenefitType1Occupation
@@ -382,7 +382,7 @@ namespace Quataza.Classes.Ddd.V006
         /// limit and no check in the setter.
         /// </summary>
         [XmlElement(Order = 15)]
-        [Format(FormatTypeEnum.Text, MaxChars = 75)]
+        [Format(FormatTypeEnum.String, MaxChars = 75)]
         [Caption("Ug.po ZDoh-2, kult.dej. - razvid", 1, ShortDoc = true)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid samozaposlenih v kulturi", 0, Doc = true)]
         public string BenefitType1Evidence
@@ -428,7 +428,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Format.
         /// </summary>
         [XmlElement(Order = 17)]
-        [Format(FormatTypeEnum.Text, MaxChars = 75)]
+        [Format(FormatTypeEnum.String, MaxChars = 75)]
         [Caption("Ug.po ZDoh-2, nov. - poklic", 1, ShortDoc = true)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Novinarski poklic", 0, Doc = true)]
         public string BenefitType2Occupation
@@ -449,7 +449,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Format.
         /// </summary>
         [XmlElement(Order = 18)]
-        [Format(FormatTypeEnum.Text, MaxChars = 75)]
+        [Format(FormatTypeEnum.String, MaxChars = 75)]
         [Caption("Ug.po ZDoh-2, nov. - razvid", 1, ShortDoc = true)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid samostojnih novinarjev", 0, Doc = true)]
         public string BenefitType2Evidence
@@ -495,7 +495,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Format.
         /// </summary>
         [XmlElement(Order = 20)]
-        [Format(FormatTypeEnum.Text, MaxChars = 75)]
+        [Format(FormatTypeEnum.String, MaxChars = 75)]
         [Caption("Ug.po ZDoh-2, šport. - poklic", 1, ShortDoc = true)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Športni poklic", 0, Doc = true)]
         public string BenefitType4Occupation
@@ -516,7 +516,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Format.
         /// </summary>
         [XmlElement(Order = 21)]
-        [Format(FormatTypeEnum.Text, MaxChars = 75)]
+        [Format(FormatTypeEnum.String, MaxChars = 75)]
         [Caption("Ug.po ZDoh-2, šport. - razvid", 1, ShortDoc = true)]
         [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid poklicnih športnikov", 0, Doc = true)]
         public string BenefitType4Evidence
@@ -561,7 +561,7 @@ namespace Quataza.Classes.Ddd.V006
         /// allocating anything.
         /// </summary>
         [XmlElement(Order = 23)]
-        [Format(FormatTypeEnum.Table, Required=true)]
+        [Format(FormatTypeEnum.Object, Required=true)]
         [Caption("OZNAKA VRSTE DAVČNEGA OBRAČUNA (USTREZNO OZNAČITE):", 0, Doc = true)]
         [Caption("Oznaka vrste davčnega obračuna", 1, ShortDoc = true)]
         public AssessmentOfTaxStatusData AssessmentOfTaxStatus
@@ -583,7 +583,7 @@ namespace Quataza.Classes.Ddd.V006
         /// which") introduces E20 as a part of this amount.
         /// </summary>
         [XmlElement(Order = 24)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("PRIHODKI, ugotovljeni po računovodskih predpisih, od tega:", 1, Doc = true)]
         [Caption("1.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E10
@@ -608,7 +608,7 @@ namespace Quataza.Classes.Ddd.V006
         [XmlElement(Order = 25)]
         [Caption("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc = true)]
         [Caption("1.1", 0, ShortDoc = true, ShortCut = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E20
         {
             get { return this._e20; }
@@ -630,7 +630,7 @@ namespace Quataza.Classes.Ddd.V006
         /// total the caller supplies and does not re-add the parts.
         /// </summary>
         [XmlElement(Order = 26)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Popravek prihodkov na raven davčno priznanih – zmanjšanja (vsota 2.1 do 2.7)", 1, Doc = true)]
         [Caption("2.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E30
@@ -653,7 +653,7 @@ namespace Quataza.Classes.Ddd.V006
         /// provisions were added back when first created.
         /// </summary>
         [XmlElement(Order = 27)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Izvzem prihodkov iz odprave ali porabe že obdavčenih ali delno obdavčenih rezervacij", 1, Doc = true)]
         [Caption("2.1", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E40
@@ -676,7 +676,7 @@ namespace Quataza.Classes.Ddd.V006
         /// supporting data.
         /// </summary>
         [XmlElement(Order = 28)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
         [Caption("2.2", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E50
@@ -698,7 +698,7 @@ namespace Quataza.Classes.Ddd.V006
         /// recognised for tax. It is an addend of E30.
         /// </summary>
         [XmlElement(Order = 29)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala", 1, Doc = true)]
         [Caption("2.3", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E60
@@ -721,7 +721,7 @@ namespace Quataza.Classes.Ddd.V006
         /// expenses incurred to earn it.
         /// </summary>
         [XmlElement(Order = 30)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Izvzem prihodkov, doseženih od dividend, obresti, prihodkov, doseženih na podlagi odsvojitve lastniških deležev, ali odsvojitve investicijskih kuponov", 1, Doc = true)]
         [Caption("2.4", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E70
@@ -743,7 +743,7 @@ namespace Quataza.Classes.Ddd.V006
         /// removed to avoid taxing it twice. It is an addend of E30.
         /// </summary>
         [XmlElement(Order = 31)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Izvzem prihodkov, ki so v tekočem oz. so bili v preteklih davčnih obdobjih že vključeni v davčno osnovo, zaradi odprave dvojne obdavčitve", 1, Doc = true)]
         [Caption("2.5", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E75
@@ -765,7 +765,7 @@ namespace Quataza.Classes.Ddd.V006
         /// addend of E30.
         /// </summary>
         [XmlElement(Order = 32)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov", 1, Doc = true)]
         [Caption("2.6", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E80
@@ -788,7 +788,7 @@ namespace Quataza.Classes.Ddd.V006
         /// of article 51(4). E496 (item 7.8) handles the same case on the expense side.
         /// </summary>
         [XmlElement(Order = 33)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje prihodkov v primeru odtujitve prenesenih sredstev za neupoštevane izgube pri prenosu sredstev na novega zasebnika glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true)]
         [Caption("2.7", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E83
@@ -811,7 +811,7 @@ namespace Quataza.Classes.Ddd.V006
         /// item 4.
         /// </summary>
         [XmlElement(Order = 34)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Popravek prihodkov na raven davčno priznanih – povečanja (vsota 3.1 do 3.5)", 1, Doc = true)]
         [Caption("3.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E90
@@ -833,7 +833,7 @@ namespace Quataza.Classes.Ddd.V006
         /// addend of E90.
         /// </summary>
         [XmlElement(Order = 35)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami", 1, Doc = true)]
         [Caption("3.1", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E100
@@ -855,7 +855,7 @@ namespace Quataza.Classes.Ddd.V006
         /// ZDDPO-2. It is an addend of E90.
         /// </summary>
         [XmlElement(Order = 36)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje prihodkov zaradi cen med povezanimi osebami rezidenti v skladu z določbami ZDDPO-2", 1, Doc = true)]
         [Caption("3.2", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E110
@@ -877,7 +877,7 @@ namespace Quataza.Classes.Ddd.V006
         /// persons. It is an addend of E90.
         /// </summary>
         [XmlElement(Order = 37)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam nerezidentom", 1, Doc = true)]
         [Caption("3.3", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E115
@@ -899,7 +899,7 @@ namespace Quataza.Classes.Ddd.V006
         /// under ZDDPO-2. It is an addend of E90.
         /// </summary>
         [XmlElement(Order = 38)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom v skladu z določbami ZDDPO-2", 1, Doc = true)]
         [Caption("3.4", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E125
@@ -922,7 +922,7 @@ namespace Quataza.Classes.Ddd.V006
         /// its counterpart among the expense reductions.
         /// </summary>
         [XmlElement(Order = 39)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje prihodkov v primeru odtujitve prenesenih sredstev za neobdavčene zneske glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true)]
         [Caption("3.5", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E127
@@ -945,7 +945,7 @@ namespace Quataza.Classes.Ddd.V006
         /// (E500) to choose between item 9 and item 10.
         /// </summary>
         [XmlElement(Order = 40)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc = true)]
         [Caption("4.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E130
@@ -967,7 +967,7 @@ namespace Quataza.Classes.Ddd.V006
         /// item 8 (E500) is 5 − 6 + 7.
         /// </summary>
         [XmlElement(Order = 41)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("ODHODKI, ugotovljeni po računovodskih predpisih", 1, Doc=true)]
         [Caption("5.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E140
@@ -991,7 +991,7 @@ namespace Quataza.Classes.Ddd.V006
         /// suffixes, show which property is which item.
         /// </summary>
         [XmlElement(Order = 42)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Popravek odhodkov na raven davčno priznanih – zmanjšanja (vsota 6.1 do 6.29)", 1, Doc=true)]
         [Caption("6.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E150
@@ -1013,7 +1013,7 @@ namespace Quataza.Classes.Ddd.V006
         /// first addend of E150 and the expense-side twin of E100 (item 3.1).
         /// </summary>
         [XmlElement(Order = 43)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami", 1, Doc=true)]
         [Caption("6.1", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E160
@@ -1035,7 +1035,7 @@ namespace Quataza.Classes.Ddd.V006
         /// ZDDPO-2. It is an addend of E150 and the twin of E110.
         /// </summary>
         [XmlElement(Order = 44)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje odhodkov zaradi cen med povezanimi osebami rezidenti  v skladu z določbami ZDDPO-2", 1, Doc=true)]
         [Caption("6.2", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E170
@@ -1057,7 +1057,7 @@ namespace Quataza.Classes.Ddd.V006
         /// is an addend of E150.
         /// </summary>
         [XmlElement(Order = 45)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb", 1, Doc=true)]
         [Caption("6.3", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E180
@@ -1079,7 +1079,7 @@ namespace Quataza.Classes.Ddd.V006
         /// under ZDDPO-2. It is an addend of E150.
         /// </summary>
         [XmlElement(Order = 46)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb rezidentov v skladu z določbami ZDDPO-2", 1, Doc=true)]
         [Caption("6.4", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E193
@@ -1102,7 +1102,7 @@ namespace Quataza.Classes.Ddd.V006
         /// 7.1), and their reversal through E40 (item 2.1).
         /// </summary>
         [XmlElement(Order = 47)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje odhodkov v znesku 50% oblikovanih rezervacij, ki niso davčno priznane", 1, Doc=true)]
         [Caption("6.5", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E196
@@ -1125,7 +1125,7 @@ namespace Quataza.Classes.Ddd.V006
         /// later write-off comes back through E450 (item 7.2).
         /// </summary>
         [XmlElement(Order = 48)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja terjatev (razen odhodkov prevrednotenja terjatev, ki se po računovodskih standardih prevrednotujejo zaradi spremembe valutnega tečaja), ki se po prvem odstavku  21. člena ZDDPO-2 ne priznajo", 1, Doc=true)]
         [Caption("6.6", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E200
@@ -1147,7 +1147,7 @@ namespace Quataza.Classes.Ddd.V006
         /// as an addend of E150.
         /// </summary>
         [XmlElement(Order = 49)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Izvzem odhodkov, ki se nanašajo izvzete prihodke na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc=true)]
         [Caption("6.7", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E210
@@ -1169,7 +1169,7 @@ namespace Quataza.Classes.Ddd.V006
         /// addend of E150.
         /// </summary>
         [XmlElement(Order = 50)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za pokrivanje izgub iz preteklih let. SRS 2006 ne omogočajo več pokrivanja poslovnih izgub preko odhodkov in s tem preko poslovnega izida", 1, Doc=true)]
         [Caption("6.8", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E220
@@ -1190,7 +1190,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Form item 6.9, unrecognised costs relating to private life. It is an addend of E150.
         /// </summary>
         [XmlElement(Order = 51)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za stroške, ki se nanašajo privatno življenje", 1, Doc=true)]
         [Caption("6.9", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E240
@@ -1212,7 +1212,7 @@ namespace Quataza.Classes.Ddd.V006
         /// is an addend of E150.
         /// </summary>
         [XmlElement(Order = 52)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za stroške prisilne izterjave davkov ali drugih dajatev ", 1, Doc=true)]
         [Caption("6.10", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E250
@@ -1233,7 +1233,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Form item 6.11, unrecognised fines imposed by an authority. It is an addend of E150.
         /// </summary>
         [XmlElement(Order = 53)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za kazni, ki jih izreče pristojni organ", 1, Doc=true)]
         [Caption("6.11", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E260
@@ -1254,7 +1254,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Form item 6.12, unrecognised expenses for taxes. It is an addend of E150.
         /// </summary>
         [XmlElement(Order = 54)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za davke", 1, Doc=true)]
         [Caption("6.12", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E270
@@ -1276,7 +1276,7 @@ namespace Quataza.Classes.Ddd.V006
         /// addend of E150.
         /// </summary>
         [XmlElement(Order = 55)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za obresti od nepravočasno plačanih davkov ali drugih dajatev ", 1, Doc=true)]
         [Caption("6.13", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E280
@@ -1298,7 +1298,7 @@ namespace Quataza.Classes.Ddd.V006
         /// article 30(1) of ZDDPO-2. It is an addend of E150.
         /// </summary>
         [XmlElement(Order = 56)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za obresti od posojil, prejetih od oseb, določenih v 8b. točki prvega odstavka 30. člena ZDDPO-2", 1, Doc=true)]
         [Caption("6.14", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E290
@@ -1320,7 +1320,7 @@ namespace Quataza.Classes.Ddd.V006
         /// of E150.
         /// </summary>
         [XmlElement(Order = 57)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za podkupnine in druge oblike premoženjskih koristi", 1, Doc=true)]
         [Caption("6.15", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E300
@@ -1342,7 +1342,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Donations can then return as reliefs through E740 and E745 (items 15.10 and 15.11).
         /// </summary>
         [XmlElement(Order = 58)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za donacije", 1, Doc=true)]
         [Caption("6.16", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E310
@@ -1364,7 +1364,7 @@ namespace Quataza.Classes.Ddd.V006
         /// addend of E150.
         /// </summary>
         [XmlElement(Order = 59)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Drugi odhodki, ki se ne priznajo v skladu z 29. členom ZDDPO-2", 1, Doc=true)]
         [Caption("6.17", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E320
@@ -1386,7 +1386,7 @@ namespace Quataza.Classes.Ddd.V006
         /// E150.
         /// </summary>
         [XmlElement(Order = 60)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance ", 1, Doc=true)]
         [Caption("6.18", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E330
@@ -1408,7 +1408,7 @@ namespace Quataza.Classes.Ddd.V006
         /// addend of E150, and E480 (item 7.4) is the opposite adjustment.
         /// </summary>
         [XmlElement(Order = 61)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za obračunano amortizacijo, ki presega amortizacijo, obračunano po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc=true)]
         [Caption("6.19", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E350
@@ -1431,7 +1431,7 @@ namespace Quataza.Classes.Ddd.V006
         /// write-off when the asset is brought into use.
         /// </summary>
         [XmlElement(Order = 62)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za amortizacijo opredmetenih osnovnih sredstev, katerih nabavna vrednost je bila predhodno odpisana in davčno priznana", 1, Doc=true)]
         [Caption("6.20", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E370
@@ -1452,7 +1452,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Form item 6.21, apprentice rewards above the legal limit. It is an addend of E150.
         /// </summary>
         [XmlElement(Order = 63)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za nagrade vajencem, ki presegajo višino, določeno z zakonom", 1, Doc=true)]
         [Caption("6.21", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E380
@@ -1474,7 +1474,7 @@ namespace Quataza.Classes.Ddd.V006
         /// E150.
         /// </summary>
         [XmlElement(Order = 64)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za stroške, ki se nanašajo izključno na zavezanca", 1, Doc=true)]
         [Caption("6.22", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E385
@@ -1496,7 +1496,7 @@ namespace Quataza.Classes.Ddd.V006
         /// under the Personal Income Tax Act. It is an addend of E150.
         /// </summary>
         [XmlElement(Order = 65)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Nepriznani odhodki za zagotavljanje bonitet in drugih izplačil v zvezi z zaposlitvijo zaposlenih pri zavezancu, če niso obdavčeni po Zakonu o dohodnini", 1, Doc=true)]
         [Caption("6.23", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E395
@@ -1518,7 +1518,7 @@ namespace Quataza.Classes.Ddd.V006
         /// removed as an addend of E150.
         /// </summary>
         [XmlElement(Order = 66)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Odhodki, nastali v zvezi s prihodki iz zap. št. 2.4", 1, Doc=true)]
         [Caption("6.24", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E400
@@ -1541,7 +1541,7 @@ namespace Quataza.Classes.Ddd.V006
         /// 7.6) covers the opposite difference.
         /// </summary>
         [XmlElement(Order = 67)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za davčne namene, in amortizacijo, obračunano za poslovne namene ", 1, Doc=true)]
         [Caption("6.25", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E410
@@ -1562,7 +1562,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Form item 6.26, other unrecognised expenses. It is an addend of E150.
         /// </summary>
         [XmlElement(Order = 68)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Drugi nepriznani odhodki", 1, Doc=true)]
         [Caption("6.26", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E420
@@ -1584,7 +1584,7 @@ namespace Quataza.Classes.Ddd.V006
         /// It is an addend of E150 and the expense-side counterpart of E75 (item 2.5).
         /// </summary>
         [XmlElement(Order = 69)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje odhodkov za odhodke, ki so že zniževali davčno osnovo v tekočem ali preteklih davčnih obdobjih", 1, Doc=true)]
         [Caption("6.27", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E422
@@ -1607,7 +1607,7 @@ namespace Quataza.Classes.Ddd.V006
         /// counterpart.
         /// </summary>
         [XmlElement(Order = 70)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje odhodkov za razliko v amortizaciji pri novem zasebniku glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc=true)]
         [Caption("6.28", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E424
@@ -1630,7 +1630,7 @@ namespace Quataza.Classes.Ddd.V006
         /// partner of E127 (item 3.5).
         /// </summary>
         [XmlElement(Order = 71)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje odhodkov v primeru odtujitve prenesenih sredstev za neobdavčene zneske glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc=true)]
         [Caption("6.29", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E426
@@ -1653,7 +1653,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Order. E480 comes before E470 because it is item 7.4, not because of its name.
         /// </summary>
         [XmlElement(Order = 72)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Popravek odhodkov na raven davčno priznanih – povečanja (vsota 7.1 do 7.8)", 1, Doc = true)]
         [Caption("7.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E430
@@ -1676,7 +1676,7 @@ namespace Quataza.Classes.Ddd.V006
         /// back.
         /// </summary>
         [XmlElement(Order = 73)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje odhodkov za porabo rezervacij, ki ob oblikovanju niso bile ali so bile delno priznane kot odhodek", 1, Doc = true)]
         [Caption("7.1", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E440
@@ -1699,7 +1699,7 @@ namespace Quataza.Classes.Ddd.V006
         /// 6.6).
         /// </summary>
         [XmlElement(Order = 74)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja terjatev, ki se priznajo ob odpisu celote ali dela terjatev, ki niso bile poplačane oz. poravnane", 1, Doc = true)]
         [Caption("7.2", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E450
@@ -1721,7 +1721,7 @@ namespace Quataza.Classes.Ddd.V006
         /// disposal. It is an addend of E430.
         /// </summary>
         [XmlElement(Order = 75)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja in odpise drugih sredstev, ki se priznajo ob prodaji oz. odtujitvi", 1, Doc = true)]
         [Caption("7.3", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E455
@@ -1744,7 +1744,7 @@ namespace Quataza.Classes.Ddd.V006
         /// counterpart of E350 (item 6.19).
         /// </summary>
         [XmlElement(Order = 76)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje odhodkov za razliko pri amortizaciji, do zneska, obračunanega po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
         [Caption("7.4", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E480
@@ -1767,7 +1767,7 @@ namespace Quataza.Classes.Ddd.V006
         /// 77).
         /// </summary>
         [XmlElement(Order = 77)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje odhodkov za odpis do celotne nabavne vrednosti opredmetenih osnovnih sredstev ob prenosu v uporabo", 1, Doc = true)]
         [Caption("7.5", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E470
@@ -1790,7 +1790,7 @@ namespace Quataza.Classes.Ddd.V006
         /// opposite of E410 (item 6.25).
         /// </summary>
         [XmlElement(Order = 78)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za poslovne namene, in amortizacijo, obračunano za davčne namene", 1, Doc = true)]
         [Caption("7.6", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E490
@@ -1812,7 +1812,7 @@ namespace Quataza.Classes.Ddd.V006
         /// article 51(4). It is an addend of E430 and the counterpart of E424 (item 6.28).
         /// </summary>
         [XmlElement(Order = 79)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje odhodkov za razliko v amortizaciji pri novem zasebniku glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true)]
         [Caption("7.7", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E493
@@ -1835,7 +1835,7 @@ namespace Quataza.Classes.Ddd.V006
         /// 2.7).
         /// </summary>
         [XmlElement(Order = 80)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje odhodkov v primeru odtujitve prenesenih sredstev za neupoštevane izgube pri prenosu sredstev na novega zasebnika glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true)]
         [Caption("7.8", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E496
@@ -1857,7 +1857,7 @@ namespace Quataza.Classes.Ddd.V006
         /// E150 + E430. For example, 6000.00 − 400.00 + 150.00 = 5750.00.
         /// </summary>
         [XmlElement(Order = 81)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7)", 1, Doc = true)]
         [Caption("8.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E500
@@ -1880,7 +1880,7 @@ namespace Quataza.Classes.Ddd.V006
         /// of items 13 and 14.
         /// </summary>
         [XmlElement(Order = 82)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", 1, Doc = true)]
         [Caption("9.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E510
@@ -1903,7 +1903,7 @@ namespace Quataza.Classes.Ddd.V006
         /// 13 and 14 with a minus sign through their second formula.
         /// </summary>
         [XmlElement(Order = 83)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", 1, Doc = true)]
         [Caption("10.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E520
@@ -1927,7 +1927,7 @@ namespace Quataza.Classes.Ddd.V006
         /// items 2, 3, 6 and 7, two of its parts are subtracted.
         /// </summary>
         [XmlElement(Order = 84)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Sprememba davčne osnove zaradi prehoda na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih (11.1 - 11.2 + 11.3 - 11.4)", 1, Doc = true)]
         [Caption("11.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E530
@@ -1949,7 +1949,7 @@ namespace Quataza.Classes.Ddd.V006
         /// It enters E530 with a plus sign.
         /// </summary>
         [XmlElement(Order = 85)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc = true)]
         [Caption("11.1", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E560
@@ -1971,7 +1971,7 @@ namespace Quataza.Classes.Ddd.V006
         /// with a minus sign.
         /// </summary>
         [XmlElement(Order = 86)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc = true)]
         [Caption("11.2", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E570
@@ -1993,7 +1993,7 @@ namespace Quataza.Classes.Ddd.V006
         /// including surplus on depreciable assets. It enters E530 with a plus sign.
         /// </summary>
         [XmlElement(Order = 87)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo", 1, Doc = true)]
         [Caption("11.3", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E580
@@ -2016,7 +2016,7 @@ namespace Quataza.Classes.Ddd.V006
         /// minus sign.
         /// </summary>
         [XmlElement(Order = 88)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje davčne osnove za že obdavčene dolgoročne rezervacije za pokojnine, jubilejne nagrade in za odpravnine pri prehodu na nov način računovodenja", 1, Doc = true)]
         [Caption("11.4", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E583
@@ -2038,7 +2038,7 @@ namespace Quataza.Classes.Ddd.V006
         /// that is E600 + E610 + E626. For example, 80.00 + 0 + 40.00 = 120.00.
         /// </summary>
         [XmlElement(Order = 89)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje davčne osnove (vsota 12.1 do 12.3)", 1, Doc = true)]
         [Caption("12.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E590
@@ -2060,7 +2060,7 @@ namespace Quataza.Classes.Ddd.V006
         /// was sold or disposed of before the prescribed term. It is an addend of E590.
         /// </summary>
         [XmlElement(Order = 90)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Znesek izkoriščene davčne olajšave za investiranje zaradi prodaje ali odtujitve sredstva pred predpisanim rokom", 1, Doc = true)]
         [Caption("12.1", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E600
@@ -2082,7 +2082,7 @@ namespace Quataza.Classes.Ddd.V006
         /// region before the prescribed term. It is an addend of E590.
         /// </summary>
         [XmlElement(Order = 91)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Znesek izkoriščene davčne olajšave za investiranje zaradi odsvojitve ali prenosa sredstva iz Pomurske regije pred predpisanim rokom", 1, Doc = true)]
         [Caption("12.2", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E610
@@ -2104,7 +2104,7 @@ namespace Quataza.Classes.Ddd.V006
         /// were not met, added back to the base. It is an addend of E590.
         /// </summary>
         [XmlElement(Order = 92)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje davčne osnove za predhodno davčno priznane odhodke iz oslabitve terjatev, zaradi neizpolnitve pogojev za odpis", 1, Doc = true)]
         [Caption("12.3", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E626
@@ -2128,7 +2128,7 @@ namespace Quataza.Classes.Ddd.V006
         /// at most one of the two should be set, although the class does not enforce that.
         /// </summary>
         [XmlElement(Order = 93)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("DAVČNA OSNOVA (9 + 11 + 12) ali (11+12-10); če je > 0", 1, Doc = true)]
         [Caption("13.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E630
@@ -2152,7 +2152,7 @@ namespace Quataza.Classes.Ddd.V006
         /// negative figure or as an absolute amount.
         /// </summary>
         [XmlElement(Order = 94)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("DAVČNA IZGUBA (9 + 11 + 12) ali (11+12-10); če je < 0", 1, Doc = true)]
         [Caption("14.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E640
@@ -2176,7 +2176,7 @@ namespace Quataza.Classes.Ddd.V006
         /// E750, E760, E751, E752 and E753, in that Order.
         /// </summary>
         [XmlElement(Order = 95)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.16, vendar največ do višine davčne osnove iz zap. št. 13)", 1, Doc = true)]
         [Caption("15.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E650
@@ -2198,7 +2198,7 @@ namespace Quataza.Classes.Ddd.V006
         /// of E650, and attachment 7a carries its details.
         /// </summary>
         [XmlElement(Order = 96)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Olajšava za investiranje po 66.a členu ZDoh-2", 1, Doc = true)]
         [Caption("15.1", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E655
@@ -2220,7 +2220,7 @@ namespace Quataza.Classes.Ddd.V006
         /// 6 holding the loss data.
         /// </summary>
         [XmlElement(Order = 97)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Pokrivanje izgube", 1, Doc = true)]
         [Caption("15.2", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E660
@@ -2242,7 +2242,7 @@ namespace Quataza.Classes.Ddd.V006
         /// and sixth paragraphs of article 47 of ZDoh-1. It is an addend of E650.
         /// </summary>
         [XmlElement(Order = 98)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje davčne osnove za neizkoriščeni del olajšave za investiranje po tretjem in šestem odstavku 47. člena ZDoh-1", 1, Doc = true)]
         [Caption("15.3", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E663
@@ -2264,7 +2264,7 @@ namespace Quataza.Classes.Ddd.V006
         /// 61(1). It is an addend of E650, supported by attachments 8a and the 8a rulebook form.
         /// </summary>
         [XmlElement(Order = 99)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Olajšava za vlaganja v raziskave in razvoj po prvem stavku prvega odstavka 61. člena ZDoh-2", 1, Doc = true)]
         [Caption("15.4", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E666
@@ -2286,7 +2286,7 @@ namespace Quataza.Classes.Ddd.V006
         /// 61(1). It is an addend of E650, supported by attachments 8b and the 8b regulation form.
         /// </summary>
         [XmlElement(Order = 100)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Olajšava za vlaganja v raziskave in razvoj po tretjem stavku prvega odstavka 61. člena ZDoh-2", 1, Doc = true)]
         [Caption("15.5", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E675
@@ -2307,7 +2307,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Form item 15.6, relief for employing disabled persons. It is an addend of E650.
         /// </summary>
         [XmlElement(Order = 101)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Olajšava za zaposlovanje invalidov", 1, Doc = true)]
         [Caption("15.6", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E700
@@ -2328,7 +2328,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Form item 15.7, relief for a taxpayer who is disabled. It is an addend of E650.
         /// </summary>
         [XmlElement(Order = 102)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Olajšava za zavezanca invalida", 1, Doc = true)]
         [Caption("15.7", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E710
@@ -2350,7 +2350,7 @@ namespace Quataza.Classes.Ddd.V006
         /// addend of E650.
         /// </summary>
         [XmlElement(Order = 103)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Olajšava za izvajanje praktičnega dela v strokovnem izobraževanju", 1, Doc = true)]
         [Caption("15.8", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E720
@@ -2372,7 +2372,7 @@ namespace Quataza.Classes.Ddd.V006
         /// E650.
         /// </summary>
         [XmlElement(Order = 104)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Olajšava za prostovoljno dodatno pokojninsko zavarovanje", 1, Doc = true)]
         [Caption("15.9", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E730
@@ -2395,7 +2395,7 @@ namespace Quataza.Classes.Ddd.V006
         /// addend of E650, with attachment 10 holding the donation data.
         /// </summary>
         [XmlElement(Order = 105)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Olajšava za donacije – izplačila za humanitarne, invalidske, socialno varstvene, dobrodelne, znanstvene, vzgojno-izobraževalne, zdravstvene, športne, ekološke in religiozne namene", 1, Doc=true)]
         [Caption("15.10", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E740
@@ -2417,7 +2417,7 @@ namespace Quataza.Classes.Ddd.V006
         /// founded for protection against natural and other disasters. It is an addend of E650.
         /// </summary>
         [XmlElement(Order = 106)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Olajšava za donacije – izplačila za kulturne namene in izplačila prostovoljnim društvom, ustanovljenim za varstvo pred naravnimi in drugimi nesrečami", 1, Doc=true)]
         [Caption("15.11", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E745
@@ -2438,7 +2438,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Form item 15.12, payments to political parties. It is an addend of E650.
         /// </summary>
         [XmlElement(Order = 107)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Izplačila političnim strankam", 1, Doc=true)]
         [Caption("15.12", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E750
@@ -2460,7 +2460,7 @@ namespace Quataza.Classes.Ddd.V006
         /// serializes before E751, E752 and E753 because its Order is 108.
         /// </summary>
         [XmlElement(Order = 108)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Posebna osebna olajšava", 1, Doc=true)]
         [Caption("15.13", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E760
@@ -2482,7 +2482,7 @@ namespace Quataza.Classes.Ddd.V006
         /// It is an addend of E650 and follows E760 in Order despite its lower number.
         /// </summary>
         [XmlElement(Order = 109)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Olajšava za zaposlovanje brezposelnih oseb po 61.a členu ZDoh-2", 1, Doc = true)]
         [Caption("15.14", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E751
@@ -2504,7 +2504,7 @@ namespace Quataza.Classes.Ddd.V006
         /// It is an addend of E650, with the Pomurje attachment pair further down.
         /// </summary>
         [XmlElement(Order = 110)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Olajšava za zaposlovanje po 5. členu ZRPPR1015 (Pomurje)", 1, Doc = true)]
         [Caption("15.15", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E752
@@ -2526,7 +2526,7 @@ namespace Quataza.Classes.Ddd.V006
         /// It is the last addend of E650.
         /// </summary>
         [XmlElement(Order = 111)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Olajšava za investiranje po 6. členu ZRPPR1015 (Pomurje)", 1, Doc = true)]
         [Caption("15.16", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E753
@@ -2549,7 +2549,7 @@ namespace Quataza.Classes.Ddd.V006
         /// 13, this does not go below zero.
         /// </summary>
         [XmlElement(Order = 112)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("OSNOVA ZA DOHODNINO (izračun dohodnine na letni ravni) (13-15)", 1, Doc = true)]
         [Caption("16.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E763
@@ -2570,7 +2570,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Form item 17, the general relief, subtracted in item 19.
         /// </summary>
         [XmlElement(Order = 113)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Splošna olajšava", 1, Doc=true)]
         [Caption("17.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E766
@@ -2593,7 +2593,7 @@ namespace Quataza.Classes.Ddd.V006
         /// compute it; the setter stores whatever it is given.
         /// </summary>
         [XmlElement(Order = 114)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Posebna olajšava za vzdrževane družinske člane. (Zavezanec, ki želi uveljavljati posebno olajšavo za VDČ, mora obvezno izpolniti Prilogo 13. Znesek olajšave v zap. 18 se bo izračunal iz podatkov v prilogi 13.)", 1, Doc=true)]
         [Caption("18.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E768
@@ -2615,7 +2615,7 @@ namespace Quataza.Classes.Ddd.V006
         /// example, 3170.00 − 1000.00 − 500.00 = 1670.00.
         /// </summary>
         [XmlElement(Order = 115)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("OSNOVA ZA AKONTACIJO DOHODNINE (16-17-18)", 1, Doc = true)]
         [Caption("19.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E770
@@ -2637,7 +2637,7 @@ namespace Quataza.Classes.Ddd.V006
         /// table that follows in the XML holds the bands used to work it out from item 19.
         /// </summary>
         [XmlElement(Order = 116)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("AKONTACIJA DOHODNINE", 1, Doc = true)]
         [Caption("20.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E780
@@ -2681,7 +2681,7 @@ namespace Quataza.Classes.Ddd.V006
         /// details.
         /// </summary>
         [XmlElement(Order = 118)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Odbitek tujega davka", 1, Doc = true)]
         [Caption("21.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E790
@@ -2703,7 +2703,7 @@ namespace Quataza.Classes.Ddd.V006
         /// item 23. Attachment 12 carries its details.
         /// </summary>
         [XmlElement(Order = 119)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Povečanje davka zaradi spremembe odbitka tujega davka", 1, Doc = true)]
         [Caption("22.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E800
@@ -2725,7 +2725,7 @@ namespace Quataza.Classes.Ddd.V006
         /// 400.00 − 50.00 + 10.00 = 360.00.
         /// </summary>
         [XmlElement(Order = 120)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("DAVČNA OBVEZNOST (20-21+22)", 1, Doc = true)]
         [Caption("23.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E810
@@ -2747,7 +2747,7 @@ namespace Quataza.Classes.Ddd.V006
         /// items 26 and 27.
         /// </summary>
         [XmlElement(Order = 121)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka ", 1, Doc=true)]
         [Caption("24.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E820
@@ -2769,7 +2769,7 @@ namespace Quataza.Classes.Ddd.V006
         /// 26 and 27.
         /// </summary>
         [XmlElement(Order = 122)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Obračunana predhodna akontacija", 1, Doc=true)]
         [Caption("25.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E830
@@ -2791,7 +2791,7 @@ namespace Quataza.Classes.Ddd.V006
         /// E820 20.00 and E830 300.00 it is 40.00. A negative result goes to E850 instead.
         /// </summary>
         [XmlElement(Order = 123)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("OBVEZNOST ZA DOPLAČILO AKONTACIJE (23 – 24 – 25), če je > 0", 1, Doc = true)]
         [Caption("26.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E840
@@ -2814,7 +2814,7 @@ namespace Quataza.Classes.Ddd.V006
         /// leaving E840 for the positive case only.
         /// </summary>
         [XmlElement(Order = 124)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("PREVEČ OBRAČUNANA PREDHODNA AKONTACIJA (23 – 24 – 25 ), če je < 0", 1, Doc = true)]
         [Caption("27.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E850
@@ -2836,7 +2836,7 @@ namespace Quataza.Classes.Ddd.V006
         /// its caption.
         /// </summary>
         [XmlElement(Order = 125)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("OSNOVA ZA DOLOČITEV PREDHODNE AKONTACIJE", 1, Doc=true)]
         [Caption("28.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E860
@@ -2857,7 +2857,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Form item 29, the provisional advance derived from item 28.
         /// </summary>
         [XmlElement(Order = 126)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Predhodna akontacija", 1, Doc=true)]
         [Caption("29.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E870
@@ -2878,7 +2878,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Form item 30, the monthly instalment of the provisional advance.
         /// </summary>
         [XmlElement(Order = 127)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Obračunski mesečni obrok predhodne akontacije", 1, Doc=true)]
         [Caption("30.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E880
@@ -2900,7 +2900,7 @@ namespace Quataza.Classes.Ddd.V006
         /// numbered item before the attachment block starts at Order 129.
         /// </summary>
         [XmlElement(Order = 128)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Obračunski trimesečni obrok predhodne akontacije", 1, Doc=true)]
         [Caption("31.", 0, ShortDoc = true, ShortCut = true)]
         public decimal? E890
@@ -2943,7 +2943,7 @@ namespace Quataza.Classes.Ddd.V006
         /// serializer, or writing the document fails.
         /// </summary>
         [XmlElement(Order = 130)]
-        [Format(FormatTypeEnum.RichText)]
+        [Format(FormatTypeEnum.Object)]
         [Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc=true)]
         public object AttDradetro
         {
@@ -3617,7 +3617,7 @@ namespace Quataza.Classes.Ddd.V006
         /// Order, every serialized member of the class needs one, so a new property here must get
         /// an Order too.
         /// </summary>
-        [FormatAttribute(FormatTypeEnum.Text, MaxChars = 4)]
+        [FormatAttribute(FormatTypeEnum.String, MaxChars = 4)]
         [CaptionAttribute("Občina sedeža opravljanja (glavne) dejavnosti", 0, Doc = true, ShortDoc = true)]
         [XmlElementAttribute(Order = 176)]
         public string CommunityCode
@@ -3639,7 +3639,7 @@ namespace Quataza.Classes.Ddd.V006
         /// </summary>
         [CaptionAttribute("Vrsta obračuna.", 0, Doc = true, ShortDoc = true)]
         [XmlElementAttribute(Order = 177)]
-        [FormatAttribute(FormatTypeEnum.Text, MaxChars = 10)]
+        [FormatAttribute(FormatTypeEnum.String, MaxChars = 10)]
         public string TypeOfDocument
         {
             get { return _typeOfDocument; }
@@ -3659,7 +3659,7 @@ namespace Quataza.Classes.Ddd.V006
         /// </summary>
         [XmlElementAttribute(Order = 178)]
         [CaptionAttribute("Program ali avtor, ki je pripravil dokument.", 0, Doc = true, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Text)]
+        [FormatAttribute(FormatTypeEnum.String)]
         public string ProgramSignature
         {
             get { return _programSignature; }
@@ -3952,7 +3952,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Vrsta dejavnosti (po SKD): šifra:", 0)]
             [Caption("Šifra dej. po SKD", 1, ShortDoc = true)]
             [Caption("Šifra dejavnosti po SKD", 2, Doc = true)]
-            [Format(FormatTypeEnum.Text, 5, 5, Required=true)]
+            [Format(FormatTypeEnum.String, 5, 5, Required=true)]
             public string ActivityCode
             {
                 get { return this._activityCode; }
@@ -3973,7 +3973,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order = 1)]
             [Caption("Matična številka", 0, ShortDoc = true)]
             [Caption("Matična številka obrata", 2, Doc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 7, MaxChars = 7)]
+            [Format(FormatTypeEnum.String, MinChars = 7, MaxChars = 7)]
             public string RegistrationNumber
             {
                 get { return this._registrationNumber; }
@@ -4015,7 +4015,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Država:", 0)]
             [Caption("Šifra države nerezidenta:", 1, ShortDoc = true, Doc = true)]
             [Caption("Šifra države", 2)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string CountryForNonResident
             {
                 get { return this._countryForNonResident; }
@@ -4060,7 +4060,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Dodatna matična številka obrata", 2, Doc = true)]
             [Caption("Dodatna matična številka", 1, ShortDoc = true)]
             [Caption("Matična številka obrata", 3)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string RegistrationNumber
             {
                 get { return this._registrationNumber; }
@@ -4081,7 +4081,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Sedež poslovanja:", 0)]
             [Caption("Dodatni podatki o sedežu oziroma kraju poslovanja:", 2, Doc = true)]
             [Caption("Dodatni sedež oziroma kraj poslovanja", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string AddressSlo
             {
                 get { return this._addressSlo; }
@@ -4105,7 +4105,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Občina:", 0, Doc = true)]
             [Caption("naslov - 2. vrstica", 2)]
             [Caption("Naslov (pošta)", 3)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string CommunityCode
             {
                 get { return this._communityCode; }
@@ -4128,7 +4128,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Dodatna šifra dej. po SKD", 1, ShortDoc = true)]
             [Caption("Dodatna šifra dejavnosti po SKD", 2, Doc = true)]
             [Caption("Šifra dejavnosti po SKD", 3)]
-            [Format(FormatTypeEnum.Text, 5, 5, Required=false)]
+            [Format(FormatTypeEnum.String, 5, 5, Required=false)]
             public string ActivityCode
             {
                 get { return this._activityCode; }
@@ -4170,7 +4170,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Država:", 0)]
             [Caption("Dodatni sedež oziroma kraj poslovanja v državi (šifra države)", 1, ShortDoc = true, Doc = true)]
             [Caption("Šifra države", 2)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string Country
             {
                 get { return this._country; }
@@ -4192,7 +4192,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Sedež oziroma kraj poslovanja v tujini", 0, ShortDoc = true, Doc = true)]
             [Caption("Sedež oziroma kraj poslovanja v tujini", 1)]
             [Caption("Sedež oziroma kraj poslovanja", 2)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string AddressForeign
             {
                 get { return this._addressForeign; }
@@ -4215,7 +4215,7 @@ namespace Quataza.Classes.Ddd.V006
             [Caption("Šifra dejavnosti po SKD", 3)]
             [Caption("Dodatna šifra dejavnosti po SKD", 2, Doc = true)]
             [Caption("Dodatna šifra dej. po SKD", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, 5, 5, Required=false)]
+            [Format(FormatTypeEnum.String, 5, 5, Required=false)]
             public string ActivityCode
             {
                 get { return this._activityCode; }
@@ -4486,7 +4486,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 0)]
             [Caption("Datum izbrisa iz poslovnega registra", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? RegistryRemovalDate
             {
                 get { return this._registryRemovalDate; }
@@ -4543,7 +4543,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 1)]
             [Caption("Datum smrti", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? DateOfDeath
             {
                 get { return this._dateOfDeath; }
@@ -4584,7 +4584,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 3)]
             [Caption("Datum osebnega stečaja", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? DateOfPersonalBankruptcy
             {
                 get { return this._dateOfPersonalBankruptcy; }
@@ -4628,7 +4628,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 0)]
             [Caption("Dan vpisa v sodni register:", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? RegistrationDate
             {
                 get { return this._registrationDate; }
@@ -4743,7 +4743,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 6)]
             [Caption("Datum vpisa 4.a", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? RegistrationDateDoMarca
             {
                 get { return this._registrationDateDoMarca; }
@@ -4782,7 +4782,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 8)]
             [Caption("Datum vpisa 4.b", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? RegistrationDateOdMarca
             {
                 get { return this._registrationDateOdMarca; }
@@ -5003,7 +5003,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 0)]
             [Caption("Datum izbrisa iz poslovnega registra:", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? TransferStartDate
             {
                 get { return this._transferStartDate; }
@@ -5110,7 +5110,7 @@ namespace Quataza.Classes.Ddd.V006
             private DateTime? _debtEnforcementStartDate;
             [XmlElement(Order = 0)]
             [Caption("Datum začetka postopka prisilne poravnave:", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? DebtEnforcementStartDate
             {
                 get { return this._debtEnforcementStartDate; }
@@ -5152,7 +5152,7 @@ namespace Quataza.Classes.Ddd.V006
             [XmlElement(Order=0)]
             [Caption("Ime in Priimek:", 1)]
             [Caption("Naziv:", 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string Name
             {
                 get { return _name; }
@@ -5171,7 +5171,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 1)]
             [Caption("Naslov:", 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string Address
             {
                 get { return _address; }
@@ -5253,7 +5253,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order=0)]
             [Caption("Nad", 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10
             {
                 get { return this._e10; }
@@ -5274,7 +5274,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 1)]
             [Caption("Do", 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20
             {
                 get { return this._e20; }
@@ -5294,7 +5294,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 2)]
             [Caption("Znesek davka", 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E30
             {
                 get { return this._e30; }
@@ -5315,7 +5315,7 @@ namespace Quataza.Classes.Ddd.V006
             /// </summary>
             [XmlElement(Order = 3)]
             [Caption("Stopnja davka", 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Percent2)]
+            [Format(FormatTypeEnum.PositivePercent)]
             public decimal? E40
             {
                 get { return this._e40; }

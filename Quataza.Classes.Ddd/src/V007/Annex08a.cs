@@ -55,7 +55,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("1", 1)]
             [Caption("Od", 2)]
             [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart
             {
                 get { return _periodStart; }
@@ -71,7 +71,7 @@ namespace Quataza.Classes.Ddd.V007
 
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
             [Caption("Do", 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 1)]
             public DateTime? PeriodEnd
             {
@@ -257,7 +257,7 @@ namespace Quataza.Classes.Ddd.V007
         /// </summary>
         [Caption("Število projektov", 0, ShortCut=true, ShortDoc=true)]
         [Caption("Število projektov oziroma programov", 1, Doc=true)]
-        [Format(FormatTypeEnum.Integer)]
+        [Format(FormatTypeEnum.Int)]
         [XmlElement(Order = 0)]
         public int? NumberoOfProjects
         {

@@ -542,7 +542,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
             [Caption("Od", 2)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart
             {
                 get => _periodStart;
@@ -564,7 +564,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
             [Caption("Do", 0)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd
             {
                 get => _periodEnd;

@@ -34,7 +34,7 @@ namespace Quataza.Classes.Ddd.V007
         private decimal? _e00;
         [Caption("Znesek investicij", 1, ShortDoc = true)]
         [Caption("Znesek investicij v tisto opremo in neopredmetena dolgoročna sredstva, za katera se lahko uveljavlja davčna olajšava v davčnem obdobju:", 0, Doc = true)]
-        [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+        [Format(Quataza.Common.FormatTypeEnum.Decimal)]
         [XmlElement(Order = 0)]
         public decimal? E00
         {
@@ -167,7 +167,7 @@ namespace Quataza.Classes.Ddd.V007
         /// </summary>
         private decimal? _e20sum;
         [Caption("Skupaj 2", 2, ShortDoc = true)]
-        [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+        [Format(Quataza.Common.FormatTypeEnum.Decimal)]
         [XmlElement(Order = 8)]
         [Caption("Skupaj - 40 % investir. zneska tekočega obdobja", 1, Doc = true)]
         [Caption("2", 0, ShortCut = true)]
@@ -189,7 +189,7 @@ namespace Quataza.Classes.Ddd.V007
         [Caption("3", 0, ShortCut = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
         [XmlElement(Order = 9)]
-        [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+        [Format(Quataza.Common.FormatTypeEnum.Decimal)]
         [Caption("Skupaj - Neizkoriščeni del davčne olajšave iz preteklega obdobja ", 1, Doc = true)]
         public decimal? E30Sum
         {
@@ -209,7 +209,7 @@ namespace Quataza.Classes.Ddd.V007
         /// + 6.
         /// </summary>
         private decimal? _e40sum;
-        [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+        [Format(Quataza.Common.FormatTypeEnum.Decimal)]
         [Caption("Skupaj - Zmanjšanje neizkoriščenega dela olajšave iz preteklega obdobja zaradi prodaje/odtujitve pred potekom 3 let oz. pred dokon. amortiziranjem pred potekom 3 let", 2, Doc = true)]
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj 4", 3, ShortDoc = true)]
@@ -234,7 +234,7 @@ namespace Quataza.Classes.Ddd.V007
         /// which XmlSerializer accepts because Order fixes only the relative sequence.
         /// </summary>
         private decimal? _e60sum;
-        [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+        [Format(Quataza.Common.FormatTypeEnum.Decimal)]
         [XmlElement(Order = 12)]
         [Caption("Skupaj - Sprememba neizkoriščenega dela olajšave iz preteklega obdobja zaradi spremembe po odločbi", 2, Doc = true)]
         [Caption("5", 0, ShortCut = true)]
@@ -253,7 +253,7 @@ namespace Quataza.Classes.Ddd.V007
             }
         }
         private decimal? _e70sum;
-        [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+        [Format(Quataza.Common.FormatTypeEnum.Decimal)]
         [XmlElement(Order = 13)]
         [Caption("Skupaj - Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 2, Doc = true)]
         [Caption("Skupaj 6", 3, ShortDoc = true)]
@@ -278,7 +278,7 @@ namespace Quataza.Classes.Ddd.V007
         /// figure must be assigned here explicitly.
         /// </summary>
         private decimal? _e80sum;
-        [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+        [Format(Quataza.Common.FormatTypeEnum.Decimal)]
         [Caption("Skupaj 7", 3, ShortDoc = true)]
         [XmlElement(Order = 14)]
         [Caption("Skupaj - Skupaj neizkoriščena davčna olajšava", 2, Doc = true)]
@@ -301,7 +301,7 @@ namespace Quataza.Classes.Ddd.V007
         private decimal? _e90sum;
         [Caption("Skupaj - Koriščenje davčne olajšave v obdobju n", 2, Doc = true)]
         [Caption("Skupaj 8", 3, ShortDoc = true)]
-        [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+        [Format(Quataza.Common.FormatTypeEnum.Decimal)]
         [XmlElement(Order = 15)]
         [Caption("8", 0, ShortCut = true)]
         public decimal? E90Sum
@@ -324,7 +324,7 @@ namespace Quataza.Classes.Ddd.V007
         private decimal? _e100sum;
         [Caption("Skupaj 9", 3, ShortDoc = true)]
         [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
-        [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+        [Format(Quataza.Common.FormatTypeEnum.Decimal)]
         [XmlElement(Order = 16)]
         [Caption("9 = 7 - 8", 1)]
         [Caption("9", 0, ShortCut = true)]
@@ -373,7 +373,7 @@ namespace Quataza.Classes.Ddd.V007
             /// comes before PeriodEnd. Either date may stay null.
             /// </summary>
             private DateTime? _periodStart;
-            [Format(FormatTypeEnum.DateOnly)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("1", 1)]
             [XmlElement(Order = 0)]
             [Caption("Od", 2)]
@@ -397,7 +397,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
-            [Format(FormatTypeEnum.DateOnly)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd
             {
                 get { return _periodEnd; }
@@ -418,7 +418,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             private decimal? _e20;
             [Caption("40 % investir. zneska tekočega obdobja", 1, Doc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+            [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             [XmlElement(Order = 2)]
             [Caption("2", 0,ShortCut = true, ShortDoc = true)]
             public decimal? E20
@@ -438,7 +438,7 @@ namespace Quataza.Classes.Ddd.V007
             }
             private decimal? _e30;
             [Caption("Neizkoriščeni del davčne olajšave iz preteklega obdobja ", 1, Doc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+            [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 3)]
             public decimal? E30
@@ -461,7 +461,7 @@ namespace Quataza.Classes.Ddd.V007
             /// 7 instead of reducing it.
             /// </summary>
             private decimal? _e40;
-            [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+            [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Zmanjšanje neizkoriščenega dela olajšave iz preteklega obdobja zaradi prodaje/odtujitve pred potekom 3 let oz. pred dokon. amortiziranjem pred potekom 3 let", 1, Doc = true)]
@@ -485,7 +485,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             private decimal? _e60;
             [XmlElement(Order = 6)]
-            [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+            [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Sprememba neizkoriščenega dela olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)]
             public decimal? E60
@@ -503,7 +503,7 @@ namespace Quataza.Classes.Ddd.V007
             }
             private decimal? _e70;
             [XmlElement(Order = 7)]
-            [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+            [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
             public decimal? E70
@@ -526,7 +526,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             private decimal? _e80;
             [XmlElement(Order = 8)]
-            [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+            [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Skupaj  neizkoriščena davčna olajšava", 1, Doc = true)]
             [Caption("7 = 2 + 3 - 4 + 5 + 6", 2)]
@@ -551,7 +551,7 @@ namespace Quataza.Classes.Ddd.V007
             private decimal? _e90;
             [XmlElement(Order = 9)]
             [Caption("8", 2)]
-            [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+            [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             [Caption("Koriščenje davčne olajšave v obdobju n", 1, Doc = true)]
             [Caption("8", 0, ShortCut = true, ShortDoc = true)]
             public decimal? E90
@@ -574,7 +574,7 @@ namespace Quataza.Classes.Ddd.V007
             private decimal? _e100;
             [XmlElement(Order = 10)]
             [Caption("Neizkoriščeni del davčne olajšave", 1, Doc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Decimal2)]
+            [Format(Quataza.Common.FormatTypeEnum.Decimal)]
             [Caption("9 = 7 - 8 ", 2)]
             [Caption("9", 0, ShortCut = true, ShortDoc = true)]
             public decimal? E100

@@ -152,7 +152,7 @@ namespace Quataza.Classes.Ddd.V007
         private decimal? _e20Sum;
 
         [XmlElement(Order = 7)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("2", 0, ShortCut = true)]
         [Caption("Skupaj - Neizkoriščen del dav. olaj. preteklega obdobja", 1, Doc = true)]
         [Caption("Skupaj 2", 2, ShortDoc = true)]
@@ -177,7 +177,7 @@ namespace Quataza.Classes.Ddd.V007
 
         [XmlElement(Order = 8)]
         [Caption("3", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Skupaj - Sprememba neizkoriščenega dela dav. olaj. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
         public decimal? E30Sum
@@ -197,7 +197,7 @@ namespace Quataza.Classes.Ddd.V007
 
         [Caption("4", 0, ShortCut = true)]
         [XmlElement(Order = 9)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Skupaj 4", 3, ShortDoc = true)]
         [Caption("Skupaj - Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 2, Doc = true)]
         public decimal? E40Sum
@@ -217,7 +217,7 @@ namespace Quataza.Classes.Ddd.V007
 
         [Caption("5", 0, ShortCut = true)]
         [XmlElement(Order = 10)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Skupaj 5", 2, ShortDoc = true)]
         [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
         public decimal? E50Sum
@@ -241,7 +241,7 @@ namespace Quataza.Classes.Ddd.V007
         [Caption("Skupaj - Koriščenje davčne olajšave v dav. obd. n", 2, Doc = true)]
         [Caption("Skupaj 6", 3, ShortDoc = true)]
         [XmlElement(Order = 11)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E60Sum
         {
             // E60Sum follows the same round, gate, store and notify sequence as the other totals.
@@ -261,7 +261,7 @@ namespace Quataza.Classes.Ddd.V007
         [XmlElement(Order = 12)]
         [Caption("Skupaj 7", 3, ShortDoc = true)]
         [Caption("Skupaj -Preostanek neizkoriščenega dela davčne olajšave", 2, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("7", 0, ShortCut = true)]
         public decimal? E70Sum
         {
@@ -312,7 +312,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("1", 1)]
             [Caption("Davčno obdobje", 0)]
             [Caption("Od", 2)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 0)]
             public DateTime? PeriodStart
             {
@@ -327,7 +327,7 @@ namespace Quataza.Classes.Ddd.V007
             }
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
             [Caption("Do", 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 1)]
             public DateTime? PeriodEnd
             {
@@ -344,7 +344,7 @@ namespace Quataza.Classes.Ddd.V007
             /// The amounts follow the two dates in the XML, taking Order 2 to 7 in column-number
             /// order.
             /// </summary>
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščen del dav. olaj. preteklega obdobja", 1, Doc = true)]
             [XmlElement(Order = 2)]
@@ -363,7 +363,7 @@ namespace Quataza.Classes.Ddd.V007
                 }
             }
 
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 3)]
             [Caption("Sprememba neizkoriščenega dela dav. olaj. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc = true)]
@@ -379,7 +379,7 @@ namespace Quataza.Classes.Ddd.V007
                     this.OnPropertyChanged(nameof(E30));
                 }
             }
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
             [XmlElement(Order = 4)]
@@ -401,7 +401,7 @@ namespace Quataza.Classes.Ddd.V007
             /// what it is given. For example, with E20 = 100, E30 = -20 and E40 = 30 the caller
             /// must set E50 to 110 itself, and a later change to E20 leaves E50 unchanged.
             /// </summary>
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("5=2+3+4", 1)]
             [XmlElement(Order = 5)]
@@ -427,7 +427,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 6)]
             [Caption("Koriščenje davčne olajšave v dav. obd. n", 1, Doc = true)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E60
             {
                 get => this._e60;
@@ -449,7 +449,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 7)]
             [Caption("7=5-6", 1)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Preostanek neizkoriščenega dela davčne olajšave", 2, Doc = true)]
             public decimal? E70
             {

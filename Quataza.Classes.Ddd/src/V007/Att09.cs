@@ -97,7 +97,7 @@ namespace Quataza.Classes.Ddd.V007
         /// </summary>
         private decimal? _tableASalarySum;
         [Caption("TABELA A: Skupaj - Izplačana plača zaposlenega", 0, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.WholeNumber)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order=3)]
         public decimal? TableASalarySum
         {
@@ -124,7 +124,7 @@ namespace Quataza.Classes.Ddd.V007
         /// </summary>
         private decimal? _tableAFifthyPerSalarySum;
         [Caption("TABELA A: Skupaj - 50% izplačane plače", 0, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.WholeNumber)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 4)]
         public decimal? TableAFifthyPerSalarySum
         {
@@ -146,7 +146,7 @@ namespace Quataza.Classes.Ddd.V007
         /// </summary>
         private decimal? _tableASeventyPerSalarySum;
         [Caption("TABELA A: Skupaj - 70% izplačane plače", 0, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.WholeNumber)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 5)]
         public decimal? TableASeventyPerSalarySum
         {
@@ -168,7 +168,7 @@ namespace Quataza.Classes.Ddd.V007
         /// </summary>
         private decimal? _tableBMinimumOf5And6Sum;
         [Caption("TABELA B: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", 0, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.WholeNumber)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 6)]
         public decimal? TableBMinimumOf5And6Sum
         {
@@ -189,7 +189,7 @@ namespace Quataza.Classes.Ddd.V007
         /// </summary>
         private decimal? _tableCSalarySum;
         [Caption("TABELA C: Skupaj - Izplačana plača zaposlenega", 0, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.WholeNumber)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 7)]
         public decimal? TableCSalarySum
         {
@@ -211,7 +211,7 @@ namespace Quataza.Classes.Ddd.V007
         /// </summary>
         private decimal? _tableCFortyFivePerSalarySum;
         [Caption("TABELA C: Skupaj - 45 odstotkov izplačane plače zaposlenega", 0, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.WholeNumber)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 8)]
         public decimal? TableCFortyFivePerSalarySum
         {
@@ -286,7 +286,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             [Caption("2", 0, ShortCut = true)]
             [Caption("Ime in priimek", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, ValidateCalculation = false, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, ValidateCalculation = false, Required = true)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -351,7 +351,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("5", 0, ShortCut = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 3)]
             public DateTime? EmploymentDate
             {
@@ -373,7 +373,7 @@ namespace Quataza.Classes.Ddd.V007
             private decimal? _salary;
             [Caption("6", 0, ShortCut = true)]
             [Caption("Izplačana plača zaposlenega", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.WholeNumber)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public decimal? Salary
             {
@@ -398,7 +398,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("7", 2, ShortCut = true)]
             [Caption("7 = 6 * 0,5", 0)]
             [Caption("50% izplačane plače", 1, ShortDoc = true,Doc = true)]
-            [Format(FormatTypeEnum.WholeNumber)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 5)]
             public decimal? FifthyPerSalary
             {
@@ -423,7 +423,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("8", 2, ShortCut = true)]
             [Caption("8 = 6 * 0,7", 0)]
             [Caption("70% izplačane plače", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.WholeNumber)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 6)]
             public decimal? SeventyPerSalary
             {
@@ -487,7 +487,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             [Caption("2", 0, ShortCut = true)]
             [Caption("Ime in priimek", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, ValidateCalculation = false, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, ValidateCalculation = false, Required = true)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -528,7 +528,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("4", 0, ShortCut = true)]
             [Caption("Št. mes. izvajanja prakt. dela", 2, ShortDoc = true)]
             [Caption("Število mesecev izvajanja praktičnega dela", 1, Doc = true)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 2)]
             public int? NumberOfMonths
             {
@@ -549,7 +549,7 @@ namespace Quataza.Classes.Ddd.V007
             private decimal? _salary;
             [Caption("5", 0, ShortCut = true)]
             [Caption("Višina plačila", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.WholeNumber)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public decimal? Salary
             {
@@ -575,7 +575,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("6", 0, ShortCut = true)]
             [Caption("20% povp. plače zap. v Slo. * št. mes.", 2, ShortDoc = true)]
             [Caption("20% povprečne mesečne plače zaposlenih v Sloveniji * št. mesecev iz stolpca 4", 1, Doc = true)]
-            [Format(FormatTypeEnum.WholeNumber)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public decimal? MaxRelief
             {
@@ -600,7 +600,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("7", 0, ShortCut = true)]
             [Caption("Min. od  5 in 6 stolpca", 2, ShortDoc = true)]
             [Caption("Nižji znesek od zneskov iz stolpca 5 in 6", 1, Doc = true)]
-            [Format(FormatTypeEnum.WholeNumber)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 5)]
             public decimal? MinimumOf5And6
             {
@@ -641,7 +641,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             [Caption("2", 0, ShortCut = true)]
             [Caption("Ime in priimek", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -705,7 +705,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("5", 0, ShortCut = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 3)]
             public DateTime? EmploymentDate
             {
@@ -729,7 +729,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             [Caption("6", 0, ShortCut = true)]
             [Caption("Izplačana plača zaposlenega", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.WholeNumber)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public decimal? Salary
             {
@@ -755,7 +755,7 @@ namespace Quataza.Classes.Ddd.V007
             [Caption("45% izpl. plače", 2, ShortDoc = true)]
             [Caption("7 = 6 * 0,45", 0)]
             [Caption("45 odstotkov izplačane plače zaposlenega.", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.WholeNumber)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 5)]
             public decimal? FortyFivePerSalary
             {

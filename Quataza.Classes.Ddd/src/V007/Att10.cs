@@ -526,7 +526,7 @@ namespace Quataza.Classes.Ddd.V007
                 [Caption("Davčno obdobje", 0)]
                 [Caption("1", 1)]
                 [Caption("Od", 2)]
-                [Caption("Obdobje od", 3, ShortDoc = true, Doc = true), Format(FormatTypeEnum.DateTime)]
+                [Caption("Obdobje od", 3, ShortDoc = true, Doc = true), Format(FormatTypeEnum.DateWithoutTime)]
                 public DateTime? PeriodStart
                 {
                     get { return _periodStart; }
@@ -548,7 +548,7 @@ namespace Quataza.Classes.Ddd.V007
                 private DateTime? _periodEnd;
 
                 [XmlElement(Order = 1)]
-                [Caption("Do", 0), Format(FormatTypeEnum.DateTime), Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
+                [Caption("Do", 0), Format(FormatTypeEnum.DateWithoutTime), Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
                 public DateTime? PeriodEnd
                 {
                     get { return _periodEnd; }

@@ -435,7 +435,7 @@ public class Att11 : AttachmentBaseClass
       /// Rates use the Percent format, yet the setter still routes them through RoundUp like the
       /// amounts.
       /// </summary>
-      [Format(FormatTypeEnum.Percent)]
+      [Format(FormatTypeEnum.PositivePercent)]
       [XmlElement(Order = 2)]
       [Caption("4", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Stopnja davka", 1, Doc = true)]
@@ -484,7 +484,7 @@ public class Att11 : AttachmentBaseClass
       /// at that rate.
       /// </summary>
       [XmlElement(Order = 4)]
-      [Format(FormatTypeEnum.Percent)]
+      [Format(FormatTypeEnum.PositivePercent)]
       [Caption("6", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
       public decimal? E40
@@ -706,7 +706,7 @@ public class Att11 : AttachmentBaseClass
       /// OnPropertyChanging accepts, and the order against PeriodEnd is not checked here.
       /// </summary>
       [XmlElement(Order = 0)]
-      [Format(FormatTypeEnum.Date, Required = true)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
       [Caption("1", 0)]
       [Caption("Ponovni preračun za obdobje od", 3)]
       [Caption("Od", 1)]
@@ -728,7 +728,7 @@ public class Att11 : AttachmentBaseClass
       }
 
       [XmlElement(Order = 1)]
-      [Format(FormatTypeEnum.Date, Required = true)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
       [Caption("Do", 0)]
       [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
       public DateTime? PeriodEnd

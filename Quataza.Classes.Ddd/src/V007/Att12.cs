@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddd.V007
       /// OnPropertyChanging accepts, without comparing it to PeriodEnd.
       /// </summary>
       [XmlElement(Order = 0)]
-      [Format(FormatTypeEnum.Date, Required = true)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
       [Caption("1", 0)]      
       [Caption("Od", 2)]
       [Caption("Obodbje od", 3, ShortDoc = true, Doc = true)]
@@ -165,7 +165,7 @@ namespace Quataza.Classes.Ddd.V007
       }
 
       [XmlElement(Order = 1)]
-      [Format(FormatTypeEnum.Date, Required = true)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
       [Caption("Do", 0)]
       [Caption("Obodbje do", 2, ShortDoc = true, Doc = true)]
       public DateTime? PeriodEnd

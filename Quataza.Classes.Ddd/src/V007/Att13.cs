@@ -78,7 +78,7 @@ namespace Quataza.Classes.Ddd.V007
 	    [Caption(@"1.", ShortCut = true)]
 	    [Caption(@"Ime in priimek", 1, Doc = true, ShortDoc = true)]
          [XmlElement(Order = 0)]
-	    [Format( FormatTypeEnum.text, Required = true, MinChars = 1, MaxChars = 50, ValidateCalculation = false)]
+	    [Format( FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 50, ValidateCalculation = false)]
 	    	public  string NameSurname { get {return this._nameSurname;} set { if (OnPropertyChanging("NameSurname", this._nameSurname, value)) { this._nameSurname = value; OnPropertyChanged("NameSurname"); } } }
 	     /// <summary>
 	     /// The year is nullable, so an unfilled year stays null rather than becoming 0.
@@ -87,14 +87,14 @@ namespace Quataza.Classes.Ddd.V007
 	    [Caption(@"2.", ShortCut = true, ShortDoc = true)]
 	    [Caption(@"Leto rojstva", 1, Doc = true)]
          [XmlElement(Order = 1)]
-	    [Format( FormatTypeEnum.year )]
+	    [Format( FormatTypeEnum.Int )]
 	    	public  int? YearOfBirth { get {return this._yearOfBirth;} set { if (OnPropertyChanging("YearOfBirth", this._yearOfBirth, value)) { this._yearOfBirth = value; OnPropertyChanged("YearOfBirth"); } } }
 	     /// <summary>
 	     /// The tax number is kept as a string, so any leading zeros survive. Format taxNo applies
 	     /// the tax-number rule to it.
 	     /// </summary>
 	     private string _taxNo;
-	    [Format( FormatTypeEnum.taxNo )]
+	    [Format( FormatTypeEnum.TaxNo )]
 	    [Caption(@"3", ShortCut = true)]
          [XmlElement(Order = 2)]
 	    [Caption(@"Davčna številka", 1, Doc = true, ShortDoc = true)]
@@ -117,13 +117,13 @@ namespace Quataza.Classes.Ddd.V007
 	    [Caption(@"5.", ShortCut = true, ShortDoc = true)]
 	    [Caption(@"Vzdrževan od meseca", 1, Doc = true)]
          [XmlElement(Order = 4)]
-	    [Format( FormatTypeEnum.year )]
+	    [Format( FormatTypeEnum.Int )]
 	    	public  int? SupportFromMonth { get {return this._supportFromMonth;} set { if (OnPropertyChanging("SupportFromMonth", this._supportFromMonth, value)) { this._supportFromMonth = value; OnPropertyChanged("SupportFromMonth"); } } }
 	     private int? _supportToMonth;
 	    [Caption(@"6.", ShortCut = true, ShortDoc = true)]
 	    [Caption(@"Vzdrževan do meseca", 1, Doc = true)]
          [XmlElement(Order = 5)]
-	    [Format( FormatTypeEnum.year )]
+	    [Format( FormatTypeEnum.Int )]
 	    	public  int? SupportToMonth { get {return this._supportToMonth;} set { if (OnPropertyChanging("SupportToMonth", this._supportToMonth, value)) { this._supportToMonth = value; OnPropertyChanged("SupportToMonth"); } } }
 		} // class RowData
 
@@ -249,11 +249,11 @@ namespace Quataza.Classes.Ddd.V007
 	     private string _nameSurname;
 	    [Caption(@"Ime in priimek", 1, Doc = true, ShortDoc = true)]
          [XmlElement(Order = 0)]
-	    [Format( FormatTypeEnum.text, Required = true, MinChars = 1, MaxChars = 50, ValidateCalculation = false)]
+	    [Format( FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 50, ValidateCalculation = false)]
 	    [Caption(@"1.", ShortCut = true)]
 	    	public  string NameSurname { get {return this._nameSurname;} set { if (OnPropertyChanging("NameSurname", this._nameSurname, value)) { this._nameSurname = value; OnPropertyChanged("NameSurname"); } } }
 	     private string _taxNo;
-	    [Format( FormatTypeEnum.taxNo )]
+	    [Format( FormatTypeEnum.TaxNo )]
 	    [Caption(@"2", ShortCut = true)]
          [XmlElement(Order = 1)]
 	    [Caption(@"Davčna številka", 1, Doc = true, ShortDoc = true)]
@@ -280,7 +280,7 @@ namespace Quataza.Classes.Ddd.V007
 	     /// base.
 	     /// </summary>
 	     private decimal? _e10;
-	    [Format( FormatTypeEnum.amount )]
+	    [Format( FormatTypeEnum.Currency )]
 	    [Caption(@"1", 0)]
          [XmlElement(Order = 0)]
 	    [Caption(@"Osnova za akontacijo dohodnine", 1, ShortDoc = true)]
@@ -289,13 +289,13 @@ namespace Quataza.Classes.Ddd.V007
 	     private decimal? _e20;
 	    [Caption(@"1.1", 0)]
          [XmlElement(Order = 1)]
-	    [Format( FormatTypeEnum.amount )]
+	    [Format( FormatTypeEnum.Currency )]
 	    [Caption(@"Osnova iz kmetijske dejavnosti", 1, ShortDoc = true)]
 	    [Caption(@"Osnova, ki se nanaša na kmetijsko, gozdarsko in dopolnilno dejavnost", 2, Doc = true)]
 	    	public  decimal? E20 { get {return this._e20; } set { value = RoundUp(value, "E20"); if (OnPropertyChanging("E20", this._e20, value)) { this._e20 = value; OnPropertyChanged("E20"); } } }
 	     private decimal? _e30;
 	    [Caption(@"1.2", 0)]
-	    [Format( FormatTypeEnum.amount )]
+	    [Format( FormatTypeEnum.Currency )]
 	    [Caption(@"Osnova, ki se nanaša na drugo dejavnost", 1, Doc = true, ShortDoc = true)]
          [XmlElement(Order = 2)]
 	    	public  decimal? E30 { get {return this._e30; } set { value = RoundUp(value, "E30"); if (OnPropertyChanging("E30", this._e30, value)) { this._e30 = value; OnPropertyChanged("E30"); } } }
@@ -307,7 +307,7 @@ namespace Quataza.Classes.Ddd.V007
 	    [Caption(@"2", 0)]
 	    [Caption(@"Sorazmerni del davčne osnove", 1, ShortDoc = true)]
 	    [Caption(@"Sorazmerni del davčne osnove (zap. št. 1.1/ štev. članov kmečkega gospodinjstva iz Tabele A)", 2, Doc = true)]
-	    [Format( FormatTypeEnum.amount )]
+	    [Format( FormatTypeEnum.Currency )]
          [XmlElement(Order = 3)]
 	    	public  decimal? E40 { get {return this._e40; } set { value = RoundUp(value, "E40"); if (OnPropertyChanging("E40", this._e40, value)) { this._e40 = value; OnPropertyChanged("E40"); } } }
 	     /// <summary>
@@ -316,7 +316,7 @@ namespace Quataza.Classes.Ddd.V007
 	     /// </summary>
 	     private decimal? _e50;
 	    [Caption(@"Akontacija za izračun povprečne stopnje", 1, ShortDoc = true)]
-	    [Format( FormatTypeEnum.amount )]
+	    [Format( FormatTypeEnum.Currency )]
 	    [Caption(@"3", 0)]
          [XmlElement(Order = 4)]
 	    [Caption(@"Znesek akontacije dohodnine za izračun povprečne stopnje (( zap. št. 1.2 + zap. št. 2) * usklajena lestvica iz 122. člena ZDoh-2)", 2, Doc = true)]
@@ -327,7 +327,7 @@ namespace Quataza.Classes.Ddd.V007
 	     /// RoundUp call as the money fields, with its own name passed in.
 	     /// </summary>
 	     private decimal? _averageDegree;
-	    [Format( FormatTypeEnum.amount )]
+	    [Format( FormatTypeEnum.Currency )]
          [XmlElement(Order = 5)]
 	    [Caption(@"Povprečna stopnja akontacije dohodnine v % (zap. št. 3/(zap. št. 1.2 + zap. št. 2))*100", 2, Doc = true)]
 	    [Caption(@"4", 0)]

@@ -667,7 +667,7 @@ namespace Quataza.Classes.Ddd.V007 {
     [Caption("RAZLIKA med podatkoma v  zap. št. 12 in zap. št. 17 stolpca 4", 1, Doc = true)]
     [Caption("18", 0, ShortCut = true)]
     [Caption("vrstica 18", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Money)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E180 {
       // Unlike the row cells, this is a bare decimal? that skips RoundUp and keeps whatever
       // precision the caller supplies. The caption defines it as column 4 of row 12 less that of
@@ -698,7 +698,7 @@ namespace Quataza.Classes.Ddd.V007 {
     [Caption("Poštena vrednost / primerljiva tržna cena", 1, Doc = true)]
     [Caption("Poštena vrednost", 0, ShortCut = true)]
     [Caption("2", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Money)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? FairValue {
       // Returns the value stored by the setter, which has already passed through RoundUp, or null
       // when the cell is empty.
@@ -722,7 +722,7 @@ namespace Quataza.Classes.Ddd.V007 {
     [Caption("Davčna vrednost", 1, Doc = true)]
     [Caption("Davčna vrednost", 0, ShortCut = true)]
     [Caption("3", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Money)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? TaxValue {
       get { return _taxValue; }
       set {
@@ -744,7 +744,7 @@ namespace Quataza.Classes.Ddd.V007 {
     [Caption("Rezerva/izguba", 0, ShortCut = true)]
     [Caption("4 (2-3)", 2, ShortDoc = true)]
     [Caption("Znesek skrite rezerve oziroma skrite izgube", 3)]
-    [Format(FormatTypeEnum.Money)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? ReserveLoss {
       // The short caption labels this column "4 (2-3)", yet nothing derives it. With FairValue
       // 1000 and TaxValue 600, this cell stays null until a caller stores 400.
@@ -916,7 +916,7 @@ namespace Quataza.Classes.Ddd.V007 {
     [Caption("RAZLIKA med podatkoma v  zap. št. 18 TABELE A in  zap. št. 8 TABELE B stolpca 4", 1, Doc = true)]
     [Caption("9", 0, ShortCut = true)]
     [Caption("tabela B, vrstica 9", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Money)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E90 {
       // The caption defines this as table A row 18 less row 8 of this table in column 4: for
       // example, 250 and 100 give 150. The two tables are separate objects with no link between
@@ -937,7 +937,7 @@ namespace Quataza.Classes.Ddd.V007 {
     [Caption("Znesek izkoriščenih olajšav iz naslova investiranja v opremo in neopredmetena dolgoročna sredstva po 1.1.2008 (prvi odstavek 66.a člena ZDoh-2), za katera ob prenehanju še ni potekel rok treh let od dne vlaganja", 1, Doc = true)]
     [Caption("1", 0, ShortCut = true)]
     [Caption("vrstica 1", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Money)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E31 {
       // E31 to E33 continue the element order at 9 to 11, after E90, even though their short
       // captions restart at 1. Like E90, they are plain nullable amounts stored without rounding.
@@ -957,7 +957,7 @@ namespace Quataza.Classes.Ddd.V007 {
     [Caption("Znesek izkoriščenih olajšav iz naslova investiranja po 6. členu ZRPPR1015, za katera ob prenehanju še ni potekel rok petih let (za veliko podjetje) oziroma treh let (za srednje ali malo podjetje) po zaključku investicije", 1, Doc = true)]
     [Caption("2", 0, ShortCut = true)]
     [Caption("vrstica 2", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Money)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E32 {
       // Null leaves this relief amount empty. Any other value is stored exactly as passed.
       get { return _e32; }
@@ -977,7 +977,7 @@ namespace Quataza.Classes.Ddd.V007 {
     [Caption("Znesek neporabljenih rezervacij", 1, Doc = true)]
     [Caption("3", 0, ShortCut = true)]
     [Caption("vrstica 3", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Money)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E33 {
       // The amount of unused provisions, null until filled and stored unchanged.
       get { return _e33; }
@@ -1002,7 +1002,7 @@ namespace Quataza.Classes.Ddd.V007 {
     /// </summary>
     [XmlElement(Order = 0)]
     [Caption("Nominalna vrednost lastniškega deleža v pravni osebi, pridobljena s statusnim preoblikovanjem ", 1, Doc = true)]
-    [Format(FormatTypeEnum.Money)]
+    [Format(FormatTypeEnum.Currency)]
     [Caption("1", 0, ShortCut = true, ShortDoc = true)]
     public decimal? E10 {
       // Table14aCData holds this one amount, the nominal value of the share obtained through the
@@ -1031,7 +1031,7 @@ namespace Quataza.Classes.Ddd.V007 {
     [XmlElement(Order = 0)]
     [Caption("Naziv:", 0, ShortDoc = true, Doc = true)]
     [Caption("Ime in Priimek:",1)]
-    [Format(FormatTypeEnum.AnyString)]
+    [Format(FormatTypeEnum.String)]
     public string Name {
       // TransferData describes one successor. Its three strings start null and are stored as
       // given, with no trimming or length check in this class.
@@ -1049,7 +1049,7 @@ namespace Quataza.Classes.Ddd.V007 {
     /// </summary>
     [XmlElement(Order = 1)]
     [Caption("Naslov:", 0, ShortDoc = true, Doc = true)]
-    [Format(FormatTypeEnum.AnyString)]
+    [Format(FormatTypeEnum.String)]
     public string Address {
       // The address is one free-text string; no parts of it are split out.
       get { return _address; }
@@ -1066,7 +1066,7 @@ namespace Quataza.Classes.Ddd.V007 {
     /// </summary>
     [XmlElement(Order = 2)]
     [Caption("Davčna številka:", 0, ShortDoc = true, Doc = true)]
-    [Format(FormatTypeEnum.TaxNumber)]
+    [Format(FormatTypeEnum.TaxNo)]
     public string TaxNumber {
       // The tax number is kept as a string, so leading zeros survive. Its Format attribute marks
       // it for code that reads formats, but the setter itself checks nothing.

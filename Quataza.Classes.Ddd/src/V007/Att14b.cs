@@ -131,7 +131,7 @@ namespace Quataza.Classes.Ddd.V007 {
             private DateTime? _dateOfDeath;
             [Caption("dne", 1)]
             [Caption("Datum smrti", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 3)]
             public DateTime? DateOfDeath
             {
@@ -179,7 +179,7 @@ namespace Quataza.Classes.Ddd.V007 {
         {
             private string _name;
             [Caption("Ime in Priimek:", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 0)]
             public string Name
             {
@@ -196,7 +196,7 @@ namespace Quataza.Classes.Ddd.V007 {
 
             private string _address;
             [Caption("Naslov:", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [XmlElement(Order = 1)]
             public string Address
             {
@@ -213,7 +213,7 @@ namespace Quataza.Classes.Ddd.V007 {
 
             private string _taxNumber;
             [Caption("Davčna številka:", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.TaxNumber)]
+            [Format(FormatTypeEnum.TaxNo)]
             [XmlElement(Order = 2)]
             public string TaxNumber
             {
@@ -274,7 +274,7 @@ namespace Quataza.Classes.Ddd.V007 {
         {
             private decimal? _E10;
             [Caption("1", 0, ShortDoc = true, ShortCut = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 0)]
             [Caption("Neizkoriščena olajšava po 47. člen ZDoh-1 za prevzeta sredstva", 1, Doc = true)]
             public decimal? E10
@@ -297,7 +297,7 @@ namespace Quataza.Classes.Ddd.V007 {
 
             private decimal? _E20;
             [Caption("2", 0, ShortDoc = true, ShortCut = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 1)]
             [Caption("Neizkoriščena olajšava za vlaganja v raziskave in razvoj (1. stavek prvega odstavka 61. člena ZDoh-2)", 1, Doc = true)]
             public decimal? E20
@@ -316,7 +316,7 @@ namespace Quataza.Classes.Ddd.V007 {
             private decimal? _E30;
             [Caption("3", 0, ShortDoc = true, ShortCut = true)]
             [Caption("Neizkoriščena regijska olajšava za vlaganja v raziskave in razvoj (2. točka prvega odstavka 61. člena ZDoh-2)", 1, Doc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 2)]
             public decimal? E30
             {
@@ -337,7 +337,7 @@ namespace Quataza.Classes.Ddd.V007 {
             [Caption("4", 0, ShortDoc = true, ShortCut = true)]
             [XmlElement(Order = 3)]
             [Caption("Neizkoriščena olajšava za donacije po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena", 1, Doc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E40
             {
                 get { return _E40; }
@@ -357,7 +357,7 @@ namespace Quataza.Classes.Ddd.V007 {
             [Caption("5", 0, ShortDoc = true, ShortCut = true)]
             [Caption("Neizkoriščena olajšava za investiranje v opremo in neopredmetena dolgoročna sredstva po 1.1.2008 (prvi odstavek 66. a člena ZDoh-2))", 1, Doc = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E50
             {
                 get { return _E50; }
@@ -378,7 +378,7 @@ namespace Quataza.Classes.Ddd.V007 {
             /// </summary>
             private decimal? _SumI;
             [Caption("6", 0, ShortDoc = true, ShortCut = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             [Caption("SKUPAJ znesek prevzetih davčnih olajšav (1 do 5)", 1, Doc = true)]
             public decimal? SumI
@@ -435,7 +435,7 @@ namespace Quataza.Classes.Ddd.V007 {
             private int? _E10;
             [Caption("Število delavcev prevzetih od delodajalca – prenosnika podjetja", 1, Doc = true)]
             [Caption("1", 0, ShortDoc = true, ShortCut = true)]
-            [Format(FormatTypeEnum.PositiveInteger)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 0)]
             public int? E10
             {
@@ -452,7 +452,7 @@ namespace Quataza.Classes.Ddd.V007 {
             private int? _E20;
             [Caption("Število delavcev prevzetih od delodajalca – prenosnika podjetja, za katere je prenosnik že uveljavljal olajšavo za zaposlovanje po 61. a členu ZDoh-2", 1, Doc = true)]
             [Caption("2", 0, ShortDoc = true, ShortCut = true)]
-            [Format(FormatTypeEnum.PositiveInteger)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 1)]
             public int? E20
             {
@@ -474,7 +474,7 @@ namespace Quataza.Classes.Ddd.V007 {
             private int? _E30;
             [Caption("Skupno število mesecev (največ 24 za posameznega delavca) za katere je prenosnik že uveljavljal ali bi lahko uveljavljal olajšavo za zaposlovanje svojih delavcev po 61. a členu ZDoh-2", 1, Doc = true)]
             [Caption("3", 0, ShortDoc = true, ShortCut = true)]
-            [Format(FormatTypeEnum.PositiveInteger)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 2)]
             public int? E30
             {
@@ -491,7 +491,7 @@ namespace Quataza.Classes.Ddd.V007 {
             private int? _E40;
             [Caption("Skupno število mesecev (največ 24 za posameznega delavca) za katere se še lahko uveljavlja olajšava za zaposlovanje prevzetih delavcev po 61. a členu ZDoh-2", 1, Doc = true)]
             [Caption("4", 0, ShortDoc = true, ShortCut = true)]
-            [Format(FormatTypeEnum.PositiveInteger)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 3)]
             public int? E40
             {
@@ -512,7 +512,7 @@ namespace Quataza.Classes.Ddd.V007 {
 
             [Caption("Vrednost prevzetih neporabljenih rezervacij v eurih", 1, Doc = true)]
             [Caption("5", 0, ShortDoc = true, ShortCut = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? E50
             {

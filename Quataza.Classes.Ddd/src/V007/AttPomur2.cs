@@ -50,7 +50,7 @@ namespace Quataza.Classes.Ddd.V007 {
 			, CaptionAttribute("2", 0, ShortCut = true)
 			, CaptionAttribute("Skupaj - Znesek investicije v davčnem obdobju", 1, Doc = true)
 			, CaptionAttribute("Skupaj stolpec 2.", 2, ShortDoc = true)
-			, FormatAttribute(FormatTypeEnum.Number02m)
+			, FormatAttribute(FormatTypeEnum.Currency)
 		]
 		public decimal? E20Sum { get { return _e20Sum; } set { value = RoundUp(value, "E20Sum"); if (OnPropertyChanging("E20Sum", _e20Sum, value)) { _e20Sum = value; OnPropertyChanged("E20Sum"); } } }
 
@@ -64,7 +64,7 @@ namespace Quataza.Classes.Ddd.V007 {
 			, CaptionAttribute("3", 0, ShortCut = true)
 			, CaptionAttribute("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)
 			, CaptionAttribute("Skupaj stolpec 3.", 2, ShortDoc = true)
-			, FormatAttribute(FormatTypeEnum.Number02m)
+			, FormatAttribute(FormatTypeEnum.Currency)
 		]
 		public decimal? E30Sum { get { return _e30Sum; } set { value = RoundUp(value, "E30Sum"); if (OnPropertyChanging("E30Sum", _e30Sum, value)) { _e30Sum = value; OnPropertyChanged("E30Sum"); } } }
 
@@ -76,7 +76,7 @@ namespace Quataza.Classes.Ddd.V007 {
 			, CaptionAttribute("4", 0, ShortCut = true)
 			, CaptionAttribute("Skupaj - Koriščenje dačne olajšave", 1, Doc = true)
 			, CaptionAttribute("Skupaj stolpec 4.", 2, ShortDoc = true)
-			, FormatAttribute(FormatTypeEnum.Number02m)
+			, FormatAttribute(FormatTypeEnum.Currency)
 		]
 		public decimal? E40Sum { get { return _e40Sum; } set { value = RoundUp(value, "E40Sum"); if (OnPropertyChanging("E40Sum", _e40Sum, value)) { _e40Sum = value; OnPropertyChanged("E40Sum"); } } }
 
@@ -97,15 +97,15 @@ namespace Quataza.Classes.Ddd.V007 {
 			private decimal? _e20;
 			[CaptionAttribute("2", 0, ShortCut = true, ShortDoc = true)
 				, CaptionAttribute("Znesek investicije v davčnem obdobju", 1, Doc = true)
-				, XmlElement(Order = 2), FormatAttribute(FormatTypeEnum.Number02m)]
+				, XmlElement(Order = 2), FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E20 { get { return _e20; } set { value = RoundUp(value, "E20"); if (OnPropertyChanging("E20", _e20, value)) { _e20 = value; OnPropertyChanged("E20"); } } }
 
 			private decimal? _e30;
-			[XmlElement(Order = 3), CaptionAttribute("3", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true), FormatAttribute(FormatTypeEnum.Number02m)]
+			[XmlElement(Order = 3), CaptionAttribute("3", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true), FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E30 { get { return _e30; } set { value = RoundUp(value, "E30"); if (OnPropertyChanging("E30", _e30, value)) { _e30 = value; OnPropertyChanged("E30"); } } }
 
 			private decimal? _e40;
-			[XmlElement(Order = 4), CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Znesek koriščenja davčne olajšave", 1, Doc = true), FormatAttribute(FormatTypeEnum.Number02m)]
+			[XmlElement(Order = 4), CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Znesek koriščenja davčne olajšave", 1, Doc = true), FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E40 { get { return _e40; } set { value = RoundUp(value, "E40"); if (OnPropertyChanging("E40", _e40, value)) { _e40 = value; OnPropertyChanged("E40"); } } }
 		}
 

@@ -46,7 +46,7 @@ namespace Quataza.Classes.Ddd.V007 {
 
         /// Za obdobje od od
         [Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 1)]
         [Caption("Za obdobje od:", 0)]
         public DateTime? PeriodStart {
@@ -65,7 +65,7 @@ namespace Quataza.Classes.Ddd.V007 {
 
         /// za obdobje do do
         [Caption("do", 0)]
-        [Format(FormatTypeEnum.Date, Required = false), Caption("Obdobje do:", 1, Doc = true, ShortDoc = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false), Caption("Obdobje do:", 1, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 2)]
         public DateTime? PeriodEnd {
             get { return _periodEnd; }
@@ -84,7 +84,7 @@ namespace Quataza.Classes.Ddd.V007 {
 
         /// rok za obračun
         [Caption("Rok za predložitev obračuna je potekel:", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 3)]
         public DateTime? Deadline {
             get { return _deadline; }
@@ -114,7 +114,7 @@ namespace Quataza.Classes.Ddd.V007 {
         private bool _wasReceived = false;
 
         /// Datum predložitve obračuna 
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [Caption("Obračun je bil predložen dne:", 0, Doc = true, ShortDoc = true)]
         [Caption("je bil predložen dne:", 1)]
         [XmlElement(Order = 5)]
@@ -134,7 +134,7 @@ namespace Quataza.Classes.Ddd.V007 {
         /// Rok placila
         [Caption("(če bi bil obračun vložen zadnji dan roka).", 3)]
         [Caption("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel (če bi bil obračun vložen zadnji dan roka) dne:", 2, Doc = true, ShortDoc = true)]
-        [XmlElement(Order = 6), Format(FormatTypeEnum.Date, Required = false)]
+        [XmlElement(Order = 6), Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [Caption("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel dne:", 1)]
         [Caption("Rok za plačilo oziroma vračilo davka po tem obračunu je potekel dne:", 0)]
         public DateTime? DueDate {
@@ -170,7 +170,7 @@ namespace Quataza.Classes.Ddd.V007 {
 
         /// Datum po 38 členu
         [XmlElement(Order = 8)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [Caption("Obračun na podlagi samoprijave je predložen dne:", 0, Doc = true, ShortDoc = true)]
         public DateTime? SelfReportDate {
             get { return _selfReportDate; }
@@ -186,7 +186,7 @@ namespace Quataza.Classes.Ddd.V007 {
         /// Datum plačila
         [XmlElement(Order = 9)]
         [Caption("Obveznost je plačana dne:", 0, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         public DateTime? PaymentDate {
             get { return _paymentDate; }
             set {

@@ -149,7 +149,7 @@ namespace Quataza.Classes.Ddd.V007 {
         public class RowData : BaseClass {
 
             /// Besedilo
-            [Format(FormatTypeEnum.Text, Required = true, MinChars = 1, MaxChars = 23)]
+            [Format(FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 23)]
             [Caption("Ime in priimek brezposelnega delavca", 1, Doc = true, ShortDoc = true)]
             [Caption("2", 0, ShortCut = true)]
             [XmlElement(Order = 0)]
@@ -188,7 +188,7 @@ namespace Quataza.Classes.Ddd.V007 {
             /// Besedilo
             [Caption("EMŠO", 1, Doc = true, ShortDoc = true)]
             [Caption("4", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Text, Required = true)]
+            [Format(FormatTypeEnum.String, Required = true)]
             [XmlElement(Order = 2)]
             public string Emso {
                 // EMŠO is required plain text, and unlike NameSurname its Format attribute sets no
@@ -346,7 +346,7 @@ namespace Quataza.Classes.Ddd.V007 {
             [XmlElement(Order = 10)]
             [Caption("6", 0, ShortCut = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
-            [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true), Format(FormatTypeEnum.Date)]
+            [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true), Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? EmploymentDate {
                 // Nullable, so a row can exist without an employment date until one is set.
                 get { return _employmentDate; }

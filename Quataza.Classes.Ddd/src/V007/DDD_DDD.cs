@@ -40,7 +40,7 @@ namespace Quataza.Classes.Ddd.V007
         /// still accept null. The Order 0 caption "Za obdobje od" is the form label, and it is
         /// completed by PeriodEnd's Order 0 caption "do", so the two read as one phrase.
         /// </summary>
-        [FormatAttribute(FormatTypeEnum.Date, Required = true)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
         [CaptionAttribute("Za obdobje od", Order = 0)]
         [CaptionAttribute("Obdobje od", Doc = true, ShortDoc = true, Order = 1)]
         [XmlElement(Order = 0)]
@@ -59,7 +59,7 @@ namespace Quataza.Classes.Ddd.V007
         /// serialiser orders these elements by these numbers, not by where the properties appear in
         /// the source.
         /// </summary>
-        [FormatAttribute(FormatTypeEnum.Date, Required = true)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
         [CaptionAttribute("do", Order = 0)]
         [CaptionAttribute("Obdobje do", Doc = true, ShortDoc = true, Order = 1)]
         [XmlElement(Order = 1)]
@@ -83,7 +83,7 @@ namespace Quataza.Classes.Ddd.V007
         /// writes that object's own members as child elements. Order 2 places this block after the
         /// two period dates.
         /// </summary>
-        [Format(FormatTypeEnum.Base64String, Required = true)]
+        [Format(FormatTypeEnum.Object, Required = true)]
         [XmlElement(Order = 2)]
         public TaxSubjectExtData TaxSubjectExt
         {
@@ -196,7 +196,7 @@ namespace Quataza.Classes.Ddd.V007
         /// linked, so an amount stays stored even when the flag is false.
         /// </summary>
         private decimal? _socialSecurityType1Amount;
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("(obračunani znesek prispevkov za socialno varnost v tem poslovnem letu),")]
         [CaptionAttribute("Socialno zavarovanje iz naslova opravljanja dejavnosti - obračunani znesek prispevkov za socialno varnost v tem poslovnem letu", Doc = true, Order = 1)]
         [CaptionAttribute("Soc.z.iz dej.-znes.prisp.", ShortDoc = true, Order = 2)]
@@ -281,7 +281,7 @@ namespace Quataza.Classes.Ddd.V007
         /// The unflagged caption is the sentence fragment shown before the amount, and the Order 3
         /// caption is a shorter label placed next to the country box.
         /// </summary>
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("višina prispevkov je v tem poslovnem letu znašala ")]
         [CaptionAttribute("; višina prispevkov", Order = 3)]
         [CaptionAttribute("Obvezno socialno zavarovanje v skladu z drugim odstavkom 56. člena ZDoh-2 - višina prispevkov je v tem poslovnem letu", Doc = true, Order = 1)]
@@ -535,7 +535,7 @@ namespace Quataza.Classes.Ddd.V007
         /// A required Base64String like TaxSubjectExt. Element 23 places it after all declaration
         /// flags and before the first numbered line.
         /// </summary>
-        [FormatAttribute(FormatTypeEnum.Base64String, Required = true)]
+        [FormatAttribute(FormatTypeEnum.Object, Required = true)]
         [CaptionAttribute("OZNAKA VRSTE DAVČNEGA OBRAČUNA (USTREZNO OZNAČITE):", Doc = true, Order = 0)]
         [CaptionAttribute("Oznaka vrste davčnega obračuna", ShortDoc = true, Order = 1)]
         [XmlElement(Order = 23)]
@@ -570,7 +570,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E10  [V]
         private decimal? _e10;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("PRIHODKI, ugotovljeni po računovodskih predpisih, od tega:", Doc = true, Order = 1)]
         [CaptionAttribute("1.", ShortDoc = true, ShortCut = true, Order = 0)]
         [XmlElement(Order = 24)]
@@ -587,7 +587,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E20  [V]
         private decimal? _e20;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", Doc = true, Order = 1)]
         [CaptionAttribute("1.1", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 25)]
@@ -602,7 +602,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E30  [V]
         private decimal? _e30;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Popravek prihodkov na raven davčno priznanih – zmanjšanja (vsota 2.1 do 2.7)", Doc = true, Order = 1)]
         [CaptionAttribute("2.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 26)]
@@ -617,7 +617,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E40  [V]
         private decimal? _e40;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Izvzem prihodkov iz odprave ali porabe že obdavčenih ali delno obdavčenih rezervacij", Doc = true, Order = 1)]
         [CaptionAttribute("2.1", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 27)]
@@ -632,7 +632,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E50  [V]
         private decimal? _e50;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", Doc = true, Order = 1)]
         [CaptionAttribute("2.2", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 28)]
@@ -647,7 +647,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E60  [V]
         private decimal? _e60;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala", Doc = true, Order = 1)]
         [CaptionAttribute("2.3", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 29)]
@@ -662,7 +662,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E70  [V]
         private decimal? _e70;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Izvzem prihodkov, doseženih od dividend, obresti, prihodkov, doseženih na podlagi odsvojitve lastniških deležev, ali odsvojitve investicijskih kuponov", Doc = true, Order = 1)]
         [CaptionAttribute("2.4", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 30)]
@@ -677,7 +677,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E75  [V]
         private decimal? _e75;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Izvzem prihodkov, ki so v tekočem oz. so bili v preteklih davčnih obdobjih že vključeni v davčno osnovo, zaradi odprave dvojne obdavčitve", Doc = true, Order = 1)]
         [CaptionAttribute("2.5", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 31)]
@@ -692,7 +692,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E80  [V]
         private decimal? _e80;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov", Doc = true, Order = 1)]
         [CaptionAttribute("2.6", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 32)]
@@ -707,7 +707,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E83  [V]
         private decimal? _e83;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje prihodkov v primeru odtujitve prenesenih sredstev za neupoštevane izgube pri prenosu sredstev na novega zasebnika glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", Doc = true, Order = 1)]
         [CaptionAttribute("2.7", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 33)]
@@ -722,7 +722,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E90  [V]
         private decimal? _e90;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Popravek prihodkov na raven davčno priznanih – povečanja (vsota 3.1 do 3.5)", Doc = true, Order = 1)]
         [CaptionAttribute("3.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 34)]
@@ -737,7 +737,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E100  [V]
         private decimal? _e100;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami", Doc = true, Order = 1)]
         [CaptionAttribute("3.1", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 35)]
@@ -752,7 +752,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E110  [V]
         private decimal? _e110;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje prihodkov zaradi cen med povezanimi osebami rezidenti v skladu z določbami ZDDPO-2", Doc = true, Order = 1)]
         [CaptionAttribute("3.2", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 36)]
@@ -767,7 +767,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E115  [V]
         private decimal? _e115;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje prihodkov od obresti na dana posojila povezanim osebam nerezidentom", Doc = true, Order = 1)]
         [CaptionAttribute("3.3", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 37)]
@@ -782,7 +782,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E125  [V]
         private decimal? _e125;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom v skladu z določbami ZDDPO-2", Doc = true, Order = 1)]
         [CaptionAttribute("3.4", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 38)]
@@ -797,7 +797,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E127  [V]
         private decimal? _e127;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje prihodkov v primeru odtujitve prenesenih sredstev za neobdavčene zneske glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", Doc = true, Order = 1)]
         [CaptionAttribute("3.5", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 39)]
@@ -812,7 +812,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E130:R1  [V]
         private decimal? _e130;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", Doc = true, Order = 1)]
         [CaptionAttribute("4.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 40)]
@@ -827,7 +827,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E140  [V]
         private decimal? _e140;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("ODHODKI, ugotovljeni po računovodskih predpisih", Doc = true, Order = 1)]
         [CaptionAttribute("5.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 41)]
@@ -842,7 +842,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E150  [V]
         private decimal? _e150;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Popravek odhodkov na raven davčno priznanih – zmanjšanja (vsota 6.1 do 6.29)", Doc = true, Order = 1)]
         [CaptionAttribute("6.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 42)]
@@ -857,7 +857,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E160  {V}  
         private decimal? _e160;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami", Doc = true, Order = 1)]
         [CaptionAttribute("6.1", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 43)]
@@ -872,7 +872,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E170  [V]
         private decimal? _e170;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje odhodkov zaradi cen med povezanimi osebami rezidenti  v skladu z določbami ZDDPO-2", Doc = true, Order = 1)]
         [CaptionAttribute("6.2", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 44)]
@@ -887,7 +887,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E180  [V]
         private decimal? _e180;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb", Doc = true, Order = 1)]
         [CaptionAttribute("6.3", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 45)]
@@ -902,7 +902,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E193  [V]
         private decimal? _e193;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb rezidentov v skladu z določbami ZDDPO-2", Doc = true, Order = 1)]
         [CaptionAttribute("6.4", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 46)]
@@ -917,7 +917,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E196  [V]
         private decimal? _e196;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje odhodkov v znesku 50% oblikovanih rezervacij, ki niso davčno priznane", Doc = true, Order = 1)]
         [CaptionAttribute("6.5", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 47)]
@@ -932,7 +932,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E200  [V]
         private decimal? _e200;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje odhodkov za odhodke prevrednotenja terjatev (razen odhodkov prevrednotenja terjatev, ki se po računovodskih standardih prevrednotujejo zaradi spremembe valutnega tečaja), ki se po prvem odstavku  21. člena ZDDPO-2 ne priznajo", Doc = true, Order = 1)]
         [CaptionAttribute("6.6", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 48)]
@@ -947,7 +947,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E210  [V]
         private decimal? _e210;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Izvzem odhodkov, ki se nanašajo izvzete prihodke na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", Doc = true, Order = 1)]
         [CaptionAttribute("6.7", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 49)]
@@ -962,7 +962,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E220  [V]
         private decimal? _e220;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za pokrivanje izgub iz preteklih let. SRS 2006 ne omogočajo več pokrivanja poslovnih izgub preko odhodkov in s tem preko poslovnega izida", Doc = true, Order = 1)]
         [CaptionAttribute("6.8", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 50)]
@@ -977,7 +977,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E240  [V]
         private decimal? _e240;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za stroške, ki se nanašajo privatno življenje", Doc = true, Order = 1)]
         [CaptionAttribute("6.9", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 51)]
@@ -992,7 +992,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E250  [V]
         private decimal? _e250;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za stroške prisilne izterjave davkov ali drugih dajatev ", Doc = true, Order = 1)]
         [CaptionAttribute("6.10", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 52)]
@@ -1007,7 +1007,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E260  [V]
         private decimal? _e260;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za kazni, ki jih izreče pristojni organ", Doc = true, Order = 1)]
         [CaptionAttribute("6.11", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 53)]
@@ -1022,7 +1022,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E270  [V]
         private decimal? _e270;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za davke", Doc = true, Order = 1)]
         [CaptionAttribute("6.12", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 54)]
@@ -1037,7 +1037,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E280  [V]
         private decimal? _e280;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za obresti od nepravočasno plačanih davkov ali drugih dajatev ", Doc = true, Order = 1)]
         [CaptionAttribute("6.13", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 55)]
@@ -1052,7 +1052,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E290  [V]
         private decimal? _e290;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za obresti od posojil, prejetih od oseb, določenih v 8b. točki prvega odstavka 30. člena ZDDPO-2", Doc = true, Order = 1)]
         [CaptionAttribute("6.14", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 56)]
@@ -1067,7 +1067,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E300  [V]
         private decimal? _e300;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za podkupnine in druge oblike premoženjskih koristi", Doc = true, Order = 1)]
         [CaptionAttribute("6.15", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 57)]
@@ -1082,7 +1082,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E310  [V]
         private decimal? _e310;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za donacije", Doc = true, Order = 1)]
         [CaptionAttribute("6.16", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 58)]
@@ -1097,7 +1097,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E320  [V]
         private decimal? _e320;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Drugi odhodki, ki se ne priznajo v skladu z 29. členom ZDDPO-2", Doc = true, Order = 1)]
         [CaptionAttribute("6.17", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 59)]
@@ -1112,7 +1112,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E330  [V]
         private decimal? _e330;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance ", Doc = true, Order = 1)]
         [CaptionAttribute("6.18", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 60)]
@@ -1127,7 +1127,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E350  [V]
         private decimal? _e350;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za obračunano amortizacijo, ki presega amortizacijo, obračunano po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", Doc = true, Order = 1)]
         [CaptionAttribute("6.19", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 61)]
@@ -1142,7 +1142,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E370  [V]
         private decimal? _e370;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za amortizacijo opredmetenih osnovnih sredstev, katerih nabavna vrednost je bila predhodno odpisana in davčno priznana", Doc = true, Order = 1)]
         [CaptionAttribute("6.20", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 62)]
@@ -1157,7 +1157,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E380  [V]
         private decimal? _e380;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za nagrade vajencem, ki presegajo višino, določeno z zakonom", Doc = true, Order = 1)]
         [CaptionAttribute("6.21", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 63)]
@@ -1172,7 +1172,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E385  [V]
         private decimal? _e385;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za stroške, ki se nanašajo izključno na zavezanca", Doc = true, Order = 1)]
         [CaptionAttribute("6.22", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 64)]
@@ -1187,7 +1187,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E395  [V]
         private decimal? _e395;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Nepriznani odhodki za zagotavljanje bonitet in drugih izplačil v zvezi z zaposlitvijo zaposlenih pri zavezancu, če niso obdavčeni po Zakonu o dohodnini", Doc = true, Order = 1)]
         [CaptionAttribute("6.23", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 65)]
@@ -1202,7 +1202,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E400  [V]
         private decimal? _e400;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Odhodki, nastali v zvezi s prihodki iz zap. št. 2.4", Doc = true, Order = 1)]
         [CaptionAttribute("6.24", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 66)]
@@ -1217,7 +1217,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E410  [V]
         private decimal? _e410;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za davčne namene, in amortizacijo, obračunano za poslovne namene ", Doc = true, Order = 1)]
         [CaptionAttribute("6.25", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 67)]
@@ -1232,7 +1232,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E420  [V]
         private decimal? _e420;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Drugi nepriznani odhodki", Doc = true, Order = 1)]
         [CaptionAttribute("6.26", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 68)]
@@ -1247,7 +1247,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E422  [V]
         private decimal? _e422;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje odhodkov za odhodke, ki so že zniževali davčno osnovo v tekočem ali preteklih davčnih obdobjih", Doc = true, Order = 1)]
         [CaptionAttribute("6.27", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 69)]
@@ -1262,7 +1262,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E424  [V]
         private decimal? _e424;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje odhodkov za razliko v amortizaciji pri novem zasebniku glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", Doc = true, Order = 1)]
         [CaptionAttribute("6.28", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 70)]
@@ -1277,7 +1277,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E426  [V]
         private decimal? _e426;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje odhodkov v primeru odtujitve prenesenih sredstev za neobdavčene zneske glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", Doc = true, Order = 1)]
         [CaptionAttribute("6.29", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 71)]
@@ -1292,7 +1292,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E430  [V]
         private decimal? _e430;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Popravek odhodkov na raven davčno priznanih – povečanja (vsota 7.1 do 7.8)", Doc = true, Order = 1)]
         [CaptionAttribute("7.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 72)]
@@ -1307,7 +1307,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E440  [V]
         private decimal? _e440;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje odhodkov za porabo rezervacij, ki ob oblikovanju niso bile ali so bile delno priznane kot odhodek", Doc = true, Order = 1)]
         [CaptionAttribute("7.1", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 73)]
@@ -1322,7 +1322,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E450  [V]
         private decimal? _e450;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje odhodkov za odhodke prevrednotenja terjatev, ki se priznajo ob odpisu celote ali dela terjatev, ki niso bile poplačane oz. poravnane", Doc = true, Order = 1)]
         [CaptionAttribute("7.2", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 74)]
@@ -1337,7 +1337,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E455  [V]
         private decimal? _e455;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje odhodkov za odhodke prevrednotenja in odpise drugih sredstev, ki se priznajo ob prodaji oz. odtujitvi", Doc = true, Order = 1)]
         [CaptionAttribute("7.3", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 75)]
@@ -1352,7 +1352,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E480  [V]
         private decimal? _e480;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje odhodkov za razliko pri amortizaciji, do zneska, obračunanega po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", Doc = true, Order = 1)]
         [CaptionAttribute("7.4", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 76)]
@@ -1367,7 +1367,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E470  [V]
         private decimal? _e470;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje odhodkov za odpis do celotne nabavne vrednosti opredmetenih osnovnih sredstev ob prenosu v uporabo", Doc = true, Order = 1)]
         [CaptionAttribute("7.5", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 77)]
@@ -1382,7 +1382,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E490  [V]
         private decimal? _e490;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za poslovne namene, in amortizacijo, obračunano za davčne namene", Doc = true, Order = 1)]
         [CaptionAttribute("7.6", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 78)]
@@ -1397,7 +1397,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E493  [V]
         private decimal? _e493;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje odhodkov za razliko v amortizaciji pri novem zasebniku glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", Doc = true, Order = 1)]
         [CaptionAttribute("7.7", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 79)]
@@ -1412,7 +1412,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E496  [V]
         private decimal? _e496;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje odhodkov v primeru odtujitve prenesenih sredstev za neupoštevane izgube pri prenosu sredstev na novega zasebnika glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", Doc = true, Order = 1)]
         [CaptionAttribute("7.8", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 80)]
@@ -1427,7 +1427,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E500  [V]
         private decimal? _e500;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7)", Doc = true, Order = 1)]
         [CaptionAttribute("8.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 81)]
@@ -1442,7 +1442,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E510  [V]
         private decimal? _e510;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", Doc = true, Order = 1)]
         [CaptionAttribute("9.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 82)]
@@ -1457,7 +1457,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E520  [V]
         private decimal? _e520;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", Doc = true, Order = 1)]
         [CaptionAttribute("10.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 83)]
@@ -1472,7 +1472,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E530  [V]
         private decimal? _e530;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Sprememba davčne osnove zaradi prehoda na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih (11.1 - 11.2 + 11.3 - 11.4)", Doc = true, Order = 1)]
         [CaptionAttribute("11.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 84)]
@@ -1487,7 +1487,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E560  [V]
         private decimal? _e560;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", Doc = true, Order = 1)]
         [CaptionAttribute("11.1", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 85)]
@@ -1502,7 +1502,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E570  [V]
         private decimal? _e570;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", Doc = true, Order = 1)]
         [CaptionAttribute("11.2", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 86)]
@@ -1517,7 +1517,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E580  [V]
         private decimal? _e580;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo", Doc = true, Order = 1)]
         [CaptionAttribute("11.3", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 87)]
@@ -1532,7 +1532,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E583  [V]
         private decimal? _e583;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje davčne osnove za že obdavčene dolgoročne rezervacije za pokojnine, jubilejne nagrade in za odpravnine pri prehodu na nov način računovodenja", Doc = true, Order = 1)]
         [CaptionAttribute("11.4", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 88)]
@@ -1547,7 +1547,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E590  [V]
         private decimal? _e590;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje davčne osnove (vsota 12.1 do 12.3)", Doc = true, Order = 1)]
         [CaptionAttribute("12.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 89)]
@@ -1562,7 +1562,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E600  [V]
         private decimal? _e600;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Znesek izkoriščene davčne olajšave za investiranje zaradi prodaje ali odtujitve sredstva pred predpisanim rokom", Doc = true, Order = 1)]
         [CaptionAttribute("12.1", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 90)]
@@ -1577,7 +1577,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E610  [V]
         private decimal? _e610;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Znesek izkoriščene davčne olajšave za investiranje zaradi odsvojitve ali prenosa sredstva iz Pomurske regije oziroma iz problemskega območja z visoko brezposelnostjo pred predpisanim rokom", Doc = true, Order = 1)]
         [CaptionAttribute("12.2", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 91)]
@@ -1592,7 +1592,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E626  [V]
         private decimal? _e626;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje davčne osnove za predhodno davčno priznane odhodke iz oslabitve terjatev, zaradi neizpolnitve pogojev za odpis", Doc = true, Order = 1)]
         [CaptionAttribute("12.3", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 92)]
@@ -1607,7 +1607,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E630  [V]
         private decimal? _e630;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("DAVČNA OSNOVA (9 + 11 + 12) ali (11+12-10); če je > 0", Doc = true, Order = 1)]
         [CaptionAttribute("13.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 93)]
@@ -1622,7 +1622,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E640  [V]
         private decimal? _e640;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("DAVČNA IZGUBA (9 + 11 + 12) ali (11+12-10); če je < 0", Doc = true, Order = 1)]
         [CaptionAttribute("14.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 94)]
@@ -1637,7 +1637,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E650  [V]
         private decimal? _e650;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.16, vendar največ do višine davčne osnove iz zap. št. 13)", Doc = true, Order = 1)]
         [CaptionAttribute("15.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 95)]
@@ -1652,7 +1652,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E655  [V]
         private decimal? _e655;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Olajšava za investiranje po 66.a členu ZDoh-2", Doc = true, Order = 1)]
         [CaptionAttribute("15.1", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 96)]
@@ -1667,7 +1667,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E660  [V]
         private decimal? _e660;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Pokrivanje izgube", Doc = true, Order = 1)]
         [CaptionAttribute("15.2", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 97)]
@@ -1682,7 +1682,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E663  [V]
         private decimal? _e663;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", Doc = true, Order = 1)]
         [CaptionAttribute("15.3", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 98)]
@@ -1697,7 +1697,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E666  [V]
         private decimal? _e666;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Olajšava za vlaganja v raziskave in razvoj po 61. členu ZDoh-2", Doc = true, Order = 1)]
         [CaptionAttribute("15.4", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 99)]
@@ -1712,7 +1712,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E675  [V]
         private decimal? _e675;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje davčne osnove za preostanek neizkoriščenega dela regijske olajšave za vlaganja v raziskave in razvoj po 5. členu ZDoh-2J", Doc = true, Order = 1)]
         [CaptionAttribute("15.5", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 100)]
@@ -1727,7 +1727,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E700  [V]
         private decimal? _e700;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Olajšava za zaposlovanje invalidov", Doc = true, Order = 1)]
         [CaptionAttribute("15.6", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 101)]
@@ -1742,7 +1742,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E710  [V]
         private decimal? _e710;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Olajšava za zavezanca invalida", Doc = true, Order = 1)]
         [CaptionAttribute("15.7", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 102)]
@@ -1757,7 +1757,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E720  [V]
         private decimal? _e720;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Olajšava za izvajanje praktičnega dela v strokovnem izobraževanju", Doc = true, Order = 1)]
         [CaptionAttribute("15.8", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 103)]
@@ -1772,7 +1772,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E730  [V]
         private decimal? _e730;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Olajšava za prostovoljno dodatno pokojninsko zavarovanje", Doc = true, Order = 1)]
         [CaptionAttribute("15.9", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 104)]
@@ -1787,7 +1787,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E740  [V]
         private decimal? _e740;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Olajšava za donacije – izplačila za humanitarne, invalidske, socialno varstvene, dobrodelne, znanstvene, vzgojno-izobraževalne, zdravstvene, športne, ekološke in religiozne namene", Doc = true, Order = 1)]
         [CaptionAttribute("15.10", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 105)]
@@ -1802,7 +1802,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E745  [V]
         private decimal? _e745;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Olajšava za donacije – izplačila za kulturne namene in izplačila prostovoljnim društvom, ustanovljenim za varstvo pred naravnimi in drugimi nesrečami", Doc = true, Order = 1)]
         [CaptionAttribute("15.11", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 106)]
@@ -1817,7 +1817,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E750  [V]
         private decimal? _e750;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Izplačila političnim strankam", Doc = true, Order = 1)]
         [CaptionAttribute("15.12", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 107)]
@@ -1832,7 +1832,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E760  [V]
         private decimal? _e760;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Posebna osebna olajšava", Doc = true, Order = 1)]
         [CaptionAttribute("15.13", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 108)]
@@ -1847,7 +1847,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E751  [V]
         private decimal? _e751;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Olajšava za zaposlovanje brezposelnih oseb po 61.a členu ZDoh-2", Doc = true, Order = 1)]
         [CaptionAttribute("15.14", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 109)]
@@ -1862,7 +1862,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E752  [V]
         private decimal? _e752;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Olajšava za zaposlovanje po 5. členu ZRPPR1015 oziroma drugem odstavku 28. člena ZSRR-2", Doc = true, Order = 1)]
         [CaptionAttribute("15.15", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 110)]
@@ -1877,7 +1877,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E753  [V]
         private decimal? _e753;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Olajšava za investiranje po 6. členu ZRPPR1015 oziroma petem odstavku 28. člena ZSRR-2", Doc = true, Order = 1)]
         [CaptionAttribute("15.16", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 111)]
@@ -1892,7 +1892,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E763  [V]
         private decimal? _e763;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("OSNOVA ZA DOHODNINO (izračun dohodnine na letni ravni) (13-15)", Doc = true, Order = 1)]
         [CaptionAttribute("16.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 112)]
@@ -1907,7 +1907,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E766  [V]
         private decimal? _e766;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Splošna olajšava", Doc = true, Order = 1)]
         [CaptionAttribute("17.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 113)]
@@ -1922,7 +1922,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E768  [V]
         private decimal? _e768;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Posebna olajšava za vzdrževane družinske člane. (Zavezanec, ki želi uveljavljati posebno olajšavo za VDČ, mora obvezno izpolniti Prilogo 13. Znesek olajšave v zap. 18 se bo izračunal iz podatkov v prilogi 13.)", Doc = true, Order = 1)]
         [CaptionAttribute("18.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 114)]
@@ -1937,7 +1937,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E770  [V]
         private decimal? _e770;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("OSNOVA ZA AKONTACIJO DOHODNINE (16-17-18)", Doc = true, Order = 1)]
         [CaptionAttribute("19.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 115)]
@@ -1952,7 +1952,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E780  [V]
         private decimal? _e780;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("AKONTACIJA DOHODNINE", Doc = true, Order = 1)]
         [CaptionAttribute("20.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 116)]
@@ -1967,7 +1967,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E790  [V]
         private decimal? _e790;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Odbitek tujega davka", Doc = true, Order = 1)]
         [CaptionAttribute("21.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 118)]
@@ -1982,7 +1982,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E800  [V]
         private decimal? _e800;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Povečanje davka zaradi spremembe odbitka tujega davka", Doc = true, Order = 1)]
         [CaptionAttribute("22.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 119)]
@@ -1997,7 +1997,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E810  [V]
         private decimal? _e810;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("DAVČNA OBVEZNOST (20-21+22)", Doc = true, Order = 1)]
         [CaptionAttribute("23.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 120)]
@@ -2012,7 +2012,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E820  [V]
         private decimal? _e820;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka ", Doc = true, Order = 1)]
         [CaptionAttribute("24.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 121)]
@@ -2027,7 +2027,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E830  [V]
         private decimal? _e830;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Obračunana predhodna akontacija", Doc = true, Order = 1)]
         [CaptionAttribute("25.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 122)]
@@ -2042,7 +2042,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E840  [V]
         private decimal? _e840;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("OBVEZNOST ZA DOPLAČILO AKONTACIJE (23 – 24 – 25), če je > 0", Doc = true, Order = 1)]
         [CaptionAttribute("26.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 123)]
@@ -2057,7 +2057,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E850  [V]
         private decimal? _e850;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("PREVEČ OBRAČUNANA PREDHODNA AKONTACIJA (23 – 24 – 25 ), če je < 0", Doc = true, Order = 1)]
         [CaptionAttribute("27.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 124)]
@@ -2072,7 +2072,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E860  [V]
         private decimal? _e860;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("OSNOVA ZA DOLOČITEV PREDHODNE AKONTACIJE", Doc = true, Order = 1)]
         [CaptionAttribute("28.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 125)]
@@ -2087,7 +2087,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E870  [V]
         private decimal? _e870;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Predhodna akontacija", Doc = true, Order = 1)]
         [CaptionAttribute("29.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 126)]
@@ -2102,7 +2102,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E880  [V]
         private decimal? _e880;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Obračunski mesečni obrok predhodne akontacije", Doc = true, Order = 1)]
         [CaptionAttribute("30.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 127)]
@@ -2117,7 +2117,7 @@ namespace Quataza.Classes.Ddd.V007
         #region E890  [V]
         private decimal? _e890;
 
-        [FormatAttribute(FormatTypeEnum.Numeric)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Obračunski trimesečni obrok predhodne akontacije", Doc = true, Order = 1)]
         [CaptionAttribute("31.", ShortCut = true, ShortDoc = true, Order = 0)]
         [XmlElement(Order = 128)]
@@ -2187,7 +2187,7 @@ namespace Quataza.Classes.Ddd.V007
         /// able to resolve the runtime type of whatever is assigned here.
         /// </summary>
         [CaptionAttribute("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Zlib)]
+        [FormatAttribute(FormatTypeEnum.Object)]
         [XmlElement(Order = 130)]
         public object AttDradetro
         {
@@ -2855,7 +2855,7 @@ namespace Quataza.Classes.Ddd.V007
             private decimal? _e10;
             [XmlElement(Order = 0)]
             [CaptionAttribute("Nad", Doc = true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Numeric, Required = false)]
+            [Format(FormatTypeEnum.Decimal, Required = false)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -2868,7 +2868,7 @@ namespace Quataza.Classes.Ddd.V007
             /// Upper bound of the bracket, element 1.
             /// </summary>
             private decimal? _e20;
-            [Format(FormatTypeEnum.Numeric, Required = false)]
+            [Format(FormatTypeEnum.Decimal, Required = false)]
             [XmlElement(Order = 1)]
             [CaptionAttribute("Do", Doc = true, ShortDoc = true)]
             public decimal? E20
@@ -2881,7 +2881,7 @@ namespace Quataza.Classes.Ddd.V007
             /// Tax amount for the bracket, element 2.
             /// </summary>
             private decimal? _e30;
-            [Format(FormatTypeEnum.Numeric, Required = false)]
+            [Format(FormatTypeEnum.Decimal, Required = false)]
             [XmlElement(Order = 2)]
             [CaptionAttribute("Znesek davka", Doc = true, ShortDoc = true)]
             public decimal? E30
@@ -2895,7 +2895,7 @@ namespace Quataza.Classes.Ddd.V007
             /// setter like the amounts.
             /// </summary>
             private decimal? _e40;
-            [FormatAttribute(FormatTypeEnum.Percent, Required = false)]
+            [FormatAttribute(FormatTypeEnum.PositivePercent, Required = false)]
             [XmlElement(Order = 3)]
             [CaptionAttribute("Stopnja davka", Doc = true, ShortDoc = true)]
             public decimal? E40
@@ -3080,7 +3080,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             private DateTime? _registryRemovalDate;
             [XmlElement(Order = 0)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             [CaptionAttribute("Datum izbrisa iz poslovnega registra", Doc = true, ShortDoc = true)]
             public DateTime? RegistryRemovalDate
             {
@@ -3116,7 +3116,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             private DateTime? _dateOfDeath;
             [XmlElement(Order = 1)]
-            [FormatAttribute(FormatTypeEnum.Date, Required = false)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = false)]
             [CaptionAttribute("Datum smrti", Doc = true, ShortDoc = true)]
             public DateTime? DateOfDeath
             {
@@ -3143,7 +3143,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             private DateTime? _dateOfPersonalBankruptcy;
             [XmlElement(Order = 3)]
-            [FormatAttribute(FormatTypeEnum.Date, Required = false)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = false)]
             [CaptionAttribute("Datum osebnega stečaja", Doc = true, ShortDoc = true)]
             public DateTime? DateOfPersonalBankruptcy
             {
@@ -3166,7 +3166,7 @@ namespace Quataza.Classes.Ddd.V007
             private DateTime? _registrationDate;
             [XmlElement(Order = 0)]
             [CaptionAttribute("Dan vpisa v sodni register:", Doc = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             public DateTime? RegistrationDate
             {
                 get { return _registrationDate; }
@@ -3243,7 +3243,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             private DateTime? _registrationDateDoMarca;
             [XmlElement(Order = 6)]
-            [FormatAttribute(FormatTypeEnum.Date, Required = false)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = false)]
             [CaptionAttribute("Datum vpisa 4.a", Doc = true, ShortDoc = true)]
             public DateTime? RegistrationDateDoMarca
             {
@@ -3270,7 +3270,7 @@ namespace Quataza.Classes.Ddd.V007
             /// </summary>
             private DateTime? _registrationDateOdMarca;
             [XmlElement(Order = 8)]
-            [FormatAttribute(FormatTypeEnum.Date, Required = false)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = false)]
             [CaptionAttribute("Datum vpisa 4.b", Doc = true, ShortDoc = true)]
             public DateTime? RegistrationDateOdMarca
             {
@@ -3412,7 +3412,7 @@ namespace Quataza.Classes.Ddd.V007
             private DateTime? _transferStartDate;
             [XmlElement(Order = 0)]
             [CaptionAttribute("Datum izbrisa iz poslovnega registra:", Doc = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             public DateTime? TransferStartDate
             {
                 get { return _transferStartDate; }
@@ -3484,7 +3484,7 @@ namespace Quataza.Classes.Ddd.V007
             private DateTime? _debtEnforcementStartDate;
             [XmlElement(Order = 0)]
             [CaptionAttribute("Datum začetka postopka prisilne poravnave:", Doc = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             public DateTime? DebtEnforcementStartDate
             {
                 get { return _debtEnforcementStartDate; }
@@ -3540,7 +3540,7 @@ namespace Quataza.Classes.Ddd.V007
             private string _taxNumber;
             [XmlElement(Order = 2)]
             [CaptionAttribute("Davčna številka:", Doc = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.Taxpayer, Required = false)]
+            [FormatAttribute(FormatTypeEnum.TaxNo, Required = false)]
             public string TaxNumber
             {
                 get { return _taxNumber; }

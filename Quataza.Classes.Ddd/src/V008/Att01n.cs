@@ -34,7 +34,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 0)]
         [Caption("PRIHODKI, ugotovljeni po računovodskih predpisih, od tega:", 1, Doc = true)]
         [Caption("1.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E10
         {
             // The getter returns the stored, already processed value; it does no rounding or
@@ -73,7 +73,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 1)]
         [Caption("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc = true)]
         [Caption("1.1", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E20
         {
             get { return this._e20; }
@@ -97,7 +97,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 2)]
         [Caption("Popravek prihodkov na raven davčno priznanih – zmanjšanja (vsota 2.1 do 2.7)", 1, Doc = true)]
         [Caption("2.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E30
         {
             get { return this._e30; }
@@ -124,7 +124,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 3)]
         [Caption("Izvzem prihodkov iz odprave ali porabe že obdavčenih ali delno obdavčenih rezervacij", 1, Doc = true)]
         [Caption("2.1", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E40
         {
             get { return this._e40; }
@@ -148,7 +148,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 4)]
         [Caption("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
         [Caption("2.2", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E50
         {
             get { return this._e50; }
@@ -172,7 +172,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 5)]
         [Caption("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala", 1, Doc = true)]
         [Caption("2.3", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E60
         {
             get { return this._e60; }
@@ -196,7 +196,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 6)]
         [Caption("Izvzem prihodkov, doseženih od dividend, obresti, prihodkov, doseženih na podlagi odsvojitve lastniških deležev, ali odsvojitve investicijskih kuponov", 1, Doc = true)]
         [Caption("2.4", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E70
         {
             get { return this._e70; }
@@ -223,7 +223,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 7)]
         [Caption("Izvzem prihodkov, ki so v tekočem oz. so bili v preteklih davčnih obdobjih že vključeni v davčno osnovo, zaradi odprave dvojne obdavčitve", 1, Doc = true)]
         [Caption("2.5", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E75
         {
             get { return this._e75; }
@@ -247,7 +247,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 8)]
         [Caption("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov", 1, Doc = true)]
         [Caption("2.6", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E80
         {
             get { return this._e80; }
@@ -271,7 +271,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 9)]
         [Caption("Zmanjšanje prihodkov v primeru odtujitve prenesenih sredstev za neupoštevane izgube pri prenosu sredstev na novega zasebnika glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true)]
         [Caption("2.7", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E83
         {
             get { return this._e83; }
@@ -295,7 +295,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 10)]
         [Caption("Popravek prihodkov na raven davčno priznanih – povečanja (vsota 3.1 do 3.6)", 1, Doc = true)]
         [Caption("3.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E90
         {
             get { return this._e90; }
@@ -319,7 +319,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 11)]
         [Caption("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami", 1, Doc = true)]
         [Caption("3.1", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E100
         {
             get { return this._e100; }
@@ -343,7 +343,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 12)]
         [Caption("Povečanje prihodkov zaradi cen med povezanimi osebami rezidenti v skladu z določbami ZDDPO-2", 1, Doc = true)]
         [Caption("3.2", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E110
         {
             get { return this._e110; }
@@ -367,7 +367,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 13)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam nerezidentom", 1, Doc = true)]
         [Caption("3.3", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E115
         {
             get { return this._e115; }
@@ -391,7 +391,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 14)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom v skladu z določbami ZDDPO-2", 1, Doc = true)]
         [Caption("3.4", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E125
         {
             get { return this._e125; }
@@ -415,7 +415,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 15)]
         [Caption("Povečanje prihodkov v primeru odtujitve prenesenih sredstev za neobdavčene zneske glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true)]
         [Caption("3.5", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E127
         {
             get { return this._e127; }
@@ -439,7 +439,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 16)]
         [Caption("Povečanje prihodkov iz naslova prehoda med načinom ugotavljanja davčne osnove od dohodka iz dejavnosti v skladu s prehodno določbo prvega odstavka 36. člena  ZDoh-2L", 1, Doc = true)]
         [Caption("3.6", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E128
         {
             get { return this._e128; }
@@ -463,7 +463,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 17)]
         [Caption("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc = true)]
         [Caption("4.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E130
         {
             get { return this._e130; }
@@ -491,7 +491,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 18)]
         [Caption("5.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E140
         {
             get { return this._e140; }
@@ -515,7 +515,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 19)]
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
         [Caption("6.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E150
         {
             get { return this._e150; }
@@ -539,7 +539,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 20)]
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
         [Caption("7.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E430
         {
             get { return this._e430; }
@@ -563,7 +563,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 21)]
         [Caption("8.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNO PRIZNANI ODHODKI (4 x 0,7)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E500
         {
             get { return this._e500; }
@@ -587,7 +587,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 22)]
         [Caption("9.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("RAZLIKA med davčno priznanimi prihodki in normiranimi odhodki (4 – 8)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E510
         {
             get { return this._e510; }
@@ -611,7 +611,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 23)]
         [Caption("10.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E520
         {
             get { return this._e520; }
@@ -635,7 +635,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 24)]
         [Caption("Povečanje davčne osnove zaradi sprememb računovodskih usmeritev, popravkov napak in prevrednotenj ((11.1 + 11.3) x (1-0,7))", 1, Doc = true)]
         [Caption("11.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E530
         {
             get { return this._e530; }
@@ -659,7 +659,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 25)]
         [Caption("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc = true)]
         [Caption("11.1", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E560
         {
             get { return this._e560; }
@@ -683,7 +683,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 26)]
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
         [Caption("11.2", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E570
         {
             get { return this._e570; }
@@ -707,7 +707,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 27)]
         [Caption("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo", 1, Doc = true)]
         [Caption("11.3", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E580
         {
             get { return this._e580; }
@@ -731,7 +731,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 28)]
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
         [Caption("11.4", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E583
         {
             get { return this._e583; }
@@ -755,7 +755,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 29)]
         [Caption("12.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove (vsota 12.1 do 12.3)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E590
         {
             get { return this._e590; }
@@ -779,7 +779,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 30)]
         [Caption("Znesek izkoriščene davčne olajšave za investiranje zaradi prodaje ali odtujitve sredstva pred predpisanim rokom", 1, Doc = true)]
         [Caption("12.1", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E600
         {
             get { return this._e600; }
@@ -803,7 +803,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 31)]
         [Caption("Znesek izkoriščene davčne olajšave za investiranje zaradi odsvojitve ali prenosa sredstva iz Pomurske regije oziroma iz problemskega območja z visoko brezposelnostjo pred predpisanim rokom", 1, Doc = true)]
         [Caption("12.2", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E610
         {
             get { return this._e610; }
@@ -827,7 +827,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 32)]
         [Caption("Povečanje davčne osnove za predhodno davčno priznane odhodke iz oslabitve terjatev, zaradi neizpolnitve pogojev za odpis", 1, Doc = true)]
         [Caption("12.3", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E626
         {
             get { return this._e626; }
@@ -851,7 +851,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 33)]
         [Caption("13.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNA OSNOVA (9 + 11 + 12)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E630
         {
             get { return this._e630; }
@@ -875,7 +875,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 34)]
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
         [Caption("14.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E640
         {
             get { return this._e640; }
@@ -903,7 +903,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 35)]
         [Caption("15.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E650
         {
             get { return this._e650; }
@@ -930,7 +930,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 36)]
         [Caption("OSNOVA ZA IZRAČUN DOHODNINE (13)", 1, Doc = true)]
         [Caption("16.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E763
         {
             get { return this._e763; }
@@ -954,7 +954,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 37)]
         [Caption("17.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E765
         {
             get { return this._e765; }
@@ -978,7 +978,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 38)]
         [Caption("18.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E767
         {
             get { return this._e767; }
@@ -1002,7 +1002,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 39)]
         [Caption("19.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E770
         {
             get { return this._e770; }
@@ -1026,7 +1026,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 40)]
         [Caption("20.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DOHODNINA (16 x davčna stopnja)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E780
         {
             get { return this._e780; }
@@ -1050,7 +1050,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 41)]
         [Caption("21.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Odbitek tujega davka", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E790
         {
             get { return this._e790; }
@@ -1074,7 +1074,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 42)]
         [Caption("22.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davka zaradi spremembe odbitka tujega davka", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E800
         {
             get { return this._e800; }
@@ -1098,7 +1098,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 43)]
         [Caption("23.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNA OBVEZNOST (20-21+22)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E810
         {
             get { return this._e810; }
@@ -1122,7 +1122,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 44)]
         [Caption("24.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka (odtegnjen davčni odtegljaj)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E820
         {
             get { return this._e820; }
@@ -1146,7 +1146,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 45)]
         [Caption("25.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Obračunana akontacija dohodnine od dohodka iz dejavnosti", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E830
         {
             get { return this._e830; }
@@ -1174,7 +1174,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 46)]
         [Caption("26.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("OBVEZNOST ZA DOPLAČILO DOHODNINE (23 – 24 – 25); če je > 0", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E840
         {
             get { return this._e840; }
@@ -1202,7 +1202,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 47)]
         [Caption("27.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("PREVEČ OBRAČUNANA DOHODNINA (23 – 24 – 25); če je < 0", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E850
         {
             get { return this._e850; }
@@ -1226,7 +1226,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 48)]
         [Caption("28.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("OSNOVA ZA DOLOČITEV AKONTACIJE ALI PREDHODNE AKONTACIJE", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E860
         {
             get { return this._e860; }
@@ -1250,7 +1250,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 49)]
         [Caption("29.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Akontacija ali predhodna akontacija (28 x davčna stopnja)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E870
         {
             get { return this._e870; }
@@ -1274,7 +1274,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 50)]
         [Caption("30.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Obračunski mesečni obrok akontacije ali predhodne akontacije", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E880
         {
             get { return this._e880; }
@@ -1301,7 +1301,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 51)]
         [Caption("31.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Obračunski trimesečni obrok akontacije ali predhodne akontacije", 1, Doc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E890
         {
             get { return this._e890; }

@@ -59,7 +59,7 @@ namespace Quataza.Classes.Ddd.V008 {
 			/// This setter, like PeriodEnd's, goes straight to the change check with no rounding,
 			/// since only money fields pass through RoundUp.
 			/// </summary>
-			[Caption("Davčno obdobje", 0), Caption("1", 1), Format(FormatTypeEnum.Date), XmlElement(Order = 0)]
+			[Caption("Davčno obdobje", 0), Caption("1", 1), Format(FormatTypeEnum.DateWithoutTime), XmlElement(Order = 0)]
 			[Caption("Od", 2), Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
 			public DateTime? PeriodStart {
 				get { return _periodStart; }
@@ -71,7 +71,7 @@ namespace Quataza.Classes.Ddd.V008 {
 				}
 			}
 
-			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true), Caption("Do", 0), Format(FormatTypeEnum.Date), XmlElement(Order = 1)]
+			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true), Caption("Do", 0), Format(FormatTypeEnum.DateWithoutTime), XmlElement(Order = 1)]
 			public DateTime? PeriodEnd {
 				get { return _periodEnd; }
 				set {
@@ -86,7 +86,7 @@ namespace Quataza.Classes.Ddd.V008 {
 			/// E10 is the loss brought forward from earlier periods; together with E20 and E25 it
 			/// forms the inputs that E30's captions add up.
 			/// </summary>
-			[Caption("Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true), Caption("2", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Money), XmlElement(Order = 2)]
+			[Caption("Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true), Caption("2", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Currency), XmlElement(Order = 2)]
 			public decimal? E10 {
 				get { return _e10; }
 				set {
@@ -107,7 +107,7 @@ namespace Quataza.Classes.Ddd.V008 {
 			/// E20 holds the change from a supervision decision, and nothing in the setter limits
 			/// its sign, so a reduction can be entered as a negative amount.
 			/// </summary>
-			[Caption("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true), Caption("3", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Money), XmlElement(Order = 3)]
+			[Caption("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true), Caption("3", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Currency), XmlElement(Order = 3)]
 			public decimal? E20 {
 				get { return _e20; }
 				set {
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Ddd.V008 {
 				}
 			}
 
-			[Caption("Prevzem davčne izgube zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true), Caption("4", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Money), XmlElement(Order = 4)]
+			[Caption("Prevzem davčne izgube zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true), Caption("4", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Currency), XmlElement(Order = 4)]
 			public decimal? E25 {
 				get { return _e25; }
 				set {
@@ -134,7 +134,7 @@ namespace Quataza.Classes.Ddd.V008 {
 			/// <summary>
 			/// 5	5=2+3+4
 			/// </summary>
-			[Caption("Skupaj nepokrita davčna izguba", 2, Doc = true), Caption("5 = 2 + 3 + 4", 1), Caption("5", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Money), XmlElement(Order = 5)]
+			[Caption("Skupaj nepokrita davčna izguba", 2, Doc = true), Caption("5 = 2 + 3 + 4", 1), Caption("5", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Currency), XmlElement(Order = 5)]
 			public decimal? E30 {
 				// E30's captions state 5 = 2 + 3 + 4, but the setter stores whatever is assigned.
 				// For example, E10 1000, E20 -200 and E25 50 call for 850 here, and keeping E30
@@ -152,7 +152,7 @@ namespace Quataza.Classes.Ddd.V008 {
 			/// <summary>
 			/// 6	Pokrivanje davčne izgube v dav. obdobju n
 			/// </summary>
-			[Caption("Pokrivanje davčne izgube v dav. obdobju n", 1, Doc = true), Caption("6", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Money), XmlElement(Order = 6)]
+			[Caption("Pokrivanje davčne izgube v dav. obdobju n", 1, Doc = true), Caption("6", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Currency), XmlElement(Order = 6)]
 			public decimal? E40 {
 				// E40 is the part of the loss covered in the current period n; like the other
 				// amounts it is a plain input, not checked against E30.
@@ -170,7 +170,7 @@ namespace Quataza.Classes.Ddd.V008 {
 			/// E50's caption states 7 = 5 – 6. Continuing the example, E30 850 with E40 300 should
 			/// leave 550, yet this setter, like E30's, only rounds and stores the given value.
 			/// </summary>
-			[Caption("Ostanek nepokrite davčne izgube", 2, Doc = true), Caption("7 = 5 – 6", 1), Caption("7", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Money), XmlElement(Order = 7)]
+			[Caption("Ostanek nepokrite davčne izgube", 2, Doc = true), Caption("7 = 5 – 6", 1), Caption("7", 0, ShortCut = true, ShortDoc = true), Format(FormatTypeEnum.Currency), XmlElement(Order = 7)]
 			public decimal? E50 {
 				get { return _e50; }
 				set {
@@ -483,7 +483,7 @@ namespace Quataza.Classes.Ddd.V008 {
 		/// Totals follow the rows with Orders 21 to 26. Their ShortCut captions 2 to 7 pair each
 		/// sum with the row field of the same column, so E10Sum goes with E10 and so on.
 		/// </summary>
-		[Caption("Skupaj", 3), Caption("Skupaj 2", 2, ShortDoc = true), Caption("Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true), Caption("2", 0, ShortCut = true), XmlElement(Order = 21), Format(FormatTypeEnum.Money)]
+		[Caption("Skupaj", 3), Caption("Skupaj 2", 2, ShortDoc = true), Caption("Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true), Caption("2", 0, ShortCut = true), XmlElement(Order = 21), Format(FormatTypeEnum.Currency)]
 		public decimal? E10Sum {
 			get { return _e10Sum; }
 			set {
@@ -498,7 +498,7 @@ namespace Quataza.Classes.Ddd.V008 {
 			}
 		}
 
-		[Caption("Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true), Caption("3", 0, ShortCut = true), Caption("Skupaj 3", 2, ShortDoc = true), XmlElement(Order = 22), Format(FormatTypeEnum.Money)]
+		[Caption("Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true), Caption("3", 0, ShortCut = true), Caption("Skupaj 3", 2, ShortDoc = true), XmlElement(Order = 22), Format(FormatTypeEnum.Currency)]
 		public decimal? E20Sum {
 			get { return _e20Sum; }
 			set {
@@ -510,7 +510,7 @@ namespace Quataza.Classes.Ddd.V008 {
 			}
 		}
 
-		[Caption("Skupaj 4", 2, ShortDoc = true), Caption("Prevzem davčne izgube zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true), Caption("4", 0, ShortCut = true), XmlElement(Order = 23), Format(FormatTypeEnum.Money)]
+		[Caption("Skupaj 4", 2, ShortDoc = true), Caption("Prevzem davčne izgube zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true), Caption("4", 0, ShortCut = true), XmlElement(Order = 23), Format(FormatTypeEnum.Currency)]
 		public decimal? E25Sum {
 			get { return _e25Sum; }
 			set {
@@ -526,7 +526,7 @@ namespace Quataza.Classes.Ddd.V008 {
 		/// E30Sum's captions repeat 5 = 2 + 3 + 4 for the totals; as with the rows, the relation is
 		/// only displayed and not enforced by the setter.
 		/// </summary>
-		[Caption("Skupaj 5", 2, ShortDoc = true), Caption("5 = 2 + 3 + 4", 3), Caption("Skupaj - Skupaj nepokrita davčna izguba", 1, Doc = true), Caption("5", 0, ShortCut = true), XmlElement(Order = 24), Format(FormatTypeEnum.Money)]
+		[Caption("Skupaj 5", 2, ShortDoc = true), Caption("5 = 2 + 3 + 4", 3), Caption("Skupaj - Skupaj nepokrita davčna izguba", 1, Doc = true), Caption("5", 0, ShortCut = true), XmlElement(Order = 24), Format(FormatTypeEnum.Currency)]
 		public decimal? E30Sum {
 			get { return _e30Sum; }
 			set {
@@ -538,7 +538,7 @@ namespace Quataza.Classes.Ddd.V008 {
 			}
 		}
 
-		[Caption("Skupaj 6", 2, ShortDoc = true), Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju n", 1, Doc = true), Caption("6", 0, ShortCut = true), XmlElement(Order = 25), Format(FormatTypeEnum.Money)]
+		[Caption("Skupaj 6", 2, ShortDoc = true), Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju n", 1, Doc = true), Caption("6", 0, ShortCut = true), XmlElement(Order = 25), Format(FormatTypeEnum.Currency)]
 		public decimal? E40Sum {
 			get { return _e40Sum; }
 			set {
@@ -554,7 +554,7 @@ namespace Quataza.Classes.Ddd.V008 {
 		/// E50Sum carries the 7 = 5 - 6 caption for the totals and, like the others, is stored as
 		/// given after rounding.
 		/// </summary>
-		[Caption("Skupaj 7", 2, ShortDoc = true), Caption("Skupaj - Ostanek nepokrite davčne izgube", 1, Doc = true), Caption("7", 0, ShortCut = true), Caption("7 = 5 - 6", 3), XmlElement(Order = 26), Format(FormatTypeEnum.Money)]
+		[Caption("Skupaj 7", 2, ShortDoc = true), Caption("Skupaj - Ostanek nepokrite davčne izgube", 1, Doc = true), Caption("7", 0, ShortCut = true), Caption("7 = 5 - 6", 3), XmlElement(Order = 26), Format(FormatTypeEnum.Currency)]
 		public decimal? E50Sum {
 			get { return _e50Sum; }
 			set {

@@ -56,7 +56,7 @@ public class Att07a : AttachmentBaseClass {
 		[Caption("Od", 2)]
 		[Caption("Obdobje od", 3, Doc = true, ShortDoc = true)]
 		#region field 1
-		[Format(FormatTypeEnum.Date)]
+		[Format(FormatTypeEnum.DateWithoutTime)]
 		public System.Nullable<DateTime> PeriodStart  
 		{ 
 			get { return _periodStart; }
@@ -78,7 +78,7 @@ public class Att07a : AttachmentBaseClass {
 		[Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
 		[XmlElement(Order=1)]
 		#region field 2
-		[Format(FormatTypeEnum.Date)]
+		[Format(FormatTypeEnum.DateWithoutTime)]
 		public System.Nullable<DateTime> PeriodEnd  
 		{ 
 			get { return _periodEnd; }
@@ -102,7 +102,7 @@ public class Att07a : AttachmentBaseClass {
 		[Caption("40 % investir. zneska tekočega obdobja", 1, Doc = true)]
 		[XmlElement(Order=2)]
 		#region field E20
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		public System.Nullable<decimal> E20  
 		{ 
 			get { return _e20; }
@@ -126,7 +126,7 @@ public class Att07a : AttachmentBaseClass {
 		[Caption("Neizkoriščeni del davčne olajšave iz preteklega obdobja ", 1, Doc = true)]
 		[XmlElement(Order=3)]
 		#region field E30
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		public System.Nullable<decimal> E30  
 		{ 
 			get { return _e30; }
@@ -147,7 +147,7 @@ public class Att07a : AttachmentBaseClass {
 		[XmlElement(Order=4)]
 		[Caption("Zmanjšanje neizkoriščenega dela olajšave iz preteklega obdobja zaradi prodaje/odtujitve pred potekom 3 let oz. pred dokon. amortiziranjem pred potekom 3 let", 1, Doc = true)]
 		#region field E40
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		public System.Nullable<decimal> E40  
 		{ 
 			get { return _e40; }
@@ -172,7 +172,7 @@ public class Att07a : AttachmentBaseClass {
 		[XmlElement(Order=6)]
 		[Caption("Sprememba neizkoriščenega dela olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)]
 		#region field 5
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		public System.Nullable<decimal> E60  
 		{ 
 			get { return _e60; }
@@ -193,7 +193,7 @@ public class Att07a : AttachmentBaseClass {
 		[XmlElement(Order=7)]
 		[Caption("Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
 		#region field E70
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		public System.Nullable<decimal> E70  
 		{ 
 			get { return _e70; }
@@ -221,7 +221,7 @@ public class Att07a : AttachmentBaseClass {
 		[Caption("7=2+3-4+5+6", 3)]
 		[XmlElement(Order=8)]
 		#region field E80
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		public System.Nullable<decimal> E80  
 		{ 
 			get { return _e80; }
@@ -243,7 +243,7 @@ public class Att07a : AttachmentBaseClass {
 		[Caption("Koriščenje davčne olajšave v obdobju n", 1, Doc = true)]
 		[XmlElement(Order=9)]
 		#region field E90
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		public System.Nullable<decimal> E90  
 		{ 
 			get { return _e90; }
@@ -269,7 +269,7 @@ public class Att07a : AttachmentBaseClass {
 		[Caption("Neizkoriščeni del davčne olajšave", 1, Doc = true)]
 		[XmlElement(Order=10)]
 		#region field E100
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		public System.Nullable<decimal> E100  
 		{ 
 			get { return _e100; }
@@ -311,7 +311,7 @@ public class Att07a : AttachmentBaseClass {
 	[XmlElement(Order=0)]
 	[Caption("Znesek investicij v tisto opremo in neopredmetena dolgoročna sredstva, za katera se lahko uveljavlja davčna olajšava v davčnem obdobju:", 0, Doc = true)]
 	[Caption("Znesek investicij", 1, ShortDoc = true)]
-	[Format(FormatTypeEnum.Amount)]
+	[Format(FormatTypeEnum.Currency)]
 	public System.Nullable<decimal> E00  
 	{ 
 		get { return _e00; }
@@ -447,7 +447,7 @@ public class Att07a : AttachmentBaseClass {
 	[Caption("2", 0, ShortCut=true)]
 	[Caption("Skupaj - 40 % investir. zneska tekočega obdobja", 1, Doc = true)]
 	[Caption("Skupaj 2", 2, ShortDoc = true)]
-	[Format(FormatTypeEnum.Amount)]
+	[Format(FormatTypeEnum.Currency)]
 	public System.Nullable<decimal> E20Sum  
 	{ 
 		get { return _e20Sum; }
@@ -470,7 +470,7 @@ public class Att07a : AttachmentBaseClass {
 	[Caption("3", 0, ShortCut=true)]
 	[Caption("Skupaj - Neizkoriščeni del davčne olajšave iz preteklega obdobja ", 1, Doc = true)]
 	[Caption("Skupaj 3", 2, ShortDoc = true)]
-	[Format(FormatTypeEnum.Amount)]
+	[Format(FormatTypeEnum.Currency)]
 	public System.Nullable<decimal> E30Sum  
 	{ 
 		get { return _e30Sum; }
@@ -491,7 +491,7 @@ public class Att07a : AttachmentBaseClass {
 	[Caption("4", 0, ShortCut=true)]
 	[Caption("Skupaj - Zmanjšanje neizkoriščenega dela olajšave iz preteklega obdobja zaradi prodaje/odtujitve pred potekom 3 let oz. pred dokon. amortiziranjem pred potekom 3 let", 2, Doc = true)]
 	[Caption("Skupaj 4", 3, ShortDoc = true)]
-	[Format(FormatTypeEnum.Amount)]
+	[Format(FormatTypeEnum.Currency)]
 	public System.Nullable<decimal> E40Sum  
 	{ 
 		get { return _e40Sum; }
@@ -516,7 +516,7 @@ public class Att07a : AttachmentBaseClass {
 	[Caption("5", 0, ShortCut=true)]
 	[Caption("Skupaj - Sprememba neizkoriščenega dela olajšave iz preteklega obdobja zaradi spremembe po odločbi", 2, Doc = true)]
 	[Caption("Skupaj 5", 3, ShortDoc = true)]
-	[Format(FormatTypeEnum.Amount)]
+	[Format(FormatTypeEnum.Currency)]
 	public System.Nullable<decimal> E60Sum  
 	{ 
 		get { return _e60Sum; }
@@ -537,7 +537,7 @@ public class Att07a : AttachmentBaseClass {
 	[Caption("6", 0, ShortCut=true)]
 	[Caption("Skupaj - Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 2, Doc = true)]
 	[Caption("Skupaj 6", 3, ShortDoc = true)]
-	[Format(FormatTypeEnum.Amount)]
+	[Format(FormatTypeEnum.Currency)]
 	public System.Nullable<decimal> E70Sum  
 	{ 
 		get { return _e70Sum; }
@@ -563,7 +563,7 @@ public class Att07a : AttachmentBaseClass {
 	[Caption("Skupaj - Skupaj neizkoriščena davčna olajšava", 2, Doc = true)]
 	[Caption("7 = 2 + 3 - 4 + 5 + 6", 1)]
 	[Caption("Skupaj 7", 3, ShortDoc = true)]
-	[Format(FormatTypeEnum.Amount)]
+	[Format(FormatTypeEnum.Currency)]
 	public System.Nullable<decimal> E80Sum  
 	{ 
 		get { return _e80Sum; }
@@ -584,7 +584,7 @@ public class Att07a : AttachmentBaseClass {
 	[Caption("8", 0, ShortCut=true)]
 	[Caption("Skupaj - Koriščenje davčne olajšave v obdobju n", 2, Doc = true)]
 	[Caption("Skupaj 8", 3, ShortDoc = true)]
-	[Format(FormatTypeEnum.Amount)]
+	[Format(FormatTypeEnum.Currency)]
 	public System.Nullable<decimal> E90Sum  
 	{ 
 		get { return _e90Sum; }
@@ -610,7 +610,7 @@ public class Att07a : AttachmentBaseClass {
 	[Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
 	[Caption("9 = 7 - 8", 1)]
 	[Caption("Skupaj 9", 3, ShortDoc = true)]
-	[Format(FormatTypeEnum.Amount)]
+	[Format(FormatTypeEnum.Currency)]
 	public System.Nullable<decimal> E100Sum  
 	{ 
 		get { return _e100Sum; }

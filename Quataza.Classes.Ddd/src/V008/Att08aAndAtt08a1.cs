@@ -169,7 +169,7 @@ namespace Quataza.Classes.Ddd.V008
         [CaptionAttribute("2", 0, ShortCut=true)]
         [CaptionAttribute("Skupaj - 100 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc=true)]
         [CaptionAttribute("Skupaj 2", 2, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public decimal? E10Sum
         {
@@ -196,7 +196,7 @@ namespace Quataza.Classes.Ddd.V008
         [CaptionAttribute("3", 0, ShortCut=true)]
         [CaptionAttribute("Skupaj - Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc=true)]
         [CaptionAttribute("Skupaj 3", 2, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public decimal? E20Sum
         {
@@ -224,7 +224,7 @@ namespace Quataza.Classes.Ddd.V008
         [CaptionAttribute("4", 0, ShortCut=true)]
         [CaptionAttribute("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 2, Doc=true)]
         [CaptionAttribute("Skupaj 4", 3, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
         public decimal? E30Sum
         {
@@ -250,7 +250,7 @@ namespace Quataza.Classes.Ddd.V008
         [CaptionAttribute("5", 0, ShortCut=true)]
         [CaptionAttribute("Skupaj - Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc=true)]
         [CaptionAttribute("Skupaj 5", 2, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
         public decimal? E40Sum
         {
@@ -276,7 +276,7 @@ namespace Quataza.Classes.Ddd.V008
         [CaptionAttribute("6 = 2 + 3 + 4 + 5", 1)]
         [CaptionAttribute("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc=true)]
         [CaptionAttribute("Skupaj 6", 3, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public decimal? E50Sum
         {
@@ -303,7 +303,7 @@ namespace Quataza.Classes.Ddd.V008
         [CaptionAttribute("7", 0, ShortCut=true)]
         [CaptionAttribute("Skupaj - Koriščenje davčne olajšave v dav. obd. n", 2, Doc=true)]
         [CaptionAttribute("Skupaj 7", 3, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public decimal? E60Sum
         {
@@ -329,7 +329,7 @@ namespace Quataza.Classes.Ddd.V008
         [CaptionAttribute("8 = 6 - 7", 1)]
         [CaptionAttribute("Skupaj - Neizkoriščeni del dav. olajšave", 2, Doc=true)]
         [CaptionAttribute("Skupaj 8", 3, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public decimal? E70Sum
         {
@@ -373,7 +373,7 @@ namespace Quataza.Classes.Ddd.V008
             [CaptionAttribute("1", 1)]
             [CaptionAttribute("Od", 2)]
             [CaptionAttribute("Obdobje od", 3, ShortDoc=true, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             [System.Xml.Serialization.XmlElementAttribute(Order=0)]
             public DateTime? PeriodStart
             {
@@ -397,7 +397,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("Do", 0)]
             [CaptionAttribute("Obdobje do", 1, ShortDoc=true, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             [System.Xml.Serialization.XmlElementAttribute(Order=1)]
             public DateTime? PeriodEnd
             {
@@ -420,7 +420,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("2", 0, ShortCut=true, ShortDoc=true)]
             [CaptionAttribute("100 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=2)]
             public decimal? E10
             {
@@ -447,7 +447,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("3", 0, ShortCut=true, ShortDoc=true)]
             [CaptionAttribute("Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=3)]
             public decimal? E20
             {
@@ -471,7 +471,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("4", 0, ShortCut=true, ShortDoc=true)]
             [CaptionAttribute("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 1, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=4)]
             public decimal? E30
             {
@@ -494,7 +494,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("5", 0, ShortCut=true, ShortDoc=true)]
             [CaptionAttribute("Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=5)]
             public decimal? E40
             {
@@ -520,7 +520,7 @@ namespace Quataza.Classes.Ddd.V008
             [CaptionAttribute("6", 0, ShortCut=true, ShortDoc=true)]
             [CaptionAttribute("6=2+3+4+5", 1)]
             [CaptionAttribute("Skupaj neizkoriščeni del davčne olajšave", 2, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=6)]
             public decimal? E50
             {
@@ -545,7 +545,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("7", 0, ShortCut=true, ShortDoc=true)]
             [CaptionAttribute("Koriščenje davčne olajšave v dav. obd. n", 1, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=7)]
             public decimal? E60
             {
@@ -570,7 +570,7 @@ namespace Quataza.Classes.Ddd.V008
             [CaptionAttribute("8", 0, ShortCut=true, ShortDoc=true)]
             [CaptionAttribute("8 = 6 - 7", 1)]
             [CaptionAttribute("Neizkoriščeni del dav. olajšave", 2, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=8)]
             public decimal? E70
             {
@@ -605,7 +605,7 @@ namespace Quataza.Classes.Ddd.V008
 
         [CaptionAttribute("Število projektov", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Število projektov oziroma programov", 1, Doc=true)]
-        [FormatAttribute(FormatTypeEnum.Integer)]
+        [FormatAttribute(FormatTypeEnum.Int)]
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int? NumberoOfProjects
         {
@@ -675,7 +675,7 @@ namespace Quataza.Classes.Ddd.V008
 
         [CaptionAttribute("9", 0)]
         [CaptionAttribute("SKUPAJ RAZISKOVALNO-RAZVOJNE DEJAVNOSTI", 1, ShortDoc=true, Doc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public decimal? E90
         {
@@ -718,7 +718,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("1", 0)]
             [CaptionAttribute("Stroški materiala", 1, ShortDoc=true, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=0)]
             public decimal? E10
             {
@@ -743,7 +743,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("2", 0)]
             [CaptionAttribute("Stroški storitev", 1, ShortDoc=true, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=1)]
             public decimal? E20
             {
@@ -766,7 +766,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("3", 0)]
             [CaptionAttribute("Stroški dela", 1, Doc=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=2)]
             public decimal? E30
             {
@@ -789,7 +789,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("4", 0)]
             [CaptionAttribute("Nakup raziskovalno-razvojne opreme", 1, Doc=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=3)]
             public decimal? E40
             {
@@ -813,7 +813,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("5", 0)]
             [CaptionAttribute("Skupaj notranje raziskovalno-razvojne dejavnosti", 1, Doc=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=4)]
             public decimal? E50
             {
@@ -848,7 +848,7 @@ namespace Quataza.Classes.Ddd.V008
             [CaptionAttribute("6", 0)]
             [CaptionAttribute("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci", 1, ShortDoc=true)]
             [CaptionAttribute("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnih projektih oziroma programih", 2, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=0)]
             public decimal? E60
             {
@@ -873,7 +873,7 @@ namespace Quataza.Classes.Ddd.V008
             [CaptionAttribute("7", 0)]
             [CaptionAttribute("Stroški pogodb za izvajanje", 1, ShortDoc=true)]
             [CaptionAttribute("Stroški pogodb za izvajanje raziskovalno-razvojnih aktivnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 2, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=1)]
             public decimal? E70
             {
@@ -897,7 +897,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("8", 0)]
             [CaptionAttribute("Skupaj zunanje raziskovalno-razvojne dejavnosti", 1, Doc=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=2)]
             public decimal? E80
             {

@@ -364,7 +364,7 @@ namespace Quataza.Classes.Ddd.V008
             [Caption("1", 1)]
             [Caption("Davčno obdobje", 0)]
             [Caption("Od", 2)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
             public DateTime? PeriodStart
             {
@@ -388,7 +388,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
             public DateTime? PeriodEnd
             {

@@ -161,7 +161,7 @@ namespace Quataza.Classes.Ddd.V008
         /// </summary>
         [XmlElement(Order=3)]
         [Quataza.Common.CaptionAttribute("TABELA A: Skupaj - Izplačana plača zaposlenega", 0, Doc=true, ShortDoc=true)]
-        [Format(FormatTypeEnum.IntegerEuro)]
+        [Format(FormatTypeEnum.Currency)]
         public System.Nullable<decimal> TableASalarySum
         {
             get
@@ -192,7 +192,7 @@ namespace Quataza.Classes.Ddd.V008
         /// </summary>
         [XmlElement(Order=4)]
         [Quataza.Common.CaptionAttribute("TABELA A: Skupaj - 50% izplačane plače", 0, Doc=true, ShortDoc=true)]
-        [Format(FormatTypeEnum.IntegerEuro)]
+        [Format(FormatTypeEnum.Currency)]
         public System.Nullable<decimal> TableAFifthyPerSalarySum
         {
             get
@@ -216,7 +216,7 @@ namespace Quataza.Classes.Ddd.V008
         /// </summary>
         [XmlElement(Order=5)]
         [Quataza.Common.CaptionAttribute("TABELA A: Skupaj - 70% izplačane plače", 0, Doc=true, ShortDoc=true)]
-        [Format(FormatTypeEnum.IntegerEuro)]
+        [Format(FormatTypeEnum.Currency)]
         public System.Nullable<decimal> TableASeventyPerSalarySum
         {
             get
@@ -241,7 +241,7 @@ namespace Quataza.Classes.Ddd.V008
         /// </summary>
         [XmlElement(Order=6)]
         [Quataza.Common.CaptionAttribute("TABELA B: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", 0, Doc=true, ShortDoc=true)]
-        [Format(FormatTypeEnum.IntegerEuro)]
+        [Format(FormatTypeEnum.Currency)]
         public System.Nullable<decimal> TableBMinimumOf5And6Sum
         {
             get
@@ -266,7 +266,7 @@ namespace Quataza.Classes.Ddd.V008
         /// </summary>
         [XmlElement(Order=7)]
         [Quataza.Common.CaptionAttribute("TABELA C: Skupaj - Izplačana plača zaposlenega", 0, Doc=true, ShortDoc=true)]
-        [Format(FormatTypeEnum.IntegerEuro)]
+        [Format(FormatTypeEnum.Currency)]
         public System.Nullable<decimal> TableCSalarySum
         {
             get
@@ -290,7 +290,7 @@ namespace Quataza.Classes.Ddd.V008
         /// </summary>
         [XmlElement(Order=8)]
         [Quataza.Common.CaptionAttribute("TABELA C: Skupaj - 45 odstotkov izplačane plače zaposlenega", 0, Doc=true, ShortDoc=true)]
-        [Format(FormatTypeEnum.IntegerEuro)]
+        [Format(FormatTypeEnum.Currency)]
         public System.Nullable<decimal> TableCFortyFivePerSalarySum
         {
             get
@@ -454,7 +454,7 @@ namespace Quataza.Classes.Ddd.V008
             [Quataza.Common.CaptionAttribute("5", 0, ShortCut=true)]
             [Quataza.Common.CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc=true)]
             [Quataza.Common.CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc=true)]
-            [Format(FormatTypeEnum.Date, Required=true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
             [XmlElement(Order=3)]
             public System.Nullable<System.DateTime> EmploymentDate
             {
@@ -478,7 +478,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             [Quataza.Common.CaptionAttribute("6", 0, ShortCut=true)]
             [Quataza.Common.CaptionAttribute("Izplačana plača zaposlenega", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.IntegerEuro)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order=4)]
             public System.Nullable<decimal> Salary
             {
@@ -505,7 +505,7 @@ namespace Quataza.Classes.Ddd.V008
             [Quataza.Common.CaptionAttribute("7", 2, ShortCut=true)]
             [Quataza.Common.CaptionAttribute("50% izplačane plače", 1, Doc=true, ShortDoc=true)]
             [Quataza.Common.CaptionAttribute("7 = 6 * 0,5", 0)]
-            [Format(FormatTypeEnum.IntegerEuro)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order=5)]
             public System.Nullable<decimal> FifthyPerSalary
             {
@@ -535,7 +535,7 @@ namespace Quataza.Classes.Ddd.V008
             [Quataza.Common.CaptionAttribute("8", 2, ShortCut=true)]
             [Quataza.Common.CaptionAttribute("70% izplačane plače", 1, Doc=true, ShortDoc=true)]
             [Quataza.Common.CaptionAttribute("8 = 6 * 0,7", 0)]
-            [Format(FormatTypeEnum.IntegerEuro)]
+            [Format(FormatTypeEnum.Currency)]
             public System.Nullable<decimal> SeventyPerSalary
             {
                 get
@@ -654,7 +654,7 @@ namespace Quataza.Classes.Ddd.V008
             [Quataza.Common.CaptionAttribute("4", 0, ShortCut=true)]
             [Quataza.Common.CaptionAttribute("Število mesecev izvajanja praktičnega dela", 1, Doc=true)]
             [Quataza.Common.CaptionAttribute("Št. mes. izvajanja prakt. dela", 2, ShortDoc=true)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order=2)]
             public System.Nullable<int> NumberOfMonths
             {
@@ -678,7 +678,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             [Quataza.Common.CaptionAttribute("5", 0, ShortCut=true)]
             [Quataza.Common.CaptionAttribute("Višina plačila", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.IntegerEuro)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order=3)]
             public System.Nullable<decimal> Salary
             {
@@ -704,7 +704,7 @@ namespace Quataza.Classes.Ddd.V008
             [Quataza.Common.CaptionAttribute("6", 0, ShortCut=true)]
             [Quataza.Common.CaptionAttribute("20% povp. plače zap. v Slo. * št. mes.", 2, ShortDoc=true)]
             [Quataza.Common.CaptionAttribute("20% povprečne mesečne plače zaposlenih v Sloveniji * št. mesecev iz stolpca 4", 1, Doc=true)]
-            [Format(FormatTypeEnum.IntegerEuro)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order=4)]
             public System.Nullable<decimal> MaxRelief
             {
@@ -731,7 +731,7 @@ namespace Quataza.Classes.Ddd.V008
             [Quataza.Common.CaptionAttribute("7", 0, ShortCut=true)]
             [Quataza.Common.CaptionAttribute("Nižji znesek od zneskov iz stolpca 5 in 6", 1, Doc=true)]
             [Quataza.Common.CaptionAttribute("Min. od  5 in 6 stolpca", 2, ShortDoc=true)]
-            [Format(FormatTypeEnum.IntegerEuro)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order=5)]
             public System.Nullable<decimal> MinimumOf5And6
             {
@@ -850,7 +850,7 @@ namespace Quataza.Classes.Ddd.V008
             [Quataza.Common.CaptionAttribute("5", 0, ShortCut=true)]
             [Quataza.Common.CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc=true)]
             [Quataza.Common.CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc=true)]
-            [Format(FormatTypeEnum.Date, Required=true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
             [XmlElement(Order=3)]
             public System.Nullable<System.DateTime> EmploymentDate
             {
@@ -870,7 +870,7 @@ namespace Quataza.Classes.Ddd.V008
             
             [Quataza.Common.CaptionAttribute("6", 0, ShortCut=true)]
             [Quataza.Common.CaptionAttribute("Izplačana plača zaposlenega", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.IntegerEuro)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order=4)]
             public System.Nullable<decimal> Salary
             {
@@ -897,7 +897,7 @@ namespace Quataza.Classes.Ddd.V008
             [Quataza.Common.CaptionAttribute("45% izpl. plače", 2, ShortDoc=true)]
             [Quataza.Common.CaptionAttribute("45 odstotkov izplačane plače zaposlenega.", 1, Doc=true, ShortDoc=true)]
             [Quataza.Common.CaptionAttribute("7 = 6 * 0,45", 0)]
-            [Format(FormatTypeEnum.IntegerEuro)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order=5)]
             public System.Nullable<decimal> FortyFivePerSalary
             {

@@ -93,7 +93,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("A. izplačila za namene iz prvega odstavka 66. člena ZDoh-2, razen izplačil za namene iz drugega odstavka tega člena ", 2)]
 			[Caption("A. izplačila za namene iz prvega odstavka 66. člena ZDoh-2, razen izplačil za namene iz drugega odstavka tega člena  - Znesek izplačil za donacije v davčnem obdobju", 3, Doc = true)]
 			[Caption("A. - Znesek donacij", 4, ShortDoc = true)]
-			[Format(FormatTypeEnum.INumeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E10
 			{
 				get => _e10;
@@ -120,7 +120,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("3", 1)]
 			[Caption("0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 2, Doc = true)]
 			[Caption("0,3 % obdavčenega prih. davč. obd. zav.", 3, ShortDoc = true)]
-			[Format(FormatTypeEnum.INumeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? CheckE10
 			{
 				get => _checkE10;
@@ -144,7 +144,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("Znesek koriščenja olajšave (zap. št. 15.10 obračuna)", 1, Doc = true)]
 			[Caption("Znesek koriščenja olajšave", 2, ShortDoc = true)]
 			[Caption("Uveljavljanje olajšav", 3)]
-			[Format(FormatTypeEnum.INumeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? ReliefE10
 			{
 				get => _reliefE10;
@@ -168,7 +168,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("B. izplačila po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena", 1)]
 			[Caption("B. izplačila po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
 			[Caption("B. - Znesek donacij", 3, ShortDoc = true)]
-			[Format(FormatTypeEnum.INumeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E20
 			{
 				get => _e20;
@@ -192,7 +192,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("C. izplačila po tretjem odstavku 66. člena ZDoh-2", 1)]
 			[Caption("C. izplačila po tretjem odstavku 66. člena ZDoh-2 - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
 			[Caption("C. - Znesek donacij", 3, ShortDoc = true)]
-			[Format(FormatTypeEnum.INumeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E30
 			{
 				get => _e30;
@@ -213,7 +213,7 @@ namespace Quataza.Classes.Ddd.V008
 			[XmlElement(Order = 5)]
 			[Caption("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ", 0, Doc = true)]
 			[Caption("Znes. 3x-ne povp mes. plače", 1, ShortDoc = true)]
-			[Format(FormatTypeEnum.INumeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? CheckE30
 			{
 				get => _checkE30;
@@ -343,7 +343,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("Skupaj - Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
 			[Caption("Skupaj 2", 2, ShortDoc = true)]
 			[Caption("Skupaj", 5)]
-			[Format(FormatTypeEnum.INumeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E10Sum
 			{
 				get => _e10Sum;
@@ -365,7 +365,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("3", 0, ShortCut = true)]
 			[Caption("Skupaj - Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
 			[Caption("Skupaj 3", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.INumeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E20Sum
 			{
 				get => _e20Sum;
@@ -387,7 +387,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("4", 0, ShortCut = true)]
 			[Caption("Skupaj - Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
 			[Caption("Skupaj 4", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.INumeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E30Sum
 			{
 				get => _e30Sum;
@@ -411,7 +411,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("5 = 2 + 3 + 4", 1)]
 			[Caption("Skupaj - Skupaj možna olajšava", 2, Doc = true)]
 			[Caption("Skupaj 5", 3, ShortDoc = true)]
-			[Format(FormatTypeEnum.INumeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E40Sum
 			{
 				get => _e40Sum;
@@ -435,7 +435,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 1)]
 			[Caption("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 2, Doc = true)]
 			[Caption("Skupaj 6", 3, ShortDoc = true)]
-			[Format(FormatTypeEnum.INumeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E50Sum
 			{
 				get => _e50Sum;
@@ -459,7 +459,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("7 = 5 – 6", 1)]
 			[Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
 			[Caption("Skupaj 7", 3, ShortDoc = true)]
-			[Format(FormatTypeEnum.INumeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E60Sum
 			{
 				get => _e60Sum;
@@ -513,7 +513,7 @@ namespace Quataza.Classes.Ddd.V008
 				[Caption("1", 1)]
 				[Caption("Od", 2)]
 				[Caption("Obdobje od", 3, Doc = true, ShortDoc = true)]
-				[Format(FormatTypeEnum.Date)]
+				[Format(FormatTypeEnum.DateWithoutTime)]
 				public DateTime? PeriodStart
 				{
 					get => _periodStart;
@@ -533,7 +533,7 @@ namespace Quataza.Classes.Ddd.V008
 				[XmlElement(Order = 1)]
 				[Caption("Do", 0)]
 				[Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-				[Format(FormatTypeEnum.Date)]
+				[Format(FormatTypeEnum.DateWithoutTime)]
 				public DateTime? PeriodEnd
 				{
 					get => _periodEnd;
@@ -553,7 +553,7 @@ namespace Quataza.Classes.Ddd.V008
 				[XmlElement(Order = 2)]
 				[Caption("2", 0, ShortCut = true, ShortDoc = true)]
 				[Caption("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
-				[Format(FormatTypeEnum.INumeric)]
+				[Format(FormatTypeEnum.Decimal)]
 				public decimal? E10
 				{
 					get => _e10;
@@ -574,7 +574,7 @@ namespace Quataza.Classes.Ddd.V008
 				[XmlElement(Order = 3)]
 				[Caption("3", 0, ShortCut = true, ShortDoc = true)]
 				[Caption("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
-				[Format(FormatTypeEnum.INumeric)]
+				[Format(FormatTypeEnum.Decimal)]
 				public decimal? E20
 				{
 					get => _e20;
@@ -595,7 +595,7 @@ namespace Quataza.Classes.Ddd.V008
 				[XmlElement(Order = 4)]
 				[Caption("4", 0, ShortCut = true, ShortDoc = true)]
 				[Caption("Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
-				[Format(FormatTypeEnum.INumeric)]
+				[Format(FormatTypeEnum.Decimal)]
 				public decimal? E30
 				{
 					get => _e30;
@@ -618,7 +618,7 @@ namespace Quataza.Classes.Ddd.V008
 				[Caption("5", 0, ShortCut = true, ShortDoc = true)]
 				[Caption("5 = 2 + 3 + 4", 1)]
 				[Caption("Skupaj možna olajšava", 2, Doc = true)]
-				[Format(FormatTypeEnum.INumeric)]
+				[Format(FormatTypeEnum.Decimal)]
 				public decimal? E40
 				{
 					get => _e40;
@@ -640,7 +640,7 @@ namespace Quataza.Classes.Ddd.V008
 				[XmlElement(Order = 6)]
 				[Caption("6", 0, ShortCut = true, ShortDoc = true)]
 				[Caption("Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 1, Doc = true)]
-				[Format(FormatTypeEnum.INumeric)]
+				[Format(FormatTypeEnum.Decimal)]
 				public decimal? E50
 				{
 					get => _e50;
@@ -663,7 +663,7 @@ namespace Quataza.Classes.Ddd.V008
 				[Caption("7", 0, ShortCut = true, ShortDoc = true)]
 				[Caption("7 = 5 – 6", 1)]
 				[Caption("Neizkoriščeni del davčne olajšave", 2, Doc = true)]
-				[Format(FormatTypeEnum.INumeric)]
+				[Format(FormatTypeEnum.Decimal)]
 				public decimal? E60
 				{
 					get => _e60;

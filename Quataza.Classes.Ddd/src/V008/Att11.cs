@@ -147,7 +147,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("Od", 1)]
 			[Caption("1", 0)]
 			[Caption("Ponovni preračun za obdobje od", 3)]
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			[XmlElement(Order = 0)]
 			public DateTime? PeriodStart
 			{
@@ -165,7 +165,7 @@ namespace Quataza.Classes.Ddd.V008
 			private DateTime? _periodEnd;
 			[Caption("Do", 0)]
 			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			[XmlElement(Order = 1)]
 			public DateTime? PeriodEnd
 			{
@@ -259,7 +259,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("Država, v kateri imajo tuji dohodki vir", 1, Doc = true)]
 			[Caption("Država", 2, ShortDoc = true)]
 			[Caption("1", 0, ShortCut = true)]
-			[Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
+			[Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
 			[XmlElement(Order = 0)]
 			public string CountryCode
 			{
@@ -401,7 +401,7 @@ namespace Quataza.Classes.Ddd.V008
 			private string _incomeType;
 			[Caption("Vrsta posameznega dohodka", 1, Doc = true)]
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Text, MaxChars = 100)]
+			[Format(FormatTypeEnum.String, MaxChars = 100)]
 			[XmlElement(Order = 0)]
 			public string IncomeType
 			{
@@ -442,7 +442,7 @@ namespace Quataza.Classes.Ddd.V008
 			private decimal? _e20;
 			[Caption("Stopnja davka", 1, Doc = true)]
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Percent)]
+			[Format(FormatTypeEnum.PositivePercent)]
 			[XmlElement(Order = 2)]
 			public decimal? E20
 			{
@@ -480,7 +480,7 @@ namespace Quataza.Classes.Ddd.V008
 			private decimal? _e40;
 			[Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
 			[Caption("6", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Percent)]
+			[Format(FormatTypeEnum.PositivePercent)]
 			[XmlElement(Order = 4)]
 			public decimal? E40
 			{

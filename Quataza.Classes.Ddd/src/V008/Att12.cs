@@ -85,7 +85,7 @@ namespace Quataza.Classes.Ddd.V008
 			[Caption("Od", 2)]
 			[Caption("1", 0)]
 			[Caption("Obdobje odbitka tujega davka - Od", 1)]
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			[XmlElement(Order = 0)]
 			[Caption("Obdobje odbitka tujega davka", 4)]
 			public DateTime? PeriodStart
@@ -104,7 +104,7 @@ namespace Quataza.Classes.Ddd.V008
 			private DateTime? _periodEnd;
 			[Caption("Do", 0)]
 			[Caption("Obodbje do", 2, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			[XmlElement(Order = 1)]
 
 			public DateTime? PeriodEnd

@@ -84,7 +84,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             [Caption("1.", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.StringTransSpecialCharactersAllowed, MinChars = 1, MaxChars = 50, Required = true, ValidateCalculation = false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 50, Required = true, ValidateCalculation = false)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             [Caption("Leto rojstva", 1, Doc = true)]
             [Caption("2.", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.IntegerNonNegative)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 1)]
             public int? YearOfBirth
             {
@@ -176,7 +176,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             [Caption("Vzdrževan od meseca", 1, Doc = true)]
             [Caption("5.", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.IntegerNonNegative)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 4)]
             public int? SupportFromMonth
             {
@@ -198,7 +198,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             [Caption("6.", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Vzdrževan do meseca", 1, Doc = true)]
-            [Format(FormatTypeEnum.IntegerNonNegative)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 5)]
             public int? SupportToMonth
             {

@@ -89,7 +89,7 @@ namespace Quataza.Classes.Ddd.V008
         {
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             [Caption("1.", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.StringTransSpecialCharactersAllowed, MinChars = 1, MaxChars = 50, Required = true, ValidateCalculation = false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 50, Required = true, ValidateCalculation = false)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddd.V008
             [Caption("Osnova za akontacijo dohodnine", 1, ShortDoc = true)]
             [Caption("Osnova za akontacijo dohodnine (zap. št. 19 V. dela Priloge 1 obračuna)", 2, Doc = true)]
             [Caption("1", 0)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 0)]
             public decimal? E10
             {
@@ -166,7 +166,7 @@ namespace Quataza.Classes.Ddd.V008
             [Caption("Osnova, ki se nanaša na kmetijsko, gozdarsko in dopolnilno dejavnost", 2, Doc = true)]
             [XmlElement(Order = 1)]
             [Caption("1.1", 0)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             public decimal? E20
             {
                 get { return _e20; }
@@ -186,7 +186,7 @@ namespace Quataza.Classes.Ddd.V008
             [Caption("Osnova, ki se nanaša na drugo dejavnost", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 2)]
             [Caption("1.2", 0)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             public decimal? E30
             {
                 get { return _e30; }
@@ -212,7 +212,7 @@ namespace Quataza.Classes.Ddd.V008
             [Caption("Sorazmerni del davčne osnove (zap. št. 1.1/ štev. članov kmečkega gospodinjstva iz Tabele A)", 2, Doc = true)]
             [Caption("2", 0)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             public decimal? E40
             {
                 get { return _e40; }
@@ -236,7 +236,7 @@ namespace Quataza.Classes.Ddd.V008
             [Caption("Akontacija za izračun povprečne stopnje", 1, ShortDoc = true)]
             [Caption("Znesek akontacije dohodnine za izračun povprečne stopnje (( zap. št. 1.2 + zap. št. 2) * usklajena lestvica iz 122. člena ZDoh-2)", 2, Doc = true)]
             [Caption("3", 0)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 4)]
             public decimal? E50
             {
@@ -259,7 +259,7 @@ namespace Quataza.Classes.Ddd.V008
             /// 15000 × 100 = 18. Its format is Integer, and it passes through RoundUp like the
             /// amounts, so a fractional percentage is also rounded before storing.
             /// </summary>
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             [Caption("Povprečna stopnja akontacije dohodnine", 1, ShortDoc = true)]
             [Caption("Povprečna stopnja akontacije dohodnine v % (zap. št. 3/(zap. št. 1.2 + zap. št. 2))*100", 2, Doc = true)]
             [XmlElement(Order = 5)]

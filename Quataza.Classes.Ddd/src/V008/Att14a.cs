@@ -822,7 +822,7 @@ namespace Quataza.Classes.Ddd.V008
             [Caption("vrstica 18", 2, ShortDoc = true)]
             [Caption("RAZLIKA med podatkoma v  zap. št. 12 in zap. št. 17 stolpca 4",
                 1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimalPlaces)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<Decimal> E180
             {
                 get { return _e180; }
@@ -852,7 +852,7 @@ namespace Quataza.Classes.Ddd.V008
                 1, Doc = true)]
             [Caption("2", 2, ShortDoc = true)]
             [Caption("Poštena vrednost", ShortCut = true)]
-            [Format(FormatTypeEnum.TwoDecimalPlaces)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<Decimal> FairValue
             {
                 get { return _fairValue; }
@@ -876,7 +876,7 @@ namespace Quataza.Classes.Ddd.V008
             [Caption("Davčna vrednost", 1, Doc = true)]
             [Caption("3", 2, ShortDoc = true)]
             [Caption("Davčna vrednost", ShortCut = true)]
-            [Format(FormatTypeEnum.TwoDecimalPlaces)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<Decimal> TaxValue
             {
                 get { return _taxValue; }
@@ -904,7 +904,7 @@ namespace Quataza.Classes.Ddd.V008
             [Caption("4 (2-3)", 2, ShortDoc = true)]
             [Caption("Znesek skrite rezerve oziroma skrite izgube", 3)]
             [Caption("Rezerva/izguba", ShortCut = true)]
-            [Format(FormatTypeEnum.TwoDecimalPlaces)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<Decimal> ReserveLoss
             {
                 get { return _reserveLoss; }
@@ -1084,7 +1084,7 @@ namespace Quataza.Classes.Ddd.V008
             [Caption("tabela B, vrstica 9", 2, ShortDoc = true)]
             [Caption("RAZLIKA med podatkoma v  zap. št. 18 TABELE A "
                 + "in  zap. št. 8 TABELE B stolpca 4", 1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimalPlaces)]
+            [Format(FormatTypeEnum.Decimal)]
             public Nullable<Decimal> E90
             {
                 get { return _e90; }
@@ -1111,7 +1111,7 @@ namespace Quataza.Classes.Ddd.V008
                 + "(prvi odstavek 66.a člena ZDoh-2), za katera ob prenehanju "
                 + "še ni potekel rok treh let od dne vlaganja",
                 1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimalPlaces)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<Decimal> E31
             {
                 get { return _e31; }
@@ -1134,7 +1134,7 @@ namespace Quataza.Classes.Ddd.V008
                + "let (za veliko podjetje) oziroma treh let (za srednje ali malo podjetje) "
                + "po zaključku investicije",
                1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimalPlaces)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<Decimal> E32
             {
                 get { return _e32; }
@@ -1157,7 +1157,7 @@ namespace Quataza.Classes.Ddd.V008
                + "let (za veliko podjetje) oziroma treh let (za srednje ali malo podjetje) "
                + "po zaključku investicije",
                1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimalPlaces)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<Decimal> E34
             {
                 get { return _e34; }
@@ -1181,7 +1181,7 @@ namespace Quataza.Classes.Ddd.V008
             [Caption("vrstica 4", 2, ShortDoc = true)]
             [Caption("Znesek neporabljenih rezervacij",
                 1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimalPlaces)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<Decimal> E33
             {
                 get { return _e33; }
@@ -1209,7 +1209,7 @@ namespace Quataza.Classes.Ddd.V008
                     + "pridobljena s statusnim preoblikovanjem ",
                         1, Doc = true)]
             [Caption("1", ShortDoc = true, ShortCut = true)]
-            [Format(FormatTypeEnum.TwoDecimalPlaces)]
+            [Format(FormatTypeEnum.Decimal)]
             public System.Nullable<Decimal> E10
             {
                 get { return _e10; }
@@ -1285,7 +1285,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             [Caption("Davčna številka:", 0, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.TaxNumber)]
+            [Format(FormatTypeEnum.TaxNo)]
             public string TaxNumber
             {
                 // Kept as a string carrying a TaxNumber format attribute. The setter itself does

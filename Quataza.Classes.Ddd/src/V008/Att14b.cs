@@ -298,7 +298,7 @@ namespace Quataza.Classes.Ddd.V008
             }
 
             [CaptionAttribute("Datum smrti", 0, Doc=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             [CaptionAttribute("dne", 1)]
             [XmlElement(Order=3)]
             public System.Nullable<System.DateTime> DateOfDeath
@@ -507,7 +507,7 @@ namespace Quataza.Classes.Ddd.V008
 
             [CaptionAttribute("1", 0, ShortCut=true, ShortDoc=true)]
             [CaptionAttribute("Število delavcev prevzetih od delodajalca – prenosnika podjetja", 1, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Numeric)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [XmlElement(Order=0)]
             public System.Nullable<int> E10
             {
@@ -530,7 +530,7 @@ namespace Quataza.Classes.Ddd.V008
             [CaptionAttribute("2", 0, ShortCut=true, ShortDoc=true)]
             [CaptionAttribute("Število delavcev prevzetih od delodajalca – prenosnika podjetja, za katere je p" +
                 "renosnik že uveljavljal olajšavo za zaposlovanje po 61. a členu ZDoh-2", 1, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Numeric)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [XmlElement(Order=1)]
             public System.Nullable<int> E20
             {
@@ -552,7 +552,7 @@ namespace Quataza.Classes.Ddd.V008
             [CaptionAttribute("Skupno število mesecev (največ 24 za posameznega delavca) za katere je prenosnik" +
                 " že uveljavljal ali bi lahko uveljavljal olajšavo za zaposlovanje svojih delavcev po" +
                 " 61. a členu ZDoh-2", 1, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Numeric)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [XmlElement(Order=2)]
             public System.Nullable<int> E30
             {
@@ -575,7 +575,7 @@ namespace Quataza.Classes.Ddd.V008
             [CaptionAttribute("4", 0, ShortCut=true, ShortDoc=true)]
             [CaptionAttribute("Skupno število mesecev (največ 24 za posameznega delavca) za katere se še lahko " +
                 "uveljavlja olajšava za zaposlovanje prevzetih delavcev po 61. a členu ZDoh-2", 1, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Numeric)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [XmlElement(Order=3)]
             public System.Nullable<int> E40
             {
@@ -632,7 +632,7 @@ namespace Quataza.Classes.Ddd.V008
             private string _taxNumber;
 
             [CaptionAttribute("Ime in Priimek:", 0, ShortDoc=true, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Text)]
+            [FormatAttribute(FormatTypeEnum.String)]
             [XmlElement(Order=0)]
             public string Name
             {
@@ -654,7 +654,7 @@ namespace Quataza.Classes.Ddd.V008
             }
 
             [CaptionAttribute("Naslov:", 0, ShortDoc=true, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.Text)]
+            [FormatAttribute(FormatTypeEnum.String)]
             [XmlElement(Order=1)]
             public string Address
             {
@@ -673,7 +673,7 @@ namespace Quataza.Classes.Ddd.V008
             }
 
             [CaptionAttribute("Davčna številka:", 0, ShortDoc=true, Doc=true)]
-            [FormatAttribute(FormatTypeEnum.TaxNumber)]
+            [FormatAttribute(FormatTypeEnum.TaxNo)]
             [XmlElement(Order=2)]
             public string TaxNumber
             {

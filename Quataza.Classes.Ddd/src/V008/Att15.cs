@@ -72,7 +72,7 @@ namespace Quataza.Classes.Ddd.V008
         [XmlElement(Order = 1)]
         [Caption("Leto ugotavljanja davčno osnove z upoštevanjem normiranih odhodkov", 1, Doc = true)]
         [Caption("Leto", 0, ShortDoc = true, ShortCut = true)]
-        [Format(FormatTypeEnum.IntegerYear, IntAsPlainText = true)]
+        [Format(FormatTypeEnum.Int, IntAsPlainText = true)]
         public int? YearNorm
         {
             get { return _yearNorm; }

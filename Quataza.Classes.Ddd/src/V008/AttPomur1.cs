@@ -43,7 +43,7 @@ namespace Quataza.Classes.Ddd.V008 {
 		/// changes.
 		/// </summary>
 		private decimal? _salarySum;
-		[CaptionAttribute("Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true), XmlElement(Order = 3), FormatAttribute(FormatTypeEnum.Number02m)]
+		[CaptionAttribute("Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true), XmlElement(Order = 3), FormatAttribute(FormatTypeEnum.Currency)]
 		public decimal? SalarySum { get { return _salarySum; } set { value = RoundUp(value, "SalarySum"); if (OnPropertyChanging("SalarySum", _salarySum, value)) { _salarySum = value; OnPropertyChanged("SalarySum"); } } }
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace Quataza.Classes.Ddd.V008 {
 		/// as SalarySum.
 		/// </summary>
 		private decimal? _seventyPerSalarySum;
-		[CaptionAttribute("Skupaj - 70 odstotkov plače", 0, Doc = true, ShortDoc = true), XmlElement(Order = 4), FormatAttribute(FormatTypeEnum.Number02m)]
+		[CaptionAttribute("Skupaj - 70 odstotkov plače", 0, Doc = true, ShortDoc = true), XmlElement(Order = 4), FormatAttribute(FormatTypeEnum.Currency)]
 		public decimal? SeventyPerSalarySum { get { return _seventyPerSalarySum; } set { value = RoundUp(value, "SeventyPerSalarySum"); if (OnPropertyChanging("SeventyPerSalarySum", _seventyPerSalarySum, value)) { _seventyPerSalarySum = value; OnPropertyChanged("SeventyPerSalarySum"); } } }
 
 		/// <summary>
@@ -59,7 +59,7 @@ namespace Quataza.Classes.Ddd.V008 {
 		/// the rows' Relief values must add up to it.
 		/// </summary>
 		private decimal? _reliefSum;
-		[CaptionAttribute("Skupaj - koriščenje davčne olajšave", 0, Doc = true, ShortDoc = true), XmlElement(Order = 5), FormatAttribute(FormatTypeEnum.Number02m)]
+		[CaptionAttribute("Skupaj - koriščenje davčne olajšave", 0, Doc = true, ShortDoc = true), XmlElement(Order = 5), FormatAttribute(FormatTypeEnum.Currency)]
 		public decimal? ReliefSum { get { return _reliefSum; } set { value = RoundUp(value, "ReliefSum"); if (OnPropertyChanging("ReliefSum", _reliefSum, value)) { _reliefSum = value; OnPropertyChanged("ReliefSum"); } } }
 
 		/// <summary>
@@ -90,15 +90,15 @@ namespace Quataza.Classes.Ddd.V008 {
 			/// The 1 to 23 character limit and the Required flag are declared only in
 			/// FormatAttribute. The setter stores any string, including null or an empty one.
 			/// </summary>
-			[CaptionAttribute("2", 0, ShortCut = true), CaptionAttribute("Ime in priimek prikrajšanega delavca", 1, Doc = true, ShortDoc = true), XmlElement(Order = 0), FormatAttribute(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+			[CaptionAttribute("2", 0, ShortCut = true), CaptionAttribute("Ime in priimek prikrajšanega delavca", 1, Doc = true, ShortDoc = true), XmlElement(Order = 0), FormatAttribute(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
 			public string NameSurname { get { return _nameSurname; } set { if (OnPropertyChanging("NameSurname", _nameSurname, value)) { _nameSurname = value; OnPropertyChanged("NameSurname"); } } }
 
 			private string _taxNo;
-			[CaptionAttribute("3", 0, ShortCut = true), CaptionAttribute("Davčna številka", 1, Doc = true, ShortDoc = true), XmlElement(Order = 1), FormatAttribute(FormatTypeEnum.Taxnumber, Required=true)]
+			[CaptionAttribute("3", 0, ShortCut = true), CaptionAttribute("Davčna številka", 1, Doc = true, ShortDoc = true), XmlElement(Order = 1), FormatAttribute(FormatTypeEnum.TaxNo, Required=true)]
 			public string TaxNo { get { return _taxNo; } set { if (OnPropertyChanging("TaxNo", _taxNo, value)) { _taxNo = value; OnPropertyChanged("TaxNo"); } } }
 
 			private string _emso;
-			[CaptionAttribute("4", 0, ShortCut = true), CaptionAttribute("EMŠO", 1, Doc = true, ShortDoc = true), XmlElement(Order = 2), FormatAttribute(FormatTypeEnum.Text, Required=true)]
+			[CaptionAttribute("4", 0, ShortCut = true), CaptionAttribute("EMŠO", 1, Doc = true, ShortDoc = true), XmlElement(Order = 2), FormatAttribute(FormatTypeEnum.String, Required=true)]
 			public string Emso { get { return _emso; } set { if (OnPropertyChanging("Emso", _emso, value)) { _emso = value; OnPropertyChanged("Emso"); } } }
 
 			/// <summary>
@@ -135,14 +135,14 @@ namespace Quataza.Classes.Ddd.V008 {
 			/// exactly as given.
 			/// </summary>
 			private DateTime? _employmentDate;
-			[CaptionAttribute("6", 0, ShortCut = true), CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc = true), CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc = true), XmlElement(Order = 9), FormatAttribute(FormatTypeEnum.DateYYYY)]
+			[CaptionAttribute("6", 0, ShortCut = true), CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc = true), CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc = true), XmlElement(Order = 9), FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? EmploymentDate { get { return _employmentDate; } set { if (OnPropertyChanging("EmploymentDate", _employmentDate, value)) { _employmentDate = value; OnPropertyChanged("EmploymentDate"); } } }
 
 			/// <summary>
 			/// Column 7 of the row. Column 8 is derived from this value by its caption's formula.
 			/// </summary>
 			private decimal? _salary;
-			[CaptionAttribute("7", 0, ShortCut = true), CaptionAttribute("Bruto plača zaposlenega in prispevki delodajalca", 1, Doc = true, ShortDoc = true), XmlElement(Order = 10), FormatAttribute(FormatTypeEnum.Number02m)]
+			[CaptionAttribute("7", 0, ShortCut = true), CaptionAttribute("Bruto plača zaposlenega in prispevki delodajalca", 1, Doc = true, ShortDoc = true), XmlElement(Order = 10), FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? Salary { get { return _salary; } set { value = RoundUp(value, "Salary"); if (OnPropertyChanging("Salary", _salary, value)) { _salary = value; OnPropertyChanged("Salary"); } } }
 
 			/// <summary>
@@ -150,7 +150,7 @@ namespace Quataza.Classes.Ddd.V008 {
 			/// of 1000.00 the caller must set 700.00 here itself.
 			/// </summary>
 			private decimal? _seventyPerSalary;
-			[CaptionAttribute("8", 2, ShortCut = true), CaptionAttribute("8 = 7 * 0,7", 0), CaptionAttribute("70 odstotkov bruto plače in prispevkov delodajalca.", 1, Doc = true, ShortDoc = true), XmlElement(Order = 11), FormatAttribute(FormatTypeEnum.Number02m)]
+			[CaptionAttribute("8", 2, ShortCut = true), CaptionAttribute("8 = 7 * 0,7", 0), CaptionAttribute("70 odstotkov bruto plače in prispevkov delodajalca.", 1, Doc = true, ShortDoc = true), XmlElement(Order = 11), FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? SeventyPerSalary { get { return _seventyPerSalary; } set { value = RoundUp(value, "SeventyPerSalary"); if (OnPropertyChanging("SeventyPerSalary", _seventyPerSalary, value)) { _seventyPerSalary = value; OnPropertyChanged("SeventyPerSalary"); } } }
 
 			/// <summary>
@@ -160,7 +160,7 @@ namespace Quataza.Classes.Ddd.V008 {
 			/// ReliefSum.
 			/// </summary>
 			private decimal? _relief;
-			[CaptionAttribute("9", 0), CaptionAttribute("Koriščenje olajšave", 3), CaptionAttribute("Znesek koriščenja davčne olajšave", 1), CaptionAttribute("Znesek koriščenja davčne olajšave. Po delitvi skupne olajšave na posamezne vrstice se parska izravnava doda k znesku v zadnji vrstici tabele.", 4, Doc = true), CaptionAttribute("Znesek koriščenja olajšave", 2, ShortDoc = true), XmlElement(Order = 12), FormatAttribute(FormatTypeEnum.Number02m)]
+			[CaptionAttribute("9", 0), CaptionAttribute("Koriščenje olajšave", 3), CaptionAttribute("Znesek koriščenja davčne olajšave", 1), CaptionAttribute("Znesek koriščenja davčne olajšave. Po delitvi skupne olajšave na posamezne vrstice se parska izravnava doda k znesku v zadnji vrstici tabele.", 4, Doc = true), CaptionAttribute("Znesek koriščenja olajšave", 2, ShortDoc = true), XmlElement(Order = 12), FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? Relief { get { return _relief; } set { value = RoundUp(value, "Relief"); if (OnPropertyChanging("Relief", _relief, value)) { _relief = value; OnPropertyChanged("Relief"); } } }
 		}
 

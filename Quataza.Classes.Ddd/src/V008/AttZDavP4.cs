@@ -29,7 +29,7 @@ namespace Quataza.Classes.Ddd.V008
 		/// as well.
 		/// </summary>
 		private string _settlement;
-		[Format(FormatTypeEnum.Text)]
+		[Format(FormatTypeEnum.String)]
 		[XmlElement(Order = 0)]
 		[Caption("Samoprijava na podlagi obračuna:", Doc = true, ShortDoc = true)]
 		public string Settlement
@@ -53,7 +53,7 @@ namespace Quataza.Classes.Ddd.V008
 		/// unset. No setter compares them, so an end before the start is stored as given.
 		/// </summary>
 		private DateTime? _periodStart;
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 1)]
 		[Caption("Za obdobje od:", 0)]
 		[Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
@@ -71,7 +71,7 @@ namespace Quataza.Classes.Ddd.V008
 		}
 
 		private DateTime? _periodEnd;
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 2)]
 		[Caption("do", 0)]
 		[Caption("Obdobje do:", 1, Doc = true, ShortDoc = true)]
@@ -89,7 +89,7 @@ namespace Quataza.Classes.Ddd.V008
 		}
 
 		private DateTime? _deadline;
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 3)]
 		[Caption("Rok za predložitev obračuna je potekel:", Doc = true, ShortDoc = true)]
 		public DateTime? Deadline
@@ -130,7 +130,7 @@ namespace Quataza.Classes.Ddd.V008
 		/// element name in the output.
 		/// </summary>
 		private DateTime? _submited;
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 5)]
 		[Caption("Obračun je bil predložen dne:", Doc = true, ShortDoc = true)]
 		[Caption("je bil predložen dne:", 1)]
@@ -155,7 +155,7 @@ namespace Quataza.Classes.Ddd.V008
 		/// carries the Doc and ShortDoc flags.
 		/// </summary>
 		private DateTime? _dueDate;
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 6)]
 		[Caption("Rok za plačilo oziroma vračilo davka po tem obračunu je potekel dne:", 0)]
 		[Caption("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel dne:", 1)]
@@ -198,7 +198,7 @@ namespace Quataza.Classes.Ddd.V008
 		}
 
 		private DateTime? _selfReportDate;
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 8)]
 		[Caption("Obračun na podlagi samoprijave je predložen dne:", Doc = true, ShortDoc = true)]
 		public DateTime? SelfReportDate
@@ -215,7 +215,7 @@ namespace Quataza.Classes.Ddd.V008
 		}
 
 		private DateTime? _paymentDate;
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 9)]
 		[Caption("Obveznost je plačana dne:", Doc = true, ShortDoc = true)]
 		public DateTime? PaymentDate
@@ -264,7 +264,7 @@ namespace Quataza.Classes.Ddd.V008
             #region Variables
             private string _kindOfObligation;
 			[XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
 			[Caption("Vrsta obveznosti", Doc = true, ShortDoc = true)]
             [Caption("1", 1)]
             public string KindOfObligation
@@ -281,7 +281,7 @@ namespace Quataza.Classes.Ddd.V008
 			}
 			private decimal? _e10;
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("Premalo obračunan davek", Doc = true, ShortDoc = true)]
 			[Caption("2", 1)]
 			public decimal? E10
@@ -302,7 +302,7 @@ namespace Quataza.Classes.Ddd.V008
 			}
 			private decimal? _e20;
 			[XmlElement(Order = 2)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("Obračunane obresti", Doc = true, ShortDoc = true)]
 			[Caption("3", 1)]
 			public decimal? E20
@@ -320,7 +320,7 @@ namespace Quataza.Classes.Ddd.V008
 			}
 			private decimal? _e30;
 			[XmlElement(Order = 3)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("Skupaj", Doc = true, ShortDoc = true)]
 			[Caption("4", 1)]
 			public decimal? E30

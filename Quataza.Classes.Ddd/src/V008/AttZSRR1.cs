@@ -89,7 +89,7 @@ namespace Quataza.Classes.Ddd.V008
         /// rounded.
         /// </summary>
         private decimal? _salarySum;
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 3)]
         [Caption("Skupaj - Plača zaposlenega", Doc = true, ShortDoc = true)]
         public decimal? SalarySum
@@ -111,7 +111,7 @@ namespace Quataza.Classes.Ddd.V008
         /// stored as given rather than computed from the rows.
         /// </summary>
         private decimal? _seventyPerSalarySum;
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 4)]
         [Caption("Skupaj - 70 odstotkov plače", Doc = true, ShortDoc = true)]
         public decimal? SeventyPerSalarySum
@@ -134,7 +134,7 @@ namespace Quataza.Classes.Ddd.V008
         /// row amounts add back up to it.
         /// </summary>
         private decimal? _reliefSum;
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 5)]
         [Caption("Skupaj - koriščenje davčne olajšave", Doc = true, ShortDoc = true)]
         public decimal? ReliefSum
@@ -183,7 +183,7 @@ namespace Quataza.Classes.Ddd.V008
             /// column number, and index 1 is the full heading.
             /// </summary>
             private String _nameSurname;
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             [Caption("Ime in priimek brezposelnega delavca", 1, Doc = true, ShortDoc = true)]
             [Caption("2", 0, ShortCut = true)]
             [XmlElement(Order = 0)]
@@ -206,7 +206,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             private String _taxNo;
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.TaxNumber, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
             [Caption("3", 0, ShortCut = true)]
             public String TaxNo
@@ -229,7 +229,7 @@ namespace Quataza.Classes.Ddd.V008
             /// Required text with no length limits declared, unlike NameSurname.
             /// </summary>
             private String _emso;
-            [Format(FormatTypeEnum.Text, Required = true)]
+            [Format(FormatTypeEnum.String, Required = true)]
             [Caption("EMŠO", 1, Doc = true, ShortDoc = true)]
             [Caption("4", 0, ShortCut = true)]
             [XmlElement(Order = 2)]
@@ -433,7 +433,7 @@ namespace Quataza.Classes.Ddd.V008
             /// before the date is filled in.
             /// </summary>
             private DateTime? _employmentDate;
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [Caption("6", 0, ShortCut = true )]
@@ -460,7 +460,7 @@ namespace Quataza.Classes.Ddd.V008
             /// amount.
             /// </summary>
             private decimal? _salary;
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Bruto plača zaposlenega in prispevki delodajalca (II. bruto)", 1, Doc = true,ShortDoc = true)]
             [Caption("7", 0, ShortCut = true)]
             [XmlElement(Order = 11)]
@@ -487,7 +487,7 @@ namespace Quataza.Classes.Ddd.V008
             /// rounds and stores the value it is given.
             /// </summary>
             private decimal? _seventyPerSalary;
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("70 odstotkov bruto plače in prispevkov delodajalca  (II. bruto)", 1, Doc = true,ShortDoc = true)]
             [Caption("8 = 7 * 0,7", 0)]
             [Caption("8", 2, ShortCut = true)]
@@ -516,7 +516,7 @@ namespace Quataza.Classes.Ddd.V008
             /// assigned to this row.
             /// </summary>
             private decimal? _relief;
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Znesek koriščenja davčne olajšave. Po delitvi skupne olajšave na posamezne vrstice se parska izravnava doda k znesku v zadnji vrstici tabele.", 4, Doc = true)]
             [Caption("Znesek koriščenja olajšave", 2, ShortDoc = true)]
             [Caption("Koriščenje olajšave", 3)]

@@ -120,7 +120,7 @@ namespace Quataza.Classes.Ddd.V008
         }
 
         [XmlElement (Order = 4)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("2", 0, ShortCut=true)]
         [Caption("Skupaj - Znesek investicije v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj stolpec 2.", 2, ShortDoc=true)]
@@ -145,7 +145,7 @@ namespace Quataza.Classes.Ddd.V008
         /// invested giving 700.00; the setter stores whatever rounded value it is given.
         /// </summary>
         [XmlElement (Order = 5)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("3", 0, ShortCut=true)]
         [Caption("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc=true)]
         [Caption("Skupaj stolpec 3.", 2, ShortDoc=true)]
@@ -165,7 +165,7 @@ namespace Quataza.Classes.Ddd.V008
         }
 
         [XmlElement (Order = 6)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("4", 0, ShortCut=true)]
         [Caption("Skupaj - Koriščenje dačne olajšave", 1, Doc=true)]
         [Caption("Skupaj stolpec 4.", 2, ShortDoc=true)]
@@ -231,7 +231,7 @@ namespace Quataza.Classes.Ddd.V008
             /// relative order affects the XML sequence.
             /// </summary>
             [XmlElement (Order = 2)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek investicije v davčnem obdobju", 1, Doc=true)]
             public Nullable<decimal> E20
@@ -249,7 +249,7 @@ namespace Quataza.Classes.Ddd.V008
             }
 
             [XmlElement (Order = 3)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc=true)]
             [Caption("3 = 2 * 0,7", 2)]
@@ -270,7 +270,7 @@ namespace Quataza.Classes.Ddd.V008
             }
 
             [XmlElement (Order = 4)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek koriščenja davčne olajšave", 1, Doc=true)]
             public Nullable<decimal> E40

@@ -58,7 +58,7 @@ namespace Quataza.Classes.Ddd.V008
         /// </summary>
         private System.Nullable<DateTime> _periodStart;
         [XmlElement(Order = 0)]
-        [Format(FormatTypeEnum.Date, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         [Caption("Za obdobje od", 0)]
         [Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
         public System.Nullable<DateTime> PeriodStart
@@ -86,7 +86,7 @@ namespace Quataza.Classes.Ddd.V008
         /// </summary>
         private System.Nullable<DateTime> _periodEnd;
         [XmlElement(Order = 1)]
-        [Format(FormatTypeEnum.Date, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         [Caption("do", 0)]
         [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
         public System.Nullable<DateTime> PeriodEnd
@@ -157,7 +157,7 @@ namespace Quataza.Classes.Ddd.V008
         private TaxSubjectExtData _taxSubjectExt = new TaxSubjectExtData();
         [XmlElement(Order = 3)]
         [Caption("II. OSNOVNI PODATKI O ZAVEZANCU", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.EmptyParagraph, Required = true)]
+        [Format(FormatTypeEnum.Object, Required = true)]
         public TaxSubjectExtData TaxSubjectExt
         {
             get { return this._taxSubjectExt; }
@@ -283,7 +283,7 @@ namespace Quataza.Classes.Ddd.V008
         /// </summary>
         private System.Nullable<decimal> _socialSecurityType1Amount;
         [XmlElement(Order = 8)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("(obračunani znesek prispevkov za socialno varnost v tem poslovnem letu),", 0)]
         [Caption("Socialno zavarovanje iz naslova opravljanja dejavnosti - obračunani znesek prispevkov za socialno varnost v tem poslovnem letu", 1, Doc = true)]
         [Caption("Soc.z.iz dej.-znes.prisp.", 2, ShortDoc = true)]
@@ -379,7 +379,7 @@ namespace Quataza.Classes.Ddd.V008
         /// </summary>
         private System.Nullable<decimal> _socialSecurityType3Amount;
         [XmlElement(Order = 12)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("višina prispevkov je v tem poslovnem letu znašala ", 0)]
         [Caption("Obvezno socialno zavarovanje v skladu z drugim odstavkom 56. člena ZDoh-2 - višina prispevkov je v tem poslovnem letu", 1, Doc = true)]
         [Caption("Soc.z.-56. čl. - znes.prisp.", 2, ShortDoc = true)]
@@ -669,7 +669,7 @@ namespace Quataza.Classes.Ddd.V008
         [Caption("IV", 2)]
         [Caption("IV. PODATKI O VRSTI OBRAČUNA (ustrezno označite)", 0, Doc = true)]
         [Caption("Podatki o vrsti obračuna", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.EmptyParagraph, Required = true)]
+        [Format(FormatTypeEnum.Object, Required = true)]
         public AssessmentOfTaxStatusData AssessmentOfTaxStatus
         {
             get { return this._assessmentOfTaxStatus; }
@@ -693,7 +693,7 @@ namespace Quataza.Classes.Ddd.V008
         [Caption("VII", 2)]
         [Caption("VII. SPREMEMBA NAČINA UGOTAVLJANJA DAVČNE OSNOVE V NASLEDNJEM OBRAČUNU", 0, Doc = true)]
         [Caption("Sprememba načina ugotavljanja osnove", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.EmptyParagraph, Required = true)]
+        [Format(FormatTypeEnum.Object, Required = true)]
         public MannerChangeData MannerChange
         {
             get { return this._mannerChange; }
@@ -736,7 +736,7 @@ namespace Quataza.Classes.Ddd.V008
         private object _attDradetro;
         [XmlElement(Order = 126)]
         [Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
-        [Format(FormatTypeEnum.PageNumber)]
+        [Format(FormatTypeEnum.Object)]
         public object AttDradetro
         {
             get { return this._attDradetro; }
@@ -2280,7 +2280,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             private System.Nullable<DateTime> _registryRemovalDate;
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Datum izbrisa iz poslovnega registra", 0, Doc = true, ShortDoc = true)]
             public System.Nullable<DateTime> RegistryRemovalDate
             {
@@ -2329,7 +2329,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             private System.Nullable<DateTime> _dateOfDeath;
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Datum smrti", 0, Doc = true, ShortDoc = true)]
             public System.Nullable<DateTime> DateOfDeath
             {
@@ -2371,7 +2371,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             private System.Nullable<DateTime> _dateOfPersonalBankruptcy;
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Datum osebnega stečaja", 0, Doc = true, ShortDoc = true)]
             public System.Nullable<DateTime> DateOfPersonalBankruptcy
             {
@@ -2401,7 +2401,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             private System.Nullable<DateTime> _registrationDate;
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Dan vpisa v sodni register:", 0, Doc = true, ShortDoc = true)]
             public System.Nullable<DateTime> RegistrationDate
             {
@@ -2523,7 +2523,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             private System.Nullable<DateTime> _registrationDateDoMarca;
             [XmlElement(Order = 6)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Datum vpisa 4.a", 0, Doc = true, ShortDoc = true)]
             public System.Nullable<DateTime> RegistrationDateDoMarca
             {
@@ -2564,7 +2564,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             private System.Nullable<DateTime> _registrationDateOdMarca;
             [XmlElement(Order = 8)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Datum vpisa 4.b", 0, Doc = true, ShortDoc = true)]
             public System.Nullable<DateTime> RegistrationDateOdMarca
             {
@@ -2769,7 +2769,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             private System.Nullable<DateTime> _transferStartDate;
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Datum izbrisa iz poslovnega registra:", 0, Doc = true, ShortDoc = true)]
             public System.Nullable<DateTime> TransferStartDate
             {
@@ -2851,7 +2851,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             private System.Nullable<DateTime> _registrationDateDoMarca;
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Obračunski dan prenosa podjetja 5.1.a", 0, Doc = true, ShortDoc = true)]
             public System.Nullable<DateTime> RegistrationDateDoMarca
             {
@@ -2892,7 +2892,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             private System.Nullable<DateTime> _registrationDateOdMarca;
             [XmlElement(Order = 6)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Obračunski dan prenosa podjetja 5.1.b", 0, Doc = true, ShortDoc = true)]
             public System.Nullable<DateTime> RegistrationDateOdMarca
             {
@@ -3004,7 +3004,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             private System.Nullable<DateTime> _debtEnforcementStartDate;
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Datum začetka postopka prisilne poravnave:", 0, Doc = true, ShortDoc = true)]
             public System.Nullable<DateTime> DebtEnforcementStartDate
             {
@@ -3113,7 +3113,7 @@ namespace Quataza.Classes.Ddd.V008
             /// </summary>
             private string _taxNumber;
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.TaxPayerId)]
+            [Format(FormatTypeEnum.TaxNo)]
             [Caption("Davčna številka:", 0, Doc = true, ShortDoc = true)]
             public string TaxNumber
             {

@@ -172,7 +172,7 @@ namespace Quataza.Classes.Ddd
 			[System.Xml.Serialization.XmlElement(Order=24)]
 			[Caption("1.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("PRIHODKI, ugotovljeni po računovodskih predpisih, od tega:", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E10 {				
 				// Reads return the stored, already rounded value; nothing is computed or defaulted
 				// on read, so an unset item reads as null.
@@ -205,7 +205,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("1.1", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=25)]
 			public decimal? E20 {				
 				get { 
@@ -226,7 +226,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("2.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Popravek prihodkov na raven davčno priznanih – zmanjšanja (vsota 2.1 do 2.7)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=26)]
 			public decimal? E30 {				
 				get { 
@@ -246,7 +246,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("2.1", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Izvzem prihodkov iz odprave ali porabe že obdavčenih ali delno obdavčenih rezervacij", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=27)]
 			public decimal? E40 {				
 				get { 
@@ -266,7 +266,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("2.2", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=28)]
 			public decimal? E50 {				
 				get { 
@@ -286,7 +286,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("2.3", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=29)]
 			public decimal? E60 {				
 				get { 
@@ -307,7 +307,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("2.4", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Izvzem prihodkov, doseženih od dividend, obresti, prihodkov, doseženih na podlagi odsvojitve lastniških deležev, ali odsvojitve investicijskih kuponov", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=30)]
 			public decimal? E70 {				
 				get { 
@@ -327,7 +327,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("2.5", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Izvzem prihodkov, ki so v tekočem oz. so bili v preteklih davčnih obdobjih že vključeni v davčno osnovo, zaradi odprave dvojne obdavčitve", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=31)]
 			public decimal? E75 {				
 				get { 
@@ -347,7 +347,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("2.6", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=32)]
 			public decimal? E80 {				
 				get { 
@@ -368,7 +368,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("2.7", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje prihodkov v primeru odtujitve prenesenih sredstev za neupoštevane izgube pri prenosu sredstev na novega zasebnika glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=33)]
 			public decimal? E83 {				
 				get { 
@@ -389,7 +389,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("3.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Popravek prihodkov na raven davčno priznanih – povečanja (vsota 3.1 do 3.6)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=34)]
 			public decimal? E90 {				
 				get { 
@@ -409,7 +409,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("3.1", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=35)]
 			public decimal? E100 {				
 				get { 
@@ -429,7 +429,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("3.2", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje prihodkov zaradi cen med povezanimi osebami rezidenti v skladu z določbami ZDDPO-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=36)]
 			public decimal? E110 {				
 				get { 
@@ -449,7 +449,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("3.3", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam nerezidentom", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=37)]
 			public decimal? E115 {				
 				get { 
@@ -469,7 +469,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("3.4", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom v skladu z določbami ZDDPO-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=38)]
 			public decimal? E125 {				
 				get { 
@@ -490,7 +490,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("3.5", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje prihodkov v primeru odtujitve prenesenih sredstev za neobdavčene zneske glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=39)]
 			public decimal? E127 {				
 				get { 
@@ -510,7 +510,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("3.6", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje prihodkov iz naslova prehoda med različnimi načini ugotavljanja davčne osnove od dohodka iz dejavnosti na podlagi drugega odstavka 49. člena ZDoh-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=40)]
 			public decimal? E128 {				
 				get { 
@@ -532,7 +532,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("4.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=41)]
 			public decimal? E130 {				
 				get { 
@@ -552,7 +552,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("5.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("ODHODKI, ugotovljeni po računovodskih predpisih", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=42)]
 			public decimal? E140 {				
 				get { 
@@ -574,7 +574,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Popravek odhodkov na raven davčno priznanih – zmanjšanja (vsota 6.1 do 6.29)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=43)]
 			public decimal? E150 {				
 				get { 
@@ -594,7 +594,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.1", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=44)]
 			public decimal? E160 {				
 				get { 
@@ -614,7 +614,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.2", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje odhodkov zaradi cen med povezanimi osebami rezidenti  v skladu z določbami ZDDPO-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=45)]
 			public decimal? E170 {				
 				get { 
@@ -633,7 +633,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.3", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=46)]
 			public decimal? E180 {				
 				get { 
@@ -654,7 +654,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.4", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb rezidentov v skladu z določbami ZDDPO-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=47)]
 			public decimal? E193 {				
 				get { 
@@ -674,7 +674,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.5", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje odhodkov v znesku 50% oblikovanih rezervacij, ki niso davčno priznane", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=48)]
 			public decimal? E196 {				
 				get { 
@@ -695,7 +695,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.6", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje odhodkov za odhodke prevrednotenja terjatev (razen odhodkov prevrednotenja terjatev, ki se po računovodskih standardih prevrednotujejo zaradi spremembe valutnega tečaja), ki se po prvem odstavku  21. člena ZDDPO-2 ne priznajo", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=49)]
 			public decimal? E200 {				
 				get { 
@@ -715,7 +715,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.7", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Izvzem odhodkov, ki se nanašajo izvzete prihodke na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=50)]
 			public decimal? E210 {				
 				get { 
@@ -735,7 +735,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.8", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za pokrivanje izgub iz preteklih let", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=51)]
 			public decimal? E220 {				
 				get { 
@@ -754,7 +754,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.9", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za stroške, ki se nanašajo na privatno življenje", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=52)]
 			public decimal? E240 {				
 				get { 
@@ -773,7 +773,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.10", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za stroške prisilne izterjave davkov ali drugih dajatev ", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=53)]
 			public decimal? E250 {				
 				get { 
@@ -792,7 +792,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.11", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za kazni, ki jih izreče pristojni organ", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=54)]
 			public decimal? E260 {				
 				get { 
@@ -811,7 +811,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.12", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za davke", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=55)]
 			public decimal? E270 {				
 				get { 
@@ -830,7 +830,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.13", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za obresti od nepravočasno plačanih davkov ali drugih dajatev ", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=56)]
 			public decimal? E280 {				
 				get { 
@@ -850,7 +850,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.14", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za obresti od posojil, prejetih od oseb, določenih v 8b. točki prvega odstavka 30. člena ZDDPO-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=57)]
 			public decimal? E290 {				
 				get { 
@@ -869,7 +869,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.15", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za podkupnine in druge oblike premoženjskih koristi", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=58)]
 			public decimal? E300 {				
 				get { 
@@ -889,7 +889,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.16", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za donacije", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=59)]
 			public decimal? E310 {				
 				get { 
@@ -908,7 +908,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.17", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Drugi odhodki, ki se ne priznajo v skladu z 29. členom ZDDPO-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=60)]
 			public decimal? E320 {				
 				get { 
@@ -928,7 +928,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.18", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance ", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=61)]
 			public decimal? E330 {				
 				get { 
@@ -948,7 +948,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.19", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za obračunano amortizacijo, ki presega amortizacijo, obračunano po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=62)]
 			public decimal? E350 {				
 				get { 
@@ -968,7 +968,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.20", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za amortizacijo opredmetenih osnovnih sredstev, katerih nabavna vrednost je bila predhodno odpisana in davčno priznana", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=63)]
 			public decimal? E370 {				
 				get { 
@@ -987,7 +987,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.21", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za nagrade vajencem, ki presegajo višino, določeno z zakonom", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=64)]
 			public decimal? E380 {				
 				get { 
@@ -1006,7 +1006,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.22", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za stroške, ki se nanašajo izključno na zavezanca", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=65)]
 			public decimal? E385 {				
 				get { 
@@ -1026,7 +1026,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.23", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Nepriznani odhodki za zagotavljanje bonitet in drugih izplačil v zvezi z zaposlitvijo zaposlenih pri zavezancu, če niso obdavčeni po Zakonu o dohodnini", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=66)]
 			public decimal? E395 {				
 				get { 
@@ -1046,7 +1046,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.24", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Odhodki, nastali v zvezi s prihodki iz zap. št. 2.4", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=67)]
 			public decimal? E400 {				
 				get { 
@@ -1066,7 +1066,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.25", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za davčne namene, in amortizacijo, obračunano za poslovne namene ", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=68)]
 			public decimal? E410 {				
 				get { 
@@ -1085,7 +1085,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.26", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Drugi nepriznani odhodki", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=69)]
 			public decimal? E420 {				
 				get { 
@@ -1105,7 +1105,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.27", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje odhodkov za odhodke, ki so že zniževali davčno osnovo v tekočem ali preteklih davčnih obdobjih", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=70)]
 			public decimal? E422 {				
 				get { 
@@ -1125,7 +1125,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.28", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje odhodkov za razliko v amortizaciji pri novem zasebniku glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=71)]
 			public decimal? E424 {				
 				get { 
@@ -1145,7 +1145,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("6.29", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje odhodkov v primeru odtujitve prenesenih sredstev za neobdavčene zneske glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=72)]
 			public decimal? E426 {				
 				get { 
@@ -1166,7 +1166,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("7.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Popravek odhodkov na raven davčno priznanih – povečanja (vsota 7.1 do 7.8)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=73)]
 			public decimal? E430 {				
 				get { 
@@ -1186,7 +1186,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("7.1", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje odhodkov za porabo rezervacij, ki ob oblikovanju niso bile ali so bile delno priznane kot odhodek", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=74)]
 			public decimal? E440 {				
 				get { 
@@ -1206,7 +1206,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("7.2", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje odhodkov za odhodke prevrednotenja terjatev, ki se priznajo ob odpisu celote ali dela terjatev, ki niso bile poplačane oz. poravnane", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=75)]
 			public decimal? E450 {				
 				get { 
@@ -1226,7 +1226,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("7.3", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje odhodkov za odhodke prevrednotenja in odpise drugih sredstev, ki se priznajo ob prodaji oz. odtujitvi", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=76)]
 			public decimal? E455 {				
 				get { 
@@ -1246,7 +1246,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("7.4", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje odhodkov za razliko pri amortizaciji, do zneska, obračunanega po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=77)]
 			public decimal? E480 {				
 				get { 
@@ -1266,7 +1266,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("7.5", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje odhodkov za odpis do celotne nabavne vrednosti opredmetenih osnovnih sredstev ob prenosu v uporabo", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=78)]
 			public decimal? E470 {				
 				get { 
@@ -1286,7 +1286,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("7.6", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za poslovne namene, in amortizacijo, obračunano za davčne namene", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=79)]
 			public decimal? E490 {				
 				get { 
@@ -1306,7 +1306,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("7.7", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje odhodkov za razliko v amortizaciji pri novem zasebniku glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=80)]
 			public decimal? E493 {				
 				get { 
@@ -1326,7 +1326,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("7.8", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje odhodkov v primeru odtujitve prenesenih sredstev za neupoštevane izgube pri prenosu sredstev na novega zasebnika glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=81)]
 			public decimal? E496 {				
 				get { 
@@ -1347,7 +1347,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("8.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=82)]
 			public decimal? E500 {				
 				get { 
@@ -1367,7 +1367,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("9.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=83)]
 			public decimal? E510 {				
 				get { 
@@ -1388,7 +1388,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("10.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=84)]
 			public decimal? E520 {				
 				get { 
@@ -1409,7 +1409,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("11.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Sprememba davčne osnove zaradi sprememb računovodskih usmeritev, popravkov napak in prevrednotenj (11.1 – 11.2 + 11.3 – 11.4)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=85)]
 			public decimal? E530 {				
 				get { 
@@ -1429,7 +1429,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("11.1", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=86)]
 			public decimal? E560 {				
 				get { 
@@ -1448,7 +1448,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("11.2", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=87)]
 			public decimal? E570 {				
 				get { 
@@ -1469,7 +1469,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("11.3", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo, ter za delež zneska odprave rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki je zmanjševal davčno osnovo ob oblikovanju", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=88)]
 			public decimal? E580 {				
 				get { 
@@ -1490,7 +1490,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("11.4", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje davčne osnove za že obdavčene dolgoročne rezervacije za pokojnine, jubilejne nagrade in za odpravnine pri prehodu na nov način računovodenja ter za 50 odstotkov zneska oblikovanih rezervacij, pripoznanih v drugem vseobsegajočem donosu, oziroma za delež zneska porabljenih rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki ob oblikovanju ni zmanjševal davčne osnove", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=89)]
 			public decimal? E583 {				
 				get { 
@@ -1510,7 +1510,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("12.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje davčne osnove (vsota 12.1 do 12.3)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=90)]
 			public decimal? E590 {				
 				get { 
@@ -1530,7 +1530,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("12.1", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Znesek izkoriščene davčne olajšave za investiranje zaradi prodaje ali odtujitve sredstva pred predpisanim rokom", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=91)]
 			public decimal? E600 {				
 				get { 
@@ -1550,7 +1550,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("12.2", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Znesek izkoriščene davčne olajšave za investiranje zaradi odsvojitve ali prenosa sredstva iz Pomurske regije oziroma iz problemskega območja z visoko brezposelnostjo pred predpisanim rokom", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=92)]
 			public decimal? E610 {				
 				get { 
@@ -1570,7 +1570,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("12.3", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje davčne osnove za predhodno davčno priznane odhodke iz oslabitve terjatev, zaradi neizpolnitve pogojev za odpis", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=93)]
 			public decimal? E626 {				
 				get { 
@@ -1591,7 +1591,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("13.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("DAVČNA OSNOVA (9 + 11 + 12) ali (11+12-10); če je > 0", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=94)]
 			public decimal? E630 {				
 				get { 
@@ -1612,7 +1612,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("14.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("DAVČNA IZGUBA (9 + 11 + 12) ali (11+12-10); če je < 0", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=95)]
 			public decimal? E640 {				
 				get { 
@@ -1633,7 +1633,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.16, vendar največ do višine davčne osnove iz zap. št. 13)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=96)]
 			public decimal? E650 {				
 				get { 
@@ -1652,7 +1652,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.1", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšava za investiranje po 66.a členu ZDoh-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=97)]
 			public decimal? E655 {				
 				get { 
@@ -1671,7 +1671,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.2", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Pokrivanje izgube", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=98)]
 			public decimal? E660 {				
 				get { 
@@ -1691,7 +1691,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.3", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=99)]
 			public decimal? E663 {				
 				get { 
@@ -1710,7 +1710,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.4", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšava za vlaganja v raziskave in razvoj po prvem stavku prvega odstavka 61. člena ZDoh-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=100)]
 			public decimal? E666 {				
 				get { 
@@ -1729,7 +1729,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.5", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje davčne osnove za preostanek neizkoriščenega dela regijske olajšave za vlaganja v raziskave in razvoj po 5. členu ZDoh-2J", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=101)]
 			public decimal? E675 {				
 				get { 
@@ -1748,7 +1748,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.6", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšava za zaposlovanje invalidov", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=102)]
 			public decimal? E700 {				
 				get { 
@@ -1767,7 +1767,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.7", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšava za zavezanca invalida", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=103)]
 			public decimal? E710 {				
 				get { 
@@ -1786,7 +1786,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.8", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšava za izvajanje praktičnega dela v strokovnem izobraževanju", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=104)]
 			public decimal? E720 {				
 				get { 
@@ -1805,7 +1805,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.9", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšava za prostovoljno dodatno pokojninsko zavarovanje pri zavezancu zaposlenih delavcev po 65. členu ZPIZ-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=105)]
 			public decimal? E730 {				
 				get { 
@@ -1825,7 +1825,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.10", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšava za donacije – izplačila za humanitarne, invalidske, socialno varstvene, dobrodelne, znanstvene, vzgojno-izobraževalne, zdravstvene, športne, ekološke, religiozne in splošnokoristne namene", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=106)]
 			public decimal? E740 {				
 				get { 
@@ -1845,7 +1845,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.11", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšava za donacije – izplačila za kulturne namene in izplačila prostovoljnim društvom, ustanovljenim za varstvo pred naravnimi in drugimi nesrečami", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=107)]
 			public decimal? E745 {				
 				get { 
@@ -1864,7 +1864,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.12", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Izplačila političnim strankam", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=108)]
 			public decimal? E750 {				
 				get { 
@@ -1884,7 +1884,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.13", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Posebna osebna olajšava", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=109)]
 			public decimal? E760 {				
 				get { 
@@ -1903,7 +1903,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.14", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšava za zaposlovanje brezposelnih oseb po 61.a členu ZDoh-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=110)]
 			public decimal? E751 {				
 				get { 
@@ -1922,7 +1922,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.15", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšava za zaposlovanje po 5. členu ZRPPR1015 oziroma drugem odstavku 28. člena ZSRR-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=111)]
 			public decimal? E752 {				
 				get { 
@@ -1941,7 +1941,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("15.16", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšava za investiranje po 6. členu ZRPPR1015 oziroma petem odstavku 28. člena ZSRR-2", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=112)]
 			public decimal? E753 {				
 				get { 
@@ -1961,7 +1961,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("16.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("OSNOVA ZA DOHODNINO (izračun dohodnine na letni ravni) (13-15)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=113)]
 			public decimal? E763 {				
 				get { 
@@ -1981,7 +1981,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("17.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšave, ki zmanjšujejo osnovo za dohodnino (17.1+17.2+17.3)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=114)]
 			public decimal? E765 {				
 				get { 
@@ -2000,7 +2000,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("17.1", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Splošna olajšava", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=115)]
 			public decimal? E766 {				
 				get { 
@@ -2021,7 +2021,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("17.2.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Posebna olajšava za vzdrževane družinske člane. (Zavezanec, ki želi uveljavljati posebno olajšavo za VDČ, mora obvezno izpolniti Prilogo 13. Znesek olajšave v zap. 17.2 se bo izračunal iz podatkov v prilogi 13.)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=116)]
 			public decimal? E768 {				
 				get { 
@@ -2041,7 +2041,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("17.3.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Olajšava za prostovoljno dodatno pokojninsko zavarovanje zavezanca po 117. členu ZDoh-2 v povezavi z drugim odstavkom 128. člena ZDoh-2 ", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=117)]
 			public decimal? E769 {				
 				get { 
@@ -2061,7 +2061,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("18.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=118)]
 			public decimal? E767 {				
 				get { 
@@ -2082,7 +2082,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("19.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("OSNOVA ZA AKONTACIJO DOHODNINE (16-17); če je > 0 ", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=119)]
 			public decimal? E770 {				
 				get { 
@@ -2103,7 +2103,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("20.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("AKONTACIJA DOHODNINE", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=120)]
 			public decimal? E780 {				
 				get { 
@@ -2146,7 +2146,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("21.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Odbitek tujega davka", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=122)]
 			public decimal? E790 {				
 				get { 
@@ -2165,7 +2165,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("22.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Povečanje davka zaradi spremembe odbitka tujega davka", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=123)]
 			public decimal? E800 {				
 				get { 
@@ -2185,7 +2185,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("23.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("DAVČNA OBVEZNOST (20-21+22)", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=124)]
 			public decimal? E810 {				
 				get { 
@@ -2204,7 +2204,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("24.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka ", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=125)]
 			public decimal? E820 {				
 				get { 
@@ -2224,7 +2224,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("25.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Obračunana predhodna akontacija", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=126)]
 			public decimal? E830 {				
 				get { 
@@ -2244,7 +2244,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("26.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("OBVEZNOST ZA DOPLAČILO AKONTACIJE (23 – 24 – 25), če je > 0", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=127)]
 			public decimal? E840 {				
 				get { 
@@ -2265,7 +2265,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("27.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("PREVEČ OBRAČUNANA PREDHODNA AKONTACIJA (23 – 24 – 25 ), če je < 0", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=128)]
 			public decimal? E850 {				
 				get { 
@@ -2284,7 +2284,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("28.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("OSNOVA ZA DOLOČITEV PREDHODNE AKONTACIJE ali akontacije dohodnine", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=129)]
 			public decimal? E860 {				
 				get { 
@@ -2303,7 +2303,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("29.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Predhodna akontacija ali akontacija dohodnine", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=130)]
 			public decimal? E870 {				
 				get { 
@@ -2323,7 +2323,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("30.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Obračunski mesečni obrok predhodne akontacije ali akontacije dohodnine", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=131)]
 			public decimal? E880 {				
 				get { 
@@ -2343,7 +2343,7 @@ namespace Quataza.Classes.Ddd
 			/// </summary>
 			[Caption("31.", 0, ShortDoc=true, ShortCut=true)]
 			[Caption("Obračunski trimesečni obrok predhodne akontacije ali akontacije dohodnine", 1, Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[System.Xml.Serialization.XmlElement(Order=132)]
 			public decimal? E890 {				
 				get { 
@@ -2413,7 +2413,7 @@ namespace Quataza.Classes.Ddd
 				/// </summary>
 				[System.Xml.Serialization.XmlElement(Order=0)]
 				[Caption("Nad", 0, ShortDoc=true, Doc=true)]
-				[Format(FormatTypeEnum.Money)]
+				[Format(FormatTypeEnum.Currency)]
 				public decimal? E10 {				
 					get { 
 						return _e10; 
@@ -2431,7 +2431,7 @@ namespace Quataza.Classes.Ddd
 				/// above E10 or that rows do not overlap.
 				/// </summary>
 				[Caption("Do", 0, ShortDoc=true, Doc=true)]
-				[Format(FormatTypeEnum.Money)]
+				[Format(FormatTypeEnum.Currency)]
 				[System.Xml.Serialization.XmlElement(Order=1)]
 				public decimal? E20 {				
 					get { 
@@ -2450,7 +2450,7 @@ namespace Quataza.Classes.Ddd
 				/// bounds.
 				/// </summary>
 				[Caption("Znesek davka", 0, ShortDoc=true, Doc=true)]
-				[Format(FormatTypeEnum.Money)]
+				[Format(FormatTypeEnum.Currency)]
 				[System.Xml.Serialization.XmlElement(Order=2)]
 				public decimal? E30 {				
 					get { 
@@ -2469,7 +2469,7 @@ namespace Quataza.Classes.Ddd
 				/// three money columns.
 				/// </summary>
 				[Caption("Stopnja davka", 0, ShortDoc=true, Doc=true)]
-				[Format(FormatTypeEnum.Percent)]
+				[Format(FormatTypeEnum.PositivePercent)]
 				[System.Xml.Serialization.XmlElement(Order=3)]
 				public decimal? E40 {				
 					get { 

@@ -83,7 +83,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("PRIHODKI, ugotovljeni po računovodskih predpisih, od tega:", 1, Doc = true),
 		 Caption("1.", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 0)]
 		public decimal? E10
 		{
@@ -113,7 +113,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc = true),
 		 Caption("1.1", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 1)]
 		public decimal? E20
 		{
@@ -138,7 +138,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Popravek prihodkov na raven davčno priznanih – zmanjšanja (vsota 2.1 do 2.7)", 1, Doc = true),
 		 Caption("2.", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 2)]
 		public decimal? E30
 		{
@@ -162,7 +162,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Izvzem prihodkov iz odprave ali porabe že obdavčenih ali delno obdavčenih rezervacij", 1, Doc = true),
 		 Caption("2.1", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 3)]
 		public decimal? E40
 		{
@@ -184,7 +184,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true),
 		 Caption("2.2", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 4)]
 		public decimal? E50
 		{
@@ -206,7 +206,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala", 1, Doc = true),
 		 Caption("2.3", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 5)]
 		public decimal? E60
 		{
@@ -228,7 +228,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Izvzem prihodkov, doseženih od dividend, obresti, prihodkov, doseženih na podlagi odsvojitve lastniških deležev, ali odsvojitve investicijskih kuponov", 1, Doc = true),
 		 Caption("2.4", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 6)]
 		public decimal? E70
 		{
@@ -250,7 +250,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Izvzem prihodkov, ki so v tekočem oz. so bili v preteklih davčnih obdobjih že vključeni v davčno osnovo, zaradi odprave dvojne obdavčitve", 1, Doc = true),
 		 Caption("2.5", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 7)]
 		public decimal? E75
 		{
@@ -272,7 +272,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov", 1, Doc = true),
 		 Caption("2.6", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 8)]
 		public decimal? E80
 		{
@@ -294,7 +294,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Zmanjšanje prihodkov v primeru odtujitve prenesenih sredstev za neupoštevane izgube pri prenosu sredstev na novega zasebnika glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true),
 		 Caption("2.7", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 9)]
 		public decimal? E83
 		{
@@ -316,7 +316,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Popravek prihodkov na raven davčno priznanih – povečanja (vsota 3.1 do 3.6)", 1, Doc = true),
 		 Caption("3.", 0, ShortCut = true, ShortDoc = true),
-		Format(FormatTypeEnum.Din),
+		Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 10)]
 		public decimal? E90
 		{
@@ -338,7 +338,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami", 1, Doc = true),
 		 Caption("3.1", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 11)]
 		public decimal? E100
 		{
@@ -360,7 +360,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Povečanje prihodkov zaradi cen med povezanimi osebami rezidenti v skladu z določbami ZDDPO-2", 1, Doc = true),
 		 Caption("3.2", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 12)]
 		public decimal? E110
 		{
@@ -382,7 +382,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam nerezidentom", 1, Doc = true),
 		 Caption("3.3", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 13)]
 		public decimal? E115
 		{
@@ -404,7 +404,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom v skladu z določbami ZDDPO-2", 1, Doc = true),
 		 Caption("3.4", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 14)]
 		public decimal? E125
 		{
@@ -426,7 +426,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Povečanje prihodkov v primeru odtujitve prenesenih sredstev za neobdavčene zneske glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true),
 		 Caption("3.5", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 15)]
 		public decimal? E127
 		{
@@ -448,7 +448,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Povečanje prihodkov iz naslova prehoda med različnimi načini ugotavljanja davčne osnove od dohodka iz dejavnosti na podlagi drugega odstavka 49. člena ZDoh-2", 1, Doc = true),
 		 Caption("3.6", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 16)]
 		public decimal? E128
 		{
@@ -470,7 +470,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc = true),
 		 Caption("4.", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 17)]
 		public decimal? E130
 		{
@@ -492,7 +492,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true),
 		 Caption("5.", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 18)]
 		public decimal? E140
 		{
@@ -514,7 +514,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true),
 		 Caption("6.", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 19)]
 		public decimal? E150
 		{
@@ -536,7 +536,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true),
 		 Caption("7.", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 20)]
 		public decimal? E430
 		{
@@ -558,7 +558,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("DAVČNO PRIZNANI ODHODKI", 1, Doc = true),
 		 Caption("8.", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 21)]
 		public decimal? E500
 		{
@@ -580,7 +580,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("RAZLIKA med davčno priznanimi prihodki in normiranimi odhodki (4 – 8)", 1, Doc = true),
 		 Caption("9.", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 22)]
 		public decimal? E510
 		{
@@ -602,7 +602,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true),
 		 Caption("10.", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 23)]
 		public decimal? E520
 		{
@@ -624,7 +624,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("11.", 0, ShortCut = true, ShortDoc = true),
 		 Caption("Povečanje davčne osnove zaradi sprememb računovodskih usmeritev, popravkov napak in prevrednotenj", 1, Doc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 24)]
 		public decimal? E530
 		{
@@ -646,7 +646,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("11.1", 0, ShortCut = true, ShortDoc = true),
 		 Caption("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 25)]
 		public decimal? E560
 		{
@@ -668,7 +668,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("11.2", 0, ShortCut = true, ShortDoc = true),
 		 Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 26)]
 		public decimal? E570
 		{
@@ -690,7 +690,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("11.3", 0, ShortCut = true, ShortDoc = true),
 		 Caption("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo, ter za delež zneska odprave rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki je zmanjševal davčno osnovo ob oblikovanju.", 1, Doc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 27)]
 		public decimal? E580
 		{
@@ -712,7 +712,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("11.4", 0, ShortCut = true, ShortDoc = true),
 		 Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 28)]
 		public decimal? E583
 		{
@@ -734,7 +734,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Povečanje davčne osnove (vsota 12.1 do 12.3)", 1, Doc = true),
 		 Caption("12.", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 29)]
 		public decimal? E590
 		{
@@ -755,7 +755,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// Znesek izkoriščene davčne olajšave za investiranje zaradi prodaje ali odtujitve sredstva pred predpisanim rokom
 		/// </summary>
 		[Caption("12.1", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 Caption("Znesek izkoriščene davčne olajšave za investiranje zaradi prodaje ali odtujitve sredstva pred predpisanim rokom", 1, Doc = true),
 		 XmlElement(Order = 30)]
 		public decimal? E600
@@ -777,7 +777,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// Znesek izkoriščene davčne olajšave za investiranje zaradi odsvojitve ali prenosa sredstva iz Pomurske regije oziroma iz problemskega območja z visoko brezposelnostjo pred predpisanim rokom
 		/// </summary>
 		[Caption("12.2", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 Caption("Znesek izkoriščene davčne olajšave za investiranje zaradi odsvojitve ali prenosa sredstva iz Pomurske regije oziroma iz problemskega območja z visoko brezposelnostjo pred predpisanim rokom", 1, Doc = true),
 		 XmlElement(Order = 31)]
 		public decimal? E610
@@ -800,7 +800,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("Povečanje davčne osnove za predhodno davčno priznane odhodke iz oslabitve terjatev, zaradi neizpolnitve pogojev za odpis", 1, Doc = true),
 		 Caption("12.3", 0, ShortCut = true, ShortDoc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 32)]
 		public decimal? E626
 		{
@@ -823,7 +823,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("DAVČNA OSNOVA (9 + 11 + 12)", 1, Doc = true),
 			Caption("13.", 0, ShortCut = true, ShortDoc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 33)]
 		public decimal? E630
 		{
@@ -847,7 +847,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("14.", 0, ShortCut = true, ShortDoc = true),
 		 Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 34)]
 		public decimal? E640
 		{
@@ -869,7 +869,7 @@ namespace Quataza.Classes.Ddd.V009
 		/// </summary>
 		[Caption("15.", 0, ShortCut = true, ShortDoc = true),
 		 Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx)", 1, Doc = true),
-		 Format(FormatTypeEnum.Din),
+		 Format(FormatTypeEnum.Currency),
 		 XmlElement(Order = 35)]
 		public decimal? E650
 		{
@@ -892,7 +892,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("OSNOVA ZA IZRAČUN DOHODNINE (13)", 1, Doc = true),
 			Caption("16.", 0, ShortCut = true, ShortDoc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 36)]
 		public decimal? E763
 		{
@@ -915,7 +915,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("17.", 0, ShortCut = true, ShortDoc = true),
 			Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 37)]
 		public decimal? E765
 		{
@@ -938,7 +938,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("18.", 0, ShortCut = true, ShortDoc = true),
 			Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 38)]
 		public decimal? E767
 		{
@@ -961,7 +961,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("19.", 0, ShortCut = true, ShortDoc = true),
 			Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 39)]
 		public decimal? E770
 		{
@@ -984,7 +984,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("DOHODNINA (16 x davčna stopnja)", 1, Doc = true),
 			Caption("20.", 0, ShortCut = true, ShortDoc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 40)]
 		public decimal? E780
 		{
@@ -1007,7 +1007,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("Odbitek tujega davka", 1, Doc = true),
 			Caption("21.", 0, ShortCut = true, ShortDoc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 41)]
 		public decimal? E790
 		{
@@ -1030,7 +1030,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("22.", 0, ShortCut = true, ShortDoc = true),
 			Caption("Povečanje davka zaradi spremembe odbitka tujega davka", 1, Doc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 42)]
 		public decimal? E800
 		{
@@ -1053,7 +1053,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("DAVČNA OBVEZNOST (20-21+22)", 1, Doc = true),
 			Caption("23.", 0, ShortCut = true, ShortDoc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 43)]
 		public decimal? E810
 		{
@@ -1078,7 +1078,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("24.", 0, ShortCut = true, ShortDoc = true),
 			Caption("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka (odtegnjen davčni odtegljaj)", 1, Doc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 44)]
 		public decimal? E820
 		{
@@ -1101,7 +1101,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("25.", 0, ShortCut = true, ShortDoc = true),
 			Caption("Obračunana akontacija dohodnine od dohodka iz dejavnosti", 1, Doc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 45)]
 		public decimal? E830
 		{
@@ -1124,7 +1124,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("26.", 0, ShortCut = true, ShortDoc = true),
 			Caption("OBVEZNOST ZA DOPLAČILO DOHODNINE (23 – 24 – 25); če je > 0", 1, Doc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 46)]
 		public decimal? E840
 		{
@@ -1147,7 +1147,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("27.", 0, ShortCut = true, ShortDoc = true),
 			Caption("PREVEČ OBRAČUNANA DOHODNINA (23 – 24 – 25); če je < 0", 1, Doc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 47)]
 		public decimal? E850
 		{
@@ -1170,7 +1170,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("28.", 0, ShortCut = true, ShortDoc = true),
 			Caption("OSNOVA ZA DOLOČITEV AKONTACIJE ALI PREDHODNE AKONTACIJE", 1, Doc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 48)]
 		public decimal? E860
 		{
@@ -1193,7 +1193,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("29.", 0, ShortCut = true, ShortDoc = true),
 			Caption("Akontacija ali predhodna akontacija (28 x davčna stopnja)", 1, Doc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 49)]
 		public decimal? E870
 		{
@@ -1216,7 +1216,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("30.", 0, ShortCut = true, ShortDoc = true),
 			Caption("Obračunski mesečni obrok akontacije ali predhodne akontacije", 1, Doc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 50)]
 		public decimal? E880
 		{
@@ -1239,7 +1239,7 @@ namespace Quataza.Classes.Ddd.V009
 		[
 			Caption("31.", 0, ShortCut = true, ShortDoc = true),
 			Caption("Obračunski trimesečni obrok akontacije ali predhodne akontacije", 1, Doc = true),
-			Format(FormatTypeEnum.Din),
+			Format(FormatTypeEnum.Currency),
 			XmlElement(Order = 51)]
 		public decimal? E890
 		{

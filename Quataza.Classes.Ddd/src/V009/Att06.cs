@@ -470,7 +470,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("1", 1)]
             [Caption("Od", 2)]
             [Caption("Obdobje od", 3, ShortDoc=true, Doc=true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart {
                 get { return _periodStart; }
                 set {
@@ -485,7 +485,7 @@ namespace Quataza.Classes.Ddd.V009
             [XmlElement(Order=1)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc=true, Doc=true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd {
                 get { return _periodEnd; }
                 set {

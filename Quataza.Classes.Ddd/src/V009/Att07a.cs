@@ -59,7 +59,7 @@ namespace Quataza.Classes.Ddd.V009
         /// </summary>
         [Caption("Znesek investicij v tisto opremo in neopredmetena dolgoročna sredstva, za katera se lahko uveljavlja davčna olajšava v davčnem obdobju:", 0, Doc = true)]
         [Caption("Znesek investicij", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order=0)]
         public decimal? E00
         {
@@ -189,7 +189,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("Skupaj 2", 2, ShortDoc = true)]
         [Caption("Skupaj - 40 % investir. zneska tekočega obdobja", 1, Doc = true)]
         [XmlElement(Order = 8)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E20Sum
         {
             get { return _e20Sum; }
@@ -208,7 +208,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("Skupaj 3", 2, ShortDoc = true)]
         [Caption("Skupaj - Neizkoriščeni del davčne olajšave iz preteklega obdobja ", 1, Doc = true)]
         [XmlElement(Order = 9)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E30Sum
         {
             get { return _e30Sum; }
@@ -231,7 +231,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("Skupaj 4", 3, ShortDoc = true)]
         [Caption("Skupaj - Zmanjšanje neizkoriščenega dela olajšave iz preteklega obdobja zaradi prodaje/odtujitve pred potekom 3 let oz. pred dokon. amortiziranjem pred potekom 3 let", 2, Doc = true)]
         [XmlElement(Order = 10)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E40Sum
         {
             get { return _e40Sum; }
@@ -254,7 +254,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("Skupaj 5", 3, ShortDoc = true)]
         [Caption("Skupaj - Sprememba neizkoriščenega dela olajšave iz preteklega obdobja zaradi spremembe po odločbi", 2, Doc = true)]
         [XmlElement(Order = 12)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E60Sum
         {
             get { return _e60Sum; }
@@ -273,7 +273,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("Skupaj 6", 3, ShortDoc = true)]
         [Caption("Skupaj - Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 2, Doc = true)]
         [XmlElement(Order = 13)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E70Sum
         {
             get { return _e70Sum; }
@@ -298,7 +298,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("Skupaj 7", 3, ShortDoc = true)]
         [Caption("Skupaj - Skupaj neizkoriščena davčna olajšava", 2, Doc = true)]
         [XmlElement(Order = 14)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E80Sum
         {
             get { return _e80Sum; }
@@ -317,7 +317,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("Skupaj 8", 3, ShortDoc = true)]
         [Caption("Skupaj - Koriščenje davčne olajšave v obdobju n", 2, Doc = true)]
         [XmlElement(Order = 15)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E90Sum
         {
             get { return _e90Sum; }
@@ -342,7 +342,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("Skupaj 9", 3, ShortDoc = true)]
         [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
         [XmlElement(Order = 16)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E100Sum
         {
             get { return _e100Sum; }
@@ -399,7 +399,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 0)]
             [Caption("1", 1)]
-            [Format(FormatTypeEnum.DateTime)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart
             {
                 get { return _periodStart; }
@@ -416,7 +416,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.DateTime)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd
             {
                 get { return _periodEnd; }
@@ -437,7 +437,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("40 % investir. zneska tekočega obdobja", 1, Doc = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20
             {
                 get { return _e20; }
@@ -455,7 +455,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščeni del davčne olajšave iz preteklega obdobja ", 1, Doc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E30
             {
                 get { return _e30; }
@@ -476,7 +476,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Zmanjšanje neizkoriščenega dela olajšave iz preteklega obdobja zaradi prodaje/odtujitve pred potekom 3 let oz. pred dokon. amortiziranjem pred potekom 3 let", 1, Doc = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E40
             {
                 get { return _e40; }
@@ -498,7 +498,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Sprememba neizkoriščenega dela olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)]
             [XmlElement(Order = 6)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E60
             {
                 get { return _e60; }
@@ -516,7 +516,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
             [XmlElement(Order = 7)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E70
             {
                 get { return _e70; }
@@ -541,7 +541,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("7=2+3-4+5+6", 3)]
             [Caption("Skupaj  neizkoriščena davčna olajšava", 1, Doc = true)]
             [XmlElement(Order = 8)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E80
             {
                 get { return _e80; }
@@ -563,7 +563,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("8", 2)]
             [Caption("Koriščenje davčne olajšave v obdobju n", 1, Doc = true)]
             [XmlElement(Order = 9)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E90
             {
                 get { return _e90; }
@@ -586,7 +586,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("9 = 7 - 8 ", 2)]
             [Caption("Neizkoriščeni del davčne olajšave", 1, Doc = true)]
             [XmlElement(Order = 10)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E100
             {
                 get { return _e100; }

@@ -165,7 +165,7 @@ namespace Quataza.Classes.Ddd.V009
 		[Caption("2", 0, ShortCut = true)]
 		[Caption("Skupaj - 100 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
 		[Caption("Skupaj 2", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.NumberN2)]
+		[Format(FormatTypeEnum.Decimal)]
         public decimal? E10Sum
         {
             get { return _e10Sum; }
@@ -192,7 +192,7 @@ namespace Quataza.Classes.Ddd.V009
 		[Caption("3", 0, ShortCut = true)]
 		[Caption("Skupaj - Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc = true)]
 		[Caption("Skupaj 3", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.NumberN2)]
+		[Format(FormatTypeEnum.Decimal)]
         public decimal? E20Sum
         {
             get { return _e20Sum; }
@@ -215,7 +215,7 @@ namespace Quataza.Classes.Ddd.V009
 		[Caption("4", 0, ShortCut = true)]
 		[Caption("Skupaj 4", 3, ShortDoc = true)]
 		[Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 2, Doc = true)]		
-		[Format(FormatTypeEnum.NumberN2)]
+		[Format(FormatTypeEnum.Decimal)]
         public decimal? E30Sum
         {
             get { return _e30Sum; }
@@ -238,7 +238,7 @@ namespace Quataza.Classes.Ddd.V009
 		[Caption("5", 0, ShortCut = true)]
 		[Caption("Skupaj 5", 2, ShortDoc = true)]
 		[Caption("Skupaj - Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]		
-		[Format(FormatTypeEnum.NumberN2)]
+		[Format(FormatTypeEnum.Decimal)]
         public decimal? E40Sum
         {
             get { return _e40Sum; }
@@ -264,7 +264,7 @@ namespace Quataza.Classes.Ddd.V009
 		[Caption("6 = 2 + 3 + 4 + 5", 1)]
 		[Caption("Skupaj 6", 3, ShortDoc = true)]		
 		[Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
-		[Format(FormatTypeEnum.NumberN2)]
+		[Format(FormatTypeEnum.Decimal)]
         public decimal? E50Sum
         {
             get { return _e50Sum; }
@@ -287,7 +287,7 @@ namespace Quataza.Classes.Ddd.V009
 		[Caption("7", 0, ShortCut = true)]
 		[Caption("Skupaj 7", 3, ShortDoc = true)]		
 		[Caption("Skupaj - Koriščenje davčne olajšave v dav. obd. n", 2, Doc = true)]
-		[Format(FormatTypeEnum.NumberN2)]
+		[Format(FormatTypeEnum.Decimal)]
         public decimal? E60Sum
         {
             get { return _e60Sum; }
@@ -312,7 +312,7 @@ namespace Quataza.Classes.Ddd.V009
 		[Caption("8 = 6 - 7", 1)]
 		[Caption("Skupaj 8", 3, ShortDoc = true)]		
 		[Caption("Skupaj - Neizkoriščeni del dav. olajšave", 2, Doc = true)]
-		[Format(FormatTypeEnum.NumberN2)]
+		[Format(FormatTypeEnum.Decimal)]
         public decimal? E70Sum
         {
             get { return _e70Sum; }
@@ -346,7 +346,7 @@ namespace Quataza.Classes.Ddd.V009
 			[Caption("Davčno obdobje", 0)]
 			[Caption("Od", 2)]
 			[Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
             public Nullable<DateTime> PeriodStart
             {
                 get { return _periodStart; }
@@ -366,7 +366,7 @@ namespace Quataza.Classes.Ddd.V009
             [XmlElement(Order=1)]
 			[Caption("Do", 0)]
 			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]			
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
             public Nullable<DateTime> PeriodEnd
             {
                 get { return _periodEnd; }
@@ -389,7 +389,7 @@ namespace Quataza.Classes.Ddd.V009
             [XmlElement(Order=2)]
 			[Caption("2", 0,  ShortCut = true, ShortDoc = true)]
 			[Caption("100 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]           
-			[Format(FormatTypeEnum.NumberN2)]
+			[Format(FormatTypeEnum.Decimal)]
             public decimal? E10
             {
 				get { return _e10; }
@@ -410,7 +410,7 @@ namespace Quataza.Classes.Ddd.V009
             [XmlElement(Order=3)]
 			[Caption("3", 0,  ShortCut = true, ShortDoc = true)]
 			[Caption("Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc = true)]			
-			[Format(FormatTypeEnum.NumberN2)]
+			[Format(FormatTypeEnum.Decimal)]
             public decimal? E20
             {
 				get { return _e20; }
@@ -431,7 +431,7 @@ namespace Quataza.Classes.Ddd.V009
             [XmlElement(Order=4)]
 			[Caption("4", 0,  ShortCut = true, ShortDoc = true)]
 			[Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 1, Doc = true)]			
-			[Format(FormatTypeEnum.NumberN2)]
+			[Format(FormatTypeEnum.Decimal)]
             public decimal? E30
             {
 				get { return _e30; }
@@ -452,7 +452,7 @@ namespace Quataza.Classes.Ddd.V009
             [XmlElement(Order=5)]
 			[Caption("5", 0,  ShortCut = true, ShortDoc = true)]
 			[Caption("Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]			
-			[Format(FormatTypeEnum.NumberN2)]
+			[Format(FormatTypeEnum.Decimal)]
             public decimal? E40
             {
 				get { return _e40; }
@@ -476,7 +476,7 @@ namespace Quataza.Classes.Ddd.V009
 			[Caption("6", 0,  ShortCut = true, ShortDoc = true)]
 			[Caption("6=2+3+4+5", 1)]
 			[Caption("Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]			
-			[Format(FormatTypeEnum.NumberN2)]
+			[Format(FormatTypeEnum.Decimal)]
             public decimal? E50
             {
 				get { return _e50; }
@@ -495,7 +495,7 @@ namespace Quataza.Classes.Ddd.V009
             [XmlElement(Order=7)]
 			[Caption("7", 0,  ShortCut = true, ShortDoc = true)]
 			[Caption("Koriščenje davčne olajšave v dav. obd. n", 1, Doc = true)]			
-			[Format(FormatTypeEnum.NumberN2)]
+			[Format(FormatTypeEnum.Decimal)]
             public decimal? E60
             {
 				get { return _e60; }
@@ -521,7 +521,7 @@ namespace Quataza.Classes.Ddd.V009
 			[Caption("8", 0,  ShortCut = true, ShortDoc = true)]
 			[Caption("8 = 6 - 7", 1)]
 			[Caption("Neizkoriščeni del dav. olajšave", 2, Doc = true)]			
-			[Format(FormatTypeEnum.NumberN2)]
+			[Format(FormatTypeEnum.Decimal)]
             public decimal? E70
             {
 				get { return _e70; }

@@ -193,7 +193,7 @@ namespace Quataza.Classes.Ddd.V009 {
         [CaptionAttribute("Skupaj - Neizkoriščen del dav. olaj. preteklega obdobja (pred 2012)", 1, Doc=true)]
         [CaptionAttribute("2", 0, ShortCut=true)]
         [CaptionAttribute("Skupaj 2", 2, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         public Nullable<decimal> E20Sum {
             get {
                 return this._e20Sum;
@@ -214,7 +214,7 @@ namespace Quataza.Classes.Ddd.V009 {
         [CaptionAttribute("Skupaj - Sprememba neizkoriščenega dela dav. olaj. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc=true)]
         [CaptionAttribute("3", 0, ShortCut=true)]
         [CaptionAttribute("Skupaj 3", 2, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         public Nullable<decimal> E30Sum {
             get {
                 return this._e30Sum;
@@ -232,7 +232,7 @@ namespace Quataza.Classes.Ddd.V009 {
         [CaptionAttribute("Skupaj - Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 2, Doc=true)]
         [CaptionAttribute("4", 0, ShortCut=true)]
         [CaptionAttribute("Skupaj 4", 3, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         public Nullable<decimal> E40Sum {
             get {
                 return this._e40Sum;
@@ -254,7 +254,7 @@ namespace Quataza.Classes.Ddd.V009 {
         [CaptionAttribute("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 1, Doc=true)]
         [CaptionAttribute("5", 0, ShortCut=true)]
         [CaptionAttribute("Skupaj 5", 2, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         public Nullable<decimal> E50Sum {
             get {
                 return this._e50Sum;
@@ -272,7 +272,7 @@ namespace Quataza.Classes.Ddd.V009 {
         [CaptionAttribute("Skupaj - Koriščenje davčne olajšave v dav. obd. n", 2, Doc=true)]
         [CaptionAttribute("6", 0, ShortCut=true)]
         [CaptionAttribute("Skupaj 6", 3, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         public Nullable<decimal> E60Sum {
             get {
                 return this._e60Sum;
@@ -294,7 +294,7 @@ namespace Quataza.Classes.Ddd.V009 {
         [CaptionAttribute("Skupaj -Preostanek neizkoriščenega dela davčne olajšave", 2, Doc=true)]
         [CaptionAttribute("7", 0, ShortCut=true)]
         [CaptionAttribute("Skupaj 7", 3, ShortDoc=true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         public Nullable<decimal> E70Sum {
             get {
                 return this._e70Sum;
@@ -355,7 +355,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [CaptionAttribute("Davčno obdobje", 0)]
             [CaptionAttribute("1", 1)]
             [CaptionAttribute("Od", 2)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             public Nullable<System.DateTime> PeriodStart {
                 get {
                     return this._periodStart;
@@ -373,7 +373,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [XmlElementAttribute(Order=1)]
             [CaptionAttribute("Obdobje do", 1, Doc=true, ShortDoc=true)]
             [CaptionAttribute("Do", 0)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             public Nullable<System.DateTime> PeriodEnd {
                 get {
                     return this._periodEnd;
@@ -392,7 +392,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [XmlElementAttribute(Order=2)]
             [CaptionAttribute("Neizkoriščen del dav. olaj. preteklega obdobja (pred 2012)", 1, Doc=true)]
             [CaptionAttribute("2", 0, ShortCut=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E20 {
                 get {
                     return this._e20;
@@ -411,7 +411,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [XmlElementAttribute(Order=3)]
             [CaptionAttribute("Sprememba neizkoriščenega dela dav. olaj. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc=true)]
             [CaptionAttribute("3", 0, ShortCut=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E30 {
                 get {
                     return this._e30;
@@ -428,7 +428,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [XmlElementAttribute(Order=4)]
             [CaptionAttribute("Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc=true)]
             [CaptionAttribute("4", 0, ShortCut=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E40 {
                 get {
                     return this._e40;
@@ -452,7 +452,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [CaptionAttribute("5=2+3+4", 1)]
             [CaptionAttribute("Skupaj neizkoriščeni del davčne olajšave", 2, Doc=true)]
             [CaptionAttribute("5", 0, ShortCut=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E50 {
                 get {
                     return this._e50;
@@ -473,7 +473,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [XmlElementAttribute(Order=6)]
             [CaptionAttribute("Koriščenje davčne olajšave v dav. obd. n", 1, Doc=true)]
             [CaptionAttribute("6", 0, ShortCut=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E60 {
                 get {
                     return this._e60;
@@ -495,7 +495,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [CaptionAttribute("7=5-6", 1)]
             [CaptionAttribute("Preostanek neizkoriščenega dela davčne olajšave", 2, Doc=true)]
             [CaptionAttribute("7", 0, ShortCut=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E70 {
                 get {
                     return this._e70;

@@ -82,7 +82,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("2", 0, ShortCut = true)]
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true, ValidateCalculation = false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true, ValidateCalculation = false)]
             public String NameSurname
             {
                 get { return _nameSurname; }
@@ -104,7 +104,7 @@ namespace Quataza.Classes.Ddd.V009
             /// </summary>
             [Caption("3", 0, ShortCut = true)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.TaxNumber, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [XmlElement(Order = 1)]
             public String TaxNo
             {
@@ -176,7 +176,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("5", 0, ShortCut = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 3)]
             public DateTime? EmploymentDate
             {
@@ -395,7 +395,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             [Caption("2", 0, ShortCut = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true, ValidateCalculation = false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true, ValidateCalculation = false)]
             public String NameSurname
             {
                 get { return _nameSurname; }
@@ -417,7 +417,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
             [Caption("3", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.TaxNumber, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             public String TaxNo
             {
                 get { return _taxNo; }
@@ -440,7 +440,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("4", 0, ShortCut = true)]
             [Caption("Št. mes. izvajanja prakt. dela", 2, ShortDoc = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.IntegerNotRequired)]
+            [Format(FormatTypeEnum.Int)]
             public Int32? NumberOfMonths
             {
                 get { return _numberOfMonths; }
@@ -604,7 +604,7 @@ namespace Quataza.Classes.Ddd.V009
             /// ValidateCalculation is left at its default.
             /// </summary>
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             [Caption("2", 0, ShortCut = true)]
             public String NameSurname
@@ -626,7 +626,7 @@ namespace Quataza.Classes.Ddd.V009
             private String _taxNo;
 
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.TaxNumber, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
             [Caption("3", 0, ShortCut = true)]
             public String TaxNo
@@ -694,7 +694,7 @@ namespace Quataza.Classes.Ddd.V009
             /// until validation runs.
             /// </summary>
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [Caption("5", 0, ShortCut = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]

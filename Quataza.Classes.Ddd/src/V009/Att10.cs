@@ -588,7 +588,7 @@ namespace Quataza.Classes.Ddd.V009
 
                 [Caption("Davčno obdobje", 0)]
                 [XmlElement(Order = 0)]
-                [Format(FormatTypeEnum.Date)]
+                [Format(FormatTypeEnum.DateWithoutTime)]
                 [Caption("1", 1)]
                 [Caption("Od", 2)]
                 [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
@@ -613,7 +613,7 @@ namespace Quataza.Classes.Ddd.V009
 
                 private Nullable<System.DateTime> _periodEnd;
 
-                [Format(FormatTypeEnum.Date)]
+                [Format(FormatTypeEnum.DateWithoutTime)]
                 [Caption("Do", 0)]
                 [XmlElement(Order = 1)]
                 [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]

@@ -144,7 +144,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [Caption("Od", 1)]
             [Caption("Obdobje od", 2, Doc = true, ShortDoc = true)]
             [Caption("Ponovni preračun za obdobje od", 3)]
-            [Format(FormatTypeEnum.Date, Required=true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
             public DateTime? PeriodStart { 
                 get { return _periodStart; }
                 set {
@@ -162,7 +162,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date, Required=true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
             public DateTime? PeriodEnd { 
                 get { return _periodEnd; }
                 set {
@@ -425,7 +425,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [XmlElement(Order = 2)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             public decimal? E20 { 
                 get { return _e20; }
                 set {
@@ -462,7 +462,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [XmlElement(Order = 4)]
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             public decimal? E40 { 
                 get { return _e40; }
                 set {
@@ -640,7 +640,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [XmlElement(Order = 0)]
             [Caption("Obdobje odbitka tujega davka - Od", 1)]
             [Caption("Obdobje odbitka tujega davka", 4)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodStart { 
                 get { return _periodStart; }
                 set {
@@ -657,7 +657,7 @@ namespace Quataza.Classes.Ddd.V009 {
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("Obodbje do", 2, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodEnd { 
                 get { return _periodEnd; }
                 set {

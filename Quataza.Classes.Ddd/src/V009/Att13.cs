@@ -70,7 +70,7 @@ namespace Quataza.Classes.Ddd.V009
             [XmlElement(Order = 0)]
             [Caption("Ime in priimek", CaptionPositionEnum.AfterBegin, Doc = true, ShortDoc = true),
              Caption("1.", CaptionPositionEnum.BeforeBegin, ShortCut = true)]
-            [Format(FormatTypeEnum.SafeString, MinChars = 1, MaxChars = 50, Required = true, ValidateCalculation = false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 50, Required = true, ValidateCalculation = false)]
             public string NameSurname { get { return _nameSurname; } set { if (OnPropertyChanging("NameSurname", _nameSurname, value)) { _nameSurname = value; OnPropertyChanged("NameSurname"); } } }
 
             /// <summary>
@@ -81,7 +81,7 @@ namespace Quataza.Classes.Ddd.V009
             [XmlElement(Order = 1)]
             [Caption("Leto rojstva", CaptionPositionEnum.AfterBegin, Doc = true),
              Caption("2.", CaptionPositionEnum.BeforeBegin, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.IntegerEmpty)]
+            [Format(FormatTypeEnum.Int)]
             public int? YearOfBirth { get { return _yearOfBirth; } set { if (OnPropertyChanging("YearOfBirth", _yearOfBirth, value)) { _yearOfBirth = value; OnPropertyChanged("YearOfBirth"); } } }
 
             /// <summary>
@@ -114,14 +114,14 @@ namespace Quataza.Classes.Ddd.V009
             [XmlElement(Order = 4)]
             [Caption("Vzdrževan od meseca", CaptionPositionEnum.AfterBegin, Doc = true),
              Caption("5.", CaptionPositionEnum.BeforeBegin, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.IntegerEmpty)]
+            [Format(FormatTypeEnum.Int)]
             public int? SupportFromMonth { get { return _supportFromMonth; } set { if (OnPropertyChanging("SupportFromMonth", _supportFromMonth, value)) { _supportFromMonth = value; OnPropertyChanged("SupportFromMonth"); } } }
 
             private int? _supportToMonth;
             [XmlElement(Order = 5)]
             [Caption("Vzdrževan do meseca", CaptionPositionEnum.AfterBegin, Doc = true),
              Caption("6.", CaptionPositionEnum.BeforeBegin, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.IntegerEmpty)]
+            [Format(FormatTypeEnum.Int)]
             public int? SupportToMonth { get { return _supportToMonth; } set { if (OnPropertyChanging("SupportToMonth", _supportToMonth, value)) { _supportToMonth = value; OnPropertyChanged("SupportToMonth"); } } }
             #endregion
         }

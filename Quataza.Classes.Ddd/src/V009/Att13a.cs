@@ -66,7 +66,7 @@ namespace Quataza.Classes.Ddd.V009
             [XmlElement(Order = 0)]
             [Caption("Ime in priimek", CaptionPositionEnum.AfterBegin, Doc = true, ShortDoc = true)]
             [Caption("1.", CaptionPositionEnum.BeforeBegin, ShortCut = true)]
-            [Format(FormatTypeEnum.SafeString, MinChars = 1, MaxChars = 50, Required = true, ValidateCalculation = false)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 50, Required = true, ValidateCalculation = false)]
             public string NameSurname { get { return _nameSurname; } set { if (OnPropertyChanging("NameSurname", _nameSurname, value)) { _nameSurname = value; OnPropertyChanged("NameSurname"); } } }
 
             /// <summary>

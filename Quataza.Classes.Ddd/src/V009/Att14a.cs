@@ -776,7 +776,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("vrstica 18", 2, ShortDoc = true)]
         [Caption("18", 0, ShortCut = true)]
         [Caption("RAZLIKA med podatkoma v  zap. št. 12 in zap. št. 17 stolpca 4", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E180 {
             get {
                 return this._e180;
@@ -825,7 +825,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("2", 2, ShortDoc = true)]
         [Caption("Poštena vrednost", 0, ShortCut = true)]
         [Caption("Poštena vrednost / primerljiva tržna cena", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? FairValue {
             get {
                 return this._fairValue;
@@ -844,7 +844,7 @@ namespace Quataza.Classes.Ddd.V009
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         [Caption("3", 2, ShortDoc = true)]
         [Caption("Davčna vrednost", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Davčna vrednost", 1, Doc = true)]
         public decimal? TaxValue {
             get {
@@ -870,7 +870,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("4 (2-3)", 2, ShortDoc = true)]
         [Caption("Rezerva/izguba", 0, ShortCut = true)]
         [Caption("Znesek skrite rezerve oziroma skrite izgube", 3)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Znesek skrite rezerve oz. skrite izgube", 1, Doc = true)]
         public decimal? ReserveLoss {
             get {
@@ -1038,7 +1038,7 @@ namespace Quataza.Classes.Ddd.V009
         /// 2,800. The setter neither computes this nor applies RoundUp.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=8)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("9", 0, ShortCut = true)]
         [Caption("RAZLIKA med podatkoma v  zap. št. 18 TABELE A in  zap. št. 8 TABELE B stolpca 4", 1, Doc = true)]
         [Caption("tabela B, vrstica 9", 2, ShortDoc = true)]
@@ -1059,7 +1059,7 @@ namespace Quataza.Classes.Ddd.V009
         /// Order continues at 9.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Znesek izkoriščenih olajšav iz naslova investiranja v opremo in neopredmetena dolgoročna sredstva po 1.1.2008 (prvi odstavek 66.a člena ZDoh-2), za katera ob prenehanju še ni potekel rok treh let od dne vlaganja", 1, Doc = true)]
         [Caption("1", 0, ShortCut = true)]
         [Caption("vrstica 1", 2, ShortDoc = true)]
@@ -1078,7 +1078,7 @@ namespace Quataza.Classes.Ddd.V009
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         [Caption("vrstica 2", 2, ShortDoc = true)]
         [Caption("2", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Znesek izkoriščenih olajšav iz naslova investiranja po 6. členu ZRPPR1015, za katera ob prenehanju še ni potekel rok petih let (za veliko podjetje) oziroma treh let (za srednje ali malo podjetje) po zaključku investicije", 1, Doc = true)]
         public decimal? E32 {
             get {
@@ -1098,7 +1098,7 @@ namespace Quataza.Classes.Ddd.V009
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         [Caption("vrstica 3", 2, ShortDoc = true)]
         [Caption("3", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Znesek izkoriščenih olajšav iz naslova investiranja po 5. odstavku 28. člena ZSRR-2, za katere ob prenehanju še ni potekel rok petih let (za veliko podjetje) oziroma treh let (za srednje ali malo podjetje) po zaključku investicije", 1, Doc = true)]
         public decimal? E34 {
             get {
@@ -1120,7 +1120,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("vrstica 4", 2, ShortDoc = true)]
         [Caption("4", 0, ShortCut = true)]
         [Caption("Znesek neporabljenih rezervacij", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E33 {
             get {
                 return this._e33;
@@ -1160,7 +1160,7 @@ namespace Quataza.Classes.Ddd.V009
         {
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nominalna vrednost lastniškega deleža v pravni osebi, pridobljena s statusnim preoblikovanjem ", 1, Doc = true)]
         public decimal? E10
@@ -1189,7 +1189,7 @@ namespace Quataza.Classes.Ddd.V009
         /// wording for the same value.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        [Format(FormatTypeEnum.NonNullableText)]
+        [Format(FormatTypeEnum.String)]
         [Caption("Ime in Priimek:", 1)]
         [Caption("Naziv:", 0, ShortDoc = true, Doc = true)]
         public string Name {
@@ -1206,7 +1206,7 @@ namespace Quataza.Classes.Ddd.V009
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         [Caption("Naslov:", 0, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.NonNullableText)]
+        [Format(FormatTypeEnum.String)]
         public string Address {
             get {
                 return this._address;
@@ -1225,7 +1225,7 @@ namespace Quataza.Classes.Ddd.V009
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         [Caption("Davčna številka:", 0, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.TaxNumber)]
+        [Format(FormatTypeEnum.TaxNo)]
         public string TaxNumber {
             get {
                 return this._taxNumber;

@@ -254,7 +254,7 @@ namespace Quataza.Classes.Ddd.V009
 
             [Caption( "Datum smrti", 0, Doc = true, ShortDoc = true )]
             [Caption( "dne", 1 )]
-            [Format( FormatTypeEnum.Date )]
+            [Format( FormatTypeEnum.DateWithoutTime )]
             [XmlElement( Order = 3 )]
             public DateTime? DateOfDeath
             {
@@ -550,7 +550,7 @@ namespace Quataza.Classes.Ddd.V009
             #region XML properties
 
             [Caption( "Ime in Priimek:", 0, ShortDoc = true, Doc = true )]
-            [Format( FormatTypeEnum.WholeString )]
+            [Format( FormatTypeEnum.String )]
             [XmlElement( Order = 0 )]
             public string Name
             {
@@ -566,7 +566,7 @@ namespace Quataza.Classes.Ddd.V009
             }
 
             [Caption( "Naslov:", 0, ShortDoc = true, Doc = true )]
-            [Format( FormatTypeEnum.WholeString )]
+            [Format( FormatTypeEnum.String )]
             [XmlElement( Order = 1 )]
             public string Address
             {
@@ -586,7 +586,7 @@ namespace Quataza.Classes.Ddd.V009
             /// including an empty one or null, without checking its form.
             /// </summary>
             [Caption( "Davčna številka:", 0, ShortDoc = true, Doc = true )]
-            [Format( FormatTypeEnum.TaxNumberSi )]
+            [Format( FormatTypeEnum.TaxNo )]
             [XmlElement( Order = 2 )]
             public string TaxNumber
             {

@@ -82,7 +82,7 @@ namespace Quataza.Classes.Ddd.V009
         [XmlElement(Order = 1)]
         [Caption("Leto", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Leto ugotavljanja davčno osnove z upoštevanjem normiranih odhodkov", 1, Doc = true)]
-        [Format(FormatTypeEnum.Year, IntAsPlainText = true)]
+        [Format(FormatTypeEnum.Int, IntAsPlainText = true)]
         public int? YearNorm
         {
             get { return _yearNorm; }

@@ -45,7 +45,7 @@ namespace Quataza.Classes.Ddd.V009 {
 						, ShortDoc = true, Doc = true)]
 			[SCA.Caption("2", 0
 						, ShortCut = true)]
-			[SC.Format(SC.FormatTypeEnum.Text, Required = true
+			[SC.Format(SC.FormatTypeEnum.String, Required = true
 						, MinChars = 1, MaxChars = 23)]
 			[XmlElement(Order = 0)]
 			public string NameSurname 
@@ -63,7 +63,7 @@ namespace Quataza.Classes.Ddd.V009 {
 						, ShortDoc = true, Doc = true)]
 			[SCA.Caption("3", 0
 						, ShortCut = true)]
-			[SC.Format(SC.FormatTypeEnum.Numeric
+			[SC.Format(SC.FormatTypeEnum.Decimal
 						, Required = true)]
 			[XmlElement(Order = 1)]
 			public string TaxNo 
@@ -80,7 +80,7 @@ namespace Quataza.Classes.Ddd.V009 {
 						, ShortDoc = true, Doc = true)]
 			[SCA.Caption("4", 0
 						, ShortCut = true)]
-			[SC.Format(SC.FormatTypeEnum.Text
+			[SC.Format(SC.FormatTypeEnum.String
 						, Required = true)]
 			[XmlElement(Order = 2)]
 			public string Emso 
@@ -216,7 +216,7 @@ namespace Quataza.Classes.Ddd.V009 {
 						, ShortDoc = true)]
 			[SCA.Caption("6", 0
 						, ShortCut = true)]
-			[SC.Format(SC.FormatTypeEnum.Date)]
+			[SC.Format(SC.FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order = 11)]
 			public DateTime? EmploymentDate 
 			{ 
@@ -233,7 +233,7 @@ namespace Quataza.Classes.Ddd.V009 {
 						, ShortDoc = true, Doc = true)]
 			[SCA.Caption("7", 0
 						, ShortCut = true)]
-			[SC.Format(SC.FormatTypeEnum.Decimal3)]
+			[SC.Format(SC.FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 12)]
 			public decimal? Salary 
 			{ 
@@ -252,7 +252,7 @@ namespace Quataza.Classes.Ddd.V009 {
 			[SCA.Caption("8 = 7 * 0,7", 0)]
 			[SCA.Caption("8", 2
 						, ShortCut = true)]
-			[SC.Format(SC.FormatTypeEnum.Decimal3)]
+			[SC.Format(SC.FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 13)]
 			public decimal? SeventyPerSalary 
 			{ 
@@ -274,7 +274,7 @@ namespace Quataza.Classes.Ddd.V009 {
 			[SCA.Caption("Znesek koriščenja olajšave", 2
 						, ShortDoc = true)]
 			[SCA.Caption("Koriščenje olajšave", 3)]
-			[SC.Format(SC.FormatTypeEnum.Decimal3)]
+			[SC.Format(SC.FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 14)]
 			public decimal? Relief 
 			{ 
@@ -336,7 +336,7 @@ namespace Quataza.Classes.Ddd.V009 {
 		/// </summary>
 		[SCA.Caption("Skupaj - Plača zaposlenega", 0
 					, ShortDoc = true, Doc = true)]
-		[SC.Format(SC.FormatTypeEnum.Decimal3)]
+		[SC.Format(SC.FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 3)]
 		public decimal? SalarySum 
 		{ 
@@ -347,7 +347,7 @@ namespace Quataza.Classes.Ddd.V009 {
 
 		[SCA.Caption("Skupaj - 70 odstotkov plače", 0
 					, ShortDoc = true, Doc = true)]
-		[SC.Format(SC.FormatTypeEnum.Decimal3)]
+		[SC.Format(SC.FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 4)]
 		public decimal? SeventyPerSalarySum 
 		{ 
@@ -362,7 +362,7 @@ namespace Quataza.Classes.Ddd.V009 {
 		/// </summary>
 		[SCA.Caption("Skupaj - koriščenje davčne olajšave", 0
 					, ShortDoc = true, Doc = true)]
-		[SC.Format(SC.FormatTypeEnum.Decimal3)]
+		[SC.Format(SC.FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 5)]
 		public decimal? ReliefSum 
 		{ 

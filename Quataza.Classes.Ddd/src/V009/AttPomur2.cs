@@ -28,7 +28,7 @@ namespace Quataza.Classes.Ddd.V009 {
 			/// Orders in this row start at 2; XmlSerializer uses them only for relative sequence,
 			/// so E20, E30 and E40 still come out in that order.
 			/// </summary>
-			[SC.Format(SC.FormatTypeEnum.Decimal3)]
+			[SC.Format(SC.FormatTypeEnum.Decimal)]
 			[SCA.Caption("Znesek investicije v davčnem obdobju", 1
 						, Doc = true)]
 			[SCA.Caption("2", 0
@@ -50,7 +50,7 @@ namespace Quataza.Classes.Ddd.V009 {
 						, Doc = true)]
 			[SCA.Caption("3", 0
 						, ShortCut = true, ShortDoc = true)]
-			[SC.Format(SC.FormatTypeEnum.Decimal3)]
+			[SC.Format(SC.FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 3)]
 			public decimal? E30 
 			{ 
@@ -67,7 +67,7 @@ namespace Quataza.Classes.Ddd.V009 {
 						, Doc = true)]
 			[SCA.Caption("4", 0
 						, ShortCut = true, ShortDoc = true)]
-			[SC.Format(SC.FormatTypeEnum.Decimal3)]
+			[SC.Format(SC.FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 4)]
 			public decimal? E40 
 			{ 
@@ -129,7 +129,7 @@ namespace Quataza.Classes.Ddd.V009 {
 		/// Captioned as the column-2 total over Equipment and IntangibleAssets; the class does not
 		/// add the rows, so this holds whatever was last set, rounded.
 		/// </summary>
-		[SC.Format(SC.FormatTypeEnum.Decimal3)]
+		[SC.Format(SC.FormatTypeEnum.Decimal)]
 		[SCA.Caption("Skupaj - Znesek investicije v davčnem obdobju", 1
 					, Doc = true)]
 		[SCA.Caption("2", 0
@@ -150,7 +150,7 @@ namespace Quataza.Classes.Ddd.V009 {
 					, ShortDoc = true)]
 		[SCA.Caption("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1
 					, Doc = true)]
-		[SC.Format(SC.FormatTypeEnum.Decimal3)]
+		[SC.Format(SC.FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 5)]
 		public decimal? E30Sum 
 		{ 
@@ -165,7 +165,7 @@ namespace Quataza.Classes.Ddd.V009 {
 					, ShortCut = true)]
 		[SCA.Caption("Skupaj - Koriščenje dačne olajšave", 1
 					, Doc = true)]
-		[SC.Format(SC.FormatTypeEnum.Decimal3)]
+		[SC.Format(SC.FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 6)]
 		public decimal? E40Sum 
 		{ 

@@ -96,7 +96,7 @@ namespace Quataza.Classes.Ddd.V009
         /// </summary>
         [CaptionAttribute("Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true)]
         [System.Xml.Serialization.XmlElement(Order = 3)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public decimal? SalarySum { get => _salarySum; set
             {
                 // Rounding comes before OnPropertyChanging, so the value offered for approval,
@@ -122,7 +122,7 @@ namespace Quataza.Classes.Ddd.V009
         /// again whenever SalarySum changes.
         /// </summary>
         [CaptionAttribute("Skupaj - 70 odstotkov plače", 0, Doc = true, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [System.Xml.Serialization.XmlElement(Order = 4)]
         public decimal? SeventyPerSalarySum { get => _seventyPerSalarySum; set
             {
@@ -140,7 +140,7 @@ namespace Quataza.Classes.Ddd.V009
         /// </summary>
         [CaptionAttribute("Skupaj - koriščenje davčne olajšave", 0, Doc = true, ShortDoc = true)]
         [System.Xml.Serialization.XmlElement(Order = 5)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public decimal? ReliefSum { get => _reliefSum; set
             {
                 value = RoundUp(value, "ReliefSum");
@@ -177,7 +177,7 @@ namespace Quataza.Classes.Ddd.V009
             [System.Xml.Serialization.XmlElement(Order = 0)]
             [CaptionAttribute("2", 0, ShortCut = true)]
             [CaptionAttribute("Ime in priimek brezposelnega delavca", 1, Doc = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.Text, Required = true, MinChars = 1, MaxChars = 23)]
+            [FormatAttribute(FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 23)]
             public string NameSurname
             {
                 get { return this._nameSurname; }
@@ -194,7 +194,7 @@ namespace Quataza.Classes.Ddd.V009
             }
             private string _taxNo;
             [System.Xml.Serialization.XmlElement(Order = 1)]
-            [FormatAttribute(FormatTypeEnum.TaxId, Required = true)]
+            [FormatAttribute(FormatTypeEnum.TaxNo, Required = true)]
             [CaptionAttribute("Davčna številka", 1, Doc = true, ShortDoc = true)]
             [CaptionAttribute("3", 0, ShortCut = true)]
             public string TaxNo
@@ -211,7 +211,7 @@ namespace Quataza.Classes.Ddd.V009
             }
             private string _emso;
             [System.Xml.Serialization.XmlElement(Order = 2)]
-            [FormatAttribute(FormatTypeEnum.Text, Required = true)]
+            [FormatAttribute(FormatTypeEnum.String, Required = true)]
             [CaptionAttribute("EMŠO", 1, Doc = true, ShortDoc = true)]
             [CaptionAttribute("4", 0, ShortCut = true)]
             public string Emso
@@ -410,7 +410,7 @@ namespace Quataza.Classes.Ddd.V009
             /// </summary>
             private DateTime? _employmentDate;
             [System.Xml.Serialization.XmlElement(Order = 12)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             [CaptionAttribute("6", 0, ShortCut = true)]
             [CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc = true)]
@@ -432,7 +432,7 @@ namespace Quataza.Classes.Ddd.V009
             /// </summary>
             private decimal? _salary;
             [System.Xml.Serialization.XmlElement(Order = 13)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("7", 0, ShortCut = true)]
             [CaptionAttribute("Bruto plača zaposlenega in prispevki delodajalca (II. bruto)", 1, Doc = true, ShortDoc = true)]
             public decimal? Salary
@@ -457,7 +457,7 @@ namespace Quataza.Classes.Ddd.V009
             /// </summary>
             private decimal? _seventyPerSalary;
             [System.Xml.Serialization.XmlElement(Order = 14)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("8 = 7 * 0,7", 0)]
             [CaptionAttribute("8", 2, ShortCut = true)]
             [CaptionAttribute("70 odstotkov bruto plače in prispevkov delodajalca  (II. bruto)", 1, Doc = true, ShortDoc = true)]
@@ -482,7 +482,7 @@ namespace Quataza.Classes.Ddd.V009
             /// </summary>
             private decimal? _relief;
             [System.Xml.Serialization.XmlElement(Order = 15)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("9", 0)]
             [CaptionAttribute("Koriščenje olajšave", 3)]
             [CaptionAttribute("Znesek koriščenja olajšave", 2, ShortDoc = true)]

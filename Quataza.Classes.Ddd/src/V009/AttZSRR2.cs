@@ -144,7 +144,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("2", 0, ShortCut = true)]
         [Caption("Skupaj - Znesek investicije v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj stolpec 2.", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [System.Xml.Serialization.XmlElement(Order = 4)]
         public decimal? E20Sum
         {
@@ -173,7 +173,7 @@ namespace Quataza.Classes.Ddd.V009
         [System.Xml.Serialization.XmlElement(Order = 5)]
         [Caption("Skupaj stolpec 3.", 2, ShortDoc = true)]
         [Caption("3 = 2 * 0,7", 3)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30Sum 
         {
             get { return _e30Sum; }
@@ -197,7 +197,7 @@ namespace Quataza.Classes.Ddd.V009
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj - Koriščenje dačne olajšave", 1, Doc = true)]
         [Caption("Skupaj stolpec 4.", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [System.Xml.Serialization.XmlElement(Order = 6)]
         public decimal? E40Sum
         {
@@ -238,7 +238,7 @@ namespace Quataza.Classes.Ddd.V009
             private decimal? _E20;
             [Caption("Znesek investicije v davčnem obdobju", 1, Doc = true)]
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
             public decimal? E20 
             {
@@ -260,7 +260,7 @@ namespace Quataza.Classes.Ddd.V009
             [Caption("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]        
             [Caption("3 = 2 * 0,7", 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
             public decimal? E30 
             {
@@ -281,7 +281,7 @@ namespace Quataza.Classes.Ddd.V009
             private decimal? _E40;
             [Caption("Znesek koriščenja davčne olajšave", 1, Doc = true)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
             public decimal? E40 
             {

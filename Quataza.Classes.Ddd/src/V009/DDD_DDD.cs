@@ -816,7 +816,7 @@ namespace Quataza.Classes.Ddd.V009
     public class RegistryRemovalData : BaseClass
     {
       [Caption("Datum izbrisa iz poslovnega registra", 0, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 0)]
       public System.DateTime? RegistryRemovalDate
       {
@@ -874,7 +874,7 @@ namespace Quataza.Classes.Ddd.V009
       /// Date for 3.a. It is nullable, so a missing date is null and not a default DateTime.
       /// </summary>
       [Caption("Datum smrti", 0, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 1)]
       public System.DateTime? DateOfDeath
       {
@@ -921,7 +921,7 @@ namespace Quataza.Classes.Ddd.V009
       /// Date for 3.b, written at Order 3, after its flag.
       /// </summary>
       [Caption("Datum osebnega stečaja", 0, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 3)]
       public System.DateTime? DateOfPersonalBankruptcy
       {
@@ -959,7 +959,7 @@ namespace Quataza.Classes.Ddd.V009
       /// Date of entry in the court register. It is one field shared by both sub-kinds.
       /// </summary>
       [Caption("Dan vpisa v sodni register:", 0, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 0)]
       public System.DateTime? RegistrationDate
       {
@@ -1106,7 +1106,7 @@ namespace Quataza.Classes.Ddd.V009
       /// </summary>
       [XmlElement(Order = 6)]
       [Caption("Datum vpisa 4.a", 0, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       public System.DateTime? RegistrationDateDoMarca
       {
         get
@@ -1154,7 +1154,7 @@ namespace Quataza.Classes.Ddd.V009
       /// </summary>
       [XmlElement(Order = 8)]
       [Caption("Datum vpisa 4.b", 0, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       public System.DateTime? RegistrationDateOdMarca
       {
         get
@@ -1396,7 +1396,7 @@ namespace Quataza.Classes.Ddd.V009
       /// Its caption labels this value the date of removal from the business register. It is the
       /// first member, at Order 0.
       /// </summary>
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 0)]
       [Caption("Datum izbrisa iz poslovnega registra:", 0, Doc = true, ShortDoc = true)]
       public System.DateTime? TransferStartDate
@@ -1491,7 +1491,7 @@ namespace Quataza.Classes.Ddd.V009
       /// <summary>
       /// Accounting day of the transfer for 5.1.a, per the caption.
       /// </summary>
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 4)]
       [Caption("Obračunski dan prenosa podjetja 5.1.a", 0, Doc = true, ShortDoc = true)]
       public System.DateTime? RegistrationDateDoMarca
@@ -1540,7 +1540,7 @@ namespace Quataza.Classes.Ddd.V009
       /// </summary>
       [XmlElement(Order = 6)]
       [Caption("Obračunski dan prenosa podjetja 5.1.b", 0, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       public System.DateTime? RegistrationDateOdMarca
       {
         get
@@ -1666,7 +1666,7 @@ namespace Quataza.Classes.Ddd.V009
       /// Nullable start date; null means no date has been entered.
       /// </summary>
       [Caption("Datum začetka postopka prisilne poravnave:", 0, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 0)]
       public System.DateTime? DebtEnforcementStartDate
       {
@@ -1791,7 +1791,7 @@ namespace Quataza.Classes.Ddd.V009
       /// </summary>
       [XmlElement(Order = 2)]
       [Caption("Davčna številka:", 0, ShortDoc = true, Doc = true)]
-      [Format(FormatTypeEnum.TaxNO)]
+      [Format(FormatTypeEnum.TaxNo)]
       public string TaxNumber
       {
         get
@@ -1873,7 +1873,7 @@ namespace Quataza.Classes.Ddd.V009
     [XmlElement(Order = 0)]
     [Caption("Za obdobje od", 0)]
     [Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
-    [Format(FormatTypeEnum.Date, Required = true)]
+    [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
     public System.DateTime? PeriodStart
     {
       // Start of the period covered. It is nullable, so an unset start is null, and its Format
@@ -1902,7 +1902,7 @@ namespace Quataza.Classes.Ddd.V009
     [XmlElement(Order = 1)]
     [Caption("do", 0)]
     [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-    [Format(FormatTypeEnum.Date, Required = true)]
+    [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
     public System.DateTime? PeriodEnd
     {
       // End of the period covered. It is also nullable and marked Required in Format.
@@ -1981,7 +1981,7 @@ namespace Quataza.Classes.Ddd.V009
     /// </summary>
     [XmlElement(Order = 3)]
     [Caption("II. OSNOVNI PODATKI O ZAVEZANCU", 1, Doc = true, ShortDoc = true)]
-    [Format(FormatTypeEnum.Class, Required = true)]
+    [Format(FormatTypeEnum.Object, Required = true)]
     public TaxSubjectExtData TaxSubjectExt //II.
     {
       // Section II extension data. It is marked Required in Format and created with the return, so
@@ -2134,7 +2134,7 @@ namespace Quataza.Classes.Ddd.V009
     [Caption("(obračunani znesek prispevkov za socialno varnost v tem poslovnem letu),", 0)]
     [Caption("Socialno zavarovanje iz naslova opravljanja dejavnosti - obračunani znesek prispevkov za socialno varnost v tem poslovnem letu", 1, Doc = true)]
     [Caption("Soc.z.iz dej.-znes.prisp.", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Money)]
+    [Format(FormatTypeEnum.Currency)]
     public System.Nullable<decimal> SocialSecurityType1Amount
     {
       // Contributions charged this business year for kind 1. The value is nullable, so a missing
@@ -2244,7 +2244,7 @@ namespace Quataza.Classes.Ddd.V009
     [Caption("višina prispevkov je v tem poslovnem letu znašala ", 0)]
     [Caption("Soc.z.-56. čl. - znes.prisp.", 2, ShortDoc = true)]
     [Caption("; višina prispevkov", 3)]
-    [Format(FormatTypeEnum.Money)]
+    [Format(FormatTypeEnum.Currency)]
     [Caption("Obvezno socialno zavarovanje v skladu z drugim odstavkom 56. člena ZDoh-2 - višina prispevkov je v tem poslovnem letu", 1, Doc = true)]
     public System.Nullable<decimal> SocialSecurityType3Amount
     {
@@ -2575,7 +2575,7 @@ namespace Quataza.Classes.Ddd.V009
     [Caption("IV", 2)]
     [Caption("IV. PODATKI O VRSTI OBRAČUNA (ustrezno označite)", 0, Doc = true)]
     [Caption("Podatki o vrsti obračuna", 1, ShortDoc = true)]
-    [Format(FormatTypeEnum.Class, Required = true)]
+    [Format(FormatTypeEnum.Object, Required = true)]
     public AssessmentOfTaxStatusData AssessmentOfTaxStatus
     {
       // Section IV, the kind of return. It is marked Required and created with the return.
@@ -2636,7 +2636,7 @@ namespace Quataza.Classes.Ddd.V009
     /// numbers in between.
     /// </summary>
     [XmlElement(Order = 25)]
-    [Format(FormatTypeEnum.Percent3d)]
+    [Format(FormatTypeEnum.PositivePercent)]
     [Caption("Stopnja normiranih stroškov", 0, Doc = true, ShortDoc = true)]
     public decimal? NormRate
     {
@@ -2665,7 +2665,7 @@ namespace Quataza.Classes.Ddd.V009
     [Caption("VII. SPREMEMBA NAČINA UGOTAVLJANJA DAVČNE OSNOVE V NASLEDNJEM OBRAČUNU", 0, Doc = true)]
     [Caption("Sprememba načina ugotavljanja osnove", 1, ShortDoc = true)]
     [Caption("VII", 2)]
-    [Format(FormatTypeEnum.Class, Required = true)]
+    [Format(FormatTypeEnum.Object, Required = true)]
     public MannerChangeData MannerChange
     {
       // Section VII, at Order 124, marked Required and created with the return.
@@ -2715,7 +2715,7 @@ namespace Quataza.Classes.Ddd.V009
     /// </summary>
     [XmlElement(Order = 126)]
     [Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
-    [Format(FormatTypeEnum.Binary)]
+    [Format(FormatTypeEnum.Object)]
     public object AttDradetro
     {
       // Attachment typed as object, with Format Binary. XmlSerializer writes an object member with

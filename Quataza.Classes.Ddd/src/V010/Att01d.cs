@@ -160,7 +160,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("1.", 0, ShortDoc = true, ShortCut= true)]
 		[Caption("PRIHODKI, ugotovljeni po računovodskih predpisih, od tega:", 1, Doc = true)]
 		[XmlElement(Order = 24)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E10
 		{
 			get { return this._e10; }
@@ -180,7 +180,7 @@ namespace Quataza.Classes.Ddd.V010
 		[XmlElement(Order = 25)]
 		[Caption("1.1", 0, ShortDoc = true, ShortCut= true)]
 		[Caption("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E20
 		{
 			get { return this._e20; }
@@ -195,7 +195,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("2.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 26)]
 		[Caption("Popravek prihodkov na raven davčno priznanih – zmanjšanja (vsota 2.1 do 2.7)", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E30
 		{
 			get { return this._e30; }
@@ -205,7 +205,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("2.1", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 27)]
 		[Caption("Izvzem prihodkov iz odprave ali porabe že obdavčenih ali delno obdavčenih rezervacij", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E40
 		{
 			get { return this._e40; }
@@ -220,7 +220,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("2.2", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 28)]
 		[Caption("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E50
 		{
 			get { return this._e50; }
@@ -230,7 +230,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("2.3", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 29)]
 		[Caption("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E60
 		{
 			get { return this._e60; }
@@ -240,7 +240,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("2.4", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 30)]
 		[Caption("Izvzem prihodkov, doseženih od dividend, obresti, prihodkov, doseženih na podlagi odsvojitve lastniških deležev, ali odsvojitve investicijskih kuponov", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E70
 		{
 			get { return this._e70; }
@@ -255,7 +255,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("2.5", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 31)]
 		[Caption("Izvzem prihodkov, ki so v tekočem oz. so bili v preteklih davčnih obdobjih že vključeni v davčno osnovo, zaradi odprave dvojne obdavčitve", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E75
 		{
 			get { return this._e75; }
@@ -265,7 +265,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("2.6", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 32)]
 		[Caption("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E80
 		{
 			get { return this._e80; }
@@ -280,7 +280,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("2.7", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 33)]
 		[Caption("Zmanjšanje prihodkov v primeru odtujitve prenesenih sredstev za neupoštevane izgube pri prenosu sredstev na novega zasebnika glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E83
 		{
 			get { return this._e83; }
@@ -295,7 +295,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("3.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 34)]
 		[Caption("Popravek prihodkov na raven davčno priznanih – povečanja (vsota 3.1 do 3.6)", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E90
 		{
 			get { return this._e90; }
@@ -310,7 +310,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("3.1", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 35)]
 		[Caption("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E100
 		{
 			get { return this._e100; }
@@ -320,7 +320,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("3.2", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 36)]
 		[Caption("Povečanje prihodkov zaradi cen med povezanimi osebami rezidenti v skladu z določbami ZDDPO-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E110
 		{
 			get { return this._e110; }
@@ -330,7 +330,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("3.3", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 37)]
 		[Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam nerezidentom", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E115
 		{
 			get { return this._e115; }
@@ -340,7 +340,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("3.4", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 38)]
 		[Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom v skladu z določbami ZDDPO-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E125
 		{
 			get { return this._e125; }
@@ -350,7 +350,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("3.5", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 39)]
 		[Caption("Povečanje prihodkov v primeru odtujitve prenesenih sredstev za neobdavčene zneske glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E127
 		{
 			get { return this._e127; }
@@ -360,7 +360,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("3.6", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 40)]
 		[Caption("Povečanje prihodkov iz naslova prehoda med različnimi načini ugotavljanja davčne osnove od dohodka iz dejavnosti na podlagi drugega odstavka 49. člena ZDoh-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E128
 		{
 			get { return this._e128; }
@@ -375,7 +375,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("4.", 0, ShortDoc = true, ShortCut= true)]
 		[Caption("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc = true)]
 		[XmlElement(Order = 41)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E130
 		{
 			get { return this._e130; }
@@ -389,7 +389,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("5.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 42)]
 		[Caption("ODHODKI, ugotovljeni po računovodskih predpisih", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E140
 		{
 			get { return this._e140; }
@@ -404,7 +404,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 43)]
 		[Caption("Popravek odhodkov na raven davčno priznanih – zmanjšanja (vsota 6.1 do 6.29)", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E150
 		{
 			get { return this._e150; }
@@ -414,7 +414,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.1", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 44)]
 		[Caption("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E160
 		{
 			get { return this._e160; }
@@ -424,7 +424,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.2", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 45)]
 		[Caption("Zmanjšanje odhodkov zaradi cen med povezanimi osebami rezidenti  v skladu z določbami ZDDPO-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E170
 		{
 			get { return this._e170; }
@@ -434,7 +434,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.3", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 46)]
 		[Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E180
 		{
 			get { return this._e180; }
@@ -444,7 +444,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.4", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 47)]
 		[Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb rezidentov v skladu z določbami ZDDPO-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E193
 		{
 			get { return this._e193; }
@@ -459,7 +459,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.5", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 48)]
 		[Caption("Zmanjšanje odhodkov v znesku 50% oblikovanih rezervacij, ki niso davčno priznane", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E196
 		{
 			get { return this._e196; }
@@ -469,7 +469,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.6", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 49)]
 		[Caption("Zmanjšanje odhodkov za odhodke prevrednotenja terjatev (razen odhodkov prevrednotenja terjatev, ki se po računovodskih standardih prevrednotujejo zaradi spremembe valutnega tečaja), ki se po prvem odstavku  21. člena ZDDPO-2 ne priznajo", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E200
 		{
 			get { return this._e200; }
@@ -479,7 +479,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.7", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 50)]
 		[Caption("Izvzem odhodkov, ki se nanašajo izvzete prihodke na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E210
 		{
 			get { return this._e210; }
@@ -489,7 +489,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.8", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 51)]
 		[Caption("Nepriznani odhodki za pokrivanje izgub iz preteklih let", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E220
 		{
 			get { return this._e220; }
@@ -499,7 +499,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.9", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 52)]
 		[Caption("Nepriznani odhodki za stroške, ki se nanašajo na privatno življenje", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E240
 		{
 			get { return this._e240; }
@@ -509,7 +509,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.10", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 53)]
 		[Caption("Nepriznani odhodki za stroške prisilne izterjave davkov ali drugih dajatev ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E250
 		{
 			get { return this._e250; }
@@ -519,7 +519,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.11", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 54)]
 		[Caption("Nepriznani odhodki za kazni, ki jih izreče pristojni organ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E260
 		{
 			get { return this._e260; }
@@ -529,7 +529,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.12", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 55)]
 		[Caption("Nepriznani odhodki za davke", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E270
 		{
 			get { return this._e270; }
@@ -539,7 +539,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.13", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 56)]
 		[Caption("Nepriznani odhodki za obresti od nepravočasno plačanih davkov ali drugih dajatev ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E280
 		{
 			get { return this._e280; }
@@ -549,7 +549,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.14", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 57)]
 		[Caption("Nepriznani odhodki za obresti od posojil, prejetih od oseb, določenih v 8b. točki prvega odstavka 30. člena ZDDPO-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E290
 		{
 			get { return this._e290; }
@@ -559,7 +559,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.15", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 58)]
 		[Caption("Nepriznani odhodki za podkupnine in druge oblike premoženjskih koristi", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E300
 		{
 			get { return this._e300; }
@@ -569,7 +569,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.16", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 59)]
 		[Caption("Nepriznani odhodki za donacije", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E310
 		{
 			get { return this._e310; }
@@ -579,7 +579,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.17", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 60)]
 		[Caption("Drugi odhodki, ki se ne priznajo v skladu z 29. členom ZDDPO-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E320
 		{
 			get { return this._e320; }
@@ -593,7 +593,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.18", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 61)]
 		[Caption("Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E330
 		{
 			get { return this._e330; }
@@ -603,7 +603,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.19", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 62)]
 		[Caption("Nepriznani odhodki za obračunano amortizacijo, ki presega amortizacijo, obračunano po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E350
 		{
 			get { return this._e350; }
@@ -613,7 +613,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.20", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 63)]
 		[Caption("Nepriznani odhodki za amortizacijo opredmetenih osnovnih sredstev, katerih nabavna vrednost je bila predhodno odpisana in davčno priznana", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E370
 		{
 			get { return this._e370; }
@@ -623,7 +623,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.21", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 64)]
 		[Caption("Nepriznani odhodki za nagrade vajencem, ki presegajo višino, določeno z zakonom", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E380
 		{
 			get { return this._e380; }
@@ -633,7 +633,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.22", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 65)]
 		[Caption("Nepriznani odhodki za stroške, ki se nanašajo izključno na zavezanca", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E385
 		{
 			get { return this._e385; }
@@ -643,7 +643,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.23", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 66)]
 		[Caption("Nepriznani odhodki za zagotavljanje bonitet in drugih izplačil v zvezi z zaposlitvijo zaposlenih pri zavezancu, če niso obdavčeni po Zakonu o dohodnini", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E395
 		{
 			get { return this._e395; }
@@ -658,7 +658,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.24", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 67)]
 		[Caption("Odhodki, nastali v zvezi s prihodki iz zap. št. 2.4", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E400
 		{
 			get { return this._e400; }
@@ -668,7 +668,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.25", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 68)]
 		[Caption("Zmanjšanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za davčne namene, in amortizacijo, obračunano za poslovne namene ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E410
 		{
 			get { return this._e410; }
@@ -678,7 +678,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.26", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 69)]
 		[Caption("Drugi nepriznani odhodki", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E420
 		{
 			get { return this._e420; }
@@ -688,7 +688,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.27", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 70)]
 		[Caption("Zmanjšanje odhodkov za odhodke, ki so že zniževali davčno osnovo v tekočem ali preteklih davčnih obdobjih", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E422
 		{
 			get { return this._e422; }
@@ -698,7 +698,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.28", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 71)]
 		[Caption("Zmanjšanje odhodkov za razliko v amortizaciji pri novem zasebniku glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E424
 		{
 			get { return this._e424; }
@@ -712,7 +712,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("6.29", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 72)]
 		[Caption("Zmanjšanje odhodkov v primeru odtujitve prenesenih sredstev za neobdavčene zneske glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E426
 		{
 			get { return this._e426; }
@@ -726,7 +726,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("7.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 73)]
 		[Caption("Popravek odhodkov na raven davčno priznanih – povečanja (vsota 7.1 do 7.8)", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E430
 		{
 			get { return this._e430; }
@@ -736,7 +736,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("7.1", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 74)]
 		[Caption("Povečanje odhodkov za porabo rezervacij, ki ob oblikovanju niso bile ali so bile delno priznane kot odhodek", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E440
 		{
 			get { return this._e440; }
@@ -746,7 +746,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("7.2", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 75)]
 		[Caption("Povečanje odhodkov za odhodke prevrednotenja terjatev, ki se priznajo ob odpisu celote ali dela terjatev, ki niso bile poplačane oz. poravnane", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E450
 		{
 			get { return this._e450; }
@@ -756,7 +756,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("7.3", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 76)]
 		[Caption("Povečanje odhodkov za odhodke prevrednotenja in odpise drugih sredstev, ki se priznajo ob prodaji oz. odtujitvi", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E455
 		{
 			get { return this._e455; }
@@ -771,7 +771,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("7.4", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 77)]
 		[Caption("Povečanje odhodkov za razliko pri amortizaciji, do zneska, obračunanega po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E480
 		{
 			get { return this._e480; }
@@ -781,7 +781,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("7.5", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 78)]
 		[Caption("Povečanje odhodkov za odpis do celotne nabavne vrednosti opredmetenih osnovnih sredstev ob prenosu v uporabo", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E470
 		{
 			get { return this._e470; }
@@ -791,7 +791,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("7.6", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 79)]
 		[Caption("Povečanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za poslovne namene, in amortizacijo, obračunano za davčne namene", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E490
 		{
 			get { return this._e490; }
@@ -801,7 +801,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("7.7", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 80)]
 		[Caption("Povečanje odhodkov za razliko v amortizaciji pri novem zasebniku glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E493
 		{
 			get { return this._e493; }
@@ -811,7 +811,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("7.8", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 81)]
 		[Caption("Povečanje odhodkov v primeru odtujitve prenesenih sredstev za neupoštevane izgube pri prenosu sredstev na novega zasebnika glede na določbo 1.b točke četrtega odstavka 51. člena ZDoh-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E496
 		{
 			get { return this._e496; }
@@ -825,7 +825,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("8.", 0, ShortDoc = true, ShortCut= true)]
 		[Caption("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7)", 1, Doc = true)]
 		[XmlElement(Order = 82)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E500
 		{
 			get { return this._e500; }
@@ -840,7 +840,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("9.", 0, ShortDoc = true, ShortCut= true)]
 		[Caption("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", 1, Doc = true)]
 		[XmlElement(Order = 83)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E510
 		{
 			get { return this._e510; }
@@ -854,7 +854,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("10.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 84)]
 		[Caption("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E520
 		{
 			get { return this._e520; }
@@ -869,7 +869,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("11.", 0, ShortDoc = true, ShortCut= true)]
 		[Caption("Sprememba davčne osnove zaradi sprememb računovodskih usmeritev, popravkov napak in prevrednotenj (11.1 – 11.2 + 11.3 – 11.4)", 1, Doc = true)]
 		[XmlElement(Order = 85)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E530
 		{
 			get { return this._e530; }
@@ -879,7 +879,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("11.1", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 86)]
 		[Caption("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E560
 		{
 			get { return this._e560; }
@@ -889,7 +889,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("11.2", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 87)]
 		[Caption("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E570
 		{
 			get { return this._e570; }
@@ -899,7 +899,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("11.3", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 88)]
 		[Caption("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo, ter za delež zneska odprave rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki je zmanjševal davčno osnovo ob oblikovanju", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E580
 		{
 			get { return this._e580; }
@@ -909,7 +909,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("11.4", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 89)]
 		[Caption("Zmanjšanje davčne osnove za že obdavčene dolgoročne rezervacije za pokojnine, jubilejne nagrade in za odpravnine pri prehodu na nov način računovodenja ter za 50 odstotkov zneska oblikovanih rezervacij, pripoznanih v drugem vseobsegajočem donosu, oziroma za delež zneska porabljenih rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki ob oblikovanju ni zmanjševal davčne osnove", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E583
 		{
 			get { return this._e583; }
@@ -923,7 +923,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("12.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 90)]
 		[Caption("Povečanje davčne osnove (vsota 12.1 do 12.3)", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E590
 		{
 			get { return this._e590; }
@@ -933,7 +933,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("12.1", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 91)]
 		[Caption("Znesek izkoriščene davčne olajšave za investiranje zaradi prodaje ali odtujitve sredstva pred predpisanim rokom", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E600
 		{
 			get { return this._e600; }
@@ -943,7 +943,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("12.2", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 92)]
 		[Caption("Znesek izkoriščene davčne olajšave za investiranje zaradi odsvojitve ali prenosa sredstva iz Pomurske regije oziroma iz problemskega območja z visoko brezposelnostjo pred predpisanim rokom", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E610
 		{
 			get { return this._e610; }
@@ -953,7 +953,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("12.3", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 93)]
 		[Caption("Povečanje davčne osnove za predhodno davčno priznane odhodke iz oslabitve terjatev, zaradi neizpolnitve pogojev za odpis", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E626
 		{
 			get { return this._e626; }
@@ -969,7 +969,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("13.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 94)]
 		[Caption("DAVČNA OSNOVA (9 + 11 + 12) ali (11+12-10); če je > 0", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E630
 		{
 			get { return this._e630; }
@@ -985,7 +985,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("14.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 95)]
 		[Caption("DAVČNA IZGUBA (9 + 11 + 12) ali (11+12-10); če je < 0", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E640
 		{
 			get { return this._e640; }
@@ -1000,7 +1000,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.", 0, ShortDoc = true, ShortCut= true)]
 		[Caption("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.16, vendar največ do višine davčne osnove iz zap. št. 13)", 1, Doc = true)]
 		[XmlElement(Order = 96)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E650
 		{
 			get { return this._e650; }
@@ -1010,7 +1010,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.1", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 97)]
 		[Caption("Olajšava za investiranje po 66.a členu ZDoh-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E655
 		{
 			get { return this._e655; }
@@ -1020,7 +1020,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.2", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 98)]
 		[Caption("Pokrivanje izgube", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E660
 		{
 			get { return this._e660; }
@@ -1034,7 +1034,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.3", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 99)]
 		[Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E663
 		{
 			get { return this._e663; }
@@ -1044,7 +1044,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.4", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 100)]
 		[Caption("Olajšava za vlaganja v raziskave in razvoj po prvem stavku prvega odstavka 61. člena ZDoh-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E666
 		{
 			get { return this._e666; }
@@ -1054,7 +1054,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.5", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 101)]
 		[Caption("Zmanjšanje davčne osnove za preostanek neizkoriščenega dela regijske olajšave za vlaganja v raziskave in razvoj po 5. členu ZDoh-2J", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E675
 		{
 			get { return this._e675; }
@@ -1064,7 +1064,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.6", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 102)]
 		[Caption("Olajšava za zaposlovanje invalidov", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E700
 		{
 			get { return this._e700; }
@@ -1074,7 +1074,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.7", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 103)]
 		[Caption("Olajšava za zavezanca invalida", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E710
 		{
 			get { return this._e710; }
@@ -1084,7 +1084,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.8", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 104)]
 		[Caption("Olajšava za izvajanje praktičnega dela v strokovnem izobraževanju", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E720
 		{
 			get { return this._e720; }
@@ -1094,7 +1094,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.9", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 105)]
 		[Caption("Olajšava za prostovoljno dodatno pokojninsko zavarovanje pri zavezancu zaposlenih delavcev po 65. členu ZPIZ-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E730
 		{
 			get { return this._e730; }
@@ -1104,7 +1104,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.10", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 106)]
 		[Caption("Olajšava za donacije – izplačila za humanitarne, invalidske, socialno varstvene, dobrodelne, znanstvene, vzgojno-izobraževalne, zdravstvene, športne, ekološke, religiozne in splošnokoristne namene", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E740
 		{
 			get { return this._e740; }
@@ -1114,7 +1114,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.11", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 107)]
 		[Caption("Olajšava za donacije – izplačila za kulturne namene in izplačila prostovoljnim društvom, ustanovljenim za varstvo pred naravnimi in drugimi nesrečami", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E745
 		{
 			get { return this._e745; }
@@ -1124,7 +1124,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.12", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 108)]
 		[Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E750
 		{
 			get { return this._e750; }
@@ -1139,7 +1139,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.13", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 109)]
 		[Caption("Posebna osebna olajšava", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E760
 		{
 			get { return this._e760; }
@@ -1149,7 +1149,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.14", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 110)]
 		[Caption("Olajšava za zaposlovanje brezposelnih oseb po 61.a členu ZDoh-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E751
 		{
 			get { return this._e751; }
@@ -1159,7 +1159,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.15", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 111)]
 		[Caption("Olajšava za zaposlovanje po 5. členu ZRPPR1015 oziroma drugem odstavku 28. člena ZSRR-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E752
 		{
 			get { return this._e752; }
@@ -1169,7 +1169,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("15.16", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 112)]
 		[Caption("Olajšava za investiranje po 6. členu ZRPPR1015 oziroma petem odstavku 28. člena ZSRR-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E753
 		{
 			get { return this._e753; }
@@ -1184,7 +1184,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("16.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 113)]
 		[Caption("OSNOVA ZA DOHODNINO (izračun dohodnine na letni ravni) (13-15)", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E763
 		{
 			get { return this._e763; }
@@ -1198,7 +1198,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("17.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 114)]
 		[Caption("Olajšave, ki zmanjšujejo osnovo za dohodnino (17.1+17.2+17.3)", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E765
 		{
 			get { return this._e765; }
@@ -1208,7 +1208,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("17.1", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 115)]
 		[Caption("Splošna olajšava", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E766
 		{
 			get { return this._e766; }
@@ -1222,7 +1222,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("17.2.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 116)]
 		[Caption("Posebna olajšava za vzdrževane družinske člane. (Zavezanec, ki želi uveljavljati posebno olajšavo za VDČ, mora obvezno izpolniti Prilogo 13. Znesek olajšave v zap. 17.2 se bo izračunal iz podatkov v prilogi 13.)", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E768
 		{
 			get { return this._e768; }
@@ -1232,7 +1232,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("17.3.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 117)]
 		[Caption("Olajšava za prostovoljno dodatno pokojninsko zavarovanje zavezanca po 117. členu ZDoh-2 v povezavi z drugim odstavkom 128. člena ZDoh-2 ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E769
 		{
 			get { return this._e769; }
@@ -1247,7 +1247,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("18.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 118)]
 		[Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E767
 		{
 			get { return this._e767; }
@@ -1262,7 +1262,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("19.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 119)]
 		[Caption("OSNOVA ZA AKONTACIJO DOHODNINE (16-17); če je > 0 ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E770
 		{
 			get { return this._e770; }
@@ -1277,7 +1277,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("20.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 120)]
 		[Caption("AKONTACIJA DOHODNINE", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E780
 		{
 			get { return this._e780; }
@@ -1317,7 +1317,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("21.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 122)]
 		[Caption("Odbitek tujega davka", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E790
 		{
 			get { return this._e790; }
@@ -1327,7 +1327,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("22.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 123)]
 		[Caption("Povečanje davka zaradi spremembe odbitka tujega davka", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E800
 		{
 			get { return this._e800; }
@@ -1341,7 +1341,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("23.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 124)]
 		[Caption("DAVČNA OBVEZNOST (20-21+22)", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E810
 		{
 			get { return this._e810; }
@@ -1355,7 +1355,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("24.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 125)]
 		[Caption("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E820
 		{
 			get { return this._e820; }
@@ -1369,7 +1369,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("25.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 126)]
 		[Caption("Obračunana predhodna akontacija", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E830
 		{
 			get { return this._e830; }
@@ -1383,7 +1383,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("26.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 127)]
 		[Caption("OBVEZNOST ZA DOPLAČILO AKONTACIJE (23 – 24 – 25), če je > 0", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E840
 		{
 			get { return this._e840; }
@@ -1399,7 +1399,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("27.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 128)]
 		[Caption("PREVEČ OBRAČUNANA PREDHODNA AKONTACIJA (23 – 24 – 25 ), če je < 0", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E850
 		{
 			get { return this._e850; }
@@ -1414,7 +1414,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("28.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 129)]
 		[Caption("OSNOVA ZA DOLOČITEV PREDHODNE AKONTACIJE ali akontacije dohodnine", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E860
 		{
 			get { return this._e860; }
@@ -1424,7 +1424,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("29.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 130)]
 		[Caption("Predhodna akontacija ali akontacija dohodnine", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E870
 		{
 			get { return this._e870; }
@@ -1434,7 +1434,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("30.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 131)]
 		[Caption("Obračunski mesečni obrok predhodne akontacije ali akontacije dohodnine", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E880
 		{
 			get { return this._e880; }
@@ -1447,7 +1447,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("31.", 0, ShortDoc = true, ShortCut= true)]
 		[XmlElement(Order = 132)]
 		[Caption("Obračunski trimesečni obrok predhodne akontacije ali akontacije dohodnine", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public Nullable<decimal> E890
 		{
 			get { return this._e890; }
@@ -1498,7 +1498,7 @@ namespace Quataza.Classes.Ddd.V010
 			/// </summary>
 			[XmlElement(Order = 0)]
 			[Caption("Nad", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public Nullable<decimal> E10
 			{
 				get { return this._e10; }
@@ -1509,7 +1509,7 @@ namespace Quataza.Classes.Ddd.V010
 
 			[XmlElement(Order = 1)]
 			[Caption("Do", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public Nullable<decimal> E20
 			{
 				get { return this._e20; }
@@ -1522,7 +1522,7 @@ namespace Quataza.Classes.Ddd.V010
 			/// </summary>
 			[XmlElement(Order = 2)]
 			[Caption("Znesek davka", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public Nullable<decimal> E30
 			{
 				get { return this._e30; }
@@ -1531,12 +1531,12 @@ namespace Quataza.Classes.Ddd.V010
 
 			/// <summary>
 			/// The rate column is the only value in this file formatted with
-			/// FormatTypeEnum.Material instead of Money. It still passes through RoundUp under the
+			/// FormatTypeEnum.PositivePercent instead of Money. It still passes through RoundUp under the
 			/// name "E40", so its precision is whatever RoundUp applies to that name.
 			/// </summary>
 			[XmlElement(Order = 3)]
 			[Caption("Stopnja davka", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Material)]
+			[Format(FormatTypeEnum.PositivePercent)]
 			public Nullable<decimal> E40
 			{
 				get { return this._e40; }

@@ -302,7 +302,7 @@ namespace Quataza.Classes.Ddd.V010
 	    [Caption("Od", 2)]
 	    [Caption("1", 1)]
 	    [Caption("Obdobje od", 3, Doc = true, ShortDoc = true)]
-	    [Format(FormatTypeEnum.Date)]
+	    [Format(FormatTypeEnum.DateWithoutTime)]
         [XmlElement(Order=0)]
 	    public Nullable<DateTime> PeriodStart 
 	    {
@@ -312,7 +312,7 @@ namespace Quataza.Classes.Ddd.V010
 	    private Nullable<DateTime> _periodEnd;
 	    [Caption("Do", 0)]
 	    [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-	    [Format(FormatTypeEnum.Date)]
+	    [Format(FormatTypeEnum.DateWithoutTime)]
         [XmlElement(Order=1)]
 	    public Nullable<DateTime> PeriodEnd 
 	    {

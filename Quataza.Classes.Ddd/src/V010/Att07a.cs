@@ -433,7 +433,7 @@ namespace Quataza.Classes.Ddd.V010
             /// given.
             /// </summary>
             private DateTime? _periodStart = null;
-            [CaptionAttribute("Davčno obdobje", 0), CaptionAttribute("1", 1), CaptionAttribute("Od", 2), CaptionAttribute("Obdobje od", 3, ShortDoc = true, Doc = true), Format(FormatTypeEnum.Date)]
+            [CaptionAttribute("Davčno obdobje", 0), CaptionAttribute("1", 1), CaptionAttribute("Od", 2), CaptionAttribute("Obdobje od", 3, ShortDoc = true, Doc = true), Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 0)]
             public DateTime? PeriodStart
             {
@@ -452,7 +452,7 @@ namespace Quataza.Classes.Ddd.V010
             }
 
             private DateTime? _periodEnd = null;
-            [CaptionAttribute("Do", 0), CaptionAttribute("Obdobje do", 1, ShortDoc = true, Doc = true), Format(FormatTypeEnum.Date)]
+            [CaptionAttribute("Do", 0), CaptionAttribute("Obdobje do", 1, ShortDoc = true, Doc = true), Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 1)]
             public DateTime? PeriodEnd
             {

@@ -51,7 +51,7 @@ namespace Quataza.Classes.Ddd.V010
       [Caption("Od", 2)]
       [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
       [Caption("1",1)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 0)]
       public DateTime? PeriodStart
       {
@@ -69,7 +69,7 @@ namespace Quataza.Classes.Ddd.V010
       [Caption("Do", 0)]
       [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
       [XmlElement(Order = 1)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       public DateTime? PeriodEnd
       {
         get { return _periodEnd; }
@@ -83,7 +83,7 @@ namespace Quataza.Classes.Ddd.V010
       }
       [Caption("2", 0, ShortCut = true, ShortDoc = true)]
       [Caption("100 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 2)]
       public decimal? E10
       {
@@ -103,7 +103,7 @@ namespace Quataza.Classes.Ddd.V010
 
       [Caption("3", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 3)]
       public decimal? E20
       {
@@ -120,7 +120,7 @@ namespace Quataza.Classes.Ddd.V010
 
       [Caption("4", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 1, Doc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 4)]
       public decimal? E30
       {
@@ -137,7 +137,7 @@ namespace Quataza.Classes.Ddd.V010
 
       [Caption("5", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 5)]
       public decimal? E40
       {
@@ -160,7 +160,7 @@ namespace Quataza.Classes.Ddd.V010
       [Caption("6", 0, ShortCut = true, ShortDoc = true)]
       [Caption("6=2+3+4+5", 1)]
       [Caption("Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 6)]
       public decimal? E50
       {
@@ -178,7 +178,7 @@ namespace Quataza.Classes.Ddd.V010
 
       [Caption("7", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Koriščenje davčne olajšave v dav. obd. n", 1, Doc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 7)]
       public decimal? E60
       {
@@ -200,7 +200,7 @@ namespace Quataza.Classes.Ddd.V010
       [Caption("8", 0, ShortCut = true, ShortDoc = true)]
       [Caption("8 = 6 - 7", 1)]
       [Caption("Neizkoriščeni del dav. olajšave", 2, Doc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 8)]
       public decimal? E70
       {
@@ -352,7 +352,7 @@ namespace Quataza.Classes.Ddd.V010
     [Caption("2", 0, ShortCut = true)]
     [Caption("Skupaj - 100 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
     [Caption("Skupaj 2", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Num2)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order=7)]
     public decimal? E10Sum
     {
@@ -370,7 +370,7 @@ namespace Quataza.Classes.Ddd.V010
     [Caption("3", 0, ShortCut = true)]
     [Caption("Skupaj - Neizkoriščen del dav. ol. preteklega obdobja", 1, Doc = true)]
     [Caption("Skupaj 3", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Num2)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order = 8)]
     public decimal? E20Sum
     {
@@ -388,7 +388,7 @@ namespace Quataza.Classes.Ddd.V010
     [Caption("4", 0, ShortCut = true)]
     [Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi ", 2, Doc = true)]
     [Caption("Skupaj 4", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.Num2)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order = 9)]
     public decimal? E30Sum
     {
@@ -406,7 +406,7 @@ namespace Quataza.Classes.Ddd.V010
     [Caption("5", 0, ShortCut = true)]
     [Caption("Skupaj - Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
     [Caption("Skupaj 5", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Num2)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order = 10)]
     public decimal? E40Sum
     {
@@ -429,7 +429,7 @@ namespace Quataza.Classes.Ddd.V010
     [Caption("6 = 2 + 3 + 4 + 5", 1)]
     [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
     [Caption("Skupaj 6", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.Num2)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order = 11)]
     public decimal? E50Sum
     {
@@ -447,7 +447,7 @@ namespace Quataza.Classes.Ddd.V010
     [Caption("7", 0, ShortCut = true)]
     [Caption("Skupaj - Koriščenje davčne olajšave v dav. obd. n", 2, Doc = true)]
     [Caption("Skupaj 7", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.Num2)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order = 12)]
     public decimal? E60Sum
     {
@@ -470,7 +470,7 @@ namespace Quataza.Classes.Ddd.V010
     [Caption("8 = 6 - 7", 1)]
     [Caption("Skupaj - Neizkoriščeni del dav. olajšave", 2, Doc = true)]
     [Caption("Skupaj 8", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.Num2)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order = 13)]
     public decimal? E70Sum
     {

@@ -31,7 +31,7 @@ namespace Quataza.Classes.Ddd.V010
       [XmlElement(Order = 0)]
       [Caption("1", 0)]
       [Caption("Stroški materiala", 1, ShortDoc = true, Doc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E10
       {
         get { return _e10; }
@@ -50,7 +50,7 @@ namespace Quataza.Classes.Ddd.V010
       [XmlElement(Order = 1)]
       [Caption("2", 0)]
       [Caption("Stroški storitev", 1, ShortDoc = true, Doc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E20
       {
         get { return _e20; }
@@ -67,7 +67,7 @@ namespace Quataza.Classes.Ddd.V010
       [XmlElement(Order = 2)]
       [Caption("3", 0)]
       [Caption("Stroški dela", 1, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E30
       {
         get { return _e30; }
@@ -84,7 +84,7 @@ namespace Quataza.Classes.Ddd.V010
       [XmlElement(Order = 3)]
       [Caption("4", 0)]
       [Caption("Nakup raziskovalno-razvojne opreme", 1, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E40
       {
         get { return _e40; }
@@ -105,7 +105,7 @@ namespace Quataza.Classes.Ddd.V010
       [XmlElement(Order = 4)]
       [Caption("5", 0)]
       [Caption("Skupaj notranje raziskovalno-razvojne dejavnosti", 1, Doc=true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E50
       {
         get { return _e50; }
@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddd.V010
       [Caption("6", 0)]
       [Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci", 1, ShortDoc = true)]
       [Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnih projektih oziroma programih", 2, Doc = true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E60
       {
         get { return _e60; }
@@ -160,7 +160,7 @@ namespace Quataza.Classes.Ddd.V010
       [Caption("7", 0)]
       [Caption("Stroški pogodb za izvajanje", 1, ShortDoc = true)]
       [Caption("Stroški pogodb za izvajanje raziskovalno-razvojnih aktivnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 2, Doc=true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E70
       {
         get { return _e70; }
@@ -181,7 +181,7 @@ namespace Quataza.Classes.Ddd.V010
       [XmlElement(Order = 2)]
       [Caption("8", 0)]
       [Caption("Skupaj zunanje raziskovalno-razvojne dejavnosti", 1, Doc=true, ShortDoc= true)]
-      [Format(FormatTypeEnum.Num2)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E80
       {
         get { return _e80; }
@@ -267,7 +267,7 @@ namespace Quataza.Classes.Ddd.V010
     [XmlElement(Order = 3)]
     [Caption("9", 0)]
     [Caption("SKUPAJ RAZISKOVALNO-RAZVOJNE DEJAVNOSTI", 1, ShortDoc = true, Doc = true)]
-    [Format(FormatTypeEnum.Num2)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E90
     {
       get { return _e90; }

@@ -146,7 +146,7 @@ namespace Quataza.Classes.Ddd.V010 {
 		/// </summary>
 		private decimal? _e20Sum;
 		[XmlElement(Order = 7)]
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[Caption("2", 0, ShortCut = true)]
 		[Caption("Skupaj - Neizkoriščen del dav. olaj. preteklega obdobja (pred 2012)", 1, Doc = true)]
 		[Caption("Skupaj 2", 2, ShortDoc = true)]
@@ -168,7 +168,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
 		private decimal? _e30Sum;
 		[XmlElement(Order = 8)]
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[Caption("3", 0, ShortCut = true)]
 		[Caption("Skupaj - Sprememba neizkoriščenega dela dav. olaj. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc = true)]
 		[Caption("Skupaj 3", 2, ShortDoc = true)]
@@ -187,7 +187,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
 		private decimal? _e40Sum;
 		[XmlElement(Order = 9)]
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[Caption("4", 0, ShortCut = true)]
 		[Caption("Skupaj - Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 2, Doc = true)]
 		[Caption("Skupaj 4", 3, ShortDoc = true)]
@@ -208,7 +208,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
 		private decimal? _e50Sum;
 		[XmlElement(Order = 10)]
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[Caption("5", 0, ShortCut = true)]
 		[Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
 		[Caption("Skupaj 5", 2, ShortDoc = true)]
@@ -227,7 +227,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
 		private decimal? _e60Sum;
 		[XmlElement(Order = 11)]
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[Caption("6", 0, ShortCut = true)]
 		[Caption("Skupaj - Koriščenje davčne olajšave v dav. obd. n", 2, Doc = true)]
 		[Caption("Skupaj 6", 3, ShortDoc = true)]
@@ -246,7 +246,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
 		private decimal? _e70Sum;
 		[XmlElement(Order = 12)]
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[Caption("7", 0, ShortCut = true)]
 		[Caption("Skupaj -Preostanek neizkoriščenega dela davčne olajšave", 2, Doc = true)]
 		[Caption("Skupaj 7", 3, ShortDoc = true)]
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddd.V010 {
 			[Caption("1", 1)]
 			[Caption("Od", 2)]
 			[Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodStart {
 				// Dates skip RoundUp and go straight to the change check; nothing here requires
 				// PeriodStart to precede PeriodEnd or either to be set.
@@ -302,7 +302,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
 			private DateTime? _periodEnd;
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[Caption("Do", 0)]
 			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
 			public DateTime? PeriodEnd {
@@ -319,7 +319,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
 			private decimal? _e20;
 			[XmlElement(Order = 2)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Neizkoriščen del dav. olaj. preteklega obdobja (pred 2012)", 1, Doc = true)]
 			public decimal? E20 {
@@ -339,7 +339,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
 			private decimal? _e30;
 			[XmlElement(Order = 3)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("3", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Sprememba neizkoriščenega dela dav. olaj. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc = true)]
 			public decimal? E30 {
@@ -357,7 +357,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
 			private decimal? _e40;
 			[XmlElement(Order = 4)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Povečanje dav. olaj. zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
 			public decimal? E40 {
@@ -375,7 +375,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
 			private decimal? _e50;
 			[XmlElement(Order = 5)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("5", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
 			[Caption("5=2+3+4", 1)]
@@ -394,7 +394,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
 			private decimal? _e60;
 			[XmlElement(Order = 6)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("6", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Koriščenje davčne olajšave v dav. obd. n", 1, Doc = true)]
 			public decimal? E60 {
@@ -412,7 +412,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
 			private decimal? _e70;
 			[XmlElement(Order = 7)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("7", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Preostanek neizkoriščenega dela davčne olajšave", 2, Doc = true)]
 			[Caption("7=5-6", 1)]

@@ -78,7 +78,7 @@ namespace Quataza.Classes.Ddd.V010
 
 
 			/// <remarks/>
-			[Format(FormatTypeEnum.Text, Required = true, MinChars = 1, MaxChars = 23, ValidateCalculation = false)]
+			[Format(FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 23, ValidateCalculation = false)]
 			[Caption("2", 0, ShortCut = true)]
 			[Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 0)]
@@ -138,7 +138,7 @@ namespace Quataza.Classes.Ddd.V010
 				}
 
 			/// <remarks/>
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			[Caption("5", 0, ShortCut = true)]
 			[Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
 			[Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
@@ -157,7 +157,7 @@ namespace Quataza.Classes.Ddd.V010
 				}
 
 			/// <remarks/>
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("6", 0, ShortCut = true)]
 			[Caption("Izplačana plača zaposlenega", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 4)]
@@ -183,7 +183,7 @@ namespace Quataza.Classes.Ddd.V010
 			/// 600.00. The setter does not derive it; it rounds and stores whatever is assigned, so
 			/// changing Salary leaves this value stale until it is set again.
 			/// </summary>
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("7 = 6 * 0,5", 0)]
 			[Caption("7", 2, ShortCut = true)]
 			[Caption("50% izplačane plače", 1, Doc = true, ShortDoc = true)]
@@ -206,7 +206,7 @@ namespace Quataza.Classes.Ddd.V010
 			/// Per its caption, column 8 is column 6 times 0.7, so the same 1,200.00 salary gives
 			/// 840.00. Like column 7, it is only stored and never recomputed from Salary.
 			/// </summary>
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("8 = 6 * 0,7", 0)]
 			[Caption("8", 2, ShortCut = true)]
 			[Caption("70% izplačane plače", 1, Doc = true, ShortDoc = true)]
@@ -250,7 +250,7 @@ namespace Quataza.Classes.Ddd.V010
 			private decimal? _minimumOf5And6;
 
 			/// <remarks/>
-			[Format(FormatTypeEnum.Text, Required = true, MinChars = 1, MaxChars = 23, ValidateCalculation = false)]
+			[Format(FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 23, ValidateCalculation = false)]
 			[Caption("2", 0, ShortCut = true)]
 			[Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 0)]
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddd.V010
 					}
 				}
 
-			[Format(FormatTypeEnum.Number)]
+			[Format(FormatTypeEnum.Decimal)]
 			[Caption("4", 0, ShortCut = true)]
 			[Caption("Št. mes. izvajanja prakt. dela", 2, ShortDoc = true)]
 			[Caption("Število mesecev izvajanja praktičnega dela", 1, Doc = true)]
@@ -304,7 +304,7 @@ namespace Quataza.Classes.Ddd.V010
 				}
 
 			/// <remarks/>
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("5", 0, ShortCut = true)]
 			[Caption("Višina plačila", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 3)]
@@ -323,7 +323,7 @@ namespace Quataza.Classes.Ddd.V010
 				}
 
 			/// <remarks/>
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("6", 0, ShortCut = true)]
 			[Caption("20% povprečne mesečne plače zaposlenih v Sloveniji * št. mesecev iz stolpca 4", 1, Doc = true)]
 			[Caption("20% povp. plače zap. v Slo. * št. mes.", 2, ShortDoc = true)]
@@ -346,7 +346,7 @@ namespace Quataza.Classes.Ddd.V010
 				}
 
 			/// <remarks/>
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("7", 0, ShortCut = true)]
 			[Caption("Nižji znesek od zneskov iz stolpca 5 in 6", 1, Doc = true)]
 			[Caption("Min. od  5 in 6 stolpca", 2, ShortDoc = true)]
@@ -405,7 +405,7 @@ namespace Quataza.Classes.Ddd.V010
 			private decimal? _fortyFivePerSalary;
 
 			/// <remarks/>
-			[Format(FormatTypeEnum.Text, Required = true, MinChars = 1, MaxChars = 23)]
+			[Format(FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 23)]
 			[Caption("2", 0, ShortCut = true)]
 			[Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 0)]
@@ -459,7 +459,7 @@ namespace Quataza.Classes.Ddd.V010
 				}
 
 			/// <remarks/>
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			[Caption("5", 0, ShortCut = true)]
 			[Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
 			[Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
@@ -478,7 +478,7 @@ namespace Quataza.Classes.Ddd.V010
 				}
 
 			/// <remarks/>
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("6", 0, ShortCut = true)]
 			[Caption("Izplačana plača zaposlenega", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 4)]
@@ -497,7 +497,7 @@ namespace Quataza.Classes.Ddd.V010
 				}
 
 			/// <remarks/>
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("7 = 6 * 0,45", 0)]
 			[Caption("7", 2, ShortCut = true)]
 			[Caption("45 odstotkov izplačane plače zaposlenega.", 1, Doc = true, ShortDoc = true)]
@@ -599,7 +599,7 @@ namespace Quataza.Classes.Ddd.V010
 		/// here, and 1,250.00 and 1,750.00 in the 50% and 70% totals that follow.
 		/// </summary>
 		[Caption("TABELA A: Skupaj - Izplačana plača zaposlenega", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 3)]
 		public decimal? TableASalarySum
 			{
@@ -618,7 +618,7 @@ namespace Quataza.Classes.Ddd.V010
 			}
 
 		[Caption("TABELA A: Skupaj - 50% izplačane plače", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 4)]
 		public decimal? TableAFifthyPerSalarySum
 			{
@@ -635,7 +635,7 @@ namespace Quataza.Classes.Ddd.V010
 			}
 
 		[Caption("TABELA A: Skupaj - 70% izplačane plače", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 5)]
 		public decimal? TableASeventyPerSalarySum
 			{
@@ -655,7 +655,7 @@ namespace Quataza.Classes.Ddd.V010
 		/// Total of column 7 over table B: row minimums of 400.00 and 600.00 give 1,000.00.
 		/// </summary>
 		[Caption("TABELA B: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 6)]
 		public decimal? TableBMinimumOf5And6Sum
 			{
@@ -676,7 +676,7 @@ namespace Quataza.Classes.Ddd.V010
 		/// in the 45% total below.
 		/// </summary>
 		[Caption("TABELA C: Skupaj - Izplačana plača zaposlenega", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 7)]
 		public decimal? TableCSalarySum
 			{
@@ -693,7 +693,7 @@ namespace Quataza.Classes.Ddd.V010
 			}
 
 		[Caption("TABELA C: Skupaj - 45 odstotkov izplačane plače zaposlenega", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 8)]
 		public decimal? TableCFortyFivePerSalarySum
 			{

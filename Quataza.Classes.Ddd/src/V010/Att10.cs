@@ -121,7 +121,7 @@ namespace Quataza.Classes.Ddd.V010
             [Caption("A. izplačila za namene iz prvega odstavka 66. člena ZDoh-2, razen izplačil za namene iz drugega odstavka tega člena ", 2)]
             [Caption("A. izplačila za namene iz prvega odstavka 66. člena ZDoh-2, razen izplačil za namene iz drugega odstavka tega člena  - Znesek izplačil za donacije v davčnem obdobju", 3, Doc = true)]
             [Caption("A. - Znesek donacij", 4, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -145,7 +145,7 @@ namespace Quataza.Classes.Ddd.V010
             /// 1.3. Kontrolni podatek
             /// </summary>
             [Caption("3", 1)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 2, Doc = true)]
             [Caption("0,3 % obdavčenega prih. davč. obd. zav.", 3, ShortDoc = true)]
             [XmlElement(Order = 1)]
@@ -174,7 +174,7 @@ namespace Quataza.Classes.Ddd.V010
             [XmlElement(Order = 2)]
             [Caption("Znesek koriščenja olajšave", 2, ShortDoc = true)]
             [Caption("Uveljavljanje olajšav", 3)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("4", 0)]
             [Caption("Znesek koriščenja olajšave (zap. št. 15.10 obračuna)", 1, Doc = true)]
             public decimal? ReliefE10
@@ -201,7 +201,7 @@ namespace Quataza.Classes.Ddd.V010
             [Caption("Znesek izplačil za donacije v davčnem obdobju", 0)]
             [Caption("B. izplačila po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
             [Caption("B. - Znesek donacij", 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public decimal? E20
             {
@@ -329,7 +329,7 @@ namespace Quataza.Classes.Ddd.V010
             [Caption("2", 0, ShortCut = true)]
             [Caption("Skupaj 2", 2, ShortDoc = true)]
             [Caption("Skupaj - Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             [Caption("Skupaj", 5)]
             public decimal? E10Sum
@@ -353,7 +353,7 @@ namespace Quataza.Classes.Ddd.V010
             /// </summary>
             [XmlElement(Order = 5)]
             [Caption("Skupaj 3", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("3", 0, ShortCut = true)]
             [Caption("Skupaj - Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
             public decimal? E20Sum
@@ -377,7 +377,7 @@ namespace Quataza.Classes.Ddd.V010
             [XmlElement(Order = 6)]
             [Caption("Skupaj 4", 2, ShortDoc = true)]
             [Caption("4", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Skupaj - Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
             public decimal? E30Sum
             {
@@ -401,7 +401,7 @@ namespace Quataza.Classes.Ddd.V010
             [XmlElement(Order = 7)]
             [Caption("Skupaj 5", 3, ShortDoc = true)]
             [Caption("5", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("5 = 2 + 3 + 4", 1)]
             [Caption("Skupaj - Skupaj možna olajšava", 2, Doc = true)]
             public decimal? E40Sum
@@ -427,7 +427,7 @@ namespace Quataza.Classes.Ddd.V010
             [Caption("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 2, Doc = true)]
             [Caption("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 1)]
             [Caption("6", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E50Sum
             {
                 get { return _e50Sum; }
@@ -451,7 +451,7 @@ namespace Quataza.Classes.Ddd.V010
             [Caption("7 = 5 – 6", 1)]
             [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
             [Caption("Skupaj 7", 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 9)]
             public decimal? E60Sum
             {
@@ -494,7 +494,7 @@ namespace Quataza.Classes.Ddd.V010
                 [Caption("1", 1)]
                 [Caption("Od", 2)]
                 [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-                [Format(FormatTypeEnum.Date)]
+                [Format(FormatTypeEnum.DateWithoutTime)]
                 [XmlElement(Order = 0)]
                 public DateTime? PeriodStart
                 {
@@ -517,7 +517,7 @@ namespace Quataza.Classes.Ddd.V010
                 [Caption("Do", 0)]
                 [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
                 [XmlElement(Order = 1)]
-                [Format(FormatTypeEnum.Date)]
+                [Format(FormatTypeEnum.DateWithoutTime)]
                 public DateTime? PeriodEnd
                 {
                     get { return _periodEnd; }
@@ -537,7 +537,7 @@ namespace Quataza.Classes.Ddd.V010
                 [Caption("2", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
                 [XmlElement(Order = 2)]
-                [Format(FormatTypeEnum.Money)]
+                [Format(FormatTypeEnum.Currency)]
                 public decimal? E10
                 {
                     get { return _e10; }
@@ -561,7 +561,7 @@ namespace Quataza.Classes.Ddd.V010
                 [Caption("3", 0, ShortCut = true, ShortDoc = true)]
                 [XmlElement(Order = 3)]
                 [Caption("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
-                [Format(FormatTypeEnum.Money)]
+                [Format(FormatTypeEnum.Currency)]
                 public decimal? E20
                 {
                     get { return _e20; }
@@ -582,7 +582,7 @@ namespace Quataza.Classes.Ddd.V010
                 [XmlElement(Order = 4)]
                 [Caption("4", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Povečanje davčne olajšave zaradi nadaljevanja opravljanja dejavnosti", 1, Doc = true)]
-                [Format(FormatTypeEnum.Money)]
+                [Format(FormatTypeEnum.Currency)]
                 public decimal? E30
                 {
                     get { return _e30; }
@@ -606,7 +606,7 @@ namespace Quataza.Classes.Ddd.V010
                 [Caption("5 = 2 + 3 + 4", 1)]
                 [Caption("Skupaj možna olajšava", 2, Doc = true)]
                 [XmlElement(Order = 5)]
-                [Format(FormatTypeEnum.Money)]
+                [Format(FormatTypeEnum.Currency)]
                 public decimal? E40
                 {
                     get { return _e40; }
@@ -630,7 +630,7 @@ namespace Quataza.Classes.Ddd.V010
                 [Caption("6", 0, ShortCut = true, ShortDoc = true)]
                 [XmlElement(Order = 6)]
                 [Caption("Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun (n)", 1, Doc = true)]
-                [Format(FormatTypeEnum.Money)]
+                [Format(FormatTypeEnum.Currency)]
                 public decimal? E50
                 {
                     get { return _e50; }
@@ -654,7 +654,7 @@ namespace Quataza.Classes.Ddd.V010
                 [Caption("7 = 5 – 6", 1)]
                 [Caption("Neizkoriščeni del davčne olajšave", 2, Doc = true)]
                 [XmlElement(Order = 7)]
-                [Format(FormatTypeEnum.Money)]
+                [Format(FormatTypeEnum.Currency)]
                 public decimal? E60
                 {
                     get { return _e60; }

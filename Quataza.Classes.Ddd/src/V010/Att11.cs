@@ -60,7 +60,7 @@ namespace Quataza.Classes.Ddd.V010 {
         [Caption("11", Order = 0, ShortCut = true)]
         [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Order = 1, Doc = true)]
         [Caption("Skupaj 11 - za vse države", Order = 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Numerical)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 1)]
         public decimal? E90Sum {
             get {
@@ -84,7 +84,7 @@ namespace Quataza.Classes.Ddd.V010 {
         /// figure is 650. The setter does not apply that cap; it only rounds and stores.
         /// </summary>
         [Caption("12", Order = 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Numerical)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 20 obračuna DOHDEJ)", Order = 1, Doc = true)]
         [Caption("Skupaj 12", Order = 2, ShortDoc = true)]
         [XmlElement(Order = 2)]
@@ -154,7 +154,7 @@ namespace Quataza.Classes.Ddd.V010 {
             [Caption("1", Order = 0)]
             [Caption("Od", Order = 1)]
             [Caption("Obdobje od", Order = 2, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 0)]
             public DateTime? PeriodStart {
                 get { return _periodStart; }
@@ -166,7 +166,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
             [Caption("Do", Order = 0)]
             [Caption("Obdobje do", Order = 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 1)]
             public DateTime? PeriodEnd {
                 get { return _periodEnd; }
@@ -194,7 +194,7 @@ namespace Quataza.Classes.Ddd.V010 {
             /// The period's counterpart of the attachment's E90Sum, written after this row's
             /// country list at Order 3.
             /// </summary>
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("11", Order = 0, ShortCut = true)]
             [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Order = 1, Doc = true)]
             [Caption("Skupaj 11 - za vse države", Order = 2, ShortDoc=true)]
@@ -218,7 +218,7 @@ namespace Quataza.Classes.Ddd.V010 {
             /// does not enforce the cap.
             /// </summary>
             [Caption("12", Order = 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 20 davčnega obračuna", Order = 1, Doc = true)]
             [Caption("Skupaj 12", Order = 2, ShortDoc = true)]
             [XmlElement(Order = 4)]
@@ -270,7 +270,7 @@ namespace Quataza.Classes.Ddd.V010 {
             /// </summary>
             [Caption("2", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Vrsta posameznega dohodka", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Text, MaxChars = 100)]
+            [Format(FormatTypeEnum.String, MaxChars = 100)]
             [XmlElement(Order = 0)]
             public string IncomeType {
                 get { return _incomeType; }
@@ -286,7 +286,7 @@ namespace Quataza.Classes.Ddd.V010 {
             /// </summary>
             [Caption("3", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Osnova za plačilo davka", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 1)]
             public decimal? E10 {
                 get {
@@ -307,7 +307,7 @@ namespace Quataza.Classes.Ddd.V010 {
             /// </summary>
             [Caption("4", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             [XmlElement(Order = 2)]
             public decimal? E20 {
                 get {
@@ -324,7 +324,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
             [Caption("5", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek davka", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 3)]
             public decimal? E30 {
                 get {
@@ -345,7 +345,7 @@ namespace Quataza.Classes.Ddd.V010 {
             /// </summary>
             [Caption("6", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka iz mednarodne pogodbe", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             [XmlElement(Order = 4)]
             public decimal? E40 {
                 get {
@@ -362,7 +362,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
             [Caption("7", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek davka, če se upošteva stopnja davka iz mednarodne pogodbe", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             public decimal? E50 {
                 get {
@@ -382,7 +382,7 @@ namespace Quataza.Classes.Ddd.V010 {
             /// </summary>
             [Caption("8", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek plačanega davka", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 6)]
             public decimal? E60 {
                 get {
@@ -404,7 +404,7 @@ namespace Quataza.Classes.Ddd.V010 {
             /// </summary>
             [Caption("9", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek končnega in plačanega tujega davka", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Numerical, Readonly = true)]
+            [Format(FormatTypeEnum.Decimal, Readonly = true)]
             [XmlElement(Order = 7)]
             public decimal? E70 {
                 get {
@@ -425,7 +425,7 @@ namespace Quataza.Classes.Ddd.V010 {
             /// </summary>
             [Caption("10", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek davka, ki bi ga bilo treba plačati po ZDoh-2 za tuje dohodke, če odbitek ne bi bil možen", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Numerical, Readonly = true)]
+            [Format(FormatTypeEnum.Decimal, Readonly = true)]
             [XmlElement(Order = 8)]
             public decimal? E80 {
                 get {
@@ -447,7 +447,7 @@ namespace Quataza.Classes.Ddd.V010 {
             /// </summary>
             [Caption("11", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Numerical, Readonly = true)]
+            [Format(FormatTypeEnum.Decimal, Readonly = true)]
             [XmlElement(Order = 9)]
             public decimal? E90 {
                 get {
@@ -468,7 +468,7 @@ namespace Quataza.Classes.Ddd.V010 {
             /// </summary>
             [Caption("12", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 20 davčnega obračuna)", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Numerical, Readonly = true)]
+            [Format(FormatTypeEnum.Decimal, Readonly = true)]
             [XmlElement(Order = 10)]
             public decimal? E100 {
                 get {
@@ -516,7 +516,7 @@ namespace Quataza.Classes.Ddd.V010 {
             [Caption("1", Order = 0, ShortCut = true)]
             [Caption("Država, v kateri imajo tuji dohodki vir", Order = 1, Doc = true)]
             [Caption("Država", Order = 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
             [XmlElement(Order = 0)]
             public string CountryCode {
                 get { return _countryCode; }
@@ -544,7 +544,7 @@ namespace Quataza.Classes.Ddd.V010 {
             [Caption("3", Order = 0, ShortCut = true)]
             [Caption("Skupaj - Osnova za plačilo davka", Order = 1, Doc = true)]
             [Caption("Skupaj 3", Order = 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 2)]
             public decimal? E10Sum {
                 get {
@@ -562,7 +562,7 @@ namespace Quataza.Classes.Ddd.V010 {
             [Caption("9", Order = 0, ShortCut = true)]
             [Caption("Skupaj - Znesek končnega in plačanega tujega davka", Order = 1, Doc = true)]
             [Caption("Skupaj 9", Order = 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 3)]
             public decimal? E70Sum {
                 get {
@@ -580,7 +580,7 @@ namespace Quataza.Classes.Ddd.V010 {
             [Caption("10", Order = 0, ShortCut = true)]
             [Caption("Skupaj - Znesek davka, ki bi ga bilo treba plačati po ZDoh-2 za tuje dohodke, če odbitek ne bi bil možen", Order = 1, Doc = true)]
             [Caption("Skupaj 10", Order = 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? E80Sum {
                 get {
@@ -602,7 +602,7 @@ namespace Quataza.Classes.Ddd.V010 {
             [Caption("11", Order = 0, ShortCut = true)]
             [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Order = 1, Doc = true)]
             [Caption("Skupaj 11", Order = 2, ShortDoc=true)]
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             public decimal? E90Sum {
                 get {

@@ -47,7 +47,7 @@ namespace Quataza.Classes.Ddd.V010 {
         /// </summary>
         [Caption("4", Order = 0, ShortCut = true)]
         [Caption("Skupaj - Povečanje davka", Order = 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Numerical)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 1)]
         public decimal? E30Sum {
             get {
@@ -97,7 +97,7 @@ namespace Quataza.Classes.Ddd.V010 {
             [Caption("Obdobje odbitka tujega davka - Od", Order = 1)]
             [Caption("Od", Order = 2)]
             [Caption("Obodbje od", Order = 3, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 0)]
             public DateTime? PeriodStart {
                 get { return _periodStart; }
@@ -109,7 +109,7 @@ namespace Quataza.Classes.Ddd.V010 {
 
             [Caption("Do", Order = 0)]
             [Caption("Obodbje do", Order = 2, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 1)]
             public DateTime? PeriodEnd {
                 get { return _periodEnd; }
@@ -125,7 +125,7 @@ namespace Quataza.Classes.Ddd.V010 {
             [Caption("2", Order = 0, ShortCut = true)]
             [Caption("Priznani odbitek v obdobju odbitka tujega davka", Order = 1, Doc = true)]
             [Caption("Prizn. odbitek", Order = 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 2)]
             public decimal? E10 {
                 get {
@@ -148,7 +148,7 @@ namespace Quataza.Classes.Ddd.V010 {
             [Caption("Možni odbitek tujega davka ob upoštevanju sprememb*", Order = 1)]
             [Caption("Možni odbitek tujega davka ob upoštevanju sprememb", Order = 2, Doc = true)]
             [Caption("Možni odbitek", Order = 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 3)]
             public decimal? E20 {
                 get {
@@ -171,7 +171,7 @@ namespace Quataza.Classes.Ddd.V010 {
             [Caption("4", Order = 2, ShortCut = true)]
             [Caption("4 = 2-3", Order = 0)]
             [Caption("Povečanje davka", Order = 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Numerical)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? E30 {
                 get { return _e30; }

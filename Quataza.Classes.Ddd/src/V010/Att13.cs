@@ -102,7 +102,7 @@ namespace Quataza.Classes.Ddd.V010
 			[XmlElement(Order = 1)]
 			[Caption("2.", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Leto rojstva", 1, Doc = true)]
-			[Format(FormatTypeEnum.Number)]
+			[Format(FormatTypeEnum.Decimal)]
 			public int? YearOfBirth
 			{
 				get
@@ -172,7 +172,7 @@ namespace Quataza.Classes.Ddd.V010
 			[XmlElement(Order = 4)]
 			[Caption("5.", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Vzdrževan od meseca", 1, Doc = true)]
-			[Format(FormatTypeEnum.Number)]
+			[Format(FormatTypeEnum.Decimal)]
 			public int? SupportFromMonth
 			{
 				get
@@ -193,7 +193,7 @@ namespace Quataza.Classes.Ddd.V010
 			[XmlElement(Order = 5)]
 			[Caption("6.", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Vzdrževan do meseca", 1, Doc = true)]
-			[Format(FormatTypeEnum.Number)]
+			[Format(FormatTypeEnum.Decimal)]
 			public int? SupportToMonth
 			{
 				get
@@ -336,7 +336,7 @@ namespace Quataza.Classes.Ddd.V010
 			/// stored.
 			/// </summary>
 			private decimal? _e10;
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 0)]
 			[Caption("1", 0)]
 			[Caption("Osnova za akontacijo dohodnine", 1, ShortDoc = true)]
@@ -359,7 +359,7 @@ namespace Quataza.Classes.Ddd.V010
 			}
 
 			private decimal? _e20;
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("1.1", 0)]
 			[Caption("Osnova iz kmetijske dejavnosti", 1, ShortDoc = true)]
 			[Caption("Osnova, ki se nanaša na kmetijsko, gozdarsko in dopolnilno dejavnost", 2, Doc = true)]
@@ -382,7 +382,7 @@ namespace Quataza.Classes.Ddd.V010
 			}
 
 			private decimal? _e30;
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("1.2", 0)]
 			[Caption("Osnova, ki se nanaša na drugo dejavnost", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 2)]
@@ -413,7 +413,7 @@ namespace Quataza.Classes.Ddd.V010
 			[Caption("2", 0)]
 			[Caption("Sorazmerni del davčne osnove", 1, ShortDoc = true)]
 			[Caption("Sorazmerni del davčne osnove (zap. št. 1.1/ štev. članov kmečkega gospodinjstva iz Tabele A)", 2, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E40
 			{
 				get
@@ -440,7 +440,7 @@ namespace Quataza.Classes.Ddd.V010
 			[Caption("3", 0)]
 			[Caption("Akontacija za izračun povprečne stopnje", 1, ShortDoc = true)]
 			[Caption("Znesek akontacije dohodnine za izračun povprečne stopnje (( zap. št. 1.2 + zap. št. 2) * usklajena lestvica iz 122. člena ZDoh-2)", 2, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E50
 			{
 				get
@@ -468,7 +468,7 @@ namespace Quataza.Classes.Ddd.V010
 			[Caption("4", 0)]
 			[Caption("Povprečna stopnja akontacije dohodnine", 1, ShortDoc = true)]
 			[Caption("Povprečna stopnja akontacije dohodnine v % (zap. št. 3/(zap. št. 1.2 + zap. št. 2))*100", 2, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? AverageDegree
 			{
 				get

@@ -348,7 +348,7 @@ namespace Quataza.Classes.Ddd.V010
 			[Caption("18", 0, ShortCut = true)]
 			[Caption("RAZLIKA med podatkoma v  zap. št. 12 in zap. št. 17 stolpca 4", 1, Doc = true)]
 			[Caption("vrstica 18", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 17)]
 			public decimal? E180
 			{ get { return _e180; } set { if (OnPropertyChanging("E180", _e180, value)) { _e180 = value; OnPropertyChanged("E180"); } } }
@@ -373,7 +373,7 @@ namespace Quataza.Classes.Ddd.V010
 			[Caption("Poštena vrednost", 0, ShortCut = true)]
 			[Caption("Poštena vrednost / primerljiva tržna cena", 1, Doc = true)]
 			[Caption("2", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? FairValue
 			{ get { return _fairValue; } set { value = RoundUp(value, "FairValue"); if (OnPropertyChanging("FairValue", _fairValue, value)) { _fairValue = value; OnPropertyChanged("FairValue"); } } }
 
@@ -382,7 +382,7 @@ namespace Quataza.Classes.Ddd.V010
 			[Caption("Davčna vrednost", 0, ShortCut = true)]
 			[Caption("Davčna vrednost", 1, Doc = true)]
 			[Caption("3", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? TaxValue
 			{ get { return _taxValue; } set { value = RoundUp(value, "TaxValue"); if (OnPropertyChanging("TaxValue", _taxValue, value)) { _taxValue = value; OnPropertyChanged("TaxValue"); } } }
 
@@ -398,7 +398,7 @@ namespace Quataza.Classes.Ddd.V010
 			[Caption("Znesek skrite rezerve oz. skrite izgube", 1, Doc = true)]
 			[Caption("Znesek skrite rezerve oziroma skrite izgube", 3)]
 			[Caption("4 (2-3)", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? ReserveLoss
 			{ get { return _reserveLoss; } set { value = RoundUp(value, "ReserveLoss"); if (OnPropertyChanging("ReserveLoss", _reserveLoss, value)) { _reserveLoss = value; OnPropertyChanged("ReserveLoss"); } } }
 
@@ -422,14 +422,14 @@ namespace Quataza.Classes.Ddd.V010
 			[XmlElement(Order = 0)]
 			[Caption("Naziv:", 0, ShortDoc = true, Doc = true)]
 			[Caption("Ime in Priimek:", 1)]
-			[Format(FormatTypeEnum.Normal)]
+			[Format(FormatTypeEnum.String)]
 			public string Name
 			{ get { return _name; } set { if (OnPropertyChanging("Name", _name, value)) { _name = value; OnPropertyChanged("Name"); } } }
 
 			string _address;
 			[XmlElement(Order = 1)]
 			[Caption("Naslov:", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Normal)]
+			[Format(FormatTypeEnum.String)]
 			public string Address
 			{ get { return _address; } set { if (OnPropertyChanging("Address", _address, value)) { _address = value; OnPropertyChanged("Address"); } } }
 
@@ -441,7 +441,7 @@ namespace Quataza.Classes.Ddd.V010
 			string _taxNumber;
 			[XmlElement(Order = 2)]
 			[Caption("Davčna številka:", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.NonNegative9DigitsInteger)]
+			[Format(FormatTypeEnum.TaxNo)]
 			public string TaxNumber
 			{ get { return _taxNumber; } set { if (OnPropertyChanging("TaxNumber", _taxNumber, value)) { _taxNumber = value; OnPropertyChanged("TaxNumber"); } } }
 		}
@@ -553,7 +553,7 @@ namespace Quataza.Classes.Ddd.V010
 			[Caption("9", 0, ShortCut = true)]
 			[Caption("RAZLIKA med podatkoma v  zap. št. 18 TABELE A in  zap. št. 8 TABELE B stolpca 4", 1, Doc = true)]
 			[Caption("tabela B, vrstica 9", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 8)]
 			public decimal? E90
 			{ get { return _e90; } set { if (OnPropertyChanging("E90", _e90, value)) { _e90 = value; OnPropertyChanged("E90"); } } }
@@ -567,7 +567,7 @@ namespace Quataza.Classes.Ddd.V010
 			[Caption("1", 0, ShortCut = true)]
 			[Caption("Znesek izkoriščenih olajšav iz naslova investiranja v opremo in neopredmetena dolgoročna sredstva po 1.1.2008 (prvi odstavek 66.a člena ZDoh-2), za katera ob prenehanju še ni potekel rok treh let od dne vlaganja", 1, Doc = true)]
 			[Caption("vrstica 1", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E31
 			{ get { return _e31; } set { if (OnPropertyChanging("E31", _e31, value)) { _e31 = value; OnPropertyChanged("E31"); } } }
 
@@ -576,7 +576,7 @@ namespace Quataza.Classes.Ddd.V010
 			[Caption("2", 0, ShortCut = true)]
 			[XmlElement(Order = 10)]
 			[Caption("vrstica 2", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E32
 			{ get { return _e32; } set { if (OnPropertyChanging("E32", _e32, value)) { _e32 = value; OnPropertyChanged("E32"); } } }
 
@@ -589,7 +589,7 @@ namespace Quataza.Classes.Ddd.V010
 			[XmlElement(Order = 11)]
 			[Caption("Znesek izkoriščenih olajšav iz naslova investiranja po 5. odstavku 28. člena ZSRR-2, za katere ob prenehanju še ni potekel rok petih let (za veliko podjetje) oziroma treh let (za srednje ali malo podjetje) po zaključku investicije", 1, Doc = true)]
 			[Caption("vrstica 3", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E34
 			{ get { return _e34; } set { if (OnPropertyChanging("E34", _e34, value)) { _e34 = value; OnPropertyChanged("E34"); } } }
 
@@ -600,7 +600,7 @@ namespace Quataza.Classes.Ddd.V010
 			[Caption("vrstica 4", 2, ShortDoc = true)]
 			[Caption("4", 0, ShortCut = true)]
 			[Caption("Znesek neporabljenih rezervacij", 1, Doc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 12)]
 			public decimal? E33
 			{ get { return _e33; } set { if (OnPropertyChanging("E33", _e33, value)) { _e33 = value; OnPropertyChanged("E33"); } } }
@@ -631,7 +631,7 @@ namespace Quataza.Classes.Ddd.V010
 			decimal? _e10;
 			[Caption("1", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Nominalna vrednost lastniškega deleža v pravni osebi, pridobljena s statusnim preoblikovanjem ", 1, Doc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 0)]
 			public decimal? E10
 			{ get { return _e10; } set { if (OnPropertyChanging("E10", _e10, value)) { _e10 = value; OnPropertyChanged("E10"); } } }

@@ -181,7 +181,7 @@ namespace Quataza.Classes.Ddd.V010
 			[XmlElement(Order = 3)]
 			[CaptionAttribute("Datum smrti", 0, Doc = true, ShortDoc = true)]
 			[CaptionAttribute("dne", 1)]
-			[FormatAttribute(FormatTypeEnum.DateNull)]
+			[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? DateOfDeath
 			{
 				get
@@ -274,7 +274,7 @@ namespace Quataza.Classes.Ddd.V010
 			[CaptionAttribute("1", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Nepokrita davčna izguba (peti odstavek 60. člena ZDoh-2)", 1, Doc = true)]
 			[XmlElement(Order = 0)]
-			[FormatAttribute(FormatTypeEnum.Amount)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E10
 			{
 				get
@@ -302,7 +302,7 @@ namespace Quataza.Classes.Ddd.V010
 			[CaptionAttribute("2", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Neizkoriščena olajšava za vlaganja v raziskave in razvoj (1. stavek prvega odstavka 61. člena ZDoh-2)", 1, Doc = true)]
 			[XmlElement(Order = 1)]
-			[FormatAttribute(FormatTypeEnum.Amount)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E20
 			{
 				get
@@ -327,7 +327,7 @@ namespace Quataza.Classes.Ddd.V010
 			[CaptionAttribute("3", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Neizkoriščena regijska olajšava za vlaganja v raziskave in razvoj (2. točka prvega odstavka 61. člena ZDoh-2)", 1, Doc = true)]
 			[XmlElement(Order = 2)]
-			[FormatAttribute(FormatTypeEnum.Amount)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E30
 			{
 				get
@@ -352,7 +352,7 @@ namespace Quataza.Classes.Ddd.V010
 			[CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Neizkoriščena olajšava za donacije po prvem in drugem odstavku 66. člena ZDoh-2 za namene iz drugega odstavka tega člena", 1, Doc = true)]
 			[XmlElement(Order = 3)]
-			[FormatAttribute(FormatTypeEnum.Amount)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E40
 			{
 				get
@@ -377,7 +377,7 @@ namespace Quataza.Classes.Ddd.V010
 			[CaptionAttribute("5", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Neizkoriščena olajšava za investiranje v opremo in neopredmetena dolgoročna sredstva po 1.1.2008 (prvi odstavek 66. a člena ZDoh-2))", 1, Doc = true)]
 			[XmlElement(Order = 4)]
-			[FormatAttribute(FormatTypeEnum.Amount)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E50
 			{
 				get
@@ -407,7 +407,7 @@ namespace Quataza.Classes.Ddd.V010
 			[CaptionAttribute("6", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("SKUPAJ znesek prevzetih davčnih olajšav (1 do 5)", 1, Doc = true)]
 			[XmlElement(Order = 5)]
-			[FormatAttribute(FormatTypeEnum.Amount)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? SumI
 			{
 				get
@@ -474,7 +474,7 @@ namespace Quataza.Classes.Ddd.V010
 			[CaptionAttribute("1", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Število delavcev prevzetih od delodajalca – prenosnika podjetja", 1, Doc = true)]
 			[XmlElement(Order = 0)]
-			[FormatAttribute(FormatTypeEnum.Count)]
+			[FormatAttribute(FormatTypeEnum.Int)]
 			public int? E10
 			{
 				get
@@ -498,7 +498,7 @@ namespace Quataza.Classes.Ddd.V010
 			[CaptionAttribute("2", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Število delavcev prevzetih od delodajalca – prenosnika podjetja, za katere je prenosnik že uveljavljal olajšavo za zaposlovanje po 61. a členu ZDoh-2", 1, Doc = true)]
 			[XmlElement(Order = 1)]
-			[FormatAttribute(FormatTypeEnum.Count)]
+			[FormatAttribute(FormatTypeEnum.Int)]
 			public int? E20
 			{
 				get
@@ -526,7 +526,7 @@ namespace Quataza.Classes.Ddd.V010
 			[CaptionAttribute("3", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Skupno število mesecev (največ 24 za posameznega delavca) za katere je prenosnik že uveljavljal ali bi lahko uveljavljal olajšavo za zaposlovanje svojih delavcev po 61. a členu ZDoh-2", 1, Doc = true)]
 			[XmlElement(Order = 2)]
-			[FormatAttribute(FormatTypeEnum.Count)]
+			[FormatAttribute(FormatTypeEnum.Int)]
 			public int? E30
 			{
 				get
@@ -550,7 +550,7 @@ namespace Quataza.Classes.Ddd.V010
 			[CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Skupno število mesecev (največ 24 za posameznega delavca) za katere se še lahko uveljavlja olajšava za zaposlovanje prevzetih delavcev po 61. a členu ZDoh-2", 1, Doc = true)]
 			[XmlElement(Order = 3)]
-			[FormatAttribute(FormatTypeEnum.Count)]
+			[FormatAttribute(FormatTypeEnum.Int)]
 			public int? E40
 			{
 				get
@@ -578,7 +578,7 @@ namespace Quataza.Classes.Ddd.V010
 			[CaptionAttribute("5", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Vrednost prevzetih neporabljenih rezervacij v eurih", 1, Doc = true)]
 			[XmlElement(Order = 4)]
-			[FormatAttribute(FormatTypeEnum.Amount)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E50
 			{
 				get
@@ -688,7 +688,7 @@ namespace Quataza.Classes.Ddd.V010
 			/// <summary>
 			/// Davčna številka:
 			/// </summary>
-			[FormatAttribute(FormatTypeEnum.TaxNumberNull)]
+			[FormatAttribute(FormatTypeEnum.TaxNo)]
 			[CaptionAttribute("Davčna številka:", 0, ShortDoc = true, Doc = true)]
 			[XmlElement(Order = 2)]
 			public string TaxNumber

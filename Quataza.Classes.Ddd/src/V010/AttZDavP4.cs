@@ -26,7 +26,7 @@ namespace Quataza.Classes.Ddd.V010
         private string _zavezanec;
         [XmlElement(Order = 0)]
         [Caption("Zavezanec za davek:", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Text)]
+        [Format(FormatTypeEnum.String)]
         public string Zavezanec { get { return _zavezanec; } set { if (OnPropertyChanging("Zavezanec", _zavezanec, value)) { _zavezanec = value; OnPropertyChanged("Zavezanec"); } } }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace Quataza.Classes.Ddd.V010
         private string _settlement;
         [Caption("Vrsta in obdobje obračuna:", 1)]
         [XmlElement(Order = 2)]
-        [Format(FormatTypeEnum.Text)]
+        [Format(FormatTypeEnum.String)]
         [Caption("Vrsta obračuna:", 0, Doc = true, ShortDoc = true)]
         public string Settlement { get { return _settlement; } set { if (OnPropertyChanging("Settlement", _settlement, value)) { _settlement = value; OnPropertyChanged("Settlement"); } } }
 
@@ -54,14 +54,14 @@ namespace Quataza.Classes.Ddd.V010
         private DateTime? _periodStart;
         [Caption("Za obdobje:", 0)]
         [Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         [XmlElement(Order = 3)]
         public DateTime? PeriodStart { get { return _periodStart; } set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } }
 
 
         private DateTime? _periodEnd;
         [Caption("do", 0)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         [XmlElement(Order = 4)]
         [Caption("Obdobje do:", 1, Doc = true, ShortDoc = true)]
         public DateTime? PeriodEnd { get { return _periodEnd; } set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } }
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Ddd.V010
 		[Caption("Opozorilo: Obveznost je treba v celoti plačati hkrati s predložitvijo obračuna davka na podlagi samoprijave ali na podlagi 140.a člena ZDavP-2.", 1)]
 		[Caption("Datum plačila:", 0, ShortDoc = true, Doc = true)]
         [XmlElement(Order = 9)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         public DateTime? PaymentDate { get { return _paymentDate; } set { if (OnPropertyChanging("PaymentDate", _paymentDate, value)) { _paymentDate = value; OnPropertyChanged("PaymentDate"); } } }
 
 
@@ -140,7 +140,7 @@ namespace Quataza.Classes.Ddd.V010
         {
             private string _kindOfObligation;
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [Caption("Vrsta obveznosti", 0, ShortDoc = true, Doc = true)]
             [Caption("1", 1)]
             public string KindOfObligation { get { return _kindOfObligation; } set { if (OnPropertyChanging("KindOfObligation", _kindOfObligation, value)) { _kindOfObligation = value; OnPropertyChanged("KindOfObligation"); } } }
@@ -152,7 +152,7 @@ namespace Quataza.Classes.Ddd.V010
             /// </summary>
             private decimal? _e20;
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Premalo obračunan znesek obveznosti", 0, Doc = true, ShortDoc = true)]
             [Caption("2", 1)]
             public decimal? E20 { get { return _e20; } set { value = RoundUp(value, "E20"); if (OnPropertyChanging("E20", _e20, value)) { _e20 = value; OnPropertyChanged("E20"); } } }
@@ -165,14 +165,14 @@ namespace Quataza.Classes.Ddd.V010
             [XmlElement(Order = 2)]
             [Caption("Datum, od katerega tečejo obresti", 0, Doc = true, ShortDoc = true)]
             [Caption("3", 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? E30Date { get { return _e30Date; } set { if (OnPropertyChanging("E30Date", _e30Date, value)) { _e30Date = value; OnPropertyChanged("E30Date"); } } }
 
             private decimal? _e40;
             [XmlElement(Order = 3)]
             [Caption("4", 1)]
             [Caption("Znesek obračunanih obresti", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E40 { get { return _e40; } set { value = RoundUp(value, "E40"); if (OnPropertyChanging("E40", _e40, value)) { _e40 = value; OnPropertyChanged("E40"); } } }
 
 
@@ -184,7 +184,7 @@ namespace Quataza.Classes.Ddd.V010
             private decimal? _e50;
 			[Caption("Skupaj (2+4)", 0, Doc = true, ShortDoc = true)]
             [Caption("5", 1)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public decimal? E50 { get { return _e50; } set { value = RoundUp(value, "E50"); if (OnPropertyChanging("E50", _e50, value)) { _e50 = value; OnPropertyChanged("E50"); } } }
 

@@ -101,7 +101,7 @@ namespace Quataza.Classes.Ddd.V010
         /// </summary>
         [CaptionAttribute("Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true)]
         [System.Xml.Serialization.XmlElement(Order = 3)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public decimal? SalarySum { get => _salarySum; set
             {
                 // Rounding comes before OnPropertyChanging, so the value offered for approval,
@@ -127,7 +127,7 @@ namespace Quataza.Classes.Ddd.V010
         /// again whenever SalarySum changes.
         /// </summary>
         [CaptionAttribute("Skupaj - 70 odstotkov plače", 0, Doc = true, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [System.Xml.Serialization.XmlElement(Order = 4)]
         public decimal? SeventyPerSalarySum { get => _seventyPerSalarySum; set
             {
@@ -145,7 +145,7 @@ namespace Quataza.Classes.Ddd.V010
         /// </summary>
         [CaptionAttribute("Skupaj - koriščenje davčne olajšave", 0, Doc = true, ShortDoc = true)]
         [System.Xml.Serialization.XmlElement(Order = 5)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public decimal? ReliefSum { get => _reliefSum; set
             {
                 value = RoundUp(value, "ReliefSum");
@@ -182,7 +182,7 @@ namespace Quataza.Classes.Ddd.V010
             [System.Xml.Serialization.XmlElement(Order = 0)]
             [CaptionAttribute("2", 0, ShortCut = true)]
             [CaptionAttribute("Ime in priimek brezposelnega delavca", 1, Doc = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.Text, Required = true, MinChars = 1, MaxChars = 23)]
+            [FormatAttribute(FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 23)]
             public string NameSurname
             {
                 get { return this._nameSurname; }
@@ -199,7 +199,7 @@ namespace Quataza.Classes.Ddd.V010
             }
             private string _taxNo;
             [System.Xml.Serialization.XmlElement(Order = 1)]
-            [FormatAttribute(FormatTypeEnum.TaxId, Required = true)]
+            [FormatAttribute(FormatTypeEnum.TaxNo, Required = true)]
             [CaptionAttribute("Davčna številka", 1, Doc = true, ShortDoc = true)]
             [CaptionAttribute("3", 0, ShortCut = true)]
             public string TaxNo
@@ -216,7 +216,7 @@ namespace Quataza.Classes.Ddd.V010
             }
             private string _emso;
             [System.Xml.Serialization.XmlElement(Order = 2)]
-            [FormatAttribute(FormatTypeEnum.Text, Required = true)]
+            [FormatAttribute(FormatTypeEnum.String, Required = true)]
             [CaptionAttribute("EMŠO", 1, Doc = true, ShortDoc = true)]
             [CaptionAttribute("4", 0, ShortCut = true)]
             public string Emso
@@ -415,7 +415,7 @@ namespace Quataza.Classes.Ddd.V010
             /// </summary>
             private DateTime? _employmentDate;
             [System.Xml.Serialization.XmlElement(Order = 12)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             [CaptionAttribute("6", 0, ShortCut = true)]
             [CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc = true)]
@@ -437,7 +437,7 @@ namespace Quataza.Classes.Ddd.V010
             /// </summary>
             private decimal? _salary;
             [System.Xml.Serialization.XmlElement(Order = 13)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("7", 0, ShortCut = true)]
             [CaptionAttribute("Bruto plača zaposlenega in prispevki delodajalca (II. bruto)", 1, Doc = true, ShortDoc = true)]
             public decimal? Salary
@@ -462,7 +462,7 @@ namespace Quataza.Classes.Ddd.V010
             /// </summary>
             private decimal? _seventyPerSalary;
             [System.Xml.Serialization.XmlElement(Order = 14)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("8 = 7 * 0,7", 0)]
             [CaptionAttribute("8", 2, ShortCut = true)]
             [CaptionAttribute("70 odstotkov bruto plače in prispevkov delodajalca  (II. bruto)", 1, Doc = true, ShortDoc = true)]
@@ -487,7 +487,7 @@ namespace Quataza.Classes.Ddd.V010
             /// </summary>
             private decimal? _relief;
             [System.Xml.Serialization.XmlElement(Order = 15)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("9", 0)]
             [CaptionAttribute("Koriščenje olajšave", 3)]
             [CaptionAttribute("Znesek koriščenja olajšave", 2, ShortDoc = true)]
@@ -602,7 +602,7 @@ namespace Quataza.Classes.Ddd.V010
         [CaptionAttribute("2", 0, ShortCut = true)]
         [CaptionAttribute("Skupaj - Znesek investicije v davčnem obdobju", 1, Doc = true)]
         [CaptionAttribute("Skupaj stolpec 2.", 2, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [System.Xml.Serialization.XmlElement(Order = 4)]
         public decimal? E20Sum
         {
@@ -628,7 +628,7 @@ namespace Quataza.Classes.Ddd.V010
         [CaptionAttribute("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
         [CaptionAttribute("Skupaj stolpec 3.", 2, ShortDoc = true)]
         [CaptionAttribute("3 = 2 * 0,7", 3)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [System.Xml.Serialization.XmlElement(Order = 5)]
         public decimal? E30Sum
         {
@@ -652,7 +652,7 @@ namespace Quataza.Classes.Ddd.V010
         [CaptionAttribute("4", 0, ShortCut = true)]
         [CaptionAttribute("Skupaj - Koriščenje dačne olajšave", 1, Doc = true)]
         [CaptionAttribute("Skupaj stolpec 4.", 2, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [System.Xml.Serialization.XmlElement(Order = 6)]
         public decimal? E40Sum
         {
@@ -689,7 +689,7 @@ namespace Quataza.Classes.Ddd.V010
             [CaptionAttribute("2", 0, ShortCut = true, ShortDoc = true)]
             [CaptionAttribute("Znesek investicije v davčnem obdobju", 1, Doc = true)]
             [System.Xml.Serialization.XmlElement(Order = 2)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             public decimal? E20
             {
                 get { return this._e20; }
@@ -713,7 +713,7 @@ namespace Quataza.Classes.Ddd.V010
             [CaptionAttribute("3", 0, ShortCut = true, ShortDoc = true)]
             [CaptionAttribute("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
             [CaptionAttribute("3 = 2 * 0,7", 2)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             public decimal? E30
             {
                 get { return this._e30; }
@@ -736,7 +736,7 @@ namespace Quataza.Classes.Ddd.V010
             [System.Xml.Serialization.XmlElement(Order = 4)]
             [CaptionAttribute("Znesek koriščenja davčne olajšave", 1, Doc = true)]
             [CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             public decimal? E40
             {
                 get { return this._e40; }

@@ -52,7 +52,7 @@ namespace Quataza.Classes.Ddd.V010
       [XmlElement(Order = 0)]
       [Caption("Za obdobje od", 0)]
       [Caption("Obdobje od",1,ShortDoc = true, Doc = true)]
-      [Format(FormatTypeEnum.Date, Required = true)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
       public DateTime? PeriodStart
       {
          get
@@ -86,7 +86,7 @@ namespace Quataza.Classes.Ddd.V010
       /// </summary>
       [Caption("do", 0)]
       [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-      [Format(FormatTypeEnum.Date, Required = true)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
       [XmlElement(Order = 1)]
       public DateTime? PeriodEnd
       {
@@ -149,7 +149,7 @@ namespace Quataza.Classes.Ddd.V010
       /// (contact data, activity codes, registration number, residence and the holder flag) live in
       /// TaxSubjectExtData near the end of the class.
       /// </summary>
-      [Format(FormatTypeEnum.Other, Required = true)]
+      [Format(FormatTypeEnum.Object, Required = true)]
       [Caption("II. OSNOVNI PODATKI O ZAVEZANCU", 1, Doc = true, ShortDoc = true)]
       [XmlElement(Order = 3)]
       public TaxSubjectExtData TaxSubjectExt
@@ -291,7 +291,7 @@ namespace Quataza.Classes.Ddd.V010
       [Caption("Socialno zavarovanje iz naslova opravljanja dejavnosti - obračunani znesek prispevkov za socialno varnost v tem poslovnem letu", 1, Doc = true)]
       [XmlElement(Order = 8)]
       [Caption("Soc.z.iz dej.-znes.prisp.", 2, ShortDoc = true)]
-      [Format(FormatTypeEnum.Valuta)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? SocialSecurityType1Amount
       {
          get
@@ -363,7 +363,7 @@ namespace Quataza.Classes.Ddd.V010
          }
       }
       /// <summary>
-      /// Free-text country value declared as FormatTypeEnum.Desc with no length limit. The setter
+      /// Free-text country value declared as FormatTypeEnum.String with no length limit. The setter
       /// stores it unchanged and does not look at SocialSecurityType3, so a country can be kept
       /// while the flag is false.
       /// </summary>
@@ -371,7 +371,7 @@ namespace Quataza.Classes.Ddd.V010
       [Caption("Soc.z.-56. čl. - drž.sklada", 2, ShortDoc = true)]
       [Caption("Obvezno socialno zavarovanje v skladu z drugim odstavkom 56. člena ZDoh-2 - država sklada v katerega se plačujejo prispevki za socialno varnost", 0, Doc = true)]
       [XmlElement(Order = 11)]
-      [Format(FormatTypeEnum.Desc)]
+      [Format(FormatTypeEnum.String)]
       public string SocialSecurityType3Country
       {
          get
@@ -396,7 +396,7 @@ namespace Quataza.Classes.Ddd.V010
       [Caption("višina prispevkov je v tem poslovnem letu znašala ", 0)]
       [Caption("; višina prispevkov", 3)]
       [Caption("Obvezno socialno zavarovanje v skladu z drugim odstavkom 56. člena ZDoh-2 - višina prispevkov je v tem poslovnem letu", 1, Doc = true)]
-      [Format(FormatTypeEnum.Valuta)]
+      [Format(FormatTypeEnum.Currency)]
       [Caption("Soc.z.-56. čl. - znes.prisp.", 2, ShortDoc = true)]
       [XmlElement(Order = 12)]
       public decimal? SocialSecurityType3Amount
@@ -481,7 +481,7 @@ namespace Quataza.Classes.Ddd.V010
       private string _benefitType1Occupation;
       [Caption("Ug.po ZDoh-2, kult.dej. - poklic", 1, ShortDoc = true)]
       [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Specializiran poklic na področju kulturne dejavnosti", 0, Doc = true)]
-      [Format(FormatTypeEnum.Desc, MaxChars = 75)]
+      [Format(FormatTypeEnum.String, MaxChars = 75)]
       [XmlElement(Order = 15)]
       public string BenefitType1Occupation
       {
@@ -505,7 +505,7 @@ namespace Quataza.Classes.Ddd.V010
       private string _benefitType1Evidence;
       [Caption("Ug.po ZDoh-2, kult.dej. - razvid", 1, ShortDoc = true)]
       [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid samozaposlenih v kulturi", 0, Doc = true)]
-      [Format(FormatTypeEnum.Desc, MaxChars = 75)]
+      [Format(FormatTypeEnum.String, MaxChars = 75)]
       [XmlElement(Order = 16)]
       public string BenefitType1Evidence
       {
@@ -557,7 +557,7 @@ namespace Quataza.Classes.Ddd.V010
       private string _benefitType2Occupation;
       [Caption("Ug.po ZDoh-2, nov. - poklic", 1, ShortDoc = true)]
       [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Novinarski poklic", 0, Doc = true)]
-      [Format(FormatTypeEnum.Desc, MaxChars = 75)]
+      [Format(FormatTypeEnum.String, MaxChars = 75)]
       [XmlElement(Order = 18)]
       public string BenefitType2Occupation
       {
@@ -581,7 +581,7 @@ namespace Quataza.Classes.Ddd.V010
       private string _benefitType2Evidence;
       [Caption("Ug.po ZDoh-2, nov. - razvid", 1, ShortDoc = true)]
       [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid samostojnih novinarjev", 0, Doc = true)]
-      [Format(FormatTypeEnum.Desc, MaxChars = 75)]
+      [Format(FormatTypeEnum.String, MaxChars = 75)]
       [XmlElement(Order = 19)]
       public string BenefitType2Evidence
       {
@@ -635,7 +635,7 @@ namespace Quataza.Classes.Ddd.V010
       private string _benefitType4Occupation;
       [Caption("Ug.po ZDoh-2, šport. - poklic", 1, ShortDoc = true)]
       [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Športni poklic", 0, Doc = true)]
-      [Format(FormatTypeEnum.Desc, MaxChars = 75)]
+      [Format(FormatTypeEnum.String, MaxChars = 75)]
       [XmlElement(Order = 21)]
       public string BenefitType4Occupation
       {
@@ -658,7 +658,7 @@ namespace Quataza.Classes.Ddd.V010
       private string _benefitType4Evidence;
       [Caption("Ug.po ZDoh-2, šport. - razvid", 1, ShortDoc = true)]
       [Caption("Uveljavljanje ugodnosti po ZDoh-2 - Razvid poklicnih športnikov", 0, Doc = true)]
-      [Format(FormatTypeEnum.Desc, MaxChars = 75)]
+      [Format(FormatTypeEnum.String, MaxChars = 75)]
       [XmlElement(Order = 22)]
       public string BenefitType4Evidence
       {
@@ -711,7 +711,7 @@ namespace Quataza.Classes.Ddd.V010
       [Caption("IV. PODATKI O VRSTI OBRAČUNA (ustrezno označite)", 0, Doc = true)]
       [Caption("Podatki o vrsti obračuna", 1, ShortDoc = true)]
       [Caption("IV", 2)]
-      [Format(FormatTypeEnum.Other, Required = true)]
+      [Format(FormatTypeEnum.Object, Required = true)]
       [XmlElement(Order = 24)]
       public AssessmentOfTaxStatusData AssessmentOfTaxStatus
       {
@@ -768,7 +768,7 @@ namespace Quataza.Classes.Ddd.V010
       private decimal? _normRate;
       [XmlElement(Order = 25)]
       [Caption("Stopnja normiranih stroškov", 0, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Proc)]
+      [Format(FormatTypeEnum.PositivePercent)]
       public decimal? NormRate
       {
          get
@@ -800,7 +800,7 @@ namespace Quataza.Classes.Ddd.V010
       [Caption("VII", 2)]
       [Caption("VII. SPREMEMBA NAČINA UGOTAVLJANJA DAVČNE OSNOVE V NASLEDNJEM DAVČNEM OBDOBJU", 0, Doc = true)]
       [Caption("Sprememba načina ugotavljanja osnove", 1, ShortDoc = true)]
-      [Format(FormatTypeEnum.Other, Required = true)]
+      [Format(FormatTypeEnum.Object, Required = true)]
       public MannerChangeData MannerChange
       {
          get
@@ -847,7 +847,7 @@ namespace Quataza.Classes.Ddd.V010
       private object _attDradetro;
       [Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
       [XmlElement(Order = 126)]
-      [Format(FormatTypeEnum.Xml)]
+      [Format(FormatTypeEnum.Object)]
       public object AttDradetro
       {
          get
@@ -1761,7 +1761,7 @@ namespace Quataza.Classes.Ddd.V010
       /// </summary>
       private string _communityCode;
       [XmlElement(Order = 180)]
-      [Format(FormatTypeEnum.Desc, MaxChars = 4)]
+      [Format(FormatTypeEnum.String, MaxChars = 4)]
       [Caption("Občina sedeža opravljanja (glavne) dejavnosti", 0, Doc = true, ShortDoc = true)]
       public string CommunityCode
       {
@@ -1785,7 +1785,7 @@ namespace Quataza.Classes.Ddd.V010
       /// </summary>
       private string _typeOfDocument;
       [Caption("Vrsta obračuna.", 0, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Desc, MaxChars = 10)]
+      [Format(FormatTypeEnum.String, MaxChars = 10)]
       [XmlElement(Order = 181)]
       public string TypeOfDocument
       {
@@ -1809,7 +1809,7 @@ namespace Quataza.Classes.Ddd.V010
       private string _programSignature;
       [XmlElement(Order = 182)]
       [Caption("Program ali avtor, ki je pripravil dokument.", 0, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Desc)]
+      [Format(FormatTypeEnum.String)]
       public string ProgramSignature
       {
          get
@@ -1850,7 +1850,7 @@ namespace Quataza.Classes.Ddd.V010
          private string _telephone;
          [XmlElement(Order = 0)]
          [Caption("Telefon", 0, Doc = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Desc)]
+         [Format(FormatTypeEnum.String)]
          public string Telephone
          {
             get
@@ -1871,7 +1871,7 @@ namespace Quataza.Classes.Ddd.V010
          /// one-of-two rule text shown with the contact fields.
          /// </summary>
          private string _mail;
-         [Format(FormatTypeEnum.Desc)]
+         [Format(FormatTypeEnum.String)]
          [Caption("Elektronski naslov", 0, Doc = true)]
          [Caption("Mail", 1, ShortDoc = true)]
          [Caption("Obvezna je izpolnitev vsaj enega polja (telefon, elektronski naslov)", 2)]
@@ -1920,7 +1920,7 @@ namespace Quataza.Classes.Ddd.V010
          /// setter itself stores a value of any length.
          /// </summary>
          private string _registrationNumber;
-         [Format(FormatTypeEnum.Desc, MaxChars = 7, MinChars = 7)]
+         [Format(FormatTypeEnum.String, MaxChars = 7, MinChars = 7)]
          [Caption("Matična številka", 0, ShortDoc = true)]
          [XmlElement(Order = 3)]
          [Caption("Matična številka obrata", 2, Doc = true)]
@@ -1997,7 +1997,7 @@ namespace Quataza.Classes.Ddd.V010
          /// </summary>
          private string _countryForNonResident;
          [Caption("Šifra države nerezidenta:", 1, ShortDoc = true, Doc = true)]
-         [Format(FormatTypeEnum.Desc)]
+         [Format(FormatTypeEnum.String)]
          [Caption("Država:", 0)]
          [Caption("Šifra države", 5)]
          [XmlElement(Order = 6)]
@@ -2041,7 +2041,7 @@ namespace Quataza.Classes.Ddd.V010
          /// The positional arguments 5, 5 match those on the additional-activity codes, which also
          /// state Required = false. Here Required is not set.
          /// </summary>
-         [Format(FormatTypeEnum.Desc, 5, 5)]
+         [Format(FormatTypeEnum.String, 5, 5)]
          [Caption("Vrsta dejavnosti (po SKD): šifra:", 0)]
          [Caption("Šifra dej. po SKD", 1, ShortDoc = true)]
          [Caption("Šifra dejavnosti po SKD", 2, Doc = true)]
@@ -2089,7 +2089,7 @@ namespace Quataza.Classes.Ddd.V010
          private string _registrationNumber;
          [Caption("Dodatna matična številka obrata:", 0)]
          [Caption("Dodatna matična številka obrata", 2, Doc = true)]
-         [Format(FormatTypeEnum.Desc)]
+         [Format(FormatTypeEnum.String)]
          [Caption("Dodatna matična številka obrata", 1, ShortDoc = true)]
          [Caption("Matična številka obrata", 3)]
          [XmlElement(Order = 0)]
@@ -2114,7 +2114,7 @@ namespace Quataza.Classes.Ddd.V010
          [Caption("Sedež poslovanja:", 0)]
          [Caption("Dodatni sedež oziroma kraj poslovanja", 1, ShortDoc = true)]
          [XmlElement(Order = 1)]
-         [Format(FormatTypeEnum.Desc)]
+         [Format(FormatTypeEnum.String)]
          public string AddressSlo
          {
             get
@@ -2140,7 +2140,7 @@ namespace Quataza.Classes.Ddd.V010
          [Caption("Občina:", 0, Doc = true)]
          [Caption("Naslov (pošta)", 3)]
          [XmlElement(Order = 2)]
-         [Format(FormatTypeEnum.Desc)]
+         [Format(FormatTypeEnum.String)]
          public string CommunityCode
          {
             get
@@ -2166,7 +2166,7 @@ namespace Quataza.Classes.Ddd.V010
          [Caption("Dodatna šifra dej. po SKD", 1, ShortDoc = true)]
          [Caption("Šifra dejavnosti po SKD", 3)]
          [XmlElement(Order = 3)]
-         [Format(FormatTypeEnum.Desc, 5, 5, Required = false)]
+         [Format(FormatTypeEnum.String, 5, 5, Required = false)]
          public string ActivityCode
          {
             get
@@ -2211,7 +2211,7 @@ namespace Quataza.Classes.Ddd.V010
          [Caption("Šifra države", 2)]
          [Caption("Dodatni sedež oziroma kraj poslovanja v državi (šifra države)", 1, ShortDoc = true, Doc = true)]
          [Caption("Država:", 0)]
-         [Format(FormatTypeEnum.Desc)]
+         [Format(FormatTypeEnum.String)]
          [XmlElement(Order = 0)]
          public string Country
          {
@@ -2229,7 +2229,7 @@ namespace Quataza.Classes.Ddd.V010
             }
          }
          private string _addressForeign;
-         [Format(FormatTypeEnum.Desc)]
+         [Format(FormatTypeEnum.String)]
          [Caption("Sedež oziroma kraj poslovanja v tujini", 1)]
          [Caption("Sedež oziroma kraj poslovanja", 2)]
          [Caption("Naslov", 0, ShortDoc = true, Doc = true)]
@@ -2257,7 +2257,7 @@ namespace Quataza.Classes.Ddd.V010
          [Caption("Dodatna šifra dejavnosti po SKD", 2, Doc = true)]
          [Caption("Dodatna dejavnost (po SKD): šifra:", 0)]
          [Caption("Dodatna šifra dej. po SKD", 1, ShortDoc = true)]
-         [Format(FormatTypeEnum.Desc, 5, 5, Required = false)]
+         [Format(FormatTypeEnum.String, 5, 5, Required = false)]
          [XmlElement(Order = 2)]
          public string ActivityCode
          {
@@ -2590,7 +2590,7 @@ namespace Quataza.Classes.Ddd.V010
          private DateTime? _registryRemovalDate;
          [XmlElement(Order = 0)]
          [Caption("Datum izbrisa iz poslovnega registra", 0, Doc = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Date)]
+         [Format(FormatTypeEnum.DateWithoutTime)]
          public DateTime? RegistryRemovalDate
          {
             get
@@ -2642,7 +2642,7 @@ namespace Quataza.Classes.Ddd.V010
          }
          private DateTime? _dateOfDeath;
          [XmlElement(Order = 1)]
-         [Format(FormatTypeEnum.Date)]
+         [Format(FormatTypeEnum.DateWithoutTime)]
          [Caption("Datum smrti", 0, Doc = true, ShortDoc = true)]
          public DateTime? DateOfDeath
          {
@@ -2684,7 +2684,7 @@ namespace Quataza.Classes.Ddd.V010
          }
          private DateTime? _dateOfPersonalBankruptcy;
          [XmlElement(Order = 3)]
-         [Format(FormatTypeEnum.Date)]
+         [Format(FormatTypeEnum.DateWithoutTime)]
          [Caption("Datum osebnega stečaja", 0, Doc = true, ShortDoc = true)]
          public DateTime? DateOfPersonalBankruptcy
          {
@@ -2716,7 +2716,7 @@ namespace Quataza.Classes.Ddd.V010
          private DateTime? _registrationDate;
          [XmlElement(Order = 0)]
          [Caption("Dan vpisa v sodni register:", 0, Doc = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Date)]
+         [Format(FormatTypeEnum.DateWithoutTime)]
          public DateTime? RegistrationDate
          {
             get
@@ -2846,7 +2846,7 @@ namespace Quataza.Classes.Ddd.V010
          private DateTime? _registrationDateDoMarca;
          [XmlElement(Order = 6)]
          [Caption("Datum vpisa 4.a", 0, Doc = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Date)]
+         [Format(FormatTypeEnum.DateWithoutTime)]
          public DateTime? RegistrationDateDoMarca
          {
             get
@@ -2889,7 +2889,7 @@ namespace Quataza.Classes.Ddd.V010
          private DateTime? _registrationDateOdMarca;
          [XmlElement(Order = 8)]
          [Caption("Datum vpisa 4.b", 0, Doc = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Date)]
+         [Format(FormatTypeEnum.DateWithoutTime)]
          public DateTime? RegistrationDateOdMarca
          {
             get
@@ -3097,7 +3097,7 @@ namespace Quataza.Classes.Ddd.V010
          /// </summary>
          private DateTime? _transferStartDate;
          [XmlElement(Order = 0)]
-         [Format(FormatTypeEnum.Date)]
+         [Format(FormatTypeEnum.DateWithoutTime)]
          [Caption("Datum izbrisa iz poslovnega registra:", 0, Doc = true, ShortDoc = true)]
          public DateTime? TransferStartDate
          {
@@ -3187,7 +3187,7 @@ namespace Quataza.Classes.Ddd.V010
          private DateTime? _registrationDateDoMarca;
          [XmlElement(Order = 4)]
          [Caption("Obračunski dan prenosa podjetja 5.1.a", 0, Doc = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Date)]
+         [Format(FormatTypeEnum.DateWithoutTime)]
          public DateTime? RegistrationDateDoMarca
          {
             get
@@ -3225,7 +3225,7 @@ namespace Quataza.Classes.Ddd.V010
          private DateTime? _registrationDateOdMarca;
          [XmlElement(Order = 6)]
          [Caption("Obračunski dan prenosa podjetja 5.1.b", 0, Doc = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Date)]
+         [Format(FormatTypeEnum.DateWithoutTime)]
          public DateTime? RegistrationDateOdMarca
          {
             get
@@ -3341,7 +3341,7 @@ namespace Quataza.Classes.Ddd.V010
       {
          private DateTime? _debtEnforcementStartDate;
          [XmlElement(Order = 0)]
-         [Format(FormatTypeEnum.Date)]
+         [Format(FormatTypeEnum.DateWithoutTime)]
          [Caption("Datum začetka postopka prisilne poravnave:", 0, Doc = true, ShortDoc = true)]
          public DateTime? DebtEnforcementStartDate
          {
@@ -3411,7 +3411,7 @@ namespace Quataza.Classes.Ddd.V010
          [Caption("Naziv:", 0, ShortDoc = true, Doc = true)]
          [Caption("Ime in Priimek:", 1)]
          [XmlElement(Order = 0)]
-         [Format(FormatTypeEnum.Desc)]
+         [Format(FormatTypeEnum.String)]
          public string Name
          {
             get
@@ -3431,7 +3431,7 @@ namespace Quataza.Classes.Ddd.V010
          private string _address;
          [XmlElement(Order = 1)]
          [Caption("Naslov:", 0, ShortDoc = true, Doc = true)]
-         [Format(FormatTypeEnum.Desc)]
+         [Format(FormatTypeEnum.String)]
          public string Address
          {
             get
@@ -3448,12 +3448,12 @@ namespace Quataza.Classes.Ddd.V010
             }
          }
          /// <summary>
-         /// Declared FormatTypeEnum.Secure, unlike the two Desc fields before it. The property
+         /// Declared FormatTypeEnum.TaxNo, unlike the two Desc fields before it. The property
          /// itself stores and returns the value it is given.
          /// </summary>
          private string _taxNumber;
          [XmlElement(Order = 2)]
-         [Format(FormatTypeEnum.Secure)]
+         [Format(FormatTypeEnum.TaxNo)]
          [Caption("Davčna številka:", 0, ShortDoc = true, Doc = true)]
          public string TaxNumber
          {

@@ -53,18 +53,18 @@ namespace Quataza.Classes.Ddpo.Samples
 
 			_root.MetaData.CreatedBy = "TU";
 			_root.MetaData.CreatedOn = new DateTime(2006, 11, 1);
-			_root.MetaData.CreationOrgin = OrginEnum.Client;
+			_root.MetaData.CreationOrgin = OrginEnum.Manual;
 			// A new GUID is created on every construction. Tests must not expect fixed document or
 			// row identifiers.
 			_root.MetaData.DocChangedID = Guid.NewGuid().ToString();
 			_root.MetaData.DocID = Guid.NewGuid().ToString();
-			_root.MetaData.DocStatus = DocStatusEnum.OK;
-			_root.MetaData.EDavkiOrgin = EDavkiOrginEnum.eDavki_Seq;
+			_root.MetaData.DocStatus = DocStatusEnum.Draft;
+			_root.MetaData.EDavkiOrgin = EDavkiOrginEnum.P;
 			_root.MetaData.ErrorString = "";
-			_root.MetaData.ModificationOrgin = OrginEnum.Client;
+			_root.MetaData.ModificationOrgin = OrginEnum.Manual;
 			_root.MetaData.ModifiedBy = "TU";
 			_root.MetaData.ModifiedOn = new DateTime(2006, 11, 3);
-			_root.MetaData.ProcessingType = ProcessingTypeEnum.eDavki;
+			_root.MetaData.ProcessingType = ProcessingTypeEnum.O;
 			_root.MetaData.ReceivedOn = new DateTime(2006, 11, 10);
 			_root.MetaData.RowGuid = Guid.NewGuid().ToString();
 			_root.MetaData.SentOn = new DateTime(2006, 11, 9);

@@ -138,7 +138,7 @@ namespace Quataza.Classes.Ddpo.V001
          [Caption("TABELA A: Izračun razlike, za katero se preračuna preneseni poslovni izid", 2)]
          [Caption("1.", 0, ShortCut=true, ShortDoc=true)]
          [Caption("Odprava celotnega slabega imena",1, Doc=true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=0)]
          public decimal? E10
          {
@@ -162,7 +162,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Preračun - povečanje vrednosti dolgoročnih in kratkoročnih finančnih naložb, razvrščenih med finančna sredstva, izmerjena po pošteni vrednosti prek poslovnega izida, na njihovo pošteno vrednost",1, Doc = true)]
          [Caption("2.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=1)]
          public decimal? E20
          {
@@ -183,7 +183,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Odprava pred 1. januarjem 2006 oblikovanega posebnega prevrednotovalnega popravka kapitala iz naslova prevrednotenj dolgoročnih in kratkoročnih finančnih naložb, razvrščenih med finančna sredstva, izmerjena po pošteni vrednosti prek poslovnega izida ",1, Doc=true)]
          [Caption("3.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=2)]
          public decimal? E30
          {
@@ -204,7 +204,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Povečanje prenesenega poslovnega izida za preračun dolgoročnih in kratkoročnih finančnih naložb v odvisna, skupaj obvladovana in pridružena podjetja na izvirno nabavno vrednost, če je podjetje te finančne naložbe vrednotilo po kapitalski metodi in za učinke prevrednotenj povečevalo finančne odhodke ",1, Doc=true)]
          [Caption("4.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=3)]
          public decimal? E40
          {
@@ -225,7 +225,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Povečanje prenesenega poslovnega izida zaradi odprave dolgoročnih rezervacij  ",1, Doc=true)]
          [Caption("5.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=4)]
          public decimal? E50
          {
@@ -246,7 +246,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Druga povečanja prenesenega poslovnega izida",1, Doc=true)]
          [Caption("6.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=5)]
          public decimal? E60
          {
@@ -271,7 +271,7 @@ namespace Quataza.Classes.Ddpo.V001
          /// </summary>
          [Caption("Skupaj povečanja prenesenega poslovnega izida (vsota 1 do 6), od tega:  ",1, Doc=true)]
          [Caption("7.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=6)]
          public decimal? E70
          {
@@ -296,7 +296,7 @@ namespace Quataza.Classes.Ddpo.V001
          /// </summary>
          [Caption("Znesek, ki ne povečuje davčne osnove",1, Doc=true)]
          [Caption("7.1", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=7)]
          public decimal? E80
          {
@@ -317,7 +317,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Oslabitev dobrega imena",1, Doc=true)]
          [Caption("8.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=8)]
          public decimal? E90
          {
@@ -338,7 +338,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Preračun - zmanjšanje vrednosti dolgoročnih in kratkoročnih finančnih naložb, razvrščenih med finančna sredstva, izmerjena po pošteni vrednosti prek poslovnega izida, na njihovo pošteno vrednost",1, Doc=true)]
          [Caption("9.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=9)]
          public decimal? E100
          {
@@ -359,7 +359,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Zmanjšanje prenesenega poslovnega izida za preračun dolgoročnih in kratkoročnih finančnih naložb v odvisna, skupaj obvladovana in pridružena podjetja na izvirno nabavno vrednost, če je podjetje te finančne naložbe vrednotilo po kapitalski metodi in za učinke prevrednotenj povečevalo finančne prihodke",1, Doc=true)]
          [Caption("10.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=10)]
          public decimal? E110
          {
@@ -380,7 +380,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Druga zmanjšanja prenesenega poslovnega izida",1, Doc=true)]
          [Caption("11.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=11)]
          public decimal? E120
          {
@@ -405,7 +405,7 @@ namespace Quataza.Classes.Ddpo.V001
          /// </summary>
          [Caption("Skupaj zmanjšanja prenesenega poslovnega izida (vsota 8 do 11), od tega:",1, Doc=true)]
          [Caption("12.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=12)]
          public decimal? E130
          {
@@ -432,7 +432,7 @@ namespace Quataza.Classes.Ddpo.V001
          [Caption("Znesek, ki ne zmanjšuje davčne osnove ",1, Doc=true)]
          [Caption("12.1", 0, ShortCut = true, ShortDoc = true)]
          [XmlElement(Order=13)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          public decimal? E140
          {
             get
@@ -456,7 +456,7 @@ namespace Quataza.Classes.Ddpo.V001
          /// </summary>
          [Caption("Znesek, za katerega se poveča preneseni poslovni izid (zap. št. 7 – zap. št. 12), če > 0",1, Doc=true)]
          [Caption("13.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=14)]
          public decimal? E150
          {
@@ -482,7 +482,7 @@ namespace Quataza.Classes.Ddpo.V001
          /// </summary>
          [Caption("Znesek, za katerega se zmanjša preneseni poslovni izid (zap. št. 7 – zap. št. 12), če < 0",1, Doc=true)]
          [Caption("14.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order = 15)]
          public decimal? E160
          {
@@ -507,7 +507,7 @@ namespace Quataza.Classes.Ddpo.V001
          /// </summary>
          [Caption("Znesek, za katerega se poveča davčna osnova (zap. št. (7 manj 7.1) – zap. št. (12 manj 12.1)), če > 0  ",1, Doc=true)]
          [Caption("15.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=16)]
          public decimal? E170
          {
@@ -532,7 +532,7 @@ namespace Quataza.Classes.Ddpo.V001
          /// </summary>
          [Caption("Znesek, za katerega se zmanjša davčna osnova (zap. št. (7 manj 7.1) – zap. št. (12 manj 12.1)), če < 0",1, Doc=true)]
          [Caption("16.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=17)]
          public decimal? E180
          {
@@ -557,7 +557,7 @@ namespace Quataza.Classes.Ddpo.V001
          /// </summary>
          [Caption("Znesek, za katerega se poveča oziroma zmanjša davčna osnova v tem davčnem obdobju  ",1, Doc=true)]
          [Caption("17.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=18)]
          public decimal? E190
          {
@@ -582,7 +582,7 @@ namespace Quataza.Classes.Ddpo.V001
          /// </summary>
          [Caption("Znesek, za katerega se bo povečala oziroma zmanjšala davčna osnova v naslednjih dveh davčnih obdobjih (zap. št. 15 oz. 16 manj zap. št. 17)",1, Doc=true)]
          [Caption("18.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order = 19)]
          public decimal? E200
          {
@@ -628,7 +628,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Preračun - povečanje vrednosti dolgoročnih in kratkoročnih finančnih naložb, razvrščenih med za prodajo razpoložljive finančne naložbe, na njihovo pošteno vrednost ",1, Doc=true)]
          [Caption("1.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=0)]
          public decimal? E10
          {
@@ -651,7 +651,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Preračun - povečanje vrednosti opredmetenih osnovnih sredstev, neopredmetenih sredstev in naložbenih nepremičnin, na njihovo pošteno vrednost ",1, Doc=true)]
          [Caption("2.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=1)]
          public decimal? E20
          {
@@ -672,7 +672,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Povečanja vrednosti drugih sredstev, za katere se poveča presežek iz prevrednotenja  ",1, Doc=true)]
          [Caption("3.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order = 2)]
          public decimal? E30
          {
@@ -697,7 +697,7 @@ namespace Quataza.Classes.Ddpo.V001
          /// </summary>
          [Caption("Skupaj povečanja (vsota 1 do 3)",1, Doc=true)]
          [Caption("4.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=3)]
          public decimal? E40
          {
@@ -718,7 +718,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Preračun – zmanjšanje vrednosti dolgoročnih in kratkoročnih finančnih naložb, razvrščenih med za prodajo razpoložljive finančne naložbe, na njihovo pošteno vrednost",1, Doc=true)]
          [Caption("5.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=4)]
          public decimal? E50
          {
@@ -739,7 +739,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Preračun - zmanjšanje vrednosti opredmetenih osnovnih sredstev, neopredmetenih sredstev in naložbenih nepremičnin, na njihovo pošteno vrednost",1, Doc=true)]
          [Caption("6.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=5)]
          public decimal? E60
          {
@@ -760,7 +760,7 @@ namespace Quataza.Classes.Ddpo.V001
 
          [Caption("Zmanjšanja vrednosti drugih sredstev, za katera se zniža presežek iz prevrednotenja  ",1, Doc=true)]
          [Caption("7.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=6)]
          public decimal? E70
          {
@@ -784,7 +784,7 @@ namespace Quataza.Classes.Ddpo.V001
          /// </summary>
          [Caption("Skupaj zmanjšanja (vsota 5 do 7)",1, Doc=true)]
          [Caption("8.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=7)]
          public decimal? E80
          {
@@ -809,7 +809,7 @@ namespace Quataza.Classes.Ddpo.V001
          /// </summary>
          [Caption("Znesek, za katerega se poveča presežek iz prevrednotenja (zap. št. 4 manj zap. št. 8)",1, Doc=true)]
          [Caption("9.", 0, ShortCut = true, ShortDoc = true)]
-         [Format(FormatTypeEnum.Amount1)]
+         [Format(FormatTypeEnum.Currency)]
          [XmlElement(Order=8)]
          public decimal? E90
          {

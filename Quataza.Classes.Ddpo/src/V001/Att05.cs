@@ -251,7 +251,7 @@ namespace Quataza.Classes.Ddpo.V001
 		/// Totals are stored as given and are not computed from the ten rows here; keeping them
 		/// consistent with the rows is up to the caller.
 		/// </summary>
-		[FormatAttribute(FormatTypeEnum.Monetary)]
+		[FormatAttribute(FormatTypeEnum.Currency)]
         [CaptionAttribute("Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc=true)]
         [CaptionAttribute("Skupaj 2", 2, ShortDoc=true)]
         [CaptionAttribute("Skupaj", 3)]
@@ -281,7 +281,7 @@ namespace Quataza.Classes.Ddpo.V001
 		/// Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora 	
 		/// </summary>
 		private Nullable<decimal> _e20Sum;
-		[FormatAttribute(FormatTypeEnum.Monetary)]
+		[FormatAttribute(FormatTypeEnum.Currency)]
         [CaptionAttribute("Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true)]
         [CaptionAttribute("Skupaj 3", 2, ShortDoc = true)]
         [CaptionAttribute("3", 0, ShortCut = true)]
@@ -308,7 +308,7 @@ namespace Quataza.Classes.Ddpo.V001
 		/// Skupaj - Prenos izgub zaradi prenosa dejavnosti, združitve ali delitve 	
 		/// </summary>
 		private Nullable<decimal> _e30Sum;
-		[FormatAttribute(FormatTypeEnum.Monetary)]
+		[FormatAttribute(FormatTypeEnum.Currency)]
         [CaptionAttribute("Skupaj - Prenos izgub zaradi prenosa dejavnosti, združitve ali delitve", 1, Doc = true)]
         [CaptionAttribute("Skupaj 4", 2, ShortDoc = true)]
         [CaptionAttribute("4", 0, ShortCut = true)]
@@ -339,7 +339,7 @@ namespace Quataza.Classes.Ddpo.V001
 		/// Caption rule 5 = 2 + 3 + 4: this total is E10Sum + E20Sum + E30Sum, e.g. 1000 + (-200) +
 		/// 300 = 1100. The setter does not enforce it.
 		/// </summary>
-		[FormatAttribute(FormatTypeEnum.Monetary)]
+		[FormatAttribute(FormatTypeEnum.Currency)]
 		[CaptionAttribute("5 = 2 + 3 + 4", 1)]
         [CaptionAttribute("Skupaj - Skupaj nepokrita davčna izguba", 2, Doc = true)]
         [CaptionAttribute("Skupaj 5", 3, ShortDoc = true)]
@@ -367,7 +367,7 @@ namespace Quataza.Classes.Ddpo.V001
 		/// Skupaj - Pokrivanje davčne izgube v dav. obdobju, za katerega se sestavlja obračun    (n)	
 		/// </summary>
 		private Nullable<decimal> _e50Sum;
-		[FormatAttribute(FormatTypeEnum.Monetary)]
+		[FormatAttribute(FormatTypeEnum.Currency)]
         [CaptionAttribute("Skupaj - Pokrivanje davčne izgube v dav. obdobju, za katerega se sestavlja obračun    (n)", 1)]
         [CaptionAttribute("Skupaj - Pokrivanje davčne izgube v dav. obdobju, za katerega se sestavlja obračun (n)", 2, Doc = true)]
         [CaptionAttribute("Skupaj 6", 3, ShortDoc = true)]
@@ -399,7 +399,7 @@ namespace Quataza.Classes.Ddpo.V001
 		/// Caption rule 7 = 5 – 6: E40Sum minus E50Sum, e.g. 1100 - 400 = 700. The setter does not
 		/// enforce it.
 		/// </summary>
-		[FormatAttribute(FormatTypeEnum.Monetary)]
+		[FormatAttribute(FormatTypeEnum.Currency)]
         [CaptionAttribute("7 = 5 – 6", 1)]
         [CaptionAttribute("Skupaj - Ostanek nepokrite davčne izgube", 2, Doc = true)]
         [CaptionAttribute("Skupaj 7", 3, ShortDoc = true)]
@@ -446,7 +446,7 @@ namespace Quataza.Classes.Ddpo.V001
 			/// Dates are null until set; the Order values fix the element sequence within each
 			/// period row, starting with the period bounds.
 			/// </summary>
-			[FormatAttribute(FormatTypeEnum.DateString)]
+			[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             [CaptionAttribute("Davčno obdobje", 0)]
             [CaptionAttribute("1", 1)]
             [CaptionAttribute("Obdobje od", 3, Doc=true, ShortDoc=true)]
@@ -474,7 +474,7 @@ namespace Quataza.Classes.Ddpo.V001
 			/// Davčno obdobje: do	
 			/// </summary>
 			private Nullable<DateTime> _periodEnd;
-			[FormatAttribute(FormatTypeEnum.DateString)]
+			[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             [CaptionAttribute("Obdobje do", 1, Doc=true, ShortDoc=true)]
             [CaptionAttribute("Do", 0)]
             [XmlElementAttribute(Order=1)]
@@ -498,7 +498,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// Nepokrita davčna izguba iz preteklih davčnih obdobij	
             /// </summary>
             private Nullable<decimal> _e10;
-            [FormatAttribute(FormatTypeEnum.Monetary)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("2", 0, ShortCut=true, ShortDoc=true)]
             [CaptionAttribute("Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc=true)]
             [XmlElementAttribute(Order=2)]
@@ -526,7 +526,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// Sprememba višine davčne izgube zaradi odločbe v postopku nadzora 	
             /// </summary>
             private Nullable<decimal> _e20;
-            [FormatAttribute(FormatTypeEnum.Monetary)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true)]
             [CaptionAttribute("3", 0, ShortCut = true, ShortDoc = true)]
             [XmlElementAttribute(Order = 3)]
@@ -552,7 +552,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// Prenos izgub zaradi prenosa dejavnosti, združitve ali delitve 	
             /// </summary>
             private Nullable<decimal> _e30;
-            [FormatAttribute(FormatTypeEnum.Monetary)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("Prenos izgub zaradi prenosa dejavnosti, združitve ali delitve", 1, Doc = true)]
             [CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true)]
             [XmlElementAttribute(Order = 4)]
@@ -582,7 +582,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// Row rule 5 = 2 + 3 + 4: E40 should equal E10 + E20 + E30, e.g. 500 + 0 + 250 = 750;
             /// it is stored as given, not derived.
             /// </summary>
-            [FormatAttribute(FormatTypeEnum.Monetary)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("5 = 2 + 3 + 4", 1)]
             [CaptionAttribute("Skupaj nepokrita davčna izguba", 2, Doc = true)]
             [CaptionAttribute("5", 0, ShortCut = true, ShortDoc = true)]
@@ -609,7 +609,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// Pokrivanje davčne izgube v dav. obdobju, za katerega se sestavlja obračun (n)	
             /// </summary>
             private Nullable<decimal> _e50;
-            [FormatAttribute(FormatTypeEnum.Monetary)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("6", 0, ShortCut = true, ShortDoc = true)]
             [CaptionAttribute("Pokrivanje davčne izgube v dav. obdobju, za katerega se sestavlja obračun (n)", 1, Doc = true)]
             [XmlElementAttribute(Order = 6)]
@@ -639,7 +639,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// Row rule 7 = 5 – 6: E60 should equal E40 - E50, e.g. 750 - 300 = 450; it is stored
             /// as given, not derived.
             /// </summary>
-            [FormatAttribute(FormatTypeEnum.Monetary)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [CaptionAttribute("7 = 5 – 6", 1)]
             [CaptionAttribute("Ostanek nepokrite davčne izgube", 2, Doc = true)]
             [CaptionAttribute("7", 0, ShortCut = true, ShortDoc = true)]

@@ -156,7 +156,7 @@ namespace Quataza.Classes.Ddpo.V001
         /// ShortCut caption "2" ties this total to column 2 of the form. Columns 2 to 10 map to
         /// E10Sum through E90Sum in order.
         /// </summary>
-        [CaptionAttribute("Skupaj", 3), XmlElement(Order=7), CaptionAttribute("2", 0, ShortCut=true), Format(FormatTypeEnum.AmountZdt), CaptionAttribute("Skupaj - 20 odstotkov investiranega zneska tekočega obdobja", 1, Doc=true), CaptionAttribute("Skupaj 2", 2, ShortDoc=true)]
+        [CaptionAttribute("Skupaj", 3), XmlElement(Order=7), CaptionAttribute("2", 0, ShortCut=true), Format(FormatTypeEnum.Currency), CaptionAttribute("Skupaj - 20 odstotkov investiranega zneska tekočega obdobja", 1, Doc=true), CaptionAttribute("Skupaj 2", 2, ShortDoc=true)]
         public decimal? E10Sum
         {
             get => 
@@ -177,7 +177,7 @@ namespace Quataza.Classes.Ddpo.V001
             }
         }
 
-        [Format(FormatTypeEnum.AmountZdt), CaptionAttribute("Skupaj 3", 2, ShortDoc=true), XmlElement(Order=8), CaptionAttribute("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc=true), CaptionAttribute("3", 0, ShortCut=true)]
+        [Format(FormatTypeEnum.Currency), CaptionAttribute("Skupaj 3", 2, ShortDoc=true), XmlElement(Order=8), CaptionAttribute("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc=true), CaptionAttribute("3", 0, ShortCut=true)]
         public decimal? E20Sum
         {
             get => 
@@ -193,7 +193,7 @@ namespace Quataza.Classes.Ddpo.V001
             }
         }
 
-        [XmlElement(Order=9), CaptionAttribute("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc=true), CaptionAttribute("4", 0, ShortCut=true), Format(FormatTypeEnum.AmountZdt), CaptionAttribute("Skupaj 4", 2, ShortDoc=true)]
+        [XmlElement(Order=9), CaptionAttribute("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc=true), CaptionAttribute("4", 0, ShortCut=true), Format(FormatTypeEnum.Currency), CaptionAttribute("Skupaj 4", 2, ShortDoc=true)]
         public decimal? E30Sum
         {
             get => 
@@ -213,7 +213,7 @@ namespace Quataza.Classes.Ddpo.V001
         /// The caption indexes here are 2 for the Doc caption and 3 for the ShortDoc caption. The
         /// neighbouring totals use 1 and 2, so the caption order differs from them.
         /// </summary>
-        [Format(FormatTypeEnum.AmountZdt), CaptionAttribute("5", 0, ShortCut=true), XmlElement(Order=10), CaptionAttribute("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 2, Doc=true), CaptionAttribute("Skupaj 5", 3, ShortDoc=true)]
+        [Format(FormatTypeEnum.Currency), CaptionAttribute("5", 0, ShortCut=true), XmlElement(Order=10), CaptionAttribute("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 2, Doc=true), CaptionAttribute("Skupaj 5", 3, ShortDoc=true)]
         public decimal? E40Sum
         {
             get => 
@@ -229,7 +229,7 @@ namespace Quataza.Classes.Ddpo.V001
             }
         }
 
-        [Format(FormatTypeEnum.AmountZdt), CaptionAttribute("Skupaj - Prenos ol. zaradi prenosa dejavnosti, združitve ali delitve", 1, Doc=true), XmlElement(Order=11), CaptionAttribute("6", 0, ShortCut=true), CaptionAttribute("Skupaj 6", 2, ShortDoc=true)]
+        [Format(FormatTypeEnum.Currency), CaptionAttribute("Skupaj - Prenos ol. zaradi prenosa dejavnosti, združitve ali delitve", 1, Doc=true), XmlElement(Order=11), CaptionAttribute("6", 0, ShortCut=true), CaptionAttribute("Skupaj 6", 2, ShortDoc=true)]
         public decimal? E50Sum
         {
             get => 
@@ -245,7 +245,7 @@ namespace Quataza.Classes.Ddpo.V001
             }
         }
 
-        [Format(FormatTypeEnum.AmountZdt), CaptionAttribute("7", 0, ShortCut=true), CaptionAttribute("Skupaj - Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 2, Doc=true), XmlElement(Order=12), CaptionAttribute("Skupaj 7", 3, ShortDoc=true)]
+        [Format(FormatTypeEnum.Currency), CaptionAttribute("7", 0, ShortCut=true), CaptionAttribute("Skupaj - Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 2, Doc=true), XmlElement(Order=12), CaptionAttribute("Skupaj 7", 3, ShortDoc=true)]
         public decimal? E60Sum
         {
             get => 
@@ -266,7 +266,7 @@ namespace Quataza.Classes.Ddpo.V001
         /// E30Sum + E40Sum + E50Sum + E60Sum. For example, 100 + 50 - 20 + 10 + 0 + 0 = 140. This
         /// class only stores the result and does not check it.
         /// </summary>
-        [XmlElement(Order=13), CaptionAttribute("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc=true), CaptionAttribute("8 = 2 + 3 - 4 + 5 + 6 + 7", 1), CaptionAttribute("8", 0, ShortCut=true), CaptionAttribute("Skupaj 8", 3, ShortDoc=true), Format(FormatTypeEnum.AmountZdt)]
+        [XmlElement(Order=13), CaptionAttribute("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc=true), CaptionAttribute("8 = 2 + 3 - 4 + 5 + 6 + 7", 1), CaptionAttribute("8", 0, ShortCut=true), CaptionAttribute("Skupaj 8", 3, ShortDoc=true), Format(FormatTypeEnum.Currency)]
         public decimal? E70Sum
         {
             get => 
@@ -282,7 +282,7 @@ namespace Quataza.Classes.Ddpo.V001
             }
         }
 
-        [XmlElement(Order=14), CaptionAttribute("Skupaj - Koriščenje davčne olajšave v dav. obdobju n", 2, Doc=true), CaptionAttribute("9", 0, ShortCut=true), Format(FormatTypeEnum.AmountZdt), CaptionAttribute("Skupaj 9", 3, ShortDoc=true)]
+        [XmlElement(Order=14), CaptionAttribute("Skupaj - Koriščenje davčne olajšave v dav. obdobju n", 2, Doc=true), CaptionAttribute("9", 0, ShortCut=true), Format(FormatTypeEnum.Currency), CaptionAttribute("Skupaj 9", 3, ShortDoc=true)]
         public decimal? E80Sum
         {
             get => 
@@ -302,7 +302,7 @@ namespace Quataza.Classes.Ddpo.V001
         /// The caption formula "10 = 8 - 9" reads as E90Sum = E70Sum - E80Sum. With 140 unused and
         /// 40 used in period n, 100 remains. The rule is displayed, not enforced here.
         /// </summary>
-        [CaptionAttribute("10 = 8 - 9", 1), Format(FormatTypeEnum.AmountZdt), CaptionAttribute("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc=true), CaptionAttribute("10", 0, ShortCut=true), XmlElement(Order=15), CaptionAttribute("Skupaj 10", 3, ShortDoc=true)]
+        [CaptionAttribute("10 = 8 - 9", 1), Format(FormatTypeEnum.Currency), CaptionAttribute("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc=true), CaptionAttribute("10", 0, ShortCut=true), XmlElement(Order=15), CaptionAttribute("Skupaj 10", 3, ShortDoc=true)]
         public decimal? E90Sum
         {
             get => 
@@ -348,7 +348,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// PeriodEnd the "Do" (to) date. Both are nullable, so an unused row can leave them
             /// empty.
             /// </summary>
-            [CaptionAttribute("Davčno obdobje", 0), CaptionAttribute("Od", 2), CaptionAttribute("1", 1), Format(FormatTypeEnum.Date), CaptionAttribute("Obdobje od", 3, Doc=true, ShortDoc=true), XmlElement(Order=0)]
+            [CaptionAttribute("Davčno obdobje", 0), CaptionAttribute("Od", 2), CaptionAttribute("1", 1), Format(FormatTypeEnum.DateWithoutTime), CaptionAttribute("Obdobje od", 3, Doc=true, ShortDoc=true), XmlElement(Order=0)]
             public DateTime? PeriodStart
             {
                 get => 
@@ -365,7 +365,7 @@ namespace Quataza.Classes.Ddpo.V001
                 }
             }
 
-            [CaptionAttribute("Do", 0), Format(FormatTypeEnum.Date), CaptionAttribute("Obdobje do", 1, Doc=true, ShortDoc=true), XmlElement(Order=1)]
+            [CaptionAttribute("Do", 0), Format(FormatTypeEnum.DateWithoutTime), CaptionAttribute("Obdobje do", 1, Doc=true, ShortDoc=true), XmlElement(Order=1)]
             public DateTime? PeriodEnd
             {
                 get => 
@@ -385,7 +385,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// an investment of 50,000 gives 10,000. The row stores the figure as entered after
             /// rounding and does not compute it from the invested amount.
             /// </summary>
-            [CaptionAttribute("2", 0, ShortCut=true, ShortDoc=true), Format(FormatTypeEnum.AmountZdt), CaptionAttribute("20 odstotkov investiranega zneska tekočega obdobja", 1, Doc=true), XmlElement(Order=2)]
+            [CaptionAttribute("2", 0, ShortCut=true, ShortDoc=true), Format(FormatTypeEnum.Currency), CaptionAttribute("20 odstotkov investiranega zneska tekočega obdobja", 1, Doc=true), XmlElement(Order=2)]
             public decimal? E10
             {
                 get => 
@@ -403,7 +403,7 @@ namespace Quataza.Classes.Ddpo.V001
                 }
             }
 
-            [Format(FormatTypeEnum.AmountZdt), CaptionAttribute("Neizkoriščeni del dav.ol. preteklega obd.", 1, Doc=true), XmlElement(Order=3), CaptionAttribute("3", 0, ShortCut=true, ShortDoc=true)]
+            [Format(FormatTypeEnum.Currency), CaptionAttribute("Neizkoriščeni del dav.ol. preteklega obd.", 1, Doc=true), XmlElement(Order=3), CaptionAttribute("3", 0, ShortCut=true, ShortDoc=true)]
             public decimal? E20
             {
                 get => 
@@ -423,7 +423,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// Column 4 is subtracted in the column 8 formula, unlike the other inputs. Enter it as
             /// a positive reduction.
             /// </summary>
-            [CaptionAttribute("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc=true), CaptionAttribute("4", 0, ShortCut=true, ShortDoc=true), XmlElement(Order=4), Format(FormatTypeEnum.AmountZdt)]
+            [CaptionAttribute("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc=true), CaptionAttribute("4", 0, ShortCut=true, ShortDoc=true), XmlElement(Order=4), Format(FormatTypeEnum.Currency)]
             public decimal? E30
             {
                 get => 
@@ -443,7 +443,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// Column 5 is a change made by decision, and it is added in the column 8 formula. A
             /// reduction therefore needs a negative value here.
             /// </summary>
-            [CaptionAttribute("5", 0, ShortCut=true, ShortDoc=true), CaptionAttribute("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc=true), XmlElement(Order=5), Format(FormatTypeEnum.AmountZdt)]
+            [CaptionAttribute("5", 0, ShortCut=true, ShortDoc=true), CaptionAttribute("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc=true), XmlElement(Order=5), Format(FormatTypeEnum.Currency)]
             public decimal? E40
             {
                 get => 
@@ -459,7 +459,7 @@ namespace Quataza.Classes.Ddpo.V001
                 }
             }
 
-            [CaptionAttribute("Prenos ol. zaradi prenosa dejavnosti, združitve ali delitve", 1, Doc=true), XmlElement(Order=6), CaptionAttribute("6", 0, ShortCut=true, ShortDoc=true), Format(FormatTypeEnum.AmountZdt)]
+            [CaptionAttribute("Prenos ol. zaradi prenosa dejavnosti, združitve ali delitve", 1, Doc=true), XmlElement(Order=6), CaptionAttribute("6", 0, ShortCut=true, ShortDoc=true), Format(FormatTypeEnum.Currency)]
             public decimal? E50
             {
                 get => 
@@ -475,7 +475,7 @@ namespace Quataza.Classes.Ddpo.V001
                 }
             }
 
-            [CaptionAttribute("7", 0, ShortCut=true, ShortDoc=true), CaptionAttribute("Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 1, Doc=true), XmlElement(Order=7), Format(FormatTypeEnum.AmountZdt)]
+            [CaptionAttribute("7", 0, ShortCut=true, ShortDoc=true), CaptionAttribute("Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 1, Doc=true), XmlElement(Order=7), Format(FormatTypeEnum.Currency)]
             public decimal? E60
             {
                 get => 
@@ -495,7 +495,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// Column 8 = 2 + 3 - 4 + 5 + 6 + 7 per row. For example, E10 0, E20 300, E30 50, E40
             /// 0, E50 0, E60 0 gives 250. The value is not recalculated when its inputs change.
             /// </summary>
-            [CaptionAttribute("8=2+3-4+5+6+7", 3), CaptionAttribute("8", 0, ShortCut=true, ShortDoc=true), Format(FormatTypeEnum.AmountZdt), CaptionAttribute("8 = 2 + 3 - 4 + 5 + 6 + 7", 2), CaptionAttribute("Skupaj neizkoriščeni del davčne olajšave", 1, Doc=true), XmlElement(Order=8)]
+            [CaptionAttribute("8=2+3-4+5+6+7", 3), CaptionAttribute("8", 0, ShortCut=true, ShortDoc=true), Format(FormatTypeEnum.Currency), CaptionAttribute("8 = 2 + 3 - 4 + 5 + 6 + 7", 2), CaptionAttribute("Skupaj neizkoriščeni del davčne olajšave", 1, Doc=true), XmlElement(Order=8)]
             public decimal? E70
             {
                 get => 
@@ -515,7 +515,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// Column 9 is the relief actually used in period n, and it is subtracted from column 8
             /// to get column 10.
             /// </summary>
-            [Format(FormatTypeEnum.AmountZdt), CaptionAttribute("9", 0, ShortCut=true, ShortDoc=true), CaptionAttribute("Koriščenje davčne olajšave v dav. obdobju n", 1, Doc=true), XmlElement(Order=9)]
+            [Format(FormatTypeEnum.Currency), CaptionAttribute("9", 0, ShortCut=true, ShortDoc=true), CaptionAttribute("Koriščenje davčne olajšave v dav. obdobju n", 1, Doc=true), XmlElement(Order=9)]
             public decimal? E80
             {
                 get => 
@@ -536,7 +536,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// carries a trailing space, and since captions feed displayed output it is kept
             /// exactly as it stands.
             /// </summary>
-            [Format(FormatTypeEnum.AmountZdt), CaptionAttribute("10 = 8 - 9 ", 2), CaptionAttribute("Neizkoriščeni del dav. olajšave", 1, Doc=true), CaptionAttribute("10", 0, ShortCut=true, ShortDoc=true), XmlElement(Order=10)]
+            [Format(FormatTypeEnum.Currency), CaptionAttribute("10 = 8 - 9 ", 2), CaptionAttribute("Neizkoriščeni del dav. olajšave", 1, Doc=true), CaptionAttribute("10", 0, ShortCut=true, ShortDoc=true), XmlElement(Order=10)]
             public decimal? E90
             {
                 get => 

@@ -25,7 +25,7 @@ namespace Quataza.Classes.Ddpo.V001
       [CaptionAttribute("Od", 2)]
       [CaptionAttribute("1", 1)]
       [CaptionAttribute("Obdobje od", 3, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 0)]
       public DateTime? PeriodStart
       {
@@ -45,7 +45,7 @@ namespace Quataza.Classes.Ddpo.V001
       [XmlElement(Order = 1)]
       [CaptionAttribute("Do", 0)]
       [CaptionAttribute("Obdobje do", 1, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       public DateTime? PeriodEnd
       {
         get { return _periodEnd; }
@@ -67,7 +67,7 @@ namespace Quataza.Classes.Ddpo.V001
       private decimal? _e10;
       [CaptionAttribute("2", 0, ShortCut=true, ShortDoc=true)]
       [CaptionAttribute("20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc=true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order=2)]
       public decimal? E10
       {
@@ -91,7 +91,7 @@ namespace Quataza.Classes.Ddpo.V001
       private decimal? _e20;
       [CaptionAttribute("3", 0, ShortCut=true, ShortDoc=true)]
       [CaptionAttribute("Neizkoriščeni del dav.ol. preteklega obd.", 1, Doc = true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order=3)]
       public decimal? E20
       {
@@ -110,7 +110,7 @@ namespace Quataza.Classes.Ddpo.V001
       private decimal? _e30;
       [CaptionAttribute("4", 0, ShortCut=true, ShortDoc=true)]
       [CaptionAttribute("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc = true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order=4)]
       public decimal? E30
       {
@@ -129,7 +129,7 @@ namespace Quataza.Classes.Ddpo.V001
       private decimal? _e40;
       [CaptionAttribute("5", 0, ShortCut = true, ShortDoc = true)]
       [CaptionAttribute("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc=true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order=5)]
       public decimal? E40
       {
@@ -148,7 +148,7 @@ namespace Quataza.Classes.Ddpo.V001
       private decimal? _e50;
       [CaptionAttribute("6", 0, ShortCut=true, ShortDoc=true)]
       [CaptionAttribute("Prenos ol. zaradi prenosa dejavnosti, združitve ali delitve", 1, Doc=true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order=6)]
       public decimal? E50
       {
@@ -174,7 +174,7 @@ namespace Quataza.Classes.Ddpo.V001
       [CaptionAttribute("7 = 2 + 3 - 4 + 5 + 6", 2)]
       [CaptionAttribute("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
       [CaptionAttribute("7=2+3-4+5+6", 3)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order=7)]
       public decimal? E60
       {
@@ -193,7 +193,7 @@ namespace Quataza.Classes.Ddpo.V001
       private decimal? _e70;
       [CaptionAttribute("8", 0, ShortCut=true, ShortDoc=true)]
       [CaptionAttribute("Koriščenje davčne olajšave v dav. odb. n", 1, Doc=true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order=8)]
       public decimal? E70
       {
@@ -217,7 +217,7 @@ namespace Quataza.Classes.Ddpo.V001
       [CaptionAttribute("9", 0, ShortCut=true, ShortDoc=true)]
       [CaptionAttribute("9 = 7 - 8", 2)]
       [CaptionAttribute("Neizkoriščeni del dav. olajšave", 1, Doc = true)]
-      [Format(FormatTypeEnum.Number)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order=9)]
       public decimal? E80
       {
@@ -365,7 +365,7 @@ namespace Quataza.Classes.Ddpo.V001
     [CaptionAttribute("Skupaj - 20 odstotkov investiranega zneska tekočega obdobja", 1, Doc = true)]
     [CaptionAttribute("Skupaj 2", 2, ShortDoc = true)]
     [CaptionAttribute("Skupaj", 3)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order=7)]
     public decimal? E10Sum
     {
@@ -389,7 +389,7 @@ namespace Quataza.Classes.Ddpo.V001
     [CaptionAttribute("3", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
     [CaptionAttribute("Skupaj 3", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order=8)]
     public decimal? E20Sum
     {
@@ -409,7 +409,7 @@ namespace Quataza.Classes.Ddpo.V001
     [CaptionAttribute("4", 0, ShortCut=true)]
     [CaptionAttribute("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc = true)]
     [CaptionAttribute("Skupaj 4", 2, ShortDoc=true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order=9)]
     public decimal? E30Sum
     {
@@ -429,7 +429,7 @@ namespace Quataza.Classes.Ddpo.V001
     [CaptionAttribute("5", 0, ShortCut = true)]
     [CaptionAttribute("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 2, Doc=true)]
     [CaptionAttribute("Skupaj 5", 3, ShortDoc=true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order=10)]
     public decimal? E40Sum
     {
@@ -449,7 +449,7 @@ namespace Quataza.Classes.Ddpo.V001
     [CaptionAttribute("6", 0, ShortCut=true)]
     [CaptionAttribute("Skupaj - Prenos ol. zaradi prenosa dejavnosti, združitve ali delitve", 1, Doc = true)]
     [CaptionAttribute("Skupaj 6", 2, ShortDoc=true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order=11)]
     public decimal? E50Sum
     {
@@ -469,7 +469,7 @@ namespace Quataza.Classes.Ddpo.V001
     [CaptionAttribute("7", 0, ShortCut=true)]
     [CaptionAttribute("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
     [CaptionAttribute("Skupaj 7", 3, ShortDoc=true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order=12)]
     public decimal? E60Sum
     {
@@ -489,7 +489,7 @@ namespace Quataza.Classes.Ddpo.V001
     [CaptionAttribute("8", 0, ShortCut=true)]
     [CaptionAttribute("Skupaj - Koriščenje davčne olajšave v dav. odb.", 2, Doc=true)]
     [CaptionAttribute("Skupaj 8", 3, ShortDoc=true)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     [XmlElement(Order=13)]
     public decimal? E70Sum
     {
@@ -515,7 +515,7 @@ namespace Quataza.Classes.Ddpo.V001
     [CaptionAttribute("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc=true)]
     [CaptionAttribute("Skupaj 9", 3, ShortDoc=true)]
     [XmlElement(Order=14)]
-    [Format(FormatTypeEnum.Number)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E80Sum
     {
       get { return _e80Sum; }

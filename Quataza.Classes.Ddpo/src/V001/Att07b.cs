@@ -204,7 +204,7 @@ namespace Quataza.Classes.Ddpo.V001
         [Caption("Skupaj 2", 2, ShortDoc = true)]
         [Caption("Skupaj", 3)]
         [Caption("Skupaj - 10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-        [Format(FormatTypeEnum.Document)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E10Sum
         {
             get { return _e10Sum; }
@@ -229,7 +229,7 @@ namespace Quataza.Classes.Ddpo.V001
         [Caption("3", 0, ShortCut = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
         [Caption("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Document)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E20Sum
         {
             get { return _e20Sum; }
@@ -251,7 +251,7 @@ namespace Quataza.Classes.Ddpo.V001
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj 4", 2, ShortDoc = true)]
         [Caption("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc = true)]
-        [Format(FormatTypeEnum.Document)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E30Sum
         {
             get { return _e30Sum; }
@@ -273,7 +273,7 @@ namespace Quataza.Classes.Ddpo.V001
         [Caption("5", 0, ShortCut = true)]
         [Caption("Skupaj 5", 3, ShortDoc = true)]
         [Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 2, Doc = true)]
-        [Format(FormatTypeEnum.Document)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E40Sum
         {
             get { return _e40Sum; }
@@ -295,7 +295,7 @@ namespace Quataza.Classes.Ddpo.V001
         [Caption("6", 0, ShortCut = true)]
         [Caption("Skupaj 6", 2, ShortDoc = true)]
         [Caption("Skupaj - Prenos ol. zaradi prenosa dejavnosti, združitve ali delitve", 1, Doc = true)]
-        [Format(FormatTypeEnum.Document)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E50Sum
         {
             get { return _e50Sum; }
@@ -317,7 +317,7 @@ namespace Quataza.Classes.Ddpo.V001
         [Caption("7", 0, ShortCut = true)]
         [Caption("Skupaj 7", 3, ShortDoc = true)]
         [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
-        [Format(FormatTypeEnum.Document)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E60Sum
         {
             get { return _e60Sum; }
@@ -339,7 +339,7 @@ namespace Quataza.Classes.Ddpo.V001
         [Caption("8", 0, ShortCut = true)]
         [Caption("Skupaj 8", 3, ShortDoc = true)]
         [Caption("Skupaj - Koriščenje davčne olajšave v dav. odb.", 2, Doc = true)]
-        [Format(FormatTypeEnum.Document)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E70Sum
         {
             get { return _e70Sum; }
@@ -362,7 +362,7 @@ namespace Quataza.Classes.Ddpo.V001
         [Caption("9", 0, ShortCut = true)]
         [Caption("Skupaj 9", 3, ShortDoc = true)]
         [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
-        [Format(FormatTypeEnum.Document)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E80Sum
         {
             get { return _e80Sum; }
@@ -433,7 +433,7 @@ namespace Quataza.Classes.Ddpo.V001
             [Caption("1", 1)]
             [Caption("Od", 2)]
             [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart
             {
                 get { return _periodStart; }
@@ -455,7 +455,7 @@ namespace Quataza.Classes.Ddpo.V001
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd
             {
                 get { return _periodEnd; }
@@ -475,7 +475,7 @@ namespace Quataza.Classes.Ddpo.V001
             [XmlElement(Order = 2)]
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Document)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -498,7 +498,7 @@ namespace Quataza.Classes.Ddpo.V001
             [XmlElement(Order = 3)]
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščeni del dav.ol. preteklega obd.", 1, Doc = true)]
-            [Format(FormatTypeEnum.Document)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20
             {
                 get { return _e20; }
@@ -519,7 +519,7 @@ namespace Quataza.Classes.Ddpo.V001
             [XmlElement(Order = 4)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc = true)]
-            [Format(FormatTypeEnum.Document)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E30
             {
                 get { return _e30; }
@@ -540,7 +540,7 @@ namespace Quataza.Classes.Ddpo.V001
             [XmlElement(Order = 5)]
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc = true)]
-            [Format(FormatTypeEnum.Document)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E40
             {
                 get { return _e40; }
@@ -561,7 +561,7 @@ namespace Quataza.Classes.Ddpo.V001
             [XmlElement(Order = 6)]
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Prenos ol. zaradi prenosa dejavnosti, združitve ali delitve", 1, Doc = true)]
-            [Format(FormatTypeEnum.Document)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E50
             {
                 get { return _e50; }
@@ -584,7 +584,7 @@ namespace Quataza.Classes.Ddpo.V001
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
             [Caption("7 = 2 + 3 - 4 + 5 + 6", 2)]
-            [Format(FormatTypeEnum.Document)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E60
             {
                 get { return _e60; }
@@ -605,7 +605,7 @@ namespace Quataza.Classes.Ddpo.V001
             [XmlElement(Order = 8)]
             [Caption("8", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Koriščenje davčne olajšave v dav. odb. n", 1, Doc = true)]
-            [Format(FormatTypeEnum.Document)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E70
             {
                 get { return _e70; }
@@ -627,7 +627,7 @@ namespace Quataza.Classes.Ddpo.V001
             [Caption("9 = 7 - 8", 2)]
             [Caption("9", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščeni del dav. olajšave", 1, Doc = true)]
-            [Format(FormatTypeEnum.Document)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E80
             {
                 get { return _e80; }

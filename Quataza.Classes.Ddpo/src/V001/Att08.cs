@@ -81,7 +81,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         /// TABELA A: Skupaj - Plača zaposlenega
         /// </summary>
         [XmlElementAttribute(Order = 3)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("TABELA A: Skupaj - Plača zaposlenega", 1, Doc = true, ShortDoc = true)]
         [CaptionAttribute("Skupaj", 0)]
         public decimal? TableASalarySum {
@@ -107,7 +107,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         /// TABELA A: Skupaj - 30 odstotkov plače
         /// </summary>
         [XmlElementAttribute(Order = 4)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("TABELA A: Skupaj - 30 odstotkov plače", 0, Doc = true, ShortDoc = true)]
         public decimal? TableAThirtyPerSalarySum {
             get { return _tableAThirtyPerSalarySum; }
@@ -128,7 +128,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         /// TABELA B: Skupaj - Plača zaposlenega
         /// </summary>
         [XmlElementAttribute(Order = 5)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("TABELA B: Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true)]
         public decimal? TableBSalarySum {
             get { return _tableBSalarySum; }
@@ -148,7 +148,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         /// TABELA B: Skupaj - 30 odstotkov plače
         /// </summary>
         [XmlElementAttribute(Order = 6)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("TABELA B: Skupaj - 30 odstotkov plače", 0, Doc = true, ShortDoc = true)]
         public decimal? TableBThirtyPerSalarySum {
             get { return _tableBThirtyPerSalarySum; }
@@ -168,7 +168,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         /// TABELA C: Skupaj - Plača zaposlenega
         /// </summary>
         [XmlElementAttribute(Order = 7)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("TABELA C: Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true)]
         public decimal? TableCSalarySum {
             get { return _tableCSalarySum; }
@@ -189,7 +189,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         /// TABELA C: Skupaj - 50 odstotkov plače
         /// </summary>
         [XmlElementAttribute(Order = 8)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("TABELA C: Skupaj - 50 odstotkov plače", 0, Doc = true, ShortDoc = true)]
         public decimal? TableCFifthyPerSalarySum {
             get { return _tableCFifthyPerSalarySum; }
@@ -209,7 +209,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         /// TABELA C: Skupaj - 70 odstotkov plače
         /// </summary>
         [XmlElementAttribute(Order = 9)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("TABELA C: Skupaj - 70 odstotkov plače", 0, Doc = true, ShortDoc = true)]
         public decimal? TableCSeventyPerSalarySum {
             get { return _tableCSeventyPerSalarySum; }
@@ -249,7 +249,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             /// Ime in priimek
             /// </summary>
             [XmlElementAttribute(Order = 0)]
-            [FormatAttribute(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+            [FormatAttribute(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             [CaptionAttribute("2", 0, ShortCut = true)]
             [CaptionAttribute("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             public string NameSurname {
@@ -263,7 +263,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             }
             private string _taxNo;
             [XmlElementAttribute(Order = 1)]
-            [FormatAttribute(FormatTypeEnum.Id, Required = true)]
+            [FormatAttribute(FormatTypeEnum.TaxNo, Required = true)]
             [CaptionAttribute("3", 0, ShortCut = true)]
             [CaptionAttribute("Davčna številka", 1, Doc = true, ShortDoc = true)]
             public string TaxNo {
@@ -315,7 +315,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             /// </summary>
             private DateTime? _employmentDate;
             [XmlElementAttribute(Order = 3)]
-            [FormatAttribute(FormatTypeEnum.Date, Required = true)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
             [CaptionAttribute("5", 0, ShortCut = true)]
             [CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc = true)]
@@ -333,7 +333,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             /// </summary>
             private decimal? _salary;
             [XmlElementAttribute(Order = 4)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [CaptionAttribute("6", 0, ShortCut = true)]
             [CaptionAttribute("Plača zaposlenega", 1, Doc = true, ShortDoc = true)]
             public decimal? Salary {
@@ -353,7 +353,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             /// </summary>
             private decimal? _thirtyPerSalary;
             [XmlElementAttribute(Order = 5)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [CaptionAttribute("7", 2, ShortCut = true)]
             [CaptionAttribute("7 = 6 * 0,3", 0)]
             [CaptionAttribute("30 odstotkov plače.", 1, Doc = true, ShortDoc = true)]
@@ -387,7 +387,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             /// Ime in priimek
             /// </summary>
             [XmlElementAttribute(Order = 0)]
-            [FormatAttribute(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+            [FormatAttribute(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             [CaptionAttribute("2", 0, ShortCut = true)]
             [CaptionAttribute("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             public string NameSurname {
@@ -401,7 +401,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             }
             private string _taxNo;
             [XmlElementAttribute(Order = 1)]
-            [FormatAttribute(FormatTypeEnum.Id, Required = true)]
+            [FormatAttribute(FormatTypeEnum.TaxNo, Required = true)]
             [CaptionAttribute("3", 0, ShortCut = true)]
             [CaptionAttribute("Davčna številka", 1, Doc = true, ShortDoc = true)]
             public string TaxNo {
@@ -418,7 +418,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             /// </summary>
             private DateTime? _employmentDate;
             [XmlElementAttribute(Order = 2)]
-            [FormatAttribute(FormatTypeEnum.Date, Required = true)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
             [CaptionAttribute("4", 0, ShortCut = true)]
             [CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc = true)]
@@ -433,7 +433,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             }
             private decimal? _salary;
             [XmlElementAttribute(Order = 3)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [CaptionAttribute("5", 0, ShortCut = true)]
             [CaptionAttribute("Plača zaposlenega", 1, Doc = true, ShortDoc = true)]
             public decimal? Salary {
@@ -452,7 +452,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             /// </summary>
             private decimal? _thirtyPerSalary;
             [XmlElementAttribute(Order = 4)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [CaptionAttribute("6", 2, ShortCut = true)]
             [CaptionAttribute("6 = 5 * 0,3", 0)]
             [CaptionAttribute("30 odstotkov plače.", 1, Doc = true, ShortDoc = true)]
@@ -486,7 +486,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             /// Ime in priimek
             /// </summary>
             [XmlElementAttribute(Order = 0)]
-            [FormatAttribute(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+            [FormatAttribute(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             [CaptionAttribute("2", 0, ShortCut = true)]
             [CaptionAttribute("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             public string NameSurname {
@@ -500,7 +500,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             }
             private string _taxNo;
             [XmlElementAttribute(Order = 1)]
-            [FormatAttribute(FormatTypeEnum.Id, Required = true)]
+            [FormatAttribute(FormatTypeEnum.TaxNo, Required = true)]
             [CaptionAttribute("3", 0, ShortCut = true)]
             [CaptionAttribute("Davčna številka", 1, Doc = true, ShortDoc = true)]
             public string TaxNo {
@@ -548,7 +548,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             }
             private DateTime? _employmentDate;
             [XmlElementAttribute(Order = 3)]
-            [FormatAttribute(FormatTypeEnum.Date, Required = true)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
             [CaptionAttribute("5", 0, ShortCut = true)]
             [CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc = true)]
@@ -563,7 +563,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             }
             private decimal? _salary;
             [XmlElementAttribute(Order = 4)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [CaptionAttribute("6", 0, ShortCut = true)]
             [CaptionAttribute("Plača zaposlenega", 1, Doc = true, ShortDoc = true)]
             public decimal? Salary {
@@ -582,7 +582,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             /// </summary>
             private decimal? _fifthyPerSalary;
             [XmlElementAttribute(Order = 5)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [CaptionAttribute("7", 2, ShortCut = true)]
             [CaptionAttribute("7 = 6 * 0,5", 0)]
             [CaptionAttribute("50 odstotkov plače.", 1, Doc = true, ShortDoc = true)]
@@ -603,7 +603,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             /// </summary>
             private decimal? _seventyPerSalary;
             [XmlElementAttribute(Order = 6)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [CaptionAttribute("8", 2, ShortCut = true)]
             [CaptionAttribute("8 = 6 * 0,7", 0)]
             [CaptionAttribute("70 odstotkov plače.", 1, Doc = true, ShortDoc = true)]

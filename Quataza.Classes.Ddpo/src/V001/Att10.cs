@@ -61,7 +61,7 @@ namespace Quataza.Classes.Ddpo.V001
     [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Level = 1, Doc = true)]
     [Caption("Skupaj 11 - za vse države", Level = 2, ShortDoc = true)]
     [Caption("11", Level = 0, ShortCut = true)]
-    [Format(FormatTypeEnum.EuroAmount), XmlElement(Order = 1)]
+    [Format(FormatTypeEnum.Currency), XmlElement(Order = 1)]
     public decimal? E90Sum
     {
       get { return _e90Sum; }
@@ -83,7 +83,7 @@ namespace Quataza.Classes.Ddpo.V001
     /// </summary>
     [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", Level = 1, Doc = true)]
     [Caption("Skupaj 12", Level = 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.EuroAmount), XmlElement(Order = 2)]
+    [Format(FormatTypeEnum.Currency), XmlElement(Order = 2)]
     [Caption("12", Level = 0, ShortCut = true)]
     public decimal? E100Sum
     {
@@ -154,7 +154,7 @@ namespace Quataza.Classes.Ddpo.V001
       [Caption("Obdobje od", Level = 2, Doc = true, ShortDoc = true)]
       [Caption("Ponovni preračun za obdobje od", Level = 3)]
       [Caption("Od", Level = 1)]
-      [Format(FormatTypeEnum.Date, Required = true), XmlElement(Order = 0)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true), XmlElement(Order = 0)]
       public DateTime? PeriodStart
       {
         // PeriodStart and PeriodEnd form the period through IPeriodRow. Both are marked Required
@@ -179,7 +179,7 @@ namespace Quataza.Classes.Ddpo.V001
       [Caption("Do", Level = 0)]
       [Caption("do", Level = 1)]
       [Caption("Obdobje do", Level = 2, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date, Required = true), XmlElement(Order = 1)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true), XmlElement(Order = 1)]
       public DateTime? PeriodEnd
       {
         get { return _periodEnd; }
@@ -224,7 +224,7 @@ namespace Quataza.Classes.Ddpo.V001
       [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Level = 1, Doc = true)]
       [Caption("Skupaj 11 - za vse države", Level = 2, ShortDoc = true)]
       [Caption("11", Level = 0, ShortCut = true)]
-      [Format(FormatTypeEnum.EuroAmount), XmlElement(Order = 3)]
+      [Format(FormatTypeEnum.Currency), XmlElement(Order = 3)]
       public decimal? E90Sum
       {
         get { return _e90Sum; }
@@ -245,7 +245,7 @@ namespace Quataza.Classes.Ddpo.V001
       [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", Level = 1, Doc = true)]
       [Caption("Skupaj 12", Level = 2, ShortDoc = true)]
       [Caption("12", Level = 0, ShortCut = true)]
-      [Format(FormatTypeEnum.EuroAmount), XmlElement(Order = 4)]
+      [Format(FormatTypeEnum.Currency), XmlElement(Order = 4)]
       public decimal? E100Sum
       {
         get { return _e100Sum; }
@@ -337,7 +337,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Skupaj - Osnova za plačilo davka", Level = 1, Doc = true, ShortDoc = true)]
       [Caption("3", Level = 0, ShortCut = true), XmlElement(Order = 2)]
-      [Format(FormatTypeEnum.EuroAmount)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E10Sum
       {
         get { return _e10Sum; }
@@ -363,7 +363,7 @@ namespace Quataza.Classes.Ddpo.V001
       [Caption("Skupaj - Znesek končnega in plačanega tujega davka", Level = 1, Doc = true)]
       [Caption("Skupaj 9", Level = 2, ShortDoc = true)]
       [Caption("9", Level = 0, ShortCut = true), XmlElement(Order = 3)]
-      [Format(FormatTypeEnum.EuroAmount)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E70Sum
       {
         get { return _e70Sum; }
@@ -387,7 +387,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Skupaj - Znesek davka, ki bi ga bilo treba plačati po ZDDPO-1 za tuje dohodke, če odbitek ne bi bil možen", Level = 1, Doc = true)]
       [Caption("Skupaj 10", Level = 2, ShortDoc = true)]
-      [Format(FormatTypeEnum.EuroAmount)]
+      [Format(FormatTypeEnum.Currency)]
       [Caption("10", Level = 0, ShortCut = true), XmlElement(Order = 4)]
       public decimal? E80Sum
       {
@@ -412,7 +412,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Level = 1, Doc = true)]
       [Caption("Skupaj 11", Level = 2, ShortDoc = true)]
-      [Format(FormatTypeEnum.EuroAmount)]
+      [Format(FormatTypeEnum.Currency)]
       [Caption("11", Level = 0, ShortCut = true), XmlElement(Order = 5)]
       public decimal? E90Sum
       {
@@ -479,7 +479,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Osnova za plačilo davka", Level = 1, Doc = true)]
       [Caption("3", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 1)]
-      [Format(FormatTypeEnum.EuroAmount)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E10
       {
         get { return _e10; }
@@ -502,7 +502,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Stopnja davka", Level = 1, Doc = true)]
       [Caption("4", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 2)]
-      [Format(FormatTypeEnum.DiscountPercents)]
+      [Format(FormatTypeEnum.PositivePercent)]
       public decimal? E20
       {
         // Rates use the DiscountPercents format rather than EuroAmount. How RoundUp treats this
@@ -527,7 +527,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Znesek davka", Level = 1, Doc = true)]
       [Caption("5", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 3)]
-      [Format(FormatTypeEnum.EuroAmount)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E30
       {
         get { return _e30; }
@@ -553,7 +553,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Stopnja davka iz mednarodne pogodbe", Level = 1, Doc = true)]
       [Caption("6", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 4)]
-      [Format(FormatTypeEnum.DiscountPercents)]
+      [Format(FormatTypeEnum.PositivePercent)]
       public decimal? E40
       {
         get { return _e40; }
@@ -576,7 +576,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Znesek davka, če se upošteva stopnja davka iz mednarodne pogodbe", Level = 1, Doc = true)]
       [Caption("7", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 5)]
-      [Format(FormatTypeEnum.EuroAmount)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E50
       {
         get { return _e50; }
@@ -601,7 +601,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Znesek plačanega davka", Level = 1, Doc = true)]
       [Caption("8", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 6)]
-      [Format(FormatTypeEnum.EuroAmount)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E60
       {
         get { return _e60; }
@@ -624,7 +624,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Znesek končnega in plačanega tujega davka", Level = 1, Doc = true)]
       [Caption("9", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 7)]
-      [Format(FormatTypeEnum.EuroAmount, Readonly = true)]
+      [Format(FormatTypeEnum.Currency, Readonly = true)]
       public decimal? E70
       {
         get { return _e70; }
@@ -647,7 +647,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Znesek davka, ki bi ga bilo treba plačati po ZDDPO-1 za tuje dohodke, če odbitek ne bi bil možen", Level = 1, Doc = true)]
       [Caption("10", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 8)]
-      [Format(FormatTypeEnum.EuroAmount, Readonly = true)]
+      [Format(FormatTypeEnum.Currency, Readonly = true)]
       public decimal? E80
       {
         get { return _e80; }
@@ -670,7 +670,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Level = 1, Doc = true)]
       [Caption("11", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 9)]
-      [Format(FormatTypeEnum.EuroAmount, Readonly = true)]
+      [Format(FormatTypeEnum.Currency, Readonly = true)]
       public decimal? E90
       {
         get { return _e90; }
@@ -694,7 +694,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// </summary>
       [Caption("Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", Level = 1, Doc = true)]
       [Caption("12", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 10)]
-      [Format(FormatTypeEnum.EuroAmount, Readonly = true)]
+      [Format(FormatTypeEnum.Currency, Readonly = true)]
       public decimal? E100
       {
         get { return _e100; }

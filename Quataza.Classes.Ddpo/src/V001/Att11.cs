@@ -47,7 +47,7 @@ namespace Quataza.Classes.Ddpo.V001
     #region [Caption(4)] E30Sum
     [Caption("4", Level = 0, ShortCut = true)]
     [Caption("Skupaj - Povečanje davka", Level = 1, Doc = true, ShortDoc = true), XmlElement(Order = 1)]
-    [Format(FormatTypeEnum.EuroAmount)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E30Sum
     {
       // Total of column 4 over all rows, for example 400.00 + 120.00 = 520.00. It is only stored
@@ -94,7 +94,7 @@ namespace Quataza.Classes.Ddpo.V001
       [Caption("Obdobje od", Level = 2, ShortDoc = true)]
       [Caption("Od", Level = 3)]
       [Caption("Obdobje odbitka tujega davka", Level = 4, Doc = true)]
-      [Format(FormatTypeEnum.Date, Required = true), XmlElement(Order = 0)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true), XmlElement(Order = 0)]
       public DateTime? PeriodStart
       {
         // The period of the original deduction. Together with PeriodEnd it satisfies IPeriodRow,
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Ddpo.V001
       [Caption("1", Level = 3, ShortCut = true)]
       [Caption("Do", Level = 0)]
       [Caption("Obdobje do", Level = 2, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.Date, Required = true), XmlElement(Order = 1)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true), XmlElement(Order = 1)]
       public DateTime? PeriodEnd
       {
         get { return _periodEnd; }
@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddpo.V001
       [Caption("Priznani odbitek v obdobju odbitka tujega davka", Level = 1, Doc = true)]
       [Caption("Prizn. odbitek", Level = 2, ShortDoc = true)]
       [Caption("2", Level = 0, ShortCut = true)]
-      [Format(FormatTypeEnum.EuroAmount), XmlElement(Order = 2)]
+      [Format(FormatTypeEnum.Currency), XmlElement(Order = 2)]
       public decimal? E10
       {
         // Column 2 is the deduction recognized in that period. Despite the E10 name, its XML order
@@ -169,7 +169,7 @@ namespace Quataza.Classes.Ddpo.V001
       [Caption("Možni odbitek tujega davka ob upoštevanju sprememb", Level = 2, Doc = true)]
       [Caption("Možni obitek", Level = 3, ShortDoc = true)]
       [Caption("3", Level = 0, ShortCut = true), XmlElement(Order = 3)]
-      [Format(FormatTypeEnum.EuroAmount)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E20
       {
         // Column 3 is the possible deduction after recalculation. The asterisk in the Level 1
@@ -195,7 +195,7 @@ namespace Quataza.Classes.Ddpo.V001
       [Caption("Povečanje davka", Level = 1, Doc = true, ShortDoc = true)]
       [Caption("4 = 2-3", Level = 0), XmlElement(Order = 4)]
       [Caption("4", Level = 2, ShortCut = true)]
-      [Format(FormatTypeEnum.EuroAmount)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E30
       {
         // Column 4 = column 2 − column 3. For example, 1000.00 − 600.00 = 400.00. The setter does

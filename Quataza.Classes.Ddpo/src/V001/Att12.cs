@@ -121,7 +121,7 @@ namespace Quataza.Classes.Ddpo.V001
 
 			private DateTime? _e50;
 			[Caption("Datum prodaje", 1, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[Caption("6", 0, ShortCut = true)]
 			[XmlElement(Order = 4)]
 			public DateTime? E50 { get { return _e50; } set { if (OnPropertyChanging("E50", _e50, value)) { _e50 = value; OnPropertyChanged("E50"); } } }
@@ -141,7 +141,7 @@ namespace Quataza.Classes.Ddpo.V001
 
 			private decimal? _e70;
 			[Caption("Cena na enoto", 1, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[Caption("8", 0, ShortCut = true)]
 			[XmlElement(Order = 6)]
 			public decimal? E70 { get { return _e70; } set { value = RoundUp(value, "E70"); if (OnPropertyChanging("E70", _e70, value)) { _e70 = value; OnPropertyChanged("E70"); } } }
@@ -156,7 +156,7 @@ namespace Quataza.Classes.Ddpo.V001
 			[Caption("Skupna vrednost prodaje (7 * 8)", 1)]
 			[Caption("Skupna vrednost prodaje", 2, ShortDoc = true)]
 			[Caption("9", 0, ShortCut = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 7)]
 			public decimal? E80 { get { return _e80; } set { value = RoundUp(value, "E80"); if (OnPropertyChanging("E80", _e80, value)) { _e80 = value; OnPropertyChanged("E80"); } } }
 
@@ -169,7 +169,7 @@ namespace Quataza.Classes.Ddpo.V001
 			[Caption("Ustvarjena dobiček", 2)]
 			[Caption("Ustvarjena izguba", 3)]
 			[Caption("10", 0, ShortCut = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 8)]
 			public decimal? E90 { get { return _e90; } set { value = RoundUp(value, "E90"); if (OnPropertyChanging("E90", _e90, value)) { _e90 = value; OnPropertyChanged("E90"); } } }
 

@@ -118,28 +118,28 @@ namespace Quataza.Classes.Ddpo.V001
 			private decimal? _e10;
 			[Caption("Stanje na začetku davčnega obdobja", 1, Doc = true)]
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 2)]
 			public decimal? E10 { get { return _e10; } set { value = RoundUp(value, "E10"); if (OnPropertyChanging("E10", _e10, value)) { _e10 = value; OnPropertyChanged("E10"); } } }
 
 			private decimal? _e20;
 			[Caption("Povečanja v davčnem obdobju", 1, Doc = true)]
 			[Caption("3", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 3)]
 			public decimal? E20 { get { return _e20; } set { value = RoundUp(value, "E20"); if (OnPropertyChanging("E20", _e20, value)) { _e20 = value; OnPropertyChanged("E20"); } } }
 
 			private decimal? _e30;
 			[Caption("Poraba rezervacij v davčnem obdobju", 1, Doc = true)]
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 4)]
 			public decimal? E30 { get { return _e30; } set { value = RoundUp(value, "E30"); if (OnPropertyChanging("E30", _e30, value)) { _e30 = value; OnPropertyChanged("E30"); } } }
 
 			private decimal? _e40;
 			[Caption("Odprava rezervacij v davčnem obdobju", 1, Doc = true)]
 			[Caption("5", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 5)]
 			public decimal? E40 { get { return _e40; } set { value = RoundUp(value, "E40"); if (OnPropertyChanging("E40", _e40, value)) { _e40 = value; OnPropertyChanged("E40"); } } }
 
@@ -152,7 +152,7 @@ namespace Quataza.Classes.Ddpo.V001
 			[Caption("Stanje na koncu davčnega obdobja", 1, Doc = true)]
 			[Caption("6=2+3-4-5", 0)]
 			[Caption("6", 2, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 6)]
 			public decimal? E50 { get { return _e50; } set { value = RoundUp(value, "E50"); if (OnPropertyChanging("E50", _e50, value)) { _e50 = value; OnPropertyChanged("E50"); } } }
 
@@ -171,7 +171,7 @@ namespace Quataza.Classes.Ddpo.V001
 		[Caption("Skupaj - Povečanja v davčnem obdobju", 1, Doc = true)]
 		[Caption("Skupaj stolpec 3.", 2, ShortDoc = true)]
 		[Caption("3", 0, ShortCut = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 1)]
 		public decimal? E20Sum { get { return _e20Sum; } set { value = RoundUp(value, "E20Sum"); if (OnPropertyChanging("E20Sum", _e20Sum, value)) { _e20Sum = value; OnPropertyChanged("E20Sum"); } } }
 
@@ -179,7 +179,7 @@ namespace Quataza.Classes.Ddpo.V001
 		[Caption("Skupaj - Poraba rezervacij v davčnem obdobju", 1, Doc = true)]
 		[Caption("Skupaj stolpec 4.", 2, ShortDoc = true)]
 		[Caption("4", 0, ShortCut = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 2)]
 		public decimal? E30Sum { get { return _e30Sum; } set { value = RoundUp(value, "E30Sum"); if (OnPropertyChanging("E30Sum", _e30Sum, value)) { _e30Sum = value; OnPropertyChanged("E30Sum"); } } }
 
@@ -187,7 +187,7 @@ namespace Quataza.Classes.Ddpo.V001
 		[Caption("Skupaj - Odprava rezervacij v davčnem obdobju", 1, Doc = true)]
 		[Caption("Skupaj stolpec 5.", 2, ShortDoc = true)]
 		[Caption("5", 0, ShortCut = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 3)]
 		public decimal? E40Sum { get { return _e40Sum; } set { value = RoundUp(value, "E40Sum"); if (OnPropertyChanging("E40Sum", _e40Sum, value)) { _e40Sum = value; OnPropertyChanged("E40Sum"); } } }
 
@@ -198,7 +198,7 @@ namespace Quataza.Classes.Ddpo.V001
 		[Caption("Skupaj - Stanje na koncu davčnega obdobja", 0, Doc = true)]
 		[Caption("Skupaj stolpec 6.", 1, ShortDoc = true)]
 		[Caption("6", 0, ShortCut = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 4)]
 		public decimal? E50Sum { get { return _e50Sum; } set { value = RoundUp(value, "E50Sum"); if (OnPropertyChanging("E50Sum", _e50Sum, value)) { _e50Sum = value; OnPropertyChanged("E50Sum"); } } }
 

@@ -107,14 +107,14 @@ namespace Quataza.Classes.Ddpo.V001
 			[Caption("Skupna vrednost prejetih posojil", 0, Doc = true)]
 			[Caption("Skup. vr. prejetih posojil", 1, ShortDoc = true)]
 			[XmlElement(Order = 8)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E10 { get { return _e10; } set { value = RoundUp(value, "E10"); if (OnPropertyChanging("E10", _e10, value)) { _e10 = value; OnPropertyChanged("E10"); } } }
 
 			private decimal? _e20;
 			[Caption("Skupna vrednost danih posojil", 0, Doc = true)]
 			[Caption("Skup. vr. danih posojil", 1, ShortDoc = true)]
 			[XmlElement(Order = 9)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E20 { get { return _e20; } set { value = RoundUp(value, "E20"); if (OnPropertyChanging("E20", _e20, value)) { _e20 = value; OnPropertyChanged("E20"); } } }
 
 			#endregion

@@ -174,7 +174,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// </summary>
             [XmlElement(Order = 6)]
             [Caption("Kumulativni promet terjatev", ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -194,7 +194,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// </summary>
             [Caption("Kumulativni promet obveznosti", ShortDoc = true, Doc = true)]
             [XmlElement(Order = 7)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             public decimal? E20
             {
                 get { return _e20; }

@@ -107,7 +107,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// </summary>
             [XmlElement(Order = 3)]
             [Caption("Kumulativni promet terjatev", Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -126,7 +126,7 @@ namespace Quataza.Classes.Ddpo.V001
             /// </summary>
             [XmlElement(Order = 4)]
             [Caption("Kumulativni promet obveznosti", Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             public decimal? E20
             {
                 get { return _e20; }

@@ -25,7 +25,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order = 0)]
         [Caption("Za obdobje od", 0)]
         [Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodStart {
             get { return _periodStart; }
             set {
@@ -42,7 +42,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order = 1)]
         [Caption("do", 0)]
         [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodEnd {
             get { return _periodEnd; }
             set {
@@ -59,7 +59,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         /// </summary>
         private TaxSubjectExtData _taxSubjectExt = new TaxSubjectExtData();
         [XmlElement(Order = 2)]
-        [Format(FormatTypeEnum.TableRow, Required = true)]
+        [Format(FormatTypeEnum.Object, Required = true)]
         public TaxSubjectExtData TaxSubjectExt {
             get { return _taxSubjectExt; }
             set {
@@ -81,7 +81,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             [Caption("Vrsta dejavnosti (po SKD):", 0)]
             [Caption("Šifra dej. po SKD", 1, ShortDoc = true)]
             [Caption("Šifra vrste dejavnosti po SKD", 2, Doc = true)]
-            [Format(FormatTypeEnum.Text, 5, 5, Required=true)]
+            [Format(FormatTypeEnum.String, 5, 5, Required=true)]
             public string ActivitySkdCode {
                 get { return _activitySkdCode; }
                 set {
@@ -97,7 +97,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             [Caption("Vrsta pretežne dejavnosti:", 0)]
             [Caption("Šifra pret. dej.", 1, ShortDoc = true)]
             [Caption("Šifra vrste pretežne dejavnosti", 2, Doc = true)]
-            [Format(FormatTypeEnum.Text, 5, 5, Required = true)]
+            [Format(FormatTypeEnum.String, 5, 5, Required = true)]
             public string PredominantActivityCode {
                 get { return _predominantActivityCode; }
                 set {
@@ -247,7 +247,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [Caption(" - številka", 0)]
         [Caption("Št. odločbe za ek. cono.", 1, ShortDoc = true)]
         [Caption("Št. odločbe za ekonomsko cono.", 2, Doc = true)]
-        [Format(FormatTypeEnum.Text, MaxChars=30)]
+        [Format(FormatTypeEnum.String, MaxChars=30)]
         public string EconomicZoneProvisionNumber {
             get { return _economicZoneProvisionNumber; }
             set {
@@ -263,7 +263,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [Caption("in datum izdaje odločbe", 0)]
         [Caption("Datum odločbe za ek. cono.", 1, ShortDoc = true)]
         [Caption("Datum odločbe za ekonomsko cono.", 2, Doc = true)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         public DateTime? EconomicZoneProvisionDate {
             get { return _economicZoneProvisionDate; }
             set {
@@ -279,7 +279,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [Caption(", davčni urad", 0, ShortDoc = true)]
         [Caption("Davčni urad za ek. cono.", 1, ShortDoc = true)]
         [Caption("Davčni urad za ekonomsko cono.", 2, Doc = true)]
-        [Format(FormatTypeEnum.Text, MinChars=2, MaxChars=2)]
+        [Format(FormatTypeEnum.String, MinChars=2, MaxChars=2)]
         public string EconomicZoneTaxOffice {
             get { return _economicZoneTaxOffice; }
             set {
@@ -295,7 +295,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [Caption(" - navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo):", 0)]
         [Caption("Navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo)", 2, Doc = true)]
         [Caption("Št. v skladu z metodologijo", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.IntegerNumber, MinInclusiveValue=0, MaxInclusiveValue=3)]
+        [Format(FormatTypeEnum.Int, MinInclusiveValue=0, MaxInclusiveValue=3)]
         public int? EconomicZoneNo {
             get { return _economicZoneNo; }
             set {
@@ -330,7 +330,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             [Caption("Skupinsko ugotavljanje davka - številka odločbe", 2, Doc = true)]
             [Caption(" - številka", 0)]
             [Caption("Skup. - št. odloč.", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, MaxChars=30)]
+            [Format(FormatTypeEnum.String, MaxChars=30)]
             public string ProvisionNumber {
                 get { return _provisionNumber; }
                 set {
@@ -344,7 +344,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             [Caption("Skupinsko ugotavljanje davka - datum odločbe", 2, Doc = true)]
             [Caption("datum izdaje odločbe", 0)]
             [Caption("Skup. - datum odloč.", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? ProvisionDate {
                 get { return _provisionDate; }
                 set {
@@ -359,7 +359,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             [Caption("Skupinsko ugotavljanje davka - davčni urad", 2, Doc = true)]
             [Caption("davčni urad", 0)]
             [Caption("Skup. - dav. urad.", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, MinChars=2, MaxChars=2)]
+            [Format(FormatTypeEnum.String, MinChars=2, MaxChars=2)]
             public string TaxOffice {
                 get { return _taxOffice; }
                 set {
@@ -406,7 +406,7 @@ namespace Quataza.Classes.Ddpo.V001 {
             [Caption(" - davčna številka:", 0)]
             [Caption(" - davčna številka predlagatelja:", 4)]
             [Caption("Skup. - Davčna številka", 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.TextTaxNo)]
+            [Format(FormatTypeEnum.TaxNo)]
             public string TaxNo {
                 get { return _taxNo; }
                 set {
@@ -480,7 +480,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [Caption("Zap. št.", 3)]
         [Caption("Postavka", 4)]
         [Caption("Znesek", 5)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E10 { 
             get { return _e10; } 
             set {
@@ -499,7 +499,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=18)]
         [Caption("1.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E20 { 
             get { return _e20; } 
             set {
@@ -519,7 +519,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=19)]
         [Caption("2.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Popravek prihodkov na raven davčno priznanih prihodkov – zmanjšanje (vsota 2.1 do 2.8)", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E30 { 
             get { return _e30; } 
             set {
@@ -535,7 +535,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=20)]
         [Caption("2.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov od nepridobitne dejavnosti", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E40 { 
             get { return _e40; } 
             set {
@@ -551,7 +551,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=21)]
         [Caption("2.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje prihodkov za odpravo in porabo že obdavčenih rezervacij ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E50 { 
             get { return _e50; } 
             set {
@@ -567,7 +567,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=22)]
         [Caption("2.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje prihodkov za že obdavčene prihodke zaradi odprave nepotrebnih rezervacij ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E60 { 
             get { return _e60; } 
             set {
@@ -583,7 +583,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=23)]
         [Caption("2.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E70 { 
             get { return _e70; } 
             set {
@@ -599,7 +599,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=24)]
         [Caption("2.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov od udeležbe na dobičku ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E80 { 
             get { return _e80; } 
             set {
@@ -615,7 +615,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=25)]
         [Caption("2.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E90 { 
             get { return _e90; } 
             set {
@@ -631,7 +631,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=26)]
         [Caption("2.7", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje prihodkov za oblikovane dodatne rezerve po 18. čl. ZFPPod", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E100 { 
             get { return _e100; } 
             set {
@@ -647,7 +647,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=27)]
         [Caption("2.8", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov, v skladu z 19.a čl.", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E110 { 
             get { return _e110; } 
             set {
@@ -663,7 +663,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=28)]
         [Caption("3.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Popravek prihodkov na raven davčno priznanih prihodkov – povečanje (vsota 3.1 do 3.4)", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E120 { 
             get { return _e120; } 
             set {
@@ -679,7 +679,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=29)]
         [Caption("3.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E130 { 
             get { return _e130; } 
             set {
@@ -695,7 +695,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=30)]
         [Caption("3.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami rezidenti  ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E140 { 
             get { return _e140; } 
             set {
@@ -711,7 +711,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=31)]
         [Caption("3.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E150 { 
             get { return _e150; } 
             set {
@@ -727,7 +727,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=32)]
         [Caption("3.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov zaradi odprave nepotrebnih rezervacij", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E160 { 
             get { return _e160; } 
             set {
@@ -746,7 +746,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=33)]
         [Caption("4.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E170 { 
             get { return _e170; } 
             set {
@@ -762,7 +762,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=34)]
         [Caption("5.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("ODHODKI, ugotovljeni po računovodskih predpisih", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E180 { 
             get { return _e180; } 
             set {
@@ -782,7 +782,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=35)]
         [Caption("6.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Popravek odhodkov na raven davčno priznanih odhodkov – zmanjšanje (vsota 6.1 do 6.35) ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E190 { 
             get { return _e190; } 
             set {
@@ -798,7 +798,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=36)]
         [Caption("6.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem odhodkov od nepridobitne dejavnosti", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E200 { 
             get { return _e200; } 
             set {
@@ -814,7 +814,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=37)]
         [Caption("6.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E210 { 
             get { return _e210; } 
             set {
@@ -830,7 +830,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=38)]
         [Caption("6.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami rezidenti ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E220 { 
             get { return _e220; } 
             set {
@@ -846,7 +846,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=39)]
         [Caption("6.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E230 { 
             get { return _e230; } 
             set {
@@ -862,7 +862,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=40)]
         [Caption("6.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za oblikovane rezervacije na račun dolgoročno vnaprej vračunanih stroškov oziroma odhodkov", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E240 { 
             get { return _e240; } 
             set {
@@ -878,7 +878,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=41)]
         [Caption("6.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov iz naslova splošnega prevrednotenja kapitala", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E250 { 
             get { return _e250; } 
             set {
@@ -894,7 +894,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=42)]
         [Caption("6.7", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja sredstev in dolgov (razen odhodkov prevrednotenja dolgov, terjatev, finančnih naložb, denarnih terjatev, ki se po SRS prevrednotujejo zaradi spremembe valutnega tečaja) in za odhodke zaradi uporabe kapitalske metode vrednotenja ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E260 { 
             get { return _e260; } 
             set {
@@ -910,7 +910,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=43)]
         [Caption("6.8", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem odhodkov, ki se nanašajo na izvzete prihodke od udeležbe na dobičku", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E270 { 
             get { return _e270; } 
             set {
@@ -926,7 +926,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=44)]
         [Caption("6.9", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem odhodkov, ki se nanašajo na izvzete prihodke na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E280 { 
             get { return _e280; } 
             set {
@@ -942,7 +942,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=45)]
         [Caption("6.10", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za zneske, ki se obravnavajo kot naložbe", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E290 { 
             get { return _e290; } 
             set {
@@ -958,7 +958,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=46)]
         [Caption("6.11", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki, ki imajo naravo udeležbe v dobičku", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E300 { 
             get { return _e300; } 
             set {
@@ -974,7 +974,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=47)]
         [Caption("6.12", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za pokrivanje izgub iz preteklih let ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E310 { 
             get { return _e310; } 
             set {
@@ -990,7 +990,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=48)]
         [Caption("6.13", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za rezervacije za kritje možnih izgub", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E320 { 
             get { return _e320; } 
             set {
@@ -1006,7 +1006,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=49)]
         [Caption("6.14", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za stroške, ki se nanašajo na privatno življenje (6.14.1 do 6.14.3)", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E330 { 
             get { return _e330; } 
             set {
@@ -1022,7 +1022,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=50)]
         [Caption("6.14.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Stroški, ki se nanašajo na privatno življenje lastnikov in povezanih oseb", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E340 { 
             get { return _e340; } 
             set {
@@ -1038,7 +1038,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=51)]
         [Caption("6.14.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Stroški, ki se nanašajo na privatno življenje drugih oseb", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E350 { 
             get { return _e350; } 
             set {
@@ -1054,7 +1054,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=52)]
         [Caption("6.14.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Stroški ugodnosti, ki jih delavcem zagotavlja delodajalec", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E360 { 
             get { return _e360; } 
             set {
@@ -1070,7 +1070,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=53)]
         [Caption("6.15", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za stroške prisilne izterjave davkov in drugih dajatev ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E370 { 
             get { return _e370; } 
             set {
@@ -1086,7 +1086,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=54)]
         [Caption("6.16", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za kazni, ki jih izreče pristojni organ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E380 { 
             get { return _e380; } 
             set {
@@ -1102,7 +1102,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=55)]
         [Caption("6.17", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za davke ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E390 { 
             get { return _e390; } 
             set {
@@ -1118,7 +1118,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=56)]
         [Caption("6.18", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za obresti od nepravočasno plačanih davkov ali drugih dajatev ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E400 { 
             get { return _e400; } 
             set {
@@ -1134,7 +1134,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=57)]
         [Caption("6.19", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za obresti od posojil, prejetih od oseb, določenih v 9. b tč. 1. odst. 21. čl.", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E410 { 
             get { return _e410; } 
             set {
@@ -1150,7 +1150,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=58)]
         [Caption("6.20", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za podkupnine in druge oblike premoženjskih koristi ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E420 { 
             get { return _e420; } 
             set {
@@ -1166,7 +1166,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=59)]
         [Caption("6.21", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za donacije", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E430 { 
             get { return _e430; } 
             set {
@@ -1182,7 +1182,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=60)]
         [Caption("6.22", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Drugi odhodki, ki se ne priznajo v skladu z 20. čl.", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E440 { 
             get { return _e440; } 
             set {
@@ -1198,7 +1198,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=61)]
         [Caption("6.23", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E450 { 
             get { return _e450; } 
             set {
@@ -1214,7 +1214,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=62)]
         [Caption("6.24", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki v višini 50 odstotkov stroškov nadzornega sveta ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E460 { 
             get { return _e460; } 
             set {
@@ -1230,7 +1230,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=63)]
         [Caption("6.25", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za učinke pri spremembi izbrane metode vrednotenja zalog pred potekom 5 let", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E470 { 
             get { return _e470; } 
             set {
@@ -1246,7 +1246,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=64)]
         [Caption("6.26", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za obresti od presežka posojil", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E480 { 
             get { return _e480; } 
             set {
@@ -1262,7 +1262,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=65)]
         [Caption("6.27", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za obračunano amortizacijo, ki presega amortizacijo, obračunano po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj, oziroma celotni znesek davčno priznane amortizacije", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E490 { 
             get { return _e490; } 
             set {
@@ -1278,7 +1278,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=66)]
         [Caption("6.28", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za amortizacijo dokončno amortiziranih sredstev", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E500 { 
             get { return _e500; } 
             set {
@@ -1294,7 +1294,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=67)]
         [Caption("6.29", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za amortizacijo opredmetenih osnovnih sredstev, katerih nabavna vrednost je bila predhodno odpisana in davčno priznana", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E510 { 
             get { return _e510; } 
             set {
@@ -1310,7 +1310,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=68)]
         [Caption("6.30", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za posebne rezervacije pri bankah, ki presegajo višino, določeno z zakonom, ki ureja bančništvo ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E520 { 
             get { return _e520; } 
             set {
@@ -1326,7 +1326,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=69)]
         [Caption("6.31", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za zavarovalno-tehnične rezervacije, ki presegajo višino ali zgornjo mejo, določeno z zakonom, ki ureja zavarovalništvo ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E530 { 
             get { return _e530; } 
             set {
@@ -1342,7 +1342,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=70)]
         [Caption("6.32", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za nagrade vajencem", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E540 { 
             get { return _e540; } 
             set {
@@ -1358,7 +1358,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=71)]
         [Caption("6.33", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za druga izplačila v zvezi z zaposlitvijo", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E550 { 
             get { return _e550; } 
             set {
@@ -1374,7 +1374,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=72)]
         [Caption("6.34", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za plače in druga izplačila v zvezi z zaposlitvijo, ki se izplačajo na podlagi udeležbe v dobičku", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E560 { 
             get { return _e560; } 
             set {
@@ -1390,7 +1390,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=73)]
         [Caption("6.35", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za davčne namene in amortizacijo, obračunano za poslovne namene", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E570 { 
             get { return _e570; } 
             set {
@@ -1406,7 +1406,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=74)]
         [Caption("7.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Popravek odhodkov na raven davčno priznanih odhodkov – povečanje (vsota 7.1 do 7.6) ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E580 { 
             get { return _e580; } 
             set {
@@ -1422,7 +1422,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=75)]
         [Caption("7.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za porabo rezervacij", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E590 { 
             get { return _e590; } 
             set {
@@ -1438,7 +1438,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=76)]
         [Caption("7.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja, ki se priznajo ob prodaji oziroma odtujitvi sredstev in ob poravnavi oziroma odtujitvi dolgov", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E600 { 
             get { return _e600; } 
             set {
@@ -1454,7 +1454,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=77)]
         [Caption("7.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za predhodne odpise terjatev, ki niso bili davčno priznani ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E610 { 
             get { return _e610; } 
             set {
@@ -1470,7 +1470,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=78)]
         [Caption("7.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za odpis celotne nabavne vrednosti za opredmetena osnovna sredstva", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E620 { 
             get { return _e620; } 
             set {
@@ -1486,7 +1486,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=79)]
         [Caption("7.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za razliko pri amortizaciji, do zneska, obračunanega po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E630 { 
             get { return _e630; } 
             set {
@@ -1502,7 +1502,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=80)]
         [Caption("7.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za poslovne namene in amortizacijo, obračunano za davčne namene", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E640 { 
             get { return _e640; } 
             set {
@@ -1521,7 +1521,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=81)]
         [Caption("8.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7)", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E650 { 
             get { return _e650; } 
             set {
@@ -1541,7 +1541,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=82)]
         [Caption("9.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E660 { 
             get { return _e660; } 
             set {
@@ -1557,7 +1557,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=83)]
         [Caption("10.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E670 { 
             get { return _e670; } 
             set {
@@ -1577,7 +1577,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=84)]
         [Caption("11.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Sprememba davčne osnove pri prehodu na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih (11.1 - 11.2 + 11.3 -11.4 + 11.5)", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E680 { 
             get { return _e680; } 
             set {
@@ -1593,7 +1593,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=85)]
         [Caption("11.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E690 { 
             get { return _e690; } 
             set {
@@ -1609,7 +1609,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=86)]
         [Caption("11.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E700 { 
             get { return _e700; } 
             set {
@@ -1625,7 +1625,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=87)]
         [Caption("11.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E710 { 
             get { return _e710; } 
             set {
@@ -1641,7 +1641,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=88)]
         [Caption("11.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E720 { 
             get { return _e720; } 
             set {
@@ -1657,7 +1657,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=89)]
         [Caption("11.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove za znesek prevrednotovalnega popravka kapitala (presežka iz prevrednotenja) zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid  ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E730 { 
             get { return _e730; } 
             set {
@@ -1673,7 +1673,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=90)]
         [Caption("12.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove za predhodno uveljavljene davčne olajšave (vsota 12.1 do 12.3)", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E740 { 
             get { return _e740; } 
             set {
@@ -1689,7 +1689,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=91)]
         [Caption("12.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Znesek izkoriščene davčne olajšave za znesek investicij, zaradi prodaje oziroma odtujitve ali prenosa sredstev izven RS ali zaradi izgube pravice do uporabe opredmetenega osnovnega sredstva pri finančnem najemu ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E750 { 
             get { return _e750; } 
             set {
@@ -1705,7 +1705,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=92)]
         [Caption("12.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Znesek izkoriščene davčne olajšave za novozaposlene delavce zaradi predčasne prekinitve delovnega razmerja", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E760 { 
             get { return _e760; } 
             set {
@@ -1721,7 +1721,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=93)]
         [Caption("12.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Neporabljeni del investicijskih rezerv ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E770 { 
             get { return _e770; } 
             set {
@@ -1741,7 +1741,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=94)]
         [Caption("13.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNA OSNOVA (9 + 11 + 12) ali (11 + 12 – 10), če > 0", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E780 { 
             get { return _e780; } 
             set {
@@ -1757,7 +1757,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=95)]
         [Caption("14.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNA IZGUBA (11 + 12 – 10), če < 0", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E790 { 
             get { return _e790; } 
             set {
@@ -1777,7 +1777,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=96)]
         [Caption("15.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.13, vendar največ do višine davčne osnove iz zap. št. 13)", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E800 { 
             get { return _e800; } 
             set {
@@ -1793,7 +1793,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=97)]
         [Caption("15.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne osnove za prejete obresti od kratkoročnih in dolgoročnih vrednostnih papirjev, ki so jih do 8. aprila 1995 izdale Republika Slovenija, občine ali javna podjetja, ki so jih ustanovile Republika Slovenija ali občine", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E810 { 
             get { return _e810; } 
             set {
@@ -1809,7 +1809,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=98)]
         [Caption("15.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Pokrivanje izgube ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E820 { 
             get { return _e820; } 
             set {
@@ -1825,7 +1825,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=99)]
         [Caption("15.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za investirani znesek v opremo in v neopredmetena dolgoročna sredstva ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E830 { 
             get { return _e830; } 
             set {
@@ -1841,7 +1841,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=100)]
         [Caption("15.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za vlaganja v raziskave in razvoj po prvem stavku 2. odst. 49. čl.", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E840 { 
             get { return _e840; } 
             set {
@@ -1857,7 +1857,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=101)]
         [Caption("15.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za vlaganja v raziskave in razvoj po drugem stavku 2. odst. 49. čl.", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E850 { 
             get { return _e850; } 
             set {
@@ -1873,7 +1873,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=102)]
         [Caption("15.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za zaposlovanje pripravnikov in brezposelnih oseb ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E860 { 
             get { return _e860; } 
             set {
@@ -1889,7 +1889,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=103)]
         [Caption("15.7", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za zaposlovanje doktorjev znanosti", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E870 { 
             get { return _e870; } 
             set {
@@ -1905,7 +1905,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=104)]
         [Caption("15.8", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za zaposlovanje invalidov ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E880 { 
             get { return _e880; } 
             set {
@@ -1921,7 +1921,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=105)]
         [Caption("15.9", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za prostovoljno dodatno pokojninsko zavarovanje", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E890 { 
             get { return _e890; } 
             set {
@@ -1937,7 +1937,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=106)]
         [Caption("15.10", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za donacije – izplačila za humanitarne, invalidske, dobrodelne, znanstvene, vzgojno-izobraževalne, športne, kulturne, ekološke in religiozne namene ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E900 { 
             get { return _e900; } 
             set {
@@ -1953,7 +1953,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=107)]
         [Caption("15.11", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izplačila političnim strankam in reprezentativnim sindikatom", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E910 { 
             get { return _e910; } 
             set {
@@ -1969,7 +1969,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=108)]
         [Caption("15.12", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Davčna ugodnost za začetno investicijo v ekonomski coni – vlaganja v osnovna sredstva", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E920 { 
             get { return _e920; } 
             set {
@@ -1985,7 +1985,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=109)]
         [Caption("15.13", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Davčna ugodnost za odpiranje novih delovnih mest v ekonomski coni", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E930 { 
             get { return _e930; } 
             set {
@@ -2004,7 +2004,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=110)]
         [Caption("16.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("OSNOVA ZA DAVEK (13 – 15)", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E940 { 
             get { return _e940; } 
             set {
@@ -2027,7 +2027,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [Caption("DAVEK (zap. št. 16 krat", 3)]
         [Caption("DAVEK (zap. št. 16 krat ……. odstotkov)", 1)]
         [Caption("odstotkov)", 4)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E950 { 
             get { return _e950; } 
             set {
@@ -2046,7 +2046,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         private decimal? _e950Per = 25;
 		[XmlElement(Order = 112)]
 		[Caption("Zap. št. 16 krat ……. odstotkov", 0, Doc = true)]
-		[Format(FormatTypeEnum.Percentage)]
+		[Format(FormatTypeEnum.PositivePercent)]
 		public decimal? E950Per { 
 			get { return _e950Per; }
 			set {
@@ -2062,7 +2062,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=113)]
         [Caption("18.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Odbitek tujega davka", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E960 { 
             get { return _e960; } 
             set {
@@ -2078,7 +2078,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=114)]
         [Caption("19.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davka zaradi sprememb odbitka tujega davka", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E970 { 
             get { return _e970; } 
             set {
@@ -2097,7 +2097,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=115)]
         [Caption("20.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNA OBVEZNOST (17 – 18 + 19)", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E980 { 
             get { return _e980; } 
             set {
@@ -2113,7 +2113,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=116)]
         [Caption("21.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E990 { 
             get { return _e990; } 
             set {
@@ -2129,7 +2129,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=117)]
         [Caption("22.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Vplačane akontacije ", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E1000 { 
             get { return _e1000; } 
             set {
@@ -2149,7 +2149,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=118)]
         [Caption("23.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("OBVEZNOST ZA DOPLAČILO DAVKA (20 – 21 – 22), če > 0", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E1010 { 
             get { return _e1010; } 
             set {
@@ -2165,7 +2165,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=119)]
         [Caption("24.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("PREVEČ VPLAČANE AKONTACIJE (20 – 21 – 22), če < 0", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E1020 { 
             get { return _e1020; } 
             set {
@@ -2185,7 +2185,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=120)]
         [Caption("25.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("OSNOVA ZA DOLOČITEV AKONTACIJE DAVKA", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber, ValidateCalculation=false)]
+        [Format(FormatTypeEnum.Decimal, ValidateCalculation=false)]
         public decimal? E1030 { 
             get { return _e1030; } 
             set {
@@ -2201,7 +2201,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=121)]
         [Caption("26.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Akontacija", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber, ValidateCalculation=false)]
+        [Format(FormatTypeEnum.Decimal, ValidateCalculation=false)]
         public decimal? E1040 { 
             get { return _e1040; } 
             set {
@@ -2217,7 +2217,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=122)]
         [Caption("27.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Mesečni obrok akontacije", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber, ValidateCalculation=false)]
+        [Format(FormatTypeEnum.Decimal, ValidateCalculation=false)]
         public decimal? E1050 { 
             get { return _e1050; } 
             set {
@@ -2233,7 +2233,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=123)]
         [Caption("28.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Trimesečni obrok akontacije", 1, Doc = true)]
-        [Format(FormatTypeEnum.NormalNumber, ValidateCalculation=false)]
+        [Format(FormatTypeEnum.Decimal, ValidateCalculation=false)]
         public decimal? E1060 { 
             get { return _e1060; } 
             set {
@@ -2267,7 +2267,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         /// </summary>
         private object _attDradetro;
         [XmlElement(Order=125)]
-        [Format(FormatTypeEnum.BigText)]
+        [Format(FormatTypeEnum.Object)]
         [Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
         public object AttDradetro {
             get { return _attDradetro; }
@@ -2304,7 +2304,7 @@ namespace Quataza.Classes.Ddpo.V001 {
         [XmlElement(Order=127)]
         [Caption("Podatkov, ki so navedeni kot Priloga 3 davčnega obračuna, so bili predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 0, Doc = true)]
         [Caption("Izjavljam, da ne prilagam podatkov, ki so navedeni kot Priloga 3 davčnega obračuna, ker so bili ti podatki predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 1)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         public DateTime? SubmitedToDRADETROOnDate {
             get { return _submitedToDRADETROOnDate; }
             set {

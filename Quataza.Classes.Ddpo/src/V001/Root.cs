@@ -46,18 +46,18 @@ namespace Quataza.Classes.Ddpo.V001
 		public EconomicZoneEnum GetEconomicZone()
 		{
 			if (this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone == false)
-				return EconomicZoneEnum.NotInEconomicZone;
+				return EconomicZoneEnum.NoZone;
 			else if (this.Envelope.Body.DOD_DDPO.EconomicZoneNo == 1)
 			{
-				return EconomicZoneEnum.EconomicRA;
+				return EconomicZoneEnum.Zone1;
 			}
 			else if (this.Envelope.Body.DOD_DDPO.EconomicZoneNo == 2)
 			{
-				return EconomicZoneEnum.EconomicRB;
+				return EconomicZoneEnum.Zone2;
 			}
 			else if (this.Envelope.Body.DOD_DDPO.EconomicZoneNo == 3)
 			{
-				return EconomicZoneEnum.EconomicRC;
+				return EconomicZoneEnum.Summa;
 			}
 			throw new ApplicationException(String.Format("Neveljavna ekonomska cona '{0}'", this.Envelope.Body.DOD_DDPO.EconomicZoneNo));	
 		}
@@ -77,19 +77,19 @@ namespace Quataza.Classes.Ddpo.V001
 			// Set economicZone
 			switch (economicZone)
 			{
-				case EconomicZoneEnum.NotInEconomicZone:
+				case EconomicZoneEnum.NoZone:
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = null;
 					break;
-				case EconomicZoneEnum.EconomicRA:
+				case EconomicZoneEnum.Zone1:
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
 					break;
-				case EconomicZoneEnum.EconomicRB:
+				case EconomicZoneEnum.Zone2:
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
 					break;
-				case EconomicZoneEnum.EconomicRC:
+				case EconomicZoneEnum.Summa:
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
 					break;
@@ -310,19 +310,19 @@ namespace Quataza.Classes.Ddpo.V001
 		{
 			switch (economicZone)
 			{
-				case EconomicZoneEnum.NotInEconomicZone:
+				case EconomicZoneEnum.NoZone:
 					this._envelope.Body.DOD_DDPO.EconomicZoneNo = null;
 					this._envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
 					break;
-				case EconomicZoneEnum.EconomicRA:
+				case EconomicZoneEnum.Zone1:
 					this._envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
 					this._envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					break;
-				case EconomicZoneEnum.EconomicRB:
+				case EconomicZoneEnum.Zone2:
 					this._envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
 					this._envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					break;
-				case EconomicZoneEnum.EconomicRC:
+				case EconomicZoneEnum.Summa:
 					this._envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
 					this._envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					break;

@@ -76,7 +76,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption ("Po stanju na dan združitve oz. delitve dne", 0, Doc = true, ShortDoc = true)]
 			[Caption ("Po stanju na dan", 1, ShortDoc = true)]
 			[XmlElement (Order = 0)]
-			[Format (FormatTypeEnum.Date, Required = true)]
+			[Format (FormatTypeEnum.DateWithoutTime, Required = true)]
 			public DateTime? Date { get { return _date; } set { if (OnPropertyChanging ("Date", _date, value)) { _date = value; OnPropertyChanged ("Date"); } } } private DateTime? _date;
 			#endregion
 
@@ -195,7 +195,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption ("2", 1)]
 			[Caption ("2", 2)]
 			[XmlElement (Order = 1)]
-			[Format (FormatTypeEnum.Money)]
+			[Format (FormatTypeEnum.Currency)]
 			public decimal? FairValue { get { return _fairValue; } set { value = RoundUp (value, "FairValue"); if (OnPropertyChanging ("FairValue", _fairValue, value)) { _fairValue = value; OnPropertyChanged ("FairValue"); } } } private decimal? _fairValue;
 			#endregion
 
@@ -210,7 +210,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption ("3", 1)]
 			[Caption ("3", 2)]
 			[XmlElement (Order = 2)]
-			[Format (FormatTypeEnum.Money)]
+			[Format (FormatTypeEnum.Currency)]
 			public decimal? TaxValue { get { return _taxValue; } set { value = RoundUp (value, "TaxValue"); if (OnPropertyChanging ("TaxValue", _taxValue, value)) { _taxValue = value; OnPropertyChanged ("TaxValue"); } } } private decimal? _taxValue;
 			#endregion
 
@@ -226,7 +226,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption ("4(2-3)", 1)]
 			[Caption ("4(3-2)", 2)]
 			[XmlElement (Order = 3)]
-			[Format (FormatTypeEnum.Money)]
+			[Format (FormatTypeEnum.Currency)]
 			public decimal? ReserveOrLoss { get { return _reserveOrLoss; } set { value = RoundUp (value, "ReserveOrLoss"); if (OnPropertyChanging ("ReserveOrLoss", _reserveOrLoss, value)) { _reserveOrLoss = value; OnPropertyChanged ("ReserveOrLoss"); } } } private decimal? _reserveOrLoss;
 			#endregion
 		}

@@ -214,7 +214,7 @@ namespace Quataza.Classes.Ddpo.V002 {
         ///Skupaj 2
         ///</summary>
         [CaptionAttribute(@"Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true), CaptionAttribute("2", 0, ShortCut = true), CaptionAttribute("Skupaj 2", 2, ShortDoc = true), CaptionAttribute("Skupaj", 3)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=10)]
         public System.Nullable<decimal> E10Sum {
             get {
@@ -236,7 +236,7 @@ namespace Quataza.Classes.Ddpo.V002 {
         ///Skupaj 3
         ///</summary>
         [CaptionAttribute(@"Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true), CaptionAttribute("3", 0, ShortCut = true), CaptionAttribute("Skupaj 3", 2, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=11)]
         public System.Nullable<decimal> E20Sum {
             get {
@@ -255,7 +255,7 @@ namespace Quataza.Classes.Ddpo.V002 {
         ///Skupaj 4
         ///</summary>
         [CaptionAttribute("Skupaj - Prenos izgub zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true), CaptionAttribute("4", 0, ShortCut = true), CaptionAttribute("Skupaj 4", 2, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=12)]
         public System.Nullable<decimal> E30Sum {
             get {
@@ -274,7 +274,7 @@ namespace Quataza.Classes.Ddpo.V002 {
         ///Skupaj 5
         ///</summary>
         [CaptionAttribute(@"Skupaj - Zmanjšanje nepokrite davčne izgube iz ostalih razlogov ", 1, Doc = true), CaptionAttribute("5", 0, ShortCut = true), CaptionAttribute("Skupaj 5", 2, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=13)]
         public System.Nullable<decimal> E35Sum {
             get {
@@ -293,7 +293,7 @@ namespace Quataza.Classes.Ddpo.V002 {
         ///Skupaj 6
         ///</summary>
         [CaptionAttribute(@"Skupaj - Skupaj nepokrita davčna izguba", 2, Doc = true), CaptionAttribute("6 = 2 + 3 + 4 - 5", 1), CaptionAttribute("6", 0, ShortCut = true), CaptionAttribute("Skupaj 6", 3, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public System.Nullable<decimal> E40Sum {
             get {
@@ -314,7 +314,7 @@ namespace Quataza.Classes.Ddpo.V002 {
         ///Skupaj 7
         ///</summary>
         [CaptionAttribute("Skupaj - Pokrivanje davčne izgube v dav. obdobju, za katerega se sestavlja obračun    (n)", 1), CaptionAttribute("Skupaj - Pokrivanje davčne izgube v dav. obdobju, za katerega se sestavlja obračun (n)", 2, Doc = true), CaptionAttribute("7", 0, ShortCut = true), CaptionAttribute("Skupaj 7", 3, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=15)]
         public System.Nullable<decimal> E50Sum {
             get {
@@ -333,7 +333,7 @@ namespace Quataza.Classes.Ddpo.V002 {
         ///Skupaj 8
         ///</summary>
         [CaptionAttribute(@"Skupaj - Ostanek nepokrite davčne izgube", 2, Doc = true), CaptionAttribute("8 = 6 - 7 ", 1), CaptionAttribute("8", 0, ShortCut = true), CaptionAttribute("Skupaj 8", 3, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Decimal2)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [System.Xml.Serialization.XmlElementAttribute(Order=16)]
         public System.Nullable<decimal> E60Sum {
             get {
@@ -404,7 +404,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             ///Davčno obdobje
             ///</summary>
             [CaptionAttribute(@"1", 1), CaptionAttribute("Davčno obdobje", 0), CaptionAttribute("Obdobje od", 3, Doc = true, ShortDoc = true), CaptionAttribute("Od", 2)]
-            [FormatAttribute(FormatTypeEnum.FormatDate)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             [System.Xml.Serialization.XmlElementAttribute(Order=0)]
             public System.Nullable<System.DateTime> PeriodStart {
                 get {
@@ -422,7 +422,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             ///Obdobje do
             ///</summary>
             [CaptionAttribute("Obdobje do", 1, Doc = true, ShortDoc = true), CaptionAttribute("Do", 0)]
-            [FormatAttribute(FormatTypeEnum.FormatDate)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             [System.Xml.Serialization.XmlElementAttribute(Order=1)]
             public System.Nullable<System.DateTime> PeriodEnd {
                 get {
@@ -440,7 +440,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             ///(2) Nepokrita davčna izguba iz preteklih davčnih obdobij
             ///</summary>
             [CaptionAttribute(@"Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true), CaptionAttribute("2", 0, ShortCut = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=2)]
             public System.Nullable<decimal> E10 {
                 get {
@@ -462,7 +462,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             ///(3) Sprememba višine davčne izgube zaradi odločbe v postopku nadzora
             ///</summary>
             [CaptionAttribute(@"3", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=3)]
             public System.Nullable<decimal> E20 {
                 get {
@@ -481,7 +481,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             ///(4) Prenos izgub zaradi prenosa premoženja, združitve ali delitve
             ///</summary>
             [CaptionAttribute("Prenos izgub zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true), CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=4)]
             public System.Nullable<decimal> E30 {
                 get {
@@ -500,7 +500,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             ///(5) Zmanjšanje nepokrite davčne izgube iz ostalih razlogov
             ///</summary>
             [CaptionAttribute(@"5", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Zmanjšanje nepokrite davčne izgube iz ostalih razlogov ", 1, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=5)]
             public System.Nullable<decimal> E35 {
                 get {
@@ -519,7 +519,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             ///(6) Skupaj nepokrita davčna izguba
             ///</summary>
             [CaptionAttribute("6 = 2 + 3 + 4 - 5", 1), CaptionAttribute("6", 0, ShortCut = true, ShortDoc = true), CaptionAttribute(@"Skupaj nepokrita davčna izguba", 2, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=6)]
             public System.Nullable<decimal> E40 {
                 get {
@@ -541,7 +541,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             ///(7) Pokrivanje davčne izgube v dav. obdobju, za katerega se sestavlja obračun (n)
             ///</summary>
             [CaptionAttribute("7", 0, ShortCut = true, ShortDoc = true), CaptionAttribute("Pokrivanje davčne izgube v dav. obdobju, za katerega se sestavlja obračun (n)", 1, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=7)]
             public System.Nullable<decimal> E50 {
                 get {
@@ -560,7 +560,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             ///(8) Ostanek nepokrite davčne izgube
             ///</summary>
             [CaptionAttribute(@"8", 0, ShortCut = true, ShortDoc = true), CaptionAttribute(@"Ostanek nepokrite davčne izgube", 2, Doc = true), CaptionAttribute("8 = 6 - 7", 1)]
-            [FormatAttribute(FormatTypeEnum.Decimal2)]
+            [FormatAttribute(FormatTypeEnum.Decimal)]
             [System.Xml.Serialization.XmlElementAttribute(Order=8)]
             public System.Nullable<decimal> E60 {
                 get {

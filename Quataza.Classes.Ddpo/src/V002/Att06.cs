@@ -154,7 +154,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("2", 0, ShortCut = true)]
 		[Caption("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc= true)]
 		[Caption("Skupaj 2", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Double)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 7)]
 		public Decimal? E20Sum
 		{
@@ -177,7 +177,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("3", 0, ShortCut = true)]
 		[Caption("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc = true)]
 		[Caption("Skupaj 3", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Double)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 8)]
 		public Decimal? E30Sum
 		{
@@ -196,7 +196,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("4", 0, ShortCut = true)]
 		[Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 2, Doc = true)]
 		[Caption("Skupaj 4", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Double)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 9)]
 		public Decimal? E40Sum
 		{
@@ -215,7 +215,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("5", 0, ShortCut = true)]
 		[Caption("Skupaj - Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 		[Caption("Skupaj 5", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Double)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 10)]
 		public Decimal? E50Sum
 		{
@@ -234,7 +234,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("6", 0, ShortCut = true)]
 		[Caption("Skupaj - Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 2, Doc = true)]
 		[Caption("Skupaj 6", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Double)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 11)]
 		public Decimal? E60Sum
 		{
@@ -259,7 +259,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("7 = 2 - 3 + 4 + 5 + 6", 1)]
 		[Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
 		[Caption("Skupaj 7", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Double)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 12)]
 		public Decimal? E70Sum
 		{
@@ -278,7 +278,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("8", 0, ShortCut = true)]
 		[Caption("Skupaj - Koriščenje davčne olajšave v dav. obdobju n", 2, Doc = true)]
 		[Caption("Skupaj 8", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Double)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 13)]
 		public Decimal? E80Sum
 		{
@@ -302,7 +302,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("9 = 7 - 8", 1)]
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
 		[Caption("Skupaj 9", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Double)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 14)]
 		public Decimal? E90Sum
 		{
@@ -363,7 +363,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("Od", 2)]
 			[Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodStart
 			{
 				get { return _periodStart; }
@@ -380,7 +380,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("Do", 0)] 
 			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodEnd
 			{
 				get { return _periodEnd; }
@@ -401,7 +401,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Neizkoriščeni del dav.ol. preteklega obd.", 1, Doc = true)]
 			[XmlElement(Order = 2)]
-			[Format(FormatTypeEnum.Double)]
+			[Format(FormatTypeEnum.Decimal)]
 			public Decimal? E20
 			{
 				get { return _e20; }
@@ -419,7 +419,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("3", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
 			[XmlElement(Order = 3)]
-			[Format(FormatTypeEnum.Double)]
+			[Format(FormatTypeEnum.Decimal)]
 			public Decimal? E30
 			{
 				get { return _e30; }
@@ -437,7 +437,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc = true)]
 			[XmlElement(Order = 4)]
-			[Format(FormatTypeEnum.Double)]
+			[Format(FormatTypeEnum.Decimal)]
 			public Decimal? E40
 			{
 				get { return _e40; }
@@ -455,7 +455,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("5", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 			[XmlElement(Order = 5)]
-			[Format(FormatTypeEnum.Double)]
+			[Format(FormatTypeEnum.Decimal)]
 			public Decimal? E50
 			{
 				get { return _e50; }
@@ -473,7 +473,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("6", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 1, Doc = true)]
 			[XmlElement(Order = 6)]
-			[Format(FormatTypeEnum.Double)]
+			[Format(FormatTypeEnum.Decimal)]
 			public Decimal? E60
 			{
 				get { return _e60; }
@@ -497,7 +497,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("7=2-3+4+5+6", 3)]
 			[Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
 			[XmlElement(Order = 7)]
-			[Format(FormatTypeEnum.Double)]
+			[Format(FormatTypeEnum.Decimal)]
 			public Decimal? E70
 			{
 				get { return _e70; }
@@ -515,7 +515,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("8", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Koriščenje davčne olajšave v dav. obdobju n", 1, Doc = true)]
 			[XmlElement(Order = 8)]
-			[Format(FormatTypeEnum.Double)]
+			[Format(FormatTypeEnum.Decimal)]
 			public Decimal? E80
 			{
 				get { return _e80; }
@@ -538,7 +538,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("9 = 7 - 8 ", 2)]
 			[Caption("Neizkoriščeni del dav. olajšave", 1, Doc = true)]
 			[XmlElement(Order = 9)]
-			[Format(FormatTypeEnum.Double)]
+			[Format(FormatTypeEnum.Decimal)]
 			public Decimal? E90
 			{
 				get { return _e90; }

@@ -32,7 +32,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("Od", 2)]
 			[Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.YearMonth)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodStart
 			{
 				get { return _periodStart; }
@@ -54,7 +54,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("Do", 0)]
 			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.YearMonth)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodEnd
 			{
 				get { return _periodEnd; }
@@ -73,7 +73,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
 			[XmlElement(Order = 2)]
-			[Format(FormatTypeEnum.Numeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E10
 			{
 				get { return _e10; }
@@ -96,7 +96,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("3", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Neizkoriščeni del dav.ol. preteklega obd.", 1, Doc = true)]
 			[XmlElement(Order = 3)]
-			[Format(FormatTypeEnum.Numeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E20
 			{
 				get { return _e20; }
@@ -116,7 +116,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
 			[XmlElement(Order = 4)]
-			[Format(FormatTypeEnum.Numeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E30
 			{
 				get { return _e30; }
@@ -136,7 +136,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("5", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc = true)]
 			[XmlElement(Order = 5)]
-			[Format(FormatTypeEnum.Numeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E40
 			{
 				get { return _e40; }
@@ -156,7 +156,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("6", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 			[XmlElement(Order = 6)]
-			[Format(FormatTypeEnum.Numeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E50
 			{
 				get { return _e50; }
@@ -176,7 +176,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("7", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo ", 1, Doc = true)]
 			[XmlElement(Order = 7)]
-			[Format(FormatTypeEnum.Numeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E55
 			{
 				get { return _e55; }
@@ -203,7 +203,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
 			[Caption("8=2+3-4+5+6+7", 3)]
 			[XmlElement(Order = 8)]
-			[Format(FormatTypeEnum.Numeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E60
 			{
 				get { return _e60; }
@@ -223,7 +223,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("9", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Koriščenje davčne olajšave v dav. odb. n", 1, Doc = true)]
 			[XmlElement(Order = 9)]
-			[Format(FormatTypeEnum.Numeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E70
 			{
 				get { return _e70; }
@@ -248,7 +248,7 @@ namespace Quataza.Classes.Ddpo.V002
 			[Caption("10 = 8 - 9", 2)]
 			[Caption("Neizkoriščeni del dav. olajšave", 1, Doc = true)]
 			[XmlElement(Order = 10)]
-			[Format(FormatTypeEnum.Numeric)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E80
 			{
 				get { return _e80; }
@@ -421,7 +421,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("Skupaj", 3)]
 		[Caption("Skupaj - 20 odstotkov investiranega zneska tekočega obdobja", 1, Doc = true)]
 		[XmlElement(Order = 8)]
-		[Format(FormatTypeEnum.Numeric)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E10Sum
 		{
 			get { return _e10Sum; }
@@ -444,7 +444,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("Skupaj 3", 2, ShortDoc = true)]
 		[Caption("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
 		[XmlElement(Order = 9)]
-		[Format(FormatTypeEnum.Numeric)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E20Sum
 		{
 			get { return _e20Sum; }
@@ -465,7 +465,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("Skupaj 4", 2, ShortDoc = true)]
 		[Caption("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
 		[XmlElement(Order = 10)]
-		[Format(FormatTypeEnum.Numeric)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E30Sum
 		{
 			get { return _e30Sum; }
@@ -490,7 +490,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("Skupaj 5", 3, ShortDoc = true)]
 		[Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 2, Doc = true)]
 		[XmlElement(Order = 11)]
-		[Format(FormatTypeEnum.Numeric)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E40Sum
 		{
 			get { return _e40Sum; }
@@ -511,7 +511,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("Skupaj 6", 2, ShortDoc = true)]
 		[Caption("Skupaj - Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 		[XmlElement(Order = 12)]
-		[Format(FormatTypeEnum.Numeric)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E50Sum
 		{
 			get { return _e50Sum; }
@@ -532,7 +532,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("Skupaj 7", 2, ShortDoc = true)]
 		[Caption("Skupaj - Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo ", 1, Doc = true)]
 		[XmlElement(Order = 13)]
-		[Format(FormatTypeEnum.Numeric)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E55Sum
 		{
 			get { return _e55Sum; }
@@ -553,7 +553,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("Skupaj 8", 3, ShortDoc = true)]
 		[Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
 		[XmlElement(Order = 14)]
-		[Format(FormatTypeEnum.Numeric)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E60Sum
 		{
 			get { return _e60Sum; }
@@ -574,7 +574,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("Skupaj 9", 3, ShortDoc = true)]
 		[Caption("Skupaj - Koriščenje davčne olajšave v dav. obd. n", 2, Doc = true)]
 		[XmlElement(Order = 15)]
-		[Format(FormatTypeEnum.Numeric)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E70Sum
 		{
 			get { return _e70Sum; }
@@ -600,7 +600,7 @@ namespace Quataza.Classes.Ddpo.V002
 		[Caption("Skupaj 10", 3, ShortDoc = true)]
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
 		[XmlElement(Order = 16)]
-		[Format(FormatTypeEnum.Numeric)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E80Sum
 		{
 			get { return _e80Sum; }

@@ -68,7 +68,7 @@ namespace Quataza.Classes.Ddpo.V002
             [Caption("1", 1)]
             [Caption("Od", 2)]
             [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 0)]
             public DateTime? PeriodStart
             {
@@ -91,7 +91,7 @@ namespace Quataza.Classes.Ddpo.V002
             /// </summary>
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 1)]
             public DateTime? PeriodEnd
             {
@@ -112,7 +112,7 @@ namespace Quataza.Classes.Ddpo.V002
             /// </summary>
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 2)]
             public Decimal? E10
             {
@@ -141,7 +141,7 @@ namespace Quataza.Classes.Ddpo.V002
             /// </summary>
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščeni del dav.ol. preteklega obd.", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public Decimal? E20
             {
@@ -165,7 +165,7 @@ namespace Quataza.Classes.Ddpo.V002
             /// </summary>
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public Decimal? E30
             {
@@ -189,7 +189,7 @@ namespace Quataza.Classes.Ddpo.V002
             /// </summary>
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 5)]
             public Decimal? E40
             {
@@ -213,7 +213,7 @@ namespace Quataza.Classes.Ddpo.V002
             /// </summary>
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 6)]
             public Decimal? E50
             {
@@ -235,7 +235,7 @@ namespace Quataza.Classes.Ddpo.V002
             /// </summary>
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo ", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 7)]
             public Decimal? E55
             {
@@ -259,7 +259,7 @@ namespace Quataza.Classes.Ddpo.V002
             [Caption("8=2+3-4+5+6+7", 3)]
             [Caption("8 = 2 + 3 - 4 + 5 + 6 + 7", 2)]
             [Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 8)]
             public Decimal? E60
             {
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddpo.V002
             /// </summary>
             [Caption("9", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Koriščenje davčne olajšave v dav. odb. n", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 9)]
             public Decimal? E70
             {
@@ -308,7 +308,7 @@ namespace Quataza.Classes.Ddpo.V002
             [Caption("10", 0, ShortCut = true, ShortDoc = true)]
             [Caption("10 = 8 - 9", 2)]
             [Caption("Neizkoriščeni del dav. olajšave", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 10)]
             public Decimal? E80
             {
@@ -493,7 +493,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption("Skupaj", 3)]
         [Caption("Skupaj - 10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
         [Caption("Skupaj 2", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 9)]
         public Decimal? E10Sum
         {
@@ -519,7 +519,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption("3", 0, ShortCut = true)]
         [Caption("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 10)]
         public Decimal? E20Sum
         {
@@ -542,7 +542,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj 4", 2, ShortDoc = true)]
         [Caption("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 11)]
         public Decimal? E30Sum
         {
@@ -565,7 +565,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption("5", 0, ShortCut = true)]
         [Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 2, Doc = true)]
         [Caption("Skupaj 5", 3, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 12)]
         public Decimal? E40Sum
         {
@@ -588,7 +588,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption("6", 0, ShortCut = true)]
         [Caption("Skupaj - Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
         [Caption("Skupaj 6", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 13)]
         public Decimal? E50Sum
         {
@@ -611,7 +611,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption("7", 0, ShortCut = true)]
         [Caption("Skupaj - Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 1, Doc = true)]
         [Caption("Skupaj 7", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 14)]
         public Decimal? E55Sum
         {
@@ -634,7 +634,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption("8", 0, ShortCut = true)]
         [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
         [Caption("Skupaj 8", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 15)]
         public Decimal? E60Sum
         {
@@ -657,7 +657,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption("9", 0, ShortCut = true)]
         [Caption("Skupaj - Koriščenje davčne olajšave v dav. odb. n", 1, Doc = true)]
         [Caption("Skupaj 9", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 16)]
         public Decimal? E70Sum
         {
@@ -681,7 +681,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption("10 = 8 - 9", 1)]
         [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
         [Caption("Skupaj 10", 3, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 17)]
         public Decimal? E80Sum
         {

@@ -311,7 +311,7 @@ namespace Quataza.Classes.Ddpo.V002
             [Caption("5", 0, ShortCut = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
-            [Format(FormatTypeEnum.DateYear, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 3)]
             public DateTime? EmploymentDate
             {
@@ -438,7 +438,7 @@ namespace Quataza.Classes.Ddpo.V002
             [Caption("4", 0, ShortCut = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
-            [Format(FormatTypeEnum.DateYear, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate
             {
                 get { return _employmentDate; }
@@ -555,7 +555,7 @@ namespace Quataza.Classes.Ddpo.V002
             [Caption("5", 0, ShortCut = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
-            [Format(FormatTypeEnum.DateYear, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 3)]
             public DateTime? EmploymentDate
             {
@@ -697,7 +697,7 @@ namespace Quataza.Classes.Ddpo.V002
             [Caption("4", 0, ShortCut = true)]
             [Caption("Št. mes. izvajanja prakt. dela", 2, ShortDoc = true)]
             [Caption("Število mesecev izvajanja praktičnega dela", 1, Doc = true)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 2)]
             public int? NumberOfMonths
             {

@@ -93,7 +93,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             [Caption("2", 0)]
             [Caption("Znesek izplačil za donacije v davčnem obdobju", 1)]
             [Caption("A. izplačila za namene iz prvega odstavka 59. člena ZDDPO-2, razen izplačil za namene iz drugega odstavka tega člena", 2)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             public System.Nullable<decimal> E10 {
                 get {
                     return this._e10;
@@ -124,7 +124,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             [Caption("3", 1)]
             [Caption("0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 2, Doc = true)]
             [Caption("Kontrolni podatek", 0)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             public System.Nullable<decimal> CheckE10 {
                 get {
                     return this._checkE10;
@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             /// The caption ties this to item 15.13 of the return. It is only rounded and not
             /// limited to CheckE10 here.
             /// </summary>
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("4", 0)]
             [Caption("Znesek koriščenja olajšave (zap. št. 15.13 obračuna DDPO)", 1, Doc = true)]
             [Caption("Znesek koriščenja olajšave", 2, ShortDoc = true)]
@@ -167,7 +167,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             /// </summary>
             [Caption("B. izplačila po prvem in drugem odstavku 59. člena ZDDPO-2 za namene iz drugega odstavka tega člena", 1)]
             [Caption("Znesek izplačil za donacije v davčnem obdobju", 0)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("B. izplačila po prvem in drugem odstavku 59. člena ZDDPO-2 za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
             [Caption("B. - Znesek donacij", 3, ShortDoc = true)]
             [System.Xml.Serialization.XmlElement(Order = 3)]
@@ -191,7 +191,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             [System.Xml.Serialization.XmlElement(Order = 4)]
             [Caption("0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 0, Doc = true)]
             [Caption("0,5 % obdavčenega prih. davč. obd. zav.", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             public System.Nullable<decimal> CheckE20 {
                 get {
                     return this._checkE20;
@@ -209,7 +209,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             /// This is the relief used, or still able to be claimed, for part B. It is stored
             /// without comparison to CheckE20.
             /// </summary>
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Znesek koriščenja oz. možnega uveljavljanja olajšave", 0, Doc = true, ShortDoc = true)]
             [System.Xml.Serialization.XmlElement(Order = 5)]
             public System.Nullable<decimal> ReliefE20 {
@@ -231,7 +231,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             /// are not enforced here.
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 6)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Skupaj  A + B (največ 0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca)", 0, Doc = true, ShortDoc = true)]
             public System.Nullable<decimal> SumReliefE10ReliefE20 {
                 get {
@@ -251,7 +251,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             /// </summary>
             [Caption("C. - Znesek donacij", 3, ShortDoc = true)]
             [Caption("C. po tretjem odstavku 59. člena ZDDPO-2 - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [System.Xml.Serialization.XmlElement(Order = 7)]
             [Caption("Znesek izplačil za donacije v davčnem obdobju", 0)]
             [Caption("C. izplačila po tretjem odstavku 59. člena ZDDPO-2", 1)]
@@ -273,7 +273,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             /// amount for part C. It is only rounded and stored.
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 8)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ", 0, Doc = true)]
             [Caption("Znes. 3x-ne povp mes. plače", 1, ShortDoc = true)]
             public System.Nullable<decimal> CheckE30 {
@@ -404,7 +404,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             /// per-period E10.
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("2", 0, ShortCut = true)]
             [Caption("Skupaj - Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
             [Caption("Skupaj 2", 2, ShortDoc = true)]
@@ -426,7 +426,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             /// This totals row 3, the change made by a decision in a review procedure. It can
             /// therefore be negative, and the setter accepts any sign.
             /// </summary>
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Skupaj - Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
             [Caption("Skupaj 3", 2, ShortDoc = true)]
             [Caption("3", 0, ShortCut = true)]
@@ -444,7 +444,7 @@ namespace Quataza.Classes.Ddpo.V002 {
                 }
             }
             
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Skupaj 4", 2, ShortDoc = true)]
             [Caption("4", 0, ShortCut = true)]
             [System.Xml.Serialization.XmlElement(Order = 7)]
@@ -466,7 +466,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             /// The caption states the total follows 5 = 2 + 3 + 4, like the per-period E40. The
             /// value is stored as given rather than summed from the five period rows.
             /// </summary>
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [System.Xml.Serialization.XmlElement(Order = 8)]
             [Caption("Skupaj 5", 3, ShortDoc = true)]
             [Caption("5", 0, ShortCut = true)]
@@ -489,7 +489,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             /// This totals row 6, the relief used in period n.
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 9)]
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("6", 0, ShortCut = true)]
             [Caption("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun  (n)", 1)]
             [Caption("Skupaj - Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun  (n)", 2, Doc = true)]
@@ -511,7 +511,7 @@ namespace Quataza.Classes.Ddpo.V002 {
             /// The caption states 7 = 5 – 6, and the value is stored as given. For example, totals
             /// of 300 in E40Sum and 180 in E50Sum correspond to 120 here.
             /// </summary>
-            [Format(FormatTypeEnum.Amount)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("7 = 5 – 6", 1)]
             [System.Xml.Serialization.XmlElement(Order = 10)]
             [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
@@ -562,7 +562,7 @@ namespace Quataza.Classes.Ddpo.V002 {
                 [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
                 [System.Xml.Serialization.XmlElement(Order = 0)]
                 [Caption("1", 1)]
-                [Format(FormatTypeEnum.YM)]
+                [Format(FormatTypeEnum.DateWithoutTime)]
                 public System.Nullable<System.DateTime> PeriodStart {
                     get {
                         return this._periodStart;
@@ -579,7 +579,7 @@ namespace Quataza.Classes.Ddpo.V002 {
                 
                 [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
                 [System.Xml.Serialization.XmlElement(Order = 1)]
-                [Format(FormatTypeEnum.YM)]
+                [Format(FormatTypeEnum.DateWithoutTime)]
                 [Caption("Do", 0)]
                 public System.Nullable<System.DateTime> PeriodEnd {
                     get {
@@ -598,7 +598,7 @@ namespace Quataza.Classes.Ddpo.V002 {
                 /// matches the column number on the form.
                 /// </summary>
                 [Caption("2", 0, ShortCut = true, ShortDoc = true)]
-                [Format(FormatTypeEnum.Amount)]
+                [Format(FormatTypeEnum.Currency)]
                 [System.Xml.Serialization.XmlElement(Order = 2)]
                 [Caption("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
                 public System.Nullable<decimal> E10 {
@@ -614,7 +614,7 @@ namespace Quataza.Classes.Ddpo.V002 {
                     }
                 }
                 
-                [Format(FormatTypeEnum.Amount)]
+                [Format(FormatTypeEnum.Currency)]
                 [System.Xml.Serialization.XmlElement(Order = 3)]
                 [Caption("3", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
@@ -631,7 +631,7 @@ namespace Quataza.Classes.Ddpo.V002 {
                     }
                 }
                 
-                [Format(FormatTypeEnum.Amount)]
+                [Format(FormatTypeEnum.Currency)]
                 [System.Xml.Serialization.XmlElement(Order = 4)]
                 [Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
                 [Caption("4", 0, ShortCut = true, ShortDoc = true)]
@@ -655,7 +655,7 @@ namespace Quataza.Classes.Ddpo.V002 {
                 /// </summary>
                 [System.Xml.Serialization.XmlElement(Order = 5)]
                 [Caption("Skupaj možna olajšava", 2, Doc = true)]
-                [Format(FormatTypeEnum.Amount)]
+                [Format(FormatTypeEnum.Currency)]
                 [Caption("5 = 2 + 3 + 4", 1)]
                 [Caption("5", 0, ShortCut = true, ShortDoc = true)]
                 public System.Nullable<decimal> E40 {
@@ -671,7 +671,7 @@ namespace Quataza.Classes.Ddpo.V002 {
                     }
                 }
                 
-                [Format(FormatTypeEnum.Amount)]
+                [Format(FormatTypeEnum.Currency)]
                 [Caption("Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun  (n)", 1, Doc = true)]
                 [System.Xml.Serialization.XmlElement(Order = 6)]
                 [Caption("6", 0, ShortCut = true, ShortDoc = true)]
@@ -692,7 +692,7 @@ namespace Quataza.Classes.Ddpo.V002 {
                 /// The caption states 7 = 5 – 6, and as with E40 nothing here computes it. For
                 /// example, E40 120 minus E50 70 gives 50 as the unused relief.
                 /// </summary>
-                [Format(FormatTypeEnum.Amount)]
+                [Format(FormatTypeEnum.Currency)]
                 [System.Xml.Serialization.XmlElement(Order = 7)]
                 [Caption("Neizkoriščeni del davčne olajšave", 2, Doc = true)]
                 [Caption("7", 0, ShortCut = true, ShortDoc = true)]

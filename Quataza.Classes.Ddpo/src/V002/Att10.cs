@@ -156,7 +156,7 @@ namespace Quataza.Classes.Ddpo.V002
                 [Caption("Od", 1)]
                 [Caption("Ponovni preračun za obdobje od", 3)]
                 [Caption("Obdobje od", 2, ShortDoc = true, Doc = true)]
-                [Format(FormatTypeEnum.Date, Required = true)]
+                [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
                 [XmlElement(Order = 0)]
                 public DateTime? PeriodStart
                 {
@@ -179,7 +179,7 @@ namespace Quataza.Classes.Ddpo.V002
                 [Caption("Do", 0)]
                 [Caption("do", 1)]
                 [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
-                [Format(FormatTypeEnum.Date, Required = true)]
+                [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
                 [XmlElement(Order = 1)]
                 public DateTime? PeriodEnd
                 {
@@ -288,7 +288,7 @@ namespace Quataza.Classes.Ddpo.V002
                 [Caption("1", 0, ShortCut = true)]
                 [Caption("Država, v kateri imajo tuji dohodki vir", 1, Doc = true)]
                 [Caption("Država", 2, ShortDoc = true)]
-                [Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true )]
+                [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true )]
                 [XmlElement(Order = 0)]
                 public string CountryCode
                 {
@@ -430,7 +430,7 @@ namespace Quataza.Classes.Ddpo.V002
                 private string _incomeType;
                 [Caption("2", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Vrsta posameznega dohodka", 1, Doc = true)]
-                [Format(FormatTypeEnum.Text, MaxChars = 100)]
+                [Format(FormatTypeEnum.String, MaxChars = 100)]
                 [XmlElement(Order = 0)]
                 public string IncomeType
                 {
@@ -472,7 +472,7 @@ namespace Quataza.Classes.Ddpo.V002
                 [Caption("4", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Stopnja davka", 1, Doc = true)]
                 [XmlElement(Order = 2)]
-                [Format(FormatTypeEnum.Percent)]
+                [Format(FormatTypeEnum.PositivePercent)]
                 public decimal? E20
                 {
                         get { return _e20; }
@@ -513,7 +513,7 @@ namespace Quataza.Classes.Ddpo.V002
                 [Caption("6", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
                 [XmlElement(Order = 4)]
-                [Format(FormatTypeEnum.Percent)]
+                [Format(FormatTypeEnum.PositivePercent)]
                 public decimal? E40
                 {
                         get { return _e40; }

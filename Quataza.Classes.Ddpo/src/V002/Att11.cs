@@ -89,7 +89,7 @@ namespace Quataza.Classes.Ddpo.V002
                 [Caption("Obdobje odbitka tujega davka", 4, Doc = true)]
                 [Caption("Od", 3)]                
                 [Caption("Obdobje od", 2, ShortDoc = true)]
-                [Format(FormatTypeEnum.Date, Required = true)]
+                [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
                 [XmlElement(Order = 0)]
                 public DateTime? PeriodStart
                 {
@@ -112,7 +112,7 @@ namespace Quataza.Classes.Ddpo.V002
                 [Caption("1", 3, ShortCut = true)]
                 [Caption("Do", 0)]
                 [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
-                [Format(FormatTypeEnum.Date, Required = true)]
+                [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
                 [XmlElement(Order = 1)]
                 public DateTime? PeriodEnd
                 {

@@ -177,7 +177,7 @@ namespace Quataza.Classes.Ddpo.V002
             [Caption("Datum prodaje", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 4)]
 	        [Caption("Datum prodaje", 2)]
-	        [Format(FormatTypeEnum.StandardDate)]
+	        [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? E50
             {
                 get { return _e50; }
@@ -221,7 +221,7 @@ namespace Quataza.Classes.Ddpo.V002
             [Caption("Cena na enoto", 1, Doc = true, ShortDoc = true)]
             [Caption("Cena na enoto", 2)]
             [XmlElement(Order = 6)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E70
             {
                 get { return _e70; }
@@ -240,7 +240,7 @@ namespace Quataza.Classes.Ddpo.V002
 	        [Caption("Skupna vrednost prodaje", 2)]
 	        [Caption("9", 0, ShortCut = true)]
 	        [Caption("Skupna vrednost prodaje", 1, Doc = true, ShortDoc = true)]
-	        [Format(FormatTypeEnum.Money)]
+	        [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 7)]
             public decimal? E80
             {
@@ -265,7 +265,7 @@ namespace Quataza.Classes.Ddpo.V002
 	        [Caption("Ustvarjena izguba", 2)]
 	        [Caption("Ustvarjeni dobiček", 1)]
 	        [Caption("Ustvarjena dobiček/izguba", 3, Doc = true, ShortDoc = true)]
-	        [Format(FormatTypeEnum.Money)]
+	        [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 8)]
             public decimal? E90
             {

@@ -41,7 +41,7 @@ namespace Quataza.Classes.Ddpo.V002
 	    [Caption("Skupaj - Oblikovanje v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj stolpec 3.", 2, ShortDoc = true)]
         [XmlElement(Order = 1)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E20Sum
 	    {
             get { return _e20Sum; }
@@ -61,7 +61,7 @@ namespace Quataza.Classes.Ddpo.V002
 	    [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj - Poraba rezervacij v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj stolpec 4.", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 2)]
         public decimal? E30Sum
 	    {
@@ -81,7 +81,7 @@ namespace Quataza.Classes.Ddpo.V002
 	    [XmlElement(Order = 3)]
 	    [Caption("Skupaj - Odprava rezervacij v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj stolpec 5.", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
 	    public decimal? E40Sum
 	    {
             get { return _e40Sum; }
@@ -100,7 +100,7 @@ namespace Quataza.Classes.Ddpo.V002
 	    [Caption("Skupaj stolpec 6.", 1, ShortDoc = true)]
 	    [XmlElement(Order = 4)]
 	    [Caption("Skupaj - Stanje na koncu davčnega obdobja", 0, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
 	    public decimal? E50Sum
 	    {
             get { return _e50Sum; }
@@ -231,7 +231,7 @@ namespace Quataza.Classes.Ddpo.V002
             private decimal? _e10;
 	        [Caption("2", 0, ShortCut = true, ShortDoc = true)]
 	        [Caption("Stanje na začetku davčnega obdobja", 1, Doc = true)]
-	        [Format(FormatTypeEnum.Money)]
+	        [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 2)]
             public decimal? E10
             {
@@ -251,7 +251,7 @@ namespace Quataza.Classes.Ddpo.V002
             private decimal? _e20;
             [Caption("Oblikovanje v davčnem obdobju", 1, Doc = true)]
 	        [Caption("3", 0, ShortCut = true, ShortDoc = true)]
-	        [Format(FormatTypeEnum.Money)]
+	        [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public decimal? E20
             {
@@ -270,7 +270,7 @@ namespace Quataza.Classes.Ddpo.V002
 
             private decimal? _e30;
 	        [Caption("4", 0, ShortCut = true, ShortDoc = true)]
-	        [Format(FormatTypeEnum.Money)]
+	        [Format(FormatTypeEnum.Currency)]
             [Caption("Poraba rezervacij v davčnem obdobju", 1, Doc = true)]
             [XmlElement(Order = 4)]
             public decimal? E30
@@ -290,7 +290,7 @@ namespace Quataza.Classes.Ddpo.V002
 
             private decimal? _e40;
 	        [Caption("5", 0, ShortCut = true, ShortDoc = true)]
-	        [Format(FormatTypeEnum.Money)]
+	        [Format(FormatTypeEnum.Currency)]
             [Caption("Odprava rezervacij v davčnem obdobju", 1, Doc = true)]
             [XmlElement(Order = 5)]
             public decimal? E40
@@ -317,7 +317,7 @@ namespace Quataza.Classes.Ddpo.V002
             [Caption("6", 2, ShortCut = true, ShortDoc = true)]
 	        [Caption("6=2+3-4-5", 0)]
 	        [Caption("Stanje na koncu davčnega obdobja", 1, Doc = true)]
-	        [Format(FormatTypeEnum.Money)]
+	        [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 6)]
             public decimal? E50
             {

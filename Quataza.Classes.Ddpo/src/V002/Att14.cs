@@ -81,7 +81,7 @@ namespace Quataza.Classes.Ddpo.V002
             [XmlElement(Order = 2)]
 	        [Caption("Država oz. dobavitelj", 0, Doc = true)]
 	        [Caption("Država", 1, ShortDoc = true)]
-	        [Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
+	        [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
             [Lookup(LookupTypeEnum.Country)]
             public string CountryCode
             {
@@ -99,7 +99,7 @@ namespace Quataza.Classes.Ddpo.V002
             private decimal? _e10;
             [Caption("Kumulat. vr. nabav stor. in neopred. OS v dav. obd.", 1, ShortDoc = true)]
             [Caption("Kumulativna vrednost nabav storitev in neopredmetenih OS v davčnem obdobju", 0, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public decimal? E10
             {

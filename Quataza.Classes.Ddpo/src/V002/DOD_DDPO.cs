@@ -238,7 +238,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 0)]
         [Caption("Za obdobje od", 0)]
         [Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodStart
         {
             get { return _periodStart; }
@@ -259,7 +259,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 1)]
         [Caption("do", 0)]
         [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodEnd
         {
             get { return _periodEnd; }
@@ -278,7 +278,7 @@ namespace Quataza.Classes.Ddpo.V002
         /// checked in the setter.
         /// </summary>
         [XmlElement(Order = 2)]
-        [Format(FormatTypeEnum.Class, Required = true)]
+        [Format(FormatTypeEnum.Object, Required = true)]
         public TaxSubjectExtData TaxSubjectExt
         {
             get { return _taxSubjectExt; }
@@ -472,7 +472,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption("in datum izdaje odločbe", 0)]
         [Caption("Datum odločbe za ek. cono.", 1, ShortDoc = true)]
         [Caption("Datum odločbe za ekonomsko cono.", 2, Doc = true)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         public DateTime? EconomicZoneProvisionDate
         {
             get { return _economicZoneProvisionDate; }
@@ -516,7 +516,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption(" - navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo):", 0)]
         [Caption("Št. v skladu z metodologijo", 1, ShortDoc = true)]
         [Caption("Navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo)", 2, Doc = true)]
-        [Format(FormatTypeEnum.Number, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
+        [Format(FormatTypeEnum.Decimal, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
         public int? EconomicZoneNo
         {
             get { return _economicZoneNo; }
@@ -578,7 +578,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption("Zap.št.", 3)]
         [Caption("Postavka", 4)]
         [Caption("Znesek", 5)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E10
         {
             get { return _e10; }
@@ -600,7 +600,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 19)]
         [Caption("1.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E20
         {
             get { return _e20; }
@@ -622,7 +622,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 20)]
         [Caption("2.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Popravek prihodkov na raven davčno priznanih prihodkov – zmanjšanje (vsota 2.1 do 2.11)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30
         {
             get { return _e30; }
@@ -640,7 +640,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 21)]
         [Caption("2.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov od nepridobitne dejavnosti", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E40
         {
             get { return _e40; }
@@ -658,7 +658,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 22)]
         [Caption("2.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov iz odprave ali porabe že obdavčenih ali delno obdavčenih rezervacij", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E50
         {
             get { return _e50; }
@@ -676,7 +676,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 23)]
         [Caption("2.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov za že obdavčene prihodke zaradi odprave nepotrebnih rezervacij ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E60
         {
             get { return _e60; }
@@ -694,7 +694,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 24)]
         [Caption("2.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E70
         {
             get { return _e70; }
@@ -712,7 +712,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 25)]
         [Caption("2.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem dividend in dohodkov, podobnih dividendam", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E75
         {
             get { return _e75; }
@@ -730,7 +730,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 26)]
         [Caption("2.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem dobičkov iz odsvojitve lastniških deležev", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E85
         {
             get { return _e85; }
@@ -748,7 +748,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 27)]
         [Caption("2.7", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E90
         {
             get { return _e90; }
@@ -766,7 +766,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 28)]
         [Caption("2.8", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov iz odpisa dolgov v postopku prisilne poravnave", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E95
         {
             get { return _e95; }
@@ -784,7 +784,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 29)]
         [Caption("2.9", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov, ki so v tekočem oz. so bili v preteklih davčnih obdobjih že vključeni v davčno osnovo, zaradi odprave dvojne obdavčitve", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E105
         {
             get { return _e105; }
@@ -802,7 +802,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 30)]
         [Caption("2.10", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E110
         {
             get { return _e110; }
@@ -820,7 +820,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 31)]
         [Caption("2.11", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem dobičkov v primeru uveljavljanja upravičenj pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E115
         {
             get { return _e115; }
@@ -841,7 +841,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 32)]
         [Caption("3.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Popravek prihodkov na raven davčno priznanih prihodkov – povečanje (vsota 3.1 do 3.5)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E120
         {
             get { return _e120; }
@@ -859,7 +859,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 33)]
         [Caption("3.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami iz 16. čl.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E130
         {
             get { return _e130; }
@@ -877,7 +877,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 34)]
         [Caption("3.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov zaradi cen med povezanimi osebami rezidenti iz 17. čl. ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E140
         {
             get { return _e140; }
@@ -895,7 +895,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 35)]
         [Caption("3.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam iz 16. čl. ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E150
         {
             get { return _e150; }
@@ -913,7 +913,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 36)]
         [Caption("3.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom iz 17. čl. ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E155
         {
             get { return _e155; }
@@ -931,7 +931,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 37)]
         [Caption("3.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov nerezidenta za prihodke, ki se pripišejo poslovni enoti", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E157
         {
             get { return _e157; }
@@ -953,7 +953,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 38)]
         [Caption("4.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E170
         {
             get { return _e170; }
@@ -971,7 +971,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 39)]
         [Caption("5.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("ODHODKI, ugotovljeni po računovodskih predpisih", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E180
         {
             get { return _e180; }
@@ -994,7 +994,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 40)]
         [Caption("6.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Popravek odhodkov na raven davčno priznanih odhodkov – zmanjšanje (vsota 6.1 do 6.36) ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E190
         {
             get { return _e190; }
@@ -1012,7 +1012,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 41)]
         [Caption("6.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem odhodkov od nepridobitne dejavnosti", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E200
         {
             get { return _e200; }
@@ -1030,7 +1030,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 42)]
         [Caption("6.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami iz 16. čl. ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E210
         {
             get { return _e210; }
@@ -1048,7 +1048,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 43)]
         [Caption("6.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov zaradi cen med povezanimi osebami rezidenti iz 17. čl.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E220
         {
             get { return _e220; }
@@ -1066,7 +1066,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 44)]
         [Caption("6.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb iz 16. čl.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E230
         {
             get { return _e230; }
@@ -1084,7 +1084,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 45)]
         [Caption("6.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb rezidentov iz 17. čl.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E233
         {
             get { return _e233; }
@@ -1102,7 +1102,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 46)]
         [Caption("6.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov v znesku 50 % oblikovanih rezervacij, ki niso davčno priznane", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E236
         {
             get { return _e236; }
@@ -1120,7 +1120,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 47)]
         [Caption("6.7", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja terjatev (razen odhodkov prevrednotenja terjatev, ki se po računovodskih standardih prevrednotujejo zaradi spremembe valutnega tečaja), ki se po 1. odst. 21. čl. ne priznajo", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E260
         {
             get { return _e260; }
@@ -1138,7 +1138,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 48)]
         [Caption("6.8", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja finančnih naložb, ki se po 22. čl. ne priznajo ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E263
         {
             get { return _e263; }
@@ -1156,7 +1156,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 49)]
         [Caption("6.9", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov pri banki za odhodke prevrednotenja posojil, vrednotenih po metodi odplačne vrednosti, za znesek nad višino, ki jo določa zakon, ki ureja bančništvo", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E266
         {
             get { return _e266; }
@@ -1174,7 +1174,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 50)]
         [Caption("6.10", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja dobrega imena, nad zneskom, ki presega 20 % začetno izkazane vrednosti ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E273
         {
             get { return _e273; }
@@ -1192,7 +1192,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 51)]
         [Caption("6.11", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem odhodkov, ki zadevajo izvzete prihodke na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E280
         {
             get { return _e280; }
@@ -1210,7 +1210,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 52)]
         [Caption("6.12", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za dohodke, podobne dividendam, vključno s prikritim izplačilom dobička", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E300
         {
             get { return _e300; }
@@ -1228,7 +1228,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 53)]
         [Caption("6.13", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za pokrivanje izgub iz preteklih let", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E310
         {
             get { return _e310; }
@@ -1251,7 +1251,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 54)]
         [Caption("6.14", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za stroške, ki zadevajo privatno življenje (6.14.1 do 6.14.2)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E330
         {
             get { return _e330; }
@@ -1269,7 +1269,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 55)]
         [Caption("6.14.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Stroški, ki zadevajo privatno življenje lastnikov in povezanih oseb", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E340
         {
             get { return _e340; }
@@ -1287,7 +1287,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 56)]
         [Caption("6.14.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Stroški, ki zadevajo privatno življenje drugih oseb", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E350
         {
             get { return _e350; }
@@ -1305,7 +1305,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 57)]
         [Caption("6.15", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za stroške prisilne izterjave davkov ali drugih dajatev ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E370
         {
             get { return _e370; }
@@ -1323,7 +1323,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 58)]
         [Caption("6.16", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za kazni, ki jih izreče pristojni organ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E380
         {
             get { return _e380; }
@@ -1341,7 +1341,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 59)]
         [Caption("6.17", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za davke ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E390
         {
             get { return _e390; }
@@ -1359,7 +1359,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 60)]
         [Caption("6.18", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za obresti od nepravočasno plačanih davkov ali drugih dajatev ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E400
         {
             get { return _e400; }
@@ -1377,7 +1377,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 61)]
         [Caption("6.19", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za obresti od posojil, prejetih od oseb, določenih v 8. b tč. 1. odst. 30. čl.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E410
         {
             get { return _e410; }
@@ -1399,7 +1399,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 62)]
         [Caption("6.20", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za donacije", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E430
         {
             get { return _e430; }
@@ -1417,7 +1417,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 63)]
         [Caption("6.21", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za podkupnine in druge oblike premoženjskih koristi ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E420
         {
             get { return _e420; }
@@ -1435,7 +1435,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 64)]
         [Caption("6.22", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za zagotavljanje bonitet in drugih izplačil v zvezi z zaposlitvijo, če niso obdavčeni po Zakonu o dohodnini", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E423
         {
             get { return _e423; }
@@ -1453,7 +1453,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 65)]
         [Caption("6.23", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Drugi odhodki, ki se ne priznajo v skladu z 29. čl.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E440
         {
             get { return _e440; }
@@ -1471,7 +1471,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 66)]
         [Caption("6.24", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E450
         {
             get { return _e450; }
@@ -1489,7 +1489,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 67)]
         [Caption("6.25", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki v višini 50 odstotkov stroškov nadzornega sveta oz. drugega organa, ki opravlja zgolj funkcijo nadzora", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E460
         {
             get { return _e460; }
@@ -1507,7 +1507,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 68)]
         [Caption("6.26", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za obresti od presežka posojil", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E480
         {
             get { return _e480; }
@@ -1525,7 +1525,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 69)]
         [Caption("6.27", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za obračunano amortizacijo, ki presega amortizacijo, obračunano po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E490
         {
             get { return _e490; }
@@ -1543,7 +1543,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 70)]
         [Caption("6.28", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za amortizacijo opredmetenih osnovnih sredstev, katerih nabavna vrednost je bila predhodno odpisana in davčno priznana", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E510
         {
             get { return _e510; }
@@ -1561,7 +1561,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 71)]
         [Caption("6.29", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za davčne namene in amortizacijo, obračunano za poslovne namene", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E570
         {
             get { return _e570; }
@@ -1579,7 +1579,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 72)]
         [Caption("6.30", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za rezervacije, ki jih oblikuje banka glede na posebna tveganja, ki presegajo višino, določeno z zakonom, ki ureja bančništvo  ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E515
         {
             get { return _e515; }
@@ -1597,7 +1597,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 73)]
         [Caption("6.31", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za posebne rezervacije, ki jih oblikuje borzno posredniška družba glede na posebna tveganja, ki presegajo višino, določeno z zakonom, ki ureja trg vrednostnih papirjev", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E520
         {
             get { return _e520; }
@@ -1615,7 +1615,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 74)]
         [Caption("6.32", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za zavarovalno-tehnične rezervacije pri zavarovalnicah, ki presegajo višino ali zgornjo mejo, določeno z zakonom, ki ureja zavarovalništvo ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E530
         {
             get { return _e530; }
@@ -1633,7 +1633,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 75)]
         [Caption("6.33", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za plače, druga izplačila v zvezi z zaposlitvijo, ter nadomestila plače za čas odsotnosti z dela zaradi izrabe letnega dopusta in zaradi drugih odsotnosti z dela poslovodnih delavcev, prokuristov in delavcev s posebnimi pooblastili in odgovornostmi, ki presegajo znesek, obračunan v skladu z zakonom oz. s pogodbo o zaposlitvi", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E560
         {
             get { return _e560; }
@@ -1651,7 +1651,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 76)]
         [Caption("6.34", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za nagrade vajencem, ki presegajo višino, določeno z zakonom", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E540
         {
             get { return _e540; }
@@ -1669,7 +1669,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 77)]
         [Caption("6.35", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za izgubo iz odsvojitve lastniških deležev v družbi tveganega kapitala", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E565
         {
             get { return _e565; }
@@ -1687,7 +1687,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 78)]
         [Caption("6.36", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za izgube v primeru uveljavljanja upravičenj pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E567
         {
             get { return _e567; }
@@ -1709,7 +1709,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 79)]
         [Caption("7.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Popravek odhodkov na raven davčno priznanih odhodkov – povečanje (vsota 7.1 do 7.9) ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E580
         {
             get { return _e580; }
@@ -1727,7 +1727,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 80)]
         [Caption("7.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za porabo rezervacij, ki ob oblikovanju niso bile ali so bile delno priznane kot odhodek", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E590
         {
             get { return _e590; }
@@ -1745,7 +1745,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 81)]
         [Caption("7.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja terjatev, ki se priznajo ob odpisu celote ali dela terjatev, ki niso bile poplačane oz. poravnane", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E600
         {
             get { return _e600; }
@@ -1763,7 +1763,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 82)]
         [Caption("7.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja finančnih naložb, ki niso bili davčno priznani ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E605
         {
             get { return _e605; }
@@ -1781,7 +1781,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 83)]
         [Caption("7.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja in odpise drugih sredstev, ki se priznajo ob prodaji oz. odtujitvi", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E615
         {
             get { return _e615; }
@@ -1799,7 +1799,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 84)]
         [Caption("7.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja dobrega imena za presežni znesek, ki kot odhodek ni bil priznan", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E625
         {
             get { return _e625; }
@@ -1817,7 +1817,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 85)]
         [Caption("7.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za razliko pri amortizaciji, do zneska, obračunanega po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E630
         {
             get { return _e630; }
@@ -1835,7 +1835,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 86)]
         [Caption("7.7", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za odpis do celotne nabavne vrednosti opredmetenih osnovnih sredstev ob prenosu v uporabo", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E620
         {
             get { return _e620; }
@@ -1853,7 +1853,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 87)]
         [Caption("7.8", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za poslovne namene in amortizacijo, obračunano za davčne namene", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E640
         {
             get { return _e640; }
@@ -1871,7 +1871,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 88)]
         [Caption("7.9", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov nerezidenta za odhodke, ki se pripišejo poslovni enoti", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E645
         {
             get { return _e645; }
@@ -1893,7 +1893,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 89)]
         [Caption("8.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E650
         {
             get { return _e650; }
@@ -1916,7 +1916,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 90)]
         [Caption("9.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E660
         {
             get { return _e660; }
@@ -1934,7 +1934,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 91)]
         [Caption("10.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E670
         {
             get { return _e670; }
@@ -1956,7 +1956,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 92)]
         [Caption("11.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Sprememba davčne osnove zaradi prehoda na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih (11.1 – 11.2 + 11.3 – 11.4 + 11.5)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E680
         {
             get { return _e680; }
@@ -1974,7 +1974,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 93)]
         [Caption("11.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E690
         {
             get { return _e690; }
@@ -1992,7 +1992,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 94)]
         [Caption("11.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E700
         {
             get { return _e700; }
@@ -2010,7 +2010,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 95)]
         [Caption("11.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak, vključno z rezervacijami za pokojnine, jubilejne nagrade in odpravnine", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E710
         {
             get { return _e710; }
@@ -2028,7 +2028,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 96)]
         [Caption("11.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E720
         {
             get { return _e720; }
@@ -2046,7 +2046,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 97)]
         [Caption("11.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo  ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E730
         {
             get { return _e730; }
@@ -2068,7 +2068,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 98)]
         [Caption("12.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove (vsota 12.1 do 12.7)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E740
         {
             get { return _e740; }
@@ -2086,7 +2086,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 99)]
         [Caption("12.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Znesek izkoriščene davčne olajšave za znesek investicij, zaradi prodaje oziroma odtujitve ali prenosa sredstev izven RS ali zaradi izgube pravice do uporabe opredmetenega osnovnega sredstva pri finančnem najemu ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E750
         {
             get { return _e750; }
@@ -2104,7 +2104,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 100)]
         [Caption("12.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Znesek izkoriščene davčne olajšave za novozaposlene delavce zaradi predčasne prekinitve delovnega razmerja", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E760
         {
             get { return _e760; }
@@ -2122,7 +2122,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 101)]
         [Caption("12.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem odhodkov, ki zadevajo izvzete dividende in dohodke, podobne dividendam, v višini 5 % izvzetih dohodkov", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E743
         {
             get { return _e743; }
@@ -2140,7 +2140,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 102)]
         [Caption("12.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem odhodkov, ki zadevajo izvzem dobičkov iz odsvojitve lastniških deležev, v višini 5 % izvzetih dohodkov", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E746
         {
             get { return _e746; }
@@ -2158,7 +2158,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 103)]
         [Caption("12.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove za izvzeti del dobičkov iz odsvojitve lastniških deležev v primeru likvidacije oz. prenehanja zavezanca v obdobju 10 let po ustanovitvi", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E753
         {
             get { return _e753; }
@@ -2176,7 +2176,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 104)]
         [Caption("12.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove za že uveljavljene davčne izgube zaradi bistvene spremembe dejavnosti v 2 letih po spremembi lastništva", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E756
         {
             get { return _e756; }
@@ -2194,7 +2194,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 105)]
         [Caption("12.7", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove za skrite rezerve prenosne družbe pri združitvah in delitvah, v skladu z 38. čl. ZDDPO-2", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E763
         {
             get { return _e763; }
@@ -2217,7 +2217,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 106)]
         [Caption("13.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNA OSNOVA (9 + 11 + 12) ali (11 + 12 – 10), če > 0", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E780
         {
             get { return _e780; }
@@ -2235,7 +2235,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 107)]
         [Caption("14.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNA IZGUBA (11 + 12 – 10), če < 0", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E790
         {
             get { return _e790; }
@@ -2258,7 +2258,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 108)]
         [Caption("15.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.17, vendar največ do višine davčne osnove iz zap. št. 13) ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E800
         {
             get { return _e800; }
@@ -2276,7 +2276,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 109)]
         [Caption("15.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne osnove za prejete obresti od kratkoročnih in dolgoročnih vrednostnih papirjev, ki so jih do 8. aprila 1995 izdale Republika Slovenija, občine ali javna podjetja, ki so jih ustanovile Republika Slovenija ali občine", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E810
         {
             get { return _e810; }
@@ -2294,7 +2294,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 110)]
         [Caption("15.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne osnove za že obdavčene dolgoročne rezervacije za pokojnine, jubilejne nagrade in za odpravnine, pri prehodu na nov način računovodenja", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E815
         {
             get { return _e815; }
@@ -2312,7 +2312,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 111)]
         [Caption("15.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Pokrivanje izgube ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E820
         {
             get { return _e820; }
@@ -2330,7 +2330,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 112)]
         [Caption("15.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne osnove za neizkoriščeni del olajšave za vlaganja v opremo in v neopredmetena dolgoročna sredstva po 1. odst. 49. čl. ZDDPO-1", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E830
         {
             get { return _e830; }
@@ -2348,7 +2348,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 113)]
         [Caption("15.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne osnove za neizkoriščeni del olajšave za vlaganja v opremo za raziskave in razvoj po 2. odst. 49. čl. ZDDPO-1", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E850
         {
             get { return _e850; }
@@ -2366,7 +2366,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 114)]
         [Caption("15.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za vlaganja v raziskave in razvoj po prvem stavku 1. odst. 55. čl. ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E843
         {
             get { return _e843; }
@@ -2384,7 +2384,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 115)]
         [Caption("15.7", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za vlaganja v raziskave in razvoj po tretjem stavku 1. odst. 55. čl.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E846
         {
             get { return _e846; }
@@ -2402,7 +2402,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 116)]
         [Caption("15.8", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za zaposlovanje pripravnikov in brezposelnih oseb po 1. odst. 50. čl. ZDDPO-1  ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E853
         {
             get { return _e853; }
@@ -2420,7 +2420,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 117)]
         [Caption("15.9", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za zaposlovanje doktorjev znanosti po 2. odst. 50. čl. ZDDPO-1", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E870
         {
             get { return _e870; }
@@ -2438,7 +2438,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 118)]
         [Caption("15.10", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za zaposlovanje invalidov ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E880
         {
             get { return _e880; }
@@ -2456,7 +2456,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 119)]
         [Caption("15.11", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za izvajanje praktičnega dela v strokovnem izobraževanju", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E860
         {
             get { return _e860; }
@@ -2474,7 +2474,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 120)]
         [Caption("15.12", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za prostovoljno dodatno pokojninsko zavarovanje", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E890
         {
             get { return _e890; }
@@ -2492,7 +2492,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 121)]
         [Caption("15.13", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za donacije – izplačila za humanitarne, invalidske, socialnovarstvene, dobrodelne, znanstvene, vzgojno-izobraževalne, zdravstvene, športne, ekološke in religiozne namene", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E900
         {
             get { return _e900; }
@@ -2510,7 +2510,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 122)]
         [Caption("15.14", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za donacije – izplačila za kulturne namene in izplačila prostovoljnim društvom, ustanovljenim za varstvo pred naravnimi in drugimi nesrečami", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E903
         {
             get { return _e903; }
@@ -2528,7 +2528,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 123)]
         [Caption("15.15", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izplačila političnim strankam", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E910
         {
             get { return _e910; }
@@ -2546,7 +2546,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 124)]
         [Caption("15.16", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Davčna ugodnost za začetno investicijo v ekonomski coni – vlaganja v osnovna sredstva", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E920
         {
             get { return _e920; }
@@ -2564,7 +2564,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 125)]
         [Caption("15.17", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Davčna ugodnost za odpiranje novih delovnih mest v ekonomski coni", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E930
         {
             get { return _e930; }
@@ -2585,7 +2585,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 126)]
         [Caption("16.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("OSNOVA ZA DAVEK (13 – 15)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E940
         {
             get { return _e940; }
@@ -2611,7 +2611,7 @@ namespace Quataza.Classes.Ddpo.V002
         [Caption("DAVEK", 2, Doc = true)]
         [Caption("DAVEK (zap. št. 16 krat", 3)]
         [Caption("odstotkov)", 4)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E950
         {
             get { return _e950; }
@@ -2633,7 +2633,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 128)]
         [Caption("Stopnja za davek", 1, ShortDoc = true)]
         [Caption("Zap. št. 16 krat ……. odstotkov", 0, Doc = true)]
-        [Format(FormatTypeEnum.Percent)]
+        [Format(FormatTypeEnum.PositivePercent)]
         public decimal? E950Per
         {
             get { return _e950Per; }
@@ -2651,7 +2651,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 129)]
         [Caption("18.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Odbitek tujega davka", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E960
         {
             get { return _e960; }
@@ -2669,7 +2669,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 130)]
         [Caption("19.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje ali zmanjšanje davka zaradi sprememb odbitka tujega davka", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E970
         {
             get { return _e970; }
@@ -2691,7 +2691,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 131)]
         [Caption("20.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNA OBVEZNOST (17 – 18 ± 19)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E980
         {
             get { return _e980; }
@@ -2709,7 +2709,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 132)]
         [Caption("21.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E990
         {
             get { return _e990; }
@@ -2727,7 +2727,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 133)]
         [Caption("22.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Vplačane akontacije ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1000
         {
             get { return _e1000; }
@@ -2749,7 +2749,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 134)]
         [Caption("23.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("OBVEZNOST ZA DOPLAČILO DAVKA (20 – 21 – 22), če > 0", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1010
         {
             get { return _e1010; }
@@ -2767,7 +2767,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 135)]
         [Caption("24.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("PREVEČ VPLAČANE AKONTACIJE (20 – 21 – 22), če < 0", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1020
         {
             get { return _e1020; }
@@ -2785,7 +2785,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 136)]
         [Caption("25.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("OSNOVA ZA DOLOČITEV AKONTACIJE DAVKA", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1030
         {
             get { return _e1030; }
@@ -2807,7 +2807,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 137)]
         [Caption("26.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Akontacija", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1040
         {
             get { return _e1040; }
@@ -2825,7 +2825,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 138)]
         [Caption("Stopnja za akontacijo", 1, ShortDoc = true)]
         [Caption("Odstotki za izračun akontacije", 0, Doc = true)]
-        [Format(FormatTypeEnum.Percent)]
+        [Format(FormatTypeEnum.PositivePercent)]
         public decimal? E1040Per
         {
             get { return _e1040Per; }
@@ -2843,7 +2843,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 139)]
         [Caption("27.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Mesečni obrok akontacije", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1050
         {
             get { return _e1050; }
@@ -2861,7 +2861,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 140)]
         [Caption("28.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Trimesečni obrok akontacije", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1060
         {
             get { return _e1060; }
@@ -2897,7 +2897,7 @@ namespace Quataza.Classes.Ddpo.V002
         /// </summary>
         [XmlElement(Order = 142)]
         [Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
-        [Format(FormatTypeEnum.EmbededDocument)]
+        [Format(FormatTypeEnum.Object)]
         public object AttDradetro
         {
             get { return _attDradetro; }
@@ -2936,7 +2936,7 @@ namespace Quataza.Classes.Ddpo.V002
         [XmlElement(Order = 144)]
         [Caption("Podatkov, ki so navedeni kot Priloga 3 davčnega obračuna, so bili predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 0, Doc = true)]
         [Caption("Izjavljam, da ne prilagam podatkov, ki so navedeni kot Priloga 3 davčnega obračuna, ker so bili ti podatki predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 1)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         public DateTime? SubmitedToDRADETROOnDate
         {
             get { return _submitedToDRADETROOnDate; }
@@ -3457,7 +3457,7 @@ namespace Quataza.Classes.Ddpo.V002
             [Caption("Skupinsko ugotavljanje davka - datum odločbe", 2, Doc = true)]
             [Caption("datum izdaje odločbe", 0)]
             [Caption("Skup. - datum odloč.", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? ProvisionDate
             {
                 get { return _provisionDate; }

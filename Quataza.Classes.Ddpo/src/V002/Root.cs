@@ -59,16 +59,16 @@ namespace Quataza.Classes.Ddpo.V002
             // present. Numbers 1, 2 and 3 map to the three zones; any other number, including null
             // with the flag true, throws.
             if (Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone == false)
-				return EconomicZoneEnum.Unspecified;
+				return EconomicZoneEnum.NoZone;
 			
 			if (Envelope.Body.DOD_DDPO.EconomicZoneNo == 1)
-				return EconomicZoneEnum.Freeport;
+				return EconomicZoneEnum.Zone1;
 
 			else if (Envelope.Body.DOD_DDPO.EconomicZoneNo == 2)
-				return EconomicZoneEnum.TechnologicalPark;
+				return EconomicZoneEnum.Zone2;
 
 			else if (Envelope.Body.DOD_DDPO.EconomicZoneNo == 3)
-				return EconomicZoneEnum.ForeignTradeZone;
+				return EconomicZoneEnum.Summa;
 							
 			else
 				throw new System.ApplicationException(String.Format("Neveljavna ekonomska cona '{0}'", Envelope.Body.DOD_DDPO.EconomicZoneNo));
@@ -93,24 +93,24 @@ namespace Quataza.Classes.Ddpo.V002
 			switch (economicZone)
 			{
 					
-				case EconomicZoneEnum.Unspecified:
+				case EconomicZoneEnum.NoZone:
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
 					// Unspecified clears the zone number as well as the flag, so no stale number
 					// survives.
 					Envelope.Body.DOD_DDPO.EconomicZoneNo     = null;
 					break;
 
-				case EconomicZoneEnum.Freeport:
+				case EconomicZoneEnum.Zone1:
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					Envelope.Body.DOD_DDPO.EconomicZoneNo     = 1;
 					break;
 
-				case EconomicZoneEnum.TechnologicalPark:
+				case EconomicZoneEnum.Zone2:
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					Envelope.Body.DOD_DDPO.EconomicZoneNo     = 2;
 					break;
 
-				case EconomicZoneEnum.ForeignTradeZone:
+				case EconomicZoneEnum.Summa:
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					Envelope.Body.DOD_DDPO.EconomicZoneNo     = 3;
 					break;
@@ -169,22 +169,22 @@ namespace Quataza.Classes.Ddpo.V002
         {
             switch (economicZone)
             {
-                case EconomicZoneEnum.Unspecified:
+                case EconomicZoneEnum.NoZone:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = null;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
                     break;
 
-                case EconomicZoneEnum.Freeport:  // 1 - Prosta cona
+                case EconomicZoneEnum.Zone1:  // 1 - Prosta cona
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     break;
 
-                case EconomicZoneEnum.TechnologicalPark:  // 2 - Tehnoloski park
+                case EconomicZoneEnum.Zone2:  // 2 - Tehnoloski park
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     break;
 
-                case EconomicZoneEnum.ForeignTradeZone:  // 3 - Zunanjska trgovinksa cona
+                case EconomicZoneEnum.Summa:  // 3 - Zunanjska trgovinksa cona
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     break;

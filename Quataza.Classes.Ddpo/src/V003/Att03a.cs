@@ -80,7 +80,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Po stanju na dan združitve oz. delitve dne", Order = 0, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 0)]
             [Caption("Po stanju na dan", Id = "2", Order = 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? Date
             {
                 get { return _date; }
@@ -167,7 +167,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Poštena vrednost", Order = 0, ShortDoc = true, Doc = true)]
             [Caption("2", Id = "5", Order = 1)]
             [Caption("2", Id = "f", Order = 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? FairValue
             {
                 get { return _fairValue; }
@@ -182,7 +182,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 2)]
             [Caption("3", Id = "6", Order = 1)]
             [Caption("3", Id = "g", Order = 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? TaxValue
             {
                 get { return _taxValue; }
@@ -199,7 +199,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 3)]
             [Caption("4(2-3)", Id = "7", Order = 1)]
             [Caption("4(3-2)", Id = "h", Order = 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? ReserveOrLoss
             {
                 get { return _reserveOrLoss; }

@@ -46,7 +46,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("1", 1)]
 			[Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.VatDate)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodStart {
 				get { return _periodStart; }
 				set {
@@ -60,7 +60,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("Do", 0)]
 			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
 			[XmlElement(Order =1)]
-			[Format(FormatTypeEnum.VatDate)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodEnd {
 				get { return _periodEnd; }
 				set {
@@ -74,7 +74,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true)]
 			[XmlElement(Order =2)]
-			[Format(FormatTypeEnum.CurrencyData)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E10 {
 				get { return _e10; }
 				set {
@@ -96,7 +96,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("3", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true)]
 			[XmlElement(Order =3)]
-			[Format(FormatTypeEnum.CurrencyData)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E20 {
 				get { return _e20; }
 				set {
@@ -111,7 +111,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Prenos izgub zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 			[XmlElement(Order =4)]
-			[Format(FormatTypeEnum.CurrencyData)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E30 {
 				get { return _e30; }
 				set {
@@ -126,7 +126,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("5", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Zmanjšanje nepokrite davčne izgube iz ostalih razlogov ", 1, Doc = true)]
 			[XmlElement(Order=5)]
-			[Format(FormatTypeEnum.CurrencyData)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E35 {
 				get { return _e35; }
 				set {
@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("6 = 2 + 3 + 4 - 5", 1)]
 			[Caption("Skupaj nepokrita davčna izguba", 2, Doc = true)]
 			[XmlElement(Order=6)]
-			[Format(FormatTypeEnum.CurrencyData)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E40 {
 				get { return _e40; }
 				set {
@@ -160,7 +160,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("7", 0, ShortCut = true,ShortDoc = true)]
 			[Caption("Pokrivanje davčne izgube v dav. obdobju, za katerega se sestavlja obračun (n)", 1, Doc = true)]
 			[XmlElement(Order=7)]
-			[Format(FormatTypeEnum.CurrencyData)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E50 {
 				get { return _e50; }
 				set {
@@ -176,7 +176,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("8 = 6 - 7", 1)]
 			[Caption("Ostanek nepokrite davčne izgube", 2, Doc = true)]
 			[XmlElement(Order=8)]	
-			[Format(FormatTypeEnum.CurrencyData)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E60 {
 				get { return _e60; }
 				set {
@@ -349,7 +349,7 @@ namespace Quataza.Classes.Ddpo.V003
 		[Caption("Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true)]
 		[Caption("Skupaj 2", 2, ShortDoc = true)]
 		[XmlElement(Order = 10)]
-		[Format(FormatTypeEnum.CurrencyData)]
+		[Format(FormatTypeEnum.Currency)]
 		public decimal? E10Sum {
 			get { return _e10Sum; }
 			set {
@@ -370,7 +370,7 @@ namespace Quataza.Classes.Ddpo.V003
 		[Caption("Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true)]
 		[Caption("Skupaj 3", 2, ShortDoc = true)]
 		[XmlElement(Order = 11)]	
-	    [Format(FormatTypeEnum.CurrencyData)]
+	    [Format(FormatTypeEnum.Currency)]
 		public decimal? E20Sum {
 			get { return _e20Sum; }
 			set {
@@ -390,7 +390,7 @@ namespace Quataza.Classes.Ddpo.V003
 		[Caption("Skupaj - Prenos izgub zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 		[Caption("Skupaj 4", 2, ShortDoc = true)]
 		[XmlElement(Order = 12)]	
-	    [Format(FormatTypeEnum.CurrencyData)]
+	    [Format(FormatTypeEnum.Currency)]
 		public decimal? E30Sum {
 			get { return _e30Sum; }
 			set {
@@ -410,7 +410,7 @@ namespace Quataza.Classes.Ddpo.V003
 		[Caption("Skupaj - Zmanjšanje nepokrite davčne izgube iz ostalih razlogov ", 1, Doc = true)]
 		[Caption("Skupaj 5", 2, ShortDoc = true)]
 		[XmlElement(Order = 13)]	
-	    [Format(FormatTypeEnum.CurrencyData)]
+	    [Format(FormatTypeEnum.Currency)]
 		public decimal? E35Sum {
 			get { return _e35Sum; }
 			set {
@@ -431,7 +431,7 @@ namespace Quataza.Classes.Ddpo.V003
 		[Caption("Skupaj - Skupaj nepokrita davčna izguba", 2, Doc = true)]
 		[Caption("Skupaj 6", 3, ShortDoc = true)]
 		[XmlElement(Order = 14)]	
-	    [Format(FormatTypeEnum.CurrencyData)]
+	    [Format(FormatTypeEnum.Currency)]
 		public decimal? E40Sum {
 			get { return _e40Sum; }
 			set {
@@ -454,7 +454,7 @@ namespace Quataza.Classes.Ddpo.V003
 		[Caption("Skupaj - Pokrivanje davčne izgube v dav. obdobju, za katerega se sestavlja obračun (n)", 2, Doc = true)]
 		[Caption("Skupaj 7", 3, ShortDoc = true)]
 		[XmlElement(Order = 15)]	
-	    [Format(FormatTypeEnum.CurrencyData)]
+	    [Format(FormatTypeEnum.Currency)]
 		public decimal? E50Sum {
 			get { return _e50Sum; }
 			set {
@@ -475,7 +475,7 @@ namespace Quataza.Classes.Ddpo.V003
 		[Caption("Skupaj - Ostanek nepokrite davčne izgube", 2, Doc = true)]
 		[Caption("Skupaj 8", 3, ShortDoc = true)]
 		[XmlElement(Order = 16)]	
-	    [Format(FormatTypeEnum.CurrencyData)]
+	    [Format(FormatTypeEnum.Currency)]
 		public decimal? E60Sum {
 			get { return _e60Sum; }
 			set {

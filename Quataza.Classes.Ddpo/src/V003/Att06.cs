@@ -180,7 +180,7 @@ namespace Quataza.Classes.Ddpo.V003
 		}
 
 		/// <remarks/>
-		[XmlElement(Order = 7), CaptionAttribute("Skupaj 2", 2, ShortDoc = true), CaptionAttribute("2", 0, ShortCut = true), CaptionAttribute("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true), FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+		[XmlElement(Order = 7), CaptionAttribute("Skupaj 2", 2, ShortDoc = true), CaptionAttribute("2", 0, ShortCut = true), CaptionAttribute("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true), FormatAttribute(FormatTypeEnum.Currency)]
 		public decimal? E20Sum
 		{
 			get
@@ -207,7 +207,7 @@ namespace Quataza.Classes.Ddpo.V003
 		}
 
 		/// <remarks/>
-		[XmlElement(Order = 8), CaptionAttribute("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc = true), CaptionAttribute("3", 0, ShortCut = true), CaptionAttribute("Skupaj 3", 2, ShortDoc = true), FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+		[XmlElement(Order = 8), CaptionAttribute("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc = true), CaptionAttribute("3", 0, ShortCut = true), CaptionAttribute("Skupaj 3", 2, ShortDoc = true), FormatAttribute(FormatTypeEnum.Currency)]
 		public decimal? E30Sum
 		{
 			get
@@ -227,7 +227,7 @@ namespace Quataza.Classes.Ddpo.V003
 		}
 
 		/// <remarks/>
-		[XmlElement(Order = 9), CaptionAttribute("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 2, Doc = true), CaptionAttribute("4", 0, ShortCut = true), CaptionAttribute("Skupaj 4", 3, ShortDoc = true), FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+		[XmlElement(Order = 9), CaptionAttribute("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 2, Doc = true), CaptionAttribute("4", 0, ShortCut = true), CaptionAttribute("Skupaj 4", 3, ShortDoc = true), FormatAttribute(FormatTypeEnum.Currency)]
 		public decimal? E40Sum
 		{
 			get
@@ -247,7 +247,7 @@ namespace Quataza.Classes.Ddpo.V003
 		}
 
 		/// <remarks/>
-		[XmlElement(Order = 10), CaptionAttribute("Skupaj - Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true), CaptionAttribute("5", 0, ShortCut = true), CaptionAttribute("Skupaj 5", 2, ShortDoc = true), FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+		[XmlElement(Order = 10), CaptionAttribute("Skupaj - Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true), CaptionAttribute("5", 0, ShortCut = true), CaptionAttribute("Skupaj 5", 2, ShortDoc = true), FormatAttribute(FormatTypeEnum.Currency)]
 		public decimal? E50Sum
 		{
 			get
@@ -267,7 +267,7 @@ namespace Quataza.Classes.Ddpo.V003
 		}
 
 		/// <remarks/>
-		[XmlElement(Order = 11), CaptionAttribute("Skupaj - Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 2, Doc = true), CaptionAttribute("6", 0, ShortCut = true), CaptionAttribute("Skupaj 6", 3, ShortDoc = true), FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+		[XmlElement(Order = 11), CaptionAttribute("Skupaj - Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 2, Doc = true), CaptionAttribute("6", 0, ShortCut = true), CaptionAttribute("Skupaj 6", 3, ShortDoc = true), FormatAttribute(FormatTypeEnum.Currency)]
 		public decimal? E60Sum
 		{
 			get
@@ -287,7 +287,7 @@ namespace Quataza.Classes.Ddpo.V003
 		}
 
 		/// <remarks/>
-		[XmlElement(Order = 12), CaptionAttribute("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true), CaptionAttribute("7", 0, ShortCut = true), CaptionAttribute("Skupaj 7", 3, ShortDoc = true), CaptionAttribute("7 = 2 - 3 + 4 + 5 + 6", 1), FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+		[XmlElement(Order = 12), CaptionAttribute("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true), CaptionAttribute("7", 0, ShortCut = true), CaptionAttribute("Skupaj 7", 3, ShortDoc = true), CaptionAttribute("7 = 2 - 3 + 4 + 5 + 6", 1), FormatAttribute(FormatTypeEnum.Currency)]
 		public decimal? E70Sum
 		{
 			get
@@ -310,7 +310,7 @@ namespace Quataza.Classes.Ddpo.V003
 		}
 
 		/// <remarks/>
-		[XmlElement(Order = 13), CaptionAttribute("Skupaj - Koriščenje davčne olajšave v dav. obdobju n", 2, Doc = true), CaptionAttribute("8", 0, ShortCut = true), CaptionAttribute("Skupaj 8", 3, ShortDoc = true), FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+		[XmlElement(Order = 13), CaptionAttribute("Skupaj - Koriščenje davčne olajšave v dav. obdobju n", 2, Doc = true), CaptionAttribute("8", 0, ShortCut = true), CaptionAttribute("Skupaj 8", 3, ShortDoc = true), FormatAttribute(FormatTypeEnum.Currency)]
 		public decimal? E80Sum
 		{
 			get
@@ -330,7 +330,7 @@ namespace Quataza.Classes.Ddpo.V003
 		}
 
 		/// <remarks/>
-		[XmlElement(Order = 14), CaptionAttribute("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true), CaptionAttribute("9", 0, ShortCut = true), CaptionAttribute("Skupaj 9", 3, ShortDoc = true), CaptionAttribute("9 = 7 - 8", 1), FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+		[XmlElement(Order = 14), CaptionAttribute("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true), CaptionAttribute("9", 0, ShortCut = true), CaptionAttribute("Skupaj 9", 3, ShortDoc = true), CaptionAttribute("9 = 7 - 8", 1), FormatAttribute(FormatTypeEnum.Currency)]
 		public decimal? E90Sum
 		{
 			get
@@ -402,7 +402,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[CaptionAttribute("1", 1)]
 			[CaptionAttribute("Od", 2)]
 			[CaptionAttribute("Obdobje od", 3, ShortDoc = true, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.MonthFormat)]
+			[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodStart
 			{
 				get
@@ -425,7 +425,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[XmlElement(Order = 1)]
 			[CaptionAttribute("Do", 0)]
 			[CaptionAttribute("Obdobje do", 1, ShortDoc = true, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.MonthFormat)]
+			[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodEnd
 			{
 				get
@@ -446,7 +446,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[XmlElement(Order = 2)]
 			[CaptionAttribute("2", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Neizkoriščeni del dav.ol. preteklega obd.", 1, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E20
 			{
 				get
@@ -472,7 +472,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[XmlElement(Order = 3)]
 			[CaptionAttribute("3", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E30
 			{
 				get
@@ -495,7 +495,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[XmlElement(Order = 4)]
 			[CaptionAttribute("4", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E40
 			{
 				get
@@ -518,7 +518,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[XmlElement(Order = 5)]
 			[CaptionAttribute("5", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E50
 			{
 				get
@@ -541,7 +541,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[XmlElement(Order = 6)]
 			[CaptionAttribute("6", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 1, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E60
 			{
 				get
@@ -566,7 +566,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[CaptionAttribute("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
 			[CaptionAttribute("7 = 2 - 3 + 4 + 5 + 6", 2)]
 			[CaptionAttribute("7=2-3+4+5+6", 3)]
-			[FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E70
 			{
 				get
@@ -591,7 +591,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[XmlElement(Order = 8)]
 			[CaptionAttribute("8", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Koriščenje davčne olajšave v dav. obdobju n", 1, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E80
 			{
 				get
@@ -615,7 +615,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[CaptionAttribute("9", 0, ShortCut = true, ShortDoc = true)]
 			[CaptionAttribute("Neizkoriščeni del dav. olajšave", 1, Doc = true)]
 			[CaptionAttribute("9 = 7 - 8 ", 2)]
-			[FormatAttribute(FormatTypeEnum.CurrencyFormat)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public decimal? E90
 			{
 				get

@@ -145,7 +145,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 		[Quataza.Common.Caption("Skupaj 2", 2, ShortDoc = true)]
 		[Quataza.Common.Caption("Skupaj - 20 odstotkov investiranega zneska tekočega obdobja", 1, Doc = true)]
 		[Quataza.Common.Caption("Skupaj", 3)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 		public decimal? E10Sum {
 			get {
 				return _e10Sum;
@@ -167,7 +167,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 		[System.Xml.Serialization.XmlElement(Order = 9), Quataza.Common.Caption("3", 0, ShortCut = true)]
 		[Quataza.Common.Caption("Skupaj 3", 2, ShortDoc = true)]
 		[Quataza.Common.Caption("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 		public decimal? E20Sum {
 			get {
 				return _e20Sum;
@@ -186,7 +186,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 		[System.Xml.Serialization.XmlElement(Order = 10), Quataza.Common.Caption("4", 0, ShortCut = true)]
 		[Quataza.Common.Caption("Skupaj 4", 2, ShortDoc = true)]
 		[Quataza.Common.Caption("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 		public decimal? E30Sum {
 			get {
 				return _e30Sum;
@@ -209,7 +209,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 		[System.Xml.Serialization.XmlElement(Order = 11), Quataza.Common.Caption("5", 0, ShortCut = true)]
 		[Quataza.Common.Caption("Skupaj 5", 3, ShortDoc = true)]
 		[Quataza.Common.Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 2, Doc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 		public decimal? E40Sum {
 			get {
 				return _e40Sum;
@@ -228,7 +228,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 		[System.Xml.Serialization.XmlElement(Order = 12), Quataza.Common.Caption("6", 0, ShortCut = true)]
 		[Quataza.Common.Caption("Skupaj 6", 2, ShortDoc = true)]
 		[Quataza.Common.Caption("Skupaj - Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 		public decimal? E50Sum {
 			get {
 				return _e50Sum;
@@ -247,7 +247,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 		[System.Xml.Serialization.XmlElement(Order = 13), Quataza.Common.Caption("7", 0, ShortCut = true)]
 		[Quataza.Common.Caption("Skupaj 7", 2, ShortDoc = true)]
 		[Quataza.Common.Caption("Skupaj - Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo ", 1, Doc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 		public decimal? E55Sum {
 			get {
 				return _e55Sum;
@@ -266,7 +266,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 		[System.Xml.Serialization.XmlElement(Order = 14), Quataza.Common.Caption("8", 0, ShortCut = true)]
 		[Quataza.Common.Caption("Skupaj 8", 3, ShortDoc = true)]
 		[Quataza.Common.Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 		public decimal? E60Sum {
 			get {
 				return _e60Sum;
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 		[System.Xml.Serialization.XmlElement(Order = 15), Quataza.Common.Caption("9", 0, ShortCut = true)]
 		[Quataza.Common.Caption("Skupaj 9", 3, ShortDoc = true)]
 		[Quataza.Common.Caption("Skupaj - Koriščenje davčne olajšave v dav. obd. n", 2, Doc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 		public decimal? E70Sum {
 			get {
 				return _e70Sum;
@@ -309,7 +309,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 		[Quataza.Common.Caption("Skupaj 10", 3, ShortDoc = true)]
 		[Quataza.Common.Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
 		[Quataza.Common.Caption("10 = 8 - 9", 1)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 		public decimal? E80Sum {
 			get {
 				return _e80Sum;
@@ -379,7 +379,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 			[Quataza.Common.Caption("Od", 2)]
 			[Quataza.Common.Caption("Davčno obdobje", 0)]
 			[Quataza.Common.Caption("1", 1)]
-			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.DateMEDIUM)]
+			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodStart {
 				get {
 					return _periodStart;
@@ -402,7 +402,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 
 			[System.Xml.Serialization.XmlElement(Order = 1), Quataza.Common.Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
 			[Quataza.Common.Caption("Do", 0)]
-			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.DateMEDIUM)]
+			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodEnd {
 				get {
 					return _periodEnd;
@@ -424,7 +424,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 			[System.Xml.Serialization.XmlElement(Order = 2)]
 			[Quataza.Common.Caption("2", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E10 {
 				get {
 					return _e10;
@@ -445,7 +445,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 
 			[System.Xml.Serialization.XmlElement(Order = 3), Quataza.Common.Caption("3", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Neizkoriščeni del dav.ol. preteklega obd.", 1, Doc = true)]
-			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E20 {
 				get {
 					return _e20;
@@ -463,7 +463,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 
 			[System.Xml.Serialization.XmlElement(Order = 4), Quataza.Common.Caption("4", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
-			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E30 {
 				get {
 					return _e30;
@@ -481,7 +481,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 
 			[System.Xml.Serialization.XmlElement(Order = 5), Quataza.Common.Caption("5", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc = true)]
-			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E40 {
 				get {
 					return _e40;
@@ -499,7 +499,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 
 			[System.Xml.Serialization.XmlElement(Order = 6), Quataza.Common.Caption("6", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
-			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E50 {
 				get {
 					return _e50;
@@ -517,7 +517,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 
 			[System.Xml.Serialization.XmlElement(Order = 7), Quataza.Common.Caption("7", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo ", 1, Doc = true)]
-			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E55 {
 				get {
 					return _e55;
@@ -542,7 +542,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 			[Quataza.Common.Caption("8=2+3-4+5+6+7", 3)]
 			[Quataza.Common.Caption("8", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
-			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E60 {
 				get {
 					return _e60;
@@ -564,7 +564,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 			/// </summary>
 			[System.Xml.Serialization.XmlElement(Order = 9), Quataza.Common.Caption("9", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Koriščenje davčne olajšave v dav. odb. n", 1, Doc = true)]
-			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E70 {
 				get {
 					return _e70;
@@ -587,7 +587,7 @@ namespace Quataza.Classes.Ddpo.V003 {
 			[System.Xml.Serialization.XmlElement(Order = 10), Quataza.Common.Caption("10 = 8 - 9", 2)]
 			[Quataza.Common.Caption("10", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Neizkoriščeni del dav. olajšave", 1, Doc = true)]
-			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Money)]
+			[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E80 {
 				get {
 					return _e80;

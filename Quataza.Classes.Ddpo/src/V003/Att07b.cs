@@ -150,7 +150,7 @@ namespace Quataza.Classes.Ddpo.V003
 
         [XmlElement(Order = 9)]
         [Caption("Skupaj 2", 2, ShortDoc = true),
-            Format(FormatTypeEnum.Number),Caption("2", 0, ShortCut = true),
+            Format(FormatTypeEnum.Decimal),Caption("2", 0, ShortCut = true),
             Caption("Skupaj - 10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true),
             Caption("Skupaj", 3)]
         public decimal? E10Sum
@@ -164,7 +164,7 @@ namespace Quataza.Classes.Ddpo.V003
         }
 
         [XmlElement(Order = 10)]
-        [Format(FormatTypeEnum.Number),Caption("3", 0, ShortCut = true),
+        [Format(FormatTypeEnum.Decimal),Caption("3", 0, ShortCut = true),
             Caption("Skupaj 3", 2, ShortDoc = true),
             Caption("Skupaj - Neizkoriščeni del dav. ol. preteklega obd.", 1, Doc = true)]
         public decimal? E20Sum
@@ -173,7 +173,7 @@ namespace Quataza.Classes.Ddpo.V003
             set { value = RoundUp(value, "E20Sum"); if (OnPropertyChanging("E20Sum", _e20Sum, value)) { _e20Sum = value; OnPropertyChanged("E20Sum"); } }
         }
 
-        [Caption("4", 0, ShortCut = true), Format(FormatTypeEnum.Number), XmlElement(Order = 11),
+        [Caption("4", 0, ShortCut = true), Format(FormatTypeEnum.Decimal), XmlElement(Order = 11),
             Caption("Skupaj 4", 2, ShortDoc = true),
             Caption("Skupaj - Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
         public decimal? E30Sum
@@ -183,7 +183,7 @@ namespace Quataza.Classes.Ddpo.V003
         }
 
         [XmlElement(Order = 12)]
-        [Format(FormatTypeEnum.Number), Caption("5", 0, ShortCut = true),
+        [Format(FormatTypeEnum.Decimal), Caption("5", 0, ShortCut = true),
             Caption("Skupaj 5", 3, ShortDoc = true),
             Caption("Skupaj - Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 2, Doc = true)]
         public decimal? E40Sum
@@ -195,7 +195,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6", 0, ShortCut = true),
             Caption("Skupaj 6", 2, ShortDoc = true),
             Caption("Skupaj - Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true),
-            XmlElement(Order = 13), Format(FormatTypeEnum.Number)]
+            XmlElement(Order = 13), Format(FormatTypeEnum.Decimal)]
         public decimal? E50Sum
         {
             get { return _e50Sum; }
@@ -204,7 +204,7 @@ namespace Quataza.Classes.Ddpo.V003
 
         [XmlElement(Order = 14),
             Caption("Skupaj 7", 2, ShortDoc = true),
-            Format(FormatTypeEnum.Number), Caption("7", 0, ShortCut = true),
+            Format(FormatTypeEnum.Decimal), Caption("7", 0, ShortCut = true),
             Caption("Skupaj - Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 1, Doc = true)]
         public decimal? E55Sum
         {
@@ -213,7 +213,7 @@ namespace Quataza.Classes.Ddpo.V003
         }
 
         [XmlElement(Order = 15),
-            Format(FormatTypeEnum.Number), Caption("8", 0, ShortCut = true),
+            Format(FormatTypeEnum.Decimal), Caption("8", 0, ShortCut = true),
             Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true),
             Caption("Skupaj 8", 2, ShortDoc = true)]
         public decimal? E60Sum
@@ -223,7 +223,7 @@ namespace Quataza.Classes.Ddpo.V003
         }
 
         [XmlElement(Order = 16), Caption("Skupaj - Koriščenje davčne olajšave v dav. odb. n", 1, Doc = true),
-            Format(FormatTypeEnum.Number), Caption("9", 0, ShortCut = true),
+            Format(FormatTypeEnum.Decimal), Caption("9", 0, ShortCut = true),
             Caption("Skupaj 9", 2, ShortDoc = true)]
         public decimal? E70Sum
         {
@@ -240,7 +240,7 @@ namespace Quataza.Classes.Ddpo.V003
             Caption("10 = 8 - 9", 1),
             Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true),
             Caption("Skupaj 10", 3, ShortDoc = true),
-            Format(FormatTypeEnum.Number)]
+            Format(FormatTypeEnum.Decimal)]
         public decimal? E80Sum
         {
             get { return _e80Sum; }
@@ -312,14 +312,14 @@ namespace Quataza.Classes.Ddpo.V003
             /// </summary>
             [XmlElement(Order = 0), Caption("Obdobje od", 3, Doc=true, ShortDoc=true), Caption("Od", 2), 
             Caption("1", 1),Caption("Davčno obdobje",0), 
-            Format(FormatTypeEnum.Date)]
+            Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart
             {
                 get { return _periodStart; }
                 set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } }
             }
 
-            [Format(FormatTypeEnum.Date), XmlElement(Order = 1), Caption("Do", 0),Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
+            [Format(FormatTypeEnum.DateWithoutTime), XmlElement(Order = 1), Caption("Do", 0),Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
             public DateTime? PeriodEnd
             {
                 get { return _periodEnd; }
@@ -327,7 +327,7 @@ namespace Quataza.Classes.Ddpo.V003
             }
 
             [XmlElement(Order = 2), Caption("10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true),
-                Format(FormatTypeEnum.Number), Caption("2", 0, ShortCut = true, ShortDoc=true)]
+                Format(FormatTypeEnum.Decimal), Caption("2", 0, ShortCut = true, ShortDoc=true)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -336,7 +336,7 @@ namespace Quataza.Classes.Ddpo.V003
                 set { value = RoundUp(value, "E10"); if (OnPropertyChanging("E10", _e10, value)) { _e10 = value; OnPropertyChanged("E10"); } }
             }
 
-            [XmlElement(Order = 3), Format(FormatTypeEnum.Number), Caption("3", 0, ShortCut = true, ShortDoc=true),
+            [XmlElement(Order = 3), Format(FormatTypeEnum.Decimal), Caption("3", 0, ShortCut = true, ShortDoc=true),
             Caption("Neizkoriščeni del dav.ol. preteklega obd.", 1, Doc = true)]
             public decimal? E20
             {
@@ -345,14 +345,14 @@ namespace Quataza.Classes.Ddpo.V003
             }
 
             [XmlElement(Order = 4), Caption("Zmanjšanje neizkoriščenega dela dav. ol. iz preteklega obd. zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true), Caption("4", 0, ShortCut = true, ShortDoc=true),
-                Format(FormatTypeEnum.Number)]
+                Format(FormatTypeEnum.Decimal)]
             public decimal? E30
             {
                 get { return _e30; }
                 set { value = RoundUp(value, "E30"); if (OnPropertyChanging("E30", _e30, value)) { _e30 = value; OnPropertyChanged("E30"); } }
             }
 
-            [XmlElement(Order = 5), Caption("5", 0, ShortCut = true, ShortDoc=true), Format(FormatTypeEnum.Number),
+            [XmlElement(Order = 5), Caption("5", 0, ShortCut = true, ShortDoc=true), Format(FormatTypeEnum.Decimal),
                 Caption("Sprememba neizkoriščenega dela dav. ol. iz preteklega obd. zaradi spremembe po odločbi", 1, Doc=true)]
             public decimal? E40
             {
@@ -361,7 +361,7 @@ namespace Quataza.Classes.Ddpo.V003
             }
 
             [XmlElement(Order = 6), Caption("6", 0, ShortCut = true, ShortDoc=true), Caption("Prenos ol. zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true),
-                Format(FormatTypeEnum.Number)]
+                Format(FormatTypeEnum.Decimal)]
             public decimal? E50
             {
                 get { return _e50; }
@@ -369,7 +369,7 @@ namespace Quataza.Classes.Ddpo.V003
             }
 
             [XmlElement(Order = 7), Caption("Povečanje dav. ol. zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo ", 1, Doc=true),
-                Caption("7", 0, ShortCut = true, ShortDoc=true), Format(FormatTypeEnum.Number)]
+                Caption("7", 0, ShortCut = true, ShortDoc=true), Format(FormatTypeEnum.Decimal)]
             public decimal? E55
             {
                 get { return _e55; }
@@ -382,14 +382,14 @@ namespace Quataza.Classes.Ddpo.V003
             /// and does not recompute this.
             /// </summary>
             [XmlElement(Order = 8), Caption("8", 0, ShortCut = true, ShortDoc = true), Caption("8 = 2 + 3 - 4 + 5 + 6 + 7", 2), Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true), Caption("8=2+3-4+5+6+7",3),
-                Format(FormatTypeEnum.Number)]
+                Format(FormatTypeEnum.Decimal)]
             public decimal? E60
             {
                 get { return _e60; }
                 set { value = RoundUp(value, "E60"); if (OnPropertyChanging("E60", _e60, value)) { _e60 = value; OnPropertyChanged("E60"); } }
             }
 
-            [Format(FormatTypeEnum.Number), XmlElement(Order = 9), Caption("Koriščenje davčne olajšave v dav. odb. n", 1, Doc=true),
+            [Format(FormatTypeEnum.Decimal), XmlElement(Order = 9), Caption("Koriščenje davčne olajšave v dav. odb. n", 1, Doc=true),
                 Caption("9", 0, ShortCut = true, ShortDoc=true)]
             public decimal? E70
             {
@@ -402,7 +402,7 @@ namespace Quataza.Classes.Ddpo.V003
             /// this is a display caption, and the value is stored as supplied.
             /// </summary>
             [Caption("10", 0, ShortCut = true, ShortDoc=true), Caption("Neizkoriščeni del dav. olajšave", 1, Doc = true), Caption("10 = 8 - 9", 2),
-                Format(FormatTypeEnum.Number), XmlElement(Order = 10)]
+                Format(FormatTypeEnum.Decimal), XmlElement(Order = 10)]
             public decimal? E80
             {
                 get { return _e80; }

@@ -65,7 +65,7 @@ namespace Quataza.Classes.Ddpo.V003
 			private bool _statementTabele80;
 			/// <summary>Naslov programa/projekta:</summary>
 			[Caption("Naslov programa/projekta:", Level = 0, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			[XmlElement(Order=0)]
 			public string Title
 			{
@@ -85,7 +85,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>1. Stroški osebja</summary>
 			[Caption("1. Stroški osebja", Level = 0, ShortDoc = true)]
 			[Caption("1. Skupaj stroški osebja", Level = 1, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=2)]
 			public decimal? Table10Sum
 			{
@@ -106,7 +106,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>2. Stroški instrumentov, opreme, zemljišč in zgradb</summary>
 			[Caption("2. Skupaj stroški instrumentov, opreme, zemljišč in zgradb", Level = 1, Doc = true)]
 			[Caption("2. Stroški instrumentov, opreme, zemljišč in zgradb", Level = 0, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=4)]
 			public decimal? Table20Sum
 			{
@@ -127,7 +127,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>3. Režijski stroški, nastali neposredno zaradi raziskovalno razvojne dejavnosti</summary>
 			[Caption("3. Skupaj režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", Level = 1, Doc = true)]
 			[Caption("3. Režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", Level = 0, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=6)]
 			public decimal? Table30Sum
 			{
@@ -148,7 +148,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>4. Drugi stroški delovanja</summary>
 			[Caption("4. Drugi stroški delovanja", Level = 0, ShortDoc = true)]
 			[Caption("4. Skupaj drugi stroški delovanja", Level = 1, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=8)]
 			public decimal? Table40Sum
 			{
@@ -169,7 +169,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>5. Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij</summary>
 			[Caption("5. Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", Level = 0, ShortDoc = true)]
 			[Caption("5. Skupaj stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", Level = 1, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=10)]
 			public decimal? Table50Sum
 			{
@@ -179,7 +179,7 @@ namespace Quataza.Classes.Ddpo.V003
 
 			/// <summary>6. SKUPAJ (skupna vrednost stroškov notranje raziskovalno-razvojne dejavnosti) (zap. št. 1. do 5.)</summary>
 			[Caption("6. SKUPAJ (skupna vrednost stroškov notranje raziskovalno-razvojne dejavnosti)(zap. št. 1. do 5.)", Level = 0, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=11)]
 			public decimal? Table10To50Sum
 			{
@@ -200,7 +200,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>7. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno razvojnem projektu ali programu</summary>
 			[Caption("7. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", Level = 0, ShortDoc = true)]
 			[Caption("7. Skupaj stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", Level = 1, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=13)]
 			public decimal? Table60Sum
 			{
@@ -221,7 +221,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>8. Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti</summary>
 			[Caption("8. Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", Level = 0, ShortDoc = true)]
 			[Caption("8. Skupaj stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", Level = 1, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=15)]
 			public decimal? Table70Sum
 			{
@@ -242,7 +242,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>9. Stroški licenčnih pogodb</summary>
 			[Caption("9. Stroški licenčnih pogodb", Level = 0, ShortDoc = true)]
 			[Caption("9. Skupaj stroški licenčnih pogodb", Level = 1, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=17)]
 			public decimal? Table80Sum
 			{
@@ -252,7 +252,7 @@ namespace Quataza.Classes.Ddpo.V003
 
 			/// <summary>10. SKUPAJ (skupna vrednost stroškov nakupa raziskovalno-razvojnih storitev (zap. št. 7. do 9.)</summary>
 			[Caption("10. SKUPAJ (skupna vrednost stroškov nakupa raziskovalno-razvojnih storitev (zap. št. 7. do 9.)", Level = 0, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=18)]
 			public decimal? Table60To80Sum
 			{
@@ -263,7 +263,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>SKUPAJ</summary>
 			[Caption("SKUPAJ", Level = 0)]
 			[Caption("11. SKUPAJ (zap.št.6.+ zap.št.10.)", Level = 1, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=19)]
 			public decimal? TableAllSum
 			{
@@ -377,7 +377,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>1.</summary>
 			[Caption("Stroški raziskovalcev in razvojnikov podjetja, ki so navedeni v evidenci izvajalcev raziskovalno-razvojne dejavnosti:", Level = 2, Doc = true, ShortDoc = true)]
 			[Caption("Stroški osebja", Level = 1)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("Ime in priimek:", Level = 3)]
 			[Caption("1.", Level = 0, ShortCut = true)]
 			[XmlElement(Order=0)]
@@ -389,7 +389,7 @@ namespace Quataza.Classes.Ddpo.V003
 
 			/// <summary>Znesek v evrih s centi</summary>
 			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=1)]
 			public decimal? Amount
 			{
@@ -412,7 +412,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("Stroški instrumentov, opreme, zemljišč in zgradb", Level = 1)]
 			[Caption("Št. računa, datum plačila, obračun amortizacije:", Level = 2, Doc = true, ShortDoc = true)]
 			[Caption("2.", Level = 0, ShortCut = true)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			[XmlElement(Order=0)]
 			public string Description
 			{
@@ -422,7 +422,7 @@ namespace Quataza.Classes.Ddpo.V003
 
 			/// <summary>s centi</summary>
 			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=1)]
 			public decimal? Amount
 			{
@@ -445,7 +445,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("Režijski stroški, nastali neposredno zaradi raziskovalno razvojne dejavnosti", Level = 1)]
 			[Caption("Obračun režijskih stroškov:", Level = 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order=0)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("3.", Level = 0, ShortCut = true)]
 			public string Description
 			{
@@ -455,7 +455,7 @@ namespace Quataza.Classes.Ddpo.V003
 
 			/// <summary>s centi</summary>
 			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=1)]
 			public decimal? Amount
 			{
@@ -479,7 +479,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("Stroški materiala in storitev", Level = 2, Doc = true, ShortDoc = true)]
 			[Caption("Št. računa, št. prevzemnice:", Level = 3)]
 			[XmlElement(Order=0)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("4.", Level = 0, ShortCut = true)]
 			public string Description
 			{
@@ -489,7 +489,7 @@ namespace Quataza.Classes.Ddpo.V003
 
 			/// <summary>s centi</summary>
 			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=1)]
 			public decimal? Amount
 			{
@@ -513,7 +513,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[XmlElement(Order=0)]
 			[Caption("", Level = 2)]
 			[Caption("", Level = 3)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("5.", Level = 0, ShortCut = true, ShortDoc = true)]
 			public string Description
 			{
@@ -524,7 +524,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>s centi</summary>
 			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order=1)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? Amount
 			{
 				get { return _amount; }
@@ -547,7 +547,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("7.", Level = 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Št. avtorske pogodbe ter ime in priimek raziskovalca:", Level = 2)]
 			[XmlElement(Order=0)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -557,7 +557,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>s centi</summary>
 			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order=1)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? Amount
 			{
 				get { return _amount; }
@@ -580,7 +580,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[Caption("Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", Level = 1, Doc = true)]
 			[Caption("Naziv raziskovalno-razvojne organizacije, št. pogodbe, računa:", Level = 2)]
 			[XmlElement(Order=0)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -590,7 +590,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>s centi</summary>
 			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order=1)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? Amount
 			{
 				get { return _amount; }
@@ -611,7 +611,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>9.</summary>
 			[Caption("Stroški licenčnih pogodb", Level = 1, Doc = true)]
 			[XmlElement(Order=0)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("Naziv lastnika licenčnih pravic, št. pogodbe, računa:", Level = 2)]
 			[Caption("9.", Level = 0, ShortCut = true, ShortDoc = true)]
 			public string Description
@@ -623,7 +623,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// <summary>s centi</summary>
 			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order=1)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? Amount
 			{
 				get { return _amount; }

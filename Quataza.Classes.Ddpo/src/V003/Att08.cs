@@ -124,7 +124,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             [Caption("2", 0, ShortCut = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Text, Required = true, MinChars = 1, MaxChars = 23)]
+            [Format(FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 23)]
             public string NameSurname
             {
                 get
@@ -151,7 +151,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
             [Caption("3", 0, ShortCut = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Lookup, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             public string TaxNo
             {
                 get
@@ -223,7 +223,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [Caption("5", 0, ShortCut = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate
             {
                 get
@@ -385,7 +385,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             [Caption("2", 0, ShortCut = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Text, Required = true, MinChars = 1, MaxChars = 23)]
+            [Format(FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 23)]
             public string NameSurname
             {
                 get
@@ -406,7 +406,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
             [Caption("3", 0, ShortCut = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Lookup, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             public string TaxNo
             {
                 get
@@ -428,7 +428,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [Caption("4", 0, ShortCut = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate
             {
                 get
@@ -607,7 +607,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             [Caption("2", 0, ShortCut = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Text, Required = true, MinChars = 1, MaxChars = 23)]
+            [Format(FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 23)]
             public string NameSurname
             {
                 get
@@ -628,7 +628,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
             [Caption("3", 0, ShortCut = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Lookup, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             public string TaxNo
             {
                 get
@@ -690,7 +690,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [Caption("5", 0, ShortCut = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate
             {
                 get
@@ -847,7 +847,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
             [Caption("2", 0, ShortCut = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Text, Required = true, MinChars = 1, MaxChars = 23)]
+            [Format(FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 23)]
             public string NameSurname
             {
                 get
@@ -868,7 +868,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
             [Caption("3", 0, ShortCut = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Lookup, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             public string TaxNo
             {
                 get
@@ -894,7 +894,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Št. mes. izvajanja prakt. dela", 2, ShortDoc = true)]
             [Caption("4", 0, ShortCut = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public int? NumberOfMonths
             {
                 get

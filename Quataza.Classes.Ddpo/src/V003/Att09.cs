@@ -75,7 +75,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// from 0.
 			/// </summary>
 			private decimal? _e10;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[CaptionAttribute("A. izplačila za namene iz prvega odstavka 59. člena ZDDPO-2, razen izplačil za namene iz drugega odstavka tega člena", 2)]
 			[CaptionAttribute("A. - Znesek donacij", 4, ShortDoc=true)]
 			[CaptionAttribute("2", 0)]
@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddpo.V003
 			[CaptionAttribute("3", 1)]
 			[CaptionAttribute("0,3 % obdavčenega prih. davč. obd. zav.", 3, ShortDoc=true)]
 			[CaptionAttribute("0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 2, Doc=true)]
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			public decimal? CheckE10
 			{
 				// CheckE10 is the 0.3 percent limit for line A. For example, taxed income of
@@ -126,7 +126,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			private decimal? _reliefE10;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order=2)]
 			[CaptionAttribute("4", 0)]
 			[CaptionAttribute("Znesek koriščenja olajšave", 2, ShortDoc=true)]
@@ -147,7 +147,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			private decimal? _e20;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order=3)]
 			[CaptionAttribute("B. izplačila po prvem in drugem odstavku 59. člena ZDDPO-2 za namene iz drugega odstavka tega člena", 1)]
 			[CaptionAttribute("B. - Znesek donacij", 3, ShortDoc=true)]
@@ -168,7 +168,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			private decimal? _checkE20;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order=4)]
 			[CaptionAttribute("0,5 % obdavčenega prih. davč. obd. zav.", 1, ShortDoc=true)]
 			[CaptionAttribute("0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 0, Doc=true)]
@@ -189,7 +189,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			private decimal? _reliefE20;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order=5)]
 			[CaptionAttribute("Znesek koriščenja oz. možnega uveljavljanja olajšave", 0, Doc=true, ShortDoc=true)]
 			public decimal? ReliefE20
@@ -209,7 +209,7 @@ namespace Quataza.Classes.Ddpo.V003
 			private decimal? _sumReliefE10ReliefE20;
 			[XmlElement(Order=6)]
 			[CaptionAttribute("Skupaj  A + B (največ 0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca)", 0, Doc=true, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			public decimal? SumReliefE10ReliefE20
 			{
 				// The caption caps A + B at 0.5 percent of taxed income, that is CheckE20. This
@@ -228,7 +228,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			private decimal? _e30;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order=7)]
 			[CaptionAttribute("C. - Znesek donacij", 3, ShortDoc=true)]
 			[CaptionAttribute("Znesek izplačil za donacije v davčnem obdobju", 0)]
@@ -249,7 +249,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			private decimal? _checkE30;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order=8)]
 			[CaptionAttribute("Znes. 3x-ne povp mes. plače", 1, ShortDoc=true)]
 			[CaptionAttribute("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ", 0, Doc=true)]
@@ -282,7 +282,7 @@ namespace Quataza.Classes.Ddpo.V003
 			public class PeriodAtt09Data : BaseClass, IPeriodRow, INPeriodRow, IDataObject
 			{
 				private DateTime? _periodStart;
-				[FormatAttribute(FormatTypeEnum._Datum)]
+				[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 				[XmlElement(Order=0)]
 				[CaptionAttribute("1", 1)]
 				[CaptionAttribute("Od", 2)]
@@ -304,7 +304,7 @@ namespace Quataza.Classes.Ddpo.V003
 				}
 
 				private DateTime? _periodEnd;
-				[FormatAttribute(FormatTypeEnum._Datum)]
+				[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 				[XmlElement(Order=1)]
 				[CaptionAttribute("Do", 0)]
 				[CaptionAttribute("Obdobje do", 1, ShortDoc=true, Doc=true)]
@@ -327,7 +327,7 @@ namespace Quataza.Classes.Ddpo.V003
 				/// TableAData.
 				/// </summary>
 				private decimal? _e10;
-				[FormatAttribute(FormatTypeEnum._Sifra)]
+				[FormatAttribute(FormatTypeEnum.Decimal)]
 				[XmlElement(Order=2)]
 				[CaptionAttribute("2", 0, ShortCut=true, ShortDoc=true)]
 				[CaptionAttribute("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc=true)]
@@ -349,7 +349,7 @@ namespace Quataza.Classes.Ddpo.V003
 				/// The change from an audit decision may be negative. No sign check is made here.
 				/// </summary>
 				private decimal? _e20;
-				[FormatAttribute(FormatTypeEnum._Sifra)]
+				[FormatAttribute(FormatTypeEnum.Decimal)]
 				[XmlElement(Order=3)]
 				[CaptionAttribute("3", 0, ShortCut=true, ShortDoc=true)]
 				[CaptionAttribute("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc=true)]
@@ -368,7 +368,7 @@ namespace Quataza.Classes.Ddpo.V003
 				}
 
 				private decimal? _e30;
-				[FormatAttribute(FormatTypeEnum._Sifra)]
+				[FormatAttribute(FormatTypeEnum.Decimal)]
 				[XmlElement(Order=4)]
 				[CaptionAttribute("4", 0, ShortCut=true, ShortDoc=true)]
 				[CaptionAttribute("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc=true)]
@@ -387,7 +387,7 @@ namespace Quataza.Classes.Ddpo.V003
 				}
 
 				private decimal? _e40;
-				[FormatAttribute(FormatTypeEnum._Sifra)]
+				[FormatAttribute(FormatTypeEnum.Decimal)]
 				[XmlElement(Order=5)]
 				[CaptionAttribute("5", 0, ShortCut=true, ShortDoc=true)]
 				[CaptionAttribute("5 = 2 + 3 + 4", 1)]
@@ -410,7 +410,7 @@ namespace Quataza.Classes.Ddpo.V003
 				}
 
 				private decimal? _e50;
-				[FormatAttribute(FormatTypeEnum._Sifra)]
+				[FormatAttribute(FormatTypeEnum.Decimal)]
 				[XmlElement(Order=6)]
 				[CaptionAttribute("6", 0, ShortCut=true, ShortDoc=true)]
 				[CaptionAttribute("Koriščenje davčne olajšave v dav. obdobju, za katerega se sestavlja obračun  (n)", 1, Doc=true)]
@@ -429,7 +429,7 @@ namespace Quataza.Classes.Ddpo.V003
 				}
 
 				private decimal? _e60;
-				[FormatAttribute(FormatTypeEnum._Sifra)]
+				[FormatAttribute(FormatTypeEnum.Decimal)]
 				[XmlElement(Order=7)]
 				[CaptionAttribute("7", 0, ShortCut=true, ShortDoc=true)]
 				[CaptionAttribute("7 = 5 – 6", 1)]
@@ -544,7 +544,7 @@ namespace Quataza.Classes.Ddpo.V003
 			/// up N4 to N.
 			/// </summary>
 			private decimal? _e10Sum;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order=5)]
 			[CaptionAttribute("2", 0, ShortCut=true)]
 			[CaptionAttribute("Skupaj", 3)]
@@ -567,7 +567,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			private decimal? _e20Sum;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order=6)]
 			[CaptionAttribute("3", 0, ShortCut=true)]
 			[CaptionAttribute("Skupaj 3", 2, ShortDoc=true)]
@@ -587,7 +587,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			private decimal? _e30Sum;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order=7)]
 			[CaptionAttribute("4", 0, ShortCut=true)]
 			[CaptionAttribute("Skupaj 4", 2, ShortDoc=true)]
@@ -607,7 +607,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			private decimal? _e40Sum;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order=8)]
 			[CaptionAttribute("5", 0, ShortCut=true)]
 			[CaptionAttribute("Skupaj 5", 3, ShortDoc=true)]
@@ -628,7 +628,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			private decimal? _e50Sum;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order=9)]
 			[CaptionAttribute("6", 0, ShortCut=true)]
 			[CaptionAttribute("Skupaj 6", 3, ShortDoc=true)]
@@ -649,7 +649,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			private decimal? _e60Sum;
-			[FormatAttribute(FormatTypeEnum._Sifra)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order=10)]
 			[CaptionAttribute("7", 0, ShortCut=true)]
 			[CaptionAttribute("7 = 5 – 6", 1)]

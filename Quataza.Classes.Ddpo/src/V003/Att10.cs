@@ -50,7 +50,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("11", ShortCut = true)]
         [Caption("Skupaj 11 - za vse države", 2, ShortDoc = true)]
         [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E90Sum
         {
             get
@@ -82,7 +82,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("12", ShortCut = true)]
         [Caption("Skupaj 12", 2, ShortDoc = true)]
         [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E100Sum
         {
             get
@@ -154,7 +154,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Obdobje od", 2, ShortDoc = true, Doc = true)]
             [Caption("Ponovni preračun za obdobje od", 3)]
             [Caption("Od", 1)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodStart
             {
                 get
@@ -177,7 +177,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Do", 0)]
             [Caption("do", 1)]
             [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodEnd
             {
                 get
@@ -224,7 +224,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("11", ShortCut = true)]
             [Caption("Skupaj 11 - za vse države", 2, ShortDoc = true)]
             [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E90Sum
             {
                 get
@@ -251,7 +251,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("12", ShortCut = true)]
             [Caption("Skupaj 12", 2, ShortDoc = true)]
             [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E100Sum
             {
                 get
@@ -350,7 +350,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 2)]
             [Caption("3", 0, ShortCut = true)]
             [Caption("Skupaj - Osnova za plačilo davka", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10Sum
             {
                 get
@@ -373,7 +373,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("9", ShortCut = true)]
             [Caption("Skupaj 9", 2, ShortDoc = true)]
             [Caption("Skupaj - Znesek končnega in plačanega tujega davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E70Sum
             {
                 get
@@ -396,7 +396,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("10", ShortCut = true)]
             [Caption("Skupaj 10", 2, ShortDoc = true)]
             [Caption("Skupaj - Znesek davka, ki bi ga bilo treba plačati po ZDDPO-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E80Sum
             {
                 get
@@ -423,7 +423,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("11", ShortCut = true)]
             [Caption("Skupaj 11", 2, ShortDoc = true)]
             [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E90Sum
             {
                 get
@@ -492,7 +492,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 1)]
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Osnova za plačilo davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10
             {
                 get
@@ -519,7 +519,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 2)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             public decimal? E20
             {
                 get
@@ -542,7 +542,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 3)]
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E30
             {
                 get
@@ -565,7 +565,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 4)]
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             public decimal? E40
             {
                 get
@@ -588,7 +588,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 5)]
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek davka, če se upošteva stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E50
             {
                 get
@@ -611,7 +611,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 6)]
             [Caption("8", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek plačanega davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E60
             {
                 get
@@ -638,7 +638,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 7)]
             [Caption("9", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek končnega in plačanega tujega davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money, Readonly = true)]
+            [Format(FormatTypeEnum.Currency, Readonly = true)]
             public decimal? E70
             {
                 get
@@ -661,7 +661,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 8)]
             [Caption("10", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek davka, ki bi ga bilo treba plačati po ZDDPO-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money, Readonly = true)]
+            [Format(FormatTypeEnum.Currency, Readonly = true)]
             public decimal? E80
             {
                 get
@@ -688,7 +688,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 9)]
             [Caption("11", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Možni odbitek  (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money, Readonly = true)]
+            [Format(FormatTypeEnum.Currency, Readonly = true)]
             public decimal? E90
             {
                 get
@@ -715,7 +715,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 10)]
             [Caption("12", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money, Readonly = true)]
+            [Format(FormatTypeEnum.Currency, Readonly = true)]
             public decimal? E100
             {
                 get

@@ -42,7 +42,7 @@ namespace Quataza.Classes.Ddpo.V003
         [XmlElement(Order = 1)]
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj - Povečanje ali zmanjšanje davka", 1, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30Sum
         {
             get
@@ -91,7 +91,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Obdobje od", 2, ShortDoc = true)]
             [Caption("Od", 3)]
             [Caption("Obdobje odbitka tujega davka", 4, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodStart
             {
                 get
@@ -113,7 +113,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("1", 3, ShortCut = true)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodEnd
             {
                 get
@@ -136,7 +136,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("2", 0, ShortCut = true)]
             [Caption("Priznani odbitek v obdobju odbitka tujega davka", 1, Doc = true)]
             [Caption("Prizn. odbitek", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10
             {
                 get
@@ -164,7 +164,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Možni odbitek tujega davka ob upoštevanju sprememb**", 1)]
             [Caption("Možni odbitek tujega davka ob upoštevanju sprememb", 2, Doc = true)]
             [Caption("Možni obitek", 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E20
             {
                 get
@@ -192,7 +192,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("4", 2, ShortCut = true)]
             [Caption("4 = 2-3", 0)]
             [Caption("Povečanje ali zmanjšanje davka ", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E30
             {
                 get

@@ -110,7 +110,7 @@ namespace Quataza.Classes.Ddpo.V003
             Caption("Vrednostni papir, inv.kupon oziroma delež", 1, ShortDoc = true, Doc = true),
             Caption("Vrednostni papir, inv.kupon oziroma delež", 2),
             XmlElement(Order = 0),
-            Format(FormatTypeEnum.AlphaNum, MaxChars = 12)]
+            Format(FormatTypeEnum.String, MaxChars = 12)]
             public string E10
             {
                 get { return this._e10; }
@@ -121,7 +121,7 @@ namespace Quataza.Classes.Ddpo.V003
             Caption("Izdajatelj", 1, ShortDoc = true, Doc = true),
             Caption("Izdajatelj", 2),
             XmlElement(Order = 1),
-            Format(FormatTypeEnum.AlphaNum, MaxChars = 100)]
+            Format(FormatTypeEnum.String, MaxChars = 100)]
             public string E20
             {
                 get { return this._e20; }
@@ -132,7 +132,7 @@ namespace Quataza.Classes.Ddpo.V003
             Caption("Oznaka", 1, ShortDoc = true, Doc = true),
             Caption("Oznaka", 2),
             XmlElement(Order = 2),
-            Format(FormatTypeEnum.AlphaNum, MaxChars = 12)]
+            Format(FormatTypeEnum.String, MaxChars = 12)]
             public string E30
             {
                 get { return this._e30; }
@@ -153,7 +153,7 @@ namespace Quataza.Classes.Ddpo.V003
             Caption("Datum prodaje", 1, ShortDoc = true, Doc = true),
             Caption("Datum prodaje", 2),
             XmlElement(Order = 4),
-            Format(FormatTypeEnum.Date)]
+            Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? E50
             {
                 get { return this._e50; }
@@ -178,7 +178,7 @@ namespace Quataza.Classes.Ddpo.V003
             Caption("Cena na enoto", 1, ShortDoc = true, Doc = true),
             Caption("Cena na enoto", 2),
             XmlElement(Order = 6),
-            Format(FormatTypeEnum.Numeric)]
+            Format(FormatTypeEnum.Decimal)]
             public decimal? E70
             {
                 get { return this._e70; }
@@ -189,7 +189,7 @@ namespace Quataza.Classes.Ddpo.V003
             Caption("Skupna vrednost prodaje", 1, ShortDoc = true, Doc = true),
             Caption("Skupna vrednost prodaje", 2),
             XmlElement(Order = 7),
-            Format(FormatTypeEnum.Numeric)]
+            Format(FormatTypeEnum.Decimal)]
             public decimal? E80
             {
                 get { return this._e80; }
@@ -205,7 +205,7 @@ namespace Quataza.Classes.Ddpo.V003
             Caption("Ustvarjeni dobiček", 1),
             Caption("Ustvarjena izguba", 2),
             XmlElement(Order = 8),
-            Format(FormatTypeEnum.Numeric)]
+            Format(FormatTypeEnum.Decimal)]
             public decimal? E90
             {
                 get { return this._e90; }

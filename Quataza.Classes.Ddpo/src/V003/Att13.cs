@@ -92,7 +92,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 1),
             Caption("1", 0, ShortCut = true, ShortDoc = true),
             Caption("Vrsta dolgoročne rezervacije", 1),
-            Format(FormatTypeEnum.AlphaNum, MaxChars = 100),
+            Format(FormatTypeEnum.String, MaxChars = 100),
             Caption("Vrsta dolgoročne rezervacije - tekstovni opis. Za standardne tipe lahko pustite prazno.", 2, Doc = true)]
             public string TypeDescription
             {
@@ -121,7 +121,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 2),
             Caption("2", 0, ShortCut = true, ShortDoc = true),
             Caption("Stanje na začetku davčnega obdobja", 1, Doc = true),
-            Format(FormatTypeEnum.Numeric)]
+            Format(FormatTypeEnum.Decimal)]
             public decimal? E10
             {
                 get { return this._e10; }
@@ -131,7 +131,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 3),
             Caption("3", 0, ShortCut = true, ShortDoc = true),
             Caption("Oblikovanje v davčnem obdobju", 1, Doc = true),
-            Format(FormatTypeEnum.Numeric)]
+            Format(FormatTypeEnum.Decimal)]
             public decimal? E20
             {
                 get { return this._e20; }
@@ -141,7 +141,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 4),
             Caption("4", 0, ShortCut = true, ShortDoc = true),
             Caption("Poraba rezervacij v davčnem obdobju", 1, Doc = true),
-            Format(FormatTypeEnum.Numeric)]
+            Format(FormatTypeEnum.Decimal)]
             public decimal? E30
             {
                 get { return this._e30; }
@@ -151,7 +151,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 5),
             Caption("5", 0, ShortCut = true, ShortDoc = true),
             Caption("Odprava rezervacij v davčnem obdobju", 1, Doc = true),
-            Format(FormatTypeEnum.Numeric)]
+            Format(FormatTypeEnum.Decimal)]
             public decimal? E40
             {
                 get { return this._e40; }
@@ -165,7 +165,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 6),
             Caption("6", 2, ShortCut = true, ShortDoc = true),
             Caption("Stanje na koncu davčnega obdobja", 1, Doc = true),
-            Format(FormatTypeEnum.Numeric),
+            Format(FormatTypeEnum.Decimal),
             Caption("6=2+3-4-5", 0)]
             public decimal? E50
             {
@@ -182,7 +182,7 @@ namespace Quataza.Classes.Ddpo.V003
         Caption("3", 0, ShortCut = true),
         Caption("Skupaj - Oblikovanje v davčnem obdobju", 1, Doc = true),
         Caption("Skupaj stolpec 3.", 2, ShortDoc = true),
-        Format(FormatTypeEnum.Numeric)]
+        Format(FormatTypeEnum.Decimal)]
         public decimal? E20Sum
         {
             get { return this._e20Sum; }
@@ -193,7 +193,7 @@ namespace Quataza.Classes.Ddpo.V003
         Caption("4", 0, ShortCut = true),
         Caption("Skupaj - Poraba rezervacij v davčnem obdobju", 1, Doc = true),
         Caption("Skupaj stolpec 4.", 2, ShortDoc = true),
-        Format(FormatTypeEnum.Numeric)]
+        Format(FormatTypeEnum.Decimal)]
         public decimal? E30Sum
         {
             get { return this._e30Sum; }
@@ -204,7 +204,7 @@ namespace Quataza.Classes.Ddpo.V003
         Caption("5", 0, ShortCut = true),
         Caption("Skupaj - Odprava rezervacij v davčnem obdobju", 1, Doc = true),
         Caption("Skupaj stolpec 5.", 2, ShortDoc = true),
-        Format(FormatTypeEnum.Numeric)]
+        Format(FormatTypeEnum.Decimal)]
         public decimal? E40Sum
         {
             get { return this._e40Sum; }
@@ -215,7 +215,7 @@ namespace Quataza.Classes.Ddpo.V003
         Caption("6", 0, ShortCut = true),
         Caption("Skupaj - Stanje na koncu davčnega obdobja", 0, Doc = true),
         Caption("Skupaj stolpec 6.", 1, ShortDoc = true),
-        Format(FormatTypeEnum.Numeric)]
+        Format(FormatTypeEnum.Decimal)]
         public decimal? E50Sum
         {
             get { return this._e50Sum; }

@@ -48,7 +48,7 @@ namespace Quataza.Classes.Ddpo.V003
         {
             private string _supplierName;
             [XmlElement(Order=0),
-            Format(FormatTypeEnum.AlphaNum, MaxChars = 93),
+            Format(FormatTypeEnum.String, MaxChars = 93),
             Caption("Naziv dobavitelja", 0, Doc = true, ShortDoc = true)]
             public string SupplierName
             {
@@ -57,7 +57,7 @@ namespace Quataza.Classes.Ddpo.V003
             }
             private string _taxNo;
             [XmlElement(Order=1),
-            Format(FormatTypeEnum.AlphaNum, MaxChars = 20),
+            Format(FormatTypeEnum.String, MaxChars = 20),
             Caption("Davčna številka", 0, ShortDoc = true, Doc = true)]
             public string TaxNo
             {
@@ -72,7 +72,7 @@ namespace Quataza.Classes.Ddpo.V003
             [XmlElement(Order = 2),
             Caption("Država oz. dobavitelj", 0, Doc = true),
             Caption("Država", 1, ShortDoc = true),
-            Format(FormatTypeEnum.AlphaNum, MinChars = 3, MaxChars = 3, Required = true),
+            Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true),
             Lookup(LookupTypeEnum.Country)]
             public string CountryCode
             {
@@ -81,7 +81,7 @@ namespace Quataza.Classes.Ddpo.V003
             }
             private decimal? _e10;
             [XmlElement(Order=3),
-            Format(FormatTypeEnum.Numeric),
+            Format(FormatTypeEnum.Decimal),
             Caption("Kumulativna vrednost nabav storitev in neopredmetenih OS v davčnem obdobju", 0, Doc = true),
             Caption("Kumulat. vr. nabav stor. in neopred. OS v dav. obd.", 1, ShortDoc = true)]
             public decimal? E10

@@ -56,7 +56,7 @@ namespace Quataza.Classes.Ddpo.V003
             /// </summary>
             private string _relatedPersonName;
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Alpha, MaxChars = 93)]
+            [Format(FormatTypeEnum.String, MaxChars = 93)]
             [Caption("Naziv povezane osebe", 0, ShortDoc = true, Doc = true)]
             public string RelatedPersonName { get { return _relatedPersonName; } set { if (OnPropertyChanging("RelatedPersonName", _relatedPersonName, value)) { _relatedPersonName = value; OnPropertyChanged("RelatedPersonName"); } } }
 
@@ -66,7 +66,7 @@ namespace Quataza.Classes.Ddpo.V003
             /// </summary>
             private string _countryCode;
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Alpha, MinChars = 3, MaxChars = 3, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
             [Lookup(LookupTypeEnum.Country)]
             [Caption("Država sedeža", 0, Doc = true)]
             [Caption("Država", 1, ShortDoc = true)]
@@ -78,7 +78,7 @@ namespace Quataza.Classes.Ddpo.V003
             /// </summary>
             private string _taxNo;
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.Alpha, MaxChars = 20)]
+            [Format(FormatTypeEnum.String, MaxChars = 20)]
             [Caption("Davčna številka", 0, Doc = true, ShortDoc = true)]
             public string TaxNo { get { return _taxNo; } set { if (OnPropertyChanging("TaxNo", _taxNo, value)) { _taxNo = value; OnPropertyChanged("TaxNo"); } } }
 

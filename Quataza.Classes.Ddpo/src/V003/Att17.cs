@@ -46,7 +46,7 @@ namespace Quataza.Classes.Ddpo.V003
             /// </summary>
             private string _relatedPersonName;
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Alpha, MaxChars = 93)]
+            [Format(FormatTypeEnum.String, MaxChars = 93)]
             [Caption("Naziv povezane osebe", 0, Doc = true, ShortDoc = true)]
             public string RelatedPersonName { get { return _relatedPersonName; } set { if (OnPropertyChanging("RelatedPersonName", _relatedPersonName, value)) { _relatedPersonName = value; OnPropertyChanged("RelatedPersonName"); } } }
 
@@ -55,7 +55,7 @@ namespace Quataza.Classes.Ddpo.V003
             /// </summary>
             private string _taxNo;
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Alpha, MaxChars = 8)]
+            [Format(FormatTypeEnum.String, MaxChars = 8)]
             [Caption("Davčna številka", 0, Doc = true, ShortDoc = true)]
             public string TaxNo { get { return _taxNo; } set { if (OnPropertyChanging("TaxNo", _taxNo, value)) { _taxNo = value; OnPropertyChanged("TaxNo"); } } }
 

@@ -24,7 +24,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("Za obdobje od", 0)]
         [Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 0)]
-        [Format(FormatTypeEnum.DATE, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodStart
         {
             get { return _periodStart; }
@@ -49,7 +49,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("do", 0)]
         [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 1)]
-        [Format(FormatTypeEnum.DATE, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodEnd
         {
             get { return _periodEnd; }
@@ -81,7 +81,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Vrsta dejavnosti (po SKD):", 0)]
             [Caption("Šifra dej. po SKD", 1, ShortDoc = true)]
             [Caption("Šifra vrste dejavnosti po SKD", 2, Doc = true)]
-            [Format(FormatTypeEnum.STRING, 5, 5, Required = true)]
+            [Format(FormatTypeEnum.String, 5, 5, Required = true)]
             public string ActivitySkdCode
             {
                 get { return _activitySkdCode; }
@@ -104,7 +104,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Vrsta pretežne dejavnosti:", 0)]
             [Caption("Šifra pret. dej.", 1, ShortDoc = true)]
             [Caption("Šifra vrste pretežne dejavnosti", 2, Doc = true)]
-            [Format(FormatTypeEnum.STRING, 5, 5, Required = true)]
+            [Format(FormatTypeEnum.String, 5, 5, Required = true)]
             public string PredominantActivityCode
             {
                 get { return _predominantActivityCode; }
@@ -125,7 +125,7 @@ namespace Quataza.Classes.Ddpo.V003
         /// </summary>
         private TaxSubjectExtData _taxSubjectExt = new TaxSubjectExtData();
         [XmlElement(Order = 2)]
-        [Format(FormatTypeEnum.OBJECT, Required = true)]
+        [Format(FormatTypeEnum.Object, Required = true)]
         public TaxSubjectExtData TaxSubjectExt
         {
             get { return _taxSubjectExt; }
@@ -332,7 +332,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("Št. odločbe za ek. cono.", 1, ShortDoc = true)]
         [Caption("Št. odločbe za ekonomsko cono.", 2, Doc = true)]
         [XmlElement(Order = 12)]
-        [Format(FormatTypeEnum.STRING, MaxChars = 30)]
+        [Format(FormatTypeEnum.String, MaxChars = 30)]
         public string EconomicZoneProvisionNumber
         {
             get { return _economicZoneProvisionNumber; }
@@ -354,7 +354,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("Datum odločbe za ek. cono.", 1, ShortDoc = true)]
         [Caption("Datum odločbe za ekonomsko cono.", 2, Doc = true)]
         [XmlElement(Order = 13)]
-        [Format(FormatTypeEnum.DATE)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         public DateTime? EconomicZoneProvisionDate
         {
             get { return _economicZoneProvisionDate; }
@@ -378,7 +378,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("Davčni urad za ek. cono.", 1, ShortDoc = true)]
         [Caption("Davčni urad za ekonomsko cono.", 2, Doc = true)]
         [XmlElement(Order = 14)]
-        [Format(FormatTypeEnum.STRING, MinChars = 2, MaxChars = 2)]
+        [Format(FormatTypeEnum.String, MinChars = 2, MaxChars = 2)]
         public string EconomicZoneTaxOffice
         {
             get { return _economicZoneTaxOffice; }
@@ -401,7 +401,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("Št. v skladu z metodologijo", 1, ShortDoc = true)]
         [Caption("Navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo)", 2, Doc = true)]
         [XmlElement(Order = 15)]
-        [Format(FormatTypeEnum.INTEGER, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
+        [Format(FormatTypeEnum.Int, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
         public int? EconomicZoneNo
         {
             get { return _economicZoneNo; }
@@ -477,7 +477,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Skup. - št. odloč.", 1, ShortDoc = true)]
             [Caption("Skupinsko ugotavljanje davka - številka odločbe", 2, Doc = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.STRING, MaxChars = 30)]
+            [Format(FormatTypeEnum.String, MaxChars = 30)]
             public string ProvisionNumber
             {
                 get { return _provisionNumber; }
@@ -496,7 +496,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Skup. - datum odloč.", 1, ShortDoc = true)]
             [Caption("Skupinsko ugotavljanje davka - datum odločbe", 2, Doc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.DATE)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? ProvisionDate
             {
                 get { return _provisionDate; }
@@ -518,7 +518,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Skup. - dav. urad.", 1, ShortDoc = true)]
             [Caption("Skupinsko ugotavljanje davka - davčni urad", 2, Doc = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.STRING, MinChars = 2, MaxChars = 2)]
+            [Format(FormatTypeEnum.String, MinChars = 2, MaxChars = 2)]
             public string TaxOffice
             {
                 get { return _taxOffice; }
@@ -591,7 +591,7 @@ namespace Quataza.Classes.Ddpo.V003
             [Caption("Skupinsko ugotavljanje davka - Davčna številka", 1, Doc = true)]
             [Caption("Skupinsko ugotavljanje davka - Davčna številka predlagatelja", 2)]
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.TAX_NO)]
+            [Format(FormatTypeEnum.TaxNo)]
             public string TaxNo
             {
                 get { return _taxNo; }
@@ -643,7 +643,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("Postavka", 4)]
         [Caption("Znesek", 5)]
         [XmlElement(Order = 18)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E10
         {
             get { return _e10; }
@@ -667,7 +667,7 @@ namespace Quataza.Classes.Ddpo.V003
         private decimal? _e20;
         [Caption("1.1", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc = true)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 19)]
         public decimal? E20
         {
@@ -693,7 +693,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("2.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Popravek prihodkov na raven davčno priznanih prihodkov – zmanjšanje (vsota 2.1 do 2.11)", 1, Doc = true)]
         [XmlElement(Order = 20)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30
         {
             get { return _e30; }
@@ -716,7 +716,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("2.1", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem prihodkov od nepridobitne dejavnosti", 1, Doc = true)]
         [XmlElement(Order = 21)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E40
         {
             get { return _e40; }
@@ -735,7 +735,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("2.2", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem prihodkov iz odprave ali porabe že obdavčenih ali delno obdavčenih rezervacij", 1, Doc = true)]
         [XmlElement(Order = 22)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E50
         {
             get { return _e50; }
@@ -754,7 +754,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("2.3", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem prihodkov za že obdavčene prihodke zaradi odprave nepotrebnih rezervacij ", 1, Doc = true)]
         [XmlElement(Order = 23)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E60
         {
             get { return _e60; }
@@ -773,7 +773,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("2.4", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala ", 1, Doc = true)]
         [XmlElement(Order = 24)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E70
         {
             get { return _e70; }
@@ -796,7 +796,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("2.5", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem dividend in dohodkov, podobnih dividendam", 1, Doc = true)]
         [XmlElement(Order = 25)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E75
         {
             get { return _e75; }
@@ -815,7 +815,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("2.6", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem dobičkov iz odsvojitve lastniških deležev", 1, Doc = true)]
         [XmlElement(Order = 26)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E85
         {
             get { return _e85; }
@@ -834,7 +834,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("2.7", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
         [XmlElement(Order = 27)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E90
         {
             get { return _e90; }
@@ -853,7 +853,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("2.8", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem prihodkov iz odpisa dolgov v postopku prisilne poravnave", 1, Doc = true)]
         [XmlElement(Order = 28)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E95
         {
             get { return _e95; }
@@ -872,7 +872,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("2.9", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem prihodkov, ki so v tekočem oz. so bili v preteklih davčnih obdobjih že vključeni v davčno osnovo, zaradi odprave dvojne obdavčitve", 1, Doc = true)]
         [XmlElement(Order = 29)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E105
         {
             get { return _e105; }
@@ -891,7 +891,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("2.10", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov", 1, Doc = true)]
         [XmlElement(Order = 30)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E110
         {
             get { return _e110; }
@@ -910,7 +910,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("2.11", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem dobičkov v primeru uveljavljanja upravičenj pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah", 1, Doc = true)]
         [XmlElement(Order = 31)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E115
         {
             get { return _e115; }
@@ -933,7 +933,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("3.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Popravek prihodkov na raven davčno priznanih prihodkov – povečanje (vsota 3.1 do 3.5)", 1, Doc = true)]
         [XmlElement(Order = 32)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E120
         {
             get { return _e120; }
@@ -956,7 +956,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("3.1", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami iz 16. čl.", 1, Doc = true)]
         [XmlElement(Order = 33)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E130
         {
             get { return _e130; }
@@ -978,7 +978,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("3.2", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje prihodkov zaradi cen med povezanimi osebami rezidenti iz 17. čl. ", 1, Doc = true)]
         [XmlElement(Order = 34)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E140
         {
             get { return _e140; }
@@ -997,7 +997,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("3.3", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam iz 16. čl. ", 1, Doc = true)]
         [XmlElement(Order = 35)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E150
         {
             get { return _e150; }
@@ -1016,7 +1016,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("3.4", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom iz 17. čl. ", 1, Doc = true)]
         [XmlElement(Order = 36)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E155
         {
             get { return _e155; }
@@ -1039,7 +1039,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("3.5", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje prihodkov nerezidenta za prihodke, ki se pripišejo poslovni enoti", 1, Doc = true)]
         [XmlElement(Order = 37)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E157
         {
             get { return _e157; }
@@ -1062,7 +1062,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("4.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc = true)]
         [XmlElement(Order = 38)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E170
         {
             get { return _e170; }
@@ -1086,7 +1086,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("5.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("ODHODKI, ugotovljeni po računovodskih predpisih", 1, Doc = true)]
         [XmlElement(Order = 39)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E180
         {
             get { return _e180; }
@@ -1109,7 +1109,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Popravek odhodkov na raven davčno priznanih odhodkov – zmanjšanje (vsota 6.1 do 6.36) ", 1, Doc = true)]
         [XmlElement(Order = 40)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E190
         {
             get { return _e190; }
@@ -1128,7 +1128,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.1", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem odhodkov od nepridobitne dejavnosti", 1, Doc = true)]
         [XmlElement(Order = 41)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E200
         {
             get { return _e200; }
@@ -1147,7 +1147,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.2", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami iz 16. čl. ", 1, Doc = true)]
         [XmlElement(Order = 42)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E210
         {
             get { return _e210; }
@@ -1166,7 +1166,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.3", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje odhodkov zaradi cen med povezanimi osebami rezidenti iz 17. čl.", 1, Doc = true)]
         [XmlElement(Order = 43)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E220
         {
             get { return _e220; }
@@ -1185,7 +1185,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.4", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb iz 16. čl.", 1, Doc = true)]
         [XmlElement(Order = 44)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E230
         {
             get { return _e230; }
@@ -1204,7 +1204,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.5", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb rezidentov iz 17. čl.", 1, Doc = true)]
         [XmlElement(Order = 45)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E233
         {
             get { return _e233; }
@@ -1227,7 +1227,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.6", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje odhodkov v znesku 50 % oblikovanih rezervacij, ki niso davčno priznane", 1, Doc = true)]
         [XmlElement(Order = 46)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E236
         {
             get { return _e236; }
@@ -1246,7 +1246,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.7", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja terjatev (razen odhodkov prevrednotenja terjatev, ki se po računovodskih standardih prevrednotujejo zaradi spremembe valutnega tečaja), ki se po 1. odst. 21. čl. ne priznajo", 1, Doc = true)]
         [XmlElement(Order = 47)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E260
         {
             get { return _e260; }
@@ -1265,7 +1265,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.8", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja finančnih naložb, ki se po 22. čl. ne priznajo ", 1, Doc = true)]
         [XmlElement(Order = 48)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E263
         {
             get { return _e263; }
@@ -1284,7 +1284,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.9", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje odhodkov pri banki za odhodke prevrednotenja posojil, vrednotenih po metodi odplačne vrednosti, za znesek nad višino, ki jo določa zakon, ki ureja bančništvo", 1, Doc = true)]
         [XmlElement(Order = 49)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E266
         {
             get { return _e266; }
@@ -1303,7 +1303,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.10", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja dobrega imena, nad zneskom, ki presega 20 % začetno izkazane vrednosti ", 1, Doc = true)]
         [XmlElement(Order = 50)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E273
         {
             get { return _e273; }
@@ -1322,7 +1322,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.11", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem odhodkov, ki zadevajo izvzete prihodke na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
         [XmlElement(Order = 51)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E280
         {
             get { return _e280; }
@@ -1341,7 +1341,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.12", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za dohodke, podobne dividendam, vključno s prikritim izplačilom dobička", 1, Doc = true)]
         [XmlElement(Order = 52)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E300
         {
             get { return _e300; }
@@ -1360,7 +1360,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.13", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za pokrivanje izgub iz preteklih let", 1, Doc = true)]
         [XmlElement(Order = 53)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E310
         {
             get { return _e310; }
@@ -1383,7 +1383,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.14", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za stroške, ki zadevajo privatno življenje (6.14.1 do 6.14.2)", 1, Doc = true)]
         [XmlElement(Order = 54)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E330
         {
             get { return _e330; }
@@ -1402,7 +1402,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.14.1", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Stroški, ki zadevajo privatno življenje lastnikov in povezanih oseb", 1, Doc = true)]
         [XmlElement(Order = 55)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E340
         {
             get { return _e340; }
@@ -1421,7 +1421,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.14.2", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Stroški, ki zadevajo privatno življenje drugih oseb", 1, Doc = true)]
         [XmlElement(Order = 56)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E350
         {
             get { return _e350; }
@@ -1440,7 +1440,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.15", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za stroške prisilne izterjave davkov ali drugih dajatev ", 1, Doc = true)]
         [XmlElement(Order = 57)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E370
         {
             get { return _e370; }
@@ -1459,7 +1459,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.16", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za kazni, ki jih izreče pristojni organ", 1, Doc = true)]
         [XmlElement(Order = 58)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E380
         {
             get { return _e380; }
@@ -1478,7 +1478,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.17", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za davke ", 1, Doc = true)]
         [XmlElement(Order = 59)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E390
         {
             get { return _e390; }
@@ -1497,7 +1497,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.18", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za obresti od nepravočasno plačanih davkov ali drugih dajatev ", 1, Doc = true)]
         [XmlElement(Order = 60)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E400
         {
             get { return _e400; }
@@ -1516,7 +1516,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.19", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za obresti od posojil, prejetih od oseb, določenih v 8. b tč. 1. odst. 30. čl.", 1, Doc = true)]
         [XmlElement(Order = 61)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E410
         {
             get { return _e410; }
@@ -1540,7 +1540,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.20", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za donacije", 1, Doc = true)]
         [XmlElement(Order = 62)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E430
         {
             get { return _e430; }
@@ -1559,7 +1559,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.21", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za podkupnine in druge oblike premoženjskih koristi ", 1, Doc = true)]
         [XmlElement(Order = 63)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E420
         {
             get { return _e420; }
@@ -1578,7 +1578,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.22", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za zagotavljanje bonitet in drugih izplačil v zvezi z zaposlitvijo, če niso obdavčeni po Zakonu o dohodnini", 1, Doc = true)]
         [XmlElement(Order = 64)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E423
         {
             get { return _e423; }
@@ -1597,7 +1597,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.23", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Drugi odhodki, ki se ne priznajo v skladu z 29. čl.", 1, Doc = true)]
         [XmlElement(Order = 65)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E440
         {
             get { return _e440; }
@@ -1620,7 +1620,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.24", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance ", 1, Doc = true)]
         [XmlElement(Order = 66)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E450
         {
             get { return _e450; }
@@ -1639,7 +1639,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.25", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki v višini 50 odstotkov stroškov nadzornega sveta oz. drugega organa, ki opravlja zgolj funkcijo nadzora", 1, Doc = true)]
         [XmlElement(Order = 67)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E460
         {
             get { return _e460; }
@@ -1658,7 +1658,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.26", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za obresti od presežka posojil", 1, Doc = true)]
         [XmlElement(Order = 68)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E480
         {
             get { return _e480; }
@@ -1677,7 +1677,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.27", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za obračunano amortizacijo, ki presega amortizacijo, obračunano po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
         [XmlElement(Order = 69)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E490
         {
             get { return _e490; }
@@ -1696,7 +1696,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.28", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za amortizacijo opredmetenih osnovnih sredstev, katerih nabavna vrednost je bila predhodno odpisana in davčno priznana", 1, Doc = true)]
         [XmlElement(Order = 70)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E510
         {
             get { return _e510; }
@@ -1719,7 +1719,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.29", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za davčne namene in amortizacijo, obračunano za poslovne namene", 1, Doc = true)]
         [XmlElement(Order = 71)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E570
         {
             get { return _e570; }
@@ -1738,7 +1738,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.30", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za rezervacije, ki jih oblikuje banka glede na posebna tveganja, ki presegajo višino, določeno z zakonom, ki ureja bančništvo  ", 1, Doc = true)]
         [XmlElement(Order = 72)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E515
         {
             get { return _e515; }
@@ -1757,7 +1757,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.31", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za posebne rezervacije, ki jih oblikuje borzno posredniška družba glede na posebna tveganja, ki presegajo višino, določeno z zakonom, ki ureja trg vrednostnih papirjev", 1, Doc = true)]
         [XmlElement(Order = 73)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E520
         {
             get { return _e520; }
@@ -1776,7 +1776,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.32", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za zavarovalno-tehnične rezervacije pri zavarovalnicah, ki presegajo višino ali zgornjo mejo, določeno z zakonom, ki ureja zavarovalništvo ", 1, Doc = true)]
         [XmlElement(Order = 74)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E530
         {
             get { return _e530; }
@@ -1799,7 +1799,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.33", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za plače, druga izplačila v zvezi z zaposlitvijo, ter nadomestila plače za čas odsotnosti z dela zaradi izrabe letnega dopusta in zaradi drugih odsotnosti z dela poslovodnih delavcev, prokuristov in delavcev s posebnimi pooblastili in odgovornostmi, ki presegajo znesek, obračunan v skladu z zakonom oz. s pogodbo o zaposlitvi", 1, Doc = true)]
         [XmlElement(Order = 75)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E560
         {
             get { return _e560; }
@@ -1818,7 +1818,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.34", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Nepriznani odhodki za nagrade vajencem, ki presegajo višino, določeno z zakonom", 1, Doc = true)]
         [XmlElement(Order = 76)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E540
         {
             get { return _e540; }
@@ -1837,7 +1837,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.35", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje odhodkov za izgubo iz odsvojitve lastniških deležev v družbi tveganega kapitala", 1, Doc = true)]
         [XmlElement(Order = 77)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E565
         {
             get { return _e565; }
@@ -1856,7 +1856,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("6.36", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje odhodkov za izgube v primeru uveljavljanja upravičenj pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah", 1, Doc = true)]
         [XmlElement(Order = 78)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E567
         {
             get { return _e567; }
@@ -1879,7 +1879,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("7.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Popravek odhodkov na raven davčno priznanih odhodkov – povečanje (vsota 7.1 do 7.9) ", 1, Doc = true)]
         [XmlElement(Order = 79)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E580
         {
             get { return _e580; }
@@ -1898,7 +1898,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("7.1", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje odhodkov za porabo rezervacij, ki ob oblikovanju niso bile ali so bile delno priznane kot odhodek", 1, Doc = true)]
         [XmlElement(Order = 80)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E590
         {
             get { return _e590; }
@@ -1917,7 +1917,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("7.2", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja terjatev, ki se priznajo ob odpisu celote ali dela terjatev, ki niso bile poplačane oz. poravnane", 1, Doc = true)]
         [XmlElement(Order = 81)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E600
         {
             get { return _e600; }
@@ -1936,7 +1936,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("7.3", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja finančnih naložb, ki niso bili davčno priznani ", 1, Doc = true)]
         [XmlElement(Order = 82)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E605
         {
             get { return _e605; }
@@ -1955,7 +1955,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("7.4", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja in odpise drugih sredstev, ki se priznajo ob prodaji oz. odtujitvi", 1, Doc = true)]
         [XmlElement(Order = 83)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E615
         {
             get { return _e615; }
@@ -1974,7 +1974,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("7.5", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja dobrega imena za presežni znesek, ki kot odhodek ni bil priznan", 1, Doc = true)]
         [XmlElement(Order = 84)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E625
         {
             get { return _e625; }
@@ -1997,7 +1997,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("7.6", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje odhodkov za razliko pri amortizaciji, do zneska, obračunanega po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
         [XmlElement(Order = 85)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E630
         {
             get { return _e630; }
@@ -2016,7 +2016,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("7.7", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje odhodkov za odpis do celotne nabavne vrednosti opredmetenih osnovnih sredstev ob prenosu v uporabo", 1, Doc = true)]
         [XmlElement(Order = 86)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E620
         {
             get { return _e620; }
@@ -2035,7 +2035,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("7.8", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za poslovne namene in amortizacijo, obračunano za davčne namene", 1, Doc = true)]
         [XmlElement(Order = 87)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E640
         {
             get { return _e640; }
@@ -2058,7 +2058,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("7.9", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje odhodkov nerezidenta za odhodke, ki se pripišejo poslovni enoti", 1, Doc = true)]
         [XmlElement(Order = 88)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E645
         {
             get { return _e645; }
@@ -2081,7 +2081,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("8.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7)", 1, Doc = true)]
         [XmlElement(Order = 89)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E650
         {
             get { return _e650; }
@@ -2106,7 +2106,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("9.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", 1, Doc = true)]
         [XmlElement(Order = 90)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E660
         {
             get { return _e660; }
@@ -2129,7 +2129,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("10.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", 1, Doc = true)]
         [XmlElement(Order = 91)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E670
         {
             get { return _e670; }
@@ -2154,7 +2154,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("11.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Sprememba davčne osnove zaradi prehoda na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih (11.1 – 11.2 + 11.3 – 11.4 + 11.5)", 1, Doc = true)]
         [XmlElement(Order = 92)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E680
         {
             get { return _e680; }
@@ -2173,7 +2173,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("11.1", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc = true)]
         [XmlElement(Order = 93)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E690
         {
             get { return _e690; }
@@ -2192,7 +2192,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("11.2", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc = true)]
         [XmlElement(Order = 94)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E700
         {
             get { return _e700; }
@@ -2211,7 +2211,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("11.3", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak, vključno z rezervacijami za pokojnine, jubilejne nagrade in odpravnine", 1, Doc = true)]
         [XmlElement(Order = 95)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E710
         {
             get { return _e710; }
@@ -2234,7 +2234,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("11.4", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc = true)]
         [XmlElement(Order = 96)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E720
         {
             get { return _e720; }
@@ -2253,7 +2253,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("11.5", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo  ", 1, Doc = true)]
         [XmlElement(Order = 97)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E730
         {
             get { return _e730; }
@@ -2276,7 +2276,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("12.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje davčne osnove (vsota 12.1 do 12.7)", 1, Doc = true)]
         [XmlElement(Order = 98)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E740
         {
             get { return _e740; }
@@ -2295,7 +2295,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("12.1", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Znesek izkoriščene davčne olajšave za znesek investicij, zaradi prodaje oziroma odtujitve ali prenosa sredstev izven RS ali zaradi izgube pravice do uporabe opredmetenega osnovnega sredstva pri finančnem najemu ", 1, Doc = true)]
         [XmlElement(Order = 99)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E750
         {
             get { return _e750; }
@@ -2314,7 +2314,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("12.2", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Znesek izkoriščene davčne olajšave za novozaposlene delavce zaradi predčasne prekinitve delovnega razmerja", 1, Doc = true)]
         [XmlElement(Order = 100)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E760
         {
             get { return _e760; }
@@ -2337,7 +2337,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("12.3", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem odhodkov, ki zadevajo izvzete dividende in dohodke, podobne dividendam, v višini 5 % izvzetih dohodkov", 1, Doc = true)]
         [XmlElement(Order = 101)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E743
         {
             get { return _e743; }
@@ -2356,7 +2356,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("12.4", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izvzem odhodkov, ki zadevajo izvzem dobičkov iz odsvojitve lastniških deležev, v višini 5 % izvzetih dohodkov", 1, Doc = true)]
         [XmlElement(Order = 102)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E746
         {
             get { return _e746; }
@@ -2375,7 +2375,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("12.5", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje davčne osnove za izvzeti del dobičkov iz odsvojitve lastniških deležev v primeru likvidacije oz. prenehanja zavezanca v obdobju 10 let po ustanovitvi", 1, Doc = true)]
         [XmlElement(Order = 103)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E753
         {
             get { return _e753; }
@@ -2394,7 +2394,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("12.6", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje davčne osnove za že uveljavljene davčne izgube zaradi bistvene spremembe dejavnosti v 2 letih po spremembi lastništva", 1, Doc = true)]
         [XmlElement(Order = 104)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E756
         {
             get { return _e756; }
@@ -2413,7 +2413,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("12.7", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje davčne osnove za skrite rezerve prenosne družbe pri združitvah in delitvah, v skladu z 38. čl. ZDDPO-2", 1, Doc = true)]
         [XmlElement(Order = 105)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E763
         {
             get { return _e763; }
@@ -2437,7 +2437,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("13.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("DAVČNA OSNOVA (9 + 11 + 12) ali (11 + 12 – 10), če > 0", 1, Doc = true)]
         [XmlElement(Order = 106)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E780
         {
             get { return _e780; }
@@ -2460,7 +2460,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("14.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("DAVČNA IZGUBA (11 + 12 – 10), če < 0", 1, Doc = true)]
         [XmlElement(Order = 107)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E790
         {
             get { return _e790; }
@@ -2485,7 +2485,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.17, vendar največ do višine davčne osnove iz zap. št. 13) ", 1, Doc = true)]
         [XmlElement(Order = 108)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E800
         {
             get { return _e800; }
@@ -2504,7 +2504,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.1", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje davčne osnove za prejete obresti od kratkoročnih in dolgoročnih vrednostnih papirjev, ki so jih do 8. aprila 1995 izdale Republika Slovenija, občine ali javna podjetja, ki so jih ustanovile Republika Slovenija ali občine", 1, Doc = true)]
         [XmlElement(Order = 109)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E810
         {
             get { return _e810; }
@@ -2527,7 +2527,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.2", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje davčne osnove za že obdavčene dolgoročne rezervacije za pokojnine, jubilejne nagrade in za odpravnine, pri prehodu na nov način računovodenja. Vrednost, ki bi jo po vsebini vpisali v to zap. št., vključite v podatek pod zap. št. 11.4.", 1, Doc = true)]
         [XmlElement(Order = 110)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E815
         {
             get { return _e815; }
@@ -2550,7 +2550,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.3", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Pokrivanje izgube ", 1, Doc = true)]
         [XmlElement(Order = 111)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E820
         {
             get { return _e820; }
@@ -2569,7 +2569,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.4", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje davčne osnove za neizkoriščeni del olajšave za vlaganja v opremo in v neopredmetena dolgoročna sredstva po 1. odst. 49. čl. ZDDPO-1", 1, Doc = true)]
         [XmlElement(Order = 112)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E830
         {
             get { return _e830; }
@@ -2588,7 +2588,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.5", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje davčne osnove za neizkoriščeni del olajšave za vlaganja v opremo za raziskave in razvoj po 2. odst. 49. čl. ZDDPO-1", 1, Doc = true)]
         [XmlElement(Order = 113)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E850
         {
             get { return _e850; }
@@ -2607,7 +2607,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.6", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Olajšava za vlaganja v raziskave in razvoj po prvem stavku 1. odst. 55. čl. ", 1, Doc = true)]
         [XmlElement(Order = 114)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E843
         {
             get { return _e843; }
@@ -2626,7 +2626,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.7", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Olajšava za vlaganja v raziskave in razvoj po tretjem stavku 1. odst. 55. čl.", 1, Doc = true)]
         [XmlElement(Order = 115)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E846
         {
             get { return _e846; }
@@ -2645,7 +2645,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.8", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Olajšava za zaposlovanje pripravnikov in brezposelnih oseb po 1. odst. 50. čl. ZDDPO-1  ", 1, Doc = true)]
         [XmlElement(Order = 116)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E853
         {
             get { return _e853; }
@@ -2664,7 +2664,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.9", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Olajšava za zaposlovanje doktorjev znanosti po 2. odst. 50. čl. ZDDPO-1", 1, Doc = true)]
         [XmlElement(Order = 117)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E870
         {
             get { return _e870; }
@@ -2683,7 +2683,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.10", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Olajšava za zaposlovanje invalidov ", 1, Doc = true)]
         [XmlElement(Order = 118)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E880
         {
             get { return _e880; }
@@ -2702,7 +2702,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.11", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Olajšava za izvajanje praktičnega dela v strokovnem izobraževanju", 1, Doc = true)]
         [XmlElement(Order = 119)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E860
         {
             get { return _e860; }
@@ -2721,7 +2721,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.12", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Olajšava za prostovoljno dodatno pokojninsko zavarovanje", 1, Doc = true)]
         [XmlElement(Order = 120)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E890
         {
             get { return _e890; }
@@ -2740,7 +2740,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.13", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Olajšava za donacije – izplačila za humanitarne, invalidske, socialnovarstvene, dobrodelne, znanstvene, vzgojno-izobraževalne, zdravstvene, športne, ekološke in religiozne namene", 1, Doc = true)]
         [XmlElement(Order = 121)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E900
         {
             get { return _e900; }
@@ -2759,7 +2759,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.14", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Olajšava za donacije – izplačila za kulturne namene in izplačila prostovoljnim društvom, ustanovljenim za varstvo pred naravnimi in drugimi nesrečami", 1, Doc = true)]
         [XmlElement(Order = 122)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E903
         {
             get { return _e903; }
@@ -2778,7 +2778,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.15", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Izplačila političnim strankam", 1, Doc = true)]
         [XmlElement(Order = 123)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E910
         {
             get { return _e910; }
@@ -2801,7 +2801,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.16", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Davčna ugodnost za začetno investicijo v ekonomski coni – vlaganja v osnovna sredstva", 1, Doc = true)]
         [XmlElement(Order = 124)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E920
         {
             get { return _e920; }
@@ -2820,7 +2820,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("15.17", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Davčna ugodnost za odpiranje novih delovnih mest v ekonomski coni", 1, Doc = true)]
         [XmlElement(Order = 125)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E930
         {
             get { return _e930; }
@@ -2843,7 +2843,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("16.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("OSNOVA ZA DAVEK (13 – 15)", 1, Doc = true)]
         [XmlElement(Order = 126)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E940
         {
             get { return _e940; }
@@ -2870,7 +2870,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("DAVEK (zap. št. 16 krat", 3)]
         [Caption("odstotkov)", 4)]
         [XmlElement(Order = 127)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E950
         {
             get { return _e950; }
@@ -2894,7 +2894,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("Stopnja za davek", 1, ShortDoc = true)]
         [Caption("Zap. št. 16 krat ……. odstotkov", 0, Doc = true)]
         [XmlElement(Order = 128)]
-        [Format(FormatTypeEnum.PERCENTAGE)]
+        [Format(FormatTypeEnum.PositivePercent)]
         public decimal? E950Per
         {
             get { return _e950Per; }
@@ -2917,7 +2917,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("Odbitek tujega davka", 1, Doc = true)]
         [Caption("18.", 0, ShortDoc = true, ShortCut = true)]
         [XmlElement(Order = 129)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E960
         {
             get { return _e960; }
@@ -2940,7 +2940,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("19.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Povečanje ali zmanjšanje davka zaradi sprememb odbitka tujega davka", 1, Doc = true)]
         [XmlElement(Order = 130)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E970
         {
             get { return _e970; }
@@ -2962,7 +2962,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("20.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("DAVČNA OBVEZNOST (17 – 18 ± 19)", 1, Doc = true)]
         [XmlElement(Order = 131)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E980
         {
             get { return _e980; }
@@ -2981,7 +2981,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("21.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka ", 1, Doc = true)]
         [XmlElement(Order = 132)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E990
         {
             get { return _e990; }
@@ -3004,7 +3004,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("22.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Vplačane akontacije ", 1, Doc = true)]
         [XmlElement(Order = 133)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1000
         {
             get { return _e1000; }
@@ -3028,7 +3028,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("23.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("OBVEZNOST ZA DOPLAČILO DAVKA (20 – 21 – 22), če > 0", 1, Doc = true)]
         [XmlElement(Order = 134)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1010
         {
             get { return _e1010; }
@@ -3052,7 +3052,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("24.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("PREVEČ VPLAČANE AKONTACIJE (20 – 21 – 22), če < 0", 1, Doc = true)]
         [XmlElement(Order = 135)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1020
         {
             get { return _e1020; }
@@ -3075,7 +3075,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("OSNOVA ZA DOLOČITEV AKONTACIJE DAVKA", 1, Doc = true)]
         [Caption("25.", 0, ShortDoc = true, ShortCut = true)]
         [XmlElement(Order = 136)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1030
         {
             get { return _e1030; }
@@ -3097,7 +3097,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("26.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Akontacija", 1, Doc = true)]
         [XmlElement(Order = 137)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1040
         {
             get { return _e1040; }
@@ -3119,7 +3119,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("Odstotki za izračun akontacije", 0, Doc = true)]
         [Caption("Stopnja za akontacijo", 1, ShortDoc = true)]
         [XmlElement(Order = 138)]
-        [Format(FormatTypeEnum.PERCENTAGE)]
+        [Format(FormatTypeEnum.PositivePercent)]
         public decimal? E1040Per
         {
             get { return _e1040Per; }
@@ -3142,7 +3142,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("Mesečni obrok akontacije", 1, Doc = true)]
         [Caption("27.", 0, ShortDoc = true, ShortCut = true)]
         [XmlElement(Order = 139)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1050
         {
             get { return _e1050; }
@@ -3165,7 +3165,7 @@ namespace Quataza.Classes.Ddpo.V003
         [Caption("28.", 0, ShortDoc = true, ShortCut = true)]
         [Caption("Trimesečni obrok akontacije", 1, Doc = true)]
         [XmlElement(Order = 140)]
-        [Format(FormatTypeEnum.BOP)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1060
         {
             get { return _e1060; }
@@ -3209,7 +3209,7 @@ namespace Quataza.Classes.Ddpo.V003
         private object _attDradetro;
         [XmlElement(Order = 142)]
         [Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
-        [Format(FormatTypeEnum.HTML)]
+        [Format(FormatTypeEnum.Object)]
         public object AttDradetro
         {
             get { return _attDradetro; }
@@ -3255,7 +3255,7 @@ namespace Quataza.Classes.Ddpo.V003
         [XmlElement(Order = 144)]
         [Caption("Podatkov, ki so navedeni kot Priloga 3 davčnega obračuna, so bili predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 0, Doc = true)]
         [Caption("Izjavljam, da ne prilagam podatkov, ki so navedeni kot Priloga 3 davčnega obračuna, ker so bili ti podatki predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 1)]
-        [Format(FormatTypeEnum.DATE)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         public DateTime? SubmitedToDRADETROOnDate
         {
             get { return _submitedToDRADETROOnDate; }
@@ -3796,7 +3796,7 @@ namespace Quataza.Classes.Ddpo.V003
         private string _sentAgainReason;
         [Caption("Razlog ponovne oddaje obrazca. Šifre možnih razlogov so (bodo) zapisane v pravilniku.", 0, Doc = true)]
         [XmlElement(Order = 182)]
-        [Format(FormatTypeEnum.STRING, MaxChars = 10)]
+        [Format(FormatTypeEnum.String, MaxChars = 10)]
         public string SentAgainReason
         {
             get { return _sentAgainReason; }

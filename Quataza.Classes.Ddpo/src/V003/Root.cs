@@ -62,21 +62,21 @@ namespace Quataza.Classes.Ddpo.V003
             // A null number for a user throws, and the message then shows an empty value.
             if (Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone == false)
             {
-                return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Ekonomska_cona_0;
+                return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.NoZone;
             }
             else
             {
                 if (this.Envelope.Body.DOD_DDPO.EconomicZoneNo == 1)
                 {
-                    return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Ekonomska_cona_1;
+                    return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Zone1;
                 }
                 else if (this.Envelope.Body.DOD_DDPO.EconomicZoneNo == 2)
                 {
-                    return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Ekonomska_cona_2;
+                    return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Zone2;
                 }
                 else if (this.Envelope.Body.DOD_DDPO.EconomicZoneNo == 3)
                 {
-                    return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Ekonomska_cona_3;
+                    return Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Summa;
                 }
                 else
                 {
@@ -104,19 +104,19 @@ namespace Quataza.Classes.Ddpo.V003
 
             switch (economicZone)
             {
-                case EconomicZoneEnum.Ekonomska_cona_0:
+                case EconomicZoneEnum.NoZone:
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = null;
                     break;
-                case EconomicZoneEnum.Ekonomska_cona_1:
+                case EconomicZoneEnum.Zone1:
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
                     break;
-                case EconomicZoneEnum.Ekonomska_cona_2:
+                case EconomicZoneEnum.Zone2:
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
                     break;
-                case EconomicZoneEnum.Ekonomska_cona_3:
+                case EconomicZoneEnum.Summa:
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
                     break;
@@ -184,19 +184,19 @@ namespace Quataza.Classes.Ddpo.V003
         {
             switch (economicZone)
             {
-                case EconomicZoneEnum.Ekonomska_cona_0:
+                case EconomicZoneEnum.NoZone:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = null;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
                     break;
-                case EconomicZoneEnum.Ekonomska_cona_1:
+                case EconomicZoneEnum.Zone1:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     break;
-                case EconomicZoneEnum.Ekonomska_cona_2:
+                case EconomicZoneEnum.Zone2:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     break;
-                case EconomicZoneEnum.Ekonomska_cona_3:
+                case EconomicZoneEnum.Summa:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     break;

@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// <summary>
             /// Required is declared for validation only; the setter still accepts null.
             /// </summary>
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [Caption("dne", 0, ShortDoc = true, Doc = true)]
             [Caption("Datum združitve ali delitve", 1, ShortDoc = true)]
             [XmlElement(Order = 1)]

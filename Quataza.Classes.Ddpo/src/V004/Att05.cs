@@ -30,7 +30,7 @@ namespace Quataza.Classes.Ddpo.V004
       [Caption("Davčno obdobje", 0)]
       [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
       [Caption("1", 1)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 0)]
       public DateTime? PeriodStart
       {
@@ -53,7 +53,7 @@ namespace Quataza.Classes.Ddpo.V004
       [Caption("Do", 0)]
       [XmlElement(Order = 1)]
       [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       public DateTime? PeriodEnd
       {
         get

@@ -28,7 +28,7 @@ namespace Quataza.Classes.Ddpo.V004
             private DateTime? _periodStart;
 
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Davčno obdobje", 0)]
             [Caption("1", 1)]
             [Caption("Od", 2)]
@@ -51,7 +51,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             [Caption("Do", 0)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
             public DateTime? PeriodEnd
             {
@@ -69,7 +69,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
             public decimal? E20
             {
@@ -91,7 +91,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
             public decimal? E30
             {
@@ -110,7 +110,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)]
             public decimal? E40
             {
@@ -129,7 +129,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
             public decimal? E50
             {
@@ -148,7 +148,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 6)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 1, Doc = true)]
             public decimal? E60
             {
@@ -173,7 +173,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// </summary>
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 7)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
             [Caption("7 = 2 - 3 + 4 + 5 + 6", 2)]
             [Caption("7=2-3+4+5+6", 3)]
@@ -194,7 +194,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             [Caption("8", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 8)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Koriščenje davčne olajšave v davčnem obdobju n", 1, Doc = true)]
             public decimal? E80
             {
@@ -217,7 +217,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// </summary>
             [Caption("9", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 9)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Neizkoriščeni del davčne olajšave", 1, Doc = true)]
             [Caption("9 = 7 - 8 ", 2)]
             public decimal? E90
@@ -366,7 +366,7 @@ namespace Quataza.Classes.Ddpo.V004
         [Caption("2", 0, ShortCut = true)]
         [Caption("Skupaj 2", 2, ShortDoc = true)]
         [XmlElement(Order=7)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Skupaj - Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
         public decimal? E20Sum
         {
@@ -388,7 +388,7 @@ namespace Quataza.Classes.Ddpo.V004
         [Caption("3", 0, ShortCut = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
         [XmlElement(Order=8)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Skupaj - Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc = true)]
         public decimal? E30Sum
         {
@@ -413,7 +413,7 @@ namespace Quataza.Classes.Ddpo.V004
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj 4", 3, ShortDoc = true)]
         [XmlElement(Order=9)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Skupaj - Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 2, Doc = true)]
         public decimal? E40Sum
         {
@@ -433,7 +433,7 @@ namespace Quataza.Classes.Ddpo.V004
         [Caption("5", 0, ShortCut = true)]
         [Caption("Skupaj 5", 2, ShortDoc = true)]
         [XmlElement(Order=10)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
         public decimal? E50Sum
         {
@@ -453,7 +453,7 @@ namespace Quataza.Classes.Ddpo.V004
         [Caption("6", 0, ShortCut = true)]
         [Caption("Skupaj 6", 3, ShortDoc = true)]
         [XmlElement(Order=11)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Skupaj - Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 2, Doc = true)]
         public decimal? E60Sum
         {
@@ -473,7 +473,7 @@ namespace Quataza.Classes.Ddpo.V004
         [Caption("7", 0, ShortCut = true)]
         [Caption("Skupaj 7", 3, ShortDoc = true)]
         [XmlElement(Order=12)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
         [Caption("7 = 2 - 3 + 4 + 5 + 6", 1)]
         public decimal? E70Sum
@@ -494,7 +494,7 @@ namespace Quataza.Classes.Ddpo.V004
         [Caption("8", 0, ShortCut = true)]
         [Caption("Skupaj 8", 3, ShortDoc = true)]
         [XmlElement(Order=13)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju n", 2, Doc = true)]
         public decimal? E80Sum
         {
@@ -514,7 +514,7 @@ namespace Quataza.Classes.Ddpo.V004
         [Caption("9", 0, ShortCut = true)]
         [Caption("Skupaj 9", 3, ShortDoc = true)]
         [XmlElement(Order=14)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("9 = 7 - 8", 1)]
         [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
         public decimal? E90Sum

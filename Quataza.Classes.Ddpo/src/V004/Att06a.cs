@@ -372,7 +372,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
 			[Caption("Davčno obdobje", 0)]
 			[Caption("1", 1)]
-			[FormatAttribute(FormatTypeEnum.Date)]
+			[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodStart
 			{
 				get { return _periodStart; }
@@ -389,7 +389,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[XmlElement(Order = 1)]
 			[Caption("Do", 0)]
 			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.Date)]
+			[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodEnd
 			{
 				get { return _periodEnd; }

@@ -18,12 +18,12 @@ namespace Quataza.Classes.Ddpo.V004
         public class PeriodAtt07aData : BaseClass, INPeriodRow
         {
             private DateTime? _periodStart;
-            [Caption("Davčno obdobje", 0), Caption("1", 1), Caption("Od", 2), Caption("Obdobje od", 3, ShortDoc = true, Doc = true), Format(FormatTypeEnum.Date)]
+            [Caption("Davčno obdobje", 0), Caption("1", 1), Caption("Od", 2), Caption("Obdobje od", 3, ShortDoc = true, Doc = true), Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 0)]
             public DateTime? PeriodStart { get { return _periodStart; } set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } }
 
             private DateTime? _periodEnd;
-            [Caption("Do", 0), Caption("Obdobje do", 1, ShortDoc = true, Doc = true), Format(FormatTypeEnum.Date)]
+            [Caption("Do", 0), Caption("Obdobje do", 1, ShortDoc = true, Doc = true), Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 1)]
             public DateTime? PeriodEnd { get { return _periodEnd; } set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } }
 

@@ -59,7 +59,7 @@ namespace Quataza.Classes.Ddpo.V004 {
 			/// Obdobje Od
 			/// </summary>
 			[Caption("Davčno obdobje", 0), Caption("1", 1), CaptionAttribute("Od", 2),
-			 Caption("Obdobje od", 3, ShortDoc = true, Doc = true), Format(FormatTypeEnum.Date), XmlElement(Order = 0)]
+			 Caption("Obdobje od", 3, ShortDoc = true, Doc = true), Format(FormatTypeEnum.DateWithoutTime), XmlElement(Order = 0)]
 			public DateTime? PeriodStart {
 				get {
 					return _periodStart;
@@ -83,7 +83,7 @@ namespace Quataza.Classes.Ddpo.V004 {
 			/// Obdoje Do
 			/// </summary>
 			[Caption("Do", 0),
-			 Caption("Obdobje do", 1, ShortDoc = true, Doc  = true), Format(FormatTypeEnum.Date), XmlElement(Order = 1)]
+			 Caption("Obdobje do", 1, ShortDoc = true, Doc  = true), Format(FormatTypeEnum.DateWithoutTime), XmlElement(Order = 1)]
 			public DateTime? PeriodEnd {
 				get {
 					return _periodEnd;

@@ -34,7 +34,7 @@ namespace Quataza.Classes.Ddpo.V004
 			/// setter, which stores null or empty input as given.
 			/// </summary>
 			private string _title;
-			[Format(FormatTypeEnum.NonEmptyString)]
+			[Format(FormatTypeEnum.String)]
 			[CaptionAttribute("Naslov programa/projekta:", 0, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 0)]
 			public string Title
@@ -88,7 +88,7 @@ namespace Quataza.Classes.Ddpo.V004
 			/// the element order in the XML.
 			/// </summary>
 			private decimal? _table10Sum;
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 2)]
 			[CaptionAttribute("1. Stroški osebja", 0, ShortDoc = true)]
 			[CaptionAttribute("1. Skupaj stroški osebja", 1, Doc = true)]
@@ -137,7 +137,7 @@ namespace Quataza.Classes.Ddpo.V004
 			}
 
 			private decimal? _table20Sum;
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 4)]
 			[CaptionAttribute("2. Stroški instrumentov, opreme, zemljišč in zgradb", 0, ShortDoc = true)]
 			[CaptionAttribute("2. Skupaj stroški instrumentov, opreme, zemljišč in zgradb", 1, Doc = true)]
@@ -182,7 +182,7 @@ namespace Quataza.Classes.Ddpo.V004
 			}
 
 			private decimal? _table30Sum;
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 6)]
 			[CaptionAttribute("3. Režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", 0, ShortDoc = true)]
 			[CaptionAttribute("3. Skupaj režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", 1, Doc = true)]
@@ -227,7 +227,7 @@ namespace Quataza.Classes.Ddpo.V004
 			}
 
 			private decimal? _table40Sum;
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 8)]
 			[CaptionAttribute("4. Drugi stroški delovanja", 0, ShortDoc = true)]
 			[CaptionAttribute("4. Skupaj drugi stroški delovanja", 1, Doc = true)]
@@ -272,7 +272,7 @@ namespace Quataza.Classes.Ddpo.V004
 			}
 
 			private decimal? _table50Sum;
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 10)]
 			[CaptionAttribute("5. Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 0, ShortDoc = true)]
 			[CaptionAttribute("5. Skupaj stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 1, Doc = true)]
@@ -299,7 +299,7 @@ namespace Quataza.Classes.Ddpo.V004
 			/// For example, subtotals of 100.00, 200.00, 50.00, 25.00 and 0.00 give 375.00.
 			/// </summary>
 			private decimal? _table10To50Sum;
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 11)]
 			[CaptionAttribute("6. SKUPAJ (skupna vrednost stroškov notranje raziskovalno-razvojne dejavnosti)(zap. št. 1. do 5.)", 0, Doc = true, ShortDoc = true)]
 			public decimal? Table10To50Sum
@@ -348,7 +348,7 @@ namespace Quataza.Classes.Ddpo.V004
 			}
 
 			private decimal? _table60Sum;
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 13)]
 			[CaptionAttribute("7. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 0, ShortDoc = true)]
 			[CaptionAttribute("7. Skupaj stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 1, Doc = true)]
@@ -393,7 +393,7 @@ namespace Quataza.Classes.Ddpo.V004
 			}
 
 			private decimal? _table70Sum;
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 15)]
 			[CaptionAttribute("8. Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 0, ShortDoc = true)]
 			[CaptionAttribute("8. Skupaj stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 1, Doc = true)]
@@ -438,7 +438,7 @@ namespace Quataza.Classes.Ddpo.V004
 			}
 
 			private decimal? _table80Sum;
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = (17))]
 			[CaptionAttribute("9. Stroški licenčnih pogodb", 0, ShortDoc = true)]
 			[CaptionAttribute("9. Skupaj stroški licenčnih pogodb", 1, Doc = true)]
@@ -464,7 +464,7 @@ namespace Quataza.Classes.Ddpo.V004
 			/// plus 500.00 plus 250.00 gives 1,750.00.
 			/// </summary>
 			private decimal? _table60To80Sum;
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 18)]
 			[CaptionAttribute("10. SKUPAJ (skupna vrednost stroškov nakupa raziskovalno-razvojnih storitev (zap. št. 7. do 9.)", 0, Doc = true, ShortDoc = true)]
 			public decimal? Table60To80Sum
@@ -490,7 +490,7 @@ namespace Quataza.Classes.Ddpo.V004
 			private decimal? _tableAllSum;
 			[CaptionAttribute("11. SKUPAJ (zap.št.6.+ zap.št.10.)", 1, Doc = true, ShortDoc = true)]
 			[CaptionAttribute("SKUPAJ", 0)]
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 19)]
 			public decimal? TableAllSum
 			{
@@ -727,7 +727,7 @@ namespace Quataza.Classes.Ddpo.V004
 			/// </summary>
 			private string _description;
 			[Caption("1.", 0, ShortCut = true)]
-			[Format(FormatTypeEnum.NonEmptyString)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("Stroški raziskovalcev in razvojnikov podjetja, ki so navedeni v evidenci izvajalcev raziskovalno-razvojne dejavnosti:", 2, Doc = true, ShortDoc = true)]
 			[Caption("Stroški osebja", 1)]
 			[Caption("Ime in priimek:", 3)]
@@ -750,7 +750,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 			private decimal? _amount;
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -788,7 +788,7 @@ namespace Quataza.Classes.Ddpo.V004
 			/// </summary>
 			private string _description;
 			[Caption("2.", 0, ShortCut = true)]
-			[Format(FormatTypeEnum.NonEmptyString)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("Št. računa, datum plačila, obračun amortizacije:", 2, Doc = true, ShortDoc = true)]
 			[Caption("Stroški instrumentov, opreme, zemljišč in zgradb", 1)]
 			[XmlElement(Order = 0)]
@@ -810,7 +810,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 			private decimal? _amount;
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -841,7 +841,7 @@ namespace Quataza.Classes.Ddpo.V004
 		{
 			private string _description;
 			[Caption("3.", 0, ShortCut = true)]
-			[Format(FormatTypeEnum.NonEmptyString)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("Obračun režijskih stroškov:", 2, Doc = true, ShortDoc = true)]
 			[Caption("Režijski stroški, nastali neposredno zaradi raziskovalno razvojne dejavnosti", 1)]
 			[XmlElement(Order = 0)]
@@ -863,7 +863,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 			private decimal? _amount;
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -898,7 +898,7 @@ namespace Quataza.Classes.Ddpo.V004
 			/// </summary>
 			private string _description;
 			[Caption("4.", 0, ShortCut = true)]
-			[Format(FormatTypeEnum.NonEmptyString)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("Stroški materiala in storitev", 2, Doc = true, ShortDoc = true)]
 			[Caption("Drugi stroški delovanja", 1)]
 			[Caption("Št. računa, št. prevzemnice:", 3)]
@@ -921,7 +921,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 			private decimal? _amount;
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -956,7 +956,7 @@ namespace Quataza.Classes.Ddpo.V004
 			/// </summary>
 			private string _description;
 			[Caption("5.", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.NonEmptyString)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 1, Doc = true)]
 			[Caption("", 2)]
 			[Caption("", 3)]
@@ -979,7 +979,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 			private decimal? _amount;
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -1014,7 +1014,7 @@ namespace Quataza.Classes.Ddpo.V004
 			/// numbered 60 to 80.
 			/// </summary>
 			[Caption("7.", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.NonEmptyString)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 1, Doc = true)]
 			[Caption("Št. avtorske pogodbe ter ime in priimek raziskovalca:", 2)]
 			[XmlElement(Order = 0)]
@@ -1036,7 +1036,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 			private decimal? _amount;
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -1071,7 +1071,7 @@ namespace Quataza.Classes.Ddpo.V004
 			/// contract and invoice numbers.
 			/// </summary>
 			[Caption("8.", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.NonEmptyString)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 1, Doc = true)]
 			[Caption("Naziv raziskovalno-razvojne organizacije, št. pogodbe, računa:", 2)]
 			[XmlElement(Order = 0)]
@@ -1093,7 +1093,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 			private decimal? _amount;
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -1128,7 +1128,7 @@ namespace Quataza.Classes.Ddpo.V004
 			/// invoice numbers.
 			/// </summary>
 			[Caption("9.", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.NonEmptyString)]
+			[Format(FormatTypeEnum.String)]
 			[Caption("Stroški licenčnih pogodb", 1, Doc = true)]
 			[Caption("Naziv lastnika licenčnih pravic, št. pogodbe, računa:", 2)]
 			[XmlElement(Order = 0)]
@@ -1150,7 +1150,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 			private decimal? _amount;
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.MoneyWithCents)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{

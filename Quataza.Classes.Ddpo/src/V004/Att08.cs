@@ -56,7 +56,7 @@ namespace Quataza.Classes.Ddpo.V004
         /// This is the Table A total of column 6, Salary. It uses the same System format and the
         /// same RoundUp step as the row field, so the total and the rows are rounded alike.
         /// </summary>
-        [Caption("PREGLEDNICA A: Skupaj - Plača zaposlenega", 0, Doc=true, ShortDoc=true), Format(FormatTypeEnum.System), XmlElement(Order=3)]
+        [Caption("PREGLEDNICA A: Skupaj - Plača zaposlenega", 0, Doc=true, ShortDoc=true), Format(FormatTypeEnum.Currency), XmlElement(Order=3)]
         public decimal? TableASalarySum
         {
             get
@@ -82,7 +82,7 @@ namespace Quataza.Classes.Ddpo.V004
         /// times 0.5, so for two salaries of 1000 and 1500 the expected total is 500 plus 750,
         /// which is 1250.
         /// </summary>
-        [Caption("PREGLEDNICA A: Skupaj - 50 odstotkov plače", 0, Doc=true, ShortDoc=true), XmlElement(Order=4), Format(FormatTypeEnum.System)]
+        [Caption("PREGLEDNICA A: Skupaj - 50 odstotkov plače", 0, Doc=true, ShortDoc=true), XmlElement(Order=4), Format(FormatTypeEnum.Currency)]
         public decimal? TableAFifthyPerSalarySum
         {
             get
@@ -104,7 +104,7 @@ namespace Quataza.Classes.Ddpo.V004
         /// This is the Table A total of column 8, where each row holds 0.7 times its salary. A
         /// salary of 1000 gives a column 8 value of 700.
         /// </summary>
-        [Caption("PREGLEDNICA A: Skupaj - 70 odstotkov plače", 0, Doc=true, ShortDoc=true), Format(FormatTypeEnum.System), XmlElement(Order=5)]
+        [Caption("PREGLEDNICA A: Skupaj - 70 odstotkov plače", 0, Doc=true, ShortDoc=true), Format(FormatTypeEnum.Currency), XmlElement(Order=5)]
         public decimal? TableASeventyPerSalarySum
         {
             get
@@ -126,7 +126,7 @@ namespace Quataza.Classes.Ddpo.V004
         /// This is the Table B total of column 7, the sum of each row's smaller value from columns
         /// 5 and 6.
         /// </summary>
-        [Caption("PREGLEDNICA B: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", 0, Doc=true, ShortDoc=true), XmlElement(Order=6), Format(FormatTypeEnum.System)]
+        [Caption("PREGLEDNICA B: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", 0, Doc=true, ShortDoc=true), XmlElement(Order=6), Format(FormatTypeEnum.Currency)]
         public decimal? TableBMinimumOf5And6Sum
         {
             get
@@ -183,7 +183,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// The name is required and must be 1 to 0x17 characters long, which is 23. A name that
             /// does not fit would fail Format validation, not be truncated here.
             /// </summary>
-            [XmlElement(Order=0), Format(FormatTypeEnum.Text, Required=true, MinChars=1, MaxChars=0x17), Caption("Ime in priimek", 1, Doc=true, ShortDoc=true), Caption("2", 0, ShortCut=true)]
+            [XmlElement(Order=0), Format(FormatTypeEnum.String, Required=true, MinChars=1, MaxChars=0x17), Caption("Ime in priimek", 1, Doc=true, ShortDoc=true), Caption("2", 0, ShortCut=true)]
             public string NameSurname
             {
                 get
@@ -200,7 +200,7 @@ namespace Quataza.Classes.Ddpo.V004
                 }
             }
 
-            [Format(FormatTypeEnum.TaxNumber, Required=true), Caption("Davčna številka", 1, Doc=true, ShortDoc=true), XmlElement(Order=1), Caption("3", 0, ShortCut=true)]
+            [Format(FormatTypeEnum.TaxNo, Required=true), Caption("Davčna številka", 1, Doc=true, ShortDoc=true), XmlElement(Order=1), Caption("3", 0, ShortCut=true)]
             public string TaxNo
             {
                 get
@@ -242,7 +242,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// The date is formatted without separators; the exact pattern depends on the
             /// DateWithoutSeparators format.
             /// </summary>
-            [Caption("Datum sklenitve delovnega razmerja", 1, Doc=true), Format(FormatTypeEnum.DateWithoutSeparators, Required=true), Caption("5", 0, ShortCut=true), XmlElement(Order=3), Caption("Datum sklenitve del. razm.", 2, ShortDoc=true)]
+            [Caption("Datum sklenitve delovnega razmerja", 1, Doc=true), Format(FormatTypeEnum.DateWithoutTime, Required=true), Caption("5", 0, ShortCut=true), XmlElement(Order=3), Caption("Datum sklenitve del. razm.", 2, ShortDoc=true)]
             public DateTime? EmploymentDate
             {
                 get
@@ -259,7 +259,7 @@ namespace Quataza.Classes.Ddpo.V004
                 }
             }
 
-            [Format(FormatTypeEnum.System), Caption("Plača zaposlenega", 1, Doc=true, ShortDoc=true), Caption("6", 0, ShortCut=true), XmlElement(Order=4)]
+            [Format(FormatTypeEnum.Currency), Caption("Plača zaposlenega", 1, Doc=true, ShortDoc=true), Caption("6", 0, ShortCut=true), XmlElement(Order=4)]
             public decimal? Salary
             {
                 get
@@ -282,7 +282,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// 0.5. For example, a Salary of 1234.56 gives 617.28. Like every amount, it is then
             /// passed through RoundUp.
             /// </summary>
-            [Format(FormatTypeEnum.System), Caption("7", 2, ShortCut=true), Caption("7 = 6 * 0,5", 0), Caption("50 odstotkov plače.", 1, Doc=true, ShortDoc=true), XmlElement(Order=5)]
+            [Format(FormatTypeEnum.Currency), Caption("7", 2, ShortCut=true), Caption("7 = 6 * 0,5", 0), Caption("50 odstotkov plače.", 1, Doc=true, ShortDoc=true), XmlElement(Order=5)]
             public decimal? FifthyPerSalary
             {
                 get
@@ -304,7 +304,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// The caller must set this to Salary times 0.7. For example, a Salary of 1000.10 gives
             /// 700.07.
             /// </summary>
-            [Caption("8 = 6 * 0,7", 0), Format(FormatTypeEnum.System), Caption("8", 2, ShortCut=true), Caption("70 odstotkov plače.", 1, Doc=true, ShortDoc=true), XmlElement(Order=6)]
+            [Caption("8 = 6 * 0,7", 0), Format(FormatTypeEnum.Currency), Caption("8", 2, ShortCut=true), Caption("70 odstotkov plače.", 1, Doc=true, ShortDoc=true), XmlElement(Order=6)]
             public decimal? SeventyPerSalary
             {
                 get
@@ -357,7 +357,7 @@ namespace Quataza.Classes.Ddpo.V004
         [XmlType(AnonymousType=true)]
         public class RowBData : BaseClass
         {
-            [Format(FormatTypeEnum.Text, Required=true, MinChars=1, MaxChars=0x17), XmlElement(Order=0), Caption("Ime in priimek", 1, Doc=true, ShortDoc=true), Caption("2", 0, ShortCut=true)]
+            [Format(FormatTypeEnum.String, Required=true, MinChars=1, MaxChars=0x17), XmlElement(Order=0), Caption("Ime in priimek", 1, Doc=true, ShortDoc=true), Caption("2", 0, ShortCut=true)]
             public string NameSurname
             {
                 get
@@ -374,7 +374,7 @@ namespace Quataza.Classes.Ddpo.V004
                 }
             }
 
-            [XmlElement(Order=1), Caption("3", 0, ShortCut=true), Caption("Davčna številka", 1, Doc=true, ShortDoc=true), Format(FormatTypeEnum.TaxNumber, Required=true)]
+            [XmlElement(Order=1), Caption("3", 0, ShortCut=true), Caption("Davčna številka", 1, Doc=true, ShortDoc=true), Format(FormatTypeEnum.TaxNo, Required=true)]
             public string TaxNo
             {
                 get
@@ -395,7 +395,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// The month count is nullable and is not rounded. Column 6 is that count times 20
             /// percent of the average monthly salary.
             /// </summary>
-            [XmlElement(Order=2), Caption("Število mesecev izvajanja praktičnega dela", 1, Doc=true), Caption("Št. mes. izvajanja prakt. dela", 2, ShortDoc=true), Caption("4", 0, ShortCut=true), Format(FormatTypeEnum.MonthsBetweenTwoDates)]
+            [XmlElement(Order=2), Caption("Število mesecev izvajanja praktičnega dela", 1, Doc=true), Caption("Št. mes. izvajanja prakt. dela", 2, ShortDoc=true), Caption("4", 0, ShortCut=true), Format(FormatTypeEnum.Int)]
             public int? NumberOfMonths
             {
                 get
@@ -412,7 +412,7 @@ namespace Quataza.Classes.Ddpo.V004
                 }
             }
 
-            [XmlElement(Order=3), Format(FormatTypeEnum.System), Caption("Višina plačila", 1, Doc=true, ShortDoc=true), Caption("5", 0, ShortCut=true)]
+            [XmlElement(Order=3), Format(FormatTypeEnum.Currency), Caption("Višina plačila", 1, Doc=true, ShortDoc=true), Caption("5", 0, ShortCut=true)]
             public decimal? Salary
             {
                 get
@@ -434,7 +434,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// The caller supplies this cap. For example, with 3 months and an average salary of
             /// 2000, it is 0.2 times 2000 times 3, which is 1200.
             /// </summary>
-            [Caption("20% povp. plače zap. v Slo. * št. mes.", 2, ShortDoc=true), Caption("20 odstotkov povprečne mesečne plače zaposlenih v Sloveniji * število mesecev iz stolpca 4", 1, Doc=true), Format(FormatTypeEnum.System), XmlElement(Order=4), Caption("6", 0, ShortCut=true)]
+            [Caption("20% povp. plače zap. v Slo. * št. mes.", 2, ShortDoc=true), Caption("20 odstotkov povprečne mesečne plače zaposlenih v Sloveniji * število mesecev iz stolpca 4", 1, Doc=true), Format(FormatTypeEnum.Currency), XmlElement(Order=4), Caption("6", 0, ShortCut=true)]
             public decimal? MaxRelief
             {
                 get
@@ -456,7 +456,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// The caller must set this to the smaller of Salary and MaxRelief. For example, with a
             /// payment of 900 and a cap of 1200, the value is 900.
             /// </summary>
-            [Caption("Nižji znesek od zneskov iz stolpca 5 in 6", 1, Doc=true), Format(FormatTypeEnum.System), Caption("Min. od  5 in 6 stolpca", 2, ShortDoc=true), XmlElement(Order=5), Caption("7", 0, ShortCut=true)]
+            [Caption("Nižji znesek od zneskov iz stolpca 5 in 6", 1, Doc=true), Format(FormatTypeEnum.Currency), Caption("Min. od  5 in 6 stolpca", 2, ShortDoc=true), XmlElement(Order=5), Caption("7", 0, ShortCut=true)]
             public decimal? MinimumOf5And6
             {
                 get

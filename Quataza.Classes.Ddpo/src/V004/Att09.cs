@@ -282,7 +282,7 @@ namespace Quataza.Classes.Ddpo.V004
         [Caption("1", 1)]
         [Caption("Od", 2)]
         [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.Date6FieldsNoPoints)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         public DateTime? PeriodStart
         {
           get { return _periodStart; }
@@ -300,7 +300,7 @@ namespace Quataza.Classes.Ddpo.V004
         [XmlElement(Order = 1)]
         [Caption("Do", 0)]
         [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.Date6FieldsNoPoints)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         public DateTime? PeriodEnd
         {
           get { return _periodEnd; }

@@ -47,7 +47,7 @@ namespace Quataza.Classes.Ddpo.V004
         /// serialized member of the class needs it, so a new property must get the next free number
         /// and existing numbers must not be swapped.
         /// </summary>
-        [XmlElement(Order = 1), Caption("11", 0, ShortCut = true), Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true), Caption("Skupaj 11 - za vse države", 2, ShortDoc = true), Format(FormatTypeEnum.Number)]
+        [XmlElement(Order = 1), Caption("11", 0, ShortCut = true), Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true), Caption("Skupaj 11 - za vse države", 2, ShortDoc = true), Format(FormatTypeEnum.Decimal)]
         public Nullable<decimal> E90Sum
         {
             get { return _e90Sum; }
@@ -71,7 +71,7 @@ namespace Quataza.Classes.Ddpo.V004
         /// Captions are indexed by their second argument, not by their position in the attribute
         /// list, so the order they are listed in has no effect.
         /// </summary>
-        [XmlElement(Order = 2), Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek pod zap. št. 17 obračuna DDPO)", 1, Doc = true), Caption("12", 0, ShortCut = true), Caption("Skupaj 12", 2, ShortDoc = true), Format(FormatTypeEnum.Number)]
+        [XmlElement(Order = 2), Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek pod zap. št. 17 obračuna DDPO)", 1, Doc = true), Caption("12", 0, ShortCut = true), Caption("Skupaj 12", 2, ShortDoc = true), Format(FormatTypeEnum.Decimal)]
         public Nullable<decimal> E100Sum
         {
             get { return _e100Sum; }
@@ -126,7 +126,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// Both dates are marked Required only through Format. The setters accept null and do
             /// not check that PeriodStart is on or before PeriodEnd.
             /// </summary>
-            [XmlElement(Order = 0), Caption("1", 0), Caption("Obdobje od", 2, ShortDoc = true, Doc = true), Caption("Ponovni preračun za obdobje od", 3), Caption("Od", 1), Format(FormatTypeEnum.Date, Required = true)]
+            [XmlElement(Order = 0), Caption("1", 0), Caption("Obdobje od", 2, ShortDoc = true, Doc = true), Caption("Ponovni preračun za obdobje od", 3), Caption("Od", 1), Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public Nullable<DateTime> PeriodStart{
                 get { return _periodStart; }
                 set
@@ -141,7 +141,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<DateTime> _periodEnd;
 
-            [XmlElement(Order = 1), Caption("Do", 0), Caption("Obdobje do", 2, ShortDoc = true, Doc = true), Caption("do", 1), Format(FormatTypeEnum.Date, Required = true)]
+            [XmlElement(Order = 1), Caption("Do", 0), Caption("Obdobje do", 2, ShortDoc = true, Doc = true), Caption("do", 1), Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public Nullable<DateTime> PeriodEnd{
                 get { return _periodEnd; }
                 set
@@ -172,7 +172,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<decimal> _e90Sum;
 
-            [XmlElement(Order = 3), Caption("11", 0, ShortCut = true), Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true), Caption("Skupaj 11 - za vse države", 2, ShortDoc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 3), Caption("11", 0, ShortCut = true), Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true), Caption("Skupaj 11 - za vse države", 2, ShortDoc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E90Sum{
                 get { return _e90Sum; }
                 set
@@ -191,7 +191,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// <summary>
             /// The captions are display text only and do not affect serialization.
             /// </summary>
-            [XmlElement(Order = 4), Caption("12", 0, ShortCut = true), Caption("Skupaj 12", 2, ShortDoc = true), Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 4), Caption("12", 0, ShortCut = true), Caption("Skupaj 12", 2, ShortDoc = true), Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E100Sum
             {
                 get { return _e100Sum; }
@@ -230,7 +230,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// Format limits the code to exactly three characters, but the setter stores any
             /// string, including null. The limit only applies where Format is checked.
             /// </summary>
-            [XmlElement(Order = 0), Caption("Država", 2, ShortDoc = true), Caption("1", 0, ShortCut = true), Caption("Država, v kateri imajo tuji dohodki vir", 1, Doc = true), Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
+            [XmlElement(Order = 0), Caption("Država", 2, ShortDoc = true), Caption("1", 0, ShortCut = true), Caption("Država, v kateri imajo tuji dohodki vir", 1, Doc = true), Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
             public string CountryCode{
                 get { return _countryCode; }
                 set
@@ -269,7 +269,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// </summary>
             private Nullable<decimal> _e10Sum;
 
-            [XmlElement(Order = 2), Caption("3", 0, ShortCut = true), Caption("Skupaj - Osnova za plačilo davka", 1, Doc = true, ShortDoc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 2), Caption("3", 0, ShortCut = true), Caption("Skupaj - Osnova za plačilo davka", 1, Doc = true, ShortDoc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E10Sum{
                 get { return _e10Sum; }
                 set
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<decimal> _e70Sum;
 
-            [XmlElement(Order = 3), Caption("9", 0, ShortCut = true), Caption("Skupaj - Znesek končnega in plačanega tujega davka", 1, Doc = true), Caption("Skupaj 9", 2, ShortDoc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 3), Caption("9", 0, ShortCut = true), Caption("Skupaj - Znesek končnega in plačanega tujega davka", 1, Doc = true), Caption("Skupaj 9", 2, ShortDoc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E70Sum{
                 get { return _e70Sum; }
                 set
@@ -301,7 +301,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<decimal> _e80Sum;
 
-            [XmlElement(Order = 4), Caption("10", 0, ShortCut = true), Caption("Skupaj - Znesek davka, ki bi ga bilo treba plačati po ZDDPO-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true), Caption("Skupaj 10", 2, ShortDoc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 4), Caption("10", 0, ShortCut = true), Caption("Skupaj - Znesek davka, ki bi ga bilo treba plačati po ZDDPO-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true), Caption("Skupaj 10", 2, ShortDoc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E80Sum{
                 get { return _e80Sum; }
                 set
@@ -321,7 +321,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// Possible deduction for the country. Per the caption it is the lower of columns 9 and
             /// 10 summed per row. For example, E70Sum 300 and E80Sum 250 give 250.
             /// </summary>
-            [XmlElement(Order = 5), Caption("11", 0, ShortCut = true), Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true), Caption("Skupaj 11", 2, ShortDoc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 5), Caption("11", 0, ShortCut = true), Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true), Caption("Skupaj 11", 2, ShortDoc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E90Sum{
                 get { return _e90Sum; }
                 set
@@ -351,7 +351,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private string _incomeType;
 
-            [XmlElement(Order = 0), Caption("2", 0, ShortCut = true, ShortDoc = true), Caption("Vrsta posameznega dohodka", 1, Doc = true), Format(FormatTypeEnum.Text, MaxChars = 100)]
+            [XmlElement(Order = 0), Caption("2", 0, ShortCut = true, ShortDoc = true), Caption("Vrsta posameznega dohodka", 1, Doc = true), Format(FormatTypeEnum.String, MaxChars = 100)]
             public string IncomeType{
                 get { return _incomeType; }
                 set
@@ -366,7 +366,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<decimal> _e10;
 
-            [XmlElement(Order = 1), Caption("3", 0, ShortCut = true, ShortDoc = true), Caption("Osnova za plačilo davka", 1, Doc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 1), Caption("3", 0, ShortCut = true, ShortDoc = true), Caption("Osnova za plačilo davka", 1, Doc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E10{
                 get { return _e10; }
                 set
@@ -386,7 +386,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// A percentage. It passes through the same RoundUp as the amounts, so its precision
             /// depends on what RoundUp does for the "E20" key.
             /// </summary>
-            [XmlElement(Order = 2), Caption("4", 0, ShortCut = true, ShortDoc = true), Caption("Stopnja davka", 1, Doc = true), Format(FormatTypeEnum.Percent)]
+            [XmlElement(Order = 2), Caption("4", 0, ShortCut = true, ShortDoc = true), Caption("Stopnja davka", 1, Doc = true), Format(FormatTypeEnum.PositivePercent)]
             public Nullable<decimal> E20{
                 get { return _e20; }
                 set
@@ -402,7 +402,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<decimal> _e30;
 
-            [XmlElement(Order = 3), Caption("5", 0, ShortCut = true, ShortDoc = true), Caption("Znesek davka", 1, Doc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 3), Caption("5", 0, ShortCut = true, ShortDoc = true), Caption("Znesek davka", 1, Doc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E30{
                 get { return _e30; }
                 set
@@ -418,7 +418,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<decimal> _e40;
 
-            [XmlElement(Order = 4), Caption("6", 0, ShortCut = true, ShortDoc = true), Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true), Format(FormatTypeEnum.Percent)]
+            [XmlElement(Order = 4), Caption("6", 0, ShortCut = true, ShortDoc = true), Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true), Format(FormatTypeEnum.PositivePercent)]
             public Nullable<decimal> E40{
                 get { return _e40; }
                 set
@@ -438,7 +438,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// Tax at the treaty rate, that is the base times E40. For example, a base of 1000 at
             /// 10 gives 100. It is stored as entered, not derived here.
             /// </summary>
-            [XmlElement(Order = 5), Caption("7", 0, ShortCut = true, ShortDoc = true), Caption("Znesek davka, če se upošteva stopnja davka iz mednarodne pogodbe", 1, Doc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 5), Caption("7", 0, ShortCut = true, ShortDoc = true), Caption("Znesek davka, če se upošteva stopnja davka iz mednarodne pogodbe", 1, Doc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E50{
                 get { return _e50; }
                 set
@@ -454,7 +454,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<decimal> _e60;
 
-            [XmlElement(Order = 6), Caption("8", 0, ShortCut = true, ShortDoc = true), Caption("Znesek plačanega davka", 1, Doc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 6), Caption("8", 0, ShortCut = true, ShortDoc = true), Caption("Znesek plačanega davka", 1, Doc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E60{
                 get { return _e60; }
                 set
@@ -474,7 +474,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// Readonly only limits editing through Format. The setter still accepts any value, and
             /// XML loading uses it too.
             /// </summary>
-            [XmlElement(Order = 7), Caption("9", 0, ShortCut = true, ShortDoc = true), Caption("Znesek končnega in plačanega tujega davka", 1, Doc = true), Format(FormatTypeEnum.Number, Readonly = true)]
+            [XmlElement(Order = 7), Caption("9", 0, ShortCut = true, ShortDoc = true), Caption("Znesek končnega in plačanega tujega davka", 1, Doc = true), Format(FormatTypeEnum.Decimal, Readonly = true)]
             public Nullable<decimal> E70{
                 get { return _e70; }
                 set
@@ -490,7 +490,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<decimal> _e80;
 
-            [XmlElement(Order = 8), Caption("10", 0, ShortCut = true, ShortDoc = true), Caption("Znesek davka, ki bi ga bilo treba plačati po ZDDPO-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true), Format(FormatTypeEnum.Number, Readonly = true)]
+            [XmlElement(Order = 8), Caption("10", 0, ShortCut = true, ShortDoc = true), Caption("Znesek davka, ki bi ga bilo treba plačati po ZDDPO-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true), Format(FormatTypeEnum.Decimal, Readonly = true)]
             public Nullable<decimal> E80{
                 get { return _e80; }
                 set
@@ -510,7 +510,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// Meant to be min(E70, E80). For example, 120 and 90 give 90. Nothing in this class
             /// enforces that.
             /// </summary>
-            [XmlElement(Order = 9), Caption("11", 0, ShortCut = true, ShortDoc = true), Caption("Možni odbitek  (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true), Format(FormatTypeEnum.Number, Readonly = true)]
+            [XmlElement(Order = 9), Caption("11", 0, ShortCut = true, ShortDoc = true), Caption("Možni odbitek  (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true), Format(FormatTypeEnum.Decimal, Readonly = true)]
             public Nullable<decimal> E90{
                 get { return _e90; }
                 set
@@ -530,7 +530,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// Column 11 capped by item 17 of the return. That cap comes from outside this row, so
             /// it cannot be derived from the row alone.
             /// </summary>
-            [XmlElement(Order = 10), Caption("12", 0, ShortCut = true, ShortDoc = true), Caption("Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true), Format(FormatTypeEnum.Number, Readonly = true)]
+            [XmlElement(Order = 10), Caption("12", 0, ShortCut = true, ShortDoc = true), Caption("Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true), Format(FormatTypeEnum.Decimal, Readonly = true)]
             public Nullable<decimal> E100{
                 get { return _e100; }
                 set

@@ -43,7 +43,7 @@ namespace Quataza.Classes.Ddpo.V004
         /// Total of E30 across all rows. Because E30 can be negative, this total can be negative
         /// too. For example, rows of 20 and -50 give -30.
         /// </summary>
-        [XmlElement(Order = 1), Caption("4", 0, ShortCut = true), Caption("Skupaj - Povečanje ali zmanjšanje davka", 1, Doc = true, ShortDoc = true), Format(FormatTypeEnum.Number)]
+        [XmlElement(Order = 1), Caption("4", 0, ShortCut = true), Caption("Skupaj - Povečanje ali zmanjšanje davka", 1, Doc = true, ShortDoc = true), Format(FormatTypeEnum.Decimal)]
         public Nullable<decimal> E30Sum
         {
             get { return _e30Sum; }
@@ -72,7 +72,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<DateTime> _periodStart;
 
-            [XmlElement(Order = 0), Caption("1", 0, ShortCut = true), Caption("Obdobje odbitka tujega davka - Od", 1), Caption("Obdobje od", 2, ShortDoc = true), Caption("Od", 3), Caption("Obdobje odbitka tujega davka", 4, Doc = true), Format(FormatTypeEnum.Date, Required = true)]
+            [XmlElement(Order = 0), Caption("1", 0, ShortCut = true), Caption("Obdobje odbitka tujega davka - Od", 1), Caption("Obdobje od", 2, ShortDoc = true), Caption("Od", 3), Caption("Obdobje odbitka tujega davka", 4, Doc = true), Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public Nullable<DateTime> PeriodStart{
                 get { return _periodStart; }
                 set
@@ -91,7 +91,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// PeriodEnd reuses ShortCut "1" with PeriodStart, so both dates appear under form
             /// column 1.
             /// </summary>
-            [XmlElement(Order = 1), Caption("Do", 0), Caption("Obdobje do", 2, ShortDoc = true, Doc = true), Caption("1", 3, ShortCut = true), Format(FormatTypeEnum.Date, Required = true)]
+            [XmlElement(Order = 1), Caption("Do", 0), Caption("Obdobje do", 2, ShortDoc = true, Doc = true), Caption("1", 3, ShortCut = true), Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public Nullable<DateTime> PeriodEnd{
                 get { return _periodEnd; }
                 set
@@ -106,7 +106,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<decimal> _e10;
 
-            [XmlElement(Order = 2), Caption("2", 0, ShortCut = true), Caption("Prizn. odbitek", 2, ShortDoc = true), Caption("Priznani odbitek v obdobju odbitka tujega davka", 1, Doc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 2), Caption("2", 0, ShortCut = true), Caption("Prizn. odbitek", 2, ShortDoc = true), Caption("Priznani odbitek v obdobju odbitka tujega davka", 1, Doc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E10{
                 get { return _e10; }
                 set
@@ -122,7 +122,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             private Nullable<decimal> _e20;
 
-            [XmlElement(Order = 3), Caption("3", 0, ShortCut = true), Caption("Možni obitek", 3, ShortDoc = true), Caption("Možni odbitek tujega davka ob upoštevanju sprememb**", 1), Caption("Možni odbitek tujega davka ob upoštevanju sprememb", 2, Doc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 3), Caption("3", 0, ShortCut = true), Caption("Možni obitek", 3, ShortDoc = true), Caption("Možni odbitek tujega davka ob upoštevanju sprememb**", 1), Caption("Možni odbitek tujega davka ob upoštevanju sprememb", 2, Doc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E20{
                 get { return _e20; }
                 set
@@ -143,7 +143,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// give 20, while 80 and 100 give -20, a decrease. The value is stored as set, not
             /// computed from E10 and E20.
             /// </summary>
-            [XmlElement(Order = 4), Caption("4", 2, ShortCut = true), Caption("4 = 2-3", 0), Caption("Povečanje ali zmanjšanje davka ", 1, Doc = true, ShortDoc = true), Format(FormatTypeEnum.Number)]
+            [XmlElement(Order = 4), Caption("4", 2, ShortCut = true), Caption("4 = 2-3", 0), Caption("Povečanje ali zmanjšanje davka ", 1, Doc = true, ShortDoc = true), Format(FormatTypeEnum.Decimal)]
             public Nullable<decimal> E30{
                 get { return _e30; }
                 set

@@ -99,7 +99,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[Caption("Vrednostni papir, inv.kupon oziroma delež", 1, Doc = true, ShortDoc = true)]
 			[Caption("Vrednostni papir, inv.kupon oziroma delež", 2)]
 			[Caption("2", 0, ShortCut = true)]
-			[Format(FormatTypeEnum.Text, MaxChars = 12)]
+			[Format(FormatTypeEnum.String, MaxChars = 12)]
 			public string E10
 			{
 				get { return _e10; }
@@ -117,7 +117,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[Caption("Izdajatelj", 1, Doc = true, ShortDoc = true)]
 			[Caption("Izdajatelj", 2)]
 			[Caption("3", 0, ShortCut = true)]
-			[Format(FormatTypeEnum.Text, MaxChars = 100)]
+			[Format(FormatTypeEnum.String, MaxChars = 100)]
 			public string E20
 			{
 				get { return _e20; }
@@ -135,7 +135,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[Caption("Oznaka", 1, Doc = true, ShortDoc = true)]
 			[Caption("Oznaka", 2)]
 			[Caption("4", 0, ShortCut = true)]
-			[Format(FormatTypeEnum.Text, MaxChars = 12)]
+			[Format(FormatTypeEnum.String, MaxChars = 12)]
 			public string E30
 			{
 				get { return _e30; }
@@ -174,7 +174,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[Caption("Datum prodaje", 1, Doc = true, ShortDoc = true)]
 			[Caption("Datum prodaje", 2)]
 			[Caption("6", 0, ShortCut = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? E50
 			{
 				get { return _e50; }
@@ -216,7 +216,7 @@ namespace Quataza.Classes.Ddpo.V004
 			}
 
 			[XmlElement(Order = 6)]
-			[Format(FormatTypeEnum.Decimal2)]
+			[Format(FormatTypeEnum.Decimal)]
 			[Caption("Cena na enoto", 1, Doc = true, ShortDoc = true)]
 			[Caption("Cena na enoto", 2)]
 			[Caption("8", 0, ShortCut = true)]
@@ -235,7 +235,7 @@ namespace Quataza.Classes.Ddpo.V004
 			}
 
 			[XmlElement(Order = 7)]
-			[Format(FormatTypeEnum.Decimal2)]
+			[Format(FormatTypeEnum.Decimal)]
 			[Caption("Skupna vrednost prodaje", 1, Doc = true, ShortDoc = true)]
 			[Caption("Skupna vrednost prodaje", 2)]
 			[Caption("9", 0, ShortCut = true)]
@@ -254,7 +254,7 @@ namespace Quataza.Classes.Ddpo.V004
 			}
 
 			[XmlElement(Order = 8)]
-			[Format(FormatTypeEnum.Decimal2)]
+			[Format(FormatTypeEnum.Decimal)]
 			[Caption("Ustvarjeni dobiček", 1)]
 			[Caption("Ustvarjena izguba", 2)]
 			[Caption("Ustvarjeni dobiček/izguba", 3, Doc = true, ShortDoc = true)]

@@ -44,7 +44,7 @@ namespace Quataza.Classes.Ddpo.V004
 		[Caption("Skupaj - Oblikovanje v davčnem obdobju", 1, Doc = true)]
 		[Caption("Skupaj stolpec 3.", 2, ShortDoc = true)]
 		[Caption("3", 0, ShortCut = true)]
-		[Format(FormatTypeEnum.Decimal2)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E20Sum
 		{
 			get { return _e20Sum; }
@@ -65,7 +65,7 @@ namespace Quataza.Classes.Ddpo.V004
 		[Caption("Skupaj - Poraba rezervacij v davčnem obdobju", 1, Doc = true)]
 		[Caption("Skupaj stolpec 4.", 2, ShortDoc = true)]
 		[Caption("4", 0, ShortCut = true)]
-		[Format(FormatTypeEnum.Decimal2)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E30Sum
 		{
 			get { return _e30Sum; }
@@ -84,7 +84,7 @@ namespace Quataza.Classes.Ddpo.V004
 		[Caption("Skupaj - Odprava rezervacij v davčnem obdobju", 1, Doc = true)]
 		[Caption("Skupaj stolpec 5.", 2, ShortDoc = true)]
 		[Caption("5", 0, ShortCut = true)]
-		[Format(FormatTypeEnum.Decimal2)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E40Sum
 		{
 			get { return _e40Sum; }
@@ -103,7 +103,7 @@ namespace Quataza.Classes.Ddpo.V004
 		[Caption("Skupaj - Stanje na koncu davčnega obdobja", 0, Doc = true)]
 		[Caption("Skupaj stolpec 6.", 1, ShortDoc = true)]
 		[Caption("6", 0, ShortCut = true)]
-		[Format(FormatTypeEnum.Decimal2)]
+		[Format(FormatTypeEnum.Decimal)]
 		public decimal? E50Sum
 		{
 			get { return _e50Sum; }
@@ -168,7 +168,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[Caption("Vrsta dolgoročne rezervacije - tekstovni opis. Za standardne tipe lahko pustite prazno.", 2, Doc = true)]
 			[Caption("Vrsta dolgoročne rezervacije", 1)]
 			[Caption("1", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Text, MaxChars = 100)]
+			[Format(FormatTypeEnum.String, MaxChars = 100)]
 			public string TypeDescription
 			{
 				get
@@ -207,7 +207,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[XmlElement(Order = 2)]
 			[Caption("Stanje na začetku davčnega obdobja", 1, Doc = true)]
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Decimal2)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E10
 			{
 				get { return _e10; }
@@ -225,7 +225,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[XmlElement(Order = 3)]
 			[Caption("Oblikovanje v davčnem obdobju", 1, Doc = true)]
 			[Caption("3", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Decimal2)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E20
 			{
 				get { return _e20; }
@@ -243,7 +243,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[XmlElement(Order = 4)]
 			[Caption("Poraba rezervacij v davčnem obdobju", 1, Doc = true)]
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Decimal2)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E30
 			{
 				get { return _e30; }
@@ -261,7 +261,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[XmlElement(Order = 5)]
 			[Caption("Odprava rezervacij v davčnem obdobju", 1, Doc = true)]
 			[Caption("5", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Decimal2)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E40
 			{
 				get { return _e40; }
@@ -284,7 +284,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[Caption("Stanje na koncu davčnega obdobja", 1, Doc = true)]
 			[Caption("6", 2, ShortCut = true, ShortDoc = true)]
 			[Caption("6=2+3-4-5", 0)]
-			[Format(FormatTypeEnum.Decimal2)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E50
 			{
 				get { return _e50; }

@@ -56,7 +56,7 @@ namespace Quataza.Classes.Ddpo.V004
 			/// </summary>
 			[XmlElement(Order = 0)]
 			[Caption("Naziv dobavitelja", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Text, MaxChars = 93)]
+			[Format(FormatTypeEnum.String, MaxChars = 93)]
 			public string SupplierName
 			{
 				get { return _supplierName; }
@@ -72,7 +72,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 			[XmlElement(Order = 1)]
 			[Caption("Davčna številka", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Text, MaxChars = 20)]
+			[Format(FormatTypeEnum.String, MaxChars = 20)]
 			public string TaxNo
 			{
 				get { return _taxNo; }
@@ -89,7 +89,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[XmlElement(Order = 2)]
 			[Caption("Država", 1, ShortDoc = true)]
 			[Caption("Država oz. dobavitelj", 0, Doc = true)]
-			[Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
+			[Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
 			[Lookup(LookupTypeEnum.Country)]
 			public string CountryCode
 			{
@@ -107,7 +107,7 @@ namespace Quataza.Classes.Ddpo.V004
 			[XmlElement(Order = 3)]
 			[Caption("Kumulat. vr. nabav stor. in neopred. OS v dav. obd.", 1, ShortDoc = true)]
 			[Caption("Kumulativna vrednost nabav storitev in neopredmetenih osnovnih sredstev v davčnem obdobju", 0, Doc = true)]
-			[Format(FormatTypeEnum.Decimal2)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E10
 			{
 				get { return _e10; }

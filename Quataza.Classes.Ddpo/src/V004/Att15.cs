@@ -254,7 +254,7 @@ namespace Quataza.Classes.Ddpo.V004
             [XmlElement(Order = 10)]
             [Caption("Skupna vrednost prejetih posojil", 0, Doc = true)]
             [Caption("Skup. vr. prejetih posojil", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -277,7 +277,7 @@ namespace Quataza.Classes.Ddpo.V004
             [XmlElement(Order = 11)]
             [Caption("Skupna vrednost danih posojil", 0, Doc = true)]
             [Caption("Skup. vr. danih posojil", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20
             {
                 get { return _e20; }

@@ -164,7 +164,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// </summary>
             [XmlElement(Order = 6)]
             [Caption("Kumulativni promet terjatev", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -182,7 +182,7 @@ namespace Quataza.Classes.Ddpo.V004
 
             [XmlElement(Order = 7)]
             [Caption("Kumulativni promet obveznosti", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20
             {
                 get { return _e20; }

@@ -89,7 +89,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// under one column. The captions "Od" and "Do" tell them apart.
             /// </summary>
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Poslovno leto, za katero je bila izplačana udeležba pri dobičku delavcem po pogodbi o udeležbi pri dobičku (Obdobje od)", 
                 ShortDefault = 0, ShortDoc = true, Doc = true)]
             [Caption("1", Group = 1)]
@@ -111,7 +111,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Poslovno leto, za katero je bila izplačana udeležba pri dobičku delavcem po pogodbi o udeležbi pri dobičku (Obdobje do)",
                 ShortDefault = 0, ShortDoc = true, Doc = true)]
             [Caption("1", Group = 1)]
@@ -199,7 +199,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// Head count is an int and is not rounded, unlike the decimal amount columns.
             /// </summary>
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("5", Group = 1)]
             [Caption("Število delavcev, ki so pridobili pravico do izplačila udeležbe pri dobičku za to poslovno leto", 
                 ShortDefault = 0, Doc = true, ShortDoc = true)]
@@ -260,7 +260,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 
             [XmlElement(Order = 8)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("8", Group = 1)]
             [Caption("Datum sklepa o sprejetju letnega poročila, ko delavci pridobijo pravico do pripadajočega zneska dobička", 
                 ShortDefault = 0, Doc = true, ShortDoc = true)]
@@ -280,7 +280,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 
             [XmlElement(Order = 9)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("9", Group = 1)]
             [Caption("Datum izplačila udeležbe pri dobičku delavcem", ShortDefault = 0, Doc = true, ShortDoc = true)]
             public DateTime? E80

@@ -188,7 +188,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// comes after E50.
             /// </summary>
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("5", ShortDefault = 1)]
             [Caption("Datum pridobitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", ShortDefault = 0, ShortDoc = true, Doc = true)]
             public DateTime? E50
@@ -207,7 +207,7 @@ namespace Quataza.Classes.Ddpo.V004
 
 
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("6", ShortDefault = 1)]
             [Caption("Datum odsvojitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", ShortDefault = 0, ShortDoc = true, Doc = true)]
             public DateTime? E60

@@ -36,7 +36,7 @@ namespace Quataza.Classes.Ddpo.V004 {
         /// </summary>
         [Caption("Za obdobje od:", 0)]
         [Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 1)]
         public DateTime? PeriodStart {
             get { return _periodStart; }
@@ -54,7 +54,7 @@ namespace Quataza.Classes.Ddpo.V004 {
         /// </summary>
         [Caption("do", 0)]
         [Caption("Obdobje do:", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 2)]
         public DateTime? PeriodEnd {
             get { return _periodEnd; }
@@ -71,7 +71,7 @@ namespace Quataza.Classes.Ddpo.V004 {
         /// Rok za predložitev obračuna je potekel:
         /// </summary>
         [Caption("Rok za predložitev obračuna je potekel:", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 3)]
         public DateTime? Deadline {
             get { return _deadline; }
@@ -114,7 +114,7 @@ namespace Quataza.Classes.Ddpo.V004 {
         /// </summary>
         [Caption("Obračun je bil predložen dne:", 0, Doc = true, ShortDoc = true)]
         [Caption("je bil predložen dne:", 1)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 5)]
         public DateTime? Submited {
             get { return _submited; }
@@ -133,7 +133,7 @@ namespace Quataza.Classes.Ddpo.V004 {
         [Caption("Rok za plačilo oziroma vračilo davka po tem obračunu je potekel dne:", 0)]
         [Caption("(če bi bil obračun vložen zadnji dan roka).", 3)]
         [Caption("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel (če bi bil obračun vložen zadnji dan roka) dne:", 2, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [Caption("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel dne:", 1)]
         [XmlElement(Order = 6)]
         public DateTime? DueDate {
@@ -259,7 +259,7 @@ namespace Quataza.Classes.Ddpo.V004 {
         /// Datum predložitve obračuna na podlagi samoprijave:
         /// </summary>
         [Caption("Obračun na podlagi samoprijave je predložen dne:", 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 8)]
         public DateTime? SelfReportDate {
             get { return _selfReportDate; }
@@ -276,7 +276,7 @@ namespace Quataza.Classes.Ddpo.V004 {
         /// </summary>
         private DateTime? _paymentDate;
         [Caption("Obveznost je plačana dne:", 0, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.Date, Required = false)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
         [XmlElement(Order = 9)]
         public DateTime? PaymentDate {
             get {return _paymentDate; }

@@ -251,7 +251,7 @@ namespace Quataza.Classes.Ddpo.V004
 
         [Caption("Za obdobje od", 0)]
         [Caption("Obdobje od", 1, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.Date, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         [XmlElement(Order = 0)]
         public DateTime? PeriodStart
         {
@@ -268,7 +268,7 @@ namespace Quataza.Classes.Ddpo.V004
 
         [Caption("do", 0)]
         [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.Date, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         [XmlElement(Order = 1)]
         public DateTime? PeriodEnd
         {
@@ -284,7 +284,7 @@ namespace Quataza.Classes.Ddpo.V004
         }
 
         [XmlElement(Order = 2)]
-        [Format(FormatTypeEnum.SubFieldCaption, Required = true)]
+        [Format(FormatTypeEnum.Object, Required = true)]
         public TaxSubjectExtData TaxSubjectExt
         {
             get { return _taxSubjectExt; }
@@ -489,7 +489,7 @@ namespace Quataza.Classes.Ddpo.V004
         [Caption("in datum izdaje odločbe", 0)]
         [Caption("Datum odločbe za ek. cono.", 1, ShortDoc=true)]
         [Caption("Datum odločbe za ekonomsko cono.", 2, Doc=true)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         public DateTime? EconomicZoneProvisionDate
         {
             get { return _economicZoneProvisionDate; }
@@ -532,7 +532,7 @@ namespace Quataza.Classes.Ddpo.V004
         [XmlElement(Order = 15), CaptionAttribute( " - navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo):", 0 )]
         [Caption("Št. v skladu z metodologijo", 1, ShortDoc=true)]
         [Caption("Navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo)", 2, Doc=true)]
-        [Format(FormatTypeEnum.Integer, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
+        [Format(FormatTypeEnum.Int, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
         public int? EconomicZoneNo
         {
             get { return _economicZoneNo; }
@@ -2927,7 +2927,7 @@ namespace Quataza.Classes.Ddpo.V004
         [XmlElement(Order = 145)]
         [Caption("Zap. št. 16 krat ……. odstotkov", 0, Doc=true)]
         [Caption("Stopnja za davek", 1, ShortDoc=true)]
-        [Format(FormatTypeEnum.Percent)]
+        [Format(FormatTypeEnum.PositivePercent)]
         public decimal? E950Per
         {
             get { return _e950Per; }
@@ -3116,7 +3116,7 @@ namespace Quataza.Classes.Ddpo.V004
         [XmlElement(Order = 155)]
         [Caption("Odstotki za izračun akontacije", 0, Doc=true)]
         [Caption("Stopnja za akontacijo", 1, ShortDoc=true)]
-        [Format(FormatTypeEnum.Percent)]
+        [Format(FormatTypeEnum.PositivePercent)]
         public decimal? E1040Per
         {
             get { return _e1040Per; }
@@ -3195,7 +3195,7 @@ namespace Quataza.Classes.Ddpo.V004
         /// fail.
         /// </summary>
         [XmlElement(Order = 159)]
-        [Format(FormatTypeEnum.Formula)]
+        [Format(FormatTypeEnum.Object)]
         [Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
         public object AttDradetro
         {
@@ -3231,7 +3231,7 @@ namespace Quataza.Classes.Ddpo.V004
         [XmlElement(Order = 161)]
         [Caption("Podatkov, ki so navedeni kot Priloga 3 davčnega obračuna, so bili predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 0, Doc = true)]
         [Caption("Izjavljam, da ne prilagam podatkov, ki so navedeni kot Priloga 3 davčnega obračuna, ker so bili ti podatki predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 1)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         public DateTime? SubmitedToDRADETROOnDate
         {
             get { return _submitedToDRADETROOnDate; }
@@ -3980,7 +3980,7 @@ namespace Quataza.Classes.Ddpo.V004
             }
 
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Skupinsko ugotavljanje davka - datum odločbe", 2, Doc = true)]
             [Caption("datum izdaje odločbe", 0)]
             [Caption("Skup. - datum odloč.", 1, ShortDoc = true)]
@@ -4064,7 +4064,7 @@ namespace Quataza.Classes.Ddpo.V004
             /// zeros.
             /// </summary>
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.Number10Digits)]
+            [Format(FormatTypeEnum.TaxNo)]
             [Caption("Skup. - Davčna številka", 3, ShortDoc = true)]
             [Caption("Skupinsko ugotavljanje davka - Davčna številka", 1, Doc = true)]
             [Caption("Skupinsko ugotavljanje davka - Davčna številka predlagatelja", 2)]

@@ -48,16 +48,16 @@ namespace Quataza.Classes.Ddpo.V004
 			// The zone number is read only when the flag is set; a set flag with a number outside
 			// 1 to 3, including null, throws.
 			if( !Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone)
-				return EconomicZoneEnum.NotEconomicZone;
+				return EconomicZoneEnum.NoZone;
 
 			if( Envelope.Body.DOD_DDPO.EconomicZoneNo == 1)
-				return EconomicZoneEnum.EconomicZone1;
+				return EconomicZoneEnum.Zone1;
 
 			if( Envelope.Body.DOD_DDPO.EconomicZoneNo == 2)
-				return EconomicZoneEnum.EconomicZone2;
+				return EconomicZoneEnum.Zone2;
 
 			if( Envelope.Body.DOD_DDPO.EconomicZoneNo == 3)
-				return EconomicZoneEnum.EconomicZone3;
+				return EconomicZoneEnum.Summa;
 
 			throw new ApplicationException( String.Format("Neveljavna ekonomska cona '{0}'", Envelope.Body.DOD_DDPO.EconomicZoneNo) );
 		}
@@ -79,22 +79,22 @@ namespace Quataza.Classes.Ddpo.V004
 			
 			switch( economicZone )
 			{
-				case EconomicZoneEnum.NotEconomicZone:
+				case EconomicZoneEnum.NoZone:
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
 					Envelope.Body.DOD_DDPO.EconomicZoneNo = null;
 					break;
 
-				case EconomicZoneEnum.EconomicZone1:
+				case EconomicZoneEnum.Zone1:
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
 					break;
 
-				case EconomicZoneEnum.EconomicZone2:
+				case EconomicZoneEnum.Zone2:
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
 					break;
 
-				case EconomicZoneEnum.EconomicZone3:
+				case EconomicZoneEnum.Summa:
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
 					break;
@@ -158,22 +158,22 @@ namespace Quataza.Classes.Ddpo.V004
 		{
 			switch( economicZone )
 			{
-				case EconomicZoneEnum.NotEconomicZone:
+				case EconomicZoneEnum.NoZone:
 					Envelope.Body.DOD_DDPO.EconomicZoneNo = null;
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
 					break;
 				
-				case EconomicZoneEnum.EconomicZone1:
+				case EconomicZoneEnum.Zone1:
 					Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					break;
 
-				case EconomicZoneEnum.EconomicZone2:
+				case EconomicZoneEnum.Zone2:
 					Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					break;
 
-				case EconomicZoneEnum.EconomicZone3:
+				case EconomicZoneEnum.Summa:
 					Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					break;

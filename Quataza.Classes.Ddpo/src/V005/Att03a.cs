@@ -107,7 +107,7 @@ namespace Quataza.Classes.Ddpo.V005
 			/// <summary>
 			/// dne
 			/// </summary>
-			[FormatAttribute(FormatTypeEnum.Date, Required=true)]
+			[FormatAttribute(FormatTypeEnum.DateWithoutTime, Required=true)]
 			[CaptionAttribute("Datum združitve ali delitve", 1, ShortDoc=true)]
 			[CaptionAttribute("dne", ShortDoc=true, Doc=true)]
 			[XmlElement(Order = 1)]
@@ -267,7 +267,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[CaptionAttribute("Poštena vrednost", ShortDoc=true, Doc=true)]
 			[CaptionAttribute("2", 1)]
 			[CaptionAttribute("2", 2)]
-			[FormatAttribute(FormatTypeEnum.Money)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? FairValue
 			{
@@ -293,7 +293,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[CaptionAttribute("Davčna vrednost", ShortDoc=true, Doc=true)]
 			[CaptionAttribute("3", 1)]
 			[CaptionAttribute("3", 2)]
-			[FormatAttribute(FormatTypeEnum.Money)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 2)]
 			public decimal? TaxValue
 			{
@@ -318,7 +318,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[CaptionAttribute("Skrite rezerve oz. skrite izgube", ShortDoc=true, Doc=true)]
 			[CaptionAttribute("4(3-2)", 2)]
 			[CaptionAttribute("4(2-3)", 1)]
-			[FormatAttribute(FormatTypeEnum.Money)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 3)]
 			public decimal? ReserveOrLoss
 			{

@@ -302,7 +302,7 @@ namespace Quataza.Classes.Ddpo.V005 {
     [Caption("2", 0, ShortCut = true)]
     [Caption("Skupaj", 3)]
     [Caption("Skupaj 2", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.MonetaryValue)]
+    [Format(FormatTypeEnum.Currency)]
     [XmlElement(Order = 16)]
     public decimal? E10Sum  {
       get {
@@ -322,7 +322,7 @@ namespace Quataza.Classes.Ddpo.V005 {
     [Caption("Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true)]
     [Caption("3", 0, ShortCut = true)]
     [Caption("Skupaj 3", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.MonetaryValue)]
+    [Format(FormatTypeEnum.Currency)]
     [XmlElement(Order = 17)]
     public decimal? E20Sum  {
       get {
@@ -342,7 +342,7 @@ namespace Quataza.Classes.Ddpo.V005 {
     [Caption("Skupaj - Prenos izgub zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
     [Caption("4", 0, ShortCut = true)]
     [Caption("Skupaj 4", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.MonetaryValue)]
+    [Format(FormatTypeEnum.Currency)]
     [XmlElement(Order = 18)]
     public decimal? E30Sum  {
       get {
@@ -362,7 +362,7 @@ namespace Quataza.Classes.Ddpo.V005 {
     [Caption("Skupaj - Zmanjšanje nepokrite davčne izgube iz ostalih razlogov ", 1, Doc = true)]
     [Caption("5", 0, ShortCut = true)]
     [Caption("Skupaj 5", 2, ShortDoc = true)]
-    [Format(FormatTypeEnum.MonetaryValue)]
+    [Format(FormatTypeEnum.Currency)]
     [XmlElement(Order = 19)]
     public decimal? E35Sum  {
       get {
@@ -387,7 +387,7 @@ namespace Quataza.Classes.Ddpo.V005 {
     [Caption("6", 0, ShortCut = true)]
     [Caption("6 = 2 + 3 + 4 - 5", 1)]
     [Caption("Skupaj 6", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.MonetaryValue)]
+    [Format(FormatTypeEnum.Currency)]
     [XmlElement(Order = 20)]
     public decimal? E40Sum  {
       get {
@@ -412,7 +412,7 @@ namespace Quataza.Classes.Ddpo.V005 {
     [Caption("7", 0, ShortCut = true)]
     [Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju, za katero se sestavlja obračun    (n)", 1)]
     [Caption("Skupaj 7", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.MonetaryValue)]
+    [Format(FormatTypeEnum.Currency)]
     [XmlElement(Order = 21)]
     public decimal? E50Sum  {
       get {
@@ -436,7 +436,7 @@ namespace Quataza.Classes.Ddpo.V005 {
     [Caption("8", 0, ShortCut = true)]
     [Caption("8 = 6 - 7 ", 1)]
     [Caption("Skupaj 8", 3, ShortDoc = true)]
-    [Format(FormatTypeEnum.MonetaryValue)]
+    [Format(FormatTypeEnum.Currency)]
     [XmlElement(Order = 22)]
     public decimal? E60Sum  {
       get {

@@ -42,7 +42,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[Caption("1", 1)]
 			[Caption("Obdobje od", 3, ShortDoc=true, Doc=true)]
 			[Caption("Od", 2)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodStart
 			{
 				get { return _periodStart; }
@@ -66,7 +66,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[XmlElement(Order=1)]
 			[Caption("Obdobje do", 1, ShortDoc=true, Doc=true)]
 			[Caption("Do", 0)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodEnd
 			{
 				get { return _periodEnd; }

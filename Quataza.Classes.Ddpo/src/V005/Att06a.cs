@@ -38,7 +38,7 @@ namespace Quataza.Classes.Ddpo.V005
             /// come first, then E20 to E100 in line order. Renumbering changes the XML layout.
             /// </summary>
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Davčno obdobje", 0)]
             [Caption("1", 1)]
             [Caption("Od", 2)]
@@ -59,7 +59,7 @@ namespace Quataza.Classes.Ddpo.V005
                 }
             }
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
 			[Caption("Do", 0)]
 			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
             public DateTime? PeriodEnd

@@ -193,7 +193,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("2", 0, ShortCut = true)]
 		[Caption("Skupaj 2", 2, ShortDoc = true)]
 		[Caption("Skupaj", 3)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 8)]
 		public decimal? E10Sum
 		{
@@ -226,7 +226,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
 		[Caption("3", 0, ShortCut = true)]
 		[Caption("Skupaj 3", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 9)]
         public decimal? E20Sum
 		{
@@ -251,7 +251,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj - Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
 		[Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj 4", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 10)]
         public decimal? E30Sum
 		{
@@ -276,7 +276,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj - Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 2, Doc = true)]
 		[Caption("5", 0, ShortCut = true)]
 		[Caption("Skupaj 5", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 11)]
         public decimal? E40Sum
 		{
@@ -301,7 +301,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 		[Caption("6", 0, ShortCut = true)]
 		[Caption("Skupaj 6", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 12)]
         public decimal? E50Sum
 		{
@@ -326,7 +326,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj - Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha opravljati dejavnost, v pravno osebo ", 1, Doc = true)]
 		[Caption("7", 0, ShortCut = true)]
 		[Caption("Skupaj 7", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 13)]
         public decimal? E55Sum
 		{
@@ -351,7 +351,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
 		[Caption("8", 0, ShortCut = true)]
 		[Caption("Skupaj 8", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 14)]
         public decimal? E60Sum
 		{
@@ -376,7 +376,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju n", 2, Doc = true)]
 		[Caption("9", 0, ShortCut = true)]
 		[Caption("Skupaj 9", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 15)]
         public decimal? E70Sum
 		{
@@ -402,7 +402,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("10", 0, ShortCut = true)]
         [Caption("Skupaj 10", 3, ShortDoc = true)]
         [Caption("10 = 8 - 9", 1)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 16)]
         public decimal? E80Sum
 		{
@@ -451,7 +451,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[Caption("1", 1)]
 			[Caption("Od", 2)]
 			[Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order = 0)]
 			public DateTime? PeriodStart
 			{
@@ -475,7 +475,7 @@ namespace Quataza.Classes.Ddpo.V005
 			/// </summary>
 			[Caption("Do", 0)]
 			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order = 1)]
 			public DateTime? PeriodEnd
 			{
@@ -497,7 +497,7 @@ namespace Quataza.Classes.Ddpo.V005
 			/// </summary>
 			[Caption("40 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 2)]
 			public decimal? E10
 			{
@@ -524,7 +524,7 @@ namespace Quataza.Classes.Ddpo.V005
 			/// </summary>
 			[Caption("Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
 			[Caption("3", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 3)]
 			public decimal? E20
 			{
@@ -548,7 +548,7 @@ namespace Quataza.Classes.Ddpo.V005
 			/// </summary>
 			[Caption("Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 4)]
 			public decimal? E30
 			{
@@ -572,7 +572,7 @@ namespace Quataza.Classes.Ddpo.V005
 			/// </summary>
 			[Caption("Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)]
 			[Caption("5", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 5)]
 			public decimal? E40
 			{
@@ -596,7 +596,7 @@ namespace Quataza.Classes.Ddpo.V005
 			/// </summary>
 			[Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 			[Caption("6", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 6)]
 			public decimal? E50
 			{
@@ -620,7 +620,7 @@ namespace Quataza.Classes.Ddpo.V005
 			/// </summary>
 			[Caption("Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha opravljati dejavnost, v pravno osebo ", 1, Doc = true)]
 			[Caption("7", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 7)]
 			public decimal? E55
 			{
@@ -646,7 +646,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[Caption("8", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("8 = 2 + 3 - 4 + 5 + 6 + 7", 2)]
 			[Caption("8=2+3-4+5+6+7", 3)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 8)]
 			public decimal? E60
 			{
@@ -673,7 +673,7 @@ namespace Quataza.Classes.Ddpo.V005
 			/// </summary>
 			[Caption("Koriščenje davčne olajšave v davčnem obdobju n", 1, Doc = true)]
 			[Caption("9", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 9)]
 			public decimal? E70
 			{
@@ -698,7 +698,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[Caption("Neizkoriščeni del davčne olajšave", 1, Doc = true)]
 			[Caption("10", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("10 = 8 - 9", 2)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 10)]
 			public decimal? E80
 			{

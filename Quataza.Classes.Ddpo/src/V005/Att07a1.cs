@@ -141,7 +141,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[XmlElement(Order = 2)]
 			[Caption("1. Notranji stroški raziskovanja *", 0, ShortDoc = true)]
 			[Caption("1. Skupaj notranji stroški raziskovanja", 1, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? Table10Sum
 			{
 				get { return _table10Sum; }
@@ -177,7 +177,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[XmlElement(Order = 4)]
 			[Caption("2. Notranji stroški razvijanja", 0, ShortDoc = true)]
 			[Caption("2. Skupaj notranji stroški razvijanja", 1, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? Table20Sum
 			{
 				get { return _table20Sum; }
@@ -207,7 +207,7 @@ namespace Quataza.Classes.Ddpo.V005
 			}
 			[Caption("Nakup raziskovalno-razvoje opreme:", 0, ShortDoc = true)]
 			[Caption("Skupaj nakup raziskovalno-razvoje opreme", 3, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 6)]
 			public decimal? Table30Sum
 			{
@@ -238,7 +238,7 @@ namespace Quataza.Classes.Ddpo.V005
 			}
 			[Caption("Skupaj stroški materiala in storitev (vključno s stroški podpornih storitev za RR)", 1, Doc = true)]
 			[Caption("Stroški materiala in storitev (vključno s stroški podpornih storitev za RR):", 0, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 8)]
 			public decimal? Table40Sum
 			{
@@ -269,7 +269,7 @@ namespace Quataza.Classes.Ddpo.V005
 			}
 			[Caption("Stroški, povezani z izobraževanjem za neposredne potrebe raziskovalnih oziroma razvojnih projektov v podjetju zavezanca:", 0, ShortDoc = true)]
 			[Caption("Skupaj stroški, povezani z izobraževanjem za neposredne potrebe raziskovalnih oziroma razvojnih projektov v podjetju zavezanca", 1, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 10)]
 			public decimal? Table50Sum
 			{
@@ -300,7 +300,7 @@ namespace Quataza.Classes.Ddpo.V005
 			}
 			[Caption("Stroški, povezani z zaščito intelektualne lastnine, ki izhaja neposredno iz razvojnih projektov oziroma razvojne dejavnosti v podjetju zavezanca:", 0, ShortDoc = true)]
 			[Caption("Skupaj stroški, povezani z zaščito intelektualne lastnine, ki izhaja neposredno iz razvojnih projektov oziroma razvojne dejavnosti v podjetju zavezanca", 1, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 12)]
 			public decimal? Table60Sum
 			{
@@ -318,7 +318,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[Caption("3. Druga vlaganja v notranje raziskovalne in razvojne dejavnosti:", 0)]
 			[Caption("SKUPAJ (Druga vlaganja v notranje raziskovalne in razvojne dejavnosti)", 1, ShortDoc = true)]
 			[Caption("3. SKUPAJ (Druga vlaganja v notranje raziskovalne in razvojne dejavnosti)", 2, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 13)]
 			public decimal? Table30To60Sum
 			{
@@ -336,7 +336,7 @@ namespace Quataza.Classes.Ddpo.V005
 				}
 			}
 			[Caption("SKUPAJ (skupna vrednost stroškov notranje raziskovalno-razvojne dejavnosti)", 0, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 14)]
 			public decimal? Table10To60Sum
 			{
@@ -367,7 +367,7 @@ namespace Quataza.Classes.Ddpo.V005
 			}
 			[Caption("1. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu oziroma programu", 0, ShortDoc = true)]
 			[Caption("1. Skupaj stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu oziroma programu", 1, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 16)]
 			public decimal? Table70Sum
 			{
@@ -399,7 +399,7 @@ namespace Quataza.Classes.Ddpo.V005
 			}
 			[Caption("2. Stroški pogodb za izvajanje raziskovalno-razvojnih aktivnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojne dejavnosti", 0, ShortDoc = true)]
 			[Caption("2. Skupaj stroški pogodb za izvajanje raziskovalno-razvojnih aktivnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojne dejavnosti", 1, Doc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 18)]
 			public decimal? Table80Sum
 			{
@@ -415,7 +415,7 @@ namespace Quataza.Classes.Ddpo.V005
 				}
 			}
 			[Caption("SKUPAJ (skupna vrednost stroškov nakupa raziskovalno-razvojnih storitev)", 0, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 19)]
 			public decimal? Table70To80Sum
 			{
@@ -430,7 +430,7 @@ namespace Quataza.Classes.Ddpo.V005
 				}
 			}
 			[Caption("SKUPAJ", 0, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 20)]
 			public decimal? TableAllSum
 			{
@@ -615,7 +615,7 @@ namespace Quataza.Classes.Ddpo.V005
 				}
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -666,7 +666,7 @@ namespace Quataza.Classes.Ddpo.V005
 				}
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -712,7 +712,7 @@ namespace Quataza.Classes.Ddpo.V005
 				}
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -758,7 +758,7 @@ namespace Quataza.Classes.Ddpo.V005
 				}
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -804,7 +804,7 @@ namespace Quataza.Classes.Ddpo.V005
 				}
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -850,7 +850,7 @@ namespace Quataza.Classes.Ddpo.V005
 				}
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -897,7 +897,7 @@ namespace Quataza.Classes.Ddpo.V005
 				}
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{
@@ -944,7 +944,7 @@ namespace Quataza.Classes.Ddpo.V005
 				}
 			}
 			[Caption("Znesek v evrih s centi", 2, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? Amount
 			{

@@ -96,7 +96,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[Caption("Od", 2)]
 			[Caption("1", 1)]
 			[Caption("Obdobje od", 3,ShortDoc=true,Doc=true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order=0)]
 			public DateTime? PeriodStart
 			{
@@ -112,7 +112,7 @@ namespace Quataza.Classes.Ddpo.V005
 			}
 			[Caption("Do", 0)]
 			[Caption("Obdobje do",1,ShortDoc=true,Doc=true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order=1)]
 			public DateTime? PeriodEnd
 			{
@@ -129,7 +129,7 @@ namespace Quataza.Classes.Ddpo.V005
 
 			[Caption("2",0,ShortCut=true,ShortDoc=true)]
 			[Caption("10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja",1,Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=2)]
 			public decimal? E10
 			{
@@ -150,7 +150,7 @@ namespace Quataza.Classes.Ddpo.V005
 
 			[Caption("3",0,ShortCut=true,ShortDoc=true)]
 			[Caption("Neizkoriščeni del davčne olajšave preteklega obdobja",1,Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=3)]
 			public decimal? E20
 			{
@@ -168,7 +168,7 @@ namespace Quataza.Classes.Ddpo.V005
 
 			[Caption("4",0,ShortCut=true,ShortDoc=true)]
 			[Caption("Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let",1,Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=4)]
 			public decimal? E30
 			{
@@ -186,7 +186,7 @@ namespace Quataza.Classes.Ddpo.V005
 
 			[Caption("5",0,ShortCut=true,ShortDoc=true)]
 			[Caption("Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi",1,Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=5)]
 			public decimal? E40
 			{
@@ -204,7 +204,7 @@ namespace Quataza.Classes.Ddpo.V005
 
 			[Caption("6",0,ShortCut=true,ShortDoc=true)]
 			[Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve",1,Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=6)]
 			public decimal? E50
 			{
@@ -222,7 +222,7 @@ namespace Quataza.Classes.Ddpo.V005
 
 			[Caption("7",0,ShortCut=true,ShortDoc=true)]
 			[Caption("Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo ",1,Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=7)]
 			public decimal? E55
 			{
@@ -248,7 +248,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[Caption("8 = 2 + 3 - 4 + 5 + 6 + 7",2)]
 			[Caption("8=2+3-4+5+6+7",3)]
 			[Caption("Skupaj neizkoriščeni del davčne olajšave",1,Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=8)]
 			public decimal? E60
 			{
@@ -265,7 +265,7 @@ namespace Quataza.Classes.Ddpo.V005
 			}
 			[Caption("9",0,ShortCut=true,ShortDoc=true)]
 			[Caption("Koriščenje davčne olajšave v davčnem obdobju n",1,Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=9)]
 			public decimal? E70
 			{
@@ -289,7 +289,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[Caption("10",0,ShortCut=true,ShortDoc=true)]
 			[Caption("10 = 8 - 9",2)]
 			[Caption("Neizkoriščeni del dav. olajšave",1,Doc=true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=10)]
 			public decimal? E80
 			{
@@ -455,7 +455,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj",3)]
 		[Caption("2", 0, ShortCut = true)]
 		[Caption("Skupaj - 10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order=9)]
 		public decimal? E10Sum
 		{
@@ -478,7 +478,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj 3", 2,ShortDoc=true)]
 		[Caption("3", 0, ShortCut = true)]
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order=10)]
 		public decimal? E20Sum
 		{
@@ -500,7 +500,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj 4", 2,ShortDoc=true)]
 		[Caption("4", 0, ShortCut = true)]
 		[Caption("Skupaj - Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order=11)]
 		public decimal? E30Sum
 		{
@@ -527,7 +527,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj 5", 3,ShortDoc=true)]
 		[Caption("5", 0, ShortCut = true)]
 		[Caption("Skupaj - Sprememba neizkoriščenega dela davčne olajšave iz preteklega obd.obja zaradi spremembe po odločbi", 2, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order=12)]
 		public decimal? E40Sum
 		{
@@ -549,7 +549,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj 6", 2,ShortDoc=true)]
 		[Caption("6", 0, ShortCut = true)]
 		[Caption("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order=13)]
 		public decimal? E50Sum
 		{
@@ -571,7 +571,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj 7", 2,ShortDoc=true)]
 		[Caption("7", 0, ShortCut = true)]
 		[Caption("Skupaj - Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order=14)]
 		public decimal? E55Sum
 		{
@@ -593,7 +593,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj 8", 2,ShortDoc=true)]
 		[Caption("8", 0, ShortCut = true)]
 		[Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order=15)]
 		public decimal? E60Sum
 		{
@@ -615,7 +615,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Skupaj 9", 2,ShortDoc=true)]
 		[Caption("9", 0, ShortCut = true)]
 		[Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju n", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order=16)]
 		public decimal? E70Sum
 		{
@@ -642,7 +642,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("10", 0, ShortCut = true)]
 		[Caption("10 = 8 - 9", 1)]
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order=17)]
 		public decimal? E80Sum
 		{

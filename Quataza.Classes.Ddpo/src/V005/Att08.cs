@@ -85,7 +85,7 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// </summary>
         [XmlElement(Order = 3)]
         [Caption("PREGLEDNICA A: Skupaj - Plača zaposlenega", Level = 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? TableASalarySum {
             get { return _tableASalarySum; }
             set {
@@ -106,7 +106,7 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// </summary>
         [Caption("PREGLEDNICA A: Skupaj - 50 odstotkov plače", Level = 0, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 4)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? TableAFifthyPerSalarySum {
             get { return _tableAFifthyPerSalarySum; }
             set {
@@ -124,7 +124,7 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// </summary>
         [Caption("PREGLEDNICA A: Skupaj - 70 odstotkov plače", Level = 0, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 5)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? TableASeventyPerSalarySum {
             get { return _tableASeventyPerSalarySum; }
             set {
@@ -146,7 +146,7 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// </summary>
         [XmlElement(Order = 6)]
         [Caption("PREGLEDNICA B: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", Level = 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? TableBMinimumOf5And6Sum {
             get { return _tableBMinimumOf5And6Sum; }
             set {
@@ -164,7 +164,7 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// </summary>
         [XmlElement(Order = 7)]
         [Caption("PREGLEDNICA C: Skupaj - Plača zaposlenega", Level = 0, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? TableCSalarySum {
             get { return _tableCSalarySum; }
             set {
@@ -182,7 +182,7 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// </summary>
         [Caption("PREGLEDNICA C: Skupaj - 45 odstotkov plače", Level = 0, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 8)]
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? TableCFortyFivePerSalarySum {
             get { return _tableCFortyFivePerSalarySum; }
             set {
@@ -247,7 +247,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [XmlElement(Order = 0)]
             [Caption("2", Level = 0, ShortCut = true)]
             [Caption("Ime in priimek", Level = 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             public string NameSurname {
                 get { return _nameSurname; }
                 set {
@@ -310,7 +310,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [Caption("Datum sklenitve delovnega razmerja", Level = 1, Doc = true)]
             [Caption("Datum sklenitve del. razm.", Level = 2, ShortDoc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate {
                 get { return _employmentDate; }
                 set {
@@ -328,7 +328,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [Caption("6", Level = 0, ShortCut = true)]
             [Caption("Plača zaposlenega", Level = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Salary {
                 get { return _salary; }
                 set {
@@ -356,7 +356,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [Caption("7", Level = 2, ShortCut = true)]
             [Caption("50 odstotkov plače.", Level = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? FifthyPerSalary {
                 get { return _fifthyPerSalary; }
                 set {
@@ -381,7 +381,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [Caption("8", Level = 2, ShortCut = true)]
             [Caption("70 odstotkov plače.", Level = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 6)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? SeventyPerSalary {
                 get { return _seventyPerSalary; }
                 set {
@@ -407,7 +407,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [XmlElement(Order = 0)]
             [Caption("Ime in priimek", Level = 1, Doc = true, ShortDoc = true)]
             [Caption("2", Level = 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             public string NameSurname {
                 get { return _nameSurname; }
                 set {
@@ -448,7 +448,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [Caption("Število mesecev izvajanja praktičnega dela", Level = 1, Doc = true)]
             [Caption("Št. mes. izvajanja prakt. dela", Level = 2, ShortDoc = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             public int? NumberOfMonths {
                 get { return _numberOfMonths; }
                 set {
@@ -466,7 +466,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [Caption("5", Level = 0, ShortCut = true)]
             [Caption("Višina plačila", Level = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Salary {
                 get { return _salary; }
                 set {
@@ -492,7 +492,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [Caption("20 odstotkov povprečne mesečne plače zaposlenih v Sloveniji * število mesecev iz stolpca 4", Level = 1, Doc = true)]
             [Caption("20% povp. plače zap. v Slo. * št. mes.", Level = 2, ShortDoc = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? MaxRelief {
                 get { return _maxRelief; }
                 set {
@@ -517,7 +517,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [Caption("Nižji znesek od zneskov iz stolpca 5 in 6", Level = 1, Doc = true)]
             [Caption("Min. od  5 in 6 stolpca", Level = 2, ShortDoc = true)]
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? MinimumOf5And6 {
                 get { return _minimumOf5And6; }
                 set {
@@ -559,7 +559,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [XmlElement(Order = 0)]
             [Caption("2", Level = 0, ShortCut = true)]
             [Caption("Ime in priimek", Level = 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             public string NameSurname {
                 get { return _nameSurname; }
                 set {
@@ -618,7 +618,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [Caption("Datum sklenitve delovnega razmerja", Level = 1, Doc = true)]
             [Caption("Datum sklenitve del. razm.", Level = 2, ShortDoc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate {
                 get { return _employmentDate; }
                 set {
@@ -636,7 +636,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [Caption("6", Level = 0, ShortCut = true)]
             [Caption("Plača zaposlenega", Level = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? Salary {
                 get { return _salary; }
                 set {
@@ -660,7 +660,7 @@ namespace Quataza.Classes.Ddpo.V005 {
             [Caption("7", Level = 2, ShortCut = true)]
             [Caption("45 odstotkov plače.", Level = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? FortyFivePerSalary {
                 get { return _fortyFivePerSalary; }
                 set {

@@ -85,7 +85,7 @@ namespace Quataza.Classes.Ddpo.V005
     public class TableAData : BaseClass
     {
       private decimal? _e10;
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 0)]
       [Caption("2", 0)]
       [Caption("Znesek izplačil za donacije v davčnem obdobju", 1)]
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Ddpo.V005
       [Caption("3", 1)]
       [Caption("0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 2, Doc = true)]
       [Caption("0,3 % obdavčenega prih. davč. obd. zav.", 3, ShortDoc = true)]
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? CheckE10
       {
         get
@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddpo.V005
       [Caption("4", 0)]
       [Caption("Znesek koriščenja olajšave (zap. št. 15.13 obračuna DDPO)", 1, Doc = true)]
       [Caption("Znesek koriščenja olajšave", 2, ShortDoc = true)]
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 2)]
       public decimal? ReliefE10
       {
@@ -164,7 +164,7 @@ namespace Quataza.Classes.Ddpo.V005
       }
 
       private decimal? _e20;
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       [Caption("Znesek izplačil za donacije v davčnem obdobju", 0)]
       [Caption("B. izplačila po prvem in drugem odstavku 59. člena ZDDPO-2 za namene iz drugega odstavka tega člena", 1)]
       [Caption("B. izplačila po prvem in drugem odstavku 59. člena ZDDPO-2 za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
@@ -194,7 +194,7 @@ namespace Quataza.Classes.Ddpo.V005
       private decimal? _checkE20;
       [Caption(" ", 1, ShortDoc = true)]
       [Caption(" ", 0, Doc = true)]
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 4)]
       public decimal? CheckE20
       {
@@ -217,7 +217,7 @@ namespace Quataza.Classes.Ddpo.V005
       /// This field has empty captions, so it displays with no label of its own.
       /// </summary>
       private decimal? _reliefE20;
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 5)]
       [Caption("", 0, Doc = true, ShortDoc = true)]
       public decimal? ReliefE20
@@ -243,7 +243,7 @@ namespace Quataza.Classes.Ddpo.V005
       /// setter does not enforce that limit.
       /// </summary>
       [Caption("Skupaj A + B (največ 0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca)", 0, Doc = true, ShortDoc = true)]
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 6)]
       public decimal? SumReliefE10ReliefE20
       {
@@ -266,7 +266,7 @@ namespace Quataza.Classes.Ddpo.V005
       }
 
       private decimal? _e30;
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 7)]
       [Caption("Znesek izplačil za donacije v davčnem obdobju", 0)]
       [Caption("C. izplačila po tretjem odstavku 59. člena ZDDPO-2", 1)]
@@ -296,7 +296,7 @@ namespace Quataza.Classes.Ddpo.V005
       /// </summary>
       [Caption("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ", 0, Doc = true)]
       [Caption("Znes. 3x-ne povp mes. plače", 1, ShortDoc = true)]
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 8)]
       public decimal? CheckE30
       {
@@ -426,7 +426,7 @@ namespace Quataza.Classes.Ddpo.V005
       [Caption("Skupaj 2", 2, ShortDoc = true)]
       [Caption("Skupaj - Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
       [Caption("2", 0, ShortCut=true)]
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       [Caption("Skupaj", 3)]
       public decimal? E10Sum
       {
@@ -446,7 +446,7 @@ namespace Quataza.Classes.Ddpo.V005
       }
 
       private decimal? _e20Sum;
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       [Caption("Skupaj - Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
       [Caption("Skupaj 3", 2, ShortDoc = true)]
       [Caption("3", 0, ShortCut = true)]
@@ -472,7 +472,7 @@ namespace Quataza.Classes.Ddpo.V005
       [Caption("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
       [Caption("4", 0, ShortCut = true)]
       [Caption("Skupaj 4", 2, ShortDoc = true)]
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 7)]
       public decimal? E30Sum
       {
@@ -495,7 +495,7 @@ namespace Quataza.Classes.Ddpo.V005
       [Caption("Skupaj 5", 3, ShortDoc = true)]
       [Caption("Skupaj - Skupaj možna olajšava", 2, Doc = true)]
       [Caption("5", 0, ShortCut = true)]
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 8)]
       [Caption("5 = 2 + 3 + 4", 1)]
       public decimal? E40Sum
@@ -523,7 +523,7 @@ namespace Quataza.Classes.Ddpo.V005
       [Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju, za katero se sestavlja obračun  (n)", 1)]
       [Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju, za katero se sestavlja obračun  (n)", 2, Doc = true)]
       [Caption("6", 0, ShortCut = true)]
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E50Sum
       {
         get
@@ -547,7 +547,7 @@ namespace Quataza.Classes.Ddpo.V005
       [Caption("7 = 5 – 6", 1)]
       [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
       [Caption("Skupaj 7", 3, ShortDoc = true)]
-      [Format(FormatTypeEnum.FIX0)]
+      [Format(FormatTypeEnum.Decimal)]
       public decimal? E60Sum
       {
         get
@@ -578,7 +578,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// PeriodStart from falling after PeriodEnd, or either date from being null.
         /// </summary>
         private DateTime? _periodStart;
-        [Format(FormatTypeEnum.DTMSKA)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         [Caption("Davčno obdobje", 0)]
         [Caption("1", 1)]
         [Caption("Od", 2)]
@@ -604,7 +604,7 @@ namespace Quataza.Classes.Ddpo.V005
         [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
         [XmlElement(Order = 1)]
         [Caption("Do", 0)]
-        [Format(FormatTypeEnum.DTMSKA)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         public DateTime? PeriodEnd
         {
           get
@@ -622,7 +622,7 @@ namespace Quataza.Classes.Ddpo.V005
         }
 
         private decimal? _e10;
-        [Format(FormatTypeEnum.FIX0)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 2)]
         [Caption("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
         [Caption("2", 0, ShortCut = true, ShortDoc = true)]
@@ -646,7 +646,7 @@ namespace Quataza.Classes.Ddpo.V005
         private decimal? _e20;
         [Caption("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
         [Caption("3", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.FIX0)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 3)]
         public decimal? E20
         {
@@ -666,7 +666,7 @@ namespace Quataza.Classes.Ddpo.V005
         }
 
         private decimal? _e30;
-        [Format(FormatTypeEnum.FIX0)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 4)]
         [Caption("4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
@@ -688,7 +688,7 @@ namespace Quataza.Classes.Ddpo.V005
         }
 
         private decimal? _e40;
-        [Format(FormatTypeEnum.FIX0)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("5", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 5)]
         [Caption("5 = 2 + 3 + 4", 1)]
@@ -714,7 +714,7 @@ namespace Quataza.Classes.Ddpo.V005
 
         private decimal? _e50;
         [XmlElement(Order = 6)]
-        [Format(FormatTypeEnum.FIX0)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Koriščenje davčne olajšave v davčnem obdobju, za katerega se sestavlja obračun  (n)", 1, Doc = true)]
         [Caption("6", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E50
@@ -738,7 +738,7 @@ namespace Quataza.Classes.Ddpo.V005
         [Caption("Neizkoriščeni del davčne olajšave", 2, Doc = true)]
         [Caption("7 = 5 – 6", 1)]
         [Caption("7", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.FIX0)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 7)]
         public decimal? E60
         {

@@ -134,7 +134,7 @@ namespace Quataza.Classes.Ddpo.V005
       /// Both dates are nullable so an unfilled form can exist; Required marks them for validation
       /// rather than blocking null in the setter.
       /// </summary>
-      [Format(FormatTypeEnum.Date, Required = true)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
       [XmlElement(Order = 0)]
       [Caption("1", 0)]
       [Caption("Od", 1)]
@@ -157,7 +157,7 @@ namespace Quataza.Classes.Ddpo.V005
       /// <summary>
       /// The end date is not checked against the start date in this setter.
       /// </summary>
-      [Format(FormatTypeEnum.Date, Required = true)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 1)]
             [Caption("do", 1)]
             [Caption("Do", 0)]
@@ -464,13 +464,13 @@ namespace Quataza.Classes.Ddpo.V005
       } private decimal? _e10;
 
       /// <summary>
-      /// Rate fields use FormatTypeEnum.Rate, so RoundUp and display may treat them differently
+      /// Rate fields use FormatTypeEnum.PositivePercent, so RoundUp and display may treat them differently
       /// from the amount fields; they are still rounded on set.
       /// </summary>
       [Caption("Stopnja davka", 1, Doc = true)]
       [XmlElement(Order = 2)]
       [Caption("4", 0, ShortCut=true, ShortDoc=true)]
-      [Format(FormatTypeEnum.Rate)]
+      [Format(FormatTypeEnum.PositivePercent)]
       public decimal? E20
       {
         get { return _e20; }
@@ -506,7 +506,7 @@ namespace Quataza.Classes.Ddpo.V005
       [Caption("6", 0, ShortCut=true, ShortDoc=true)]
       [Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc=true)]
       [XmlElement(Order = 4)]
-      [Format(FormatTypeEnum.Rate)]
+      [Format(FormatTypeEnum.PositivePercent)]
       public decimal? E40
       {
         get { return _e40; }

@@ -72,7 +72,7 @@ namespace Quataza.Classes.Ddpo.V005
     public class RowData : BaseClass, Quataza.Common.Interfaces.IPeriodRow, Quataza.Common.Interfaces.IDataObject
     {
       [Caption("Obdobje odbitka tujega davka - Od", 1)]
-      [Format(FormatTypeEnum.Date, Required = true)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
       [XmlElement(Order = 0)]
       [Caption("1", 0, ShortCut = true)]
       [Caption("Od", 3)]
@@ -92,7 +92,7 @@ namespace Quataza.Classes.Ddpo.V005
       } private DateTime? _periodStart;
 
 
-      [Format(FormatTypeEnum.Date, Required = true)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 1)]
       [Caption("Do", 0)]
       [Caption("1", 3, ShortCut = true)]

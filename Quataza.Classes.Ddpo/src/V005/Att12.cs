@@ -102,7 +102,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("Vrednostni papir, inv.kupon oziroma delež", 2)]
             [Caption("2", 0, ShortCut = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Text, MaxChars = 12)]
+            [Format(FormatTypeEnum.String, MaxChars = 12)]
             public string E10
             {
                 get { return _e10; }
@@ -120,7 +120,7 @@ namespace Quataza.Classes.Ddpo.V005
             [XmlElement(Order = 1)]
             [Caption("Izdajatelj", 1, Doc = true, ShortDoc = true)]
             [Caption("Izdajatelj", 2)]
-            [Format(FormatTypeEnum.Text, MaxChars = 100)]
+            [Format(FormatTypeEnum.String, MaxChars = 100)]
             public string E20
             {
                 get { return _e20; }
@@ -138,7 +138,7 @@ namespace Quataza.Classes.Ddpo.V005
             [XmlElement(Order = 2)]
             [Caption("Oznaka", 1, ShortDoc = true, Doc = true)]
             [Caption("Oznaka", 2)]
-            [Format(FormatTypeEnum.Text, MaxChars = 12)]
+            [Format(FormatTypeEnum.String, MaxChars = 12)]
             public string E30
             {
                 get { return _e30; }
@@ -171,7 +171,7 @@ namespace Quataza.Classes.Ddpo.V005
 
             [Caption("6", 0, ShortCut = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Datum prodaje", 1, ShortDoc = true, Doc = true)]
             [Caption("Datum prodaje", 2)]
             public DateTime? E50
@@ -196,7 +196,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("Količina (delež vpišite v decimalkah - npr 0,25 za 25%)", 1)]
             [Caption("Količina (delež vpišite v decimalkah - npr 0,25 za 25%)", 2, Doc = true)]
             [Caption("Količina", 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number, FractionDigits = 4)]
+            [Format(FormatTypeEnum.Decimal, FractionDigits = 4)]
             public decimal? E60
             {
                 get { return _e60; }
@@ -218,7 +218,7 @@ namespace Quataza.Classes.Ddpo.V005
             [XmlElement(Order = 6)]
             [Caption("Cena na enoto", 1, Doc = true, ShortDoc = true)]
             [Caption("Cena na enoto", 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E70
             {
                 get { return _e70; }
@@ -237,7 +237,7 @@ namespace Quataza.Classes.Ddpo.V005
             [XmlElement(Order = 7)]
             [Caption("Skupna vrednost prodaje", 1, Doc = true, ShortDoc = true)]
             [Caption("Skupna vrednost prodaje", 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E80
             {
                 get { return _e80; }
@@ -261,7 +261,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("Ustvarjeni dobiček", 1)]
             [Caption("Ustvarjena izguba", 2)]
             [Caption("Ustvarjeni dobiček/izguba", 3, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E90
             {
                 get { return _e90; }

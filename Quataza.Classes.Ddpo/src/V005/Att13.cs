@@ -84,7 +84,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("1", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Vrsta dolgoročne rezervacije - tekstovni opis. Za standardne tipe lahko pustite prazno.", 2, Doc = true)]
             [Caption("Vrsta dolgoročne rezervacije", 1)]
-            [Format(FormatTypeEnum.Text, MaxChars = 100)]
+            [Format(FormatTypeEnum.String, MaxChars = 100)]
             public string TypeDescription
             {
                 get
@@ -116,7 +116,7 @@ namespace Quataza.Classes.Ddpo.V005
             [XmlElement(Order = 2)]
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stanje na začetku davčnega obdobja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -134,7 +134,7 @@ namespace Quataza.Classes.Ddpo.V005
             [XmlElement(Order = 3)]
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Oblikovanje v davčnem obdobju", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E20
             {
                 get { return _e20; }
@@ -152,7 +152,7 @@ namespace Quataza.Classes.Ddpo.V005
             [XmlElement(Order = 4)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Poraba rezervacij v davčnem obdobju", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E30
             {
                 get { return _e30; }
@@ -170,7 +170,7 @@ namespace Quataza.Classes.Ddpo.V005
             [XmlElement(Order = 5)]
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Odprava rezervacij v davčnem obdobju", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E40
             {
                 get { return _e40; }
@@ -194,7 +194,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("6", 2, ShortCut = true, ShortDoc = true)]
             [Caption("6=2+3-4-5", 0)]
             [Caption("Stanje na koncu davčnega obdobja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E50
             {
                 get { return _e50; }
@@ -247,7 +247,7 @@ namespace Quataza.Classes.Ddpo.V005
         [Caption("3", 0, ShortCut = true)]
         [Caption("Skupaj - Oblikovanje v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj stolpec 3.", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E20Sum
         {
             get { return _e20Sum; }
@@ -268,7 +268,7 @@ namespace Quataza.Classes.Ddpo.V005
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj - Poraba rezervacij v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj stolpec 4.", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30Sum
         {
             get { return _e30Sum; }
@@ -289,7 +289,7 @@ namespace Quataza.Classes.Ddpo.V005
         [Caption("5", 0, ShortCut = true)]
         [Caption("Skupaj - Odprava rezervacij v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj stolpec 5.", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E40Sum
         {
             get { return _e40Sum; }
@@ -315,7 +315,7 @@ namespace Quataza.Classes.Ddpo.V005
         [Caption("6", 0, ShortCut = true)]
         [Caption("Skupaj - Stanje na koncu davčnega obdobja", 0, Doc = true)]
         [Caption("Skupaj stolpec 6.", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E50Sum
         {
             get { return _e50Sum; }

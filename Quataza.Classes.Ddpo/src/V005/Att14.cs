@@ -25,7 +25,7 @@ namespace Quataza.Classes.Ddpo.V005
             string _taxNo;
             string _countryCode;
 
-            [Format(FormatTypeEnum.Text, MaxChars = 93)]
+            [Format(FormatTypeEnum.String, MaxChars = 93)]
             [Caption("Naziv dobavitelja", 0, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 0)]
             public string SupplierName
@@ -41,7 +41,7 @@ namespace Quataza.Classes.Ddpo.V005
 				}
 			}
 
-			[Format(FormatTypeEnum.Text, MaxChars = 20)]
+			[Format(FormatTypeEnum.String, MaxChars = 20)]
             [Caption("Davčna številka", 0, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
             public string TaxNo
@@ -61,7 +61,7 @@ namespace Quataza.Classes.Ddpo.V005
 			/// The country must be exactly three characters and is required, picked from the
 			/// countries lookup.
 			/// </summary>
-			[Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
+			[Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
             [Caption("Država", 1, ShortDoc = true)]
             [Caption("Država oz. dobavitelj", 0, Doc = true)]
             [Lookup(LookupTypeEnum.Country)]
@@ -82,7 +82,7 @@ namespace Quataza.Classes.Ddpo.V005
             decimal? _e10;
 
 			[XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("Kumulativna vrednost nabav storitev in neopredmetenih osnovnih sredstev v davčnem obdobju", 0, Doc = true)]
             [Caption("Kumulat. vr. nabav stor. in neopred. OS v dav. obd.", 1, ShortDoc = true)]
             public decimal? E10

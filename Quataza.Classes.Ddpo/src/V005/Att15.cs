@@ -87,7 +87,7 @@ namespace Quataza.Classes.Ddpo
                 /// </summary>
                 [Caption("Naziv povezane osebe", 0, ShortDoc = true, Doc = true)]
                 [XmlElement(Order = 0)]
-                [Format(FormatTypeEnum.AlfaNumeric, MaxChars = 60 + 30 + 3)]
+                [Format(FormatTypeEnum.String, MaxChars = 60 + 30 + 3)]
                 public string RelatedPersonName
                 {
                     get { return _relatedPersonName; }
@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddpo
                 [Caption("Država", 1, ShortDoc = true)]
                 [Caption("Država sedeža", 0, Doc = true)]
                 [XmlElement(Order = 1)]
-                [Format(FormatTypeEnum.AlfaNumeric, MinChars = 3, MaxChars = 3, Required = true)]
+                [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
                 [Lookup(LookupTypeEnum.Country)]
                 public string CountryCode
                 {
@@ -128,7 +128,7 @@ namespace Quataza.Classes.Ddpo
                 /// party may carry a foreign tax number.
                 /// </summary>
                 [Caption("Davčna številka", 0, ShortDoc = true, Doc = true)]
-                [Format(FormatTypeEnum.AlfaNumeric, MaxChars = 20)]
+                [Format(FormatTypeEnum.String, MaxChars = 20)]
                 [XmlElement(Order = 2)]
                 public string TaxNo
                 {

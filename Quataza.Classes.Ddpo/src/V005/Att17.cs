@@ -69,7 +69,7 @@ namespace Quataza.Classes.Ddpo
 
                 [Caption("Naziv povezane osebe", 0, ShortDoc = true, Doc = true)]
                 [XmlElement(Order = 0)]
-                [Format(FormatTypeEnum.AlfaNumeric, MaxChars = 60 + 30 + 3)]
+                [Format(FormatTypeEnum.String, MaxChars = 60 + 30 + 3)]
                 public string RelatedPersonName
                 {
                     get { return _relatedPersonName; }
@@ -89,7 +89,7 @@ namespace Quataza.Classes.Ddpo
                 /// </summary>
                 [Caption("Davčna številka", 0, ShortDoc = true, Doc = true)]
                 [XmlElement(Order = 1)]
-                [Format(FormatTypeEnum.AlfaNumeric, MaxChars = 8)]
+                [Format(FormatTypeEnum.String, MaxChars = 8)]
                 public string TaxNo
                 {
                     get { return _taxNo; }

@@ -49,7 +49,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[Caption("Obdobje od", 2)]
 			[Caption("Poslovno leto, za katero je bila izplačana udeležba pri dobičku delavcem po pogodbi o udeležbi pri dobičku (Obdobje od)", 0, Doc=true, ShortDoc=true)]
 			[Caption("Od", 3)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodStart { get { return _periodStart; } set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } }
 			
 			DateTime? _periodEnd;
@@ -58,7 +58,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[Caption("1", 1)]
 			[Caption("Obdobje do", 2)]
 			[Caption("Do", 3)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodEnd { get { return _periodEnd; } set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } }
 			
 			/// <summary>
@@ -70,21 +70,21 @@ namespace Quataza.Classes.Ddpo.V005
 			[XmlElement(Order=2)]
 			[Caption("2", 1)]
 			[Caption("Znesek čistega dobička poslovnega leta", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E10 { get { return _e10; } set { value = RoundUp(value, "E10"); if (OnPropertyChanging("E10", _e10, value)) { _e10 = value; OnPropertyChanged("E10"); } } }
 		
 			decimal? _e20;
 			[XmlElement(Order=3)]
 			[Caption("3", 1)]
 			[Caption("Znesek čistega dobička, ki je namenjen delitvi delavcem v skladu z ZUDDob", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E20 { get { return _e20; } set { value = RoundUp(value, "E20"); if (OnPropertyChanging("E20", _e20, value)) { _e20 = value; OnPropertyChanged("E20"); } } }
 		
 			decimal? _e30;
 			[XmlElement(Order=4)]
 			[Caption("4", 1)]
 			[Caption("10 odstotkov zneska letnih bruto plač, izplačanih v družbi v poslovnem letu", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E30 { get { return _e30; } set { value = RoundUp(value, "E30"); if (OnPropertyChanging("E30", _e30, value)) { _e30 = value; OnPropertyChanged("E30"); } } }
 		
 			/// <summary>
@@ -94,35 +94,35 @@ namespace Quataza.Classes.Ddpo.V005
 			[XmlElement(Order=5)]
 			[Caption("5", 1)]
 			[Caption("Število delavcev, ki so pridobili pravico do izplačila udeležbe pri dobičku za to poslovno leto", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Number)]
+			[Format(FormatTypeEnum.Decimal)]
 			public int? E40 { get { return _e40; } set { if (OnPropertyChanging("E40", _e40, value)) { _e40 = value; OnPropertyChanged("E40"); } } }
 		
 			decimal? _e50;
 			[XmlElement(Order=6)]
 			[Caption("6", 1)]
 			[Caption("Skupni znesek pripadajočega dela dobička, za katerega se lahko uveljavlja davčna olajšava", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E50 { get { return _e50; } set { value = RoundUp(value, "E50"); if (OnPropertyChanging("E50", _e50, value)) { _e50 = value; OnPropertyChanged("E50"); } } }
 		
 			decimal? _e60;
 			[XmlElement(Order=7)]
 			[Caption("7", 1)]
 			[Caption("Skupni znesek obresti po drugem odstavku 13. člena ZUDDob", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E60 { get { return _e60; } set { value = RoundUp(value, "E60"); if (OnPropertyChanging("E60", _e60, value)) { _e60 = value; OnPropertyChanged("E60"); } } }
 		
 			DateTime? _e70;
 			[XmlElement(Order=8)]
 			[Caption("8", 1)]
 			[Caption("Datum sklepa o sprejetju letnega poročila, ko delavci pridobijo pravico do pripadajočega zneska dobička", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? E70 { get { return _e70; } set { if (OnPropertyChanging("E70", _e70, value)) { _e70 = value; OnPropertyChanged("E70"); } } }
 		
 			DateTime? _e80;
 			[XmlElement(Order=9)]
 			[Caption("9", 1)]
 			[Caption("Datum izplačila udeležbe pri dobičku delavcem", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? E80 { get { return _e80; } set { if (OnPropertyChanging("E80", _e80, value)) { _e80 = value; OnPropertyChanged("E80"); } } }
 		
 			/// <summary>
@@ -133,7 +133,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[XmlElement(Order=10)]
 			[Caption("10=(6+7)*0,7 ali 1", 1)]
 			[Caption("Znesek možne olajšave (70 oziroma 100 odstotkov pripadajočega zneska dobička)", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E90 { get { return _e90; } set { value = RoundUp(value, "E90"); if (OnPropertyChanging("E90", _e90, value)) { _e90 = value; OnPropertyChanged("E90"); } } }
 		}
 		
@@ -162,7 +162,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[XmlElement(Order=1)]
 		[Caption("10=(6+7)*0,7 ali 1", 1)]
 		[Caption("Znesek možne olajšave (70 oz. 100 odstotkov pripadajočega zneska dobička)", 0, Doc=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		public decimal? SumE90 { get { return _sumE90; } set { value = RoundUp(value, "SumE90"); if (OnPropertyChanging("SumE90", _sumE90, value)) { _sumE90 = value; OnPropertyChanged("SumE90"); } } }
 
 		/// <summary>

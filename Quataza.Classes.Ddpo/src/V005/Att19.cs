@@ -56,21 +56,21 @@ namespace Quataza.Classes.Ddpo.V005
 			[XmlElement(Order=3)]
 			[Caption("4", 1)]
 			[Caption("Znesek naložbe v družbo tveganega kapitala", 0, ShortDoc=true, Doc=true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E40 { get { return _e40; } set { value = RoundUp(value, "E40"); if (OnPropertyChanging("E40", _e40, value)) { _e40 = value; OnPropertyChanged("E40"); } } }
 			
 			DateTime? _e50;
 			[XmlElement(Order=4)]
 			[Caption("5", 1)]
 			[Caption("Datum pridobitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", 0, ShortDoc=true, Doc=true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? E50 { get { return _e50; } set { if (OnPropertyChanging("E50", _e50, value)) { _e50 = value; OnPropertyChanged("E50"); } } }
 			
 			DateTime? _e60;
 			[XmlElement(Order=5)]
 			[Caption("6", 1)]
 			[Caption("Datum odsvojitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", 0, ShortDoc=true, Doc=true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? E60 { get { return _e60; } set { if (OnPropertyChanging("E60", _e60, value)) { _e60 = value; OnPropertyChanged("E60"); } } }
 			
 			/// <summary>
@@ -81,14 +81,14 @@ namespace Quataza.Classes.Ddpo.V005
 			[XmlElement(Order=6)]
 			[Caption("7", 1)]
 			[Caption("Znesek dobička, ustvarjenega iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E70 { get { return _e70; } set { value = RoundUp(value, "E70"); if (OnPropertyChanging("E70", _e70, value)) { _e70 = value; OnPropertyChanged("E70"); } } }
 		
 			decimal? _e80;
 			[XmlElement(Order=7)]
 			[Caption("8", 1)]
 			[Caption("Znesek izgube, ustvarjene iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E80 { get { return _e80; } set { value = RoundUp(value, "E80"); if (OnPropertyChanging("E80", _e80, value)) { _e80 = value; OnPropertyChanged("E80"); } } }
 		}
 		
@@ -110,21 +110,21 @@ namespace Quataza.Classes.Ddpo.V005
 		[XmlElement(Order=1)]
 		[Caption("4", 1)]
 		[Caption("Skupaj znesek naložb v družbo tveganega kapitala", 0, Doc=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		public decimal? SumE40 { get { return _sumE40; } set { value = RoundUp(value, "SumE40"); if (OnPropertyChanging("SumE40", _sumE40, value)) { _sumE40 = value; OnPropertyChanged("SumE40"); } } }
 		
 		decimal? _sumE70;
 		[XmlElement(Order=2)]
 		[Caption("7", 1)]
 		[Caption("Skupaj znesek dobička, ustvarjenega iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", 0, Doc=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		public decimal? SumE70 { get { return _sumE70; } set { value = RoundUp(value, "SumE70"); if (OnPropertyChanging("SumE70", _sumE70, value)) { _sumE70 = value; OnPropertyChanged("SumE70"); } } }
 		
 		decimal? _sumE80;
 		[XmlElement(Order=3)]
 		[Caption("8", 1)]
 		[Caption("Skupaj znesek izgube, ustvarjene iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", 0, Doc=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		public decimal? SumE80 { get { return _sumE80; } set { value = RoundUp(value, "SumE80"); if (OnPropertyChanging("SumE80", _sumE80, value)) { _sumE80 = value; OnPropertyChanged("SumE80"); } } }
 		
 		/// <summary>

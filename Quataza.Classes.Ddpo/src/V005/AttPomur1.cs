@@ -68,7 +68,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("2", 0, ShortCut = true)]
             [Caption("Ime in priimek prikrajšanega delavca", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.StringBox, Required = true, MinChars = 1, MaxChars = 23)]
+            [Format(FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 23)]
             public string NameSurname { get { return _nameSurname; } set { if (OnPropertyChanging("NameSurname", _nameSurname, value)) { _nameSurname = value; OnPropertyChanged("NameSurname"); } } }
             /// <summary>
             /// Required, and limited to between 1 and 23 characters by the Format attribute. Longer
@@ -82,7 +82,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("3", 0, ShortCut = true)]
             [Caption("Davčna številka", 1, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.TaxNumberWithSubject, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             public string TaxNo { get { return _taxNo; } set { if (OnPropertyChanging("TaxNo", _taxNo, value)) { _taxNo = value; OnPropertyChanged("TaxNo"); } } }
             /// <summary>
             /// Formatted as a tax number with subject. The property itself accepts any string, and
@@ -96,7 +96,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("4", 0, ShortCut = true)]
             [Caption("EMŠO", 1, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.StringBox, Required = true)]
+            [Format(FormatTypeEnum.String, Required = true)]
             public string Emso { get { return _emso; } set { if (OnPropertyChanging("Emso", _emso, value)) { _emso = value; OnPropertyChanged("Emso"); } } }
             /// <summary>
             /// Marked Required, but no length or pattern rule is given here, unlike NameSurname.
@@ -191,7 +191,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [XmlElement(Order = 9)]
-            [Format(FormatTypeEnum.DateBoxYMD, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate { get { return _employmentDate; } set { if (OnPropertyChanging("EmploymentDate", _employmentDate, value)) { _employmentDate = value; OnPropertyChanged("EmploymentDate"); } } }
             /// <summary>
             /// Nullable although Required. A new row has no date until one is entered, and the
@@ -206,7 +206,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("7", 0, ShortCut = true)]
             [Caption("Bruto plača zaposlenega in prispevki delodajalca", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 10)]
-            [Format(FormatTypeEnum.MoneyBox)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? Salary { get { return _salary; } set {  value = this.RoundUp(value, "Salary"); if (OnPropertyChanging("Salary", _salary, value)) { _salary = value; OnPropertyChanged("Salary"); } } }
             /// <summary>
             /// The value is rounded by RoundUp before the change check. The comparison with the old
@@ -223,7 +223,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("8 = 7 * 0,7", 0)]
             [Caption("70 odstotkov bruto plače in prispevkov delodajalca.", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 11)]
-            [Format(FormatTypeEnum.MoneyBox)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? SeventyPerSalary { get { return _seventyPerSalary; } set {  value = this.RoundUp(value, "SeventyPerSalary"); if (OnPropertyChanging("SeventyPerSalary", _seventyPerSalary, value)) { _seventyPerSalary = value; OnPropertyChanged("SeventyPerSalary"); } } }
             /// <summary>
             /// The caption gives column 8 as column 7 times 0.7, for example 1,000.00 gives 700.00.
@@ -242,7 +242,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("Koriščenje olajšave", 3)]
             [Caption("Znesek koriščenja davčne olajšave. Po delitvi skupne olajšave na posamezne vrstice se parska izravnava doda k znesku v zadnji vrstici tabele.", 4, Doc = true)]
             [XmlElement(Order = 12)]
-            [Format(FormatTypeEnum.MoneyBox)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? Relief { get { return _relief; } set {  value = this.RoundUp(value, "Relief"); if (OnPropertyChanging("Relief", _relief, value)) { _relief = value; OnPropertyChanged("Relief"); } } }
             /// <summary>
             /// Per the Doc caption, the total relief is split across the rows, and the cent left
@@ -258,7 +258,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [Caption("Skupaj - Plača zaposlenega", 0, ShortDoc = true, Doc = true)]
         [XmlElement(Order = 3)]
-        [Format(FormatTypeEnum.MoneyBox)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? SalarySum { get { return _salarySum; } set {  value = this.RoundUp(value, "SalarySum"); if (OnPropertyChanging("SalarySum", _salarySum, value)) { _salarySum = value; OnPropertyChanged("SalarySum"); } } }
         /// <summary>
         /// The totals are stored values, not sums computed from Table. They are rounded by the same
@@ -271,7 +271,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [Caption("Skupaj - 70 odstotkov plače", 0, ShortDoc = true, Doc = true)]
         [XmlElement(Order = 4)]
-        [Format(FormatTypeEnum.MoneyBox)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? SeventyPerSalarySum { get { return _seventyPerSalarySum; } set {  value = this.RoundUp(value, "SeventyPerSalarySum"); if (OnPropertyChanging("SeventyPerSalarySum", _seventyPerSalarySum, value)) { _seventyPerSalarySum = value; OnPropertyChanged("SeventyPerSalarySum"); } } }
         private decimal? _seventyPerSalarySum;
 
@@ -280,7 +280,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [Caption("Skupaj - koriščenje davčne olajšave", 0, ShortDoc = true, Doc = true)]
         [XmlElement(Order = 5)]
-        [Format(FormatTypeEnum.MoneyBox)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? ReliefSum { get { return _reliefSum; } set {  value = this.RoundUp(value, "ReliefSum"); if (OnPropertyChanging("ReliefSum", _reliefSum, value)) { _reliefSum = value; OnPropertyChanged("ReliefSum"); } } }
         /// <summary>
         /// CobolId names this attachment as "801". The investment attachment uses "802", so the two

@@ -62,7 +62,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek investicije v davčnem obdobju", 1, Doc = true)]            
             [XmlElement(Order = 2)]
-            [Format(FormatTypeEnum.MoneyBox)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E20 { get { return _e20; } set {  value = this.RoundUp(value, "E20"); if (OnPropertyChanging("E20", _e20, value)) { _e20 = value; OnPropertyChanged("E20"); } } }
             /// <summary>
             /// The element order starts at 2, matching the form's column numbers rather than
@@ -76,7 +76,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("3 = 2*0,7", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.MoneyBox)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E30 { get { return _e30; } set {  value = this.RoundUp(value, "E30"); if (OnPropertyChanging("E30", _e30, value)) { _e30 = value; OnPropertyChanged("E30"); } } }
             /// <summary>
             /// Column 3 is column 2 times 0.7, for example 10,000.00 gives 7,000.00. It is stored
@@ -90,7 +90,7 @@ namespace Quataza.Classes.Ddpo.V005
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek koriščenja davčne olajšave", 1, Doc = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.MoneyBox)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E40 { get { return _e40; } set {  value = this.RoundUp(value, "E40"); if (OnPropertyChanging("E40", _e40, value)) { _e40 = value; OnPropertyChanged("E40"); } } }
             /// <summary>
             /// The relief actually used. Nothing in this class limits it to the possible relief in
@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddpo.V005
         [Caption("Skupaj - Znesek investicije v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj stolpec 2.", 2, ShortDoc = true)]
         [XmlElement(Order = 4)]
-        [Format(FormatTypeEnum.MoneyBox)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E20Sum { get { return _e20Sum; } set {  value = this.RoundUp(value, "E20Sum"); if (OnPropertyChanging("E20Sum", _e20Sum, value)) { _e20Sum = value; OnPropertyChanged("E20Sum"); } } }
         /// <summary>
         /// The totals start at Order 4, right after IntangibleAssets (Order 3). Inserting a row
@@ -123,7 +123,7 @@ namespace Quataza.Classes.Ddpo.V005
         [Caption("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
         [Caption("Skupaj stolpec 3.", 2, ShortDoc = true)]
         [XmlElement(Order = 5)]
-        [Format(FormatTypeEnum.MoneyBox)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30Sum { get { return _e30Sum; } set {  value = this.RoundUp(value, "E30Sum"); if (OnPropertyChanging("E30Sum", _e30Sum, value)) { _e30Sum = value; OnPropertyChanged("E30Sum"); } } }
         private decimal? _e30Sum;
 
@@ -134,7 +134,7 @@ namespace Quataza.Classes.Ddpo.V005
         [Caption("Skupaj - Koriščenje dačne olajšave", 1, Doc = true)]
         [Caption("Skupaj stolpec 4.", 2, ShortDoc = true)]
         [XmlElement(Order = 6)]
-        [Format(FormatTypeEnum.MoneyBox)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E40Sum { get { return _e40Sum; } set {  value = this.RoundUp(value, "E40Sum"); if (OnPropertyChanging("E40Sum", _e40Sum, value)) { _e40Sum = value; OnPropertyChanged("E40Sum"); } } }
         /// <summary>
         /// Like the other totals, this is set from outside and rounded on assignment. It is not

@@ -40,14 +40,14 @@ namespace Quataza.Classes.Ddpo.V005
 			[XmlElement(Order=1)]
 			[Caption("2", 1)]
 			[Caption("Premalo obračunan davek", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E10 { get { return _e10; } set { value = RoundUp(value, "E10"); if (OnPropertyChanging("E10", _e10, value)) { _e10 = value; OnPropertyChanged("E10"); } } }
 		
 			decimal? _e20;
 			[XmlElement(Order=2)]
 			[Caption("3", 1)]
 			[Caption("Obračunane obresti", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E20 { get { return _e20; } set { value = RoundUp(value, "E20"); if (OnPropertyChanging("E20", _e20, value)) { _e20 = value; OnPropertyChanged("E20"); } } }
 		
 			/// <summary>
@@ -59,7 +59,7 @@ namespace Quataza.Classes.Ddpo.V005
 			[XmlElement(Order=3)]
 			[Caption("4", 1)]
 			[Caption("Skupaj", 0, Doc=true, ShortDoc=true)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E30 { get { return _e30; } set { value = RoundUp(value, "E30"); if (OnPropertyChanging("E30", _e30, value)) { _e30 = value; OnPropertyChanged("E30"); } } }
 		}
 		
@@ -91,20 +91,20 @@ namespace Quataza.Classes.Ddpo.V005
 		[XmlElement(Order=1)]
 		[Caption("Za obdobje od:", 0)]
 		[Caption("Obdobje od", 1, Doc=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Date, Required=false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required=false)]
 		public DateTime? PeriodStart { get { return _periodStart; } set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } }
 		
 		DateTime? _periodEnd;
 		[XmlElement(Order=2)]
 		[Caption("do", 0)]
 		[Caption("Obdobje do:", 1, Doc=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Date, Required=false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required=false)]
 		public DateTime? PeriodEnd { get { return _periodEnd; } set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } }
 		
 		DateTime? _deadline;
 		[XmlElement(Order=3)]
 		[Caption("Rok za predložitev obračuna je potekel:", 0, Doc=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Date, Required=false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required=false)]
 		public DateTime? Deadline { get { return _deadline; } set { if (OnPropertyChanging("Deadline", _deadline, value)) { _deadline = value; OnPropertyChanged("Deadline"); } } }
 		
 		/// <summary>
@@ -124,7 +124,7 @@ namespace Quataza.Classes.Ddpo.V005
 		[XmlElement(Order=5)]
 		[Caption("Obračun je bil predložen dne:", 0, Doc=true, ShortDoc=true)]
 		[Caption("je bil predložen dne:", 1)]
-		[Format(FormatTypeEnum.Date, Required=false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required=false)]
 		public DateTime? Submited { get { return _submited; } set { if (OnPropertyChanging("Submited", _submited, value)) { _submited = value; OnPropertyChanged("Submited"); } } }
 
 		/// <summary>
@@ -137,19 +137,19 @@ namespace Quataza.Classes.Ddpo.V005
 		[Caption("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel dne:", 1)]
 		[Caption("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel (če bi bil obračun vložen zadnji dan roka) dne:", 2, Doc=true, ShortDoc=true)]
 		[Caption("(če bi bil obračun vložen zadnji dan roka).", 3)]
-		[Format(FormatTypeEnum.Date, Required=false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required=false)]
 		public DateTime? DueDate { get { return _dueDate; } set { if (OnPropertyChanging("DueDate", _dueDate, value)) { _dueDate = value; OnPropertyChanged("DueDate"); } } }
 		
 		DateTime? _selfReportDate;
 		[XmlElement(Order=8)]
 		[Caption("Obračun na podlagi samoprijave je predložen dne:", 0, Doc=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Date, Required=false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required=false)]
 		public DateTime? SelfReportDate { get { return _selfReportDate; } set { if (OnPropertyChanging("SelfReportDate", _selfReportDate, value)) { _selfReportDate = value; OnPropertyChanged("SelfReportDate"); } } }
 		
 		DateTime? _paymentDate;
 		[XmlElement(Order=9)]
 		[Caption("Obveznost je plačana dne:", 0, Doc=true, ShortDoc=true)]
-		[Format(FormatTypeEnum.Date, Required=false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required=false)]
 		public DateTime? PaymentDate { get { return _paymentDate; } set { if (OnPropertyChanging("PaymentDate", _paymentDate, value)) { _paymentDate = value; OnPropertyChanged("PaymentDate"); } } }
 		
 		/// <summary>

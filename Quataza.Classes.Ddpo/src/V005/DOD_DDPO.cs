@@ -146,7 +146,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("Obdobje od", 1, Doc = true, ShortDoc = true)]
         [CaptionAttribute("Za obdobje od", 0)]
-        [FormatAttribute(FormatTypeEnum.Date, Required=true)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required=true)]
         [XmlElement(Order=0)]
         public DateTime? PeriodStart
         {
@@ -169,7 +169,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("Obdobje do", 1, Doc = true, ShortDoc = true)]
         [CaptionAttribute("do", 0)]
-        [FormatAttribute(FormatTypeEnum.Date, Required=true)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required=true)]
         [XmlElement(Order=1)]
         public DateTime? PeriodEnd
         {
@@ -441,7 +441,7 @@ namespace Quataza.Classes.Ddpo.V005
         [CaptionAttribute("in datum izdaje odločbe", 0)]
         [CaptionAttribute("Datum odločbe za ek. cono.", 1, ShortDoc = true)]
         [CaptionAttribute("Datum odločbe za ekonomsko cono.", 2, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Date)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
         [XmlElement(Order=14)]
         public DateTime? EconomicZoneProvisionDate
         {
@@ -485,7 +485,7 @@ namespace Quataza.Classes.Ddpo.V005
         [CaptionAttribute(" - navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo):", 0)]
         [CaptionAttribute("Št. v skladu z metodologijo", 1, ShortDoc = true)]
         [CaptionAttribute("Navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo)", 2, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Integer, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
+        [FormatAttribute(FormatTypeEnum.Int, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
         [XmlElement(Order=16)]
         public int? EconomicZoneNo
         {
@@ -558,7 +558,7 @@ namespace Quataza.Classes.Ddpo.V005
         [CaptionAttribute("Postavka", 4)]
         [CaptionAttribute("Zap.št.", 3)]
         [CaptionAttribute("Znesek", 5)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=19)]
         public decimal? E10
         {
@@ -586,7 +586,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("1.1", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=20)]
         public decimal? E20
         {
@@ -607,7 +607,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Popravek prihodkov na raven davčno priznanih prihodkov – zmanjšanje (vsota 2.1 do 2.14)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=21)]
         public decimal? E30
         {
@@ -631,7 +631,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.1", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem prihodkov od nepridobitne dejavnosti", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=22)]
         public decimal? E40
         {
@@ -652,7 +652,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.2", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem prihodkov iz odprave ali porabe že obdavčenih ali delno obdavčenih rezervacij", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=23)]
         public decimal? E50
         {
@@ -673,7 +673,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.3", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem prihodkov za že obdavčene prihodke zaradi odprave nepotrebnih rezervacij ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=24)]
         public decimal? E60
         {
@@ -694,7 +694,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.4", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=25)]
         public decimal? E70
         {
@@ -715,7 +715,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.5", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem dividend in dohodkov, podobnih dividendam", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=26)]
         public decimal? E75
         {
@@ -736,7 +736,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.6", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem dobičkov iz odsvojitve lastniških deležev razen dobičkov, ki se izvzamejo v skladu s šestim in sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=27)]
         public decimal? E80
         {
@@ -757,7 +757,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.7", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem dobičkov iz odsvojitve lastniških deležev na podlagi naložb tveganega kapitala v družbi tveganega kapitala, v skladu s šestim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=28)]
         public decimal? E83
         {
@@ -778,7 +778,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.8", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem dobičkov iz odsvojitve lastniških deležev oziroma delnic v bankah, v skladu s sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=29)]
         public decimal? E86
         {
@@ -799,7 +799,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.9", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=30)]
         public decimal? E90
         {
@@ -817,7 +817,7 @@ namespace Quataza.Classes.Ddpo.V005
 
         [CaptionAttribute("2.10", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=31)]
         public decimal? E95
         {
@@ -840,7 +840,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.11", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem prihodkov, ki so v tekočem davčnem obdobju oz. so bili v preteklih davčnih obdobjih že vključeni v davčno osnovo, zaradi odprave dvojne obdavčitve", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=32)]
         public decimal? E105
         {
@@ -861,7 +861,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.12", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=33)]
         public decimal? E110
         {
@@ -882,7 +882,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.13", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem dobičkov v primeru uveljavljanja upravičenj pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=34)]
         public decimal? E115
         {
@@ -903,7 +903,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("2.14", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje prihodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neupoštevane izgube pri prenosu premoženja, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=35)]
         public decimal? E117
         {
@@ -924,7 +924,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("3.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Popravek prihodkov na raven davčno priznanih prihodkov – povečanje (vsota 3.1 do 3.6)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=36)]
         public decimal? E120
         {
@@ -947,7 +947,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("3.1", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami iz 16. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=37)]
         public decimal? E130
         {
@@ -968,7 +968,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("3.2", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje prihodkov zaradi cen med povezanimi osebami rezidenti iz 17. člena ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=38)]
         public decimal? E140
         {
@@ -989,7 +989,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("3.3", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje prihodkov od obresti na dana posojila povezanim osebam iz 16. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=39)]
         public decimal? E150
         {
@@ -1010,7 +1010,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("3.4", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom iz 17. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=40)]
         public decimal? E155
         {
@@ -1031,7 +1031,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("3.5", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje prihodkov nerezidenta za prihodke, ki se pripišejo poslovni enoti", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=41)]
         public decimal? E157
         {
@@ -1052,7 +1052,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("3.6", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje prihodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neobdavčene dobičke pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=42)]
         public decimal? E158
         {
@@ -1073,7 +1073,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("4.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=43)]
         public decimal? E170
         {
@@ -1096,7 +1096,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("5.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("ODHODKI, ugotovljeni po računovodskih predpisih", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=44)]
         public decimal? E180
         {
@@ -1117,7 +1117,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Popravek odhodkov na raven davčno priznanih odhodkov – zmanjšanje (vsota 6.1 do 6.43)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=45)]
         public decimal? E190
         {
@@ -1141,7 +1141,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.1", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem odhodkov od nepridobitne dejavnosti", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=46)]
         public decimal? E200
         {
@@ -1162,7 +1162,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.2", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami iz 16. člena ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=47)]
         public decimal? E210
         {
@@ -1183,7 +1183,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.3", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov zaradi cen med povezanimi osebami rezidenti iz 17. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=48)]
         public decimal? E220
         {
@@ -1204,7 +1204,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.4", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb iz 16. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=49)]
         public decimal? E230
         {
@@ -1225,7 +1225,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.5", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb rezidentov iz 17. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=50)]
         public decimal? E233
         {
@@ -1246,7 +1246,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.6", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov v znesku 50 odstotkov oblikovanih rezervacij, ki niso davčno priznane", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=51)]
         public decimal? E236
         {
@@ -1267,7 +1267,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.7", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov za odhodke prevrednotenja terjatev (razen odhodkov prevrednotenja terjatev, ki se po računovodskih standardih prevrednotujejo zaradi spremembe valutnega tečaja), ki se po 1. odst. 21. člena ne priznajo", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=52)]
         public decimal? E260
         {
@@ -1288,7 +1288,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.8", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov za odhodke prevrednotenja finančnih naložb, ki se po 22. členu ne priznajo.", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=53)]
         public decimal? E263
         {
@@ -1309,7 +1309,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.9", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov pri banki za odhodke prevrednotenja posojil, vrednotenih po metodi odplačne vrednosti, za znesek nad višino, ki jo določa zakon, ki ureja bančništvo", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=54)]
         public decimal? E266
         {
@@ -1330,7 +1330,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.10", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov za odhodke prevrednotenja dobrega imena, nad zneskom, ki presega 20 odstotkov začetno izkazane vrednosti ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=55)]
         public decimal? E273
         {
@@ -1351,7 +1351,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.11", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem odhodkov, ki zadevajo izvzete prihodke na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=56)]
         public decimal? E280
         {
@@ -1372,7 +1372,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.12", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za dohodke, podobne dividendam, vključno s prikritim izplačilom dobička", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=57)]
         public decimal? E300
         {
@@ -1393,7 +1393,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.13", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za pokrivanje izgub iz preteklih let", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=58)]
         public decimal? E310
         {
@@ -1414,7 +1414,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.14", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za stroške, ki zadevajo privatno življenje (6.14.1 do 6.14.2)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=59)]
         public decimal? E330
         {
@@ -1435,7 +1435,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.14.1", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Stroški, ki zadevajo privatno življenje lastnikov in povezanih oseb", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=60)]
         public decimal? E340
         {
@@ -1456,7 +1456,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.14.2", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Stroški, ki zadevajo privatno življenje drugih oseb", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=61)]
         public decimal? E350
         {
@@ -1477,7 +1477,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.15", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za stroške prisilne izterjave davkov ali drugih dajatev ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=62)]
         public decimal? E370
         {
@@ -1498,7 +1498,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.16", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za kazni, ki jih izreče pristojni organ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=63)]
         public decimal? E380
         {
@@ -1519,7 +1519,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.17", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za davke ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=64)]
         public decimal? E390
         {
@@ -1540,7 +1540,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.18", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za obresti od nepravočasno plačanih davkov ali drugih dajatev ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=65)]
         public decimal? E400
         {
@@ -1561,7 +1561,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.19", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za obresti od posojil, prejetih od oseb, določenih v 8. b tč. 1. odst. 30. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=66)]
         public decimal? E410
         {
@@ -1582,7 +1582,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.20", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za donacije", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=67)]
         public decimal? E430
         {
@@ -1603,7 +1603,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.21", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za podkupnine in druge oblike premoženjskih koristi ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=68)]
         public decimal? E420
         {
@@ -1627,7 +1627,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.22", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za zagotavljanje bonitet in drugih izplačil v zvezi z zaposlitvijo, če niso obdavčeni po Zakonu o dohodnini", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=69)]
         public decimal? E423
         {
@@ -1648,7 +1648,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.23", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Drugi odhodki, ki se ne priznajo v skladu z 29. členom", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=70)]
         public decimal? E440
         {
@@ -1669,7 +1669,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.24", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=71)]
         public decimal? E450
         {
@@ -1690,7 +1690,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.25", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki v višini 50 odstotkov stroškov nadzornega sveta oz. drugega organa, ki opravlja zgolj funkcijo nadzora", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=72)]
         public decimal? E460
         {
@@ -1711,7 +1711,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.26", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za obresti od presežka posojil", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=73)]
         public decimal? E480
         {
@@ -1732,7 +1732,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.27", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za obračunano amortizacijo, ki presega amortizacijo, obračunano po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=74)]
         public decimal? E490
         {
@@ -1753,7 +1753,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.28", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za amortizacijo opredmetenih osnovnih sredstev, katerih nabavna vrednost je bila predhodno odpisana in davčno priznana", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=75)]
         public decimal? E510
         {
@@ -1774,7 +1774,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.29", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za davčne namene, in amortizacijo, obračunano za poslovne namene", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=76)]
         public decimal? E570
         {
@@ -1797,7 +1797,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.30", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za rezervacije, ki jih oblikuje banka glede na posebna tveganja, ki presegajo višino, določeno z zakonom, ki ureja bančništvo  ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=77)]
         public decimal? E515
         {
@@ -1818,7 +1818,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.31", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za posebne rezervacije, ki jih oblikuje borznoposredniška družba glede na posebna tveganja, ki presegajo višino, določeno z zakonom, ki ureja trg vrednostnih papirjev", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=78)]
         public decimal? E520
         {
@@ -1839,7 +1839,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.32", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za zavarovalno-tehnične rezervacije pri zavarovalnicah, ki presegajo višino ali zgornjo mejo, določeno z zakonom, ki ureja zavarovalništvo ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=79)]
         public decimal? E530
         {
@@ -1860,7 +1860,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.33", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za plače, druga izplačila v zvezi z zaposlitvijo ter nadomestila plače za čas odsotnosti z dela zaradi izrabe letnega dopusta in zaradi drugih odsotnosti z dela poslovodnih delavcev, prokuristov in delavcev s posebnimi pooblastili in odgovornostmi, ki presegajo znesek, obračunan v skladu z zakonom oz. pogodbo o zaposlitvi", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=80)]
         public decimal? E535
         {
@@ -1881,7 +1881,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.34", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki za nagrade vajencem, ki presegajo višino, določeno z zakonom", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=81)]
         public decimal? E540
         {
@@ -1902,7 +1902,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.35", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev, razen za izgube, ki se izvzamejo v skladu s šestim in sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=82)]
         public decimal? E545
         {
@@ -1923,7 +1923,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.36", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev na podlagi naložb tveganega kapitala v družbi tveganega kapitala, v skladu s šestim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=83)]
         public decimal? E550
         {
@@ -1944,7 +1944,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.37", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev oziroma delnic v bankah, v skladu s sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=84)]
         public decimal? E555
         {
@@ -1965,7 +1965,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.38", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov za izgube v primeru uveljavljanja upravičenj pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=85)]
         public decimal? E567
         {
@@ -1986,7 +1986,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.39", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neobdavčene dobičke pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=86)]
         public decimal? E569
         {
@@ -2007,7 +2007,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.40", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov za razliko v amortizaciji pri prevzemni družbi glede na določbe VII. poglavja ZDDPO-2 ter pri novi pravni osebi oziroma prevzemni pravni osebi glede na določbe 2. točke četrtega odstavka  51. člena ZDoh-2.", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=87)]
         public decimal? E571
         {
@@ -2028,7 +2028,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.41", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje odhodkov za odhodke, ki so že zniževali davčno osnovo v tekočem ali preteklih davčnih obdobjih", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=88)]
         public decimal? E573
         {
@@ -2049,7 +2049,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.42", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki v skladu s petim odstavkom 31. člena ZUDDob", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=89)]
         public decimal? E578
         {
@@ -2070,7 +2070,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("6.43", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Nepriznani odhodki iz naslova udeležbe delavcev pri dobičku v skladu z ZUDDob", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=90)]
         public decimal? E579
         {
@@ -2091,7 +2091,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Popravek odhodkov na raven davčno priznanih odhodkov – povečanje (vsota 7.1 do 7.12) ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=91)]
         public decimal? E580
         {
@@ -2114,7 +2114,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.1", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje odhodkov za porabo rezervacij, ki ob oblikovanju niso bile ali so bile delno priznane kot odhodek", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=92)]
         public decimal? E590
         {
@@ -2135,7 +2135,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.2", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje odhodkov za odhodke prevrednotenja terjatev, ki se priznajo ob odpisu celote, ali dela terjatev, ki niso bile poplačane oz. poravnane", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=93)]
         public decimal? E600
         {
@@ -2156,7 +2156,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.3", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje odhodkov za odhodke prevrednotenja finančnih naložb, ki niso bili davčno priznani ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=94)]
         public decimal? E605
         {
@@ -2177,7 +2177,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.4", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje odhodkov za odhodke prevrednotenja in odpise drugih sredstev, ki se priznajo ob prodaji oz. odtujitvi", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=95)]
         public decimal? E615
         {
@@ -2198,7 +2198,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.5", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje odhodkov za odhodke prevrednotenja dobrega imena za presežni znesek, ki kot odhodek ni bil priznan", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=96)]
         public decimal? E625
         {
@@ -2219,7 +2219,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.6", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje odhodkov za razliko pri amortizaciji do zneska, obračunanega po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=97)]
         public decimal? E630
         {
@@ -2240,7 +2240,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.7", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje odhodkov za odpis do celotne nabavne vrednosti opredmetenih osnovnih sredstev ob prenosu v uporabo", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=98)]
         public decimal? E620
         {
@@ -2261,7 +2261,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.8", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za poslovne namene, in amortizacijo, obračunano za davčne namene", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=99)]
         public decimal? E640
         {
@@ -2282,7 +2282,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.9", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje odhodkov nerezidenta za odhodke, ki se pripišejo poslovni enoti", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=100)]
         public decimal? E645
         {
@@ -2303,7 +2303,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.10", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje odhodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neupoštevane izgube pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=101)]
         public decimal? E646
         {
@@ -2324,7 +2324,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.11", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje odhodkov za razliko v amortizaciji pri prevzemni družbi glede na določbe VII. poglavja ZDDPO-2 ter pri novi pravni osebi oziroma prevzemni pravni osebi glede na določbe 2. točke četrtega odstavka  51. člena ZDoh-2.", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=102)]
         public decimal? E647
         {
@@ -2345,7 +2345,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("7.12", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje odhodkov v skladu s šestim odstavkom 31. člena ZUDDob", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=103)]
         public decimal? E648
         {
@@ -2366,7 +2366,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("8.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=104)]
         public decimal? E650
         {
@@ -2389,7 +2389,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("9.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=105)]
         public decimal? E660
         {
@@ -2413,7 +2413,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("10.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=106)]
         public decimal? E670
         {
@@ -2436,7 +2436,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("11.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Sprememba davčne osnove zaradi prehoda na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih (11.1 – 11.2 + 11.3 – 11.4 + 11.5 - 11.6)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=107)]
         public decimal? E680
         {
@@ -2459,7 +2459,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("11.1", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=108)]
         public decimal? E690
         {
@@ -2480,7 +2480,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("11.2", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=109)]
         public decimal? E700
         {
@@ -2501,7 +2501,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("11.3", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=110)]
         public decimal? E710
         {
@@ -2522,7 +2522,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("11.4", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak, vključno z rezervacijami za pokojnine, jubilejne nagrade in odpravnine", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=111)]
         public decimal? E720
         {
@@ -2543,7 +2543,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("11.5", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo  ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=112)]
         public decimal? E730
         {
@@ -2564,7 +2564,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("11.6", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje davčne osnove za že obdavčene dolgoročne rezervacije za pokojnine, jubilejne nagrade in za odpravnine pri prehodu na nov način računovodenja", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=113)]
         public decimal? E732
         {
@@ -2585,7 +2585,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("12.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje davčne osnove (vsota 12.1 do 12.8)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=114)]
         public decimal? E740
         {
@@ -2608,7 +2608,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("12.1", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Znesek izkoriščene davčne olajšave za investiranje zaradi prodaje ali odtujitve sredstva pred predpisanim rokom", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=115)]
         public decimal? E750
         {
@@ -2629,7 +2629,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("12.2", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Znesek izkoriščene davčne olajšave za investiranje zaradi odsvojitve ali prenosa sredstva iz Pomurske regije pred predpisanim rokom", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=116)]
         public decimal? E760
         {
@@ -2650,7 +2650,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("12.3", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem odhodkov, ki zadevajo izvzete dividende in dohodke, podobne dividendam, v višini 5 odstotkov izvzetih dohodkov", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=117)]
         public decimal? E743
         {
@@ -2671,7 +2671,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("12.4", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izvzem odhodkov, ki zadevajo izvzem dobičkov iz odsvojitve lastniških deležev, v višini 5 odstotkov izvzetih dohodkov", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=118)]
         public decimal? E746
         {
@@ -2692,7 +2692,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("12.5", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje davčne osnove za izvzeti del dobičkov iz odsvojitve lastniških deležev v primeru likvidacije oz. prenehanja zavezanca v obdobju 10 let po ustanovitvi", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=119)]
         public decimal? E753
         {
@@ -2713,7 +2713,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("12.6", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje davčne osnove za že uveljavljene davčne izgube zaradi bistvene spremembe dejavnosti v dveh letih po spremembi lastništva", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=120)]
         public decimal? E756
         {
@@ -2734,7 +2734,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("12.7", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje davčne osnove za skrite rezerve prenosne družbe pri združitvah in delitvah, v skladu z 38. člena ZDDPO-2", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=121)]
         public decimal? E763
         {
@@ -2755,7 +2755,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("12.8", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje davčne osnove za predhodno davčno priznane odhodke iz oslabitve terjatev, zaradi neizpolnitve pogojev za odpis", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=122)]
         public decimal? E766
         {
@@ -2776,7 +2776,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("13.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("DAVČNA OSNOVA (9 + 11 + 12) ali (11 + 12 – 10), če > 0", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=123)]
         public decimal? E780
         {
@@ -2799,7 +2799,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("14.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("DAVČNA IZGUBA (9 + 11 + 12) ali (11 + 12 – 10), če < 0", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=124)]
         public decimal? E790
         {
@@ -2822,7 +2822,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.20, vendar največ do višine davčne osnove pod zap. št. 13) ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=125)]
         public decimal? E800
         {
@@ -2846,7 +2846,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.1", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje davčne osnove za prejete obresti od kratkoročnih in dolgoročnih vrednostnih papirjev, ki so jih do 8. aprila 1995 izdale Republika Slovenija, občine ali javna podjetja, ki so jih ustanovile Republika Slovenija ali občine", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=126)]
         public decimal? E810
         {
@@ -2864,7 +2864,7 @@ namespace Quataza.Classes.Ddpo.V005
 
         [CaptionAttribute("15.2", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=127)]
         public decimal? E815
         {
@@ -2886,7 +2886,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.3", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Pokrivanje izgube ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=128)]
         public decimal? E820
         {
@@ -2907,7 +2907,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.4", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje davčne osnove za neizkoriščeni del olajšave za vlaganja v opremo in v neopredmetena dolgoročna sredstva po 1. odst. 49. člena ZDDPO-1", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=129)]
         public decimal? E830
         {
@@ -2928,7 +2928,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.5", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje davčne osnove za neizkoriščeni del olajšave za vlaganja v opremo za raziskave in razvoj po 2. odst. 49. člena ZDDPO-1", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=130)]
         public decimal? E850
         {
@@ -2949,7 +2949,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.6", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Olajšava za vlaganja v raziskave in razvoj po prvem stavku 1. odst. 55. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=131)]
         public decimal? E843
         {
@@ -2970,7 +2970,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.7", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Olajšava za vlaganja v raziskave in razvoj po tretjem stavku 1. odst. 55. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=132)]
         public decimal? E846
         {
@@ -2991,7 +2991,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.8", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Olajšava za investiranje po 55.a členu", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=133)]
         public decimal? E853
         {
@@ -3012,7 +3012,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.9", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Olajšava za pripadajoči znesek dobička, ki se izplača delavcem", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=134)]
         public decimal? E870
         {
@@ -3033,7 +3033,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.10", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Olajšava za zaposlovanje invalidov ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=135)]
         public decimal? E880
         {
@@ -3054,7 +3054,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.11", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Olajšava za izvajanje praktičnega dela v strokovnem izobraževanju", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=136)]
         public decimal? E860
         {
@@ -3075,7 +3075,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.12", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Olajšava za prostovoljno dodatno pokojninsko zavarovanje", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=137)]
         public decimal? E890
         {
@@ -3096,7 +3096,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.13", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Olajšava za donacije – izplačila za humanitarne, invalidske, socialnovarstvene, dobrodelne, znanstvene, vzgojno-izobraževalne, zdravstvene, športne, ekološke in religiozne namene", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=138)]
         public decimal? E900
         {
@@ -3117,7 +3117,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.14", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Olajšava za donacije – izplačila za kulturne namene in izplačila prostovoljnim društvom, ustanovljenim za varstvo pred naravnimi in drugimi nesrečami", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=139)]
         public decimal? E903
         {
@@ -3138,7 +3138,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.15", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Izplačila političnim strankam", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=140)]
         public decimal? E910
         {
@@ -3159,7 +3159,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.16", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Davčna ugodnost za začetno investicijo v ekonomski coni – vlaganja v osnovna sredstva in neopredmetena sredstva", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=141)]
         public decimal? E920
         {
@@ -3180,7 +3180,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.17", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Davčna ugodnost za odpiranje novih delovnih mest v ekonomski coni", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=142)]
         public decimal? E930
         {
@@ -3201,7 +3201,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.18", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Olajšava za zaposlovanje brezposelnih oseb po 55. b členu", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=143)]
         public decimal? E932
         {
@@ -3222,7 +3222,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.19", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Olajšava za zaposlovanje po 5. členu ZRPPR1015", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=144)]
         public decimal? E934
         {
@@ -3243,7 +3243,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("15.20", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Olajšava za investiranje po 6. členu ZRPPR1015", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=145)]
         public decimal? E936
         {
@@ -3264,7 +3264,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("16.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("OSNOVA ZA DAVEK (13 – 15)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=146)]
         public decimal? E940
         {
@@ -3289,7 +3289,7 @@ namespace Quataza.Classes.Ddpo.V005
         [CaptionAttribute("DAVEK (zap. št. 16 krat ……. odstotkov)", 1)]
         [CaptionAttribute("DAVEK", 2, Doc = true)]
         [CaptionAttribute("DAVEK (zap. št. 16 krat", 3)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=147)]
         public decimal? E950
         {
@@ -3312,7 +3312,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("Zap. št. 16 krat ……. odstotkov", 0, Doc = true)]
         [CaptionAttribute("Stopnja za davek", 1, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Percent)]
+        [FormatAttribute(FormatTypeEnum.PositivePercent)]
         [XmlElement(Order = 148)]
         public decimal? E950Per
         {
@@ -3336,7 +3336,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("18.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Odbitek tujega davka", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=149)]
         public decimal? E960
         {
@@ -3357,7 +3357,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("19.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Povečanje ali zmanjšanje davka zaradi sprememb odbitka tujega davka", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=150)]
         public decimal? E970
         {
@@ -3378,7 +3378,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("20.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("DAVČNA OBVEZNOST (17 – 18 ± 19)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=151)]
         public decimal? E980
         {
@@ -3401,7 +3401,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("21.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=152)]
         public decimal? E990
         {
@@ -3422,7 +3422,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("22.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Vplačane akontacije ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=153)]
         public decimal? E1000
         {
@@ -3443,7 +3443,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("23.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("OBVEZNOST ZA DOPLAČILO DAVKA (20 – 21 – 22), če > 0", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=154)]
         public decimal? E1010
         {
@@ -3466,7 +3466,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("24.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("PREVEČ VPLAČANE AKONTACIJE (20 – 21 – 22), če < 0", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=155)]
         public decimal? E1020
         {
@@ -3489,7 +3489,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("25.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("OSNOVA ZA DOLOČITEV AKONTACIJE DAVKA", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=156)]
         public decimal? E1030
         {
@@ -3510,7 +3510,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("26.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Akontacija", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=157)]
         public decimal? E1040
         {
@@ -3531,7 +3531,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("Odstotki za izračun akontacije", 0, Doc = true)]
         [CaptionAttribute("Stopnja za akontacijo", 1, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Percent)]
+        [FormatAttribute(FormatTypeEnum.PositivePercent)]
         [XmlElement(Order = 158)]
         public decimal? E1040Per
         {
@@ -3554,7 +3554,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("27.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Mesečni obrok akontacije", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=159)]
         public decimal? E1050
         {
@@ -3577,7 +3577,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("28.", 0, ShortCut=true, ShortDoc=true)]
         [CaptionAttribute("Trimesečni obrok akontacije", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Number)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order=160)]
         public decimal? E1060
         {
@@ -3615,7 +3615,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil
         /// </summary>
         [CaptionAttribute("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc=true)]
-        [FormatAttribute(FormatTypeEnum.Attachement)]
+        [FormatAttribute(FormatTypeEnum.Object)]
         [XmlElement(Order=162)]
         public object AttDradetro
         {
@@ -3660,7 +3660,7 @@ namespace Quataza.Classes.Ddpo.V005
         /// </summary>
         [CaptionAttribute("Podatkov, ki so navedeni kot Priloga 3 davčnega obračuna, so bili predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 0, Doc=true)]
         [CaptionAttribute("Izjavljam, da ne prilagam podatkov, ki so navedeni kot Priloga 3 davčnega obračuna, ker so bili ti podatki predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 1)]
-        [FormatAttribute(FormatTypeEnum.Date)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
         [XmlElement(Order=164)]
         public DateTime? SubmitedToDRADETROOnDate
         {
@@ -4950,7 +4950,7 @@ namespace Quataza.Classes.Ddpo.V005
             /// </summary>
             [XmlElement(Order = 0)]
             [CaptionAttribute("Obračunski dan:", 0, Doc=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             public DateTime? AssessmentDate
             {
                 // The settlement date and the register entry date are separate nullable dates. No
@@ -4971,7 +4971,7 @@ namespace Quataza.Classes.Ddpo.V005
             /// </summary>
             [XmlElement(Order = 1)]
             [CaptionAttribute("Dan vpisa spremembe v register:", 0, Doc=true, ShortDoc=true)]
-            [FormatAttribute(FormatTypeEnum.Date)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
             public DateTime? RegistrationDate
             {
                 get { return _registrationDate; }

@@ -16,7 +16,7 @@ namespace Quataza.Classes.Ddpo.V005 {
       [Caption("Obdobje od", 3, Doc = true, ShortDoc = true)]
       [Caption("Od", 2)]
       [Caption("1", 1)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 0)]
       public DateTime? PeriodStart {
         get {
@@ -41,7 +41,7 @@ namespace Quataza.Classes.Ddpo.V005 {
       /// </summary>
       [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
       [Caption("Do", 0)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 1)]
       public DateTime? PeriodEnd {
         get {
@@ -59,7 +59,7 @@ namespace Quataza.Classes.Ddpo.V005 {
 
       [Caption("Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true)]
       [Caption("2", 0, ShortDoc = true, ShortCut = true)]
-      [Format(FormatTypeEnum.MonetaryValue)]
+      [Format(FormatTypeEnum.Currency)]
       [XmlElement(Order = 2)]
       public decimal? E10  {
         get {
@@ -81,7 +81,7 @@ namespace Quataza.Classes.Ddpo.V005 {
 
       [Caption("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true)]
       [Caption("3", 0, ShortDoc = true, ShortCut = true)]
-      [Format(FormatTypeEnum.MonetaryValue)]
+      [Format(FormatTypeEnum.Currency)]
       [XmlElement(Order = 3)]
       public decimal? E20  {
         get {
@@ -100,7 +100,7 @@ namespace Quataza.Classes.Ddpo.V005 {
 
       [Caption("Prenos izgub zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
       [Caption("4", 0, ShortDoc = true, ShortCut = true)]
-      [Format(FormatTypeEnum.MonetaryValue)]
+      [Format(FormatTypeEnum.Currency)]
       [XmlElement(Order = 4)]
       public decimal? E30  {
         get {
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Ddpo.V005 {
 
       [Caption("Zmanjšanje nepokrite davčne izgube iz ostalih razlogov ", 1, Doc = true)]
       [Caption("5", 0, ShortDoc = true, ShortCut = true)]
-      [Format(FormatTypeEnum.MonetaryValue)]
+      [Format(FormatTypeEnum.Currency)]
       [XmlElement(Order = 5)]
       public decimal? E35  {
         get {
@@ -144,7 +144,7 @@ namespace Quataza.Classes.Ddpo.V005 {
       [Caption("Skupaj nepokrita davčna izguba", 2, Doc = true)]
       [Caption("6", 0, ShortDoc = true, ShortCut = true)]
       [Caption("6 = 2 + 3 + 4 - 5", 1)]
-      [Format(FormatTypeEnum.MonetaryValue)]
+      [Format(FormatTypeEnum.Currency)]
       [XmlElement(Order = 6)]
       public decimal? E40  {
         get {
@@ -163,7 +163,7 @@ namespace Quataza.Classes.Ddpo.V005 {
 
       [Caption("Pokrivanje davčne izgube v davčnem obdobju, za katero se sestavlja obračun (n)", 1, Doc = true)]
       [Caption("7", 0, ShortDoc = true, ShortCut = true)]
-      [Format(FormatTypeEnum.MonetaryValue)]
+      [Format(FormatTypeEnum.Currency)]
       [XmlElement(Order = 7)]
       public decimal? E50  {
         get {
@@ -187,7 +187,7 @@ namespace Quataza.Classes.Ddpo.V005 {
       [Caption("Ostanek nepokrite davčne izgube", 2, Doc = true)]
       [Caption("8", 0, ShortDoc = true, ShortCut = true)]
       [Caption("8 = 6 - 7", 1)]
-      [Format(FormatTypeEnum.MonetaryValue)]
+      [Format(FormatTypeEnum.Currency)]
       [XmlElement(Order = 8)]
       public decimal? E60  {
         get {

@@ -66,19 +66,19 @@ namespace Quataza.Classes.Ddpo.V005
         {
             if (!this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone)
             {
-                return EconomicZoneEnum.NotPresent;
+                return EconomicZoneEnum.NoZone;
             }
             else if (this.Envelope.Body.DOD_DDPO.EconomicZoneNo == 1 && this.Envelope.Body.DOD_DDPO.EconomicZoneNo.HasValue)
             {
-                return EconomicZoneEnum.First;
+                return EconomicZoneEnum.Zone1;
             }
             else if (this.Envelope.Body.DOD_DDPO.EconomicZoneNo == 2 && this.Envelope.Body.DOD_DDPO.EconomicZoneNo.HasValue)
             {
-                return EconomicZoneEnum.Second;
+                return EconomicZoneEnum.Zone2;
             }
             else if (this.Envelope.Body.DOD_DDPO.EconomicZoneNo == 3 && this.Envelope.Body.DOD_DDPO.EconomicZoneNo.HasValue)
             {
-                return EconomicZoneEnum.Third;
+                return EconomicZoneEnum.Summa;
             }
             else
             {
@@ -110,19 +110,19 @@ namespace Quataza.Classes.Ddpo.V005
             // 3.
             switch (economicZone)
             {
-                case EconomicZoneEnum.NotPresent:
+                case EconomicZoneEnum.NoZone:
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = null;
                     break;
-                case EconomicZoneEnum.First:
+                case EconomicZoneEnum.Zone1:
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
                     break;
-                case EconomicZoneEnum.Second:
+                case EconomicZoneEnum.Zone2:
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
                     break;
-                case EconomicZoneEnum.Third:
+                case EconomicZoneEnum.Summa:
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
                     break;
@@ -192,19 +192,19 @@ namespace Quataza.Classes.Ddpo.V005
         {
             switch (economicZone)
             {
-                case EconomicZoneEnum.NotPresent:
+                case EconomicZoneEnum.NoZone:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = null;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
                     break;
-                case EconomicZoneEnum.First:
+                case EconomicZoneEnum.Zone1:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     break;
-                case EconomicZoneEnum.Second:
+                case EconomicZoneEnum.Zone2:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     break;
-                case EconomicZoneEnum.Third:
+                case EconomicZoneEnum.Summa:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     break;

@@ -79,7 +79,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [XmlElement(Order = 1)]
             [Caption("Datum združitve ali delitve", Order = 1, ShortDoc=true)]
             [Caption("dne", Order = 0, ShortDoc=true, Doc=true)]
-            [Format(FormatTypeEnum.Date, Required=true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
             public DateTime? Date 
             { 
                 get { return _date; } 

@@ -527,7 +527,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("1", 1)]
             [Caption("Od", 2)]
             [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 0)]
             public DateTime? PeriodStart
             {
@@ -542,7 +542,7 @@ namespace Quataza.Classes.Ddpo.V006
 
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 1)]
             public DateTime? PeriodEnd
             {

@@ -150,7 +150,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("2", 0, ShortCut = true)]
         [Caption("Skupaj - Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
         [Caption("Skupaj 2", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.TwoDecimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E20Sum
         {
             get { return _e20Sum; }
@@ -174,7 +174,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("3", 0, ShortCut = true)]
         [Caption("Skupaj - Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom 3 let", 1, Doc = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.TwoDecimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E30Sum
         {
             get { return _e30Sum; }
@@ -194,7 +194,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj - Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 2, Doc = true)]
         [Caption("Skupaj 4", 3, ShortDoc = true)]
-        [Format(FormatTypeEnum.TwoDecimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E40Sum
         {
             get { return _e40Sum; }
@@ -214,7 +214,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("5", 0, ShortCut = true)]
         [Caption("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
         [Caption("Skupaj 5", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.TwoDecimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E50Sum
         {
             get { return _e50Sum; }
@@ -234,7 +234,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("6", 0, ShortCut = true)]
         [Caption("Skupaj - Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 2, Doc = true)]
         [Caption("Skupaj 6", 3, ShortDoc = true)]
-        [Format(FormatTypeEnum.TwoDecimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E60Sum
         {
             get { return _e60Sum; }
@@ -260,7 +260,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("7", 0, ShortCut = true)]
         [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
         [Caption("Skupaj 7", 3, ShortDoc = true)]
-        [Format(FormatTypeEnum.TwoDecimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E70Sum
         {
             get { return _e70Sum; }
@@ -280,7 +280,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("8", 0, ShortCut = true)]
         [Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju n", 2, Doc = true)]
         [Caption("Skupaj 8", 3, ShortDoc = true)]
-        [Format(FormatTypeEnum.TwoDecimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E80Sum
         {
             get { return _e80Sum; }
@@ -305,7 +305,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("9", 0, ShortCut = true)]
         [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
         [Caption("Skupaj 9", 3, ShortDoc = true)]
-        [Format(FormatTypeEnum.TwoDecimals)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E90Sum
         {
             get { return _e90Sum; }
@@ -350,7 +350,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("1", 1)]
             [Caption("Od", 2)]
             [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.DateTime)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart
             {
                 get { return _periodStart; }
@@ -368,7 +368,7 @@ namespace Quataza.Classes.Ddpo.V006
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.DateTime)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd
             {
                 get { return _periodEnd; }
@@ -386,7 +386,7 @@ namespace Quataza.Classes.Ddpo.V006
             [XmlElement(Order = 2)]
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20
             {
                 get { return _e20; }
@@ -408,7 +408,7 @@ namespace Quataza.Classes.Ddpo.V006
             [XmlElement(Order = 3)]
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E30
             {
                 get { return _e30; }
@@ -427,7 +427,7 @@ namespace Quataza.Classes.Ddpo.V006
             [XmlElement(Order = 4)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E40
             {
                 get { return _e40; }
@@ -446,7 +446,7 @@ namespace Quataza.Classes.Ddpo.V006
             [XmlElement(Order = 5)]
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E50
             {
                 get { return _e50; }
@@ -465,7 +465,7 @@ namespace Quataza.Classes.Ddpo.V006
             [XmlElement(Order = 6)]
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E60
             {
                 get { return _e60; }
@@ -491,7 +491,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [Caption("7=2-3+4+5+6", 3)]
             [Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E70
             {
                 get { return _e70; }
@@ -510,7 +510,7 @@ namespace Quataza.Classes.Ddpo.V006
             [XmlElement(Order = 8)]
             [Caption("8", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Koriščenje davčne olajšave v davčnem obdobju n", 1, Doc = true)]
-            [Format(FormatTypeEnum.TwoDecimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E80
             {
                 get { return _e80; }
@@ -534,7 +534,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("9", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščeni del davčne olajšave", 1, Doc = true)]
             [Caption("9 = 7 - 8 ", 2)]
-            [Format(FormatTypeEnum.TwoDecimals)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E90
             {
                 get { return _e90; }

@@ -475,7 +475,7 @@ namespace Quataza.Classes.Ddpo.V006
       [Caption("Od", 2)]
       [Caption("1", 1)]
       [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 0)]
       public DateTime? PeriodStart
       {
@@ -499,7 +499,7 @@ namespace Quataza.Classes.Ddpo.V006
       /// </summary>
       [Caption("Do", 0)]
       [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       [XmlElement(Order = 1)]
       public DateTime? PeriodEnd
       {

@@ -379,7 +379,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("Od", 2)]
             [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
             [Caption("Davčno obdobje", 0)]
-            [Format(FormatTypeEnum.YearMonth)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart
             {
                 get { return _periodStart; }
@@ -398,7 +398,7 @@ namespace Quataza.Classes.Ddpo.V006
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.YearMonth)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd
             {
                 get { return _periodEnd; }

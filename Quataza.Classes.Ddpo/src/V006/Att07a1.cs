@@ -11,7 +11,7 @@ namespace Quataza.Classes.Ddpo.V006
 		[System.Xml.Serialization.XmlElement(Order=0),
 		Quataza.Common.Caption("Število projektov",ShortCut=true,ShortDoc=true),
 		Quataza.Common.Caption("Število projektov oziroma programov",Doc=true,Order=1),
-		Quataza.Common.Format(Quataza.Common.FormatTypeEnum.INTEGER)]
+		Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Int)]
 		public int?    NumberoOfProjects
 		{
 			get { return _numberOfProjects; }
@@ -74,7 +74,7 @@ namespace Quataza.Classes.Ddpo.V006
 		[System.Xml.Serialization.XmlElement(Order=3),
 		Quataza.Common.Caption("9"),
 		Quataza.Common.Caption("SKUPAJ RAZISKOVALNO-RAZVOJNE DEJAVNOSTI",ShortDoc=true,Doc=true,Order=1),
-		Quataza.Common.Format(Quataza.Common.FormatTypeEnum.MONEY_2)]
+		Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 		public decimal? E90
 		{
 			get { return _e90; }
@@ -111,7 +111,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[System.Xml.Serialization.XmlElement(Order=0),
 				Quataza.Common.Caption("1"),
 				Quataza.Common.Caption("Stroški materiala",ShortDoc=true,Doc=true,Order=1),
-				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.MONEY_2)]
+				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E10
 			{
 				get { return _e10; }
@@ -132,7 +132,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[System.Xml.Serialization.XmlElement(Order=1),
 				Quataza.Common.Caption("2"),
 				Quataza.Common.Caption("Stroški storitev",ShortDoc=true,Doc=true,Order=1),
-				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.MONEY_2)]
+				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E20
 			{
 				get { return _e20; }
@@ -151,7 +151,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[System.Xml.Serialization.XmlElement(Order=2),
 				Quataza.Common.Caption("3"),
 				Quataza.Common.Caption("Stroški dela",Doc=true,ShortDoc=true,Order=1),
-				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.MONEY_2)]
+				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E30
 			{
 				get { return _e30; }
@@ -170,7 +170,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[System.Xml.Serialization.XmlElement(Order=3),
 				Quataza.Common.Caption("4"),
 				Quataza.Common.Caption("Nakup raziskovalno-razvojne opreme",Doc=true,ShortDoc=true,Order=1),
-				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.MONEY_2)]
+				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E40
 			{
 				get { return _e40; }
@@ -189,7 +189,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[System.Xml.Serialization.XmlElement(Order=4),
 				Quataza.Common.Caption("5"),
 				Quataza.Common.Caption("Skupaj notranje raziskovalno-razvojne dejavnosti",Doc=true,ShortDoc=true,Order=1),
-				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.MONEY_2)]
+				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E50
 			{
 				get { return _e50; }
@@ -218,7 +218,7 @@ namespace Quataza.Classes.Ddpo.V006
 				Quataza.Common.Caption("6"),
 				Quataza.Common.Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci",ShortDoc=true,Order=1),
 				Quataza.Common.Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnih projektih oziroma programih",Doc=true,Order=2),
-				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.MONEY_2)]
+				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E60
 			{
 				get { return _e60; }
@@ -238,7 +238,7 @@ namespace Quataza.Classes.Ddpo.V006
 				Quataza.Common.Caption("7"),
 				Quataza.Common.Caption("Stroški pogodb za izvajanje",ShortDoc=true,Order=1),
 				Quataza.Common.Caption("Stroški pogodb za izvajanje raziskovalno-razvojnih aktivnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti",Doc = true,Order = 2),
-				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.MONEY_2)]
+				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E70
 			{
 				get { return _e70; }
@@ -257,7 +257,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[System.Xml.Serialization.XmlElement(Order=2),
 				Quataza.Common.Caption("8"),
 				Quataza.Common.Caption("Skupaj zunanje raziskovalno-razvojne dejavnosti",Doc=true,ShortDoc=true,Order=1),
-				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.MONEY_2)]
+				Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Currency)]
 			public decimal? E80
 			{
 				get { return _e80; }

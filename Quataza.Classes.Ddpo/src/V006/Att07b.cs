@@ -348,7 +348,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 		[XmlElement(Order = 0)]
 		[Caption("Davčno obdobje", 0)]
 		[Caption("Od", 2), Caption("1", 1), Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-		[Format(FormatTypeEnum.DateMonth)]
+		[Format(FormatTypeEnum.DateWithoutTime)]
 		public DateTime? PeriodStart { get { return _periodStart; } set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } }
 		#endregion PeriodStart
 
@@ -357,7 +357,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 		DateTime? _periodEnd;
 		[XmlElement(Order = 1)]
 		[Caption("Do", 0), Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-		[Format(FormatTypeEnum.DateMonth)]
+		[Format(FormatTypeEnum.DateWithoutTime)]
 		public DateTime? PeriodEnd { get { return _periodEnd; } set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } }
 		#endregion PeriodEnd
 

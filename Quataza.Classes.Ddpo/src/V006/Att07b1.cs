@@ -104,7 +104,7 @@ namespace Quataza.Classes.Ddpo.V006
 
 			[XmlElement(Order=0)]
 			[CaptionAttribute("Naslov programa/projekta:", 0, Doc=true, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Text)]
+			[FormatAttribute(FormatTypeEnum.String)]
 			public string Title
 			{
 				get { return _title; }
@@ -147,7 +147,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[XmlElement(Order=2)]
 			[CaptionAttribute("1. Skupaj stroški osebja", 1, Doc=true)]
 			[CaptionAttribute("1. Stroški osebja", 0, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Table10Sum
 			{
 				get { return _table10Sum; }
@@ -185,7 +185,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[XmlElement(Order=4)]
 			[CaptionAttribute("2. Skupaj stroški instrumentov, opreme, zemljišč in zgradb", 1, Doc=true)]
 			[CaptionAttribute("2. Stroški instrumentov, opreme, zemljišč in zgradb", 0, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Table20Sum
 			{
 				get { return _table20Sum; }
@@ -223,7 +223,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[XmlElement(Order=6)]
 			[CaptionAttribute("3. Skupaj režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", 1, Doc=true)]
 			[CaptionAttribute("3. Režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", 0, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Table30Sum
 			{
 				get { return _table30Sum; }
@@ -259,7 +259,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[XmlElement(Order=8)]
 			[CaptionAttribute("4. Skupaj drugi stroški delovanja", 1, Doc=true)]
 			[CaptionAttribute("4. Drugi stroški delovanja", 0, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Table40Sum
 			{
 				get { return _table40Sum; }
@@ -295,7 +295,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[XmlElement(Order=10)]
 			[CaptionAttribute("5. Skupaj stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 1, Doc=true)]
 			[CaptionAttribute("5. Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 0, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Table50Sum
 			{
 				get { return _table50Sum; }
@@ -316,7 +316,7 @@ namespace Quataza.Classes.Ddpo.V006
             /// </summary>
             [XmlElement(Order = 11)]
             [CaptionAttribute("6. SKUPAJ (skupna vrednost stroškov notranje raziskovalno-razvojne dejavnosti)(zap. št. 1. do 5.)", 0, Doc = true, ShortDoc = true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Table10To50Sum
 			{
 				// This class never computes this value from Table10Sum to Table50Sum. The caller
@@ -359,7 +359,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[XmlElement(Order=13)]
 			[CaptionAttribute("7. Skupaj stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 1, Doc=true)]
 			[CaptionAttribute("7. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 0, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Table60Sum
 			{
 				get { return _table60Sum; }
@@ -395,7 +395,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[XmlElement(Order=15)]
 			[CaptionAttribute("8. Skupaj stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 1, Doc=true)]
 			[CaptionAttribute("8. Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 0, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Table70Sum
 			{
 				get { return _table70Sum; }
@@ -431,7 +431,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[XmlElement(Order=17)]
 			[CaptionAttribute("9. Skupaj stroški licenčnih pogodb", 1, Doc=true)]
 			[CaptionAttribute("9. Stroški licenčnih pogodb", 0, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Table80Sum
 			{
 				get { return _table80Sum; }
@@ -452,7 +452,7 @@ namespace Quataza.Classes.Ddpo.V006
             /// </summary>
             [XmlElement(Order = 18)]
             [CaptionAttribute("10. SKUPAJ (skupna vrednost stroškov nakupa raziskovalno-razvojnih storitev (zap. št. 7. do 9.)", 0, Doc = true, ShortDoc = true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Table60To80Sum
 			{
 				// For example, subtotals of 400, 100 and 0 give 500.
@@ -474,7 +474,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[XmlElement(Order=19)]
 			[CaptionAttribute("11. SKUPAJ (zap.št.6.+ zap.št.10.)", 1, Doc=true, ShortDoc=true)]
 			[CaptionAttribute("SKUPAJ", 0)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> TableAllSum
 			{
 				get { return _tableAllSum; }
@@ -676,7 +676,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[CaptionAttribute("Stroški raziskovalcev in razvojnikov podjetja, ki so navedeni v evidenci izvajalcev raziskovalno-razvojne dejavnosti:", 2, Doc=true, ShortDoc=true)]
 			[CaptionAttribute("Stroški osebja", 1)]
 			[CaptionAttribute("1.", 0, ShortCut=true)]
-			[FormatAttribute(FormatTypeEnum.Text)]
+			[FormatAttribute(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -696,7 +696,7 @@ namespace Quataza.Classes.Ddpo.V006
 			/// </summary>
 			[XmlElement(Order=1)]
 			[CaptionAttribute("Znesek v evrih s centi", 2, Doc=true, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Amount
 			{
 				get { return _amount; }
@@ -731,7 +731,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[CaptionAttribute("Št. računa, datum plačila, obračun amortizacije:", 2, Doc=true, ShortDoc=true)]
 			[CaptionAttribute("2.", 0, ShortCut=true)]
 			[CaptionAttribute("Stroški instrumentov, opreme, zemljišč in zgradb", 1)]
-			[FormatAttribute(FormatTypeEnum.Text)]
+			[FormatAttribute(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -747,7 +747,7 @@ namespace Quataza.Classes.Ddpo.V006
 
 			[XmlElement(Order=1)]
 			[CaptionAttribute("Znesek v evrih s centi", 2, Doc=true, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Amount
 			{
 				get { return _amount; }
@@ -780,7 +780,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[CaptionAttribute("Obračun režijskih stroškov:", 2, Doc=true, ShortDoc=true)]
 			[CaptionAttribute("3.", 0, ShortCut=true)]
 			[CaptionAttribute("Režijski stroški, nastali neposredno zaradi raziskovalno razvojne dejavnosti", 1)]
-			[FormatAttribute(FormatTypeEnum.Text)]
+			[FormatAttribute(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -796,7 +796,7 @@ namespace Quataza.Classes.Ddpo.V006
 
 			[XmlElement(Order=1)]
 			[CaptionAttribute("Znesek v evrih s centi", 2, Doc=true, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Amount
 			{
 				get { return _amount; }
@@ -830,7 +830,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[CaptionAttribute("Stroški materiala in storitev", 2, Doc=true, ShortDoc=true)]
 			[CaptionAttribute("4.", 0, ShortCut=true)]
 			[CaptionAttribute("Drugi stroški delovanja", 1)]
-			[FormatAttribute(FormatTypeEnum.Text)]
+			[FormatAttribute(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -846,7 +846,7 @@ namespace Quataza.Classes.Ddpo.V006
 
 			[XmlElement(Order=1)]
 			[CaptionAttribute("Znesek v evrih s centi", 2, Doc=true, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Amount
 			{
 				get { return _amount; }
@@ -884,7 +884,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[CaptionAttribute("", 2)]
 			[CaptionAttribute("Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", 1, Doc=true)]
 			[CaptionAttribute("5.", 0, ShortCut=true, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Text)]
+			[FormatAttribute(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -900,7 +900,7 @@ namespace Quataza.Classes.Ddpo.V006
 
 			[XmlElement(Order=1)]
 			[CaptionAttribute("Znesek v evrih s centi", 2, Doc=true, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Amount
 			{
 				get { return _amount; }
@@ -937,7 +937,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[CaptionAttribute("Št. avtorske pogodbe ter ime in priimek raziskovalca:", 2)]
 			[CaptionAttribute("7.", 0, ShortCut=true, ShortDoc=true)]
 			[CaptionAttribute("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", 1, Doc=true)]
-			[FormatAttribute(FormatTypeEnum.Text)]
+			[FormatAttribute(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -953,7 +953,7 @@ namespace Quataza.Classes.Ddpo.V006
 
 			[XmlElement(Order=1)]
 			[CaptionAttribute("Znesek v evrih s centi", 2, Doc=true, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Amount
 			{
 				get { return _amount; }
@@ -990,7 +990,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[CaptionAttribute("8.", 0, ShortCut=true, ShortDoc=true)]
 			[CaptionAttribute("Naziv raziskovalno-razvojne organizacije, št. pogodbe, računa:", 2)]
 			[CaptionAttribute("Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 1, Doc=true)]
-			[FormatAttribute(FormatTypeEnum.Text)]
+			[FormatAttribute(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -1006,7 +1006,7 @@ namespace Quataza.Classes.Ddpo.V006
 
 			[XmlElement(Order=1)]
 			[CaptionAttribute("Znesek v evrih s centi", 2, Doc=true, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Amount
 			{
 				get { return _amount; }
@@ -1039,7 +1039,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[CaptionAttribute("9.", 0, ShortCut=true, ShortDoc=true)]
 			[CaptionAttribute("Naziv lastnika licenčnih pravic, št. pogodbe, računa:", 2)]
 			[CaptionAttribute("Stroški licenčnih pogodb", 1, Doc=true)]
-			[FormatAttribute(FormatTypeEnum.Text)]
+			[FormatAttribute(FormatTypeEnum.String)]
 			public string Description
 			{
 				get { return _description; }
@@ -1055,7 +1055,7 @@ namespace Quataza.Classes.Ddpo.V006
 
 			[XmlElement(Order=1)]
 			[CaptionAttribute("Znesek v evrih s centi", 2, Doc=true, ShortDoc=true)]
-			[FormatAttribute(FormatTypeEnum.Int64)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			public System.Nullable<decimal> Amount
 			{
 				get { return _amount; }

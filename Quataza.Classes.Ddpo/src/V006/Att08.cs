@@ -69,7 +69,7 @@ namespace Quataza.Classes.Ddpo.V006
 		private TableCData _tableC = new TableCData();
 
 		[Caption("PREGLEDNICA A: Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Decimal2)]
+		[Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 3)]
         public decimal? TableASalarySum
         {
@@ -88,7 +88,7 @@ namespace Quataza.Classes.Ddpo.V006
 		private decimal? _tableASalarySum;
 
 		[Caption("PREGLEDNICA A: Skupaj - 50 odstotkov plače", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Decimal2)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 4)]
 		public decimal? TableAFifthyPerSalarySum
         {
@@ -103,7 +103,7 @@ namespace Quataza.Classes.Ddpo.V006
 		private decimal? _tableAFifthyPerSalarySum;
 
 		[Caption("PREGLEDNICA A: Skupaj - 70 odstotkov plače", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Decimal2)]
+		[Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 5)]
         public decimal? TableASeventyPerSalarySum
         {
@@ -118,7 +118,7 @@ namespace Quataza.Classes.Ddpo.V006
 		private decimal? _tableASeventyPerSalarySum;
 
 		[Caption("PREGLEDNICA B: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Decimal2)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 6)]
 		public decimal? TableBMinimumOf5And6Sum
         {
@@ -135,7 +135,7 @@ namespace Quataza.Classes.Ddpo.V006
 		private decimal? _tableBMinimumOf5And6Sum;
 
 		[Caption("PREGLEDNICA C: Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Decimal2)]
+		[Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 7)]
         public decimal? TableCSalarySum
         {
@@ -150,7 +150,7 @@ namespace Quataza.Classes.Ddpo.V006
 		private decimal? _tableCSalarySum;
 
 		[Caption("PREGLEDNICA C: Skupaj - 45 odstotkov plače", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Decimal2)]
+		[Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 8)]
         public decimal? TableCFortyFivePerSalarySum
         {
@@ -213,7 +213,7 @@ namespace Quataza.Classes.Ddpo.V006
 
             [Caption("3", 0, ShortCut = true)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.TaxNoMethodB, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [XmlElement(Order = 1)]
             public string TaxNo
             {
@@ -248,7 +248,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("5", 0, ShortCut = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 3)]
             public DateTime? EmploymentDate
             {
@@ -263,7 +263,7 @@ namespace Quataza.Classes.Ddpo.V006
 
             [Caption("6", 0, ShortCut = true)]
             [Caption("Plača zaposlenega", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? Salary
             {
@@ -283,7 +283,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("7", 2, ShortCut = true)]
             [Caption("50 odstotkov plače.", 1, Doc = true, ShortDoc = true)]
             [Caption("7 = 6 * 0,5", 0)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             public decimal? FifthyPerSalary
             {
@@ -303,7 +303,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("8", 2, ShortCut = true)]
             [Caption("8 = 6 * 0,7", 0)]
             [Caption("70 odstotkov plače.", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 6)]
             public decimal? SeventyPerSalary
             {
@@ -378,7 +378,7 @@ namespace Quataza.Classes.Ddpo.V006
 
             [Caption("3", 0, ShortCut = true)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.TaxNoMethodB, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [XmlElement(Order = 1)]
             public string TaxNo
             {
@@ -409,7 +409,7 @@ namespace Quataza.Classes.Ddpo.V006
 
             [Caption("5", 0, ShortCut = true)]
             [Caption("Višina plačila", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 3)]
             public decimal? Salary
             {
@@ -426,7 +426,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("6", 0, ShortCut = true)]
             [Caption("20 odstotkov povprečne mesečne plače zaposlenih v Sloveniji * število mesecev iz stolpca 4", 1, Doc = true)]
             [Caption("20% povp. plače zap. v Slo. * št. mes.", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? MaxRelief
             {
@@ -446,7 +446,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("7", 0, ShortCut = true)]
             [Caption("Nižji znesek od zneskov iz stolpca 5 in 6", 1, Doc = true)]
             [Caption("Min. od  5 in 6 stolpca", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             public decimal? MinimumOf5And6
             {
@@ -496,7 +496,7 @@ namespace Quataza.Classes.Ddpo.V006
 
             [Caption("3", 0, ShortCut = true)]
             [Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.TaxNoMethodB, Required = true)]
+            [Format(FormatTypeEnum.TaxNo, Required = true)]
             [XmlElement(Order = 1)]
             public string TaxNo
             {
@@ -531,7 +531,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("5", 0, ShortCut = true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 3)]
             public DateTime? EmploymentDate
             {
@@ -546,7 +546,7 @@ namespace Quataza.Classes.Ddpo.V006
 
             [Caption("6", 0, ShortCut = true)]
             [Caption("Plača zaposlenega", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? Salary
             {
@@ -563,7 +563,7 @@ namespace Quataza.Classes.Ddpo.V006
             [Caption("7", 2, ShortCut = true)]
             [Caption("7 = 6 * 0,45", 0)]
             [Caption("45 odstotkov plače.", 1, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             public decimal? FortyFivePerSalary
             {

@@ -73,7 +73,7 @@ namespace Quataza.Classes.Ddpo.V006
 			/// passed through RoundUp and the change check like any other value.
 			/// </summary>
 			private decimal? _e10;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[Caption("Znesek izplačil za donacije v davčnem obdobju",1)]
 			[Caption("2",0)]
 			[Caption("A. - Znesek donacij",4,ShortDoc=true)]
@@ -104,7 +104,7 @@ namespace Quataza.Classes.Ddpo.V006
 			/// it.
 			/// </summary>
 			private decimal? _checkE10;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement( Order = 1)]
 			[Caption("0,3 % obdavčenega prih. davč. obd. zav.",3, ShortDoc=true)]
 			[Caption("Kontrolni podatek",0)]
@@ -124,7 +124,7 @@ namespace Quataza.Classes.Ddpo.V006
 			}
 			
 			private decimal? _reliefE10;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[Caption("Znesek koriščenja olajšave (zap. št. 15.13 obračuna DDPO)",1, Doc=true)]
 			[Caption("4",0)]
 			[Caption("Uveljavljanje olajšav",3)]
@@ -144,7 +144,7 @@ namespace Quataza.Classes.Ddpo.V006
 			}
 			
 			private decimal? _e20;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[Caption("Znesek izplačil za donacije v davčnem obdobju",0)]
 			[Caption("B. - Znesek donacij",3, ShortDoc=true)]
 			[Caption("B. izplačila po prvem in drugem odstavku 59. člena ZDDPO-2 za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju",2, Doc=true)]
@@ -164,7 +164,7 @@ namespace Quataza.Classes.Ddpo.V006
 			}
 			
 			private decimal? _checkE20;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement( Order = 4)]
 			[Caption(" ", 1, ShortDoc=true)]
 			[Caption(" ",0, Doc=true)]
@@ -182,7 +182,7 @@ namespace Quataza.Classes.Ddpo.V006
 			}
 			
 			private decimal? _reliefE20;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement( Order = 5)]
 			[Caption("",0, Doc=true, ShortDoc=true)]
 			public decimal? ReliefE20 { 
@@ -203,7 +203,7 @@ namespace Quataza.Classes.Ddpo.V006
 			/// taxed income; this property only stores the figure and does not enforce that limit.
 			/// </summary>
 			private decimal? _sumReliefE10ReliefE20;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 6)]
 			[Caption("Skupaj A + B (največ 0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca)",0, Doc=true, ShortDoc=true)]
 			public decimal? SumReliefE10ReliefE20 { 
@@ -220,7 +220,7 @@ namespace Quataza.Classes.Ddpo.V006
 			}
 			
 			private decimal? _e30;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 7)]
 			[Caption("C. - Znesek donacij",3, ShortDoc=true)]
 			[Caption("C. po tretjem odstavku 59. člena ZDDPO-2 - Znesek izplačil za donacije v davčnem obdobju",2, Doc=true)]
@@ -244,7 +244,7 @@ namespace Quataza.Classes.Ddpo.V006
 			/// employee; it is stored as entered and not derived here.
 			/// </summary>
 			private decimal? _checkE30;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement( Order = 8)]
 			[Caption("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ",0, Doc=true)]
 			[Caption("Znes. 3x-ne povp mes. plače",1, ShortDoc=true)]
@@ -354,7 +354,7 @@ namespace Quataza.Classes.Ddpo.V006
 			/// equal to the sum over N4 to N is left to the code that fills them.
 			/// </summary>
 			private decimal? _e10Sum;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 5)]
 			[Caption("2",0, ShortCut = true)]
 			[Caption("Skupaj 2",2, ShortDoc=true)]
@@ -374,7 +374,7 @@ namespace Quataza.Classes.Ddpo.V006
 			}
 			
 			private decimal? _e20Sum;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 6)]
 			[Caption("3",0, ShortCut = true)]
 			[Caption("Skupaj 3",2, ShortDoc=true)]
@@ -393,7 +393,7 @@ namespace Quataza.Classes.Ddpo.V006
 			}
 			
 			private decimal? _e30Sum;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 7)]
 			[Caption("4",0, ShortCut = true)]
 			[Caption("Skupaj 4",2, ShortDoc=true)]
@@ -416,7 +416,7 @@ namespace Quataza.Classes.Ddpo.V006
 			/// the total possible relief is 950.00. Nothing here calculates it.
 			/// </summary>
 			private decimal? _e40Sum;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 8)]
 			[Caption("5",0, ShortCut = true)]
 			[Caption("Skupaj 5",3, ShortDoc=true)]
@@ -436,7 +436,7 @@ namespace Quataza.Classes.Ddpo.V006
 			}
 			
 			private decimal? _e50Sum;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 9)]
 			[Caption("6",0, ShortCut = true)]
 			[Caption("Skupaj 6",3, ShortDoc=true)]
@@ -460,7 +460,7 @@ namespace Quataza.Classes.Ddpo.V006
 			/// is 550.00. The setter only rounds and stores the value.
 			/// </summary>
 			private decimal? _e60Sum;
-			[FormatAttribute(FormatTypeEnum.Decimal01)]
+			[FormatAttribute(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 10)]
 			[Caption("7",0, ShortCut = true)]
 			[Caption("Skupaj 7",3, ShortDoc=true)]
@@ -491,7 +491,7 @@ namespace Quataza.Classes.Ddpo.V006
 				/// not after PeriodEnd, and dates are not passed through RoundUp.
 				/// </summary>
 				private DateTime? _periodStart;
-				[FormatAttribute(FormatTypeEnum.DateDDdotMMdotYY)]
+				[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 				[XmlElement(Order = 0)]
 				[Caption("1",1)]
 				[Caption("Obdobje od",3, ShortDoc=true, Doc=true)]
@@ -510,7 +510,7 @@ namespace Quataza.Classes.Ddpo.V006
 				}
 				
 				private DateTime? _periodEnd;
-				[FormatAttribute(FormatTypeEnum.DateDDdotMMdotYY)]
+				[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 				[XmlElement(Order = 1)]
 				[Caption("Do",0)]
 				[Caption("Obdobje do",1, ShortDoc=true, Doc=true)]
@@ -527,7 +527,7 @@ namespace Quataza.Classes.Ddpo.V006
 				}
 				
 				private decimal? _e10;
-				[FormatAttribute(FormatTypeEnum.Decimal01)]
+				[FormatAttribute(FormatTypeEnum.Decimal)]
 				[XmlElement(Order = 2)]
 				[Caption("2",0, ShortCut = true, ShortDoc=true)]
 				[Caption("Znesek možne olajšave za donacije v davčnem obdobju n",1, Doc=true)]
@@ -549,7 +549,7 @@ namespace Quataza.Classes.Ddpo.V006
 				/// negative and reduce the row total in column 5.
 				/// </summary>
 				private decimal? _e20;
-				[FormatAttribute(FormatTypeEnum.Decimal01)]
+				[FormatAttribute(FormatTypeEnum.Decimal)]
 				[XmlElement(Order = 3)]
 				[Caption("3",0, ShortCut = true, ShortDoc=true)]
 				[Caption("Sprememba višine olajšave zaradi odločbe v postopku nadzora",1, Doc=true)]
@@ -567,7 +567,7 @@ namespace Quataza.Classes.Ddpo.V006
 				}
 				
 				private decimal? _e30;
-				[FormatAttribute(FormatTypeEnum.Decimal01)]
+				[FormatAttribute(FormatTypeEnum.Decimal)]
 				[XmlElement(Order = 4)]
 				[Caption("4",0, ShortCut = true, ShortDoc=true)]
 				[Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve",1, Doc=true)]
@@ -589,7 +589,7 @@ namespace Quataza.Classes.Ddpo.V006
 				/// for example 300.00 + 0.00 + 20.00 = 320.00, but the row does not compute it.
 				/// </summary>
 				private decimal? _e40;
-				[FormatAttribute(FormatTypeEnum.Decimal01)]
+				[FormatAttribute(FormatTypeEnum.Decimal)]
 				[XmlElement(Order = 5)]
 				[Caption("5",0, ShortCut = true, ShortDoc=true)]
 				[Caption("5 = 2 + 3 + 4",1)]
@@ -608,7 +608,7 @@ namespace Quataza.Classes.Ddpo.V006
 				}
 				
 				private decimal? _e50;
-				[FormatAttribute(FormatTypeEnum.Decimal01)]
+				[FormatAttribute(FormatTypeEnum.Decimal)]
 				[XmlElement(Order = 6)]
 				[Caption("6",0, ShortCut = true, ShortDoc=true)]
 				[Caption("Koriščenje davčne olajšave v davčnem obdobju, za katerega se sestavlja obračun  (n)",1, Doc=true)]
@@ -630,7 +630,7 @@ namespace Quataza.Classes.Ddpo.V006
 				/// the value is stored, not derived.
 				/// </summary>
 				private decimal? _e60;
-				[FormatAttribute(FormatTypeEnum.Decimal01)]
+				[FormatAttribute(FormatTypeEnum.Decimal)]
 				[XmlElement(Order = 7)]
 				[Caption("7",0, ShortCut = true, ShortDoc=true)]
 				[Caption("7 = 5 – 6",1)]

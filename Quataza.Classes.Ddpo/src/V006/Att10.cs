@@ -209,7 +209,7 @@ namespace Quataza.Classes.Ddpo.V006
             /// <summary>
             /// Od
             /// </summary>
-            [Format(FormatTypeEnum.Date, Required=true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
             [Caption("Od", 1)]
             [Caption("1", 0)]
             [Caption("Obdobje od", 2, ShortDoc = true, Doc=true)]
@@ -236,7 +236,7 @@ namespace Quataza.Classes.Ddpo.V006
             /// <summary>
             /// Do
             /// </summary>
-            [Format(FormatTypeEnum.Date, Required=true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
             [Caption("Do", 0)]
             [Caption("do", 1)]
             [XmlElement(Order=1)]
@@ -651,7 +651,7 @@ namespace Quataza.Classes.Ddpo.V006
             /// <summary>
             /// Stopnja davka
             /// </summary>
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             [XmlElement(Order=2)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka",1, Doc=true)]
@@ -704,7 +704,7 @@ namespace Quataza.Classes.Ddpo.V006
             /// </summary>
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka iz mednarodne pogodbe",1, Doc=true)]
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             [XmlElement(Order=4)]
             public decimal? E40
             {

@@ -126,7 +126,7 @@ namespace Quataza.Classes.Ddpo.V006
             /// <summary>
             /// Od
             /// </summary>
-            [Format(FormatTypeEnum.Date, Required=true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
             [Caption("Obdobje odbitka tujega davka - Od", 1)]
             [Caption("Od", 3)]
             [XmlElement(Order=0)]
@@ -155,7 +155,7 @@ namespace Quataza.Classes.Ddpo.V006
             /// </summary>
             [Caption("1", 3, ShortCut = true)]
             [XmlElement(Order=1)]
-            [Format(FormatTypeEnum.Date, Required=true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
             [Caption("Obdobje do", 2, ShortDoc = true, Doc=true)]
             [Caption("Do", 0)]
             public DateTime? PeriodEnd

@@ -83,7 +83,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("2", 0, ShortCut = true)]
             [Caption("Vrednostni papir, inv.kupon oziroma delež", 1, Doc = true, ShortDoc = true)]
             [Caption("Vrednostni papir, inv.kupon oziroma delež", 2)]
-            [Format(FormatTypeEnum.Text, MaxChars = 12)]
+            [Format(FormatTypeEnum.String, MaxChars = 12)]
             public string E10 {
                 get {
                     return _e10;
@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("3", 0, ShortCut = true)]
             [Caption("Izdajatelj", 1, Doc = true, ShortDoc = true)]
             [Caption("Izdajatelj", 2)]
-            [Format(FormatTypeEnum.Text, MaxChars = 100)]
+            [Format(FormatTypeEnum.String, MaxChars = 100)]
             public string E20 {
                 get {
                     return _e20;
@@ -130,7 +130,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("4", 0, ShortCut = true)]
             [Caption("Oznaka", 1, ShortDoc = true, Doc = true)]
             [Caption("Oznaka", 2)]
-            [Format(FormatTypeEnum.Text, MaxChars = 12)]
+            [Format(FormatTypeEnum.String, MaxChars = 12)]
             public string E30 {
                 get {
                     return _e30;
@@ -181,7 +181,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("6", 0, ShortCut = true)]
             [Caption("Datum prodaje", 1, ShortDoc = true, Doc = true)]
             [Caption("Datum prodaje", 2)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? E50 {
                 get {
                     return _e50;
@@ -234,7 +234,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("8", 0, ShortCut = true)]
             [Caption("Cena na enoto", 1, Doc = true, ShortDoc = true)]
             [Caption("Cena na enoto", 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E70 {
                 get {
                     return _e70;
@@ -259,7 +259,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("9", 0, ShortCut = true)]
             [Caption("Skupna vrednost prodaje", 1, Doc = true, ShortDoc = true)]
             [Caption("Skupna vrednost prodaje", 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E80 {
                 get {
                     return _e80;
@@ -287,7 +287,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("Ustvarjeni dobiček/izguba", 3, Doc = true, ShortDoc = true)]
             [Caption("Ustvarjeni dobiček", 1)]
             [Caption("Ustvarjena izguba", 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E90 {
                 get {
                     return _e90;

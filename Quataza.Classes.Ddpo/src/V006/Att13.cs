@@ -111,7 +111,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("1", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Vrsta dolgoročne rezervacije", 1)]
             [Caption("Vrsta dolgoročne rezervacije - tekstovni opis. Za standardne tipe lahko pustite prazno.", 2, Doc = true)]
-            [Format(FormatTypeEnum.Text, MaxChars = 100)]
+            [Format(FormatTypeEnum.String, MaxChars = 100)]
             public string TypeDescription {
                 // For the six standard types the getter ignores the stored text and returns the
                 // enum description, so setting TypeDescription on such a row has no visible effect
@@ -147,7 +147,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [XmlElement(Order = 2)]
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stanje na začetku davčnega obdobja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10 {
                 get {
                     return _e10;
@@ -170,7 +170,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [XmlElement(Order = 3)]
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Oblikovanje v davčnem obdobju", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E20 {
                 get {
                     return _e20;
@@ -191,7 +191,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [XmlElement(Order = 4)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Poraba rezervacij v davčnem obdobju", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E30 {
                 get {
                     return _e30;
@@ -212,7 +212,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [XmlElement(Order = 5)]
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Odprava rezervacij v davčnem obdobju", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E40 {
                 get {
                     return _e40;
@@ -239,7 +239,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("6", 2, ShortCut = true, ShortDoc = true)]
             [Caption("Stanje na koncu davčnega obdobja", 1, Doc = true)]
             [Caption("6=2+3-4-5")]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E50 {
                 get {
                     return _e50;
@@ -283,7 +283,7 @@ namespace Quataza.Classes.Ddpo.V006 {
         [Caption("3", 0, ShortCut = true)]
         [Caption("Skupaj - Oblikovanje v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj stolpec 3.", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E20Sum {
             get {
                 return _e20Sum;
@@ -305,7 +305,7 @@ namespace Quataza.Classes.Ddpo.V006 {
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj - Poraba rezervacij v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj stolpec 4.", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30Sum {
             get {
                 return _e30Sum;
@@ -327,7 +327,7 @@ namespace Quataza.Classes.Ddpo.V006 {
         [Caption("5", 0, ShortCut = true)]
         [Caption("Skupaj - Odprava rezervacij v davčnem obdobju", 1, Doc = true)]
         [Caption("Skupaj stolpec 5.", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E40Sum {
             get {
                 return _e40Sum;
@@ -353,7 +353,7 @@ namespace Quataza.Classes.Ddpo.V006 {
         [Caption("6", 0, ShortCut = true)]
         [Caption("Skupaj - Stanje na koncu davčnega obdobja", 0, Doc = true)]
         [Caption("Skupaj stolpec 6.", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E50Sum {
             get {
                 return _e50Sum;

@@ -31,7 +31,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// </summary>
             [XmlElement(Order = 0)]
             [Caption("Naziv dobavitelja", 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Text, MaxChars = 93)]
+            [Format(FormatTypeEnum.String, MaxChars = 93)]
             public string SupplierName {
                 get {
                     return _supplierName;
@@ -49,7 +49,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// </summary>
             [XmlElement(Order = 1)]
             [Caption("Davčna številka", 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Text, MaxChars = 20)]
+            [Format(FormatTypeEnum.String, MaxChars = 20)]
             public string TaxNo {
                 get {
                     return _taxNo;
@@ -69,7 +69,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Lookup(Quataza.Common.Enumerators.LookupTypeEnum.Country)]
             [Caption("Država oz. dobavitelj", 0, Doc = true)]
             [Caption("Država", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
             public string CountryCode {
                 get {
                     return _countryCode;
@@ -94,7 +94,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [XmlElement(Order = 3)]
             [Caption("Kumulativna vrednost nabav storitev in neopredmetenih osnovnih sredstev v davčnem obdobju", 0, Doc = true)]
             [Caption("Kumulat. vr. nabav stor. in neopred. OS v dav. obd.", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10 {
                 get {
                     return _e10;

@@ -126,7 +126,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// Naziv povezane osebe
             /// </summary>
             [XmlElement(Order=0)]
-            [Format(FormatTypeEnum.Character, MaxChars=93)]
+            [Format(FormatTypeEnum.String, MaxChars=93)]
             [Caption("Naziv povezane osebe", 0, ShortDoc=true, Doc=true)]
             public string RelatedPersonName 
             { 
@@ -146,7 +146,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [XmlElement(Order=1)]
             [Caption("Država sedeža", 0, Doc=true)]
             [Caption("Država", 1, ShortDoc=true)]
-            [Format(FormatTypeEnum.Character, Required=true, MinChars=3, MaxChars=3)]
+            [Format(FormatTypeEnum.String, Required=true, MinChars=3, MaxChars=3)]
             [Lookup(LookupTypeEnum.Country)]
             public string CountryCode 
             { 
@@ -164,7 +164,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// Davčna številka
             /// </summary>
             [XmlElement(Order=2)]
-            [Format(FormatTypeEnum.Character, MaxChars=20)]
+            [Format(FormatTypeEnum.String, MaxChars=20)]
             [Caption("Davčna številka", 0, ShortDoc=true, Doc=true)]
             public string TaxNo 
             { 

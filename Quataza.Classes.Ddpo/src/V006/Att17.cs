@@ -122,7 +122,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// Naziv povezane osebe
             /// </summary>
             [XmlElement(Order=0)]
-            [Format(FormatTypeEnum.Character, MaxChars=93)]
+            [Format(FormatTypeEnum.String, MaxChars=93)]
             [Caption("Naziv povezane osebe", 0, Doc=true, ShortDoc=true)]
             public string RelatedPersonName 
             { 
@@ -140,7 +140,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// Davčna številka
             /// </summary>
             [XmlElement(Order=1)]
-            [Format(FormatTypeEnum.Character, MaxChars=8)]
+            [Format(FormatTypeEnum.String, MaxChars=8)]
             [Caption("Davčna številka", 0, Doc=true, ShortDoc=true)]
             public string TaxNo 
             { 

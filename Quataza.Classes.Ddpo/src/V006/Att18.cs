@@ -38,7 +38,7 @@ namespace Quataza.Classes.Ddpo.V006 {
         /// Znesek možne olajšave (70 oz. 100 odstotkov pripadajočega zneska dobička)
         /// </summary>
         [XmlElement(Order = 1)]
-        [Format(FormatTypeEnum._9Str17_2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("10=(6+7)*0,7 ali 1", 1)]
         [Caption("Znesek možne olajšave (70 oz. 100 odstotkov pripadajočega zneska dobička)", 0, Doc = true, ShortDoc = true)]
         public decimal? SumE90 {
@@ -88,7 +88,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("Obdobje od", 2)]
             [XmlElement(Order = 0)]
             [Caption("1", 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Poslovno leto, za katero je bila izplačana udeležba pri dobičku delavcem po pogodbi o udeležbi pri dobičku (Obdobje od)", 0, ShortDoc = true, Doc = true)]
             [Caption("Od", 3)]
             public DateTime? PeriodStart {
@@ -112,7 +112,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("1", 1)]
             [Caption("Do", 3)]
             [XmlElement(Order = 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd {
                 get {
                     return _periodEnd;
@@ -132,7 +132,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("Znesek čistega dobička poslovnega leta", 0, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 2)]
             [Caption("2", 1)]
-            [Format(FormatTypeEnum._9Str17_2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10 {
                 get {
                     return _e10;
@@ -154,7 +154,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// </summary>
             [Caption("Znesek čistega dobička, ki je namenjen delitvi delavcem v skladu z ZUDDob", 0, ShortDoc = true, Doc = true)]
             [Caption("3", 1)]
-            [Format(FormatTypeEnum._9Str17_2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 3)]
             public decimal? E20 {
                 get {
@@ -175,7 +175,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// </summary>
             [Caption("4", 1)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum._9Str17_2)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("10 odstotkov zneska letnih bruto plač, izplačanih v družbi v poslovnem letu", 0, ShortDoc = true, Doc = true)]
             public decimal? E30 {
                 get {
@@ -195,7 +195,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// Število delavcev, ki so pridobili pravico do izplačila udeležbe pri dobičku za to poslovno leto
             /// </summary>
             [XmlElement(Order = 5)]
-            [Format(FormatTypeEnum._9L7_9)]
+            [Format(FormatTypeEnum.Int)]
             [Caption("5", 1)]
             [Caption("Število delavcev, ki so pridobili pravico do izplačila udeležbe pri dobičku za to poslovno leto", 0, ShortDoc = true, Doc = true)]
             public int? E40 {
@@ -218,7 +218,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("Skupni znesek pripadajočega dela dobička, za katerega se lahko uveljavlja davčna olajšava", 0, ShortDoc = true, Doc = true)]
             [Caption("6", 1)]
             [XmlElement(Order = 6)]
-            [Format(FormatTypeEnum._9Str17_2)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E50 {
                 get {
                     return _e50;
@@ -236,7 +236,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// <summary>
             /// Skupni znesek obresti po drugem odstavku 13. člena ZUDDob
             /// </summary>
-            [Format(FormatTypeEnum._9Str17_2)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Skupni znesek obresti po drugem odstavku 13. člena ZUDDob", 0, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 7)]
             [Caption("7", 1)]
@@ -260,7 +260,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("Datum sklepa o sprejetju letnega poročila, ko delavci pridobijo pravico do pripadajočega zneska dobička", 0, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 8)]
             [Caption("8", 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? E70 {
                 get {
                     return _e70;
@@ -278,7 +278,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// Datum izplačila udeležbe pri dobičku delavcem
             /// </summary>
             [XmlElement(Order = 9)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Datum izplačila udeležbe pri dobičku delavcem", 0, ShortDoc = true, Doc = true)]
             [Caption("9", 1)]
             public DateTime? E80 {
@@ -299,7 +299,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// </summary>
             [Caption("Znesek možne olajšave (70 oziroma 100 odstotkov pripadajočega zneska dobička)", 0, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 10)]
-            [Format(FormatTypeEnum._9Str17_2)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("10=(6+7)*0,7 ali 1", 1)]
             public decimal? E90 {
                 get {

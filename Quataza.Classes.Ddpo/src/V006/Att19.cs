@@ -33,7 +33,7 @@ namespace Quataza.Classes.Ddpo.V006 {
         [XmlElement(Order = 1)]
         [Caption("Skupaj znesek naložb v družbo tveganega kapitala", 0, ShortDoc = true, Doc = true)]
         [Caption("4", 1)]
-        [Format(FormatTypeEnum._9Str17_2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? SumE40 {
             get {
                 return _sumE40;
@@ -56,7 +56,7 @@ namespace Quataza.Classes.Ddpo.V006 {
         [Caption("7", 1)]
         [XmlElement(Order = 2)]
         [Caption("Skupaj znesek dobička, ustvarjenega iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", 0, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum._9Str17_2)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? SumE70 {
             get {
                 return _sumE70;
@@ -74,7 +74,7 @@ namespace Quataza.Classes.Ddpo.V006 {
         /// <summary>
         /// Skupaj znesek izgube, ustvarjene iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža
         /// </summary>
-        [Format(FormatTypeEnum._9Str17_2)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("8", 1)]
         [XmlElement(Order = 3)]
         [Caption("Skupaj znesek izgube, ustvarjene iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", 0, ShortDoc = true, Doc = true)]
@@ -159,7 +159,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// Znesek naložbe v družbo tveganega kapitala
             /// </summary>
             [Caption("Znesek naložbe v družbo tveganega kapitala", 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum._9Str17_2)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("4", 1)]
             [XmlElement(Order = 3)]
             public decimal? E40 {
@@ -183,7 +183,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// </summary>
             [XmlElement(Order = 4)]
             [Caption("Datum pridobitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("5", 1)]
             public DateTime? E50 {
                 get {
@@ -204,7 +204,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             [Caption("Datum odsvojitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", 0, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 5)]
             [Caption("6", 1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? E60 {
                 get {
                     return _e60;
@@ -221,7 +221,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// <summary>
             /// Znesek dobička, ustvarjenega iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža
             /// </summary>
-            [Format(FormatTypeEnum._9Str17_2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 6)]
             [Caption("7", 1)]
             [Caption("Znesek dobička, ustvarjenega iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", 0, ShortDoc = true, Doc = true)]
@@ -242,7 +242,7 @@ namespace Quataza.Classes.Ddpo.V006 {
             /// <summary>
             /// Znesek izgube, ustvarjene iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža
             /// </summary>
-            [Format(FormatTypeEnum._9Str17_2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 7)]
             [Caption("Znesek izgube, ustvarjene iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", 0, ShortDoc = true, Doc = true)]
             [Caption("8", 1)]

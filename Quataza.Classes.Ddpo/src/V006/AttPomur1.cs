@@ -217,7 +217,7 @@ namespace Quataza.Classes.Ddpo.V006
 			string _taxNo;
 			[XmlElement(Order = 1)]
 			[Caption("3", 0, ShortCut=true)]
-			[Format(FormatTypeEnum.Key, Required = true)]
+			[Format(FormatTypeEnum.TaxNo, Required = true)]
 			[Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
 			public string TaxNo
 			{
@@ -404,7 +404,7 @@ namespace Quataza.Classes.Ddpo.V006
 			DateTime? _employmentDate;
 			[XmlElement(Order = 9)]
 			[Caption("6", 0, ShortCut=true)]
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			[Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
 			[Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
 			public DateTime? EmploymentDate

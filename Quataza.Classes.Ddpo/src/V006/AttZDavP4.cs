@@ -19,7 +19,7 @@ namespace Quataza.Classes.Ddpo.V006
 		/// </summary>
 		[Caption("Samoprijava na podlagi obračuna:", 0, Doc = true, ShortDoc = true)]
 		[XmlElement(Order = 0)]
-		[Format(FormatTypeEnum.Text)]
+		[Format(FormatTypeEnum.String)]
 		public string Settlement
 		{
 			// Every setter in this attachment follows one pattern: OnPropertyChanging is asked
@@ -47,7 +47,7 @@ namespace Quataza.Classes.Ddpo.V006
 		[Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
 		[Caption("Za obdobje od:", 0)]
 		[XmlElement(Order = 1)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		public DateTime? PeriodStart
 		{
 			get { return _periodStart; }
@@ -68,7 +68,7 @@ namespace Quataza.Classes.Ddpo.V006
 		[Caption("Obdobje do:", 1, Doc = true, ShortDoc = true)]
 		[Caption("do", 0)]
 		[XmlElement(Order = 2)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		public DateTime? PeriodEnd
 		{
 			get { return _periodEnd; }
@@ -88,7 +88,7 @@ namespace Quataza.Classes.Ddpo.V006
 		/// </summary>
 		[Caption("Rok za predložitev obračuna je potekel:", 0, Doc = true, ShortDoc = true)]
 		[XmlElement(Order = 3)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		public DateTime? Deadline
 		{
 			get { return _deadline; }
@@ -132,7 +132,7 @@ namespace Quataza.Classes.Ddpo.V006
 		[Caption("Obračun je bil predložen dne:", 0, Doc = true, ShortDoc = true)]
 		[Caption("je bil predložen dne:", 1)]
 		[XmlElement(Order = 5)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		public DateTime? Submited
 		{
 			get { return _submited; }
@@ -159,7 +159,7 @@ namespace Quataza.Classes.Ddpo.V006
 		[Caption("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel dne:", 1)]
 		[Caption("(če bi bil obračun vložen zadnji dan roka).", 3)]
 		[XmlElement(Order = 6)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		public DateTime? DueDate
 		{
 			get { return _dueDate; }
@@ -196,7 +196,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[Caption("Vrsta obveznosti", 0, ShortDoc = true, Doc = true)]
 			[Caption("1", 1)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.Text)]
+			[Format(FormatTypeEnum.String)]
 			public string KindOfObligation
 			{
 				get { return _kindOfObligation; }
@@ -314,7 +314,7 @@ namespace Quataza.Classes.Ddpo.V006
 		/// </summary>
 		[Caption("Obračun na podlagi samoprijave je predložen dne:", 0, Doc = true, ShortDoc = true)]
 		[XmlElement(Order = 8)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		public DateTime? SelfReportDate
 		{
 			get { return _selfReportDate; }
@@ -334,7 +334,7 @@ namespace Quataza.Classes.Ddpo.V006
 		/// </summary>
 		[Caption("Obveznost je plačana dne:", 0, Doc = true, ShortDoc = true)]
 		[XmlElement(Order = 9)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		public DateTime? PaymentDate
 		{
 			get { return _paymentDate; }

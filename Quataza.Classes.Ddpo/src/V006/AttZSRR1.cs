@@ -34,7 +34,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[Caption("Ime in priimek prikrajšanega delavca", 1, Doc = true, ShortDoc = true)]
 			[Caption("2", 0, ShortCut = true)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+			[Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
 			public string NameSurname
 			{
 				get { return _nameSurname; }
@@ -59,7 +59,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
 			[Caption("3", 0, ShortCut = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.Number, Required = true)]
+			[Format(FormatTypeEnum.Decimal, Required = true)]
 			public string TaxNo
 			{
 				get { return _taxNo; }
@@ -77,7 +77,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[Caption("EMŠO", 1, Doc = true, ShortDoc = true)]
 			[Caption("4", 0, ShortCut = true)]
 			[XmlElement(Order = 2)]
-			[Format(FormatTypeEnum.Text, Required = true)]
+			[Format(FormatTypeEnum.String, Required = true)]
 			public string Emso
 			{
 				get { return _emso; }
@@ -264,7 +264,7 @@ namespace Quataza.Classes.Ddpo.V006
 			[Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
 			[Caption("6", 0, ShortCut = true)]
 			[XmlElement(Order = 10)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? EmploymentDate
 			{
 				get { return _employmentDate; }

@@ -255,7 +255,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///Za obdobje od
         ///</summary>
         [Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         [Caption("Za obdobje od", 0)]
         [XmlElement(Order = 0)]
         public DateTime? PeriodStart
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 1)]
         [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Date, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         [Caption("do", 0)]
         public DateTime? PeriodEnd
         {
@@ -307,7 +307,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///Dodatni podatki o zavezancu
         ///</summary>
         [XmlElement(Order = 2)]
-        [Format(FormatTypeEnum.Complex, Required = true)]
+        [Format(FormatTypeEnum.Object, Required = true)]
         public TaxSubjectExtData TaxSubjectExt
         {
             get
@@ -559,7 +559,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 13)]
         [Caption("Št. odločbe za ek. cono.", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.Text, MaxChars = 30)]
+        [Format(FormatTypeEnum.String, MaxChars = 30)]
         [Caption(" - številka", 0)]
         [Caption("Št. odločbe za ekonomsko cono.", 2, Doc = true)]
         public string EconomicZoneProvisionNumber
@@ -584,7 +584,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("Datum odločbe za ek. cono.", 1, ShortDoc = true)]
         [Caption("in datum izdaje odločbe", 0)]
         [Caption("Datum odločbe za ekonomsko cono.", 2, Doc = true)]
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         [XmlElement(Order = 14)]
         public DateTime? EconomicZoneProvisionDate
         {
@@ -608,7 +608,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("Davčni urad za ekonomsko cono.", 2, Doc = true)]
         [XmlElement(Order = 15)]
         [Caption(", davčni urad", 0, ShortDoc = true)]
-        [Format(FormatTypeEnum.Text, MinChars = 2, MaxChars = 2)]
+        [Format(FormatTypeEnum.String, MinChars = 2, MaxChars = 2)]
         [Caption("Davčni urad za ek. cono.", 1, ShortDoc = true)]
         public string EconomicZoneTaxOffice
         {
@@ -632,7 +632,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///Navedeni obračun zadeva (številka v skladu z metodologijo)
         ///</summary>
         [Caption("Navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo)", 2, Doc = true)]
-        [Format(FormatTypeEnum.Integer, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
+        [Format(FormatTypeEnum.Int, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
         [XmlElement(Order = 16)]
         [Caption(" - navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo):", 0)]
         [Caption("Št. v skladu z metodologijo", 1, ShortDoc = true)]
@@ -681,7 +681,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 18)]
         [Caption("Vrsta oddanega obračuna:", 0, Doc = true)]
-        [Format(FormatTypeEnum.Complex, Required = true)]
+        [Format(FormatTypeEnum.Object, Required = true)]
         public AssessmentOfTaxStatusData AssessmentOfTaxStatus
         {
             get
@@ -708,7 +708,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("1.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Prihodki, ugotovljeni po računovodskih predpisih", 2, Doc = true)]
         [Caption("Znesek", 5)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E10
         {
             get
@@ -733,7 +733,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///1.1 Dohodki, od katerih je bil odtegnjen davek na viru
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc = true)]
         [Caption("1.1", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 20)]
@@ -760,7 +760,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("2.", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 21)]
         [Caption("Popravek prihodkov na raven davčno priznanih prihodkov – zmanjšanje (vsota 2.1 do 2.14)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30
         {
             get
@@ -784,7 +784,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 22)]
         [Caption("2.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov od nepridobitne dejavnosti", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E40
         {
             get
@@ -806,7 +806,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///2.2 Izvzem prihodkov iz odprave ali porabe že obdavčenih rezervacij
         ///</summary>
         [XmlElement(Order = 23)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("2.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov iz odprave ali porabe že obdavčenih ali delno obdavčenih rezervacij", 1, Doc = true)]
         public decimal? E50
@@ -832,7 +832,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("Izvzem prihodkov za že obdavčene prihodke zaradi odprave nepotrebnih rezervacij ", 1, Doc = true)]
         [Caption("2.3", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 24)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E60
         {
             get
@@ -854,7 +854,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///2.4 Izvzem prihodkov iz naslova odprave oslabitev
         ///</summary>
         [XmlElement(Order = 25)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("2.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala ", 1, Doc = true)]
         public decimal? E70
@@ -879,7 +879,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("Izvzem dividend in dohodkov, podobnih dividendam", 1, Doc = true)]
         [XmlElement(Order = 26)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("2.5", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E75
         {
@@ -903,7 +903,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 27)]
         [Caption("2.6", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Izvzem dobičkov iz odsvojitve lastniških deležev razen dobičkov, ki se izvzamejo v skladu s šestim in sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
         public decimal? E80
         {
@@ -925,7 +925,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///2.7 Izvzem dobičkov iz naložb tveganega kapitala
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Izvzem dobičkov iz odsvojitve lastniških deležev na podlagi naložb tveganega kapitala v družbi tveganega kapitala, v skladu s šestim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
         [Caption("2.7", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 28)]
@@ -949,7 +949,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///2.8 Izvzem dobičkov iz odsvojitve deležev v bankah
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 29)]
         [Caption("Izvzem dobičkov iz odsvojitve lastniških deležev oziroma delnic v bankah, v skladu s sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
         [Caption("2.8", 0, ShortCut = true, ShortDoc = true)]
@@ -974,7 +974,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///2.9 Izvzem prihodkov na podlagi mednarodnih pogodb
         ///</summary>
         [Caption("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 30)]
         [Caption("2.9", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E90
@@ -999,7 +999,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
         [Caption("2.10", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 31)]
         public decimal? E95
         {
@@ -1023,7 +1023,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("2.11", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov, ki so v tekočem davčnem obdobju oz. so bili v preteklih davčnih obdobjih že vključeni v davčno osnovo, zaradi odprave dvojne obdavčitve", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 32)]
         public decimal? E105
         {
@@ -1047,7 +1047,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("2.12", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 33)]
         public decimal? E110
         {
@@ -1071,7 +1071,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("Izvzem dobičkov v primeru uveljavljanja upravičenj pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah", 1, Doc = true)]
         [Caption("2.13", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 34)]
         public decimal? E115
         {
@@ -1094,7 +1094,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///2.14 Zmanjšanje prihodkov v primeru odtujitve prenesenih sredstev
         ///</summary>
         [Caption("2.14", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 35)]
         [Caption("Zmanjšanje prihodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neupoštevane izgube pri prenosu premoženja, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
         public decimal? E117
@@ -1117,7 +1117,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///3. Popravek prihodkov na raven davčno priznanih prihodkov – povečanje
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 36)]
         [Caption("3.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Popravek prihodkov na raven davčno priznanih prihodkov – povečanje (vsota 3.1 do 3.6)", 1, Doc = true)]
@@ -1142,7 +1142,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///3.1 Povečanje prihodkov zaradi transfernih cen
         ///</summary>
         [Caption("3.1", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 37)]
         [Caption("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami iz 16. člena", 1, Doc = true)]
         public decimal? E130
@@ -1167,7 +1167,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("3.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov zaradi cen med povezanimi osebami rezidenti iz 17. člena ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 38)]
         public decimal? E140
         {
@@ -1191,7 +1191,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 39)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam iz 16. člena", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("3.3", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E150
         {
@@ -1214,7 +1214,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///3.4 Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom
         ///</summary>
         [XmlElement(Order = 40)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("3.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom iz 17. člena", 1, Doc = true)]
         public decimal? E155
@@ -1237,7 +1237,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///3.5 Povečanje prihodkov nerezidenta
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 41)]
         [Caption("Povečanje prihodkov nerezidenta za prihodke, ki se pripišejo poslovni enoti", 1, Doc = true)]
         [Caption("3.5", 0, ShortCut = true, ShortDoc = true)]
@@ -1261,7 +1261,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///3.6 Povečanje prihodkov v primeru odtujitve prenesenih sredstev
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("3.6", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 42)]
         [Caption("Povečanje prihodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neobdavčene dobičke pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
@@ -1286,7 +1286,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///4. Davčno priznani prihodki
         ///</summary>
         [XmlElement(Order = 43)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("4.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc = true)]
         public decimal? E170
@@ -1309,7 +1309,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///5. Odhodki, ugotovljeni po računovodskih predpisih
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("ODHODKI, ugotovljeni po računovodskih predpisih", 1, Doc = true)]
         [XmlElement(Order = 44)]
         [Caption("5.", 0, ShortCut = true, ShortDoc = true)]
@@ -1335,7 +1335,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 45)]
         [Caption("Popravek odhodkov na raven davčno priznanih odhodkov – zmanjšanje (vsota 6.1 do 6.43)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E190
         {
@@ -1359,7 +1359,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("6.1", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 46)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Izvzem odhodkov od nepridobitne dejavnosti", 1, Doc = true)]
         public decimal? E200
         {
@@ -1382,7 +1382,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///6.2 Zmanjšanje odhodkov zaradi transfernih cen
         ///</summary>
         [XmlElement(Order = 47)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami iz 16. člena ", 1, Doc = true)]
         public decimal? E210
@@ -1408,7 +1408,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 48)]
         [Caption("6.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov zaradi cen med povezanimi osebami rezidenti iz 17. člena", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E220
         {
             get
@@ -1429,7 +1429,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.4 Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 49)]
         [Caption("6.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb iz 16. člena", 1, Doc = true)]
@@ -1453,7 +1453,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.5 Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb rezidentov
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb rezidentov iz 17. člena", 1, Doc = true)]
         [Caption("6.5", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 50)]
@@ -1477,7 +1477,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.6 Zmanjšanje odhodkov v znesku 50 odstotkov oblikovanih rezervacij
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Zmanjšanje odhodkov v znesku 50 odstotkov oblikovanih rezervacij, ki niso davčno priznane", 1, Doc = true)]
         [Caption("6.6", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 51)]
@@ -1501,7 +1501,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.7 Zmanjšanje odhodkov za odhodke prevrednotenja terjatev
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.7", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja terjatev (razen odhodkov prevrednotenja terjatev, ki se po računovodskih standardih prevrednotujejo zaradi spremembe valutnega tečaja), ki se po 1. odst. 21. člena ne priznajo", 1, Doc = true)]
         [XmlElement(Order = 52)]
@@ -1528,7 +1528,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("6.8", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 53)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja finančnih naložb, ki se po 22. členu ne priznajo.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E263
         {
             get
@@ -1551,7 +1551,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("6.9", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov pri banki za odhodke prevrednotenja posojil, vrednotenih po metodi odplačne vrednosti, za znesek nad višino, ki jo določa zakon, ki ureja bančništvo", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 54)]
         public decimal? E266
         {
@@ -1573,7 +1573,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.10 Zmanjšanje odhodkov za odhodke prevrednotenja dobrega imena
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.10", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja dobrega imena, nad zneskom, ki presega 20 odstotkov začetno izkazane vrednosti ", 1, Doc = true)]
         [XmlElement(Order = 55)]
@@ -1599,7 +1599,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("Izvzem odhodkov, ki zadevajo izvzete prihodke na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
         [XmlElement(Order = 56)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.11", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E280
         {
@@ -1621,7 +1621,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.12 Nepriznani odhodki za dohodke, podobne dividendam
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 57)]
         [Caption("6.12", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za dohodke, podobne dividendam, vključno s prikritim izplačilom dobička", 1, Doc = true)]
@@ -1645,7 +1645,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.13 Nepriznani odhodki za pokrivanje izgub iz preteklih let
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 58)]
         [Caption("Nepriznani odhodki za pokrivanje izgub iz preteklih let", 1, Doc = true)]
         [Caption("6.13", 0, ShortCut = true, ShortDoc = true)]
@@ -1672,7 +1672,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 59)]
         [Caption("6.14", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za stroške, ki zadevajo privatno življenje (6.14.1 do 6.14.2)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E330
         {
             get
@@ -1694,7 +1694,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///6.14.1 Stroški, ki zadevajo privatno življenje lastnikov in povezanih oseb
         ///</summary>
         [XmlElement(Order = 60)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Stroški, ki zadevajo privatno življenje lastnikov in povezanih oseb", 1, Doc = true)]
         [Caption("6.14.1", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E340
@@ -1717,7 +1717,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.14.2 Stroški, ki zadevajo privatno življenje drugih oseb
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.14.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Stroški, ki zadevajo privatno življenje drugih oseb", 1, Doc = true)]
         [XmlElement(Order = 61)]
@@ -1744,7 +1744,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 62)]
         [Caption("Nepriznani odhodki za stroške prisilne izterjave davkov ali drugih dajatev ", 1, Doc = true)]
         [Caption("6.15", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E370
         {
             get
@@ -1766,7 +1766,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///6.16 Nepriznani odhodki za kazni
         ///</summary>
         [Caption("Nepriznani odhodki za kazni, ki jih izreče pristojni organ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 63)]
         [Caption("6.16", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E380
@@ -1789,7 +1789,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.17 Nepriznani odhodki za davke
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Nepriznani odhodki za davke ", 1, Doc = true)]
         [Caption("6.17", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 64)]
@@ -1813,7 +1813,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.18 Nepriznani odhodki za obresti od nepravočasno plačanih davkov
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Nepriznani odhodki za obresti od nepravočasno plačanih davkov ali drugih dajatev ", 1, Doc = true)]
         [XmlElement(Order = 65)]
         [Caption("6.18", 0, ShortCut = true, ShortDoc = true)]
@@ -1837,7 +1837,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.19 Nepriznani odhodki za obresti od posojil
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.19", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za obresti od posojil, prejetih od oseb, določenih v 8. b tč. 1. odst. 30. člena", 1, Doc = true)]
         [XmlElement(Order = 66)]
@@ -1862,7 +1862,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///6.20 Nepriznani odhodki za donacije
         ///</summary>
         [Caption("6.20", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Nepriznani odhodki za donacije", 1, Doc = true)]
         [XmlElement(Order = 67)]
         public decimal? E430
@@ -1885,7 +1885,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.21 Nepriznani odhodki za podkupnine
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Nepriznani odhodki za podkupnine in druge oblike premoženjskih koristi ", 1, Doc = true)]
         [Caption("6.21", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 68)]
@@ -1911,7 +1911,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 69)]
         [Caption("Nepriznani odhodki za zagotavljanje bonitet in drugih izplačil v zvezi z zaposlitvijo, če niso obdavčeni po Zakonu o dohodnini", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.22", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E423
         {
@@ -1933,7 +1933,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.23 Drugi odhodki, ki se ne priznajo v skladu z 29. členom
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 70)]
         [Caption("6.23", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Drugi odhodki, ki se ne priznajo v skladu z 29. členom", 1, Doc = true)]
@@ -1958,7 +1958,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///6.24 Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance
         ///</summary>
         [Caption("6.24", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 71)]
         [Caption("Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance ", 1, Doc = true)]
         public decimal? E450
@@ -1983,7 +1983,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 72)]
         [Caption("Nepriznani odhodki v višini 50 odstotkov stroškov nadzornega sveta oz. drugega organa, ki opravlja zgolj funkcijo nadzora", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.25", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E460
         {
@@ -2007,7 +2007,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("Nepriznani odhodki za obresti od presežka posojil", 1, Doc = true)]
         [Caption("6.26", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 73)]
         public decimal? E480
         {
@@ -2030,7 +2030,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///6.27 Nepriznani odhodki za presežno obračunano amortizacijo
         ///</summary>
         [XmlElement(Order = 74)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Nepriznani odhodki za obračunano amortizacijo, ki presega amortizacijo, obračunano po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
         [Caption("6.27", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E490
@@ -2056,7 +2056,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 75)]
         [Caption("6.28", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za amortizacijo opredmetenih osnovnih sredstev, katerih nabavna vrednost je bila predhodno odpisana in davčno priznana", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E510
         {
             get
@@ -2078,7 +2078,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///6.29 Zmanjšanje odhodkov v primeru odtujitve sredstva pred dokončno obračunano amortizacijo
         ///</summary>
         [Caption("Zmanjšanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za davčne namene, in amortizacijo, obračunano za poslovne namene", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 76)]
         [Caption("6.29", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E570
@@ -2101,7 +2101,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.30 Nepriznani odhodki za rezervacije banke
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.30", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za rezervacije, ki jih oblikuje banka glede na posebna tveganja, ki presegajo višino, določeno z zakonom, ki ureja bančništvo  ", 1, Doc = true)]
         [XmlElement(Order = 77)]
@@ -2125,7 +2125,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.31 Nepriznani odhodki za posebne rezervacije borznoposredniške družbe
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 78)]
         [Caption("6.31", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za posebne rezervacije, ki jih oblikuje borznoposredniška družba glede na posebna tveganja, ki presegajo višino, določeno z zakonom, ki ureja trg vrednostnih papirjev", 1, Doc = true)]
@@ -2151,7 +2151,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 79)]
         [Caption("Nepriznani odhodki za zavarovalno-tehnične rezervacije pri zavarovalnicah, ki presegajo višino ali zgornjo mejo, določeno z zakonom, ki ureja zavarovalništvo ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.32", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E530
         {
@@ -2174,7 +2174,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///6.33 Nepriznani odhodki za plače poslovodnih delavcev nad zneskom po zakonu oz. pogodbi
         ///</summary>
         [Caption("6.33", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 80)]
         [Caption("Nepriznani odhodki za plače, druga izplačila v zvezi z zaposlitvijo ter nadomestila plače za čas odsotnosti z dela zaradi izrabe letnega dopusta in zaradi drugih odsotnosti z dela poslovodnih delavcev, prokuristov in delavcev s posebnimi pooblastili in odgovornostmi, ki presegajo znesek, obračunan v skladu z zakonom oz. pogodbo o zaposlitvi", 1, Doc = true)]
         public decimal? E535
@@ -2198,7 +2198,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///6.34 Nepriznani odhodki za nagrade vajencem
         ///</summary>
         [Caption("Nepriznani odhodki za nagrade vajencem, ki presegajo višino, določeno z zakonom", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.34", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 81)]
         public decimal? E540
@@ -2221,7 +2221,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.35 Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 82)]
         [Caption("6.35", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev, razen za izgube, ki se izvzamejo v skladu s šestim in sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
@@ -2247,7 +2247,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("6.36", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev na podlagi naložb tveganega kapitala v družbi tveganega kapitala, v skladu s šestim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 83)]
         public decimal? E550
         {
@@ -2271,7 +2271,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("6.37", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev oziroma delnic v bankah, v skladu s sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 84)]
         public decimal? E555
         {
@@ -2296,7 +2296,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 85)]
         [Caption("6.38", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za izgube v primeru uveljavljanja upravičenj pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E567
         {
             get
@@ -2318,7 +2318,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///6.39 Zmanjšanje odhodkov v primeru odtujitve prenesenih sredstev
         ///</summary>
         [Caption("Zmanjšanje odhodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neobdavčene dobičke pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 86)]
         [Caption("6.39", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E569
@@ -2342,7 +2342,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///6.40 Zmanjšanje odhodkov za razliko v amortizaciji pri prevzemni družbi
         ///</summary>
         [XmlElement(Order = 87)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.40", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za razliko v amortizaciji pri prevzemni družbi glede na določbe VII. poglavja ZDDPO-2 ter pri novi pravni osebi oziroma prevzemni pravni osebi glede na določbe 2. točke četrtega odstavka  51. člena ZDoh-2.", 1, Doc = true)]
         public decimal? E571
@@ -2366,7 +2366,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///6.41 Zmanjšanje odhodkov, ki so že zniževali davčno osnovo
         ///</summary>
         [Caption("6.41", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 88)]
         [Caption("Zmanjšanje odhodkov za odhodke, ki so že zniževali davčno osnovo v tekočem ali preteklih davčnih obdobjih", 1, Doc = true)]
         public decimal? E573
@@ -2391,7 +2391,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("Nepriznani odhodki v skladu s petim odstavkom 31. člena ZUDDob", 1, Doc = true)]
         [XmlElement(Order = 89)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("6.42", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E578
         {
@@ -2413,7 +2413,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///6.43 Nepriznani odhodki iz naslova udeležbe delavcev pri dobičku
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 90)]
         [Caption("6.43", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki iz naslova udeležbe delavcev pri dobičku v skladu z ZUDDob", 1, Doc = true)]
@@ -2439,7 +2439,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 91)]
         [Caption("Popravek odhodkov na raven davčno priznanih odhodkov – povečanje (vsota 7.1 do 7.12) ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("7.", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E580
         {
@@ -2464,7 +2464,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("Povečanje odhodkov za porabo rezervacij, ki ob oblikovanju niso bile ali so bile delno priznane kot odhodek", 1, Doc = true)]
         [XmlElement(Order = 92)]
         [Caption("7.1", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E590
         {
             get
@@ -2485,7 +2485,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///7.2 Povečanje odhodkov za odhodke prevrednotenja terjatev
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 93)]
         [Caption("7.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja terjatev, ki se priznajo ob odpisu celote, ali dela terjatev, ki niso bile poplačane oz. poravnane", 1, Doc = true)]
@@ -2510,7 +2510,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///7.3 Povečanje odhodkov za odhodke prevrednotenja finančnih naložb
         ///</summary>
         [Caption("Povečanje odhodkov za odhodke prevrednotenja finančnih naložb, ki niso bili davčno priznani ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 94)]
         [Caption("7.3", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E605
@@ -2533,7 +2533,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///7.4 Povečanje odhodkov za odhodke prevrednotenja in odpise drugih sredstev
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 95)]
         [Caption("7.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja in odpise drugih sredstev, ki se priznajo ob prodaji oz. odtujitvi", 1, Doc = true)]
@@ -2559,7 +2559,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 96)]
         [Caption("7.5", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Povečanje odhodkov za odhodke prevrednotenja dobrega imena za presežni znesek, ki kot odhodek ni bil priznan", 1, Doc = true)]
         public decimal? E625
         {
@@ -2581,7 +2581,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///7.6 Povečanje odhodkov za razliko pri amortizaciji
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Povečanje odhodkov za razliko pri amortizaciji do zneska, obračunanega po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
         [Caption("7.6", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 97)]
@@ -2607,7 +2607,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("7.7", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov za odpis do celotne nabavne vrednosti opredmetenih osnovnih sredstev ob prenosu v uporabo", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 98)]
         public decimal? E620
         {
@@ -2629,7 +2629,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///7.8 Povečanje odhodkov v primeru odtujitve sredstva pred dokončno obračunano amortizacijo
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("7.8", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 99)]
         [Caption("Povečanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za poslovne namene, in amortizacijo, obračunano za davčne namene", 1, Doc = true)]
@@ -2656,7 +2656,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 100)]
         [Caption("Povečanje odhodkov nerezidenta za odhodke, ki se pripišejo poslovni enoti", 1, Doc = true)]
         [Caption("7.9", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E645
         {
             get
@@ -2679,7 +2679,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("7.10", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neupoštevane izgube pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 101)]
         public decimal? E646
         {
@@ -2703,7 +2703,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("Povečanje odhodkov za razliko v amortizaciji pri prevzemni družbi glede na določbe VII. poglavja ZDDPO-2 ter pri novi pravni osebi oziroma prevzemni pravni osebi glede na določbe 2. točke četrtega odstavka  51. člena ZDoh-2.", 1, Doc = true)]
         [XmlElement(Order = 102)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("7.11", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E647
         {
@@ -2725,7 +2725,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///7.12 Povečanje odhodkov v skladu s šestim odstavkom 31. člena ZUDDob
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("7.12", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje odhodkov v skladu s šestim odstavkom 31. člena ZUDDob", 1, Doc = true)]
         [XmlElement(Order = 103)]
@@ -2751,7 +2751,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7)", 1, Doc = true)]
         [Caption("8.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 104)]
         public decimal? E650
         {
@@ -2775,7 +2775,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", 1, Doc = true)]
         [XmlElement(Order = 105)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("9.", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E660
         {
@@ -2798,7 +2798,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///10. Razlika med davčno priznanimi odhodki in prihodki
         ///</summary>
         [XmlElement(Order = 106)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("10.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", 1, Doc = true)]
         public decimal? E670
@@ -2823,7 +2823,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("Sprememba davčne osnove zaradi prehoda na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih (11.1 – 11.2 + 11.3 – 11.4 + 11.5 - 11.6)", 1, Doc = true)]
         [Caption("11.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 107)]
         public decimal? E680
         {
@@ -2845,7 +2845,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///11.1 Povečanje davčne osnove zaradi prehoda na spremenjen način sestavljanja poročil
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 108)]
         [Caption("Povečanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc = true)]
         [Caption("11.1", 0, ShortCut = true, ShortDoc = true)]
@@ -2872,7 +2872,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("Zmanjšanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc = true)]
         [Caption("11.2", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 109)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E700
         {
             get
@@ -2893,7 +2893,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///11.3 Povečanje davčne osnove zaradi sprememb računovodskih usmeritev in popravkov napak
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 110)]
         [Caption("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc = true)]
         [Caption("11.3", 0, ShortCut = true, ShortDoc = true)]
@@ -2920,7 +2920,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 111)]
         [Caption("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak, vključno z rezervacijami za pokojnine, jubilejne nagrade in odpravnine", 1, Doc = true)]
         [Caption("11.4", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E720
         {
             get
@@ -2942,7 +2942,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///11.5 Povečanje davčne osnove za znesek presežka iz prevrednotenja
         ///</summary>
         [Caption("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo  ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 112)]
         [Caption("11.5", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E730
@@ -2966,7 +2966,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///11.6 Zmanjšanje davčne osnove za že obdavčene dolgoročne rezervacije
         ///</summary>
         [Caption("11.6", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 113)]
         [Caption("Zmanjšanje davčne osnove za že obdavčene dolgoročne rezervacije za pokojnine, jubilejne nagrade in za odpravnine pri prehodu na nov način računovodenja", 1, Doc = true)]
         public decimal? E732
@@ -2991,7 +2991,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("Povečanje davčne osnove (vsota 12.1 do 12.8)", 1, Doc = true)]
         [XmlElement(Order = 114)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("12.", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E740
         {
@@ -3014,7 +3014,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///12.1 Znesek izkoriščene olajšave za investiranje zaradi prodaje sredstva pred rokom
         ///</summary>
         [Caption("12.1", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 115)]
         [Caption("Znesek izkoriščene davčne olajšave za investiranje zaradi prodaje ali odtujitve sredstva pred predpisanim rokom", 1, Doc = true)]
         public decimal? E750
@@ -3040,7 +3040,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 116)]
         [Caption("12.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Znesek izkoriščene davčne olajšave za investiranje zaradi odsvojitve ali prenosa sredstva iz Pomurske regije oz. iz problemskega območja z visoko brezposelnostjo pred predpisanim rokom", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E760
         {
             get
@@ -3063,7 +3063,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("12.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem odhodkov, ki zadevajo izvzete dividende in dohodke, podobne dividendam, v višini 5 odstotkov izvzetih dohodkov", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 117)]
         public decimal? E743
         {
@@ -3087,7 +3087,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("Izvzem odhodkov, ki zadevajo izvzem dobičkov iz odsvojitve lastniških deležev, v višini 5 odstotkov izvzetih dohodkov", 1, Doc = true)]
         [XmlElement(Order = 118)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("12.4", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E746
         {
@@ -3109,7 +3109,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///12.5 Povečanje davčne osnove za izvzeti del dobičkov v primeru likvidacije
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("12.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove za izvzeti del dobičkov iz odsvojitve lastniških deležev v primeru likvidacije oz. prenehanja zavezanca v obdobju 10 let po ustanovitvi", 1, Doc = true)]
         [XmlElement(Order = 119)]
@@ -3133,7 +3133,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///12.6 Povečanje davčne osnove za že uveljavljene davčne izgube
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("12.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje davčne osnove za že uveljavljene davčne izgube zaradi bistvene spremembe dejavnosti v dveh letih po spremembi lastništva", 1, Doc = true)]
         [XmlElement(Order = 120)]
@@ -3158,7 +3158,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///12.7 Povečanje davčne osnove za skrite rezerve prenosne družbe
         ///</summary>
         [XmlElement(Order = 121)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Povečanje davčne osnove za skrite rezerve prenosne družbe pri združitvah in delitvah, v skladu z 38. člena ZDDPO-2", 1, Doc = true)]
         [Caption("12.7", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E763
@@ -3182,7 +3182,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///12.8 Povečanje davčne osnove za predhodno priznane odhodke iz oslabitve terjatev
         ///</summary>
         [Caption("Povečanje davčne osnove za predhodno davčno priznane odhodke iz oslabitve terjatev, zaradi neizpolnitve pogojev za odpis", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 122)]
         [Caption("12.8", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E766
@@ -3206,7 +3206,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///13. Davčna osnova
         ///</summary>
         [XmlElement(Order = 123)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("DAVČNA OSNOVA (9 + 11 + 12) ali (11 + 12 – 10), če > 0", 1, Doc = true)]
         [Caption("13.", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E780
@@ -3231,7 +3231,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 124)]
         [Caption("DAVČNA IZGUBA (9 + 11 + 12) ali (11 + 12 – 10), če < 0", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("14.", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E790
         {
@@ -3256,7 +3256,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.20, vendar največ do višine davčne osnove pod zap. št. 13) ", 1, Doc = true)]
         [Caption("15.", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 125)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E800
         {
             get
@@ -3277,7 +3277,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///15.1 Zmanjšanje davčne osnove za prejete obresti od vrednostnih papirjev
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Zmanjšanje davčne osnove za prejete obresti od kratkoročnih in dolgoročnih vrednostnih papirjev, ki so jih do 8. aprila 1995 izdale Republika Slovenija, občine ali javna podjetja, ki so jih ustanovile Republika Slovenija ali občine", 1, Doc = true)]
         [XmlElement(Order = 126)]
         [Caption("15.1", 0, ShortCut = true, ShortDoc = true)]
@@ -3304,7 +3304,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
         [XmlElement(Order = 127)]
         [Caption("15.2", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E815
         {
             get
@@ -3327,7 +3327,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 128)]
         [Caption("Pokrivanje izgube ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("15.3", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E820
         {
@@ -3351,7 +3351,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 129)]
         [Caption("Zmanjšanje davčne osnove za neizkoriščeni del olajšave za vlaganja v opremo in v neopredmetena dolgoročna sredstva po 1. odst. 49. člena ZDDPO-1", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("15.4", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E830
         {
@@ -3375,7 +3375,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 130)]
         [Caption("15.5", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Zmanjšanje davčne osnove za neizkoriščeni del olajšave za vlaganja v opremo za raziskave in razvoj po 2. odst. 49. člena ZDDPO-1", 1, Doc = true)]
         public decimal? E850
         {
@@ -3397,7 +3397,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///15.6 Olajšava za vlaganja v raziskave in razvoj
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 131)]
         [Caption("15.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za vlaganja v raziskave in razvoj po prvem stavku 1. odst. 55. člena ZDDPO-2", 1, Doc = true)]
@@ -3424,7 +3424,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 132)]
         [Caption("Zmanjšanje davčne osnove za koriščenje regijske olajšave za vlaganja v raziskave in razvoj po 55. členu ZDDPO-2", 1, Doc = true)]
         [Caption("15.7", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E846
         {
             get
@@ -3445,7 +3445,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///15.8 Olajšava za investiranje po 55.a členu ZDDPO-2
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Olajšava za investiranje po 55.a členu ZDDPO-2", 1, Doc = true)]
         [XmlElement(Order = 133)]
         [Caption("15.8", 0, ShortCut = true, ShortDoc = true)]
@@ -3472,7 +3472,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("15.9", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 134)]
         [Caption("Olajšava za pripadajoči znesek dobička, ki se izplača delavcem", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E870
         {
             get
@@ -3496,7 +3496,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 135)]
         [Caption("15.10", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za zaposlovanje invalidov ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E880
         {
             get
@@ -3519,7 +3519,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("15.11", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za izvajanje praktičnega dela v strokovnem izobraževanju", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 136)]
         public decimal? E860
         {
@@ -3544,7 +3544,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("Olajšava za prostovoljno dodatno pokojninsko zavarovanje", 1, Doc = true)]
         [Caption("15.12", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 137)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E890
         {
             get
@@ -3566,7 +3566,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///15.13 Olajšava za donacije
         ///</summary>
         [XmlElement(Order = 138)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("15.13", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za donacije – izplačila za humanitarne, invalidske, socialnovarstvene, dobrodelne, znanstvene, vzgojno-izobraževalne, zdravstvene, športne, ekološke in religiozne namene", 1, Doc = true)]
         public decimal? E900
@@ -3589,7 +3589,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///15.14 Olajšava za donacije za kulturne namene
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 139)]
         [Caption("15.14", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za donacije – izplačila za kulturne namene in izplačila prostovoljnim društvom, ustanovljenim za varstvo pred naravnimi in drugimi nesrečami", 1, Doc = true)]
@@ -3614,7 +3614,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///15.15 Izplačila političnim strankam
         ///</summary>
         [Caption("Izplačila političnim strankam", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("15.15", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 140)]
         public decimal? E910
@@ -3639,7 +3639,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 141)]
         [Caption("Davčna ugodnost za začetno investicijo v ekonomski coni – vlaganja v osnovna sredstva in neopredmetena sredstva", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("15.16", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E920
         {
@@ -3662,7 +3662,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///15.17 Davčna ugodnost za odpiranje novih delovnih mest v ekonomski coni
         ///</summary>
         [Caption("15.17", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Davčna ugodnost za odpiranje novih delovnih mest v ekonomski coni", 1, Doc = true)]
         [XmlElement(Order = 142)]
         public decimal? E930
@@ -3687,7 +3687,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("15.18", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Olajšava za zaposlovanje brezposelnih oseb po 55.b členu ZDDPO-2", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 143)]
         public decimal? E932
         {
@@ -3710,7 +3710,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///15.19 Olajšava za zaposlovanje po ZRPPR1015 oz. ZSRR-2
         ///</summary>
         [Caption("15.19", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 144)]
         [Caption("Olajšava za zaposlovanje po 5. členu ZRPPR1015 oz. drugem odstavku 28. člena ZSRR-2", 1, Doc = true)]
         public decimal? E934
@@ -3735,7 +3735,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("Olajšava za investiranje po 6. členu ZRPPR1015 oz. petem odstavku 28. člena ZSRR-2", 1, Doc = true)]
         [XmlElement(Order = 145)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("15.20", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E936
         {
@@ -3760,7 +3760,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 146)]
         [Caption("16.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("OSNOVA ZA DAVEK (13 – 15)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E940
         {
             get
@@ -3781,7 +3781,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///17. Davek
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 147)]
         [Caption("DAVEK (zap. št. 16 krat", 3)]
         [Caption("odstotkov)", 4)]
@@ -3813,7 +3813,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("Zap. št. 16 krat ……. odstotkov", 0, Doc = true)]
         [Caption("Stopnja za davek", 1, ShortDoc = true)]
-        [Format(FormatTypeEnum.Percent)]
+        [Format(FormatTypeEnum.PositivePercent)]
         [XmlElement(Order = 148)]
         public decimal? E950Per
         {
@@ -3840,7 +3840,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("Odbitek tujega davka", 1, Doc = true)]
         [XmlElement(Order = 149)]
         [Caption("18.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E960
         {
             get
@@ -3862,7 +3862,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///19. Povečanje ali zmanjšanje davka zaradi sprememb odbitka tujega davka
         ///</summary>
         [Caption("19.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 150)]
         [Caption("Povečanje ali zmanjšanje davka zaradi sprememb odbitka tujega davka", 1, Doc = true)]
         public decimal? E970
@@ -3888,7 +3888,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("20.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("DAVČNA OBVEZNOST (17 – 18 ± 19)", 1, Doc = true)]
         [XmlElement(Order = 151)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E980
         {
             get
@@ -3911,7 +3911,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [XmlElement(Order = 152)]
         [Caption("21.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka ", 1, Doc = true)]
         public decimal? E990
         {
@@ -3934,7 +3934,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///22. Vplačane akontacije
         ///</summary>
         [Caption("Vplačane akontacije ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 153)]
         [Caption("22.", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E1000
@@ -3957,7 +3957,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///23. Obveznost za doplačilo davka
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 154)]
         [Caption("23.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("OBVEZNOST ZA DOPLAČILO DAVKA (20 – 21 – 22), če > 0", 1, Doc = true)]
@@ -3987,7 +3987,7 @@ namespace Quataza.Classes.Ddpo.V006
         [Caption("PREVEČ VPLAČANE AKONTACIJE (20 – 21 – 22), če < 0", 1, Doc = true)]
         [Caption("24.", 0, ShortCut = true, ShortDoc = true)]
         [XmlElement(Order = 155)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1020
         {
             get
@@ -4011,7 +4011,7 @@ namespace Quataza.Classes.Ddpo.V006
         [XmlElement(Order = 156)]
         [Caption("OSNOVA ZA DOLOČITEV AKONTACIJE DAVKA", 1, Doc = true)]
         [Caption("25.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E1030
         {
             get
@@ -4034,7 +4034,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///</summary>
         [Caption("Akontacija", 1, Doc = true)]
         [XmlElement(Order = 157)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("26.", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E1040
         {
@@ -4059,7 +4059,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///Stopnja za akontacijo
         ///</summary>
         [Caption("Odstotki za izračun akontacije", 0, Doc = true)]
-        [Format(FormatTypeEnum.Percent)]
+        [Format(FormatTypeEnum.PositivePercent)]
         [XmlElement(Order = 158)]
         [Caption("Stopnja za akontacijo", 1, ShortDoc = true)]
         public decimal? E1040Per
@@ -4083,7 +4083,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///27. Mesečni obrok akontacije
         ///</summary>
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 159)]
         [Caption("27.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Mesečni obrok akontacije", 1, Doc = true)]
@@ -4108,7 +4108,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///28. Trimesečni obrok akontacije
         ///</summary>
         [XmlElement(Order = 160)]
-        [Format(FormatTypeEnum.Amount)]
+        [Format(FormatTypeEnum.Currency)]
         [Caption("Trimesečni obrok akontacije", 1, Doc = true)]
         [Caption("28.", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E1060
@@ -4153,7 +4153,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///Podatki iz bilance stanja, izkaza poslovnega izida oziroma drugih ustreznih poročil
         ///</summary>
         [XmlElement(Order = 162)]
-        [Format(FormatTypeEnum.Attachment)]
+        [Format(FormatTypeEnum.Object)]
         [Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
         public object AttDradetro
         {
@@ -4201,7 +4201,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///<summary>
         ///Datum predložitve podatkov agenciji za javnopravne evidence
         ///</summary>
-        [Format(FormatTypeEnum.Date)]
+        [Format(FormatTypeEnum.DateWithoutTime)]
         [Caption("Izjavljam, da ne prilagam podatkov, ki so navedeni kot Priloga 3 davčnega obračuna, ker so bili ti podatki predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 1)]
         [Caption("Podatkov, ki so navedeni kot Priloga 3 davčnega obračuna, so bili predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 0, Doc = true)]
         [XmlElement(Order = 164)]
@@ -5145,7 +5145,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///Vrsta obračuna
         ///</summary>
         [XmlElement(Order = 217)]
-        [Format(FormatTypeEnum.Text, MaxChars = 10)]
+        [Format(FormatTypeEnum.String, MaxChars = 10)]
         [Caption("Vrsta obračuna.", 0, Doc = true, ShortDoc = true)]
         public string TypeOfDocument
         {
@@ -5167,7 +5167,7 @@ namespace Quataza.Classes.Ddpo.V006
         ///Program ali avtor, ki je pripravil dokument
         ///</summary>
         [XmlElement(Order = 218)]
-        [Format(FormatTypeEnum.Text)]
+        [Format(FormatTypeEnum.String)]
         [Caption("Program ali avtor, ki je pripravil dokument.", 0, Doc = true, ShortDoc = true)]
         public string ProgramSignature
         {
@@ -5219,7 +5219,7 @@ namespace Quataza.Classes.Ddpo.V006
             ///<summary>
             ///Šifra vrste dejavnosti po SKD.
             ///</summary>
-            [Format(FormatTypeEnum.Text, MinChars = 5, MaxChars = 5, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 5, MaxChars = 5, Required = true)]
             [Caption("Vrsta dejavnosti (po SKD):", 0)]
             [Caption("Šifra dej. po SKD", 1, ShortDoc = true)]
             [Caption("Šifra vrste dejavnosti po SKD", 2, Doc = true)]
@@ -5248,7 +5248,7 @@ namespace Quataza.Classes.Ddpo.V006
             ///</summary>
             [Caption("Vrsta pretežne dejavnosti:", 0)]
             [Caption("Šifra pret. dej.", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Text, MinChars = 5, MaxChars = 5, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 5, MaxChars = 5, Required = true)]
             [Caption("Šifra vrste pretežne dejavnosti", 2, Doc = true)]
             [XmlElement(Order = 1)]
             public string PredominantActivityCode
@@ -5270,7 +5270,7 @@ namespace Quataza.Classes.Ddpo.V006
             ///<summary>
             ///Matična številka obrata.
             ///</summary>
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [Caption("Matična številka", 0, ShortDoc = true)]
             [Caption("Matična številka obrata", 2, Doc = true)]
             [XmlElement(Order = 2)]
@@ -5502,7 +5502,7 @@ namespace Quataza.Classes.Ddpo.V006
             ///<summary>
             ///Obračunski dan:
             ///</summary>
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Obračunski dan:", 0, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 0)]
             public DateTime? AssessmentDate
@@ -5525,7 +5525,7 @@ namespace Quataza.Classes.Ddpo.V006
             ///Dan vpisa spremembe v register:
             ///</summary>
             [Caption("Dan vpisa spremembe v register:", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 1)]
             public DateTime? RegistrationDate
             {
@@ -5678,7 +5678,7 @@ namespace Quataza.Classes.Ddpo.V006
             ///<summary>
             ///Naziv
             ///</summary>
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             [Caption("Naziv", 0, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 2)]
             public string Name
@@ -5702,7 +5702,7 @@ namespace Quataza.Classes.Ddpo.V006
             ///</summary>
             [Caption("Davčna številka", 0, ShortDoc = true, Doc = true)]
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Text, MaxChars = 20)]
+            [Format(FormatTypeEnum.String, MaxChars = 20)]
             public string TaxNumber
             {
                 get

@@ -41,13 +41,13 @@ namespace Quataza.Classes.Ddpo.V006 {
 		{
 			// A false flag means no zone, whatever the zone number holds. A null flag is not equal
 			// to false, so it goes on to the number checks.
-			if(this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone == false) {return EconomicZoneEnum.None;}
+			if(this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone == false) {return EconomicZoneEnum.NoZone;}
 			// The null check is redundant after the comparison, because a lifted == with a null
 			// operand is false. A null or out-of-range number with the flag not false ends in the
 			// exception.
-			if(Envelope.Body.DOD_DDPO.EconomicZoneNo==1 && Envelope.Body.DOD_DDPO.EconomicZoneNo!=null) { return EconomicZoneEnum.One;}
-			if(Envelope.Body.DOD_DDPO.EconomicZoneNo==2 && Envelope.Body.DOD_DDPO.EconomicZoneNo!=null) {return EconomicZoneEnum.Two;}
-			if(Envelope.Body.DOD_DDPO.EconomicZoneNo==3 && Envelope.Body.DOD_DDPO.EconomicZoneNo!=null) {return EconomicZoneEnum.Three;}
+			if(Envelope.Body.DOD_DDPO.EconomicZoneNo==1 && Envelope.Body.DOD_DDPO.EconomicZoneNo!=null) { return EconomicZoneEnum.Zone1;}
+			if(Envelope.Body.DOD_DDPO.EconomicZoneNo==2 && Envelope.Body.DOD_DDPO.EconomicZoneNo!=null) {return EconomicZoneEnum.Zone2;}
+			if(Envelope.Body.DOD_DDPO.EconomicZoneNo==3 && Envelope.Body.DOD_DDPO.EconomicZoneNo!=null) {return EconomicZoneEnum.Summa;}
 			throw new ApplicationException($"Neveljavna ekonomska cona '{Envelope.Body.DOD_DDPO.EconomicZoneNo}'");
 		}
 		public taxPayerType GetEdpTaxPayer()
@@ -70,19 +70,19 @@ namespace Quataza.Classes.Ddpo.V006 {
 			// a zone number with the flag false.
 			switch(economicZone) 
 			{
-				case EconomicZoneEnum.None :
+				case EconomicZoneEnum.NoZone :
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = null;
 					break;
-				case EconomicZoneEnum.One :
+				case EconomicZoneEnum.Zone1 :
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
 					break;
-				case EconomicZoneEnum.Two :
+				case EconomicZoneEnum.Zone2 :
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
 					break;
-				case EconomicZoneEnum.Three :
+				case EconomicZoneEnum.Summa :
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
 					break;
@@ -137,19 +137,19 @@ namespace Quataza.Classes.Ddpo.V006 {
 		{
 			switch(economicZone) 
 			{
-				case EconomicZoneEnum.None :
+				case EconomicZoneEnum.NoZone :
 					Envelope.Body.DOD_DDPO.EconomicZoneNo = null;
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
 					break;
-				case EconomicZoneEnum.One :
+				case EconomicZoneEnum.Zone1 :
 					Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					break;
-				case EconomicZoneEnum.Two :
+				case EconomicZoneEnum.Zone2 :
 					Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					break;
-				case EconomicZoneEnum.Three :
+				case EconomicZoneEnum.Summa :
 					Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
 					Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					break;

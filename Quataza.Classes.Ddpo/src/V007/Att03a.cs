@@ -133,7 +133,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			/// </summary>
 			[Caption("dne", 0, ShortDoc = true, Doc = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			[Caption("Datum združitve ali delitve", 1, ShortDoc = true)]
 			public System.DateTime? Date {
 				get { return _date; }

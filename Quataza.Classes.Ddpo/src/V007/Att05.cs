@@ -46,12 +46,12 @@ namespace Quataza.Classes.Ddpo.V007 {
 			[Caption("Obdobje od", 3, Doc = true, ShortDoc = true)]
 			[Caption("Od", 2)]
 			[Caption("1", 1)]
-			[Format(FormatTypeEnum.ShortDate)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order = 0)]
 			public DateTime? PeriodStart { get { return _periodStart; } set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } }
             [Caption("Do", 0)]
 			[Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.ShortDate)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order = 1)]
 			public DateTime? PeriodEnd { get { return _periodEnd; } set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } }
 			#region numeric properties

@@ -42,7 +42,7 @@ namespace Quataza.Classes.Ddpo.V007
 		#endregion
 
 		#region Public Properties
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 0)] 
 		[Caption("Znesek investicij", 1, ShortDoc = true)]
 		[Caption("Znesek investicij v tisto opremo in neopredmetena dolgoročna sredstva, za katera se lahko uveljavlja davčna olajšava v davčnem obdobju:", 0, Doc = true)]
@@ -192,7 +192,7 @@ namespace Quataza.Classes.Ddpo.V007
 		/// stores the values it is given and does not add up the rows itself, so keeping the totals
 		/// consistent with the rows is up to the caller.
 		/// </summary>
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 9)]
 		[Caption("Skupaj - 40 odstotkov investiranega zneska tekočega obdobja", 1, Doc = true)] [Caption("Skupaj 2", 2, ShortDoc = true)]
 		[Caption("2", 0, ShortCut = true)] 
@@ -210,7 +210,7 @@ namespace Quataza.Classes.Ddpo.V007
 			}
 		}
 
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 10)]
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)] [Caption("Skupaj 3", 2, ShortDoc = true)]
 		[Caption("3", 0, ShortCut = true)] 
@@ -228,7 +228,7 @@ namespace Quataza.Classes.Ddpo.V007
 			}
 		}
 
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 11)]
 		[Caption("Skupaj - Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi prodaje ali odtujitve pred potekom treh let oziroma pred dokončnim amortiziranjem, če je to krajše od treh let", 2, Doc = true)] [Caption("Skupaj 4", 3, ShortDoc = true)]
 		[Caption("4", 0, ShortCut = true)] 
@@ -246,7 +246,7 @@ namespace Quataza.Classes.Ddpo.V007
 			}
 		}
 
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 12)]
 		[Caption("Skupaj - Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)] [Caption("Skupaj 5", 2, ShortDoc = true)]
 		[Caption("5", 0, ShortCut = true)] 
@@ -264,7 +264,7 @@ namespace Quataza.Classes.Ddpo.V007
 			}
 		}
 		
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 13)]
 		[Caption("Skupaj - Prenos davčne olajšave zaradi prenosa premoženja, združitve ali delitve", 2, Doc = true)] [Caption("Skupaj 6", 3, ShortDoc = true)]
 		[Caption("6", 0, ShortCut = true)] 
@@ -282,7 +282,7 @@ namespace Quataza.Classes.Ddpo.V007
 			}
 		}
 		
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 14)]
 		[Caption("Skupaj 7", 3, ShortDoc = true)]
 		[Caption("Skupaj - Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha opravljati dejavnost, v pravno osebo", 2, Doc = true)] 
@@ -305,7 +305,7 @@ namespace Quataza.Classes.Ddpo.V007
 		/// Caption formula: 8 = 2 + 3 - 4 + 5 + 6 + 7. Example: 2 = 400, 3 = 100, 4 = 50, 5 = 0, 6
 		/// = 20, 7 = 30 gives 8 = 500. This holds both for each row and for the totals.
 		/// </summary>
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 15)]
 		[Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)] [Caption("Skupaj 8", 3, ShortDoc = true)]
 		[Caption("8", 0, ShortCut = true)] [Caption("8 = 2 + 3 - 4 + 5 + 6 + 7", 1)]
@@ -323,7 +323,7 @@ namespace Quataza.Classes.Ddpo.V007
 			}
 		}
 		
-		[Format(FormatTypeEnum.Amount)][XmlElement(Order = 16)]
+		[Format(FormatTypeEnum.Currency)][XmlElement(Order = 16)]
 		[Caption("Skupaj - Koriščenje  davčne olajšave v davčnem obdobju n", 2, Doc = true)] [Caption("Skupaj 9", 3, ShortDoc = true)]
 		[Caption("9", 0, ShortCut = true)] 
 		public decimal? E90Sum 
@@ -344,7 +344,7 @@ namespace Quataza.Classes.Ddpo.V007
 		/// Caption formula: 10 = 8 - 9, the relief left after the amount used. Example: 8 = 500 and
 		/// 9 = 120 give 10 = 380.
 		/// </summary>
-		[Format(FormatTypeEnum.Amount)]
+		[Format(FormatTypeEnum.Currency)]
 		[XmlElement(Order = 17)]
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)] [Caption("Skupaj 10", 3, ShortDoc = true)]
 		[Caption("10", 0, ShortCut = true)] 
@@ -398,13 +398,13 @@ namespace Quataza.Classes.Ddpo.V007
 
 			/// <summary>
 			/// The period dates are stored exactly as assigned, with no rounding and no check that
-			/// the start comes before the end. FormatTypeEnum.DateMonth applies only when the dates
+			/// the start comes before the end. FormatTypeEnum.DateWithoutTime applies only when the dates
 			/// are displayed.
 			/// </summary>
 			[XmlElement(Order = 0)] 
 			[Caption("1", 1)]
 			[Caption("Davčno obdobje", 0)] [Caption("Od", 2)] [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.DateMonth)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodStart 
 			{
 				get { return _periodStart; }
@@ -419,7 +419,7 @@ namespace Quataza.Classes.Ddpo.V007
 			}
 
 			[XmlElement(Order=1)] [Caption("Do", 0)] [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.DateMonth)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodEnd 
 			{
 				get { return _periodEnd; }
@@ -437,7 +437,7 @@ namespace Quataza.Classes.Ddpo.V007
 			/// In each row, E20 to E100 use XmlElement Order 2 to 10, following PeriodStart (0) and
 			/// PeriodEnd (1), so the XML lists the columns in the same order as the form.
 			/// </summary>
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 2)] 
 			[Caption("40 odstotkov investiranega zneska tekočega obdobja", 1, Doc = true)]
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
@@ -455,7 +455,7 @@ namespace Quataza.Classes.Ddpo.V007
 				}
 			}
 
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 3)]
 			[Caption("3", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
@@ -473,7 +473,7 @@ namespace Quataza.Classes.Ddpo.V007
 				}
 			}
 
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 4)]
 			[Caption("Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi prodaje ali odtujitve pred potekom treh let oziroma pred dokončnim amortiziranjem, če je to krajše od treh let", 1, Doc = true)]
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
@@ -491,7 +491,7 @@ namespace Quataza.Classes.Ddpo.V007
 				}
 			}
 			
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 5)]
 			[Caption("Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)]
 			[Caption("5", 0, ShortCut = true, ShortDoc = true)]
@@ -509,7 +509,7 @@ namespace Quataza.Classes.Ddpo.V007
 				}
 			}
 			
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 6)]
 			[Caption("Prenos davčne olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 			[Caption("6", 0, ShortCut = true, ShortDoc = true)]
@@ -527,7 +527,7 @@ namespace Quataza.Classes.Ddpo.V007
 				}
 			}
 			
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 7)]
 			[Caption("Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha opravljati dejavnost, v pravno osebo", 1, Doc = true)]
 			[Caption("7", 0, ShortCut = true, ShortDoc = true)]
@@ -550,7 +550,7 @@ namespace Quataza.Classes.Ddpo.V007
 			/// without, so each display variant can use the form it needs. Its terms are the
 			/// ShortCut numbers of columns E20 to E70.
 			/// </summary>
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 8)]
 			[Caption("8 = 2 + 3 - 4 + 5 + 6 + 7", 2)]
 			[Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
@@ -570,7 +570,7 @@ namespace Quataza.Classes.Ddpo.V007
 				}
 			}
 			
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 9)]
 			[Caption("Koriščenje  davčne olajšave v davčnem obdobju n", 1, Doc = true)]
 			[Caption("9", 0, ShortCut = true, ShortDoc = true)]
@@ -588,7 +588,7 @@ namespace Quataza.Classes.Ddpo.V007
 				}
 			}
 			
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 10)]
 			[Caption("Neizkoriščeni del davčne olajšave", 1, Doc = true)]
 			[Caption("10", 0, ShortCut = true, ShortDoc = true)]

@@ -241,7 +241,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Quataza.Common.CaptionAttribute("2", 0, ShortCut=true)]
         [Quataza.Common.CaptionAttribute("Skupaj 2", 2, ShortDoc=true)]
         [Quataza.Common.CaptionAttribute("Skupaj", 3)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [Quataza.Common.CaptionAttribute("Skupaj - 100 odstotkov zneska vlaganj v raziskave in razvoj", 1, Doc=true)]
         [XmlElement(Order=8)]
         public Decimal? E10Sum
@@ -273,7 +273,7 @@ namespace Quataza.Classes.Ddpo.V007
         [XmlElement(Order=9)]
         [Quataza.Common.CaptionAttribute("3", 0, ShortCut=true)]
         [Quataza.Common.CaptionAttribute("Skupaj 3", 2, ShortDoc=true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [Quataza.Common.CaptionAttribute("Skupaj - Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc=true)]
         public Decimal? E20Sum
         {
@@ -298,7 +298,7 @@ namespace Quataza.Classes.Ddpo.V007
         [XmlElement(Order=10)]
         [Quataza.Common.CaptionAttribute("4", 0, ShortCut=true)]
         [Quataza.Common.CaptionAttribute("Skupaj 4", 2, ShortDoc=true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [Quataza.Common.CaptionAttribute("Skupaj - Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega " +
             "obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc=true)]
         public Decimal? E30Sum
@@ -323,7 +323,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [Quataza.Common.CaptionAttribute("5", 0, ShortCut=true)]
         [Quataza.Common.CaptionAttribute("Skupaj 5", 3, ShortDoc=true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [XmlElement(Order=11)]
         [Quataza.Common.CaptionAttribute("Skupaj - Sprememba neizkoriščenega dela davčne olajšave iz preteklega " +
             "obdobja zaradi spremembe po odločbi", 2, Doc=true)]
@@ -352,7 +352,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [Quataza.Common.CaptionAttribute("Skupaj 6", 2, ShortDoc=true)]
         [Quataza.Common.CaptionAttribute("6", 0, ShortCut=true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [Quataza.Common.CaptionAttribute("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delit" +
             "ve", 1, Doc=true)]
         [XmlElement(Order=12)]
@@ -381,7 +381,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Quataza.Common.CaptionAttribute("Skupaj - Povečanje davčne olajšave zaradi vložitve sredstev zavezanca," +
             " ki preneha opravljati dejavnost, v pravno osebo ", 1, Doc=true)]
         [XmlElement(Order=13)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         public Decimal? E55Sum
         {
             get
@@ -406,7 +406,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [Quataza.Common.CaptionAttribute("8", 0, ShortCut=true)]
         [Quataza.Common.CaptionAttribute("Skupaj 8", 3, ShortDoc=true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [Quataza.Common.CaptionAttribute("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc=true)]
         [XmlElement(Order=14)]
         public Decimal? E60Sum
@@ -429,7 +429,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// <summary>
         /// Skupaj - Koriščenje davčne olajšave v davčnem obdobju n
         /// </summary>
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [Quataza.Common.CaptionAttribute("Skupaj - Koriščenje davčne olajšave v davčnem obdobju n", 2, Doc=true)]
         [Quataza.Common.CaptionAttribute("9", 0, ShortCut=true)]
         [Quataza.Common.CaptionAttribute("Skupaj 9", 3, ShortDoc=true)]
@@ -458,7 +458,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Quataza.Common.CaptionAttribute("10", 0, ShortCut=true)]
         [Quataza.Common.CaptionAttribute("Skupaj 10", 3, ShortDoc=true)]
         [Quataza.Common.CaptionAttribute("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc=true)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [Quataza.Common.CaptionAttribute("10 = 8 - 9", 1)]
         public Decimal? E80Sum
         {
@@ -529,7 +529,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("Od", 2)]
             [Quataza.Common.CaptionAttribute("Obdobje od", 3, ShortDoc=true, Doc=true)]
             [Quataza.Common.CaptionAttribute("1", 1)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.DccYYYYsMMsDd)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.DateWithoutTime)]
             [XmlElementAttribute(Order=0)]
             public Nullable<System.DateTime> PeriodStart
             {
@@ -555,7 +555,7 @@ namespace Quataza.Classes.Ddpo.V007
             [XmlElementAttribute(Order=1)]
             [Quataza.Common.CaptionAttribute("Obdobje do", 1, ShortDoc=true, Doc=true)]
             [Quataza.Common.CaptionAttribute("Do", 0)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.DccYYYYsMMsDd)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.DateWithoutTime)]
             public Nullable<System.DateTime> PeriodEnd
             {
                 get
@@ -579,7 +579,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// </summary>
             [XmlElementAttribute(Order=2)]
             [Quataza.Common.CaptionAttribute("2", 0, ShortCut=true, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             [Quataza.Common.CaptionAttribute("100 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc=true)]
             public Decimal? E10
             {
@@ -606,7 +606,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// </summary>
             [Quataza.Common.CaptionAttribute("Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc=true)]
             [XmlElementAttribute(Order=3)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             [Quataza.Common.CaptionAttribute("3", 0, ShortCut=true, ShortDoc=true)]
             public Decimal? E20
             {
@@ -630,7 +630,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// </summary>
             [XmlElementAttribute(Order=4)]
             [Quataza.Common.CaptionAttribute("4", 0, ShortCut=true, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             [Quataza.Common.CaptionAttribute("Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja" +
                 " zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc=true)]
             public Decimal? E30
@@ -659,7 +659,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("5", 0, ShortCut=true, ShortDoc=true)]
             [Quataza.Common.CaptionAttribute("Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja" +
                 " zaradi spremembe po odločbi", 1, Doc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             public Decimal? E40
             {
                 get
@@ -685,7 +685,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// </summary>
             [Quataza.Common.CaptionAttribute("6", 0, ShortCut=true, ShortDoc=true)]
             [Quataza.Common.CaptionAttribute("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             [XmlElementAttribute(Order=6)]
             public Decimal? E50
             {
@@ -711,7 +711,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("7", 0, ShortCut=true, ShortDoc=true)]
             [Quataza.Common.CaptionAttribute("Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneh" +
                 "a opravljati dejavnost, v pravno osebo ", 1, Doc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             public Decimal? E55
             {
                 get
@@ -739,7 +739,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("Skupaj neizkoriščeni del davčne olajšave", 1, Doc=true)]
             [Quataza.Common.CaptionAttribute("8 = 2 + 3 - 4 + 5 + 6 + 7", 2)]
             [XmlElementAttribute(Order=8)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             [Quataza.Common.CaptionAttribute("8=2+3-4+5+6+7", 3)]
             public Decimal? E60
             {
@@ -767,7 +767,7 @@ namespace Quataza.Classes.Ddpo.V007
             [XmlElementAttribute(Order=9)]
             [Quataza.Common.CaptionAttribute("9", 0, ShortCut=true, ShortDoc=true)]
             [Quataza.Common.CaptionAttribute("Koriščenje davčne olajšave v davčnem obdobju n", 1, Doc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             public Decimal? E70
             {
                 get
@@ -793,7 +793,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("10", 0, ShortCut=true, ShortDoc=true)]
             [Quataza.Common.CaptionAttribute("Neizkoriščeni del davčne olajšave", 1, Doc=true)]
             [Quataza.Common.CaptionAttribute("10 = 8 - 9", 2)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.CobolNormal)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
             [XmlElementAttribute(Order=10)]
             public Decimal? E80
             {

@@ -14,7 +14,7 @@ namespace Quataza.Classes.Ddpo.V007
     [Caption("Število projektov", 0, ShortCut = true, ShortDoc = true)]
     [Caption("Število projektov oziroma programov", 1, Doc = true)]
     [XmlElement(Order = 0)]
-    [Format(FormatTypeEnum.Integer)]
+    [Format(FormatTypeEnum.Int)]
     public int? NumberoOfProjects
     {
       get { return _numberOfProjects; }
@@ -76,7 +76,7 @@ namespace Quataza.Classes.Ddpo.V007
     [Caption("9", 0)]
     [Caption("SKUPAJ RAZISKOVALNO-RAZVOJNE DEJAVNOSTI", 1, ShortDoc = true, Doc = true)]
     [XmlElement(Order = 3)]
-    [Format(FormatTypeEnum.IntCurrency)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E90
     {
       get { return _e90; }
@@ -121,7 +121,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("1", 0)]
       [Caption("Stroški materiala", 1, ShortDoc = true, Doc = true)]
       [XmlElement(Order = 0)]
-      [Format(FormatTypeEnum.IntCurrency)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E10
       {
         get { return _e10; }
@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("2", 0)]
       [Caption("Stroški storitev", 1, ShortDoc = true, Doc = true)]
       [XmlElement(Order = 1)]
-      [Format(FormatTypeEnum.IntCurrency)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E20
       {
         get { return _e20; }
@@ -161,7 +161,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("3", 0)]
       [Caption("Stroški dela", 1, ShortDoc = true, Doc = true)]
       [XmlElement(Order = 2)]
-      [Format(FormatTypeEnum.IntCurrency)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E30
       {
         get { return _e30; }
@@ -180,7 +180,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("4", 0)]
       [Caption("Nakup raziskovalno-razvojne opreme", 1, ShortDoc = true, Doc = true)]
       [XmlElement(Order = 3)]
-      [Format(FormatTypeEnum.IntCurrency)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E40
       {
         get { return _e40; }
@@ -199,7 +199,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("5", 0)]
       [Caption("Skupaj notranje raziskovalno-razvojne dejavnosti", 1, ShortDoc = true, Doc = true)]
       [XmlElement(Order = 4)]
-      [Format(FormatTypeEnum.IntCurrency)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E50
       {
         get { return _e50; }
@@ -230,7 +230,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci", 1, ShortDoc = true)]
       [Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnih projektih oziroma programih", 2, Doc = true)]
       [XmlElement(Order = 0)]
-      [Format(FormatTypeEnum.IntCurrency)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E60
       {
         get { return _e60; }
@@ -250,7 +250,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("Stroški pogodb za izvajanje", 1, ShortDoc = true)]
       [Caption("Stroški pogodb za izvajanje raziskovalno-razvojnih aktivnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", 2, Doc = true)]
       [XmlElement(Order = 1)]
-      [Format(FormatTypeEnum.IntCurrency)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E70
       {
         get { return _e70; }
@@ -269,7 +269,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("8", 0)]
       [Caption("Skupaj zunanje raziskovalno-razvojne dejavnosti", 1, ShortDoc = true, Doc = true)]
       [XmlElement(Order = 2)]
-      [Format(FormatTypeEnum.IntCurrency)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E80
       {
         get { return _e80; }

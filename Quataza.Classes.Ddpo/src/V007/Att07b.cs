@@ -180,7 +180,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 		[Caption("Skupaj - 10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
 		[Caption("Skupaj 2", 2, ShortDoc = true)]
 		[XmlElement(Order = 9)]
-		[Format( FormatTypeEnum.Decimal2 )]
+		[Format( FormatTypeEnum.Decimal )]
 		public Decimal? E10Sum {
 			get {
 				return _e10Sum;
@@ -203,7 +203,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
 		[Caption("Skupaj 3", 2, ShortDoc = true)]
 		[XmlElement(Order = 10)]
-		[Format( FormatTypeEnum.Decimal2 )]
+		[Format( FormatTypeEnum.Decimal )]
 		public Decimal? E20Sum {
 			get {
 				return _e20Sum;
@@ -222,7 +222,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 		[Caption("Skupaj - Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
 		[Caption("Skupaj 4", 2, ShortDoc = true)]
 		[XmlElement(Order = 11)]
-		[Format( FormatTypeEnum.Decimal2 )]
+		[Format( FormatTypeEnum.Decimal )]
 		public Decimal? E30Sum {
 			get {
 				return _e30Sum;
@@ -241,7 +241,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 		[Caption("Skupaj - Sprememba neizkoriščenega dela davčne olajšave iz preteklega obd.obja zaradi spremembe po odločbi", 2, Doc = true)]
 		[Caption("Skupaj 5", 3, ShortDoc = true)]
 		[XmlElement(Order = 12)]
-		[Format( FormatTypeEnum.Decimal2 )]
+		[Format( FormatTypeEnum.Decimal )]
 		public Decimal? E40Sum {
 			get {
 				return _e40Sum;
@@ -260,7 +260,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 		[Caption("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 		[Caption("Skupaj 6", 2, ShortDoc = true)]
 		[XmlElement(Order = 13)]
-		[Format( FormatTypeEnum.Decimal2 )]
+		[Format( FormatTypeEnum.Decimal )]
 		public Decimal? E50Sum {
 			get {
 				return _e50Sum;
@@ -279,7 +279,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 		[Caption("Skupaj - Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 1, Doc = true)]
 		[Caption("Skupaj 7", 2, ShortDoc = true)]
 		[XmlElement(Order = 14)]
-		[Format( FormatTypeEnum.Decimal2 )]
+		[Format( FormatTypeEnum.Decimal )]
 		public Decimal? E55Sum {
 			get {
 				return _e55Sum;
@@ -298,7 +298,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 		[Caption("8", 0, ShortCut = true)]
 		[Caption("Skupaj 8", 2, ShortDoc = true)]
 		[XmlElement(Order = 15)]
-		[Format( FormatTypeEnum.Decimal2 )]
+		[Format( FormatTypeEnum.Decimal )]
 		public Decimal? E60Sum {
 			get {
 				return _e60Sum;
@@ -317,7 +317,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 		[Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju n", 1, Doc = true)]
 		[Caption("Skupaj 9", 2, ShortDoc = true)]
 		[XmlElement(Order = 16)]
-		[Format( FormatTypeEnum.Decimal2 )]
+		[Format( FormatTypeEnum.Decimal )]
 		public Decimal? E70Sum {
 			get {
 				return _e70Sum;
@@ -337,7 +337,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
 		[Caption("Skupaj 10", 3, ShortDoc = true)]
 		[XmlElement(Order = 17)]
-		[Format( FormatTypeEnum.Decimal2 )]
+		[Format( FormatTypeEnum.Decimal )]
 		public Decimal? E80Sum {
 			get {
 				return _e80Sum;
@@ -381,7 +381,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			[Caption("Davčno obdobje", 0)]
 			[Caption("1", 1)]
 			[Caption("Od", 2)]
-			[Format( FormatTypeEnum.Date )]
+			[Format( FormatTypeEnum.DateWithoutTime )]
 			[Quataza.Common.Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
 			[XmlElement(Order = 0)]
 			public DateTime? PeriodStart {
@@ -398,7 +398,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			
 			private DateTime? _periodEnd;
 			[Caption("Do", 0)]
-			[Format( FormatTypeEnum.Date )]
+			[Format( FormatTypeEnum.DateWithoutTime )]
 			[Quataza.Common.Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
 			[XmlElement(Order = 1)]
 			public DateTime? PeriodEnd {
@@ -417,7 +417,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
 			[XmlElement(Order = 2)]
-			[Format( FormatTypeEnum.Decimal2 )]
+			[Format( FormatTypeEnum.Decimal )]
 			public Decimal? E10 {
 				get {
 					return _e10;
@@ -435,7 +435,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			[Quataza.Common.Caption("3", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
 			[XmlElement(Order = 3)]
-			[Format( FormatTypeEnum.Decimal2 )]
+			[Format( FormatTypeEnum.Decimal )]
 			public Decimal? E20 {
 				get {
 					return _e20;
@@ -453,7 +453,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			[Quataza.Common.Caption("4", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
 			[XmlElement(Order = 4)]
-			[Format( FormatTypeEnum.Decimal2 )]
+			[Format( FormatTypeEnum.Decimal )]
 			public Decimal? E30 {
 				get {
 					return _e30;
@@ -471,7 +471,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			[Quataza.Common.Caption("5", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)]
 			[XmlElement(Order = 5)]
-			[Format( FormatTypeEnum.Decimal2 )]
+			[Format( FormatTypeEnum.Decimal )]
 			public Decimal? E40 {
 				get {
 					return _e40;
@@ -489,7 +489,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			[Quataza.Common.Caption("6", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 			[XmlElement(Order = 6)]
-			[Format( FormatTypeEnum.Decimal2 )]
+			[Format( FormatTypeEnum.Decimal )]
 			public Decimal? E50 {
 				get {
 					return _e50;
@@ -507,7 +507,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			[Quataza.Common.Caption("7", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo ", 1, Doc = true)]
 			[XmlElement(Order = 7)]
-			[Format( FormatTypeEnum.Decimal2 )]
+			[Format( FormatTypeEnum.Decimal )]
 			public Decimal? E55 {
 				get {
 					return _e55;
@@ -527,7 +527,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			[Quataza.Common.Caption("8 = 2 + 3 - 4 + 5 + 6 + 7", 2)]
 			[Quataza.Common.Caption("8=2+3-4+5+6+7", 3)]
 			[XmlElement(Order = 8)]
-			[Format( FormatTypeEnum.Decimal2 )]
+			[Format( FormatTypeEnum.Decimal )]
 			public Decimal? E60 {
 				get {
 					return _e60;
@@ -545,7 +545,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			[Quataza.Common.Caption("9", 0, ShortCut = true, ShortDoc = true)]
 			[Quataza.Common.Caption("Koriščenje davčne olajšave v davčnem obdobju n", 1, Doc = true)]
 			[XmlElement(Order = 9)]
-			[Format( FormatTypeEnum.Decimal2 )]
+			[Format( FormatTypeEnum.Decimal )]
 			public Decimal? E70 {
 				get {
 					return _e70;
@@ -564,7 +564,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 			[Quataza.Common.Caption("Neizkoriščeni del dav. olajšave", 1, Doc = true)]
 			[Quataza.Common.Caption("10 = 8 - 9", 2)]
 			[XmlElement(Order = 10)]
-			[Format( FormatTypeEnum.Decimal2 )]
+			[Format( FormatTypeEnum.Decimal )]
 			public Decimal? E80 {
 				get {
 					return _e80;

@@ -65,7 +65,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// a stored value the caller must keep in line with the rows.
         /// </summary>
         [Caption("PREGLEDNICA A: Skupaj - Plača zaposlenega", 0, Doc=true, ShortDoc=true)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 3)]
         public decimal? TableASalarySum
         {
@@ -92,7 +92,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// rounding the total can leave a small gap between the total and the sum of rounded rows.
         /// </summary>
         [Caption("PREGLEDNICA A: Skupaj - 50 odstotkov plače", 0, Doc=true, ShortDoc=true)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 4)]
         public decimal? TableAFifthyPerSalarySum
         {
@@ -111,7 +111,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// The column holds the total of SeventyPerSalary over TableA, stored rather than computed.
         /// </summary>
         [Caption("PREGLEDNICA A: Skupaj - 70 odstotkov plače", 0, Doc=true, ShortDoc=true)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 5)]
         public decimal? TableASeventyPerSalarySum
         {
@@ -132,7 +132,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// being reassigned.
         /// </summary>
         [Caption("PREGLEDNICA B: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", 0, Doc=true, ShortDoc=true)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 6)]
         public decimal? TableBMinimumOf5And6Sum
         {
@@ -151,7 +151,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// The column holds the total of Salary over TableC, stored rather than computed.
         /// </summary>
         [Caption("PREGLEDNICA C: Skupaj - Plača zaposlenega", 0, Doc=true, ShortDoc=true)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 7)]
         public decimal? TableCSalarySum
         {
@@ -171,7 +171,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// computed.
         /// </summary>
         [Caption("PREGLEDNICA C: Skupaj - 45 odstotkov plače", 0, Doc=true, ShortDoc=true)]
-        [Format(FormatTypeEnum.Numeric)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 8)]
         public decimal? TableCFortyFivePerSalarySum
         {
@@ -227,7 +227,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// </summary>
             [Caption("2", 0, ShortCut= true)]
             [Caption("Ime in priimek", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Alphanumeric, MinChars=1, MaxChars=23, Required=true)]
+            [Format(FormatTypeEnum.String, MinChars=1, MaxChars=23, Required=true)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -248,7 +248,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// </summary>
             [Caption("3", 0, ShortCut= true)]
             [Caption("Davčna številka", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.PersonalId, Required=true)]
+            [Format(FormatTypeEnum.TaxNo, Required=true)]
             [XmlElement(Order = 1)]
             public string TaxNo
             {
@@ -291,7 +291,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("5", 0, ShortCut= true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc=true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc=true)]
-            [Format(FormatTypeEnum.Date, Required=true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
             [XmlElement(Order = 3)]
             public DateTime? EmploymentDate
             {
@@ -308,7 +308,7 @@ namespace Quataza.Classes.Ddpo.V007
 
             [Caption("6", 0, ShortCut= true)]
             [Caption("Plača zaposlenega", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? Salary
             {
@@ -332,7 +332,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("7", 2, ShortCut= true)]
             [Caption("7 = 6 * 0,5", 0)]
             [Caption("50 odstotkov plače.", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             public decimal? FifthyPerSalary
             {
@@ -351,7 +351,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("8", 2, ShortCut= true)]
             [Caption("8 = 6 * 0,7", 0)]
             [Caption("70 odstotkov plače.", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 6)]
             public decimal? SeventyPerSalary
             {
@@ -381,7 +381,7 @@ namespace Quataza.Classes.Ddpo.V007
         {
             [Caption("2", 0, ShortCut= true)]
             [Caption("Ime in priimek", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Alphanumeric, MinChars=1, MaxChars=23, Required=true)]
+            [Format(FormatTypeEnum.String, MinChars=1, MaxChars=23, Required=true)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -398,7 +398,7 @@ namespace Quataza.Classes.Ddpo.V007
 
             [Caption("3", 0, ShortCut= true)]
             [Caption("Davčna številka", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.PersonalId, Required=true)]
+            [Format(FormatTypeEnum.TaxNo, Required=true)]
             [XmlElement(Order = 1)]
             public string TaxNo
             {
@@ -420,7 +420,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("4", 0, ShortCut= true)]
             [Caption("Število mesecev izvajanja praktičnega dela", 1, Doc=true)]
             [Caption("Št. mes. izvajanja prakt. dela", 2, ShortDoc=true)]
-            [Format(FormatTypeEnum.Integer)]
+            [Format(FormatTypeEnum.Int)]
             [XmlElement(Order = 2)]
             public int? NumberOfMonths
             {
@@ -437,7 +437,7 @@ namespace Quataza.Classes.Ddpo.V007
 
             [Caption("5", 0, ShortCut= true)]
             [Caption("Višina plačila", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 3)]
             public decimal? Salary
             {
@@ -456,7 +456,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("6", 0, ShortCut= true)]
             [Caption("20 odstotkov povprečne mesečne plače zaposlenih v Sloveniji * število mesecev iz stolpca 4", 1, Doc=true)]
             [Caption("20% povp. plače zap. v Slo. * št. mes.", 2, ShortDoc=true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? MaxRelief
             {
@@ -475,7 +475,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("7", 0, ShortCut= true)]
             [Caption("Nižji znesek od zneskov iz stolpca 5 in 6", 1, Doc=true)]
             [Caption("Min. od  5 in 6 stolpca", 2, ShortDoc=true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             public decimal? MinimumOf5And6
             {
@@ -517,7 +517,7 @@ namespace Quataza.Classes.Ddpo.V007
 
             [Caption("2", 0, ShortCut= true)]
             [Caption("Ime in priimek", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Alphanumeric, MinChars=1, MaxChars=23, Required=true)]
+            [Format(FormatTypeEnum.String, MinChars=1, MaxChars=23, Required=true)]
             [XmlElement(Order = 0)]
             public string NameSurname
             {
@@ -534,7 +534,7 @@ namespace Quataza.Classes.Ddpo.V007
 
             [Caption("3", 0, ShortCut= true)]
             [Caption("Davčna številka", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.PersonalId, Required=true)]
+            [Format(FormatTypeEnum.TaxNo, Required=true)]
             [XmlElement(Order = 1)]
             public string TaxNo
             {
@@ -573,7 +573,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("5", 0, ShortCut= true)]
             [Caption("Datum sklenitve delovnega razmerja", 1, Doc=true)]
             [Caption("Datum sklenitve del. razm.", 2, ShortDoc=true)]
-            [Format(FormatTypeEnum.Date, Required=true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required=true)]
             [XmlElement(Order = 3)]
             public DateTime? EmploymentDate
             {
@@ -590,7 +590,7 @@ namespace Quataza.Classes.Ddpo.V007
 
             [Caption("6", 0, ShortCut= true)]
             [Caption("Plača zaposlenega", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? Salary
             {
@@ -609,7 +609,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("7", 2, ShortCut= true)]
             [Caption("7 = 6 * 0,45", 0)]
             [Caption("45 odstotkov plače.", 1, Doc=true, ShortDoc=true)]
-            [Format(FormatTypeEnum.Numeric)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             public decimal? FortyFivePerSalary
             {

@@ -110,7 +110,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("A. izplačila za namene iz prvega odstavka 59. člena ZDDPO-2, razen izplačil za namene iz drugega odstavka tega člena", 2)]
             [Quataza.Common.CaptionAttribute("A. izplačila za namene iz prvega odstavka 59. člena ZDDPO-2, razen izplačil za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 3, Doc=true)]
             [Quataza.Common.CaptionAttribute("A. - Znesek donacij", 4, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=0)]
             public decimal? E10 {
                 get {
@@ -140,7 +140,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("3", 1)]
             [Quataza.Common.CaptionAttribute("0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 2, Doc=true)]
             [Quataza.Common.CaptionAttribute("0,3 % obdavčenega prih. davč. obd. zav.", 3, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=1)]
             public decimal? CheckE10 {
                 get {
@@ -159,7 +159,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("4", 0)]
             [Quataza.Common.CaptionAttribute("Znesek koriščenja olajšave (zap. št. 15.13 obračuna DDPO)", 1, Doc=true)]
             [Quataza.Common.CaptionAttribute("Znesek koriščenja olajšave", 2, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=2)]
             public decimal? ReliefE10 {
                 get {
@@ -178,7 +178,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("Znesek izplačil za donacije v davčnem obdobju", 0)]
             [Quataza.Common.CaptionAttribute("B. izplačila po prvem in drugem odstavku 59. člena ZDDPO-2 za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 2, Doc=true)]
             [Quataza.Common.CaptionAttribute("B. - Znesek donacij", 3, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=3)]
             public decimal? E20 {
                 get {
@@ -199,7 +199,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// </summary>
             [Quataza.Common.CaptionAttribute(" ", 0, Doc=true)]
             [Quataza.Common.CaptionAttribute(" ", 1, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=4)]
             public decimal? CheckE20 {
                 get {
@@ -218,7 +218,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// An empty caption is used so the field appears in documents without its own heading.
             /// </summary>
             [Quataza.Common.CaptionAttribute("", 0, Doc=true, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=5)]
             public decimal? ReliefE20 {
                 get {
@@ -238,7 +238,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// that is 5,000. The value is stored as assigned and the cap is not enforced here.
             /// </summary>
             [Quataza.Common.CaptionAttribute("Skupaj A + B (največ 0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca)", 0, Doc=true, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=6)]
             public decimal? SumReliefE10ReliefE20 {
                 get {
@@ -257,7 +257,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("Znesek izplačil za donacije v davčnem obdobju", 0)]
             [Quataza.Common.CaptionAttribute("C. po tretjem odstavku 59. člena ZDDPO-2 - Znesek izplačil za donacije v davčnem obdobju", 2, Doc=true)]
             [Quataza.Common.CaptionAttribute("C. - Znesek donacij", 3, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=7)]
             public decimal? E30 {
                 get {
@@ -278,7 +278,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// </summary>
             [Quataza.Common.CaptionAttribute("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ", 0, Doc=true)]
             [Quataza.Common.CaptionAttribute("Znes. 3x-ne povp mes. plače", 1, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=8)]
             public decimal? CheckE30 {
                 get {
@@ -410,7 +410,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("Skupaj - Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc=true)]
             [Quataza.Common.CaptionAttribute("Skupaj 2", 2, ShortDoc=true)]
             [Quataza.Common.CaptionAttribute("Skupaj", 3)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=5)]
             public decimal? E10Sum {
                 get {
@@ -427,7 +427,7 @@ namespace Quataza.Classes.Ddpo.V007
             
             [Quataza.Common.CaptionAttribute("3", 0, ShortCut=true)]
             [Quataza.Common.CaptionAttribute("Skupaj - Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [Quataza.Common.CaptionAttribute("Skupaj 3", 2, ShortDoc=true)]
             [XmlElement(Order=6)]
             public decimal? E20Sum {
@@ -446,7 +446,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("4", 0, ShortCut=true)]
             [Quataza.Common.CaptionAttribute("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc=true)]
             [Quataza.Common.CaptionAttribute("Skupaj 4", 2, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=7)]
             public decimal? E30Sum {
                 get {
@@ -469,7 +469,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("5 = 2 + 3 + 4", 1)]
             [Quataza.Common.CaptionAttribute("Skupaj - Skupaj možna olajšava", 2, Doc=true)]
             [Quataza.Common.CaptionAttribute("Skupaj 5", 3, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=8)]
             public decimal? E40Sum {
                 get {
@@ -488,7 +488,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("Skupaj - Koriščenje davčne olajšave v davčnem obdobju, za katero se sestavlja obračun  (n)", 1)]
             [Quataza.Common.CaptionAttribute("Skupaj - Koriščenje davčne olajšave v davčnem obdobju, za katero se sestavlja obračun  (n)", 2, Doc=true)]
             [Quataza.Common.CaptionAttribute("Skupaj 6", 3, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=9)]
             public decimal? E50Sum {
                 get {
@@ -511,7 +511,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Quataza.Common.CaptionAttribute("7 = 5 – 6", 1)]
             [Quataza.Common.CaptionAttribute("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc=true)]
             [Quataza.Common.CaptionAttribute("Skupaj 7", 3, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+            [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order=10)]
             public decimal? E60Sum {
                 get {
@@ -554,7 +554,7 @@ namespace Quataza.Classes.Ddpo.V007
                 [Quataza.Common.CaptionAttribute("1", 1)]
                 [Quataza.Common.CaptionAttribute("Od", 2)]
                 [Quataza.Common.CaptionAttribute("Obdobje od", 3, ShortDoc=true, Doc=true)]
-                [Quataza.Common.FormatAttribute(FormatTypeEnum.Date)]
+                [Quataza.Common.FormatAttribute(FormatTypeEnum.DateWithoutTime)]
                 [XmlElement(Order=0)]
                 public System.Nullable<System.DateTime> PeriodStart {
                     get {
@@ -570,7 +570,7 @@ namespace Quataza.Classes.Ddpo.V007
                 
                 [Quataza.Common.CaptionAttribute("Do", 0)]
                 [Quataza.Common.CaptionAttribute("Obdobje do", 1, ShortDoc=true, Doc=true)]
-                [Quataza.Common.FormatAttribute(FormatTypeEnum.Date)]
+                [Quataza.Common.FormatAttribute(FormatTypeEnum.DateWithoutTime)]
                 [XmlElement(Order=1)]
                 public System.Nullable<System.DateTime> PeriodEnd {
                     get {
@@ -586,7 +586,7 @@ namespace Quataza.Classes.Ddpo.V007
                 
                 [Quataza.Common.CaptionAttribute("2", 0, ShortCut=true, ShortDoc=true)]
                 [Quataza.Common.CaptionAttribute("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc=true)]
-                [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+                [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
                 [XmlElement(Order=2)]
                 public decimal? E10 {
                     get {
@@ -607,7 +607,7 @@ namespace Quataza.Classes.Ddpo.V007
                 /// </summary>
                 [Quataza.Common.CaptionAttribute("3", 0, ShortCut=true, ShortDoc=true)]
                 [Quataza.Common.CaptionAttribute("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc=true)]
-                [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+                [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
                 [XmlElement(Order=3)]
                 public decimal? E20 {
                     get {
@@ -624,7 +624,7 @@ namespace Quataza.Classes.Ddpo.V007
                 
                 [Quataza.Common.CaptionAttribute("4", 0, ShortCut=true, ShortDoc=true)]
                 [Quataza.Common.CaptionAttribute("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc=true)]
-                [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+                [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
                 [XmlElement(Order=4)]
                 public decimal? E30 {
                     get {
@@ -647,7 +647,7 @@ namespace Quataza.Classes.Ddpo.V007
                 [Quataza.Common.CaptionAttribute("5", 0, ShortCut=true, ShortDoc=true)]
                 [Quataza.Common.CaptionAttribute("5 = 2 + 3 + 4", 1)]
                 [Quataza.Common.CaptionAttribute("Skupaj možna olajšava", 2, Doc=true)]
-                [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+                [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
                 [XmlElement(Order=5)]
                 public decimal? E40 {
                     get {
@@ -664,7 +664,7 @@ namespace Quataza.Classes.Ddpo.V007
                 
                 [Quataza.Common.CaptionAttribute("6", 0, ShortCut=true, ShortDoc=true)]
                 [Quataza.Common.CaptionAttribute("Koriščenje davčne olajšave v davčnem obdobju, za katerega se sestavlja obračun  (n)", 1, Doc=true)]
-                [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+                [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
                 [XmlElement(Order=6)]
                 public decimal? E50 {
                     get {
@@ -687,7 +687,7 @@ namespace Quataza.Classes.Ddpo.V007
                 [Quataza.Common.CaptionAttribute("7", 0, ShortCut=true, ShortDoc=true)]
                 [Quataza.Common.CaptionAttribute("7 = 5 – 6", 1)]
                 [Quataza.Common.CaptionAttribute("Neizkoriščeni del davčne olajšave", 2, Doc=true)]
-                [Quataza.Common.FormatAttribute(FormatTypeEnum.Money)]
+                [Quataza.Common.FormatAttribute(FormatTypeEnum.Currency)]
                 [XmlElement(Order=7)]
                 public decimal? E60 {
                     get {

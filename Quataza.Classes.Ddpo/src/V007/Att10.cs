@@ -44,7 +44,7 @@ namespace Quataza.Classes.Ddpo.V007
         [XmlElement(Order = 1)]
         [Caption("Skupaj 11 - za vse države", 2, ShortDoc = true)]
         [Caption("11", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E90Sum
         {
             get => _e90Sum;
@@ -62,7 +62,7 @@ namespace Quataza.Classes.Ddpo.V007
         [XmlElement(Order = 2)]
         [Caption("12", 0, ShortCut = true)]
         [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek pod zap. št. 17 obračuna DDPO)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E100Sum
         {
             get => _e100Sum;
@@ -115,7 +115,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// Required is set on the date format attribute only; the nullable setter still accepts
             /// null, so a missing date is held until the required rule is checked elsewhere.
             /// </summary>
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [Caption("1", 0)]
             [Caption("Od", 1)]
             [Caption("Obdobje od", 2, ShortDoc = true, Doc = true)]
@@ -129,7 +129,7 @@ namespace Quataza.Classes.Ddpo.V007
             private DateTime? _periodStart;
 
 
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
             [Caption("do", 1)]
@@ -158,7 +158,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
             [Caption("Skupaj 11 - za vse države", 2, ShortDoc = true)]
             [Caption("11", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public decimal? E90Sum
             {
@@ -171,7 +171,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("12", 0, ShortCut = true)]
             [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
             [Caption("Skupaj 12", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public decimal? E100Sum
             {
@@ -232,7 +232,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// </summary>
             [Caption("Skupaj - Osnova za plačilo davka", 1, Doc = true, ShortDoc = true)]
             [Caption("3", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 2)]
             public decimal? E10Sum
             {
@@ -246,7 +246,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("Skupaj - Znesek končnega in plačanega tujega davka", 1, Doc = true)]
             [XmlElement(Order = 3)]
             [Caption("Skupaj 9", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E70Sum
             {
                 get => _e70Sum;
@@ -263,7 +263,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("10", 0, ShortCut = true)]
             [XmlElement(Order = 4)]
             [Caption("Skupaj 10", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E80Sum
             {
                 get => _e80Sum;
@@ -276,7 +276,7 @@ namespace Quataza.Classes.Ddpo.V007
             [XmlElement(Order = 5)]
             [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
             [Caption("Skupaj 11", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E90Sum
             {
                 get => _e90Sum;
@@ -323,7 +323,7 @@ namespace Quataza.Classes.Ddpo.V007
 
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Osnova za plačilo davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [XmlElement(Order = 1)]
             public decimal? E10
             {
@@ -340,7 +340,7 @@ namespace Quataza.Classes.Ddpo.V007
             [XmlElement(Order = 2)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             public decimal? E20
             {
                 get => _e20;
@@ -352,7 +352,7 @@ namespace Quataza.Classes.Ddpo.V007
             [XmlElement(Order = 3)]
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek davka", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E30
             {
                 get => _e30;
@@ -368,7 +368,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Percent)]
+            [Format(FormatTypeEnum.PositivePercent)]
             public decimal? E40
             {
                 get => _e40;
@@ -380,7 +380,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 5)]
             [Caption("Znesek davka, če se upošteva stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E50
             {
                 get => _e50;
@@ -393,7 +393,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("8", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek plačanega davka", 1, Doc = true)]
             [XmlElement(Order = 6)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E60
             {
                 get => _e60;
@@ -403,7 +403,7 @@ namespace Quataza.Classes.Ddpo.V007
 
 
             [XmlElement(Order = 7)]
-            [Format(FormatTypeEnum.Money, Readonly = true)] // readonly
+            [Format(FormatTypeEnum.Currency, Readonly = true)] // readonly
             [Caption("9", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek končnega in plačanega tujega davka", 1, Doc = true)]
             public decimal? E70
@@ -417,7 +417,7 @@ namespace Quataza.Classes.Ddpo.V007
             [XmlElement(Order = 8)]
             [Caption("10", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Znesek davka, ki bi ga bilo treba plačati po ZDDPO-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money, Readonly = true)]
+            [Format(FormatTypeEnum.Currency, Readonly = true)]
             public decimal? E80
             {
                 get => _e80;
@@ -433,7 +433,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("Možni odbitek  (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
             [XmlElement(Order = 9)]
             [Caption("11", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money, Readonly = true)]
+            [Format(FormatTypeEnum.Currency, Readonly = true)]
             public decimal? E90
             {
                 get => _e90;
@@ -444,7 +444,7 @@ namespace Quataza.Classes.Ddpo.V007
 
             [Caption("12", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
-            [Format(FormatTypeEnum.Money, Readonly = true)]
+            [Format(FormatTypeEnum.Currency, Readonly = true)]
             [XmlElement(Order = 10)]
             public decimal? E100
             {

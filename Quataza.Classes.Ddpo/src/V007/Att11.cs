@@ -33,7 +33,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Caption("4", 0, ShortCut = true)]
         [XmlElement(Order = 1)]
         [Caption("Skupaj - Povečanje ali zmanjšanje davka", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30Sum
         {
             get => _e30Sum;
@@ -62,7 +62,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("1", 0, ShortCut = true)]
             [Caption("Obdobje od", 2, ShortDoc = true)]
             [Caption("Od", 3)]
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [Caption("Obdobje odbitka tujega davka - Od", 1)]
             [XmlElement(Order = 0)]
             public DateTime? PeriodStart
@@ -73,7 +73,7 @@ namespace Quataza.Classes.Ddpo.V007
             private DateTime? _periodStart;
 
 
-            [Format(FormatTypeEnum.Date, Required = true)]
+            [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             [Caption("1", 3, ShortCut = true)]
             [Caption("Do", 0)]
             [XmlElement(Order = 1)]
@@ -94,7 +94,7 @@ namespace Quataza.Classes.Ddpo.V007
             [XmlElement(Order = 2)]
             [Caption("Priznani odbitek v obdobju odbitka tujega davka", 1, Doc = true)]
             [Caption("Prizn. odbitek", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10
             {
                 get => _e10;
@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddpo.V007
             /// double-star caption says.
             /// </summary>
             [XmlElement(Order = 3)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("3", 0, ShortCut = true)]
             [Caption("Možni odbitek tujega davka ob upoštevanju sprememb**", 1)]
             [Caption("Možni odbitek tujega davka ob upoštevanju sprememb", 2, Doc = true)]
@@ -128,7 +128,7 @@ namespace Quataza.Classes.Ddpo.V007
             [Caption("Povečanje ali zmanjšanje davka ", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 4)]
             [Caption("4", 2, ShortCut = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             [Caption("4 = 2-3", 0)]
             public decimal? E30
             {

@@ -178,7 +178,7 @@ namespace Quataza.Classes.Ddpo.V007 {
             [Caption("Datum prodaje", 1, ShortDoc=true, Doc=true)]
             [Caption("Datum prodaje", 2)]
             [Caption("6", 0, ShortCut=true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [System.Xml.Serialization.XmlElementAttribute(Order=4)]
             public System.Nullable<System.DateTime> E50 {
                 get {
@@ -200,7 +200,7 @@ namespace Quataza.Classes.Ddpo.V007 {
             [Caption("Količina (delež vpišite v decimalkah - npr 0,25 za 25%)", 1)]
             [Caption("7", 0, ShortCut=true)]
             [Caption("Količina (delež vpišite v decimalkah - npr 0,25 za 25%)", 2, Doc = true)]
-            [Format(FormatTypeEnum.Number, FractionDigits = 4)]
+            [Format(FormatTypeEnum.Decimal, FractionDigits = 4)]
             [System.Xml.Serialization.XmlElementAttribute(Order=5)]
             public System.Nullable<decimal> E60 {
                 get {

@@ -258,7 +258,7 @@ namespace Quataza.Classes.Ddpo.V007
 			[System.Xml.Serialization.XmlElement(Order = 10)]
 			[Caption("Skupna vrednost prejetih posojil", 0, Doc = true)]
 			[Caption("Skup. vr. prejetih posojil", 1, ShortDoc = true)]
-			[Format(FormatTypeEnum.Integer)]
+			[Format(FormatTypeEnum.Int)]
 			public decimal? E10
 			{
 				get { return _e10; }
@@ -280,7 +280,7 @@ namespace Quataza.Classes.Ddpo.V007
 			[System.Xml.Serialization.XmlElement(Order = 11)]
 			[Caption("Skupna vrednost danih posojil", 0, Doc = true)]
 			[Caption("Skup. vr. danih posojil", 1, ShortDoc = true)]
-			[Format(FormatTypeEnum.Integer)]
+			[Format(FormatTypeEnum.Int)]
 			public decimal? E20
 			{
 				get { return _e20; }

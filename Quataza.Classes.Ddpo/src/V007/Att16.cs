@@ -192,7 +192,7 @@ namespace Quataza.Classes.Ddpo.V007
 
 			[System.Xml.Serialization.XmlElement(Order = 7)]
 			[Caption("Kumulativni promet terjatev", 0, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Integer)]
+			[Format(FormatTypeEnum.Int)]
 			public decimal? E10
 			{
 				get { return _e10; }
@@ -212,7 +212,7 @@ namespace Quataza.Classes.Ddpo.V007
 
 			[System.Xml.Serialization.XmlElement(Order = 8)]
 			[Caption("Kumulativni promet obveznosti", 0, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Integer)]
+			[Format(FormatTypeEnum.Int)]
 			public decimal? E20
 			{
 				get { return _e20; }

@@ -50,7 +50,7 @@ namespace Quataza.Classes.Ddpo.V007 {
             [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
             [Caption("Obdobje od", 2)]
             [Caption("Od", 3)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Poslovno leto, za katero je bila izplačana udeležba pri dobičku delavcem po pogodbi o udeležbi pri dobičku (Obdobje od)", 0, Doc = true, ShortDoc = true)]
             [Caption("1", 1)]
             public System.Nullable<System.DateTime> PeriodStart {
@@ -68,7 +68,7 @@ namespace Quataza.Classes.Ddpo.V007 {
             [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
             [Caption("Obdobje do", 2)]
             [Caption("Do", 3)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Poslovno leto, za katero je bila izplačana udeležba pri dobičku delavcem po pogodbi o udeležbi pri dobičku (Obdobje do)", 0, Doc = true, ShortDoc = true)]
             [Caption("1", 1)]
             public System.Nullable<System.DateTime> PeriodEnd {
@@ -185,7 +185,7 @@ namespace Quataza.Classes.Ddpo.V007 {
             /// </summary>
             [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
             [Caption("Datum sklepa o sprejetju letnega poročila, ko delavci pridobijo pravico do pripadajočega zneska dobička", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("8", 1)]
             public System.Nullable<System.DateTime> E70 {
                 get { return e70; }
@@ -199,7 +199,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 
             [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
             [Caption("Datum izplačila udeležbe pri dobičku delavcem", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("9", 1)]
             public System.Nullable<System.DateTime> E80 {
                 get { return e80; }

@@ -89,7 +89,7 @@ namespace Quataza.Classes.Ddpo.V007 {
             /// </summary>
             [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
             [Caption("Datum pridobitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("5", 1)]
             public System.Nullable<System.DateTime> E50 {
                 get { return this.e50; }
@@ -103,7 +103,7 @@ namespace Quataza.Classes.Ddpo.V007 {
 
             [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
             [Caption("Datum odsvojitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("6", 1)]
             public System.Nullable<System.DateTime> E60 {
                 get { return this.e60; }

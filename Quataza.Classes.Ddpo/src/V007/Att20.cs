@@ -44,7 +44,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("Leto ugotavljanja davčno osnove z upoštevanjem normiranih odhodkov", 1, Doc = true)]
       [Caption("Izjavljam, da bo zgoraj navedeni davčni zavezanec ugotavljal davčno osnovo z upoštevanjem normiranih odhodkov za davčno obdobje, ki se začne s 1. 1.", 2)]
       [Caption("(LLLL+1), in za naslednja davčna obdobja do preklica oziroma do davčnega obdobja, ko ne bo več izpolnjeval pogojev za ugotavljanje davčne osnove z upoštevanjem normiranih odhodkov.", 3)]
-      [Format(FormatTypeEnum.NumInt, IntAsPlainText = true)]
+      [Format(FormatTypeEnum.Int, IntAsPlainText = true)]
       [XmlElement(Order = 1)]
       public int? YearNorm
       {
@@ -95,7 +95,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("prihodki, ugotovljeni po pravilih o računovodenju, pri zavezancu niso presegli 50.000 eurov. V primeru poslovne enote se ta pogoj nanaša na celotne prihodke zavezanca nerezidenta", 2)]
       [Caption("Leto prihodkov pod mejo", 0, ShortDoc = true)]
       [Caption("Leto, v katerem prihodki niso presegli 50.000 evrov ", 1, Doc = true)]
-      [Format(FormatTypeEnum.NumInt, IntAsPlainText = true)]
+      [Format(FormatTypeEnum.Int, IntAsPlainText = true)]
       [XmlElement(Order = 3)]
       public int? Statement2_year
       {

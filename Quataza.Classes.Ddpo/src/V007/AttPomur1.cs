@@ -96,7 +96,7 @@ namespace Quataza.Classes.Ddpo.V007
 	    /// <summary>
 	    /// Skupaj - Plača zaposlenega.
 	    /// </summary>
-		[XmlElement(Order = 3), Format(Quataza.Common.FormatTypeEnum.MONEY), Caption("Skupaj - Plača zaposlenega", Doc = true, ShortDoc = true)]
+		[XmlElement(Order = 3), Format(Quataza.Common.FormatTypeEnum.Currency), Caption("Skupaj - Plača zaposlenega", Doc = true, ShortDoc = true)]
 		public decimal? SalarySum
 		{
 			get
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Ddpo.V007
 	    /// <summary>
 	    /// Skupaj - 70 odstotkov plače.
 	    /// </summary>
-		[XmlElement(Order = 4), Format(Quataza.Common.FormatTypeEnum.MONEY), Caption("Skupaj - 70 odstotkov plače", Doc = true, ShortDoc = true)]
+		[XmlElement(Order = 4), Format(Quataza.Common.FormatTypeEnum.Currency), Caption("Skupaj - 70 odstotkov plače", Doc = true, ShortDoc = true)]
 		public decimal? SeventyPerSalarySum
 		{
 			get
@@ -141,7 +141,7 @@ namespace Quataza.Classes.Ddpo.V007
 	    /// <summary>
 	    /// Skupaj - koriščenje davčne olajšave.
 	    /// </summary>
-		[XmlElement(Order = 5), Format(Quataza.Common.FormatTypeEnum.MONEY), Caption("Skupaj - koriščenje davčne olajšave", Doc = true, ShortDoc = true)]
+		[XmlElement(Order = 5), Format(Quataza.Common.FormatTypeEnum.Currency), Caption("Skupaj - koriščenje davčne olajšave", Doc = true, ShortDoc = true)]
 		public decimal? ReliefSum
 		{
 			get
@@ -218,7 +218,7 @@ namespace Quataza.Classes.Ddpo.V007
 			/// <summary>
 			/// Ime in priimek prikrajšanega delavca
 			/// </summary>
-			[XmlElement(Order = 0), Format(Quataza.Common.FormatTypeEnum.TEXT, Required = true, MinChars = 1, MaxChars = 23), Caption("Ime in priimek prikrajšanega delavca", 1, Doc = true, ShortDoc=true), Caption("2", ShortCut = true)]
+			[XmlElement(Order = 0), Format(Quataza.Common.FormatTypeEnum.String, Required = true, MinChars = 1, MaxChars = 23), Caption("Ime in priimek prikrajšanega delavca", 1, Doc = true, ShortDoc=true), Caption("2", ShortCut = true)]
 			public string NameSurname
 			{
 				get
@@ -238,7 +238,7 @@ namespace Quataza.Classes.Ddpo.V007
 			/// <summary>
 			/// Davčna številka
 			/// </summary>
-			[XmlElement(Order = 1), Format(Quataza.Common.FormatTypeEnum.TAX_NO, Required = true), Caption("Davčna številka", 1, Doc = true, ShortDoc=true), Caption("3", ShortCut = true)]
+			[XmlElement(Order = 1), Format(Quataza.Common.FormatTypeEnum.TaxNo, Required = true), Caption("Davčna številka", 1, Doc = true, ShortDoc=true), Caption("3", ShortCut = true)]
 			public string TaxNo
 			{
 				get
@@ -258,7 +258,7 @@ namespace Quataza.Classes.Ddpo.V007
 			/// <summary>
 			/// EMŠO
 			/// </summary>
-			[XmlElement(Order = 2), Format(Quataza.Common.FormatTypeEnum.TEXT, Required = true), Caption("EMŠO", 1, Doc =true, ShortDoc=true), Caption("4", ShortCut = true)]
+			[XmlElement(Order = 2), Format(Quataza.Common.FormatTypeEnum.String, Required = true), Caption("EMŠO", 1, Doc =true, ShortDoc=true), Caption("4", ShortCut = true)]
 			public string Emso
 			{
 				get
@@ -398,7 +398,7 @@ namespace Quataza.Classes.Ddpo.V007
 			/// <summary>
 			/// Datum sklenitve delovnega razmerja
 			/// </summary>
-			[XmlElement(Order = 9), Format(Quataza.Common.FormatTypeEnum.DATE, Required = true), Caption("Datum sklenitve delovnega razmerja", 1, Doc = true), Caption("Datum sklenitve del. razm.", 2, ShortDoc = true), Caption("6", ShortCut = true)]
+			[XmlElement(Order = 9), Format(Quataza.Common.FormatTypeEnum.DateWithoutTime, Required = true), Caption("Datum sklenitve delovnega razmerja", 1, Doc = true), Caption("Datum sklenitve del. razm.", 2, ShortDoc = true), Caption("6", ShortCut = true)]
 			public DateTime? EmploymentDate
 			{
 				get
@@ -418,7 +418,7 @@ namespace Quataza.Classes.Ddpo.V007
 			/// <summary>
 			/// Bruto plača zaposlenega in prispevki delodajalca
 			/// </summary>
-			[XmlElement(Order = 10), Format(Quataza.Common.FormatTypeEnum.MONEY), Caption("Bruto plača zaposlenega in prispevki delodajalca", 1, Doc=true, ShortDoc=true), Caption("7", ShortCut = true)]
+			[XmlElement(Order = 10), Format(Quataza.Common.FormatTypeEnum.Currency), Caption("Bruto plača zaposlenega in prispevki delodajalca", 1, Doc=true, ShortDoc=true), Caption("7", ShortCut = true)]
 			public decimal? Salary
 			{
 				get
@@ -442,7 +442,7 @@ namespace Quataza.Classes.Ddpo.V007
 			/// <summary>
 			/// 70 odstotkov plače in prispevkov
 			/// </summary>
-            [XmlElement(Order = 11), Format(Quataza.Common.FormatTypeEnum.MONEY), Caption("70 odstotkov bruto plače in prispevkov delodajalca.", 1, Doc = true, ShortDoc = true), Caption("8", 2, ShortCut = true), Caption("8 = 7 * 0,7")]
+            [XmlElement(Order = 11), Format(Quataza.Common.FormatTypeEnum.Currency), Caption("70 odstotkov bruto plače in prispevkov delodajalca.", 1, Doc = true, ShortDoc = true), Caption("8", 2, ShortCut = true), Caption("8 = 7 * 0,7")]
 			public decimal? SeventyPerSalary
 			{
 				get
@@ -465,7 +465,7 @@ namespace Quataza.Classes.Ddpo.V007
 			/// <summary>
 			/// Olajšava
 			/// </summary>
-			[XmlElement(Order = 12), Format(Quataza.Common.FormatTypeEnum.MONEY), Caption("Znesek koriščenja davčne olajšave. Po delitvi skupne olajšave na posamezne vrstice se parska izravnava doda k znesku v zadnji vrstici tabele.", 4, Doc = true), Caption("Znesek koriščenja davčne olajšave", 1), Caption("Znesek koriščenja olajšave", 2, ShortDoc = true), Caption("Koriščenje olajšave", 3), Caption("9")]
+			[XmlElement(Order = 12), Format(Quataza.Common.FormatTypeEnum.Currency), Caption("Znesek koriščenja davčne olajšave. Po delitvi skupne olajšave na posamezne vrstice se parska izravnava doda k znesku v zadnji vrstici tabele.", 4, Doc = true), Caption("Znesek koriščenja davčne olajšave", 1), Caption("Znesek koriščenja olajšave", 2, ShortDoc = true), Caption("Koriščenje olajšave", 3), Caption("9")]
 			public decimal? Relief
 			{
 				get

@@ -109,7 +109,7 @@ namespace Quataza.Classes.Ddpo.V007
 	    /// <summary>
 	    /// Skupaj stolpec 2.
 	    /// </summary>
-		[XmlElement(Order = 4), Format(Quataza.Common.FormatTypeEnum.MONEY), Caption("Skupaj - Znesek investicije v davčnem obdobju", 1, Doc = true), Caption("Skupaj stolpec 2.", 2, ShortDoc = true), Caption("2", ShortCut = true)]
+		[XmlElement(Order = 4), Format(Quataza.Common.FormatTypeEnum.Currency), Caption("Skupaj - Znesek investicije v davčnem obdobju", 1, Doc = true), Caption("Skupaj stolpec 2.", 2, ShortDoc = true), Caption("2", ShortCut = true)]
 		public decimal? E20Sum
 		{
 			get
@@ -130,7 +130,7 @@ namespace Quataza.Classes.Ddpo.V007
 	    /// <summary>
 	    /// Skupaj stolpec 3.
 	    /// </summary>
-		[XmlElement(Order = 5), Format(Quataza.Common.FormatTypeEnum.MONEY), Caption("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true), Caption("Skupaj stolpec 3.", 2, ShortDoc = true), Caption("3", ShortCut = true)]
+		[XmlElement(Order = 5), Format(Quataza.Common.FormatTypeEnum.Currency), Caption("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true), Caption("Skupaj stolpec 3.", 2, ShortDoc = true), Caption("3", ShortCut = true)]
 		public decimal? E30Sum
 		{
 			get
@@ -152,7 +152,7 @@ namespace Quataza.Classes.Ddpo.V007
 	    /// <summary>
 	    /// Skupaj stolpec 4.
 	    /// </summary>
-		[XmlElement(Order = 6), Format(Quataza.Common.FormatTypeEnum.MONEY), Caption("Skupaj - Koriščenje dačne olajšave", 1, Doc = true), Caption("Skupaj stolpec 4.", 2, ShortDoc = true), Caption("4", ShortCut = true)]
+		[XmlElement(Order = 6), Format(Quataza.Common.FormatTypeEnum.Currency), Caption("Skupaj - Koriščenje dačne olajšave", 1, Doc = true), Caption("Skupaj stolpec 4.", 2, ShortDoc = true), Caption("4", ShortCut = true)]
 		public decimal? E40Sum
 		{
 			get
@@ -201,7 +201,7 @@ namespace Quataza.Classes.Ddpo.V007
 			/// <summary>
 			/// Znesek investicije v davčnem obdobju
 			/// </summary>
-			[XmlElement(Order = 2), Format(Quataza.Common.FormatTypeEnum.MONEY), Caption("Znesek investicije v davčnem obdobju", 1, Doc = true), Caption("2", ShortDoc = true, ShortCut = true)]
+			[XmlElement(Order = 2), Format(Quataza.Common.FormatTypeEnum.Currency), Caption("Znesek investicije v davčnem obdobju", 1, Doc = true), Caption("2", ShortDoc = true, ShortCut = true)]
 			public decimal? E20
 			{
 				get
@@ -224,7 +224,7 @@ namespace Quataza.Classes.Ddpo.V007
 			/// <summary>
 			/// Znesek možne davčne olajšave (70 odstotkov investiranega zneska)
 			/// </summary>
-			[XmlElement(Order = 3), Format(Quataza.Common.FormatTypeEnum.MONEY), Caption("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true), Caption("3 = 2*0,7", ShortDoc = true, ShortCut = true)]
+			[XmlElement(Order = 3), Format(Quataza.Common.FormatTypeEnum.Currency), Caption("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true), Caption("3 = 2*0,7", ShortDoc = true, ShortCut = true)]
 			public decimal? E30
 			{
 				get
@@ -247,7 +247,7 @@ namespace Quataza.Classes.Ddpo.V007
 			/// <summary>
 			/// Koriščenje dačne olajšave
 			/// </summary>
-			[XmlElement(Order = 4), Format(Quataza.Common.FormatTypeEnum.MONEY), Caption("Znesek koriščenja davčne olajšave", 1, Doc = true), Caption("4", ShortDoc = true, ShortCut = true)]
+			[XmlElement(Order = 4), Format(Quataza.Common.FormatTypeEnum.Currency), Caption("Znesek koriščenja davčne olajšave", 1, Doc = true), Caption("4", ShortDoc = true, ShortCut = true)]
 			public decimal? E40
 			{
 				get

@@ -47,7 +47,7 @@ namespace Quataza.Classes.Ddpo.V007
 
 			[Caption("2", 1)]
 			[Caption("Premalo obračunan davek", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Number)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 1)]
 			public decimal? E10
 			{
@@ -70,7 +70,7 @@ namespace Quataza.Classes.Ddpo.V007
 
 			[Caption("3", 1)]
 			[Caption("Obračunane obresti", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Number)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 2)]
 			public decimal? E20
 			{
@@ -89,7 +89,7 @@ namespace Quataza.Classes.Ddpo.V007
 
 			[Caption("4", 1)]
 			[Caption("Skupaj", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Number)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 3)]
 			public decimal? E30
 			{
@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddpo.V007
 
 		[Caption("Za obdobje od:", 0)]
 		[Caption("Obdobje od", 1, ShortDoc = true, Doc = true)]
-		[Format(FormatTypeEnum.Date,Required=false)]
+		[Format(FormatTypeEnum.DateWithoutTime,Required=false)]
 		[XmlElement(Order = 1)]
 		public DateTime? PeriodStart
 		{
@@ -159,7 +159,7 @@ namespace Quataza.Classes.Ddpo.V007
 
 		[Caption("do", 0)]
 		[Caption("Obdobje do:", 1, ShortDoc = true, Doc = true)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 2)]
 		public DateTime? PeriodEnd
 		{
@@ -175,7 +175,7 @@ namespace Quataza.Classes.Ddpo.V007
 		}
 
 		[Caption("Rok za predložitev obračuna je potekel:", 0, ShortDoc = true, Doc = true)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 3)]
 		public DateTime? Deadline
 		{
@@ -211,7 +211,7 @@ namespace Quataza.Classes.Ddpo.V007
 
 		[Caption("Obračun je bil predložen dne:", 0, ShortDoc = true, Doc = true)]
 		[Caption("je bil predložen dne:", 1)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 5)]
 		public DateTime? Submited
 		{
@@ -236,7 +236,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[Caption("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel dne:", 1)]
 		[Caption("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel (če bi bil obračun vložen zadnji dan roka) dne:", 2,
 			ShortDoc = true, Doc = true)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 6)]
 		public DateTime? DueDate
 		{
@@ -271,7 +271,7 @@ namespace Quataza.Classes.Ddpo.V007
 		}
 
 		[Caption("Obračun na podlagi samoprijave je predložen dne:", 0, ShortDoc = true, Doc = true)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 8)]
 		public DateTime? SelfReportDate
 		{
@@ -287,7 +287,7 @@ namespace Quataza.Classes.Ddpo.V007
 		}
 
 		[Caption("Obveznost je plačana dne:", 0, ShortDoc = true, Doc = true)]
-		[Format(FormatTypeEnum.Date, Required = false)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[XmlElement(Order = 9)]
 		public DateTime? PaymentDate
 		{

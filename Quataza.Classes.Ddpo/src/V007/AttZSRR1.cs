@@ -185,7 +185,7 @@ namespace Quataza.Classes.Ddpo.V007
 			[Caption("6", 0, ShortCut = true)]
 			[Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
 			[Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order = 10)]
 			public DateTime? EmploymentDate
 			{
@@ -202,7 +202,7 @@ namespace Quataza.Classes.Ddpo.V007
 
 			[Caption("7", 0, ShortCut = true)]
 			[Caption("Bruto plača zaposlenega in prispevki delodajalca (II. bruto)", 1, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Number)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 11)]
 			public decimal? Salary
 			{
@@ -226,7 +226,7 @@ namespace Quataza.Classes.Ddpo.V007
 			[Caption("8", 2, ShortCut = true)]
 			[Caption("70 odstotkov bruto plače in prispevkov delodajalca  (II. bruto)", 1, ShortDoc = true, Doc = true)]
 			[Caption("8 = 7 * 0,7", 0)]
-			[Format(FormatTypeEnum.Number)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 12)]
 			public decimal? SeventyPerSalary
 			{
@@ -252,7 +252,7 @@ namespace Quataza.Classes.Ddpo.V007
 			[Caption("Znesek koriščenja davčne olajšave", 1)]
 			[Caption("Znesek koriščenja olajšave", 2, ShortDoc = true)]
 			[Caption("Znesek koriščenja davčne olajšave. Po delitvi skupne olajšave na posamezne vrstice se parska izravnava doda k znesku v zadnji vrstici tabele.", 4, Doc=true)]
-			[Format(FormatTypeEnum.Number)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 13)]
 			public decimal? Relief
 			{
@@ -329,7 +329,7 @@ namespace Quataza.Classes.Ddpo.V007
 		}
 
 		[Caption("Skupaj - Plača zaposlenega", 0, ShortDoc = true, Doc = true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 3)]
 		public decimal? SalarySum
 		{
@@ -348,7 +348,7 @@ namespace Quataza.Classes.Ddpo.V007
 		}
 
 		[Caption("Skupaj - 70 odstotkov plače", 0, ShortDoc = true, Doc = true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 4)]
 		public decimal? SeventyPerSalarySum
 		{
@@ -365,7 +365,7 @@ namespace Quataza.Classes.Ddpo.V007
 		}
 
 		[Caption("Skupaj - koriščenje davčne olajšave", 0, ShortDoc = true, Doc = true)]
-		[Format(FormatTypeEnum.Number)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 5)]
 		public decimal? ReliefSum
 		{

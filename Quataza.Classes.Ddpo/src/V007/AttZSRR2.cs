@@ -109,7 +109,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("Skupaj stolpec 2.", 2, ShortDoc = true)]
       [Caption("2", 0, ShortCut = true)]
       [Caption("Skupaj - Znesek investicije v davčnem obdobju", 1, Doc = true)]
-      [Format(FormatTypeEnum.NumDecimal)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 4)]
       public decimal? E20Sum
       {
@@ -138,7 +138,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("Skupaj stolpec 3.", 2, ShortDoc = true)]
       [Caption("3", 0, ShortCut = true)]
       [Caption("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
-      [Format(FormatTypeEnum.NumDecimal)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 5)]
       public decimal? E30Sum
       {
@@ -166,7 +166,7 @@ namespace Quataza.Classes.Ddpo.V007
       [Caption("Skupaj stolpec 4.", 2, ShortDoc = true)]
       [Caption("4", 0, ShortCut = true)]
       [Caption("Skupaj - Koriščenje dačne olajšave", 1, Doc = true)]
-      [Format(FormatTypeEnum.NumDecimal)]
+      [Format(FormatTypeEnum.Decimal)]
       [XmlElement(Order = 6)]
       public decimal? E40Sum
       {
@@ -226,7 +226,7 @@ namespace Quataza.Classes.Ddpo.V007
          /// </summary>
          [Caption("2", 0, ShortCut = true, ShortDoc = true)]
          [Caption("Znesek investicije v davčnem obdobju", 1, Doc = true)]
-         [Format(FormatTypeEnum.NumDecimal)]
+         [Format(FormatTypeEnum.Decimal)]
          [XmlElement(Order = 2)]
          public decimal? E20
          {
@@ -253,7 +253,7 @@ namespace Quataza.Classes.Ddpo.V007
          /// </summary>
          [Caption("3", 0, ShortCut = true, ShortDoc = true)]
          [Caption("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
-         [Format(FormatTypeEnum.NumDecimal)]
+         [Format(FormatTypeEnum.Decimal)]
          [XmlElement(Order = 3)]
          public decimal? E30
          {
@@ -280,7 +280,7 @@ namespace Quataza.Classes.Ddpo.V007
          /// </summary>
          [Caption("4", 0, ShortCut = true, ShortDoc = true)]
          [Caption("Znesek koriščenja davčne olajšave", 1, Doc = true)]
-         [Format(FormatTypeEnum.NumDecimal)]
+         [Format(FormatTypeEnum.Decimal)]
          [XmlElement(Order = 4)]
          public decimal? E40
          {

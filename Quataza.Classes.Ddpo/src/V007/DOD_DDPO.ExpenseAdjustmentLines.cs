@@ -15,7 +15,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 68)]
 		[Caption("6.19", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki za obresti od posojil, prejetih od oseb, določenih v 8. b tč. 1. odst. 30. člena", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E410
 		{
@@ -53,7 +53,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 69)]
 		[Caption("6.20", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki za donacije", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E430
 		{
@@ -76,7 +76,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 70)]
 		[Caption("6.21", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki za podkupnine in druge oblike premoženjskih koristi ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E420
 		{
@@ -100,7 +100,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 71)]
 		[Caption("6.22", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki za zagotavljanje bonitet in drugih izplačil v zvezi z zaposlitvijo, če niso obdavčeni po zakonu, ki ureja dohodnino", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E423
 		{
@@ -120,7 +120,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 72)]
 		[Caption("6.23", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Drugi odhodki, ki se ne priznajo v skladu z 29. členom", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E440
 		{
@@ -145,7 +145,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 73)]
 		[Caption("6.24", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E450
 		{
@@ -165,7 +165,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 74)]
 		[Caption("6.25", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki v višini 50 odstotkov stroškov nadzornega sveta oz. drugega organa, ki opravlja zgolj funkcijo nadzora", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E460
 		{
@@ -185,7 +185,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 75)]
 		[Caption("6.26", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki za obresti od presežka posojil", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E480
 		{
@@ -205,7 +205,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 76)]
 		[Caption("6.27", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki za obračunano amortizacijo, ki presega amortizacijo, obračunano po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E490
 		{
@@ -225,7 +225,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 77)]
 		[Caption("6.28", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki za amortizacijo opredmetenih osnovnih sredstev, katerih nabavna vrednost je bila predhodno odpisana in davčno priznana", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E510
 		{
@@ -249,7 +249,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 78)]
 		[Caption("6.29", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Zmanjšanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za davčne namene, in amortizacijo, obračunano za poslovne namene", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E570
 		{
@@ -272,7 +272,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 79)]
 		[Caption("6.30", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki za rezervacije, ki jih oblikuje banka glede na posebna tveganja, ki presegajo višino, določeno z zakonom, ki ureja bančništvo  ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E515
 		{
@@ -292,7 +292,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 80)]
 		[Caption("6.31", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki za posebne rezervacije, ki jih oblikuje borznoposredniška družba glede na posebna tveganja, ki presegajo višino, določeno z zakonom, ki ureja trg vrednostnih papirjev", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E520
 		{
@@ -312,7 +312,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 81)]
 		[Caption("6.32", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki za zavarovalno-tehnične rezervacije pri zavarovalnicah, ki presegajo višino ali zgornjo mejo, določeno z zakonom, ki ureja zavarovalništvo ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E530
 		{
@@ -332,7 +332,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 82)]
 		[Caption("6.33", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki za plače, druga izplačila v zvezi z zaposlitvijo ter nadomestila plače za čas odsotnosti z dela zaradi izrabe letnega dopusta in zaradi drugih odsotnosti z dela poslovodnih delavcev, prokuristov in delavcev s posebnimi pooblastili in odgovornostmi, ki presegajo znesek, obračunan v skladu z zakonom oz. pogodbo o zaposlitvi", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E535
 		{
@@ -352,7 +352,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 83)]
 		[Caption("6.34", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki za nagrade vajencem, ki presegajo višino, določeno z zakonom", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E540
 		{
@@ -377,7 +377,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 84)]
 		[Caption("6.35", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev, razen za izgube, ki se izvzamejo v skladu s šestim in sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E545
 		{
@@ -397,7 +397,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 85)]
 		[Caption("6.36", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev na podlagi naložb tveganega kapitala v družbi tveganega kapitala, v skladu s šestim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E550
 		{
@@ -417,7 +417,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 86)]
 		[Caption("6.37", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev oziroma delnic v bankah, v skladu s sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E555
 		{
@@ -437,7 +437,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 87)]
 		[Caption("6.38", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Zmanjšanje odhodkov za izgube v primeru uveljavljanja upravičenj pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E567
 		{
@@ -457,7 +457,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 88)]
 		[Caption("6.39", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Zmanjšanje odhodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neobdavčene dobičke pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E569
 		{
@@ -477,7 +477,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 89)]
 		[Caption("6.40", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Zmanjšanje odhodkov za razliko v amortizaciji pri prevzemni družbi glede na določbe VII. poglavja ZDDPO-2 ter pri novi pravni osebi oziroma prevzemni pravni osebi glede na določbe 2. točke četrtega odstavka  51. člena ZDoh-2.", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E571
 		{
@@ -497,7 +497,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 90)]
 		[Caption("6.41", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Zmanjšanje odhodkov za odhodke, ki so že zniževali davčno osnovo v tekočem ali preteklih davčnih obdobjih", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E573
 		{
@@ -517,7 +517,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 91)]
 		[Caption("6.42", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki v skladu s petim odstavkom 31. člena ZUDDob", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E578
 		{
@@ -537,7 +537,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 92)]
 		[Caption("6.43", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Nepriznani odhodki iz naslova udeležbe delavcev pri dobičku v skladu z ZUDDob", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E579
 		{
@@ -562,7 +562,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 93)]
 		[Caption("7.", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Popravek odhodkov na raven davčno priznanih odhodkov – povečanje (vsota 7.1 do 7.12) ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public decimal? E580
 		{
 			get { return _e580; }
@@ -585,7 +585,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 94)]
 		[Caption("7.1", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Povečanje odhodkov za porabo rezervacij, ki ob oblikovanju niso bile ali so bile delno priznane kot odhodek", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E590
 		{
@@ -605,7 +605,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 95)]
 		[Caption("7.2", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Povečanje odhodkov za odhodke prevrednotenja terjatev, ki se priznajo ob odpisu celote, ali dela terjatev, ki niso bile poplačane oz. poravnane", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E600
 		{
@@ -625,7 +625,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 96)]
 		[Caption("7.3", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Povečanje odhodkov za odhodke prevrednotenja finančnih naložb, ki niso bili davčno priznani ", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E605
 		{
@@ -645,7 +645,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 97)]
 		[Caption("7.4", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Povečanje odhodkov za odhodke prevrednotenja in odpise drugih sredstev, ki se priznajo ob prodaji oz. odtujitvi", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E615
 		{
@@ -665,7 +665,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 98)]
 		[Caption("7.5", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Povečanje odhodkov za odhodke prevrednotenja dobrega imena za presežni znesek, ki kot odhodek ni bil priznan", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E625
 		{
@@ -685,7 +685,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 99)]
 		[Caption("7.6", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Povečanje odhodkov za razliko pri amortizaciji do zneska, obračunanega po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E630
 		{
@@ -709,7 +709,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 100)]
 		[Caption("7.7", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Povečanje odhodkov za odpis do celotne nabavne vrednosti opredmetenih osnovnih sredstev ob prenosu v uporabo", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E620
 		{
@@ -729,7 +729,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 101)]
 		[Caption("7.8", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Povečanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za poslovne namene, in amortizacijo, obračunano za davčne namene", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E640
 		{
@@ -753,7 +753,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 102)]
 		[Caption("7.9", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Povečanje odhodkov nerezidenta za odhodke, ki se pripišejo poslovni enoti", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E645
 		{
@@ -777,7 +777,7 @@ namespace Quataza.Classes.Ddpo.V007
 		[XmlElement(Order = 103)]
 		[Caption("7.10", 0, ShortCut = true, ShortDoc = true)]
 		[Caption("Povečanje odhodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neupoštevane izgube pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		[Norm(false)]
 		public decimal? E646
 		{

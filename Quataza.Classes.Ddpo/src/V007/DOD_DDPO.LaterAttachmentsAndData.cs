@@ -579,7 +579,7 @@ namespace Quataza.Classes.Ddpo.V007
 
             [Caption("Obračunski dan:", Doc = true, ShortDoc = true)]
             [XmlElement(Order = 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? AssessmentDate
             {
                 get { return _assessmentDate; }
@@ -595,7 +595,7 @@ namespace Quataza.Classes.Ddpo.V007
 
             [Caption("Dan vpisa spremembe v register:", Doc = true, ShortDoc = true)]
             [XmlElement(Order=1)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? RegistrationDate
             {
                 get { return _registrationDate; }

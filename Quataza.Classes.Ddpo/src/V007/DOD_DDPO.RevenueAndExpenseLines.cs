@@ -15,7 +15,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("2.7", 0, ShortCut=true, ShortDoc = true)]
         [CaptionAttribute("Izvzem dobičkov iz odsvojitve lastniških deležev na podlagi naložb tveganega kapitala v družbi tveganega kapitala, v skladu s šestim odstavkom 25. člena ZDDPO-2", 1, Doc=true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 29)]
         public decimal? E83
         {
@@ -53,7 +53,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("2.8", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Izvzem dobičkov iz odsvojitve lastniških deležev oziroma delnic v bankah, v skladu s sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 30)]
         public decimal? E86
         {
@@ -83,7 +83,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("2.9", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 31)]
         public decimal? E90
         {
@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("2.10", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 32)]
         public decimal? E95
         {
@@ -132,7 +132,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("2.11", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Izvzem prihodkov, ki so v tekočem davčnem obdobju oz. so bili v preteklih davčnih obdobjih že vključeni v davčno osnovo, zaradi odprave dvojne obdavčitve", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 33)]
         public decimal? E105
         {
@@ -153,7 +153,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("2.12", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 34)]
         public decimal? E110
         {
@@ -174,7 +174,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("2.13", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Izvzem dobičkov v primeru uveljavljanja upravičenj pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 35)]
         public decimal? E115
         {
@@ -201,7 +201,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("2.14", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Zmanjšanje prihodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neupoštevane izgube pri prenosu premoženja, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 36)]
         public decimal? E117
         {
@@ -228,7 +228,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("3.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Popravek prihodkov na raven davčno priznanih prihodkov – povečanje (vsota 3.1 do 3.6)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 37)]
         public decimal? E120
         {
@@ -254,7 +254,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("3.1", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami iz 16. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 38)]
         public decimal? E130
         {
@@ -275,7 +275,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("3.2", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Povečanje prihodkov zaradi cen med povezanimi osebami rezidenti iz 17. člena ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 39)]
         public decimal? E140
         {
@@ -296,7 +296,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("3.3", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Povečanje prihodkov od obresti na dana posojila povezanim osebam iz 16. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 40)]
         public decimal? E150
         {
@@ -317,7 +317,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("3.4", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom iz 17. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 41)]
         public decimal? E155
         {
@@ -338,7 +338,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("3.5", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Povečanje prihodkov nerezidenta za prihodke, ki se pripišejo poslovni enoti", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 42)]
         public decimal? E157
         {
@@ -365,7 +365,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("3.6", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Povečanje prihodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neobdavčene dobičke pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 43)]
         public decimal? E158
         {
@@ -390,7 +390,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("4.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 44)]
         public decimal? E170
         {
@@ -414,7 +414,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("5.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("ODHODKI, ugotovljeni po računovodskih predpisih", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 45)]
         public decimal? E180
         {
@@ -440,7 +440,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("5.N", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("NORMIRANI ODHODKI v višini 70 % davčno priznanih prihodkov", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(OnlyNorm = true)]
         [XmlElement(Order = 46)]
         public decimal? E182
@@ -470,7 +470,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("6.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Popravek odhodkov na raven davčno priznanih odhodkov – zmanjšanje (vsota 6.1 do 6.43)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 47)]
         public decimal? E190
         {
@@ -495,7 +495,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("6.1", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Izvzem odhodkov od nepridobitne dejavnosti", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 48)]
         public decimal? E200
@@ -519,7 +519,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.2", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami iz 16. člena ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 49)]
         public decimal? E210
@@ -541,7 +541,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.3", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Zmanjšanje odhodkov zaradi cen med povezanimi osebami rezidenti iz 17. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 50)]
         public decimal? E220
@@ -563,7 +563,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.4", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb iz 16. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 51)]
         public decimal? E230
@@ -585,7 +585,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.5", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb rezidentov iz 17. člena", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 52)]
         public decimal? E233
@@ -611,7 +611,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("6.6", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Zmanjšanje odhodkov v znesku 50 odstotkov oblikovanih rezervacij, ki niso davčno priznane", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 53)]
         public decimal? E236
@@ -633,7 +633,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.7", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Zmanjšanje odhodkov za odhodke prevrednotenja terjatev (razen odhodkov prevrednotenja terjatev, ki se po računovodskih standardih prevrednotujejo zaradi spremembe valutnega tečaja), ki se po 1. odst. 21. člena ne priznajo", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 54)]
         public decimal? E260
@@ -655,7 +655,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.8", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Zmanjšanje odhodkov za odhodke prevrednotenja finančnih naložb, ki se po 22. členu ne priznajo.", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 55)]
         public decimal? E263
@@ -677,7 +677,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.9", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Zmanjšanje odhodkov pri banki za odhodke prevrednotenja posojil, vrednotenih po metodi odplačne vrednosti, za znesek nad višino, ki jo določa zakon, ki ureja bančništvo", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 56)]
         public decimal? E266
@@ -704,7 +704,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("6.10", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Zmanjšanje odhodkov za odhodke prevrednotenja dobrega imena, nad zneskom, ki presega 20 odstotkov začetno izkazane vrednosti ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 57)]
         public decimal? E273
@@ -726,7 +726,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.11", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Izvzem odhodkov, ki zadevajo izvzete prihodke na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 58)]
         public decimal? E280
@@ -748,7 +748,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.12", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Nepriznani odhodki za dohodke, podobne dividendam, vključno s prikritim izplačilom dobička", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 59)]
         public decimal? E300
@@ -770,7 +770,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.13", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Nepriznani odhodki za pokrivanje izgub iz preteklih let", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 60)]
         public decimal? E310
@@ -796,7 +796,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("6.14", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Nepriznani odhodki za stroške, ki zadevajo privatno življenje (6.14.1 do 6.14.2)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 61)]
         public decimal? E330
@@ -824,7 +824,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("6.14.1", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Stroški, ki zadevajo privatno življenje lastnikov in povezanih oseb", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 62)]
         public decimal? E340
@@ -849,7 +849,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("6.14.2", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Stroški, ki zadevajo privatno življenje drugih oseb", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 63)]
         public decimal? E350
@@ -871,7 +871,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.15", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Nepriznani odhodki za stroške prisilne izterjave davkov ali drugih dajatev ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 64)]
         public decimal? E370
@@ -893,7 +893,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.16", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Nepriznani odhodki za kazni, ki jih izreče pristojni organ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 65)]
         public decimal? E380
@@ -915,7 +915,7 @@ namespace Quataza.Classes.Ddpo.V007
 
         [CaptionAttribute("6.17", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Nepriznani odhodki za davke ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 66)]
         public decimal? E390
@@ -941,7 +941,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [CaptionAttribute("6.18", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Nepriznani odhodki za obresti od nepravočasno plačanih davkov ali drugih dajatev ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Num)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         [XmlElement(Order = 67)]
         public decimal? E400

@@ -67,7 +67,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 15.14 - Olajšava za donacije – izplačila za kulturne namene in izplačila prostovoljnim društvom, ustanovljenim za varstvo pred naravnimi in drugimi nesrečami
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 142)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Olajšava za donacije – izplačila za kulturne namene in izplačila prostovoljnim društvom, ustanovljenim za varstvo pred naravnimi in drugimi nesrečami", 1, Doc = true)]
         [Quataza.Common.Caption("15.14", 0, ShortCut = true, ShortDoc = true)]
         [Quataza.Common.NormAttribute(false)]
@@ -95,7 +95,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 15.15 - Izplačila političnim strankam
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 143)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Izplačila političnim strankam", 1, Doc = true)]
         [Quataza.Common.Caption("15.15", 0, ShortCut = true, ShortDoc = true)]
         [Quataza.Common.NormAttribute(false)]
@@ -118,7 +118,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 15.16 - Davčna ugodnost za začetno investicijo v ekonomski coni – vlaganja v osnovna sredstva in neopredmetena sredstva
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 144)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Davčna ugodnost za začetno investicijo v ekonomski coni – vlaganja v osnovna sredstva in neopredmetena sredstva", 1, Doc = true)]
         [Quataza.Common.Caption("15.16", 0, ShortCut = true, ShortDoc = true)]
         [Quataza.Common.NormAttribute(false)]
@@ -139,7 +139,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 15.17 - Davčna ugodnost za odpiranje novih delovnih mest v ekonomski coni
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 145)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Davčna ugodnost za odpiranje novih delovnih mest v ekonomski coni", 1, Doc = true)]
         [Quataza.Common.Caption("15.17", 0, ShortCut = true, ShortDoc = true)]
         [Quataza.Common.NormAttribute(false)]
@@ -160,7 +160,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 15.18 - Olajšava za zaposlovanje brezposelnih oseb po 55.b členu ZDDPO-2
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 146)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Olajšava za zaposlovanje brezposelnih oseb po 55.b členu ZDDPO-2", 1, Doc = true)]
         [Quataza.Common.Caption("15.18", 0, ShortCut = true, ShortDoc = true)]
         [Quataza.Common.NormAttribute(false)]
@@ -181,7 +181,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 15.19 - Olajšava za zaposlovanje po 5. členu ZRPPR1015 oz. drugem odstavku 28. člena ZSRR-2
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 147)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Olajšava za zaposlovanje po 5. členu ZRPPR1015 oz. drugem odstavku 28. člena ZSRR-2", 1, Doc = true)]
         [Quataza.Common.Caption("15.19", 0, ShortCut = true, ShortDoc = true)]
         [Quataza.Common.NormAttribute(false)]
@@ -202,7 +202,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 15.20 - Olajšava za investiranje po 6. členu ZRPPR1015 oz. petem odstavku 28. člena ZSRR-2
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 148)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Olajšava za investiranje po 6. členu ZRPPR1015 oz. petem odstavku 28. člena ZSRR-2", 1, Doc = true)]
         [Quataza.Common.Caption("15.20", 0, ShortCut = true, ShortDoc = true)]
         [Quataza.Common.NormAttribute(false)]
@@ -223,7 +223,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 16. - OSNOVA ZA DAVEK (13 – 15)
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 149)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("OSNOVA ZA DAVEK (13 – 15)", 1, Doc = true)]
         [Quataza.Common.Caption("16.", 0, ShortCut = true, ShortDoc = true)]
         public System.Nullable<decimal> E940 {
@@ -245,7 +245,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 17. - DAVEK (zap. št. 16 krat ……. odstotkov)
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 150)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("odstotkov)", 4)]
         [Quataza.Common.Caption("DAVEK (zap. št. 16 krat", 3)]
         [Quataza.Common.Caption("DAVEK", 2, Doc = true)]
@@ -273,7 +273,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// Zap. št. 16 krat ……. odstotkov
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 151)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Percent)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.PositivePercent)]
         [Quataza.Common.Caption("Zap. št. 16 krat ……. odstotkov", 0, Doc = true)]
         [Quataza.Common.Caption("Stopnja za davek", 1, ShortDoc = true)]
         public System.Nullable<decimal> E950Per {
@@ -295,7 +295,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 18. - Odbitek tujega davka
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 152)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Odbitek tujega davka", 1, Doc = true)]
         [Quataza.Common.Caption("18.", 0, ShortCut = true, ShortDoc = true)]
         public System.Nullable<decimal> E960 {
@@ -315,7 +315,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 19. - Povečanje ali zmanjšanje davka zaradi sprememb odbitka tujega davka
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 153)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Povečanje ali zmanjšanje davka zaradi sprememb odbitka tujega davka", 1, Doc = true)]
         [Quataza.Common.Caption("19.", 0, ShortCut = true, ShortDoc = true)]
         public System.Nullable<decimal> E970 {
@@ -335,7 +335,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 20. - DAVČNA OBVEZNOST (17 – 18 ± 19)
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 154)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("DAVČNA OBVEZNOST (17 – 18 ± 19)", 1, Doc = true)]
         [Quataza.Common.Caption("20.", 0, ShortCut = true, ShortDoc = true)]
         public System.Nullable<decimal> E980 {
@@ -357,7 +357,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 21. - Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka 
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 155)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka ", 1, Doc = true)]
         [Quataza.Common.Caption("21.", 0, ShortCut = true, ShortDoc = true)]
         public System.Nullable<decimal> E990 {
@@ -377,7 +377,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 22. - Vplačane akontacije 
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 156)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Vplačane akontacije ", 1, Doc = true)]
         [Quataza.Common.Caption("22.", 0, ShortCut = true, ShortDoc = true)]
         public System.Nullable<decimal> E1000 {
@@ -397,7 +397,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 23. - OBVEZNOST ZA DOPLAČILO DAVKA (20 – 21 – 22), če > 0
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 157)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("OBVEZNOST ZA DOPLAČILO DAVKA (20 – 21 – 22), če > 0", 1, Doc = true)]
         [Quataza.Common.Caption("23.", 0, ShortCut = true, ShortDoc = true)]
         public System.Nullable<decimal> E1010 {
@@ -420,7 +420,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 24. - PREVEČ VPLAČANE AKONTACIJE (20 – 21 – 22), če < 0
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 158)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("PREVEČ VPLAČANE AKONTACIJE (20 – 21 – 22), če < 0", 1, Doc = true)]
         [Quataza.Common.Caption("24.", 0, ShortCut = true, ShortDoc = true)]
         public System.Nullable<decimal> E1020 {
@@ -442,7 +442,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 25. - OSNOVA ZA DOLOČITEV AKONTACIJE DAVKA
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 159)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("OSNOVA ZA DOLOČITEV AKONTACIJE DAVKA", 1, Doc = true)]
         [Quataza.Common.Caption("25.", 0, ShortCut = true, ShortDoc = true)]
         public System.Nullable<decimal> E1030 {
@@ -462,7 +462,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 26. - Akontacija
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 160)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Akontacija", 1, Doc = true)]
         [Quataza.Common.Caption("26.", 0, ShortCut = true, ShortDoc = true)]
         public System.Nullable<decimal> E1040 {
@@ -484,7 +484,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// Odstotki za izračun akontacije
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 161)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Percent)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.PositivePercent)]
         [Quataza.Common.Caption("Odstotki za izračun akontacije", 0, Doc = true)]
         [Quataza.Common.Caption("Stopnja za akontacijo", 1, ShortDoc = true)]
         public System.Nullable<decimal> E1040Per {
@@ -504,7 +504,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 27. - Mesečni obrok akontacije
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 162)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Mesečni obrok akontacije", 1, Doc = true)]
         [Quataza.Common.Caption("27.", 0, ShortCut = true, ShortDoc = true)]
         public System.Nullable<decimal> E1050 {
@@ -526,7 +526,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// 28. - Trimesečni obrok akontacije
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 163)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.BigMoney)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Currency)]
         [Quataza.Common.Caption("Trimesečni obrok akontacije", 1, Doc = true)]
         [Quataza.Common.Caption("28.", 0, ShortCut = true, ShortDoc = true)]
         public System.Nullable<decimal> E1060 {
@@ -565,7 +565,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 165)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Document)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Decimal)]
         [Quataza.Common.Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
         public object AttDradetro {
             // A change to the reference counts only when OnPropertyChanging accepts it. Changes
@@ -608,7 +608,7 @@ namespace Quataza.Classes.Ddpo.V007 {
         /// Podatkov, ki so navedeni kot Priloga 3, so bili predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne
         /// </summary>
         [System.Xml.Serialization.XmlElement(Order = 167)]
-        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Date)]
+        [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.DateWithoutTime)]
         [Quataza.Common.Caption("Izjavljam, da ne prilagam podatkov, ki so navedeni kot Priloga 3, ker so bili ti podatki predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve dne", 1)]
         [Quataza.Common.Caption("Podatkov, ki so navedeni kot Priloga 3, so bili predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 0, Doc = true)]
         public System.Nullable<System.DateTime> SubmitedToDRADETROOnDate {

@@ -145,7 +145,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// starts with no dates. Any enforcement of Required comes from code that reads this
         /// attribute, not from the setter.
         /// </summary>
-        [FormatAttribute(FormatTypeEnum.Date, Required = true)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
         [Caption("Za obdobje od", 0)]
         [Caption("Obdobje od", 1, ShortDoc = true, Doc = true)]
         [XmlElement(Order = 0)]
@@ -175,7 +175,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// </summary>
         [Caption("do", 0)]
         [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Date, Required = true)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
         [XmlElement(Order = 1)]
         public DateTime? PeriodEnd
         {
@@ -194,7 +194,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// TaxSubjectExt is a reference. The change check receives the old and new references as
         /// given, so changing members inside the same object does not go through this setter.
         /// </summary>
-        [FormatAttribute(FormatTypeEnum.SingleSelect, Required = true)]
+        [FormatAttribute(FormatTypeEnum.Object, Required = true)]
         [XmlElement(Order = 2)]
         public TaxSubjectExtData TaxSubjectExt { get => _taxSubjectExt; set {
             if (OnPropertyChanging("TaxSubjectExt", _taxSubjectExt, value))
@@ -431,7 +431,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Caption(" - številka", 0)]
         [Caption("Št. odločbe za ek. cono.", 1, ShortDoc = true)]
         [Caption("Št. odločbe za ekonomsko cono.", 2, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.AlphaNumeric, MaxChars = 30)]
+        [FormatAttribute(FormatTypeEnum.String, MaxChars = 30)]
         [XmlElement(Order = 14)]
         public string EconomicZoneProvisionNumber
         {
@@ -447,7 +447,7 @@ namespace Quataza.Classes.Ddpo.V007
         }
 
         [Caption("in datum izdaje odločbe", 0)]
-        [FormatAttribute(FormatTypeEnum.Date)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime)]
         [Caption("Datum odločbe za ek. cono.", 1, ShortDoc = true)]
         [Caption("Datum odločbe za ekonomsko cono.", 2, Doc = true)]
         [XmlElement(Order = 15)]
@@ -468,7 +468,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// The format allows exactly two characters, MinChars and MaxChars both 2. The setter
         /// itself stores any string, including null or other lengths.
         /// </summary>
-        [FormatAttribute(FormatTypeEnum.AlphaNumeric, MinChars = 2, MaxChars = 2)]
+        [FormatAttribute(FormatTypeEnum.String, MinChars = 2, MaxChars = 2)]
         [Caption(", davčni urad", 0, ShortDoc = true)]
         [Caption("Davčni urad za ek. cono.", 1, ShortDoc = true)]
         [Caption("Davčni urad za ekonomsko cono.", 2, Doc = true)]
@@ -492,7 +492,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// any Int32, or null, without checking it.
         /// </summary>
         [Caption(" - navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo):", 0)]
-        [FormatAttribute(FormatTypeEnum.Integer, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
+        [FormatAttribute(FormatTypeEnum.Int, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
         [Caption("Št. v skladu z metodologijo", 1, ShortDoc = true)]
         [Caption("Navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo)", 2, Doc = true)]
         [XmlElement(Order = 17)]
@@ -530,7 +530,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// Order 20 with E10.
         /// </summary>
         [Caption("Vrsta oddanega obračuna:", 0, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.SingleSelect, Required = true)]
+        [FormatAttribute(FormatTypeEnum.Object, Required = true)]
         [XmlElement(Order = 19)]
         public AssessmentOfTaxStatusData AssessmentOfTaxStatus
         {
@@ -550,7 +550,7 @@ namespace Quataza.Classes.Ddpo.V007
         /// first row, E10, and appear on no other row shown.
         /// </summary>
         [Caption("Prihodki, ugotovljeni po računovodskih predpisih", 2, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Bruto)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [XmlElement(Order = 20)]
         [Caption("Zap.št.", 3)]
         [Caption("Postavka", 4)]
@@ -585,7 +585,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Caption("1.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc = true)]
         [XmlElement(Order = 21)]
-        [FormatAttribute(FormatTypeEnum.Bruto)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public decimal? E20 {
             get { return _e20; }
             set
@@ -606,7 +606,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Caption("2.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Popravek prihodkov na raven davčno priznanih prihodkov – zmanjšanje (vsota 2.1 do 2.14)", 1, Doc = true)]
         [XmlElement(Order = 22)]
-        [FormatAttribute(FormatTypeEnum.Bruto)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public decimal? E30
         {
             get { return _e30; }
@@ -629,7 +629,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Caption("Izvzem prihodkov od nepridobitne dejavnosti", 1, Doc = true)]
         [XmlElement(Order = 23)]
         [NormAttribute(false)]
-        [FormatAttribute(FormatTypeEnum.Bruto)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public decimal? E40 { get => _e40; set {
             value = RoundUp(value, "E40");
             if (OnPropertyChanging("E40", _e40, value)) {
@@ -641,7 +641,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Caption("2.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov iz odprave ali porabe že obdavčenih ali delno obdavčenih rezervacij", 1, Doc = true)]
         [XmlElement(Order = 24)]
-        [FormatAttribute(FormatTypeEnum.Bruto)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public decimal? E50 { get => _e50; set {
             value = RoundUp(value, "E50");
             if (OnPropertyChanging("E50", _e50, value)) {
@@ -654,7 +654,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Caption("2.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov za že obdavčene prihodke zaradi odprave nepotrebnih rezervacij ", 1, Doc = true)]
         [XmlElement(Order = 25)]
-        [FormatAttribute(FormatTypeEnum.Bruto)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public decimal? E60 { get => _e60; set {
             value = RoundUp(value, "E60");
             if (OnPropertyChanging("E60", _e60, value)) {
@@ -666,7 +666,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Caption("2.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala ", 1, Doc = true)]
         [XmlElement(Order = 26)]
-        [FormatAttribute(FormatTypeEnum.Bruto)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public decimal? E70
         {
             get { return _e70; }
@@ -684,7 +684,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Caption("2.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem dividend in dohodkov, podobnih dividendam", 1, Doc = true)]
         [XmlElement(Order = 27)]
-        [FormatAttribute(FormatTypeEnum.Bruto)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public decimal? E75
         {
             get { return _e75; }
@@ -706,7 +706,7 @@ namespace Quataza.Classes.Ddpo.V007
         [Caption("2.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem dobičkov iz odsvojitve lastniških deležev razen dobičkov, ki se izvzamejo v skladu s šestim in sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
         [XmlElement(Order = 28)]
-        [FormatAttribute(FormatTypeEnum.Bruto)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         public decimal? E80
         {
             get { return _e80; }

@@ -69,22 +69,22 @@ namespace Quataza.Classes.Ddpo.V007 {
             // members.
             if (!this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone)
             {
-                return EconomicZoneEnum.__;
+                return EconomicZoneEnum.NoZone;
             }
             // The null checks are redundant, because a lifted == against a constant is already
             // false for null. A zone user with no number or any other number reaches the
             // exception.
             if (this.Envelope.Body.DOD_DDPO.EconomicZoneNo == 1 && this.Envelope.Body.DOD_DDPO.EconomicZoneNo != null)
             {
-                return EconomicZoneEnum.Gosp_conaVrtovo;
+                return EconomicZoneEnum.Zone1;
             }
             if (this.Envelope.Body.DOD_DDPO.EconomicZoneNo == 2 && this.Envelope.Body.DOD_DDPO.EconomicZoneNo != null)
             {
-                return EconomicZoneEnum.Gosp_conaNova_Gorica;
+                return EconomicZoneEnum.Zone2;
             }
             if (this.Envelope.Body.DOD_DDPO.EconomicZoneNo == 3 && this.Envelope.Body.DOD_DDPO.EconomicZoneNo != null)
             {
-                return EconomicZoneEnum.Gosp_conaPodjetje_Primorje_Postojna;
+                return EconomicZoneEnum.Summa;
             }
             throw new ApplicationException(string.Format("Neveljavna ekonomska cona '{0}'", this.Envelope.Body.DOD_DDPO.EconomicZoneNo)); 
         }
@@ -113,24 +113,24 @@ namespace Quataza.Classes.Ddpo.V007 {
             EconomicZoneEnum economicZone2 = economicZone;
             switch (economicZone2)
             {
-                case EconomicZoneEnum.__:
+                case EconomicZoneEnum.NoZone:
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
                     // Not using a zone clears the number to null, so GetEconomicZone returns "__"
                     // without reading it.
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = new int?();
                     break;
 
-                case EconomicZoneEnum.Gosp_conaVrtovo:
+                case EconomicZoneEnum.Zone1:
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
                     break;
 
-                case EconomicZoneEnum.Gosp_conaNova_Gorica:
+                case EconomicZoneEnum.Zone2:
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
                     break;
 
-                case EconomicZoneEnum.Gosp_conaPodjetje_Primorje_Postojna:
+                case EconomicZoneEnum.Summa:
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
                     break;
@@ -210,22 +210,22 @@ namespace Quataza.Classes.Ddpo.V007 {
             // exception.
             switch (economicZone)
             {
-                case EconomicZoneEnum.__:
+                case EconomicZoneEnum.NoZone:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = new int?();
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
                     return;
 
-                case EconomicZoneEnum.Gosp_conaVrtovo:
+                case EconomicZoneEnum.Zone1:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     return;
 
-                case EconomicZoneEnum.Gosp_conaNova_Gorica:
+                case EconomicZoneEnum.Zone2:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     return;
 
-                case EconomicZoneEnum.Gosp_conaPodjetje_Primorje_Postojna:
+                case EconomicZoneEnum.Summa:
                     this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
                     this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
                     return;

@@ -148,7 +148,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[Caption("dne", Order = 0, ShortDoc = true, Doc = true)]
 			[Caption("Datum združitve ali delitve", ShortDoc = true, Order = 1)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			public DateTime? Date
 			{
 				get { return _date; }
@@ -252,7 +252,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[Caption("2", Order = 1)]
 			[Caption("2", Order = 2)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? FairValue
 			{
 				get {
@@ -277,7 +277,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[Caption("3", Order = 1)]
 			[Caption("3", Order = 2)]
 			[XmlElement(Order = 2)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? TaxValue
 			{
 				get {
@@ -302,7 +302,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[Caption("4(2-3)", Order = 1)]
 			[Caption("4(3-2)", Order = 2)]
 			[XmlElement(Order = 3)]
-			[Format(FormatTypeEnum.Amount)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? ReserveOrLoss
 			{
 				get {

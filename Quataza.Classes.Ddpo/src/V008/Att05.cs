@@ -463,7 +463,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// still stored and serialized.
       /// </summary>
       [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
-      [Caption("Davčno obdobje", 0), Caption("1", 1), Caption("Od", 2), Caption("Obdobje od", 3, ShortDoc = true, Doc = true), Format(Quataza.Common.FormatTypeEnum.MonthYear)]
+      [Caption("Davčno obdobje", 0), Caption("1", 1), Caption("Od", 2), Caption("Obdobje od", 3, ShortDoc = true, Doc = true), Format(Quataza.Common.FormatTypeEnum.DateWithoutTime)]
       public DateTime? PeriodStart { 
         get { return this._periodStart; } 
         set  { 
@@ -476,7 +476,7 @@ namespace Quataza.Classes.Ddpo.V008 {
   
       private DateTime? _periodEnd;
       [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
-      [Caption("Do", 0), Caption("Obdobje do", 1, ShortDoc = true, Doc = true), Format(Quataza.Common.FormatTypeEnum.MonthYear)]
+      [Caption("Do", 0), Caption("Obdobje do", 1, ShortDoc = true, Doc = true), Format(Quataza.Common.FormatTypeEnum.DateWithoutTime)]
       public DateTime? PeriodEnd { 
         get { return this._periodEnd; } 
         set  { 

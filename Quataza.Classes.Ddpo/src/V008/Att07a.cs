@@ -54,21 +54,21 @@ namespace Quataza.Classes.Ddpo.V008
 		[Caption("Skupaj - 100 odstotkov zneska vlaganj v raziskave in razvoj", 1, Doc = true)]
 		[Caption("Skupaj 2", 2, ShortDoc = true)]
 		[Caption("Skupaj", 3)]
-		[Format(FormatTypeEnum.IntNullable)]
+		[Format(FormatTypeEnum.Int)]
 		[XmlElement(Order = 8)]
 		public decimal? E10Sum { get { return _e10Sum; } set { value = RoundUp(value, "E10Sum"); if (OnPropertyChanging("E10Sum", _e10Sum, value)) { _e10Sum = value; OnPropertyChanged("E10Sum"); } } } decimal? _e10Sum;
 
 		[Caption("3", 0, ShortCut = true)]
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
 		[Caption("Skupaj 3", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.IntNullable)]
+		[Format(FormatTypeEnum.Int)]
 		[XmlElement(Order = 9)]
 		public decimal? E20Sum { get { return _e20Sum; } set { value = RoundUp(value, "E20Sum"); if (OnPropertyChanging("E20Sum", _e20Sum, value)) { _e20Sum = value; OnPropertyChanged("E20Sum"); } } } decimal? _e20Sum;
 
 		[Caption("4", 0, ShortCut = true)]
 		[Caption("Skupaj - Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
 		[Caption("Skupaj 4", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.IntNullable)]
+		[Format(FormatTypeEnum.Int)]
 		[XmlElement(Order = 10)]
 		public decimal? E30Sum { get { return _e30Sum; } set { value = RoundUp(value, "E30Sum"); if (OnPropertyChanging("E30Sum", _e30Sum, value)) { _e30Sum = value; OnPropertyChanged("E30Sum"); } } } decimal? _e30Sum;
 
@@ -79,35 +79,35 @@ namespace Quataza.Classes.Ddpo.V008
 		[Caption("5", 0, ShortCut = true)]
 		[Caption("Skupaj - Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 2, Doc = true)]
 		[Caption("Skupaj 5", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.IntNullable)]
+		[Format(FormatTypeEnum.Int)]
 		[XmlElement(Order = 11)]
 		public decimal? E40Sum { get { return _e40Sum; } set { value = RoundUp(value, "E40Sum"); if (OnPropertyChanging("E40Sum", _e40Sum, value)) { _e40Sum = value; OnPropertyChanged("E40Sum"); } } } decimal? _e40Sum;
 
 		[Caption("6", 0, ShortCut = true)]
 		[Caption("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 		[Caption("Skupaj 6", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.IntNullable)]
+		[Format(FormatTypeEnum.Int)]
 		[XmlElement(Order = 12)]
 		public decimal? E50Sum { get { return _e50Sum; } set { value = RoundUp(value, "E50Sum"); if (OnPropertyChanging("E50Sum", _e50Sum, value)) { _e50Sum = value; OnPropertyChanged("E50Sum"); } } } decimal? _e50Sum;
 
 		[Caption("7", 0, ShortCut = true)]
 		[Caption("Skupaj - Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha opravljati dejavnost, v pravno osebo ", 1, Doc = true)]
 		[Caption("Skupaj 7", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.IntNullable)]
+		[Format(FormatTypeEnum.Int)]
 		[XmlElement(Order = 13)]
 		public decimal? E55Sum { get { return _e55Sum; } set { value = RoundUp(value, "E55Sum"); if (OnPropertyChanging("E55Sum", _e55Sum, value)) { _e55Sum = value; OnPropertyChanged("E55Sum"); } } } decimal? _e55Sum;
 
 		[Caption("8", 0, ShortCut = true)]
 		[Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
 		[Caption("Skupaj 8", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.IntNullable)]
+		[Format(FormatTypeEnum.Int)]
 		[XmlElement(Order = 14)]
 		public decimal? E60Sum { get { return _e60Sum; } set { value = RoundUp(value, "E60Sum"); if (OnPropertyChanging("E60Sum", _e60Sum, value)) { _e60Sum = value; OnPropertyChanged("E60Sum"); } } } decimal? _e60Sum;
 
 		[Caption("9", 0, ShortCut = true)]
 		[Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju n", 2, Doc = true)]
 		[Caption("Skupaj 9", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.IntNullable)]
+		[Format(FormatTypeEnum.Int)]
 		[XmlElement(Order = 15)]
 		public decimal? E70Sum { get { return _e70Sum; } set { value = RoundUp(value, "E70Sum"); if (OnPropertyChanging("E70Sum", _e70Sum, value)) { _e70Sum = value; OnPropertyChanged("E70Sum"); } } } decimal? _e70Sum;
 
@@ -119,7 +119,7 @@ namespace Quataza.Classes.Ddpo.V008
 		[Caption("10 = 8 - 9", 1)]
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
 		[Caption("Skupaj 10", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.IntNullable)]
+		[Format(FormatTypeEnum.Int)]
 		[XmlElement(Order = 16)]
 		public decimal? E80Sum { get { return _e80Sum; } set { value = RoundUp(value, "E80Sum"); if (OnPropertyChanging("E80Sum", _e80Sum, value)) { _e80Sum = value; OnPropertyChanged("E80Sum"); } } } decimal? _e80Sum;
 
@@ -151,13 +151,13 @@ namespace Quataza.Classes.Ddpo.V008
 			[Caption("1", 1)]
 			[Caption("Od", 2)]
 			[Caption("Obdobje od", 3, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.AdvanceYear)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodStart { get { return _periodStart; } set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } } DateTime? _periodStart;
 
 			[XmlElement(Order = 1)]
 			[Caption("Do", 0)]
 			[Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.AdvanceYear)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? PeriodEnd { get { return _periodEnd; } set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } } DateTime? _periodEnd;
 
 			/// <summary>
@@ -168,37 +168,37 @@ namespace Quataza.Classes.Ddpo.V008
 			[XmlElement(Order = 2)]
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("100 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-			[Format(FormatTypeEnum.IntNullable)]
+			[Format(FormatTypeEnum.Int)]
 			public decimal? E10 { get { return _e10; } set { value = RoundUp(value, "E10"); if (OnPropertyChanging("E10", _e10, value)) { _e10 = value; OnPropertyChanged("E10"); } } } decimal? _e10;
 
 			[XmlElement(Order = 3)]
 			[Caption("3", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
-			[Format(FormatTypeEnum.IntNullable)]
+			[Format(FormatTypeEnum.Int)]
 			public decimal? E20 { get { return _e20; } set { value = RoundUp(value, "E20"); if (OnPropertyChanging("E20", _e20, value)) { _e20 = value; OnPropertyChanged("E20"); } } } decimal? _e20;
 
 			[XmlElement(Order = 4)]
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
-			[Format(FormatTypeEnum.IntNullable)] 
+			[Format(FormatTypeEnum.Int)] 
 			public decimal? E30 { get { return _e30; } set { value = RoundUp(value, "E30"); if (OnPropertyChanging("E30", _e30, value)) { _e30 = value; OnPropertyChanged("E30"); } } } decimal? _e30;
 
 			[XmlElement(Order = 5)]
 			[Caption("5", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)]
-			[Format(FormatTypeEnum.IntNullable)]
+			[Format(FormatTypeEnum.Int)]
 			public decimal? E40 { get { return _e40; } set { value = RoundUp(value, "E40"); if (OnPropertyChanging("E40", _e40, value)) { _e40 = value; OnPropertyChanged("E40"); } } } decimal? _e40;
 
 			[XmlElement(Order = 6)]
 			[Caption("6", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
-			[Format(FormatTypeEnum.IntNullable)]
+			[Format(FormatTypeEnum.Int)]
 			public decimal? E50 { get { return _e50; } set { value = RoundUp(value, "E50"); if (OnPropertyChanging("E50", _e50, value)) { _e50 = value; OnPropertyChanged("E50"); } } } decimal? _e50;
 
 			[XmlElement(Order = 7)]
 			[Caption("7", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha opravljati dejavnost, v pravno osebo ", 1, Doc = true)]
-			[Format(FormatTypeEnum.IntNullable)]
+			[Format(FormatTypeEnum.Int)]
 			public decimal? E55 { get { return _e55; } set { value = RoundUp(value, "E55"); if (OnPropertyChanging("E55", _e55, value)) { _e55 = value; OnPropertyChanged("E55"); } } } decimal? _e55;
 
 			/// <summary>
@@ -211,13 +211,13 @@ namespace Quataza.Classes.Ddpo.V008
 			[Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
 			[Caption("8 = 2 + 3 - 4 + 5 + 6 + 7", 2)]
 			[Caption("8=2+3-4+5+6+7", 3)]
-			[Format(FormatTypeEnum.IntNullable)]
+			[Format(FormatTypeEnum.Int)]
 			public decimal? E60 { get { return _e60; } set { value = RoundUp(value, "E60"); if (OnPropertyChanging("E60", _e60, value)) { _e60 = value; OnPropertyChanged("E60"); } } } decimal? _e60;
 
 			[XmlElement(Order = 9)]
 			[Caption("9", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Koriščenje davčne olajšave v davčnem obdobju n", 1, Doc = true)]
-			[Format(FormatTypeEnum.IntNullable)]
+			[Format(FormatTypeEnum.Int)]
 			public decimal? E70 { get { return _e70; } set { value = RoundUp(value, "E70"); if (OnPropertyChanging("E70", _e70, value)) { _e70 = value; OnPropertyChanged("E70"); } } } decimal? _e70;
 
 			/// <summary>
@@ -229,7 +229,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[Caption("10", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Neizkoriščeni del davčne olajšave", 1, Doc = true)]
 			[Caption("10 = 8 - 9", 2)]
-			[Format(FormatTypeEnum.IntNullable)]
+			[Format(FormatTypeEnum.Int)]
 			public decimal? E80 { get { return _e80; } set { value = RoundUp(value, "E80"); if (OnPropertyChanging("E80", _e80, value)) { _e80 = value; OnPropertyChanged("E80"); } } } decimal? _e80;
 		}
 

@@ -17,7 +17,7 @@ namespace Quataza.Classes.Ddpo.V008
 			/// XmlElement Order fixes the element sequence, so reordering these numbers changes the
 			/// XML layout.
 			/// </summary>
-			[FormatAttribute(FormatTypeEnum.Money)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			[Caption("1", 0)]
 			[Caption("Stroški materiala", 1, ShortDoc = true, Doc = true)]
 			[XmlElement(Order = 0)]
@@ -32,7 +32,7 @@ namespace Quataza.Classes.Ddpo.V008
 
 			[Caption("2", 0)]
 			[Caption("Stroški storitev", 1, ShortDoc = true, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.Money)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? E20
 			{
@@ -43,7 +43,7 @@ namespace Quataza.Classes.Ddpo.V008
 
 			[Caption("3", 0)]
 			[Caption("Stroški dela", 1, Doc = true, ShortDoc = true)]
-			[FormatAttribute(FormatTypeEnum.Money)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 2)]
 			public decimal? E30
 			{
@@ -52,7 +52,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 			private decimal? _e30;
 
-			[FormatAttribute(FormatTypeEnum.Money)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			[Caption("4", 0)]
 			[Caption("Nakup raziskovalno-razvojne opreme", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 3)]
@@ -69,7 +69,7 @@ namespace Quataza.Classes.Ddpo.V008
 			/// </summary>
 			[Caption("5", 0)]
 			[Caption("Skupaj notranje raziskovalno-razvojne dejavnosti", 1, Doc = true, ShortDoc = true)]
-			[FormatAttribute(FormatTypeEnum.Money)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 4)]
 			public decimal? E50
 			{

@@ -16,7 +16,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci", 1, ShortDoc = true)]
 			[Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnih" +
 				" projektih oziroma programih", 2, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.Money)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 0)]
 			public decimal? E60
 			{
@@ -32,7 +32,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[Caption("Stroški pogodb za izvajanje raziskovalno-razvojnih aktivnosti, sklenjenih z raziskovalno" +
 				"-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskov" +
 				"alno-razvojnih dejavnosti", 2, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.Money)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 1)]
 			public decimal? E70
 			{
@@ -47,7 +47,7 @@ namespace Quataza.Classes.Ddpo.V008
 			/// </summary>
 			[Caption("8", 0)]
 			[Caption("Skupaj zunanje raziskovalno-razvojne dejavnosti", 1, ShortDoc = true, Doc = true)]
-			[FormatAttribute(FormatTypeEnum.Money)]
+			[FormatAttribute(FormatTypeEnum.Currency)]
 			[XmlElement(Order = 2)]
 			public decimal? E80
 			{

@@ -14,7 +14,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// <summary>
 		/// Null means the count was left blank, not zero.
 		/// </summary>
-		[FormatAttribute(FormatTypeEnum.Integer)]
+		[FormatAttribute(FormatTypeEnum.Int)]
 		[Caption("Število projektov oziroma programov", 1, Doc = true)]
 		[Caption("Število projektov", 0, ShortCut = true, ShortDoc = true)]
 		[XmlElement(Order = 0)]
@@ -47,7 +47,7 @@ namespace Quataza.Classes.Ddpo.V008
 		}
 		private Table2Data _table2 = new Table2Data();
 
-		[FormatAttribute(FormatTypeEnum.Money)]
+		[FormatAttribute(FormatTypeEnum.Currency)]
 		[Caption("9", 0)]
 		[Caption("SKUPAJ RAZISKOVALNO-RAZVOJNE DEJAVNOSTI", 1, ShortDoc = true, Doc = true)]
 		[XmlElement(Order = 3)]

@@ -178,7 +178,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       [Caption("Od", 2)]
       [Caption("Davčno obdobje", 0)]
       [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-      [Format(FormatTypeEnum.DateShort)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       public DateTime? PeriodStart {
         get => _periodStart;
         set {
@@ -193,7 +193,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       [XmlElement(Order = 1)]
       [Caption("Do", 0)]
       [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-      [Format(FormatTypeEnum.DateShort)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       public DateTime? PeriodEnd {
         get => _periodEnd;
         set {
@@ -212,7 +212,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       [XmlElement(Order = 2)]
       [Caption("2", 0, ShortCut = true, ShortDoc = true)]
       [Caption("10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-      [Format(FormatTypeEnum.MoneyUr)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E10 {
         get => _e10;
         set {
@@ -232,7 +232,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       [XmlElement(Order = 3)]
       [Caption("3", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
-      [Format(FormatTypeEnum.MoneyUr)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E20 {
         get => _e20;
         set {
@@ -250,7 +250,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       [XmlElement(Order = 4)]
       [Caption("4", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
-      [Format(FormatTypeEnum.MoneyUr)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E30 {
         get => _e30;
         set {
@@ -268,7 +268,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       [XmlElement(Order = 5)]
       [Caption("5", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)]
-      [Format(FormatTypeEnum.MoneyUr)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E40 {
         get => _e40;
         set {
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       [XmlElement(Order = 6)]
       [Caption("6", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
-      [Format(FormatTypeEnum.MoneyUr)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E50 {
         get => _e50;
         set {
@@ -302,7 +302,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       [XmlElement(Order = 7)]
       [Caption("7", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo ", 1, Doc = true)]
-      [Format(FormatTypeEnum.MoneyUr)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E55 {
         get => _e55;
         set {
@@ -326,7 +326,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       [Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
       [Caption("8 = 2 + 3 - 4 + 5 + 6 + 7", 2)]
       [Caption("8=2+3-4+5+6+7", 3)]
-      [Format(FormatTypeEnum.MoneyUr)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E60 {
         get => _e60;
         set {
@@ -343,7 +343,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       [XmlElement(Order = 9)]
       [Caption("9", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Koriščenje davčne olajšave v davčnem obdobju n", 1, Doc = true)]
-      [Format(FormatTypeEnum.MoneyUr)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E70 {
         get => _e70;
         set {
@@ -365,7 +365,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       [Caption("10", 0, ShortCut = true, ShortDoc = true)]
       [Caption("Neizkoriščeni del dav. olajšave", 1, Doc = true)]
       [Caption("10 = 8 - 9", 2)]
-      [Format(FormatTypeEnum.MoneyUr)]
+      [Format(FormatTypeEnum.Currency)]
       public decimal? E80 {
         get => _e80;
         set {
@@ -393,7 +393,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     [Caption("Skupaj", 3)]
     [Caption("Skupaj - 10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
     [Caption("Skupaj 2", 2, ShortDoc =true)]
-    [Format(FormatTypeEnum.MoneyUr)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E10Sum {
       get => _e10Sum;
       set {
@@ -412,7 +412,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     [Caption("3", 0, ShortCut = true)]
     [Caption("Skupaj - Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
     [Caption("Skupaj 3", 2, ShortDoc =true)]
-    [Format(FormatTypeEnum.MoneyUr)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E20Sum {
       get => _e20Sum;
       set {
@@ -429,7 +429,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     [Caption("4", 0, ShortCut = true)]
     [Caption("Skupaj - Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
     [Caption("Skupaj 4", 2, ShortDoc =true)]
-    [Format(FormatTypeEnum.MoneyUr)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E30Sum {
       get => _e30Sum;
       set {
@@ -450,7 +450,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     [Caption("5", 0, ShortCut = true)]
     [Caption("Skupaj - Sprememba neizkoriščenega dela davčne olajšave iz preteklega obd.obja zaradi spremembe po odločbi", 2, Doc = true)]
     [Caption("Skupaj 5", 3, ShortDoc =true)]
-    [Format(FormatTypeEnum.MoneyUr)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E40Sum {
       get => _e40Sum;
       set {
@@ -467,7 +467,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     [Caption("6", 0, ShortCut = true)]
     [Caption("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
     [Caption("Skupaj 6", 2, ShortDoc =true)]
-    [Format(FormatTypeEnum.MoneyUr)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E50Sum {
       get => _e50Sum;
       set {
@@ -484,7 +484,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     [Caption("7", 0, ShortCut = true)]
     [Caption("Skupaj - Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 1, Doc = true)]
     [Caption("Skupaj 7", 2, ShortDoc =true)]
-    [Format(FormatTypeEnum.MoneyUr)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E55Sum {
       get => _e55Sum;
       set {
@@ -501,7 +501,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     [Caption("8", 0, ShortCut = true)]
     [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
     [Caption("Skupaj 8", 2, ShortDoc =true)]
-    [Format(FormatTypeEnum.MoneyUr)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E60Sum {
       get => _e60Sum;
       set {
@@ -518,7 +518,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     [Caption("9", 0, ShortCut = true)]
     [Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju n", 1, Doc = true)]
     [Caption("Skupaj 9", 2, ShortDoc =true)]
-    [Format(FormatTypeEnum.MoneyUr)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E70Sum {
       get => _e70Sum;
       set {
@@ -540,7 +540,7 @@ namespace Quataza.Classes.Ddpo.V008 {
     [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
     [Caption("10 = 8 - 9", 1)]
     [Caption("Skupaj 10", 3, ShortDoc =true)]
-    [Format(FormatTypeEnum.MoneyUr)]
+    [Format(FormatTypeEnum.Currency)]
     public decimal? E80Sum {
       get => _e80Sum;
       set {

@@ -68,7 +68,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// that disagree with the rows.
         /// </summary>
         [CaptionAttribute("PREGLEDNICA A: Skupaj - Plača zaposlenega", 0, ShortDoc = true, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [XmlElement(Order = 3)]
         public Decimal? TableASalarySum
         {
@@ -81,7 +81,7 @@ namespace Quataza.Classes.Ddpo.V008
         }
 
         [CaptionAttribute("PREGLEDNICA A: Skupaj - 50 odstotkov plače", 0, ShortDoc = true, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [XmlElement(Order = 4)]
         public Decimal? TableAFifthyPerSalarySum
         {
@@ -90,7 +90,7 @@ namespace Quataza.Classes.Ddpo.V008
         }
 
         [CaptionAttribute("PREGLEDNICA A: Skupaj - 70 odstotkov plače", 0, ShortDoc = true, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [XmlElement(Order = 5)]
         public Decimal? TableASeventyPerSalarySum
         {
@@ -99,7 +99,7 @@ namespace Quataza.Classes.Ddpo.V008
         }
 
         [CaptionAttribute("PREGLEDNICA B: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", 0, ShortDoc = true, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [XmlElement(Order = 6)]
         public Decimal? TableBMinimumOf5And6Sum
         {
@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddpo.V008
         }
 
         [CaptionAttribute("PREGLEDNICA C: Skupaj - Plača zaposlenega", 0, ShortDoc = true, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [XmlElement(Order = 7)]
         public Decimal? TableCSalarySum
         {
@@ -117,7 +117,7 @@ namespace Quataza.Classes.Ddpo.V008
         }
 
         [CaptionAttribute("PREGLEDNICA C: Skupaj - 45 odstotkov plače", 0, ShortDoc = true, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Amount)]
+        [FormatAttribute(FormatTypeEnum.Currency)]
         [XmlElement(Order = 8)]
         public Decimal? TableCFortyFivePerSalarySum
         {
@@ -145,7 +145,7 @@ namespace Quataza.Classes.Ddpo.V008
             
             [CaptionAttribute("2", 0, ShortCut=true)]
             [CaptionAttribute("Ime in priimek", 1, ShortDoc = true, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Name, MinChars = 1, MaxChars = 23, Required = true)]
+            [FormatAttribute(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             [XmlElement(Order = 0)]
             public String NameSurname
             {
@@ -179,7 +179,7 @@ namespace Quataza.Classes.Ddpo.V008
             [CaptionAttribute("5", 0, ShortCut = true)]
             [CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.DateRegulations, Required = true)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 3)]
             public DateTime? EmploymentDate
             {
@@ -189,7 +189,7 @@ namespace Quataza.Classes.Ddpo.V008
 
             [CaptionAttribute("6", 0, ShortCut = true)]
             [CaptionAttribute("Plača zaposlenega", 1, ShortDoc = true, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public Decimal? Salary
             {
@@ -200,7 +200,7 @@ namespace Quataza.Classes.Ddpo.V008
             [CaptionAttribute("7 = 6 * 0,5", 0)]
             [CaptionAttribute("7", 2, ShortCut = true)]
             [CaptionAttribute("50 odstotkov plače.", 1, ShortDoc = true, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order = 5)]
             public Decimal? FifthyPerSalary
             {
@@ -214,7 +214,7 @@ namespace Quataza.Classes.Ddpo.V008
             [CaptionAttribute("8 = 6 * 0,7", 0)]
             [CaptionAttribute("8", 2, ShortCut = true)]
             [CaptionAttribute("70 odstotkov plače.", 1, ShortDoc = true, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order = 6)]
             public Decimal? SeventyPerSalary
             {
@@ -270,7 +270,7 @@ namespace Quataza.Classes.Ddpo.V008
 
             [CaptionAttribute("2", 0, ShortCut = true)]
             [CaptionAttribute("Ime in priimek", 1, ShortDoc = true, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Name, MinChars = 1, MaxChars = 23, Required = true)]
+            [FormatAttribute(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             [XmlElement(Order = 0)]
             public String NameSurname
             {
@@ -291,7 +291,7 @@ namespace Quataza.Classes.Ddpo.V008
             [CaptionAttribute("4", 0, ShortCut = true)]
             [CaptionAttribute("Št. mes. izvajanja prakt. dela", 2, ShortDoc = true)]
             [CaptionAttribute("Število mesecev izvajanja praktičnega dela", 1, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.PositiveInteger)]
+            [FormatAttribute(FormatTypeEnum.Int)]
             [XmlElement(Order = 2)]
             public int? NumberOfMonths
             {
@@ -303,7 +303,7 @@ namespace Quataza.Classes.Ddpo.V008
 
             [CaptionAttribute("5", 0, ShortCut = true)]
             [CaptionAttribute("Višina plačila", 1, ShortDoc = true, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order = 3)]
             public Decimal? Salary
             {
@@ -314,7 +314,7 @@ namespace Quataza.Classes.Ddpo.V008
             [CaptionAttribute("6", 0, ShortCut = true)]
             [CaptionAttribute("20% povp. plače zap. v Slo. * št. mes.", 2, ShortDoc = true)]
             [CaptionAttribute("20 odstotkov povprečne mesečne plače zaposlenih v Sloveniji * število mesecev iz stolpca 4", 1, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public Decimal? MaxRelief
             {
@@ -327,7 +327,7 @@ namespace Quataza.Classes.Ddpo.V008
             [CaptionAttribute("7", 0, ShortCut = true)]
             [CaptionAttribute("Min. od  5 in 6 stolpca", 2, ShortDoc = true)]
             [CaptionAttribute("Nižji znesek od zneskov iz stolpca 5 in 6", 1, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order = 5)]
             public Decimal? MinimumOf5And6
             {
@@ -356,7 +356,7 @@ namespace Quataza.Classes.Ddpo.V008
 
             [CaptionAttribute("2", 0, ShortCut = true)]
             [CaptionAttribute("Ime in priimek", 1, ShortDoc = true, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Name, MinChars = 1, MaxChars = 23, Required = true)]
+            [FormatAttribute(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             [XmlElement(Order = 0)]
             public String NameSurname
             {
@@ -389,7 +389,7 @@ namespace Quataza.Classes.Ddpo.V008
             [CaptionAttribute("5", 0, ShortCut = true)]
             [CaptionAttribute("Datum sklenitve del. razm.", 2, ShortDoc = true)]
             [CaptionAttribute("Datum sklenitve delovnega razmerja", 1, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.DateRegulations, Required = true)]
+            [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 3)]
             public DateTime? EmploymentDate
             {
@@ -399,7 +399,7 @@ namespace Quataza.Classes.Ddpo.V008
 
             [CaptionAttribute("6", 0, ShortCut = true)]
             [CaptionAttribute("Plača zaposlenega", 1, ShortDoc = true, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order = 4)]
             public Decimal? Salary
             {
@@ -410,7 +410,7 @@ namespace Quataza.Classes.Ddpo.V008
             [CaptionAttribute("7 = 6 * 0,45", 0)]
             [CaptionAttribute("7", 2, ShortCut = true)]
             [CaptionAttribute("45 odstotkov plače.", 1, ShortDoc = true, Doc = true)]
-            [FormatAttribute(FormatTypeEnum.Amount)]
+            [FormatAttribute(FormatTypeEnum.Currency)]
             [XmlElement(Order = 5)]
             public Decimal? FortyFivePerSalary
             {

@@ -117,7 +117,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("A. izplačila za namene iz prvega odstavka 59. člena ZDDPO-2, razen izplačil za namene iz drugega odstavka tega člena", 2)]
             [Caption("A. izplačila za namene iz prvega odstavka 59. člena ZDDPO-2, razen izplačil za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 3, Doc = true)]
             [Caption("A. - Znesek donacij", 4, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10 { get { return _e10; } set { value = RoundUp(value, "E10"); if (OnPropertyChanging("E10", _e10, value)) { _e10 = value; OnPropertyChanged("E10"); } } }
             /// <summary>
             ///3.	0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca 
@@ -127,7 +127,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("3", 1)]
             [Caption("0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 2, Doc = true)]
             [Caption("0,3 % obdavčenega prih. davč. obd. zav.", 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? CheckE10 { get { return _checkE10; } set { value = RoundUp(value, "CheckE10"); if (OnPropertyChanging("CheckE10", _checkE10, value)) { _checkE10 = value; OnPropertyChanged("CheckE10"); } } }
             /// <summary>
             ///4.	Znesek koriščenja olajšave (zap. št. 15.13 obračuna DDPO)
@@ -137,7 +137,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("Znesek koriščenja olajšave (zap. št. 15.13 obračuna DDPO)", 1, Doc = true)]
             [Caption("Znesek koriščenja olajšave", 2, ShortDoc = true)]
             [Caption("Uveljavljanje olajšav", 3)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? ReliefE10 { get { return _reliefE10; } set { value = RoundUp(value, "ReliefE10"); if (OnPropertyChanging("ReliefE10", _reliefE10, value)) { _reliefE10 = value; OnPropertyChanged("ReliefE10"); } } }
 
             /// <summary>
@@ -148,7 +148,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("Znesek izplačil za donacije v davčnem obdobju", 0)]
             [Caption("B. izplačila po prvem in drugem odstavku 59. člena ZDDPO-2 za namene iz drugega odstavka tega člena", 1)]
             [Caption("B. izplačila po prvem in drugem odstavku 59. člena ZDDPO-2 za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20 { get { return _e20; } set { value = RoundUp(value, "E20"); if (OnPropertyChanging("E20", _e20, value)) { _e20 = value; OnPropertyChanged("E20"); } } }
             /// <summary>
             ///6.	Znesek olajšave za donacije po prvem in drugem odstavku 59. člena ZDDPO-2 za namene iz drugega odstavka tega člena 
@@ -156,7 +156,7 @@ namespace Quataza.Classes.Ddpo.V008
             [XmlElement(Order = 4)]
             [Caption(" ", 0, Doc = true)]
             [Caption(" ", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? CheckE20 { get { return _checkE20; } set { value = RoundUp(value, "CheckE20"); if (OnPropertyChanging("CheckE20", _checkE20, value)) { _checkE20 = value; OnPropertyChanged("CheckE20"); } } }
 
             /// <summary>
@@ -164,14 +164,14 @@ namespace Quataza.Classes.Ddpo.V008
             /// </summary>
             [XmlElement(Order = 5)]
             [Caption("", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? ReliefE20 { get { return _reliefE20; } set { value = RoundUp(value, "ReliefE20"); if (OnPropertyChanging("ReliefE20", _reliefE20, value)) { _reliefE20 = value; OnPropertyChanged("ReliefE20"); } } }
             /// <summary>
             ///8.	Skupaj A + B (največ 0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca) 
             /// </summary>
             [XmlElement(Order = 6)]
             [Caption("Skupaj A + B (največ 0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca)", 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? SumReliefE10ReliefE20 { get { return _sumReliefE10ReliefE20; } set { value = RoundUp(value, "SumReliefE10ReliefE20"); if (OnPropertyChanging("SumReliefE10ReliefE20", _sumReliefE10ReliefE20, value)) { _sumReliefE10ReliefE20 = value; OnPropertyChanged("SumReliefE10ReliefE20"); } } }
             /// <summary>
             /// 9.	Znesek izplačil za donacije v davčnem obdobju
@@ -181,7 +181,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("Znesek izplačil za donacije v davčnem obdobju", 0)]
             [Caption("C. izplačila po tretjem odstavku 59. člena ZDDPO-2", 1)]
             [Caption("C. po tretjem odstavku 59. člena ZDDPO-2 - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E30 { get { return _e30; } set { value = RoundUp(value, "E30"); if (OnPropertyChanging("E30", _e30, value)) { _e30 = value; OnPropertyChanged("E30"); } } }
             /// <summary>
             ///10.	Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu 
@@ -189,7 +189,7 @@ namespace Quataza.Classes.Ddpo.V008
             [XmlElement(Order = 8)]
             [Caption("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ", 0, Doc = true)]
             [Caption("Znes. 3x-ne povp mes. plače", 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? CheckE30 { get { return _checkE30; } set { value = RoundUp(value, "CheckE30"); if (OnPropertyChanging("CheckE30", _checkE30, value)) { _checkE30 = value; OnPropertyChanged("CheckE30"); } } }
         }
         #endregion TableAData Class
@@ -255,7 +255,7 @@ namespace Quataza.Classes.Ddpo.V008
                 [Caption("1", 1)]
                 [Caption("Od", 2)]
                 [Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
-                [Format(FormatTypeEnum.Date)]
+                [Format(FormatTypeEnum.DateWithoutTime)]
                 public DateTime? PeriodStart { get { return _periodStart; } set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart = value; OnPropertyChanged("PeriodStart"); } } }
 
                 /// <summary>
@@ -265,7 +265,7 @@ namespace Quataza.Classes.Ddpo.V008
                 [XmlElement(Order = 1)]
                 [Caption("Do", 0)]
                 [Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
-                [Format(FormatTypeEnum.Date)]
+                [Format(FormatTypeEnum.DateWithoutTime)]
                 public DateTime? PeriodEnd { get { return _periodEnd; } set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd = value; OnPropertyChanged("PeriodEnd"); } } }
                 private DateTime? _periodStart, _periodEnd;
                 /// <summary>
@@ -281,7 +281,7 @@ namespace Quataza.Classes.Ddpo.V008
                 [XmlElement(Order = 2)]
                 [Caption("2", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
-                [Format(FormatTypeEnum.Number)]
+                [Format(FormatTypeEnum.Decimal)]
                 public decimal? E10 { get { return _e10; } set { value = RoundUp(value, "E10"); if (OnPropertyChanging("E10", _e10, value)) { _e10 = value; OnPropertyChanged("E10"); } } }
                 /// <summary>
                 /// 3.	Sprememba višine olajšave zaradi odločbe v postopku nadzora
@@ -289,7 +289,7 @@ namespace Quataza.Classes.Ddpo.V008
                 [XmlElement(Order = 3)]
                 [Caption("3", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
-                [Format(FormatTypeEnum.Number)]
+                [Format(FormatTypeEnum.Decimal)]
                 public decimal? E20 { get { return _e20; } set { value = RoundUp(value, "E20"); if (OnPropertyChanging("E20", _e20, value)) { _e20 = value; OnPropertyChanged("E20"); } } }
                 /// <summary>
                 /// 4.	Prenos olajšave zaradi prenosa premoženja, združitve ali delitve
@@ -297,7 +297,7 @@ namespace Quataza.Classes.Ddpo.V008
                 [XmlElement(Order = 4)]
                 [Caption("4", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
-                [Format(FormatTypeEnum.Number)]
+                [Format(FormatTypeEnum.Decimal)]
                 public decimal? E30 { get { return _e30; } set { value = RoundUp(value, "E30"); if (OnPropertyChanging("E30", _e30, value)) { _e30 = value; OnPropertyChanged("E30"); } } }
 
                 /// <summary>
@@ -307,7 +307,7 @@ namespace Quataza.Classes.Ddpo.V008
                 [Caption("5 = 2 + 3 + 4", 1)]
                 [Caption("5", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Skupaj možna olajšava", 2, Doc = true)]
-                [Format(FormatTypeEnum.Number)]
+                [Format(FormatTypeEnum.Decimal)]
                 public decimal? E40 { get { return _e40; } set { value = RoundUp(value, "E40"); if (OnPropertyChanging("E40", _e40, value)) { _e40 = value; OnPropertyChanged("E40"); } } }
 
                 /// <summary>
@@ -316,7 +316,7 @@ namespace Quataza.Classes.Ddpo.V008
                 [XmlElement(Order = 6)]
                 [Caption("6", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Koriščenje davčne olajšave v davčnem obdobju, za katerega se sestavlja obračun  (n)", 1, Doc = true)]
-                [Format(FormatTypeEnum.Number)]
+                [Format(FormatTypeEnum.Decimal)]
                 public decimal? E50 { get { return _e50; } set { value = RoundUp(value, "E50"); if (OnPropertyChanging("E50", _e50, value)) { _e50 = value; OnPropertyChanged("E50"); } } }
 
                 /// <summary>
@@ -326,7 +326,7 @@ namespace Quataza.Classes.Ddpo.V008
                 [Caption("7 = 5 – 6", 1)]
                 [Caption("7", 0, ShortCut = true, ShortDoc = true)]
                 [Caption("Neizkoriščeni del davčne olajšave", 2, Doc = true)]
-                [Format(FormatTypeEnum.Number)]
+                [Format(FormatTypeEnum.Decimal)]
                 public decimal? E60 { get { return _e60; } set { value = RoundUp(value, "E60"); if (OnPropertyChanging("E60", _e60, value)) { _e60 = value; OnPropertyChanged("E60"); } } }
             }
 
@@ -346,7 +346,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("2", 0, ShortCut = true)]
             [Caption("Skupaj - Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
             [Caption("Skupaj", 3)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10Sum { get { return _e10Sum; } set { value = RoundUp(value, "E10Sum"); if (OnPropertyChanging("E10Sum", _e10Sum, value)) { _e10Sum = value; OnPropertyChanged("E10Sum"); } } }
             /// <summary>
             /// 12.	Skupaj (zap. št. 3 tabele N + zap. št. 3 tabele N1 itd.)
@@ -355,7 +355,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("3", 0, ShortCut = true)]
             [Caption("Skupaj - Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
             [Caption("Skupaj 3", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20Sum { get { return _e20Sum; } set { value = RoundUp(value, "E20Sum"); if (OnPropertyChanging("E20Sum", _e20Sum, value)) { _e20Sum = value; OnPropertyChanged("E20Sum"); } } }
             /// <summary>
             /// 13.	Skupaj (zap. št. 4 tabele N + zap. št. 4 tabele N1 itd.)
@@ -364,7 +364,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
             [Caption("4", 0, ShortCut = true)]
             [Caption("Skupaj 4", 2, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E30Sum { get { return _e30Sum; } set { value = RoundUp(value, "E30Sum"); if (OnPropertyChanging("E30Sum", _e30Sum, value)) { _e30Sum = value; OnPropertyChanged("E30Sum"); } } }
 
             /// <summary>
@@ -375,7 +375,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("5 = 2 + 3 + 4", 1)]
             [Caption("Skupaj - Skupaj možna olajšava", 2, Doc = true)]
             [Caption("5", 0, ShortCut = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E40Sum { get { return _e40Sum; } set { value = RoundUp(value, "E40Sum"); if (OnPropertyChanging("E40Sum", _e40Sum, value)) { _e40Sum = value; OnPropertyChanged("E40Sum"); } } }
 
             /// <summary>
@@ -386,7 +386,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju, za katero se sestavlja obračun  (n)", 1)]
             [Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju, za katero se sestavlja obračun  (n)", 2, Doc = true)]
             [Caption("Skupaj 6", 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E50Sum { get { return _e50Sum; } set { value = RoundUp(value, "E50Sum"); if (OnPropertyChanging("E50Sum", _e50Sum, value)) { _e50Sum = value; OnPropertyChanged("E50Sum"); } } }
 
             /// <summary>
@@ -396,7 +396,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("7 = 5 – 6", 1)]
             [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
             [Caption("Skupaj 7", 3, ShortDoc = true)]
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("7", 0, ShortCut = true)]
             public decimal? E60Sum { get { return _e60Sum; } set { value = RoundUp(value, "E60Sum"); if (OnPropertyChanging("E60Sum", _e60Sum, value)) { _e60Sum = value; OnPropertyChanged("E60Sum"); } } }
         }

@@ -52,7 +52,7 @@ public class Att10 : AttachmentBaseClass
         [Caption("Obdobje od", 2, ShortDoc = true, Doc = true)]
         [Caption("Ponovni preračun za obdobje od", 3)]
         [Caption("Od", 1)]
-        [Format(FormatTypeEnum.CompleteDate, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodStart
         {
             get => _periodStart;
@@ -72,7 +72,7 @@ public class Att10 : AttachmentBaseClass
         [Caption("Do", 0)]
         [Caption("do", 1)]
         [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.CompleteDate, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodEnd
         {
             get => _periodEnd;
@@ -110,7 +110,7 @@ public class Att10 : AttachmentBaseClass
         [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
         [Caption("Skupaj 11 - za vse države", 2, ShortDoc = true)]
         [Caption("11", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E90Sum
         {
             get => _e90Sum;
@@ -134,7 +134,7 @@ public class Att10 : AttachmentBaseClass
         [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1, Doc = true)]
         [Caption("Skupaj 12", 2, ShortDoc = true)]
         [Caption("12", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E100Sum
         {
             get => _e100Sum;
@@ -183,7 +183,7 @@ public class Att10 : AttachmentBaseClass
         [Caption("Država, v kateri imajo tuji dohodki vir", 1, Doc = true)]
         [Caption("Država", 2, ShortDoc = true)]
         [Caption("1", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Characters, MinChars = 3, MaxChars = 3, Required = true)]
+        [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
         public string CountryCode
         {
             get => _countryCode;
@@ -215,7 +215,7 @@ public class Att10 : AttachmentBaseClass
         [XmlElement(Order = 2)]
         [Caption("Skupaj - Osnova za plačilo davka", 1, ShortDoc = true, Doc = true)]
         [Caption("3", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E10Sum
         {
             get => _e10Sum;
@@ -232,7 +232,7 @@ public class Att10 : AttachmentBaseClass
         [Caption("Skupaj - Znesek končnega in plačanega tujega davka", 1, Doc = true)]
         [Caption("Skupaj 9", 2, ShortDoc = true)]
         [Caption("9", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E70Sum
         {
             get => _e70Sum;
@@ -249,7 +249,7 @@ public class Att10 : AttachmentBaseClass
         [Caption("Skupaj - Znesek davka, ki bi ga bilo treba plačati po ZDDPO-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true)]
         [Caption("Skupaj 10", 2, ShortDoc = true)]
         [Caption("10", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E80Sum
         {
             get => _e80Sum;
@@ -270,7 +270,7 @@ public class Att10 : AttachmentBaseClass
         [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
         [Caption("Skupaj 11", 2, ShortDoc = true)]
         [Caption("11", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E90Sum
         {
             get => _e90Sum;
@@ -315,7 +315,7 @@ public class Att10 : AttachmentBaseClass
         [XmlElement(Order = 0)]
         [Caption("Vrsta posameznega dohodka", 1, Doc = true)]
         [Caption("2", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Characters, MaxChars = 100)]
+        [Format(FormatTypeEnum.String, MaxChars = 100)]
         public string IncomeType
         {
             get => _incomeType;
@@ -330,7 +330,7 @@ public class Att10 : AttachmentBaseClass
         [XmlElement(Order = 1)]
         [Caption("Osnova za plačilo davka", 1, Doc = true)]
         [Caption("3", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E10
         {
             get => _e10;
@@ -350,7 +350,7 @@ public class Att10 : AttachmentBaseClass
         [XmlElement(Order = 2)]
         [Caption("Stopnja davka", 1, Doc = true)]
         [Caption("4", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Percent)]
+        [Format(FormatTypeEnum.PositivePercent)]
         public decimal? E20
         {
             get => _e20;
@@ -366,7 +366,7 @@ public class Att10 : AttachmentBaseClass
         [XmlElement(Order = 3)]
         [Caption("Znesek davka", 1, Doc = true)]
         [Caption("5", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E30
         {
             get => _e30;
@@ -382,7 +382,7 @@ public class Att10 : AttachmentBaseClass
         [XmlElement(Order = 4)]
         [Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
         [Caption("6", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Percent)]
+        [Format(FormatTypeEnum.PositivePercent)]
         public decimal? E40
         {
             get => _e40;
@@ -398,7 +398,7 @@ public class Att10 : AttachmentBaseClass
         [XmlElement(Order = 5)]
         [Caption("Znesek davka, če se upošteva stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
         [Caption("7", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E50
         {
             get => _e50;
@@ -414,7 +414,7 @@ public class Att10 : AttachmentBaseClass
         [XmlElement(Order = 6)]
         [Caption("Znesek plačanega davka", 1, Doc = true)]
         [Caption("8", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E60
         {
             get => _e60;
@@ -434,7 +434,7 @@ public class Att10 : AttachmentBaseClass
         [XmlElement(Order = 7)]
         [Caption("Znesek končnega in plačanega tujega davka", 1, Doc = true)]
         [Caption("9", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Position, Readonly = true)]
+        [Format(FormatTypeEnum.Decimal, Readonly = true)]
         public decimal? E70
         {
             get => _e70;
@@ -450,7 +450,7 @@ public class Att10 : AttachmentBaseClass
         [XmlElement(Order = 8)]
         [Caption("Znesek davka, ki bi ga bilo treba plačati po ZDDPO-2 za tuje dohodke, če odbitek ne bi bil možen", 1, Doc = true)]
         [Caption("10", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Position, Readonly = true)]
+        [Format(FormatTypeEnum.Decimal, Readonly = true)]
         public decimal? E80
         {
             get => _e80;
@@ -470,7 +470,7 @@ public class Att10 : AttachmentBaseClass
         [XmlElement(Order = 9)]
         [Caption("Možni odbitek  (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
         [Caption("11", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Position, Readonly = true)]
+        [Format(FormatTypeEnum.Decimal, Readonly = true)]
         public decimal? E90
         {
             get => _e90;
@@ -491,7 +491,7 @@ public class Att10 : AttachmentBaseClass
         [Caption("Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", 1,
             Doc = true)]
         [Caption("12", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Position, Readonly = true)]
+        [Format(FormatTypeEnum.Decimal, Readonly = true)]
         public decimal? E100
         {
             get => _e100;
@@ -537,7 +537,7 @@ public class Att10 : AttachmentBaseClass
     [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", 1, Doc = true)]
     [Caption("Skupaj 11 - za vse države", 2, ShortDoc = true)]
     [Caption("11", 0, ShortCut = true)]
-    [Format(FormatTypeEnum.Position)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E90Sum
     {
         get => _e90Sum;
@@ -557,7 +557,7 @@ public class Att10 : AttachmentBaseClass
     [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek pod zap. št. 17 obračuna DDPO)", 1, Doc = true)]
     [Caption("Skupaj 12", 2, ShortDoc = true)]
     [Caption("12", 0, ShortCut = true)]
-    [Format(FormatTypeEnum.Position)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E100Sum
     {
         get => _e100Sum;

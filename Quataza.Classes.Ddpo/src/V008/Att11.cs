@@ -41,7 +41,7 @@ public class Att11 : AttachmentBaseClass
         [Caption("Obdobje od", 2, ShortDoc = true)]
         [Caption("Obdobje odbitka tujega davka - Od", 1)]
         [Caption("Obdobje odbitka tujega davka", 4, Doc = true)]
-        [Format(FormatTypeEnum.CompleteDate, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodStart
         {
             get => _periodStart;
@@ -61,7 +61,7 @@ public class Att11 : AttachmentBaseClass
         [Caption("Do", 0)]
         [Caption("1", 3, ShortCut = true)]
         [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
-        [Format(FormatTypeEnum.CompleteDate, Required = true)]
+        [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodEnd
         {
             get => _periodEnd;
@@ -80,7 +80,7 @@ public class Att11 : AttachmentBaseClass
         [Caption("Prizn. odbitek", 2, ShortDoc = true)]
         [Caption("Priznani odbitek v obdobju odbitka tujega davka", 1, Doc = true)]
         [Caption("2", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E10
         {
             get => _e10;
@@ -102,7 +102,7 @@ public class Att11 : AttachmentBaseClass
         [Caption("Možni odbitek tujega davka ob upoštevanju sprememb**", 1)]
         [Caption("Možni odbitek tujega davka ob upoštevanju sprememb", 2, Doc = true)]
         [Caption("3", 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E20
         {
             get => _e20;
@@ -123,7 +123,7 @@ public class Att11 : AttachmentBaseClass
         [Caption("4 = 2-3", 0)]
         [Caption("4", 2, ShortCut = true)]
         [Caption("Povečanje ali zmanjšanje davka ", 1, Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Position)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? E30
         {
             get => _e30;
@@ -161,7 +161,7 @@ public class Att11 : AttachmentBaseClass
     [XmlElement(Order = 1)]
     [Caption("4", 0, ShortCut = true)]
     [Caption("Skupaj - Povečanje ali zmanjšanje davka", 1, Doc = true, ShortDoc = true)]
-    [Format(FormatTypeEnum.Position)]
+    [Format(FormatTypeEnum.Decimal)]
     public decimal? E30Sum
     {
         get => _e30Sum;

@@ -97,7 +97,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("2", Order = 0, ShortCut = true)]
             [Caption("Vrednostni papir, inv.kupon oziroma delež", Order = 1, ShortDoc = true, Doc = true)]
             [Caption("Vrednostni papir, inv.kupon oziroma delež", Order = 2)]
-            [Format(FormatTypeEnum.AlphaNumeric, MaxChars = 12)]
+            [Format(FormatTypeEnum.String, MaxChars = 12)]
             public string E10
             {
                 get { return _e10; }
@@ -122,7 +122,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("3", Order = 0, ShortCut = true)]
             [Caption("Izdajatelj", Order = 1, ShortDoc = true, Doc = true)]
             [Caption("Izdajatelj", Order = 2)]
-            [Format(FormatTypeEnum.AlphaNumeric, MaxChars = 100)]
+            [Format(FormatTypeEnum.String, MaxChars = 100)]
             public string E20
             {
                 get { return _e20; }
@@ -147,7 +147,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("4", Order = 0, ShortCut = true)]
             [Caption("Oznaka", Order = 1, ShortDoc = true, Doc = true)]
             [Caption("Oznaka", Order = 2)]
-            [Format(FormatTypeEnum.AlphaNumeric, MaxChars = 12)]
+            [Format(FormatTypeEnum.String, MaxChars = 12)]
             public string E30
             {
                 get { return _e30; }
@@ -204,7 +204,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("6", Order = 0, ShortCut = true)]
             [Caption("Datum prodaje", Order = 1, ShortDoc = true, Doc = true)]
             [Caption("Datum prodaje", Order = 2)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? E50
             {
                 get { return _e50; }
@@ -264,7 +264,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("8", Order = 0, ShortCut = true)]
             [Caption("Cena na enoto", Order = 1, ShortDoc = true, Doc = true)]
             [Caption("Cena na enoto", Order = 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E70
             {
                 get { return _e70; }
@@ -297,7 +297,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("9", Order = 0, ShortCut = true)]
             [Caption("Skupna vrednost prodaje", Order = 1, ShortDoc = true, Doc = true)]
             [Caption("Skupna vrednost prodaje", Order = 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E80
             {
                 get { return _e80; }
@@ -329,7 +329,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("Ustvarjeni dobiček/izguba", Order = 3, ShortDoc = true, Doc = true)]
             [Caption("Ustvarjeni dobiček", Order = 1)]
             [Caption("Ustvarjena izguba", Order = 2)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E90
             {
                 get { return _e90; }

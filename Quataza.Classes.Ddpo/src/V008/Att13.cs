@@ -125,7 +125,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("1", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Vrsta dolgoročne rezervacije", Order = 1)]
             [Caption("Vrsta dolgoročne rezervacije - tekstovni opis. Za standardne tipe lahko pustite prazno.", Order = 2, Doc = true)]
-            [Format(FormatTypeEnum.AlphaNumeric, MaxChars = 100)]
+            [Format(FormatTypeEnum.String, MaxChars = 100)]
             public string TypeDescription
             {
                 // For every standard type the getter ignores the stored text and returns the enum
@@ -167,7 +167,7 @@ namespace Quataza.Classes.Ddpo.V008
             [XmlElement(Order = 2)]
             [Caption("2", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stanje na začetku davčnega obdobja", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -190,7 +190,7 @@ namespace Quataza.Classes.Ddpo.V008
             [XmlElement(Order = 3)]
             [Caption("3", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Oblikovanje v davčnem obdobju", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E20
             {
                 get { return _e20; }
@@ -213,7 +213,7 @@ namespace Quataza.Classes.Ddpo.V008
             [XmlElement(Order = 4)]
             [Caption("4", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Poraba rezervacij v davčnem obdobju", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E30
             {
                 get { return _e30; }
@@ -235,7 +235,7 @@ namespace Quataza.Classes.Ddpo.V008
             [XmlElement(Order = 5)]
             [Caption("5", Order = 0, ShortCut = true, ShortDoc = true)]
             [Caption("Odprava rezervacij v davčnem obdobju", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E40
             {
                 get { return _e40; }
@@ -263,7 +263,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("6=2+3-4-5", Order = 0)]
             [Caption("6", Order = 2, ShortCut = true, ShortDoc = true)]
             [Caption("Stanje na koncu davčnega obdobja", Order = 1, Doc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E50
             {
                 get { return _e50; }
@@ -287,7 +287,7 @@ namespace Quataza.Classes.Ddpo.V008
         [Caption("Skupaj stolpec 3.", Order = 2, ShortDoc = true)]
         [Caption("Skupaj - Oblikovanje v davčnem obdobju", Order = 1, Doc = true)]
         [Caption("3", Order = 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 1)]
         public decimal? E20Sum
         {
@@ -319,7 +319,7 @@ namespace Quataza.Classes.Ddpo.V008
         [Caption("Skupaj - Poraba rezervacij v davčnem obdobju", Order = 1, Doc = true)]
         [XmlElement(Order = 2)]
         [Caption("4", Order = 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E30Sum
         {
             get { return _e30Sum; }
@@ -342,7 +342,7 @@ namespace Quataza.Classes.Ddpo.V008
         [Caption("Skupaj stolpec 5.", Order = 2, ShortDoc = true)]
         [Caption("Skupaj - Odprava rezervacij v davčnem obdobju", Order = 1, Doc = true)]
         [Caption("5", Order = 0, ShortCut = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 3)]
         public decimal? E40Sum
         {
@@ -371,7 +371,7 @@ namespace Quataza.Classes.Ddpo.V008
         [Caption("Skupaj - Stanje na koncu davčnega obdobja", Order = 0, Doc = true)]
         [Caption("6", Order = 0, ShortCut = true)]
         [XmlElement(Order = 4)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         public decimal? E50Sum
         {
             get { return _e50Sum; }

@@ -63,7 +63,7 @@ namespace Quataza.Classes.Ddpo.V008
             private string _supplierName;
             [XmlElement(Order = 0)]
             [Caption("Naziv dobavitelja", Order = 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.AlphaNumeric, MaxChars = 93)]
+            [Format(FormatTypeEnum.String, MaxChars = 93)]
             public string SupplierName
             {
                 get { return _supplierName; }
@@ -83,7 +83,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// </summary>
             [XmlElement(Order = 1)]
             [Caption("Davčna številka", Order = 0, ShortDoc = true, Doc =true )]
-            [Format(FormatTypeEnum.AlphaNumeric, MaxChars = 20)]
+            [Format(FormatTypeEnum.String, MaxChars = 20)]
             public string TaxNo
             {
                 get { return _taxNo; }
@@ -109,7 +109,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Caption("Država oz. dobavitelj", Order = 0, Doc = true)]
             [Caption("Država", Order = 1, ShortDoc = true)]
             [Lookup(LookupTypeEnum.Country)]
-            [Format(FormatTypeEnum.AlphaNumeric, MinChars = 3, MaxChars = 3, Required = true)]
+            [Format(FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
             public string CountryCode
             {
                 get { return _countryCode; }
@@ -134,7 +134,7 @@ namespace Quataza.Classes.Ddpo.V008
             [XmlElement(Order = 3)]
             [Caption("Kumulativna vrednost nabav storitev in neopredmetenih osnovnih sredstev v davčnem obdobju", Order = 0, Doc = true)]
             [Caption("Kumulat. vr. nabav stor. in neopred. OS v dav. obd.", Order = 1, ShortDoc = true)]
-            [Format(FormatTypeEnum.Money)]
+            [Format(FormatTypeEnum.Currency)]
             public decimal? E10
             {
                 get { return _e10; }

@@ -103,7 +103,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// name at 93 characters.
             /// </summary>
             [Quataza.Common.CaptionAttribute("Naziv povezane osebe", 0, ShortDoc=true, Doc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Normal, MaxChars=93)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.String, MaxChars=93)]
             [System.Xml.Serialization.XmlElement(Order=0)]
             public string RelatedPersonName
             {
@@ -131,7 +131,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Quataza.Common.CaptionAttribute("Država", 1, ShortDoc=true)]
             [Quataza.Common.Lookup(Quataza.Common.Enumerators.LookupTypeEnum.Country)]
             [Quataza.Common.CaptionAttribute("Država sedeža", 0, Doc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Normal, MinChars=3, MaxChars=3, Required=true)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.String, MinChars=3, MaxChars=3, Required=true)]
             [System.Xml.Serialization.XmlElement(Order=1)]
             public string CountryCode
             {
@@ -154,7 +154,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// resident numbers in Att17.
             /// </summary>
             [Quataza.Common.CaptionAttribute("Davčna številka", 0, ShortDoc=true, Doc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Normal, MaxChars=20)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.String, MaxChars=20)]
             [System.Xml.Serialization.XmlElement(Order=2)]
             public string TaxNo
             {

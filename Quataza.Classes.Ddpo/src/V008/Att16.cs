@@ -93,7 +93,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// same.
             /// </summary>
             [Quataza.Common.CaptionAttribute("Naziv povezane osebe", 0, ShortDoc=true, Doc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Normal, MaxChars=93)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.String, MaxChars=93)]
             [System.Xml.Serialization.XmlElement(Order=0)]
             public string RelatedPersonName
             {
@@ -118,7 +118,7 @@ namespace Quataza.Classes.Ddpo.V008
             [Quataza.Common.CaptionAttribute("Država", 1, ShortDoc=true)]
             [Quataza.Common.Lookup(Quataza.Common.Enumerators.LookupTypeEnum.Country)]
             [Quataza.Common.CaptionAttribute("Država sedeža", 0, Doc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Normal, MinChars=3, MaxChars=3, Required=true)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.String, MinChars=3, MaxChars=3, Required=true)]
             [System.Xml.Serialization.XmlElement(Order=1)]
             public string CountryCode
             {
@@ -140,7 +140,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// Allows up to 20 characters, so tax numbers in other formats fit.
             /// </summary>
             [Quataza.Common.CaptionAttribute("Davčna številka", 0, ShortDoc=true, Doc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Normal, MaxChars=20)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.String, MaxChars=20)]
             [System.Xml.Serialization.XmlElement(Order=2)]
             public string TaxNo
             {

@@ -82,7 +82,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
 
             [Quataza.Common.CaptionAttribute("Naziv povezane osebe", 0, Doc=true, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Normal, MaxChars=93)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.String, MaxChars=93)]
             [System.Xml.Serialization.XmlElement(Order=0)]
             public string RelatedPersonName
             {
@@ -105,7 +105,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// Att16.
             /// </summary>
             [Quataza.Common.CaptionAttribute("Davčna številka", 0, Doc=true, ShortDoc=true)]
-            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Normal, MaxChars=8)]
+            [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.String, MaxChars=8)]
             [System.Xml.Serialization.XmlElement(Order=1)]
             public string TaxNo
             {

@@ -37,7 +37,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[CaptionAttribute("1", 1)]
 			[CaptionAttribute("Obdobje od", 2)]
 			[CaptionAttribute("Od", 3)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public Nullable<DateTime> PeriodStart    { get { return _periodStart;}   set { if (OnPropertyChanging("PeriodStart", _periodStart, value)) { _periodStart   = value;  OnPropertyChanged("PeriodStart"); }}}
 			
 			// OBDOBJE DO
@@ -47,7 +47,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[CaptionAttribute("1", 1)]
 			[CaptionAttribute("Obdobje do", 2)]
 			[CaptionAttribute("Do", 3)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public Nullable<DateTime> PeriodEnd    { get { return _periodEnd;}   set { if (OnPropertyChanging("PeriodEnd", _periodEnd, value)) { _periodEnd   = value;  OnPropertyChanged("PeriodEnd"); }}}
 			
 			// E10
@@ -108,7 +108,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[XmlElement(Order = 8)]
 			[CaptionAttribute("8", 1)]
 			[CaptionAttribute("Datum sklepa o sprejetju letnega poročila, ko delavci pridobijo pravico do pripadajočega zneska dobička", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public Nullable<DateTime> E70    { get { return _e70;}   set { if (OnPropertyChanging("E70", _e70, value)) { _e70   = value;  OnPropertyChanged("E70"); }}}
 			
 			// E80
@@ -116,7 +116,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[XmlElement(Order = 9)]
 			[CaptionAttribute("9", 1)]
 			[CaptionAttribute("Datum izplačila udeležbe pri dobičku delavcem", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public Nullable<DateTime> E80    { get { return _e80;}   set { if (OnPropertyChanging("E80", _e80, value)) { _e80   = value;  OnPropertyChanged("E80"); }}}
 			
 			// E90

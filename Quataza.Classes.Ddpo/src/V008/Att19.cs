@@ -57,7 +57,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[XmlElement(Order = 4)]
 			[CaptionAttribute("5", 1)]
 			[CaptionAttribute("Datum pridobitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public Nullable<DateTime> E50    { get { return _e50;}   set { if (OnPropertyChanging("E50", _e50, value)) { _e50   = value;  OnPropertyChanged("E50"); }}}
 			
 			// E60
@@ -65,7 +65,7 @@ namespace Quataza.Classes.Ddpo.V008
 			[XmlElement(Order = 5)]
 			[CaptionAttribute("6", 1)]
 			[CaptionAttribute("Datum odsvojitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", 0, ShortDoc = true, Doc = true)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public Nullable<DateTime> E60    { get { return _e60;}   set { if (OnPropertyChanging("E60", _e60, value)) { _e60   = value;  OnPropertyChanged("E60"); }}}
 			
 			// E70

@@ -84,7 +84,7 @@ namespace Quataza.Classes.Ddpo.V008
 		private decimal? _salarySum;
 		[System.Xml.Serialization.XmlElement (Order = 3)]
 		[CaptionAttribute ("Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true)]
-		[Format (FormatTypeEnum.Money)]
+		[Format (FormatTypeEnum.Currency)]
 		public decimal? SalarySum
 		{
 			get { return _salarySum; }
@@ -103,7 +103,7 @@ namespace Quataza.Classes.Ddpo.V008
 
 		private decimal? _seventyPerSalarySum;
 		[System.Xml.Serialization.XmlElement (Order = 4)]
-		[Format (FormatTypeEnum.Money)]
+		[Format (FormatTypeEnum.Currency)]
 		[CaptionAttribute ("Skupaj - 70 odstotkov plače", 0, Doc = true, ShortDoc = true)]
 		public decimal? SeventyPerSalarySum
 		{
@@ -121,7 +121,7 @@ namespace Quataza.Classes.Ddpo.V008
 
 		private decimal? _reliefSum;
 		[System.Xml.Serialization.XmlElement (Order = 5)]
-		[Format (FormatTypeEnum.Money)]
+		[Format (FormatTypeEnum.Currency)]
 		[CaptionAttribute ("Skupaj - koriščenje davčne olajšave", 0, Doc = true, ShortDoc = true)]
 		public decimal? ReliefSum
 		{
@@ -160,7 +160,7 @@ namespace Quataza.Classes.Ddpo.V008
 			/// writes and expects elements in this sequence.
 			/// </summary>
 			[System.Xml.Serialization.XmlElement (Order = 0)]
-			[Format (FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+			[Format (FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
 			[CaptionAttribute ("Ime in priimek prikrajšanega delavca", 1, ShortDoc = true, Doc = true)]
 			[CaptionAttribute ("2", 0, ShortCut = true)]
 			public string NameSurname
@@ -196,7 +196,7 @@ namespace Quataza.Classes.Ddpo.V008
 
 			private string _emso;
 			[System.Xml.Serialization.XmlElement (Order = 2)]
-			[Format (FormatTypeEnum.Text, Required = true)]
+			[Format (FormatTypeEnum.String, Required = true)]
 			[CaptionAttribute ("EMŠO", 1, Doc = true, ShortDoc = true)]
 			[CaptionAttribute ("4", 0, ShortCut = true)]
 			public string Emso
@@ -382,7 +382,7 @@ namespace Quataza.Classes.Ddpo.V008
 			/// </summary>
 			private DateTime? _employmentDate;
 			[System.Xml.Serialization.XmlElement (Order = 11)]
-			[Format (FormatTypeEnum.Date, Required = true)]
+			[Format (FormatTypeEnum.DateWithoutTime, Required = true)]
 			[CaptionAttribute ("Datum sklenitve delovnega razmerja", 1, Doc = true)]
 			[CaptionAttribute ("6", 0, ShortCut = true)]
 			[CaptionAttribute ("Datum sklenitve del. razm.", 2, ShortDoc = true)]
@@ -401,7 +401,7 @@ namespace Quataza.Classes.Ddpo.V008
 
 			private decimal? _salary;
 			[System.Xml.Serialization.XmlElement (Order = 12)]
-			[Format (FormatTypeEnum.Money)]
+			[Format (FormatTypeEnum.Currency)]
 			[CaptionAttribute ("Bruto plača zaposlenega in prispevki delodajalca", 1, Doc = true, ShortDoc = true)]
 			[CaptionAttribute ("7", 0, ShortCut = true)]
 			public decimal? Salary
@@ -424,7 +424,7 @@ namespace Quataza.Classes.Ddpo.V008
 			/// </summary>
 			private decimal? _seventyPerSalary;
 			[System.Xml.Serialization.XmlElement (Order = 13)]
-			[Format (FormatTypeEnum.Money)]
+			[Format (FormatTypeEnum.Currency)]
 			[CaptionAttribute ("70 odstotkov bruto plače in prispevkov delodajalca.", 1, Doc = true, ShortDoc = true)]
 			[CaptionAttribute ("8", 2, ShortCut = true)]
 			[CaptionAttribute ("8 = 7 * 0,7", 0)]
@@ -451,7 +451,7 @@ namespace Quataza.Classes.Ddpo.V008
 			/// </summary>
 			private decimal? _relief;
 			[System.Xml.Serialization.XmlElement (Order = 14)]
-			[Format (FormatTypeEnum.Money)]
+			[Format (FormatTypeEnum.Currency)]
 			[CaptionAttribute ("Znesek koriščenja davčne olajšave", 1)]
 			[CaptionAttribute ("Znesek koriščenja olajšave", 2, ShortDoc = true)]
 			[CaptionAttribute ("9", 0)]

@@ -88,7 +88,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// </summary>
 		private decimal? _e20Sum;
 		[System.Xml.Serialization.XmlElement (Order = 4)]
-		[Format (FormatTypeEnum.Money)]
+		[Format (FormatTypeEnum.Currency)]
 		[Quataza.Common.CaptionAttribute ("Skupaj - Znesek investicije v davčnem obdobju", 1, Doc = true)]
 		[Quataza.Common.CaptionAttribute ("2", 0, ShortCut = true)]
 		[Quataza.Common.CaptionAttribute ("Skupaj stolpec 2.", 2, ShortDoc = true)]
@@ -96,7 +96,7 @@ namespace Quataza.Classes.Ddpo.V008
 
 		private decimal? _e30Sum;
 		[System.Xml.Serialization.XmlElement (Order = 5)]
-		[Format (FormatTypeEnum.Money)]
+		[Format (FormatTypeEnum.Currency)]
 		[Quataza.Common.CaptionAttribute ("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
 		[Quataza.Common.CaptionAttribute ("3", 0, ShortCut = true)]
 		[Quataza.Common.CaptionAttribute ("Skupaj stolpec 3.", 2, ShortDoc = true)]
@@ -104,7 +104,7 @@ namespace Quataza.Classes.Ddpo.V008
 
 		private decimal? _e40Sum;
 		[System.Xml.Serialization.XmlElement (Order = 6)]
-		[Format (FormatTypeEnum.Money)]
+		[Format (FormatTypeEnum.Currency)]
 		[Quataza.Common.CaptionAttribute ("Skupaj - Koriščenje dačne olajšave", 1, Doc = true)]
 		[Quataza.Common.CaptionAttribute ("4", 0, ShortCut = true)]
 		[Quataza.Common.CaptionAttribute ("Skupaj stolpec 4.", 2, ShortDoc = true)]
@@ -123,7 +123,7 @@ namespace Quataza.Classes.Ddpo.V008
 			/// needs them to rise, so gaps are allowed.
 			/// </summary>
 			[System.Xml.Serialization.XmlElement (Order = 2)]
-			[Format (FormatTypeEnum.Money)]
+			[Format (FormatTypeEnum.Currency)]
 			[Quataza.Common.CaptionAttribute ("Znesek investicije v davčnem obdobju", 1, Doc = true)]
 			[Quataza.Common.CaptionAttribute ("2", 0, ShortCut = true, ShortDoc = true)]
 			public decimal? E20 { get { return _e20; } set { value = RoundUp (value, "E20"); if (OnPropertyChanging ("E20", _e20, value)) { _e20 = value; OnPropertyChanged ("E20"); } } }
@@ -134,14 +134,14 @@ namespace Quataza.Classes.Ddpo.V008
 			/// </summary>
 			private decimal? _e30;
 			[System.Xml.Serialization.XmlElement (Order = 3)]
-			[Format (FormatTypeEnum.Money)]
+			[Format (FormatTypeEnum.Currency)]
 			[Quataza.Common.CaptionAttribute ("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
 			[Quataza.Common.CaptionAttribute ("3 = 2*0,7", 0, ShortCut = true, ShortDoc = true)]
 			public decimal? E30 { get { return _e30; } set { value = RoundUp (value, "E30"); if (OnPropertyChanging ("E30", _e30, value)) { _e30 = value; OnPropertyChanged ("E30"); } } }
 
 			private decimal? _e40;
 			[System.Xml.Serialization.XmlElement (Order = 4)]
-			[Format (FormatTypeEnum.Money)]
+			[Format (FormatTypeEnum.Currency)]
 			[Quataza.Common.CaptionAttribute ("Znesek koriščenja davčne olajšave", 1, Doc = true)]
 			[Quataza.Common.CaptionAttribute ("4", 0, ShortCut = true, ShortDoc = true)]
 			public decimal? E40 { get { return _e40; } set { value = RoundUp (value, "E40"); if (OnPropertyChanging ("E40", _e40, value)) { _e40 = value; OnPropertyChanged ("E40"); } } }

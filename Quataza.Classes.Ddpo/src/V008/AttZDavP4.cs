@@ -37,7 +37,7 @@ namespace Quataza.Classes.Ddpo.V008
     [XmlElement(Order = 1)]
     [Caption("Za obdobje od:", 0)]
     [Caption("Obdobje od", 1, Doc = true, ShortDoc = true)]
-    [Format(FormatTypeEnum.Date, Required=false)]
+    [Format(FormatTypeEnum.DateWithoutTime, Required=false)]
     public DateTime? PeriodStart
     {
       get { return _periodStart; }
@@ -59,7 +59,7 @@ namespace Quataza.Classes.Ddpo.V008
     [XmlElement(Order = 2)]
     [Caption("do", 0)]
     [Caption("Obdobje do:", 1, Doc=true, ShortDoc = true)]
-    [Format(FormatTypeEnum.Date, Required=false)]
+    [Format(FormatTypeEnum.DateWithoutTime, Required=false)]
     public DateTime? PeriodEnd
     {
       get { return _periodEnd; }
@@ -77,7 +77,7 @@ namespace Quataza.Classes.Ddpo.V008
     private DateTime? _deadline;
     [XmlElement( Order = 3 )]
     [Caption("Rok za predložitev obračuna je potekel:", 0, Doc = true, ShortDoc = true)]
-    [Format(FormatTypeEnum.Date, Required = false)]
+    [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
     public DateTime? Deadline
     {
         get { return _deadline; }
@@ -116,7 +116,7 @@ namespace Quataza.Classes.Ddpo.V008
     [XmlElement(Order=5)]
     [Caption("Obračun je bil predložen dne:", 0, Doc = true, ShortDoc = true)]
     [Caption("je bil predložen dne:", 1)]
-    [Format(FormatTypeEnum.Date, Required=false)]
+    [Format(FormatTypeEnum.DateWithoutTime, Required=false)]
     public DateTime? Submited
     {
       get { return _submited; }
@@ -141,7 +141,7 @@ namespace Quataza.Classes.Ddpo.V008
     [Caption("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel dne:", 1)]
     [Caption("Rok za plačilo oziroma vračilo davka po tem obračunu bi potekel (če bi bil obračun vložen zadnji dan roka) dne:", 2, Doc = true, ShortDoc = true)]
     [Caption("(če bi bil obračun vložen zadnji dan roka).", 3)]
-    [Format(FormatTypeEnum.Date, Required=false)]
+    [Format(FormatTypeEnum.DateWithoutTime, Required=false)]
     public DateTime? DueDate
     {
         get { return _dueDate; }
@@ -277,7 +277,7 @@ namespace Quataza.Classes.Ddpo.V008
     private DateTime? _selfReportDate;
 
     [XmlElement(Order = 8)]
-    [Format(FormatTypeEnum.Date, Required = false)]
+    [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
     [Caption("Obračun na podlagi samoprijave je predložen dne:", 0, Doc=true, ShortDoc= true)]
     public DateTime? SelfReportDate
     {
@@ -295,7 +295,7 @@ namespace Quataza.Classes.Ddpo.V008
     private DateTime? _paymentDate;
 
     [XmlElement(Order=9)]
-    [Format(FormatTypeEnum.Date, Required = false)]
+    [Format(FormatTypeEnum.DateWithoutTime, Required = false)]
     [Caption("Obveznost je plačana dne:", 0, ShortDoc = true, Doc = true)]
     public DateTime? PaymentDate
     {

@@ -80,7 +80,7 @@ namespace Quataza.Classes.Ddpo.V008
       [XmlElement(Order=1)]
       [Caption("Davčna številka", 1, Doc=true, ShortDoc=true)]
       [Caption("3", 0, ShortCut=true)]
-      [Format(FormatTypeEnum.TaxNumber, Required = true)]
+      [Format(FormatTypeEnum.TaxNo, Required = true)]
       public string TaxNo
       {
         get { return _taxNo; }
@@ -301,7 +301,7 @@ namespace Quataza.Classes.Ddpo.V008
       [Caption("Datum sklenitve delovnega razmerja", 1, Doc=true)]
       [Caption("Datum sklenitve del. razm.", 2, ShortDoc=true)]
       [Caption("6", 0, ShortCut=true)]
-      [Format(FormatTypeEnum.Date)]
+      [Format(FormatTypeEnum.DateWithoutTime)]
       public DateTime? EmploymentDate
       {
         get { return _employmentDate; }

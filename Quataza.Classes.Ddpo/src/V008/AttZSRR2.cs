@@ -64,7 +64,7 @@ namespace Quataza.Classes.Ddpo.V008
 		[XmlElement(Order = 4)]
 		[Caption("Skupaj - Znesek investicije v davčnem obdobju", 1, Doc = true)]
 		[Caption("Skupaj stolpec 2.", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.OptDecimal)]
+		[Format(FormatTypeEnum.Decimal)]
 		[Caption("2", ShortCut = true)]
 		public decimal? E20Sum {
 			get { return _e20Sum; }
@@ -78,7 +78,7 @@ namespace Quataza.Classes.Ddpo.V008
 		[XmlElement(Order = 5)]
 		[Caption("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
 		[Caption("Skupaj stolpec 3.", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.OptDecimal)]
+		[Format(FormatTypeEnum.Decimal)]
 		[Caption("3", ShortCut = true)]
 		public decimal? E30Sum {
 			get { return _e30Sum; }
@@ -90,7 +90,7 @@ namespace Quataza.Classes.Ddpo.V008
 		[XmlElement(Order = 6)]
 		[Caption("Skupaj - Koriščenje dačne olajšave", 1, Doc = true)]
 		[Caption("Skupaj stolpec 4.", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.OptDecimal)]
+		[Format(FormatTypeEnum.Decimal)]
 		[Caption("4", ShortCut = true)]
 		public decimal? E40Sum {
 			get { return _e40Sum; }
@@ -112,7 +112,7 @@ namespace Quataza.Classes.Ddpo.V008
 		{
             [Caption("Znesek investicije v davčnem obdobju", 1, Doc = true), Caption("2", ShortCut = true, ShortDoc = true)]
 			[XmlElement(Order = 2)]
-			[Format(FormatTypeEnum.OptDecimal)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E20 {
 				get { return e20; }
 				// Each row amount is rounded the same way as the totals before the change check.
@@ -122,7 +122,7 @@ namespace Quataza.Classes.Ddpo.V008
 
             [Caption("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true), Caption("3", ShortCut = true, ShortDoc = true)]
 			[XmlElement(Order = 3)]
-			[Format(FormatTypeEnum.OptDecimal)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E30 {
 				get { return e30; }
 				set { value = RoundUp(value, "E30"); if (OnPropertyChanging("E30", e30, value)) { e30 = value; OnPropertyChanged("E30"); } }
@@ -131,7 +131,7 @@ namespace Quataza.Classes.Ddpo.V008
 
             [Caption("Znesek koriščenja davčne olajšave", 1, Doc = true), Caption("4", ShortCut = true, ShortDoc = true)]
 			[XmlElement(Order = 4)]
-			[Format(FormatTypeEnum.OptDecimal)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E40 {
 				get { return e40; }
 				set { value = RoundUp(value, "E40"); if (OnPropertyChanging("E40", e40, value)) { e40 = value; OnPropertyChanged("E40"); } }

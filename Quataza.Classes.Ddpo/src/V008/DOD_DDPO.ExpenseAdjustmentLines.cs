@@ -12,7 +12,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// neighbours, and renumbering shifts every element after it.
 		/// </summary>
 		[Quataza.Common.Caption("6.17", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 67)]
 		[Quataza.Common.Caption("Nepriznani odhodki za davke ", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -50,7 +50,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// does.
 		/// </summary>
 		[Quataza.Common.Caption("6.18", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 68)]
 		[Quataza.Common.Caption("Nepriznani odhodki za obresti od nepravočasno plačanih davkov ali drugih dajatev ", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -71,7 +71,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// Order 69 follows 68. This is one of the non-deductible expense lines for loan interest.
 		/// </summary>
 		[Quataza.Common.Caption("6.19", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 69)]
 		[Quataza.Common.Caption("Nepriznani odhodki za obresti od posojil, prejetih od oseb, določenih v 8. b tč. 1. odst. 30. člena", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -93,7 +93,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// the caption and the Order attribute decide position, not the numeric suffix.
 		/// </summary>
 		[Quataza.Common.Caption("6.20", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 70)]
 		[Quataza.Common.Caption("Nepriznani odhodki za donacije", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -114,7 +114,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// E420 comes after E430 in both the Order value and the caption number.
 		/// </summary>
 		[Quataza.Common.Caption("6.21", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 71)]
 		[Quataza.Common.Caption("Nepriznani odhodki za podkupnine in druge oblike premoženjskih koristi ", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -135,7 +135,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// E423 uses a code between E420 and E430 but is captioned 6.22 at Order 72.
 		/// </summary>
 		[Quataza.Common.Caption("6.22", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 72)]
 		[Quataza.Common.Caption("Nepriznani odhodki za zagotavljanje bonitet in drugih izplačil v zvezi z zaposlitvijo, če niso obdavčeni po zakonu, ki ureja dohodnino", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -153,7 +153,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.23", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 73)]
 		[Quataza.Common.Caption("Drugi odhodki, ki se ne priznajo v skladu z 29. členom", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -175,7 +175,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// halved, because no percentage is applied in this setter.
 		/// </summary>
 		[Quataza.Common.Caption("6.24", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 74)]
 		[Quataza.Common.Caption("Nepriznani odhodki v višini 50 odstotkov stroškov reprezentance ", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -193,7 +193,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.25", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 75)]
 		[Quataza.Common.Caption("Nepriznani odhodki v višini 50 odstotkov stroškov nadzornega sveta oz. drugega organa, ki opravlja zgolj funkcijo nadzora", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -214,7 +214,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// E480 at Order 76 comes before E490 at Order 77, in caption order.
 		/// </summary>
 		[Quataza.Common.Caption("6.26", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 76)]
 		[Quataza.Common.Caption("Nepriznani odhodki za obresti od presežka posojil", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -232,7 +232,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.27", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 77)]
 		[Quataza.Common.Caption("Nepriznani odhodki za obračunano amortizacijo, ki presega amortizacijo, obračunano po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -253,7 +253,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// E510 at Order 78 comes before E570, while its caption, 6.28, precedes 6.29.
 		/// </summary>
 		[Quataza.Common.Caption("6.28", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 78)]
 		[Quataza.Common.Caption("Nepriznani odhodki za amortizacijo opredmetenih osnovnih sredstev, katerih nabavna vrednost je bila predhodno odpisana in davčno priznana", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -275,7 +275,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// ahead of E515.
 		/// </summary>
 		[Quataza.Common.Caption("6.29", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 79)]
 		[Quataza.Common.Caption("Zmanjšanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za davčne namene, in amortizacijo, obračunano za poslovne namene", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -297,7 +297,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// the serialized order.
 		/// </summary>
 		[Quataza.Common.Caption("6.30", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 80)]
 		[Quataza.Common.Caption("Nepriznani odhodki za rezervacije, ki jih oblikuje banka glede na posebna tveganja, ki presegajo višino, določeno z zakonom, ki ureja bančništvo  ", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -315,7 +315,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.31", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 81)]
 		[Quataza.Common.Caption("Nepriznani odhodki za posebne rezervacije, ki jih oblikuje borznoposredniška družba glede na posebna tveganja, ki presegajo višino, določeno z zakonom, ki ureja trg vrednostnih papirjev", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -333,7 +333,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.32", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 82)]
 		[Quataza.Common.Caption("Nepriznani odhodki za zavarovalno-tehnične rezervacije pri zavarovalnicah, ki presegajo višino ali zgornjo mejo, določeno z zakonom, ki ureja zavarovalništvo ", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -351,7 +351,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.33", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 83)]
 		[Quataza.Common.Caption("Nepriznani odhodki za plače, druga izplačila v zvezi z zaposlitvijo ter nadomestila plače za čas odsotnosti z dela zaradi izrabe letnega dopusta in zaradi drugih odsotnosti z dela poslovodnih delavcev, prokuristov in delavcev s posebnimi pooblastili in odgovornostmi, ki presegajo znesek, obračunan v skladu z zakonom oz. pogodbo o zaposlitvi", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -369,7 +369,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.34", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 84)]
 		[Quataza.Common.Caption("Nepriznani odhodki za nagrade vajencem, ki presegajo višino, določeno z zakonom", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -391,7 +391,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// Orders 85 to 87.
 		/// </summary>
 		[Quataza.Common.Caption("6.35", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 85)]
 		[Quataza.Common.Caption("Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev, razen za izgube, ki se izvzamejo v skladu s šestim in sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -409,7 +409,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.36", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 86)]
 		[Quataza.Common.Caption("Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev na podlagi naložb tveganega kapitala v družbi tveganega kapitala, v skladu s šestim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -427,7 +427,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.37", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 87)]
 		[Quataza.Common.Caption("Zmanjšanje odhodkov za izgube iz odsvojitve lastniških deležev oziroma delnic v bankah, v skladu s sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -448,7 +448,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// E567 through E573, at 6.38 to 6.41, keep code order and Order values 88 to 91 aligned.
 		/// </summary>
 		[Quataza.Common.Caption("6.38", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 88)]
 		[Quataza.Common.Caption("Zmanjšanje odhodkov za izgube v primeru uveljavljanja upravičenj pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -466,7 +466,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.39", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 89)]
 		[Quataza.Common.Caption("Zmanjšanje odhodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neobdavčene dobičke pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -484,7 +484,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.40", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 90)]
 		[Quataza.Common.Caption("Zmanjšanje odhodkov za razliko v amortizaciji pri prevzemni družbi glede na določbe VII. poglavja ZDDPO-2 ter pri novi pravni osebi oziroma prevzemni pravni osebi glede na določbe 2. točke četrtega odstavka  51. člena ZDoh-2.", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -502,7 +502,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.41", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 91)]
 		[Quataza.Common.Caption("Zmanjšanje odhodkov za odhodke, ki so že zniževali davčno osnovo v tekočem ali preteklih davčnih obdobjih", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -523,7 +523,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// E578 and E579 close the 6.x group at Orders 92 and 93, directly before the 7. total.
 		/// </summary>
 		[Quataza.Common.Caption("6.42", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 92)]
 		[Quataza.Common.Caption("Nepriznani odhodki v skladu s petim odstavkom 31. člena ZUDDob", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -541,7 +541,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("6.43", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 93)]
 		[Quataza.Common.Caption("Nepriznani odhodki iz naslova udeležbe delavcev pri dobičku v skladu z ZUDDob", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -564,7 +564,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// passed in, just like the other lines, so the total has to be set by the caller.
 		/// </summary>
 		[Quataza.Common.Caption("7.", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 94)]
 		[Quataza.Common.Caption("Popravek odhodkov na raven davčno priznanih odhodkov – povečanje (vsota 7.1 do 7.12) ", 1, Doc = true)]
 		public System.Nullable<decimal> E580
@@ -588,7 +588,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// total at Order 94, so in the XML the sum comes before its parts.
 		/// </summary>
 		[Quataza.Common.Caption("7.1", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 95)]
 		[Quataza.Common.Caption("Povečanje odhodkov za porabo rezervacij, ki ob oblikovanju niso bile ali so bile delno priznane kot odhodek", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -606,7 +606,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("7.2", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 96)]
 		[Quataza.Common.Caption("Povečanje odhodkov za odhodke prevrednotenja terjatev, ki se priznajo ob odpisu celote, ali dela terjatev, ki niso bile poplačane oz. poravnane", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -624,7 +624,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("7.3", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 97)]
 		[Quataza.Common.Caption("Povečanje odhodkov za odhodke prevrednotenja finančnih naložb, ki niso bili davčno priznani ", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -642,7 +642,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("7.4", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 98)]
 		[Quataza.Common.Caption("Povečanje odhodkov za odhodke prevrednotenja in odpise drugih sredstev, ki se priznajo ob prodaji oz. odtujitvi", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -660,7 +660,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("7.5", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 99)]
 		[Quataza.Common.Caption("Povečanje odhodkov za odhodke prevrednotenja dobrega imena za presežni znesek, ki kot odhodek ni bil priznan", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -681,7 +681,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// Line 7.6 (E630) precedes 7.7 (E620). Here too the codes are not in caption order.
 		/// </summary>
 		[Quataza.Common.Caption("7.6", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 100)]
 		[Quataza.Common.Caption("Povečanje odhodkov za razliko pri amortizaciji do zneska, obračunanega po metodi enakomernega časovnega amortiziranja in na podlagi predpisanih stopenj", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -703,7 +703,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// numbering and not the codes.
 		/// </summary>
 		[Quataza.Common.Caption("7.7", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 101)]
 		[Quataza.Common.Caption("Povečanje odhodkov za odpis do celotne nabavne vrednosti opredmetenih osnovnih sredstev ob prenosu v uporabo", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -721,7 +721,7 @@ namespace Quataza.Classes.Ddpo.V008
 			}
 		}
 		[Quataza.Common.Caption("7.8", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 102)]
 		[Quataza.Common.Caption("Povečanje odhodkov v primeru prodaje ali drugačne odtujitve sredstva pred dokončno obračunano amortizacijo za znesek razlike med amortizacijo, obračunano za poslovne namene, in amortizacijo, obračunano za davčne namene", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]
@@ -744,7 +744,7 @@ namespace Quataza.Classes.Ddpo.V008
 		/// other members of the class.
 		/// </summary>
 		[Quataza.Common.Caption("7.9", 0, ShortCut = true, ShortDoc = true)]
-		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Amt2decim)]
+		[Quataza.Common.Format(Quataza.Common.FormatTypeEnum.Decimal)]
 		[System.Xml.Serialization.XmlElement(Order = 103)]
 		[Quataza.Common.Caption("Povečanje odhodkov nerezidenta za odhodke, ki se pripišejo poslovni enoti", 1, Doc = true)]
 		[Quataza.Common.Norm(false)]

@@ -466,7 +466,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// Format limits TypeOfDocument to at most 10 alphanumeric characters; the setter itself
         /// does not enforce that limit.
         /// </summary>
-        [XmlElement(Order = 220), Format(FormatTypeEnum.Alfanumeric, MaxChars=10), Caption("Vrsta obračuna.", 0, Doc = true, ShortDoc = true)]
+        [XmlElement(Order = 220), Format(FormatTypeEnum.String, MaxChars=10), Caption("Vrsta obračuna.", 0, Doc = true, ShortDoc = true)]
         public string TypeOfDocument
         {
             get
@@ -487,7 +487,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// <summary>
         ///     Program ali avtor, ki je pripravil dokument.
         /// </summary>
-        [XmlElement(Order = 221), Format(FormatTypeEnum.Alfanumeric), Caption("Program ali avtor, ki je pripravil dokument.", 0, Doc = true, ShortDoc = true)]
+        [XmlElement(Order = 221), Format(FormatTypeEnum.String), Caption("Program ali avtor, ki je pripravil dokument.", 0, Doc = true, ShortDoc = true)]
         public string ProgramSignature
         {
             // ProgramSignature has no MaxChars, so any length is accepted by the format.

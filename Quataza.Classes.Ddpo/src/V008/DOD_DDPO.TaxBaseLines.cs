@@ -16,7 +16,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       [System.Xml.Serialization.XmlElement(Order = 104)]
       [Quataza.Common.CaptionAttribute("7.10", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Povečanje odhodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neupoštevane izgube pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       public System.Nullable<decimal> E646 {
          get {
@@ -40,7 +40,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       
       [Quataza.Common.NormAttribute(false)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 105)]
       [Quataza.Common.CaptionAttribute("7.11", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Povečanje odhodkov za razliko v amortizaciji pri prevzemni družbi glede na določbe VII. poglavja ZDDPO-2 ter pri novi pravni osebi oziroma prevzemni pravni osebi glede na določbe 2. točke četrtega odstavka  51. člena ZDoh-2.", 1, Doc=true)]
@@ -57,7 +57,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       
       [Quataza.Common.NormAttribute(false)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 106)]
       [Quataza.Common.CaptionAttribute("7.12", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Povečanje odhodkov v skladu s šestim odstavkom 31. člena ZUDDob", 1, Doc=true)]
@@ -79,7 +79,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// </summary>
       [Quataza.Common.CaptionAttribute("8.", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("DAVČNO PRIZNANI ODHODKI (5 – 6 + 7) oziroma 5.N", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 107)]
       public System.Nullable<decimal> E650 {
          get {
@@ -99,7 +99,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// </summary>
       [Quataza.Common.CaptionAttribute("9.", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("RAZLIKA med davčno priznanimi prihodki in odhodki (4 – 8)", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 108)]
       public System.Nullable<decimal> E660 {
          get {
@@ -114,7 +114,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("10.", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("RAZLIKA med davčno priznanimi odhodki in prihodki (8 – 4)", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 109)]
       public System.Nullable<decimal> E670 {
          get {
@@ -133,7 +133,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// </summary>
       [Quataza.Common.CaptionAttribute("11.", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Sprememba davčne osnove zaradi prehoda na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih (11.1 – 11.2 + 11.3 – 11.4 + 11.5 - 11.6)", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 110)]
       public System.Nullable<decimal> E680 {
          get {
@@ -148,7 +148,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("11.N", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Sprememba davčne osnove zaradi prehoda na nov način računovodenja, pri spremembah računovodskih usmeritev, popravkih napak in prevrednotenjih za zavezanca, ki ugotavlja davčno osnovo z upoštevanjem normiranih odhodkov", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(OnlyNorm=true)]
       [System.Xml.Serialization.XmlElement(Order = 111)]
       public System.Nullable<decimal> E682 {
@@ -164,7 +164,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("11.1", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 112)]
       public System.Nullable<decimal> E690 {
          get {
@@ -177,7 +177,7 @@ namespace Quataza.Classes.Ddpo.V008 {
                this.OnPropertyChanged("E690");}
          }
       }
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [Quataza.Common.CaptionAttribute("11.2", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za znesek razlik zaradi prehoda na spremenjen način sestavljanja računovodskih poročil, ki se vključi v davčno osnovo v tem obračunu ", 1, Doc=true)]
@@ -195,7 +195,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("11.3", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 114)]
       public System.Nullable<decimal> E710 {
          get {
@@ -210,7 +210,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("11.4", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za znesek razlik zaradi sprememb računovodskih usmeritev in popravkov napak, vključno z rezervacijami za pokojnine, jubilejne nagrade in odpravnine", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 115)]
       public System.Nullable<decimal> E720 {
@@ -226,7 +226,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("11.5", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za znesek presežka iz prevrednotenja zaradi prevrednotenja gospodarskih kategorij, ki ga zavezanec prenese v preneseni poslovni izid, vključno s presežki iz prevrednotenja sredstev, ki se amortizirajo, ter za delež zneska odprave rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki je zmanjševal davčno osnovo ob oblikovanju", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 116)]
       public System.Nullable<decimal> E730 {
          get {
@@ -241,7 +241,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("11.6", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za že obdavčene dolgoročne rezervacije za pokojnine, jubilejne nagrade in za odpravnine pri prehodu na nov način računovodenja ter za 50 odstotkov zneska oblikovanih rezervacij, pripoznanih v drugem vseobsegajočem donosu, oziroma za delež zneska porabljenih rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki ob oblikovanju ni zmanjševal davčne osnove", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 117)]
       public System.Nullable<decimal> E732 {
@@ -261,7 +261,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// </summary>
       [Quataza.Common.CaptionAttribute("12.", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Povečanje davčne osnove (vsota 12.1 do 12.8)", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 118)]
       public System.Nullable<decimal> E740 {
          get {
@@ -276,7 +276,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("12.1", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Znesek izkoriščene davčne olajšave za investiranje zaradi prodaje ali odtujitve sredstva pred predpisanim rokom", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 119)]
       public System.Nullable<decimal> E750 {
          get {
@@ -291,7 +291,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("12.2", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Znesek izkoriščene davčne olajšave za investiranje zaradi odsvojitve ali prenosa sredstva iz Pomurske regije oz. iz problemskega območja z visoko brezposelnostjo pred predpisanim rokom", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 120)]
       public System.Nullable<decimal> E760 {
          get {
@@ -310,7 +310,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// </summary>
       [Quataza.Common.CaptionAttribute("12.3", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Izvzem odhodkov, ki zadevajo izvzete dividende in dohodke, podobne dividendam, v višini 5 odstotkov izvzetih dohodkov", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 121)]
       public System.Nullable<decimal> E743 {
          get {
@@ -325,7 +325,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("12.4", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Izvzem odhodkov, ki zadevajo izvzem dobičkov iz odsvojitve lastniških deležev, v višini 5 odstotkov izvzetih dohodkov", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 122)]
       public System.Nullable<decimal> E746 {
          get {
@@ -340,7 +340,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("12.5", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za izvzeti del dobičkov iz odsvojitve lastniških deležev v primeru likvidacije oz. prenehanja zavezanca v obdobju 10 let po ustanovitvi", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 123)]
       public System.Nullable<decimal> E753 {
          get {
@@ -355,7 +355,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("12.6", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za že uveljavljene davčne izgube zaradi bistvene spremembe dejavnosti v dveh letih po spremembi lastništva", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 124)]
       public System.Nullable<decimal> E756 {
          get {
@@ -370,7 +370,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("12.7", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za skrite rezerve prenosne družbe pri združitvah in delitvah, v skladu z 38. člena ZDDPO-2", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 125)]
       public System.Nullable<decimal> E763 {
          get {
@@ -385,7 +385,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("12.8", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Povečanje davčne osnove za predhodno davčno priznane odhodke iz oslabitve terjatev, zaradi neizpolnitve pogojev za odpis", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 126)]
       public System.Nullable<decimal> E766 {
          get {
@@ -406,7 +406,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// </summary>
       [Quataza.Common.CaptionAttribute("13.", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("DAVČNA OSNOVA (9 + 11 + 12) ali (11 + 12 – 10), če > 0 oziroma (9 + 11.N + 12)", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 127)]
       public System.Nullable<decimal> E780 {
          get {
@@ -425,7 +425,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// </summary>
       [Quataza.Common.CaptionAttribute("14.", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("DAVČNA IZGUBA (9 + 11 + 12) ali (11 + 12 – 10), če < 0", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 128)]
       public System.Nullable<decimal> E790 {
          get {
@@ -445,7 +445,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// </summary>
       [Quataza.Common.CaptionAttribute("15.", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove in davčne olajšave (vsota 15.1 do 15.20, vendar največ do višine davčne osnove pod zap. št. 13) ", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [System.Xml.Serialization.XmlElement(Order = 129)]
       public System.Nullable<decimal> E800 {
          get {
@@ -464,7 +464,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// </summary>
       [Quataza.Common.CaptionAttribute("15.1", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za prejete obresti od kratkoročnih in dolgoročnih vrednostnih papirjev, ki so jih do 8. aprila 1995 izdale Republika Slovenija, občine ali javna podjetja, ki so jih ustanovile Republika Slovenija ali občine", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 130)]
       public System.Nullable<decimal> E810 {
@@ -480,7 +480,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("15.2", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 131)]
       public System.Nullable<decimal> E815 {
@@ -496,7 +496,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("15.3", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Pokrivanje izgube ", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 132)]
       public System.Nullable<decimal> E820 {
@@ -512,7 +512,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("15.4", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 133)]
       public System.Nullable<decimal> E830 {
@@ -528,7 +528,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("15.5", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 134)]
       public System.Nullable<decimal> E850 {
@@ -548,7 +548,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// </summary>
       [Quataza.Common.CaptionAttribute("15.6", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Olajšava za vlaganja v raziskave in razvoj po prvem stavku 1. odst. 55. člena ZDDPO-2", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 135)]
       public System.Nullable<decimal> E843 {
@@ -564,7 +564,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("15.7", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Zmanjšanje davčne osnove za koriščenje regijske olajšave za vlaganja v raziskave in razvoj po 55. členu ZDDPO-2", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 136)]
       public System.Nullable<decimal> E846 {
@@ -580,7 +580,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("15.8", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Olajšava za investiranje po 55.a členu ZDDPO-2", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 137)]
       public System.Nullable<decimal> E853 {
@@ -596,7 +596,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("15.9", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Olajšava za pripadajoči znesek dobička, ki se izplača delavcem", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 138)]
       public System.Nullable<decimal> E870 {
@@ -612,7 +612,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       }
       [Quataza.Common.CaptionAttribute("15.10", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Olajšava za zaposlovanje invalidov ", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 139)]
       public System.Nullable<decimal> E880 {
@@ -631,7 +631,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// </summary>
       [Quataza.Common.CaptionAttribute("15.11", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Olajšava za izvajanje praktičnega dela v strokovnem izobraževanju", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 140)]
       public System.Nullable<decimal> E860 {
@@ -651,7 +651,7 @@ namespace Quataza.Classes.Ddpo.V008 {
       /// </summary>
       [Quataza.Common.CaptionAttribute("15.12", 0, ShortCut=true, ShortDoc=true)]
       [Quataza.Common.CaptionAttribute("Olajšava za prostovoljno dodatno pokojninsko zavarovanje", 1, Doc=true)]
-      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Integer)]
+      [Quataza.Common.FormatAttribute(Quataza.Common.FormatTypeEnum.Int)]
       [Quataza.Common.NormAttribute(false)]
       [System.Xml.Serialization.XmlElement(Order = 141)]
       public System.Nullable<decimal> E890 {

@@ -13,7 +13,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// value both use the rounded number, so a value that rounds to the current one can be
         /// vetoed or treated as unchanged, depending on OnPropertyChanging.
         /// </summary>
-        [XmlElement(Order=142), NormAttribute(false), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=142), NormAttribute(false), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("15.13", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Olajšava za donacije – izplačila za humanitarne, invalidske, socialnovarstvene, dobrodelne, znanstvene, vzgojno-izobraževalne, zdravstvene, športne, ekološke religiozne in splošno koristne namene", 1, Doc = true)]
         public decimal? E900
@@ -40,7 +40,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=143), NormAttribute(false), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=143), NormAttribute(false), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("15.14", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Olajšava za donacije – izplačila za kulturne namene in izplačila prostovoljnim društvom, ustanovljenim za varstvo pred naravnimi in drugimi nesrečami", 1, Doc = true)]
         public decimal? E903
@@ -60,7 +60,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=144), NormAttribute(false), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=144), NormAttribute(false), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("15.15", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Izplačila političnim strankam", 1, Doc = true)]
         public decimal? E910
@@ -80,7 +80,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=145), NormAttribute(false), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=145), NormAttribute(false), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("15.16", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Davčna ugodnost za začetno investicijo v ekonomski coni – vlaganja v osnovna sredstva in neopredmetena sredstva", 1, Doc = true)]
         public decimal? E920
@@ -100,7 +100,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=146), NormAttribute(false), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=146), NormAttribute(false), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("15.17", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Davčna ugodnost za odpiranje novih delovnih mest v ekonomski coni", 1, Doc = true)]
         public decimal? E930
@@ -120,7 +120,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=147), NormAttribute(false), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=147), NormAttribute(false), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("15.18", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Olajšava za zaposlovanje brezposelnih oseb po 55.b členu ZDDPO-2", 1, Doc = true)]
         public decimal? E932
@@ -140,7 +140,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=148), NormAttribute(false), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=148), NormAttribute(false), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("15.19", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Olajšava za zaposlovanje po 5. členu ZRPPR1015 oz. drugem odstavku 28. člena ZSRR-2", 1, Doc = true)]
         public decimal? E934
@@ -160,7 +160,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=149), NormAttribute(false), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=149), NormAttribute(false), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("15.20", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Olajšava za investiranje po 6. členu ZRPPR1015 oz. petem odstavku 28. člena ZSRR-2", 1, Doc = true)]
         public decimal? E936
@@ -185,7 +185,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// 15.20 above, so whatever NormAttribute controls applies to them with its default rather
         /// than the false setting.
         /// </summary>
-        [XmlElement(Order=150), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=150), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("16.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("OSNOVA ZA DAVEK (13 – 15)", 1, Doc = true)]
         public decimal? E940
@@ -210,7 +210,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// 4 are the text before and after the rate blank. The split lets the percentage from
         /// E950Per be placed between them when the line is laid out.
         /// </summary>
-        [XmlElement(Order=151), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=151), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("17.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("DAVEK (zap. št. 16 krat ……. odstotkov)", 1)]
         [CaptionAttribute("DAVEK", 2, Doc = true)]
@@ -238,7 +238,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// percentage and serialized right after E950. It still passes through RoundUp under its
         /// own name, so the rounding for a rate can differ from the rounding for amounts.
         /// </summary>
-        [XmlElement(Order=152), FormatAttribute(FormatTypeEnum.Percentage)]
+        [XmlElement(Order=152), FormatAttribute(FormatTypeEnum.PositivePercent)]
         [CaptionAttribute("Stopnja za davek", 1, ShortDoc = true)]
         [CaptionAttribute("Zap. št. 16 krat ……. odstotkov", 0, Doc = true)]
         public decimal? E950Per
@@ -258,7 +258,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=153), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=153), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("18.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Odbitek tujega davka", 1, Doc = true)]
         public decimal? E960
@@ -278,7 +278,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=154), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=154), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("19.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Povečanje ali zmanjšanje davka zaradi sprememb odbitka tujega davka", 1, Doc = true)]
         public decimal? E970
@@ -302,7 +302,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// Line 20 is described as line 17 minus line 18, plus or minus line 19. The property only
         /// stores what it is given, so this formula is not enforced here.
         /// </summary>
-        [XmlElement(Order=155), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=155), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("20.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("DAVČNA OBVEZNOST (17 – 18 ± 19)", 1, Doc = true)]
         public decimal? E980
@@ -322,7 +322,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=156), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=156), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("21.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Zmanjšanje davčne obveznosti za plačani znesek odtegnjenega davka ", 1, Doc = true)]
         public decimal? E990
@@ -342,7 +342,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=157), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=157), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("22.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Vplačane akontacije ", 1, Doc = true)]
         public decimal? E1000
@@ -367,7 +367,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// example, 1000 − 0 − 1200 = −200 belongs on line 24 as overpaid advance payments, and
         /// line 23 stays empty. The setters do not enforce this split.
         /// </summary>
-        [XmlElement(Order=158), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=158), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("23.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("OBVEZNOST ZA DOPLAČILO DAVKA (20 – 21 – 22), če > 0", 1, Doc = true)]
         public decimal? E1010
@@ -387,7 +387,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=159), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=159), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("24.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("PREVEČ VPLAČANE AKONTACIJE (20 – 21 – 22), če < 0", 1, Doc = true)]
         public decimal? E1020
@@ -407,7 +407,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=160), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=160), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("25.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("OSNOVA ZA DOLOČITEV AKONTACIJE DAVKA", 1, Doc = true)]
         public decimal? E1030
@@ -427,7 +427,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=161), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=161), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("26.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Akontacija", 1, Doc = true)]
         public decimal? E1040
@@ -451,7 +451,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// E1040Per is the rate applied to line 25 to give the advance payment on line 26; like
         /// E950Per, it is rounded under its own key.
         /// </summary>
-        [XmlElement(Order=162), FormatAttribute(FormatTypeEnum.Percentage)]
+        [XmlElement(Order=162), FormatAttribute(FormatTypeEnum.PositivePercent)]
         [CaptionAttribute("Stopnja za akontacijo", 1, ShortDoc = true)]
         [CaptionAttribute("Odstotki za izračun akontacije", 0, Doc = true)]
         public decimal? E1040Per
@@ -475,7 +475,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// Lines 27 and 28 are the monthly and quarterly instalments of the advance payment on line
         /// 26.
         /// </summary>
-        [XmlElement(Order=163), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=163), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("27.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Mesečni obrok akontacije", 1, Doc = true)]
         public decimal? E1050
@@ -495,7 +495,7 @@ namespace Quataza.Classes.Ddpo.V008
             }
         }
 
-        [XmlElement(Order=164), FormatAttribute(FormatTypeEnum.Numeric)]
+        [XmlElement(Order=164), FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("28.", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Trimesečni obrok akontacije", 1, Doc = true)]
         public decimal? E1060
@@ -545,7 +545,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// no type information from it; whatever is assigned is stored as it is after the change
         /// check.
         /// </summary>
-        [XmlElement(Order=166), FormatAttribute(FormatTypeEnum.Unformated)]
+        [XmlElement(Order=166), FormatAttribute(FormatTypeEnum.Object)]
         [CaptionAttribute("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc = true)]
         public object AttDradetro
         {
@@ -593,7 +593,7 @@ namespace Quataza.Classes.Ddpo.V008
         /// The date is nullable and independent of StatementSendToDradetro, so it can be set while the
         /// statement flag is false, or left null while the flag is true.
         /// </summary>
-        [XmlElement(Order=168), FormatAttribute(FormatTypeEnum.Date)]
+        [XmlElement(Order=168), FormatAttribute(FormatTypeEnum.DateWithoutTime)]
         [CaptionAttribute("Izjavljam, da ne prilagam podatkov, ki so navedeni kot Priloga 3, ker so bili ti podatki predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve dne", 1)]
         [CaptionAttribute("Podatkov, ki so navedeni kot Priloga 3, so bili predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne", 0, Doc = true)]
         public DateTime? SubmitedToDRADETROOnDate

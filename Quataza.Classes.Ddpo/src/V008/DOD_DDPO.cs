@@ -458,7 +458,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
 		[XmlElement(Order = 0)]
 
-		[Format(FormatTypeEnum.Date, Required = true)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 
 		public DateTime? PeriodStart {
 
@@ -484,7 +484,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
 		[XmlElement(Order = 1)]
 
-		[Format(FormatTypeEnum.Date, Required = true)]
+		[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 
 		public DateTime? PeriodEnd {
 
@@ -836,7 +836,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
 		[XmlElement(Order = 15)]
 
-		[Format(FormatTypeEnum.Date)]
+		[Format(FormatTypeEnum.DateWithoutTime)]
 
 		public DateTime? EconomicZoneProvisionDate {
 
@@ -895,7 +895,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
 		[XmlElement(Order = 17)]
 
-		[Format(FormatTypeEnum.Numeric, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
+		[Format(FormatTypeEnum.Decimal, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
 
 		public Int32? EconomicZoneNo {
 
@@ -1025,7 +1025,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
 		[XmlElement(Order = 20)]
 
-		[Format(FormatTypeEnum.Percentage)]
+		[Format(FormatTypeEnum.PositivePercent)]
 
 		public Decimal? NormRate {
 
@@ -1065,7 +1065,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
 		[XmlElement(Order = 21)]
 
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 
 		public Decimal? E10 {
 
@@ -1096,7 +1096,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
 		[XmlElement(Order = 22)]
 
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 
 		public Decimal? E20 {
 
@@ -1128,7 +1128,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
 		[XmlElement(Order = 23)]
 
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 
 		public Decimal? E30 {
 
@@ -1160,7 +1160,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
 		[XmlElement(Order = 24)]
 
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 
 		[Norm(false)]
 
@@ -1190,7 +1190,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
 		[XmlElement(Order = 25)]
 
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 
 		public Decimal? E50 {
 
@@ -1218,7 +1218,7 @@ namespace Quataza.Classes.Ddpo.V008 {
 
 		[XmlElement(Order = 26)]
 
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 
 		public Decimal? E60 {
 

@@ -27,7 +27,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// <summary>
             ///     Šifra glavne dejavnosti SKD
             /// </summary>
-            [XmlElement(Order=0), Format(FormatTypeEnum.Alfanumeric, 5, 5, Required = true), Caption("Vrsta dejavnosti (po SKD):", 0), Caption("Šifra dej. po SKD", 1, ShortDoc = true), Caption("Šifra vrste dejavnosti po SKD", 2, Doc = true)]
+            [XmlElement(Order=0), Format(FormatTypeEnum.String, 5, 5, Required = true), Caption("Vrsta dejavnosti (po SKD):", 0), Caption("Šifra dej. po SKD", 1, ShortDoc = true), Caption("Šifra vrste dejavnosti po SKD", 2, Doc = true)]
             public string ActivitySkdCode
             {
                 // Format requires exactly 5 alphanumeric characters and marks the value as
@@ -50,7 +50,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// <summary>
             ///     Šifra pretežne dejavnosti
             /// </summary>
-            [XmlElement(Order=1), Format(FormatTypeEnum.Alfanumeric, 5, 5, Required = true), Caption("Vrsta pretežne dejavnosti:", 0), Caption("Šifra pret. dej.", 1, ShortDoc = true), Caption("Šifra vrste pretežne dejavnosti", 2, Doc = true)]
+            [XmlElement(Order=1), Format(FormatTypeEnum.String, 5, 5, Required = true), Caption("Vrsta pretežne dejavnosti:", 0), Caption("Šifra pret. dej.", 1, ShortDoc = true), Caption("Šifra vrste pretežne dejavnosti", 2, Doc = true)]
             public string PredominantActivityCode
             {
                 get
@@ -71,7 +71,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// <summary>
             ///     Matična številka obrata
             /// </summary>
-            [XmlElement(Order=2), Format(FormatTypeEnum.Alfanumeric), Caption("Matična številka", 0, ShortDoc = true), Caption("Matična številka obrata", 2, Doc = true)]
+            [XmlElement(Order=2), Format(FormatTypeEnum.String), Caption("Matična številka", 0, ShortDoc = true), Caption("Matična številka obrata", 2, Doc = true)]
             public string RegistrationNumber
             {
                 // RegistrationNumber has an alphanumeric format with no length limit and is not

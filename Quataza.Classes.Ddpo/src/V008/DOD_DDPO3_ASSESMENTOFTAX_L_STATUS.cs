@@ -28,7 +28,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// <summary>
             ///     Obračunski dan.
             /// </summary>
-            [XmlElement(Order=0), Format(FormatTypeEnum.BinaryDate), Caption("Obračunski dan:", 0, Doc = true, ShortDoc = true)]
+            [XmlElement(Order=0), Format(FormatTypeEnum.DateWithoutTime), Caption("Obračunski dan:", 0, Doc = true, ShortDoc = true)]
             public DateTime? AssessmentDate
             {
                 get
@@ -49,7 +49,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// <summary>
             ///     Datum vpisa statusne spremembe v register.
             /// </summary>
-            [XmlElement(Order=1), Format(FormatTypeEnum.BinaryDate), Caption("Dan vpisa spremembe v register:", 0, Doc = true, ShortDoc = true)]
+            [XmlElement(Order=1), Format(FormatTypeEnum.DateWithoutTime), Caption("Dan vpisa spremembe v register:", 0, Doc = true, ShortDoc = true)]
             public DateTime? RegistrationDate
             {
                 get
@@ -213,7 +213,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// <summary>
             ///     Naziv družbe
             /// </summary>
-            [XmlElement(Order=2), Format(FormatTypeEnum.Alfanumeric), Caption("Naziv", 0, Doc = true, ShortDoc = true)]
+            [XmlElement(Order=2), Format(FormatTypeEnum.String), Caption("Naziv", 0, Doc = true, ShortDoc = true)]
             public string Name
             {
                 // Name has an alphanumeric format with no length limit and no Required flag.

@@ -329,7 +329,7 @@ namespace Quataza.Classes.Ddpo.V008
             /// </summary>
             [CaptionAttribute("Davčna številka", 0, Doc = true, ShortDoc = true)]
             [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
-            [FormatAttribute(FormatTypeEnum.Text, MaxChars = 20)]
+            [FormatAttribute(FormatTypeEnum.String, MaxChars = 20)]
             public string TaxNumber
             {
                 get { return _taxNumber; }

@@ -52,16 +52,16 @@ namespace Quataza.Classes.Ddpo.V008
 			// SetEconomicZone.
 			if (!this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone)
 			{
-				return EconomicZoneEnum.NonResidentTaxPayer;
+				return EconomicZoneEnum.NoZone;
 			}
 			switch (this.Envelope.Body.DOD_DDPO.EconomicZoneNo)
 			{
 				case 1:
-					return EconomicZoneEnum.HongKong;
+					return EconomicZoneEnum.Zone1;
 				case 2:
-					return EconomicZoneEnum.FreeZone;
+					return EconomicZoneEnum.Zone2;
 				case 3:
-					return EconomicZoneEnum.AddedValueZone;
+					return EconomicZoneEnum.Summa;
 			}
 			// A zone user with a number outside 1 to 3, or with no number, ends up here.
 			throw new ApplicationException(string.Format("Neveljavna ekonomska cona '{0}'", this.Envelope.Body.DOD_DDPO.EconomicZoneNo));
@@ -79,19 +79,19 @@ namespace Quataza.Classes.Ddpo.V008
 			this.Envelope.Body.DOD_DDPO.PeriodEnd = periodEnd;
 			switch (economicZone)
 			{
-				case EconomicZoneEnum.NonResidentTaxPayer:
+				case EconomicZoneEnum.NoZone:
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = null;
 					break;
-				case EconomicZoneEnum.HongKong:
+				case EconomicZoneEnum.Zone1:
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
 					break;
-				case EconomicZoneEnum.FreeZone:
+				case EconomicZoneEnum.Zone2:
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
 					break;
-				case EconomicZoneEnum.AddedValueZone:
+				case EconomicZoneEnum.Summa:
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone  = true;
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
 					break;
@@ -148,19 +148,19 @@ namespace Quataza.Classes.Ddpo.V008
 		{
 			switch( economicZone )
 			{
-				case EconomicZoneEnum.NonResidentTaxPayer:
+				case EconomicZoneEnum.NoZone:
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = null;
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = false;
 					return;
-				case EconomicZoneEnum.HongKong:
+				case EconomicZoneEnum.Zone1:
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 1;
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					return;
-				case EconomicZoneEnum.FreeZone:
+				case EconomicZoneEnum.Zone2:
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 2;
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					return;
-				case EconomicZoneEnum.AddedValueZone:
+				case EconomicZoneEnum.Summa:
 					this.Envelope.Body.DOD_DDPO.EconomicZoneNo = 3;
 					this.Envelope.Body.DOD_DDPO.IsTaxPayerUserOfEconomicZone = true;
 					return;

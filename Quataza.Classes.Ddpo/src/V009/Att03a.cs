@@ -90,7 +90,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [W.Caption("dne", 0, ShortDoc = true, Doc = true)]
             [W.Caption("Datum združitve ali delitve", 1, ShortDoc = true)]
-            [W.Format(W.FormatTypeEnum.Date, Required = true)]
+            [W.Format(W.FormatTypeEnum.DateWithoutTime, Required = true)]
             [XmlElement(Order = 1)]
             public DateTime? Date
             {
@@ -263,7 +263,7 @@ namespace Quataza.Classes.Ddpo.V009
             [W.Caption("Poštena vrednost", ShortDoc = true, Doc = true)]
             [W.Caption("2", 1)]
             [W.Caption("2", 2)]
-            [W.Format(W.FormatTypeEnum.Decimal2)]
+            [W.Format(W.FormatTypeEnum.Decimal)]
             public decimal? FairValue
             {
                 get 
@@ -285,7 +285,7 @@ namespace Quataza.Classes.Ddpo.V009
 			private decimal? _fairValue;
 
 			[XmlElement(Order = 2)]
-            [W.Format(W.FormatTypeEnum.Decimal2)]
+            [W.Format(W.FormatTypeEnum.Decimal)]
             [W.Caption("Davčna vrednost", ShortDoc = true, Doc = true)]
             [W.Caption("3", 1)]
             [W.Caption("3", 2)]
@@ -311,7 +311,7 @@ namespace Quataza.Classes.Ddpo.V009
             [W.Caption("Skrite rezerve oz. skrite izgube", ShortDoc = true, Doc = true)]
             [W.Caption("4(2-3)", 1)]
             [W.Caption("4(3-2)", 2)]
-            [W.Format(W.FormatTypeEnum.Decimal2)]
+            [W.Format(W.FormatTypeEnum.Decimal)]
             public decimal? ReserveOrLoss
             {
                 get

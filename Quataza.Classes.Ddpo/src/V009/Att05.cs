@@ -299,7 +299,7 @@ namespace Quataza.Classes.Ddpo.V009
         }
 
         [XmlElement(Order = 22)]
-        [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("Skupaj", 3)]
         [Caption("2", 0, ShortCut = true)]
         [Caption("Skupaj - Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true)]
@@ -314,7 +314,7 @@ namespace Quataza.Classes.Ddpo.V009
         }
 
         [XmlElement(Order = 23)]
-        [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("3", 0, ShortCut = true)]
         [Caption("Skupaj - Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
@@ -325,7 +325,7 @@ namespace Quataza.Classes.Ddpo.V009
         }
 
         [XmlElement(Order = 24)]
-        [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj - Prenos izgub zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
         [Caption("Skupaj 4", 2, ShortDoc = true)]
@@ -336,7 +336,7 @@ namespace Quataza.Classes.Ddpo.V009
         }
  
         [XmlElement(Order = 25)]
-        [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("5", 0, ShortCut = true)]
         [Caption("Skupaj - Zmanjšanje nepokrite davčne izgube iz ostalih razlogov ", 1, Doc = true)]
         [Caption("Skupaj 5", 2, ShortDoc = true)]
@@ -347,7 +347,7 @@ namespace Quataza.Classes.Ddpo.V009
         }
 
         [XmlElement(Order = 26)]
-        [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("6", 0, ShortCut = true)]
         [Caption("Skupaj - Skupaj nepokrita davčna izguba", 2, Doc = true)]
         [Caption("Skupaj 6", 3, ShortDoc = true)]
@@ -372,7 +372,7 @@ namespace Quataza.Classes.Ddpo.V009
         }
 
         [XmlElement(Order = 27)]
-        [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("7", 0, ShortCut = true)]
         [Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju, za katero se sestavlja obračun    (n)", 1)]
         [Caption("Skupaj - Pokrivanje davčne izgube v davčnem obdobju, za katero se sestavlja obračun (n)", 2, Doc = true)]
@@ -386,7 +386,7 @@ namespace Quataza.Classes.Ddpo.V009
         }
 
         [XmlElement(Order = 28)]
-        [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+        [Format(FormatTypeEnum.Decimal)]
         [Caption("8", 0, ShortCut = true)]
         [Caption("Skupaj - Ostanek nepokrite davčne izgube", 2, Doc = true)]
         [Caption("Skupaj 8", 3, ShortDoc = true)]
@@ -432,7 +432,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// Only the dates use the Date format; every amount column uses SignedTwoDigitDecimal,
             /// so negative amounts are allowed by format.
             /// </summary>
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Od", 2)]
             [Caption("Davčno obdobje", 0)]
             [Caption("1", 1)]
@@ -451,7 +451,7 @@ namespace Quataza.Classes.Ddpo.V009
                 }
             }
 
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Do", 0)]
             [Caption("Obdobje do", 1,Doc=true,ShortDoc=true)]
             [XmlElement(Order = 1)]
@@ -468,7 +468,7 @@ namespace Quataza.Classes.Ddpo.V009
                 }
             }
 
-            [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Nepokrita davčna izguba iz preteklih davčnih obdobij", 1, Doc = true)]
             [XmlElement(Order = 2)]
@@ -491,7 +491,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Sprememba višine davčne izgube zaradi odločbe v postopku nadzora", 1, Doc = true)]
-            [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 3)]
             public decimal? E20
             {
@@ -509,7 +509,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("Prenos izgub zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? E30
             {
@@ -525,7 +525,7 @@ namespace Quataza.Classes.Ddpo.V009
                 }
             }
 
-            [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [Caption("Zmanjšanje nepokrite davčne izgube iz ostalih razlogov ", 1, Doc = true)]
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [XmlElement(Order = 5)]
@@ -546,7 +546,7 @@ namespace Quataza.Classes.Ddpo.V009
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Skupaj nepokrita davčna izguba", 2, Doc = true)]
             [Caption("6 = 2 + 3 + 4 - 5", 1)]
-            [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 6)]
             public decimal? E40
             {
@@ -567,7 +567,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("Pokrivanje davčne izgube v davčnem obdobju, za katero se sestavlja obračun (n)", 1, Doc = true)]
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 7)]
             public decimal? E50
             {
@@ -589,7 +589,7 @@ namespace Quataza.Classes.Ddpo.V009
             [Caption("Ostanek nepokrite davčne izgube", 2, Doc = true)]
             [Caption("8", 0, ShortCut = true, ShortDoc = true)]
             [Caption("8 = 6 - 7", 1)]
-            [Format(FormatTypeEnum.SignedTwoDigitDecimal)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 8)]
             public decimal? E60
             {

@@ -52,7 +52,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("Davčno obdobje", 0)]
 			[Caption("Od", 2)]
 			[Caption("1", 1)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order = 0)]
 			[Caption("Obdobje od", 3, ShortDoc = true, Doc = true)]
 			public  DateTime? PeriodStart
@@ -76,7 +76,7 @@ namespace Quataza.Classes.Ddpo.V009
 			
 			[Caption("Obdobje do", 1, ShortDoc = true, Doc = true)]
 			[Caption("Do", 0)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order = 1)]
 			public  DateTime? PeriodEnd
 			{
@@ -96,7 +96,7 @@ namespace Quataza.Classes.Ddpo.V009
 			
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("40 odstotkov investiranega zneska tekočega obdobja", 1, Doc=true)]
-			[Format(FormatTypeEnum.Rounded)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 2)]
 			public  decimal? E20
 			{
@@ -121,7 +121,7 @@ namespace Quataza.Classes.Ddpo.V009
 			
 			[Caption("3", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
-			[Format(FormatTypeEnum.Rounded)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 3)]
 			public  decimal? E30
 			{
@@ -142,7 +142,7 @@ namespace Quataza.Classes.Ddpo.V009
 			
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi prodaje ali odtujitve pred potekom treh let oziroma pred dokončnim amortiziranjem, če je to krajše od treh let", 1, Doc=true)]
-			[Format(FormatTypeEnum.Rounded)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 4)]
 			public  decimal? E40
 			{
@@ -163,7 +163,7 @@ namespace Quataza.Classes.Ddpo.V009
 			
 			[Caption("5", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)]
-			[Format(FormatTypeEnum.Rounded)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 5)]
 			public  decimal? E50
 			{
@@ -184,7 +184,7 @@ namespace Quataza.Classes.Ddpo.V009
 			
 			[Caption("6", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Prenos davčne olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
-			[Format(FormatTypeEnum.Rounded)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 6)]
 			public  decimal? E60
 			{
@@ -205,7 +205,7 @@ namespace Quataza.Classes.Ddpo.V009
 
 			[Caption("7", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha opravljati dejavnost, v pravno osebo", 1, Doc = true)]
-			[Format(FormatTypeEnum.Rounded)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 7)]
 			public  decimal? E70
 			{
@@ -232,7 +232,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("8=2+3-4+5+6+7", 3)]
 			[Caption("8 = 2 + 3 - 4 + 5 + 6 + 7", 2)]
 			[Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
-			[Format(FormatTypeEnum.Rounded)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 8)]
 			public  decimal? E80
 			{
@@ -253,7 +253,7 @@ namespace Quataza.Classes.Ddpo.V009
 
 			[Caption("9", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Koriščenje  davčne olajšave v davčnem obdobju n", 1, Doc = true)]
-			[Format(FormatTypeEnum.Rounded)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 9)]
 			public  decimal? E90
 			{
@@ -279,7 +279,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("10", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("10 = 8 - 9", 2)]
 			[Caption("Neizkoriščeni del davčne olajšave", 1, Doc = true)]
-			[Format(FormatTypeEnum.Rounded)]
+			[Format(FormatTypeEnum.Decimal)]
 			[XmlElement(Order = 10)]
 			public  decimal? E100
 			{
@@ -343,7 +343,7 @@ namespace Quataza.Classes.Ddpo.V009
 		/// </summary>
 		[Caption("Znesek investicij v tisto opremo in neopredmetena dolgoročna sredstva, za katera se lahko uveljavlja davčna olajšava v davčnem obdobju:", 0, Doc = true)]
 		[Caption("Znesek investicij", 1, ShortDoc = true)]
-		[Format(FormatTypeEnum.Rounded)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 0)]
 		public decimal? E00
 		{
@@ -517,7 +517,7 @@ namespace Quataza.Classes.Ddpo.V009
 		[Caption("2", 0, ShortCut = true)]
 		[Caption("Skupaj - 40 odstotkov investiranega zneska tekočega obdobja", 1, Doc=true)]
 		[Caption("Skupaj 2", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Rounded)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 9)]
 		public decimal? E20Sum
 		{
@@ -539,7 +539,7 @@ namespace Quataza.Classes.Ddpo.V009
 		[Caption("3", 0, ShortCut = true)]
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc=true)]
 		[Caption("Skupaj 3", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Rounded)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 10)]
 		public decimal? E30Sum
 		{
@@ -561,7 +561,7 @@ namespace Quataza.Classes.Ddpo.V009
 		[Caption("4", 0, ShortCut = true)]
 		[Caption("Skupaj - Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi prodaje ali odtujitve pred potekom treh let oziroma pred dokončnim amortiziranjem, če je to krajše od treh let", 2, Doc=true)]
 		[Caption("Skupaj 4", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Rounded)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 11)]
 		public decimal? E40Sum
 		{
@@ -583,7 +583,7 @@ namespace Quataza.Classes.Ddpo.V009
 		[Caption("5", 0, ShortCut = true)]
 		[Caption("Skupaj - Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc=true)]
 		[Caption("Skupaj 5", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Rounded)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 12)]
 		public decimal? E50Sum
 		{
@@ -605,7 +605,7 @@ namespace Quataza.Classes.Ddpo.V009
 		[Caption("6", 0, ShortCut = true)]
 		[Caption("Skupaj - Prenos davčne olajšave zaradi prenosa premoženja, združitve ali delitve", 2, Doc=true)]
 		[Caption("Skupaj 6", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Rounded)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 13)]
 		public decimal? E60Sum
 		{
@@ -627,7 +627,7 @@ namespace Quataza.Classes.Ddpo.V009
 		[Caption("7", 0, ShortCut = true)]
 		[Caption("Skupaj - Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha opravljati dejavnost, v pravno osebo", 2, Doc = true)]
 		[Caption("Skupaj 7", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Rounded)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 14)]
 		public decimal? E70Sum
 		{
@@ -653,7 +653,7 @@ namespace Quataza.Classes.Ddpo.V009
 		[Caption("8 = 2 + 3 - 4 + 5 + 6 + 7", 1)]
 		[Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 2, Doc = true)]
 		[Caption("Skupaj 8", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Rounded)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 15)]
 		public decimal? E80Sum
 		{
@@ -675,7 +675,7 @@ namespace Quataza.Classes.Ddpo.V009
 		[Caption("9", 0, ShortCut = true)]
 		[Caption("Skupaj - Koriščenje  davčne olajšave v davčnem obdobju n", 2, Doc = true)]
 		[Caption("Skupaj 9", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Rounded)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 16)]
 		public decimal? E90Sum
 		{
@@ -701,7 +701,7 @@ namespace Quataza.Classes.Ddpo.V009
 		[Caption("10 = 8 - 9", 1)]
 		[Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
 		[Caption("Skupaj 10", 3, ShortDoc = true)]
-		[Format(FormatTypeEnum.Rounded)]
+		[Format(FormatTypeEnum.Decimal)]
 		[XmlElement(Order = 17)]
 		public decimal? E100Sum
 		{

@@ -51,7 +51,7 @@ namespace Quataza.Classes.Ddpo.V009 {
 			[Caption("Obdobje od", 3, Doc = true, ShortDoc = true)]
 			[Caption("Od", 2)]
 			[Caption("1", 1)]
-			[Format(FormatTypeEnum.DateTime)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order = 0)]
 			public DateTime? PeriodStart {
 				get { return _periodStart; }
@@ -72,7 +72,7 @@ namespace Quataza.Classes.Ddpo.V009 {
 			/// </summary>
 			[Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
 			[Caption("Do", 0)]
-			[Format(FormatTypeEnum.DateTime)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			[XmlElement(Order = 1)]
 			public DateTime? PeriodEnd {
 				get { return _periodEnd; }

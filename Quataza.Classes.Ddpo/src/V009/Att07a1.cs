@@ -213,7 +213,7 @@ namespace Quataza.Classes.Ddpo.V009
 		/// element name, so renaming it changes the serialized output and what listeners receive.
 		/// </summary>
 		[Caption("Število projektov", 0, ShortCut = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Integer)]
+		[Format(FormatTypeEnum.Int)]
 		[Caption("Število projektov oziroma programov", 1, Doc = true)]
 		[XmlElement(Order = 0)]
 		public int? NumberoOfProjects

@@ -28,7 +28,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// or inserting a property changes the output sequence, so new members need an order
             /// that fits after the existing ones.
             /// </summary>
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             [XmlElement(Order = 0)]
             [Caption("Davčno obdobje", 0)]
             [Caption("1", 1)]
@@ -57,7 +57,7 @@ namespace Quataza.Classes.Ddpo.V009
             [Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
             [Caption("Do", 0)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd
             {
                 get
@@ -86,7 +86,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [Caption("2", 0, ShortCut = true, ShortDoc = true)]
             [Caption("10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 2)]
             public decimal? E10
             {
@@ -115,7 +115,7 @@ namespace Quataza.Classes.Ddpo.V009
             decimal? _e20;
             [Caption("3", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 3)]
             public decimal? E20
             {
@@ -137,7 +137,7 @@ namespace Quataza.Classes.Ddpo.V009
             decimal? _e30;
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 4)]
             public decimal? E30
             {
@@ -159,7 +159,7 @@ namespace Quataza.Classes.Ddpo.V009
             decimal? _e40;
             [Caption("5", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Sprememba neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi spremembe po odločbi", 1, Doc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 5)]
             public decimal? E40
             {
@@ -181,7 +181,7 @@ namespace Quataza.Classes.Ddpo.V009
             decimal? _e50;
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 6)]
             public decimal? E50
             {
@@ -203,7 +203,7 @@ namespace Quataza.Classes.Ddpo.V009
             decimal? _e55;
             [Caption("7", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo ", 1, Doc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 7)]
             public decimal? E55
             {
@@ -233,7 +233,7 @@ namespace Quataza.Classes.Ddpo.V009
             [Caption("Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
             [Caption("8 = 2 + 3 - 4 + 5 + 6 + 7", 2)]
             [Caption("8=2+3-4+5+6+7", 3)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 8)]
             public decimal? E60
             {
@@ -255,7 +255,7 @@ namespace Quataza.Classes.Ddpo.V009
             decimal? _e70;
             [Caption("9", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Koriščenje davčne olajšave v davčnem obdobju n", 1, Doc = true)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 9)]
             public decimal? E70
             {
@@ -282,7 +282,7 @@ namespace Quataza.Classes.Ddpo.V009
             [Caption("10", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Neizkoriščeni del dav. olajšave", 1, Doc = true)]
             [Caption("10 = 8 - 9", 2)]
-            [Format(FormatTypeEnum.Decimal2)]
+            [Format(FormatTypeEnum.Decimal)]
             [XmlElement(Order = 10)]
             public decimal? E80
             {
@@ -518,7 +518,7 @@ namespace Quataza.Classes.Ddpo.V009
         [Caption("Skupaj - 10 oziroma 20 odstotkov zneska vlaganj v raziskave in razvoj tekočega obdobja", 1, Doc = true)]
         [Caption("Skupaj 2", 2, ShortDoc = true)]
         [Caption("Skupaj", 3)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 9)]
         public decimal? E10Sum
         {
@@ -543,7 +543,7 @@ namespace Quataza.Classes.Ddpo.V009
         [Caption("3", 0, ShortCut = true)]
         [Caption("Skupaj - Neizkoriščeni del davčne olajšave preteklega obdobja", 1, Doc = true)]
         [Caption("Skupaj 3", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 10)]
         public decimal? E20Sum
         {
@@ -566,7 +566,7 @@ namespace Quataza.Classes.Ddpo.V009
         [Caption("4", 0, ShortCut = true)]
         [Caption("Skupaj - Zmanjšanje neizkoriščenega dela davčne olajšave iz preteklega obdobja zaradi odtujitve ali prenosa izven Slovenije pred potekom treh let", 1, Doc = true)]
         [Caption("Skupaj 4", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 11)]
         public decimal? E30Sum
         {
@@ -589,7 +589,7 @@ namespace Quataza.Classes.Ddpo.V009
         [Caption("5", 0, ShortCut = true)]
         [Caption("Skupaj - Sprememba neizkoriščenega dela davčne olajšave iz preteklega obd.obja zaradi spremembe po odločbi", 2, Doc = true)]
         [Caption("Skupaj 5", 3, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 12)]
         public decimal? E40Sum
         {
@@ -612,7 +612,7 @@ namespace Quataza.Classes.Ddpo.V009
         [Caption("6", 0, ShortCut = true)]
         [Caption("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
         [Caption("Skupaj 6", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 13)]
         public decimal? E50Sum
         {
@@ -635,7 +635,7 @@ namespace Quataza.Classes.Ddpo.V009
         [Caption("7", 0, ShortCut = true)]
         [Caption("Skupaj - Povečanje davčne olajšave zaradi vložitve sredstev zavezanca, ki preneha z opravljanjem dejavnosti, v pravno osebo", 1, Doc = true)]
         [Caption("Skupaj 7", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 14)]
         public decimal? E55Sum
         {
@@ -662,7 +662,7 @@ namespace Quataza.Classes.Ddpo.V009
         [Caption("8", 0, ShortCut = true)]
         [Caption("Skupaj - Skupaj neizkoriščeni del davčne olajšave", 1, Doc = true)]
         [Caption("Skupaj 8", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 15)]
         public decimal? E60Sum
         {
@@ -685,7 +685,7 @@ namespace Quataza.Classes.Ddpo.V009
         [Caption("9", 0, ShortCut = true)]
         [Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju n", 1, Doc = true)]
         [Caption("Skupaj 9", 2, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 16)]
         public decimal? E70Sum
         {
@@ -713,7 +713,7 @@ namespace Quataza.Classes.Ddpo.V009
         [Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
         [Caption("10 = 8 - 9", 1)]
         [Caption("Skupaj 10", 3, ShortDoc = true)]
-        [Format(FormatTypeEnum.Decimal2)]
+        [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 17)]
         public decimal? E80Sum
         {

@@ -303,7 +303,7 @@ namespace Quataza.Classes.Ddpo.V009
       [Caption("2", 0, ShortCut = true)]
       [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
       [XmlElement(Order = 0)]
-      [Format(FormatTypeEnum.Char, MinChars = 1, MaxChars = 23, Required = true)]
+      [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
       public string NameSurname
       {
         get
@@ -378,7 +378,7 @@ namespace Quataza.Classes.Ddpo.V009
       [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
       [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
       [XmlElement(Order = 3)]
-      [Format(FormatTypeEnum.ShortDate, Required = true)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
       public Nullable<DateTime> EmploymentDate
       {
         get
@@ -544,7 +544,7 @@ namespace Quataza.Classes.Ddpo.V009
       [Caption("2", 0, ShortCut = true)]
       [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
       [XmlElement(Order = 0)]
-      [Format(FormatTypeEnum.Char, MinChars = 1, MaxChars = 23, Required = true)]
+      [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
       public string NameSurname
       {
         get
@@ -591,7 +591,7 @@ namespace Quataza.Classes.Ddpo.V009
       [Caption("Število mesecev izvajanja praktičnega dela", 1, Doc = true)]
       [Caption("Št. mes. izvajanja prakt. dela", 2, ShortDoc = true)]
       [XmlElement(Order = 2)]
-      [Format(FormatTypeEnum.Integer)]
+      [Format(FormatTypeEnum.Int)]
       public Nullable<int> NumberOfMonths
       {
         get
@@ -730,7 +730,7 @@ namespace Quataza.Classes.Ddpo.V009
       [Caption("2", 0, ShortCut = true)]
       [Caption("Ime in priimek", 1, Doc = true, ShortDoc = true)]
       [XmlElement(Order = 0)]
-      [Format(FormatTypeEnum.Char, MinChars = 1, MaxChars = 23, Required = true)]
+      [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
       public string NameSurname
       {
         get
@@ -800,7 +800,7 @@ namespace Quataza.Classes.Ddpo.V009
       [Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
       [Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
       [XmlElement(Order = 3)]
-      [Format(FormatTypeEnum.ShortDate, Required = true)]
+      [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
       public Nullable<DateTime> EmploymentDate
       {
         get

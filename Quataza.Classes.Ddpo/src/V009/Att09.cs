@@ -118,7 +118,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("A. izplačila za namene iz prvega odstavka 59. člena ZDDPO-2, razen izplačil za namene iz drugega odstavka tega člena", 2)]
 			[Caption("A. izplačila za namene iz prvega odstavka 59. člena ZDDPO-2, razen izplačil za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 3, Doc = true)]
 			[Caption("A. - Znesek donacij", 4, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E10
 			{
 				get
@@ -151,7 +151,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("3", 1)]
 			[Caption("0,3 odstotka obdavčenega prihodka davčnega obdobja zavezanca", 2, Doc = true)]
 			[Caption("0,3 % obdavčenega prih. davč. obd. zav.", 3, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? CheckE10
 			{
 				get
@@ -175,7 +175,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("Znesek koriščenja olajšave (zap. št. 15.13 obračuna DDPO)", 1, Doc = true)]
 			[Caption("Znesek koriščenja olajšave", 2, ShortDoc = true)]
 			[Caption("Uveljavljanje olajšav", 3)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? ReliefE10
 			{
 				get
@@ -199,7 +199,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("B. izplačila po prvem in drugem odstavku 59. člena ZDDPO-2 za namene iz drugega odstavka tega člena", 1)]
 			[Caption("B. izplačila po prvem in drugem odstavku 59. člena ZDDPO-2 za namene iz drugega odstavka tega člena - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
 			[Caption("B. - Znesek donacij", 3, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E20
 			{
 				get
@@ -225,7 +225,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[XmlElement(Order = 4)]
 			[Caption(" ", 0, Doc = true)]
 			[Caption(" ", 1, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? CheckE20
 			{
 				get
@@ -246,7 +246,7 @@ namespace Quataza.Classes.Ddpo.V009
 
 			[XmlElement(Order = 5)]
 			[Caption("", 0, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? ReliefE20
 			{
 				get
@@ -271,7 +271,7 @@ namespace Quataza.Classes.Ddpo.V009
 			/// </summary>
 			[XmlElement(Order = 6)]
 			[Caption("Skupaj A + B (največ 0,5 odstotka obdavčenega prihodka davčnega obdobja zavezanca)", 0, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? SumReliefE10ReliefE20
 			{
 				get
@@ -295,7 +295,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("C. izplačila po tretjem odstavku 59. člena ZDDPO-2", 1)]
 			[Caption("C. po tretjem odstavku 59. člena ZDDPO-2 - Znesek izplačil za donacije v davčnem obdobju", 2, Doc = true)]
 			[Caption("C. - Znesek donacij", 3, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E30
 			{
 				get
@@ -321,7 +321,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[XmlElement(Order = 8)]
 			[Caption("Znesek trikratne povprečne mesečne plače na zaposlenega pri zavezancu ", 0, Doc = true)]
 			[Caption("Znes. 3x-ne povp mes. plače", 1, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? CheckE30
 			{
 				get
@@ -477,7 +477,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("Skupaj - Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
 			[Caption("Skupaj 2", 2, ShortDoc = true)]
 			[Caption("Skupaj", 3)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E10Sum
 			{
 				get
@@ -500,7 +500,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("3", 0, ShortCut = true)]
 			[Caption("Skupaj - Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
 			[Caption("Skupaj 3", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E20Sum
 			{
 				get
@@ -523,7 +523,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("4", 0, ShortCut = true)]
 			[Caption("Skupaj - Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
 			[Caption("Skupaj 4", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E30Sum
 			{
 				get
@@ -551,7 +551,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("5 = 2 + 3 + 4", 1)]
 			[Caption("Skupaj - Skupaj možna olajšava", 2, Doc = true)]
 			[Caption("Skupaj 5", 3, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E40Sum
 			{
 				get
@@ -575,7 +575,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju, za katero se sestavlja obračun  (n)", 1)]
 			[Caption("Skupaj - Koriščenje davčne olajšave v davčnem obdobju, za katero se sestavlja obračun  (n)", 2, Doc = true)]
 			[Caption("Skupaj 6", 3, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E50Sum
 			{
 				get
@@ -603,7 +603,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("7 = 5 – 6", 1)]
 			[Caption("Skupaj - Neizkoriščeni del davčne olajšave", 2, Doc = true)]
 			[Caption("Skupaj 7", 3, ShortDoc = true)]
-			[Format(FormatTypeEnum.DecimalFormat)]
+			[Format(FormatTypeEnum.Decimal)]
 			public decimal? E60Sum
 			{
 				get
@@ -655,7 +655,7 @@ namespace Quataza.Classes.Ddpo.V009
 				[Caption("1", 1)]
 				[Caption("Od", 2)]
 				[Caption("Obdobje od", 3, Doc = true, ShortDoc = true)]
-				[Format(FormatTypeEnum.PeriodDateFormat)]
+				[Format(FormatTypeEnum.DateWithoutTime)]
 				public DateTime? PeriodStart
 				{
 					get
@@ -675,7 +675,7 @@ namespace Quataza.Classes.Ddpo.V009
 				[XmlElement(Order = 1)]
 				[Caption("Do", 0)]
 				[Caption("Obdobje do", 1, Doc = true, ShortDoc = true)]
-				[Format(FormatTypeEnum.PeriodDateFormat)]
+				[Format(FormatTypeEnum.DateWithoutTime)]
 				public DateTime? PeriodEnd
 				{
 					get
@@ -695,7 +695,7 @@ namespace Quataza.Classes.Ddpo.V009
 				[XmlElement(Order = 2)]
 				[Caption("2", 0, ShortCut = true, ShortDoc = true)]
 				[Caption("Znesek možne olajšave za donacije v davčnem obdobju n", 1, Doc = true)]
-				[Format(FormatTypeEnum.DecimalFormat)]
+				[Format(FormatTypeEnum.Decimal)]
 				public decimal? E10
 				{
 					get
@@ -720,7 +720,7 @@ namespace Quataza.Classes.Ddpo.V009
 				[XmlElement(Order = 3)]
 				[Caption("3", 0, ShortCut = true, ShortDoc = true)]
 				[Caption("Sprememba višine olajšave zaradi odločbe v postopku nadzora", 1, Doc = true)]
-				[Format(FormatTypeEnum.DecimalFormat)]
+				[Format(FormatTypeEnum.Decimal)]
 				public decimal? E20
 				{
 					get
@@ -742,7 +742,7 @@ namespace Quataza.Classes.Ddpo.V009
 				[XmlElement(Order = 4)]
 				[Caption("4", 0, ShortCut = true, ShortDoc = true)]
 				[Caption("Prenos olajšave zaradi prenosa premoženja, združitve ali delitve", 1, Doc = true)]
-				[Format(FormatTypeEnum.DecimalFormat)]
+				[Format(FormatTypeEnum.Decimal)]
 				public decimal? E30
 				{
 					get
@@ -765,7 +765,7 @@ namespace Quataza.Classes.Ddpo.V009
 				[Caption("5", 0, ShortCut = true, ShortDoc = true)]
 				[Caption("5 = 2 + 3 + 4", 1)]
 				[Caption("Skupaj možna olajšava", 2, Doc = true)]
-				[Format(FormatTypeEnum.DecimalFormat)]
+				[Format(FormatTypeEnum.Decimal)]
 				public decimal? E40
 				{
 					get
@@ -791,7 +791,7 @@ namespace Quataza.Classes.Ddpo.V009
 				[XmlElement(Order = 6)]
 				[Caption("6", 0, ShortCut = true, ShortDoc = true)]
 				[Caption("Koriščenje davčne olajšave v davčnem obdobju, za katerega se sestavlja obračun  (n)", 1, Doc = true)]
-				[Format(FormatTypeEnum.DecimalFormat)]
+				[Format(FormatTypeEnum.Decimal)]
 				public decimal? E50
 				{
 					get
@@ -814,7 +814,7 @@ namespace Quataza.Classes.Ddpo.V009
 				[Caption("7", 0, ShortCut = true, ShortDoc = true)]
 				[Caption("7 = 5 – 6", 1)]
 				[Caption("Neizkoriščeni del davčne olajšave", 2, Doc = true)]
-				[Format(FormatTypeEnum.DecimalFormat)]
+				[Format(FormatTypeEnum.Decimal)]
 				public decimal? E60
 				{
 					get

@@ -159,7 +159,7 @@ namespace Quataza.Classes.Ddpo.V009
             [XmlElement(Order = 0)]
             [Caption("Obdobje od", 2, ShortDoc = true, Doc = true)]
             [Caption("Ponovni preračun za obdobje od", 3)]
-            [Format(Quataza.Common.FormatTypeEnum.Date, Required = true)]
+            [Format(Quataza.Common.FormatTypeEnum.DateWithoutTime, Required = true)]
             [Caption("1", 0)]
             [Caption("Od", 1)]
             public DateTime? PeriodStart
@@ -181,7 +181,7 @@ namespace Quataza.Classes.Ddpo.V009
             [XmlElement(Order = 1)]
             [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
             [Caption("do", 1)]
-            [Format(Quataza.Common.FormatTypeEnum.Date, Required = true)]
+            [Format(Quataza.Common.FormatTypeEnum.DateWithoutTime, Required = true)]
             [Caption("Do", 0)]
             public DateTime? PeriodEnd
             {
@@ -481,7 +481,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             private decimal? _e20;
             [XmlElement(Order = 2)]
-            [Format(Quataza.Common.FormatTypeEnum.Percent)]
+            [Format(Quataza.Common.FormatTypeEnum.PositivePercent)]
             [Caption("4", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka", 1, Doc = true)]
             public decimal? E20
@@ -525,7 +525,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             private decimal? _e40;
             [XmlElement(Order = 4)]
-            [Format(Quataza.Common.FormatTypeEnum.Percent)]
+            [Format(Quataza.Common.FormatTypeEnum.PositivePercent)]
             [Caption("6", 0, ShortCut = true, ShortDoc = true)]
             [Caption("Stopnja davka iz mednarodne pogodbe", 1, Doc = true)]
             public decimal? E40

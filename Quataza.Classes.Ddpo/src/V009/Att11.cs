@@ -92,7 +92,7 @@ namespace Quataza.Classes.Ddpo.V009
             [Caption("Obdobje odbitka tujega davka - Od", 1)]
             [Caption("Od", 3)]
             [Caption("Obdobje odbitka tujega davka", 4, Doc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Date, Required = true)]
+            [Format(Quataza.Common.FormatTypeEnum.DateWithoutTime, Required = true)]
             [Caption("1", 0, ShortCut = true)]
             public DateTime? PeriodStart
             {
@@ -112,7 +112,7 @@ namespace Quataza.Classes.Ddpo.V009
             [Caption("Obdobje do", 2, ShortDoc = true, Doc = true)]
             [Caption("Do", 0)]
             [Caption("1", 3, ShortCut = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Date, Required = true)]
+            [Format(Quataza.Common.FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? PeriodEnd
             {
                 get { return _periodEnd; }

@@ -182,7 +182,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("Datum prodaje", 1, Doc = true, ShortDoc = true)]
 			[Caption("Datum prodaje", 2)]
             [XmlElement(Order = 4)]
-            [Format(FormatTypeEnum.Date)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? E50
 			{
 				get
@@ -208,7 +208,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("Količina", 3, ShortDoc = true)]
 			[Caption("Količina (delež vpišite v decimalkah - npr 0,25 za 25%)", 1)]
 			[XmlElement(Order = 5)]
-			[Format(FormatTypeEnum.Number, FractionDigits=4)]
+			[Format(FormatTypeEnum.Decimal, FractionDigits=4)]
 			public decimal? E60
 			{
 				get

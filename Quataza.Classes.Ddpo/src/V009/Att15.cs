@@ -80,7 +80,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 0)]
             [Caption("Naziv povezane osebe", 0, ShortDoc = true, Doc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Text, MaxChars = 93)]
+            [Format(Quataza.Common.FormatTypeEnum.String, MaxChars = 93)]
             public string RelatedPersonName
             {
                 get { return _relatedPersonName; }
@@ -102,7 +102,7 @@ namespace Quataza.Classes.Ddpo.V009
             [System.Xml.Serialization.XmlElement(Order = 1)]
             [Caption("Država", 1, ShortDoc = true)]
             [Caption("Država sedeža", 0, Doc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Text, MinChars = 3, MaxChars = 3, Required = true)]
+            [Format(Quataza.Common.FormatTypeEnum.String, MinChars = 3, MaxChars = 3, Required = true)]
             [Lookup(Quataza.Common.Enumerators.LookupTypeEnum.Country)]
             public string CountryCode
             {
@@ -124,7 +124,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 2)]
             [Caption("Davčna številka", 0, ShortDoc = true, Doc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Text, MaxChars = 20)]
+            [Format(Quataza.Common.FormatTypeEnum.String, MaxChars = 20)]
             public string TaxNo
             {
                 get { return _taxNo; }

@@ -71,7 +71,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 0)]
             [Caption("Naziv povezane osebe", 0, Doc = true, ShortDoc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Text, MaxChars = 93)]
+            [Format(Quataza.Common.FormatTypeEnum.String, MaxChars = 93)]
             public string RelatedPersonName
             {
                 get { return _relatedPersonName; }
@@ -92,7 +92,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             [System.Xml.Serialization.XmlElement(Order = 1)]
             [Caption("Davčna številka", 0, Doc = true, ShortDoc = true)]
-            [Format(Quataza.Common.FormatTypeEnum.Text, MaxChars = 8)]
+            [Format(Quataza.Common.FormatTypeEnum.String, MaxChars = 8)]
             public string TaxNo
             {
                 get { return _taxNo; }

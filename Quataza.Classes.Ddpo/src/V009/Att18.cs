@@ -83,7 +83,7 @@ namespace Quataza.Classes.Ddpo.V009
 
 
 
-            [Format(FormatTypeEnum.YearMonthDay)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodStart
             {
                 get
@@ -111,7 +111,7 @@ namespace Quataza.Classes.Ddpo.V009
             [Caption("Obdobje do", 2)]
             [Caption("Do", 3)]
 
-            [Format(FormatTypeEnum.YearMonthDay)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? PeriodEnd
             {
                 get
@@ -137,7 +137,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("2", 1)]
 
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E10
             {
                 get
@@ -166,7 +166,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("3", 1)]
 
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E20
             {
                 get
@@ -192,7 +192,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("4", 1)]
 
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E30
             {
                 get
@@ -222,7 +222,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("5", 1)]
 
-            [Format(FormatTypeEnum.IntegerAsPlainText)]
+            [Format(FormatTypeEnum.Int)]
             public int? E40
             {
                 get
@@ -247,7 +247,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("6", 1)]
 
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E50
             {
                 get
@@ -273,7 +273,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("7", 1)]
 
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E60
             {
                 get
@@ -299,7 +299,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("8", 1)]
 
-            [Format(FormatTypeEnum.YearMonthDay)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? E70
             {
                 get
@@ -324,7 +324,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("9", 1)]
 
-            [Format(FormatTypeEnum.YearMonthDay)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? E80
             {
                 get
@@ -354,7 +354,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("10=(6+7)*0,7 ali 1", 1)]
 
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E90
             {
                 get
@@ -388,7 +388,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("10=(6+7)*0,7 ali 1", 1)]
 
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? SumE90
         {
             get

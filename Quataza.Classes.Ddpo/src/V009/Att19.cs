@@ -64,7 +64,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("2", 1)]
 
-            [Format(FormatTypeEnum.Text)]
+            [Format(FormatTypeEnum.String)]
             public string E20
             {
                 get
@@ -93,7 +93,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("3", 1)]
 
-            [Format(FormatTypeEnum.Text, MaxChars = 8)]
+            [Format(FormatTypeEnum.String, MaxChars = 8)]
             public string E30
             {
                 get
@@ -118,7 +118,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("4", 1)]
 
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E40
             {
                 get
@@ -146,7 +146,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("5", 1)]
 
-            [Format(FormatTypeEnum.YearMonthDay)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? E50
             {
                 get
@@ -175,7 +175,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("6", 1)]
 
-            [Format(FormatTypeEnum.YearMonthDay)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? E60
             {
                 get
@@ -204,7 +204,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("7", 1)]
 
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E70
             {
                 get
@@ -230,7 +230,7 @@ namespace Quataza.Classes.Ddpo.V009
 
             [Caption("8", 1)]
 
-            [Format(FormatTypeEnum.Number)]
+            [Format(FormatTypeEnum.Decimal)]
             public decimal? E80
             {
                 get
@@ -263,7 +263,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("4", 1)]
 
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? SumE40
         {
             get
@@ -291,7 +291,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("7", 1)]
 
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? SumE70
         {
             get
@@ -319,7 +319,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("8", 1)]
 
-        [Format(FormatTypeEnum.Number)]
+        [Format(FormatTypeEnum.Decimal)]
         public decimal? SumE80
         {
             get

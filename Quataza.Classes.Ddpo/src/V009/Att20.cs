@@ -69,7 +69,7 @@ namespace Quataza.Classes.Ddpo.V009
         [Caption("Izjavljam, da bo zgoraj navedeni davčni zavezanec ugotavljal davčno osnovo z upoštevanjem normiranih odhodkov za davčno obdobje, ki se začne s 1. 1.", 2)]
         [Caption("(LLLL+1), in za naslednja davčna obdobja do preklica oziroma do davčnega obdobja, ko ne bo več izpolnjeval pogojev za ugotavljanje davčne osnove z upoštevanjem normiranih odhodkov.", 3)]
 
-        [Format(FormatTypeEnum.IntegerAsPlainText, IntAsPlainText = true)]
+        [Format(FormatTypeEnum.Int, IntAsPlainText = true)]
         public int? YearNorm
         {
             get
@@ -126,7 +126,7 @@ namespace Quataza.Classes.Ddpo.V009
         [Caption("2. da v koledarskem letu", 2)]
         [Caption("(LLLL) prihodki, ugotovljeni po pravilih o računovodenju, pri zavezancu:", 3)]
 
-        [Format(FormatTypeEnum.IntegerAsPlainText, IntAsPlainText = true)]
+        [Format(FormatTypeEnum.Int, IntAsPlainText = true)]
         public int? Statement2_year
         {
             get

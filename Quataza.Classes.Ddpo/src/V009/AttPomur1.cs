@@ -71,7 +71,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[XmlElement(Order = 0)]
 			[Caption("2", 0, ShortCut = true)]
 			[Caption("Ime in priimek prikrajšanega delavca", 1, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Text, MinChars = 1, MaxChars = 23, Required = true)]
+			[Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
 			public string NameSurname
 			{
 				get { return _nameSurname; }
@@ -88,7 +88,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[XmlElement(Order = 1)]
 			[Caption("3", 0, ShortCut = true)]
 			[Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Number, Required = true)]
+			[Format(FormatTypeEnum.Decimal, Required = true)]
 			public string TaxNo
 			{
 				get { return _taxNo; }
@@ -105,7 +105,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[XmlElement(Order = 2)]
 			[Caption("4", 0, ShortCut = true)]
 			[Caption("EMŠO", 1, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Text, Required = true)]
+			[Format(FormatTypeEnum.String, Required = true)]
 			public string Emso
 			{
 				get { return _emso; }
@@ -282,7 +282,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("6", 0, ShortCut = true)]
 			[Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
 			[Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
-			[Format(FormatTypeEnum.Date, Required = true)]
+			[Format(FormatTypeEnum.DateWithoutTime, Required = true)]
 			public DateTime? EmploymentDate
 			{
 				get { return _employmentDate; }
@@ -299,7 +299,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[XmlElement(Order = 12)]
 			[Caption("7", 0, ShortCut = true)]
 			[Caption("Bruto plača zaposlenega in prispevki delodajalca", 1, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? Salary
 			{
 				get { return _salary; }
@@ -324,7 +324,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("8 = 7 * 0,7", 0)]
 			[Caption("8", 2, ShortCut = true)]
 			[Caption("70 odstotkov bruto plače in prispevkov delodajalca.", 1, Doc = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]			
+			[Format(FormatTypeEnum.Currency)]			
 			public decimal? SeventyPerSalary
 			{
 				get { return _seventyPerSalary; }
@@ -351,7 +351,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("Znesek koriščenja davčne olajšave", 1)]
 			[Caption("Znesek koriščenja olajšave", 2, ShortDoc = true)]
 			[Caption("Znesek koriščenja davčne olajšave. Po delitvi skupne olajšave na posamezne vrstice se parska izravnava doda k znesku v zadnji vrstici tabele.", 4, Doc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? Relief
 			{
 				get { return _relief; }
@@ -418,7 +418,7 @@ namespace Quataza.Classes.Ddpo.V009
 		
 		[XmlElement(Order = 3)]
 		[Caption("Skupaj - Plača zaposlenega", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public decimal? SalarySum
 		{
 			get { return _salarySum; }
@@ -435,7 +435,7 @@ namespace Quataza.Classes.Ddpo.V009
 		
 		[XmlElement(Order = 4)]
 		[Caption("Skupaj - 70 odstotkov plače", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public decimal? SeventyPerSalarySum
 		{
 			get { return _seventyPerSalarySum; }
@@ -452,7 +452,7 @@ namespace Quataza.Classes.Ddpo.V009
 		
 		[XmlElement(Order = 5)]
 		[Caption("Skupaj - koriščenje davčne olajšave", 0, Doc = true, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public decimal? ReliefSum
 		{
 			get { return _reliefSum; }

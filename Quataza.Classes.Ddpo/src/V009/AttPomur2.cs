@@ -42,7 +42,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[XmlElement(Order = 2)]
 			[Caption("2", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Znesek investicije v davčnem obdobju", 1, Doc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E20
 			{
 				get { return _e20; }
@@ -64,7 +64,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[XmlElement(Order = 3)]
 			[Caption("3 = 2*0,7", 0, ShortCut = true, ShortDoc = true)]
 			[Caption("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E30
 			{
 				get { return _e30; }
@@ -82,7 +82,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[XmlElement(Order = 4)]
 			[Caption("Znesek koriščenja davčne olajšave", 1, Doc = true)]
 			[Caption("4", 0, ShortCut = true, ShortDoc = true)]
-			[Format(FormatTypeEnum.Money)]
+			[Format(FormatTypeEnum.Currency)]
 			public decimal? E40
 			{
 				get { return _e40; }
@@ -168,7 +168,7 @@ namespace Quataza.Classes.Ddpo.V009
 		[Caption("Skupaj - Znesek investicije v davčnem obdobju", 1, Doc = true)]
 		[Caption("2", 0, ShortCut = true)]
 		[Caption("Skupaj stolpec 2.", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public decimal? E20Sum
 		{
 			get { return _e20Sum; }
@@ -187,7 +187,7 @@ namespace Quataza.Classes.Ddpo.V009
 		[Caption("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", 1, Doc = true)]
 		[Caption("3", 0, ShortCut = true)]
 		[Caption("Skupaj stolpec 3.", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public decimal? E30Sum
 		{
 			get { return _e30Sum; }
@@ -206,7 +206,7 @@ namespace Quataza.Classes.Ddpo.V009
 		[Caption("Skupaj - Koriščenje dačne olajšave", 1, Doc = true)]
 		[Caption("4", 0, ShortCut = true)]
 		[Caption("Skupaj stolpec 4.", 2, ShortDoc = true)]
-		[Format(FormatTypeEnum.Money)]
+		[Format(FormatTypeEnum.Currency)]
 		public decimal? E40Sum
 		{
 			get { return _e40Sum; }

@@ -82,7 +82,7 @@ namespace Quataza.Classes.Ddpo.V009 {
 		/// <remarks/>
 		[CaptionAttribute("Za obdobje:", 0)]
 		[CaptionAttribute("Obdobje od", 1, Doc = true, ShortDoc = true)]
-		[FormatAttribute(FormatTypeEnum.Date)]
+		[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 		[System.Xml.Serialization.XmlElementAttribute(Order = 3)]
 		public System.DateTime? PeriodStart {
 			get {
@@ -99,7 +99,7 @@ namespace Quataza.Classes.Ddpo.V009 {
 		/// <remarks/>
 		[CaptionAttribute("do", 0)]
 		[CaptionAttribute("Obdobje do:", 1, Doc = true, ShortDoc = true)]
-		[FormatAttribute(FormatTypeEnum.Date)]
+		[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 		[System.Xml.Serialization.XmlElementAttribute(Order = 4)]
 		public System.DateTime? PeriodEnd {
 			get {
@@ -184,7 +184,7 @@ namespace Quataza.Classes.Ddpo.V009 {
 		/// <remarks/>
 		[CaptionAttribute("Opozorilo: Obveznost je treba v celoti plačati hkrati s predložitvijo obračuna davka na podlagi samoprijave ali na podlagi 140.a člena ZDavP-2.", 1)]
 		[CaptionAttribute("Datum plačila:", 0, Doc = true, ShortDoc = true)]
-		[FormatAttribute(FormatTypeEnum.Date, Required = false)]
+		[FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = false)]
 		[System.Xml.Serialization.XmlElementAttribute(Order = 9)]
 		public System.DateTime? PaymentDate {
 			get {
@@ -259,7 +259,7 @@ namespace Quataza.Classes.Ddpo.V009 {
 			/// <remarks/>
 			[CaptionAttribute("3", 1)]
 			[CaptionAttribute("Datum, od katerega tečejo obresti", 0, Doc = true, ShortDoc = true)]
-			[FormatAttribute(FormatTypeEnum.Date)]
+			[FormatAttribute(FormatTypeEnum.DateWithoutTime)]
 			[System.Xml.Serialization.XmlElementAttribute(Order = 2)]
 			public System.DateTime? E30Date {
 				get {

@@ -28,7 +28,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("2", ShortCut = true)]
 			[Caption("Ime in priimek brezposelnega delavca", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 0)]
-			[Format(FormatTypeEnum.Alphanumeric, MinChars = 1, MaxChars = 23, Required = true)]
+			[Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
 			public string NameSurname
 			{
 				get { return _nameSurname; }
@@ -49,7 +49,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("3", ShortCut = true)]
 			[Caption("Davčna številka", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 1)]
-			[Format(FormatTypeEnum.TaxNumber, Required = true)]
+			[Format(FormatTypeEnum.TaxNo, Required = true)]
 			public string TaxNo
 			{
 				get { return _taxNo; }
@@ -67,7 +67,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("4", ShortCut = true)]
 			[Caption("EMŠO", 1, Doc = true, ShortDoc = true)]
 			[XmlElement(Order = 2)]
-			[Format(FormatTypeEnum.Alphanumeric, Required = true)]
+			[Format(FormatTypeEnum.String, Required = true)]
 			public string Emso
 			{
 				get { return _emso; }
@@ -270,7 +270,7 @@ namespace Quataza.Classes.Ddpo.V009
 			[Caption("Datum sklenitve delovnega razmerja", 1, Doc = true)]
 			[Caption("Datum sklenitve del. razm.", 2, ShortDoc = true)]
 			[XmlElement(Order = 12)]
-			[Format(FormatTypeEnum.Date)]
+			[Format(FormatTypeEnum.DateWithoutTime)]
 			public DateTime? EmploymentDate
 			{
 				get { return _employmentDate; }

@@ -153,7 +153,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [XmlElement(Order = 222)]
         [Caption("Vrsta obračuna.", Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Unformatted, MaxChars = 10)]
+        [Format(FormatTypeEnum.String, MaxChars = 10)]
         public string TypeOfDocument { get { return _typeOfDocument; } set { if (OnPropertyChanging("TypeOfDocument", _typeOfDocument, value)) { _typeOfDocument = value; OnPropertyChanged("TypeOfDocument"); } } }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [XmlElement(Order = 223)]
         [Caption("Program ali avtor, ki je pripravil dokument.", Doc = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Unformatted)]
+        [Format(FormatTypeEnum.String)]
         public string ProgramSignature { get { return _programSignature; } set { if (OnPropertyChanging("ProgramSignature", _programSignature, value)) { _programSignature = value; OnPropertyChanged("ProgramSignature"); } } }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace Quataza.Classes.Ddpo.V009
             [Caption("Vrsta dejavnosti (po SKD):", Position = 0)]
             [Caption("Šifra dej. po SKD", Position = 1, ShortDoc = true)]
             [Caption("Šifra vrste dejavnosti po SKD", Position = 2, Doc = true)]
-            [Format(FormatTypeEnum.Unformatted, 5, 5, Required = true)]
+            [Format(FormatTypeEnum.String, 5, 5, Required = true)]
             public string ActivitySkdCode { get { return _activitySkdCode; } set { if (OnPropertyChanging("ActivitySkdCode", _activitySkdCode, value)) { _activitySkdCode = value; OnPropertyChanged("ActivitySkdCode"); } } }
 
             private string _predominantActivityCode;
@@ -199,14 +199,14 @@ namespace Quataza.Classes.Ddpo.V009
             [Caption("Vrsta pretežne dejavnosti:", Position = 0)]
             [Caption("Šifra pret. dej.", Position = 1, ShortDoc = true)]
             [Caption("Šifra vrste pretežne dejavnosti", Position = 2, Doc = true)]
-            [Format(FormatTypeEnum.Unformatted, 5, 5, Required = true)]
+            [Format(FormatTypeEnum.String, 5, 5, Required = true)]
             public string PredominantActivityCode { get { return _predominantActivityCode; } set { if (OnPropertyChanging("PredominantActivityCode", _predominantActivityCode, value)) { _predominantActivityCode = value; OnPropertyChanged("PredominantActivityCode"); } } }
 
             private string _registrationNumber;
             [XmlElement(Order = 2)]
             [Caption("Matična številka", Position = 0, ShortDoc = true)]
             [Caption("Matična številka obrata", Position = 2, Doc = true)]
-            [Format(FormatTypeEnum.Unformatted)]
+            [Format(FormatTypeEnum.String)]
             public string RegistrationNumber { get { return _registrationNumber; } set { if (OnPropertyChanging("RegistrationNumber", _registrationNumber, value)) { _registrationNumber = value; OnPropertyChanged("RegistrationNumber"); } } }
 
             /// <summary>
@@ -314,13 +314,13 @@ namespace Quataza.Classes.Ddpo.V009
             private DateTime? _assessmentDate;
             [XmlElement(Order = 0)]
             [Caption("Obračunski dan:", Position = 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.SlDate)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? AssessmentDate { get { return _assessmentDate; } set { if (OnPropertyChanging("AssessmentDate", _assessmentDate, value)) { _assessmentDate = value; OnPropertyChanged("AssessmentDate"); } } }
 
             private DateTime? _registrationDate;
             [XmlElement(Order = 1)]
             [Caption("Dan vpisa spremembe v register:", Position = 0, Doc = true, ShortDoc = true)]
-            [Format(FormatTypeEnum.SlDate)]
+            [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? RegistrationDate { get { return _registrationDate; } set { if (OnPropertyChanging("RegistrationDate", _registrationDate, value)) { _registrationDate = value; OnPropertyChanged("RegistrationDate"); } } }
 
             /// <summary>
@@ -380,7 +380,7 @@ namespace Quataza.Classes.Ddpo.V009
             private string _name = null;
             [XmlElement(Order = 2)]
             [Caption("Naziv", Position = 0, ShortDoc = true, Doc = true)]
-            [Format(FormatTypeEnum.Unformatted)]
+            [Format(FormatTypeEnum.String)]
             public string Name { get { return _name; } set { if (OnPropertyChanging("Name", _name, value)) { _name = value; OnPropertyChanged("Name"); } } }
 
             private string _taxNumber;

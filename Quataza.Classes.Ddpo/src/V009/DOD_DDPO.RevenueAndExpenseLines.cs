@@ -12,7 +12,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [Caption("2.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem dobičkov iz odsvojitve lastniških deležev razen dobičkov, ki se izvzamejo v skladu s šestim in sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 29)]
         public decimal? E80
         {
@@ -46,7 +46,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("2.7", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem dobičkov iz odsvojitve lastniških deležev na podlagi naložb tveganega kapitala v družbi tveganega kapitala, v skladu s šestim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 30)]
         public decimal? E83
         {
@@ -68,7 +68,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [Caption("2.8", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem dobičkov iz odsvojitve lastniških deležev oziroma delnic v bankah, v skladu s sedmim odstavkom 25. člena ZDDPO-2", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 31)]
         public decimal? E86
         {
@@ -86,7 +86,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("2.9", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 32)]
         public decimal? E90
         {
@@ -104,7 +104,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("2.10", 0, ShortCut = true, ShortDoc = true)]
         [Caption("xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 33)]
         public decimal? E95
         {
@@ -122,7 +122,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("2.11", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov, ki so v tekočem davčnem obdobju oz. so bili v preteklih davčnih obdobjih že vključeni v davčno osnovo, zaradi odprave dvojne obdavčitve", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 34)]
         public decimal? E105
         {
@@ -140,7 +140,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("2.12", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem prihodkov zaradi predhodno nepriznanih odhodkov", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 35)]
         public decimal? E110
         {
@@ -158,7 +158,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("2.13", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem dobičkov v primeru uveljavljanja upravičenj pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 36)]
         public decimal? E115
         {
@@ -180,7 +180,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [Caption("2.14", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje prihodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neupoštevane izgube pri prenosu premoženja, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 37)]
         public decimal? E117
         {
@@ -203,7 +203,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [Caption("3.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Popravek prihodkov na raven davčno priznanih prihodkov – povečanje (vsota 3.1 do 3.6)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 38)]
         public decimal? E120
         {
@@ -225,7 +225,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [Caption("3.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov zaradi transfernih cen med povezanimi osebami iz 16. člena", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 39)]
         public decimal? E130
         {
@@ -243,7 +243,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("3.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov zaradi cen med povezanimi osebami rezidenti iz 17. člena ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 40)]
         public decimal? E140
         {
@@ -261,7 +261,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("3.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam iz 16. člena", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 41)]
         public decimal? E150
         {
@@ -279,7 +279,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("3.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov od obresti na dana posojila povezanim osebam rezidentom iz 17. člena", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 42)]
         public decimal? E155
         {
@@ -297,7 +297,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("3.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov nerezidenta za prihodke, ki se pripišejo poslovni enoti", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 43)]
         public decimal? E157
         {
@@ -315,7 +315,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("3.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Povečanje prihodkov v primeru odtujitve prenesenih sredstev oziroma vrednostnih papirjev za neobdavčene dobičke pri prenosu premoženja, zamenjavah kapitalskih deležev, združitvah in delitvah glede na določbe VII. poglavja ZDDPO-2 ter pri preoblikovanju samostojnega podjetnika po 51. členu ZDoh-2.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 44)]
         public decimal? E158
         {
@@ -337,7 +337,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [Caption("DAVČNO PRIZNANI PRIHODKI (1 – 2 + 3)", 1, Doc = true)]
         [Caption("4.", 0, ShortCut = true, ShortDoc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 45)]
         public decimal? E170
         {
@@ -359,7 +359,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [Caption("5.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("ODHODKI, ugotovljeni po računovodskih predpisih", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 46)]
         public decimal? E180
         {
@@ -381,7 +381,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [Caption("5.N", 0, ShortCut = true, ShortDoc = true)]
         [Caption("NORMIRANI ODHODKI", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(OnlyNorm = true)]
         [XmlElement(Order = 47)]
         public decimal? E182
@@ -405,7 +405,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [Caption("6.", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Popravek odhodkov na raven davčno priznanih odhodkov – zmanjšanje (vsota 6.1 do 6.43)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [XmlElement(Order = 48)]
         public decimal? E190
         {
@@ -423,7 +423,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem odhodkov od nepridobitne dejavnosti", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 49)]
         public decimal? E200
@@ -442,7 +442,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov zaradi transfernih cen med povezanimi osebami iz 16. člena ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 50)]
         public decimal? E210
@@ -461,7 +461,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.3", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov zaradi cen med povezanimi osebami rezidenti iz 17. člena", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 51)]
         public decimal? E220
@@ -480,7 +480,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.4", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb iz 16. člena", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 52)]
         public decimal? E230
@@ -499,7 +499,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.5", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za obresti na prejeta posojila od povezanih oseb rezidentov iz 17. člena", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 53)]
         public decimal? E233
@@ -518,7 +518,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.6", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov v znesku 50 odstotkov oblikovanih rezervacij, ki niso davčno priznane", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 54)]
         public decimal? E236
@@ -537,7 +537,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.7", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja terjatev (razen odhodkov prevrednotenja terjatev, ki se po računovodskih standardih prevrednotujejo zaradi spremembe valutnega tečaja), ki se po 1. odst. 21. člena ne priznajo", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 55)]
         public decimal? E260
@@ -556,7 +556,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.8", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja finančnih naložb, ki se po 22. členu ne priznajo.", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 56)]
         public decimal? E263
@@ -575,7 +575,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.9", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov pri banki za odhodke prevrednotenja posojil, vrednotenih po metodi odplačne vrednosti, za znesek nad višino, ki jo določa zakon, ki ureja bančništvo", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 57)]
         public decimal? E266
@@ -594,7 +594,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.10", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Zmanjšanje odhodkov za odhodke prevrednotenja dobrega imena, nad zneskom, ki presega 20 odstotkov začetno izkazane vrednosti ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 58)]
         public decimal? E273
@@ -613,7 +613,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.11", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Izvzem odhodkov, ki zadevajo izvzete prihodke na podlagi mednarodnih pogodb o izogibanju dvojnega obdavčevanja", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 59)]
         public decimal? E280
@@ -632,7 +632,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.12", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za dohodke, podobne dividendam, vključno s prikritim izplačilom dobička", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 60)]
         public decimal? E300
@@ -651,7 +651,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.13", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za pokrivanje izgub iz preteklih let", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 61)]
         public decimal? E310
@@ -674,7 +674,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [Caption("6.14", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za stroške, ki zadevajo privatno življenje (6.14.1 do 6.14.2)", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 62)]
         public decimal? E330
@@ -697,7 +697,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [Caption("6.14.1", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Stroški, ki zadevajo privatno življenje lastnikov in povezanih oseb", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
 
         [XmlElement(Order = 63)]
@@ -717,7 +717,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.14.2", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Stroški, ki zadevajo privatno življenje drugih oseb", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 64)]
         public decimal? E350
@@ -736,7 +736,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.15", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za stroške prisilne izterjave davkov ali drugih dajatev ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 65)]
         public decimal? E370
@@ -755,7 +755,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [Caption("6.16", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za kazni, ki jih izreče pristojni organ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 66)]
         public decimal? E380
@@ -778,7 +778,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [Caption("6.17", 0, ShortCut = true, ShortDoc = true)]
         [Caption("Nepriznani odhodki za davke ", 1, Doc = true)]
-        [Format(FormatTypeEnum.Money)]
+        [Format(FormatTypeEnum.Currency)]
         [Norm(false)]
         [XmlElement(Order = 67)]
         public decimal? E390

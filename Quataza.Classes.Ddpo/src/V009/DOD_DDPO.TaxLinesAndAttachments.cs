@@ -224,7 +224,7 @@ namespace Quataza.Classes.Ddpo.V009
 		/// Zap. št. 16 krat ……. odstotkov
 		/// </summary>
 		[XmlElement(Order = 152), Caption("Zap. št. 16 krat ……. odstotkov", 0, Doc = true), Caption("Stopnja za davek",1, ShortDoc = true)]
-		[Format(FormatTypeEnum.Percent)]
+		[Format(FormatTypeEnum.PositivePercent)]
 		public decimal? E950Per
 		{
 			get { return _e950Per; }
@@ -442,7 +442,7 @@ namespace Quataza.Classes.Ddpo.V009
 		/// Odstotki za izračun akontacije
 		/// </summary>
 		[XmlElement(Order = 162), Caption("Odstotki za izračun akontacije", 0, Doc = true), Caption("Stopnja za akontacijo",1, ShortDoc = true)]
-		[Format(FormatTypeEnum.Percent)]
+		[Format(FormatTypeEnum.PositivePercent)]
 		public decimal? E1040Per
 		{
 			get { return _e1040Per; }
@@ -527,7 +527,7 @@ namespace Quataza.Classes.Ddpo.V009
 		/// <summary>
 		/// Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil
 		/// </summary>
-		[XmlElement(Order = 166), Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc=true), Format(FormatTypeEnum.DataSingleAtt)]
+		[XmlElement(Order = 166), Caption("Podatki iz bilance stanja, izkaza poslovnega izida oziroma podatki iz drugih ustreznih poročil", 0, Doc=true), Format(FormatTypeEnum.Object)]
 		public object AttDradetro
 		{
 			get { return _attDradetro; }
@@ -568,7 +568,7 @@ namespace Quataza.Classes.Ddpo.V009
 		/// <summary>
 		/// Agenciji Republike Slovenije za javnopravne evidence in storitve dne
 		/// </summary>
-		[XmlElement(Order = 168), Caption("Podatkov, ki so navedeni kot Priloga 3, so bili predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne",0, Doc=true), Format(FormatTypeEnum.Date),
+		[XmlElement(Order = 168), Caption("Podatkov, ki so navedeni kot Priloga 3, so bili predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve, dne",0, Doc=true), Format(FormatTypeEnum.DateWithoutTime),
 		Caption("Izjavljam, da ne prilagam podatkov, ki so navedeni kot Priloga 3, ker so bili ti podatki predloženi Agenciji Republike Slovenije za javnopravne evidence in storitve dne", 1)]
 		public DateTime? SubmitedToDRADETROOnDate
 		{

@@ -19,7 +19,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         [XmlElement(Order = 0)]
         [CaptionAttribute("Za obdobje od", 0)]
         [CaptionAttribute("Obdobje od", 1, Doc = true, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.DateNullable, Required = true)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodStart {
             get { return _periodStart; }
             set {
@@ -38,7 +38,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         [XmlElement(Order = 1)]
         [CaptionAttribute("do", 0)]
         [CaptionAttribute("Obdobje do", 1, Doc = true, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.DateNullable, Required = true)]
+        [FormatAttribute(FormatTypeEnum.DateWithoutTime, Required = true)]
         public DateTime? PeriodEnd {
             get { return _periodEnd; }
             set {
@@ -55,7 +55,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         /// their storage is in another part of this partial class.
         /// </summary>
         [XmlElement(Order = 2)]
-        [FormatAttribute(FormatTypeEnum.ClassExt, Required = true)]
+        [FormatAttribute(FormatTypeEnum.Object, Required = true)]
         public TaxSubjectExtData TaxSubjectExt {
             get { return _taxSubjectExt; }
             set {
@@ -257,7 +257,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         [CaptionAttribute(" - navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo):", 0)]
         [CaptionAttribute("Št. v skladu z metodologijo", 1, ShortDoc = true)]
         [CaptionAttribute("Navedeni obračun zadeva (vpišite ustrezno številko v skladu z metodologijo)", 2, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.Nat0to3, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
+        [FormatAttribute(FormatTypeEnum.Int, MinInclusiveValue = 0, MaxInclusiveValue = 3)]
         public int? EconomicZoneNo {
             get {
                 return _economicZoneNo;
@@ -282,7 +282,7 @@ namespace Quataza.Classes.Ddpo.V009 {
 
         [XmlElement(Order = 19)]
         [CaptionAttribute("Vrsta oddanega obračuna:", 0, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.ClassExt, Required = true)]
+        [FormatAttribute(FormatTypeEnum.Object, Required = true)]
         public AssessmentOfTaxStatusData AssessmentOfTaxStatus {
             get { return _assessmentOfTaxStatus; }
             set {
@@ -350,7 +350,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         /// </summary>
         [XmlElement(Order = 20)]
         [CaptionAttribute("Stopnja normiranih stroškov", 0, Doc = true, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.Decimal3)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         public decimal? NormRate {
             get { return _normRate; }
             set {
@@ -377,7 +377,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         [CaptionAttribute("Zap.št.", 3)]
         [CaptionAttribute("Postavka", 4)]
         [CaptionAttribute("Znesek", 5)]
-        [FormatAttribute(FormatTypeEnum.DecimalN)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         public decimal? E10 {
             get { return _e10; }
             set {
@@ -393,7 +393,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         [XmlElement(Order = 22)]
         [CaptionAttribute("Dohodki, od katerih je bil odtegnjen davek na viru, vključno z davčnim odtegljajem", 1, Doc = true)]
         [CaptionAttribute("1.1", 0, ShortCut = true, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.DecimalN)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         public decimal? E20 {
             get { return _e20; }
             set {
@@ -412,7 +412,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         /// </summary>
         [XmlElement(Order = 23)]
         [CaptionAttribute("Popravek prihodkov na raven davčno priznanih prihodkov – zmanjšanje (vsota 2.1 do 2.14)", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.DecimalN)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("2.", 0, ShortCut = true, ShortDoc = true)]
         public decimal? E30 {
             get { return _e30; }
@@ -433,7 +433,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         [XmlElement(Order = 24)]
         [CaptionAttribute("2.1", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Izvzem prihodkov od nepridobitne dejavnosti", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.DecimalN)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [NormAttribute(false)]
         public decimal? E40 {
             get { return _e40; }
@@ -449,7 +449,7 @@ namespace Quataza.Classes.Ddpo.V009 {
 
         [XmlElement(Order = 25)]
         [CaptionAttribute("2.2", 0, ShortCut = true, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.DecimalN)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         [CaptionAttribute("Izvzem prihodkov iz odprave ali porabe že obdavčenih ali delno obdavčenih rezervacij", 1, Doc = true)]
         public decimal? E50 {
             get { return _e50; }
@@ -466,7 +466,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         [XmlElement(Order = 26)]
         [CaptionAttribute("Izvzem prihodkov za že obdavčene prihodke zaradi odprave nepotrebnih rezervacij ", 1, Doc = true)]
         [CaptionAttribute("2.3", 0, ShortCut = true, ShortDoc = true)]
-        [FormatAttribute(FormatTypeEnum.DecimalN)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         public decimal? E60 {
             get { return _e60; }
             set {
@@ -482,7 +482,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         [XmlElement(Order = 27)]
         [CaptionAttribute("2.4", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Izvzem prihodkov iz naslova odprave oslabitev, če se predhodna oslabitev ni upoštevala ", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.DecimalN)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         public decimal? E70 {
             get { return _e70; }
             set {
@@ -498,7 +498,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         [XmlElement(Order = 28)]
         [CaptionAttribute("2.5", 0, ShortCut = true, ShortDoc = true)]
         [CaptionAttribute("Izvzem dividend in dohodkov, podobnih dividendam", 1, Doc = true)]
-        [FormatAttribute(FormatTypeEnum.DecimalN)]
+        [FormatAttribute(FormatTypeEnum.Decimal)]
         public decimal? E75 {
             get { return _e75; }
             set {

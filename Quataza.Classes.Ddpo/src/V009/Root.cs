@@ -63,7 +63,7 @@ namespace Quataza.Classes.Ddpo.V009 {
         /// was stored.
         /// </summary>
         public EconomicZoneEnum GetEconomicZone() {
-            return EconomicZoneEnum.NenoblicevaneganjePDPOdoloceno;
+            return EconomicZoneEnum.NoZone;
         }
         
         public taxPayerType GetEdpTaxPayer() {

@@ -22,7 +22,7 @@ namespace Quataza.Serialization.Ddpo.V001
 			Quataza.Classes.Ddpo.V001.Envelope envelope = ((Root)root).Envelope;
 			// A STORNO document writes only the cancellation output. No attachments, errors or
 			// closing records follow it.
-			if (typedRoot.MetaData.ProcessingType == ProcessingTypeEnum.STORNO)
+			if (typedRoot.MetaData.ProcessingType == ProcessingTypeEnum.S)
 			{
 				DdpoStornoAsciiSerializer serializer = new DdpoStornoAsciiSerializer();
 				serializer.Serialize(writer, root);

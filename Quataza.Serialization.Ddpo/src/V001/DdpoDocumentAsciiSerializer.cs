@@ -47,10 +47,10 @@ namespace Quataza.Serialization.Ddpo.V001
             line += Date(doc.MetaData.FirstReceivedOn); // datum_prejetja_dokumenta
             // The correction marker is one character, either "S" or a space, so the fields that
             // follow stay at fixed columns.
-            line += (doc.MetaData.ProcessingType == ProcessingTypeEnum.Correction ? "S" : " "); // korektiven
+            line += (doc.MetaData.ProcessingType == ProcessingTypeEnum.P ? "S" : " "); // korektiven
             // The economic zone code is written only for corrections that have a zone; every other
             // case writes "0", so the field is never empty.
-            if (doc.MetaData.ProcessingType == ProcessingTypeEnum.Correction && doc.GetEconomicZone() != EconomicZoneEnum.None) // ce ni korektiven je neveljavno
+            if (doc.MetaData.ProcessingType == ProcessingTypeEnum.P && doc.GetEconomicZone() != EconomicZoneEnum.NoZone) // ce ni korektiven je neveljavno
             {
                 line += EconomicZone(doc.GetEconomicZone()) + ""; // TipDavcnegaZavezanca
             }

@@ -37,7 +37,7 @@ namespace Quataza.Serialization.Ddpo.V001
             // "S" occupies the same column that marks a correction in a normal return, and here it
             // always marks cancellation.
             line += "S"; // stornacija
-            if (doc.MetaData.ProcessingType == ProcessingTypeEnum.Correction && doc.GetEconomicZone() != EconomicZoneEnum.None) // ce ni korektiven je neveljavno
+            if (doc.MetaData.ProcessingType == ProcessingTypeEnum.P && doc.GetEconomicZone() != EconomicZoneEnum.NoZone) // ce ni korektiven je neveljavno
             {
                 line += EconomicZone(doc.GetEconomicZone()) + ""; // TipDavcnegaZavezanca
             }

@@ -27,7 +27,7 @@ namespace Quataza.Serialization.Ddpo.V002
             Envelope env = rootDDPO.Envelope;
             // A correction returns after the reversal record. It never gets attachment, error or
             // closing records.
-            if (ddpoRoot.MetaData.ProcessingType == ProcessingTypeEnum.TaxCorrection)
+            if (ddpoRoot.MetaData.ProcessingType == ProcessingTypeEnum.S)
             {
                 DdpoStornoAsciiSerializer stornoSerializer = new DdpoStornoAsciiSerializer();
                 stornoSerializer.Serialize(writer, root);

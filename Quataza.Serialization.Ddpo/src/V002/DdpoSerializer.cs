@@ -59,7 +59,7 @@ namespace Quataza.Serialization.Ddpo.V002
 			{
 				// As Filer, the newer V003 envelope type is used even though the schema names stay
 				// the V002 ones.
-				if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Filer)
+				if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
 					return typeof(Classes.Ddpo.V003.Envelope);
 				else
 					return typeof(Classes.Ddpo.V002.Envelope);
@@ -70,7 +70,7 @@ namespace Quataza.Serialization.Ddpo.V002
 		{
 			get
 			{
-				if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Filer)
+				if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
 					return typeof(Classes.Ddpo.V003.Root);
 				else
 					return typeof(Classes.Ddpo.V002.Root);
@@ -84,7 +84,7 @@ namespace Quataza.Serialization.Ddpo.V002
 		/// </summary>
 		public override bool IsSuitableType(Type type)
 		{
-			if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Filer)
+			if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
 			{
 
 				if (EnvelopeType == type)
@@ -119,7 +119,7 @@ namespace Quataza.Serialization.Ddpo.V002
 		/// </summary>
 		protected override void AddExtraAtributeOverridesForDeserialize(System.Xml.Serialization.XmlAttributeOverrides xmlAttributeOverrides)
 		{
-			if (Config.AppType != Classes.Common.Enumerators.AppTypeEnum.Filer)
+			if (Config.AppType != Classes.Common.Enumerators.AppTypeEnum.BackEnd)
 			{
 				base.AddExtraAtributeOverridesForDeserialize(xmlAttributeOverrides);
 			}
@@ -141,7 +141,7 @@ namespace Quataza.Serialization.Ddpo.V002
 		{
 			get
 			{
-				if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Filer)
+				if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
 					return false;
 				else
 					return base.CanCacheXmlSerializers;
@@ -156,7 +156,7 @@ namespace Quataza.Serialization.Ddpo.V002
 		{
 			IRoot root = base.DeserializeEnvelopeFromXml(reader);
 
-			if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Filer)
+			if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
 			{
 				TransformV002ToV003((Classes.Ddpo.V003.Root)root);
 			}
@@ -168,7 +168,7 @@ namespace Quataza.Serialization.Ddpo.V002
 		{
 			IRoot root = base.DeserializeRootFromXml(reader);
 
-			if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Filer)
+			if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
 			{
 				TransformV002ToV003((Classes.Ddpo.V003.Root)root);
 			}
@@ -177,7 +177,7 @@ namespace Quataza.Serialization.Ddpo.V002
 		}
 		/// <summary>
 		/// Razlika med v002 in v003 je samo v novem polju, ki v poprej ni obstajalo.
-		/// Zato imamo v razredu V002 isto polje, ki pa namenoma nima XmlIgnore. Ko je Config.AppType == AppTypeEnum.Filer, potem se bo lahko pojavljalo isto polje obakrat,
+		/// Zato imamo v razredu V002 isto polje, ki pa namenoma nima XmlIgnore. Ko je Config.AppType == AppTypeEnum.BackEnd, potem se bo lahko pojavljalo isto polje obakrat,
 		/// zato polje v V002 zbrišemo, da ne pride do podvojitve v XML datoteki.
 		/// </summary>
 		private void TransformV002ToV003(Classes.Ddpo.V003.Root root)

@@ -22,7 +22,7 @@ namespace Quataza.Serialization.Ddpo.V003
 			#region Serialize Form
 			// The storno serializer writes its own control row, and the method returns here before
 			// the final serializer so no second closing block is written.
-			if (myRoot.MetaData.ProcessingType == Classes.Common.Enumerators.ProcessingTypeEnum.Storno)
+			if (myRoot.MetaData.ProcessingType == Classes.Common.Enumerators.ProcessingTypeEnum.S)
 			{
 				DdpoStornoAsciiSerializer stornoSerializer;
 				stornoSerializer = new DdpoStornoAsciiSerializer();

@@ -19,7 +19,7 @@ namespace Quataza.Serialization.Ddpo.V004
 			Envelope envelope = ((Root)root).Envelope;
 			// A storno request writes only the storno records and skips the document, the
 			// attachments and the final record.
-			if (body.MetaData.ProcessingType == Classes.Common.Enumerators.ProcessingTypeEnum.Storno_aktualnega_obrazca)
+			if (body.MetaData.ProcessingType == Classes.Common.Enumerators.ProcessingTypeEnum.S)
 			{
 				DdpoStornoAsciiSerializer stornoSerializer = new DdpoStornoAsciiSerializer();
 				stornoSerializer.Serialize(writer, root);

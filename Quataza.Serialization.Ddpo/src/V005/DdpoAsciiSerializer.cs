@@ -21,7 +21,7 @@ namespace Quataza.Serialization.Ddpo.V005
 
             // A cancellation writes only the three storno records and returns. The attachments,
             // errors and final record are skipped.
-            if (ddpo.MetaData.ProcessingType == ProcessingTypeEnum.Cancelation)
+            if (ddpo.MetaData.ProcessingType == ProcessingTypeEnum.S)
             {
                 var ddpoStorno = new DdpoStornoAsciiSerializer();
                 ddpoStorno.Serialize(writer, root);

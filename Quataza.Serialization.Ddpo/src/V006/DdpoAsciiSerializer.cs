@@ -22,7 +22,7 @@ namespace Quataza.Serialization.Ddpo.V006
 
 			// A cancellation writes its own fixed three-row file and returns early, so no
 			// attachment, error or final rows are added.
-			if (concreteRoot.MetaData.ProcessingType == ProcessingTypeEnum.DocumentInvalidation)
+			if (concreteRoot.MetaData.ProcessingType == ProcessingTypeEnum.S)
             {
 				DdpoStornoAsciiSerializer stornoAsciiSerializer = new DdpoStornoAsciiSerializer();
 				stornoAsciiSerializer.Serialize(writer, root);

@@ -21,7 +21,7 @@ namespace Quataza.Serialization.Ddpo.V007
 
             // A cancellation writes only its own three-line set, including its control record, and
             // skips the final serializer.
-            if (data.MetaData.ProcessingType == ProcessingTypeEnum.Cancel)
+            if (data.MetaData.ProcessingType == ProcessingTypeEnum.S)
             {
                 DdpoStornoAsciiSerializer DSI = new DdpoStornoAsciiSerializer();
                 DSI.Serialize(writer, root);

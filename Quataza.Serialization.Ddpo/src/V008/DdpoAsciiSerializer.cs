@@ -20,7 +20,7 @@ namespace Quataza.Serialization.Ddpo.V008
 
             // A cancellation writes its own control line, so it skips the attachments and the
             // final serializer.
-            if (ddpoRoot.MetaData.ProcessingType == Quataza.Classes.Common.Enumerators.ProcessingTypeEnum.STORNO)
+            if (ddpoRoot.MetaData.ProcessingType == Quataza.Classes.Common.Enumerators.ProcessingTypeEnum.S)
             {
                 var ser10 = new DdpoStornoAsciiSerializer();
                 ser10.Serialize(writer, root);

@@ -22,7 +22,7 @@ namespace Quataza.Serialization.Ddpo.V009
 
             // A cancellation takes a separate path and writes its own control line, so nothing
             // below may run after it.
-            if (r.MetaData.ProcessingType == ProcessingTypeEnum.Storno)
+            if (r.MetaData.ProcessingType == ProcessingTypeEnum.S)
             {
                 var ss = new DdpoStornoAsciiSerializer();
                 ss.Serialize(writer, root);

@@ -222,7 +222,7 @@ namespace Quataza.UI.Ddd.V001
             InitializeComponent();
 
             // For the Upn application type, the received-on date editor and its label are hidden.
-            if (Config.AppType == AppTypeEnum.Upn)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 this.sildteRecievedOn.Visible = false;
                 this.lblRecievedOn.Visible = false;    

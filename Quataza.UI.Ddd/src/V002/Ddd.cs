@@ -223,7 +223,7 @@ namespace Quataza.UI.Ddd.V002
             this.InitializeComponent();
             // In the Personal app type the received-on date editor and its label are hidden; other
             // app types keep the designer's visibility.
-            if (Config.AppType == AppTypeEnum.Personal)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 this.sildteRecievedOn.Visible = false;
                 this.lblRecievedOn.Visible = false;

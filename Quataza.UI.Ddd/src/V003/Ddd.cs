@@ -32,7 +32,7 @@ namespace Quataza.UI.Ddd.V003
             InitializeComponent();
             // For the AT_GPRO application type, the received-on date editor and its label are
             // hidden. Their binding is left in place.
-            if (Quataza.Common.Config.AppType == AppTypeEnum.AT_GPRO)
+            if (Quataza.Common.Config.AppType == AppTypeEnum.FrontEnd)
             {
                 this.sildteRecievedOn.Visible = false;
                 this.lblRecievedOn.Visible= false;

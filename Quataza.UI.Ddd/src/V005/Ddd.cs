@@ -267,7 +267,7 @@ namespace Quataza.UI.Ddd.V005
         public Ddd()
         {
             InitializeComponent();
-            if ( Config.AppType == AppTypeEnum.clasic ) {
+            if ( Config.AppType == AppTypeEnum.FrontEnd ) {
                 sildteRecievedOn.Visible = false;
                 lblRecievedOn.Visible = false;
             }
@@ -367,7 +367,7 @@ namespace Quataza.UI.Ddd.V005
                 // The reference date is the metadata ReceivedOn only in the web app type and only
                 // when that date is set; in all other cases today's date is used. The period end
                 // is read with .Value, so PeriodEnd must be set on the return body.
-                cbTypeOfDocument.DataSource = TypeOfDocumentLoader.GetTypeOfDocumentThis(root.Envelope.Body.DDD_DDD.PeriodEnd.Value, (Config.AppType != AppTypeEnum.web || root.MetaData.ReceivedOn == null) ? DateTime.Today : root.MetaData.ReceivedOn.Value).ToArray();
+                cbTypeOfDocument.DataSource = TypeOfDocumentLoader.GetTypeOfDocumentThis(root.Envelope.Body.DDD_DDD.PeriodEnd.Value, (Config.AppType != AppTypeEnum.BackEnd || root.MetaData.ReceivedOn == null) ? DateTime.Today : root.MetaData.ReceivedOn.Value).ToArray();
                 // Removing a handler that is not attached does nothing in C#, so repeated
                 // BindControls calls never leave the handler attached more than once.
                 cbTypeOfDocument.SelectionChanged -= cbTypeOfDocument_ValueChanged;

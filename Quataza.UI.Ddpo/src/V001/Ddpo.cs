@@ -258,7 +258,7 @@ namespace Quataza.UI.Ddpo.V001
             InitializeComponent();
 
             //Addressing app.
-            if (Config.AppType == AppTypeEnum.EPoslovanje)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 lblRecievedOn.Visible = false;
                 sildteRecievedOn.Visible = false;
@@ -320,7 +320,7 @@ namespace Quataza.UI.Ddpo.V001
                 // In a developing economic zone field 17 is typed in directly and the percentage
                 // field is locked; in every other case the reverse holds. Exactly one of the two
                 // is editable at any time.
-                if (economicZone == EconomicZoneEnum.DEVELOPING_ECONOMIC_ZONE)
+                if (economicZone == EconomicZoneEnum.Summa)
                 {
                     silTextBoxPolje17.ReadOnly = false;
                     // EndInit is called after each ReadOnly change so the editor takes on the new
@@ -338,7 +338,7 @@ namespace Quataza.UI.Ddpo.V001
                 }
                 // With no economic zone the zone-decision number, date and tax office are
                 // disabled; any other zone value enables them.
-                if (economicZone == EconomicZoneEnum.NO_ECONOMIC_ZONE)
+                if (economicZone == EconomicZoneEnum.NoZone)
                 {
                     silTextBox17.Enabled = false;
                     silDateTimeEditor3.Enabled = false;

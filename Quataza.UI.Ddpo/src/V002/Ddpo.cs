@@ -20,7 +20,7 @@ namespace Quataza.UI.Ddpo.V002
 
             // In the FURS build the received-on date is hidden. The flow break then moves to the
             // taxpayer name box, so the address still starts on a new line.
-            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FURS)
+            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
             {
                 lblRecievedOn.Visible = false;
                 sildteRecievedOn.Visible = false;
@@ -28,7 +28,7 @@ namespace Quataza.UI.Ddpo.V002
             }
 
             // In the DURS build the tax office branch and community fields are editable.
-            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.DURS)
+            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
             {
                 silLabel6.Enabled = true;
                 silLabel7.Enabled = true;
@@ -137,7 +137,7 @@ namespace Quataza.UI.Ddpo.V002
                 // For a user of an economic zone not related to the taxpayer, the amount in field
                 // 17 is entered directly and its percentage is locked. In every other case the
                 // percentage is entered and the amount is read-only.
-                if (economicZoneEnum == Classes.Common.Enumerators.EconomicZoneEnum.UserOfEconomicZoneNotRelatedWithTaxPayer)
+                if (economicZoneEnum == Classes.Common.Enumerators.EconomicZoneEnum.Summa)
                 {
                     silTextBoxPolje17.ReadOnly = false;
                     silTextBoxPolje17.EndInit();
@@ -154,7 +154,7 @@ namespace Quataza.UI.Ddpo.V002
 
                 // The zone decision number, date and tax office apply only when the taxpayer uses
                 // an economic zone.
-                if (economicZoneEnum == Classes.Common.Enumerators.EconomicZoneEnum.TaxPayerNotUserOfEconomicZone)
+                if (economicZoneEnum == Classes.Common.Enumerators.EconomicZoneEnum.NoZone)
                 {
                     silTextBox17.Enabled = false;
                     silDateTimeEditor3.Enabled = false;

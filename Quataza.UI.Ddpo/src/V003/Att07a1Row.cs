@@ -25,7 +25,7 @@ namespace Quataza.UI.Ddpo.V003
             // PR#16(v3.3)
             // pri aplikaciji program. se prislpeni poleja "b"
             // pri aplikaciji slov. in eng. se prikazejo
-            if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Program_DdpoSi)
+            if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
             {
                 cbTable10b.Visible = false;
                 cbTable20b.Visible = false;

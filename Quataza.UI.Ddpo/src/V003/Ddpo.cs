@@ -27,7 +27,7 @@ namespace Quataza.UI.Ddpo.V003
             panelForTable.Controls.Add(_ddpoTable);
             // The web build hides the received-on date. The flow break keeps the following fields
             // on a new line once it is gone.
-            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.Web)
+            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.BackEnd)
             {
                 lblRecievedOn.Visible = false;
                 sildteRecievedOn.Visible = false;
@@ -35,7 +35,7 @@ namespace Quataza.UI.Ddpo.V003
 
             }
             // The WPF build enables the tax office branch and community fields.
-            if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.WPF)
+            if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
             {
                 silLabel6.Enabled = true;
                 silLabel7.Enabled = true;
@@ -147,7 +147,7 @@ namespace Quataza.UI.Ddpo.V003
 
                 // With both economic zone cases, field 17 is entered directly and the percentage
                 // is read-only. Otherwise the percentage is entered and the amount is read-only.
-                if (ecz == EconomicZoneEnum.Both)
+                if (ecz == EconomicZoneEnum.Summa)
                 {
                     silTextBoxPolje17.ReadOnly = false;
                     silTextBoxPolje17.EndInit();
@@ -166,7 +166,7 @@ namespace Quataza.UI.Ddpo.V003
 
                 // Without an economic zone, the provision number, date and tax office cannot be
                 // edited.
-                if (ecz == EconomicZoneEnum.None)
+                if (ecz == EconomicZoneEnum.NoZone)
                 {
                     silTextBox17.Enabled = false;
                     silDateTimeEditor3.Enabled = false;

@@ -1835,7 +1835,7 @@ namespace Quataza.UI.Ddpo.V004
         {
             InitializeComponent();
 
-            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.MALA)
+            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
             {
                 cbTable10b.Visible = false;
                 cbTable20b.Visible = false;

@@ -32,13 +32,13 @@ namespace Quataza.UI.Ddpo.V004
 
             // In this application type the received-on date is hidden, so the taxpayer name box
             // has to end its row itself.
-            if (Config.AppType == AppTypeEnum.E_VLOZNISCE)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 lblRecievedOn.Visible = false;
                 sildteRecievedOn.Visible = false;
                 silFlowLayoutPanel2.SetFlowBreak(silTextBox13, true);
             }
-            if (Config.AppType == AppTypeEnum.E_DAVKI)
+            if (Config.AppType == AppTypeEnum.BackEnd)
             {
                 silLabel6.Enabled = true;
                 silLabel7.Enabled = true;
@@ -126,7 +126,7 @@ namespace Quataza.UI.Ddpo.V004
                 DateTime startDate = root.Envelope.Body.DOD_DDPO.PeriodEnd.Value;
                 // The document types offered are those valid between the period end and either the
                 // received-on date (only in the E_DAVKI app, falling back to today) or today.
-                DateTime endDate = Config.AppType == AppTypeEnum.E_DAVKI ? (root.MetaData.ReceivedOn != null ? root.MetaData.ReceivedOn.Value : DateTime.Today) : DateTime.Today;
+                DateTime endDate = Config.AppType == AppTypeEnum.BackEnd ? (root.MetaData.ReceivedOn != null ? root.MetaData.ReceivedOn.Value : DateTime.Today) : DateTime.Today;
                 cbTypeOfDocument.DataSource = TypeOfDocumentLoader.GetTypeOfDocumentThis(startDate, endDate).ToArray();
                 // The selection handler is detached while the list is replaced, so a new
                 // DataSource does not show the confirmation prompt. cbTypeOfDocument_Enter
@@ -200,7 +200,7 @@ namespace Quataza.UI.Ddpo.V004
 
                 // In Zone4 the tax amount (E950) is typed directly and the percentage is fixed. In
                 // every other zone the percentage is entered and the amount is read-only.
-                if (zone == EconomicZoneEnum.Zone4)
+                if (zone == EconomicZoneEnum.Summa)
                 {
                     silTextBoxPolje17.ReadOnly = false;
                     silTextBoxPolje17.EndInit();
@@ -217,7 +217,7 @@ namespace Quataza.UI.Ddpo.V004
                 
                 // Without an economic zone, the provision number, date and tax office fields stay
                 // disabled.
-                if (zone == EconomicZoneEnum.None)
+                if (zone == EconomicZoneEnum.NoZone)
                 {
                     silTextBox17.Enabled = false;
                     silDateTimeEditor3.Enabled = false;

@@ -31,7 +31,7 @@ namespace Quataza.UI.Ddpo.V005
 
             // In this app type the "amounts not itemised" boxes are hidden for all eight tables,
             // but their bindings and sum helpers are still created.
-            if (Config.AppType == AppTypeEnum.OnlyPasovke)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 cbTable10b.Visible = false;
                 cbTable20b.Visible = false;

@@ -174,14 +174,14 @@ namespace Quataza.UI.Ddpo.V005
             this.panelForTable.Controls.Add(this._ddpoTable);
             // The received-on date is hidden in the desktop app, and a flow break after
             // silTextBox13 keeps the remaining layout on its own line.
-            if (Config.AppType == AppTypeEnum.Desktop)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 this.lblRecievedOn.Visible = false;
                 this.sildteRecievedOn.Visible = false;
                 this.silFlowLayoutPanel2.SetFlowBreak(this.silTextBox13, true);
             }
             // These branch and community controls are enabled only in the web app.
-            if (Config.AppType == AppTypeEnum.Web)
+            if (Config.AppType == AppTypeEnum.BackEnd)
             {
                 this.silLabel6.Enabled = true;
                 this.silLabel7.Enabled = true;
@@ -280,7 +280,7 @@ namespace Quataza.UI.Ddpo.V005
                 
                 // The document-type list depends on the period end and a reference date: the
                 // stored received-on date only in the web app when one is set, otherwise today.
-                this.cbTypeOfDocument.DataSource = TypeOfDocumentLoader.GetTypeOfDocumentThis(root.Envelope.Body.DOD_DDPO.PeriodEnd.Value, (Config.AppType != AppTypeEnum.Web || root.MetaData.ReceivedOn == null) ? DateTime.Today : root.MetaData.ReceivedOn.Value).ToArray(); 
+                this.cbTypeOfDocument.DataSource = TypeOfDocumentLoader.GetTypeOfDocumentThis(root.Envelope.Body.DOD_DDPO.PeriodEnd.Value, (Config.AppType != AppTypeEnum.BackEnd || root.MetaData.ReceivedOn == null) ? DateTime.Today : root.MetaData.ReceivedOn.Value).ToArray(); 
 
                 //take out combo events
                 this.cbTypeOfDocument.SelectionChanged -= new EventHandler(cbTypeOfDocument_ValueChanged); 
@@ -357,7 +357,7 @@ namespace Quataza.UI.Ddpo.V005
 
                 // Only one of field 17 and its per-period field is editable: the plain field for
                 // the domestic zone, the per-period field for every other zone.
-                if (x == EconomicZoneEnum.Domestic)
+                if (x == EconomicZoneEnum.Summa)
                 {
                     this.silTextBoxPolje17.ReadOnly = false;
                     // EndInit is called after each ReadOnly change, in both branches.
@@ -375,7 +375,7 @@ namespace Quataza.UI.Ddpo.V005
 
                 // Only the third-state zone disables these three controls; every other zone
                 // enables them again, so rebinding after a zone change restores them.
-                if (x == EconomicZoneEnum.Thirdstate)
+                if (x == EconomicZoneEnum.NoZone)
                 {
                     this.silTextBox17.Enabled = false;
                     this.silDateTimeEditor3.Enabled = false;

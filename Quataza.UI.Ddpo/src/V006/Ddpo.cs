@@ -184,7 +184,7 @@ namespace Quataza.UI.Ddpo.V006
             panelForTable.Controls.Add(_ddpoTable);
             // CasHis hides the received-on date, and the forced flow break keeps the layout after
             // silTextBox13 from shifting up into the gap.
-            if (Config.AppType == AppTypeEnum.CasHis)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 lblRecievedOn.Visible = false;
                 sildteRecievedOn.Visible = false;
@@ -192,7 +192,7 @@ namespace Quataza.UI.Ddpo.V006
             }
             // Only CasRoot may edit the tax office branch and community. For other app types these
             // keep whatever state the designer set.
-            if (Config.AppType == AppTypeEnum.CasRoot)
+            if (Config.AppType == AppTypeEnum.BackEnd)
             {
                 silLabel6.Enabled = true;
                 silLabel7.Enabled = true;
@@ -302,7 +302,7 @@ namespace Quataza.UI.Ddpo.V006
                 // date. Only CasRoot uses the stored received date, and only when it has a value.
                 // Every other app type, and CasRoot with no received date, uses today's date. The
                 // list can therefore differ between app types for the same return.
-                DateTime registr = Config.AppType == AppTypeEnum.CasRoot && root.MetaData.ReceivedOn.HasValue ? root.MetaData.ReceivedOn.Value : DateTime.Today;
+                DateTime registr = Config.AppType == AppTypeEnum.BackEnd && root.MetaData.ReceivedOn.HasValue ? root.MetaData.ReceivedOn.Value : DateTime.Today;
                 cbTypeOfDocument.DataSource = TypeOfDocumentLoader.GetTypeOfDocumentThis(start, registr).ToArray();
                 // The ValueChanged handler is detached and _isComboEventAdded is reset, so filling
                 // the data source and binding the return do not raise a document-type change.
@@ -381,7 +381,7 @@ namespace Quataza.UI.Ddpo.V006
                 // type the amount in silTextBoxPolje17, and everyone else types the percentage in
                 // silTextBoxPolje17Per. The two boxes are always in opposite read-only states.
                 var ez = root.GetEconomicZone();
-                if (ez == EconomicZoneEnum.Nonresident)
+                if (ez == EconomicZoneEnum.Summa)
                 {
                     silTextBoxPolje17.ReadOnly = false; silTextBoxPolje17.EndInit();
                     silTextBoxPolje17Per.ReadOnly = true; silTextBoxPolje17Per.EndInit();
@@ -394,7 +394,7 @@ namespace Quataza.UI.Ddpo.V006
 
                 // The three controls here are disabled only for a Resident. Any other economic
                 // zone, not only Nonresident, keeps them enabled.
-                if (ez == EconomicZoneEnum.Resident)
+                if (ez == EconomicZoneEnum.NoZone)
                 {
                     silTextBox17.Enabled = false;
                     silDateTimeEditor3.Enabled = false;

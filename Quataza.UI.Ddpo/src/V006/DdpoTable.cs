@@ -234,7 +234,7 @@ namespace Quataza.UI.Ddpo.V006
             Root r = (Root)Root;
             switch (r.GetEconomicZone())
             {
-                case Quataza.Classes.Common.Enumerators.EconomicZoneEnum.EUT:
+                case Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Summa:
                     silTextBox1.ReadOnly = false;
                     silTextBox1.EndInit();
                     silTextBox2.ReadOnly = true;

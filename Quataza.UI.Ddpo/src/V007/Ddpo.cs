@@ -207,7 +207,7 @@ namespace Quataza.UI.Ddpo.V007
             // In the Ebser build there is no received date to enter. Hiding its label and editor
             // leaves silTextBox13 last on its row, so a flow break is set after it to keep the
             // next field on a new line.
-            if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Ebser)
+            if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
             {
                 lblRecievedOn.Visible = false;
                 sildteRecievedOn.Visible = false;
@@ -216,7 +216,7 @@ namespace Quataza.UI.Ddpo.V007
 
             // Only the Normal build enables the tax office branch and community inputs. Other
             // builds keep them at their designer state.
-            if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Normal)
+            if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
             {
                 silLabel6.Enabled=true;
                 silLabel7.Enabled=true;
@@ -325,7 +325,7 @@ namespace Quataza.UI.Ddpo.V007
                 // The document types depend on the period end and the receipt date. Only the
                 // Normal build uses the stored receipt date, and it falls back to today when none
                 // is stored. Other builds always use today.
-                if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Normal)
+                if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd)
                     recivedOn = e.MetaData.ReceivedOn.HasValue ? e.MetaData.ReceivedOn.Value : DateTime.Today;
                 else
                     recivedOn = DateTime.Today;
@@ -408,7 +408,7 @@ namespace Quataza.UI.Ddpo.V007
                 // read-only. In every other zone it is the other way round. EndInit is called
                 // after each ReadOnly change.
                 Classes.Common.Enumerators.EconomicZoneEnum economicZone = e.GetEconomicZone();
-                if (economicZone == Classes.Common.Enumerators.EconomicZoneEnum.Eu)
+                if (economicZone == Classes.Common.Enumerators.EconomicZoneEnum.Summa)
                 {
                     silTextBoxPolje17.ReadOnly = false;
                     silTextBoxPolje17.EndInit();
@@ -425,7 +425,7 @@ namespace Quataza.UI.Ddpo.V007
 
                 // For Slovenija these three inputs are disabled. In every other zone they are
                 // enabled, so switching zones and rebinding restores them.
-                if (economicZone == Classes.Common.Enumerators.EconomicZoneEnum.Slovenija)
+                if (economicZone == Classes.Common.Enumerators.EconomicZoneEnum.NoZone)
                 {
                     silTextBox17.Enabled = false;
                     silDateTimeEditor3.Enabled = false;

@@ -240,7 +240,7 @@ namespace Quataza.UI.Ddpo.V008
             // Only a document in status A gets the assessment method pushed to the bound controls
             // and is saved as soon as the form loads; in any other status loading leaves the data
             // untouched.
-            if (Root.MetaData.DocStatus == DocStatusEnum.A)
+            if (Root.MetaData.DocStatus == DocStatusEnum.Draft)
             {
                 OnBindingContextChanged(new NormEventArgs { IsNorm = rbNorm.Checked });
                 UIControler.UIDocumentControler.Save();

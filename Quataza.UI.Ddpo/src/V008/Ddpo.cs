@@ -205,7 +205,7 @@ namespace Quataza.UI.Ddpo.V008 {
 
       // Payers do not see the received-on date. The flow break keeps the following controls on a
       // new line once those two controls are hidden.
-      if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Payer) {
+      if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd) {
         lblRecievedOn.Visible = false;
         sildteRecievedOn.Visible = false;
 
@@ -213,7 +213,7 @@ namespace Quataza.UI.Ddpo.V008 {
       }
       // These branch and community controls are enabled only for the Taxpayer app type. For other
       // app types they keep their designer state.
-      if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Taxpayer) {
+      if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd) {
         silLabel6.Enabled = true;
         silLabel7.Enabled = true;
         silTaxOfficeBranchControl1.Enabled = true;
@@ -326,7 +326,7 @@ namespace Quataza.UI.Ddpo.V008 {
         // PeriodEnd is read through .Value, so the return must already have a period end; a null
         // here throws InvalidOperationException.
         DateTime periodEnd = newRoot.Envelope.Body.DOD_DDPO.PeriodEnd.Value;
-        if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Taxpayer) {
+        if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd) {
           // A taxpayer's document types depend on the date the return was received, or on today
           // when no receipt date is recorded yet. Other app types always use today.
           cbTypeOfDocument.DataSource =
@@ -400,7 +400,7 @@ namespace Quataza.UI.Ddpo.V008 {
         // Exactly one of the two field-17 boxes is editable. The amount is editable for the
         // UnitedStates zone, and the percentage is editable for every other zone.
         EconomicZoneEnum zone = newRoot.GetEconomicZone();
-        if (zone == EconomicZoneEnum.UnitedStates) {
+        if (zone == EconomicZoneEnum.Summa) {
           silTextBoxPolje17.ReadOnly = false;
           silTextBoxPolje17.EndInit();
 
@@ -414,7 +414,7 @@ namespace Quataza.UI.Ddpo.V008 {
           silTextBoxPolje17Per.EndInit();
         }
         // For EUwithVAT the three controls are disabled, but their bound values stay as they are.
-        if (zone == EconomicZoneEnum.EUwithVAT) {
+        if (zone == EconomicZoneEnum.NoZone) {
           silTextBox17.Enabled = false;
           silDateTimeEditor3.Enabled = false;
           silTaxOfficeControl1.Enabled = false;

@@ -256,7 +256,7 @@ namespace Quataza.UI.Ddpo.V009
         {
             // Only a document still in Pending status gets the method applied and saved when the
             // control loads. Documents with any other status are left as loaded.
-            if (this.Root.MetaData.DocStatus == DocStatusEnum.Pending)
+            if (this.Root.MetaData.DocStatus == DocStatusEnum.Draft)
             {
                 this.OnBindingContextChanged(new Quataza.Common.NormEventArgs() { IsNorm = rbNorm.Checked });
                 UIControler.UIDocumentControler.Save();

@@ -186,14 +186,14 @@ namespace Quataza.UI.Ddpo.V009
             panelForTable.Controls.Add(_ddpoTable);
             // The standalone build has no received date, so that label and editor are hidden and a
             // flow break follows silTextBox13 to close the line.
-            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.Standalone)
+            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
             {
                 lblRecievedOn.Visible = false;
                 sildteRecievedOn.Visible = false;
                 silFlowLayoutPanel2.SetFlowBreak(silTextBox13, true);
             }
             // Only the HTTP build lets the tax office branch and community be edited.
-            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.HTTP)
+            if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.BackEnd)
             {
                 silLabel6.Enabled = true;
                 silLabel7.Enabled = true;
@@ -309,7 +309,7 @@ namespace Quataza.UI.Ddpo.V009
                 // In the HTTP build the received date drives which document types apply; it falls
                 // back to today when none is recorded or in any other build, so the list can
                 // differ from day to day.
-                DateTime receivedDate = (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.HTTP && r.MetaData.ReceivedOn != null) ?
+                DateTime receivedDate = (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.BackEnd && r.MetaData.ReceivedOn != null) ?
                     r.MetaData.ReceivedOn.Value : DateTime.Today;
                 // The entries returned here are edited in place below, so the "I" type gets the
                 // longer name and description shown in this combo.
@@ -387,7 +387,7 @@ namespace Quataza.UI.Ddpo.V009
                 Quataza.Classes.Common.Enumerators.EconomicZoneEnum zona = r.GetEconomicZone();
                 // Exactly one of the two field 17 boxes is editable: the plain field for the
                 // ABROAD zone, the percentage field for every other zone.
-                if (zona == Quataza.Classes.Common.Enumerators.EconomicZoneEnum.ABROAD)
+                if (zona == Quataza.Classes.Common.Enumerators.EconomicZoneEnum.Summa)
                 {
                     silTextBoxPolje17.ReadOnly = false;
                     // EndInit follows every ReadOnly change, so the control applies the new state

@@ -402,7 +402,7 @@ namespace Quataza.UI.Ddpo.V009
             // reverse. This runs on each binding completion, so these states can later be
             // overridden by SetTaxReadOnly when the user clicks a box.
             EconomicZoneEnum ez = r.GetEconomicZone();
-            if (ez == EconomicZoneEnum.MONTENEGRO)
+            if (ez == EconomicZoneEnum.Summa)
             {
                 silTextBox1.ReadOnly = false;
                 // EndInit is called after each ReadOnly change, presumably so the control applies

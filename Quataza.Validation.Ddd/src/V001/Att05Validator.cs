@@ -46,7 +46,7 @@ namespace Quataza.Validation.Ddd.V001
                 {
                     // Whether a code counts as valid depends on the form's version number and
                     // application type, as well as on the code itself.
-                    countryRow.AddPropertyError("CountryCode", "Napačna šifra države v vrstici", ErrorType.Error);
+                    countryRow.AddPropertyError("CountryCode", "Napačna šifra države v vrstici", ErrorType.Critical);
                 }
 
                 // Country must have at least one row.
@@ -54,7 +54,7 @@ namespace Quataza.Validation.Ddd.V001
                 {
                     // This rule is reported under CountryCode because the country row has no field
                     // of its own for it.
-                    countryRow.AddPropertyError("CountryCode", "Država nima nobene vrstice s podatki", ErrorType.Error);
+                    countryRow.AddPropertyError("CountryCode", "Država nima nobene vrstice s podatki", ErrorType.Critical);
                 }
 
                 // Check to make sure there are no dublicates
@@ -70,7 +70,7 @@ namespace Quataza.Validation.Ddd.V001
                         // count as equal.
                         if (countryRow.CountryCode == ctryR.CountryCode)
                         {
-                            countryRow.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Error);
+                            countryRow.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Critical);
                         }
                     }
 
@@ -83,13 +83,13 @@ namespace Quataza.Validation.Ddd.V001
                     // Length on null.
                     if (incomeRow.IncomeType == null)
                     {
-                        incomeRow.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                        incomeRow.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                     else if (incomeRow.IncomeType.Length < 3)
                     {
                         // An empty string fails because its length is 0, and "ab" fails too. Any
                         // three characters pass, including three spaces.
-                        incomeRow.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                        incomeRow.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                     
                 }

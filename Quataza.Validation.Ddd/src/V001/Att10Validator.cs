@@ -35,17 +35,17 @@ namespace Quataza.Validation.Ddd.V001
             {
                 if (corrections.PeriodStart == null)
                 {
-                    corrections.AddPropertyError(nameof(corrections.PeriodStart), "Datum pričetka obdobja mora biti vpisan", ErrorType.Error);
+                    corrections.AddPropertyError(nameof(corrections.PeriodStart), "Datum pričetka obdobja mora biti vpisan", ErrorType.Critical);
                 }
                 if (corrections.PeriodEnd == null)
                 {
-                    corrections.AddPropertyError(nameof(corrections.PeriodEnd), "Datum konca obdobja mora biti vpisan", ErrorType.Error);
+                    corrections.AddPropertyError(nameof(corrections.PeriodEnd), "Datum konca obdobja mora biti vpisan", ErrorType.Critical);
                 }
                 // Lifted comparison on nullable dates is false when either side is null, so a
                 // missing date reports only the missing-date error above.
                 if (corrections.PeriodEnd < corrections.PeriodStart)
                 {
-                    corrections.AddPropertyError(nameof(corrections.PeriodEnd), "Datum konca obdobja ne sme biti manjši od datuma začetka obdobja", ErrorType.Error);
+                    corrections.AddPropertyError(nameof(corrections.PeriodEnd), "Datum konca obdobja ne sme biti manjši od datuma začetka obdobja", ErrorType.Critical);
                 }
 
                 // The "d" format gives the short date pattern of the current culture.
@@ -66,7 +66,7 @@ namespace Quataza.Validation.Ddd.V001
             {
                 if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(countryRow.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
                 {
-                    countryRow.AddPropertyError(nameof(countryRow.CountryCode), $"{obdobje}Napačna šifra države", ErrorType.Error);
+                    countryRow.AddPropertyError(nameof(countryRow.CountryCode), $"{obdobje}Napačna šifra države", ErrorType.Critical);
                 }
 
                 // The inner loop counts the row itself, so stevec is at least 1; a code that
@@ -83,14 +83,14 @@ namespace Quataza.Validation.Ddd.V001
 
                 if (stevec > 1)
                 {
-                    countryRow.AddPropertyError(nameof(countryRow.CountryCode), $"{obdobje}Ista država se ne sme ponoviti v več tabelah", ErrorType.Error);
+                    countryRow.AddPropertyError(nameof(countryRow.CountryCode), $"{obdobje}Ista država se ne sme ponoviti v več tabelah", ErrorType.Critical);
                 }
 
                 // An empty country is reported on CountryCode because the row has no deduction row
                 // to hold the message.
                 if (countryRow.DeducationList.Count == 0)
                 {
-                    countryRow.AddPropertyError(nameof(countryRow.CountryCode), $"{obdobje}Država nima nobene vrstice s podatki", ErrorType.Error);
+                    countryRow.AddPropertyError(nameof(countryRow.CountryCode), $"{obdobje}Država nima nobene vrstice s podatki", ErrorType.Critical);
                 }
                 foreach (var deducationRow in countryRow.DeducationList)
                 {
@@ -98,11 +98,11 @@ namespace Quataza.Validation.Ddd.V001
                     // comes first so that Length is never read on null.
                     if (deducationRow.IncomeType == null)
                     {
-                        deducationRow.AddPropertyError(nameof(deducationRow.IncomeType), $"{obdobje}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                        deducationRow.AddPropertyError(nameof(deducationRow.IncomeType), $"{obdobje}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                     else if (deducationRow.IncomeType.Length < 3)
                     {
-                        deducationRow.AddPropertyError(nameof(deducationRow.IncomeType), $"{obdobje}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                        deducationRow.AddPropertyError(nameof(deducationRow.IncomeType), $"{obdobje}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                 }
             }

@@ -3,7 +3,7 @@
  * and receipt dates, residency, activity code, bookkeeping type, social insurance and relief
  * claims, and every numbered amount, then cross-checking related amounts. Every check records a
  * message on the object that owns the field through AddPropertyError instead of throwing, so one
- * run reports all problems together. Some findings are marked ErrorType.Warning and the rest use
+ * run reports all problems together. Some findings are marked ErrorType.NonCritical and the rest use
  * the default. The receipt-date checks run only in transaction mode. The relief check computes its
  * cap from E10 before comparing E760 with it.
  */
@@ -83,7 +83,7 @@ namespace Quataza.Validation.Ddd.V001
 
       // Receipt dates in the metadata are checked only in transaction mode. Other modes skip both
       // the required checks and the range checks.
-      if (ValidationMode == ValidationMode.Transaction)
+      if (ValidationMode == ValidationMode.BackEnd)
       {
         if (r.MetaData.ReceivedOn == null)
           r.MetaData.AddPropertyError("ReceivedOn", "Datum je obvezen");
@@ -195,7 +195,7 @@ namespace Quataza.Validation.Ddd.V001
 		// Claiming both the type 1 and type 2 benefits is allowed, but it is flagged as a warning
 		// for review.
 		if (f.BenefitZDoh1Type1 && f.BenefitZDoh1Type2)
-			f.AddPropertyError("BenefitZDoh1Type1", "Preveri - hkrati novinar in kulturni delavec?", ErrorType.Warning);
+			f.AddPropertyError("BenefitZDoh1Type1", "Preveri - hkrati novinar in kulturni delavec?", ErrorType.NonCritical);
 
 		if (f.BenefitZDoh1Type1)
 		{
@@ -412,15 +412,15 @@ namespace Quataza.Validation.Ddd.V001
         // Any positive E50 gives a warning asking for supporting documents, even when the amount
         // is valid.
         if (NullToZero(f.E50) > 0)
-            f.AddPropertyError("E50", "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Warning);
+            f.AddPropertyError("E50", "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
 
         // These two are warnings only. A positive E210 expects E50 to be filled, and a positive
         // E400 expects E70 to be filled. The finding is attached to the field that is expected.
         if (NullToZero(f.E210) > 0 && !(NullToZero(f.E50) > 0))
-            f.AddPropertyError("E50", "Če je izpolnjena 6.6, mora biti praviloma tudi 2.2.", ErrorType.Warning);
+            f.AddPropertyError("E50", "Če je izpolnjena 6.6, mora biti praviloma tudi 2.2.", ErrorType.NonCritical);
 
         if (NullToZero(f.E400) > 0 && !(NullToZero(f.E70) > 0))
-            f.AddPropertyError("E70", "Če je izpolnjena 6.25, mora biti praviloma tudi 2.4.", ErrorType.Warning);
+            f.AddPropertyError("E70", "Če je izpolnjena 6.25, mora biti praviloma tudi 2.4.", ErrorType.NonCritical);
 
       // E150 may not exceed E140. The two values being equal is allowed.
       if (NullToZero(f.E150) > NullToZero(f.E140))
@@ -470,9 +470,9 @@ namespace Quataza.Validation.Ddd.V001
             // exactly at max gives no message. With max at 300,000, for example, 320,000 is an
             // error and 280,000 is a warning.
             if (NullToZero(f.E760) > max)
-                f.AddPropertyError("E760", del + strKultMax + strk3 + str900000 + currName, ErrorType.Error);
+                f.AddPropertyError("E760", del + strKultMax + strk3 + str900000 + currName, ErrorType.Critical);
             else if (NullToZero(f.E760) < max)
-                f.AddPropertyError("E760", enako + strKultMax + strk3 + str900000 + currName, ErrorType.Warning);
+                f.AddPropertyError("E760", enako + strKultMax + strk3 + str900000 + currName, ErrorType.NonCritical);
         }
 
       // The foreign tax deduction in E790 may not exceed the tax in E780. Separately, any positive
@@ -481,7 +481,7 @@ namespace Quataza.Validation.Ddd.V001
         f.AddPropertyError("E790", "Odbitek tujega davka (18) ne sme biti večji od davka (17)");
 
       if (NullToZero(f.E790) > 0)
-            f.AddPropertyError("E790", "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Warning);
+            f.AddPropertyError("E790", "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
 
       // A positive E820 must be strictly less than E20, so a value equal to E20 fails. With E20 at
       // 0, any positive E820 is rejected.

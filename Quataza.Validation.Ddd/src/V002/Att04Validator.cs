@@ -68,7 +68,7 @@ namespace Quataza.Validation.Ddd.V002
          {
             // Reported with the same WarningForBackEndAndErrorForOther severity as every other
             // check in this method, unlike the row checks in Att05Validator, which use
-            // ErrorType.Error.
+            // ErrorType.Critical.
             att04.E270.AddPropertyError(@"CurrentYear", @"Skupni odhodki morajo biti enaki znesku v vrstici 5 obračuna.", WarningForBackEndAndErrorForOther);
          }
 

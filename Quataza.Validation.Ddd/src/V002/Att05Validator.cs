@@ -41,16 +41,16 @@ namespace Quataza.Validation.Ddd.V002
 
          foreach (DoubleTaxTableData.CountryRowData countryRow in att05.Table.CountryList)
          {
-            // Row errors here use ErrorType.Error, unlike the two total checks above, whose
+            // Row errors here use ErrorType.Critical, unlike the two total checks above, whose
             // severity is WarningForBackEndAndErrorForOther.
             if (!Registers.IsCountryCodeValid(countryRow.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
             {
-               countryRow.AddPropertyError(@"CountryCode", @"Napačna šifra države v vrstici", ErrorType.Error);
+               countryRow.AddPropertyError(@"CountryCode", @"Napačna šifra države v vrstici", ErrorType.Critical);
             }
 
             if (countryRow.IncomeList.Count == 0)
             {
-               countryRow.AddPropertyError(@"CountryCode", @"Država nima nobene vrstice s podatki", ErrorType.Error);
+               countryRow.AddPropertyError(@"CountryCode", @"Država nima nobene vrstice s podatki", ErrorType.Critical);
             }
 
             // Preverjanje, če se katera država ponovi v več vrfrtictah
@@ -61,7 +61,7 @@ namespace Quataza.Validation.Ddd.V002
                // three rows with the same code give each row two errors.
                if (!ReferenceEquals(countryRow, row2) && countryRow.CountryCode == row2.CountryCode)
                {
-                  countryRow.AddPropertyError(@"CountryCode", @"Ista država se ne sme ponoviti v več vrsticah", ErrorType.Error);
+                  countryRow.AddPropertyError(@"CountryCode", @"Ista država se ne sme ponoviti v več vrsticah", ErrorType.Critical);
                }
             }
 
@@ -70,9 +70,9 @@ namespace Quataza.Validation.Ddd.V002
                // A null value and a length below 3 give the same message. Length counts every
                // character, so "ab" fails while "abc" or three spaces pass.
                if (incomeRow.IncomeType == null)
-                  incomeRow.AddPropertyError(@"IncomeType", @"Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                  incomeRow.AddPropertyError(@"IncomeType", @"Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                else if (incomeRow.IncomeType.Length < 3)
-                  incomeRow.AddPropertyError(@"IncomeType", @"Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                  incomeRow.AddPropertyError(@"IncomeType", @"Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
             }
          }
       }

@@ -89,7 +89,7 @@ namespace Quataza.Validation.Ddd.V002
         /// </summary>
         private string NameFromRegister(string taxNo, string name)
         {
-            if (base.ValidationMode == ValidationMode.Local && taxNo != null && taxNo.Length == 8)
+            if (base.ValidationMode == ValidationMode.BackEnd && taxNo != null && taxNo.Length == 8)
             {
                 string data = RdzfoDataManager.NameFromDs(taxNo);
                 if (data != null)

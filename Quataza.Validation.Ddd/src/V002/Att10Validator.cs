@@ -6,7 +6,7 @@
  * periods must be allowed for the year, its relief total must match E745 and stay within the 0.5%
  * cap, and each row needs complete dates with E50 not above E40. Almost every finding uses
  * WarningForBackEndAndErrorForOther; only the column total against E310 is raised as
- * ErrorType.FatalError.
+ * ErrorType.Critical.
  */
 using Quataza.Classes.Ddd.V002;
 using Quataza.Common;
@@ -120,13 +120,13 @@ namespace Quataza.Validation.Ddd.V002
             checkValue = NullToZero(att10Data.TableA.E10) + NullToZero(att10Data.TableA.E20) + NullToZero(att10Data.TableA.E30);
             if (checkValue > NullToZero(dddData.E310))
             {
-                att10Data.TableA.AddPropertyError("E10", "Vsota podatkov v koloni 2 tabele A mora biti manjša ali enaka 6.16 na osnovnem obračunu", ErrorType.FatalError);
+                att10Data.TableA.AddPropertyError("E10", "Vsota podatkov v koloni 2 tabele A mora biti manjša ali enaka 6.16 na osnovnem obračunu", ErrorType.Critical);
             }
 
 
             if (att10Data.TableB.N.E20.HasValue)
             {
-                att10Data.TableB.N.AddPropertyError("E20", "Polje mora biti prazno.", ErrorType.Warning);
+                att10Data.TableB.N.AddPropertyError("E20", "Polje mora biti prazno.", ErrorType.NonCritical);
             }
 
             // Table B counts as empty only when all eight period dates are missing; amounts alone

@@ -47,14 +47,14 @@ namespace Quataza.Validation.Ddd.V002
                     correction.AddPropertyError(
                         "PeriodStart",
                         "Datum pričetka obdobja mora biti vpisan",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
 
                 if (correction.PeriodEnd == null) {
                     correction.AddPropertyError(
                         "PeriodEnd",
                         "Datum konca obdobja mora biti vpisan",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
 
                 // If either date is null, the lifted comparison is false, so only the missing-date
@@ -63,7 +63,7 @@ namespace Quataza.Validation.Ddd.V002
                     correction.AddPropertyError(
                         "PeriodEnd",
                         "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
 
                 string prefixErrorCorrection;
@@ -99,7 +99,7 @@ namespace Quataza.Validation.Ddd.V002
                     countryRow.AddPropertyError(
                         "CountryCode",
                         String.Format("{0}Napačna šifra države", obdobje),
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
 
                 // Count how much same countries record in multile rows
@@ -117,7 +117,7 @@ namespace Quataza.Validation.Ddd.V002
                     countryRow.AddPropertyError(
                         "CountryCode",
                         String.Format("{0}Ista država se ne sme ponoviti v več tabelah", obdobje),
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
 
                 // Check if tabela 1 is empty
@@ -127,7 +127,7 @@ namespace Quataza.Validation.Ddd.V002
                     countryRow.AddPropertyError(
                         "CountryCode",
                         String.Format("{0}Država nima nobene vrstice s podatki", obdobje),
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
 
                 // Check fileds in deducation list
@@ -139,12 +139,12 @@ namespace Quataza.Validation.Ddd.V002
                         deducationRow.AddPropertyError(
                             "IncomeType",
                             String.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje),
-                            ErrorType.Error);
+                            ErrorType.Critical);
                     } else if (deducationRow.IncomeType.Length < 3) {
                         deducationRow.AddPropertyError(
                             "IncomeType",
                             String.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje),
-                            ErrorType.Error);
+                            ErrorType.Critical);
                     }
 
                 }

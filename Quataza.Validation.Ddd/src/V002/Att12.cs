@@ -64,14 +64,14 @@ namespace Quataza.Validation.Ddd.V002
                     a_row.AddPropertyError(
                         "PeriodStart",
                         "Datum OD obdobja v vrstici mora biti vpisan",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
                 if (a_row.PeriodEnd == null)
                 {
                     a_row.AddPropertyError(
                         "PeriodEnd",
                         "Datum DO obdobja v vrstici mora biti vpisan",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
                 // If either date is null, this lifted comparison is false, so rows missing a date
                 // get only the missing-date errors.

@@ -77,13 +77,13 @@ namespace Quataza.Validation.Ddd.V002
                 // Check data that is mandatory
                 if (row.NameSurname == null)
                 {
-                    row.AddPropertyError("NameSurname", "Vpisati morate ime in priimek vzdrževanega člana", ErrorType.Error);
+                    row.AddPropertyError("NameSurname", "Vpisati morate ime in priimek vzdrževanega člana", ErrorType.Critical);
                 }
 
                 // Check TaxNo
                 if (row.TaxNo == null)
                 {
-                    row.AddPropertyError("TaxNo", "Davčna številka ni vpisana", ErrorType.Error);
+                    row.AddPropertyError("TaxNo", "Davčna številka ni vpisana", ErrorType.Critical);
                 }
                 else
                 {
@@ -92,11 +92,11 @@ namespace Quataza.Validation.Ddd.V002
                     // returns.
                     if (!NumberValidator.ValidateDS(row.TaxNo))
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Error);
+                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
                     }
                     if (row.TaxNo == rootDocument.GetEdpTaxPayer().Item)
                     {
-                        row.AddPropertyError("TaxNo", "Zavezanec sam sebe ne more uveljavljati kot vzdrževanega člana", ErrorType.Error);
+                        row.AddPropertyError("TaxNo", "Zavezanec sam sebe ne more uveljavljati kot vzdrževanega člana", ErrorType.Critical);
                     }
                 }
 
@@ -139,7 +139,7 @@ namespace Quataza.Validation.Ddd.V002
                         row.AddPropertyError(
                             "TaxNo",
                             "Preveri! Ista davčna številka je v tabeli večkrat",
-                            ErrorType.Warning);
+                            ErrorType.NonCritical);
                     }
                 }
 

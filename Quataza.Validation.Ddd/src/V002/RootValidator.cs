@@ -127,7 +127,7 @@ namespace Quataza.Validation.Ddd.V002
             }
             // The comparison with the previously filed return runs only in Front or Both mode, and
             // only after all other checks; any other mode skips it entirely.
-            if (ValidationMode == ValidationMode.Front || ValidationMode == ValidationMode.Both)
+            if (ValidationMode == ValidationMode.FrontEnd || ValidationMode == ValidationMode.BackEnd)
             {
                 // It reads the period rows of attachments 6, 7, 8a, 8b and 10 as they stand after
                 // their own validators have run.

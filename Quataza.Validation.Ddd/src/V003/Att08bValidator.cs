@@ -49,7 +49,7 @@ namespace Quataza.Validation.Ddd.V003
                 }
                 if (relief == 20 && att08b.ReliefType != Att08b.ReliefTypeEnum.Relief20)
                 {
-                    att08b.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena 20% regijska olajšava", registrationObjectsCode), ErrorType.WarningForAll);
+                    att08b.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena 20% regijska olajšava", registrationObjectsCode), ErrorType.NonCritical);
                 }
             }
 
@@ -58,31 +58,31 @@ namespace Quataza.Validation.Ddd.V003
             // value, including 0, is an Error in every mode.
             if (att08b.N5.E10 != null)
             {
-                att08b.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att08b.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att08b.N4.E10 != null)
             {
-                att08b.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att08b.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att08b.N3.E10 != null)
             {
-                att08b.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att08b.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att08b.N2.E10 != null)
             {
-                att08b.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att08b.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att08b.N1.E10 != null)
             {
-                att08b.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att08b.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att08b.N.E20 != null)
             {
-                att08b.N.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                att08b.N.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             }
             if (att08b.N.E30 != null)
             {
-                att08b.N.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att08b.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
             // This test uses the year of the period start, while the relief branch above uses the
             // year of the period end. From 2012 every amount column of row N must be empty or not
@@ -91,31 +91,31 @@ namespace Quataza.Validation.Ddd.V003
             {
                 if (this.NullToZero(att08b.N.E10) > 0)
                 {
-                    att08b.N.AddPropertyError("E10", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E10", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
                 if (this.NullToZero(att08b.N.E20) > 0)
                 {
-                    att08b.N.AddPropertyError("E20", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E20", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
                 if (this.NullToZero(att08b.N.E30) > 0)
                 {
-                    att08b.N.AddPropertyError("E30", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E30", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
                 if (this.NullToZero(att08b.N.E40) > 0)
                 {
-                    att08b.N.AddPropertyError("E40", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E40", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
                 if (this.NullToZero(att08b.N.E50) > 0)
                 {
-                    att08b.N.AddPropertyError("E50", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E50", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
                 if (this.NullToZero(att08b.N.E60) > 0)
                 {
-                    att08b.N.AddPropertyError("E60", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E60", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
                 if (this.NullToZero(att08b.N.E70) > 0)
                 {
-                    att08b.N.AddPropertyError("E70", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E70", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
             }
             // Both sides go through NullToZero before the decimal Equals, so null and 0 count as

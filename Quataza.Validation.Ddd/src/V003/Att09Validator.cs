@@ -64,25 +64,25 @@ namespace Quataza.Validation.Ddd.V003
             {
                 if (rowd.NameSurname == null)
                 {
-                    rowd.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Error);
+                    rowd.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Critical);
                 }
                 else if (rowd.NameSurname.Length < 5)
                 {
-                    rowd.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Error);
+                    rowd.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Critical);
                 }
                 if (rowd.TaxNo == null)
                 {
-                    rowd.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Error);
+                    rowd.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Critical);
                 }
                 else
                 {
                     if (rowd.TaxNo.Length < 8)
                     {
-                        rowd.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Error);
+                        rowd.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
                     }
                     if (!NumberValidator.ValidateDS(rowd.TaxNo))
                     {
-                        rowd.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Error);
+                        rowd.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
                     }
                 }
                 // The allowed month count is the month span of the period, counting both ends.
@@ -95,13 +95,13 @@ namespace Quataza.Validation.Ddd.V003
             string ownTaxNo = ddd.GetEdpTaxPayer().Item;
             foreach (RowAData row in att.TableA)
                 if (row.TaxNo == ownTaxNo)
-                    row.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Error);
+                    row.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Critical);
             foreach (RowBData row in att.TableB)
                 if (row.TaxNo == ownTaxNo)
-                    row.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Error);
+                    row.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Critical);
             foreach (RowCData row in att.TableC)
                 if (row.TaxNo == ownTaxNo)
-                    row.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Error);
+                    row.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Critical);
         }
     }
 }

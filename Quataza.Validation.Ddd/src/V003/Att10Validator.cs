@@ -108,11 +108,11 @@ namespace Quataza.Validation.Ddd.V003
                 a.TableA.AddPropertyError("CheckE30", "Znesek polja 15.14 obračuna ne sme biti večji od nižjega od zneskov iz stolpcev 2 in 3 tabele A, točka C", this.WarningForBackEndAndErrorForOther);
             }
             // Column 2 of rows A, B and C is summed with nulls as 0 and compared with E310. Unlike
-            // the other checks, this one always reports with ErrorType.ErrorForBackend.
+            // the other checks, this one always reports with ErrorType.Critical.
             pom = this.NullToZero(a.TableA.E10) + this.NullToZero(a.TableA.E20) + this.NullToZero(a.TableA.E30);
             if (pom > this.NullToZero(ddd.E310))
             {
-                a.TableA.AddPropertyError("E10", "Vsota podatkov v koloni 2 tabele A mora biti manjša ali enaka 6.16 na osnovnem obračunu", ErrorType.ErrorForBackend);
+                a.TableA.AddPropertyError("E10", "Vsota podatkov v koloni 2 tabele A mora biti manjša ali enaka 6.16 na osnovnem obračunu", ErrorType.Critical);
             }
 
             #endregion Tabela A
@@ -124,7 +124,7 @@ namespace Quataza.Validation.Ddd.V003
             //		2. E20 mora biti prazen
             if (a.TableB.N.E20 != null)
             {
-                a.TableB.N.AddPropertyError("E20", "Polje mora biti prazno.", ErrorType.ErrorForFrontendAndBackend);
+                a.TableB.N.AddPropertyError("E20", "Polje mora biti prazno.", ErrorType.Critical);
             }
             if (this.NullToZero(ddd.E745) > 0)
             {

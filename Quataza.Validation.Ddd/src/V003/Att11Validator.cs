@@ -39,17 +39,17 @@ namespace Quataza.Validation.Ddd.V003
             {
                 if (att11Correction.PeriodStart == null)
                 {
-                    att11Correction.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.ErrorForFrontendAndBackend);
+                    att11Correction.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Critical);
                 }
                 if (att11Correction.PeriodEnd == null)
                 {
-                    att11Correction.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.ErrorForFrontendAndBackend);
+                    att11Correction.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Critical);
                 }
                 // This comparison is false when either date is null, so a missing date gives only
                 // the missing-date error above.
                 if (att11Correction.PeriodEnd < att11Correction.PeriodStart)
                 {
-                    att11Correction.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", ErrorType.ErrorForFrontendAndBackend);
+                    att11Correction.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", ErrorType.Critical);
                 }
                 // When a date is missing, the prefix reads as a wrong-period label; otherwise it
                 // gives both dates in the current culture's short date format.
@@ -68,7 +68,7 @@ namespace Quataza.Validation.Ddd.V003
                 //1. şifra države
                 if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(c.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
                 {
-                    c.AddPropertyError("CountryCode", obdobje + "Napačna šifra države", ErrorType.ErrorForFrontendAndBackend);
+                    c.AddPropertyError("CountryCode", obdobje + "Napačna šifra države", ErrorType.Critical);
                 }
                 //2. država je lahko samo enkrat vpisana
                 int st = 0;
@@ -82,12 +82,12 @@ namespace Quataza.Validation.Ddd.V003
                 }
                 if (st > 1)
                 {
-                    c.AddPropertyError("CountryCode", obdobje + "Ista država se ne sme ponoviti v več tabelah", ErrorType.ErrorForFrontendAndBackend);
+                    c.AddPropertyError("CountryCode", obdobje + "Ista država se ne sme ponoviti v več tabelah", ErrorType.Critical);
                 }
                 //3. država mora imeti vsaj eno vrstico
                 if (c.DeducationList.Count == 0)
                 {
-                    c.AddPropertyError("CountryCode", obdobje + "Država nima nobene vrstice s podatki", ErrorType.ErrorForFrontendAndBackend);
+                    c.AddPropertyError("CountryCode", obdobje + "Država nima nobene vrstice s podatki", ErrorType.Critical);
                 }
                 //4. obvezen vnos vrste dohodka
                 foreach(var att11Deducation in c.DeducationList)
@@ -95,11 +95,11 @@ namespace Quataza.Validation.Ddd.V003
                     // A null income type and one shorter than 3 characters get the same message.
                     if (att11Deducation.IncomeType == null)
                     {
-                        att11Deducation.AddPropertyError("IncomeType", obdobje + "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.ErrorForFrontendAndBackend);
+                        att11Deducation.AddPropertyError("IncomeType", obdobje + "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                     else if (att11Deducation.IncomeType.Length < 3)
                     {
-                        att11Deducation.AddPropertyError("IncomeType", obdobje + "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.ErrorForFrontendAndBackend);
+                        att11Deducation.AddPropertyError("IncomeType", obdobje + "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                 }
             }

@@ -28,11 +28,11 @@ namespace Quataza.Validation.Ddd.V003
             {
                 if (att12Row.PeriodStart == null)
                 {
-                    att12Row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.ErrorForFrontendAndBackend);
+                    att12Row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Critical);
                 }
                 if (att12Row.PeriodEnd == null)
                 {
-                    att12Row.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.ErrorForFrontendAndBackend);
+                    att12Row.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Critical);
                 }
                 // This comparison is false when either date is null, so a missing date is reported
                 // only by the checks above.

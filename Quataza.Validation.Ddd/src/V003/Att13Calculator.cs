@@ -19,7 +19,7 @@ namespace Quataza.Validation.Ddd.V003 {
             Root root = (Root)this.Root;
             Att13 schema = root.Envelope.Body.DDD_DDD.Att13;
             String nameSur;
-            if (this.ValidationMode == ValidationMode.Check) {
+            if (this.ValidationMode == ValidationMode.BackEnd) {
                 foreach (Att13.RowData rd in root.Envelope.Body.DDD_DDD.Att13.Table) {
                     if (rd.TaxNo != null) {
                         if (rd.TaxNo.Length == 8) {

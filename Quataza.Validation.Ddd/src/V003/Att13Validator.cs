@@ -26,16 +26,16 @@ namespace Quataza.Validation.Ddd.V003 {
             decimal skupajMesecev = 0;
             foreach (Att13.RowData rd in schema.Table) {
                 if (rd.NameSurname == null)
-                    rd.AddPropertyError("NameSurname", "Vpisati morate ime in priimek vzdrževanega člana", ErrorType.Error);
+                    rd.AddPropertyError("NameSurname", "Vpisati morate ime in priimek vzdrževanega člana", ErrorType.Critical);
                 if (rd.TaxNo == null)
-                    rd.AddPropertyError("TaxNo", "Davčna številka ni vpisana", ErrorType.Error);
+                    rd.AddPropertyError("TaxNo", "Davčna številka ni vpisana", ErrorType.Critical);
                 else {
                     if (!NumberValidator.ValidateDS(rd.TaxNo))
-                        rd.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Error);
+                        rd.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
                     // A row naming the taxpayer's own tax number is rejected, since the taxpayer
                     // can't claim to support themselves.
                     if (rd.TaxNo == root.GetEdpTaxPayer().Item)
-                        rd.AddPropertyError("TaxNo", "Zavezanec sam sebe ne more uveljavljati kot vzdrževanega člana", ErrorType.Error);
+                        rd.AddPropertyError("TaxNo", "Zavezanec sam sebe ne more uveljavljati kot vzdrževanega člana", ErrorType.Critical);
                 }
                 if (rd.YearOfBirth == null)
                     rd.AddPropertyError("YearOfBirth", "Leto rojstva mora biti vpisano", WarningForBackEndAndErrorForOther);
@@ -47,17 +47,17 @@ namespace Quataza.Validation.Ddd.V003 {
                     if (rd.YearOfBirth > schemaMain.PeriodEnd.Value.Year)
                         rd.AddPropertyError("YearOfBirth", "Leto rojstva ne more biti po zaključku obračuna", WarningForBackEndAndErrorForOther);
                 }
-                if (this.ValidationMode == ValidationMode.Check)
+                if (this.ValidationMode == ValidationMode.BackEnd)
                 {
-                    if (rd.SupportFromMonth == null || rd.SupportFromMonth == 0) rd.AddPropertyError("SupportFromMonth", "Obdobje vzdrževanja - mesec OD ni vpisan", ErrorType.Error);
-                    if (rd.SupportToMonth == null || rd.SupportToMonth == 0) rd.AddPropertyError("SupportToMonth", "Obdobje vzdrževanja - mesec DO ni vpisan", ErrorType.Error);
+                    if (rd.SupportFromMonth == null || rd.SupportFromMonth == 0) rd.AddPropertyError("SupportFromMonth", "Obdobje vzdrževanja - mesec OD ni vpisan", ErrorType.Critical);
+                    if (rd.SupportToMonth == null || rd.SupportToMonth == 0) rd.AddPropertyError("SupportToMonth", "Obdobje vzdrževanja - mesec DO ni vpisan", ErrorType.Critical);
                     // Lifted comparisons on int? are false when either side is null, so a row with
                     // one month missing gets none of the three range errors.
                     if (rd.SupportFromMonth != null || rd.SupportToMonth != null)
                     {
-                        if (rd.SupportFromMonth > rd.SupportToMonth) rd.AddPropertyError("SupportToMonth", "Mesec DO ne more biti manjši od meseca OD", ErrorType.Error);
-                        if (rd.SupportFromMonth < schemaMain.PeriodStart.Value.Month) rd.AddPropertyError("SupportFromMonth", "Začetek vzdrževanja ne more biti pred pričetkom obdobja obračuna", ErrorType.Error);
-                        if (rd.SupportToMonth > schemaMain.PeriodEnd.Value.Month) rd.AddPropertyError("SupportToMonth", "Konec vzdrževanja ne more biti po koncu obdobja obračuna", ErrorType.Error);
+                        if (rd.SupportFromMonth > rd.SupportToMonth) rd.AddPropertyError("SupportToMonth", "Mesec DO ne more biti manjši od meseca OD", ErrorType.Critical);
+                        if (rd.SupportFromMonth < schemaMain.PeriodStart.Value.Month) rd.AddPropertyError("SupportFromMonth", "Začetek vzdrževanja ne more biti pred pričetkom obdobja obračuna", ErrorType.Critical);
+                        if (rd.SupportToMonth > schemaMain.PeriodEnd.Value.Month) rd.AddPropertyError("SupportToMonth", "Konec vzdrževanja ne more biti po koncu obdobja obračuna", ErrorType.Critical);
                     }
                 }
                 // Counts rows sharing this tax number, the row itself included. A count above 1
@@ -74,16 +74,16 @@ namespace Quataza.Validation.Ddd.V003 {
                                 // Two null birth years compare equal under lifted ==, so they
                                 // raise no mismatch.
                                 if (rd.YearOfBirth != rd2.YearOfBirth)
-                                    rd.AddPropertyError("YearOfBirth", "Za isto davčno številko ne morejo biti letnice rojstva različne", ErrorType.Error);
+                                    rd.AddPropertyError("YearOfBirth", "Za isto davčno številko ne morejo biti letnice rojstva različne", ErrorType.Critical);
                             }
                     }
                     if (i > 1)
-                        rd.AddPropertyError("TaxNo", "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.Warning);
+                        rd.AddPropertyError("TaxNo", "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.NonCritical);
                 }
                 // Upper limit on months of support for the period, computed by MaxMesOlajHelper
                 // from the period's start and end.
                 int maxMeseci = MaxMesOlajHelper.MaxMesOlaj(schemaMain.PeriodStart.Value, schemaMain.PeriodEnd.Value);
-                if (this.ValidationMode == ValidationMode.Check)
+                if (this.ValidationMode == ValidationMode.BackEnd)
                 {
                     if (rd.TaxNo != null)
                     {
@@ -99,7 +99,7 @@ namespace Quataza.Validation.Ddd.V003 {
                                     // each one runs this loop.
                                     if (!(rd.SupportFromMonth > rd3.SupportToMonth) && !(rd.SupportToMonth < rd3.SupportFromMonth))
                                     {
-                                        rd.AddPropertyError("TaxNo", "Obdobja vzdrževanja iz več vrstic (za isto davčno številko) se prekrivajo", ErrorType.Error);
+                                        rd.AddPropertyError("TaxNo", "Obdobja vzdrževanja iz več vrstic (za isto davčno številko) se prekrivajo", ErrorType.Critical);
                                     }
                                 }
                         }

@@ -344,7 +344,7 @@ namespace Quataza.Validation.Ddd.V003
 
 				// Only in Send mode are the months recomputed from the support range: months 3 to
 				// 8 give 6. A missing, zero or reversed range gives 0.
-				if(ValidationMode == ValidationMode.Send)
+				if(ValidationMode == ValidationMode.BackEnd)
 				{
 					if(InnerTable.SupportFromMonth!= null &&
 						InnerTable.SupportToMonth!= null &&

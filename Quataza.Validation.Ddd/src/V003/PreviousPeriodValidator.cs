@@ -76,7 +76,7 @@ namespace Quataza.Validation.Ddd.V003
                             // passes. Entering 1000 where the earlier return had 1200 adds a
                             // warning on E10 that quotes 1200.
                             if (NullToZero(prd.E10) != NullToZero(val.PerValue))
-                                prd.AddPropertyError("E10", $"Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube za isto obdobje priloge 6 prejšnjega obračuna: {val.PerValue}", Quataza.Common.ErrorType.Warning);
+                                prd.AddPropertyError("E10", $"Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube za isto obdobje priloge 6 prejšnjega obračuna: {val.PerValue}", Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                 }                           
@@ -101,7 +101,7 @@ namespace Quataza.Validation.Ddd.V003
                         if (prd.PeriodStart == val.PeriodStart && prd.PeriodEnd == val.PeriodEnd)
                         {
                             if (NullToZero(prd.E20) != NullToZero(val.PerValue))
-                                prd.AddPropertyError("E20", $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7 prejšnjega obračuna: {val.PerValue}", Quataza.Common.ErrorType.Warning);
+                                prd.AddPropertyError("E20", $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7 prejšnjega obračuna: {val.PerValue}", Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                 }                
@@ -125,7 +125,7 @@ namespace Quataza.Validation.Ddd.V003
                         if (prd.PeriodStart == val.PeriodStart && prd.PeriodEnd == val.PeriodEnd)
                         {
                             if (NullToZero(prd.E20) != NullToZero(val.PerValue))
-                                prd.AddPropertyError("E20", $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave  za isto obdobje priloge 8a prejšnjega obračuna: {val.PerValue}", Quataza.Common.ErrorType.Warning);
+                                prd.AddPropertyError("E20", $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave  za isto obdobje priloge 8a prejšnjega obračuna: {val.PerValue}", Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                 }                
@@ -149,7 +149,7 @@ namespace Quataza.Validation.Ddd.V003
                         if (prd.PeriodStart == val.PeriodStart && prd.PeriodEnd == val.PeriodEnd)
                         {
                             if (NullToZero(prd.E20) != NullToZero(val.PerValue))
-                                prd.AddPropertyError("E20", $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 8b prejšnjega obračuna: {val.PerValue}", Quataza.Common.ErrorType.Warning);
+                                prd.AddPropertyError("E20", $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 8b prejšnjega obračuna: {val.PerValue}", Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                 }                
@@ -172,7 +172,7 @@ namespace Quataza.Validation.Ddd.V003
                         if (prd.PeriodStart == val.PeriodStart && prd.PeriodEnd == val.PeriodEnd)
                         {
                             if (NullToZero(prd.E10) != NullToZero(val.PerValue))
-                                prd.AddPropertyError("E10", $"Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 10 prejšnjega obračuna: {val.PerValue}", Quataza.Common.ErrorType.Warning);
+                                prd.AddPropertyError("E10", $"Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 10 prejšnjega obračuna: {val.PerValue}", Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                 }           

@@ -96,7 +96,7 @@ namespace Quataza.Validation.Ddd.V003
             // PreviousPeriodValidator uses the DocumentManager to find the earlier return. In
             // other modes no earlier return is looked up, so carried-over amounts are not
             // compared.
-            if (ValidationMode == Classes.Common.ValidationMode.Production || ValidationMode == ValidationMode.Testing)
+            if (ValidationMode == Classes.Common.ValidationMode.FrontEnd || ValidationMode == ValidationMode.BackEnd)
             {
                 PreviousPeriodValidator prev = new PreviousPeriodValidator();
                 prev.Validate(Root, ValidationMode, ValidationExtraData, DocumentManager);

@@ -42,13 +42,13 @@ namespace Quataza.Validation.Ddd.V004
                 if (!Registers.IsCountryCodeValid(row.CountryCode, FormDescription.VersionNumber,
                     FormDescription.ApplicationType))
                 {
-                    row.AddPropertyError("CountryCode", "Napačna šifra države v vrstici", ErrorType.Error);
+                    row.AddPropertyError("CountryCode", "Napačna šifra države v vrstici", ErrorType.Critical);
                 }
                 // An empty income list is reported on the country row's CountryCode field, since
                 // there is no income row to carry it.
                 if (row.IncomeList.Count == 0)
                 {
-                    row.AddPropertyError("CountryCode", "Država nima nobene vrstice s podatki", ErrorType.Error);
+                    row.AddPropertyError("CountryCode", "Država nima nobene vrstice s podatki", ErrorType.Critical);
                 }
                 // Each row is compared with every other row, so both rows of a duplicate pair are
                 // flagged: codes A, B, A flag rows 1 and 3 once each, and a code used three times
@@ -59,7 +59,7 @@ namespace Quataza.Validation.Ddd.V004
                     {
                         if (row.CountryCode == checkRow.CountryCode)
                         {
-                            row.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Error);
+                            row.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Critical);
                         }
                     }
                 }
@@ -69,11 +69,11 @@ namespace Quataza.Validation.Ddd.V004
                     // and one of 3 passes.
                     if (row1.IncomeType == null)
                     {
-                        row1.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                        row1.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                     else if (row1.IncomeType.Length < 3)
                     {
-                        row1.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                        row1.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                 }
             }

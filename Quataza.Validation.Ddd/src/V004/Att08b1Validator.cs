@@ -31,16 +31,16 @@ namespace Quataza.Validation.Ddd.V004
             decimal sum = 0;
 
             // These three warnings are added unconditionally, whatever the data, with
-            // ErrorType.Warning severity.
+            // ErrorType.NonCritical severity.
             data.AddObjectError("Zavezanec mora za vsak raziskovalno-razvojni projekt ali program, za katerega je izpolnil "
                                     + "podatke v obrazec(-ce) Priloga Uredba, priložiti še Prilogo(-e) 3 po Uredbi, torej "
                                     + "dodatne Podatke o raziskovalno-razvojnem projektu ali programu, izpolnjene v skladu "
-                                    + "z metodologijo iz Priloge 4 Uredbe", ErrorType.Warning);
+                                    + "z metodologijo iz Priloge 4 Uredbe", ErrorType.NonCritical);
 
             data.AddObjectError("Zavezanci, ki imajo dejavnost železniškega in cestnega prevoza "
                                     + "ter podjetja v težavah (kot jih opredeljujejo Smernice Skupnosti o državni pomoči za "
-                                    + "reševanje in prestrukturiranje podjetij v težavah (UL C št. 244 z dne 1.10.2004)) ne morejo uveljavljati davčne regijske olajšave.", ErrorType.Warning);
-            data.AddObjectError("Vlaganj v R&R, za katere uveljavljate davčno regijsko olajšavo, ni dovoljeno niti v celoti niti delno kombinirati z nobeno drugo obliko državnih pomoči in pomoči de minimis.", ErrorType.Warning);
+                                    + "reševanje in prestrukturiranje podjetij v težavah (UL C št. 244 z dne 1.10.2004)) ne morejo uveljavljati davčne regijske olajšave.", ErrorType.NonCritical);
+            data.AddObjectError("Vlaganj v R&R, za katere uveljavljate davčno regijsko olajšavo, ni dovoljeno niti v celoti niti delno kombinirati z nobeno drugo obliko državnih pomoči in pomoči de minimis.", ErrorType.NonCritical);
 
             if (!ddd.EnclosedAtt08b)
             {

@@ -131,11 +131,11 @@ namespace Quataza.Validation.Ddd.V004
 			// A4
 			rsum = NullToZero(att10.TableA.E10) + NullToZero(att10.TableA.E20) + NullToZero(att10.TableA.E30);
 			// The column 2 sum of rows A, B and C must not exceed E310; this error is always
-			// raised as ErrorType.Warning, not as WarningForBackEndAndErrorForOther.
+			// raised as ErrorType.NonCritical, not as WarningForBackEndAndErrorForOther.
 			if (rsum > NullToZero(ddd.E310))
 			{
 				// če je vsota A2, B2 in C2 večja od 6.16 obračuna
-				att10.TableA.AddPropertyError("E10", "Vsota podatkov v koloni 2 tabele A mora biti manjša ali enaka 6.16 na osnovnem obračunu", ErrorType.Warning);
+				att10.TableA.AddPropertyError("E10", "Vsota podatkov v koloni 2 tabele A mora biti manjša ali enaka 6.16 na osnovnem obračunu", ErrorType.NonCritical);
 			}
 
 			// Column 3 of row n must stay empty; any value, zero included, is flagged.

@@ -36,18 +36,18 @@ namespace Quataza.Validation.Ddd.V004
 			{
 				if (corr.PeriodStart == null)
 				{
-					// Correction dates always raise ErrorType.Error, unlike the total check above.
-					corr.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Error);
+					// Correction dates always raise ErrorType.Critical, unlike the total check above.
+					corr.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Critical);
 				}
 				if (corr.PeriodEnd == null)
 				{
-					corr.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Error);
+					corr.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Critical);
 				}
 				if (corr.PeriodEnd != null && corr.PeriodStart != null)
 				{
 					if (corr.PeriodEnd < corr.PeriodStart)
 					{
-						corr.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", ErrorType.Error);
+						corr.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", ErrorType.Critical);
 					}
 				}
 				if (corr.PeriodStart == null || corr.PeriodEnd == null)

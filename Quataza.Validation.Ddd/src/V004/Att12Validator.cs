@@ -38,11 +38,11 @@ namespace Quataza.Validation.Ddd.V004
             {
                 if (row.PeriodStart == null)
                 {
-                    row.AddPropertyError(nameof(row.PeriodStart), "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError(nameof(row.PeriodStart), "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Critical);
                 }
                 if (row.PeriodEnd == null)
                 {
-                    row.AddPropertyError(nameof(row.PeriodEnd), "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError(nameof(row.PeriodEnd), "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Critical);
                 }
 
                 // If either date is null, the lifted comparison is false, so a missing date

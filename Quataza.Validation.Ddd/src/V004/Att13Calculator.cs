@@ -19,7 +19,7 @@ namespace Quataza.Validation.Ddd.V004
             string ime;
 
 
-            if (ValidationMode == ValidationMode.ExecuteCalculation)
+            if (ValidationMode == ValidationMode.BackEnd)
             {
 
 

@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddd.V004
                 }
                 if (row.TaxNo == null)
                 {
-                    row.AddPropertyError(nameof(row.TaxNo), "Davčna številka ni vpisana", ErrorType.Error);
+                    row.AddPropertyError(nameof(row.TaxNo), "Davčna številka ni vpisana", ErrorType.Critical);
                 }
                 else
                 {
@@ -52,7 +52,7 @@ namespace Quataza.Validation.Ddd.V004
                     // equality with it rejects the filer claiming themselves.
                     if (row.TaxNo == r.GetEdpTaxPayer().Item)
                     {
-                        row.AddPropertyError(nameof(row.TaxNo), "Zavezanec sam sebe ne more uveljavljati kot vzdrževanega člana", ErrorType.Error);
+                        row.AddPropertyError(nameof(row.TaxNo), "Zavezanec sam sebe ne more uveljavljati kot vzdrževanega člana", ErrorType.Critical);
                     }
                 }
                 if (row.YearOfBirth == null)
@@ -127,7 +127,7 @@ namespace Quataza.Validation.Ddd.V004
                     }
                     if (pojavitev > 1)
                     {
-                        row.AddPropertyError(nameof(row.TaxNo), "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.Warning);
+                        row.AddPropertyError(nameof(row.TaxNo), "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.NonCritical);
                     }
 
                 }

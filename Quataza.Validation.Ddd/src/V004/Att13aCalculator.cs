@@ -21,7 +21,7 @@ namespace Quataza.Validation.Ddd.V004
             priloga.TableB.E10 = NullToZero(dDD_DDD.E770);
 
 
-            if (ValidationMode == ValidationMode.ExecuteCalculation)
+            if (ValidationMode == ValidationMode.BackEnd)
             {
                 string ime;
 

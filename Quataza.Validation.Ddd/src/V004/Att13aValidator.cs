@@ -30,7 +30,7 @@ namespace Quataza.Validation.Ddd.V004
                 // The insured-members source is opened once before the row loop and closed once
                 // after it, under the same two conditions, so IsInsured is only called while the
                 // source is open. With no rows, it is neither opened nor closed.
-                if (ValidationMode == ValidationMode.ExecuteCalculation)
+                if (ValidationMode == ValidationMode.BackEnd)
                 {
                     ExternalDataControler.EeofDataManager.Odpri();
                 }
@@ -52,13 +52,13 @@ namespace Quataza.Validation.Ddd.V004
                         row.AddPropertyError(nameof(row.TaxNo), "Davčna številka ni formalno pravilna (po modulu 11)");
                     }
 
-                    if (ValidationMode == ValidationMode.ExecuteCalculation)
+                    if (ValidationMode == ValidationMode.BackEnd)
                     {
                         // d.PeriodEnd must hold a value here, since .Value on an empty nullable
                         // throws. A failed insurance check is only a warning.
                         if (!ExternalDataControler.EeofDataManager.IsInsured(row.TaxNo, d.PeriodEnd.Value.Year))
                         {
-                            row.AddPropertyError(nameof(row.TaxNo), "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.Warning);
+                            row.AddPropertyError(nameof(row.TaxNo), "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.NonCritical);
                         }
                     }
                 }
@@ -86,7 +86,7 @@ namespace Quataza.Validation.Ddd.V004
             {
             if (priloga.TableA.Count>0)
             {
-                if (ValidationMode == ValidationMode.ExecuteCalculation)
+                if (ValidationMode == ValidationMode.BackEnd)
                 {
                     ExternalDataControler.EeofDataManager.Close();
                 }

@@ -115,7 +115,7 @@ namespace Quataza.Validation.Ddd.V004
       }
       // The previous-period comparison runs only for LocalValidation and BackEndValidation and is
       // skipped in every other mode. It always comes after all attachment checks.
-      if (ValidationMode == Classes.Common.ValidationMode.LocalValidation || ValidationMode == Classes.Common.ValidationMode.BackEndValidation)
+      if (ValidationMode == Classes.Common.ValidationMode.FrontEnd || ValidationMode == Classes.Common.ValidationMode.BackEnd)
       {
         var validator = new PreviousPeriodValidator();
         validator.Validate(Root, ValidationMode, ValidationExtraData, DocumentManager);

@@ -34,52 +34,52 @@ namespace Quataza.Validation.Ddd.V005
             // row N.
             if (att07a.N5.E20 != null)
             {
-                att07a.N5.AddPropertyError("E20", _mustBeNull, Quataza.Common.ErrorType.Error);
+                att07a.N5.AddPropertyError("E20", _mustBeNull, Quataza.Common.ErrorType.Critical);
             }
 
             if (att07a.N4.E20 != null)
             {
-                att07a.N4.AddPropertyError("E20", _mustBeNull, Quataza.Common.ErrorType.Error);
+                att07a.N4.AddPropertyError("E20", _mustBeNull, Quataza.Common.ErrorType.Critical);
             }
 
             if (att07a.N3.E20 != null)
             {
-                att07a.N3.AddPropertyError("E20", _mustBeNull, Quataza.Common.ErrorType.Error);
+                att07a.N3.AddPropertyError("E20", _mustBeNull, Quataza.Common.ErrorType.Critical);
             }
 
             if (att07a.N2.E20 != null)
             {
-                att07a.N2.AddPropertyError("E20", _mustBeNull, Quataza.Common.ErrorType.Error);
+                att07a.N2.AddPropertyError("E20", _mustBeNull, Quataza.Common.ErrorType.Critical);
             }
 
             if (att07a.N1.E20 != null)
             {
-                att07a.N1.AddPropertyError("E20", _mustBeNull, Quataza.Common.ErrorType.Error);
+                att07a.N1.AddPropertyError("E20", _mustBeNull, Quataza.Common.ErrorType.Critical);
             }
 
             if (att07a.N5.E40 != null)
             {
-                att07a.N5.AddPropertyError("E40", _mustBeNull, Quataza.Common.ErrorType.Error);
+                att07a.N5.AddPropertyError("E40", _mustBeNull, Quataza.Common.ErrorType.Critical);
             }
 
             if (att07a.N4.E40 != null)
             {
-                att07a.N4.AddPropertyError("E40", _mustBeNull, Quataza.Common.ErrorType.Error);
+                att07a.N4.AddPropertyError("E40", _mustBeNull, Quataza.Common.ErrorType.Critical);
             }
 
             if (att07a.N.E30 != null)
             {
-                att07a.N.AddPropertyError("E30", _mustBeNull, Quataza.Common.ErrorType.Error);
+                att07a.N.AddPropertyError("E30", _mustBeNull, Quataza.Common.ErrorType.Critical);
             }
 
             if (att07a.N.E40 != null)
             {
-                att07a.N.AddPropertyError("E40", _mustBeNull, Quataza.Common.ErrorType.Error);
+                att07a.N.AddPropertyError("E40", _mustBeNull, Quataza.Common.ErrorType.Critical);
             }
 
             if (att07a.N.E60 != null)
             {
-                att07a.N.AddPropertyError("E60", _mustBeNull, Quataza.Common.ErrorType.Error);
+                att07a.N.AddPropertyError("E60", _mustBeNull, Quataza.Common.ErrorType.Critical);
             }
 
             // The check runs when either the header amount E00 or row N's E20 is positive, so an
@@ -137,7 +137,7 @@ namespace Quataza.Validation.Ddd.V005
                     // is larger than that row's E90.
                     if (this.NullToZero(priorLine.E80) > this.NullToZero(priorLine.E90) && line.E90 > 0)
                     {
-                        line.AddPropertyError("E80", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", Quataza.Common.ErrorType.Warning);
+                        line.AddPropertyError("E80", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", Quataza.Common.ErrorType.NonCritical);
                     }
                 }
 

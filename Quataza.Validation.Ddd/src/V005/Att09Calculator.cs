@@ -36,7 +36,7 @@ namespace Quataza.Validation.Ddd.V005
                 // Reset per row. The lookup only runs in local mode for an exactly eight-character
                 // tax number; otherwise NameSurname is left as entered.
                 data = null;
-                if ((base.ValidationMode == ValidationMode.Local) && ((row.TaxNo != null) && (row.TaxNo.Length == 8)))
+                if ((base.ValidationMode == ValidationMode.BackEnd) && ((row.TaxNo != null) && (row.TaxNo.Length == 8)))
                 {
                     data = RdzfoDataManager.NameFromDs(row.TaxNo);
                     if (data != null)
@@ -80,7 +80,7 @@ namespace Quataza.Validation.Ddd.V005
                 foreach (Quataza.Classes.Ddd.V005.Att09.RowBData rowb in tableB)
                 {
                     data = null;
-                    if ((base.ValidationMode == ValidationMode.Local) && ((rowb.TaxNo != null) && (rowb.TaxNo.Length == 8)))
+                    if ((base.ValidationMode == ValidationMode.BackEnd) && ((rowb.TaxNo != null) && (rowb.TaxNo.Length == 8)))
                     {
                         data = RdzfoDataManager.NameFromDs(rowb.TaxNo);
                         if (data != null)

@@ -5,7 +5,7 @@
  * the rows only once those totals are filled. The per-row checks cover names, tax numbers, months
  * worked, relief types and a taxpayer claiming relief for itself. Total and month checks use the
  * mode-dependent WarningForBackEndAndErrorForOther severity, while format and self-claim checks
- * are always ErrorType.Error.
+ * are always ErrorType.Critical.
  */
 namespace Quataza.Validation.Ddd.V005
 {
@@ -55,27 +55,27 @@ namespace Quataza.Validation.Ddd.V005
                 // only to a name that is present.
                 if (rowb.NameSurname == null)
                 {
-                    rowb.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Error);
+                    rowb.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Critical);
                 }
                 else if (rowb.NameSurname.Length < 5)
                 {
-                    ((Quataza.Common.BaseClass) rowb).AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Error);
+                    ((Quataza.Common.BaseClass) rowb).AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Critical);
                 }
                 // A null tax number gets a single error. Otherwise the length check and the
                 // ValidateDS check run independently, so a short number can carry both errors.
                 if (rowb.TaxNo == null)
                 {
-                    ((Quataza.Common.BaseClass) rowb).AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Error);
+                    ((Quataza.Common.BaseClass) rowb).AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Critical);
                 }
                 else
                 {
                     if (rowb.TaxNo.Length < 8)
                     {
-                        ((Quataza.Common.BaseClass) rowb).AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Error);
+                        ((Quataza.Common.BaseClass) rowb).AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
                     }
                     if (!NumberValidator.ValidateDS(rowb.TaxNo))
                     {
-                        ((Quataza.Common.BaseClass) rowb).AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Error);
+                        ((Quataza.Common.BaseClass) rowb).AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
                     }
                 }
                 // The allowed month count is the month span of the period, counting both ends:
@@ -98,14 +98,14 @@ namespace Quataza.Validation.Ddd.V005
                 // is always an error. Table B repeats the same rule below.
                 if (rowa.TaxNo == ddd.GetEdpTaxPayer().Item)
                 {
-                    rowa.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Error);
+                    rowa.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Critical);
                 }
             }
             foreach (Quataza.Classes.Ddd.V005.Att09.RowBData rowb2 in form.Att09.TableB)
             {
                 if (rowb2.TaxNo == ddd.GetEdpTaxPayer().Item)
                 {
-                    rowb2.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Error);
+                    rowb2.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Critical);
                 }
             }
         }

@@ -87,7 +87,7 @@ namespace Quataza.Validation.Ddd.V005
             // blocking error.
             if (temp > NullToZero(eDavkiObrazec.E310))
             {
-                att10.TableA.AddPropertyError("E10", "Znesek izplačil za donacije v davčnem obdobju (vsota podatkov v koloni 2 tabele A) praviloma ne more presegati zneska nepriznanih odhodkov za donacije v zap. 6.16.", ErrorType.Warning);
+                att10.TableA.AddPropertyError("E10", "Znesek izplačil za donacije v davčnem obdobju (vsota podatkov v koloni 2 tabele A) praviloma ne more presegati zneska nepriznanih odhodkov za donacije v zap. 6.16.", ErrorType.NonCritical);
             }
 
             // TabelaB
@@ -103,7 +103,7 @@ namespace Quataza.Validation.Ddd.V005
             {
                 // Any value in E20 of row N, even zero, is a hard validation error, because the
                 // check tests for null rather than zero.
-                att10.TableB.N.AddPropertyError("E20", "Polje mora biti prazno.", ErrorType.HardValidation);
+                att10.TableB.N.AddPropertyError("E20", "Polje mora biti prazno.", ErrorType.Critical);
             }
 
             // If(E745 > 0) => Att10.TableB must be filled
@@ -257,7 +257,7 @@ namespace Quataza.Validation.Ddd.V005
                     // because newer relief is being used while older relief remains.
                     if (percenatageCheck > 0 && NullToZero(row.E50) > 0)
                     {
-                        row.AddPropertyError("E50", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning);
+                        row.AddPropertyError("E50", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.NonCritical);
                     }
                 }
                 // If(Att10.TableB.Row n.E50 > Att10.TableB.Row n.E40) => Error Can not be greather than pridobljeno

@@ -38,15 +38,15 @@ namespace Quataza.Validation.Ddd.V005
             foreach (Att11.CorrectionsRowData correction in att11.Corrections)
             {
                 if (correction.PeriodStart == null)
-                    correction.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.HardValidation);
+                    correction.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Critical);
 
                 if (correction.PeriodEnd == null)
-                    correction.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.HardValidation);
+                    correction.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Critical);
 
                 // A lifted comparison on nullable dates is false when either date is null, so this
                 // only fires when both dates are set and in the wrong order.
                 if (correction.PeriodEnd < correction.PeriodStart)
-                    correction.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", ErrorType.HardValidation);
+                    correction.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", ErrorType.Critical);
 
                 // A missing date gives a fixed marker; otherwise the dates use the current
                 // culture's short date format.
@@ -68,13 +68,13 @@ namespace Quataza.Validation.Ddd.V005
                 {
                     // The register lookup depends on the form version and application type taken
                     // from FormDescription.
-                    country.AddPropertyError("CountryCode", String.Format(@"{0} Napačna šifra države", obdobje), ErrorType.HardValidation);
+                    country.AddPropertyError("CountryCode", String.Format(@"{0} Napačna šifra države", obdobje), ErrorType.Critical);
                 }
 
                 // This code is refused with its own message even when the register accepts it.
                 if (country.CountryCode == "705")
                 {
-                    country.AddPropertyError("CountryCode", String.Format(@"{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), ErrorType.HardValidation);
+                    country.AddPropertyError("CountryCode", String.Format(@"{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), ErrorType.Critical);
                 }
 
                 // Att11.Country.CountryCode can be used only once
@@ -89,14 +89,14 @@ namespace Quataza.Validation.Ddd.V005
                 }
                 if (c > 1)
                 {
-                    country.AddPropertyError("CountryCode", String.Format(@"{0}Ista država se ne sme ponoviti v več tabelah", obdobje), ErrorType.HardValidation);
+                    country.AddPropertyError("CountryCode", String.Format(@"{0}Ista država se ne sme ponoviti v več tabelah", obdobje), ErrorType.Critical);
                 }
 
                 if (country.DeducationList.Count == 0)
                 {
                     // An empty deduction list is flagged on the CountryCode property, because
                     // there is no row to attach it to.
-                    country.AddPropertyError("CountryCode", String.Format(@"{0}Država nima nobene vrstice s podatki", obdobje), ErrorType.HardValidation);
+                    country.AddPropertyError("CountryCode", String.Format(@"{0}Država nima nobene vrstice s podatki", obdobje), ErrorType.Critical);
                 }
 
                 // Deducation.IncomeType must at least 3 chars in length
@@ -105,11 +105,11 @@ namespace Quataza.Validation.Ddd.V005
                     // Null and strings shorter than 3 characters get the same message, and
                     // whitespace counts toward the length.
                     if (deducation.IncomeType == null)
-                        deducation.AddPropertyError("IncomeType", String.Format(@"{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.HardValidation);
+                        deducation.AddPropertyError("IncomeType", String.Format(@"{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Critical);
                     else
                     {
                         if (deducation.IncomeType.Length < 3)
-                            deducation.AddPropertyError("IncomeType", String.Format(@"{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.HardValidation);
+                            deducation.AddPropertyError("IncomeType", String.Format(@"{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Critical);
                     }
                 }
             }

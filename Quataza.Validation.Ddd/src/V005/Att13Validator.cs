@@ -148,7 +148,7 @@ namespace Quataza.Validation.Ddd.V005
 
                     if (i > 1)
                     { 
-                        rowData.AddPropertyError("TaxNo", "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.Warning);
+                        rowData.AddPropertyError("TaxNo", "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.NonCritical);
                     }
                 }
 

@@ -31,7 +31,7 @@ namespace Quataza.Validation.Ddd.V005
 
             // Added on every run, whatever the table holds, as a warning on the attachment as a
             // whole.
-            att13a.AddObjectError("Vpišete lahko le člane KG, ki so obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti.", ErrorType.Warning);
+            att13a.AddObjectError("Vpišete lahko le člane KG, ki so obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti.", ErrorType.NonCritical);
 
             if (att13a.TableA.Count == 0)
             {
@@ -74,7 +74,7 @@ namespace Quataza.Validation.Ddd.V005
                         // On an empty nullable, Value throws InvalidOperationException.
                         if (!EeofDataManager.IsInsured(rowData.TaxNo, d_ddd.PeriodEnd.Value.Year))
                         {
-                            rowData.AddPropertyError("TaxNo", "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.Warning);
+                            rowData.AddPropertyError("TaxNo", "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.NonCritical);
                         }
                     }
                 }

@@ -65,7 +65,7 @@ namespace Quataza.Validation.Ddd.V005
 
             // In OLP mode, missing self-report and payment dates stay empty. In other modes they
             // default to today, and existing values are kept.
-            if (ValidationMode != ValidationMode.OLP)
+            if (ValidationMode != ValidationMode.BackEnd)
             {
                 if (!atte.SelfReportDate.HasValue)
                 {

@@ -146,7 +146,7 @@ namespace Quataza.Validation.Ddd.V005
             // the stricter message below.
             if (attachment.PaymentDate.HasValue && attachment.PaymentDate > DateTime.Today)
             {
-                attachment.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", Quataza.Common.ErrorType.Warning);
+                attachment.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", Quataza.Common.ErrorType.NonCritical);
             }
 
             if (attachment.PaymentDate.HasValue && attachment.PaymentDate > DateTime.Today.AddDays(1))

@@ -68,7 +68,7 @@ namespace Quataza.Validation.Ddd.V005
             // The stored receipt date is used only when the application runs as a server and that
             // date is filled in; otherwise today's date is used. The same form can therefore be
             // judged against different dates on a client and on a server.
-            DateTime formSentDate = (Config.AppType == AppTypeEnum.Server && form.MetaData.ReceivedOn != null) ? (DateTime)form.MetaData.ReceivedOn : DateTime.Today;
+            DateTime formSentDate = (Config.AppType == AppTypeEnum.BackEnd && form.MetaData.ReceivedOn != null) ? (DateTime)form.MetaData.ReceivedOn : DateTime.Today;
 
             // The period end is passed as a plain DateTime together with the submission date, so
             // the document type rules in TypeOfDocumentHelper see the same values that the period
@@ -77,25 +77,25 @@ namespace Quataza.Validation.Ddd.V005
 
             if (formSentDate.Year > 2016 && ddd.TypeOfDocument == "I")
             {
-                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki oddaja davčni obračun kot samoprijavo, mora od premalo plačanega oziroma neplačanega davka obračunati in plačati obresti od poteka roka za plačilo do predložitve davčnega obračuna na podlagi samoprijave. Obrestna mera za izračun obresti znaša 3 % letno. Ta obrestna mera velja za vse primere, ko je davčni obračun predložen od 1. 1. 2017 dalje. Zavezanec izpolni prilogo 4 Pravilnika o izvajanju ZDavP-2.", ErrorType.Warning);
-                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki želi oddati obračun po 140.a členu ZDavP - 2, mora davčnemu obračunu oziroma popravku davčnega obračuna priložiti tudi obračun obresti na prilogi, ki je dosegljiva na spletni strani FURS http://www.fu.gov.si/davki_in_druge_dajatve/poslovanje_z_nami/davcni_postopek/obrazci/obrazec_samoprijava_1/, kjer sta objavljena nov obrazec in navodilo za njegovo izpolnjevanje. Obrestna mera za izračun obresti znaša 5%. Izpolnjen obrazec se priloži obračunu kot prilogo.", ErrorType.Warning);
+                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki oddaja davčni obračun kot samoprijavo, mora od premalo plačanega oziroma neplačanega davka obračunati in plačati obresti od poteka roka za plačilo do predložitve davčnega obračuna na podlagi samoprijave. Obrestna mera za izračun obresti znaša 3 % letno. Ta obrestna mera velja za vse primere, ko je davčni obračun predložen od 1. 1. 2017 dalje. Zavezanec izpolni prilogo 4 Pravilnika o izvajanju ZDavP-2.", ErrorType.NonCritical);
+                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki želi oddati obračun po 140.a členu ZDavP - 2, mora davčnemu obračunu oziroma popravku davčnega obračuna priložiti tudi obračun obresti na prilogi, ki je dosegljiva na spletni strani FURS http://www.fu.gov.si/davki_in_druge_dajatve/poslovanje_z_nami/davcni_postopek/obrazci/obrazec_samoprijava_1/, kjer sta objavljena nov obrazec in navodilo za njegovo izpolnjevanje. Obrestna mera za izračun obresti znaša 5%. Izpolnjen obrazec se priloži obračunu kot prilogo.", ErrorType.NonCritical);
             }
 
             // PeriodStart
             // PeriodEnd
             if (!ddd.PeriodStart.HasValue)
             {
-                ddd.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano", ErrorType.Fatal);
+                ddd.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
             }
 
             if (!ddd.PeriodEnd.HasValue)
             {
-                ddd.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Fatal);
+                ddd.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
             }
 
             if (ddd.PeriodEnd.Value.Year < 2007)
             {
-                ddd.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov od leta 2008 dalje", ErrorType.Fatal);
+                ddd.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov od leta 2008 dalje", ErrorType.Critical);
             }
 
             // Both dates must fall in the same calendar year. For example, a period from 1 March
@@ -103,25 +103,25 @@ namespace Quataza.Validation.Ddd.V005
             // months.
             if (ddd.PeriodStart.Value.Year != ddd.PeriodEnd.Value.Year)
             {
-                ddd.AddPropertyError("PeriodEnd", "OD in DO obračuna morata biti v istem letu", ErrorType.Fatal);
+                ddd.AddPropertyError("PeriodEnd", "OD in DO obračuna morata biti v istem letu", ErrorType.Critical);
             }
 
             // This is a nullable comparison, so it adds the error only when both dates are present
             // and the start is later than the end.
             if (ddd.PeriodStart > ddd.PeriodEnd)
             {
-                ddd.AddPropertyError("PeriodEnd", "Datum OD obračuna ne sme biti večji kot datum DO obračuna", ErrorType.Fatal);
+                ddd.AddPropertyError("PeriodEnd", "Datum OD obračuna ne sme biti večji kot datum DO obračuna", ErrorType.Critical);
             }
 
             // DateTime.Today has no time part, so a period ending today passes and one ending
             // tomorrow fails.
             if (ddd.PeriodEnd > DateTime.Today)
             {
-                ddd.AddPropertyError("PeriodEnd", "Datum DO obračuna ne more biti večji od današnjega", ErrorType.Fatal);
+                ddd.AddPropertyError("PeriodEnd", "Datum DO obračuna ne more biti večji od današnjega", ErrorType.Critical);
             }
 
             // datum prejetja obrazca veljajo le pri komerkoli in oddajah na DURS 
-            if (this.ValidationMode == ValidationMode.Server)
+            if (this.ValidationMode == ValidationMode.BackEnd)
             {
                 // ReceivedOn
                 if (form.MetaData.ReceivedOn == null)
@@ -129,7 +129,7 @@ namespace Quataza.Validation.Ddd.V005
                     // These receipt date checks run only in the server validation mode. That mode
                     // is a different switch from the Config.AppType test used to pick formSentDate
                     // above.
-                    form.MetaData.AddPropertyError("ReceivedOn", "Datum je obvezen", ErrorType.Fatal);
+                    form.MetaData.AddPropertyError("ReceivedOn", "Datum je obvezen", ErrorType.Critical);
                 }
                 else
                 {
@@ -139,14 +139,14 @@ namespace Quataza.Validation.Ddd.V005
                     // not greater than it.
                     if (form.MetaData.ReceivedOn.Value.Date > DateTime.Now.AddHours(2).Date)
                     {
-                        form.MetaData.AddPropertyError("ReceivedOn", "Datum ne more biti večji od današnjega", ErrorType.Fatal);
+                        form.MetaData.AddPropertyError("ReceivedOn", "Datum ne more biti večji od današnjega", ErrorType.Critical);
                     }
 
                     // A receipt date earlier than the period end is rejected. If PeriodEnd is
                     // empty, the lifted comparison is false and nothing is added.
                     if (form.MetaData.ReceivedOn < ddd.PeriodEnd)
                     {
-                        form.MetaData.AddPropertyError("ReceivedOn", "Datum ne more manjši od datuma zaključka obdobja obračuna", ErrorType.Fatal);
+                        form.MetaData.AddPropertyError("ReceivedOn", "Datum ne more manjši od datuma zaključka obdobja obračuna", ErrorType.Critical);
                     }
                 }
 
@@ -156,18 +156,18 @@ namespace Quataza.Validation.Ddd.V005
                     // FirstReceivedOn follows the same three rules as ReceivedOn, with the same
                     // two-hour tolerance. Each message goes on its own property name, so both
                     // dates can be flagged independently.
-                    form.MetaData.AddPropertyError("FirstReceivedOn", "Datum je obvezen", ErrorType.Fatal);
+                    form.MetaData.AddPropertyError("FirstReceivedOn", "Datum je obvezen", ErrorType.Critical);
                 }
                 else
                 {
                     if (form.MetaData.FirstReceivedOn.Value.Date > DateTime.Now.AddHours(2).Date)
                     {
-                        form.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more biti večji od današnjega", ErrorType.Fatal);
+                        form.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more biti večji od današnjega", ErrorType.Critical);
                     }
 
                     if (form.MetaData.FirstReceivedOn < ddd.PeriodEnd)
                     {
-                        form.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more manjši od datuma zaključka obdobja obračuna", ErrorType.Fatal);
+                        form.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more manjši od datuma zaključka obdobja obračuna", ErrorType.Critical);
                     }
                 }
             }
@@ -189,7 +189,7 @@ namespace Quataza.Validation.Ddd.V005
             else if (form.Envelope.Header.taxpayer.countryID == null)
             {
                 // Non-resident
-                form.Envelope.Header.taxpayer.AddPropertyError("countryID", "Ni vpisana država rezidentstva", ErrorType.Warning);
+                form.Envelope.Header.taxpayer.AddPropertyError("countryID", "Ni vpisana država rezidentstva", ErrorType.NonCritical);
             }
             else if (!Registers.IsCountryCodeValid(form.Envelope.Header.taxpayer.countryID, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
             {
@@ -446,32 +446,32 @@ namespace Quataza.Validation.Ddd.V005
             {
                 if (ddd.BenefitType1)
                 {
-                    ddd.AddPropertyError("BenefitType1", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+                    ddd.AddPropertyError("BenefitType1", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
                 }
 
                 if (ddd.BenefitType2)
                 {
-                    ddd.AddPropertyError("BenefitType2", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+                    ddd.AddPropertyError("BenefitType2", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
                 }
 
                 if (ddd.BenefitType4)
                 {
-                    ddd.AddPropertyError("BenefitType4", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+                    ddd.AddPropertyError("BenefitType4", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
                 }
 
                 if (NullToZero(ddd.E710) != 0)
                 {
-                    ddd.AddPropertyError("E710", "Uveljavljanje osebne olajšave za zavezanca invalida je  dovoljeno samo rezidentom RS v skladu s 112. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", ErrorType.Warning);
+                    ddd.AddPropertyError("E710", "Uveljavljanje osebne olajšave za zavezanca invalida je  dovoljeno samo rezidentom RS v skladu s 112. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", ErrorType.NonCritical);
                 }
 
                 if (NullToZero(ddd.E760) != 0)
                 {
-                    ddd.AddPropertyError("E760", "Uveljavljanje posebne osebne olajšave je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+                    ddd.AddPropertyError("E760", "Uveljavljanje posebne osebne olajšave je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
                 }
 
                 if (NullToZero(ddd.E766) != 0)
                 {
-                    ddd.AddPropertyError("E766", "Uveljavljanje splošne olajšave je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", ErrorType.Warning);
+                    ddd.AddPropertyError("E766", "Uveljavljanje splošne olajšave je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", ErrorType.NonCritical);
                 }
             }
 
@@ -1026,14 +1026,14 @@ namespace Quataza.Validation.Ddd.V005
             // it passes.
             if (NullToZero(ddd.E50) > 0)
             {
-                ddd.AddPropertyError("E50", "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Warning);
+                ddd.AddPropertyError("E50", "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
             }
 
             // E210 without a positive E50 is only a warning, and it is placed on E50 rather than
             // E210.
             if (NullToZero(ddd.E210) > 0 && !(NullToZero(ddd.E50) > 0))
             {
-                ddd.AddPropertyError("E50", "Če je izpolnjena 6.7, mora biti praviloma tudi 2.2.", ErrorType.Warning);
+                ddd.AddPropertyError("E50", "Če je izpolnjena 6.7, mora biti praviloma tudi 2.2.", ErrorType.NonCritical);
             }
 
             if (NullToZero(ddd.E220) > 0)
@@ -1047,7 +1047,7 @@ namespace Quataza.Validation.Ddd.V005
             if (NullToZero(ddd.E400) > 0 && !(NullToZero(ddd.E70) > 0))
             {
                 // E400 without a positive E70 only warns, and the warning is placed on E70.
-                ddd.AddPropertyError("E70", "Če je izpolnjena 6.24, mora biti praviloma tudi 2.4.", ErrorType.Warning);
+                ddd.AddPropertyError("E70", "Če je izpolnjena 6.24, mora biti praviloma tudi 2.4.", ErrorType.NonCritical);
             }
 
             // povezava med poljem 6.1 in 6.2 oz. po novem 5 in 6
@@ -1085,13 +1085,13 @@ namespace Quataza.Validation.Ddd.V005
             // on E740, so one large E740 can show both together with the cap error above.
             if (NullToZero(ddd.E740) > NullToZero(ddd.E310))
             {
-                ddd.AddPropertyError("E740", "Znesek uveljavljene olajšave (15.10) za donacije praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 6.16 obračuna!", ErrorType.Warning);
+                ddd.AddPropertyError("E740", "Znesek uveljavljene olajšave (15.10) za donacije praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 6.16 obračuna!", ErrorType.NonCritical);
             }
 
             e40 = NullToZero(ddd.E740) + NullToZero(ddd.E750);
             if (e40 > NullToZero(ddd.E310))
             {
-                ddd.AddPropertyError("E740", "Skupni znesek uveljavljenih olajšav olajšave za donacije pod 15.10 in 15.12 praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 6.16 obračuna!", ErrorType.Warning);
+                ddd.AddPropertyError("E740", "Skupni znesek uveljavljenih olajšav olajšave za donacije pod 15.10 in 15.12 praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 6.16 obračuna!", ErrorType.NonCritical);
             }
 
             // 15.11
@@ -1160,7 +1160,7 @@ namespace Quataza.Validation.Ddd.V005
                 }
                 else if (NullToZero(ddd.E760) < e20)
                 {
-                    ddd.AddPropertyError("E760", msg + str15 + msg2 + str3750 + msg1, ErrorType.Warning);
+                    ddd.AddPropertyError("E760", msg + str15 + msg2 + str3750 + msg1, ErrorType.NonCritical);
                 }
             }
 
@@ -1255,14 +1255,14 @@ namespace Quataza.Validation.Ddd.V005
             {
                 // Any positive E790 adds a warning asking for evidence. E790 was also compared
                 // with E20 earlier.
-                ddd.AddPropertyError("E790", "Če je polje 21 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Warning);
+                ddd.AddPropertyError("E790", "Če je polje 21 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
             }
 
             if (NullToZero(ddd.E790) > NullToZero(ddd.E780))
             {
                 // This check is only a warning, although the message says the foreign tax
                 // deduction may not exceed E780.
-                ddd.AddPropertyError("E790", "Odbitek tujega davka ne sme presegati akontacije dohodnine.", ErrorType.Warning);
+                ddd.AddPropertyError("E790", "Odbitek tujega davka ne sme presegati akontacije dohodnine.", ErrorType.NonCritical);
             }
 
             if (NullToZero(ddd.E820) > 0 && !(NullToZero(ddd.E20) > 0))
@@ -1288,7 +1288,7 @@ namespace Quataza.Validation.Ddd.V005
                 // Only a period that does not end on 31 December, combined with
                 // StatementSendToDradetro, triggers this warning. A period ending on 31 December
                 // never warns here, whatever its start date.
-                ddd.AddPropertyError("StatementSendToDradetro", "Obdobje obračuna je krajše od koledarskega leta. Prilogo 3 in 4 je treba skupaj z obračunom v roku predložiti na DURS", ErrorType.Warning);
+                ddd.AddPropertyError("StatementSendToDradetro", "Obdobje obračuna je krajše od koledarskega leta. Prilogo 3 in 4 je treba skupaj z obračunom v roku predložiti na DURS", ErrorType.NonCritical);
             }
         }
     }

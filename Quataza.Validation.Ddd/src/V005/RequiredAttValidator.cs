@@ -237,11 +237,11 @@ namespace Quataza.Validation.Ddd.V005
             }
 
             // The residency check runs only when Resident compares equal to false and Att13 is
-            // enclosed. It always uses ErrorType.Error and does not depend on the required flag
+            // enclosed. It always uses ErrorType.Critical and does not depend on the required flag
             // set just above.
             if (ddddata.TaxSubjectExt.Resident == false && root.Envelope.Body.DDD_DDD.EnclosedAtt13)
             { 
-                ddddata.Att13.AddObjectError("Uveljavljanje posebne olajšave za VDČ je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2.", ErrorType.Error);
+                ddddata.Att13.AddObjectError("Uveljavljanje posebne olajšave za VDČ je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2.", ErrorType.Critical);
             }
 
             // Att13a is never marked required by this validator.

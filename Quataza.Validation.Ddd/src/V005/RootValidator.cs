@@ -130,7 +130,7 @@ namespace Quataza.Validation.Ddd.V005
             }
             // Previous-period checks run only in Calculator or Full mode. In any other mode the
             // method ends after the attachment validators.
-            if (this.ValidationMode == Quataza.Classes.Common.ValidationMode.Calculator || this.ValidationMode == Quataza.Classes.Common.ValidationMode.Full)
+            if (this.ValidationMode == Quataza.Classes.Common.ValidationMode.FrontEnd || this.ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd)
             {
                 PreviousPeriodValidator pp = new PreviousPeriodValidator();
                 pp.Validate(Root, ValidationMode, ValidationExtraData, DocumentManager);

@@ -41,18 +41,18 @@ namespace Quataza.Validation.Ddd.V006
                 // code can pass under one version and fail under another.
                 if(!Registers.IsCountryCodeValid(ct.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
                 {
-                    ct.AddPropertyError("CountryCode", "Napačna šifra države v vrstici", ErrorType.Error);
+                    ct.AddPropertyError("CountryCode", "Napačna šifra države v vrstici", ErrorType.Critical);
                 }
                 // Checked separately from the register lookup, so a "705" row that the register
                 // accepts still gets an error.
                 if (ct.CountryCode == "705")
                 {
-                    ct.AddPropertyError("CountryCode", "Podatkov za Slovenijo ne vnašate v to prilogo", ErrorType.Error);
+                    ct.AddPropertyError("CountryCode", "Podatkov za Slovenijo ne vnašate v to prilogo", ErrorType.Critical);
                 }
 
                 if (ct.IncomeList.Count == 0)
                 {
-                    ct.AddPropertyError("CountryCode", "Država nima nobene vrstice s podatki", ErrorType.Error);
+                    ct.AddPropertyError("CountryCode", "Država nima nobene vrstice s podatki", ErrorType.Critical);
                 }
 
                 // Every row is compared against every other row, so each member of a duplicate
@@ -62,7 +62,7 @@ namespace Quataza.Validation.Ddd.V006
                 {
                     if (ct != ctL && ct.CountryCode == ctL.CountryCode)
                     {
-                        ct.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Error);
+                        ct.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Critical);
                     }
                 }
 
@@ -72,11 +72,11 @@ namespace Quataza.Validation.Ddd.V006
                     // message. A three-character value made of spaces passes.
                     if (incData.IncomeType == null)
                     {
-                        incData.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                        incData.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                     else if (incData.IncomeType.Length < 3)
                     {
-                        incData.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                        incData.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                 }
             }

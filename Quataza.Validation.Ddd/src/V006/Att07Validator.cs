@@ -31,15 +31,15 @@ namespace Quataza.Validation.Ddd.V006
             // Any non-null value, zero included, breaks these rules: E30 in N5 and N4, and E20,
             // E30 and E40 in N.
             if (att.N5.E30 != null)
-                att.N5.AddPropertyError("E30", _mustBeNull, ErrorType.MustCorrectToSend);
+                att.N5.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             if (att.N4.E30 != null)
-                att.N4.AddPropertyError("E30", _mustBeNull, ErrorType.MustCorrectToSend);
+                att.N4.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             if (att.N.E20 != null)
-                att.N.AddPropertyError("E20", _mustBeNull, ErrorType.MustCorrectToSend);
+                att.N.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             if (att.N.E30 != null)
-                att.N.AddPropertyError("E30", _mustBeNull, ErrorType.MustCorrectToSend);
+                att.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             if (att.N.E40 != null)
-                att.N.AddPropertyError("E40", _mustBeNull, ErrorType.MustCorrectToSend);
+                att.N.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
 
             // The check uses the year of PeriodStart, so a period starting in 2012 gets the
             // object-level message and one starting in 2011 does not.

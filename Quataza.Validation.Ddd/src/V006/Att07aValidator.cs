@@ -35,36 +35,36 @@ namespace Quataza.Validation.Ddd.V006
             // E20 must be empty in N5 to N1, and E40 in N5 and N4; each error is attached to the
             // row object, with the property name taken from NameOf.
             if (att07a.N5.E20 != null)
-                att07a.N5.AddPropertyError(NameOf(() => att07a.N5.E20), _mustBeNull, ErrorType.Error);
+                att07a.N5.AddPropertyError(NameOf(() => att07a.N5.E20), _mustBeNull, ErrorType.Critical);
 
             if (att07a.N4.E20 != null)
-                att07a.N4.AddPropertyError(NameOf(() => att07a.N4.E20), _mustBeNull, ErrorType.Error);
+                att07a.N4.AddPropertyError(NameOf(() => att07a.N4.E20), _mustBeNull, ErrorType.Critical);
 
             if (att07a.N3.E20 != null)
-                att07a.N3.AddPropertyError(NameOf(() => att07a.N3.E20), _mustBeNull, ErrorType.Error);
+                att07a.N3.AddPropertyError(NameOf(() => att07a.N3.E20), _mustBeNull, ErrorType.Critical);
 
             if (att07a.N2.E20 != null)
-                att07a.N2.AddPropertyError(NameOf(() => att07a.N2.E20), _mustBeNull, ErrorType.Error);
+                att07a.N2.AddPropertyError(NameOf(() => att07a.N2.E20), _mustBeNull, ErrorType.Critical);
 
             if (att07a.N1.E20 != null)
-                att07a.N1.AddPropertyError(NameOf(() => att07a.N1.E20), _mustBeNull, ErrorType.Error);
+                att07a.N1.AddPropertyError(NameOf(() => att07a.N1.E20), _mustBeNull, ErrorType.Critical);
 
             if (att07a.N5.E40 != null)
-                att07a.N5.AddPropertyError(NameOf(() => att07a.N5.E40), _mustBeNull, ErrorType.Error);
+                att07a.N5.AddPropertyError(NameOf(() => att07a.N5.E40), _mustBeNull, ErrorType.Critical);
 
             if (att07a.N4.E40 != null)
-                att07a.N4.AddPropertyError(NameOf(() => att07a.N4.E40), _mustBeNull, ErrorType.Error);
+                att07a.N4.AddPropertyError(NameOf(() => att07a.N4.E40), _mustBeNull, ErrorType.Critical);
 
             // For N the cells that must stay empty are E30, E40 and E60, while its E20 is compared
             // with the investment share below.
             if (att07a.N.E30 != null)
-                att07a.N.AddPropertyError(NameOf(() => att07a.N.E30), _mustBeNull, ErrorType.Error);
+                att07a.N.AddPropertyError(NameOf(() => att07a.N.E30), _mustBeNull, ErrorType.Critical);
 
             if (att07a.N.E40 != null)
-                att07a.N.AddPropertyError(NameOf(() => att07a.N.E40), _mustBeNull, ErrorType.Error);
+                att07a.N.AddPropertyError(NameOf(() => att07a.N.E40), _mustBeNull, ErrorType.Critical);
 
             if (att07a.N.E60 != null)
-                att07a.N.AddPropertyError(NameOf(() => att07a.N.E60), _mustBeNull, ErrorType.Error);
+                att07a.N.AddPropertyError(NameOf(() => att07a.N.E60), _mustBeNull, ErrorType.Critical);
 
 
             total_E20 = 0;
@@ -146,7 +146,7 @@ namespace Quataza.Validation.Ddd.V006
 		    Att07a.PeriodAtt07aData previousNode=(Att07a.PeriodAtt07aData)nodes[i-1];
 		    if (NullToZero(previousNode.E80) - NullToZero(previousNode.E90) >0 && NullToZero(node.E90)>0)
 		    {	
-			node.AddPropertyError(NameOf(() => node.E80), "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning);
+			node.AddPropertyError(NameOf(() => node.E80), "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.NonCritical);
 	  	    }
 	        } 
 

@@ -30,7 +30,7 @@ namespace Quataza.Validation.Ddd.V006
             if (!ddd.EnclosedAtt08a)
                 att.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 8a");
             // This message is added on every run, whatever the data, with MustCorrectToSend.
-            att.AddObjectError("Olajšave za vlaganja v R&R ne morete uveljavljati za tisti del vlaganj v R&R, ki so financirana iz sredstev proračuna RS oz. proračuna EU, če imajo ta sredstva naravo nepovratnih sredstev", ErrorType.MustCorrectToSend);
+            att.AddObjectError("Olajšave za vlaganja v R&R ne morete uveljavljati za tisti del vlaganj v R&R, ki so financirana iz sredstev proračuna RS oz. proračuna EU, če imajo ta sredstva naravo nepovratnih sredstev", ErrorType.Critical);
 
             foreach (var r in att.List)
             {
@@ -57,7 +57,7 @@ namespace Quataza.Validation.Ddd.V006
 
                 // In full mode the flags are accepted. In other modes, each ticked flag is
                 // reported with the default severity, since no ErrorType is passed.
-                if (ValidationMode != ValidationMode.Full)
+                if (ValidationMode != ValidationMode.BackEnd)
                 {
                     if (r.StatementTabele10)
                         r.AddPropertyError("StatementTabele10", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS");

@@ -55,7 +55,7 @@ namespace Quataza.Validation.Ddd.V006
                 if (CommunityLoader.GetCommunityByCode(this.ValidationExtraData.CommunityCode) != null &&
                     this.ValidationExtraData.CommunityCode != data.CommunityCode)
                 {
-                    data.AddPropertyError("CommunityCode", "Občina zavezanca se ne ujema z evidencami", ErrorType.WarningForAll);
+                    data.AddPropertyError("CommunityCode", "Občina zavezanca se ne ujema z evidencami", ErrorType.NonCritical);
                 }
 
                 // The region code of the declared community is what decides the allowed relief
@@ -87,12 +87,12 @@ namespace Quataza.Validation.Ddd.V006
                     {
                         // Claiming less than the region allows is only a warning, unlike claiming
                         // more.
-                        att08b.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena 10% regijska olajšava", registrationObjectsCode), ErrorType.WarningForAll);
+                        att08b.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena 10% regijska olajšava", registrationObjectsCode), ErrorType.NonCritical);
 
                     }
                     if (relief == 20 && att08b.ReliefType != Att08b.ReliefTypeEnum.Relief20)
                     {
-                        att08b.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena 20% regijska olajšava", registrationObjectsCode), ErrorType.WarningForAll);
+                        att08b.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena 20% regijska olajšava", registrationObjectsCode), ErrorType.NonCritical);
 
                     }
                 }
@@ -111,37 +111,37 @@ namespace Quataza.Validation.Ddd.V006
             // value, including 0, is an Error in every mode.
             if (att08b.N5.E10 != null)
             {
-                att08b.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att08b.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att08b.N4.E10 != null)
             {
-                att08b.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att08b.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att08b.N3.E10 != null)
             {
-                att08b.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att08b.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att08b.N2.E10 != null)
             {
-                att08b.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att08b.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att08b.N1.E10 != null)
             {
-                att08b.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att08b.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att08b.N.E20 != null)
             {
-                att08b.N.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                att08b.N.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             }
             if (att08b.N.E30 != null)
             {
-                att08b.N.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att08b.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
             // NullToZero counts an empty E10 as 0, so only a positive amount in row N fails when
             // zero relief is declared.
             if (att08b.ReliefType == Att08b.ReliefTypeEnum.Relief0 && this.NullToZero(att08b.N.E10) > 0)
             {
-                att08b.N.AddPropertyError("E10", "Za regijo brez olajšave kolona 2 v vrstici n ne sme biti izpolnjena", ErrorType.Error);
+                att08b.N.AddPropertyError("E10", "Za regijo brez olajšave kolona 2 v vrstici n ne sme biti izpolnjena", ErrorType.Critical);
             }
 
             // This test uses the year of the period start, while the relief branch above uses the
@@ -151,31 +151,31 @@ namespace Quataza.Validation.Ddd.V006
             {
                 if (this.NullToZero(att08b.N.E10) > 0)
                 {
-                    att08b.N.AddPropertyError("E10", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E10", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
                 if (this.NullToZero(att08b.N.E20) > 0)
                 {
-                    att08b.N.AddPropertyError("E20", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E20", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
                 if (this.NullToZero(att08b.N.E30) > 0)
                 {
-                    att08b.N.AddPropertyError("E30", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E30", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
                 if (this.NullToZero(att08b.N.E40) > 0)
                 {
-                    att08b.N.AddPropertyError("E40", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E40", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
                 if (this.NullToZero(att08b.N.E50) > 0)
                 {
-                    att08b.N.AddPropertyError("E50", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E50", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
                 if (this.NullToZero(att08b.N.E60) > 0)
                 {
-                    att08b.N.AddPropertyError("E60", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E60", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
                 if (this.NullToZero(att08b.N.E70) > 0)
                 {
-                    att08b.N.AddPropertyError("E70", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                    att08b.N.AddPropertyError("E70", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
                 }
             }
             // Both sides go through NullToZero before the decimal Equals, so null and 0 count as

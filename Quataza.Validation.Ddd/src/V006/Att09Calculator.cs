@@ -34,7 +34,7 @@ namespace Quataza.Validation.Ddd.V006
             foreach (Att09.RowAData rowA in t1)
             {
                 znacilnost = null;
-                if (this.ValidationMode == ValidationMode.SpecificValidation)
+                if (this.ValidationMode == ValidationMode.BackEnd)
                 {
                     // The lookup runs only for 8-character tax numbers; a null result leaves the
                     // entered name unchanged.
@@ -79,7 +79,7 @@ namespace Quataza.Validation.Ddd.V006
             foreach (Att09.RowBData rowB in t2)
             {
                 znacilnost = null;
-                if (this.ValidationMode == ValidationMode.SpecificValidation)
+                if (this.ValidationMode == ValidationMode.BackEnd)
                 {
                     if ((((rowB.TaxNo != null) && (rowB.TaxNo.Length == 8))))
                     {

@@ -4,7 +4,7 @@
  * sums of tables A, B and C. Then it checks each row, and finally compares tax numbers between
  * tables A and C, and between C and the Pomur1 table when that attachment is enclosed. Each
  * finding is attached to the table, property or row it concerns through AddObjectError or
- * AddPropertyError. Table B identity checks and self-claim checks always use ErrorType.Backend,
+ * AddPropertyError. Table B identity checks and self-claim checks always use ErrorType.Critical,
  * and the rest use WarningForBackEndAndErrorForOther.
  */
 using Quataza.Classes.Ddd.V006;
@@ -83,16 +83,16 @@ namespace Quataza.Validation.Ddd.V006
                 {
                     // Null and short names are separate branches, so a row gets at most one
                     // NameSurname error.
-                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Backend);
+                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Critical);
                 }
                 else if (row.NameSurname.Length < 5)
                 {
-                    row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Backend);
+                    row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Critical);
                 }
                 // Davčna številka
                 if (row.TaxNo == null)
                 {
-                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Backend);
+                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Critical);
                 }
 			    else
                 {
@@ -100,12 +100,12 @@ namespace Quataza.Validation.Ddd.V006
                     // short and invalid gets two TaxNo errors.
                     if (row.TaxNo.Length < 8)
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Backend);
+                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
                     }
                     // Ce je ds formalno nepravilna, javim error
                     if (!NumberValidator.ValidateDS(row.TaxNo))
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Backend);
+                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
                     }
                 }
                 // Stevilo mesecev ne more bit vec od obdobja
@@ -134,7 +134,7 @@ namespace Quataza.Validation.Ddd.V006
                 // Zavezanec sam za sebe ne more uveljavljati olajšave
                 if (row.TaxNo == root.GetEdpTaxPayer().Item)
                 {
-                    row.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Backend);
+                    row.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Critical);
                 }
             }
 			// Table B has no relief-type check, only the self-claim check.
@@ -142,7 +142,7 @@ namespace Quataza.Validation.Ddd.V006
 			{
 				if (row.TaxNo == root.GetEdpTaxPayer().Item) //Zavezanec sam za sebe ne more uveljavljati olajšave
 				{
-					row.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Backend);
+					row.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Critical);
 				}
 			}
             foreach (var row in dddDdd.Att09.TableC)
@@ -155,7 +155,7 @@ namespace Quataza.Validation.Ddd.V006
                 }
                 if (row.TaxNo == root.GetEdpTaxPayer().Item) //Zavezanec sam za sebe ne more uveljavljati olajšave
                 {
-                    row.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Backend);
+                    row.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Critical);
                 }
             }
             // Every pair of A and C rows is compared, so each match adds one error to each side.

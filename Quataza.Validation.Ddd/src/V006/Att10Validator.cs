@@ -77,9 +77,9 @@ namespace Quataza.Validation.Ddd.V006
                         //E310
                         sumReliefRows = NullToZero(att10.TableA.E10) + NullToZero(att10.TableA.E20) + NullToZero(att10.TableA.E30);
                         // Payments in E10 + E20 + E30 above E310 are always reported as
-                        // ErrorType.Warning, e.g. 400 + 300 + 200 = 900 against an E310 of 850.
+                        // ErrorType.NonCritical, e.g. 400 + 300 + 200 = 900 against an E310 of 850.
                         if (sumReliefRows > NullToZero(ddd.E310))
-                                att10.TableA.AddPropertyError("E10", "Znesek izplačil za donacije v davčnem obdobju (vsota podatkov v koloni 2 tabele A) praviloma ne more presegati zneska nepriznanih odhodkov za donacije v zap. 6.16.", ErrorType.Warning);
+                                att10.TableA.AddPropertyError("E10", "Znesek izplačil za donacije v davčnem obdobju (vsota podatkov v koloni 2 tabele A) praviloma ne more presegati zneska nepriznanih odhodkov za donacije v zap. 6.16.", ErrorType.NonCritical);
 
 
 
@@ -214,7 +214,7 @@ namespace Quataza.Validation.Ddd.V006
                                 if (i > 0) {
                                         Att10.TableBData.PeriodAtt10Data prevItem = (Att10.TableBData.PeriodAtt10Data) periodsList[i - 1];
                                         if (NullToZero(prevItem.E60) > 0 && NullToZero(currItem.E50) > 0)
-                                                currItem.AddPropertyError("E50", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning);
+                                                currItem.AddPropertyError("E50", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.NonCritical);
                                 }
 
                                 // E50 may not exceed E40; a null E40 reads as zero, so any

@@ -19,7 +19,7 @@ namespace Quataza.Validation.Ddd.V006
             // Reused across rows but reassigned before each use, so a failed lookup never carries
             // an earlier row's name.
             string name = null;
-            if (ValidationMode == ValidationMode.Server)
+            if (ValidationMode == ValidationMode.BackEnd)
             {
                 // Uporabimo preneseno ime iz LD
                 foreach (var q in p.Table)

@@ -106,7 +106,7 @@ namespace Quataza.Validation.Ddd.V006
 						}
 					}
 					if (count > 1)
-					{ row.AddPropertyError(nameof(row.TaxNo), "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.Warning); }
+					{ row.AddPropertyError(nameof(row.TaxNo), "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.NonCritical); }
 				}
 
 				// Both period dates must be set, since .Value throws on null.

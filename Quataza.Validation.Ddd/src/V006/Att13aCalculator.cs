@@ -20,7 +20,7 @@ namespace Quataza.Validation.Ddd.V006
 			p.TableB.E10 = NullToZero(bo.E770);
 			string name = null;
 
-			if (ValidationMode == ValidationMode.Server)
+			if (ValidationMode == ValidationMode.BackEnd)
 			{
 				// Uporabimo preneseno ime iz LD
 				foreach (var q in p.TableA)

@@ -22,12 +22,12 @@ namespace Quataza.Validation.Ddd.V006
 			var bo = r.Envelope.Body.DDD_DDD;
 			var p13a = r.Envelope.Body.DDD_DDD.Att13a;
 			// Added on every run, whatever the content, as a warning.
-			p13a.AddObjectError("Vpišete lahko le člane KG, ki so obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti.", ErrorType.Warning);
+			p13a.AddObjectError("Vpišete lahko le člane KG, ki so obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti.", ErrorType.NonCritical);
 			if (p13a.TableA.Count == 0)
 			{
 				p13a.TableA.AddObjectError("Vsaj en družinski član mora biti vpisan");
 			}
-			else if (ValidationMode == ValidationMode.Server)
+			else if (ValidationMode == ValidationMode.BackEnd)
 			{
 				EeofDataManager.Odpri();
 			}
@@ -50,12 +50,12 @@ namespace Quataza.Validation.Ddd.V006
 						row.AddPropertyError(nameof(row.TaxNo), "Davčna številka ni formalno pravilna (po modulu 11)");
 					}
 
-					if (ValidationMode == ValidationMode.Server)
+					if (ValidationMode == ValidationMode.BackEnd)
 					{
 						// PeriodEnd must be set here, since .Value on a null date throws.
 						if (!EeofDataManager.IsInsured(row.TaxNo, bo.PeriodEnd.Value.Year))
 						{
-							row.AddPropertyError(nameof(row.TaxNo), "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.Warning);
+							row.AddPropertyError(nameof(row.TaxNo), "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.NonCritical);
 						}
 					}
 				}
@@ -76,7 +76,7 @@ namespace Quataza.Validation.Ddd.V006
 			}
 			finally
 			{
-			if (p13a.TableA.Count > 0 && ValidationMode == ValidationMode.Server)
+			if (p13a.TableA.Count > 0 && ValidationMode == ValidationMode.BackEnd)
 			{
 				EeofDataManager.Close();
 			}

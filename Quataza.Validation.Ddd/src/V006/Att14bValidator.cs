@@ -202,11 +202,11 @@ namespace Quataza.Validation.Ddd.V006
                 myD.TableII.AddPropertyError("E40", "Skupno število mesecev ne more preseči zmnožka prevzetih delavcev in maksimalnega števila mesecev za vsakega delavca.", WarningForBackEndAndErrorForOther);
             }
             // The two month totals must add up exactly to E20 × 24. Example: E20 = 3 needs E30 +
-            // E40 = 72, so 40 + 32 passes and 50 + 30 = 80 fails. This uses ErrorType.Error
+            // E40 = 72, so 40 + 32 passes and 50 + 30 = 80 fails. This uses ErrorType.Critical
             // directly instead of the back-end dependent severity.
             if (this.NullToZero(myD.TableII.E30) + this.NullToZero(myD.TableII.E40) != this.NullToZero(myD.TableII.E20) * 24)
             {
-                myD.TableII.AddObjectError("Ujemanje navedenih podatkov pod zap. 3. in 4. II. dela priloge 14b je vprašljivo glede na podatek naveden pod tabelo II, vrstica 2.", ErrorType.Error);
+                myD.TableII.AddObjectError("Ujemanje navedenih podatkov pod zap. 3. in 4. II. dela priloge 14b je vprašljivo glede na podatek naveden pod tabelo II, vrstica 2.", ErrorType.Critical);
             }
 
             #endregion

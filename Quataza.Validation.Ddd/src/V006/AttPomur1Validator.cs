@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddd.V006
 			// attachment's, and only produces a warning.
 			if (!CommunityLoader.IsPomurje(root.Envelope.Body.DDD_DDD.CommunityCode))
 			{
-				attPomur1.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.Warning);
+				attPomur1.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.NonCritical);
 			}
 
 			// The settlement must be registered together with the community entered on the
@@ -53,7 +53,7 @@ namespace Quataza.Validation.Ddd.V006
 			// skips the check.
 			if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.StartsWith("05"))
 			{
-				attPomur1.AddObjectError("Delodajalci iz dejavnosti v sektorju premogovništva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES, ne morejo uveljavljati olajšave za zaposlovanje v Pomurju!", ErrorType.Warning);
+				attPomur1.AddObjectError("Delodajalci iz dejavnosti v sektorju premogovništva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES, ne morejo uveljavljati olajšave za zaposlovanje v Pomurju!", ErrorType.NonCritical);
 			}
 
 			foreach (AttPomur1.RowData rowData in attPomur1.Table)

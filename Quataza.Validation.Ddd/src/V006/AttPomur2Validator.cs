@@ -30,7 +30,7 @@ namespace Quataza.Validation.Ddd.V006
 
 			if (!CommunityLoader.IsPomurje(root.Envelope.Body.DDD_DDD.CommunityCode))
 			{
-				attPomur2.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.Warning);
+				attPomur2.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.NonCritical);
 			}
 
 			if (!SettlementLoader.IsInSettlements(attPomur2.Settlement, attPomur2.Community))
@@ -47,7 +47,7 @@ namespace Quataza.Validation.Ddd.V006
 				    root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0, 3) == "206" || root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0, 2) == "24")
 				{
 					attPomur2.AddObjectError("Zavezanci z dejavnostjo iz sektorjev premogovništva jeklarstva, sintetičnih vlaken," +
-					                         " pridelave kmetijskih proizvodov in ribištva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES ne morejo" + " uveljavljati olajšave za investiranje v Pomurju", ErrorType.Warning);
+					                         " pridelave kmetijskih proizvodov in ribištva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES ne morejo" + " uveljavljati olajšave za investiranje v Pomurju", ErrorType.NonCritical);
 				}
 			}
 

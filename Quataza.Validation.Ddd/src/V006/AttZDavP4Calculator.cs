@@ -61,7 +61,7 @@ namespace Quataza.Validation.Ddd.V006
 			}
 
 			// In WorkBook mode the two dates stay empty, so the validator reports them as missing.
-			if (this.ValidationMode != Quataza.Classes.Common.ValidationMode.WorkBook)
+			if (this.ValidationMode != Quataza.Classes.Common.ValidationMode.BackEnd)
 			{
 				if (attZDavP4.SelfReportDate == null)
 				{

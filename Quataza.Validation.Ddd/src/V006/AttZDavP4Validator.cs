@@ -160,7 +160,7 @@ namespace Quataza.Validation.Ddd.V006
 			// day after tomorrow gives both.
 			if (attZDavP4.PaymentDate > DateTime.Today)
 			{
-				attZDavP4.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. " + "Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.Warning);
+				attZDavP4.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. " + "Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.NonCritical);
 
 			}
 			if (attZDavP4.PaymentDate > DateTime.Today.AddDays(1))

@@ -365,9 +365,9 @@ namespace Quataza.Validation.Ddd.V006
 				ddd.E880 = 0;
 			}
 			// Nastavimo podpis seznama
-			if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.WinApp)
+			if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd)
 				if (System.Deployment.Application.ApplicationDeployment.IsNetworkDeployed)
-					if (ValidationMode == Classes.Common.ValidationMode.Calculate)
+					if (ValidationMode == Classes.Common.ValidationMode.FrontEnd)
 					{
 						// The program signature is written only for the desktop application when
 						// it is deployed through ClickOnce and running in calculate mode. If

@@ -99,7 +99,7 @@ namespace Quataza.Validation.Ddd.V006
                             // return's row for the same period holds 4000, E10 gets an error
                             // quoting 5000, so the filer sees the expected amount.
                             if (NullToZero(period.E10) != NullToZero(per.PerValue))
-                                period.AddPropertyError("E10", string.Format("Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube za isto obdobje priloge 6 prejšnjega obračuna: {0}", per.PerValue), ErrorType.SchemaValidation);
+                                period.AddPropertyError("E10", string.Format("Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube za isto obdobje priloge 6 prejšnjega obračuna: {0}", per.PerValue), ErrorType.Critical);
 
                         }
                     }
@@ -108,7 +108,7 @@ namespace Quataza.Validation.Ddd.V006
                     if (!found)
                     {
                         if (period.E10 != null && period.PeriodStart != ddd.PeriodStart)
-                            period.AddPropertyError("E10", "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", ErrorType.SchemaValidation);
+                            period.AddPropertyError("E10", "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", ErrorType.Critical);
                     }
                 }
             }
@@ -127,7 +127,7 @@ namespace Quataza.Validation.Ddd.V006
                     ddd.Att06.N3.E10 != null ||
                     ddd.Att06.N2.E10 != null ||
                     ddd.Att06.N1.E10 != null)
-                    ddd.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", ErrorType.SchemaValidation);
+                    ddd.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", ErrorType.Critical);
             }
             else if (!ddd.EnclosedAtt06)
             {
@@ -142,7 +142,7 @@ namespace Quataza.Validation.Ddd.V006
                         val = true;
                 }
                 if (val)
-                    ddd.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.SchemaValidation);
+                    ddd.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.Critical);
             }
 
 
@@ -168,7 +168,7 @@ namespace Quataza.Validation.Ddd.V006
                             // The message quotes the earlier return's amount for the same period,
                             // as with attachment 6.
                             if (NullToZero(period.E20) != NullToZero(per.PerValue))
-                                period.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7 prejšnjega obračuna: {0}", per.PerValue), ErrorType.SchemaValidation);
+                                period.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7 prejšnjega obračuna: {0}", per.PerValue), ErrorType.Critical);
 
                         }
                     }
@@ -177,7 +177,7 @@ namespace Quataza.Validation.Ddd.V006
                         // As before, the row starting on the return's own period start date never
                         // gets the missing-period error.
                         if (period.E20 != null && period.PeriodStart != ddd.PeriodStart)
-                            period.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7 za preteklo obdobje obračuna", ErrorType.SchemaValidation);
+                            period.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7 za preteklo obdobje obračuna", ErrorType.Critical);
                     }
                 }
             }
@@ -191,7 +191,7 @@ namespace Quataza.Validation.Ddd.V006
                     ddd.Att07.N3.E20 != null ||
                     ddd.Att07.N2.E20 != null ||
                     ddd.Att07.N1.E20 != null)
-                    ddd.Att07.AddObjectError("Ni podatkov v prilogi 7 za preteklo obdobje obračuna", ErrorType.SchemaValidation);
+                    ddd.Att07.AddObjectError("Ni podatkov v prilogi 7 za preteklo obdobje obračuna", ErrorType.Critical);
             }
             else if (!ddd.EnclosedAtt07)
             {
@@ -204,7 +204,7 @@ namespace Quataza.Validation.Ddd.V006
                         val = true;
                 }
                 if (val)
-                    ddd.Att07.AddObjectError("Za preteklo obdobje obstaja priloga 7 s podatki, v tem obračunu pa je ni", ErrorType.SchemaValidation);
+                    ddd.Att07.AddObjectError("Za preteklo obdobje obstaja priloga 7 s podatki, v tem obračunu pa je ni", ErrorType.Critical);
             }
 
 
@@ -232,14 +232,14 @@ namespace Quataza.Validation.Ddd.V006
                                 found = true;
                                 // For attachment 7a, the matched rows are compared on column E30.
                                 if (NullToZero(period.E30) != NullToZero(per.PerValue))
-                                    period.AddPropertyError("E30", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7a prejšnjega obračuna: {0}", per.PerValue), ErrorType.SchemaValidation);
+                                    period.AddPropertyError("E30", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7a prejšnjega obračuna: {0}", per.PerValue), ErrorType.Critical);
 
                             }
                         }
                         if (!found)
                         {
                             if (period.E30 != null && period.PeriodStart != ddd.PeriodStart)
-                                period.AddPropertyError("E30", "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.SchemaValidation);
+                                period.AddPropertyError("E30", "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.Critical);
                         }
                     }
                 }
@@ -253,7 +253,7 @@ namespace Quataza.Validation.Ddd.V006
                         ddd.Att07a.N3.E30 != null ||
                         ddd.Att07a.N2.E30 != null ||
                         ddd.Att07a.N1.E30 != null)
-                        ddd.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.SchemaValidation);
+                        ddd.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.Critical);
                 }
                 else if (!ddd.EnclosedAtt07a)
                 {
@@ -264,7 +264,7 @@ namespace Quataza.Validation.Ddd.V006
                             val = true;
                     }
                     if (val)
-                        ddd.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.SchemaValidation);
+                        ddd.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.Critical);
                 }
             }
 
@@ -289,7 +289,7 @@ namespace Quataza.Validation.Ddd.V006
                         {
                             found = true;
                             if (NullToZero(period.E20) != NullToZero(per.PerValue))
-                                period.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave  za isto obdobje priloge 8a prejšnjega obračuna: {0}", per.PerValue), ErrorType.SchemaValidation);
+                                period.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave  za isto obdobje priloge 8a prejšnjega obračuna: {0}", per.PerValue), ErrorType.Critical);
 
                         }
                     }
@@ -298,7 +298,7 @@ namespace Quataza.Validation.Ddd.V006
                         // A non-empty E20 on a prior-period row with no matching earlier period is
                         // reported on that row.
                         if (period.E20 != null && period.PeriodStart != ddd.PeriodStart)
-                            period.AddPropertyError("E20", "Ni enakega obdobja v prilogi 8a za preteklo obdobje obračuna", ErrorType.SchemaValidation);
+                            period.AddPropertyError("E20", "Ni enakega obdobja v prilogi 8a za preteklo obdobje obračuna", ErrorType.Critical);
                     }
                 }
             }
@@ -312,7 +312,7 @@ namespace Quataza.Validation.Ddd.V006
                     ddd.Att08a.N3.E20 != null ||
                     ddd.Att08a.N2.E20 != null ||
                     ddd.Att08a.N1.E20 != null)
-                    ddd.Att08a.AddObjectError("Ni podatkov v prilogi 8a za preteklo obdobje obračuna", ErrorType.SchemaValidation);
+                    ddd.Att08a.AddObjectError("Ni podatkov v prilogi 8a za preteklo obdobje obračuna", ErrorType.Critical);
             }
             else if (!ddd.EnclosedAtt08a)
             {
@@ -323,7 +323,7 @@ namespace Quataza.Validation.Ddd.V006
                         val = true;
                 }
                 if (val)
-                    ddd.Att08a.AddObjectError("Za preteklo obdobje obstaja priloga 8a s podatki, v tem obračunu pa je ni", ErrorType.SchemaValidation);
+                    ddd.Att08a.AddObjectError("Za preteklo obdobje obstaja priloga 8a s podatki, v tem obračunu pa je ni", ErrorType.Critical);
             }
 
 
@@ -348,14 +348,14 @@ namespace Quataza.Validation.Ddd.V006
                         {
                             found = true;
                             if (NullToZero(period.E20) != NullToZero(per.PerValue))
-                                period.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 8b prejšnjega obračuna: {0}", per.PerValue), ErrorType.SchemaValidation);
+                                period.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 8b prejšnjega obračuna: {0}", per.PerValue), ErrorType.Critical);
 
                         }
                     }
                     if (!found)
                     {
                         if (period.E20 != null && period.PeriodStart != ddd.PeriodStart)
-                            period.AddPropertyError("E20", "Ni enakega obdobja v prilogi 8b za preteklo obdobje obračuna", ErrorType.SchemaValidation);
+                            period.AddPropertyError("E20", "Ni enakega obdobja v prilogi 8b za preteklo obdobje obračuna", ErrorType.Critical);
                     }
                 }
             }
@@ -369,7 +369,7 @@ namespace Quataza.Validation.Ddd.V006
                     ddd.Att08b.N3.E20 != null ||
                     ddd.Att08b.N2.E20 != null ||
                     ddd.Att08b.N1.E20 != null)
-                    ddd.Att08b.AddObjectError("Ni podatkov v prilogi 8b za preteklo obdobje obračuna", ErrorType.SchemaValidation);
+                    ddd.Att08b.AddObjectError("Ni podatkov v prilogi 8b za preteklo obdobje obračuna", ErrorType.Critical);
             }
             else if (!ddd.EnclosedAtt08b)
             {
@@ -380,7 +380,7 @@ namespace Quataza.Validation.Ddd.V006
                         val = true;
                 }
                 if (val)
-                    ddd.Att08b.AddObjectError("Za preteklo obdobje obstaja priloga 8b s podatki, v tem obračunu pa je ni", ErrorType.SchemaValidation);
+                    ddd.Att08b.AddObjectError("Za preteklo obdobje obstaja priloga 8b s podatki, v tem obračunu pa je ni", ErrorType.Critical);
             }
 
 
@@ -405,7 +405,7 @@ namespace Quataza.Validation.Ddd.V006
                         {
                             found = true;
                             if (NullToZero(period.E10) != NullToZero(per.PerValue))
-                                period.AddPropertyError("E10", string.Format("Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 10 prejšnjega obračuna: {0}", per.PerValue), ErrorType.SchemaValidation);
+                                period.AddPropertyError("E10", string.Format("Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 10 prejšnjega obračuna: {0}", per.PerValue), ErrorType.Critical);
 
                         }
                     }
@@ -414,7 +414,7 @@ namespace Quataza.Validation.Ddd.V006
                         // A filled E10 on a prior-period row of table B with no matching earlier
                         // period is reported on that row.
                         if (period.E10 != null && period.PeriodStart != ddd.PeriodStart)
-                            period.AddPropertyError("E10", "Ni enakega obdobja v prilogi 10 za preteklo obdobje obračuna", ErrorType.SchemaValidation);
+                            period.AddPropertyError("E10", "Ni enakega obdobja v prilogi 10 za preteklo obdobje obračuna", ErrorType.Critical);
                     }
                 }
             }
@@ -426,7 +426,7 @@ namespace Quataza.Validation.Ddd.V006
                 if (ddd.Att10.TableB.N3.E10 != null ||
                     ddd.Att10.TableB.N2.E10 != null ||
                     ddd.Att10.TableB.N1.E10 != null)
-                    ddd.Att10.TableB.AddObjectError("Ni podatkov v prilogi 10 za preteklo obdobje obračuna", ErrorType.SchemaValidation);
+                    ddd.Att10.TableB.AddObjectError("Ni podatkov v prilogi 10 za preteklo obdobje obračuna", ErrorType.Critical);
                
             }
             else if (!ddd.EnclosedAtt10)
@@ -441,7 +441,7 @@ namespace Quataza.Validation.Ddd.V006
                         val = true;
                 }
                 if (val)
-                    ddd.Att10.AddObjectError("Za preteklo obdobje obstaja priloga 10 s podatki, v tem obračunu pa je ni", ErrorType.SchemaValidation);
+                    ddd.Att10.AddObjectError("Za preteklo obdobje obstaja priloga 10 s podatki, v tem obračunu pa je ni", ErrorType.Critical);
             }
         }
 

@@ -315,7 +315,7 @@ namespace Quataza.Validation.Ddd.V006
             // for the test to run.
             if (!doc.TaxSubjectExt.Resident && r.Envelope.Body.DDD_DDD.EnclosedAtt13)
             {
-                doc.Att13.AddObjectError("Uveljavljanje posebne olajšave za VDČ je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2.", ErrorType.Error);
+                doc.Att13.AddObjectError("Uveljavljanje posebne olajšave za VDČ je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2.", ErrorType.Critical);
             }
 
 

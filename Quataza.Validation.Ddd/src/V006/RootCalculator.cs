@@ -37,92 +37,92 @@ namespace Quataza.Validation.Ddd.V006
             // && binds tighter than ||, so this reads as (Extended and enclosed) or Full. Example:
             // with attachment 3 not enclosed, Full mode still runs Att03Calculator because the
             // second part is true, while Extended mode skips it.
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt03 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt03 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att03Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt04 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt04 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att04Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt05 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt05 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att05Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt06 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt06 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att06Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt07 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt07 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att07Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt07a || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt07a || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att07aCalculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt08a || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt08a || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att08aCalculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
             // Attachment 8a1 is decided by its own Enclosed flag, not by whether 8a is enclosed.
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt08a1 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt08a1 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att08a1Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt08b || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt08b || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att08bCalculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt08b1 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt08b1 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att08b1Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt09 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt09 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att09Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt10 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt10 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att10Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt11 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt11 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att11Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt12 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt12 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att12Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt13 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt13 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att13Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
@@ -130,31 +130,31 @@ namespace Quataza.Validation.Ddd.V006
 
             // 13a is calculated like every other attachment, even though the required-attachment
             // rules never mark it mandatory.
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt13a || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt13a || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att13aCalculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt14a || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt14a || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att14aCalculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAtt14b || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAtt14b || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new Att14bCalculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAttPomur1 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAttPomur1 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new AttPomur1Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAttPomur2 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAttPomur2 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new AttPomur2Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);
@@ -162,7 +162,7 @@ namespace Quataza.Validation.Ddd.V006
 
             // Last in the sequence. Nothing iterates the attachments generically, so a new
             // attachment needs its own block with the same mode test or it is never calculated.
-            if (CalculateMode == CalculateModeEnum.Extended && r.Envelope.Body.DDD_DDD.EnclosedAttZDavP4 || CalculateMode == CalculateModeEnum.Full)
+            if (CalculateMode == CalculateModeEnum.Validate && r.Envelope.Body.DDD_DDD.EnclosedAttZDavP4 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 var calculator2 = new AttZDavP4Calculator();
                 calculator2.Calculate(Root, CalculateMode, ValidationMode);

@@ -146,7 +146,7 @@ namespace Quataza.Validation.Ddd.V006
             }
             // Previous-period checks run only in Manual and Dradetro modes and are skipped entirely
             // in every other mode.
-            if (ValidationMode == ValidationMode.Manual || ValidationMode == ValidationMode.Dradetro)
+            if (ValidationMode == ValidationMode.FrontEnd || ValidationMode == ValidationMode.BackEnd)
             {
                 var previousPeriodValidator = new PreviousPeriodValidator();
                 previousPeriodValidator.Validate(Root, ValidationMode, ValidationExtraData, DocumentManager);

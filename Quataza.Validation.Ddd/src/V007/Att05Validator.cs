@@ -37,17 +37,17 @@ namespace Quataza.Validation.Ddd.V007
 			{
 				if (!Registers.IsCountryCodeValid (cr.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
 				{
-					cr.AddPropertyError ("CountryCode", "Napačna šifra države v vrstici", Quataza.Common.ErrorType.Error);
+					cr.AddPropertyError ("CountryCode", "Napačna šifra države v vrstici", Quataza.Common.ErrorType.Critical);
 				}
 
 				if (cr.CountryCode == "705")
 				{
-					cr.AddPropertyError ("CountryCode", "Podatkov za Slovenijo ne vnašate v to prilogo", Quataza.Common.ErrorType.Error);
+					cr.AddPropertyError ("CountryCode", "Podatkov za Slovenijo ne vnašate v to prilogo", Quataza.Common.ErrorType.Critical);
 				}
 
 				if (cr.IncomeList.Count == 0)
 				{
-					cr.AddPropertyError ("CountryCode", "Država nima nobene vrstice s podatki", Quataza.Common.ErrorType.Error);
+					cr.AddPropertyError ("CountryCode", "Država nima nobene vrstice s podatki", Quataza.Common.ErrorType.Critical);
 				}
 
 				// Compares every pair by reference, so each duplicate row flags itself: three rows
@@ -56,7 +56,7 @@ namespace Quataza.Validation.Ddd.V007
 				{
 					if (cr != cr1 && cr.CountryCode == cr1.CountryCode)
 					{
-						cr.AddPropertyError ("CountryCode", "Ista država se ne sme ponoviti v več vrsticah", Quataza.Common.ErrorType.Error);
+						cr.AddPropertyError ("CountryCode", "Ista država se ne sme ponoviti v več vrsticah", Quataza.Common.ErrorType.Critical);
 					}
 				}
 
@@ -66,13 +66,13 @@ namespace Quataza.Validation.Ddd.V007
 					// "ABC" passes.
 					if (ir.IncomeType == null)
 					{
-						ir.AddPropertyError ("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", Quataza.Common.ErrorType.Error);
+						ir.AddPropertyError ("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", Quataza.Common.ErrorType.Critical);
 					}
 					else
 					{
 						if (ir.IncomeType.Length < 3)
 						{
-							ir.AddPropertyError ("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", Quataza.Common.ErrorType.Error);
+							ir.AddPropertyError ("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", Quataza.Common.ErrorType.Critical);
 						}
 					}
 				}

@@ -34,34 +34,34 @@ namespace Quataza.Validation.Ddd.V007
 
       // E20
       if (att07a.N5.E20 != null)
-        att07a.N5.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+        att07a.N5.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
       if (att07a.N4.E20 != null)
-        att07a.N4.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+        att07a.N4.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
       if (att07a.N3.E20 != null)
-        att07a.N3.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+        att07a.N3.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
       if (att07a.N2.E20 != null)
-        att07a.N2.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+        att07a.N2.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
       if (att07a.N1.E20 != null)
-        att07a.N1.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+        att07a.N1.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
 
       // E40
       if (att07a.N5.E40 != null)
-        att07a.N5.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+        att07a.N5.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
       // Only N5 and N4 must leave E40 empty; rows N3 to N1 may fill it.
       if (att07a.N4.E40 != null)
-        att07a.N4.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+        att07a.N4.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
 
       // E30
       if (att07a.N.E30 != null)
-        att07a.N.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+        att07a.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
 
       // E40
       if (att07a.N.E40 != null)
-        att07a.N.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+        att07a.N.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
 
       // E60
       if (att07a.N.E60 != null)
-        att07a.N.AddPropertyError("E60", _mustBeNull, ErrorType.Error);
+        att07a.N.AddPropertyError("E60", _mustBeNull, ErrorType.Critical);
 
       // E20.tekoče obdobje = 40% * investicije
       decimal allowanceForInvestment=0;
@@ -114,7 +114,7 @@ namespace Quataza.Validation.Ddd.V007
 
           if (NullToZero(previousAtt0Data.E80) > NullToZero(previousAtt0Data.E90) && NullToZero(att07AData.E90)>0)
           {
-            att07AData.AddPropertyError("E80", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning); 
+            att07AData.AddPropertyError("E80", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.NonCritical); 
           }
         }
 

@@ -34,27 +34,27 @@ namespace Quataza.Validation.Ddd.V007
                 // NullToZero lets an empty field pass, so only a positive amount is flagged here.
                 // Negative values in N are caught by the loop below, because N is the last entry
                 // of the row array.
-                att8b.N.AddPropertyError("E20", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                att8b.N.AddPropertyError("E20", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
             }
             if (this.NullToZero(att8b.N.E30) > 0)
             {
-                att8b.N.AddPropertyError("E30", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                att8b.N.AddPropertyError("E30", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
             }
             if (this.NullToZero(att8b.N.E40) > 0)
             {
-                att8b.N.AddPropertyError("E40", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                att8b.N.AddPropertyError("E40", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
             }
             if (this.NullToZero(att8b.N.E50) > 0)
             {
-                att8b.N.AddPropertyError("E50", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                att8b.N.AddPropertyError("E50", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
             }
             if (this.NullToZero(att8b.N.E60) > 0)
             {
-                att8b.N.AddPropertyError("E60", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                att8b.N.AddPropertyError("E60", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
             }
             if (this.NullToZero(att8b.N.E70) > 0)
             {
-                att8b.N.AddPropertyError("E70", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Error);
+                att8b.N.AddPropertyError("E70", "Za obračune od leta 2012 dalje ne sme biti zneskov v vrstici n", ErrorType.Critical);
             }
 
 

@@ -41,7 +41,7 @@ namespace Quataza.Validation.Ddd.V007
                   // The lookup runs only in back-end mode for an 8-character tax number.
                   // Otherwise, or when the lookup returns null, the entered name is kept
                   // unchanged.
-                  if (this.ValidationMode == ValidationMode.ValidationsForBackEnd && item.TaxNo != null && item.TaxNo.Length == 8)
+                  if (this.ValidationMode == ValidationMode.BackEnd && item.TaxNo != null && item.TaxNo.Length == 8)
                   {
                       imepriimek = Quataza.Common.ExternalDataControler.RdzfoDataManager.NameFromDs(item.TaxNo);
                       if (imepriimek != null)
@@ -90,7 +90,7 @@ namespace Quataza.Validation.Ddd.V007
               foreach (var item in att09tblb)
               {
                   imepriimek = null;
-                  if (this.ValidationMode == ValidationMode.ValidationsForBackEnd && item.TaxNo != null && item.TaxNo.Length == 8)
+                  if (this.ValidationMode == ValidationMode.BackEnd && item.TaxNo != null && item.TaxNo.Length == 8)
                   {
                       imepriimek = Quataza.Common.ExternalDataControler.RdzfoDataManager.NameFromDs(item.TaxNo);
                       if (imepriimek != null)

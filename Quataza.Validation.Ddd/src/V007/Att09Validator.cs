@@ -88,17 +88,17 @@ namespace Quataza.Validation.Ddd.V007
                 // fails the length rule instead, so "Ana" (3 characters) is flagged.
                 if (row.NameSurname == null)
                 {
-                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Error);
+                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Critical);
                 }
                 else if (row.NameSurname.Length < 5)
                 {
-                    row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Error);
+                    row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Critical);
                 }
 
 
                 if (row.TaxNo == null)
                 {
-                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Error);
+                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Critical);
                 }
                 else
                 {
@@ -106,11 +106,11 @@ namespace Quataza.Validation.Ddd.V007
                     // two errors on TaxNo.
                     if (row.TaxNo.Length < 8)
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Error);
+                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
                     }
                     if (!Quataza.Validations.Common.NumberValidator.ValidateDS(row.TaxNo))
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Error);
+                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
                     }
 
                 }
@@ -132,12 +132,12 @@ namespace Quataza.Validation.Ddd.V007
                 // warning is given. Otherwise, a birth year of 0 or less means no data. Any other
                 // birth year gives an age equal to the period-end year minus the birth year,
                 // ignoring the month, so a difference of 15 warns.
-                if (this.ValidationMode == ValidationMode.ValidationsForBackEnd)
+                if (this.ValidationMode == ValidationMode.BackEnd)
                 {
                     //V Att.9, tabela B, pri vrstici, ki se nanaša na TaxNo (številka davčnega znaka zavezanca) se interno preveri v evidenci RDZ ali je TaxNo identifikator fizične osebe in ne pravne osebe. V kolikor v RDZ ta davčna številka ni vzpostavljena za fizično osebo, se opozori: 
                     if (!ExternalDataControler.RdzfoDataManager.CheckDs(row.TaxNo))
                     {
-                        row.AddPropertyError("TaxNo", "Po podatkih v RDZ navedena DŠ ne pripada fizični osebi, pa bi morala.", ErrorType.Warning);
+                        row.AddPropertyError("TaxNo", "Po podatkih v RDZ navedena DŠ ne pripada fizični osebi, pa bi morala.", ErrorType.NonCritical);
                     }
                     else
                     {
@@ -147,12 +147,12 @@ namespace Quataza.Validation.Ddd.V007
                             var starost = ddd2.PeriodEnd.Value.Year - leto;
                             if (starost < 16)
                             {
-                                row.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", ErrorType.Warning);
+                                row.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", ErrorType.NonCritical);
                             }
                         }
                         else
                         {
-                            row.AddPropertyError("TaxNo", "V evidenci fizičnih oseb ni podatka o tej davčni številki", ErrorType.Warning);
+                            row.AddPropertyError("TaxNo", "V evidenci fizičnih oseb ni podatka o tej davčni številki", ErrorType.NonCritical);
                         }
                     }
 
@@ -186,7 +186,7 @@ namespace Quataza.Validation.Ddd.V007
                 // mode-dependent severity.
                 if (itema.TaxNo == ddd.GetEdpTaxPayer().Item)
                 {
-                    itema.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Error);
+                    itema.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Critical);
                 }
             }
 
@@ -194,7 +194,7 @@ namespace Quataza.Validation.Ddd.V007
             {
                 if (itemb.TaxNo == ddd.GetEdpTaxPayer().Item)
                 {
-                    itemb.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Error);
+                    itemb.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Critical);
                 }
             }
 
@@ -209,7 +209,7 @@ namespace Quataza.Validation.Ddd.V007
 
                 if (itemc.TaxNo == ddd.GetEdpTaxPayer().Item)
                 {
-                    itemc.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Error);
+                    itemc.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Critical);
                 }
 
             }

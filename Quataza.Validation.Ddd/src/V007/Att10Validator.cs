@@ -82,7 +82,7 @@ namespace Quataza.Validation.Ddd.V007
 			// Only a warning: the column-2 payments E10 + E20 + E30 are compared with E310.
 			if (correctE40Comparison > NullToZero(dddData.E310))
 			{
-				att10.TableA.AddPropertyError("E10", "Znesek izplačil za donacije v davčnem obdobju (vsota podatkov v koloni 2 tabele A) praviloma ne more presegati zneska nepriznanih odhodkov za donacije v zap. 6.16.", ErrorType.Warning);
+				att10.TableA.AddPropertyError("E10", "Znesek izplačil za donacije v davčnem obdobju (vsota podatkov v koloni 2 tabele A) praviloma ne more presegati zneska nepriznanih odhodkov za donacije v zap. 6.16.", ErrorType.NonCritical);
 			}
 
 			#endregion
@@ -108,7 +108,7 @@ namespace Quataza.Validation.Ddd.V007
 			if (att10.TableB.N.E20 != null)
 			{
 				// This is a hard error whatever the mode, so N.E20 must stay null.
-				att10.TableB.N.AddPropertyError("E20", "Polje mora biti prazno.", ErrorType.Error);
+				att10.TableB.N.AddPropertyError("E20", "Polje mora biti prazno.", ErrorType.Critical);
 			}
 
 			#endregion
@@ -223,7 +223,7 @@ namespace Quataza.Validation.Ddd.V007
 					// N1 gets the warning.
 					if (NullToZero(previousRow.E60) > 0 && NullToZero(currentRow.E50) > 0)
 					{
-						currentRow.AddPropertyError("E50", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning);
+						currentRow.AddPropertyError("E50", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.NonCritical);
 					}
 				}
 

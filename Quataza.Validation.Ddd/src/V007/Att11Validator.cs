@@ -32,19 +32,19 @@ namespace Quataza.Validation.Ddd.V007
 			{
 				if (!rda.PeriodStart.HasValue)
 				{
-					rda.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", Quataza.Common.ErrorType.Error);
+					rda.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", Quataza.Common.ErrorType.Critical);
 				}
 
 				if (!rda.PeriodEnd.HasValue)
 				{
-					rda.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", Quataza.Common.ErrorType.Error);
+					rda.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", Quataza.Common.ErrorType.Critical);
 				}
 
 				// The order check runs only when both dates exist; missing ones were already
 				// reported above.
 				if (rda.PeriodEnd.HasValue & rda.PeriodStart.HasValue && rda.PeriodEnd < rda.PeriodStart)
 				{
-					rda.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", Quataza.Common.ErrorType.Error);
+					rda.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", Quataza.Common.ErrorType.Critical);
 				}
 
 				string obdobje;
@@ -71,12 +71,12 @@ namespace Quataza.Validation.Ddd.V007
 			{
 				if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(ctrda.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
 				{
-					ctrda.AddPropertyError("CountryCode", string.Format("{0} Napačna šifra države", obdobje), Quataza.Common.ErrorType.Error);
+					ctrda.AddPropertyError("CountryCode", string.Format("{0} Napačna šifra države", obdobje), Quataza.Common.ErrorType.Critical);
 				}
 
 				if (ctrda.CountryCode == "705")
 				{
-					ctrda.AddPropertyError("CountryCode", string.Format("{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), Quataza.Common.ErrorType.Error);
+					ctrda.AddPropertyError("CountryCode", string.Format("{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), Quataza.Common.ErrorType.Critical);
 				}
 
 				// The inner loop also meets the row itself, so count is at least 1 and anything
@@ -92,23 +92,23 @@ namespace Quataza.Validation.Ddd.V007
 				}
 				if (count > 1)
 				{
-					ctrda.AddPropertyError("CountryCode", string.Format("{0}Ista država se ne sme ponoviti v več tabelah", obdobje), Quataza.Common.ErrorType.Error);
+					ctrda.AddPropertyError("CountryCode", string.Format("{0}Ista država se ne sme ponoviti v več tabelah", obdobje), Quataza.Common.ErrorType.Critical);
 				}
 
 				if (ctrda.DeducationList.Count == 0)
 				{
-					ctrda.AddPropertyError("CountryCode", string.Format("{0}Država nima nobene vrstice s podatki", obdobje), Quataza.Common.ErrorType.Error);
+					ctrda.AddPropertyError("CountryCode", string.Format("{0}Država nima nobene vrstice s podatki", obdobje), Quataza.Common.ErrorType.Critical);
 				}
 
 				foreach (Classes.Ddd.V007.Att11.DeducationRowData dra in ctrda.DeducationList)
 				{
 					if (dra.IncomeType == null)
 					{
-						dra.AddPropertyError("IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), Quataza.Common.ErrorType.Error);
+						dra.AddPropertyError("IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), Quataza.Common.ErrorType.Critical);
 					}
 					else if (dra.IncomeType.Length < 3)
 					{
-						dra.AddPropertyError("IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), Quataza.Common.ErrorType.Error);
+						dra.AddPropertyError("IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), Quataza.Common.ErrorType.Critical);
 					}
 				}
 			}

@@ -25,11 +25,11 @@ namespace Quataza.Validation.Ddd.V007
 			{
 				if (!vrstica.PeriodStart.HasValue)
 				{
-					vrstica.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", Quataza.Common.ErrorType.Error);
+					vrstica.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", Quataza.Common.ErrorType.Critical);
 				}
 				if (!vrstica.PeriodEnd.HasValue)
 				{
-					vrstica.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", Quataza.Common.ErrorType.Error);
+					vrstica.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", Quataza.Common.ErrorType.Critical);
 				}
 				// A reversed range gets the WarningForBackEndAndErrorForOther severity, unlike the
 				// fixed errors for missing dates above.

@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddd.V007
 
 			string sriP = null;
 
-			if (ValidationMode == ValidationMode.FullChecking)
+			if (ValidationMode == ValidationMode.BackEnd)
 			{
 				foreach (Att13.RowData vrstica in a13.Table)
 				{

@@ -173,7 +173,7 @@ namespace Quataza.Validation.Ddd.V007
                     if (count > 1)
                     {
                         row.AddPropertyError("TaxNo",
-                           "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.Warning);
+                           "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.NonCritical);
 
                     }
                 }

@@ -28,7 +28,7 @@ namespace Quataza.Validation.Ddd.V007
 
 			string sriP = null;
 
-			if (ValidationMode == ValidationMode.FullChecking)
+			if (ValidationMode == ValidationMode.BackEnd)
 			{
 				foreach (Att13a.RowData vrstica in a13a.TableA)
 				{
@@ -69,15 +69,15 @@ namespace Quataza.Validation.Ddd.V007
 			Att13a a13a = r.Envelope.Body.DDD_DDD.Att13a;
 
 			// This warning is added on every run, whatever the rows contain.
-			a13a.AddObjectError("Vpišete lahko le člane KG, ki so obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti.", ErrorType.Warning);
+			a13a.AddObjectError("Vpišete lahko le člane KG, ki so obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti.", ErrorType.NonCritical);
 
 			if (a13a.TableA.Count == 0)
 			{
-				a13a.TableA.AddObjectError("Vsaj en družinski član mora biti vpisan", ErrorType.Error);
+				a13a.TableA.AddObjectError("Vsaj en družinski član mora biti vpisan", ErrorType.Critical);
 			}
 			else
 			{
-				if (ValidationMode == ValidationMode.FullChecking)
+				if (ValidationMode == ValidationMode.BackEnd)
 				{
 					EeofDataManager.Odpri();
 				}
@@ -90,28 +90,28 @@ namespace Quataza.Validation.Ddd.V007
 			{
 				if (vrstica.NameSurname == null)
 				{
-					vrstica.AddPropertyError("NameSurname", "Vpisati morate ime in priimek vzdrževanega člana", ErrorType.Error);
+					vrstica.AddPropertyError("NameSurname", "Vpisati morate ime in priimek vzdrževanega člana", ErrorType.Critical);
 				}
 
 				if (vrstica.TaxNo == null)
 				{
-					vrstica.AddPropertyError("TaxNo", "Davčna številka ni vpisana", ErrorType.Error);
+					vrstica.AddPropertyError("TaxNo", "Davčna številka ni vpisana", ErrorType.Critical);
 				}
 				else
 				{
 					//formalno preverjanje podladne davčne številke
 					if (!NumberValidator.ValidateDS(vrstica.TaxNo))
 					{
-						vrstica.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Error);
+						vrstica.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
 					}
 
-					if (ValidationMode == ValidationMode.FullChecking)
+					if (ValidationMode == ValidationMode.BackEnd)
 					{
 						// ddd.PeriodEnd must have a value here, because .Value on an empty
 						// nullable throws InvalidOperationException.
 						if (!EeofDataManager.IsInsured(vrstica.TaxNo, ddd.PeriodEnd.Value.Year))
 						{
-							vrstica.AddPropertyError("TaxNo", "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.Warning);
+							vrstica.AddPropertyError("TaxNo", "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.NonCritical);
 						}
 					}
 				}
@@ -124,7 +124,7 @@ namespace Quataza.Validation.Ddd.V007
 					{
 						if (vrstica.TaxNo != null && vrstica.TaxNo == vrsticaPrimerjajZ.TaxNo)
 						{
-							vrstica.AddPropertyError("TaxNo", "Ista davčna številka se ne sme ponoviti v več vrsticah", ErrorType.Error);
+							vrstica.AddPropertyError("TaxNo", "Ista davčna številka se ne sme ponoviti v več vrsticah", ErrorType.Critical);
 						}
 					}
 				}
@@ -132,7 +132,7 @@ namespace Quataza.Validation.Ddd.V007
 			}
 			finally
 			{
-			if (a13a.TableA.Count > 0 && ValidationMode == ValidationMode.FullChecking)
+			if (a13a.TableA.Count > 0 && ValidationMode == ValidationMode.BackEnd)
 			{
 				EeofDataManager.Close();
 			}
@@ -162,7 +162,7 @@ namespace Quataza.Validation.Ddd.V007
 				decimal skp = NullToZero(a13a.TableB.E20) + NullToZero(a13a.TableB.E30);
 				if (skp < NullToZero(a13a.TableB.E10))
 				{
-					a13a.TableB.AddPropertyError("E10", "Vsota osnov za posamezne dejavnosti ne sme biti manjša od skupne osnove", ErrorType.Error);
+					a13a.TableB.AddPropertyError("E10", "Vsota osnov za posamezne dejavnosti ne sme biti manjša od skupne osnove", ErrorType.Critical);
 				}
 			}
 		}

@@ -162,7 +162,7 @@ namespace Quataza.Validation.Ddd.V007
 			// passes, while 40 + 20 = 60 raises only a plain warning.
 			if (NullToZero(att14b.TableII.E30) + NullToZero(att14b.TableII.E40) != NullToZero(att14b.TableII.E20) * 24)
 			{
-				att14b.TableII.AddObjectError("Ujemanje navedenih podatkov pod zap. 3. in 4. II. dela priloge 14b je vprašljivo glede na podatek naveden pod tabelo II, vrstica 2.", ErrorType.Warning);
+				att14b.TableII.AddObjectError("Ujemanje navedenih podatkov pod zap. 3. in 4. II. dela priloge 14b je vprašljivo glede na podatek naveden pod tabelo II, vrstica 2.", ErrorType.NonCritical);
 			}
 
 			#endregion Izjava II

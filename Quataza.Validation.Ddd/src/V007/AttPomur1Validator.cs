@@ -26,7 +26,7 @@ namespace Quataza.Validation.Ddd.V007
 
 			if (!CommunityLoader.IsPomurje(ValidationExtraData.CommunityCode))
 			{
-				att.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.Warning);
+				att.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.NonCritical);
 			}
 
 			if (!SettlementLoader.IsInSettlements(att.Settlement, att.Community))
@@ -41,7 +41,7 @@ namespace Quataza.Validation.Ddd.V007
 			// Activity codes starting with 05 raise only a plain warning, not a blocking error.
 			if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.StartsWith("05"))
 			{
-				att.AddObjectError("Delodajalci iz dejavnosti v sektorju premogovništva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES, ne morejo uveljavljati olajšave za zaposlovanje v Pomurju!", ErrorType.Warning);
+				att.AddObjectError("Delodajalci iz dejavnosti v sektorju premogovništva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES, ne morejo uveljavljati olajšave za zaposlovanje v Pomurju!", ErrorType.NonCritical);
 			}
 
 			foreach (AttPomur1.RowData row in att.Table)

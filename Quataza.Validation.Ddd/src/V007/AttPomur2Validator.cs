@@ -19,10 +19,10 @@ namespace Quataza.Validation.Ddd.V007
             Root root = (Root) Root;
             AttPomur2 priloga = root.Envelope.Body.DDD_DDD.AttPomur2;
             // The community tested here is ValidationExtraData.CommunityCode, not the attachment's
-            // own Community field. A failure is only ErrorType.BackendWarning, not the
+            // own Community field. A failure is only ErrorType.NonCritical, not the
             // WarningForBackEndAndErrorForOther level the other property checks use.
             if(!CommunityLoader.IsPomurje(ValidationExtraData.CommunityCode))
-                priloga.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.BackendWarning);
+                priloga.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.NonCritical);
 
             // Settlement and Community go to the register lookup as a pair.
             if (!SettlementLoader.IsInSettlements(priloga.Settlement, priloga.Community))
@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddd.V007
                     (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0,2) == "05") ||
                     (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0,3) == "206") ||
                     (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCode.Substring(0,2) == "24"))
-                    priloga.AddObjectError("Zavezanci z dejavnostjo iz sektorjev premogovništva jeklarstva, sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES ne morejo uveljavljati olajšave za investiranje v Pomurju", ErrorType.BackendWarning);
+                    priloga.AddObjectError("Zavezanci z dejavnostjo iz sektorjev premogovništva jeklarstva, sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES ne morejo uveljavljati olajšave za investiranje v Pomurju", ErrorType.NonCritical);
 
             // Nulls count as zero on both sides, so an empty E40Sum always passes, and any
             // positive E40Sum fails when E30Sum is empty.

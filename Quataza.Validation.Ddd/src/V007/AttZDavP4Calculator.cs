@@ -53,7 +53,7 @@ namespace Quataza.Validation.Ddd.V007
 
             // Outside offline mode, an empty self-report date and an empty payment date both
             // default to today, so the validator's checks for these required dates then pass.
-            if (ValidationMode != ValidationMode.Offline)
+            if (ValidationMode != ValidationMode.BackEnd)
             {
                 if (attZDavP4.SelfReportDate == null)
                     attZDavP4.SelfReportDate = DateTime.Today;

@@ -110,7 +110,7 @@ namespace Quataza.Validation.Ddd.V007
             // one two days ahead also gets the error. A null PaymentDate fails both comparisons,
             // so it is reported only by the required-date check above.
             if (attachment.PaymentDate > DateTime.Today)
-                attachment.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.BackendWarning);
+                attachment.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.NonCritical);
 
             if (attachment.PaymentDate > DateTime.Today.AddDays(1))
                 attachment.AddPropertyError("PaymentDate", "Obveznost mora biti plačana najkasneje dan po predložitvi samoprijave", WarningForBackEndAndErrorForOther);

@@ -26,7 +26,7 @@ namespace Quataza.Validation.Ddd.V007
             // window below runs to twelve months after PeriodEnd. Both read PeriodStart.Value and
             // PeriodEnd.Value, so the return's period must be set before this runs.
             if (!RRSettlementLoader.IsCommRRInPerodZap(ValidationExtraData.CommunityCode,root.Envelope.Body.DDD_DDD.PeriodStart.Value.AddMonths(-12), root.Envelope.Body.DDD_DDD.PeriodEnd.Value))
-                priloga.AddObjectError("Uveljavljanje olajšave v skladu s 27.\u00A0členom Zakona o spodbujanju skladnega regionalnega razvoja (ZSRR‐2) je možno le za podjetnika, ki ima sedež ter dejansko opravlja ekonomsko aktivnost na problemskem območju, kot je določeno z ZSRR-2 oz. z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", ErrorType.BackendWarning);
+                priloga.AddObjectError("Uveljavljanje olajšave v skladu s 27.\u00A0členom Zakona o spodbujanju skladnega regionalnega razvoja (ZSRR‐2) je možno le za podjetnika, ki ima sedež ter dejansko opravlja ekonomsko aktivnost na problemskem območju, kot je določeno z ZSRR-2 oz. z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", ErrorType.NonCritical);
             
             if (!RRSettlementLoader.IsRRInPeriodZap(priloga.Settlement, priloga.Community, root.Envelope.Body.DDD_DDD.PeriodStart.Value, root.Envelope.Body.DDD_DDD.PeriodEnd.Value.AddMonths(12)))
                 priloga.AddPropertyError("Settlement", "To naselje/občina ne sodi v problemsko območje v skladu z ZSSR-2 oz. v skladu z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", WarningForBackEndAndErrorForOther);
@@ -35,21 +35,21 @@ namespace Quataza.Validation.Ddd.V007
                 // A name of five characters, such as "Ana B", passes, and a name of four
                 // characters fails.
                 if (row.NameSurname == null)
-                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Error);
+                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Critical);
                 else if (row.NameSurname.Length < 5)
-                    row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Error);
+                    row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Critical);
 
                 if(row.TaxNo == null)
-                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Error);
+                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Critical);
                 else
                 {
                     // The length rule and the modulo-11 rule are separate checks, so a short
                     // number can get both errors.
                     if (row.TaxNo.Length < 8)
-                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Error);
+                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
 
                     if (!NumberValidator.ValidateDS(row.TaxNo))
-                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Error);
+                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
 
                     // Compares the number with the tax number from GetEdpTaxPayer, so the taxpayer
                     // cannot list themselves as an employee.
@@ -59,7 +59,7 @@ namespace Quataza.Validation.Ddd.V007
                     if (ValidationMode == ValidationMode.BackEnd)
                     {
                         if (!RdzfoDataManager.CheckDs(row.TaxNo))
-                            row.AddPropertyError("TaxNo", "Po podatkih v RDZ navedena DŠ ne pripada fizični osebi, pa bi morala.", ErrorType.BackendWarning);
+                            row.AddPropertyError("TaxNo", "Po podatkih v RDZ navedena DŠ ne pripada fizični osebi, pa bi morala.", ErrorType.NonCritical);
                         else
                         {
                             // A year of zero or less means no birth year was found. Otherwise age
@@ -70,23 +70,23 @@ namespace Quataza.Validation.Ddd.V007
                             {
                                 int length = root.Envelope.Body.DDD_DDD.PeriodEnd.Value.Year - year;
                                 if (length < 16)
-                                    row.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", ErrorType.BackendWarning);
+                                    row.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", ErrorType.NonCritical);
                             }
                             else
-                                row.AddPropertyError("TaxNo", "V evidenci fizičnih oseb ni podatka o tej davčni številki", ErrorType.BackendWarning);
+                                row.AddPropertyError("TaxNo", "V evidenci fizičnih oseb ni podatka o tej davčni številki", ErrorType.NonCritical);
                         }
                     }
                 }
                 
                 if(row.Emso == null)
-                    row.AddPropertyError("Emso", "EMŠO mora biti vpisan",ErrorType.Error);
+                    row.AddPropertyError("Emso", "EMŠO mora biti vpisan",ErrorType.Critical);
                 else
                 {
                     if (row.Emso.Length < 13)
-                        row.AddPropertyError("Emso", "EMŠO ne sme biti krajši od 13 znakov", ErrorType.Error);
+                        row.AddPropertyError("Emso", "EMŠO ne sme biti krajši od 13 znakov", ErrorType.Critical);
 
                     if (!NumberValidator.ValidateEmso(row.Emso))
-                        row.AddPropertyError("Emso", "EMŠO ni formalno pravilen", ErrorType.Error);
+                        row.AddPropertyError("Emso", "EMŠO ni formalno pravilen", ErrorType.Critical);
                 }
 
                 // The error is raised only when all seven criteria compare equal to false.

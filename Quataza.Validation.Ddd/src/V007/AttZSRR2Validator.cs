@@ -29,9 +29,9 @@ namespace Quataza.Validation.Ddd.V007
                 ddd.PeriodStart.Value,
                 ddd.PeriodEnd.Value))
             {
-                // This error goes on the whole attachment with a fixed ErrorType.Error, while the
+                // This error goes on the whole attachment with a fixed ErrorType.Critical, while the
                 // three later checks name a property and pass WarningForBackEndAndErrorForOther.
-                attZSRR2.AddObjectError("Uveljavljanje olajšave v skladu z 28.\u00a0členom Zakona o spodbujanju skladnega regionalnega razvoja (ZSRR‐2) je možno le za podjetnika, ki ima sedež ter dejansko opravlja ekonomsko aktivnost na problemskem območju, kot je določeno z ZSRR-2 oz. z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", ErrorType.Error);
+                attZSRR2.AddObjectError("Uveljavljanje olajšave v skladu z 28.\u00a0členom Zakona o spodbujanju skladnega regionalnega razvoja (ZSRR‐2) je možno le za podjetnika, ki ima sedež ter dejansko opravlja ekonomsko aktivnost na problemskem območju, kot je določeno z ZSRR-2 oz. z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", ErrorType.Critical);
             }
 
             // Če se za podjetnika , ki uveljavlja olajšave po ZSRR-2, se podana lokacija

@@ -385,7 +385,7 @@ namespace Quataza.Validation.Ddd.V007
             // The signature is written only for the Fineus app type, when network-deployed and in
             // input mode. If reading CurrentDeployment throws, a fixed unknown-version text is
             // stored.
-            if (Config.AppType == AppTypeEnum.Fineus && ApplicationDeployment.IsNetworkDeployed && ValidationMode == ValidationMode.Input)
+            if (Config.AppType == AppTypeEnum.FrontEnd && ApplicationDeployment.IsNetworkDeployed && ValidationMode == ValidationMode.FrontEnd)
             {
                 try
                 {

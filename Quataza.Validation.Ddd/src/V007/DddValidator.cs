@@ -72,8 +72,8 @@ namespace Quataza.Validation.Ddd.V007
             TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, ddd.PeriodEnd.Value, today);
             if (today.Year > 2016 && ddd.TypeOfDocument == "I")
             {
-                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki oddaja davčni obračun kot samoprijavo, mora od premalo plačanega oziroma neplačanega davka obračunati in plačati obresti od poteka roka za plačilo do predložitve davčnega obračuna na podlagi samoprijave. Obrestna mera za izračun obresti znaša 3 % letno. Ta obrestna mera velja za vse primere, ko je davčni obračun predložen od 1. 1. 2017 dalje. Zavezanec izpolni prilogo 4 Pravilnika o izvajanju ZDavP-2.", ErrorType.Warning);
-                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki želi oddati obračun po 140.a členu ZDavP - 2, mora davčnemu obračunu oziroma popravku davčnega obračuna priložiti tudi obračun obresti na prilogi, ki je dosegljiva na spletni strani FURS http://www.fu.gov.si/davki_in_druge_dajatve/poslovanje_z_nami/davcni_postopek/obrazci/obrazec_samoprijava_1/, kjer sta objavljena nov obrazec in navodilo za njegovo izpolnjevanje. Obrestna mera za izračun obresti znaša 5%. Izpolnjen obrazec se priloži obračunu kot prilogo.", ErrorType.Warning);
+                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki oddaja davčni obračun kot samoprijavo, mora od premalo plačanega oziroma neplačanega davka obračunati in plačati obresti od poteka roka za plačilo do predložitve davčnega obračuna na podlagi samoprijave. Obrestna mera za izračun obresti znaša 3 % letno. Ta obrestna mera velja za vse primere, ko je davčni obračun predložen od 1. 1. 2017 dalje. Zavezanec izpolni prilogo 4 Pravilnika o izvajanju ZDavP-2.", ErrorType.NonCritical);
+                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki želi oddati obračun po 140.a členu ZDavP - 2, mora davčnemu obračunu oziroma popravku davčnega obračuna priložiti tudi obračun obresti na prilogi, ki je dosegljiva na spletni strani FURS http://www.fu.gov.si/davki_in_druge_dajatve/poslovanje_z_nami/davcni_postopek/obrazci/obrazec_samoprijava_1/, kjer sta objavljena nov obrazec in navodilo za njegovo izpolnjevanje. Obrestna mera za izračun obresti znaša 5%. Izpolnjen obrazec se priloži obračunu kot prilogo.", ErrorType.NonCritical);
             }
 
             //1.9.
@@ -93,7 +93,7 @@ namespace Quataza.Validation.Ddd.V007
             // after 2012. A taxpayer that IsNorm reports for the period gets an error. Otherwise
             // IsRedni must confirm the taxpayer for the same dates, or a different error is added.
             // The taxpayer's number comes from GetEdpTaxPayer().Item.
-            if (ValidationMode == ValidationMode.EPDP_FULL)
+            if (ValidationMode == ValidationMode.BackEnd)
             {
                 if (((DateTime)ddd.PeriodEnd).Year > 2012)
                 {
@@ -122,7 +122,7 @@ namespace Quataza.Validation.Ddd.V007
 
             // Receipt metadata are mandatory only in full validation mode. In other modes a
             // missing ReceivedOn simply makes the reference date fall back to today.
-            if (ValidationMode == ValidationMode.EPDP_FULL)
+            if (ValidationMode == ValidationMode.BackEnd)
             {
                 //17.8.
                 if (root.MetaData.ReceivedOn == null)
@@ -168,7 +168,7 @@ namespace Quataza.Validation.Ddd.V007
                 // For a non-resident, a missing country is only a warning. A filled country must
                 // exist in the country register for this form version and application type.
                 if (root.Envelope.Header.taxpayer.countryID == null)
-                    root.Envelope.Header.taxpayer.AddPropertyError("countryID", "Ni vpisana država rezidentstva", ErrorType.Warning);
+                    root.Envelope.Header.taxpayer.AddPropertyError("countryID", "Ni vpisana država rezidentstva", ErrorType.NonCritical);
                 else if (!Registers.IsCountryCodeValid(root.Envelope.Header.taxpayer.countryID, FormDescription.VersionNumber, FormDescription.ApplicationType))
                     root.Envelope.Header.taxpayer.AddPropertyError("countryID", "Države rezidentstva ni v šifrantu držav");
             }
@@ -351,26 +351,26 @@ namespace Quataza.Validation.Ddd.V007
             {
                 if (ddd.BenefitType1) ddd.AddPropertyError(
                     "BenefitType1", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113." +
-                                    " členom ZDoh-2", ErrorType.Warning);
+                                    " členom ZDoh-2", ErrorType.NonCritical);
                 if (ddd.BenefitType2) ddd.AddPropertyError(
                     "BenefitType2", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113." +
-                                    " členom ZDoh-2", ErrorType.Warning);
+                                    " členom ZDoh-2", ErrorType.NonCritical);
                 if (ddd.BenefitType4) ddd.AddPropertyError(
                     "BenefitType4", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113." +
-                                    " členom ZDoh-2", ErrorType.Warning);
+                                    " členom ZDoh-2", ErrorType.NonCritical);
                 // NullToZero turns an empty amount into 0, so only a filled, non-zero value
                 // triggers each of these warnings. A negative value triggers them too.
                 if (NullToZero(ddd.E710) != 0) ddd.AddPropertyError(
                     "E710", "Uveljavljanje osebne olajšave za zavezanca invalida je  dovoljeno samo rezidentom RS v " +
                             "skladu s 112. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", 
-                            ErrorType.Warning);
+                            ErrorType.NonCritical);
                 if (NullToZero(ddd.E760) != 0) ddd.AddPropertyError(
                     "E760", "Uveljavljanje posebne osebne olajšave je dovoljeno samo rezidentom RS v skladu s 113." +
-                            " členom ZDoh-2", ErrorType.Warning);
+                            " členom ZDoh-2", ErrorType.NonCritical);
                 if (NullToZero(ddd.E766) != 0) ddd.AddPropertyError(
                     "E766", "Uveljavljanje splošne olajšave je dovoljeno samo rezidentom RS v skladu s 111." +
                             " členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2",
-                            ErrorType.Warning);
+                            ErrorType.NonCritical);
             }
 
             // The kind-of-return section is checked here, between the residency checks and the
@@ -523,13 +523,13 @@ namespace Quataza.Validation.Ddd.V007
             // Any positive E50 adds a warning that supporting evidence is expected, even when
             // every other check passes.
             if (NullToZero(ddd.E50) > 0)
-                ddd.AddPropertyError("E50", "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Warning);
+                ddd.AddPropertyError("E50", "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
             
             // A positive E210 without a positive E50 is only a warning. Negative E50 also counts
             // as not filled here.
             if (NullToZero(ddd.E210) > 0 && NullToZero(ddd.E50)<=0) ddd.AddPropertyError("E50",
                 "Če je izpolnjena 6.7, mora biti praviloma tudi 2.2.", 
-                ErrorType.Warning);
+                ErrorType.NonCritical);
 
             // Any positive E220 is an error, not a warning, whatever the period year.
             if (NullToZero(ddd.E220) > 0) ddd.AddPropertyError("E220",
@@ -538,7 +538,7 @@ namespace Quataza.Validation.Ddd.V007
             // A positive E400 without a positive E70 is only a warning, attached to E70.
             if (NullToZero(ddd.E400) > 0 && NullToZero(ddd.E70) <= 0) ddd.AddPropertyError("E70",
                 "Če je izpolnjena 6.24, mora biti praviloma tudi 2.4.",
-                ErrorType.Warning);
+                ErrorType.NonCritical);
             
             // E140 is mandatory, and E150 may not exceed it. E650 may not exceed E630, with empty
             // values counted as zero.
@@ -571,13 +571,13 @@ namespace Quataza.Validation.Ddd.V007
                   "Znesek v 15.10 ne sme biti večji od 0,3% zneska v 4");
             //donacije
             if (NullToZero(ddd.E740) > NullToZero(ddd.E310))
-                ddd.AddPropertyError("E740", "Znesek uveljavljene olajšave (15.10) za donacije praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 6.16 obračuna!", ErrorType.Warning);
+                ddd.AddPropertyError("E740", "Znesek uveljavljene olajšave (15.10) za donacije praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 6.16 obračuna!", ErrorType.NonCritical);
             //donacije - več prejemnikov
             c = NullToZero(ddd.E740) + NullToZero(ddd.E750);
             // c now holds E740 plus E750. With E310 = 300, the sum 200 + 150 = 350 gives a
             // warning, again at warning level only.
             if (c > NullToZero(ddd.E310))
-                ddd.AddPropertyError("E740", "Skupni znesek uveljavljenih olajšav olajšave za donacije pod 15.10 in 15.12 praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 6.16 obračuna!", ErrorType.Warning);
+                ddd.AddPropertyError("E740", "Skupni znesek uveljavljenih olajšav olajšave za donacije pod 15.10 in 15.12 praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 6.16 obračuna!", ErrorType.NonCritical);
 
             // The combined E740 and E745 may not exceed 0.5 percent of E130, rounded. With E130 =
             // 100000 the cap is 500, so 300 + 250 fails.
@@ -626,7 +626,7 @@ namespace Quataza.Validation.Ddd.V007
                 if (NullToZero(ddd.E760) > c)
                     ddd.AddPropertyError("E760", string.Format("Znesek posebne osebne olajšave lahko koristite največ do višine {0}% vaših prihodkov oz. največ do višine {1} eur, v kolikor vaši prihodki presegajo 25.000 eur!", (15m).ToString(), (3750m).ToString("N2")));
                 else if (NullToZero(ddd.E760) < c)
-                    ddd.AddPropertyError("E760", part1 + part2 + part3 + part4 + part5, ErrorType.Warning); 
+                    ddd.AddPropertyError("E760", part1 + part2 + part3 + part4 + part5, ErrorType.NonCritical); 
             }
 
             //Splosna olajsava
@@ -734,9 +734,9 @@ namespace Quataza.Validation.Ddd.V007
             // A positive E790 always adds an evidence warning. Exceeding E780 adds a further
             // warning, not an error.
             if (NullToZero(ddd.E790) > 0) ddd.AddPropertyError("E790",
-                "Če je polje 21 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Warning);
+                "Če je polje 21 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
             if (NullToZero(ddd.E790) > NullToZero(ddd.E780)) ddd.AddPropertyError("E790",
-                "Odbitek tujega davka ne sme presegati akontacije dohodnine.", ErrorType.Warning);
+                "Odbitek tujega davka ne sme presegati akontacije dohodnine.", ErrorType.NonCritical);
             // A positive E820 requires a positive E20. Negative or empty E20 fails.
             if (NullToZero(ddd.E820) > 0 && NullToZero(ddd.E20) <= 0) ddd.AddPropertyError("E820",
                 "Polje 24 je lahko izpolnjeno le, če je izpolnjeno tudi polje 1.1");
@@ -751,7 +751,7 @@ namespace Quataza.Validation.Ddd.V007
             {
                 if (ddd.StatementSendToDradetro)
                     ddd.AddPropertyError("StatementSendToDradetro", "Obdobje obračuna je krajše od koledarskega leta."
-                        + " Prilogo 3 in 4 je treba skupaj z obračunom v roku predložiti na DURS", ErrorType.Warning);
+                        + " Prilogo 3 in 4 je treba skupaj z obračunom v roku predložiti na DURS", ErrorType.NonCritical);
             }
         }
 
@@ -939,10 +939,10 @@ namespace Quataza.Validation.Ddd.V007
                     {
                         // Errors from the party row use error level and the legal-entity label, so
                         // no minimum name length applies.
-                        ValidateTransferData(assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapatalskaDruzbaData, ErrorType.Error, false);
+                        ValidateTransferData(assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapatalskaDruzbaData, ErrorType.Critical, false);
                     } else if (assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi)
                     {
-                        ValidateTransferData(assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData, ErrorType.Error, false);
+                        ValidateTransferData(assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData, ErrorType.Critical, false);
                     }
                 } else if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzba)
                 {
@@ -956,11 +956,11 @@ namespace Quataza.Validation.Ddd.V007
 
                     if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba)
                     {
-                        ValidateTransferData(assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData, ErrorType.Error, false);
+                        ValidateTransferData(assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData, ErrorType.Critical, false);
                     }
                     else if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi)
                     {
-                        ValidateTransferData(assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData, ErrorType.Error, false);
+                        ValidateTransferData(assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData, ErrorType.Critical, false);
                     }
                 }
 
@@ -1007,7 +1007,7 @@ namespace Quataza.Validation.Ddd.V007
                     // Option b always adds a warning first, then applies the mirror checks.
                     // RegistrationDate must fall after that March deadline, so a registration date
                     // in April of the next year passes b and fails a.
-                    assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("OdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 4.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu statusnega preoblikovanja za čas do konca koledarskega leta!", ErrorType.Warning);
+                    assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("OdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 4.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu statusnega preoblikovanja za čas do konca koledarskega leta!", ErrorType.NonCritical);
 
                     if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDateOdMarca == null)
                     {
@@ -1079,7 +1079,7 @@ namespace Quataza.Validation.Ddd.V007
                     }
                     else
                     {
-                        ValidateTable(assessmentOfTaxStatus.CompanyTransferDetails.FizicnaTransferData, ErrorType.Error, true);
+                        ValidateTable(assessmentOfTaxStatus.CompanyTransferDetails.FizicnaTransferData, ErrorType.Critical, true);
                     }
                 }
 
@@ -1094,7 +1094,7 @@ namespace Quataza.Validation.Ddd.V007
                     }
                     else
                     {
-                        ValidateTable(assessmentOfTaxStatus.CompanyTransferDetails.PravnaTransferData, ErrorType.Error, false);
+                        ValidateTable(assessmentOfTaxStatus.CompanyTransferDetails.PravnaTransferData, ErrorType.Critical, false);
                     }
                 }
             }

@@ -107,7 +107,7 @@ namespace Quataza.Validation.Ddd.V007
               {
                 att06_3.AddPropertyError("E10", (("Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak " +
                       "znesku nepokrite izgube za isto obdobje priloge 6 prejšnjega obračuna: " +
-                       tmpObj_2.PerValue)), ErrorType.Error);
+                       tmpObj_2.PerValue)), ErrorType.Critical);
               }
             }
           }
@@ -117,7 +117,7 @@ namespace Quataza.Validation.Ddd.V007
                       && (att06_3.E10 != null)
                       && (att06_3.PeriodStart != ddd.PeriodStart)))
           {
-            att06_3.AddPropertyError("E10", "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", ErrorType.Error);
+            att06_3.AddPropertyError("E10", "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", ErrorType.Critical);
           }
         }
       }
@@ -138,7 +138,7 @@ namespace Quataza.Validation.Ddd.V007
                     || ((ddd.Att06.N2.E10 != null) 
                     || (ddd.Att06.N1.E10 != null)))))))))
         {
-          ddd.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", ErrorType.Error);
+          ddd.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", ErrorType.Critical);
         }
       }
       else if (ddd.EnclosedAtt06 == false)
@@ -156,7 +156,7 @@ namespace Quataza.Validation.Ddd.V007
         }
         if (att06HasValue)
         {
-          ddd.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.Error);
+          ddd.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.Critical);
         }
       }
       
@@ -190,7 +190,7 @@ namespace Quataza.Validation.Ddd.V007
                 {
                   att07_3.AddPropertyError("E30", (("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak " +
                         "znesku neizkoriščene olajšave za isto obdobje priloge 7a prejšnjega obračuna: " +
-                         tmpObj_2.PerValue)), ErrorType.Error);
+                         tmpObj_2.PerValue)), ErrorType.Critical);
                 }
               }
             }
@@ -198,7 +198,7 @@ namespace Quataza.Validation.Ddd.V007
                         && (att07_3.E30 != null)
                         && (att07_3.PeriodStart != ddd.PeriodStart)))
             {
-              att07_3.AddPropertyError("E30", "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.Error);
+              att07_3.AddPropertyError("E30", "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.Critical);
             }
           }
         }
@@ -214,7 +214,7 @@ namespace Quataza.Validation.Ddd.V007
                       || ((ddd.Att07a.N2.E30 != null) 
                       || (ddd.Att07a.N1.E30 != null))))))
           {
-            ddd.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.Error);
+            ddd.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.Critical);
           }
         }
         else if (ddd.EnclosedAtt07a == false)
@@ -231,7 +231,7 @@ namespace Quataza.Validation.Ddd.V007
           }
           if (att07HasValue)
           {
-            ddd.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.Error);
+            ddd.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.Critical);
           }
         }
       }
@@ -263,7 +263,7 @@ namespace Quataza.Validation.Ddd.V007
               {
                 att08a_3.AddPropertyError("E20", (("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak " +
                       (("znesku neizkoriščene olajšave " + " za isto obdobje priloge 8a prejšnjega obračuna: " +
-                       tmpObj_4.PerValue)))), ErrorType.Error);
+                       tmpObj_4.PerValue)))), ErrorType.Critical);
               }
             }
           }
@@ -273,7 +273,7 @@ namespace Quataza.Validation.Ddd.V007
                       && (att08a_3.E20 != null)
                       && (att08a_3.PeriodStart != ddd.PeriodStart)))
           {
-            att08a_3.AddPropertyError("E20", "Ni enakega obdobja v prilogi 8a za preteklo obdobje obračuna", ErrorType.Error);
+            att08a_3.AddPropertyError("E20", "Ni enakega obdobja v prilogi 8a za preteklo obdobje obračuna", ErrorType.Critical);
           }
         }
       }
@@ -288,7 +288,7 @@ namespace Quataza.Validation.Ddd.V007
                     || ((ddd.Att08a.N2.E20 != null) 
                     || (ddd.Att08a.N1.E20 != null))))))
         {
-          ddd.Att08a.AddObjectError("Ni podatkov v prilogi 8a za preteklo obdobje obračuna", ErrorType.Error);
+          ddd.Att08a.AddObjectError("Ni podatkov v prilogi 8a za preteklo obdobje obračuna", ErrorType.Critical);
         }
       }      
       else if (ddd.EnclosedAtt08a == false)
@@ -305,7 +305,7 @@ namespace Quataza.Validation.Ddd.V007
         }
         if (att08HasValue)
         {
-          ddd.Att08a.AddObjectError("Za preteklo obdobje obstaja priloga 8a s podatki, v tem obračunu pa je ni", ErrorType.Error);
+          ddd.Att08a.AddObjectError("Za preteklo obdobje obstaja priloga 8a s podatki, v tem obračunu pa je ni", ErrorType.Critical);
         }
       }
       
@@ -336,7 +336,7 @@ namespace Quataza.Validation.Ddd.V007
               {
                 att08b_3.AddPropertyError("E20", (("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak " +
                       (("znesku neizkoriščene olajšave " + "za isto obdobje priloge 8b prejšnjega obračuna: " +
-                       tmpObj_6.PerValue)))), ErrorType.Error);
+                       tmpObj_6.PerValue)))), ErrorType.Critical);
               }
             }
           }
@@ -344,7 +344,7 @@ namespace Quataza.Validation.Ddd.V007
                       && (att08b_3.E20 != null)
                       && (att08b_3.PeriodStart != ddd.PeriodStart)))
           {
-            att08b_3.AddPropertyError("E20", "Ni enakega obdobja v prilogi 8b za preteklo obdobje obračuna", ErrorType.Error);
+            att08b_3.AddPropertyError("E20", "Ni enakega obdobja v prilogi 8b za preteklo obdobje obračuna", ErrorType.Critical);
           }
         }
       }
@@ -358,7 +358,7 @@ namespace Quataza.Validation.Ddd.V007
                     || ((ddd.Att08b.N2.E20 != null) 
                     || (ddd.Att08b.N1.E20 != null))))))
         {
-          ddd.Att08b.AddObjectError("Ni podatkov v prilogi 8b za preteklo obdobje obračuna", ErrorType.Error);
+          ddd.Att08b.AddObjectError("Ni podatkov v prilogi 8b za preteklo obdobje obračuna", ErrorType.Critical);
         }
       }      
       else if (ddd.EnclosedAtt08b == false)
@@ -375,7 +375,7 @@ namespace Quataza.Validation.Ddd.V007
         }
         if (att08HasValue_2)
         {
-          ddd.Att08b.AddObjectError("Za preteklo obdobje obstaja priloga 8b s podatki, v tem obračunu pa je ni", ErrorType.Error);
+          ddd.Att08b.AddObjectError("Za preteklo obdobje obstaja priloga 8b s podatki, v tem obračunu pa je ni", ErrorType.Critical);
         }
       }
       
@@ -405,7 +405,7 @@ namespace Quataza.Validation.Ddd.V007
               {
                 att10b5_3.AddPropertyError("E10", (("Znesek možne olajšave (stolpec 2) mora biti enak " +
                       (("znesku neizkoriščene olajšave " + "za isto obdobje priloge 10 prejšnjega obračuna: " +
-                       tmpObj_8.PerValue)))), ErrorType.Error);
+                       tmpObj_8.PerValue)))), ErrorType.Critical);
               }
             }
           }
@@ -413,7 +413,7 @@ namespace Quataza.Validation.Ddd.V007
                       && (att10b5_3.E10 != null)
                       && (att10b5_3.PeriodStart != ddd.PeriodStart)))
           {
-            att10b5_3.AddPropertyError("E10", "Ni enakega obdobja v prilogi 10 za preteklo obdobje obračuna", ErrorType.Error);
+            att10b5_3.AddPropertyError("E10", "Ni enakega obdobja v prilogi 10 za preteklo obdobje obračuna", ErrorType.Critical);
           }
         }
       }
@@ -427,7 +427,7 @@ namespace Quataza.Validation.Ddd.V007
                     || ((ddd.Att10.TableB.N2.E10 != null) 
                     || (ddd.Att10.TableB.N1.E10 != null))))
         {
-          ddd.Att10.TableB.AddObjectError("Ni podatkov v prilogi 10 za preteklo obdobje obračuna", ErrorType.Error);
+          ddd.Att10.TableB.AddObjectError("Ni podatkov v prilogi 10 za preteklo obdobje obračuna", ErrorType.Critical);
         }
         
         // Returning here means the not-enclosed check below runs only when the earlier return has
@@ -449,7 +449,7 @@ namespace Quataza.Validation.Ddd.V007
         }
         if (att08HasValue_4)
         {
-          ddd.Att10.AddObjectError("Za preteklo obdobje obstaja priloga 10 s podatki, v tem obračunu pa je ni", ErrorType.Error);
+          ddd.Att10.AddObjectError("Za preteklo obdobje obstaja priloga 10 s podatki, v tem obračunu pa je ni", ErrorType.Critical);
         }
       }
     }

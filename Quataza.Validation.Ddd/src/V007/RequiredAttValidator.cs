@@ -290,11 +290,11 @@ namespace Quataza.Validation.Ddd.V007
 
 
             // This check is independent of E768 and of OnlyMarkRequired. A non-resident who
-            // encloses Att13 always gets an error, and the severity is fixed at ErrorType.Error
+            // encloses Att13 always gets an error, and the severity is fixed at ErrorType.Critical
             // rather than WarningForBackEndAndErrorForOther.
             if (!ddd_ddd.TaxSubjectExt.Resident && r.Envelope.Body.DDD_DDD.EnclosedAtt13)
             {
-                ddd_ddd.Att13.AddObjectError("Uveljavljanje posebne olajšave za VDČ je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2.",Quataza.Common.ErrorType.Error);
+                ddd_ddd.Att13.AddObjectError("Uveljavljanje posebne olajšave za VDČ je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2.",Quataza.Common.ErrorType.Critical);
             }
             #endregion
 

@@ -151,7 +151,7 @@ namespace Quataza.Validation.Ddd.V007
             // The previous-period comparison runs only in Saving and Sending modes, and only after
             // all the attachment checks, so any other mode never compares against the earlier
             // period.
-            if (base.ValidationMode == ValidationMode.Saving || base.ValidationMode == ValidationMode.Sending)
+            if (base.ValidationMode == ValidationMode.FrontEnd || base.ValidationMode == ValidationMode.BackEnd)
             {
                 // A new instance is created on every run, so nothing is kept between validations.
                 var PreviousPeriodValidator = new PreviousPeriodValidator();

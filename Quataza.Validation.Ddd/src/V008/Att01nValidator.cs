@@ -288,9 +288,9 @@ namespace Quataza.Validation.Ddd.V008
 
             if (NullToZero(S.E50) > 0)
             {
-                // This is the only call here that passes ErrorType.INFO; all others use the
+                // This is the only call here that passes ErrorType.NonCritical; all others use the
                 // default kind of AddPropertyError.
-                S.AddPropertyError("E50", "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.INFO);
+                S.AddPropertyError("E50", "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
             }
 
             // E790 may equal E780 but not exceed it: with E780 of 1000, an E790 of 1001 is

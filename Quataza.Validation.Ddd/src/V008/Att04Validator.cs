@@ -52,12 +52,12 @@ namespace Quataza.Validation.Ddd.V008 {
                 // E110 in the current year is 300 warns on E730. Equal amounts pass because the
                 // test is strictly greater.
                 if (NullToZero(att01d.E730) > NullToZero(att.E110.CurrentYear)) {
-                    att01d.AddPropertyError("E730","Na podlagi izkazanih stroškov pokojninskih zavarovanj ni možno uveljavljati olajšave v navedeni višini.", Quataza.Common.ErrorType.WARNING);
+                    att01d.AddPropertyError("E730","Na podlagi izkazanih stroškov pokojninskih zavarovanj ni možno uveljavljati olajšave v navedeni višini.", Quataza.Common.ErrorType.NonCritical);
                 }
                 // Same warning pattern as above, comparing E769 on the main form with E170 in the
                 // current year of this attachment.
                 if (NullToZero(att01d.E769) > NullToZero(att.E170.CurrentYear)) {
-                    att01d.AddPropertyError("E769", "Na podlagi drugih poslovnih odhodkov ni možno uveljavljati olajšave v navedeni višini.", Quataza.Common.ErrorType.WARNING);
+                    att01d.AddPropertyError("E769", "Na podlagi drugih poslovnih odhodkov ni možno uveljavljati olajšave v navedeni višini.", Quataza.Common.ErrorType.NonCritical);
                 }
             }
             else {

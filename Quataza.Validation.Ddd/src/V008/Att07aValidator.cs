@@ -166,7 +166,7 @@ namespace Quataza.Validation.Ddd.V008
                         if ((NullToZero(previousPeriodRow.E80) > NullToZero(previousPeriodRow.E90)) && (NullToZero(currentPeriodRow.E90) > 0))
                         {
                             currentPeriodRow.AddPropertyError(nameof(currentPeriodRow.E90),
-                                "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning);
+                                "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.NonCritical);
                         }
                     }
                 }

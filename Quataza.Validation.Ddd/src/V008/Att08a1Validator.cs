@@ -25,8 +25,8 @@ namespace Quataza.Validation.Ddd.V008
                 att08a1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 8a");
             }
 
-            att08a1.AddObjectError("Olajšave za vlaganja v R&R ne morete uveljavljati za tisti del vlaganj v R&R, ki so financirana iz sredstev proračuna RS oz. proračuna EU, če imajo ta sredstva naravo nepovratnih sredstev", ErrorType.Warning);
-            att08a1.AddObjectError("Davčni zavezanec mora davčnemu organu na njegovo zahtevo nemudoma predložiti poslovni načrt ali posebni razvojni projekt oziroma program ter ločene podatke po posameznih projektih oziroma programih, za katere je v obrazcu prikazal zbirne podatke.", ErrorType.Warning);
+            att08a1.AddObjectError("Olajšave za vlaganja v R&R ne morete uveljavljati za tisti del vlaganj v R&R, ki so financirana iz sredstev proračuna RS oz. proračuna EU, če imajo ta sredstva naravo nepovratnih sredstev", ErrorType.NonCritical);
+            att08a1.AddObjectError("Davčni zavezanec mora davčnemu organu na njegovo zahtevo nemudoma predložiti poslovni načrt ali posebni razvojni projekt oziroma program ter ločene podatke po posameznih projektih oziroma programih, za katere je v obrazcu prikazal zbirne podatke.", ErrorType.NonCritical);
 
             // An empty project count reads as zero and fails the same way as 0.
             if (NullToZero(att08a1.NumberoOfProjects) < 1)

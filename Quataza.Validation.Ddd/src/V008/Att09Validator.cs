@@ -105,14 +105,14 @@ namespace Quataza.Validation.Ddd.V008
                     {
                         row.AddPropertyError("TaxNo",
                             "Davčna številka ne sme biti krajša od 8 znakov",
-                            ErrorType.Warning);
+                            ErrorType.NonCritical);
                     }
 
                     if (NumberValidator.ValidateDS(row.TaxNo) == false)
                     {
                         row.AddPropertyError("TaxNo",
                             "Davčna številka ni formalno pravilna (po modulu 11)",
-                            ErrorType.Warning);
+                            ErrorType.NonCritical);
                     }
                 }
 
@@ -137,7 +137,7 @@ namespace Quataza.Validation.Ddd.V008
                         {
                             row.AddPropertyError("TaxNo",
                             "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.",
-                            ErrorType.Warning);
+                            ErrorType.NonCritical);
                         }
                         else
                         {
@@ -154,14 +154,14 @@ namespace Quataza.Validation.Ddd.V008
                                 {
                                     row.AddPropertyError("TaxNo",
                                         "Davčna številka pripada osebi mlajši od 16 let",
-                                        ErrorType.Warning);
+                                        ErrorType.NonCritical);
                                 }
                             }
                             else
                             {
                                 row.AddPropertyError("TaxNo",
                                     "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.",
-                                    ErrorType.Warning
+                                    ErrorType.NonCritical
                                 );
                             }
 

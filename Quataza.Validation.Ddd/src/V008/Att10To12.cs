@@ -39,23 +39,23 @@ namespace Quataza.Validation.Ddd.V008
 			{
 				if (this.NullToZero (att101.TableA.E10) != 0m)
 				{
-					att10.Att10.TableA.AddPropertyError ("E10", Att10Validator._mustBeNullNorm, ErrorType.Error);
+					att10.Att10.TableA.AddPropertyError ("E10", Att10Validator._mustBeNullNorm, ErrorType.Critical);
 				}
 				if (this.NullToZero (att101.TableA.E20) != 0m)
 				{
-					att10.Att10.TableA.AddPropertyError ("E20", Att10Validator._mustBeNullNorm, ErrorType.Error);
+					att10.Att10.TableA.AddPropertyError ("E20", Att10Validator._mustBeNullNorm, ErrorType.Critical);
 				}
 				if (this.NullToZero (att101.TableA.CheckE10) != 0m)
 				{
-					att10.Att10.TableA.AddPropertyError ("CheckE10", Att10Validator._mustBeNullNorm, ErrorType.Error);
+					att10.Att10.TableA.AddPropertyError ("CheckE10", Att10Validator._mustBeNullNorm, ErrorType.Critical);
 				}
 				if (this.NullToZero (att101.TableA.CheckE30) != 0m)
 				{
-					att10.Att10.TableA.AddPropertyError ("CheckE30", Att10Validator._mustBeNullNorm, ErrorType.Error);
+					att10.Att10.TableA.AddPropertyError ("CheckE30", Att10Validator._mustBeNullNorm, ErrorType.Critical);
 				}
 				if (this.NullToZero (att101.TableA.ReliefE10) != 0m)
 				{
-					att10.Att10.TableA.AddPropertyError ("ReliefE10", Att10Validator._mustBeNullNorm, ErrorType.Error);
+					att10.Att10.TableA.AddPropertyError ("ReliefE10", Att10Validator._mustBeNullNorm, ErrorType.Critical);
 				}
 			}
 			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
@@ -70,7 +70,7 @@ namespace Quataza.Validation.Ddd.V008
 						decimal? checkE10 = att101.TableA.CheckE10;
 						if (!checkE10.HasValue)
 						{
-							att101.TableA.AddPropertyError ("E10", "Če je 15.10 obračuna večje od 0, mora biti izpolnjena vrstica A tabele A", ErrorType.Error);
+							att101.TableA.AddPropertyError ("E10", "Če je 15.10 obračuna večje od 0, mora biti izpolnjena vrstica A tabele A", ErrorType.Critical);
 						}
 					}
 				}
@@ -86,13 +86,13 @@ namespace Quataza.Validation.Ddd.V008
 				}
 				if (num < this.NullToZero (att101.TableA.ReliefE10))
 				{
-					att101.TableA.AddPropertyError ("ReliefE10", "Vrstica A v tabeli A - znesek v koloni 4 ne sme biti večji od manjšega od zneskov iz kolon 2 in 3.", ErrorType.Error);
+					att101.TableA.AddPropertyError ("ReliefE10", "Vrstica A v tabeli A - znesek v koloni 4 ne sme biti večji od manjšega od zneskov iz kolon 2 in 3.", ErrorType.Critical);
 				}
 				// Exact equality is required, with null treated as 0, so an empty ReliefE10
 				// matches an empty or zero E740.
 				if (this.NullToZero (att01d.E740) != this.NullToZero (att101.TableA.ReliefE10))
 				{
-					att101.TableA.AddPropertyError ("ReliefE10", "15.10 obračuna mora biti enako koloni 4 vrstice A v tabeli A", ErrorType.Error);
+					att101.TableA.AddPropertyError ("ReliefE10", "15.10 obračuna mora biti enako koloni 4 vrstice A v tabeli A", ErrorType.Critical);
 				}
 				if (this.NullToZero (att101.TableA.E30) < this.NullToZero (att101.TableA.CheckE30))
 				{
@@ -104,13 +104,13 @@ namespace Quataza.Validation.Ddd.V008
 				}
 				if (num < this.NullToZero (att01d.E750))
 				{
-					att101.TableA.AddPropertyError ("E30", "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C", ErrorType.Error);
+					att101.TableA.AddPropertyError ("E30", "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C", ErrorType.Critical);
 				}
 				// The sum of E10, E20 and E30 above E310 only raises a warning, not an error.
 				num = this.NullToZero (att101.TableA.E10) + this.NullToZero (att101.TableA.E20) + this.NullToZero (att101.TableA.E30);
 				if (num > this.NullToZero (att01d.E310))
 				{
-					att101.TableA.AddPropertyError ("E10", "Znesek izplačil za donacije v davčnem obdobju (vsota podatkov v koloni 2 tabele A) praviloma ne more presegati zneska nepriznanih odhodkov za donacije v zap. 6.16.", ErrorType.Warning);
+					att101.TableA.AddPropertyError ("E10", "Znesek izplačil za donacije v davčnem obdobju (vsota podatkov v koloni 2 tabele A) praviloma ne more presegati zneska nepriznanih odhodkov za donacije v zap. 6.16.", ErrorType.NonCritical);
 				}
 			}
 			// This fires only when both dates of row N are set; rows with a missing date are
@@ -119,12 +119,12 @@ namespace Quataza.Validation.Ddd.V008
 				(att101.TableB.N.PeriodStart != att10.PeriodStart
 				|| att101.TableB.N.PeriodEnd != att10.PeriodEnd))
 			{
-				att101.TableB.N.AddPropertyError ("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Error);
+				att101.TableB.N.AddPropertyError ("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Critical);
 			}
 			// E20 of row N must always be empty, whatever the return type.
 			if (att101.TableB.N.E20.HasValue)
 			{
-				att101.TableB.N.AddPropertyError ("E20", "Polje mora biti prazno.", ErrorType.Error);
+				att101.TableB.N.AddPropertyError ("E20", "Polje mora biti prazno.", ErrorType.Critical);
 			}
 			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
@@ -136,12 +136,12 @@ namespace Quataza.Validation.Ddd.V008
 						att101.TableB.N1.PeriodStart.HasValue || att101.TableB.N1.PeriodEnd.HasValue ||
 						att101.TableB.N.PeriodStart.HasValue || att101.TableB.N.PeriodEnd.HasValue))
 					{
-						att101.TableB.AddObjectError ("Če je 15.11 obračuna večje od 0, mora biti izpolnjena tabela B priloge 10", ErrorType.Error);
+						att101.TableB.AddObjectError ("Če je 15.11 obračuna večje od 0, mora biti izpolnjena tabela B priloge 10", ErrorType.Critical);
 					}
 				}
 				if (this.NullToZero (att01d.E745) != this.NullToZero (att101.TableB.E50Sum))
 				{
-					att101.TableB.AddPropertyError ("E50Sum", "Znesek v 15.11 obračuna mora biti enak skupaj koriščenju dav. olajšave (kolona 6) tabele B v prilogi 10", ErrorType.Error);
+					att101.TableB.AddPropertyError ("E50Sum", "Znesek v 15.11 obračuna mora biti enak skupaj koriščenju dav. olajšave (kolona 6) tabele B v prilogi 10", ErrorType.Critical);
 				}
 			}
 			// The number of Table B rows allowed depends on the year of PeriodEnd. Before 2007
@@ -152,24 +152,24 @@ namespace Quataza.Validation.Ddd.V008
 				att101.TableB.N1.PeriodStart.HasValue || att101.TableB.N1.PeriodEnd.HasValue ||
 				att101.TableB.N.PeriodStart.HasValue || att101.TableB.N.PeriodEnd.HasValue))
 			{
-				att101.TableB.AddObjectError ("Tabela B priloge 10 se lahko izpolnjuje le, če je davčno obdobje DO od leta 2007 dalje", ErrorType.Error);
+				att101.TableB.AddObjectError ("Tabela B priloge 10 se lahko izpolnjuje le, če je davčno obdobje DO od leta 2007 dalje", ErrorType.Critical);
 			}
 			if (att10.PeriodEnd.Value.Year == 2007 && (att101.TableB.N3.PeriodStart.HasValue || att101.TableB.N3.PeriodEnd.HasValue ||
 				att101.TableB.N2.PeriodStart.HasValue || att101.TableB.N2.PeriodEnd.HasValue ||
 				att101.TableB.N1.PeriodStart.HasValue ||
 				att101.TableB.N1.PeriodEnd.HasValue))
 			{
-				att101.TableB.AddObjectError ("Za leto 2007 je lahko izpolnjena le vrstica n", ErrorType.Error);
+				att101.TableB.AddObjectError ("Za leto 2007 je lahko izpolnjena le vrstica n", ErrorType.Critical);
 			}
 			if (att10.PeriodEnd.Value.Year == 2008 && (att101.TableB.N3.PeriodStart.HasValue || att101.TableB.N3.PeriodEnd.HasValue ||
 				att101.TableB.N2.PeriodStart.HasValue ||
 				att101.TableB.N2.PeriodEnd.HasValue))
 			{
-				att101.TableB.AddObjectError ("Za leto 2008 sta lahko izpolnjeni le vrstici n-1 in n", ErrorType.Error);
+				att101.TableB.AddObjectError ("Za leto 2008 sta lahko izpolnjeni le vrstici n-1 in n", ErrorType.Critical);
 			}
 			if (att10.PeriodEnd.Value.Year == 2009 && (att101.TableB.N3.PeriodStart.HasValue || att101.TableB.N3.PeriodEnd.HasValue))
 			{
-				att101.TableB.AddObjectError ("Za leto 2009 so lahko izpolnjene le vrstice n-2, n-1 in n", ErrorType.Error);
+				att101.TableB.AddObjectError ("Za leto 2009 so lahko izpolnjene le vrstice n-2, n-1 in n", ErrorType.Critical);
 			}
 			// The relief cap is 0.5 % of E130, taken from Att01d for type R and from Att01n
 			// otherwise, then rounded by CurrencyHelper.EURRoundUp. For example, E130 = 200000
@@ -187,7 +187,7 @@ namespace Quataza.Validation.Ddd.V008
 			{
 				if (this.NullToZero (att101.TableB.E50Sum) > num)
 				{
-					att101.TableB.AddPropertyError ("E50Sum", "Skupaj možna olajšava (kolona 6) tabele B ne sme biti večja od 0,5% vrstice 4 obračuna", ErrorType.Error);
+					att101.TableB.AddPropertyError ("E50Sum", "Skupaj možna olajšava (kolona 6) tabele B ne sme biti večja od 0,5% vrstice 4 obračuna", ErrorType.Critical);
 				}
 				// Table B and Table A relief are also capped together. With a cap of 1000, E50Sum
 				// = 700 and ReliefE10 = 400 give 1100 and are flagged, although 700 alone passes
@@ -196,12 +196,12 @@ namespace Quataza.Validation.Ddd.V008
 				num2 = CurrencyHelper.EURRoundUp (num2);
 				if (num2 > num)
 				{
-					att101.TableB.AddPropertyError ("E50Sum", "Davčna olajšava se lahko koristi največ v višini, ki je 0,5 % od podatka v Polju 4 obračuna(Davčno priznani prihodki)", ErrorType.Error);
+					att101.TableB.AddPropertyError ("E50Sum", "Davčna olajšava se lahko koristi največ v višini, ki je 0,5 % od podatka v Polju 4 obračuna(Davčno priznani prihodki)", ErrorType.Critical);
 				}
 			}
 			else if (this.NullToZero (att101.TableB.N.E10) > 0m)
 			{
-				att101.TableB.N.AddPropertyError ("E10", "V tekočem obdobju zneska olajšave za donacije ne vpisujete, ker olajšava iz tega naslova ni možna. Davčna osnova se za obdobje obračuna ugotavlja na podlagi dejanskih prihodkov in normiranih odhodkov.", ErrorType.Error);
+				att101.TableB.N.AddPropertyError ("E10", "V tekočem obdobju zneska olajšave za donacije ne vpisujete, ker olajšava iz tega naslova ni možna. Davčna osnova se za obdobje obračuna ugotavlja na podlagi dejanskih prihodkov in normiranih odhodkov.", ErrorType.Critical);
 			}
 			// The rows go from oldest to newest. The loop below relies on this order, because
 			// index i - 1 is always the next older row.
@@ -224,11 +224,11 @@ namespace Quataza.Validation.Ddd.V008
 				// E50, must have both dates. Each missing date gets its own error.
 				if ((periodAtt10Data.PeriodEnd.HasValue || this.NullToZero (periodAtt10Data.E10) != 0m || periodAtt10Data.E20.HasValue || periodAtt10Data.E30.HasValue || periodAtt10Data.E50.HasValue) && !periodAtt10Data.PeriodStart.HasValue)
 				{
-					periodAtt10Data.AddPropertyError ("PeriodStart", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Error);
+					periodAtt10Data.AddPropertyError ("PeriodStart", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Critical);
 				}
 				if ((periodAtt10Data.PeriodStart.HasValue || this.NullToZero (periodAtt10Data.E10) != 0m || periodAtt10Data.E20.HasValue || periodAtt10Data.E30.HasValue || periodAtt10Data.E50.HasValue) && !periodAtt10Data.PeriodEnd.HasValue)
 				{
-					periodAtt10Data.AddPropertyError ("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Error);
+					periodAtt10Data.AddPropertyError ("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Critical);
 				}
 				if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 				{
@@ -240,39 +240,39 @@ namespace Quataza.Validation.Ddd.V008
 						// warning is possible.
 						if (this.NullToZero (periodAtt10Data2.E60) > 0m && this.NullToZero (periodAtt10Data.E50) > 0m)
 						{
-							periodAtt10Data.AddPropertyError ("E50", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning);
+							periodAtt10Data.AddPropertyError ("E50", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.NonCritical);
 						}
 					}
 					// Under type R, E50 of each row may not exceed E40 of the same row.
 					if (this.NullToZero (periodAtt10Data.E50) > this.NullToZero (periodAtt10Data.E40))
 					{
-						periodAtt10Data.AddPropertyError ("E50", "Podatek v koloni 6 ne sme biti večji od podatka v koloni 5", ErrorType.Error);
+						periodAtt10Data.AddPropertyError ("E50", "Podatek v koloni 6 ne sme biti večji od podatka v koloni 5", ErrorType.Critical);
 					}
 				}
 				else if (this.NullToZero (periodAtt10Data.E50) > 0m)
 				{
-					periodAtt10Data.AddPropertyError ("E50", Att10Validator._mustBeNullNorm, ErrorType.Error);
+					periodAtt10Data.AddPropertyError ("E50", Att10Validator._mustBeNullNorm, ErrorType.Critical);
 				}
 				// Negative amounts are errors in each row, independent of the return type.
 				if (this.NullToZero (periodAtt10Data.E10) < 0m)
 				{
-					periodAtt10Data.AddPropertyError ("E10", "Podatek ne sme biti negativen", ErrorType.Error);
+					periodAtt10Data.AddPropertyError ("E10", "Podatek ne sme biti negativen", ErrorType.Critical);
 				}
 				if (this.NullToZero (periodAtt10Data.E30) < 0m)
 				{
-					periodAtt10Data.AddPropertyError ("E30", "Podatek ne sme biti negativen", ErrorType.Error);
+					periodAtt10Data.AddPropertyError ("E30", "Podatek ne sme biti negativen", ErrorType.Critical);
 				}
 				if (this.NullToZero (periodAtt10Data.E40) < 0m)
 				{
-					periodAtt10Data.AddPropertyError ("E40", "Podatek ne sme biti negativen", ErrorType.Error);
+					periodAtt10Data.AddPropertyError ("E40", "Podatek ne sme biti negativen", ErrorType.Critical);
 				}
 				if (this.NullToZero (periodAtt10Data.E50) < 0m)
 				{
-					periodAtt10Data.AddPropertyError ("E50", "Podatek ne sme biti negativen", ErrorType.Error);
+					periodAtt10Data.AddPropertyError ("E50", "Podatek ne sme biti negativen", ErrorType.Critical);
 				}
 				if (this.NullToZero (periodAtt10Data.E60) < 0m)
 				{
-					periodAtt10Data.AddPropertyError ("E60", "Podatek ne sme biti negativen", ErrorType.Error);
+					periodAtt10Data.AddPropertyError ("E60", "Podatek ne sme biti negativen", ErrorType.Critical);
 				}
 			}
 		}
@@ -465,12 +465,12 @@ namespace Quataza.Validation.Ddd.V008
 			{
 				if (this.NullToZero (att01d.E790) > this.NullToZero (att.E100Sum))
 				{
-					att.AddPropertyError ("E100Sum", "Skupna vsota ne sme biti manjša od odbitka tujega davka iz obračuna (vr. 21)", ErrorType.Error);
+					att.AddPropertyError ("E100Sum", "Skupna vsota ne sme biti manjša od odbitka tujega davka iz obračuna (vr. 21)", ErrorType.Critical);
 				}
 			}
 			else if (this.NullToZero (att01n.E790) > this.NullToZero (att.E100Sum))
 			{
-				att.AddPropertyError ("E100Sum", "Skupna vsota ne sme biti manjša od odbitka tujega davka iz obračuna (vr. 21)", ErrorType.Error);
+				att.AddPropertyError ("E100Sum", "Skupna vsota ne sme biti manjša od odbitka tujega davka iz obračuna (vr. 21)", ErrorType.Critical);
 			}
 			// The main table has no period label; formatting a null argument with string.Format
 			// inserts an empty string.
@@ -480,16 +480,16 @@ namespace Quataza.Validation.Ddd.V008
 			{
 				if (!correctionsRowData.PeriodStart.HasValue)
 				{
-					correctionsRowData.AddPropertyError ("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Error);
+					correctionsRowData.AddPropertyError ("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Critical);
 				}
 				if (!correctionsRowData.PeriodEnd.HasValue)
 				{
-					correctionsRowData.AddPropertyError ("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Error);
+					correctionsRowData.AddPropertyError ("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Critical);
 				}
 				// The order of the dates is checked only when both are present.
 				if (correctionsRowData.PeriodEnd.HasValue && correctionsRowData.PeriodStart.HasValue && correctionsRowData.PeriodEnd.Value < correctionsRowData.PeriodStart.Value)
 				{
-					correctionsRowData.AddPropertyError ("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", ErrorType.Error);
+					correctionsRowData.AddPropertyError ("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", ErrorType.Critical);
 				}
 				string obdobje2;
 				// The prefix shown in front of each message of a correction is built from its
@@ -527,12 +527,12 @@ namespace Quataza.Validation.Ddd.V008
 				// Registers checks the code against the form's VersionNumber and ApplicationType.
 				if (!Registers.IsCountryCodeValid (countryRowData.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
 				{
-					countryRowData.AddPropertyError ("CountryCode", string.Format ("{0} Napačna šifra države", obdobje), ErrorType.Error);
+					countryRowData.AddPropertyError ("CountryCode", string.Format ("{0} Napačna šifra države", obdobje), ErrorType.Critical);
 				}
 				// Code "705" is rejected with its own message, even when the register accepts it.
 				if (countryRowData.CountryCode == "705")
 				{
-					countryRowData.AddPropertyError ("CountryCode", string.Format ("{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), ErrorType.Error);
+					countryRowData.AddPropertyError ("CountryCode", string.Format ("{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), ErrorType.Critical);
 				}
 				int num = 0;
 				// The count includes the row itself, so num > 1 means another row has the same
@@ -546,11 +546,11 @@ namespace Quataza.Validation.Ddd.V008
 				}
 				if (num > 1)
 				{
-					countryRowData.AddPropertyError ("CountryCode", string.Format ("{0}Ista država se ne sme ponoviti v več tabelah", obdobje), ErrorType.Error);
+					countryRowData.AddPropertyError ("CountryCode", string.Format ("{0}Ista država se ne sme ponoviti v več tabelah", obdobje), ErrorType.Critical);
 				}
 				if (countryRowData.DeducationList.Count == 0)
 				{
-					countryRowData.AddPropertyError ("CountryCode", string.Format ("{0}Država nima nobene vrstice s podatki", obdobje), ErrorType.Error);
+					countryRowData.AddPropertyError ("CountryCode", string.Format ("{0}Država nima nobene vrstice s podatki", obdobje), ErrorType.Critical);
 				}
 				foreach (Att11.DeducationRowData deducationRowData in ((IEnumerable)countryRowData.DeducationList))
 				{
@@ -558,11 +558,11 @@ namespace Quataza.Validation.Ddd.V008
 					// values get the same message.
 					if (deducationRowData.IncomeType == null)
 					{
-						deducationRowData.AddPropertyError ("IncomeType", string.Format ("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Error);
+						deducationRowData.AddPropertyError ("IncomeType", string.Format ("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Critical);
 					}
 					else if (deducationRowData.IncomeType.Length < 3)
 					{
-						deducationRowData.AddPropertyError ("IncomeType", string.Format ("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Error);
+						deducationRowData.AddPropertyError ("IncomeType", string.Format ("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Critical);
 					}
 				}
 			}

@@ -18,7 +18,7 @@ namespace Quataza.Validation.Ddd.V008
 
             string nameSurname = null;
 
-            if (ValidationMode == ValidationMode.DataImportAndCalculate)
+            if (ValidationMode == ValidationMode.BackEnd)
             {
 
                 foreach (Att13.RowData trow in a13.Table)

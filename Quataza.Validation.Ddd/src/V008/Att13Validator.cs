@@ -101,7 +101,7 @@ namespace Quataza.Validation.Ddd.V008
                     }
                 if (count > 1)
                 {
-                    a13Row.AddPropertyError("TaxNo", "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.Warning);
+                    a13Row.AddPropertyError("TaxNo", "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.NonCritical);
                 }
 
                 // Start per member

@@ -25,7 +25,7 @@ namespace Quataza.Validation.Ddd.V008
 
             string nameSurname = null;
 
-            if (ValidationMode == ValidationMode.DataImportAndCalculate)
+            if (ValidationMode == ValidationMode.BackEnd)
             {
                 foreach (Att13a.RowData trow in a13.TableA)
                 {

@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddd.V008
             Att13a a13a = root.Envelope.Body.DDD_DDD.Att13a;
 
 		    // Added on every run, whatever the data contains.
-		    a13a.AddObjectError("Vpišete lahko le člane KG, ki so obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti.", ErrorType.Warning);
+		    a13a.AddObjectError("Vpišete lahko le člane KG, ki so obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti.", ErrorType.NonCritical);
 
 			if (a13a.TableA.Count == 0)
 			{
@@ -32,7 +32,7 @@ namespace Quataza.Validation.Ddd.V008
 			}
             else
             {
-                if (ValidationMode == ValidationMode.DataImportAndCalculate)
+                if (ValidationMode == ValidationMode.BackEnd)
                 {
                     // Open EEOF dms file
                     EeofDataManager.Odpri();
@@ -56,13 +56,13 @@ namespace Quataza.Validation.Ddd.V008
                         a13Row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)");
                     }
 
-                    if (ValidationMode == ValidationMode.DataImportAndCalculate)
+                    if (ValidationMode == ValidationMode.BackEnd)
                     {
                         // This needs the return's PeriodEnd to be set, because .Value throws
                         // otherwise; a member who is not found produces only a warning.
                         if (!(EeofDataManager.IsInsured(a13Row.TaxNo, ddd.PeriodEnd.Value.Year)))
                         {
-                            a13Row.AddPropertyError("TaxNo", "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.Warning);
+                            a13Row.AddPropertyError("TaxNo", "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.NonCritical);
                         }
                     }
                 }
@@ -85,7 +85,7 @@ namespace Quataza.Validation.Ddd.V008
 			{
 		    if (a13a.TableA.Count > 0)
 		    {
-		        if (ValidationMode == ValidationMode.DataImportAndCalculate)
+		        if (ValidationMode == ValidationMode.BackEnd)
 		        {   // Close EEOF dms file
 		            EeofDataManager.Close();
 		        }

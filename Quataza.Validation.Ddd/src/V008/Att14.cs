@@ -25,7 +25,7 @@ namespace Quataza.Validation.Ddd.V008
 			/**************** PRVA IZJAVA ****************/
 			if (!att14a.StatementI.Statement1Att14a)
 			{
-				att14a.StatementI.AddObjectError("Označitev izjave I. je obvezna.", Quataza.Common.ErrorType.ERROR);
+				att14a.StatementI.AddObjectError("Označitev izjave I. je obvezna.", Quataza.Common.ErrorType.Critical);
 			}
 
 			// The first four sub-statements exclude one another and are counted together, while
@@ -61,19 +61,19 @@ namespace Quataza.Validation.Ddd.V008
 			// labelled Naziv and has no minimum length.
 			if (att14a.StatementI.IsStatusnoPreoblikovanje)
 			{
-				ValidateTransferData(att14a.StatementI.StatusnoPreoblikovanjeDetails, Quataza.Common.ErrorType.ERROR, false);
+				ValidateTransferData(att14a.StatementI.StatusnoPreoblikovanjeDetails, Quataza.Common.ErrorType.Critical, false);
 			}
 				
 			else if (att14a.StatementI.NiStatusnoPreoblikovanje)
 			{
-				ValidateTransferData(att14a.StatementI.NiStatusnoPreoblikovanjeDetails, Quataza.Common.ErrorType.ERROR, false);
+				ValidateTransferData(att14a.StatementI.NiStatusnoPreoblikovanjeDetails, Quataza.Common.ErrorType.Critical, false);
 			}
 
 			if (att14a.StatementI.IsPrenosZGD)
 			{
 				// The ZGD successor is a single row, checked as a person, so its name needs at
 				// least 5 characters.
-				ValidateRow(att14a.StatementI.PrenosZGDDetails, Quataza.Common.ErrorType.ERROR, true);
+				ValidateRow(att14a.StatementI.PrenosZGDDetails, Quataza.Common.ErrorType.Critical, true);
 			}
 
 			if (att14a.StatementI.IsPrenosFizicna)
@@ -84,7 +84,7 @@ namespace Quataza.Validation.Ddd.V008
 					att14a.StatementI.AddPropertyError("IsPrenosFizicna",
 						"Pri prenosu podjetja morajo biti vpisani podatki za vsaj eno fizično osebo");
 				else
-					ValidateTable(att14a.StatementI.PrenosFizicnaDetails, Quataza.Common.ErrorType.ERROR, true);
+					ValidateTable(att14a.StatementI.PrenosFizicnaDetails, Quataza.Common.ErrorType.Critical, true);
 			}
 
 			if (att14a.StatementI.IsPrenosPravna)
@@ -95,7 +95,7 @@ namespace Quataza.Validation.Ddd.V008
 					att14a.StatementI.AddPropertyError("IsPrenosPravna",
 						"Pri prenosu podjetja morajo biti vpisani podatki za vsaj eno pravno osebo");
 				else
-					ValidateTable(att14a.StatementI.PrenosPravnaDetails, Quataza.Common.ErrorType.ERROR, false);
+					ValidateTable(att14a.StatementI.PrenosPravnaDetails, Quataza.Common.ErrorType.Critical, false);
 			}
 
 			// Choosing Statement II (Y) is refused together with IsIzbrisPodjetja or

@@ -19,13 +19,13 @@ namespace Quataza.Validation.Ddd.V008
             #region IZJAVA I
             if (!data.StatementI.Statement1Att14b)
             {
-                data.StatementI.AddObjectError("Označitev izjave I. je obvezna.", Quataza.Common.ErrorType.Error);
+                data.StatementI.AddObjectError("Označitev izjave I. je obvezna.", Quataza.Common.ErrorType.Critical);
             }
             // TypeOfAcquiringEnum.None means no sub-statement was picked. The inheritance check
             // further down runs only for InheritorBecauseOfDeath.
             if (data.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.None)
             {
-                data.StatementI.AddObjectError("Znotraj Izjave I. je obvezna označitev ene od podizjav.", Quataza.Common.ErrorType.Error);
+                data.StatementI.AddObjectError("Znotraj Izjave I. je obvezna označitev ene od podizjav.", Quataza.Common.ErrorType.Critical);
             }
             if (data.StatementI.Statement1Att14b)
             {
@@ -35,7 +35,7 @@ namespace Quataza.Validation.Ddd.V008
                 if (data.StatementI.TransferDataAcquiring.Address == null || data.StatementI.TransferDataAcquiring.Name == null ||
                     data.StatementI.TransferDataAcquiring.TaxNumber == null)
                 {
-                    data.StatementI.TransferDataAcquiring.AddObjectError("Obvezna je izpolnitev vseh podatkov o davčnem zavezancu, od katerega se prevzema dejavnost.", Quataza.Common.ErrorType.Error);
+                    data.StatementI.TransferDataAcquiring.AddObjectError("Obvezna je izpolnitev vseh podatkov o davčnem zavezancu, od katerega se prevzema dejavnost.", Quataza.Common.ErrorType.Critical);
                 }
             }
             if (data.StatementI.Statement1Att14b)
@@ -164,7 +164,7 @@ namespace Quataza.Validation.Ddd.V008
             // With E20 = 3, E30 = 40 and E40 = 32 give 72 and pass, while 40 + 30 = 70 warns.
             if ((NullToZero(data.TableII.E30) + NullToZero(data.TableII.E40)) != NullToZero(data.TableII.E20) * 24)
             {
-                data.TableII.AddObjectError("Ujemanje navedenih podatkov pod zap. 3. in 4. II. dela priloge 14b je vprašljivo glede na podatek naveden pod tabelo II, vrstica 2.", Quataza.Common.ErrorType.Warning);
+                data.TableII.AddObjectError("Ujemanje navedenih podatkov pod zap. 3. in 4. II. dela priloge 14b je vprašljivo glede na podatek naveden pod tabelo II, vrstica 2.", Quataza.Common.ErrorType.NonCritical);
             }
         }
 

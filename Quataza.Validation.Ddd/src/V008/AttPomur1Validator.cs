@@ -22,7 +22,7 @@ namespace Quataza.Validation.Ddd.V008
             // This is only a warning, so a seat outside the region does not block the attachment.
             if (!CommunityLoader.IsPomurje(ValidationExtraData.CommunityCode))
             {
-                data.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", Quataza.Common.ErrorType.Warning);
+                data.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", Quataza.Common.ErrorType.NonCritical);
             }
 
             // Looks the settlement and community pair up in the settlement register. A pair
@@ -35,7 +35,7 @@ namespace Quataza.Validation.Ddd.V008
             // characters.
             if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList.Count > 0 && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0] != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.StartsWith("05", System.StringComparison.Ordinal))
             {
-                data.AddObjectError("Delodajalci iz dejavnosti v sektorju premogovništva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES, ne morejo uveljavljati olajšave za zaposlovanje v Pomurju!", Quataza.Common.ErrorType.Warning);
+                data.AddObjectError("Delodajalci iz dejavnosti v sektorju premogovništva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES, ne morejo uveljavljati olajšave za zaposlovanje v Pomurju!", Quataza.Common.ErrorType.NonCritical);
             }
 
 

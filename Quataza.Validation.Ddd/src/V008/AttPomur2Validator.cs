@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddd.V008
             {
                 att.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno"
                                  + " le, če ima sedež osnovne dejavnosti v območju Pomurske regije"
-                                 + " po ZRPPR1015", ErrorType.Error);
+                                 + " po ZRPPR1015", ErrorType.Critical);
             }
 
             // The settlement and community on the attachment are looked up as a pair, so a listed
@@ -49,7 +49,7 @@ namespace Quataza.Validation.Ddd.V008
                 {
                     att.AddObjectError("Zavezanci z dejavnostjo iz sektorjev premogovništva jeklarstva, sintetičnih vlaken, pridelave kmetijskih proizvodov"
                                    + " in ribištva ter družbe v težavah, kot jih opredeljuje ZPRPGDT"
-                                   + " in Uredba 800/2008/ES ne morejo uveljavljati olajšave za investiranje v Pomurju", ErrorType.Error);
+                                   + " in Uredba 800/2008/ES ne morejo uveljavljati olajšave za investiranje v Pomurju", ErrorType.Critical);
                 }
             }
 

@@ -70,7 +70,7 @@ namespace Quataza.Validation.Ddd.V008
 
                 // In Fix mode both dates are left as they are, possibly empty, so the validator's
                 // missing-date checks below can report them.
-                if (ValidationMode != Classes.Common.ValidationMode.Fix)
+                if (ValidationMode != Classes.Common.ValidationMode.BackEnd)
                 {
                     if (!att.SelfReportDate.HasValue)
                     {
@@ -211,7 +211,7 @@ namespace Quataza.Validation.Ddd.V008
             // both messages, and a date of tomorrow gets only the hard error.
             if (att.PaymentDate != null && (att.PaymentDate > DateTime.Today))
             {
-                att.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.Error);
+                att.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.Critical);
             }
 
 

@@ -122,30 +122,30 @@ namespace Quataza.Validation.Ddd.V008
             {
                 att.AddObjectError("Uveljavljanje olajšave v skladu s 27.\u00A0členom Zakona o spodbujanju skladnega"
                                 + " regionalnega razvoja (ZSRR‐2) je možno le za podjetnika, ki ima sedež ter dejansko opravlja ekonomsko aktivnost"
-                                + " na problemskem območju, kot je določeno z ZSRR-2 oz. z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", ErrorType.Error);
+                                + " na problemskem območju, kot je določeno z ZSRR-2 oz. z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", ErrorType.Critical);
             }
 
             // The settlement window runs the other way, from the period start to twelve months
             // after the period end.
             if (!RRSettlementLoader.IsRRInPeriodZap(att.Settlement, att.Community, rd.Envelope.Body.DDD_DDD.PeriodStart.Value, rd.Envelope.Body.DDD_DDD.PeriodEnd.Value.AddMonths(12)))
             {
-	            att.AddPropertyError("Settlement", "To naselje/občina ne sodi v problemsko območje v skladu z ZSSR-2 oz. v skladu z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo." , ErrorType.Error);
+	            att.AddPropertyError("Settlement", "To naselje/občina ne sodi v problemsko območje v skladu z ZSSR-2 oz. v skladu z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo." , ErrorType.Critical);
             }
 
             foreach (AttZSRR1.RowData occ in att.Table)
             {
                 if (occ.NameSurname == null)
                 {
-                    occ.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.ErrorForBackEnd);
+                    occ.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Critical);
                 }
                 else if (occ.NameSurname.Length < 5)
                 {
-                    occ.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.ErrorForBackEnd);
+                    occ.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Critical);
                 }
 
                 if (occ.TaxNo == null)
                 {
-                    occ.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.ErrorForBackEnd);
+                    occ.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Critical);
                 }
                 else
                 {
@@ -153,26 +153,26 @@ namespace Quataza.Validation.Ddd.V008
                     // can receive both messages.
                     if (occ.TaxNo.Length < 8)
                     {
-                        occ.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.ErrorForBackEnd);
+                        occ.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
                     }
 
                     if (!NumberValidator.ValidateDS(occ.TaxNo))
                     {
-	                    occ.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.ErrorForBackEnd);
+	                    occ.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
                     }
                     // An employee's tax number may not be the filer's own, as returned by
                     // GetEdpTaxPayer.
                     if (occ.TaxNo == rd.GetEdpTaxPayer().Item)
                     {
-                        occ.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.ErrorForBackEnd);
+                        occ.AddPropertyError("TaxNo", "Zavezanec sam zase ne more uveljavljati olajšave za zaposlovanje", ErrorType.Critical);
                     }
                     // Lookups in RdzfoDataManager run only in Validate mode; in other modes the
                     // rows are checked on format alone.
-                    if (ValidationMode == Classes.Common.ValidationMode.Validate)
+                    if (ValidationMode == Classes.Common.ValidationMode.BackEnd)
                     {
                         if(!RdzfoDataManager.CheckDs(occ.TaxNo))
                         {
-                            occ.AddPropertyError("TaxNo", "Po podatkih v RDZ navedena DŠ ne pripada fizični osebi, pa bi morala.", ErrorType.Error);
+                            occ.AddPropertyError("TaxNo", "Po podatkih v RDZ navedena DŠ ne pripada fizični osebi, pa bi morala.", ErrorType.Critical);
                         }
                         else
                         {
@@ -185,12 +185,12 @@ namespace Quataza.Validation.Ddd.V008
                                 int age = rd.Envelope.Body.DDD_DDD.PeriodEnd.Value.Year - year;
                                 if (age < 16)
                                 {
-                                    occ.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", ErrorType.Error);
+                                    occ.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", ErrorType.Critical);
                                 }
                             }
                             else
                             {
-                                occ.AddPropertyError("TaxNo", "V evidenci fizičnih oseb ni podatka o tej davčni številki", ErrorType.Error);
+                                occ.AddPropertyError("TaxNo", "V evidenci fizičnih oseb ni podatka o tej davčni številki", ErrorType.Critical);
                             }
                         }
                     }
@@ -198,37 +198,37 @@ namespace Quataza.Validation.Ddd.V008
 
                 if (occ.Emso == null)
                 {
-                    occ.AddPropertyError("Emso", "EMŠO mora biti vpisan", ErrorType.ErrorForBackEnd);
+                    occ.AddPropertyError("Emso", "EMŠO mora biti vpisan", ErrorType.Critical);
                 }
                 else
                 {
                     if (occ.Emso.Length < 13)
                     {
-                        occ.AddPropertyError("Emso", "EMŠO ne sme biti krajši od 13 znakov", ErrorType.ErrorForBackEnd);
+                        occ.AddPropertyError("Emso", "EMŠO ne sme biti krajši od 13 znakov", ErrorType.Critical);
                     }
 
                     if (!NumberValidator.ValidateEmso(occ.Emso))
                     {
-	                    occ.AddPropertyError("Emso", "EMŠO ni formalno pravilen", ErrorType.ErrorForBackEnd);
+	                    occ.AddPropertyError("Emso", "EMŠO ni formalno pravilen", ErrorType.Critical);
                     }
                 }
 
                 // At least one of the seven criterion flags must be set on each row.
                 if(!occ.CriterionA && !occ.CriterionB && !occ.CriterionC && !occ.CriterionD && !occ.CriterionE && !occ.CriterionF && !occ.CriterionG)
                 {
-                    occ.AddObjectError("Izbrano mora biti vsaj eno merilo za prikrajšanega delavca", ErrorType.ErrorForBackEnd);
+                    occ.AddObjectError("Izbrano mora biti vsaj eno merilo za prikrajšanega delavca", ErrorType.Critical);
                 }
 
                 if (occ.EmploymentDate == null)
                 {
-                    occ.AddPropertyError("EmploymentDate", "Obvezen je vnos datuma sklenitve delovnega razmerja za posameznega delavca, ki mora biti v obdobju obračuna in v obdobju notificirane sheme posameznega problemskega območja.", ErrorType.ErrorForBackEnd);
+                    occ.AddPropertyError("EmploymentDate", "Obvezen je vnos datuma sklenitve delovnega razmerja za posameznega delavca, ki mora biti v obdobju obračuna in v obdobju notificirane sheme posameznega problemskega območja.", ErrorType.Critical);
                 }
 
                 if(occ.EmploymentDate != null)
                 {
                     if (occ.EmploymentDate.Value > rd.Envelope.Body.DDD_DDD.PeriodEnd.Value)
                     {
-                        occ.AddPropertyError("EmploymentDate", "Datum sklenitve delovnega razmerja ne sme biti po datumu zaključka obdobja obračuna", ErrorType.ErrorForBackEnd);
+                        occ.AddPropertyError("EmploymentDate", "Datum sklenitve delovnega razmerja ne sme biti po datumu zaključka obdobja obračuna", ErrorType.Critical);
                     }
 
                     // The scheme window comes from the settlement register. If the entry or either
@@ -241,11 +241,11 @@ namespace Quataza.Validation.Ddd.V008
                     {
                         if(occ.EmploymentDate.Value < porobm.PeriodStartZap.Value)
                         {
-                            occ.AddPropertyError("EmploymentDate", "Datum sklenitve delovnega razmerja ne sme biti pred datumom notifikacije sheme " + porobm.PeriodStartZap.Value.Day + "."+ porobm.PeriodStartZap.Value.Month + "." + porobm.PeriodStartZap.Value.Year, ErrorType.ErrorForBackEnd);
+                            occ.AddPropertyError("EmploymentDate", "Datum sklenitve delovnega razmerja ne sme biti pred datumom notifikacije sheme " + porobm.PeriodStartZap.Value.Day + "."+ porobm.PeriodStartZap.Value.Month + "." + porobm.PeriodStartZap.Value.Year, ErrorType.Critical);
                         }
                         if (occ.EmploymentDate.Value > porobm.PeriodEndZap.Value)
                         {
-                            occ.AddPropertyError("EmploymentDate", "Datum veljavnosti sheme za to problemsko območje je ob datumu sklenitve delovnega razmerja že potekel.", ErrorType.ErrorForBackEnd);
+                            occ.AddPropertyError("EmploymentDate", "Datum veljavnosti sheme za to problemsko območje je ob datumu sklenitve delovnega razmerja že potekel.", ErrorType.Critical);
                         }
                     }
                 }
@@ -264,7 +264,7 @@ namespace Quataza.Validation.Ddd.V008
 
                 if (stevec > 1)
                 {
-                    occ.AddPropertyError("TaxNo", "Ista davčna številka je vpisana v več kot eni vrstici", ErrorType.ErrorForBackEnd);
+                    occ.AddPropertyError("TaxNo", "Ista davčna številka je vpisana v več kot eni vrstici", ErrorType.Critical);
                 }
             }
 
@@ -272,20 +272,20 @@ namespace Quataza.Validation.Ddd.V008
             // never exceed the listed salaries.
             if (NullToZero(att.ReliefSum) > NullToZero(att.SalarySum))
             {
-                att.AddPropertyError("ReliefSum", "Znesek koriščenja olajšave (vsota v stolpcu 9) ne more biti večji od vsote bruto plač vseh zaposlenih v tabeli (vsota v stolpcu 7)", ErrorType.ErrorForBackEnd);
+                att.AddPropertyError("ReliefSum", "Znesek koriščenja olajšave (vsota v stolpcu 9) ne more biti večji od vsote bruto plač vseh zaposlenih v tabeli (vsota v stolpcu 7)", ErrorType.Critical);
             }
 
             // The relief total must also equal E752 on Att01d.
             if (NullToZero(att.ReliefSum) != NullToZero(rd.Envelope.Body.DDD_DDD.Att01d.E752))
             {
-                att.AddPropertyError("ReliefSum", "Znesek koriščenja olajšave (vsota v stolpcu 9) mora biti enak vrstici 15.15 obračuna", ErrorType.ErrorForBackEnd);
+                att.AddPropertyError("ReliefSum", "Znesek koriščenja olajšave (vsota v stolpcu 9) mora biti enak vrstici 15.15 obračuna", ErrorType.Critical);
             }
 
             // With no rows, any non-zero relief total is reported here as well as by the checks
             // above.
             if (att.Table.Count == 0 && NullToZero(att.ReliefSum) != 0)
             {
-                att.AddPropertyError("ReliefSum", "Ne more biti vpisan znesek koriščenja olajšave, če ni nobene vrstice s podatki o zaposlenih", ErrorType.ErrorForBackEnd);
+                att.AddPropertyError("ReliefSum", "Ne more biti vpisan znesek koriščenja olajšave, če ni nobene vrstice s podatki o zaposlenih", ErrorType.Critical);
             }
         }
     }

@@ -23,13 +23,13 @@ namespace Quataza.Validation.Ddd.V008
             // validation runs.
             if (!RRSettlementLoader.IsCommRRInPerodInv(ValidationExtraData.CommunityCode, dddRoot.Envelope.Body.DDD_DDD.PeriodStart.Value, dddRoot.Envelope.Body.DDD_DDD.PeriodEnd.Value))
             {
-                attZSRR2.AddObjectError("Uveljavljanje olajšave v skladu z 28.\u00A0členom Zakona o spodbujanju skladnega regionalnega razvoja (ZSRR‐2) je možno le za podjetnika, ki ima sedež ter dejansko opravlja ekonomsko aktivnost na problemskem območju, kot je določeno z ZSRR-2 oz. z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", ErrorType.Error);
+                attZSRR2.AddObjectError("Uveljavljanje olajšave v skladu z 28.\u00A0členom Zakona o spodbujanju skladnega regionalnega razvoja (ZSRR‐2) je možno le za podjetnika, ki ima sedež ter dejansko opravlja ekonomsko aktivnost na problemskem območju, kot je določeno z ZSRR-2 oz. z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", ErrorType.Critical);
             }
             // This error is attached to the Settlement property, whereas the community check above
             // reports on the attachment as a whole.
             if (!RRSettlementLoader.IsRRInPeriodInv(attZSRR2.Settlement, attZSRR2.Community, dddRoot.Envelope.Body.DDD_DDD.PeriodStart.Value, dddRoot.Envelope.Body.DDD_DDD.PeriodEnd.Value))
             {
-                attZSRR2.AddPropertyError(nameof(attZSRR2.Settlement), $"To naselje/občina ne sodi v problemsko območje v skladu z ZSSR-2 oz. v skladu z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", ErrorType.Error);
+                attZSRR2.AddPropertyError(nameof(attZSRR2.Settlement), $"To naselje/občina ne sodi v problemsko območje v skladu z ZSSR-2 oz. v skladu z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", ErrorType.Critical);
             }
             // Nulls count as zero, so a claim of 800 against a possible 700 is flagged, and a
             // missing claim never is.

@@ -21,9 +21,9 @@ namespace Quataza.Validation.Ddd.V008
             
             // IsNetworkDeployed is tested before CurrentDeployment is read, because
             // CurrentDeployment throws when the application is not network deployed.
-            if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FINEUS
+            if (Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd
                 && ApplicationDeployment.IsNetworkDeployed
-                && ValidationMode == ValidationMode.TEST)
+                && ValidationMode == ValidationMode.FrontEnd)
             {
                 ApplicationDeployment ad;
                 try

@@ -54,7 +54,7 @@ namespace Quataza.Validation.Ddd.V008
             // receipt at 23:10 becomes midnight of the same day; in every other case it is the
             // machine's current date.
             DateTime today;
-            if (Config.AppType == AppTypeEnum.Elektronski && root.MetaData.ReceivedOn != null)
+            if (Config.AppType == AppTypeEnum.BackEnd && root.MetaData.ReceivedOn != null)
             {
                 DateTime date = root.MetaData.ReceivedOn.Value;
                 today = new DateTime(date.Year, date.Month, date.Day);
@@ -65,8 +65,8 @@ namespace Quataza.Validation.Ddd.V008
             TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, ddd.PeriodEnd.Value, today);
             if (today.Year > 2016 && ddd.TypeOfDocument == "I")
             {
-                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki oddaja davčni obračun kot samoprijavo, mora od premalo plačanega oziroma neplačanega davka obračunati in plačati obresti od poteka roka za plačilo do predložitve davčnega obračuna na podlagi samoprijave. Obrestna mera za izračun obresti znaša 3 % letno. Ta obrestna mera velja za vse primere, ko je davčni obračun predložen od 1. 1. 2017 dalje. Zavezanec izpolni prilogo 4 Pravilnika o izvajanju ZDavP-2.", ErrorType.Warning);
-                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki želi oddati obračun po 140.a členu ZDavP - 2, mora davčnemu obračunu oziroma popravku davčnega obračuna priložiti tudi obračun obresti na prilogi, ki je dosegljiva na spletni strani FURS http://www.fu.gov.si/davki_in_druge_dajatve/poslovanje_z_nami/davcni_postopek/obrazci/obrazec_samoprijava_1/, kjer sta objavljena nov obrazec in navodilo za njegovo izpolnjevanje. Obrestna mera za izračun obresti znaša 5%. Izpolnjen obrazec se priloži obračunu kot prilogo.", ErrorType.Warning);
+                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki oddaja davčni obračun kot samoprijavo, mora od premalo plačanega oziroma neplačanega davka obračunati in plačati obresti od poteka roka za plačilo do predložitve davčnega obračuna na podlagi samoprijave. Obrestna mera za izračun obresti znaša 3 % letno. Ta obrestna mera velja za vse primere, ko je davčni obračun predložen od 1. 1. 2017 dalje. Zavezanec izpolni prilogo 4 Pravilnika o izvajanju ZDavP-2.", ErrorType.NonCritical);
+                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki želi oddati obračun po 140.a členu ZDavP - 2, mora davčnemu obračunu oziroma popravku davčnega obračuna priložiti tudi obračun obresti na prilogi, ki je dosegljiva na spletni strani FURS http://www.fu.gov.si/davki_in_druge_dajatve/poslovanje_z_nami/davcni_postopek/obrazci/obrazec_samoprijava_1/, kjer sta objavljena nov obrazec in navodilo za njegovo izpolnjevanje. Obrestna mera za izračun obresti znaša 5%. Izpolnjen obrazec se priloži obračunu kot prilogo.", ErrorType.NonCritical);
             }
             // Each missing end of the period is reported on its own field so the user sees which
             // date is absent.
@@ -81,7 +81,7 @@ namespace Quataza.Validation.Ddd.V008
             // Comparing the expense method with the register runs only in preliminary mode or for
             // the electronic application type, and it is skipped for after-termination returns,
             // which have their own rule further down.
-            if (this.ValidationMode == Classes.Common.ValidationMode.Preliminary || Config.AppType == AppTypeEnum.Elektronski)
+            if (this.ValidationMode == Classes.Common.ValidationMode.BackEnd || Config.AppType == AppTypeEnum.BackEnd)
             {
 
                 if (!ddd.AssessmentOfTaxStatus.IsAfterTermination)
@@ -99,18 +99,18 @@ namespace Quataza.Validation.Ddd.V008
                         // isNorm is tested first, so when both flags are true N gets the
                         // whole-period message, not the partial one.
                         if (isNorm)
-                            ddd.AddPropertyError("VrstaOdhodkov", "V celotnem obdobju, za katerega se oddaja obračun, se davčna osnova ugotavlja po normiranih odhodkih.", ErrorType.Error);
+                            ddd.AddPropertyError("VrstaOdhodkov", "V celotnem obdobju, za katerega se oddaja obračun, se davčna osnova ugotavlja po normiranih odhodkih.", ErrorType.Critical);
                         else if (!isRedni)
-                            ddd.AddPropertyError("VrstaOdhodkov", "V delu obdobja, za katerega se oddaja obračun, se davčna osnova ugotavlja po normiranih odhodkih. Način ugotavljanja davčne osnove mora biti enak v celotnem davčnem obdobju obračuna.«", ErrorType.Error);
+                            ddd.AddPropertyError("VrstaOdhodkov", "V delu obdobja, za katerega se oddaja obračun, se davčna osnova ugotavlja po normiranih odhodkih. Način ugotavljanja davčne osnove mora biti enak v celotnem davčnem obdobju obračuna.«", ErrorType.Critical);
                     }
                     if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
                     {
                         // Mirror of the N branch: isRedni is tested first, so when both flags are
                         // true D gets the whole-period message.
                         if (isRedni)
-                            ddd.AddPropertyError("VrstaOdhodkov", "V celotnem obdobju, za katerega se oddaja obračun, se davčna osnova ugotavlja po dejanskih odhodkih.", ErrorType.Error);
+                            ddd.AddPropertyError("VrstaOdhodkov", "V celotnem obdobju, za katerega se oddaja obračun, se davčna osnova ugotavlja po dejanskih odhodkih.", ErrorType.Critical);
                         else if (!isNorm)
-                            ddd.AddPropertyError("VrstaOdhodkov", "V delu obdobja, za katerega se oddaja obračun, se davčna osnova ugotavlja po dejanskih odhodkih. Način ugotavljanja davčne osnove mora biti enak v celotnem davčnem obdobju obračuna.«", ErrorType.Error);
+                            ddd.AddPropertyError("VrstaOdhodkov", "V delu obdobja, za katerega se oddaja obračun, se davčna osnova ugotavlja po dejanskih odhodkih. Način ugotavljanja davčne osnove mora biti enak v celotnem davčnem obdobju obračuna.«", ErrorType.Critical);
                     }
                 }
             }
@@ -127,7 +127,7 @@ namespace Quataza.Validation.Ddd.V008
                 // Any document type other than O gets a warning, because the request may already
                 // have been sent with an earlier document.
                 if (ddd.TypeOfDocument != "O")
-                    ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če ste priglasitev skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje priglasitve", ErrorType.Warning);
+                    ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če ste priglasitev skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje priglasitve", ErrorType.NonCritical);
 
                 // Without a regular assessment there is no following period in which the taxation
                 // method could change, so this is an error here; the matching rule for leaving is
@@ -146,7 +146,7 @@ namespace Quataza.Validation.Ddd.V008
 
                 // Register checks run only inside the back-end UI process, in preliminary mode,
                 // for documents whose CreationOrgin is E_davki.
-                if (executingAssembly.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == Classes.Common.ValidationMode.Preliminary && root.MetaData.CreationOrgin == Classes.Common.Enumerators.OrginEnum.E_davki)
+                if (executingAssembly.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == Classes.Common.ValidationMode.BackEnd && root.MetaData.CreationOrgin == Classes.Common.Enumerators.OrginEnum.Manual)
                 {
 
                     // The next year is built from the period end: for a period ending in year N,
@@ -155,8 +155,8 @@ namespace Quataza.Validation.Ddd.V008
                     bool isNaslednje = ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item, new DateTime(ddd.PeriodEnd.Value.Year + 1, 1, 1), (new DateTime(ddd.PeriodEnd.Value.Year + 1, 12, 31)));
                     if (isNaslednje)
                         ddd.MannerChange.AddPropertyError("IsNormNextYear", "V evidenci normirancev že obstaja prijava za naslednje leto");
-                    if (root.MetaData.CreationOrgin == OrginEnum.E_davki)
-                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če je obračunu, ki ni prevzet preko eDavkov, priložena vloga, morate to vlogo ročno vnesti skozi RDZ.", ErrorType.Warning);
+                    if (root.MetaData.CreationOrgin == OrginEnum.Manual)
+                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če je obračunu, ki ni prevzet preko eDavkov, priložena vloga, morate to vlogo ročno vnesti skozi RDZ.", ErrorType.NonCritical);
 
                     // StVlog counts the requests already on record for the taxpayer on the
                     // reference day; any count above zero means a request exists, and an error is
@@ -174,9 +174,9 @@ namespace Quataza.Validation.Ddd.V008
             if (ddd.MannerChange.IsNotNormNextYear)
             {
                 if (ddd.TypeOfDocument != "O")
-                    ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če ste obvestilo o izstopu skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje obvestila o izstopu", ErrorType.Warning);
+                    ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če ste obvestilo o izstopu skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje obvestila o izstopu", ErrorType.NonCritical);
                 if (!ddd.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular)
-                    ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če oddajate obračun po zaključku opravljanja dejavnosti, ni naslednjega davčnega obdobja, v katerem bi spreminjali način obdavčitve.", ErrorType.Warning);
+                    ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če oddajate obračun po zaključku opravljanja dejavnosti, ni naslednjega davčnega obdobja, v katerem bi spreminjali način obdavčitve.", ErrorType.NonCritical);
                 if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                     ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če se v obdobju obračuna ne ugotavljajo normirani odhodki, obvestilo o prenehanju normiranosti za naslednje davčno obdobje ni logično.");
                 // Same deadline rule as for entry: a reference day after both the filing deadline
@@ -185,7 +185,7 @@ namespace Quataza.Validation.Ddd.V008
                 {
                     ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Sprememba obdavčitve za tekoče davčno leto je dovoljena le do zakonskega roka za oddajo obračuna za preteklo davčno leto. Prepozna vloga za spremembo (priglasitev oz. obvestilo) se pri davčnem organu zavrže.");
                 }
-                if (executingAssembly.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == Classes.Common.ValidationMode.Preliminary && root.MetaData.CreationOrgin == Classes.Common.Enumerators.OrginEnum.E_davki)
+                if (executingAssembly.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == Classes.Common.ValidationMode.BackEnd && root.MetaData.CreationOrgin == Classes.Common.Enumerators.OrginEnum.Manual)
                 {
 
                     bool isNaslednje = ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item, new DateTime(ddd.PeriodEnd.Value.Year + 1, 1, 1), (new DateTime(ddd.PeriodEnd.Value.Year + 1, 12, 31)));
@@ -193,8 +193,8 @@ namespace Quataza.Validation.Ddd.V008
                     // fires when the register has none.
                     if (!isNaslednje)
                         ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "V evidenci normirancev ni prijave za naslednje leto, zato izstop ni možen");
-                    if (root.MetaData.CreationOrgin == OrginEnum.E_davki)
-                        ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če je v obračunu, ki ni prevzet preko eDavkov, označeno obvestilo o izstopu iz normiranstva, morate ta podatek ročno vnesti skozi RDZ.", ErrorType.Warning);
+                    if (root.MetaData.CreationOrgin == OrginEnum.Manual)
+                        ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če je v obračunu, ki ni prevzet preko eDavkov, označeno obvestilo o izstopu iz normiranstva, morate ta podatek ročno vnesti skozi RDZ.", ErrorType.NonCritical);
 
                     if (ExternalDataControler.NormDataManager.StVlog(root.GetEdpTaxPayer().Item, today) > 0)
                         ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Zavezanec že ima vpisano vlogo za obdobje priglasitve oz. obvestila.");
@@ -210,7 +210,7 @@ namespace Quataza.Validation.Ddd.V008
             }
             // Contact data is checked only outside preliminary mode, and every finding here is a
             // warning.
-            if (this.ValidationMode != Classes.Common.ValidationMode.Preliminary)
+            if (this.ValidationMode != Classes.Common.ValidationMode.BackEnd)
             {
                 // The warning appears only when both e-mail and telephone are null or empty;
                 // either one filled in is enough.
@@ -218,7 +218,7 @@ namespace Quataza.Validation.Ddd.V008
                 {
                     if (ddd.TaxSubjectExt.Telephone == null || ddd.TaxSubjectExt.Telephone == "")
                     {
-                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Podatek e-pošta in/ali telefon mora biti izpolnjen vsaj ob prvi oddaji in ob vsaki spremembi.", ErrorType.Warning);
+                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Podatek e-pošta in/ali telefon mora biti izpolnjen vsaj ob prvi oddaji in ob vsaki spremembi.", ErrorType.NonCritical);
                     }
 
                 }
@@ -228,16 +228,16 @@ namespace Quataza.Validation.Ddd.V008
                 if (ddd.TaxSubjectExt.Mail != null)
                 {
                     if (ddd.TaxSubjectExt.Mail.Length < 4)
-                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Vneseni tekst je prekratek, da bi lahko predstavljal elektronski naslov", ErrorType.Warning);
+                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Vneseni tekst je prekratek, da bi lahko predstavljal elektronski naslov", ErrorType.NonCritical);
 
                     else if (!ddd.TaxSubjectExt.Mail.Contains("@") && !ddd.TaxSubjectExt.Mail.Contains("(at)"))
-                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Vneseni e-naslov ni veljaven; izpuščeno je obvezno ločilo @ (at)!", ErrorType.Warning);
+                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Vneseni e-naslov ni veljaven; izpuščeno je obvezno ločilo @ (at)!", ErrorType.NonCritical);
                 }
 
                 // A null telephone is skipped, but any shorter string, including an empty one,
                 // gets a warning; for example, six digits fail and seven pass.
                 if (ddd.TaxSubjectExt.Telephone != null && ddd.TaxSubjectExt.Telephone.Length < 7)
-                    ddd.TaxSubjectExt.AddPropertyError("Telephone", "Vneseni tekst je prekratek, da bi lahko predstavljal telefonsko številko", ErrorType.Warning);
+                    ddd.TaxSubjectExt.AddPropertyError("Telephone", "Vneseni tekst je prekratek, da bi lahko predstavljal telefonsko številko", ErrorType.NonCritical);
 
             }
 
@@ -259,7 +259,7 @@ namespace Quataza.Validation.Ddd.V008
             }
             // In preliminary mode the received and first-received dates are required, must not be
             // in the future and must not precede the period end.
-            if (this.ValidationMode == Classes.Common.ValidationMode.Preliminary)
+            if (this.ValidationMode == Classes.Common.ValidationMode.BackEnd)
             {
                 if (root.MetaData.ReceivedOn == null)
                 {
@@ -304,10 +304,10 @@ namespace Quataza.Validation.Ddd.V008
                 // the country register for this form version and application type is an error. An
                 // empty string is not null, so it goes to the register lookup.
                 if (ddd.TaxSubjectExt.CountryForNonResident == null)
-                    ddd.TaxSubjectExt.AddPropertyError("CountryForNonResident", "Ni vpisana država rezidentstva", ErrorType.Warning);
+                    ddd.TaxSubjectExt.AddPropertyError("CountryForNonResident", "Ni vpisana država rezidentstva", ErrorType.NonCritical);
                 else
                     if (!Registers.IsCountryCodeValid(ddd.TaxSubjectExt.CountryForNonResident, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
-                        ddd.TaxSubjectExt.AddPropertyError("CountryForNonResident", "Države rezidentstva ni v šifrantu držav", ErrorType.Error);
+                        ddd.TaxSubjectExt.AddPropertyError("CountryForNonResident", "Države rezidentstva ni v šifrantu držav", ErrorType.Critical);
             }
             // Each additional domestic activity is checked against the main registration number,
             // against every other entry, for its length and for its activity code.
@@ -386,10 +386,10 @@ namespace Quataza.Validation.Ddd.V008
             // warning; everywhere else it is an error.
             if (!ddd.SocialSecurityType1 && !ddd.SocialSecurityType2 && !ddd.SocialSecurityType3 && !ddd.SocialSecurityType4)
             {
-                if (executingAssembly.Contains("Quataza.UI.Ddd.BackEnd")  && root.MetaData.ModificationOrgin == Classes.Common.Enumerators.OrginEnum.E_davki)
-                    ddd.AddPropertyError("SocialSecurityType1", "Vrsta obveznega socialnega zavarovanja ni izbrana.", ErrorType.Warning);
+                if (executingAssembly.Contains("Quataza.UI.Ddd.BackEnd")  && root.MetaData.ModificationOrgin == Classes.Common.Enumerators.OrginEnum.Manual)
+                    ddd.AddPropertyError("SocialSecurityType1", "Vrsta obveznega socialnega zavarovanja ni izbrana.", ErrorType.NonCritical);
                 else
-                    ddd.AddPropertyError("SocialSecurityType1", "Vrsta obveznega socialnega zavarovanja ni izbrana.", ErrorType.Error);
+                    ddd.AddPropertyError("SocialSecurityType1", "Vrsta obveznega socialnega zavarovanja ni izbrana.", ErrorType.Critical);
             }
             // Types 1 and 3 need an amount; types 2 and 4 have no amount rules here. A missing
             // amount and a negative amount get different messages, and zero passes.
@@ -495,15 +495,15 @@ namespace Quataza.Validation.Ddd.V008
             {
                 if (ddd.BenefitType1)
                 {
-                    ddd.AddPropertyError("BenefitType1", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+                    ddd.AddPropertyError("BenefitType1", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
                 }
                 if (ddd.BenefitType2)
                 {
-                    ddd.AddPropertyError("BenefitType2", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+                    ddd.AddPropertyError("BenefitType2", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
                 }
                 if (ddd.BenefitType4)
                 {
-                    ddd.AddPropertyError("BenefitType4", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+                    ddd.AddPropertyError("BenefitType4", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
                 }
             }
 
@@ -575,7 +575,7 @@ namespace Quataza.Validation.Ddd.V008
             // same day (midnight) is earlier and does not count as future.
             var root = ((Root)this.Root);
             DateTime today;
-            if (Config.AppType == AppTypeEnum.Elektronski && root.MetaData.ReceivedOn != null)
+            if (Config.AppType == AppTypeEnum.BackEnd && root.MetaData.ReceivedOn != null)
             {
                 today = root.MetaData.ReceivedOn.Value;
 
@@ -705,9 +705,9 @@ namespace Quataza.Validation.Ddd.V008
                     // Recipient records are checked as one-row tables with isImePriimek false, so
                     // the name label is Naziv and there is no minimum name length.
                     if (ocdoan.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba)
-                        this.ValidateTransferData(ocdoan.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData, ErrorType.Error, false);
+                        this.ValidateTransferData(ocdoan.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData, ErrorType.Critical, false);
                     else if (ocdoan.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi)
-                        this.ValidateTransferData(ocdoan.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData, ErrorType.Error, false);
+                        this.ValidateTransferData(ocdoan.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData, ErrorType.Critical, false);
                 }
                 else if (ocdoan.StatusChangeDetails.NiGospodarskaDruzba)
                 {
@@ -720,9 +720,9 @@ namespace Quataza.Validation.Ddd.V008
                         ocdoan.StatusChangeDetails.AddPropertyError("NiGospodarskaDruzba", "Označeno mora biti eno in le eno od polj 4.2.1 ali 4.2.2.");
 
                     if (ocdoan.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba)
-                        this.ValidateTransferData(ocdoan.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData, ErrorType.Error, false);
+                        this.ValidateTransferData(ocdoan.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData, ErrorType.Critical, false);
                     else if (ocdoan.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi)
-                        this.ValidateTransferData(ocdoan.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData, ErrorType.Error, false);
+                        this.ValidateTransferData(ocdoan.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData, ErrorType.Critical, false);
                 }
                 // Exactly one of DoMarca and OdMarca must be ticked. DoMarca expects the court
                 // registration by 31 March of the year after the period end; OdMarca expects it
@@ -769,7 +769,7 @@ namespace Quataza.Validation.Ddd.V008
                 {
                     // Choosing OdMarca always adds a warning that the earlier return must be
                     // cancelled before this correction is filed.
-                    ocdoan.StatusChangeDetails.AddPropertyError("OdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 4.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu statusnega preoblikovanja za čas do konca koledarskega leta!", ErrorType.Warning);
+                    ocdoan.StatusChangeDetails.AddPropertyError("OdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 4.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu statusnega preoblikovanja za čas do konca koledarskega leta!", ErrorType.NonCritical);
 
                     if (ocdoan.StatusChangeDetails.RegistrationDateOdMarca == null)
                         ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Obvezen podatek.");
@@ -876,7 +876,7 @@ namespace Quataza.Validation.Ddd.V008
                     {
                         // Choosing OdMarca always adds a warning about cancelling the earlier
                         // return first.
-                        ocdoan.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 5.1.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu prenosa podjetja na podjetnika prevzemnika za čas do konca koledarskega leta!", ErrorType.Warning);
+                        ocdoan.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 5.1.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu prenosa podjetja na podjetnika prevzemnika za čas do konca koledarskega leta!", ErrorType.NonCritical);
 
                         if (ocdoan.CompanyTransferDetails.RegistrationDateOdMarca == null)
                             ocdoan.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Datum mora biti vpisan");
@@ -901,10 +901,10 @@ namespace Quataza.Validation.Ddd.V008
                     // value.
                     if (ocdoan.CompanyTransferDetails.ZGDTransferData.TaxNumber == null || ocdoan.CompanyTransferDetails.ZGDTransferData.TaxNumber == "")
                     {
-                        ocdoan.CompanyTransferDetails.ZGDTransferData.AddPropertyError("TaxNumber", "Obvezna je izpolnitev vseh polj za podjetnika prevzemnika", ErrorType.Error);
+                        ocdoan.CompanyTransferDetails.ZGDTransferData.AddPropertyError("TaxNumber", "Obvezna je izpolnitev vseh polj za podjetnika prevzemnika", ErrorType.Critical);
                     }
                     else
-                        this.ValidateZGD(ocdoan.CompanyTransferDetails.ZGDTransferData, ErrorType.Error);
+                        this.ValidateZGD(ocdoan.CompanyTransferDetails.ZGDTransferData, ErrorType.Critical);
                 }
                 // Natural-person recipients need at least one row, and each row is checked with
                 // the full-name label and a five-character minimum; legal persons are checked with
@@ -912,16 +912,16 @@ namespace Quataza.Validation.Ddd.V008
                 if (ocdoan.CompanyTransferDetails.IsTransferFizicna)
                 {
                     if (ocdoan.CompanyTransferDetails.FizicnaTransferData.Count == 0)
-                        ocdoan.CompanyTransferDetails.AddPropertyError("IsTransferFizicna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj za eno fizično osebo", ErrorType.Error);
+                        ocdoan.CompanyTransferDetails.AddPropertyError("IsTransferFizicna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj za eno fizično osebo", ErrorType.Critical);
                     else
-                        this.ValidateTable(ocdoan.CompanyTransferDetails.FizicnaTransferData, ErrorType.Error, true);
+                        this.ValidateTable(ocdoan.CompanyTransferDetails.FizicnaTransferData, ErrorType.Critical, true);
                 }
                 if (ocdoan.CompanyTransferDetails.IsTransferPravna)
                 {
                     if (ocdoan.CompanyTransferDetails.PravnaTransferData.Count == 0)
-                        ocdoan.CompanyTransferDetails.AddPropertyError("IsTransferPravna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj za eno pravno osebo", ErrorType.Error);
+                        ocdoan.CompanyTransferDetails.AddPropertyError("IsTransferPravna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj za eno pravno osebo", ErrorType.Critical);
                     else
-                        this.ValidateTable(ocdoan.CompanyTransferDetails.PravnaTransferData, ErrorType.Error, false);
+                        this.ValidateTable(ocdoan.CompanyTransferDetails.PravnaTransferData, ErrorType.Critical, false);
                 }
             }
             if (ocdoan.IsDebtEnforcement)

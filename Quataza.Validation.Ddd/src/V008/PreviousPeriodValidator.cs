@@ -97,7 +97,7 @@ namespace Quataza.Validation.Ddd.V008
                             // error on E10 that quotes 1000.
                             if (NullToZero(record.E10) != NullToZero(pv.PerValue))
                             {
-                                record.AddPropertyError("E10", string.Format("Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube za isto obdobje priloge 6 prejšnjega obračuna: {0}", pv.PerValue), ErrorType.Error);
+                                record.AddPropertyError("E10", string.Format("Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube za isto obdobje priloge 6 prejšnjega obračuna: {0}", pv.PerValue), ErrorType.Critical);
                             }
                         }
                     }
@@ -110,7 +110,7 @@ namespace Quataza.Validation.Ddd.V008
                         // never flagged here.
                         if (record.E10 != null && !(record.PeriodStart == ddd.PeriodStart))
                         {
-                            record.AddPropertyError("E10", string.Format("Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna"), ErrorType.Error);
+                            record.AddPropertyError("E10", string.Format("Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna"), ErrorType.Critical);
                         }
                     }
                 }
@@ -122,7 +122,7 @@ namespace Quataza.Validation.Ddd.V008
             {
                 if (ddd.Att06.N9.E10 != null || ddd.Att06.N8.E10 != null || ddd.Att06.N7.E10 != null || ddd.Att06.N6.E10 != null || ddd.Att06.N5.E10 != null || ddd.Att06.N4.E10 != null || ddd.Att06.N3.E10 != null || ddd.Att06.N2.E10 != null || ddd.Att06.N1.E10 != null)
                 {
-                    ddd.Att06.AddObjectError(String.Format("Ni podatkov v prilogi 6 za preteklo obdobje obračuna"), ErrorType.Error);
+                    ddd.Att06.AddObjectError(String.Format("Ni podatkov v prilogi 6 za preteklo obdobje obračuna"), ErrorType.Critical);
                 }
             }
             else
@@ -143,7 +143,7 @@ namespace Quataza.Validation.Ddd.V008
 
                     if (wrongValue)
                     {
-                        ddd.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.Error);
+                        ddd.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.Critical);
                     }
                 }
             }
@@ -175,7 +175,7 @@ namespace Quataza.Validation.Ddd.V008
                                 // Here the compared column is E30.
                                 if (NullToZero(record.E30) != NullToZero(pv.PerValue))
                                 {
-                                    record.AddPropertyError("E30", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7a prejšnjega obračuna: {0}", pv.PerValue), ErrorType.Error);
+                                    record.AddPropertyError("E30", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7a prejšnjega obračuna: {0}", pv.PerValue), ErrorType.Critical);
                                 }
                             }
                         }
@@ -184,7 +184,7 @@ namespace Quataza.Validation.Ddd.V008
                         {
                             if (record.E30 != null && !(record.PeriodStart == ddd.PeriodStart))
                             {
-                                record.AddPropertyError("E30", string.Format("Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna"), ErrorType.Error);
+                                record.AddPropertyError("E30", string.Format("Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna"), ErrorType.Critical);
                             }
                         }
                     }
@@ -196,7 +196,7 @@ namespace Quataza.Validation.Ddd.V008
                     // attachment error; N is not checked.
                     if (ddd.Att07a.N5.E30 != null || ddd.Att07a.N4.E30 != null || ddd.Att07a.N3.E30 != null || ddd.Att07a.N2.E30 != null || ddd.Att07a.N1.E30 != null)
                     {
-                        ddd.Att07a.AddObjectError(String.Format("Ni podatkov v prilogi 7a za preteklo obdobje obračuna"), ErrorType.Error);
+                        ddd.Att07a.AddObjectError(String.Format("Ni podatkov v prilogi 7a za preteklo obdobje obračuna"), ErrorType.Critical);
                     }
                 }
                 else
@@ -215,7 +215,7 @@ namespace Quataza.Validation.Ddd.V008
 
                         if (wrongValue)
                         {
-                            ddd.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.Error);
+                            ddd.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.Critical);
                         }
                     }
                 }
@@ -244,7 +244,7 @@ namespace Quataza.Validation.Ddd.V008
 
                             if (NullToZero(record.E20) != NullToZero(pv.PerValue))
                             {
-                                record.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave  za isto obdobje priloge 8a prejšnjega obračuna: {0}", pv.PerValue), ErrorType.Error);
+                                record.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave  za isto obdobje priloge 8a prejšnjega obračuna: {0}", pv.PerValue), ErrorType.Critical);
                             }
                         }
                     }
@@ -253,7 +253,7 @@ namespace Quataza.Validation.Ddd.V008
                     {
                         if (record.E20 != null && !(record.PeriodStart == ddd.PeriodStart))
                         {
-                            record.AddPropertyError("E20", string.Format("Ni enakega obdobja v prilogi 8a za preteklo obdobje obračuna"), ErrorType.Error);
+                            record.AddPropertyError("E20", string.Format("Ni enakega obdobja v prilogi 8a za preteklo obdobje obračuna"), ErrorType.Critical);
                         }
                     }
                 }
@@ -265,7 +265,7 @@ namespace Quataza.Validation.Ddd.V008
                 // error.
                 if (ddd.Att08a.N5.E20 != null || ddd.Att08a.N4.E20 != null || ddd.Att08a.N3.E20 != null || ddd.Att08a.N2.E20 != null || ddd.Att08a.N1.E20 != null)
                 {
-                    ddd.Att08a.AddObjectError(String.Format("Ni podatkov v prilogi 8a za preteklo obdobje obračuna"), ErrorType.Error);
+                    ddd.Att08a.AddObjectError(String.Format("Ni podatkov v prilogi 8a za preteklo obdobje obračuna"), ErrorType.Critical);
                 }
             }
             else
@@ -283,7 +283,7 @@ namespace Quataza.Validation.Ddd.V008
 
                     if (wrongValue)
                     {
-                        ddd.Att08a.AddObjectError("Za preteklo obdobje obstaja priloga 8a s podatki, v tem obračunu pa je ni", ErrorType.Error);
+                        ddd.Att08a.AddObjectError("Za preteklo obdobje obstaja priloga 8a s podatki, v tem obračunu pa je ni", ErrorType.Critical);
                     }
                 }
             }
@@ -310,7 +310,7 @@ namespace Quataza.Validation.Ddd.V008
 
                             if (NullToZero(record.E20) != NullToZero(pv.PerValue))
                             {
-                                record.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 8b prejšnjega obračuna: {0}", pv.PerValue), ErrorType.Error);
+                                record.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 8b prejšnjega obračuna: {0}", pv.PerValue), ErrorType.Critical);
                             }
                         }
                     }
@@ -319,7 +319,7 @@ namespace Quataza.Validation.Ddd.V008
                     {
                         if (record.E20 != null && !(record.PeriodStart == ddd.PeriodStart))
                         {
-                            record.AddPropertyError("E20", string.Format("Ni enakega obdobja v prilogi 8b za preteklo obdobje obračuna"), ErrorType.Error);
+                            record.AddPropertyError("E20", string.Format("Ni enakega obdobja v prilogi 8b za preteklo obdobje obračuna"), ErrorType.Critical);
                         }
                     }
                 }
@@ -329,7 +329,7 @@ namespace Quataza.Validation.Ddd.V008
             {
                 if (ddd.Att08b.N5.E20 != null || ddd.Att08b.N4.E20 != null || ddd.Att08b.N3.E20 != null || ddd.Att08b.N2.E20 != null || ddd.Att08b.N1.E20 != null)
                 {
-                    ddd.Att08b.AddObjectError(String.Format("Ni podatkov v prilogi 8b za preteklo obdobje obračuna"), ErrorType.Error);
+                    ddd.Att08b.AddObjectError(String.Format("Ni podatkov v prilogi 8b za preteklo obdobje obračuna"), ErrorType.Critical);
                 }
             }
             else
@@ -347,7 +347,7 @@ namespace Quataza.Validation.Ddd.V008
 
                     if (wrongValue)
                     {
-                        ddd.Att08b.AddObjectError("Za preteklo obdobje obstaja priloga 8b s podatki, v tem obračunu pa je ni", ErrorType.Error);
+                        ddd.Att08b.AddObjectError("Za preteklo obdobje obstaja priloga 8b s podatki, v tem obračunu pa je ni", ErrorType.Critical);
                     }
                 }
             }
@@ -374,7 +374,7 @@ namespace Quataza.Validation.Ddd.V008
 
                             if (NullToZero(record.E10) != NullToZero(pv.PerValue))
                             {
-                                record.AddPropertyError("E10", string.Format("Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 10 prejšnjega obračuna: {0}", pv.PerValue), ErrorType.Error);
+                                record.AddPropertyError("E10", string.Format("Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 10 prejšnjega obračuna: {0}", pv.PerValue), ErrorType.Critical);
                             }
                         }
                     }
@@ -385,7 +385,7 @@ namespace Quataza.Validation.Ddd.V008
                         // the return's PeriodStart or its E10 is empty.
                         if (record.E10 != null && !(record.PeriodStart == ddd.PeriodStart))
                         {
-                            record.AddPropertyError("E10", string.Format("Ni enakega obdobja v prilogi 10 za preteklo obdobje obračuna"), ErrorType.Error);
+                            record.AddPropertyError("E10", string.Format("Ni enakega obdobja v prilogi 10 za preteklo obdobje obračuna"), ErrorType.Critical);
                         }
                     }
                 }
@@ -397,7 +397,7 @@ namespace Quataza.Validation.Ddd.V008
                 // missing-attachment error below goes on Att10 itself.
                 if (ddd.Att10.TableB.N3.E10 != null || ddd.Att10.TableB.N2.E10 != null || ddd.Att10.TableB.N1.E10 != null)
                 {
-                    ddd.Att10.TableB.AddObjectError(String.Format("Ni podatkov v prilogi 10 za preteklo obdobje obračuna"), ErrorType.Error);
+                    ddd.Att10.TableB.AddObjectError(String.Format("Ni podatkov v prilogi 10 za preteklo obdobje obračuna"), ErrorType.Critical);
                     return;
                 }
             }
@@ -417,7 +417,7 @@ namespace Quataza.Validation.Ddd.V008
 
                     if (wrongValue)
                     {
-                        ddd.Att10.AddObjectError("Za preteklo obdobje obstaja priloga 10 s podatki, v tem obračunu pa je ni", ErrorType.Error);
+                        ddd.Att10.AddObjectError("Za preteklo obdobje obstaja priloga 10 s podatki, v tem obračunu pa je ni", ErrorType.Critical);
                     }
                 }
             }

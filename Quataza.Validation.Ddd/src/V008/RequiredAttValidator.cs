@@ -375,7 +375,7 @@ namespace Quataza.Validation.Ddd.V008
         // Separate from the requirement: a non-resident who encloses Att13 gets a Warning-type
         // error whether or not E768 is filled.
         if (!ddd.TaxSubjectExt.Resident && root.Envelope.Body.DDD_DDD.EnclosedAtt13)
-          ddd.Att13.AddObjectError("Uveljavljanje posebne olajšave za VDČ je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2.", Quataza.Common.ErrorType.Warning);
+          ddd.Att13.AddObjectError("Uveljavljanje posebne olajšave za VDČ je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2.", Quataza.Common.ErrorType.NonCritical);
       }
 
       #endregion Priloga 13

@@ -194,7 +194,7 @@ namespace Quataza.Validation.Ddd.V008
 
             // Only Normal and Extended run the comparison. In every other validation mode, the
             // form and attachments are checked but not compared with the previous period.
-            if (this.ValidationMode == ValidationMode.Normal || this.ValidationMode == ValidationMode.Extended)
+            if (this.ValidationMode == ValidationMode.BackEnd || this.ValidationMode == ValidationMode.FrontEnd)
             {
                 // Runs last, after all checks of the current document. It gets the document
                 // manager, which the main form's validator was not given.

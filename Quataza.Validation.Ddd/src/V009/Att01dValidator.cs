@@ -38,13 +38,13 @@ namespace Quataza.Validation.Ddd.V009
 			if (body.TaxSubjectExt.Resident==false)
 			{
 				if (NullToZero(attachment.E710) != 0)
-					attachment.AddPropertyError("E710","Uveljavljanje osebne olajšave za zavezanca invalida je dovoljeno samo rezidentom RS v skladu s 112. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", ErrorType.Warning);
+					attachment.AddPropertyError("E710","Uveljavljanje osebne olajšave za zavezanca invalida je dovoljeno samo rezidentom RS v skladu s 112. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", ErrorType.NonCritical);
 
 				if (NullToZero(attachment.E760) != 0)
-					attachment.AddPropertyError("E760", "Uveljavljanje posebne osebne olajšave je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+					attachment.AddPropertyError("E760", "Uveljavljanje posebne osebne olajšave je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
 
 				if (NullToZero(attachment.E766) != 0)
-					attachment.AddPropertyError("E766", "Uveljavljanje splošne olajšave je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", ErrorType.Warning);
+					attachment.AddPropertyError("E766", "Uveljavljanje splošne olajšave je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", ErrorType.NonCritical);
 			}
 
 			// Shared text for every sign check below; a zero passes, because only values under
@@ -307,7 +307,7 @@ namespace Quataza.Validation.Ddd.V009
 			if (NullToZero(attachment.E50) > 0)
 			{
 				if (root.Envelope.Body.DDD_DDD.EnclosedAtt05)
-					attachment.AddPropertyError("E50", "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Warning);
+					attachment.AddPropertyError("E50", "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
 				else
 					attachment.AddPropertyError("E50", "Znesek izvzetih prihodkov mora biti razviden iz Priloge 5 ter predloženih dokazil");
 			}
@@ -315,7 +315,7 @@ namespace Quataza.Validation.Ddd.V009
 		    // The reverse link is only a warning: a positive E210 with E50 at zero or below flags
 		    // E50.
 		    if (NullToZero(attachment.E210) > 0 && NullToZero(attachment.E50) <= 0)
-				attachment.AddPropertyError("E50", "Če je izpolnjena 6.7, mora biti praviloma tudi 2.2.", ErrorType.Warning);
+				attachment.AddPropertyError("E50", "Če je izpolnjena 6.7, mora biti praviloma tudi 2.2.", ErrorType.NonCritical);
 
 			// Any positive E220 is an error, whatever the year.
 			if (NullToZero(attachment.E220) > 0)
@@ -324,7 +324,7 @@ namespace Quataza.Validation.Ddd.V009
 			// Like the E210/E50 pair: a positive E400 expects a positive E70 and only warns
 			// otherwise.
 			if (NullToZero(attachment.E400) > 0 && NullToZero(attachment.E70) <= 0)
-				attachment.AddPropertyError("E70", "Če je izpolnjena 6.24, mora biti praviloma tudi 2.4.", ErrorType.Warning);
+				attachment.AddPropertyError("E70", "Če je izpolnjena 6.24, mora biti praviloma tudi 2.4.", ErrorType.NonCritical);
 
 			// Att01_04.xml
 			if (attachment.E140 == null)
@@ -338,10 +338,10 @@ namespace Quataza.Validation.Ddd.V009
 			if (body.PeriodStart.Value.Year < 2015)
 			{
 				if (NullToZero(attachment.E580) > 0)
-					attachment.AddPropertyError("E580", "Povečanje davčne osnove za delež zneska odprave rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki je zmanjševal davčno osnovo ob oblikovanju, je možno le za davčna obdobja, ki se začnejo od vključno 1. januarja 2015 dalje.", ErrorType.Warning);
+					attachment.AddPropertyError("E580", "Povečanje davčne osnove za delež zneska odprave rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki je zmanjševal davčno osnovo ob oblikovanju, je možno le za davčna obdobja, ki se začnejo od vključno 1. januarja 2015 dalje.", ErrorType.NonCritical);
 
 				if (NullToZero(attachment.E583) > 0)
-					attachment.AddPropertyError("E583", "Zmanjšanje davčne osnove za 50 odstotkov zneska oblikovanih rezervacij, pripoznanih v drugem vseobsegajočem donosu, oziroma za delež zneska porabljenih rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki ob oblikovanju ni zmanjševal davčne osnove, je možno le za davčna obdobja, ki se začnejo od vključno 1. januarja 2015 dalje.", ErrorType.Warning);
+					attachment.AddPropertyError("E583", "Zmanjšanje davčne osnove za 50 odstotkov zneska oblikovanih rezervacij, pripoznanih v drugem vseobsegajočem donosu, oziroma za delež zneska porabljenih rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki ob oblikovanju ni zmanjševal davčne osnove, je možno le za davčna obdobja, ki se začnejo od vključno 1. januarja 2015 dalje.", ErrorType.NonCritical);
 			} 
 
 		    // Att01_05.xml
@@ -374,11 +374,11 @@ namespace Quataza.Validation.Ddd.V009
 			// Both checks against E310 are warnings, so donation reliefs above the non-deductible
 			// donation expense are flagged but accepted; E750 counts only in the combined sum.
 			if (NullToZero(attachment.E740) > NullToZero(attachment.E310))
-				attachment.AddPropertyError("E740", "Znesek uveljavljene olajšave (15.10) za donacije praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 6.16 obračuna!", ErrorType.Warning);
+				attachment.AddPropertyError("E740", "Znesek uveljavljene olajšave (15.10) za donacije praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 6.16 obračuna!", ErrorType.NonCritical);
 
 			var sum = NullToZero(attachment.E740) + NullToZero(attachment.E750);
 			if (sum > NullToZero(attachment.E310))
-				attachment.AddPropertyError("E740", "Skupni znesek uveljavljenih olajšav olajšave za donacije pod 15.10 in 15.12 praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 6.16 obračuna!", ErrorType.Warning);
+				attachment.AddPropertyError("E740", "Skupni znesek uveljavljenih olajšav olajšave za donacije pod 15.10 in 15.12 praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 6.16 obračuna!", ErrorType.NonCritical);
 
 			// A second, wider cap of 0.5 % of E130 applies to E740 and E745 together: with E130 =
 			// 200000, E740 ≤ 600 alone and E740 + E745 ≤ 1000.
@@ -429,7 +429,7 @@ namespace Quataza.Validation.Ddd.V009
                 if (NullToZero(attachment.E760) > x)
                     attachment.AddPropertyError("E760", string.Format("Znesek posebne osebne olajšave lahko koristite največ do višine {0}% vaših prihodkov oz. največ do višine {1} eur, v kolikor vaši prihodki presegajo 25.000 eur!", 15.ToString(), 3750.ToString("N2")));
                 else if (NullToZero(attachment.E760) < x)
-                    attachment.AddPropertyError("E760", tekst1 + tekst2 + tekst3 + tekst4 + tekst5, ErrorType.Warning);
+                    attachment.AddPropertyError("E760", tekst1 + tekst2 + tekst3 + tekst4 + tekst5, ErrorType.NonCritical);
             }
 
 			// Att01_11.xml
@@ -557,21 +557,21 @@ namespace Quataza.Validation.Ddd.V009
 
 			// A positive E767 gets this warning in addition to the non-zero error raised earlier.
 			if (NullToZero(attachment.E767) > 0)
-				attachment.AddPropertyError("E767", "Od leta 2013 dalje se vrstica 18 ne vpisuje; vse olajšave, ki zmanjšujejo osnovo za dohodnino, se vpisujejo v vrstice 17.", ErrorType.Warning);
+				attachment.AddPropertyError("E767", "Od leta 2013 dalje se vrstica 18 ne vpisuje; vse olajšave, ki zmanjšujejo osnovo za dohodnino, se vpisujejo v vrstice 17.", ErrorType.NonCritical);
 
 			// Like E50: a positive E790 always draws a message, a warning asking for proof when
 			// EnclosedAtt11 is set and an error otherwise.
 			if (NullToZero(attachment.E790) > 0)
 			{
 				if (root.Envelope.Body.DDD_DDD.EnclosedAtt11)
-					attachment.AddPropertyError("E790", "Če je polje 21 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Warning);
+					attachment.AddPropertyError("E790", "Če je polje 21 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
 				else
 					attachment.AddPropertyError("E790", "Znesek odbitka tujega davka mora biti razviden iz Priloge 11 ter predloženih dokazil!");
 			}
 
 			// Exceeding the advance tax in E780 is only a warning.
 			if (NullToZero(attachment.E790) > NullToZero(attachment.E780))
-				attachment.AddPropertyError("E790", "Odbitek tujega davka ne sme presegati akontacije dohodnine.", ErrorType.Warning);
+				attachment.AddPropertyError("E790", "Odbitek tujega davka ne sme presegati akontacije dohodnine.", ErrorType.NonCritical);
 
 			// E820 may be positive only when E20 is positive.
 			if (NullToZero(attachment.E820) > 0 && NullToZero(attachment.E20) <= 0)

@@ -69,13 +69,13 @@ namespace Quataza.Validation.Ddd.V009
                 // E730 = 500 with E110 = 400 adds a Warning on E730 itself, not on Att04, while
                 // equal amounts pass.
                 if (NullToZero(att01d.E730) > NullToZero(att04.E110.CurrentYear))
-                    att01d.AddPropertyError("E730", "Na podlagi izkazanih stroškov pokojninskih zavarovanj ni možno uveljavljati olajšave v navedeni višini.", ErrorType.Warning);
+                    att01d.AddPropertyError("E730", "Na podlagi izkazanih stroškov pokojninskih zavarovanj ni možno uveljavljati olajšave v navedeni višini.", ErrorType.NonCritical);
 
                     
                 // Same bound for E769 against the E170 cost row, also raised only as a Warning on
                 // the Att01d field.
                 if (NullToZero(att01d.E769) > NullToZero(att04.E170.CurrentYear))
-                    att01d.AddPropertyError("E769", "Na podlagi izkazanih drugih poslovnih odhodkov ni možno uveljavljati olajšave v navedeni višini.", ErrorType.Warning);
+                    att01d.AddPropertyError("E769", "Na podlagi izkazanih drugih poslovnih odhodkov ni možno uveljavljati olajšave v navedeni višini.", ErrorType.NonCritical);
             }
             else
             {

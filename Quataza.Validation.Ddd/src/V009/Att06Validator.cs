@@ -30,11 +30,11 @@ namespace Quataza.Validation.Ddd.V009
 
             if (att.N.E20.HasValue)
             {
-                att.N.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                att.N.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             }
             if (att.N.E40.HasValue)
             {
-                att.N.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+                att.N.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
             }
             // Under VrstaOdhodkov _0 the attachment must agree with the main form: E40Sum with
             // Att01d.E660, and row N's E10 with Att01d.E640. Empty values on either side count as
@@ -43,11 +43,11 @@ namespace Quataza.Validation.Ddd.V009
             {
                 if (base.NullToZero(att.E40Sum) != base.NullToZero(att01d.E660))
                 {
-                    ddd.Att06.AddPropertyError("E40Sum", "Skupni znesek pokrivanje davčne izgube (kolona 5) mora biti enak polju 15.2 na osnovnem obrazcu.", ErrorType.Error);
+                    ddd.Att06.AddPropertyError("E40Sum", "Skupni znesek pokrivanje davčne izgube (kolona 5) mora biti enak polju 15.2 na osnovnem obrazcu.", ErrorType.Critical);
                 }
                 if (base.NullToZero(att.N.E10) != base.NullToZero(att01d.E640))
                 {
-                    ddd.Att06.N.AddPropertyError("E10", "V stolpcu 2 mora biti znesek v vrstici n enak znesku v polju 14 na osnovnem obrazcu.", ErrorType.Error);
+                    ddd.Att06.N.AddPropertyError("E10", "V stolpcu 2 mora biti znesek v vrstici n enak znesku v polju 14 na osnovnem obrazcu.", ErrorType.Critical);
                 }
             }
             else
@@ -56,11 +56,11 @@ namespace Quataza.Validation.Ddd.V009
                 // non-zero N.E10, negative included.
                 if (base.NullToZero(att.E40Sum) > 0M)
                 {
-                    ddd.Att06.AddPropertyError("E40Sum", "Izgubo je možno pokrivati le v davčnem obdobju, za katero se davčna osnova ugotavlja na podlagi dejanskih prihodkov in dejanskih odhodkov.", ErrorType.Error);
+                    ddd.Att06.AddPropertyError("E40Sum", "Izgubo je možno pokrivati le v davčnem obdobju, za katero se davčna osnova ugotavlja na podlagi dejanskih prihodkov in dejanskih odhodkov.", ErrorType.Critical);
                 }
                 if (base.NullToZero(att.N.E10) != 0M)
                 {
-                    att.N.AddPropertyError("E10", "V tekočem obdobju izguba ni možna. Davčna osnova se za obdobje obračuna ugotavlja na podlagi dejanskih prihodkov in normiranih odhodkov.", ErrorType.Error);
+                    att.N.AddPropertyError("E10", "V tekočem obdobju izguba ni možna. Davčna osnova se za obdobje obračuna ugotavlja na podlagi dejanskih prihodkov in normiranih odhodkov.", ErrorType.Critical);
                 }
             }
 
@@ -72,7 +72,7 @@ namespace Quataza.Validation.Ddd.V009
                 ((att.N.PeriodStart != ddd.PeriodStart) ||
                  (att.N.PeriodEnd != ddd.PeriodEnd)))
             {
-                att.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Error);
+                att.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Critical);
             }
 
             if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
@@ -83,7 +83,7 @@ namespace Quataza.Validation.Ddd.V009
                 decimal num2 = CurrencyHelper.EURRoundUp(base.NullToZero(att01d.E630) / 2M);
                 if (base.NullToZero(att.E40Sum) > num2)
                 {
-                    att.AddPropertyError("E40Sum", "Za obdobja obračuna, ki se začnejo po 31.12.2012 velja, da se izguba v letu n lahko pokriva največ v višini 50% davčne osnove tega leta.", ErrorType.Error);
+                    att.AddPropertyError("E40Sum", "Za obdobja obračuna, ki se začnejo po 31.12.2012 velja, da se izguba v letu n lahko pokriva največ v višini 50% davčne osnove tega leta.", ErrorType.Critical);
                 }
             }
 
@@ -106,13 +106,13 @@ namespace Quataza.Validation.Ddd.V009
                         var previousRow = (Att06.PeriodAtt006Data)rows[i - 1];
                         if (base.NullToZero(previousRow.E50) > 0M && base.NullToZero(row.E40) > 0M)
                         {
-                            row.AddPropertyError("E40", "Če v prejšnji vrstici ostanek ni 0, tu ne more biti pokrivanja.", ErrorType.Error);
+                            row.AddPropertyError("E40", "Če v prejšnji vrstici ostanek ni 0, tu ne more biti pokrivanja.", ErrorType.Critical);
                         }
                     }
                 }
                 else if (base.NullToZero(row.E40) != 0M)
                 {
-                    row.AddPropertyError("E40", "Izgubo je možno pokrivati le v davčnem obdobju, za katero se davčna osnova ugotavlja na podlagi dejanskih prihodkov in dejanskih odhodkov.", ErrorType.Error);
+                    row.AddPropertyError("E40", "Izgubo je možno pokrivati le v davčnem obdobju, za katero se davčna osnova ugotavlja na podlagi dejanskih prihodkov in dejanskih odhodkov.", ErrorType.Critical);
                 }
 
                 // Any of PeriodEnd, E10, E20 or E40 set without PeriodStart is an error, and the
@@ -120,35 +120,35 @@ namespace Quataza.Validation.Ddd.V009
                 // check.
                 if (((row.PeriodEnd.HasValue) || ((row.E10.HasValue || row.E20.HasValue) || row.E40.HasValue)) && !row.PeriodStart.HasValue)
                 {
-                    row.AddPropertyError("PeriodStart", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Error);
+                    row.AddPropertyError("PeriodStart", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Critical);
                 }
 
                 if (((row.PeriodStart.HasValue) || ((row.E10.HasValue || row.E20.HasValue) || row.E40.HasValue)) && !row.PeriodEnd.HasValue)
                 {
-                    row.AddPropertyError("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Error);
+                    row.AddPropertyError("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Critical);
                 }
 
                 // Nulls count as 0, so an E40 of 10 with an empty E30 is flagged, while an E40
                 // equal to E30 passes.
                 if (base.NullToZero(row.E40) > base.NullToZero(row.E30))
                 {
-                    row.AddPropertyError("E40", "Podatek v koloni 6 ne sme biti večji od podatka v koloni 5", ErrorType.Error);
+                    row.AddPropertyError("E40", "Podatek v koloni 6 ne sme biti večji od podatka v koloni 5", ErrorType.Critical);
                 }
                 if ((row.E10.HasValue && (row.E10 < 0M)) && row.E10.HasValue)
                 {
-                    row.AddPropertyError("E10", "Podatek ne sme biti negativen", ErrorType.Error);
+                    row.AddPropertyError("E10", "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
                 if ((row.E30.HasValue && (row.E30 < 0M)) && row.E30.HasValue)
                 {
-                    row.AddPropertyError("E30", "Podatek ne sme biti negativen", ErrorType.Error);
+                    row.AddPropertyError("E30", "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
                 if ((row.E40.HasValue && (row.E40 < 0M)) && row.E40.HasValue)
                 {
-                    row.AddPropertyError("E40", "Podatek ne sme biti negativen", ErrorType.Error);
+                    row.AddPropertyError("E40", "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
                 if ((row.E50.HasValue && (row.E50 < 0M)) && row.E50.HasValue)
                 {
-                    row.AddPropertyError("E50", "Podatek ne sme biti negativen", ErrorType.Error);
+                    row.AddPropertyError("E50", "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
             }
         }

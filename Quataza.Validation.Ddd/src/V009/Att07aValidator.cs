@@ -160,7 +160,7 @@ namespace Quataza.Validation.Ddd.V009
                         if (NullToZero(periodAtt07aBefore.E80) > NullToZero(periodAtt07aBefore.E90) && NullToZero(varPadAtt07a.E90) > 0)
                         {
                             varPadAtt07a.AddPropertyError
-                                ("E90", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", Quataza.Common.ErrorType.Warning);
+                                ("E90", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                 }

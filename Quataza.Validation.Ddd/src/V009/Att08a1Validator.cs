@@ -33,12 +33,12 @@ namespace Quataza.Validation.Ddd.V009
             // komentar iz XI. glave 6. točke
             att08a1.AddObjectError(
                 "Olajšave za vlaganja v R&R ne morete uveljavljati za tisti del vlaganj v R&R, ki so financirana iz sredstev proračuna RS oz. proračuna EU, če imajo ta sredstva naravo nepovratnih sredstev", 
-                ErrorType.Warning);
+                ErrorType.NonCritical);
 
             // 10. točka prilage 8.6
             att08a1.AddObjectError(
                 "Davčni zavezanec mora davčnemu organu na njegovo zahtevo nemudoma predložiti poslovni načrt ali posebni razvojni projekt oziroma program ter ločene podatke po posameznih projektih oziroma programih, za katere je v obrazcu prikazal zbirne podatke.", 
-                ErrorType.Warning);
+                ErrorType.NonCritical);
 
             // V glavi tabele 1 mora biti obvezen vpis sevilke vseh projektov v obračunskem obdobju, ki ne more bit manjšnavodila
             // 18. Številka v navodilu za izpolnitev - točka 8.6 RR 

@@ -95,12 +95,12 @@ namespace Quataza.Validation.Ddd.V009
 					// property.
 					if (row.TaxNo.Length < 8)
 					{
-						row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.FormalNotValid);
+						row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
 					}
 
 					if (NumberValidator.ValidateDS(row.TaxNo) == false)
 					{
-						row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.FormalNotValid);
+						row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
 					}
 				}
 
@@ -118,7 +118,7 @@ namespace Quataza.Validation.Ddd.V009
 				{
 					if (RdzfoDataManager.CheckDs(row.TaxNo) == false)
 					{
-						row.AddPropertyError("TaxNo", "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.", ErrorType.FormalNotValid);
+						row.AddPropertyError("TaxNo", "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.", ErrorType.Critical);
 					}
 					else
 					{
@@ -130,11 +130,11 @@ namespace Quataza.Validation.Ddd.V009
 							// 15 in a period ending in year Y+15 and is flagged whatever the birth
 							// month.
 							age = dddDDD.PeriodEnd.Value.Year - yearOfBirth;
-							if (age < 16) row.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", ErrorType.FormalNotValid);
+							if (age < 16) row.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", ErrorType.Critical);
 						}
 						else
 						{
-							row.AddPropertyError("TaxNo", "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.", ErrorType.FormalNotValid);
+							row.AddPropertyError("TaxNo", "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.", ErrorType.Critical);
 						}
 					}
 				}
@@ -192,8 +192,8 @@ namespace Quataza.Validation.Ddd.V009
 					if (rowA.TaxNo == rowC.TaxNo)
 					{
 						var errText = "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.";
-						rowA.AddPropertyError("TaxNo", errText, ErrorType.FormalNotValid);
-						rowC.AddPropertyError("TaxNo", errText, ErrorType.FormalNotValid);
+						rowA.AddPropertyError("TaxNo", errText, ErrorType.Critical);
+						rowC.AddPropertyError("TaxNo", errText, ErrorType.Critical);
 					}
 				}
 			}
@@ -209,8 +209,8 @@ namespace Quataza.Validation.Ddd.V009
 						if (rc.TaxNo == rp.TaxNo)
 						{
 							var errText = "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.";
-							rc.AddPropertyError("TaxNo", errText, ErrorType.FormalNotValid);
-							rp.AddPropertyError("TaxNo", errText, ErrorType.FormalNotValid);
+							rc.AddPropertyError("TaxNo", errText, ErrorType.Critical);
+							rp.AddPropertyError("TaxNo", errText, ErrorType.Critical);
 						}
 					}
 				}
@@ -225,8 +225,8 @@ namespace Quataza.Validation.Ddd.V009
 						if (rc.TaxNo == rd.TaxNo)
 						{
 							var errText = "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.";
-							rc.AddPropertyError("TaxNo", errText, ErrorType.FormalNotValid);
-							rd.AddPropertyError("TaxNo", errText, ErrorType.FormalNotValid);
+							rc.AddPropertyError("TaxNo", errText, ErrorType.Critical);
+							rd.AddPropertyError("TaxNo", errText, ErrorType.Critical);
 						}
 					}
 				}

@@ -45,23 +45,23 @@ namespace Quataza.Validation.Ddd.V009
                 // NullToZero makes an empty field and an explicit 0 equally acceptable here.
                 if (NullToZero(_attachmentData.TableA.E10) != 0)
                 {
-                    _ddd_dddData.Att10.TableA.AddPropertyError("E10", _mustBeNullNorm, ErrorType.Error);
+                    _ddd_dddData.Att10.TableA.AddPropertyError("E10", _mustBeNullNorm, ErrorType.Critical);
                 }
                 if (NullToZero(_attachmentData.TableA.E20) != 0)
                 {
-                    _ddd_dddData.Att10.TableA.AddPropertyError("E20", _mustBeNullNorm, ErrorType.Error);
+                    _ddd_dddData.Att10.TableA.AddPropertyError("E20", _mustBeNullNorm, ErrorType.Critical);
                 }
                 if (NullToZero(_attachmentData.TableA.CheckE10) != 0)
                 {
-                    _ddd_dddData.Att10.TableA.AddPropertyError("CheckE10", _mustBeNullNorm, ErrorType.Error);
+                    _ddd_dddData.Att10.TableA.AddPropertyError("CheckE10", _mustBeNullNorm, ErrorType.Critical);
                 }
                 if (NullToZero(_attachmentData.TableA.CheckE30) != 0)
                 {
-                    _ddd_dddData.Att10.TableA.AddPropertyError("CheckE30", _mustBeNullNorm, ErrorType.Error);
+                    _ddd_dddData.Att10.TableA.AddPropertyError("CheckE30", _mustBeNullNorm, ErrorType.Critical);
                 }
                 if (NullToZero(_attachmentData.TableA.ReliefE10) != 0)
                 {
-                    _ddd_dddData.Att10.TableA.AddPropertyError("ReliefE10", _mustBeNullNorm, ErrorType.Error);
+                    _ddd_dddData.Att10.TableA.AddPropertyError("ReliefE10", _mustBeNullNorm, ErrorType.Critical);
                 }
             }
 
@@ -76,7 +76,7 @@ namespace Quataza.Validation.Ddd.V009
                     _attachmentData.TableA.AddPropertyError(
                         "E10",
                         "Če je 15.10 obračuna večje od 0, mora biti izpolnjena vrstica A tabele A",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
 
                 // Takes the smaller of E10 and CheckE10 as the ceiling for ReliefE10. For example,
@@ -96,7 +96,7 @@ namespace Quataza.Validation.Ddd.V009
                     _attachmentData.TableA.AddPropertyError(
                          "ReliefE10",
                          "Vrstica A v tabeli A - znesek v koloni 4 ne sme biti večji od manjšega od zneskov iz kolon 2 in 3.",
-                         ErrorType.Error);
+                         ErrorType.Critical);
                 }
 
                 // ReliefE10 must equal E740 exactly. Together with the cap above, an E740 larger
@@ -106,7 +106,7 @@ namespace Quataza.Validation.Ddd.V009
                     _attachmentData.TableA.AddPropertyError(
                         "ReliefE10",
                         "15.10 obračuna mora biti enako koloni 4 vrstice A v tabeli A",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
 
                 // Same smaller-of-two rule for row C, but the value capped is E750 of the
@@ -124,7 +124,7 @@ namespace Quataza.Validation.Ddd.V009
                     _attachmentData.TableA.AddPropertyError(
                         "E30",
                        "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C",
-                       ErrorType.Error);
+                       ErrorType.Critical);
                 }
 
                 // Sum of column 2 over rows A to C. For example, 100 + 50 + 80 = 230 against an
@@ -135,7 +135,7 @@ namespace Quataza.Validation.Ddd.V009
                     _attachmentData.TableA.AddPropertyError(
                        "E10",
                        "Znesek izplačil za donacije v davčnem obdobju (vsota podatkov v koloni 2 tabele A) praviloma ne more presegati zneska nepriznanih odhodkov za donacije v zap. 6.16.",
-                       ErrorType.Warning);
+                       ErrorType.NonCritical);
                 }
             }
 
@@ -150,7 +150,7 @@ namespace Quataza.Validation.Ddd.V009
                 _attachmentData.TableB.N.AddPropertyError(
                     "PeriodStart",
                     "Obdobje v vrstici N mora biti enako obdobju obračuna",
-                    ErrorType.Error);
+                    ErrorType.Critical);
             }
             // E20 of row N must always be null, whatever the mode or year. Even 0 is rejected,
             // because the test is for null, not zero.
@@ -159,7 +159,7 @@ namespace Quataza.Validation.Ddd.V009
                 _attachmentData.TableB.N.AddPropertyError(
                     "E20",
                     "Polje mora biti prazno.",
-                    ErrorType.Error);
+                    ErrorType.Critical);
             }
 
             if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
@@ -183,7 +183,7 @@ namespace Quataza.Validation.Ddd.V009
                         && _attachmentData.TableB.N.PeriodStart == null
                         && _attachmentData.TableB.N.PeriodEnd == null)
                     {
-                        _attachmentData.TableB.AddObjectError("Če je 15.11 obračuna večje od 0, mora biti izpolnjena tabela B priloge 10", ErrorType.Error);
+                        _attachmentData.TableB.AddObjectError("Če je 15.11 obračuna večje od 0, mora biti izpolnjena tabela B priloge 10", ErrorType.Critical);
                     }
                 }
 
@@ -191,7 +191,7 @@ namespace Quataza.Validation.Ddd.V009
                 // E50 itself.
                 if (NullToZero(_att01Data.E745) != NullToZero(_attachmentData.TableB.E50Sum))
                 {
-                    _attachmentData.TableB.AddPropertyError("E50Sum", "Znesek v 15.11 obračuna mora biti enak skupaj koriščenju dav. olajšave (kolona 6) tabele B v prilogi 10", ErrorType.Error);
+                    _attachmentData.TableB.AddPropertyError("E50Sum", "Znesek v 15.11 obračuna mora biti enak skupaj koriščenju dav. olajšave (kolona 6) tabele B v prilogi 10", ErrorType.Critical);
                 }
             }
 
@@ -211,7 +211,7 @@ namespace Quataza.Validation.Ddd.V009
                 {
                     _attachmentData.TableB.AddObjectError(
                         "Tabela B priloge 10 se lahko izpolnjuje le, če je davčno obdobje DO od leta 2007 dalje",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
             }
 
@@ -226,7 +226,7 @@ namespace Quataza.Validation.Ddd.V009
                 {
                     _attachmentData.TableB.AddObjectError(
                         "Za leto 2007 je lahko izpolnjena le vrstica n",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
             }
 
@@ -239,7 +239,7 @@ namespace Quataza.Validation.Ddd.V009
                 {
                     _attachmentData.TableB.AddObjectError(
                         "Za leto 2008 sta lahko izpolnjeni le vrstici n-1 in n",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
             }
 
@@ -250,7 +250,7 @@ namespace Quataza.Validation.Ddd.V009
                 {
                     _attachmentData.TableB.AddObjectError(
                         "Za leto 2009 so lahko izpolnjene le vrstice n-2, n-1 in n",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
             }
 
@@ -277,7 +277,7 @@ namespace Quataza.Validation.Ddd.V009
                     _attachmentData.TableB.AddPropertyError(
                         "E50Sum",
                         "Skupaj možna olajšava (kolona 6) tabele B ne sme biti večja od 0,5% vrstice 4 obračuna",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
 
                 if (NullToZero(_attachmentData.TableB.E50Sum) > _checkValue)
@@ -285,7 +285,7 @@ namespace Quataza.Validation.Ddd.V009
                     _attachmentData.TableB.AddPropertyError(
                         "E50Sum",
                         "Davčna olajšava se lahko koristi največ v višini, ki je 0,5 % od podatka v Polju 4 obračuna(Davčno priznani prihodki)",
-                        ErrorType.Error);
+                        ErrorType.Critical);
                 }
             }
             else if(NullToZero(_attachmentData.TableB.N.E10) > 0)
@@ -295,7 +295,7 @@ namespace Quataza.Validation.Ddd.V009
                 _attachmentData.TableB.N.AddPropertyError(
                        "E10",
                        "V tekočem obdobju zneska olajšave za donacije ne vpisujete, ker olajšava iz tega naslova ni možna. Davčna osnova se za obdobje obračuna ugotavlja na podlagi dejanskih prihodkov in normiranih odhodkov.",
-                        ErrorType.Error);
+                        ErrorType.Critical);
             }
 
             /// Kontrole se izvedejo za vse vrstice tabele B
@@ -326,7 +326,7 @@ namespace Quataza.Validation.Ddd.V009
                 {
                     if (_data.PeriodStart == null)
                     {
-                        _data.AddPropertyError("PeriodStart", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Error);
+                        _data.AddPropertyError("PeriodStart", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Critical);
                     }
                 }
 
@@ -344,7 +344,7 @@ namespace Quataza.Validation.Ddd.V009
                 {
                     if (_data.PeriodEnd == null)
                     {
-                        _data.AddPropertyError("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Error);
+                        _data.AddPropertyError("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Critical);
                     }
                 }
                 if (_ddd_dddData.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
@@ -358,7 +358,7 @@ namespace Quataza.Validation.Ddd.V009
                         if (NullToZero(_dataPrevious.E60) > 0
                             && NullToZero(_data.E50) > 0)
                         {
-                            _data.AddPropertyError("E50", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.Warning);
+                            _data.AddPropertyError("E50", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.NonCritical);
                         }
                     }
 
@@ -367,7 +367,7 @@ namespace Quataza.Validation.Ddd.V009
                     {
                         // Column 6 (use) may not exceed column 5 (available). For example, E40 =
                         // 120 with E50 = 150 is an error, and an empty E40 allows no positive E50.
-                        _data.AddPropertyError("E50", "Podatek v koloni 6 ne sme biti večji od podatka v koloni 5", ErrorType.Error);
+                        _data.AddPropertyError("E50", "Podatek v koloni 6 ne sme biti večji od podatka v koloni 5", ErrorType.Critical);
                     }
                 }
                 else
@@ -376,34 +376,34 @@ namespace Quataza.Validation.Ddd.V009
                     // the shared message.
                     if (NullToZero(_data.E50) > 0 )
                     {
-                        _data.AddPropertyError("E50", _mustBeNullNorm, ErrorType.Error);
+                        _data.AddPropertyError("E50", _mustBeNullNorm, ErrorType.Critical);
                     }
                 }
 
                 /// Nothing can be negative
                 if (NullToZero(_data.E10) < 0)
                 {
-                    _data.AddPropertyError("E10", "Podatek ne sme biti negativen", ErrorType.Error);
+                    _data.AddPropertyError("E10", "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
 
                 if (NullToZero(_data.E30) < 0)
                 {
-                    _data.AddPropertyError("E30", "Podatek ne sme biti negativen", ErrorType.Error);
+                    _data.AddPropertyError("E30", "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
 
                 if (NullToZero(_data.E40) < 0)
                 {
-                    _data.AddPropertyError("E40", "Podatek ne sme biti negativen", ErrorType.Error);
+                    _data.AddPropertyError("E40", "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
 
                 if (NullToZero(_data.E50) < 0)
                 {
-                    _data.AddPropertyError("E50", "Podatek ne sme biti negativen", ErrorType.Error);
+                    _data.AddPropertyError("E50", "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
 
                 if (NullToZero(_data.E60) < 0)
                 {
-                    _data.AddPropertyError("E60", "Podatek ne sme biti negativen", ErrorType.Error);
+                    _data.AddPropertyError("E60", "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
             }
         }

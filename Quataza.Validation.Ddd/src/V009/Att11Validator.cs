@@ -32,7 +32,7 @@ namespace Quataza.Validation.Ddd.V009
                 if (NullToZero(_att01dData.E790) > NullToZero(_attachmentData.E100Sum))
                 {
                     _attachmentData.AddPropertyError(
-                        "E100Sum", "Skupna vsota ne sme biti manjša od odbitka tujega davka iz obračuna (vr. 21)", ErrorType.Error);
+                        "E100Sum", "Skupna vsota ne sme biti manjša od odbitka tujega davka iz obračuna (vr. 21)", ErrorType.Critical);
                 }
             }
             else
@@ -40,7 +40,7 @@ namespace Quataza.Validation.Ddd.V009
                 if (NullToZero(_att01nData.E790) > NullToZero(_attachmentData.E100Sum))
                 {
                     _attachmentData.AddPropertyError(
-                        "E100Sum", "Skupna vsota ne sme biti manjša od odbitka tujega davka iz obračuna (vr. 21)", ErrorType.Error);
+                        "E100Sum", "Skupna vsota ne sme biti manjša od odbitka tujega davka iz obračuna (vr. 21)", ErrorType.Critical);
                 }
             }
 
@@ -51,17 +51,17 @@ namespace Quataza.Validation.Ddd.V009
             {
                 if (row.PeriodStart == null)
                 {
-                    row.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Critical);
                 }
                 if (row.PeriodEnd == null)
                 {
-                    row.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Critical);
                 }
                 // Comparing nullable dates with < gives false when either one is null, so a
                 // missing date produces only the error above, not this one as well.
                 if (row.PeriodEnd < row.PeriodStart)
                 {
-                    row.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", ErrorType.Error);
+                    row.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", ErrorType.Critical);
                 }
                 string dateString;
                 // The prefix is built once per correction and reused for every message of its
@@ -88,14 +88,14 @@ namespace Quataza.Validation.Ddd.V009
                 if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(row.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
                 {
                     row.AddPropertyError(
-                        "CountryCode", string.Format("{0} Napačna šifra države", obdobje), ErrorType.Error);
+                        "CountryCode", string.Format("{0} Napačna šifra države", obdobje), ErrorType.Critical);
                 }
 
                 /// 705 je slovenija
                 if(row.CountryCode == "705")
                 {
                      row.AddPropertyError(
-                        "CountryCode",  string.Format("{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), ErrorType.Error);
+                        "CountryCode",  string.Format("{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), ErrorType.Critical);
                 }
 
                 // Counts rows with the same code, the row itself included, so cnt > 1 means a
@@ -112,13 +112,13 @@ namespace Quataza.Validation.Ddd.V009
                 if (cnt > 1)
                 {
                     row.AddPropertyError(
-                        "CountryCode", string.Format("{0}Ista država se ne sme ponoviti v več tabelah", obdobje), ErrorType.Error);
+                        "CountryCode", string.Format("{0}Ista država se ne sme ponoviti v več tabelah", obdobje), ErrorType.Critical);
                 }
 
                 if (row.DeducationList.Count == 0)
                 {
                     row.AddPropertyError(
-                        "CountryCode", string.Format("{0}Država nima nobene vrstice s podatki", obdobje), ErrorType.Error);
+                        "CountryCode", string.Format("{0}Država nima nobene vrstice s podatki", obdobje), ErrorType.Critical);
                 }
 
                 foreach (Quataza.Classes.Ddd.V009.Att11.DeducationRowData dedRow in row.DeducationList)
@@ -128,12 +128,12 @@ namespace Quataza.Validation.Ddd.V009
                     if (dedRow.IncomeType == null)
                     {
                         dedRow.AddPropertyError(
-                            "IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Error);
+                            "IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Critical);
                     }
                     else if (dedRow.IncomeType.Length < 3)
                     {
                         dedRow.AddPropertyError(
-                            "IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Error);
+                            "IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Critical);
                     }
                 }
             }

@@ -33,14 +33,14 @@ namespace Quataza.Validation.Ddd.V009
                 // Dohodki compares against Att01d and every other expense type against Att01n;
                 // both sides go through NullToZero before the comparison.
                 if (NullToZero(Att01d.E800) != (NullToZero(Att12.E30Sum)))
-                    Att12.AddPropertyError("E30Sum", "Podatek v 22 obračuna mora biti enak znesku Skupaj povečanje davka priloge 12", Quataza.Common.ErrorType.Error);
+                    Att12.AddPropertyError("E30Sum", "Podatek v 22 obračuna mora biti enak znesku Skupaj povečanje davka priloge 12", Quataza.Common.ErrorType.Critical);
 
             }
             else
             {
 
                 if (NullToZero(Att01n.E800) != (NullToZero(Att12.E30Sum)))
-                    Att12.AddPropertyError("E30Sum", "Podatek v 22 obračuna mora biti enak znesku Skupaj povečanje davka priloge 12", Quataza.Common.ErrorType.Error);
+                    Att12.AddPropertyError("E30Sum", "Podatek v 22 obračuna mora biti enak znesku Skupaj povečanje davka priloge 12", Quataza.Common.ErrorType.Critical);
 
             }
 
@@ -54,13 +54,13 @@ namespace Quataza.Validation.Ddd.V009
             {
 
                 if (Row.PeriodStart == null)
-                    Row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", Quataza.Common.ErrorType.Error);
+                    Row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", Quataza.Common.ErrorType.Critical);
                 if (Row.PeriodEnd == null)
-                    Row.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", Quataza.Common.ErrorType.Error);
+                    Row.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", Quataza.Common.ErrorType.Critical);
                 // A comparison with a null date yields false, so a missing date only produces the
                 // "must be entered" errors above.
                 if (Row.PeriodStart > Row.PeriodEnd)
-                    Row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici ne sme biti večji kot datum DO obdobja", Quataza.Common.ErrorType.Error);
+                    Row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici ne sme biti večji kot datum DO obdobja", Quataza.Common.ErrorType.Critical);
 
 
                 // ttt5 od 0.09: ne smene v nasprotnem primeru se ne zapiše v arhiv
@@ -72,8 +72,8 @@ namespace Quataza.Validation.Ddd.V009
                     {
                         if (Row.PeriodStart == Row2.PeriodStart && Row.PeriodEnd == Row2.PeriodEnd)
                         {
-                            Row.AddPropertyError("PeriodStart", "Eno obdobje je lahko vpisano samo enkrat", Quataza.Common.ErrorType.Error);
-                            Row.AddPropertyError("PeriodEnd", "Eno obdobje je lahko vpisano samo enkrat", Quataza.Common.ErrorType.Error);
+                            Row.AddPropertyError("PeriodStart", "Eno obdobje je lahko vpisano samo enkrat", Quataza.Common.ErrorType.Critical);
+                            Row.AddPropertyError("PeriodEnd", "Eno obdobje je lahko vpisano samo enkrat", Quataza.Common.ErrorType.Critical);
                             // Leaves the inner loop at the first identical period, so this row is
                             // not also checked for overlaps with later rows.
                             break;
@@ -83,8 +83,8 @@ namespace Quataza.Validation.Ddd.V009
                         if (Row.PeriodStart != null && Row.PeriodEnd != null && Row2.PeriodStart != null && Row2.PeriodEnd != null
                             && !(Row.PeriodStart > Row2.PeriodEnd || Row.PeriodEnd < Row2.PeriodStart))
                         {
-                            Row.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", Quataza.Common.ErrorType.Error);
-                            Row.AddPropertyError("PeriodEnd", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", Quataza.Common.ErrorType.Error);
+                            Row.AddPropertyError("PeriodStart", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", Quataza.Common.ErrorType.Critical);
+                            Row.AddPropertyError("PeriodEnd", "Obdobja iz različnih vrstic tabele se ne smejo prekrivati", Quataza.Common.ErrorType.Critical);
                         }
                     }
                 }
@@ -107,7 +107,7 @@ namespace Quataza.Validation.Ddd.V009
                     }
                     if (!okPridobljenaOLN)
                     {
-                        Row.AddPropertyError("PeriodStart", "Vrstica nima ustrezne priloge 11", Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("PeriodStart", "Vrstica nima ustrezne priloge 11", Quataza.Common.ErrorType.Critical);
                     }
 
                 }

@@ -14,7 +14,7 @@ namespace Quataza.Validation.Ddd.V009
             Classes.Ddd.V009.Att13 Att13 = Root.Envelope.Body.DDD_DDD.Att13;
 
             string ImePriimek = null;
-            if (ValidationMode == Classes.Common.ValidationMode.Elektronska)
+            if (ValidationMode == Classes.Common.ValidationMode.BackEnd)
             {
                 foreach (Classes.Ddd.V009.Att13.RowData Row in Att13.Table)
                 {

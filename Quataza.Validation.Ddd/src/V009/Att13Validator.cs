@@ -27,51 +27,51 @@ namespace Quataza.Validation.Ddd.V009
             {
 
                 if (Row.NameSurname == null)
-                    Row.AddPropertyError("NameSurname", "Vpisati morate ime in priimek vzdrževanega člana", Quataza.Common.ErrorType.Error);
+                    Row.AddPropertyError("NameSurname", "Vpisati morate ime in priimek vzdrževanega člana", Quataza.Common.ErrorType.Critical);
 
                 if (Row.TaxNo == null)
                 {
-                    Row.AddPropertyError("TaxNo", "Davčna številka ni vpisana", Quataza.Common.ErrorType.Error);
+                    Row.AddPropertyError("TaxNo", "Davčna številka ni vpisana", Quataza.Common.ErrorType.Critical);
                 }
                 else
                 {
                     // Besides the format check, the number may not equal GetEdpTaxPayer().Item,
                     // the filer's own number; both findings are errors.
                     if (!Validations.Common.NumberValidator.ValidateDS(Row.TaxNo))
-                        Row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", Quataza.Common.ErrorType.Critical);
 
                     // v0.08 90/2 zavrne transakcijo 
                     if (Row.TaxNo == Root.GetEdpTaxPayer().Item)
-                        Row.AddPropertyError("TaxNo", "Zavezanec sam sebe ne more uveljavljati kot vzdrževanega člana", Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("TaxNo", "Zavezanec sam sebe ne more uveljavljati kot vzdrževanega člana", Quataza.Common.ErrorType.Critical);
                 }
 
                 // A null year gets only this entry error; the range checks below run only on
                 // entered years.
                 if (Row.YearOfBirth == null)
                 {
-                    Row.AddPropertyError("YearOfBirth", "Leto rojstva mora biti vpisano", Quataza.Common.ErrorType.Error);
+                    Row.AddPropertyError("YearOfBirth", "Leto rojstva mora biti vpisano", Quataza.Common.ErrorType.Critical);
                 }
                 else
                 {
                     if (Row.YearOfBirth < 1850 && Row.YearOfBirth != null)
-                        Row.AddPropertyError("YearOfBirth", "Napačno leto rojstva", Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("YearOfBirth", "Napačno leto rojstva", Quataza.Common.ErrorType.Critical);
                     // Needs the report's PeriodEnd to be set, as .Value throws otherwise.
                     if (Row.YearOfBirth > DDD_DDD.PeriodEnd.Value.Year && Row.YearOfBirth != null)
-                        Row.AddPropertyError("YearOfBirth", "Leto rojstva ne more biti po zaključku obračuna", Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("YearOfBirth", "Leto rojstva ne more biti po zaključku obračuna", Quataza.Common.ErrorType.Critical);
                 }
 
                 // A month of 0 counts as not entered, the same as null.
                 if (Row.SupportFromMonth == null || Row.SupportFromMonth == 0)
-                    Row.AddPropertyError("SupportFromMonth", "Obdobje vzdrževanja - mesec OD ni vpisan", Quataza.Common.ErrorType.Error);
+                    Row.AddPropertyError("SupportFromMonth", "Obdobje vzdrževanja - mesec OD ni vpisan", Quataza.Common.ErrorType.Critical);
 
 
 
                 if (Row.SupportToMonth == null || Row.SupportToMonth == 0)
-                    Row.AddPropertyError("SupportToMonth", "Obdobje vzdrževanja - mesec DO ni vpisan", Quataza.Common.ErrorType.Error);
+                    Row.AddPropertyError("SupportToMonth", "Obdobje vzdrževanja - mesec DO ni vpisan", Quataza.Common.ErrorType.Critical);
 
                 //5/3-2-4 connect ne dela, odpravljeno ttt3_11
                 if ((Row.SupportFromMonth != null || Row.SupportToMonth != null) && Row.SupportFromMonth > Row.SupportToMonth)
-                    Row.AddPropertyError("SupportToMonth", "Mesec DO ne more biti manjši od meseca OD", Quataza.Common.ErrorType.Error);
+                    Row.AddPropertyError("SupportToMonth", "Mesec DO ne more biti manjši od meseca OD", Quataza.Common.ErrorType.Critical);
 
                 // The order check above fires only when both months are entered, since a
                 // comparison with null is false; a start month of 7 with an end month of 3 is
@@ -80,12 +80,12 @@ namespace Quataza.Validation.Ddd.V009
                 if (Row.SupportFromMonth != null)
                 {
                     if (Row.SupportFromMonth < 1)
-                        Row.AddPropertyError("SupportFromMonth", "Začetni mesec vzdrževanja ne more biti manjši od 01", Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("SupportFromMonth", "Začetni mesec vzdrževanja ne more biti manjši od 01", Quataza.Common.ErrorType.Critical);
                 }
                 if (Row.SupportToMonth != null)
                 {
                     if (Row.SupportToMonth > 12)
-                        Row.AddPropertyError("SupportToMonth", "Končni mesec vzdrževanja ne more biti večji od 12", Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("SupportToMonth", "Končni mesec vzdrževanja ne more biti večji od 12", Quataza.Common.ErrorType.Critical);
                 }
 
 
@@ -102,7 +102,7 @@ namespace Quataza.Validation.Ddd.V009
                             stevec++;
                             if (Row.YearOfBirth != Row2.YearOfBirth)
                             {
-                                Row.AddPropertyError("YearOfBirth", "Za isto davčno številko ne morejo biti letnice rojstva različne", Quataza.Common.ErrorType.Error);
+                                Row.AddPropertyError("YearOfBirth", "Za isto davčno številko ne morejo biti letnice rojstva različne", Quataza.Common.ErrorType.Critical);
                             }
                         }
                     }
@@ -110,7 +110,7 @@ namespace Quataza.Validation.Ddd.V009
                     // separate, which the overlap check below enforces.
                     if (stevec > 1)
                     {
-                        Row.AddPropertyError("TaxNo", "Preveri! Ista davčna številka je v tabeli večkrat", Quataza.Common.ErrorType.Warning);
+                        Row.AddPropertyError("TaxNo", "Preveri! Ista davčna številka je v tabeli večkrat", Quataza.Common.ErrorType.NonCritical);
                     }
                 }
                 //---------------------------------------------
@@ -143,7 +143,7 @@ namespace Quataza.Validation.Ddd.V009
                             }
                             else
                             {
-                                Row.AddPropertyError("TaxNo", "Obdobja vzdrževanja iz več vrstic (za isto davčno številko) se prekrivajo", Quataza.Common.ErrorType.Error);
+                                Row.AddPropertyError("TaxNo", "Obdobja vzdrževanja iz več vrstic (za isto davčno številko) se prekrivajo", Quataza.Common.ErrorType.Critical);
                             }
                         }
                     }
@@ -162,7 +162,7 @@ namespace Quataza.Validation.Ddd.V009
 
                     // A1 needs a birth year of Y−18 or later; a missing year is skipped.
                     if (Row.YearOfBirth < odYear && Row.YearOfBirth != null)
-                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju A1 leto rojstva ne sme biti pred {0}", odYear), Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju A1 leto rojstva ne sme biti pred {0}", odYear), Quataza.Common.ErrorType.Critical);
 
                 }
                 odYear = leto - 26;
@@ -172,7 +172,7 @@ namespace Quataza.Validation.Ddd.V009
                     // A2 accepts Y−26 through Y−19; a missing year fails this test and is
                     // reported.
                     if (!(Row.YearOfBirth >= odYear && Row.YearOfBirth < doYear))
-                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju A2 mora biti leto rojstva med {0} in {1}", odYear, doYear), Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju A2 mora biti leto rojstva med {0} in {1}", odYear, doYear), Quataza.Common.ErrorType.Critical);
 
                 }
                 odYear = leto - 32;
@@ -182,35 +182,35 @@ namespace Quataza.Validation.Ddd.V009
                     // A3 excludes both bounds, accepting Y−31 through Y−27; a missing year is
                     // reported.
                     if (!(Row.YearOfBirth > odYear && Row.YearOfBirth < doYear))
-                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju A3 mora biti leto rojstva med {0} in {1}", odYear, doYear), Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju A3 mora biti leto rojstva med {0} in {1}", odYear, doYear), Quataza.Common.ErrorType.Critical);
                 }
                 odYear = leto - 18;
                 if (Row.FamilyRelationship == Classes.Ddd.V009.Att13.FamilyRelationshipEnum.A4)
                 {
                     // A4 accepts Y−19 or earlier; a missing year is reported.
                     if (!(Row.YearOfBirth < odYear))
-                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju A4 leto rojstva ne sme biti po {0}", odYear), Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju A4 leto rojstva ne sme biti po {0}", odYear), Quataza.Common.ErrorType.Critical);
                 }
                 odYear = leto - 14;
                 if (Row.FamilyRelationship == Classes.Ddd.V009.Att13.FamilyRelationshipEnum.C)
                 {
                     // C accepts Y−15 or earlier; a missing year is reported.
                     if (!(Row.YearOfBirth < odYear))
-                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju C leto rojstva ne sme biti po {0}", odYear), Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju C leto rojstva ne sme biti po {0}", odYear), Quataza.Common.ErrorType.Critical);
                 }
                 odYear = leto - 18;
                 if (Row.FamilyRelationship == Classes.Ddd.V009.Att13.FamilyRelationshipEnum.D)
                 {
                     // D uses the same Y−19 limit as A4.
                     if (!(Row.YearOfBirth < odYear))
-                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju D leto rojstva ne sme biti po {0}", odYear), Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju D leto rojstva ne sme biti po {0}", odYear), Quataza.Common.ErrorType.Critical);
                 }
                 odYear = leto;
                 if (Row.FamilyRelationship == Classes.Ddd.V009.Att13.FamilyRelationshipEnum.E)
                 {
                     // E rejects only birth years after Y; a missing year is skipped.
                     if (Row.YearOfBirth > odYear && Row.YearOfBirth != null)
-                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju E leto rojstva ne sme biti po {0}", odYear), Quataza.Common.ErrorType.Error);
+                        Row.AddPropertyError("FamilyRelationship", string.Format("Pri sorodstvenem razmerju E leto rojstva ne sme biti po {0}", odYear), Quataza.Common.ErrorType.Critical);
 
                 }
 

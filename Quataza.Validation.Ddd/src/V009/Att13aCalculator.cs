@@ -19,7 +19,7 @@ namespace Quataza.Validation.Ddd.V009
             // work against this copied value.
             Att13a.TableB.E10 = NullToZero(Att01d.E770);
             string ImePriimek = null;
-            if (ValidationMode == Classes.Common.ValidationMode.Elektronska)
+            if (ValidationMode == Classes.Common.ValidationMode.BackEnd)
             {
                 foreach (Classes.Ddd.V009.Att13a.RowData Row in Att13a.TableA)
                 {

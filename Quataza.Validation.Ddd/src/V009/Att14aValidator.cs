@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddd.V009
             //Z1
             if (!att14a.StatementI.Statement1Att14a)
             {
-                att14a.StatementI.AddObjectError("Označitev izjave I. je obvezna.", ErrorType.User);
+                att14a.StatementI.AddObjectError("Označitev izjave I. je obvezna.", ErrorType.Critical);
             }
 
 
@@ -69,9 +69,9 @@ namespace Quataza.Validation.Ddd.V009
             // the third check fires. IsPrenosFizicna with IsPrenosPravna gives countI = 0 and
             // countII = 2, which passes all three. Two first-group flags give countI = 2 and fire
             // the second check.
-            if (countI == 0 && countII == 0) att14a.AddPropertyError("StatementI", "Izbrana mora biti vsaj ena podizjava.", ErrorType.User);
-            if (countI > 1) att14a.AddPropertyError("StatementI", "Izbrana mora biti le ena podizjava, razen pri prenosu na drugo fizično ali pravno osebo.", ErrorType.User);
-            if (countI > 0 && countII > 0) att14a.AddPropertyError("StatementI", "Izbrana mora biti le ena podizjava, razen pri prenosu na drugo fizično ali pravno osebo.", ErrorType.User);
+            if (countI == 0 && countII == 0) att14a.AddPropertyError("StatementI", "Izbrana mora biti vsaj ena podizjava.", ErrorType.Critical);
+            if (countI > 1) att14a.AddPropertyError("StatementI", "Izbrana mora biti le ena podizjava, razen pri prenosu na drugo fizično ali pravno osebo.", ErrorType.Critical);
+            if (countI > 0 && countII > 0) att14a.AddPropertyError("StatementI", "Izbrana mora biti le ena podizjava, razen pri prenosu na drugo fizično ali pravno osebo.", ErrorType.Critical);
 
 
 
@@ -79,13 +79,13 @@ namespace Quataza.Validation.Ddd.V009
             if (att14a.StatementI.IsStatusnoPreoblikovanje)
             {
                 ///validirat podatke NaslednikPodjetja
-                ValidateTransferData(att14a.StatementI.StatusnoPreoblikovanjeDetails, ErrorType.User, false);
+                ValidateTransferData(att14a.StatementI.StatusnoPreoblikovanjeDetails, ErrorType.Critical, false);
             }
             //Z7
             else if (att14a.StatementI.NiStatusnoPreoblikovanje)
             {
                 ///validirati podatke ImeDatumVklopa
-                ValidateTransferData(att14a.StatementI.NiStatusnoPreoblikovanjeDetails, ErrorType.User, false);
+                ValidateTransferData(att14a.StatementI.NiStatusnoPreoblikovanjeDetails, ErrorType.Critical, false);
             }
 
 
@@ -96,7 +96,7 @@ namespace Quataza.Validation.Ddd.V009
                 // The IsPrenosZGD successor is a single row. Passing true demands a personal name
                 // of at least five characters, while the transformation details checked just above
                 // pass false and only need a name to be present.
-                ValidateRow(att14a.StatementI.PrenosZGDDetails, ErrorType.User, true);
+                ValidateRow(att14a.StatementI.PrenosZGDDetails, ErrorType.Critical, true);
             }
 
             //Z10
@@ -108,12 +108,12 @@ namespace Quataza.Validation.Ddd.V009
                 if (att14a.StatementI.PrenosFizicnaDetails.Count == 0)
                 {
                     //Fatal 111:Pri prenosu podjetja morajo biti vpisani podatki za vsaj eno fizično osebo
-                    att14a.StatementI.AddPropertyError("IsPrenosFizicna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj eno fizično osebo", ErrorType.User);
+                    att14a.StatementI.AddPropertyError("IsPrenosFizicna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj eno fizično osebo", ErrorType.Critical);
                 }
                 else
                 {
                     // true holds every natural-person row to the five-character name rule.
-                    ValidateTable(att14a.StatementI.PrenosFizicnaDetails, ErrorType.User, true);
+                    ValidateTable(att14a.StatementI.PrenosFizicnaDetails, ErrorType.Critical, true);
                 }
             }
 
@@ -123,12 +123,12 @@ namespace Quataza.Validation.Ddd.V009
                 if (att14a.StatementI.PrenosPravnaDetails.Count == 0)
                 {
                     //Fatal 112:Pri prenosu podjetja morajo biti vpisani podatki za vsaj eno pravno osebo
-                    att14a.StatementI.AddPropertyError("IsPrenosPravna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj eno pravno osebo", ErrorType.User);
+                    att14a.StatementI.AddPropertyError("IsPrenosPravna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj eno pravno osebo", ErrorType.Critical);
                 }
                 else
                 {
                     // false gives legal-person rows the label Naziv and no minimum name length.
-                    ValidateTable(att14a.StatementI.PrenosPravnaDetails, ErrorType.User, false);
+                    ValidateTable(att14a.StatementI.PrenosPravnaDetails, ErrorType.Critical, false);
                 }
             }
 
@@ -141,7 +141,7 @@ namespace Quataza.Validation.Ddd.V009
                 // NiStatusnoPreoblikovanje.
                 if (att14a.StatementI.IsIzbrisPodjetja || att14a.StatementI.NiStatusnoPreoblikovanje)
                 {
-                    att14a.AddPropertyError("StatementII", "Če je izbrana prva ali tretja podizjava Izjave I(izbris iz PRS ali statusno preoblikovanje, ki ni po ZGD), izbira izjave II ni možna.", ErrorType.User);
+                    att14a.AddPropertyError("StatementII", "Če je izbrana prva ali tretja podizjava Izjave I(izbris iz PRS ali statusno preoblikovanje, ki ni po ZGD), izbira izjave II ni možna.", ErrorType.Critical);
                 }
             }
             //Z13
@@ -151,7 +151,7 @@ namespace Quataza.Validation.Ddd.V009
                 // Fires when legal-person transfer is chosen without natural-person transfer. The
                 // condition does not look at the first-group flags, so it also fires when, for
                 // example, IsPrenosZGD is set as well.
-                att14a.AddPropertyError("StatementII", "Če je izbrana izključno šesta podizjava Izjave I(prenos podjetja na druge pravne osebe), izbira izjave II ni možna.", ErrorType.User);
+                att14a.AddPropertyError("StatementII", "Če je izbrana izključno šesta podizjava Izjave I(prenos podjetja na druge pravne osebe), izbira izjave II ni možna.", ErrorType.Critical);
             }
 
 
@@ -163,7 +163,7 @@ namespace Quataza.Validation.Ddd.V009
                 // all.
                 if (!TableAFilled(att14a.TableA) || !TableBEmpty(att14a.TableB) || !TableCEmpty(att14a.TableC))
                 {
-                    att14a.AddObjectError("Če Izjava II ni izbrana, morajo biti izpolnjena VSA polja v Tabeli A, Tabeli B in C pa morata biti prazni", ErrorType.User);
+                    att14a.AddObjectError("Če Izjava II ni izbrana, morajo biti izpolnjena VSA polja v Tabeli A, Tabeli B in C pa morata biti prazni", ErrorType.Critical);
                 }
             }
             //Z16
@@ -176,7 +176,7 @@ namespace Quataza.Validation.Ddd.V009
                 if (!TableAFilled(att14a.TableA) || !TableBFilled(att14a.TableB) || !TableCEmpty(att14a.TableC))
                 {
                     att14a.AddObjectError("Če je izbrana četrta podizjava Izjave I (prenos podjetja na podjetnika prevzemnika) in je hkrati izbrana tudi Izjava II, " +
-                        "morajo biti izpolnjena VSA polja v Tabelah A in B, tabela C pa mora biti prazna", ErrorType.User);
+                        "morajo biti izpolnjena VSA polja v Tabelah A in B, tabela C pa mora biti prazna", ErrorType.Critical);
                 }
             }
             //Z17
@@ -187,7 +187,7 @@ namespace Quataza.Validation.Ddd.V009
                 if (!TableAFilled(att14a.TableA) || !TableBFilled(att14a.TableB) || !TableCEmpty(att14a.TableC))
                 {
                     att14a.AddObjectError("Če je izbrana peta podizjava Izjave I (prenos podjetja na druge FO) in je hkrati izbrana tudi Izjava II, " +
-                        "morajo biti izpolnjena VSA polja v Tabelah A in B, tabela C pa mora biti prazna", ErrorType.User);
+                        "morajo biti izpolnjena VSA polja v Tabelah A in B, tabela C pa mora biti prazna", ErrorType.Critical);
                 }
             }
             //Z18
@@ -197,7 +197,7 @@ namespace Quataza.Validation.Ddd.V009
                 if (!TableAFilled(att14a.TableA) || !TableBFilled(att14a.TableB) || !TableCFilled(att14a.TableC))
                 {
                     att14a.AddObjectError("Če je izbrana druga podizjava Izjave I (statusno preoblikovanje po ZGD) in je hkrati izbrana tudi Izjava II, " +
-                        "morajo biti izpolnjena VSA polja v Tabelah A, B in C", ErrorType.User);
+                        "morajo biti izpolnjena VSA polja v Tabelah A, B in C", ErrorType.Critical);
                 }
             }
 
@@ -261,11 +261,11 @@ namespace Quataza.Validation.Ddd.V009
             {
                 if (NullToZero(att14aValues.FairValue) < 0)
                 {
-                    att14aValues.AddPropertyError("FairValue", "Znesek ne sme biti negativen", ErrorType.User);
+                    att14aValues.AddPropertyError("FairValue", "Znesek ne sme biti negativen", ErrorType.Critical);
                 }
                 if (NullToZero(att14aValues.TaxValue) < 0)
                 {
-                    att14aValues.AddPropertyError("TaxValue", "Znesek ne sme biti negativen", ErrorType.User);
+                    att14aValues.AddPropertyError("TaxValue", "Znesek ne sme biti negativen", ErrorType.Critical);
                 }
             }
         }
@@ -280,7 +280,7 @@ namespace Quataza.Validation.Ddd.V009
             {
                 if (NullToZero(propValues[i]) < 0)
                 {
-                    table.AddPropertyError(propNames[i], "Znesek ne sme biti negativen", ErrorType.User);
+                    table.AddPropertyError(propNames[i], "Znesek ne sme biti negativen", ErrorType.Critical);
                 }
             }
         }

@@ -151,7 +151,7 @@ namespace Quataza.Validation.Ddd.V009
          // E20 = 2, E30 = 30 and E40 = 18 give 48 and pass, while 30 and 10 give 40 and warn.
          if (NullToZero(model.TableII.E30) + NullToZero(model.TableII.E40) != NullToZero(model.TableII.E20) * 24)
          {
-            model.TableII.AddObjectError("Ujemanje navedenih podatkov pod zap. 3. in 4. II. dela priloge 14b je vprašljivo glede na podatek naveden pod tabelo II, vrstica 2.", ErrorType.Warning);
+            model.TableII.AddObjectError("Ujemanje navedenih podatkov pod zap. 3. in 4. II. dela priloge 14b je vprašljivo glede na podatek naveden pod tabelo II, vrstica 2.", ErrorType.NonCritical);
          }
       }
 

@@ -217,11 +217,11 @@ namespace Quataza.Validation.Ddd.V009
          {
             if (model.TableAStatements.Is2_a_5_3)
             {
-               model.TableAStatements.AddPropertyError("Is2_a_5_3", "Izpolnjevanje teh pogojev je mogoče izbrati le, kadar je v preteklem obdobju priglašeno opravljanje OKGD in je vsaj en član KG vključen v obvezno pokojninsko in invalidsko zavarovanje kot kmet.", ErrorType.Warning);
+               model.TableAStatements.AddPropertyError("Is2_a_5_3", "Izpolnjevanje teh pogojev je mogoče izbrati le, kadar je v preteklem obdobju priglašeno opravljanje OKGD in je vsaj en član KG vključen v obvezno pokojninsko in invalidsko zavarovanje kot kmet.", ErrorType.NonCritical);
             }
             if (model.TableBStatements.Is2_b_5_3)
             {
-               model.TableBStatements.AddPropertyError("Is2_b_5_3", "Izpolnjevanje teh pogojev je mogoče izbrati le, kadar je v preteklem obdobju priglašeno opravljanje OKGD in je vsaj en član KG vključen v obvezno pokojninsko in invalidsko zavarovanje kot kmet.", ErrorType.Warning);
+               model.TableBStatements.AddPropertyError("Is2_b_5_3", "Izpolnjevanje teh pogojev je mogoče izbrati le, kadar je v preteklem obdobju priglašeno opravljanje OKGD in je vsaj en član KG vključen v obvezno pokojninsko in invalidsko zavarovanje kot kmet.", ErrorType.NonCritical);
             }
          }
       }

@@ -23,7 +23,7 @@ namespace Quataza.Validation.Ddd.V009
             // Eligibility is judged from the community code in ValidationExtraData, not from the
             // attachment's Community field, and a failure here is always only a warning.
             if (!CommunityLoader.IsPomurje(this.ValidationExtraData.CommunityCode))                                     // ce podjetnik nima sedeza osnovne dejavnosti na območju Pomurske regije ne more uveljavljati olajšav za Pomurje
-                data.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.Warning);
+                data.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.NonCritical);
 
             // Settlement and community are looked up as a pair, so a listed settlement entered
             // with the wrong community also fails.
@@ -34,25 +34,25 @@ namespace Quataza.Validation.Ddd.V009
             // starting with 05 yields a warning, not an error.
             if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList.Count > 0 && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0] != null)                                   // preveri, ce je zavezanec delodajalec in nima dejavnosti v sektorju premogovništva ter družbe v težavah
                 if (root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode != null && root.Envelope.Body.DDD_DDD.TaxSubjectExt.ActivityCodeList[0].ActivityCode.StartsWith("05", System.StringComparison.Ordinal)) // ce ima sifro dejavnosti 05 (premogovništvo ali podatek o dejavnosti  sploh ni vpisan, gre naprej
-                    data.AddObjectError("Delodajalci iz dejavnosti v sektorju premogovništva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES, ne morejo uveljavljati olajšave za zaposlovanje v Pomurju!", ErrorType.Warning);
+                    data.AddObjectError("Delodajalci iz dejavnosti v sektorju premogovništva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES, ne morejo uveljavljati olajšave za zaposlovanje v Pomurju!", ErrorType.NonCritical);
 
             foreach (var row in data.Table)
             {
                 if (row.NameSurname == null)
                 {
-                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Error);
+                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Critical);
                 }
                 else
                 {
                     if (row.NameSurname.Length < 5)
                     {
-                        row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Error);
+                        row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Critical);
                     }
                 }
 
                 if (row.TaxNo == null)
                 {
-                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Error);
+                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Critical);
                 }
                 else
                 {
@@ -60,11 +60,11 @@ namespace Quataza.Validation.Ddd.V009
                     // number can collect several errors on the same property.
                     if (row.TaxNo.Length < 8)
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Error);
+                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
                     }
                     if (!NumberValidator.ValidateDS(row.TaxNo))
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Error);
+                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
                     }
                     // An employee row may not carry the taxpayer's own number, as returned by
                     // GetEdpTaxPayer.
@@ -76,17 +76,17 @@ namespace Quataza.Validation.Ddd.V009
 
                 if (row.Emso == null)
                 {
-                    row.AddPropertyError("Emso", "EMŠO mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("Emso", "EMŠO mora biti vpisan", ErrorType.Critical);
                 }
                 else
                 {
                     if (row.Emso.Length < 13)
                     {
-                        row.AddPropertyError("Emso", "EMŠO ne sme biti krajši od 13 znakov", ErrorType.Error);
+                        row.AddPropertyError("Emso", "EMŠO ne sme biti krajši od 13 znakov", ErrorType.Critical);
                     }
                     if (!NumberValidator.ValidateEmso(row.Emso))
                     {
-                        row.AddPropertyError("Emso", "EMŠO ni formalno pravilen", ErrorType.Error);
+                        row.AddPropertyError("Emso", "EMŠO ni formalno pravilen", ErrorType.Critical);
                     }
                 }
 
@@ -94,12 +94,12 @@ namespace Quataza.Validation.Ddd.V009
                 // only at A to F, so G or H can never satisfy it.
                 if (row.CriterionG == true)
                 {
-                    row.AddPropertyError("CriterionG", "Izbira tega kriterija ni dovoljena", ErrorType.Error);
+                    row.AddPropertyError("CriterionG", "Izbira tega kriterija ni dovoljena", ErrorType.Critical);
                 }
 
                 if (row.CriterionH == true)
                 {
-                    row.AddPropertyError("CriterionH", "Izbira tega kriterija ni dovoljena", ErrorType.Error);
+                    row.AddPropertyError("CriterionH", "Izbira tega kriterija ni dovoljena", ErrorType.Critical);
                 }
 
                 // This fires only when all six criteria A to F compare equal to false.

@@ -24,13 +24,13 @@ namespace Quataza.Validation.Ddd.V009
             // never blocks on its own.
             if (root.Envelope.Body.DDD_DDD.PeriodStart.Value.Year == 2014)
             {
-                data.AddObjectError("Davčna  olajšava za investiranje se lahko uveljavlja le za investicije, ki so bile izvedene do vključno 30.6.2014. S tem datumom je potekla podaljšana veljavnost Uredbi Komisije (ES) št. 800/2008 za sheme regionalne pomoči, (novo) mnenje o skladnosti na podlagi Uredbe Komisije(ES) št. 651/2014 pa še ni bilo izdano.", ErrorType.Warning);
+                data.AddObjectError("Davčna  olajšava za investiranje se lahko uveljavlja le za investicije, ki so bile izvedene do vključno 30.6.2014. S tem datumom je potekla podaljšana veljavnost Uredbi Komisije (ES) št. 800/2008 za sheme regionalne pomoči, (novo) mnenje o skladnosti na podlagi Uredbe Komisije(ES) št. 651/2014 pa še ni bilo izdano.", ErrorType.NonCritical);
             }
 
             // The community code comes from ValidationExtraData, not from the attachment's
             // Community field.
             if (!CommunityLoader.IsPomurje(this.ValidationExtraData.CommunityCode))                                     // ce podjetnik nima sedeza osnovne dejavnosti na območju Pomurske regije ne more uveljavljati olajšav za Pomurje
-                data.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.Warning);
+                data.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za podjetnika možno le, če ima sedež osnovne dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.NonCritical);
 
             // A settlement is accepted only when it is listed for the entered community.
             if (!SettlementLoader.IsInSettlements(data.Settlement, data.Community))                                     // preveri, ce je v seznamu naselij vpisano za to občino
@@ -50,7 +50,7 @@ namespace Quataza.Validation.Ddd.V009
                     code.StartsWith("206", StringComparison.Ordinal) ||
                     code.StartsWith("24", StringComparison.Ordinal)
                     )
-                    data.AddObjectError("Zavezanci z dejavnostjo iz sektorjev premogovništva jeklarstva, sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES ne morejo uveljavljati olajšave za investiranje v Pomurju", ErrorType.Warning);
+                    data.AddObjectError("Zavezanci z dejavnostjo iz sektorjev premogovništva jeklarstva, sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ter družbe v težavah, kot jih opredeljuje ZPRPGDT in Uredba 800/2008/ES ne morejo uveljavljati olajšave za investiranje v Pomurju", ErrorType.NonCritical);
             }
 
 

@@ -125,7 +125,7 @@ namespace Quataza.Validation.Ddd.V009
             // its required-field error. A payment dated tomorrow gets this warning alone, while
             // any later date also trips the check below.
             if (data.PaymentDate > DateTime.Today)                                                                  // datum plačila ne sme biti v bodočnosti (bi moralo biti že plačano)
-                data.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.Warning);
+                data.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.NonCritical);
 
             // The extra day allows payment on the day after the self-report. A later date is
             // reported with the WarningForBackEndAndErrorForOther severity.

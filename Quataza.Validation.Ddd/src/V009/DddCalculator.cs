@@ -1,5 +1,5 @@
 /*
- * Fills two values on the return. In the frontend of the AppTypeEnum.Fineus build, when it runs as
+ * Fills two values on the return. In the frontend of the AppTypeEnum.FrontEnd build, when it runs as
  * a ClickOnce deployment, it stamps the installed version into the program signature. When the
  * return uses the Normirani expense type, it looks up the standard expense rate that applies on a
  * chosen date.
@@ -24,9 +24,9 @@ namespace Quataza.Validation.Ddd.V009
 
       // CurrentDeployment may only be read when IsNetworkDeployed is true, so that test must come
       // before the read below.
-      if (Config.AppType == AppTypeEnum.Fineus
+      if (Config.AppType == AppTypeEnum.FrontEnd
         && System.Deployment.Application.ApplicationDeployment.IsNetworkDeployed
-        && ValidationMode == ValidationMode.Frontend)
+        && ValidationMode == ValidationMode.FrontEnd)
       {
         try
         {
@@ -45,7 +45,7 @@ namespace Quataza.Validation.Ddd.V009
       {
         // The default DateTime is always replaced in one of the branches below.
         DateTime featureDateTime = new DateTime();
-        if (Config.AppType == AppTypeEnum.Eg)
+        if (Config.AppType == AppTypeEnum.BackEnd)
         {
           // Only the Eg app type uses the date the return was received. It falls back to today
           // when that date is missing, and all other app types always use today.

@@ -67,7 +67,7 @@ namespace Quataza.Validation.Ddd.V009
 			// Client apps always use today. The server uses the stored received timestamp cut to
 			// midnight, so a return received at 17:45 counts as received at 00:00 that day. The
 			// server also falls back to today when no timestamp is stored.
-			if (Config.AppType != AppTypeEnum.SERVER_APP || root.MetaData.ReceivedOn == null)
+			if (Config.AppType != AppTypeEnum.BackEnd || root.MetaData.ReceivedOn == null)
 				dateReceive = DateTime.Today;
 			else { DateTime dtrec = (DateTime)root.MetaData.ReceivedOn; dateReceive = new DateTime(dtrec.Year, dtrec.Month, dtrec.Day); }
 			#endregion
@@ -83,25 +83,25 @@ namespace Quataza.Validation.Ddd.V009
             // interest warnings. Both are warnings, so saving is not blocked.
             if (dateReceive.Year > 2016 && ddd.TypeOfDocument == "I")
             {
-                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki oddaja davčni obračun kot samoprijavo, mora od premalo plačanega oziroma neplačanega davka obračunati in plačati obresti od poteka roka za plačilo do predložitve davčnega obračuna na podlagi samoprijave. Obrestna mera za izračun obresti znaša 3 % letno. Ta obrestna mera velja za vse primere, ko je davčni obračun predložen od 1. 1. 2017 dalje. Zavezanec izpolni prilogo 4 Pravilnika o izvajanju ZDavP-2.", ErrorType.Warning);
-                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki želi oddati obračun po 140.a členu ZDavP - 2, mora davčnemu obračunu oziroma popravku davčnega obračuna priložiti tudi obračun obresti na prilogi, ki je dosegljiva na spletni strani FURS http://www.fu.gov.si/davki_in_druge_dajatve/poslovanje_z_nami/davcni_postopek/obrazci/obrazec_samoprijava_1/, kjer sta objavljena nov obrazec in navodilo za njegovo izpolnjevanje. Obrestna mera za izračun obresti znaša 5%. Izpolnjen obrazec se priloži obračunu kot prilogo.", ErrorType.Warning);
+                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki oddaja davčni obračun kot samoprijavo, mora od premalo plačanega oziroma neplačanega davka obračunati in plačati obresti od poteka roka za plačilo do predložitve davčnega obračuna na podlagi samoprijave. Obrestna mera za izračun obresti znaša 3 % letno. Ta obrestna mera velja za vse primere, ko je davčni obračun predložen od 1. 1. 2017 dalje. Zavezanec izpolni prilogo 4 Pravilnika o izvajanju ZDavP-2.", ErrorType.NonCritical);
+                ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki želi oddati obračun po 140.a členu ZDavP - 2, mora davčnemu obračunu oziroma popravku davčnega obračuna priložiti tudi obračun obresti na prilogi, ki je dosegljiva na spletni strani FURS http://www.fu.gov.si/davki_in_druge_dajatve/poslovanje_z_nami/davcni_postopek/obrazci/obrazec_samoprijava_1/, kjer sta objavljena nov obrazec in navodilo za njegovo izpolnjevanje. Obrestna mera za izračun obresti znaša 5%. Izpolnjen obrazec se priloži obračunu kot prilogo.", ErrorType.NonCritical);
             }
             #endregion
 
             // Start and end are checked one by one, so a return missing both gets two errors.
             if (ddd.PeriodStart == null)
-                ddd.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano", ErrorType.Error);
+                ddd.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
             if (ddd.PeriodEnd == null)
-                ddd.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Error);
+                ddd.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
             // Returns for periods starting before the earliest year this form version accepts are
             // rejected. The error is put on PeriodEnd, not PeriodStart.
             if (((DateTime)ddd.PeriodStart).Year<2014)
-                ddd.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov od leta 2014 dalje", ErrorType.Error);
+                ddd.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov od leta 2014 dalje", ErrorType.Critical);
 
 			#region VrstaOdhodkov
 			// The expense-method check asks the external norm register. It runs only when sending,
 			// or always on the server, and never for returns of the after-termination kind.
-			if (ValidationMode == Classes.Common.ValidationMode.Send || Config.AppType == AppTypeEnum.SERVER_APP)
+			if (ValidationMode == Classes.Common.ValidationMode.BackEnd || Config.AppType == AppTypeEnum.BackEnd)
 			{
 				bool currentNorm;
 				bool nextNorm;
@@ -119,15 +119,15 @@ namespace Quataza.Validation.Ddd.V009
 					// part of it is flat-rate.
 					if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 					{
-						if (nextNorm) ddd.AddPropertyError("VrstaOdhodkov", "V celotnem obdobju, za katerega se oddaja obračun, se davčna osnova ugotavlja po normiranih odhodkih.", ErrorType.Error);
-						else if (!currentNorm) ddd.AddPropertyError("VrstaOdhodkov", "V delu obdobja, za katerega se oddaja obračun, se davčna osnova ugotavlja po normiranih odhodkih. Način ugotavljanja davčne osnove mora biti enak v celotnem davčnem obdobju obračuna.«", ErrorType.Error);
+						if (nextNorm) ddd.AddPropertyError("VrstaOdhodkov", "V celotnem obdobju, za katerega se oddaja obračun, se davčna osnova ugotavlja po normiranih odhodkih.", ErrorType.Critical);
+						else if (!currentNorm) ddd.AddPropertyError("VrstaOdhodkov", "V delu obdobja, za katerega se oddaja obračun, se davčna osnova ugotavlja po normiranih odhodkih. Način ugotavljanja davčne osnove mora biti enak v celotnem davčnem obdobju obračuna.«", ErrorType.Critical);
 					}
 					// The mirror case: flat-rate clashes with a period that uses actual expenses
 					// throughout, and a mixed period gets the partial-period error.
 					if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
 					{
-						if (currentNorm) ddd.AddPropertyError("VrstaOdhodkov", "V celotnem obdobju, za katerega se oddaja obračun, se davčna osnova ugotavlja po dejanskih odhodkih.", ErrorType.Error);
-						else if (!nextNorm) ddd.AddPropertyError("VrstaOdhodkov", "V delu obdobja, za katerega se oddaja obračun, se davčna osnova ugotavlja po dejanskih odhodkih. Način ugotavljanja davčne osnove mora biti enak v celotnem davčnem obdobju obračuna.«", ErrorType.Error);
+						if (currentNorm) ddd.AddPropertyError("VrstaOdhodkov", "V celotnem obdobju, za katerega se oddaja obračun, se davčna osnova ugotavlja po dejanskih odhodkih.", ErrorType.Critical);
+						else if (!nextNorm) ddd.AddPropertyError("VrstaOdhodkov", "V delu obdobja, za katerega se oddaja obračun, se davčna osnova ugotavlja po dejanskih odhodkih. Način ugotavljanja davčne osnove mora biti enak v celotnem davčnem obdobju obračuna.«", ErrorType.Critical);
 					}
 				}
 			}
@@ -135,7 +135,7 @@ namespace Quataza.Validation.Ddd.V009
             // Runs in every mode. An after-termination return must declare flat-rate expenses, and
             // ValidateVrstaOddanegaObracuna reports the same conflict again on the status field.
             if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski && ddd.AssessmentOfTaxStatus.IsAfterTermination)
-                ddd.AddPropertyError("VrstaOdhodkov", "Označitev N je obvezna, če se oddaja obračun za kasneje prejeta plačila dohodkov, ki so bili ustvarjeni v času pred prenehanjem dejavnosti zavezanca, ko je davčno osnovo ugotavljal po normiranih odhodkih, saj se šteje, da je za obdobje obračuna normiranec.", ErrorType.Error);
+                ddd.AddPropertyError("VrstaOdhodkov", "Označitev N je obvezna, če se oddaja obračun za kasneje prejeta plačila dohodkov, ki so bili ustvarjeni v času pred prenehanjem dejavnosti zavezanca, ko je davčno osnovo ugotavljal po normiranih odhodkih, saj se šteje, da je za obdobje obračuna normiranec.", ErrorType.Critical);
 			#endregion
 
 			#region MannerChange
@@ -156,9 +156,9 @@ namespace Quataza.Validation.Ddd.V009
                         // 125000, which fails. With no rows the full amount is compared.
                         if (ddd.Att13a.TableA.Count > 0) vrednost = NullToZero(ddd.Att01d.E10) / ddd.Att13a.TableA.Count;
                         else vrednost = NullToZero(ddd.Att01d.E10);
-                        if (vrednost > 100000) ddd.MannerChange.AddPropertyError("IsNormNextYear", "Priglasitev ni dovoljena, ker izkazani prihodki po pravilih o računovodenju v preteklem davčnem obdobju, presegajo 100.000 evrov na člana kmečkega gospodinjstva, ki je obvezno kmečko zavarovan.", ErrorType.Error);
+                        if (vrednost > 100000) ddd.MannerChange.AddPropertyError("IsNormNextYear", "Priglasitev ni dovoljena, ker izkazani prihodki po pravilih o računovodenju v preteklem davčnem obdobju, presegajo 100.000 evrov na člana kmečkega gospodinjstva, ki je obvezno kmečko zavarovan.", ErrorType.Critical);
                     }
-                    else ddd.MannerChange.AddPropertyError("IsNormNextYear", "Priglasitev ni dovoljena, ker izkazani prihodki po pravilih o računovodenju v preteklem davčnem obdobju presegajo 100.000 evrov.", ErrorType.Error);
+                    else ddd.MannerChange.AddPropertyError("IsNormNextYear", "Priglasitev ni dovoljena, ker izkazani prihodki po pravilih o računovodenju v preteklem davčnem obdobju presegajo 100.000 evrov.", ErrorType.Critical);
                 }
 
                 // The 50000 to 100000 band is allowed only with a qualifying employee, which this
@@ -170,41 +170,41 @@ namespace Quataza.Validation.Ddd.V009
                     // August fails, while a start on the 1st of August or earlier only gets the
                     // warning.
                     if (ddd.PeriodStart.Value.Month > 8 || (ddd.PeriodStart.Value.Month == 8 && ddd.PeriodStart.Value.Day > 1))
-                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "Priglasitev ni dovoljena, ker prihodki, izkazani po pravilih o računovodenju v preteklem davčnem obdobju presegajo 50.000 evrov, davčno obdobje pa je prekratko, da bi imeli ob tem vsaj 5 mesecev neprekinjeno zaposlenega vsaj enega delavca za polni delovni čas.", ErrorType.Error);
+                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "Priglasitev ni dovoljena, ker prihodki, izkazani po pravilih o računovodenju v preteklem davčnem obdobju presegajo 50.000 evrov, davčno obdobje pa je prekratko, da bi imeli ob tem vsaj 5 mesecev neprekinjeno zaposlenega vsaj enega delavca za polni delovni čas.", ErrorType.Critical);
                     else
-                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "Prihodki, izkazani po pravilih o računovodenju v preteklem davčnem obdobju presegajo 50.000 evrov. Priglasitev je dovoljena le, če je hkrati izpolnjen pogoj, da je bil vsaj 5 mesecev neprekinjeno zaposlen vsaj en delavec za polni delovni čas.", ErrorType.Warning);
+                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "Prihodki, izkazani po pravilih o računovodenju v preteklem davčnem obdobju presegajo 50.000 evrov. Priglasitev je dovoljena le, če je hkrati izpolnjen pogoj, da je bil vsaj 5 mesecev neprekinjeno zaposlen vsaj en delavec za polni delovni čas.", ErrorType.NonCritical);
                 }
 
 				// Any document type other than "O" gets a warning that a repeated application may
 				// be refused by the filing service.
-				if (ddd.TypeOfDocument != "O") ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če ste priglasitev skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje priglasitve", ErrorType.Warning);
+				if (ddd.TypeOfDocument != "O") ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če ste priglasitev skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje priglasitve", ErrorType.NonCritical);
 				// A return that is not the regular kind has no following period, so an application
 				// for a change is an error.
-				if (ddd.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular == false) ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če oddajate obračun po zaključku opravljanja dejavnosti, ni naslednjega davčnega obdobja, v katerem bi spreminjali način obdavčitve.", ErrorType.Error);
+				if (ddd.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular == false) ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če oddajate obračun po zaključku opravljanja dejavnosti, ni naslednjega davčnega obdobja, v katerem bi spreminjali način obdavčitve.", ErrorType.Critical);
 				// An application to move to flat-rate is pointless when the period already uses
 				// flat-rate expenses.
-				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če se v obdobju obračuna že ugotavljajo normirani odhodki, priglasitev normiranosti za naslednje davčno obdobje ni možna.", ErrorType.Error);
+				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani) ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če se v obdobju obračuna že ugotavljajo normirani odhodki, priglasitev normiranosti za naslednje davčno obdobje ni možna.", ErrorType.Critical);
 				// Late only when both hold: the receive date is past the filing deadline from
 				// GetImportantData and also past the fixed cutoff date in the code.
 				// RokOddaje.Value is read here and assumed to be set.
 				if (dateReceive > root.GetImportantData().RokOddaje.Value && dateReceive > new DateTime(2014, 4, 22))
-                    ddd.MannerChange.AddPropertyError("IsNormNextYear", "Sprememba obdavčitve za tekoče davčno leto je dovoljena le do zakonskega roka za oddajo obračuna za preteklo davčno leto. Prepozna vloga za spremembo (priglasitev oz. obvestilo) se pri davčnem organu zavrže.", ErrorType.Error);
+                    ddd.MannerChange.AddPropertyError("IsNormNextYear", "Sprememba obdavčitve za tekoče davčno leto je dovoljena le do zakonskega roka za oddajo obračuna za preteklo davčno leto. Prepozna vloga za spremembo (priglasitev oz. obvestilo) se pri davčnem organu zavrže.", ErrorType.Critical);
 				
 				// Register cross-checks run only in the back-end process, on send, and for returns
 				// created by the taxpayer.
-				if (procPath.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == ValidationMode.Send && root.MetaData.CreationOrgin == OrginEnum.TaxPayer)
+				if (procPath.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == ValidationMode.BackEnd && root.MetaData.CreationOrgin == OrginEnum.Manual)
 				{
 					// Asks the register about the whole next calendar year. For example, a period
 					// ending in year Y is checked from the 1st of January to the 31st of December
 					// of Y+1.
 					if (ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item , new DateTime(ddd.PeriodEnd.Value.Year + 1, 1, 01), new DateTime(ddd.PeriodEnd.Value.Year + 1, 12, 31)))
-                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "V evidenci normirancev že obstaja prijava za naslednje leto", ErrorType.Error);
+                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "V evidenci normirancev že obstaja prijava za naslednje leto", ErrorType.Critical);
 					// The outer condition already requires a taxpayer-created return, so inside
 					// this block this warning is always added.
-					if (root.MetaData.CreationOrgin == OrginEnum.TaxPayer) ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če je obračunu, ki ni prevzet preko eDavkov, priložena vloga, morate to vlogo ročno vnesti skozi RDZ.", ErrorType.Warning);
+					if (root.MetaData.CreationOrgin == OrginEnum.Manual) ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če je obračunu, ki ni prevzet preko eDavkov, priložena vloga, morate to vlogo ročno vnesti skozi RDZ.", ErrorType.NonCritical);
 					// Any application already registered for the receive date blocks a second one.
 					if (ExternalDataControler.NormDataManager.StVlog(root.GetEdpTaxPayer().Item , dateReceive) > 0)
-                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "Zavezanec že ima vpisano vlogo za obdobje priglasitve oz. obvestila.", ErrorType.Error);
+                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "Zavezanec že ima vpisano vlogo za obdobje priglasitve oz. obvestila.", ErrorType.Critical);
 				}
 			}
 
@@ -212,43 +212,43 @@ namespace Quataza.Validation.Ddd.V009
 			// a non-regular return gets only a warning, not an error.
 			if (ddd.MannerChange.IsNotNormNextYear)
 			{
-				if (ddd.TypeOfDocument != "O") ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če ste obvestilo o izstopu skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje obvestila o izstopu", ErrorType.Warning);
-				if (ddd.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular == false) ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če oddajate obračun po zaključku opravljanja dejavnosti, ni naslednjega davčnega obdobja, v katerem bi spreminjali način obdavčitve.", ErrorType.Warning);
+				if (ddd.TypeOfDocument != "O") ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če ste obvestilo o izstopu skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje obvestila o izstopu", ErrorType.NonCritical);
+				if (ddd.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular == false) ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če oddajate obračun po zaključku opravljanja dejavnosti, ni naslednjega davčnega obdobja, v katerem bi spreminjali način obdavčitve.", ErrorType.NonCritical);
 				// Leaving flat-rate taxation only makes sense when this period uses flat-rate
 				// expenses.
-				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski) ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če se v obdobju obračuna ne ugotavljajo normirani odhodki, obvestilo o prenehanju normiranosti za naslednje davčno obdobje ni logično.", ErrorType.Error);
+				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski) ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če se v obdobju obračuna ne ugotavljajo normirani odhodki, obvestilo o prenehanju normiranosti za naslednje davčno obdobje ni logično.", ErrorType.Critical);
                 if (dateReceive > root.GetImportantData().RokOddaje.Value && dateReceive > new DateTime(2014, 4, 22))
-                    ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Sprememba obdavčitve za tekoče davčno leto je dovoljena le do zakonskega roka za oddajo obračuna za preteklo davčno leto. Prepozna vloga za spremembo (priglasitev oz. obvestilo) se pri davčnem organu zavrže.", ErrorType.Error);
+                    ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Sprememba obdavčitve za tekoče davčno leto je dovoljena le do zakonskega roka za oddajo obračuna za preteklo davčno leto. Prepozna vloga za spremembo (priglasitev oz. obvestilo) se pri davčnem organu zavrže.", ErrorType.Critical);
 				
 				// Back-end only: the register must already hold a flat-rate entry for next year,
 				// or leaving is impossible.
-				if (procPath.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == ValidationMode.Send && root.MetaData.CreationOrgin == OrginEnum.TaxPayer)
+				if (procPath.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == ValidationMode.BackEnd && root.MetaData.CreationOrgin == OrginEnum.Manual)
 				{
 					if (!ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item , new DateTime(ddd.PeriodEnd.Value.Year + 1, 1, 01), new DateTime(ddd.PeriodEnd.Value.Year + 1, 12, 31)))
-                        ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "V evidenci normirancev ni prijave za naslednje leto, zato izstop ni možen", ErrorType.Error);
-					if (root.MetaData.CreationOrgin == OrginEnum.TaxPayer) ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če je v obračunu, ki ni prevzet preko eDavkov, označeno obvestilo o izstopu iz normiranstva, morate ta podatek ročno vnesti skozi RDZ.", ErrorType.Warning);
+                        ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "V evidenci normirancev ni prijave za naslednje leto, zato izstop ni možen", ErrorType.Critical);
+					if (root.MetaData.CreationOrgin == OrginEnum.Manual) ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če je v obračunu, ki ni prevzet preko eDavkov, označeno obvestilo o izstopu iz normiranstva, morate ta podatek ročno vnesti skozi RDZ.", ErrorType.NonCritical);
 					if (ExternalDataControler.NormDataManager.StVlog(root.GetEdpTaxPayer().Item , dateReceive) > 0)
-                        ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Zavezanec že ima vpisano vlogo za obdobje priglasitve oz. obvestila.", ErrorType.Error);
+                        ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Zavezanec že ima vpisano vlogo za obdobje priglasitve oz. obvestila.", ErrorType.Critical);
 				}
 			}
 
 			// Joining and leaving in the same return contradict each other. The error is put on
 			// the leaving flag.
 			if (ddd.MannerChange.IsNormNextYear && ddd.MannerChange.IsNotNormNextYear)
-                ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Ne morete hkrati oddati priglasitve in izstopa iz obdavčitve po normiranih stroških", ErrorType.Error);
+                ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Ne morete hkrati oddati priglasitve in izstopa iz obdavčitve po normiranih stroških", ErrorType.Critical);
 			#endregion
 
 			#region Naslov in telefon
 			// Contact checks run only outside send mode, so they raise warnings while editing but
 			// never on submission.
-			if (ValidationMode != ValidationMode.Send)
+			if (ValidationMode != ValidationMode.BackEnd)
 			{
 				// The warning needs both e-mail and telephone to be missing or empty. Either one
 				// alone is enough.
 				if (ddd.TaxSubjectExt.Mail == null || ddd.TaxSubjectExt.Mail == "")
 				{
 					if (ddd.TaxSubjectExt.Telephone == null || ddd.TaxSubjectExt.Telephone == "")
-                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Podatek e-pošta in/ali telefon mora biti izpolnjen vsaj ob prvi oddaji in ob vsaki spremembi.", ErrorType.Warning);
+                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Podatek e-pošta in/ali telefon mora biti izpolnjen vsaj ob prvi oddaji in ob vsaki spremembi.", ErrorType.NonCritical);
 				}
 
 				// A non-null e-mail needs at least 4 characters and must contain "@" or the text
@@ -256,15 +256,15 @@ namespace Quataza.Validation.Ddd.V009
 				if (ddd.TaxSubjectExt.Mail != null)
 				{
 					if (ddd.TaxSubjectExt.Mail.Length < 4)
-                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Vneseni tekst je prekratek, da bi lahko predstavljal elektronski naslov", ErrorType.Warning);
+                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Vneseni tekst je prekratek, da bi lahko predstavljal elektronski naslov", ErrorType.NonCritical);
 					else if (!ddd.TaxSubjectExt.Mail.Contains("@") && !ddd.TaxSubjectExt.Mail.Contains("(at)"))
-                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Vneseni e-naslov ni veljaven; izpuščeno je obvezno ločilo @ (at)!", ErrorType.Warning);
+                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Vneseni e-naslov ni veljaven; izpuščeno je obvezno ločilo @ (at)!", ErrorType.NonCritical);
 				}
 
 				// A telephone number shorter than 7 characters gets a warning. A null number is
 				// left alone.
 				if (ddd.TaxSubjectExt.Telephone != null && ddd.TaxSubjectExt.Telephone.Length < 7)
-					ddd.TaxSubjectExt.AddPropertyError("Telephone", "Vneseni tekst je prekratek, da bi lahko predstavljal telefonsko številko", ErrorType.Warning);
+					ddd.TaxSubjectExt.AddPropertyError("Telephone", "Vneseni tekst je prekratek, da bi lahko predstavljal telefonsko številko", ErrorType.NonCritical);
 			}
 			#endregion
 
@@ -273,43 +273,43 @@ namespace Quataza.Validation.Ddd.V009
             // The period must fall within one calendar year. .Value is used here, so both dates
             // are assumed to be set.
             if (ddd.PeriodStart.Value.Year != ddd.PeriodEnd.Value.Year)
-				ddd.AddPropertyError("PeriodEnd", "OD in DO obračuna morata biti v istem letu", ErrorType.Error);
+				ddd.AddPropertyError("PeriodEnd", "OD in DO obračuna morata biti v istem letu", ErrorType.Critical);
 			// Lifted comparisons on nullable dates. Each check adds its error only when both sides
 			// have values and the condition holds.
 			if (ddd.PeriodStart > ddd.PeriodEnd)
-				ddd.AddPropertyError("PeriodEnd", "Datum OD obračuna ne sme biti večji kot datum DO obračuna", ErrorType.Error);
+				ddd.AddPropertyError("PeriodEnd", "Datum OD obračuna ne sme biti večji kot datum DO obračuna", ErrorType.Critical);
 			// Compared with the real current date, not the receive date, so the period must not
 			// end in the future even on the server.
 			if (ddd.PeriodEnd > DateTime.Today)
-				ddd.AddPropertyError("PeriodEnd", "Datum DO obračuna ne more biti večji od današnjega", ErrorType.Error);
+				ddd.AddPropertyError("PeriodEnd", "Datum DO obračuna ne more biti večji od današnjega", ErrorType.Critical);
 
 			// In send mode both the received and the first-received timestamps must be present and
 			// plausible.
-			if (ValidationMode == ValidationMode.Send)
+			if (ValidationMode == ValidationMode.BackEnd)
 			{
 				if (!root.MetaData.ReceivedOn.HasValue)
-					root.MetaData.AddPropertyError("ReceivedOn", "Datum je obvezen", ErrorType.Error);
+					root.MetaData.AddPropertyError("ReceivedOn", "Datum je obvezen", ErrorType.Critical);
 				else
 				{
 					// Allows two hours ahead of the local clock. At 23:00 the limit moves to the
 					// next day, so a timestamp dated tomorrow is still accepted.
 					if (root.MetaData.ReceivedOn.Value.Date > DateTime.Now.AddHours(2).Date)
-						root.MetaData.AddPropertyError("ReceivedOn", "Datum ne more biti večji od današnjega", ErrorType.Error);
+						root.MetaData.AddPropertyError("ReceivedOn", "Datum ne more biti večji od današnjega", ErrorType.Critical);
 					// A return cannot be received before its period ends. The full timestamp is
 					// compared with PeriodEnd.
 					if (root.MetaData.ReceivedOn < ddd.PeriodEnd)
-						root.MetaData.AddPropertyError("ReceivedOn", "Datum ne more manjši od datuma zaključka obdobja obračuna", ErrorType.Error);
+						root.MetaData.AddPropertyError("ReceivedOn", "Datum ne more manjši od datuma zaključka obdobja obračuna", ErrorType.Critical);
 				}
 
 				// The same two rules are applied to the first-received timestamp.
 				if (!root.MetaData.FirstReceivedOn.HasValue)
-					root.MetaData.AddPropertyError("FirstReceivedOn", "Datum je obvezen", ErrorType.Error);
+					root.MetaData.AddPropertyError("FirstReceivedOn", "Datum je obvezen", ErrorType.Critical);
 				else
 				{
 					if (root.MetaData.FirstReceivedOn.Value.Date > DateTime.Now.AddHours(2).Date)
-						root.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more biti večji od današnjega", ErrorType.Error);
+						root.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more biti večji od današnjega", ErrorType.Critical);
 					if (root.MetaData.FirstReceivedOn < ddd.PeriodEnd)
-						root.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more manjši od datuma zaključka obdobja obračuna", ErrorType.Error);
+						root.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more manjši od datuma zaključka obdobja obračuna", ErrorType.Critical);
 				}
 			}
 			#endregion
@@ -321,16 +321,16 @@ namespace Quataza.Validation.Ddd.V009
 			if (ddd.TaxSubjectExt.Resident == true)
 			{
 				if (ddd.TaxSubjectExt.CountryForNonResident != "705" && ddd.TaxSubjectExt.CountryForNonResident != "000" && ddd.TaxSubjectExt.CountryForNonResident != "" && ddd.TaxSubjectExt.CountryForNonResident != null)
-                    ddd.TaxSubjectExt.AddPropertyError("CountryForNonResident", "Rezident ne more imeti izbrane tuje države", ErrorType.Error);
+                    ddd.TaxSubjectExt.AddPropertyError("CountryForNonResident", "Rezident ne more imeti izbrane tuje države", ErrorType.Critical);
 			}
 			else if (ddd.TaxSubjectExt.CountryForNonResident == null)
 			{
                 // A missing country for a non-resident is only a warning. A country code that is
                 // set must exist in the country register for this form version.
-                ddd.TaxSubjectExt.AddPropertyError("CountryForNonResident", "Ni vpisana država rezidentstva", ErrorType.Warning);
+                ddd.TaxSubjectExt.AddPropertyError("CountryForNonResident", "Ni vpisana država rezidentstva", ErrorType.NonCritical);
 			}
 			else if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(ddd.TaxSubjectExt.CountryForNonResident, FormDescription.VersionNumber, FormDescription.ApplicationType))
-                ddd.TaxSubjectExt.AddPropertyError("CountryForNonResident", "Države rezidentstva ni v šifrantu držav", ErrorType.Error);
+                ddd.TaxSubjectExt.AddPropertyError("CountryForNonResident", "Države rezidentstva ni v šifrantu držav", ErrorType.Critical);
 			#endregion
 
 			#region Registration numbers
@@ -344,7 +344,7 @@ namespace Quataza.Validation.Ddd.V009
 					// An extra activity row must not repeat the main activity's registration
 					// number.
 					if (AC.RegistrationNumber == ddd.TaxSubjectExt.RegistrationNumber)
-                        AC.AddPropertyError("RegistrationNumber", "Vpišite le podatke o dejavnostih z drugo MŠ, kot je dodeljena osnovni dejavnosti!", ErrorType.Error);
+                        AC.AddPropertyError("RegistrationNumber", "Vpišite le podatke o dejavnostih z drugo MŠ, kot je dodeljena osnovni dejavnosti!", ErrorType.Critical);
 
 					// The rows are compared as objects, so a row is never matched against itself.
 					// Each duplicate row is flagged once for every other row that shares its
@@ -352,20 +352,20 @@ namespace Quataza.Validation.Ddd.V009
 					foreach (var AC2 in ddd.ActivitySlo)
 					{
                         if (AC != AC2 && AC.RegistrationNumber == AC2.RegistrationNumber)
-                            AC.AddPropertyError("RegistrationNumber", "Vsako MŠ vpišite le enkrat", ErrorType.Error);
+                            AC.AddPropertyError("RegistrationNumber", "Vsako MŠ vpišite le enkrat", ErrorType.Critical);
 					}
 
 					// Only numbers shorter than 7 characters are flagged. Longer values pass this
 					// check.
 					if (AC.RegistrationNumber.Length < 7)
-                        AC.AddPropertyError("RegistrationNumber", "MŠ mora imeti 7 znakov", ErrorType.Error);
+                        AC.AddPropertyError("RegistrationNumber", "MŠ mora imeti 7 znakov", ErrorType.Critical);
 				}
 
 				// Every row needs an activity code that the activity loader accepts as valid.
 				if (AC.ActivityCode == null)
-                    AC.AddPropertyError("ActivityCode", "Šifra dejavnosti je obvezen podatek", ErrorType.Error);
+                    AC.AddPropertyError("ActivityCode", "Šifra dejavnosti je obvezen podatek", ErrorType.Critical);
 				else if (!ActivityNewLoader.IsNewActivityValid(AC.ActivityCode))
-                    AC.AddPropertyError("ActivityCode", "Napačna šifra dejavnosti", ErrorType.Error);
+                    AC.AddPropertyError("ActivityCode", "Napačna šifra dejavnosti", ErrorType.Critical);
 			}
 
 			// Foreign branch rows need a country that exists in the register and is not code
@@ -373,14 +373,14 @@ namespace Quataza.Validation.Ddd.V009
 			foreach (var AC in ddd.ActivityForeign)
 			{
 				if (AC.Country == null)
-                    AC.AddPropertyError("Country", "Ni vpisana država, v kateri je dodatni sedež poslovanja v tujini", ErrorType.Error);
+                    AC.AddPropertyError("Country", "Ni vpisana država, v kateri je dodatni sedež poslovanja v tujini", ErrorType.Critical);
 				else
 				{
 					if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(AC.Country, FormDescription.VersionNumber, FormDescription.ApplicationType))
-                        AC.AddPropertyError("Country", "Napačna šifra države, v kateri je dodatni sedež poslovanja v tujini", ErrorType.Error);
+                        AC.AddPropertyError("Country", "Napačna šifra države, v kateri je dodatni sedež poslovanja v tujini", ErrorType.Critical);
                     // This runs even when the register check above has already failed, so a row
                     // can get both errors.
-                    if (AC.Country == "705") AC.AddPropertyError("Country", "Za dodatni sedež poslovanja v tujini ne more biti izbrana Slovenija", ErrorType.Error);
+                    if (AC.Country == "705") AC.AddPropertyError("Country", "Za dodatni sedež poslovanja v tujini ne more biti izbrana Slovenija", ErrorType.Critical);
 				}
 			}
 			#endregion
@@ -390,13 +390,13 @@ namespace Quataza.Validation.Ddd.V009
 			// An empty list gets an error on the list object itself. Otherwise each entry's code
 			// is checked one by one.
 			if(ddd.TaxSubjectExt.ActivityCodeList.Count == 0)
-				ddd.TaxSubjectExt.ActivityCodeList.AddObjectError("Šifra dejavnosti je obvezen podatek", ErrorType.Error);
+				ddd.TaxSubjectExt.ActivityCodeList.AddObjectError("Šifra dejavnosti je obvezen podatek", ErrorType.Critical);
 			else
 			{
 				foreach(var x in ddd.TaxSubjectExt.ActivityCodeList)
 				{
 					if(!ActivityNewLoader.IsNewActivityValid(x.ActivityCode))
-						x.AddPropertyError("ActivityCode", "Napačna šifra dejavnosti", ErrorType.Error);
+						x.AddPropertyError("ActivityCode", "Napačna šifra dejavnosti", ErrorType.Critical);
 				}
 			}          
 			#endregion
@@ -405,10 +405,10 @@ namespace Quataza.Validation.Ddd.V009
 			// Only the three listed bookkeeping kinds are accepted, and any other enum value is an
 			// error.
 			if (ddd.AccountingType != DDD_DDD.AccountingTypeEnum.SingleEntry && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.DoubleEntry && ddd.AccountingType != DDD_DDD.AccountingTypeEnum.Records)
-				ddd.AddPropertyError("AccountingType", "Napačen podatek o vodenju poslovnih knjig", ErrorType.Error);
+				ddd.AddPropertyError("AccountingType", "Napačen podatek o vodenju poslovnih knjig", ErrorType.Critical);
 			// Keeping only records, without books, is allowed just with flat-rate expenses.
 			if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski && ddd.AccountingType == DDD_DDD.AccountingTypeEnum.Records)
-				ddd.AddPropertyError("AccountingType", "Samo evidence laho vodijo le zavezanci, ki v obdobju obračuna ugotavljajo normirane odhodke.", ErrorType.Error);
+				ddd.AddPropertyError("AccountingType", "Samo evidence laho vodijo le zavezanci, ki v obdobju obračuna ugotavljajo normirane odhodke.", ErrorType.Critical);
 			#endregion
 
 			#region Social Security Type
@@ -417,33 +417,33 @@ namespace Quataza.Validation.Ddd.V009
 			{
 				// In the back end, returns last changed by the taxpayer get only a warning. Every
 				// other case gets an error.
-				if (procPath.Contains("Quataza.UI.Ddd.BackEnd") && root.MetaData.ModificationOrgin == OrginEnum.TaxPayer)
-					ddd.AddPropertyError("SocialSecurityType1", "Vrsta obveznega socialnega zavarovanja ni izbrana.", ErrorType.Warning);
+				if (procPath.Contains("Quataza.UI.Ddd.BackEnd") && root.MetaData.ModificationOrgin == OrginEnum.Manual)
+					ddd.AddPropertyError("SocialSecurityType1", "Vrsta obveznega socialnega zavarovanja ni izbrana.", ErrorType.NonCritical);
 				else
-					ddd.AddPropertyError("SocialSecurityType1", "Vrsta obveznega socialnega zavarovanja ni izbrana.", ErrorType.Error);
+					ddd.AddPropertyError("SocialSecurityType1", "Vrsta obveznega socialnega zavarovanja ni izbrana.", ErrorType.Critical);
 			}
 			if (ddd.SocialSecurityType1 == true)
 			{
 				// A ticked kind 1 needs an amount. Null is an error and a negative value gets
 				// _positive. Zero passes.
 				if ( ddd.SocialSecurityType1Amount == null ) 
-					ddd.AddPropertyError("SocialSecurityType1Amount", "Ni vpisan znesek prispevkov iz naslova opravljanja dejavnosti", ErrorType.Error);
+					ddd.AddPropertyError("SocialSecurityType1Amount", "Ni vpisan znesek prispevkov iz naslova opravljanja dejavnosti", ErrorType.Critical);
 				else if (NullToZero(ddd.SocialSecurityType1Amount) < 0)
-					ddd.AddPropertyError("SocialSecurityType1Amount", _positive, ErrorType.Error);
+					ddd.AddPropertyError("SocialSecurityType1Amount", _positive, ErrorType.Critical);
 			}
 			// Kind 3 means contributions paid abroad. It needs a valid register country other than
 			// code "705", and an amount that is not negative.
 			if (ddd.SocialSecurityType3 == true)
 			{
-				if (ddd.SocialSecurityType3Country == null) ddd.AddPropertyError("SocialSecurityType3Country", "Ni vpisana država, v kateri se plačujejo prispevki za socialno varnost", ErrorType.Error);
+				if (ddd.SocialSecurityType3Country == null) ddd.AddPropertyError("SocialSecurityType3Country", "Ni vpisana država, v kateri se plačujejo prispevki za socialno varnost", ErrorType.Critical);
 				else
 				{
-					if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(ddd.SocialSecurityType3Country, FormDescription.VersionNumber, FormDescription.ApplicationType)) ddd.AddPropertyError("SocialSecurityType3Country", "Napačna šifra države, v kateri se plačujejo prispevki za socialno varnost", ErrorType.Error);
-					if (ddd.SocialSecurityType3Country == "705") ddd.AddPropertyError("SocialSecurityType3Country", "Za plačevanje prispevkov v tujini ne more biti izbrana država Slovenija", ErrorType.Error);
+					if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(ddd.SocialSecurityType3Country, FormDescription.VersionNumber, FormDescription.ApplicationType)) ddd.AddPropertyError("SocialSecurityType3Country", "Napačna šifra države, v kateri se plačujejo prispevki za socialno varnost", ErrorType.Critical);
+					if (ddd.SocialSecurityType3Country == "705") ddd.AddPropertyError("SocialSecurityType3Country", "Za plačevanje prispevkov v tujini ne more biti izbrana država Slovenija", ErrorType.Critical);
 				}
 
-				if (ddd.SocialSecurityType3Amount == null) ddd.AddPropertyError("SocialSecurityType3Amount", "Ni vpisan znesek prispevkov v skladu z 2.odst.56.člena ZDoh-2", ErrorType.Error);
-				else if (NullToZero(ddd.SocialSecurityType3Amount) < 0) ddd.AddPropertyError("SocialSecurityType3Amount", _positive, ErrorType.Error);
+				if (ddd.SocialSecurityType3Amount == null) ddd.AddPropertyError("SocialSecurityType3Amount", "Ni vpisan znesek prispevkov v skladu z 2.odst.56.člena ZDoh-2", ErrorType.Critical);
+				else if (NullToZero(ddd.SocialSecurityType3Amount) < 0) ddd.AddPropertyError("SocialSecurityType3Amount", _positive, ErrorType.Critical);
 			}
 			#endregion
 
@@ -453,17 +453,17 @@ namespace Quataza.Validation.Ddd.V009
 			// error. Otherwise each chosen pair gives its own error, put on the first field of the
 			// pair.
 			if (ddd.BenefitType1 && ddd.BenefitType2 && ddd.BenefitType4)
-				ddd.AddPropertyError("BenefitType1", "Izbrano je lahko le eno od prvih treh polj za uveljavljanje ugodnosti po ZDoh-2", ErrorType.Error);
+				ddd.AddPropertyError("BenefitType1", "Izbrano je lahko le eno od prvih treh polj za uveljavljanje ugodnosti po ZDoh-2", ErrorType.Critical);
 			else
 			{
 				if (ddd.BenefitType1 && ddd.BenefitType2)
-					ddd.AddPropertyError("BenefitType1", "Izbrano je lahko le eno od treh polj za uveljavljanje ugodnosti po ZDoh-2", ErrorType.Error);
+					ddd.AddPropertyError("BenefitType1", "Izbrano je lahko le eno od treh polj za uveljavljanje ugodnosti po ZDoh-2", ErrorType.Critical);
 
 				if (ddd.BenefitType1 && ddd.BenefitType4)
-					ddd.AddPropertyError("BenefitType1", "Izbrano je lahko le eno od treh polj za uveljavljanje ugodnosti po ZDoh-2", ErrorType.Error);
+					ddd.AddPropertyError("BenefitType1", "Izbrano je lahko le eno od treh polj za uveljavljanje ugodnosti po ZDoh-2", ErrorType.Critical);
 
 				if (ddd.BenefitType2 && ddd.BenefitType4)
-					ddd.AddPropertyError("BenefitType2", "Izbrano je lahko le eno od treh polj za uveljavljanje ugodnosti po ZDoh-2", ErrorType.Error);
+					ddd.AddPropertyError("BenefitType2", "Izbrano je lahko le eno od treh polj za uveljavljanje ugodnosti po ZDoh-2", ErrorType.Critical);
 			}
 
 			// Flat-rate filers cannot claim any of the three benefits, so each ticked one is
@@ -471,29 +471,29 @@ namespace Quataza.Validation.Ddd.V009
 			if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
 			{
 				if (ddd.BenefitType1 == true)
-					ddd.AddPropertyError("BenefitType1", "Zavezanci, ki v obdobju obračuna ugotavljajo normirane odhodke, ne morejo uveljavljati tudi ugodnosti po ZDoh-2 v okviru tega obračuna.", ErrorType.Error);
+					ddd.AddPropertyError("BenefitType1", "Zavezanci, ki v obdobju obračuna ugotavljajo normirane odhodke, ne morejo uveljavljati tudi ugodnosti po ZDoh-2 v okviru tega obračuna.", ErrorType.Critical);
 				if (ddd.BenefitType2 == true)
-					ddd.AddPropertyError("BenefitType2", "Zavezanci, ki v obdobju obračuna ugotavljajo normirane odhodke, ne morejo uveljavljati tudi ugodnosti po ZDoh-2 v okviru tega obračuna.", ErrorType.Error);
+					ddd.AddPropertyError("BenefitType2", "Zavezanci, ki v obdobju obračuna ugotavljajo normirane odhodke, ne morejo uveljavljati tudi ugodnosti po ZDoh-2 v okviru tega obračuna.", ErrorType.Critical);
 				if (ddd.BenefitType4 == true)
-					ddd.AddPropertyError("BenefitType4", "Zavezanci, ki v obdobju obračuna ugotavljajo normirane odhodke, ne morejo uveljavljati tudi ugodnosti po ZDoh-2 v okviru tega obračuna.", ErrorType.Error);
+					ddd.AddPropertyError("BenefitType4", "Zavezanci, ki v obdobju obračuna ugotavljajo normirane odhodke, ne morejo uveljavljati tudi ugodnosti po ZDoh-2 v okviru tega obračuna.", ErrorType.Critical);
 			}
 
 			// Each chosen benefit needs an occupation and a register entry, each at least 3
 			// characters long. Null counts as missing.
 			if (ddd.BenefitType1)
 			{
-				if (ddd.BenefitType1Occupation == null || ddd.BenefitType1Occupation.Length < 3) ddd.AddPropertyError("BenefitType1Occupation", "Ni vpisan poklic na področju kulturne dejavnosti (vsaj 3 znaki)", ErrorType.Error);
-				if (ddd.BenefitType1Evidence == null || ddd.BenefitType1Evidence.Length < 3) ddd.AddPropertyError("BenefitType1Evidence", "Ni naveden razvid samozaposlenih v kulturi (vsaj 3 znaki)", ErrorType.Error);
+				if (ddd.BenefitType1Occupation == null || ddd.BenefitType1Occupation.Length < 3) ddd.AddPropertyError("BenefitType1Occupation", "Ni vpisan poklic na področju kulturne dejavnosti (vsaj 3 znaki)", ErrorType.Critical);
+				if (ddd.BenefitType1Evidence == null || ddd.BenefitType1Evidence.Length < 3) ddd.AddPropertyError("BenefitType1Evidence", "Ni naveden razvid samozaposlenih v kulturi (vsaj 3 znaki)", ErrorType.Critical);
 			}
 			if (ddd.BenefitType2)
 			{
-				if (ddd.BenefitType2Occupation == null || ddd.BenefitType2Occupation.Length < 3) ddd.AddPropertyError("BenefitType2Occupation", "Ni vpisan novinarski poklic (vsaj 3 znaki)", ErrorType.Error);
-				if (ddd.BenefitType2Evidence == null || ddd.BenefitType2Evidence.Length < 3) ddd.AddPropertyError("BenefitType2Evidence", "Ni naveden razvid samozaposlenih novinarjev (vsaj 3 znaki)", ErrorType.Error);
+				if (ddd.BenefitType2Occupation == null || ddd.BenefitType2Occupation.Length < 3) ddd.AddPropertyError("BenefitType2Occupation", "Ni vpisan novinarski poklic (vsaj 3 znaki)", ErrorType.Critical);
+				if (ddd.BenefitType2Evidence == null || ddd.BenefitType2Evidence.Length < 3) ddd.AddPropertyError("BenefitType2Evidence", "Ni naveden razvid samozaposlenih novinarjev (vsaj 3 znaki)", ErrorType.Critical);
 			}
 			if (ddd.BenefitType4)
 			{
-				if (ddd.BenefitType4Occupation == null || ddd.BenefitType4Occupation.Length < 3) ddd.AddPropertyError("BenefitType4Occupation", "Ni vpisan špotni poklic (vsaj 3 znaki)", ErrorType.Error);
-				if (ddd.BenefitType4Evidence == null || ddd.BenefitType4Evidence.Length < 3) ddd.AddPropertyError("BenefitType4Evidence", "Ni naveden razvid poklicnih športnikov (vsaj 3 znaki)", ErrorType.Error);
+				if (ddd.BenefitType4Occupation == null || ddd.BenefitType4Occupation.Length < 3) ddd.AddPropertyError("BenefitType4Occupation", "Ni vpisan špotni poklic (vsaj 3 znaki)", ErrorType.Critical);
+				if (ddd.BenefitType4Evidence == null || ddd.BenefitType4Evidence.Length < 3) ddd.AddPropertyError("BenefitType4Evidence", "Ni naveden razvid poklicnih športnikov (vsaj 3 znaki)", ErrorType.Critical);
 			}
 
 			// For non-residents the benefits are only warned about. The form can still be saved
@@ -501,11 +501,11 @@ namespace Quataza.Validation.Ddd.V009
 			if (ddd.TaxSubjectExt.Resident == false)
 			{
 				if (ddd.BenefitType1)
-					ddd.AddPropertyError("BenefitType1", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+					ddd.AddPropertyError("BenefitType1", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
 				if (ddd.BenefitType2)
-					ddd.AddPropertyError("BenefitType2", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+					ddd.AddPropertyError("BenefitType2", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
 				if (ddd.BenefitType4)
-					ddd.AddPropertyError("BenefitType4", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+					ddd.AddPropertyError("BenefitType4", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
 			}
 			#endregion
 
@@ -520,8 +520,8 @@ namespace Quataza.Validation.Ddd.V009
 			if (ddd.StatementSendToDradetro == true)
 			{
 				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
-					ddd.AddPropertyError("StatementSendToDradetro", "Zavezanci, ki davčno osnovo od dohodka iz dejavnosti ugotavljajo na podlagi normiranih odhodkov, ne predlagajo bilančnih podatkov na DRADETRO.", ErrorType.Error);
-                else if (ddd.PeriodEnd.Value.Month != 12 || ddd.PeriodEnd.Value.Day != 31) ddd.AddPropertyError("StatementSendToDradetro", "Obdobje obračuna je krajše od koledarskega leta, zato podatkov ni v okviru letnih poročil za DRADETRO. Za obračunsko obdobje, ki je krajše od koledarskega leta, je obvezna predložitev Priloge 3 in Priloge 4. Predložiti ju morate v skladu z veljavnim obrazcem obračuna DohDej (Ur.l.RS št. 100/15) preko eDavkov kot prilogo k temu obračunu (lahko .pdf) na FURS.", ErrorType.Error);
+					ddd.AddPropertyError("StatementSendToDradetro", "Zavezanci, ki davčno osnovo od dohodka iz dejavnosti ugotavljajo na podlagi normiranih odhodkov, ne predlagajo bilančnih podatkov na DRADETRO.", ErrorType.Critical);
+                else if (ddd.PeriodEnd.Value.Month != 12 || ddd.PeriodEnd.Value.Day != 31) ddd.AddPropertyError("StatementSendToDradetro", "Obdobje obračuna je krajše od koledarskega leta, zato podatkov ni v okviru letnih poročil za DRADETRO. Za obračunsko obdobje, ki je krajše od koledarskega leta, je obvezna predložitev Priloge 3 in Priloge 4. Predložiti ju morate v skladu z veljavnim obrazcem obračuna DohDej (Ur.l.RS št. 100/15) preko eDavkov kot prilogo k temu obračunu (lahko .pdf) na FURS.", ErrorType.Critical);
 			}
 			#endregion
 		}
@@ -544,14 +544,14 @@ namespace Quataza.Validation.Ddd.V009
 			if (asst.IsCompanyTransfer) count++;
 			if (asst.IsDebtEnforcement) count++;
 			if (asst.IsAfterTermination) count++;
-			if (count == 0) ddd.AddPropertyError("AssessmentOfTaxStatus", "Označeno mora biti eno izmed polj od  1. do 7.", ErrorType.Error);
-			if (count > 1) ddd.AddPropertyError("AssessmentOfTaxStatus", "Označeno mora biti samo eno izmed polj od 1. do 7.", ErrorType.Error);
+			if (count == 0) ddd.AddPropertyError("AssessmentOfTaxStatus", "Označeno mora biti eno izmed polj od  1. do 7.", ErrorType.Critical);
+			if (count > 1) ddd.AddPropertyError("AssessmentOfTaxStatus", "Označeno mora biti samo eno izmed polj od 1. do 7.", ErrorType.Critical);
 
 			var root = (Root)this.Root;
 			DateTime dateReceive;
 			// Same choice as in ValidateInternal, except that the server keeps the time of day
 			// from ReceivedOn. The result is then compared with dates that have no time part.
-			if (Config.AppType != AppTypeEnum.SERVER_APP || root.MetaData.ReceivedOn == null)
+			if (Config.AppType != AppTypeEnum.BackEnd || root.MetaData.ReceivedOn == null)
 				dateReceive = DateTime.Today;
 			else dateReceive = (DateTime)root.MetaData.ReceivedOn;
 
@@ -561,7 +561,7 @@ namespace Quataza.Validation.Ddd.V009
 				// A regular return must end on the 31st of December. The start date is not checked
 				// here.
 				if (ddd.PeriodEnd.Value.Day != 31 || ddd.PeriodEnd.Value.Month != 12)
-					asst.AddPropertyError("IsAssessmentOfTaxRegular", "Za redni obračun mora biti obdobje obračuna do 31.12.LLLL", ErrorType.Error);
+					asst.AddPropertyError("IsAssessmentOfTaxRegular", "Za redni obračun mora biti obdobje obračuna do 31.12.LLLL", ErrorType.Critical);
 			}
 
 			//Redna prekinitev
@@ -569,10 +569,10 @@ namespace Quataza.Validation.Ddd.V009
 			{
 				// For a regular closure the date the business was struck off the register is
 				// required and must equal the period end.
-				if (asst.RegularTerminationDetails.RegistryRemovalDate == null) asst.RegularTerminationDetails.AddPropertyError("RegistryRemovalDate", "Obvezen podatek.", ErrorType.Error);
+				if (asst.RegularTerminationDetails.RegistryRemovalDate == null) asst.RegularTerminationDetails.AddPropertyError("RegistryRemovalDate", "Obvezen podatek.", ErrorType.Critical);
 				else
 				{
-					if (asst.RegularTerminationDetails.RegistryRemovalDate != ddd.PeriodEnd) asst.RegularTerminationDetails.AddPropertyError("RegistryRemovalDate", "Datum mora biti enak datumu zaključka obdobja tega obračuna", ErrorType.Error);
+					if (asst.RegularTerminationDetails.RegistryRemovalDate != ddd.PeriodEnd) asst.RegularTerminationDetails.AddPropertyError("RegistryRemovalDate", "Datum mora biti enak datumu zaključka obdobja tega obračuna", ErrorType.Critical);
 				}
 			}
 
@@ -584,16 +584,16 @@ namespace Quataza.Validation.Ddd.V009
 				count = 0;
 				if (asst.ExtraordinaryTerminationDetails.IsDeath) count++;
 				if (asst.ExtraordinaryTerminationDetails.IsPersonalBankruptcy) count++;
-				if (count != 1) asst.AddPropertyError("IsExtraordinaryTermination", "Označeno mora biti eno in le eno od polj a. ali b.", ErrorType.Error);
+				if (count != 1) asst.AddPropertyError("IsExtraordinaryTermination", "Označeno mora biti eno in le eno od polj a. ali b.", ErrorType.Critical);
 
 				// A ticked death needs its date. The else branch also runs when death is not
 				// ticked, so any date that is entered is still checked against the receive date.
-				if (asst.ExtraordinaryTerminationDetails.IsDeath && asst.ExtraordinaryTerminationDetails.DateOfDeath == null) asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Obvezen podatek.", ErrorType.Error);
+				if (asst.ExtraordinaryTerminationDetails.IsDeath && asst.ExtraordinaryTerminationDetails.DateOfDeath == null) asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Obvezen podatek.", ErrorType.Critical);
 				else
 				{
 					if (asst.ExtraordinaryTerminationDetails.DateOfDeath != null)
 					{
-						if (asst.ExtraordinaryTerminationDetails.DateOfDeath > dateReceive) asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Datum ne more biti v prihodnosti!", ErrorType.Error);
+						if (asst.ExtraordinaryTerminationDetails.DateOfDeath > dateReceive) asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Datum ne more biti v prihodnosti!", ErrorType.Critical);
 					}
 
                     // This part applies only when the period does not end on the date of death,
@@ -601,7 +601,7 @@ namespace Quataza.Validation.Ddd.V009
                     if (asst.ExtraordinaryTerminationDetails.IsDeath && ddd.PeriodEnd != asst.ExtraordinaryTerminationDetails.DateOfDeath)
                     {
                         // That later return must end on the 31st of December.
-                        if(ddd.PeriodEnd.Value.Month != 12 || ddd.PeriodEnd.Value.Day!=31) asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Pri obračunu zaradi smrti zavezanca je lahko zaključek obdobja obračuna le datum smrti ali 31.12.", ErrorType.Error);
+                        if(ddd.PeriodEnd.Value.Month != 12 || ddd.PeriodEnd.Value.Day!=31) asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Pri obračunu zaradi smrti zavezanca je lahko zaključek obdobja obračuna le datum smrti ali 31.12.", ErrorType.Critical);
                         // A full calendar-year return for the year of death is refused. That year
                         // must be split into one return ending on the date of death and a second
                         // one starting the next day.
@@ -611,7 +611,7 @@ namespace Quataza.Validation.Ddd.V009
                             {
                                 if(ddd.PeriodEnd.Value.Year == asst.ExtraordinaryTerminationDetails.DateOfDeath.Value.Year)
                                 {
-                                    asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Pri obračunu zaradi smrti zavezanca se v letu smrti odda en obračun do datuma smrti in drugi obračun od dneva po datumu smrti dalje", ErrorType.Error);
+                                    asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Pri obračunu zaradi smrti zavezanca se v letu smrti odda en obračun do datuma smrti in drugi obračun od dneva po datumu smrti dalje", ErrorType.Critical);
                                 }
                             }
                         }
@@ -623,7 +623,7 @@ namespace Quataza.Validation.Ddd.V009
                         {
                             if(ddd.PeriodStart.Value.Day!=1 || ddd.PeriodStart.Value.Month!=1)
                             {
-                                asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Pri obračunu zaradi smrti zavezanca je lahko začetek obdobja obračuna le en dan po datumi smrti ali 01.01. v naslednjih letih", ErrorType.Error);
+                                asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Pri obračunu zaradi smrti zavezanca je lahko začetek obdobja obračuna le en dan po datumi smrti ali 01.01. v naslednjih letih", ErrorType.Critical);
                             }
                         }
                     }
@@ -634,10 +634,10 @@ namespace Quataza.Validation.Ddd.V009
 				// assumed to be set.
 				if (asst.ExtraordinaryTerminationDetails.IsPersonalBankruptcy)
 				{
-					if (asst.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy == null) asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfPersonalBankruptcy", "Obvezen podatek.", ErrorType.Error);
+					if (asst.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy == null) asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfPersonalBankruptcy", "Obvezen podatek.", ErrorType.Critical);
 					else
 					{
-						if (asst.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy != ddd.PeriodEnd.Value.AddDays(1)) asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfPersonalBankruptcy", "Obračun ob začetem osebnem stečaju podjetnika se zaključi z dnem pred dnem začetka stečaja", ErrorType.Error);
+						if (asst.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy != ddd.PeriodEnd.Value.AddDays(1)) asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfPersonalBankruptcy", "Obračun ob začetem osebnem stečaju podjetnika se zaključi z dnem pred dnem začetka stečaja", ErrorType.Critical);
 					}
 				}
 
@@ -645,7 +645,7 @@ namespace Quataza.Validation.Ddd.V009
 				// bankruptcy is not ticked.
 				if (asst.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy != null)
 				{
-					if (asst.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy > dateReceive) asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfPersonalBankruptcy", "Datum ne more biti v prihodnosti!", ErrorType.Error);
+					if (asst.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy > dateReceive) asst.ExtraordinaryTerminationDetails.AddPropertyError("DateOfPersonalBankruptcy", "Datum ne more biti v prihodnosti!", ErrorType.Critical);
 				}
 			}
 
@@ -654,21 +654,21 @@ namespace Quataza.Validation.Ddd.V009
 			{
 				// The date of entry in the court register is required, and it may not be before
 				// the period end or after the receive date.
-				if (asst.StatusChangeDetails.RegistrationDate == null) asst.StatusChangeDetails.AddPropertyError("RegistrationDate", "Obvezen podatek.", ErrorType.Error);
+				if (asst.StatusChangeDetails.RegistrationDate == null) asst.StatusChangeDetails.AddPropertyError("RegistrationDate", "Obvezen podatek.", ErrorType.Critical);
 				else
 				{
-					if (asst.StatusChangeDetails.RegistrationDate < ddd.PeriodEnd) asst.StatusChangeDetails.AddPropertyError("RegistrationDate", "Datum vpisa v Sodni register ne more biti pred datumom zaključka obdobja obračuna.", ErrorType.Error);
+					if (asst.StatusChangeDetails.RegistrationDate < ddd.PeriodEnd) asst.StatusChangeDetails.AddPropertyError("RegistrationDate", "Datum vpisa v Sodni register ne more biti pred datumom zaključka obdobja obračuna.", ErrorType.Critical);
 				}
 				if (asst.StatusChangeDetails.RegistrationDate != null)
 				{
-					if (asst.StatusChangeDetails.RegistrationDate > dateReceive) asst.StatusChangeDetails.AddPropertyError("RegistrationDate", "Datum ne more biti v prihodnosti!", ErrorType.Error);
+					if (asst.StatusChangeDetails.RegistrationDate > dateReceive) asst.StatusChangeDetails.AddPropertyError("RegistrationDate", "Datum ne more biti v prihodnosti!", ErrorType.Critical);
 				}
 
 				// Exactly one of the two status-change branches (4.1 or 4.2) must be ticked.
 				count = 0;
 				if (asst.StatusChangeDetails.IsGospodarskaDruzba) count++;
 				if (asst.StatusChangeDetails.NiGospodarskaDruzba) count++;
-				if (count != 1) asst.AddPropertyError("IsStatusChange", "Označeno mora biti eno in le eno od polj 4.1 ali 4.2", ErrorType.Error);
+				if (count != 1) asst.AddPropertyError("IsStatusChange", "Označeno mora biti eno in le eno od polj 4.1 ali 4.2", ErrorType.Critical);
 
 				// Inside a branch, exactly one of its two successor options must be ticked. Only
 				// the first ticked option's successor record is checked, with the general name
@@ -678,20 +678,20 @@ namespace Quataza.Validation.Ddd.V009
 					count = 0;
 					if (asst.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba) count++;
 					if (asst.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi) count++;
-					if (count != 1) asst.StatusChangeDetails.AddPropertyError("IsGospodarskaDruzba", "Označeno mora biti eno in le eno od polj 4.1.1 ali 4.1.2.", ErrorType.Error);
+					if (count != 1) asst.StatusChangeDetails.AddPropertyError("IsGospodarskaDruzba", "Označeno mora biti eno in le eno od polj 4.1.1 ali 4.1.2.", ErrorType.Critical);
 
-					if (asst.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba) ValidateTransferData(asst.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData, ErrorType.Error, false);
-					else if (asst.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi) ValidateTransferData(asst.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData, ErrorType.Error, false);
+					if (asst.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba) ValidateTransferData(asst.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData, ErrorType.Critical, false);
+					else if (asst.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi) ValidateTransferData(asst.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData, ErrorType.Critical, false);
 				}
 				else if (asst.StatusChangeDetails.NiGospodarskaDruzba)
 				{
 					count = 0;
 					if (asst.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba) count++;
 					if (asst.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi) count++;
-					if (count != 1) asst.StatusChangeDetails.AddPropertyError("NiGospodarskaDruzba", "Označeno mora biti eno in le eno od polj 4.2.1 ali 4.2.2.", ErrorType.Error);
+					if (count != 1) asst.StatusChangeDetails.AddPropertyError("NiGospodarskaDruzba", "Označeno mora biti eno in le eno od polj 4.2.1 ali 4.2.2.", ErrorType.Critical);
 
-					if (asst.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba) ValidateTransferData(asst.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData, ErrorType.Error, false);
-					else if (asst.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi) ValidateTransferData(asst.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData, ErrorType.Error, false);
+					if (asst.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba) ValidateTransferData(asst.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData, ErrorType.Critical, false);
+					else if (asst.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi) ValidateTransferData(asst.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData, ErrorType.Critical, false);
 				}
 
 				// The status change must also be marked as exactly one of the two date variants, a
@@ -699,47 +699,47 @@ namespace Quataza.Validation.Ddd.V009
 				count = 0;
 				if (asst.StatusChangeDetails.DoMarca) count++;
 				if (asst.StatusChangeDetails.OdMarca) count++;
-				if (count != 1) asst.AddPropertyError("IsStatusChange", "Označeno mora biti eno in le eno od polj a. ali b.", ErrorType.Error);
+				if (count != 1) asst.AddPropertyError("IsStatusChange", "Označeno mora biti eno in le eno od polj a. ali b.", ErrorType.Critical);
 
 				if (asst.StatusChangeDetails.DoMarca)
 				{
 					// Variant a needs its accounting date. That date must equal the period end and
 					// be on or before the court registration date.
-					if (asst.StatusChangeDetails.RegistrationDateDoMarca == null) asst.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Obvezen podatek.", ErrorType.Error);
+					if (asst.StatusChangeDetails.RegistrationDateDoMarca == null) asst.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Obvezen podatek.", ErrorType.Critical);
 					else
 					{
 						if (asst.StatusChangeDetails.RegistrationDateDoMarca != null)
 						{
-							if (asst.StatusChangeDetails.RegistrationDateDoMarca > dateReceive) asst.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Datum ne more biti v prihodnosti!", ErrorType.Error);
+							if (asst.StatusChangeDetails.RegistrationDateDoMarca > dateReceive) asst.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Datum ne more biti v prihodnosti!", ErrorType.Critical);
 						}
-						if (asst.StatusChangeDetails.RegistrationDateDoMarca != ddd.PeriodEnd) asst.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem statusnega preoblikovanja.", ErrorType.Error);
+						if (asst.StatusChangeDetails.RegistrationDateDoMarca != ddd.PeriodEnd) asst.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem statusnega preoblikovanja.", ErrorType.Critical);
 						// A lifted comparison with a null RegistrationDate gives false, so the
 						// negated test also reports here when the registration date is missing.
-						if (!(asst.StatusChangeDetails.RegistrationDateDoMarca <= asst.StatusChangeDetails.RegistrationDate)) asst.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Izbris zaradi statusne spremembe podjetja v Sodni register ne more biti vpisan pred obračunskim dnevom statusnega preoblikovanja.", ErrorType.Error);
+						if (!(asst.StatusChangeDetails.RegistrationDateDoMarca <= asst.StatusChangeDetails.RegistrationDate)) asst.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Izbris zaradi statusne spremembe podjetja v Sodni register ne more biti vpisan pred obračunskim dnevom statusnega preoblikovanja.", ErrorType.Critical);
 						// Variant a needs registration by the last day of March of the year after
 						// the period. For example, with the period in year Y, a registration on
 						// the 15th of April of Y+1 fails here but meets the rule for variant b.
-						if (!(asst.StatusChangeDetails.RegistrationDate <= new DateTime(ddd.PeriodEnd.Value.Year + 1, 3, 31))) asst.StatusChangeDetails.AddPropertyError("RegistrationDate", "Vpisani datumi za to izbiro niso pravilni. OVDO 4.a se označi le, kadar je vpis statusnega preoblikovanja v Sodni register izveden po obračunskem dnevu statusnega preoblikovanja v istem davčnem letu ali najkasneje do 31.3. naslednjega davčnega leta.", ErrorType.Error);
+						if (!(asst.StatusChangeDetails.RegistrationDate <= new DateTime(ddd.PeriodEnd.Value.Year + 1, 3, 31))) asst.StatusChangeDetails.AddPropertyError("RegistrationDate", "Vpisani datumi za to izbiro niso pravilni. OVDO 4.a se označi le, kadar je vpis statusnega preoblikovanja v Sodni register izveden po obračunskem dnevu statusnega preoblikovanja v istem davčnem letu ali najkasneje do 31.3. naslednjega davčnega leta.", ErrorType.Critical);
 					}
 				}
 				else if (asst.StatusChangeDetails.OdMarca)
 				{
 					// Choosing variant b always gives this warning, whatever the dates are.
-					asst.StatusChangeDetails.AddPropertyError("OdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 4.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu statusnega preoblikovanja za čas do konca koledarskega leta!", ErrorType.Warning);
+					asst.StatusChangeDetails.AddPropertyError("OdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 4.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu statusnega preoblikovanja za čas do konca koledarskega leta!", ErrorType.NonCritical);
 
-					if (asst.StatusChangeDetails.RegistrationDateOdMarca == null) asst.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Obvezen podatek.", ErrorType.Error);
+					if (asst.StatusChangeDetails.RegistrationDateOdMarca == null) asst.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Obvezen podatek.", ErrorType.Critical);
 					else
 					{
 						if (asst.StatusChangeDetails.RegistrationDateOdMarca != null)
 						{
-							if (asst.StatusChangeDetails.RegistrationDateOdMarca > dateReceive) asst.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Datum ne more biti v prihodnosti!", ErrorType.Error);
+							if (asst.StatusChangeDetails.RegistrationDateOdMarca > dateReceive) asst.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Datum ne more biti v prihodnosti!", ErrorType.Critical);
 						}
-						if (asst.StatusChangeDetails.RegistrationDateOdMarca != ddd.PeriodEnd) asst.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem statusnega preoblikovanja.", ErrorType.Error);
-						if (!(asst.StatusChangeDetails.RegistrationDateOdMarca <= asst.StatusChangeDetails.RegistrationDate)) asst.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Izbris zaradi statusne spremembe podjetja v Sodni register ne more biti vpisan pred obračunskim dnevom statusnega preoblikovanja.", ErrorType.Error);
+						if (asst.StatusChangeDetails.RegistrationDateOdMarca != ddd.PeriodEnd) asst.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem statusnega preoblikovanja.", ErrorType.Critical);
+						if (!(asst.StatusChangeDetails.RegistrationDateOdMarca <= asst.StatusChangeDetails.RegistrationDate)) asst.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Izbris zaradi statusne spremembe podjetja v Sodni register ne more biti vpisan pred obračunskim dnevom statusnega preoblikovanja.", ErrorType.Critical);
 						// The opposite of the variant-a limit: registration must fall after the
 						// end of March of the next year. A null registration date also fails this
 						// test.
-						if (!(asst.StatusChangeDetails.RegistrationDate > new DateTime(ddd.PeriodEnd.Value.Year + 1, 3, 31))) asst.StatusChangeDetails.AddPropertyError("RegistrationDate", "Vpisani datumi za to izbiro niso pravilni. OVDO 4.b se označi le, kadar je vpis statusnega preoblikovanja v Sodni register  po obračunskem dnevu statusnega preoblikovanja izveden šele po 31.3. naslednjega davčnega leta in se za to obdobje oddaja popravek obračuna po 297. a členu ZDavP-2. ", ErrorType.Error);
+						if (!(asst.StatusChangeDetails.RegistrationDate > new DateTime(ddd.PeriodEnd.Value.Year + 1, 3, 31))) asst.StatusChangeDetails.AddPropertyError("RegistrationDate", "Vpisani datumi za to izbiro niso pravilni. OVDO 4.b se označi le, kadar je vpis statusnega preoblikovanja v Sodni register  po obračunskem dnevu statusnega preoblikovanja izveden šele po 31.3. naslednjega davčnega leta in se za to obdobje oddaja popravek obračuna po 297. a členu ZDavP-2. ", ErrorType.Critical);
 					}
 				}
 			}
@@ -750,18 +750,18 @@ namespace Quataza.Validation.Ddd.V009
 				#region Transfer start
 				// A transfer needs a start date. A company transfer (ZGD) may start on or after
 				// the period end. The other transfer kinds must start exactly on the period end.
-				if (asst.CompanyTransferDetails.TransferStartDate == null) asst.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Obvezen podatek.", ErrorType.Error);
+				if (asst.CompanyTransferDetails.TransferStartDate == null) asst.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Obvezen podatek.", ErrorType.Critical);
 				else if (asst.CompanyTransferDetails.IsTransferZGD)
 				{
-					if (asst.CompanyTransferDetails.TransferStartDate < ddd.PeriodEnd) asst.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Datum izbrisa iz PRS ne more biti pred koncem obdobja obračuna", ErrorType.Error);
+					if (asst.CompanyTransferDetails.TransferStartDate < ddd.PeriodEnd) asst.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Datum izbrisa iz PRS ne more biti pred koncem obdobja obračuna", ErrorType.Critical);
 				}
 				else
 				{
-					if (asst.CompanyTransferDetails.TransferStartDate != ddd.PeriodEnd) asst.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Obračun ob prenehanju in prenosu podjetja na eno ali več drugih fizičnih ali pravnih oseb se zaključi z dnem izbrisa podjetnika iz Poslovnega registra", ErrorType.Error);
+					if (asst.CompanyTransferDetails.TransferStartDate != ddd.PeriodEnd) asst.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Obračun ob prenehanju in prenosu podjetja na eno ali več drugih fizičnih ali pravnih oseb se zaključi z dnem izbrisa podjetnika iz Poslovnega registra", ErrorType.Critical);
 				}
 				if (asst.CompanyTransferDetails.TransferStartDate != null)
 				{
-					if (asst.CompanyTransferDetails.TransferStartDate > dateReceive) asst.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Datum ne more biti v prihodnosti!", ErrorType.Error);
+					if (asst.CompanyTransferDetails.TransferStartDate > dateReceive) asst.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Datum ne more biti v prihodnosti!", ErrorType.Critical);
 				}
 				#endregion
 				#region ZGD or fizicna or pravna
@@ -772,8 +772,8 @@ namespace Quataza.Validation.Ddd.V009
 				if (asst.CompanyTransferDetails.IsTransferZGD) count++;
 				if (asst.CompanyTransferDetails.IsTransferFizicna) count++;
 				if (asst.CompanyTransferDetails.IsTransferPravna) count++;
-				if (count == 0) asst.CompanyTransferDetails.AddPropertyError("IsTransferZGD", "Označeno mora biti vsaj eno od polj 5.1 ali 5.2 ali 5.3", ErrorType.Error);
-				if (count > 1 && asst.CompanyTransferDetails.IsTransferZGD) asst.CompanyTransferDetails.AddPropertyError("IsTransferZGD", "Sočasna označitev polja 5.1. in polja 5.2 ali 5.3 ni možna.", ErrorType.Error);
+				if (count == 0) asst.CompanyTransferDetails.AddPropertyError("IsTransferZGD", "Označeno mora biti vsaj eno od polj 5.1 ali 5.2 ali 5.3", ErrorType.Critical);
+				if (count > 1 && asst.CompanyTransferDetails.IsTransferZGD) asst.CompanyTransferDetails.AddPropertyError("IsTransferZGD", "Sočasna označitev polja 5.1. in polja 5.2 ali 5.3 ni možna.", ErrorType.Critical);
 				#endregion
 
 				if (asst.CompanyTransferDetails.IsTransferZGD)
@@ -785,8 +785,8 @@ namespace Quataza.Validation.Ddd.V009
 					// form.
 					if (count != 1)
 					{
-						asst.CompanyTransferDetails.AddPropertyError("OdMarca", "Označeno mora biti eno in le eno od polj a ali b", ErrorType.Error);
-						asst.CompanyTransferDetails.AddPropertyError("DoMarca", "Označeno mora biti eno in le eno od polj a ali b", ErrorType.Error);
+						asst.CompanyTransferDetails.AddPropertyError("OdMarca", "Označeno mora biti eno in le eno od polj a ali b", ErrorType.Critical);
+						asst.CompanyTransferDetails.AddPropertyError("DoMarca", "Označeno mora biti eno in le eno od polj a ali b", ErrorType.Critical);
 					}
 
 					// For variant a the accounting date must equal the period end and must not be
@@ -794,12 +794,12 @@ namespace Quataza.Validation.Ddd.V009
 					// end of March of the next year.
 					if (asst.CompanyTransferDetails.DoMarca)
 					{
-						if (asst.CompanyTransferDetails.RegistrationDateDoMarca == null) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Datum mora biti vpisan", ErrorType.Error);
+						if (asst.CompanyTransferDetails.RegistrationDateDoMarca == null) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Datum mora biti vpisan", ErrorType.Critical);
 						else
 						{
-							if (asst.CompanyTransferDetails.TransferStartDate < asst.CompanyTransferDetails.RegistrationDateDoMarca) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Izbris podjetja iz Poslovnega registra ni možen pred obračunskim dnem prenosa podjetja na podjetnika prevzemnika", ErrorType.Error);
-							if (asst.CompanyTransferDetails.RegistrationDateDoMarca != ddd.PeriodEnd) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem prenosa podjetja na podjetnika prevzemnika.", ErrorType.Error);
-							if (!(asst.CompanyTransferDetails.TransferStartDate <= new DateTime(ddd.PeriodEnd.Value.Year + 1, 3, 31))) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Vpisani datumi za to izbiro niso pravilni. OVDO 5.1.a se označi le, kadar je izbris podjetnika zaradi prenosa podjetja na podjetnika prevzemika v PRS izveden po obračunskem dnevu prenosa podjetja, a še vedno v istem davčnem letu ali najkasneje do 31.3. naslednjega davčnega leta.", ErrorType.Error);
+							if (asst.CompanyTransferDetails.TransferStartDate < asst.CompanyTransferDetails.RegistrationDateDoMarca) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Izbris podjetja iz Poslovnega registra ni možen pred obračunskim dnem prenosa podjetja na podjetnika prevzemnika", ErrorType.Critical);
+							if (asst.CompanyTransferDetails.RegistrationDateDoMarca != ddd.PeriodEnd) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem prenosa podjetja na podjetnika prevzemnika.", ErrorType.Critical);
+							if (!(asst.CompanyTransferDetails.TransferStartDate <= new DateTime(ddd.PeriodEnd.Value.Year + 1, 3, 31))) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Vpisani datumi za to izbiro niso pravilni. OVDO 5.1.a se označi le, kadar je izbris podjetnika zaradi prenosa podjetja na podjetnika prevzemika v PRS izveden po obračunskem dnevu prenosa podjetja, a še vedno v istem davčnem letu ali najkasneje do 31.3. naslednjega davčnega leta.", ErrorType.Critical);
 						}
 					}
 					// Variant b always gives the warning to cancel the earlier return first. Its
@@ -807,22 +807,22 @@ namespace Quataza.Validation.Ddd.V009
 					// the end of March of the next year.
 					if (asst.CompanyTransferDetails.OdMarca)
 					{
-						asst.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 5.1.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu prenosa podjetja na podjetnika prevzemnika za čas do konca koledarskega leta!", ErrorType.Warning);
-						if (asst.CompanyTransferDetails.RegistrationDateOdMarca == null) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Datum mora biti vpisan", ErrorType.Error);
+						asst.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 5.1.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu prenosa podjetja na podjetnika prevzemnika za čas do konca koledarskega leta!", ErrorType.NonCritical);
+						if (asst.CompanyTransferDetails.RegistrationDateOdMarca == null) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Datum mora biti vpisan", ErrorType.Critical);
 						else
 						{
-							if (asst.CompanyTransferDetails.TransferStartDate < asst.CompanyTransferDetails.RegistrationDateOdMarca) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Izbris podjetja iz Poslovnega registra ni možen pred obračunskim dnem prenosa podjetja na podjetnika prevzemnika", ErrorType.Error);
-							if (asst.CompanyTransferDetails.RegistrationDateOdMarca != ddd.PeriodEnd) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem prenosa podjetja na podjetnika prevzemnika.", ErrorType.Error);
-							if (!(asst.CompanyTransferDetails.TransferStartDate > new DateTime(ddd.PeriodEnd.Value.Year + 1, 3, 31))) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Vpisani datumi za to izbiro niso pravilni. OVDO 5.1.b se označi le, kadar je izbris podjetnika zaradi prenosa podjetja na podjetnika prevzemika v PRS  po obračunskem dnevu prenosa podjetja izveden šele po 31.3. naslednjega davčnega leta in se za to obdobje oddaja popravek obračuna po 297. a členu ZDavP-2.", ErrorType.Error);
+							if (asst.CompanyTransferDetails.TransferStartDate < asst.CompanyTransferDetails.RegistrationDateOdMarca) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Izbris podjetja iz Poslovnega registra ni možen pred obračunskim dnem prenosa podjetja na podjetnika prevzemnika", ErrorType.Critical);
+							if (asst.CompanyTransferDetails.RegistrationDateOdMarca != ddd.PeriodEnd) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem prenosa podjetja na podjetnika prevzemnika.", ErrorType.Critical);
+							if (!(asst.CompanyTransferDetails.TransferStartDate > new DateTime(ddd.PeriodEnd.Value.Year + 1, 3, 31))) asst.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Vpisani datumi za to izbiro niso pravilni. OVDO 5.1.b se označi le, kadar je izbris podjetnika zaradi prenosa podjetja na podjetnika prevzemika v PRS  po obračunskem dnevu prenosa podjetja izveden šele po 31.3. naslednjega davčnega leta in se za to obdobje oddaja popravek obračuna po 297. a členu ZDavP-2.", ErrorType.Critical);
 						}
 					}
 
 					// A missing or empty successor tax number gives one error and skips
 					// ValidateZGD, which needs the number's Length.
-					if (asst.CompanyTransferDetails.ZGDTransferData.TaxNumber == null || asst.CompanyTransferDetails.ZGDTransferData.TaxNumber == "") asst.CompanyTransferDetails.ZGDTransferData.AddPropertyError("TaxNumber", "Obvezna je izpolnitev vseh polj za podjetnika prevzemnika", ErrorType.Error);
+					if (asst.CompanyTransferDetails.ZGDTransferData.TaxNumber == null || asst.CompanyTransferDetails.ZGDTransferData.TaxNumber == "") asst.CompanyTransferDetails.ZGDTransferData.AddPropertyError("TaxNumber", "Obvezna je izpolnitev vseh polj za podjetnika prevzemnika", ErrorType.Critical);
 					else
 					{
-						ValidateZGD(asst.CompanyTransferDetails.ZGDTransferData, ErrorType.Error);
+						ValidateZGD(asst.CompanyTransferDetails.ZGDTransferData, ErrorType.Critical);
 					}
 				}
 				if (asst.CompanyTransferDetails.IsTransferFizicna)
@@ -830,13 +830,13 @@ namespace Quataza.Validation.Ddd.V009
 					// Person successors need at least one row. Passing true requires full names of
 					// at least 5 characters. Legal-person rows pass false, so only their presence
 					// is checked.
-					if (asst.CompanyTransferDetails.FizicnaTransferData.Count == 0) asst.CompanyTransferDetails.AddPropertyError("IsTransferFizicna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj za eno fizično osebo", ErrorType.Error);
-					else ValidateTable(asst.CompanyTransferDetails.FizicnaTransferData, ErrorType.Error, true);
+					if (asst.CompanyTransferDetails.FizicnaTransferData.Count == 0) asst.CompanyTransferDetails.AddPropertyError("IsTransferFizicna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj za eno fizično osebo", ErrorType.Critical);
+					else ValidateTable(asst.CompanyTransferDetails.FizicnaTransferData, ErrorType.Critical, true);
 				}
 				if (asst.CompanyTransferDetails.IsTransferPravna)
 				{
-					if (asst.CompanyTransferDetails.PravnaTransferData.Count == 0) asst.CompanyTransferDetails.AddPropertyError("IsTransferPravna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj za eno pravno osebo", ErrorType.Error);
-					else ValidateTable(asst.CompanyTransferDetails.PravnaTransferData, ErrorType.Error, false);
+					if (asst.CompanyTransferDetails.PravnaTransferData.Count == 0) asst.CompanyTransferDetails.AddPropertyError("IsTransferPravna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj za eno pravno osebo", ErrorType.Critical);
+					else ValidateTable(asst.CompanyTransferDetails.PravnaTransferData, ErrorType.Critical, false);
 				}
 			}
 
@@ -845,14 +845,14 @@ namespace Quataza.Validation.Ddd.V009
 			{
 				// Enforcement must start the day after the period ends, the same one-day rule used
 				// for bankruptcy.
-				if (asst.DebtEnforcementDetails.DebtEnforcementStartDate == null) asst.DebtEnforcementDetails.AddPropertyError("DebtEnforcementStartDate", "Obvezen podatek.", ErrorType.Error);
+				if (asst.DebtEnforcementDetails.DebtEnforcementStartDate == null) asst.DebtEnforcementDetails.AddPropertyError("DebtEnforcementStartDate", "Obvezen podatek.", ErrorType.Critical);
 				else
 				{
-					if (asst.DebtEnforcementDetails.DebtEnforcementStartDate != ddd.PeriodEnd.Value.AddDays(1)) asst.DebtEnforcementDetails.AddPropertyError("DebtEnforcementStartDate", "Obračun ob začetem postopku prisilne poravnave se zaključi z dnem pred dnem začetka prisilne poravnave", ErrorType.Error);
+					if (asst.DebtEnforcementDetails.DebtEnforcementStartDate != ddd.PeriodEnd.Value.AddDays(1)) asst.DebtEnforcementDetails.AddPropertyError("DebtEnforcementStartDate", "Obračun ob začetem postopku prisilne poravnave se zaključi z dnem pred dnem začetka prisilne poravnave", ErrorType.Critical);
 				}
 				if (asst.DebtEnforcementDetails.DebtEnforcementStartDate != null)
 				{
-					if (asst.DebtEnforcementDetails.DebtEnforcementStartDate > dateReceive) asst.DebtEnforcementDetails.AddPropertyError("DebtEnforcementStartDate", "Datum ne more biti v prihodnosti!", ErrorType.Error);
+					if (asst.DebtEnforcementDetails.DebtEnforcementStartDate > dateReceive) asst.DebtEnforcementDetails.AddPropertyError("DebtEnforcementStartDate", "Datum ne more biti v prihodnosti!", ErrorType.Critical);
 				}
 			}
 
@@ -861,18 +861,18 @@ namespace Quataza.Validation.Ddd.V009
 			{
 				// The date the activity ended is required and must be strictly before the period
 				// start, so a period starting on that same day fails.
-				if (asst.AfterTerminationDetails.AfterTerminationDate == null) asst.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Obvezen podatek.", ErrorType.Error);
+				if (asst.AfterTerminationDetails.AfterTerminationDate == null) asst.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Obvezen podatek.", ErrorType.Critical);
 				else
 				{
-					if (asst.AfterTerminationDetails.AfterTerminationDate > dateReceive) asst.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Datum ne more biti v prihodnosti!", ErrorType.Error);
+					if (asst.AfterTerminationDetails.AfterTerminationDate > dateReceive) asst.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Datum ne more biti v prihodnosti!", ErrorType.Critical);
 					// A null PeriodStart makes the lifted comparison false, so this error is also
 					// added.
-					if (!(asst.AfterTerminationDetails.AfterTerminationDate < ddd.PeriodStart)) asst.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Izbrana vrsta obračuna se lahko odda samo za obdobje, ki se začne po zaključku opravljanja dejavnosti", ErrorType.Error);
+					if (!(asst.AfterTerminationDetails.AfterTerminationDate < ddd.PeriodStart)) asst.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Izbrana vrsta obračuna se lahko odda samo za obdobje, ki se začne po zaključku opravljanja dejavnosti", ErrorType.Critical);
 				}
 				// This repeats the expense-method conflict flagged in ValidateInternal, here on
 				// the return-kind field.
 				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
-					asst.AddPropertyError("IsAfterTermination", "Izbrano vrsto obračuna je možno oddati le, kadar se šteje, da se po zaključku opravljanja dejavnosti ugotavlja normirane odhodke in je v delu I. Priloge 1. označeno N.", ErrorType.Error);
+					asst.AddPropertyError("IsAfterTermination", "Izbrano vrsto obračuna je možno oddati le, kadar se šteje, da se po zaključku opravljanja dejavnosti ugotavlja normirane odhodke in je v delu I. Priloge 1. označeno N.", ErrorType.Critical);
 			}
 
 		}

@@ -83,7 +83,7 @@ namespace Quataza.Validation.Ddd.V009
                             // The message includes the earlier return's value, so the filer sees
                             // the amount expected in E10.
                             if ((NullToZero(d.E10) != NullToZero(item.PerValue)))
-                                d.AddPropertyError(nameof(Att06.PeriodAtt006Data.E10), $"Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube za isto obdobje priloge 6 prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
+                                d.AddPropertyError(nameof(Att06.PeriodAtt006Data.E10), $"Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube za isto obdobje priloge 6 prejšnjega obračuna: {item.PerValue}", ErrorType.Critical);
                         }
                     }
 
@@ -91,7 +91,7 @@ namespace Quataza.Validation.Ddd.V009
                     // row for this return's own period, because an earlier return cannot hold that
                     // period.
                     if (!a06Found && d.E10 != null && d.PeriodStart != ddd.PeriodStart)
-                        d.AddPropertyError(nameof(Att06.PeriodAtt006Data.E10), "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                        d.AddPropertyError(nameof(Att06.PeriodAtt006Data.E10), "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", ErrorType.Critical);
                 }
             }
 
@@ -100,7 +100,7 @@ namespace Quataza.Validation.Ddd.V009
             if (prevPerData.PeriodsOfAtt06Values == null || prevPerData.PeriodsOfAtt06Values.Length == 0)
             {
                 if ((ddd.Att06.N9.E10 != null) || (ddd.Att06.N8.E10 != null) || (ddd.Att06.N7.E10 != null) || (ddd.Att06.N6.E10 != null) || (ddd.Att06.N5.E10 != null) || (ddd.Att06.N4.E10 != null) || (ddd.Att06.N3.E10 != null) || (ddd.Att06.N2.E10 != null) || (ddd.Att06.N1.E10 != null))
-                    ddd.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                    ddd.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", ErrorType.Critical);
             }
             else
             {
@@ -117,7 +117,7 @@ namespace Quataza.Validation.Ddd.V009
                             noVal = true;
                     }
                     if (noVal)
-                        ddd.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.NASPInternal);
+                        ddd.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.Critical);
                 }
             }
 
@@ -143,7 +143,7 @@ namespace Quataza.Validation.Ddd.V009
                                     a07aFound = true;
 
                                     if ((NullToZero(d.E30) != NullToZero(item.PerValue)))
-                                        d.AddPropertyError(nameof(Att07a.PeriodAtt07aData.E30), $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7a prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
+                                        d.AddPropertyError(nameof(Att07a.PeriodAtt07aData.E30), $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 7a prejšnjega obračuna: {item.PerValue}", ErrorType.Critical);
                                 }
                             }
 
@@ -152,7 +152,7 @@ namespace Quataza.Validation.Ddd.V009
                             if (!a07aFound && d.E30 != null)
                             {
                                 if (d.PeriodStart != ddd.PeriodStart)
-                                    d.AddPropertyError(nameof(Att07a.PeriodAtt07aData.E30), "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                                    d.AddPropertyError(nameof(Att07a.PeriodAtt07aData.E30), "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.Critical);
                             }
                         }
                     }
@@ -161,7 +161,7 @@ namespace Quataza.Validation.Ddd.V009
                     if (prevPerData.PeriodsOfAtt07aValues == null || prevPerData.PeriodsOfAtt07aValues.Length == 0)
                     {
                         if ((ddd.Att07a.N5.E30 != null) || (ddd.Att07a.N4.E30 != null) || (ddd.Att07a.N3.E30 != null) || (ddd.Att07a.N2.E30 != null) || (ddd.Att07a.N1.E30 != null))
-                            ddd.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                            ddd.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.Critical);
                     }
                     else
                     {
@@ -176,7 +176,7 @@ namespace Quataza.Validation.Ddd.V009
                                     noVal = true;
                             }
                             if (noVal)
-                                ddd.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.NASPInternal);
+                                ddd.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.Critical);
                         }
                     }
                 }
@@ -199,14 +199,14 @@ namespace Quataza.Validation.Ddd.V009
                             a08aFound = true;
 
                             if ((NullToZero(d.E20) != NullToZero(item.PerValue)))
-                                d.AddPropertyError(nameof(Att08a.PeriodAtt008aData.E20), $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave  za isto obdobje priloge 8a prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
+                                d.AddPropertyError(nameof(Att08a.PeriodAtt008aData.E20), $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave  za isto obdobje priloge 8a prejšnjega obračuna: {item.PerValue}", ErrorType.Critical);
                         }
                     }
 
                     // A filled but unmatched E20 is an error except on the row for the current
                     // period.
                     if (!a08aFound && d.E20 != null && d.PeriodStart != ddd.PeriodStart)
-                        d.AddPropertyError(nameof(Att08a.PeriodAtt008aData.E20), "Ni enakega obdobja v prilogi 8a za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                        d.AddPropertyError(nameof(Att08a.PeriodAtt008aData.E20), "Ni enakega obdobja v prilogi 8a za preteklo obdobje obračuna", ErrorType.Critical);
                 }
             }
 
@@ -215,7 +215,7 @@ namespace Quataza.Validation.Ddd.V009
             if (prevPerData.PeriodsOfAtt08aValues == null || prevPerData.PeriodsOfAtt08aValues.Length == 0)
             {
                 if ((ddd.Att08a.N5.E20 != null) || (ddd.Att08a.N4.E20 != null) || (ddd.Att08a.N3.E20 != null) || (ddd.Att08a.N2.E20 != null) || (ddd.Att08a.N1.E20 != null))
-                    ddd.Att08a.AddObjectError("Ni podatkov v prilogi 8a za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                    ddd.Att08a.AddObjectError("Ni podatkov v prilogi 8a za preteklo obdobje obračuna", ErrorType.Critical);
             }
             else
             {
@@ -230,7 +230,7 @@ namespace Quataza.Validation.Ddd.V009
                             noVal = true;
                     }
                     if (noVal)
-                        ddd.Att08a.AddObjectError("Za preteklo obdobje obstaja priloga 8a s podatki, v tem obračunu pa je ni", ErrorType.NASPInternal);
+                        ddd.Att08a.AddObjectError("Za preteklo obdobje obstaja priloga 8a s podatki, v tem obračunu pa je ni", ErrorType.Critical);
                 }
             }
 
@@ -251,14 +251,14 @@ namespace Quataza.Validation.Ddd.V009
                             a08bFound = true;
 
                             if ((NullToZero(d.E20) != NullToZero(item.PerValue)))
-                                d.AddPropertyError(nameof(Att08b.PeriodAtt008bData.E20), $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 8b prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
+                                d.AddPropertyError(nameof(Att08b.PeriodAtt008bData.E20), $"Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 8b prejšnjega obračuna: {item.PerValue}", ErrorType.Critical);
                         }
                     }
 
                     // A filled but unmatched E20 is an error except on the row for the current
                     // period.
                     if (!a08bFound && d.E20 != null && d.PeriodStart != ddd.PeriodStart)
-                        d.AddPropertyError(nameof(Att08b.PeriodAtt008bData.E20), "Ni enakega obdobja v prilogi 8b za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                        d.AddPropertyError(nameof(Att08b.PeriodAtt008bData.E20), "Ni enakega obdobja v prilogi 8b za preteklo obdobje obračuna", ErrorType.Critical);
                 }
             }
 
@@ -267,7 +267,7 @@ namespace Quataza.Validation.Ddd.V009
             if (prevPerData.PeriodsOfAtt08bValues == null || prevPerData.PeriodsOfAtt08bValues.Length == 0)
             {
                 if ((ddd.Att08b.N5.E20 != null) || (ddd.Att08b.N4.E20 != null) || (ddd.Att08b.N3.E20 != null) || (ddd.Att08b.N2.E20 != null) || (ddd.Att08b.N1.E20 != null))
-                    ddd.Att08b.AddObjectError("Ni podatkov v prilogi 8b za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                    ddd.Att08b.AddObjectError("Ni podatkov v prilogi 8b za preteklo obdobje obračuna", ErrorType.Critical);
             }
             else
             {
@@ -282,7 +282,7 @@ namespace Quataza.Validation.Ddd.V009
                             noVal = true;
                     }
                     if (noVal)
-                        ddd.Att08b.AddObjectError("Za preteklo obdobje obstaja priloga 8b s podatki, v tem obračunu pa je ni", ErrorType.NASPInternal);
+                        ddd.Att08b.AddObjectError("Za preteklo obdobje obstaja priloga 8b s podatki, v tem obračunu pa je ni", ErrorType.Critical);
                 }
             }
 
@@ -305,14 +305,14 @@ namespace Quataza.Validation.Ddd.V009
                                 a10Found = true;
 
                                 if ((NullToZero(d.E10) != NullToZero(item.PerValue)))
-                                    d.AddPropertyError(nameof(Att10.TableBData.PeriodAtt10Data.E10), $"Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 10 prejšnjega obračuna: {item.PerValue}", ErrorType.NASPInternal);
+                                    d.AddPropertyError(nameof(Att10.TableBData.PeriodAtt10Data.E10), $"Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave za isto obdobje priloge 10 prejšnjega obračuna: {item.PerValue}", ErrorType.Critical);
                             }
                         }
 
                         // A filled but unmatched E10 is an error except on the row for the current
                         // period.
                         if (!a10Found && d.E10 != null && d.PeriodStart != ddd.PeriodStart)
-                            d.AddPropertyError(nameof(Quataza.Classes.Ddd.V009.Att10.TableBData.PeriodAtt10Data.E10), "Ni enakega obdobja v prilogi 10 za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                            d.AddPropertyError(nameof(Quataza.Classes.Ddd.V009.Att10.TableBData.PeriodAtt10Data.E10), "Ni enakega obdobja v prilogi 10 za preteklo obdobje obračuna", ErrorType.Critical);
                     }
                 }
 
@@ -320,7 +320,7 @@ namespace Quataza.Validation.Ddd.V009
                 if (prevPerData.PeriodsOfAtt10Values == null || prevPerData.PeriodsOfAtt10Values.Length == 0)
                 {
                     if ((ddd.Att10.TableB.N3.E10 != null) || (ddd.Att10.TableB.N2.E10 != null) || (ddd.Att10.TableB.N1.E10 != null))
-                        ddd.Att10.TableB.AddObjectError("Ni podatkov v prilogi 10 za preteklo obdobje obračuna", ErrorType.NASPInternal);
+                        ddd.Att10.TableB.AddObjectError("Ni podatkov v prilogi 10 za preteklo obdobje obračuna", ErrorType.Critical);
                 }
                 else
                 {
@@ -335,7 +335,7 @@ namespace Quataza.Validation.Ddd.V009
                                 noVal = true;
                         }
                         if (noVal)
-                            ddd.Att10.AddObjectError("Za preteklo obdobje obstaja priloga 10 s podatki, v tem obračunu pa je ni", ErrorType.NASPInternal);
+                            ddd.Att10.AddObjectError("Za preteklo obdobje obstaja priloga 10 s podatki, v tem obračunu pa je ni", ErrorType.Critical);
                     }
 
                 }

@@ -23,7 +23,7 @@ namespace Quataza.Validation.Ddd.V009 {
         /// section assigns its own flags, so running it again overwrites the results of an earlier
         /// run instead of adding to them. Errors are attached to the attachment object they concern
         /// through AddObjectError, or to a document property through AddPropertyError. The
-        /// ErrorType.Warning argument marks the few findings that are reported as warnings and not
+        /// ErrorType.NonCritical argument marks the few findings that are reported as warnings and not
         /// as errors.
         /// </summary>
         public override void ValidateInternal() {
@@ -120,7 +120,7 @@ namespace Quataza.Validation.Ddd.V009 {
                         // statement in attachment 1 is not marked.
                         doc.Att03.AddObjectError(
 
-                            "Če ste podatke iz Priloge 3 in Priloge 4 predložili DRADETRO, označite izjavo v Prilogi 1, del VII. V nasprotnem primeru morate predložiti obe prilogi v skladu z veljavnim obrazcem obračuna DohDej (Ur.l.RS št. 100/15) preko eDavkov kot prilogi k temu obračunu (lahko .pdf) na FURS.", ErrorType.Warning);
+                            "Če ste podatke iz Priloge 3 in Priloge 4 predložili DRADETRO, označite izjavo v Prilogi 1, del VII. V nasprotnem primeru morate predložiti obe prilogi v skladu z veljavnim obrazcem obračuna DohDej (Ur.l.RS št. 100/15) preko eDavkov kot prilogi k temu obračunu (lahko .pdf) na FURS.", ErrorType.NonCritical);
                     }    
                 }
             } else {
@@ -360,7 +360,7 @@ namespace Quataza.Validation.Ddd.V009 {
                 if (!doc.TaxSubjectExt.Resident && root.Envelope.Body.DDD_DDD.EnclosedAtt13) {
                     doc.Att13.AddObjectError(
                         "Uveljavljanje posebne olajšave za VDČ je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2.",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
                 }
             }
             // Attachment 13a is never required in this method. Only the expense method decides

@@ -174,7 +174,7 @@ namespace Quataza.Validation.Ddd.V009
 
             // Runs last, after all attachment validators, and only for REGISTRATION or CHANGE. In
             // any other ValidationMode the method ends once the attachment checks are done.
-            if (ValidationMode == ValidationMode.REGISTRATION || ValidationMode == ValidationMode.CHANGE)
+            if (ValidationMode == ValidationMode.FrontEnd || ValidationMode == ValidationMode.BackEnd)
             {
                 PreviousPeriodValidator previousPeriodValidator = new PreviousPeriodValidator();
                 previousPeriodValidator.Validate(Root, ValidationMode, ValidationExtraData, DocumentManager);

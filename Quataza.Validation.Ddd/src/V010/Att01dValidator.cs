@@ -59,16 +59,16 @@ public class Att01dValidator : Quataza.Validations.Common.Validator
           {
                if (NullToZero(form.E710) != 0)
                {
-                    form.AddPropertyError(nameof(form.E710), "Uveljavljanje osebne olajšave za zavezanca invalida je dovoljeno samo rezidentom RS v skladu s 112. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", Quataza.Common.ErrorType.Error);
+                    form.AddPropertyError(nameof(form.E710), "Uveljavljanje osebne olajšave za zavezanca invalida je dovoljeno samo rezidentom RS v skladu s 112. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", Quataza.Common.ErrorType.Critical);
                }
                if (NullToZero(form.E760) != 0)
                {
-                    form.AddPropertyError(nameof(form.E760), "Uveljavljanje posebne osebne olajšave je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", Quataza.Common.ErrorType.Error);
+                    form.AddPropertyError(nameof(form.E760), "Uveljavljanje posebne osebne olajšave je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", Quataza.Common.ErrorType.Critical);
 
                }
                if (NullToZero(form.E766) != 0)
                {
-                    form.AddPropertyError(nameof(form.E766), "Uveljavljanje splošne olajšave je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", Quataza.Common.ErrorType.Error);
+                    form.AddPropertyError(nameof(form.E766), "Uveljavljanje splošne olajšave je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2", Quataza.Common.ErrorType.Critical);
                }
           }
           // Sign checks: each listed field, with null read as zero, must not be below zero, and
@@ -562,11 +562,11 @@ public class Att01dValidator : Quataza.Validations.Common.Validator
 
                if (data.PeriodStart.Value.Year > 2017)
                {
-                    form.AddPropertyError(nameof(form.E50), "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.Error);
+                    form.AddPropertyError(nameof(form.E50), "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.Critical);
                }
                else if (Root.Envelope.Body.DDD_DDD.EnclosedAtt05)
                {
-                    form.AddPropertyError(nameof(form.E50), "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.Error);
+                    form.AddPropertyError(nameof(form.E50), "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.Critical);
                }
                else
                {
@@ -576,7 +576,7 @@ public class Att01dValidator : Quataza.Validations.Common.Validator
           // A positive E210 expects a positive E50; the message is attached to E50, not to E210.
           if (NullToZero(form.E210) > 0 && !(NullToZero(form.E50) > 0))
           {
-               form.AddPropertyError(nameof(form.E50), "Če je izpolnjena 6.7, mora biti praviloma tudi 2.2.", Quataza.Common.ErrorType.Error);
+               form.AddPropertyError(nameof(form.E50), "Če je izpolnjena 6.7, mora biti praviloma tudi 2.2.", Quataza.Common.ErrorType.Critical);
           }
           // Any positive E220 is reported; no condition in this method allows it.
           if (NullToZero(form.E220) > 0)
@@ -586,7 +586,7 @@ public class Att01dValidator : Quataza.Validations.Common.Validator
           // A positive E400 expects E70 above zero; the message goes on E70.
           if (NullToZero(form.E400) > 0 && NullToZero(form.E70) <= 0)
           {
-               form.AddPropertyError(nameof(form.E70), "Če je izpolnjena 6.24, mora biti praviloma tudi 2.4.", Quataza.Common.ErrorType.Error);
+               form.AddPropertyError(nameof(form.E70), "Če je izpolnjena 6.24, mora biti praviloma tudi 2.4.", Quataza.Common.ErrorType.Critical);
           }
           // E140 is mandatory through a null test only, so zero is accepted.
           if (form.E140 == null)
@@ -637,7 +637,7 @@ public class Att01dValidator : Quataza.Validations.Common.Validator
           {
                if (NullToZero(data.Att04.E180.CurrentYear) < NullToZero(form.E730))
                {
-                    form.AddPropertyError(nameof(form.E730), "Na podlagi izkazanih stroškov pokojninskih zavarovanj ni možno uveljavljati olajšave v navedeni višini.", Quataza.Common.ErrorType.Error);
+                    form.AddPropertyError(nameof(form.E730), "Na podlagi izkazanih stroškov pokojninskih zavarovanj ni možno uveljavljati olajšave v navedeni višini.", Quataza.Common.ErrorType.Critical);
                }
                if (NullToZero(data.Att04.E450.CurrentYear) == 0)
                {
@@ -650,7 +650,7 @@ public class Att01dValidator : Quataza.Validations.Common.Validator
           temp = NullToZero(form.E740);
           if (temp > NullToZero(form.E310))
           {
-               form.AddPropertyError(nameof(form.E740), "Znesek uveljavljene olajšave olajšave za donacije pod 15.10 praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 16.6 obračuna", Quataza.Common.ErrorType.Error);
+               form.AddPropertyError(nameof(form.E740), "Znesek uveljavljene olajšave olajšave za donacije pod 15.10 praviloma ne more presegati zneska odhodkov za donacije, ki so nepriznani odhodki pod 16.6 obračuna", Quataza.Common.ErrorType.Critical);
           }
 
           // Combined limit: E740 + E745 may not exceed 0.5 percent of E130. With E130 = 10000 the
@@ -709,7 +709,7 @@ public class Att01dValidator : Quataza.Validations.Common.Validator
                }
                else if (NullToZero(form.E760) < temp)
                {
-                    form.AddPropertyError(nameof(form.E760), s1 + s2 + s3 + s4 + s5, Quataza.Common.ErrorType.Error);
+                    form.AddPropertyError(nameof(form.E760), s1 + s2 + s3 + s4 + s5, Quataza.Common.ErrorType.Critical);
                }
           }
 
@@ -912,7 +912,7 @@ public class Att01dValidator : Quataza.Validations.Common.Validator
           {
                if (NullToZero(((Quataza.Classes.Ddd.V010.DDD_DDD)Root.Envelope.Body.DDD_DDD).Att04.E260.CurrentYear) < NullToZero(form.E769))
                {
-                    form.AddPropertyError(nameof(form.E769), "Na podlagi izkazanih prispevkov za socialno varnost podjetnika ni možno uveljavljati olajšave v navedeni višini.", Quataza.Common.ErrorType.Error);
+                    form.AddPropertyError(nameof(form.E769), "Na podlagi izkazanih prispevkov za socialno varnost podjetnika ni možno uveljavljati olajšave v navedeni višini.", Quataza.Common.ErrorType.Critical);
 
                }
           }
@@ -923,7 +923,7 @@ public class Att01dValidator : Quataza.Validations.Common.Validator
           // above.
           if (NullToZero(form.E767) > 0)
           {
-               form.AddPropertyError(nameof(form.E767), "Od leta 2013 dalje se vrstica 18 ne vpisuje; vse olajšave, ki zmanjšujejo osnovo za dohodnino, se vpisujejo v vrstice 17.", Quataza.Common.ErrorType.Error);
+               form.AddPropertyError(nameof(form.E767), "Od leta 2013 dalje se vrstica 18 ne vpisuje; vse olajšave, ki zmanjšujejo osnovo za dohodnino, se vpisujejo v vrstice 17.", Quataza.Common.ErrorType.Critical);
           }
           // A positive E790 always yields a message: the Error-type one when Att11 is enclosed,
           // otherwise the one added without an explicit ErrorType.
@@ -931,7 +931,7 @@ public class Att01dValidator : Quataza.Validations.Common.Validator
           {
                if (data.EnclosedAtt11)
                {
-                    form.AddPropertyError(nameof(form.E790), "Če je polje 21 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.Error);
+                    form.AddPropertyError(nameof(form.E790), "Če je polje 21 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.Critical);
                }
                else
                {
@@ -942,7 +942,7 @@ public class Att01dValidator : Quataza.Validations.Common.Validator
           // bounds E790 from two sides.
           if (NullToZero(form.E790) > NullToZero(form.E780))
           {
-               form.AddPropertyError(nameof(form.E790), "Odbitek tujega davka ne sme presegati akontacije dohodnine.", Quataza.Common.ErrorType.Error);
+               form.AddPropertyError(nameof(form.E790), "Odbitek tujega davka ne sme presegati akontacije dohodnine.", Quataza.Common.ErrorType.Critical);
           }
           // E820 is accepted only alongside a positive E20.
           if (NullToZero(form.E820) > 0 && !(NullToZero(form.E20) > 0))

@@ -28,7 +28,7 @@ namespace Quataza.Validation.Ddd.V010
             // The norm-rate lookup needs a reference date. A Finance installation uses the receipt
             // date, with the time of day cut off so it matches date-only comparisons. Everywhere
             // else it uses today.
-            if (Config.AppType == AppTypeEnum.Finance && ddd.MetaData.ReceivedOn != null)
+            if (Config.AppType == AppTypeEnum.BackEnd && ddd.MetaData.ReceivedOn != null)
             {
                 lastDate = ddd.MetaData.ReceivedOn.Value;
                 lastDate = new DateTime(lastDate.Year, lastDate.Month, lastDate.Day);
@@ -48,7 +48,7 @@ namespace Quataza.Validation.Ddd.V010
             // Example: E10 = 50,000, E30 = 5,000 and E90 = 1,000 give E130 = 46,000.
             att01.E130 = NullToZero(att01.E10) - NullToZero(att01.E30) + NullToZero(att01.E90);
 
-            var normRate = NormRateLoader.GetNormRateLine(FormTypeEnum.DDD_DDD_10, dddDdd.PeriodStart, lastDate);
+            var normRate = NormRateLoader.GetNormRateLine(FormTypeEnum.Ddd, dddDdd.PeriodStart, lastDate);
 
             dddDdd.NormRate = normRate.Rate;
 

@@ -37,7 +37,7 @@ namespace Quataza.Validation.Ddd.V010
 
             // The norm-rate line is picked with the same reference date the calculator uses. This
             // keeps the rate and caps checked here the same as those applied there.
-            if (Config.AppType == AppTypeEnum.Finance && ddd.MetaData.ReceivedOn != null)
+            if (Config.AppType == AppTypeEnum.BackEnd && ddd.MetaData.ReceivedOn != null)
             {
                 lastDate = ddd.MetaData.ReceivedOn.Value;
                 lastDate = new DateTime(lastDate.Year, lastDate.Month, lastDate.Day);
@@ -355,13 +355,13 @@ namespace Quataza.Validation.Ddd.V010
 
             if (NullToZero(att01.E50) > 0)
             {
-                att01.AddPropertyError("E50", "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Warning);
+                att01.AddPropertyError("E50", "Če je polje 2.2 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
             }
 
             // The E500 rules apply only to periods starting after the year tested here.
             if (dddDdd.PeriodStart.Value.Year > 2017)
             {
-                var normRate = NormRateLoader.GetNormRateLine(FormTypeEnum.DDD_DDD_10, dddDdd.PeriodStart, lastDate);
+                var normRate = NormRateLoader.GetNormRateLine(FormTypeEnum.Ddd, dddDdd.PeriodStart, lastDate);
 
                 int kmtDejCount;
 
@@ -393,7 +393,7 @@ namespace Quataza.Validation.Ddd.V010
                         // warning. Any other subject gets an error that quotes the cap.
                         if (dddDdd.TaxSubjectExt.NosilecKmtDej)
                         {
-                            att01.AddPropertyError("E500", "Za zavezance iz drugega odstavka 47. člena Zakona o dohodnini - ZDoh-2 se upoštevajo normirani odhodki ne več kot 80.000 eurov na nosilca in na drugega člana kmečkega gospodinjstva, ki je vključen v obvezno pokojninsko in invalidsko zavarovanje kot kmet oziroma kot član kmečkega gospodinjstva", ErrorType.Warning);
+                            att01.AddPropertyError("E500", "Za zavezance iz drugega odstavka 47. člena Zakona o dohodnini - ZDoh-2 se upoštevajo normirani odhodki ne več kot 80.000 eurov na nosilca in na drugega člana kmečkega gospodinjstva, ki je vključen v obvezno pokojninsko in invalidsko zavarovanje kot kmet oziroma kot član kmečkega gospodinjstva", ErrorType.NonCritical);
                         }
                         else
                         {
@@ -406,7 +406,7 @@ namespace Quataza.Validation.Ddd.V010
                         // still runs in this case.
                         if (NullToZero(att01.E500) <= normRate.MaxNormAmount2*kmtDejCount && NullToZero(att01.E500) > normRate.MaxNormAmount1)
                         {
-                            att01.AddPropertyError("E500", "Normirani odhodki so lahko višji od 40.000 eurov le, če je bila v davčnem letu, za katerega se ugotavlja davčna osnova, pri zavezancu v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, obvezno zavarovana vsaj ena oseba za polni delovni čas neprekinjeno najmanj pet mesecev.", ErrorType.Warning);
+                            att01.AddPropertyError("E500", "Normirani odhodki so lahko višji od 40.000 eurov le, če je bila v davčnem letu, za katerega se ugotavlja davčna osnova, pri zavezancu v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, obvezno zavarovana vsaj ena oseba za polni delovni čas neprekinjeno najmanj pet mesecev.", ErrorType.NonCritical);
                         }
 
                         // E500 must equal the rate share of E130. Example: at 60 percent, E130 =

@@ -21,7 +21,7 @@ namespace Quataza.Validation.Ddd.V010
 
         /// <summary>
         /// Calls without an ErrorType argument use the default of AddPropertyError; only the checks
-        /// that pass ErrorType.Warning add warnings.
+        /// that pass ErrorType.NonCritical add warnings.
         /// </summary>
         public override void ValidateInternal()
         {
@@ -118,7 +118,7 @@ namespace Quataza.Validation.Ddd.V010
 
             if (NullToZero(attForValidate.E170.CurrentYear) == 0 && NullToZero(attForValidate.E450.CurrentYear) > 0)
             {
-                attForValidate.E450.AddPropertyError("CurrentYear", "V obdobju so izkazani zaposleni, ne pa tudi stroški plač zanje.", ErrorType.Warning);
+                attForValidate.E450.AddPropertyError("CurrentYear", "V obdobju so izkazani zaposleni, ne pa tudi stroški plač zanje.", ErrorType.NonCritical);
             }
 
             if (NullToZero(attForValidate.E170.LastYear) > 0 && NullToZero(attForValidate.E450.LastYear) == 0)
@@ -128,7 +128,7 @@ namespace Quataza.Validation.Ddd.V010
 
             if (NullToZero(attForValidate.E170.LastYear) == 0 && NullToZero(attForValidate.E450.LastYear) > 0)
             {
-                attForValidate.E450.AddPropertyError("LastYear", "V obdobju so izkazani zaposleni, ne pa tudi stroški plač zanje.", ErrorType.Warning);
+                attForValidate.E450.AddPropertyError("LastYear", "V obdobju so izkazani zaposleni, ne pa tudi stroški plač zanje.", ErrorType.NonCritical);
             }
 
             // Warns unless E170, E180 and E190 are all positive or all 0; e.g. 500, 80 and 0 warn
@@ -137,9 +137,9 @@ namespace Quataza.Validation.Ddd.V010
             {
                 if (!(NullToZero(attForValidate.E170.CurrentYear) == 0 && NullToZero(attForValidate.E180.CurrentYear) == 0 && NullToZero(attForValidate.E190.CurrentYear) == 0))
                 {
-                    attForValidate.E170.AddPropertyError("CurrentYear", "Vpisani podatki o stroških plač in pokojninskih in drugih socialnih zavarovanjih niso logični.", ErrorType.Warning);
-                    attForValidate.E180.AddPropertyError("CurrentYear", "Vpisani podatki o stroških plač in pokojninskih in drugih socialnih zavarovanjih niso logični.", ErrorType.Warning);
-                    attForValidate.E190.AddPropertyError("CurrentYear", "Vpisani podatki o stroških plač in pokojninskih in drugih socialnih zavarovanjih niso logični.", ErrorType.Warning);
+                    attForValidate.E170.AddPropertyError("CurrentYear", "Vpisani podatki o stroških plač in pokojninskih in drugih socialnih zavarovanjih niso logični.", ErrorType.NonCritical);
+                    attForValidate.E180.AddPropertyError("CurrentYear", "Vpisani podatki o stroških plač in pokojninskih in drugih socialnih zavarovanjih niso logični.", ErrorType.NonCritical);
+                    attForValidate.E190.AddPropertyError("CurrentYear", "Vpisani podatki o stroških plač in pokojninskih in drugih socialnih zavarovanjih niso logični.", ErrorType.NonCritical);
                 }
             }
 
@@ -147,9 +147,9 @@ namespace Quataza.Validation.Ddd.V010
             {
                 if (!(NullToZero(attForValidate.E170.LastYear) == 0 && NullToZero(attForValidate.E180.LastYear) == 0 && NullToZero(attForValidate.E190.LastYear) == 0))
                 {
-                    attForValidate.E170.AddPropertyError("LastYear", "Vpisani podatki o stroških plač in pokojninskih in drugih socialnih zavarovanjih niso logični.", ErrorType.Warning);
-                    attForValidate.E180.AddPropertyError("LastYear", "Vpisani podatki o stroških plač in pokojninskih in drugih socialnih zavarovanjih niso logični.", ErrorType.Warning);
-                    attForValidate.E190.AddPropertyError("LastYear", "Vpisani podatki o stroških plač in pokojninskih in drugih socialnih zavarovanjih niso logični.", ErrorType.Warning);
+                    attForValidate.E170.AddPropertyError("LastYear", "Vpisani podatki o stroških plač in pokojninskih in drugih socialnih zavarovanjih niso logični.", ErrorType.NonCritical);
+                    attForValidate.E180.AddPropertyError("LastYear", "Vpisani podatki o stroških plač in pokojninskih in drugih socialnih zavarovanjih niso logični.", ErrorType.NonCritical);
+                    attForValidate.E190.AddPropertyError("LastYear", "Vpisani podatki o stroških plač in pokojninskih in drugih socialnih zavarovanjih niso logični.", ErrorType.NonCritical);
                 }
             }
 

@@ -49,11 +49,11 @@ namespace Quataza.Validation.Ddd.V010
             // reported.
             if (att06.N.E20 != null)
             {
-                att06.N.AddPropertyError(NameOf(() => att06.N.E20), _mustBeNull, ErrorType.def);
+                att06.N.AddPropertyError(NameOf(() => att06.N.E20), _mustBeNull, ErrorType.Critical);
             }
             if (att06.N.E40 != null)
             {
-                att06.N.AddPropertyError(NameOf(() => att06.N.E40), _mustBeNull, ErrorType.def);
+                att06.N.AddPropertyError(NameOf(() => att06.N.E40), _mustBeNull, ErrorType.Critical);
             }
 
 
@@ -64,12 +64,12 @@ namespace Quataza.Validation.Ddd.V010
             {
                 if (NullToZero(att06.E40Sum) != NullToZero(att01d.E660))
                 {
-                    ddd.Att06.AddPropertyError(NameOf(() => att06.E40Sum), "Skupni znesek pokrivanje davčne izgube (kolona 5) mora biti enak polju 15.2 na osnovnem obrazcu.", ErrorType.def);
+                    ddd.Att06.AddPropertyError(NameOf(() => att06.E40Sum), "Skupni znesek pokrivanje davčne izgube (kolona 5) mora biti enak polju 15.2 na osnovnem obrazcu.", ErrorType.Critical);
                 }
                 if (NullToZero(att06.N.E10) != NullToZero(att01d.E640))
                 {
 
-                    ddd.Att06.N.AddPropertyError(NameOf(() => att06.N.E10), "V stolpcu 2 mora biti znesek v vrstici n enak znesku v polju 14 na osnovnem obrazcu.", ErrorType.def);
+                    ddd.Att06.N.AddPropertyError(NameOf(() => att06.N.E10), "V stolpcu 2 mora biti znesek v vrstici n enak znesku v polju 14 na osnovnem obrazcu.", ErrorType.Critical);
                 }
             }
             else
@@ -78,11 +78,11 @@ namespace Quataza.Validation.Ddd.V010
                 // E40Sum passes this check, but row N's E10 must be exactly zero.
                 if (NullToZero(att06.E40Sum) > 0)
                 {
-                    ddd.Att06.AddPropertyError(NameOf(() => att06.E40Sum), "Izgubo je možno pokrivati le v davčnem obdobju, za katero se davčna osnova ugotavlja na podlagi dejanskih prihodkov in dejanskih odhodkov.", ErrorType.def);
+                    ddd.Att06.AddPropertyError(NameOf(() => att06.E40Sum), "Izgubo je možno pokrivati le v davčnem obdobju, za katero se davčna osnova ugotavlja na podlagi dejanskih prihodkov in dejanskih odhodkov.", ErrorType.Critical);
                 }
                 if (NullToZero(att06.N.E10) != 0)
                 {
-                    att06.N.AddPropertyError(NameOf(() => att06.N.E10), "V tekočem obdobju izguba ni možna. Davčna osnova se za obdobje obračuna ugotavlja na podlagi dejanskih prihodkov in normiranih odhodkov.", ErrorType.def);
+                    att06.N.AddPropertyError(NameOf(() => att06.N.E10), "V tekočem obdobju izguba ni možna. Davčna osnova se za obdobje obračuna ugotavlja na podlagi dejanskih prihodkov in normiranih odhodkov.", ErrorType.Critical);
                 }
             }
 
@@ -93,7 +93,7 @@ namespace Quataza.Validation.Ddd.V010
             // completeness checks instead.
             if (att06.N.PeriodStart != null && att06.N.PeriodEnd != null && (att06.N.PeriodStart != ddd.PeriodStart || att06.N.PeriodEnd != ddd.PeriodEnd))
             {
-                att06.N.AddPropertyError(NameOf(() => att06.N.PeriodStart), "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.def);
+                att06.N.AddPropertyError(NameOf(() => att06.N.PeriodStart), "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Critical);
             }
 
 
@@ -104,7 +104,7 @@ namespace Quataza.Validation.Ddd.V010
                 var max6 = CurrencyHelper.EURRoundUp(NullToZero(att01d.E630) / 2m);
                 if (NullToZero(att06.E40Sum) > max6)
                 {
-                    att06.AddPropertyError(NameOf(() => att06.E40Sum), "Za obdobja obračuna, ki se začnejo po 31.12.2012 velja, da se izguba v letu n lahko pokriva največ v višini 50% davčne osnove tega leta.", ErrorType.def);
+                    att06.AddPropertyError(NameOf(() => att06.E40Sum), "Za obdobja obračuna, ki se začnejo po 31.12.2012 velja, da se izguba v letu n lahko pokriva največ v višini 50% davčne osnove tega leta.", ErrorType.Critical);
                 }
 
 
@@ -177,7 +177,7 @@ namespace Quataza.Validation.Ddd.V010
                         {
                             if (NullToZero(n.E40) > 0)
                             {
-                                n.AddPropertyError(NameOf(() => n.E40), "Če v prejšnji vrstici ostanek ni 0, tu ne more biti pokrivanja.", ErrorType.def);
+                                n.AddPropertyError(NameOf(() => n.E40), "Če v prejšnji vrstici ostanek ni 0, tu ne more biti pokrivanja.", ErrorType.Critical);
                             }
                         }
                     }
@@ -188,7 +188,7 @@ namespace Quataza.Validation.Ddd.V010
                     // negative E40 is reported here too.
                     if (NullToZero(n.E40) != 0)
                     {
-                        n.AddPropertyError(NameOf(() => n.E40), "Izgubo je možno pokrivati le v davčnem obdobju, za katero se davčna osnova ugotavlja na podlagi dejanskih prihodkov in dejanskih odhodkov.", ErrorType.def);
+                        n.AddPropertyError(NameOf(() => n.E40), "Izgubo je možno pokrivati le v davčnem obdobju, za katero se davčna osnova ugotavlja na podlagi dejanskih prihodkov in dejanskih odhodkov.", ErrorType.Critical);
                     }
                 }
 
@@ -197,36 +197,36 @@ namespace Quataza.Validation.Ddd.V010
                 // E30 and E50 alone do not trigger this.
                 if ((n.PeriodEnd != null || n.E10 != null || n.E20 != null || n.E40 != null) && n.PeriodStart == null)
                 {
-                    n.AddPropertyError(NameOf(() => n.PeriodStart), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.def);
+                    n.AddPropertyError(NameOf(() => n.PeriodStart), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Critical);
                 }
                 if ((n.PeriodStart != null || n.E10 != null || n.E20 != null || n.E40 != null) && n.PeriodEnd == null)
                 {
-                    n.AddPropertyError(NameOf(() => n.PeriodEnd), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.def);
+                    n.AddPropertyError(NameOf(() => n.PeriodEnd), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Critical);
                 }
 
                 // Missing values count as zero, so a positive E40 with an empty E30 is reported.
                 if (NullToZero(n.E40) > NullToZero(n.E30))
                 {
-                    n.AddPropertyError(NameOf(() => n.E40), "Podatek v koloni 6 ne sme biti večji od podatka v koloni 5", ErrorType.def);
+                    n.AddPropertyError(NameOf(() => n.E40), "Podatek v koloni 6 ne sme biti večji od podatka v koloni 5", ErrorType.Critical);
                 }
 
                 // A lifted comparison with null gives false, so empty fields are never reported as
                 // negative.
                 if (n.E10 < 0 && n.E10 != null)
                 {
-                    n.AddPropertyError(NameOf(() => n.E10), "Podatek ne sme biti negativen", ErrorType.def);
+                    n.AddPropertyError(NameOf(() => n.E10), "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
                 if (n.E30 < 0 && n.E30 != null)
                 {
-                    n.AddPropertyError(NameOf(() => n.E30), "Podatek ne sme biti negativen", ErrorType.def);
+                    n.AddPropertyError(NameOf(() => n.E30), "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
                 if (n.E40 < 0 && n.E40 != null)
                 {
-                    n.AddPropertyError(NameOf(() => n.E40), "Podatek ne sme biti negativen", ErrorType.def);
+                    n.AddPropertyError(NameOf(() => n.E40), "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
                 if (n.E50 < 0 && n.E50 != null)
                 {
-                    n.AddPropertyError(NameOf(() => n.E50), "Podatek ne sme biti negativen", ErrorType.def);
+                    n.AddPropertyError(NameOf(() => n.E50), "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
 
 
@@ -254,25 +254,25 @@ namespace Quataza.Validation.Ddd.V010
                 // Same column rule as for the earlier periods: missing values count as zero.
                 if (NullToZero(n.E40) > NullToZero(n.E30))
                 {
-                    n.AddPropertyError(NameOf(() => n.E40), "Podatek v koloni 6 ne sme biti večji od podatka v koloni 5", ErrorType.def);
+                    n.AddPropertyError(NameOf(() => n.E40), "Podatek v koloni 6 ne sme biti večji od podatka v koloni 5", ErrorType.Critical);
                 }
 
                 // The non-negativity checks match the earlier rules, and empty fields are skipped.
                 if (n.E10 < 0 && n.E10 != null)
                 {
-                    n.AddPropertyError(NameOf(() => n.E10), "Podatek ne sme biti negativen", ErrorType.def);
+                    n.AddPropertyError(NameOf(() => n.E10), "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
                 if (n.E30 < 0 && n.E30 != null)
                 {
-                    n.AddPropertyError(NameOf(() => n.E30), "Podatek ne sme biti negativen", ErrorType.def);
+                    n.AddPropertyError(NameOf(() => n.E30), "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
                 if (n.E40 < 0 && n.E40 != null)
                 {
-                    n.AddPropertyError(NameOf(() => n.E40), "Podatek ne sme biti negativen", ErrorType.def);
+                    n.AddPropertyError(NameOf(() => n.E40), "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
                 if (n.E50 < 0 && n.E50 != null)
                 {
-                    n.AddPropertyError(NameOf(() => n.E50), "Podatek ne sme biti negativen", ErrorType.def);
+                    n.AddPropertyError(NameOf(() => n.E50), "Podatek ne sme biti negativen", ErrorType.Critical);
                 }
 
 

@@ -143,7 +143,7 @@ namespace Quataza.Validation.Ddd.V010
                         // skipped.
                         if (this.NullToZero(pdPrev.E80) > this.NullToZero(pdPrev.E90) && this.NullToZero(pd.E90) > 0)
                         {
-                            pd.AddPropertyError("E90", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", Quataza.Common.ErrorType.Warning);
+                            pd.AddPropertyError("E90", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                 }

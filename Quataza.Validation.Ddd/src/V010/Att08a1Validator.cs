@@ -30,8 +30,8 @@ namespace Quataza.Validation.Ddd.V010
             }
 
            // These two warnings are added on every run, whatever the entered data.
-           prilp.AddObjectError("Olajšave za vlaganja v R&R ne morete uveljavljati za tisti del vlaganj v R&R, ki so financirana iz sredstev proračuna RS oz. proračuna EU, če imajo ta sredstva naravo nepovratnih sredstev", Quataza.Common.ErrorType.Warning);
-            prilp.AddObjectError("Davčni zavezanec mora davčnemu organu na njegovo zahtevo nemudoma predložiti poslovni načrt ali posebni razvojni projekt oziroma program ter ločene podatke po posameznih projektih oziroma programih, za katere je v obrazcu prikazal zbirne podatke.", Quataza.Common.ErrorType.Warning);
+           prilp.AddObjectError("Olajšave za vlaganja v R&R ne morete uveljavljati za tisti del vlaganj v R&R, ki so financirana iz sredstev proračuna RS oz. proračuna EU, če imajo ta sredstva naravo nepovratnih sredstev", Quataza.Common.ErrorType.NonCritical);
+            prilp.AddObjectError("Davčni zavezanec mora davčnemu organu na njegovo zahtevo nemudoma predložiti poslovni načrt ali posebni razvojni projekt oziroma program ter ločene podatke po posameznih projektih oziroma programih, za katere je v obrazcu prikazal zbirne podatke.", Quataza.Common.ErrorType.NonCritical);
 
             // A blank project count reads as 0 and fails, as does any value below 1.
             if (this.NullToZero(prilp.NumberoOfProjects) < 1) prilp.AddPropertyError("NumberoOfProjects", "Obvezen je vpis števila projektov, ki ne more biti manjši od 1");

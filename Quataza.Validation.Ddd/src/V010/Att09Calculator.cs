@@ -41,7 +41,7 @@ namespace Quataza.Validation.Ddd.V010
                 ns = null;
                 // The registry lookup runs only in prevalidation and only for tax numbers of
                 // exactly 8 characters. Otherwise the name already entered in the row is kept.
-                if (ValidationMode == ValidationMode.Prevalidation
+                if (ValidationMode == ValidationMode.BackEnd
                     && val.TaxNo != null && val.TaxNo.Length == 8)
                 {
                     ns = RdzfoDataManager.NameFromDs(val.TaxNo);
@@ -85,7 +85,7 @@ namespace Quataza.Validation.Ddd.V010
             foreach (var val in tableB)
             {
                 ns = null;
-                if (ValidationMode == ValidationMode.Prevalidation
+                if (ValidationMode == ValidationMode.BackEnd
                     && val.TaxNo != null && val.TaxNo.Length == 8)
                 {
                     ns = RdzfoDataManager.NameFromDs(val.TaxNo);
@@ -199,10 +199,10 @@ namespace Quataza.Validation.Ddd.V010
                 else               
                 {
                     if (rowb.TaxNo.Length < 8)
-                        rowb.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", Quataza.Common.ErrorType.Warning);
+                        rowb.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", Quataza.Common.ErrorType.NonCritical);
 
                     if (!NumberValidator.ValidateDS(rowb.TaxNo))
-                        rowb.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", Quataza.Common.ErrorType.Warning);
+                        rowb.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", Quataza.Common.ErrorType.NonCritical);
                 }
 
                 // The month limit is the span of months in the period. Example: period start month
@@ -213,11 +213,11 @@ namespace Quataza.Validation.Ddd.V010
 
                 // The registry checks run only in prevalidation. A number the registry rejects, or
                 // one with no birth year (yob not above 0), gets the same warning.
-                if (ValidationMode == ValidationMode.Prevalidation)
+                if (ValidationMode == ValidationMode.BackEnd)
                 {
                     if (!RdzfoDataManager.CheckDs(rowb.TaxNo))
                     {
-                        rowb.AddPropertyError("TaxNo", "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.", Quataza.Common.ErrorType.Warning);
+                        rowb.AddPropertyError("TaxNo", "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.", Quataza.Common.ErrorType.NonCritical);
                     }
                     else
                     {
@@ -229,12 +229,12 @@ namespace Quataza.Validation.Ddd.V010
                             age = ddddd.PeriodEnd.Value.Year - yob;
                             if (age < 16)
                             {
-                                rowb.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", Quataza.Common.ErrorType.Warning);
+                                rowb.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", Quataza.Common.ErrorType.NonCritical);
                             }
                         }
                         else
                         {
-                            rowb.AddPropertyError("TaxNo", "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.", Quataza.Common.ErrorType.Warning);
+                            rowb.AddPropertyError("TaxNo", "Vpisana DŠ ni pravilna glede na podatke v RDZ RS.", Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                 }
@@ -286,8 +286,8 @@ namespace Quataza.Validation.Ddd.V010
                foreach (var valuec in ddddd.Att09.TableC)
                     if (valuea.TaxNo == valuec.TaxNo)
                      {
-                        valuea.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.Warning);
-                        valuec.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.Warning);
+                        valuea.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.NonCritical);
+                        valuec.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.NonCritical);
                      }
 
 
@@ -298,8 +298,8 @@ namespace Quataza.Validation.Ddd.V010
                     foreach (var valued in ddddd.AttZSRR1.Table)
                         if (valuec.TaxNo == valued.TaxNo)
                         {
-                            valuec.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.Warning);
-                            valued.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.Warning);
+                            valuec.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.NonCritical);
+                            valued.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.NonCritical);
                         }                       
         }
     }

@@ -116,7 +116,7 @@ namespace Quataza.Validation.Ddd.V010
                     att10.TableA.AddPropertyError(
                                                   "E10",
                                                   "Znesek izplačil za donacije v davčnem obdobju (vsota podatkov v koloni 2 tabele A) praviloma ne more presegati zneska nepriznanih odhodkov za donacije v zap. 6.16.",
-                                                  ErrorType.Warning);
+                                                  ErrorType.NonCritical);
                 }
             }
 
@@ -329,7 +329,7 @@ namespace Quataza.Validation.Ddd.V010
                             data.AddPropertyError(
                                                   "E50",
                                                   "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.",
-                                                  ErrorType.Warning);
+                                                  ErrorType.NonCritical);
                         }
                     }
 

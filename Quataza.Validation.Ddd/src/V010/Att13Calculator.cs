@@ -18,7 +18,7 @@ namespace Quataza.Validation.Ddd.V010
             var body = (Root)Root;
             var att13 = body.Envelope.Body.DDD_DDD.Att13;
             string name = null;
-            if (ValidationMode == Classes.Common.ValidationMode.ValidateIncluded)
+            if (ValidationMode == Classes.Common.ValidationMode.BackEnd)
             {
                 foreach (var row in att13.Table)
                 {

@@ -129,7 +129,7 @@ namespace Quataza.Validation.Ddd.V010
                     }
                     if (count > 1)
                     {
-                        row.AddPropertyError("TaxNo", "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.Info);
+                        row.AddPropertyError("TaxNo", "Preveri! Ista davčna številka je v tabeli večkrat", ErrorType.NonCritical);
                     }
                 }
 

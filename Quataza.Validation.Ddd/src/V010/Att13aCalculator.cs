@@ -23,7 +23,7 @@ namespace Quataza.Validation.Ddd.V010
 
             // Only in extra submissions <> first submission - taken from App., is it possible to make name calculation (only to be filled name/surname by user if rds not found).
             string name = null;
-            if (ValidationMode == Classes.Common.ValidationMode.ValidateIncluded)
+            if (ValidationMode == Classes.Common.ValidationMode.BackEnd)
             {
                 foreach (var row in att13a.TableA)
                 {

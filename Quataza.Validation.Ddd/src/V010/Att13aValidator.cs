@@ -23,7 +23,7 @@ namespace Quataza.Validation.Ddd.V010
             var att13a = body.Envelope.Body.DDD_DDD.Att13a;
 
             // 8.1.2
-            att13a.AddObjectError("Vpišete lahko le člane KG, ki so obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti. Če je bil na tak način zavarovan en sam član kmečkega gospodinjstva (kot član se šteje tudi nosilec sam), se tabela ne izpolnjuje.", ErrorType.Info);
+            att13a.AddObjectError("Vpišete lahko le člane KG, ki so obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti. Če je bil na tak način zavarovan en sam član kmečkega gospodinjstva (kot član se šteje tudi nosilec sam), se tabela ne izpolnjuje.", ErrorType.NonCritical);
 
             // The data source is opened only when rows exist in ValidateIncluded mode. The same
             // condition guards Close below, so opening and closing stay paired.
@@ -31,7 +31,7 @@ namespace Quataza.Validation.Ddd.V010
             {
                 att13a.TableA.AddObjectError("Vsaj en družinski član mora biti vpisan");
             }
-            else if (ValidationMode == Classes.Common.ValidationMode.ValidateIncluded)
+            else if (ValidationMode == Classes.Common.ValidationMode.BackEnd)
             {
                 ExternalDataControler.EeofDataManager.Odpri();
             }
@@ -56,14 +56,14 @@ namespace Quataza.Validation.Ddd.V010
                         row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)");
                     }
                     //Preveri ali je zavarovanec v particijah družinskih članov:
-                    if (ValidationMode == Classes.Common.ValidationMode.ValidateIncluded)
+                    if (ValidationMode == Classes.Common.ValidationMode.BackEnd)
                     {
                         // PeriodEnd must be set here, because .Value on an empty nullable throws.
                         // Only its year is passed.
                         if (!ExternalDataControler.EeofDataManager.IsInsured(row.TaxNo, ddd_ddd.PeriodEnd.Value.Year))
                         {                            
                             // A number missing from the insured list is reported only as Info.
-                            row.AddPropertyError("TaxNo", "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.Info);
+                            row.AddPropertyError("TaxNo", "Preveri - zavezanca ni v seznamu zavarovanih družinskih članov", ErrorType.NonCritical);
                         }
                     }
                 }
@@ -78,7 +78,7 @@ namespace Quataza.Validation.Ddd.V010
                     }
                 }
             }
-            if (att13a.TableA.Count > 0 && ValidationMode == Classes.Common.ValidationMode.ValidateIncluded)
+            if (att13a.TableA.Count > 0 && ValidationMode == Classes.Common.ValidationMode.BackEnd)
             {
                 ExternalDataControler.EeofDataManager.Close();
             }

@@ -35,26 +35,26 @@ class Att14aValidator : Validator
         // Only one restructuring record is checked, and its name is treated as a company name with
         // no minimum length. IsIzbrisPodjetja has no successor record to check.
         if (Att14A.StatementI.IsStatusnoPreoblikovanje)
-            ValidateTransferData(Att14A.StatementI.StatusnoPreoblikovanjeDetails, ErrorType.None, false);
+            ValidateTransferData(Att14A.StatementI.StatusnoPreoblikovanjeDetails, ErrorType.NonCritical, false);
         else if (Att14A.StatementI.NiStatusnoPreoblikovanje)
-            ValidateTransferData(Att14A.StatementI.NiStatusnoPreoblikovanjeDetails, ErrorType.None, false);
+            ValidateTransferData(Att14A.StatementI.NiStatusnoPreoblikovanjeDetails, ErrorType.NonCritical, false);
         // The successor here is a single record whose name is checked as a person's name, so it
         // needs at least 5 characters.
         if (Att14A.StatementI.IsPrenosZGD)
-            ValidateRow(Att14A.StatementI.PrenosZGDDetails, ErrorType.None, true);
+            ValidateRow(Att14A.StatementI.PrenosZGDDetails, ErrorType.NonCritical, true);
         if (Att14A.StatementI.IsPrenosFizicna)
         {
             // An empty list is reported on the flag itself and no rows are checked; otherwise
             // every row is checked as a person.
             if (Att14A.StatementI.PrenosFizicnaDetails.Count == 0)
                 Att14A.StatementI.AddPropertyError("IsPrenosFizicna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj eno fizično osebo");
-            else ValidateTable(Att14A.StatementI.PrenosFizicnaDetails, ErrorType.None, true);
+            else ValidateTable(Att14A.StatementI.PrenosFizicnaDetails, ErrorType.NonCritical, true);
         }
         if (Att14A.StatementI.IsPrenosPravna)
         {
             if (Att14A.StatementI.PrenosPravnaDetails.Count == 0)
                 Att14A.StatementI.AddPropertyError("IsPrenosPravna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj eno pravno osebo");
-            else ValidateTable(Att14A.StatementI.PrenosPravnaDetails, ErrorType.None, false);
+            else ValidateTable(Att14A.StatementI.PrenosPravnaDetails, ErrorType.NonCritical, false);
         }
         // StatementII Yes cannot be combined with deletion or with restructuring outside ZGD.
         if (Att14A.StatementII == StatementIIEnum.Yes)

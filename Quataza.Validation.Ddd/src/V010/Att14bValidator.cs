@@ -193,7 +193,7 @@ namespace Quataza.Validation.Ddd.V010
             if (NullToZero(data.TableII.E30) + NullToZero(data.TableII.E40) != NullToZero(data.TableII.E20) * 24)
                 data.TableII.AddObjectError(
                                 "Ujemanje navedenih podatkov pod zap. 3. in 4. II. dela priloge 14b je vprašljivo glede na podatek naveden pod tabelo II, vrstica 2.",
-                                ErrorType.Warning);
+                                ErrorType.NonCritical);
 
             #endregion
         }

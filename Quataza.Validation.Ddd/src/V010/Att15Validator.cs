@@ -285,14 +285,14 @@ namespace Quataza.Validation.Ddd.V010
                     att15.TableAStatements.AddPropertyError(
                                     "Is2_a_5_3",
                                     "Izpolnjevanje teh pogojev je mogoče izbrati le, kadar je v preteklem obdobju priglašeno opravljanje OKGD in je vsaj en član KG vključen v obvezno pokojninsko in invalidsko zavarovanje kot kmet.",
-                                    ErrorType.Warning);
+                                    ErrorType.NonCritical);
                 }
                 if (att15.TableBStatements.Is2_b_5_3)
                 {
                     att15.TableBStatements.AddPropertyError(
                                     "Is2_b_5_3",
                                     "Izpolnjevanje teh pogojev je mogoče izbrati le, kadar je v preteklem obdobju priglašeno opravljanje OKGD in je vsaj en član KG vključen v obvezno pokojninsko in invalidsko zavarovanje kot kmet.",
-                                    ErrorType.Warning);
+                                    ErrorType.NonCritical);
                 }
             }
             #endregion

@@ -46,11 +46,11 @@ namespace Quataza.Validation.Ddd.V010
                     // racunam obresti 
                     if (dav.Is55Samoprijava)
                     {
-                        row.E40 = InterestsHelper.RacunajObresti(row.E30Date.Value, dav.PaymentDate.Value, InterestsTypesEnum.ZDavP2_55clen, row.E20.Value);
+                        row.E40 = InterestsHelper.RacunajObresti(row.E30Date.Value, dav.PaymentDate.Value, InterestsTypesEnum.D_55, row.E20.Value);
                     }
                     else if (dav.Is140InspNadzor)
                     {
-                        row.E40 = InterestsHelper.RacunajObresti(row.E30Date.Value, dav.PaymentDate.Value, InterestsTypesEnum.ZDavP2_140aClen, row.E20.Value);
+                        row.E40 = InterestsHelper.RacunajObresti(row.E30Date.Value, dav.PaymentDate.Value, InterestsTypesEnum.E_140a, row.E20.Value);
                     }
                 }
                 else

@@ -96,7 +96,7 @@ namespace Quataza.Validation.Ddd.V010
             {
                 if (dav.PaymentDate > DateTime.Today)
                 {
-                    dav.AddPropertyError("PaymentDate", "Učinki samoprijave po 55. členu ZDavP-2  oz. predložitve obračuna davka v postopku DIN po 140.a členu ZDavP-2 nastopijo le v primeru hkratnega  plačila obveznosti iz obračuna in te priloge. Hkrati s predložitvijo obračuna mora zavezanec za davek plačati znesek obveznosti in obresti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave oz. v postopku DIN! Datum predložitve je datum oddaje obračuna preko eDavkov!", ErrorType.Warning);
+                    dav.AddPropertyError("PaymentDate", "Učinki samoprijave po 55. členu ZDavP-2  oz. predložitve obračuna davka v postopku DIN po 140.a členu ZDavP-2 nastopijo le v primeru hkratnega  plačila obveznosti iz obračuna in te priloge. Hkrati s predložitvijo obračuna mora zavezanec za davek plačati znesek obveznosti in obresti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave oz. v postopku DIN! Datum predložitve je datum oddaje obračuna preko eDavkov!", ErrorType.NonCritical);
                 }
 
                 // The comparison is negated so that a missing PeriodEnd also triggers this error:
@@ -177,7 +177,7 @@ namespace Quataza.Validation.Ddd.V010
                 {
                     if (this.NullToZero(row.E50) == this.NullToZero(row.E40))
                     {
-                        row.AddPropertyError("E50", "Vpisana vsota v stolpcu 5 ne vsebuje zneska iz stolpca 2!", ErrorType.Warning);
+                        row.AddPropertyError("E50", "Vpisana vsota v stolpcu 5 ne vsebuje zneska iz stolpca 2!", ErrorType.NonCritical);
                     }
                     else
                     {

@@ -27,7 +27,7 @@ namespace Quataza.Validation.Ddd.V010
             }
 
             // This warning is added on every validation, whatever the data.
-            zsrr1.AddObjectError("Zavezanci, ki so delodajalci iz dejavnosti v sektorjih ribištva, ladjedelništva, energetike, premogovništva in kmetijstva ter družbe v težavah po ZPRPGDT ter Uredbi  (EU) 651/2014  ne morejo uveljavljati te olajšave.", ErrorType.Warning);
+            zsrr1.AddObjectError("Zavezanci, ki so delodajalci iz dejavnosti v sektorjih ribištva, ladjedelništva, energetike, premogovništva in kmetijstva ter družbe v težavah po ZPRPGDT ter Uredbi  (EU) 651/2014  ne morejo uveljavljati te olajšave.", ErrorType.NonCritical);
 
             // The taxpayer's CommunityCode is checked over a window that starts twelve months
             // before the period start and ends at the period end. The next check covers the
@@ -35,12 +35,12 @@ namespace Quataza.Validation.Ddd.V010
             // read .Value on the header period dates, which throws if either date is null.
             if (!RRSettlementLoader.IsCommRRInPerodZap(this.ValidationExtraData.CommunityCode, r.Envelope.Body.DDD_DDD.PeriodStart.Value.AddMonths(-12), r.Envelope.Body.DDD_DDD.PeriodEnd.Value))
             {
-                zsrr1.AddObjectError("Uveljavljanje olajšave za zaposlovanje v skladu  z 28 členom Zakona o spodbujanju skladnega regionalnega razvoja (ZSRR‐2) ali 5. členom Zakona o razvojni podpori Pomurski regiji v obdobju 2010-2015 (ZRPPR1015) je možno le za podjetnika, ki ima sedež ter dejansko opravlja gospodarsko dejavnosti na problemskem območju po ZSRR-2 ali v pomurski regijii po  ZRPPR1015.", ErrorType.Warning);
+                zsrr1.AddObjectError("Uveljavljanje olajšave za zaposlovanje v skladu  z 28 členom Zakona o spodbujanju skladnega regionalnega razvoja (ZSRR‐2) ali 5. členom Zakona o razvojni podpori Pomurski regiji v obdobju 2010-2015 (ZRPPR1015) je možno le za podjetnika, ki ima sedež ter dejansko opravlja gospodarsko dejavnosti na problemskem območju po ZSRR-2 ali v pomurski regijii po  ZRPPR1015.", ErrorType.NonCritical);
             }
 
             if (!RRSettlementLoader.IsRRInPeriodZap(zsrr1.Settlement, zsrr1.Community, r.Envelope.Body.DDD_DDD.PeriodStart.Value, r.Envelope.Body.DDD_DDD.PeriodEnd.Value.AddMonths(12)))
             {
-                zsrr1.AddPropertyError("Settlement", "To naselje/občina ne sodi v problemsko območje v skladu z ZSSR-2 oz. ZRPPR1015 oz.v skladu z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", ErrorType.Warning);
+                zsrr1.AddPropertyError("Settlement", "To naselje/občina ne sodi v problemsko območje v skladu z ZSSR-2 oz. ZRPPR1015 oz.v skladu z veljavnimi Sklepi Vlade RS o dodatnih začasnih ukrepih razvojne podpore za problemsko območje z visoko brezposelnostjo.", ErrorType.NonCritical);
             }
 
             foreach (var rp in zsrr1.Table)
@@ -77,11 +77,11 @@ namespace Quataza.Validation.Ddd.V010
                     // Register lookups run only in server mode. Otherwise the tax number is
                     // checked only for length, checksum and equality with the taxpayer's own
                     // number.
-                    if (this.ValidationMode == ValidationMode.Server)
+                    if (this.ValidationMode == ValidationMode.BackEnd)
                     {
                         if (!Quataza.Common.ExternalDataControler.RdzfoDataManager.CheckDs(rp.TaxNo))
                         {
-                            rp.AddPropertyError("TaxNo", "Po podatkih v RDZ navedena DŠ ne pripada fizični osebi, pa bi morala.", ErrorType.Warning);
+                            rp.AddPropertyError("TaxNo", "Po podatkih v RDZ navedena DŠ ne pripada fizični osebi, pa bi morala.", ErrorType.NonCritical);
                         }
                         else
                         {
@@ -95,12 +95,12 @@ namespace Quataza.Validation.Ddd.V010
                                 int leto = r.Envelope.Body.DDD_DDD.PeriodEnd.Value.Year - yearOfBirth;
                                 if (leto < 16)
                                 {
-                                    rp.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", ErrorType.Warning);
+                                    rp.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", ErrorType.NonCritical);
                                 }
                             }
                             else
                             {
-                                rp.AddPropertyError("TaxNo", "V evidenci fizičnih oseb ni podatka o tej davčni številki", ErrorType.Warning);
+                                rp.AddPropertyError("TaxNo", "V evidenci fizičnih oseb ni podatka o tej davčni številki", ErrorType.NonCritical);
                             }
                         }
                     }

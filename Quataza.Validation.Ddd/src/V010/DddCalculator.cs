@@ -22,11 +22,11 @@ namespace Quataza.Validation.Ddd.V010
             Root root = (Root)this.Root;
             DDD_DDD ddd = root.Envelope.Body.DDD_DDD;
 
-            if (Config.AppType == AppTypeEnum.FineuB)
+            if (Config.AppType == AppTypeEnum.FrontEnd)
             {
                 // CurrentDeployment needs a network-deployed ClickOnce application, which the
                 // first condition checks. The signature is written only in Purs mode.
-                if (ApplicationDeployment.IsNetworkDeployed && this.ValidationMode == Quataza.Classes.Common.ValidationMode.Purs)
+                if (ApplicationDeployment.IsNetworkDeployed && this.ValidationMode == Quataza.Classes.Common.ValidationMode.FrontEnd)
                 {
                     try
                     {
@@ -47,7 +47,7 @@ namespace Quataza.Validation.Ddd.V010
 
                 // The Quataza app rates by the date the return was received. Other apps, or a
                 // missing date, use today.
-                if (Config.AppType == AppTypeEnum.Quataza && root.MetaData.ReceivedOn != null)
+                if (Config.AppType == AppTypeEnum.BackEnd && root.MetaData.ReceivedOn != null)
                 {
                     todaysDate = root.MetaData.ReceivedOn.Value;
                     // Drops the time of day, so a receipt at 14:30 becomes midnight, matching
@@ -59,7 +59,7 @@ namespace Quataza.Validation.Ddd.V010
                     todaysDate = DateTime.Today;
                 }
 
-                ddd.NormRate = NormRateLoader.GetNormRate(FormTypeEnum.DDD, ddd.PeriodStart, todaysDate);
+                ddd.NormRate = NormRateLoader.GetNormRate(FormTypeEnum.Ddd, ddd.PeriodStart, todaysDate);
             }
         }
 

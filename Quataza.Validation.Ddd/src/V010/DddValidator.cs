@@ -64,7 +64,7 @@ namespace Quataza.Validation.Ddd.V010
             DateTime returnDate;
             // Back-end services use the recorded receipt date when there is one. Any other host,
             // or a missing receipt date, falls back to today.
-            if (Config.AppType == AppTypeEnum.BackEndServices && root.MetaData.ReceivedOn != null)
+            if (Config.AppType == AppTypeEnum.BackEnd && root.MetaData.ReceivedOn != null)
             {
                 returnDate = root.MetaData.ReceivedOn.GetValueOrDefault();
                 // Rebuilding the value from year, month and day drops the time of day, so later
@@ -98,7 +98,7 @@ namespace Quataza.Validation.Ddd.V010
             // The declared expense method is compared with external norm records only in
             // BackEndNormal mode. Returns filed after termination are skipped here because a
             // separate rule below handles them.
-            if (ValidationMode == ValidationMode.BackEndNormal && !ddd.AssessmentOfTaxStatus.IsAfterTermination)
+            if (ValidationMode == ValidationMode.BackEnd && !ddd.AssessmentOfTaxStatus.IsAfterTermination)
             {
                 // isRedniPlacnik and isNormPlacnik come from NormDataManager for the taxpayer's
                 // number over the whole period. As the messages show, when both are false the
@@ -186,13 +186,13 @@ namespace Quataza.Validation.Ddd.V010
                     if (ddd.PeriodStart.Value.Month > 8 || (ddd.PeriodStart.Value.Month == 8 && ddd.PeriodStart.Value.Day > 1))
                         ddd.MannerChange.AddPropertyError("IsNormNextYear", "Priglasitev ni dovoljena, ker prihodki, izkazani po pravilih o računovodenju v preteklem davčnem obdobju presegajo 50.000 evrov, davčno obdobje pa je prekratko, da bi imeli ob tem vsaj 5 mesecev neprekinjeno zaposlenega vsaj enega delavca za polni delovni čas.");
                     else
-                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "Prihodki, izkazani po pravilih o računovodenju v preteklem davčnem obdobju presegajo 50.000 evrov. Priglasitev je dovoljena le, če je hkrati izpolnjen pogoj, da je bil vsaj 5 mesecev neprekinjeno zaposlen vsaj en delavec za polni delovni čas.", ErrorType.Warning);
+                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "Prihodki, izkazani po pravilih o računovodenju v preteklem davčnem obdobju presegajo 50.000 evrov. Priglasitev je dovoljena le, če je hkrati izpolnjen pogoj, da je bil vsaj 5 mesecev neprekinjeno zaposlen vsaj en delavec za polni delovni čas.", ErrorType.NonCritical);
                 }
                 // Any document type other than "O" gets a warning that the notice may already have
                 // been sent with the earlier document.
                 if (ddd.TypeOfDocument != "O")
                 {
-                    ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če ste priglasitev skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje priglasitve", ErrorType.Warning);
+                    ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če ste priglasitev skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje priglasitve", ErrorType.NonCritical);
                 }
                 // Only a regular assessment leaves a next period to change, so every other filing
                 // reason turns the notice into an error.
@@ -202,7 +202,7 @@ namespace Quataza.Validation.Ddd.V010
                 }
                 // These back-end checks treat the notice as contradictory in a period that already
                 // uses Normirani_odhodki.
-                if (ValidationMode == ValidationMode.BackEndNormal)
+                if (ValidationMode == ValidationMode.BackEnd)
                 {
                     if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
                     {
@@ -219,7 +219,7 @@ namespace Quataza.Validation.Ddd.V010
 
                 // These register checks run only in a host whose process name contains that text,
                 // in BackEndNormal mode, for returns with a manual CreationOrgin.
-                if (name.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == ValidationMode.BackEndNormal && root.MetaData.CreationOrgin == OrginEnum.Manual)
+                if (name.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == ValidationMode.BackEnd && root.MetaData.CreationOrgin == OrginEnum.Manual)
                 {
                     // The norm record is queried for the whole calendar year after the period.
                     // Example: a period ending 2017-12-31 queries 2018-01-01 to 2018-12-31, and an
@@ -232,7 +232,7 @@ namespace Quataza.Validation.Ddd.V010
                     // reaches it also gets the warning to enter the request through RDZ.
                     if (root.MetaData.CreationOrgin == OrginEnum.Manual)
                     {
-                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če je obračunu, ki ni prevzet preko eDavkov, priložena vloga, morate to vlogo ročno vnesti skozi RDZ.", ErrorType.Warning);
+                        ddd.MannerChange.AddPropertyError("IsNormNextYear", "Če je obračunu, ki ni prevzet preko eDavkov, priložena vloga, morate to vlogo ročno vnesti skozi RDZ.", ErrorType.NonCritical);
                     }
                     // StVlog counts the requests already recorded for the taxpayer at returnDate.
                     // Any count above zero turns a further notice into an error.
@@ -249,13 +249,13 @@ namespace Quataza.Validation.Ddd.V010
             {
                 if (ddd.TypeOfDocument != "O")
                 {
-                    ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če ste obvestilo o izstopu skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje obvestila o izstopu", ErrorType.Warning);
+                    ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če ste obvestilo o izstopu skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolili ponovne oddaje obvestila o izstopu", ErrorType.NonCritical);
                 }
                 if (!ddd.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular)
                 {
-                    ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če oddajate obračun po zaključku opravljanja dejavnosti, ni naslednjega davčnega obdobja, v katerem bi spreminjali način obdavčitve.", ErrorType.Warning);
+                    ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če oddajate obračun po zaključku opravljanja dejavnosti, ni naslednjega davčnega obdobja, v katerem bi spreminjali način obdavčitve.", ErrorType.NonCritical);
                 }
-                if (ValidationMode == ValidationMode.BackEndNormal)
+                if (ValidationMode == ValidationMode.BackEnd)
                 {
                     // In back-end mode, leaving norm taxation conflicts with a current
                     // Dejanski_odhodki period. The same deadline comparison against RokOddaje
@@ -273,7 +273,7 @@ namespace Quataza.Validation.Ddd.V010
                 // This is the reverse of the entry-side register check. The exit is refused when
                 // no norm record exists for the calendar year after the period end. The RDZ
                 // warning and the StVlog count rule still apply.
-                if (name.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == ValidationMode.BackEndNormal && root.MetaData.CreationOrgin == OrginEnum.Manual)
+                if (name.Contains("Quataza.UI.Ddd.BackEnd") && ValidationMode == ValidationMode.BackEnd && root.MetaData.CreationOrgin == OrginEnum.Manual)
                 {
                     if (!Quataza.Common.ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item, new DateTime(((DateTime)ddd.PeriodEnd).Year + 1, 1, 1), new DateTime(((DateTime)ddd.PeriodEnd).Year + 1, 12, 31)))
                     {
@@ -281,7 +281,7 @@ namespace Quataza.Validation.Ddd.V010
                     }
                     if (root.MetaData.CreationOrgin == OrginEnum.Manual)
                     {
-                        ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če je v obračunu, ki ni prevzet preko eDavkov, označeno obvestilo o izstopu iz normiranstva, morate ta podatek ročno vnesti skozi RDZ.", ErrorType.Warning);
+                        ddd.MannerChange.AddPropertyError("IsNotNormNextYear", "Če je v obračunu, ki ni prevzet preko eDavkov, označeno obvestilo o izstopu iz normiranstva, morate ta podatek ročno vnesti skozi RDZ.", ErrorType.NonCritical);
                     }
                     if (Quataza.Common.ExternalDataControler.NormDataManager.StVlog(root.GetEdpTaxPayer().Item, returnDate) > 0)
                     {
@@ -299,13 +299,13 @@ namespace Quataza.Validation.Ddd.V010
             }
 
             //Priloga1
-            if (ValidationMode != ValidationMode.BackEndNormal)
+            if (ValidationMode != ValidationMode.BackEnd)
             {
                 // Contact checks run only outside BackEndNormal and produce warnings only. When
                 // neither e-mail nor phone is filled in, a single warning goes on Mail.
                 if ((ddd.TaxSubjectExt.Mail == null || ddd.TaxSubjectExt.Mail == "") && (ddd.TaxSubjectExt.Telephone == null || ddd.TaxSubjectExt.Telephone == ""))
                 {
-                    ddd.TaxSubjectExt.AddPropertyError("Mail", "Podatek e-pošta in/ali telefon mora biti izpolnjen vsaj ob prvi oddaji in ob vsaki spremembi.", ErrorType.Warning);
+                    ddd.TaxSubjectExt.AddPropertyError("Mail", "Podatek e-pošta in/ali telefon mora biti izpolnjen vsaj ob prvi oddaji in ob vsaki spremembi.", ErrorType.NonCritical);
                 }
                 // An e-mail shorter than 4 characters gets only the length warning. A longer one
                 // must contain "@" or "(at)". Examples: "a@b" is too short, and "ana.posta.si"
@@ -314,18 +314,18 @@ namespace Quataza.Validation.Ddd.V010
                 {
                     if (ddd.TaxSubjectExt.Mail.Length < 4)
                     {
-                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Vneseni tekst je prekratek, da bi lahko predstavljal elektronski naslov", ErrorType.Warning);
+                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Vneseni tekst je prekratek, da bi lahko predstavljal elektronski naslov", ErrorType.NonCritical);
                     }
                     else if (!ddd.TaxSubjectExt.Mail.Contains("@") && !ddd.TaxSubjectExt.Mail.Contains("(at)"))
                     {
-                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Vneseni e-naslov ni veljaven; izpuščeno je obvezno ločilo @ (at)!", ErrorType.Warning);
+                        ddd.TaxSubjectExt.AddPropertyError("Mail", "Vneseni e-naslov ni veljaven; izpuščeno je obvezno ločilo @ (at)!", ErrorType.NonCritical);
                     }
                 }
                 // The phone number gets only a length check: fewer than 7 characters produces a
                 // warning, and no format check is made.
                 if (ddd.TaxSubjectExt.Telephone != null && ddd.TaxSubjectExt.Telephone.Length < 7)
                 {
-                    ddd.TaxSubjectExt.AddPropertyError("Telephone", "Vneseni tekst je prekratek, da bi lahko predstavljal telefonsko številko", ErrorType.Warning);
+                    ddd.TaxSubjectExt.AddPropertyError("Telephone", "Vneseni tekst je prekratek, da bi lahko predstavljal telefonsko številko", ErrorType.NonCritical);
                 }
             }
 
@@ -350,7 +350,7 @@ namespace Quataza.Validation.Ddd.V010
                 ddd.AddPropertyError("PeriodEnd", "Datum DO obračuna ne more biti večji od današnjega");
             }
 
-            if (ValidationMode == ValidationMode.BackEndNormal)
+            if (ValidationMode == ValidationMode.BackEnd)
             {
                 // In BackEndNormal mode both receipt dates are mandatory. Each must lie no later
                 // than today and no earlier than the period end.
@@ -407,7 +407,7 @@ namespace Quataza.Validation.Ddd.V010
             }
             else if (ddd.TaxSubjectExt.CountryForNonResident == null)
             {
-                ddd.TaxSubjectExt.AddPropertyError("CountryForNonResident", "Ni vpisana država rezidentstva", ErrorType.Warning);
+                ddd.TaxSubjectExt.AddPropertyError("CountryForNonResident", "Ni vpisana država rezidentstva", ErrorType.NonCritical);
             }
             else if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(ddd.TaxSubjectExt.CountryForNonResident, FormDescription.VersionNumber, FormDescription.ApplicationType))
             {
@@ -486,7 +486,7 @@ namespace Quataza.Validation.Ddd.V010
             {
                 // An empty activity code list is reported once, on the list object itself.
                 // Otherwise each entry's code is checked separately and flagged on that entry.
-                ddd.TaxSubjectExt.ActivityCodeList.AddObjectError("Šifra dejavnosti je obvezen podatek", ErrorType.Error);
+                ddd.TaxSubjectExt.ActivityCodeList.AddObjectError("Šifra dejavnosti je obvezen podatek", ErrorType.Critical);
             }
             else
             {
@@ -526,7 +526,7 @@ namespace Quataza.Validation.Ddd.V010
                 // checks above read CreationOrgin.
                 if (name.Contains("Quataza.UI.Ddd.BackEnd") && root.MetaData.ModificationOrgin == Classes.Common.Enumerators.OrginEnum.Manual)
                 {
-                    ddd.AddPropertyError("SocialSecurityType1", "Vrsta obveznega socialnega zavarovanja ni izbrana.", ErrorType.Warning);
+                    ddd.AddPropertyError("SocialSecurityType1", "Vrsta obveznega socialnega zavarovanja ni izbrana.", ErrorType.NonCritical);
                 }
                 else
                 {
@@ -538,7 +538,7 @@ namespace Quataza.Validation.Ddd.V010
             // attached to SocialSecurityType1.
             if (ddd.TaxSubjectExt.NosilecKmtDej == true && ddd.SocialSecurityType1 != true) //kmet mora bit tudi iz naslova dejavnosti
             {
-                ddd.AddPropertyError("SocialSecurityType1", "Če obračun predlaga zavezanec, ki je nosilec kmečkega gospodinjstva za osnovno kmetijsko in osnovno gozdarsko dejavnost, kot je določen v skladu z drugim odstavkom 47. člena ZDoh-2, je treba označiti (tudi) alinejo »iz naslova opravljanja dejavnosti«, če je bil v letu obračuna vsaj en član kmečkega gospodinjstva obvezno ali prostovoljno obvezno zavarovan iz naslova kmetijske in dopolnilne dejavnosti. V to alinejo se vpiše skupni znesek obračunanih prispevkov za socialno varnost nosilca in vseh članov kmečkega gospodinjstva, ki so bili v letu obračuna obvezno ali prostovoljno obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti na kmetiji.", ErrorType.Warning);
+                ddd.AddPropertyError("SocialSecurityType1", "Če obračun predlaga zavezanec, ki je nosilec kmečkega gospodinjstva za osnovno kmetijsko in osnovno gozdarsko dejavnost, kot je določen v skladu z drugim odstavkom 47. člena ZDoh-2, je treba označiti (tudi) alinejo »iz naslova opravljanja dejavnosti«, če je bil v letu obračuna vsaj en član kmečkega gospodinjstva obvezno ali prostovoljno obvezno zavarovan iz naslova kmetijske in dopolnilne dejavnosti. V to alinejo se vpiše skupni znesek obračunanih prispevkov za socialno varnost nosilca in vseh članov kmečkega gospodinjstva, ki so bili v letu obračuna obvezno ali prostovoljno obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti na kmetiji.", ErrorType.NonCritical);
             }
 
             // Claiming BenefitType1, BenefitType2 or BenefitType4 requires SocialSecurityType1. A
@@ -687,15 +687,15 @@ namespace Quataza.Validation.Ddd.V010
             {
                 if (ddd.BenefitType1 == true)
                 {
-                    ddd.AddPropertyError("BenefitType1", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+                    ddd.AddPropertyError("BenefitType1", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
                 }
                 if (ddd.BenefitType2 == true)
                 {
-                    ddd.AddPropertyError("BenefitType2", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+                    ddd.AddPropertyError("BenefitType2", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
                 }
                 if (ddd.BenefitType4 == true)
                 {
-                    ddd.AddPropertyError("BenefitType4", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.Warning);
+                    ddd.AddPropertyError("BenefitType4", "Uveljavljanje ugodnosti po ZDoh-2 je dovoljeno samo rezidentom RS v skladu s 113. členom ZDoh-2", ErrorType.NonCritical);
                 }
             }
 
@@ -711,7 +711,7 @@ namespace Quataza.Validation.Ddd.V010
                 // follows when the TableB split is missing.
                 if (ddd.MannerChange.IsNormNextYear || ddd.MannerChange.IsNotNormNextYear)
                 {
-                    ddd.MannerChange.AddPropertyError("IsPavsalKD", "Če zavezanec iz naslova osnovne kmetijske in osnovne gozdarske dejavnosti-OKGD z naslednjim davčnim obdobjem prehaja na ugotavljanje katastrskega dohodka in pavšalne ocene na panj, se sprememba izbranega načina ugotavljanja davčne osnove za naslednje davčno obdobje upošteva za druge (še) priglašene dejavnosti zavezanca.", ErrorType.Warning);
+                    ddd.MannerChange.AddPropertyError("IsPavsalKD", "Če zavezanec iz naslova osnovne kmetijske in osnovne gozdarske dejavnosti-OKGD z naslednjim davčnim obdobjem prehaja na ugotavljanje katastrskega dohodka in pavšalne ocene na panj, se sprememba izbranega načina ugotavljanja davčne osnove za naslednje davčno obdobje upošteva za druge (še) priglašene dejavnosti zavezanca.", ErrorType.NonCritical);
                     // Because && binds tighter than ||, the error fires when Att13a is not
                     // enclosed at all, or when it is enclosed but E20 or E30 in TableB is missing.
                     if (!ddd.EnclosedAtt13a || ddd.EnclosedAtt13a && (ddd.Att13a.TableB.E20 == null || ddd.Att13a.TableB.E30 == null))
@@ -800,7 +800,7 @@ namespace Quataza.Validation.Ddd.V010
             // in the future.
             Classes.Ddd.V010.Root root = (Classes.Ddd.V010.Root)Root;
 
-            if (Config.AppType == AppTypeEnum.BackEndServices && root.MetaData.ReceivedOn != null)
+            if (Config.AppType == AppTypeEnum.BackEnd && root.MetaData.ReceivedOn != null)
             {
                 returnDate = root.MetaData.ReceivedOn.GetValueOrDefault();
             }
@@ -950,9 +950,9 @@ namespace Quataza.Validation.Ddd.V010
                         aoTs.StatusChangeDetails.AddPropertyError("IsGospodarskaDruzba", "Označeno mora biti eno in le eno od polj 4.1.1 ali 4.1.2.");
                     }
                     if (aoTs.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba)
-                        ValidateTransferData(aoTs.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData, ErrorType.Error, false);
+                        ValidateTransferData(aoTs.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData, ErrorType.Critical, false);
                     else if (aoTs.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi)
-                        ValidateTransferData(aoTs.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData, ErrorType.Error, false);
+                        ValidateTransferData(aoTs.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData, ErrorType.Critical, false);
                 }
                 else if (aoTs.StatusChangeDetails.NiGospodarskaDruzba)
                 {
@@ -966,9 +966,9 @@ namespace Quataza.Validation.Ddd.V010
                         aoTs.StatusChangeDetails.AddPropertyError("NiGospodarskaDruzba", "Označeno mora biti eno in le eno od polj 4.2.1 ali 4.2.2.");
                     }
                     if (aoTs.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba)
-                        ValidateTransferData(aoTs.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData, ErrorType.Error, false);
+                        ValidateTransferData(aoTs.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData, ErrorType.Critical, false);
                     else if (aoTs.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi)
-                        ValidateTransferData(aoTs.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData, ErrorType.Error, false);
+                        ValidateTransferData(aoTs.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData, ErrorType.Critical, false);
                 }
 
                 //validacija - vpis ali izpis v/iz OTS
@@ -1027,7 +1027,7 @@ namespace Quataza.Validation.Ddd.V010
                     // OdMarca always adds a warning first. The date rules then mirror DoMarca with
                     // the deadline reversed: RegistrationDate must be after 31 March of the next
                     // year, for example 2018-04-01 or later for a period ending 2017-06-30.
-                    aoTs.StatusChangeDetails.AddPropertyError("OdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 4.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu statusnega preoblikovanja za čas do konca koledarskega leta!", ErrorType.Warning);
+                    aoTs.StatusChangeDetails.AddPropertyError("OdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 4.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu statusnega preoblikovanja za čas do konca koledarskega leta!", ErrorType.NonCritical);
                     if (aoTs.StatusChangeDetails.RegistrationDateOdMarca == null)
                     {
                         aoTs.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Obvezen podatek.");
@@ -1155,7 +1155,7 @@ namespace Quataza.Validation.Ddd.V010
                     // next year.
                     if (aoTs.CompanyTransferDetails.OdMarca)
                     {
-                        aoTs.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 5.1.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu prenosa podjetja na podjetnika prevzemnika za čas do konca koledarskega leta!", ErrorType.Warning);
+                        aoTs.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 5.1.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu prenosa podjetja na podjetnika prevzemnika za čas do konca koledarskega leta!", ErrorType.NonCritical);
                         if (aoTs.CompanyTransferDetails.RegistrationDateOdMarca == null)
                         {
                             aoTs.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Datum mora biti vpisan");
@@ -1184,7 +1184,7 @@ namespace Quataza.Validation.Ddd.V010
                     }
                     else
                     {
-                        ValidateZGD(aoTs.CompanyTransferDetails.ZGDTransferData, ErrorType.Error);
+                        ValidateZGD(aoTs.CompanyTransferDetails.ZGDTransferData, ErrorType.Critical);
                     }
                 }
 
@@ -1198,7 +1198,7 @@ namespace Quataza.Validation.Ddd.V010
                     }
                     else
                     {
-                        ValidateTable(aoTs.CompanyTransferDetails.FizicnaTransferData, ErrorType.Error, true);
+                        ValidateTable(aoTs.CompanyTransferDetails.FizicnaTransferData, ErrorType.Critical, true);
                     }
                 }
                 if (aoTs.CompanyTransferDetails.IsTransferPravna)
@@ -1209,7 +1209,7 @@ namespace Quataza.Validation.Ddd.V010
                     }
                     else
                     {
-                        ValidateTable(aoTs.CompanyTransferDetails.PravnaTransferData, ErrorType.Error, false);
+                        ValidateTable(aoTs.CompanyTransferDetails.PravnaTransferData, ErrorType.Critical, false);
                     }
                 }
             }

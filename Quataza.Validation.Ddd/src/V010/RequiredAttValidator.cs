@@ -364,11 +364,11 @@ namespace Quataza.Validation.Ddd.V010 {
                 }
 
                 // Checked only outside Normirani and only when attachment 13 is enclosed,
-                // regardless of E768. It is added as ErrorType.Technical and does not consult
+                // regardless of E768. It is added as ErrorType.Critical and does not consult
                 // OnlyMarkRequired. A non-resident who leaves 13 out while E768 is above zero gets
                 // only the missing-attachment error.
                 if (!ddd.TaxSubjectExt.Resident && root.Envelope.Body.DDD_DDD.EnclosedAtt13) {
-                    ddd.Att13.AddObjectError("Uveljavljanje posebne olajšave za VDČ je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2.", ErrorType.Technical);
+                    ddd.Att13.AddObjectError("Uveljavljanje posebne olajšave za VDČ je dovoljeno samo rezidentom RS v skladu s 111. členom ZDoh-2 oz. rezidentom držav EU oz. EGP z dokazili po 116. členu ZDoh-2.", ErrorType.Critical);
                 }
 
 

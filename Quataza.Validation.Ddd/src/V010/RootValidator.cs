@@ -178,7 +178,7 @@ namespace Quataza.Validation.Ddd.V010
       // The previous-period check runs after every attachment validator and only in MEPCO or
       // Protocoll mode. This test uses the Classes.Common.ValidationMode type, not the
       // CalculateModeEnum used by the calculator.
-      if (ValidationMode == Classes.Common.ValidationMode.MEPCO || ValidationMode == Classes.Common.ValidationMode.Protocoll)
+      if (ValidationMode == Classes.Common.ValidationMode.FrontEnd || ValidationMode == Classes.Common.ValidationMode.BackEnd)
       {
         PreviousPeriodValidator previousPeriodValidator = new PreviousPeriodValidator();
         previousPeriodValidator.Validate(Root, ValidationMode, ValidationExtraData, DocumentManager);

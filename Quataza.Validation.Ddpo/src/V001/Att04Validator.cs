@@ -47,7 +47,7 @@ namespace Quataza.Validation.Ddpo.V001
                     {
                         countryData.AddPropertyError
                             (
-                                "CountryCode", "Napačna šifra države v vrstici", ErrorType.Error
+                                "CountryCode", "Napačna šifra države v vrstici", ErrorType.Critical
                             );
                     }
 
@@ -63,7 +63,7 @@ namespace Quataza.Validation.Ddpo.V001
                             {
                                 countryData.AddPropertyError
                                     (
-                                        "CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Error
+                                        "CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Critical
                                     );
                             }
                         }
@@ -75,7 +75,7 @@ namespace Quataza.Validation.Ddpo.V001
                         {
                             innerCountryData.AddPropertyError
                                 (
-                                    "IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error
+                                    "IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical
                                 );
                         }
                         else
@@ -86,7 +86,7 @@ namespace Quataza.Validation.Ddpo.V001
                             {
                                 innerCountryData.AddPropertyError
                                 (
-                                "IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error
+                                "IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical
                                 );
                             }
                         }
@@ -101,7 +101,7 @@ namespace Quataza.Validation.Ddpo.V001
                     {
                         countryData.AddPropertyError
                             (
-                                "CountryCode", "Napačna šifra države v vrstici", ErrorType.Error
+                                "CountryCode", "Napačna šifra države v vrstici", ErrorType.Critical
                             );
                     }
 
@@ -111,7 +111,7 @@ namespace Quataza.Validation.Ddpo.V001
                     {
                         countryData.AddPropertyError
                             (
-                                "CountryCode", "Država nima nobene vrstice s podatki", ErrorType.Error
+                                "CountryCode", "Država nima nobene vrstice s podatki", ErrorType.Critical
                             );
                     }
 
@@ -126,7 +126,7 @@ namespace Quataza.Validation.Ddpo.V001
                             {
                                 countryData.AddPropertyError
                                     (
-                                        "CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Error
+                                        "CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Critical
                                     );
                             }
                         }
@@ -136,13 +136,13 @@ namespace Quataza.Validation.Ddpo.V001
                     {
                         if (incomeData.IncomeType == null)
                         {
-                            incomeData.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                            incomeData.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                         }
                         else
                         {
                             if (incomeData.IncomeType.Length < 3)
                             {
-                                incomeData.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                                incomeData.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                             }
                         }
                     }

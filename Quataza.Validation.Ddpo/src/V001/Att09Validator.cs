@@ -34,7 +34,7 @@ namespace Quataza.Validation.Ddpo.V001
             {
                 // This rule always raises a hard error, while the other rules use
                 // WarningForBackEndAndErrorForOther.
-                att09.AddPropertyError("Sum1", "Skupaj kolona 3 v prvem delu tabele razen v izjemnih primerih) ne sme biti večje od 6.21 obračuna", ErrorType.Error);
+                att09.AddPropertyError("Sum1", "Skupaj kolona 3 v prvem delu tabele razen v izjemnih primerih) ne sme biti večje od 6.21 obračuna", ErrorType.Critical);
             }
 
             // x holds the smaller of Sum1 and CheckSum1; a null counts as 0, so a single empty

@@ -35,19 +35,19 @@ namespace Quataza.Validation.Ddpo.V001
                 // Preveri se, ali sta datum zacetka in konca obdobja podana.
                 if (correction.PeriodStart == null)
                 {
-                    correction.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Error);
+                    correction.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Critical);
                 }
 
                 if (correction.PeriodEnd == null)
                 {
-                    correction.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Error);
+                    correction.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Critical);
                 }
 
                 // With either date null the lifted comparison is false, so this adds no error; the
                 // missing date was already reported above.
                 if (correction.PeriodEnd < correction.PeriodStart)
                 {
-                    correction.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma začetka obdobja", ErrorType.Error);
+                    correction.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma začetka obdobja", ErrorType.Critical);
                 }
 
                 string obdobje;
@@ -87,7 +87,7 @@ namespace Quataza.Validation.Ddpo.V001
                 {
                     countryRowData.AddPropertyError
                         (
-                        "CountryCode", string.Format("{0}Napačna šifra države", obdobje), ErrorType.Error
+                        "CountryCode", string.Format("{0}Napačna šifra države", obdobje), ErrorType.Critical
                         );
                 }
 
@@ -111,7 +111,7 @@ namespace Quataza.Validation.Ddpo.V001
                 {
                     countryRowData.AddPropertyError
                         (
-                        "CountryCode", string.Format("{0}Država nima nobene vrstice s podatki", obdobje), ErrorType.Error
+                        "CountryCode", string.Format("{0}Država nima nobene vrstice s podatki", obdobje), ErrorType.Critical
                         );
                 }
 
@@ -119,7 +119,7 @@ namespace Quataza.Validation.Ddpo.V001
                 {
                     countryRowData.AddPropertyError
                         (
-                        "CountryCode", "Ista država se ne sme ponoviti v več tabelah", ErrorType.Error
+                        "CountryCode", "Ista država se ne sme ponoviti v več tabelah", ErrorType.Critical
                         );
                 }
 
@@ -131,7 +131,7 @@ namespace Quataza.Validation.Ddpo.V001
                     {
                         deducation.AddPropertyError
                             (
-                            "IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Error
+                            "IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Critical
                             );
                     }
                     else
@@ -140,7 +140,7 @@ namespace Quataza.Validation.Ddpo.V001
                         {
                             deducation.AddPropertyError
                             (
-                            "IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Error
+                            "IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Critical
                             );
                         }
                     }

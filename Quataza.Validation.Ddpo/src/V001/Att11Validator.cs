@@ -38,8 +38,8 @@ namespace Quataza.Validation.Ddpo.V001
             foreach (Att11.RowData row in att.Table)
             {
                 // ADD023  Datum OD mora biti pred datumom DO v isti vrstici
-                if (row.PeriodStart is null) row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.ErrorForBackEndAndForOther);
-                if (row.PeriodEnd is null) row.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.ErrorForBackEndAndForOther);
+                if (row.PeriodStart is null) row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Critical);
+                if (row.PeriodEnd is null) row.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Critical);
                 // Runs even when a date is missing; a comparison of nullable dates with a null
                 // side is false, so no order error is added then.
                 if (row.PeriodStart > row.PeriodEnd) row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici ne sme biti večji kot datum DO obdobja", WarningForBackEndAndErrorForOther);

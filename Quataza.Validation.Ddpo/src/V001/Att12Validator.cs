@@ -23,20 +23,20 @@ namespace Quataza.Validation.Ddpo.V001
             foreach (Att12.RowData row in att.TableA)
             {
                 // E10:  Vrednostni papir oz. delež
-                if (row.E10 == null) row.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.ErrorForBackEndAndForOther);
+                if (row.E10 == null) row.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Critical);
 
                 // E20:  Izdajatelj
-                if (row.E20 == null) row.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.ErrorForBackEndAndForOther);
+                if (row.E20 == null) row.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.Critical);
 
                 // E30: Oznaka
-                if (row.E30 == null) row.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.ErrorForBackEndAndForOther);
+                if (row.E30 == null) row.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.Critical);
 
 
                 // ADD033:  Datum prodaje mora biti vpisan in datum mora biti v obdobju obračuna
                 if (row.E50 == null)
                 {
                     // Table A reports a missing sale date as an error; table B has no such check.
-                    row.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.ErrorForBackEndAndForOther);
+                    row.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.Critical);
                 }
                 else
                 {
@@ -69,14 +69,14 @@ namespace Quataza.Validation.Ddpo.V001
             foreach (Att12.RowData row in att.TableB)
             {
                 // E10:  Vrednostni papir oz. delež
-                if (row.E10 == null) row.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.ErrorForBackEndAndForOther);
+                if (row.E10 == null) row.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Critical);
 
                 // E20:  Izdajatelj
-                if (row.E20 == null) row.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.ErrorForBackEndAndForOther);
+                if (row.E20 == null) row.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.Critical);
 
 
                 // E30: Oznaka
-                if (row.E30 == null) row.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.ErrorForBackEndAndForOther);
+                if (row.E30 == null) row.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.Critical);
 
                 // ADD033:  Datum prodaje mora biti v obdobju obračuna
                 if (row.E50 < main.PeriodStart || row.E50 > main.PeriodEnd)

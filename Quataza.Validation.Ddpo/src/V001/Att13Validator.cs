@@ -36,7 +36,7 @@ namespace Quataza.Validation.Ddpo.V001
                 // ADD040 Vrsta rezervacije mora biti vpisana, če je šifra vrste dolgoročne rezervacij enaka 8
                 if (row.Type == Att13.TypeEnum.CustomType && row.TypeDescription == null)
                 {
-                    row.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.ErrorForBackEndAndForOther);
+                    row.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Critical);
                 }
 
                 // ADD041 V šifri 20 ne sme biti vpisana drugačna vrednost od 0
@@ -63,7 +63,7 @@ namespace Quataza.Validation.Ddpo.V001
                     // predefined type is flagged on its own pass.
                     if (row.Type != Att13.TypeEnum.CustomType && row != row2 && row.Type == row2.Type)
                     {
-                        row.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.ErrorForBackEndAndForOther);
+                        row.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.Critical);
                     }
                 }
             }

@@ -28,7 +28,7 @@ namespace Quataza.Validation.Ddpo.V001
             foreach (Att14.RowData row in att.Table)
             {
                 // ADD045  Naziv povezane osebe mora biti vpisan
-                if (row.RelatedPersonName == null) row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.ErrorForBackEndAndForOther);
+                if (row.RelatedPersonName == null) row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
 
                 // ADD046  Potrebno je vpisati DŠ oz. drugo identifikacijsko številko
                 if (row.TaxNo == null) row.AddPropertyError("TaxNo", "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko", WarningForBackEndAndErrorForOther);

@@ -28,7 +28,7 @@ namespace Quataza.Validation.Ddpo.V001
             foreach (Att15.RowData row in att.Table)
             {
                 // ADD050  Naziv povezane osebe mora biti vpisan
-                if (row.RelatedPersonName == null) row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.ErrorForBackEndAndForOther);
+                if (row.RelatedPersonName == null) row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
 
                 // ADD051  DŠ ali identifikacijska številka v šifri 30 mora biti vpisana
                 if (row.TaxNo == null) row.AddPropertyError("TaxNo", "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko", WarningForBackEndAndErrorForOther);

@@ -30,7 +30,7 @@ namespace Quataza.Validation.Ddpo.V001
                 // ADD053 Naziv povezane osebe mora biti vpisan
                 if (row.RelatedPersonName == null)
                 {
-                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.ErrorForBackEndAndForOther);
+                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
                 }
 
                 // ADD054 DŠ ali identifikacijska številka v šifri 30 mora biti vpisana

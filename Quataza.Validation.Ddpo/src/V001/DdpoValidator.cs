@@ -26,7 +26,7 @@ namespace Quataza.Validation.Ddpo.V001
         /// The checks run in this order: header taxpayer, period, residency, economic zone, group
         /// assessment, activity codes, receipt dates (Normal mode only), sign checks, then
         /// cross-field rules. Calls that pass no ErrorType use AddPropertyError's default severity.
-        /// The ones marked ErrorType.Warning are the ones that raise warnings.
+        /// The ones marked ErrorType.NonCritical are the ones that raise warnings.
         /// </summary>
         public override void ValidateInternal()
         {
@@ -39,19 +39,19 @@ namespace Quataza.Validation.Ddpo.V001
 
             if (!d.PeriodStart.HasValue)
             {
-                d.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano", ErrorType.Error);
+                d.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
             }
 
             if (!d.PeriodEnd.HasValue)
             {
-                d.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Error);
+                d.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
             }
 
             // This form version only takes periods that end in 2006 or earlier. A PeriodEnd in
             // 2007 or later is rejected here, whatever PeriodStart is.
             if (d.PeriodEnd.HasValue && d.PeriodEnd.Value.Year > 2006)
             {
-                d.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov do leta 2006", ErrorType.Error);
+                d.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov do leta 2006", ErrorType.Critical);
             }
 
             // These are lifted nullable comparisons, so they are false when either date is null. A
@@ -59,21 +59,21 @@ namespace Quataza.Validation.Ddpo.V001
             // second ordering error.
             if (d.PeriodStart > d.PeriodEnd)
             {
-                d.AddPropertyError("PeriodEnd", "Datum OD obračuna ne sme biti večji kot datum DO obračuna", ErrorType.Error);
+                d.AddPropertyError("PeriodEnd", "Datum OD obračuna ne sme biti večji kot datum DO obračuna", ErrorType.Critical);
             }
 
             // DateTime.Today is the local date at midnight. A PeriodEnd dated today passes, and
             // one dated tomorrow fails.
             if (d.PeriodEnd > System.DateTime.Today)
             {
-                d.AddPropertyError("PeriodEnd", "Datum DO obračuna ne more biti večji od današnjega", ErrorType.Error);
+                d.AddPropertyError("PeriodEnd", "Datum DO obračuna ne more biti večji od današnjega", ErrorType.Critical);
             }
 
             // This fails only when the header says non-resident and the body flag is also unset. A
             // resident taxpayer never triggers it.
             if (!root.Envelope.Header.taxpayer.resident && !d.ForNotResident)
             {
-                d.AddPropertyError("ForNotResident", "Ni oznake rezident ali nerezident", ErrorType.Error);
+                d.AddPropertyError("ForNotResident", "Ni oznake rezident ali nerezident", ErrorType.Critical);
             }
 
             // The decision date, decision number, issuing office and zone mode are required only
@@ -83,27 +83,27 @@ namespace Quataza.Validation.Ddpo.V001
             {
                 if (!d.EconomicZoneProvisionDate.HasValue)
                 {
-                    d.AddPropertyError("EconomicZoneProvisionDate", "Za poslovanje v ekonomski coni mora biti vpisan datum izdaje odločbe", ErrorType.Error);
+                    d.AddPropertyError("EconomicZoneProvisionDate", "Za poslovanje v ekonomski coni mora biti vpisan datum izdaje odločbe", ErrorType.Critical);
                 }
 
                 // A null number gets the "required" message. A non-null number shorter than 5
                 // characters, including an empty string, gets the length message instead.
                 if (d.EconomicZoneProvisionNumber == null)
                 {
-                    d.AddPropertyError("EconomicZoneProvisionNumber", "Za poslovanje v ekonomski coni je obvezna številka odločbe", ErrorType.Error);
+                    d.AddPropertyError("EconomicZoneProvisionNumber", "Za poslovanje v ekonomski coni je obvezna številka odločbe", ErrorType.Critical);
                 }
                 else if (d.EconomicZoneProvisionNumber.Length < 5)
                 {
-                    d.AddPropertyError("EconomicZoneProvisionNumber", "Za poslovanje v ekonomski coni je obvezna številka odločbe - vsaj 5 znakov", ErrorType.Error);
+                    d.AddPropertyError("EconomicZoneProvisionNumber", "Za poslovanje v ekonomski coni je obvezna številka odločbe - vsaj 5 znakov", ErrorType.Critical);
                 }
 
                 if (d.EconomicZoneTaxOffice == null)
                 {
-                    d.AddPropertyError("EconomicZoneTaxOffice", "Za poslovanje v ekonomski coni mora biti vpisana šifra DU, ki je izdal odločbo", ErrorType.Error);
+                    d.AddPropertyError("EconomicZoneTaxOffice", "Za poslovanje v ekonomski coni mora biti vpisana šifra DU, ki je izdal odločbo", ErrorType.Critical);
                 }
                 else if (!Registers.IsTaxOfficeCodeValid(d.EconomicZoneTaxOffice))
                 {
-                    d.AddPropertyError("EconomicZoneTaxOffice", "Napačna šifra DU, ki je izdal odločbo za poslovanje v ekonomski coni", ErrorType.Error);
+                    d.AddPropertyError("EconomicZoneTaxOffice", "Napačna šifra DU, ki je izdal odločbo za poslovanje v ekonomski coni", ErrorType.Critical);
                 }
 
                 // Only the values 1, 2 and 3 are accepted. If EconomicZoneNo is nullable, a null
@@ -112,7 +112,7 @@ namespace Quataza.Validation.Ddpo.V001
                     || d.EconomicZoneNo == 2
                     || d.EconomicZoneNo == 3))
                 {
-                    d.AddPropertyError("EconomicZoneNo", "Oznake za način poslovanja v ekonomski coni so lahko 1, 2 ali 3", ErrorType.Error);
+                    d.AddPropertyError("EconomicZoneNo", "Oznake za način poslovanja v ekonomski coni so lahko 1, 2 ali 3", ErrorType.Critical);
                 }
 
             }
@@ -194,7 +194,7 @@ namespace Quataza.Validation.Ddpo.V001
 
             // Receipt dates are checked only in Normal validation mode. Other modes skip this
             // whole block.
-            if (ValidationMode == ValidationMode.Normal)
+            if (ValidationMode == ValidationMode.BackEnd)
             {
 
                 if (!root.MetaData.ReceivedOn.HasValue)
@@ -567,7 +567,7 @@ namespace Quataza.Validation.Ddpo.V001
             {
                 d.AddPropertyError("E950Per", 
                     "Za davčni obračuna zavezanca iz 54. člena naj bi bila stopnja 0.", 
-                    ErrorType.Warning);
+                    ErrorType.NonCritical);
             }
 
             // The attachment checks raise object-level warnings on the attachment itself, not on
@@ -575,13 +575,13 @@ namespace Quataza.Validation.Ddpo.V001
             if (d.IsTax15Article && !root.Envelope.Body.DOD_DDPO.EnclosedAtt14)
             {
                 d.Att14.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 14.",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
             }
 
             if (d.IsTax12Article && !root.Envelope.Body.DOD_DDPO.EnclosedAtt15)
             {
                 d.Att15.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 15.",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
             }
 
             // Either of the two article-13 flags requires attachment 16.
@@ -589,7 +589,7 @@ namespace Quataza.Validation.Ddpo.V001
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt16)
                 {
                     d.Att16.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 16.",
-                            ErrorType.Warning);
+                            ErrorType.NonCritical);
                 }
 
             // Null amounts count as zero in the cross-field rules. For example, E20 = 5 with E10
@@ -618,7 +618,7 @@ namespace Quataza.Validation.Ddpo.V001
             {
                 d.AddPropertyError("E80",
                 "Če je polje 2.5 večje od 0, je potrebno priložiti ustrezna dokazila.",
-                ErrorType.Warning);
+                ErrorType.NonCritical);
             }
 
             // This warning is attached to E80 even though E270 is the field that triggers it. The
@@ -627,14 +627,14 @@ namespace Quataza.Validation.Ddpo.V001
             {
                 d.AddPropertyError("E80",
                 "Če je izpolnjena 6.8, mora biti praviloma tudi 2.5",
-                ErrorType.Warning);
+                ErrorType.NonCritical);
             }
 
             if (NullToZero(d.E280) > 0 && !(NullToZero(d.E90) > 0))
             {
                 d.AddPropertyError("E90",
                 "Če je izpolnjena 6.9, mora biti praviloma tudi 2.6",
-                ErrorType.Warning);
+                ErrorType.NonCritical);
             }
 
             if (NullToZero(d.E190) > NullToZero(d.E180))
@@ -696,7 +696,7 @@ namespace Quataza.Validation.Ddpo.V001
             {
                 d.AddPropertyError("E890",
                     "Podatek pod 15.9 (razen v izjemnih primerih) ne more biti večji kot seštevek podatkov pod 6.14.1, 6.14.3 in 6.22",
-                    ErrorType.Warning);
+                    ErrorType.NonCritical);
             }
 
             // The limit is 0.3% of E170, rounded by CurrencyHelper.SITRoundUp before the
@@ -715,7 +715,7 @@ namespace Quataza.Validation.Ddpo.V001
             {
                 d.AddPropertyError("E900",
                     "Zap. 15.10 (razen v izjemnih primerih) ne sme biti večja kot je 6.21",
-                    ErrorType.Warning);
+                    ErrorType.NonCritical);
             }
 
             // For example, E900 = 40 and E910 = 70 give 110, and E430 = 60 with E440 = 40 give
@@ -727,10 +727,10 @@ namespace Quataza.Validation.Ddpo.V001
             {
                 d.AddPropertyError("E900",
                     "Vsota 15.10 in 15.11 (razen v izjemnih primerih) ne sme biti večja od vsote 6.21 in 6.22",
-                    ErrorType.Warning);
+                    ErrorType.NonCritical);
                 d.AddPropertyError("E910",
                     "Vsota 15.10 in 15.11 (razen v izjemnih primerih) ne sme biti večja od vsote 6.21 in 6.22",
-                    ErrorType.Warning);
+                    ErrorType.NonCritical);
             }            
 
             if (NullToZero(d.E960) > NullToZero(d.E950))
@@ -742,7 +742,7 @@ namespace Quataza.Validation.Ddpo.V001
             {
                 d.AddPropertyError("E960",
                     "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila",
-                    ErrorType.Warning);
+                    ErrorType.NonCritical);
             }
 
             // This applies only when E990 is positive, and then it must be strictly less than E20.
@@ -761,7 +761,7 @@ namespace Quataza.Validation.Ddpo.V001
 
             // On ePortal the recorded receipt date is used, falling back to today if none is set.
             // Every other app type always uses today's date.
-            DateTime receivedOn = Config.AppType == AppTypeEnum.ePortal
+            DateTime receivedOn = Config.AppType == AppTypeEnum.BackEnd
                 ? root.MetaData.ReceivedOn ?? DateTime.Today
                 : DateTime.Today;
 

@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddpo.V002
                 //Datum združitve ali delitve mora biti vpisan
                 if (!row.Date.HasValue)
                     row.AddPropertyError(nameof(row.Date),
-                        "Datum združitve ali delitve mora biti vpisan", ErrorType.Error);
+                        "Datum združitve ali delitve mora biti vpisan", ErrorType.Critical);
 
                 //calculation of sum of data
 

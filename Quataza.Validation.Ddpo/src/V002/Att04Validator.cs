@@ -44,13 +44,13 @@ namespace Quataza.Validation.Ddpo.V002
                 // type, so what counts as a valid code depends on both.
                 if (!Registers.IsCountryCodeValid(country.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
                 {
-                    country.AddPropertyError(nameof(country.CountryCode), "Napačna šifra države v vrstici", ErrorType.Error);
+                    country.AddPropertyError(nameof(country.CountryCode), "Napačna šifra države v vrstici", ErrorType.Critical);
                 }
                 // An empty country is reported on CountryCode because a country row has no field
                 // of its own for this.
                 if (country.IncomeList.Count == 0)
                 {
-                    country.AddPropertyError(nameof(country.CountryCode), "Država nima nobene vrstice s podatki", ErrorType.Error);
+                    country.AddPropertyError(nameof(country.CountryCode), "Država nima nobene vrstice s podatki", ErrorType.Critical);
                 }
                 // Duplicate codes are checked only within the same table, so one country may
                 // appear once in A and once in B. Each duplicate is flagged from both sides.
@@ -58,7 +58,7 @@ namespace Quataza.Validation.Ddpo.V002
                 {
                     if (country != country2 && country.CountryCode == country2.CountryCode)
                     {
-                        country.AddPropertyError(nameof(country.CountryCode), "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Error);
+                        country.AddPropertyError(nameof(country.CountryCode), "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Critical);
                     }
                 }
 
@@ -68,11 +68,11 @@ namespace Quataza.Validation.Ddpo.V002
                     // short types get the same message.
                     if (income.IncomeType == null)
                     {
-                        income.AddPropertyError(nameof(income.IncomeType), "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                        income.AddPropertyError(nameof(income.IncomeType), "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                     else if (income.IncomeType.Length < 3)
                     {
-                        income.AddPropertyError(nameof(income.IncomeType), "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                        income.AddPropertyError(nameof(income.IncomeType), "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                 }
             }
@@ -85,17 +85,17 @@ namespace Quataza.Validation.Ddpo.V002
                 // be made in both.
                 if (!Registers.IsCountryCodeValid(country.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
                 {
-                    country.AddPropertyError(nameof(country.CountryCode), "Napačna šifra države v vrstici", ErrorType.Error);
+                    country.AddPropertyError(nameof(country.CountryCode), "Napačna šifra države v vrstici", ErrorType.Critical);
                 }
                 if (country.IncomeList.Count == 0)
                 {
-                    country.AddPropertyError(nameof(country.CountryCode), "Država nima nobene vrstice s podatki", ErrorType.Error);
+                    country.AddPropertyError(nameof(country.CountryCode), "Država nima nobene vrstice s podatki", ErrorType.Critical);
                 }
                 foreach (var country2 in att04.TableB.CountryList)
                 {
                     if (country != country2 && country.CountryCode == country2.CountryCode)
                     {
-                        country.AddPropertyError(nameof(country.CountryCode), "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Error);
+                        country.AddPropertyError(nameof(country.CountryCode), "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Critical);
                     }
                 }
 
@@ -103,11 +103,11 @@ namespace Quataza.Validation.Ddpo.V002
                 {
                     if (income.IncomeType == null)
                     {
-                        income.AddPropertyError(nameof(income.IncomeType), "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                        income.AddPropertyError(nameof(income.IncomeType), "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                     else if (income.IncomeType.Length < 3)
                     {
-                        income.AddPropertyError(nameof(income.IncomeType), "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+                        income.AddPropertyError(nameof(income.IncomeType), "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                 }
             }

@@ -35,72 +35,72 @@ namespace Quataza.Validation.Ddpo.V002
 
             #region N7
             if (att07a.N7.E10.HasValue)
-                att07a.N7.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att07a.N7.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N6
             if (att07a.N6.E10.HasValue)
-                att07a.N6.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att07a.N6.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N5
             if (att07a.N5.E10.HasValue)
-                att07a.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att07a.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N4
             if (att07a.N4.E10.HasValue)
-                att07a.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att07a.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N3
             if (att07a.N3.E10.HasValue)
-                att07a.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att07a.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N2
             if (att07a.N2.E10.HasValue)
-                att07a.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att07a.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N1
             if (att07a.N1.E10.HasValue)
-                att07a.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att07a.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N
             if (att07a.N.E20.HasValue)
-                att07a.N.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                att07a.N.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N7
             if (att07a.N7.E30.HasValue)
-                att07a.N7.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att07a.N7.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N6
             if (att07a.N6.E30.HasValue)
-                att07a.N6.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att07a.N6.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N5
             if (att07a.N5.E30.HasValue)
-                att07a.N5.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att07a.N5.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N4
             if (att07a.N4.E30.HasValue)
-                att07a.N4.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att07a.N4.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N
             if (att07a.N.E30.HasValue)
-                att07a.N.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att07a.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             #endregion
 
             #region N
             if (att07a.N.E40.HasValue)
-                att07a.N.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+                att07a.N.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
             #endregion
 
             // Total used relief must equal E850 + E843 on the main form, with empty fields counted

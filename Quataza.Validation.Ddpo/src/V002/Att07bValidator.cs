@@ -60,7 +60,7 @@ namespace Quataza.Validation.Ddpo.V002
 					if (maxReliefType == 20 && tablicaBa.ReliefType == Att07b.ReliefTypeEnum.Relief10)
 					{
 						tablicaBa.AddPropertyError("ReliefType", $"Za regijo {regionCode} je dovoljena 20% regijska olajšava"
-							, ErrorType.Warning);
+							, ErrorType.NonCritical);
 					}
 
 				}

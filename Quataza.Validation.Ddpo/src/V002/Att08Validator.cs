@@ -68,17 +68,17 @@ namespace Quataza.Validation.Ddpo.V002
 			{
 				if (data.NameSurname == null)
 				{
-					data.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Error);
+					data.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Critical);
 				}
 				else if (data.NameSurname.Length < 5)
 				{
 					// A name shorter than 5 characters is rejected. The name is not trimmed, so
 					// spaces count toward the length.
-					data.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Error);
+					data.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Critical);
 				}
 				if (data.TaxNo == null)
 				{
-					data.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Error);
+					data.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Critical);
 				}
 				else
 				{
@@ -86,11 +86,11 @@ namespace Quataza.Validation.Ddpo.V002
 					// both fail, because the two checks are independent.
 					if (data.TaxNo.Length < 8)
 					{
-						data.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Error);
+						data.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
 					}
 					if (!NumberValidator.ValidateDS(data.TaxNo))
 					{
-						data.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Error);
+						data.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
 					}
 				}
 			}

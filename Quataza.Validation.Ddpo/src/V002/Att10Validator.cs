@@ -28,18 +28,18 @@ namespace Quataza.Validation.Ddpo.V002
       {
         if (item.PeriodStart == null)
         {
-          item.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Error);
+          item.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Critical);
         }
         if (item.PeriodEnd == null)
         {
-          item.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Error);
+          item.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Critical);
         }
 
         // Lifted comparison is false when either date is null, so a missing date reports only the
         // "must be entered" error above.
         if (item.PeriodEnd < item.PeriodStart)
         {
-          item.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma začetka obdobja", ErrorType.Error);
+          item.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma začetka obdobja", ErrorType.Critical);
         }
 
         // The period label uses the current culture's short date format and prefixes every message
@@ -56,7 +56,7 @@ namespace Quataza.Validation.Ddpo.V002
       {
         if (!Registers.IsCountryCodeValid(countryItem.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
         {
-          countryItem.AddPropertyError("CountryCode", string.Format("{0}Napačna šifra države", obdobje), ErrorType.Error);
+          countryItem.AddPropertyError("CountryCode", string.Format("{0}Napačna šifra države", obdobje), ErrorType.Critical);
         }
 
         // The count includes the row itself, so a value above 1 means a duplicate, and every row
@@ -72,11 +72,11 @@ namespace Quataza.Validation.Ddpo.V002
 
         if (countryItem.DeducationList.Count == 0)
         {
-          countryItem.AddPropertyError("CountryCode", string.Format("{0}Država nima nobene vrstice s podatki", obdobje), ErrorType.Error);
+          countryItem.AddPropertyError("CountryCode", string.Format("{0}Država nima nobene vrstice s podatki", obdobje), ErrorType.Critical);
         }
         if (countryCount > 1)
         {
-          countryItem.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več tabelah", ErrorType.Error);
+          countryItem.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več tabelah", ErrorType.Critical);
         }
 
         foreach (var item in countryItem.DeducationList)
@@ -84,11 +84,11 @@ namespace Quataza.Validation.Ddpo.V002
           // A null IncomeType and one shorter than 3 characters get the same message.
           if (item.IncomeType == null)
           {
-            item.AddPropertyError("IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Error);
+            item.AddPropertyError("IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Critical);
           }
           else if (item.IncomeType.Length < 3)
           {
-            item.AddPropertyError("IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Error);
+            item.AddPropertyError("IncomeType", string.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Critical);
           }
         }
       }

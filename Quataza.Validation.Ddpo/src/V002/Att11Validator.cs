@@ -22,11 +22,11 @@ namespace Quataza.Validation.Ddpo.V002
       {
         if (item.PeriodStart == null)
         {
-          item.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Error);
+          item.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Critical);
         }
         if (item.PeriodEnd == null)
         {
-          item.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Error);
+          item.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Critical);
         }
 
         // Lifted comparison is false when either date is null, so no extra error appears on top of

@@ -15,25 +15,25 @@ namespace Quataza.Validation.Ddpo.V002
       // This is only a warning; more than 10 rows are still accepted.
       if (att12.TableA.Count > 10)
       {
-        att12.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.Warning);
+        att12.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.NonCritical);
       }
       foreach (var item in att12.TableA)
       {
         if (item.E10 == null)
         {
-          item.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Error);
+          item.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Critical);
         }
         if (item.E20 == null)
         {
-          item.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.Error);
+          item.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.Critical);
         }
         if (item.E30 == null)
         {
-          item.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.Error);
+          item.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.Critical);
         }
         if (item.E50 == null)
         {
-          item.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.Error);
+          item.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.Critical);
         }
         // Lifted comparisons are false for a null date, so a missing date reports only the error
         // above.
@@ -57,25 +57,25 @@ namespace Quataza.Validation.Ddpo.V002
       // Table B repeats the Table A rules; only the messages differ.
       if (att12.TableB.Count > 10)
       {
-        att12.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.Warning);
+        att12.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.NonCritical);
       }
       foreach (var item in att12.TableB)
       {
         if (item.E10 == null)
         {
-          item.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Error);
+          item.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Critical);
         }
         if (item.E20 == null)
         {
-          item.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.Error);
+          item.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.Critical);
         }
         if (item.E30 == null)
         {
-          item.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.Error);
+          item.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.Critical);
         }
         if (item.E50 == null)
         {
-          item.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.Error);
+          item.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.Critical);
         }
         if ((item.E50 < ddpo.PeriodStart) || (item.E50 > ddpo.PeriodEnd))
         {

@@ -18,7 +18,7 @@ namespace Quataza.Validation.Ddpo.V002
       {
         if (item.Type == Att13.TypeEnum.CustomType && item.TypeDescription == null)
         {
-          item.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Error);
+          item.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Critical);
         }
         if (NullToZero(item.E50) < new decimal(0))
         {
@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddpo.V002
           {
             if (item.Type == c.Type)
             {
-              item.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.Error);
+              item.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.Critical);
             }
           }
         }

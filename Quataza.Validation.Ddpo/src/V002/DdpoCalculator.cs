@@ -70,7 +70,7 @@ namespace Quataza.Validation.Ddpo.V002
       bool valueSet2 = false;
       // E950 and E1040 are recalculated only in annual assessment mode; in other modes their
       // values as entered are used.
-      if (this.CalculateMode == CalculateModeEnum.AnnualAssesment)
+      if (this.CalculateMode == CalculateModeEnum.Calculate)
       {
         decimal value = 0M;
         decimal percent = 0M;
@@ -100,7 +100,7 @@ namespace Quataza.Validation.Ddpo.V002
         dodDDPO.E1030 = new decimal?(NullToZero(dodDDPO.E940));
       else
         dodDDPO.E1030 = new decimal?(NullToZero(dodDDPO.E940) * 12M / (decimal) monthCount);
-      if (this.CalculateMode == CalculateModeEnum.AnnualAssesment)
+      if (this.CalculateMode == CalculateModeEnum.Calculate)
       {
         decimal value = 0M;
         decimal percent = 0M;

@@ -147,7 +147,7 @@ namespace Quataza.Validation.Ddpo.V002
             #region Meta Data
 
             // Receipt metadata is checked only in Normal mode. Check and BackEnd modes skip it.
-            if (this.ValidationMode == Classes.Common.ValidationMode.Normal)
+            if (this.ValidationMode == Classes.Common.ValidationMode.BackEnd)
             {
                 if (!root.MetaData.ReceivedOn.HasValue)
                     root.MetaData.AddPropertyError("ReceivedOn", "Datum je obvezen");
@@ -547,20 +547,20 @@ namespace Quataza.Validation.Ddpo.V002
             if (ddpo.Loan16Article || ddpo.Loan17Article)
             {
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt15)
-                    ddpo.Att15.AddObjectError("Za prejeta ali dana posojila nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 15.", Quataza.Common.ErrorType.Warning);
+                    ddpo.Att15.AddObjectError("Za prejeta ali dana posojila nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 15.", Quataza.Common.ErrorType.NonCritical);
             }
 
             if (ddpo.IsTax16Article)
             {
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt16)
-                    ddpo.Att16.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 16.", Quataza.Common.ErrorType.Warning);
+                    ddpo.Att16.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 16.", Quataza.Common.ErrorType.NonCritical);
             }
 
             // Either article 17 flag requires attachment 17.
             if (ddpo.IsTax17Article || ddpo.IsTax17Article6Item)
             {
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt17)
-                    ddpo.Att17.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 17.", Quataza.Common.ErrorType.Warning);
+                    ddpo.Att17.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 17.", Quataza.Common.ErrorType.NonCritical);
             }
 
             #endregion
@@ -661,15 +661,15 @@ namespace Quataza.Validation.Ddpo.V002
             {
                 // This is only a warning. 6.11 normally comes with 2.7.
                 if (!(base.NullToZero(ddpo.E90) > 0))
-                    ddpo.AddPropertyError("E90", "Če je izpolnjena 6.11, mora biti praviloma tudi 2.7", Quataza.Common.ErrorType.Warning);
+                    ddpo.AddPropertyError("E90", "Če je izpolnjena 6.11, mora biti praviloma tudi 2.7", Quataza.Common.ErrorType.NonCritical);
             }
 
             if (base.NullToZero(ddpo.E90) > 0)
-                ddpo.AddPropertyError("E90", "Če je polje 2.7 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.Warning);
+                ddpo.AddPropertyError("E90", "Če je polje 2.7 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.NonCritical);
 
             // E280
             if (base.NullToZero(ddpo.E280) > 0)
-                ddpo.AddPropertyError("E280", "Če je polje 6.11 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.Warning);
+                ddpo.AddPropertyError("E280", "Če je polje 6.11 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.NonCritical);
 
 
             // 6 <= 5
@@ -685,7 +685,7 @@ namespace Quataza.Validation.Ddpo.V002
 
             // E520 - DU
             if (base.NullToZero(ddpo.E520) != 0)
-                ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjene le borzno posredniške hiše", Quataza.Common.ErrorType.Warning);
+                ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjene le borzno posredniške hiše", Quataza.Common.ErrorType.NonCritical);
             // A non-zero E520 always gets the general warning above. Outside the PDU competence it
             // gets a second message, which is an error only in BackEnd mode and a warning
             // elsewhere.
@@ -694,7 +694,7 @@ namespace Quataza.Validation.Ddpo.V002
                 if (this.ValidationMode == Classes.Common.ValidationMode.BackEnd)
                     ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada");
                 else
-                    ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", Quataza.Common.ErrorType.Warning);
+                    ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", Quataza.Common.ErrorType.NonCritical);
             }
 
             
@@ -718,11 +718,11 @@ namespace Quataza.Validation.Ddpo.V002
 
             // E843
             if (base.NullToZero(ddpo.E843) > 0)
-                ddpo.AddPropertyError("E843", "Če je vpisan podatek v 15.6, je potrebno priložiti tudi Obrazec za uveljavljanje davčne olajšave za vlaganja v raziskave in razvoj v skladu s Pravilnikom", Quataza.Common.ErrorType.Warning);
+                ddpo.AddPropertyError("E843", "Če je vpisan podatek v 15.6, je potrebno priložiti tudi Obrazec za uveljavljanje davčne olajšave za vlaganja v raziskave in razvoj v skladu s Pravilnikom", Quataza.Common.ErrorType.NonCritical);
 
             // E846
             if (base.NullToZero(ddpo.E846) > 0)
-                ddpo.AddPropertyError("E846", "Če je vpisan podatek v 15.7, je potrebno priložiti tudi priloge v skadu z Uredbo", Quataza.Common.ErrorType.Warning);
+                ddpo.AddPropertyError("E846", "Če je vpisan podatek v 15.7, je potrebno priložiti tudi priloge v skadu z Uredbo", Quataza.Common.ErrorType.NonCritical);
 
             if (base.NullToZero(ddpo.E846) > 0 && ddpo.PeriodEnd.HasValue)
             {
@@ -764,15 +764,15 @@ namespace Quataza.Validation.Ddpo.V002
                 ddpo.AddPropertyError("E900", "Znesek v 15.13 ne sme biti večji od 0,3% zneska v 4");
 
             if (base.NullToZero(ddpo.E900) > base.NullToZero(ddpo.E430))
-                ddpo.AddPropertyError("E900", "Zap. 15.13 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", Quataza.Common.ErrorType.Warning);
+                ddpo.AddPropertyError("E900", "Zap. 15.13 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", Quataza.Common.ErrorType.NonCritical);
 
             // Checked independently of the single-field check above, so an E900 that exceeds E430
             // on its own gets two warnings.
             calc = base.NullToZero(ddpo.E900) + base.NullToZero(ddpo.E910);
             if (calc > base.NullToZero(ddpo.E430))
             {
-                ddpo.AddPropertyError("E900", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", Quataza.Common.ErrorType.Warning);
-                ddpo.AddPropertyError("E910", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", Quataza.Common.ErrorType.Warning);
+                ddpo.AddPropertyError("E900", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", Quataza.Common.ErrorType.NonCritical);
+                ddpo.AddPropertyError("E910", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", Quataza.Common.ErrorType.NonCritical);
             }
 
 
@@ -810,7 +810,7 @@ namespace Quataza.Validation.Ddpo.V002
 
             // E960
             if (base.NullToZero(ddpo.E960) > 0)
-                ddpo.AddPropertyError("E960", "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila", Quataza.Common.ErrorType.Warning);
+                ddpo.AddPropertyError("E960", "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila", Quataza.Common.ErrorType.NonCritical);
 
 
             // 21 <= 1.1
@@ -853,7 +853,7 @@ namespace Quataza.Validation.Ddpo.V002
             DateTime submittedOn;
             // Only the web service judges by the recorded receipt time. Every other app type
             // judges by today's date.
-            if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.WebService && root.MetaData.ReceivedOn.HasValue)
+            if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.BackEnd && root.MetaData.ReceivedOn.HasValue)
                 submittedOn = root.MetaData.ReceivedOn.Value;
             else
                 submittedOn = DateTime.Today;
@@ -908,7 +908,7 @@ namespace Quataza.Validation.Ddpo.V002
                 if (calcTaxPercent != ddpo.E950Per)
                     ddpo.AddPropertyError("E950Per", 
                         string.Format("Napačno izračunana stopnja davka. Pravilna vrednost je {0}", calcTaxPercent), 
-                        Quataza.Common.ErrorType.Warning);
+                        Quataza.Common.ErrorType.NonCritical);
             }
 
 
@@ -933,13 +933,13 @@ namespace Quataza.Validation.Ddpo.V002
                 if (calcAkonPercentTax != ddpo.E1040Per)
                     ddpo.AddPropertyError("E1040Per", 
                         string.Format("Napačno izračunana stopnja za akontacijo davka. Pravilna vrednost je {0}", calcAkonPercentTax),
-                        Quataza.Common.ErrorType.Warning);
+                        Quataza.Common.ErrorType.NonCritical);
             }
 
             // Advisory only. Under article 61 any positive advance rate draws a warning, and zero
             // passes.
             if (ddpo.IsTax61Article && base.NullToZero(ddpo.E1040Per) > 0)
-                ddpo.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", Quataza.Common.ErrorType.Warning);
+                ddpo.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", Quataza.Common.ErrorType.NonCritical);
 
 
             #endregion

@@ -79,14 +79,14 @@ namespace Quataza.Validation.Ddpo.V002
                     // A null E690 counts as 0, so a missing value never breaks the 2006 limit.
                     if (NullToZero(ddpo.E690 ) > per2006Data.att3aPppi)
                     {
-                        ddpo.AddPropertyError("E690", string.Format("Znesek 11.1 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi),ErrorType.Error );
+                        ddpo.AddPropertyError("E690", string.Format("Znesek 11.1 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi),ErrorType.Critical );
                     }
                 }
                 if (per2006Data.IsAtt3a16)
                 {
                     if (NullToZero(ddpo.E700) > per2006Data.att3aPppi)
                     {
-                        ddpo.AddPropertyError("E700", string.Format("Znesek 11.2 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi), ErrorType.Error);
+                        ddpo.AddPropertyError("E700", string.Format("Znesek 11.2 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi), ErrorType.Critical);
                     }
                 }
             }
@@ -114,7 +114,7 @@ namespace Quataza.Validation.Ddpo.V002
                             (NullToZero(data.E10) != NullToZero(val.PerValue)))
                             
                         {
-                            data.AddPropertyError("E10", string.Format("Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube (stolpec 5) za isto obdobje priloge 5 prejšnjega obračuna: {0}", val.PerValue), ErrorType.Error);
+                            data.AddPropertyError("E10", string.Format("Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube (stolpec 5) za isto obdobje priloge 5 prejšnjega obračuna: {0}", val.PerValue), ErrorType.Critical);
                         }
                     }
                 }
@@ -131,7 +131,7 @@ namespace Quataza.Validation.Ddpo.V002
                             ((data.PeriodEnd == null) || (data.PeriodEnd == val.PeriodEnd)) &&
                             (NullToZero(data.E20) != NullToZero(val.PerValue)))
                         {
-                            data.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave (stolpec 10) za isto obdobje priloge 6 prejšnjega obračuna: {0}", val.PerValue), ErrorType.Error);
+                            data.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave (stolpec 10) za isto obdobje priloge 6 prejšnjega obračuna: {0}", val.PerValue), ErrorType.Critical);
                         }
                     }
                 }
@@ -148,7 +148,7 @@ namespace Quataza.Validation.Ddpo.V002
                             ((data.PeriodEnd == null) || (data.PeriodEnd == val.PeriodEnd)) &&
                             (NullToZero(data.E20) != NullToZero(val.PerValue)))
                         {
-                            data.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7a prejšnjega obračuna: {0}", val.PerValue), ErrorType.Error);
+                            data.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7a prejšnjega obračuna: {0}", val.PerValue), ErrorType.Critical);
                         }
                     }
                 }
@@ -165,7 +165,7 @@ namespace Quataza.Validation.Ddpo.V002
                             ((data.PeriodEnd == null) || (data.PeriodEnd == val.PeriodEnd)) &&
                             (NullToZero(data.E20) != NullToZero(val.PerValue)))
                         {
-                            data.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7b prejšnjega obračuna: {0}", val.PerValue), ErrorType.Error);
+                            data.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7b prejšnjega obračuna: {0}", val.PerValue), ErrorType.Critical);
                         }
                     }
                 }
@@ -184,7 +184,7 @@ namespace Quataza.Validation.Ddpo.V002
                             ((data.PeriodEnd == null) || (data.PeriodEnd == val.PeriodEnd)) &&
                             (NullToZero(data.E10) != NullToZero(val.PerValue)))
                         {
-                            data.AddPropertyError ("E10" , string.Format("Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave (stolpec 7) za isto obdobje priloge 9 prejšnjega obračuna: {0}", val.PerValue), ErrorType.Error);
+                            data.AddPropertyError ("E10" , string.Format("Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave (stolpec 7) za isto obdobje priloge 9 prejšnjega obračuna: {0}", val.PerValue), ErrorType.Critical);
                         }
                     }
                 }

@@ -26,71 +26,71 @@ namespace Quataza.Validation.Ddpo.V002
 
             // && binds tighter than ||, so this reads as (ControlSum and enclosed) or Initial.
             // Adding parentheses the other way would change which modes run the calculator.
-            if(CalculateMode == CalculateModeEnum.ControlSum && root.Envelope.Body.DOD_DDPO.EnclosedAtt03a ||
-                        CalculateMode == CalculateModeEnum.Initial)
+            if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt03a ||
+                        CalculateMode == CalculateModeEnum.Calculate)
             {
                 var att03aCalculator = new Att03aCalculator();
                 att03aCalculator.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if ( CalculateMode == CalculateModeEnum.ControlSum && root.Envelope.Body.DOD_DDPO.EnclosedAtt04 ||
-                        CalculateMode == CalculateModeEnum.Initial)
+            if ( CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt04 ||
+                        CalculateMode == CalculateModeEnum.Calculate)
             {
                 var att04Calculator = new Att04Calculator();
                 att04Calculator.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.ControlSum && root.Envelope.Body.DOD_DDPO.EnclosedAtt05 ||
-                        CalculateMode == CalculateModeEnum.Initial)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt05 ||
+                        CalculateMode == CalculateModeEnum.Calculate)
             {
                 var att05Calculator = new Att05Calculator();
                 att05Calculator.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.ControlSum && root.Envelope.Body.DOD_DDPO.EnclosedAtt06 ||
-                        CalculateMode == CalculateModeEnum.Initial)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt06 ||
+                        CalculateMode == CalculateModeEnum.Calculate)
             {
                 var att06Calculator = new Att06Calculator();
                 att06Calculator.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.ControlSum && root.Envelope.Body.DOD_DDPO.EnclosedAtt07a ||
-                        CalculateMode == CalculateModeEnum.Initial)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt07a ||
+                        CalculateMode == CalculateModeEnum.Calculate)
             {
                 var att07aCalculator = new Att07aCalculator();
                 att07aCalculator.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.ControlSum && root.Envelope.Body.DOD_DDPO.EnclosedAtt07b ||
-                        CalculateMode == CalculateModeEnum.Initial)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt07b ||
+                        CalculateMode == CalculateModeEnum.Calculate)
             {
                 var att07bCalculator = new Att07bCalculator();
                 att07bCalculator.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.ControlSum && root.Envelope.Body.DOD_DDPO.EnclosedAtt08 ||
-                        CalculateMode == CalculateModeEnum.Initial)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt08 ||
+                        CalculateMode == CalculateModeEnum.Calculate)
             {
                 var att08Calculator = new Att08Calculator();
                 att08Calculator.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.ControlSum && root.Envelope.Body.DOD_DDPO.EnclosedAtt09 ||
-                        CalculateMode == CalculateModeEnum.Initial)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt09 ||
+                        CalculateMode == CalculateModeEnum.Calculate)
             {
                 var att09Calculator = new Att09Calculator();
                 att09Calculator.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.ControlSum && root.Envelope.Body.DOD_DDPO.EnclosedAtt10 ||
-                        CalculateMode == CalculateModeEnum.Initial)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt10 ||
+                        CalculateMode == CalculateModeEnum.Calculate)
             {
                 var att10Calculator = new Att10Calculator();
                 att10Calculator.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.ControlSum && root.Envelope.Body.DOD_DDPO.EnclosedAtt11 ||
-                        CalculateMode == CalculateModeEnum.Initial)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt11 ||
+                        CalculateMode == CalculateModeEnum.Calculate)
             {
                 var att11Calculator = new Att11Calculator();
                 att11Calculator.Calculate(Root, CalculateMode, ValidationMode);
@@ -98,15 +98,15 @@ namespace Quataza.Validation.Ddpo.V002
 
             // Attachments 12 and 13 are tested through their Enclosed flags only.
             // RequiredAttValidator does not mark them as required.
-            if (CalculateMode == CalculateModeEnum.ControlSum && root.Envelope.Body.DOD_DDPO.EnclosedAtt12 ||
-                        CalculateMode == CalculateModeEnum.Initial)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt12 ||
+                        CalculateMode == CalculateModeEnum.Calculate)
             {
                 var att12Calculator = new Att12Calculator();
                 att12Calculator.Calculate(Root, CalculateMode, ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.ControlSum && root.Envelope.Body.DOD_DDPO.EnclosedAtt13 ||
-                        CalculateMode == CalculateModeEnum.Initial)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt13 ||
+                        CalculateMode == CalculateModeEnum.Calculate)
             {
                 var att13Calculator = new Att13Calculator();
                 att13Calculator.Calculate(Root, CalculateMode, ValidationMode);

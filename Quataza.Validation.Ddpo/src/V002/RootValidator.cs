@@ -118,7 +118,7 @@ namespace Quataza.Validation.Ddpo.V002
             }
             // Comparison with the previous period is done only in the two final modes, Final and
             // FinalNoControlSum. Other modes skip it.
-            if (ValidationMode == ValidationMode.FinalNoControlSum || ValidationMode == ValidationMode.Final)
+            if (ValidationMode == ValidationMode.FrontEnd || ValidationMode == ValidationMode.BackEnd)
             {
                 var prevValidator = new PreviousPeriodValidator();
                 prevValidator.Validate(Root, ValidationMode, ValidationExtraData, DocumentManager);

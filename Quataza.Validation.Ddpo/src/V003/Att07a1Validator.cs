@@ -23,7 +23,7 @@ namespace Quataza.Validation.Ddpo.V003
 			// can appear with others.
 			if (root.Envelope.Body.DOD_DDPO.EnclosedAtt07a == false)
 			{
-				att07a1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 7a", ErrorType.Error);
+				att07a1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 7a", ErrorType.Critical);
 			}
 
 			foreach (var rowData in att07a1.List)
@@ -64,47 +64,47 @@ namespace Quataza.Validation.Ddpo.V003
 
 				// These options are allowed only in back-office mode. In every other mode, each
 				// selected option gets its own error.
-				if (ValidationMode != Classes.Common.ValidationMode.Back)
+				if (ValidationMode != Classes.Common.ValidationMode.BackEnd)
 				{
 					if (rowData.StatementTabele10)
 					{
 						rowData.AddPropertyError("StatementTabele10", 
-							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Error);
+							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
 					}
 					if (rowData.StatementTabele20)
 					{
 						rowData.AddPropertyError("StatementTabele20", 
-							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Error);
+							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
 					}
 					if (rowData.StatementTabele30)
 					{
 						rowData.AddPropertyError("StatementTabele30",
-							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Error);
+							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
 					}
 					if (rowData.StatementTabele40)
 					{
 						rowData.AddPropertyError("StatementTabele40",
-							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Error);
+							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
 					}
 					if (rowData.StatementTabele50)
 					{
 						rowData.AddPropertyError("StatementTabele50", 
-							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Error);
+							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
 					}
 					if (rowData.StatementTabele60)
 					{
 						rowData.AddPropertyError("StatementTabele60",
-							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Error);
+							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
 					}
 					if (rowData.StatementTabele70)
 					{
 						rowData.AddPropertyError("StatementTabele70",
-							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Error);
+							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
 					}
 					if (rowData.StatementTabele80)
 					{
 						rowData.AddPropertyError("StatementTabele80",
-							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Error);
+							"Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
 					}
 				}
 

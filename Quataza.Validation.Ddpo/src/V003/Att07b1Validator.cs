@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddpo.V003
             decimal totalSumb = 0;
             // Always added as a warning, whatever the content, as a reminder that Annex 3 must be
             // attached.
-            form1.AddObjectError("Zavezanec mora za vsak raziskovalno-razvojni projekt ali program, za katerega je izpolnil podatke v obrazec(-ce) Priloga Uredba, priložiti še Prilogo(-e) 3 po Uredbi, torej dodatne Podatke o raziskovalno-razvojnem projektu ali programu, izpolnjene v skladu z metodologijo iz Priloge 4 Uredbe", ErrorType.Warning);
+            form1.AddObjectError("Zavezanec mora za vsak raziskovalno-razvojni projekt ali program, za katerega je izpolnil podatke v obrazec(-ce) Priloga Uredba, priložiti še Prilogo(-e) 3 po Uredbi, torej dodatne Podatke o raziskovalno-razvojnem projektu ali programu, izpolnjene v skladu z metodologijo iz Priloge 4 Uredbe", ErrorType.NonCritical);
 
             if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt07b)
                 form1.AddObjectError("Priloga Uredba je lahko oddana le, če je oddana tudi priloga 7b");

@@ -78,51 +78,51 @@ namespace Quataza.Validation.Ddpo.V003
                         string.Format(
                             "Za regijo {0} je dovoljena 20% regijska olajšava",
                             region), 
-                        ErrorType.Error);
+                        ErrorType.Critical);
             }
 
             // These fields must be empty for these rows; only warnings are raised.
             if (att.N7.E10 != null)
-                att.N7.AddPropertyError("E10", _mustBeNull, ErrorType.Warning);
+                att.N7.AddPropertyError("E10", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N6.E10 != null)
-                att.N6.AddPropertyError("E10", _mustBeNull, ErrorType.Warning);
+                att.N6.AddPropertyError("E10", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N5.E10 != null)
-                att.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Warning);
+                att.N5.AddPropertyError("E10", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N4.E10 != null)
-                att.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Warning);
+                att.N4.AddPropertyError("E10", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N3.E10 != null)
-                att.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Warning);
+                att.N3.AddPropertyError("E10", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N2.E10 != null)
-                att.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Warning);
+                att.N2.AddPropertyError("E10", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N1.E10 != null)
-                att.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Warning);
+                att.N1.AddPropertyError("E10", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N.E20 != null)
-                att.N.AddPropertyError("E20", _mustBeNull, ErrorType.Warning);
+                att.N.AddPropertyError("E20", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N7.E30 != null)
-                att.N7.AddPropertyError("E30", _mustBeNull, ErrorType.Warning);
+                att.N7.AddPropertyError("E30", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N6.E30 != null)
-                att.N6.AddPropertyError("E30", _mustBeNull, ErrorType.Warning);
+                att.N6.AddPropertyError("E30", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N5.E30 != null)
-                att.N5.AddPropertyError("E30", _mustBeNull, ErrorType.Warning);
+                att.N5.AddPropertyError("E30", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N4.E30 != null)
-                att.N4.AddPropertyError("E30", _mustBeNull, ErrorType.Warning);
+                att.N4.AddPropertyError("E30", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N.E30 != null)
-                att.N.AddPropertyError("E30", _mustBeNull, ErrorType.Warning);
+                att.N.AddPropertyError("E30", _mustBeNull, ErrorType.NonCritical);
 
             if (att.N.E40 != null)
-                att.N.AddPropertyError("E40", _mustBeNull, ErrorType.Warning);
+                att.N.AddPropertyError("E40", _mustBeNull, ErrorType.NonCritical);
 
             // The total relief used (column 9) must equal 15.7 on the main form, with nulls as
             // zero.

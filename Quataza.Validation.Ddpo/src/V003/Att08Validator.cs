@@ -81,17 +81,17 @@ namespace Quataza.Validation.Ddpo.V003
                 if (row.NameSurname == null)
                     row.AddPropertyError("NameSurname", 
                         "Ime in priimek mora biti vnešeno",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
 
                 else if (row.NameSurname.Length < 5)
                     row.AddPropertyError("NameSurname",
                         "V polju Ime in priimek mora biti vsaj 5 znakov",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
 
                 if (row.TaxNo == null)
                     row.AddPropertyError("TaxNo",
                         "Davčna številka mora biti vpisana",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
                 else
                 {
                     // Length and checksum are separate checks, so a short number can get both
@@ -99,12 +99,12 @@ namespace Quataza.Validation.Ddpo.V003
                     if (row.TaxNo.Length < 8)
                         row.AddPropertyError("TaxNo",
                             "Davčna številka ne sme biti krajša od 8 znakov",
-                            ErrorType.Warning);
+                            ErrorType.NonCritical);
 
                     if (!NumberValidator.ValidateDS(row.TaxNo))
                         row.AddPropertyError("TaxNo",
                             "Davčna številka ni formalno pravilna (po modulu 11)",
-                            ErrorType.Warning);
+                            ErrorType.NonCritical);
                 }
             }
 

@@ -21,7 +21,7 @@ namespace Quataza.Validation.Ddpo.V003
             // More than 10 rows is only a warning; the extra rows are still validated.
             if (att12.TableA.Count > 10)
             {
-                att12.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", Quataza.Common.ErrorType.Warning);
+                att12.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", Quataza.Common.ErrorType.NonCritical);
             }
 
             foreach (Classes.Ddpo.V003.Att12.RowData rowData in att12.TableA)
@@ -71,7 +71,7 @@ namespace Quataza.Validation.Ddpo.V003
 
             if (att12.TableB.Count > 10)
             {
-                att12.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", Quataza.Common.ErrorType.Warning);
+                att12.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", Quataza.Common.ErrorType.NonCritical);
             }
 
             foreach (Classes.Ddpo.V003.Att12.RowData rowData in att12.TableB)

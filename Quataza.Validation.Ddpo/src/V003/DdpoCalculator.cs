@@ -173,7 +173,7 @@ namespace Quataza.Validation.Ddpo.V003
 
 			// E950 and E950Per are overwritten only in back-office mode and only when their flags
 			// come back true. Otherwise any values already present are kept.
-			if (CalculateMode == CalculateModeEnum.ForBack)
+			if (CalculateMode == CalculateModeEnum.Calculate)
 			{
 				var maxSumR69 = (decimal)0;
 				var maxSumPerR69 = (decimal)0;
@@ -214,7 +214,7 @@ namespace Quataza.Validation.Ddpo.V003
 			}
 
 
-			if (CalculateMode == CalculateModeEnum.ForBack)
+			if (CalculateMode == CalculateModeEnum.Calculate)
 			{
 				var maxSumR72 = (decimal)0;
 				var maxSumPerR72 = (decimal)0;

@@ -82,7 +82,7 @@ namespace Quataza.Validation.Ddpo.V003
             {
                 // On screen the taxpayer is told that the records show non-residency. Other modes
                 // get a shorter message.
-                if (base.ValidationMode == ValidationMode.ForScreen)
+                if (base.ValidationMode == ValidationMode.FrontEnd)
                 {
                     ddpo.AddPropertyError("ForNotResident", "Glede na evidence niste rezident in niste označili, da je to davčni obračun za nerezidenta.");
                 }
@@ -207,7 +207,7 @@ namespace Quataza.Validation.Ddpo.V003
 
             #region MetaData
             // v primeru backenda je datum sprejema obvezen podatek
-            if (ValidationMode == ValidationMode.ForBackend)
+            if (ValidationMode == ValidationMode.BackEnd)
             {
                 // datum prejema
                 if (root.MetaData.ReceivedOn == null)
@@ -375,18 +375,18 @@ namespace Quataza.Validation.Ddpo.V003
             {
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt15)
                 {
-                    ddpo.Att15.AddObjectError("Za prejeta ali dana posojila nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 15.", ErrorType.Warning);
+                    ddpo.Att15.AddObjectError("Za prejeta ali dana posojila nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 15.", ErrorType.NonCritical);
                 }
             }
 
             if (ddpo.IsTax16Article && !root.Envelope.Body.DOD_DDPO.EnclosedAtt16)
             {
-                ddpo.Att16.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 16.", ErrorType.Warning);
+                ddpo.Att16.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 16.", ErrorType.NonCritical);
             }
 
             if ((ddpo.IsTax17Article || ddpo.IsTax17Article6Item) && !root.Envelope.Body.DOD_DDPO.EnclosedAtt17)
             {
-                ddpo.Att17.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 17.", ErrorType.Warning);
+                ddpo.Att17.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 17.", ErrorType.NonCritical);
             }
             #endregion
 
@@ -490,17 +490,17 @@ namespace Quataza.Validation.Ddpo.V003
             // This is only a warning, since E280 without E90 may still be valid.
             if (this.NullToZero(ddpo.E280) > 0 && !(this.NullToZero(ddpo.E90) > 0))
             {
-                ddpo.AddPropertyError("E90", "Če je izpolnjena 6.11, mora biti praviloma tudi 2.7", ErrorType.Warning);
+                ddpo.AddPropertyError("E90", "Če je izpolnjena 6.11, mora biti praviloma tudi 2.7", ErrorType.NonCritical);
             }
 
             if (this.NullToZero(ddpo.E90) > 0)
             {
-                ddpo.AddPropertyError("E90", "Če je polje 2.7 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Warning);
+                ddpo.AddPropertyError("E90", "Če je polje 2.7 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
             }
 
             if (this.NullToZero(ddpo.E280) > 0)
             {
-                ddpo.AddPropertyError("E280", "Če je polje 6.11 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Warning);
+                ddpo.AddPropertyError("E280", "Če je polje 6.11 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
             }
 
             // 7
@@ -513,18 +513,18 @@ namespace Quataza.Validation.Ddpo.V003
             if (this.NullToZero(ddpo.E515) != 0 && ddpo.TaxSubjectExt.ActivitySkdCode != "65121") ddpo.AddPropertyError("E515", "Podatek v 6.30 imajo lahko izpolnjeni le zavezanci z dejavnostjo 65.121");
             // E520 always gets a warning when filled. The competence check below may add another
             // message.
-            if (this.NullToZero(ddpo.E520) != 0 ) ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjene le borzno posredniške hiše", ErrorType.Warning);
+            if (this.NullToZero(ddpo.E520) != 0 ) ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjene le borzno posredniške hiše", ErrorType.NonCritical);
             if (this.NullToZero(ddpo.E520) != 0 && ValidationExtraData.IsPDU == false) 
             {
                 // In service mode a missing competence is an error. In other modes it is a
                 // warning, because the competence may differ within the period.
-                if (ValidationMode == ValidationMode.ForService)
+                if (ValidationMode == ValidationMode.BackEnd)
                 {
                     ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada");
                 }
                 else
                 {
-                    ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.Warning);
+                    ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.NonCritical);
                 }
             }
 
@@ -541,8 +541,8 @@ namespace Quataza.Validation.Ddpo.V003
             if (this.NullToZero(ddpo.E800) > this.NullToZero(ddpo.E780)) ddpo.AddPropertyError("E800", "Vrednost v polju 15 ne sme biti večja od vrednosti v polju 13.");
 
             if (this.NullToZero(ddpo.E815) > 0) ddpo.AddPropertyError("E815", "Polje 15.2 mora biti prazno. Znesek vpišite pod zap. 11.4.(lahko tudi vključno s podatki, ki se jih po vsebini vpisuje pod to zap. št.).");
-            if (this.NullToZero(ddpo.E843) > 0) ddpo.AddPropertyError("E843", "Če je vpisan podatek v 15.6, je potrebno priložiti tudi Obrazec za uveljavljanje davčne olajšave za vlaganja v raziskave in razvoj v skladu s Pravilnikom", ErrorType.Warning);
-            if (this.NullToZero(ddpo.E846) > 0) ddpo.AddPropertyError("E846", "Če je vpisan podatek v 15.7, je potrebno priložiti tudi priloge v skadu z Uredbo", ErrorType.Warning);
+            if (this.NullToZero(ddpo.E843) > 0) ddpo.AddPropertyError("E843", "Če je vpisan podatek v 15.6, je potrebno priložiti tudi Obrazec za uveljavljanje davčne olajšave za vlaganja v raziskave in razvoj v skladu s Pravilnikom", ErrorType.NonCritical);
+            if (this.NullToZero(ddpo.E846) > 0) ddpo.AddPropertyError("E846", "Če je vpisan podatek v 15.7, je potrebno priložiti tudi priloge v skadu z Uredbo", ErrorType.NonCritical);
 
             // Regional relief needs a region. Without a community code, an unknown community, or
             // region "00", the relief amount is 0 and E846 is flagged.
@@ -603,15 +603,15 @@ namespace Quataza.Validation.Ddpo.V003
             // These two are warnings, because exceptions are allowed.
             if (this.NullToZero(ddpo.E900) > this.NullToZero(ddpo.E430))
             {
-                ddpo.AddPropertyError("E900", "Zap. 15.13 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.Warning);
+                ddpo.AddPropertyError("E900", "Zap. 15.13 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.NonCritical);
             }
 
             // diff is overwritten here with E900 + E910 and is no longer the 0.3% limit.
             diff = this.NullToZero(ddpo.E900) + this.NullToZero(ddpo.E910);
             if (diff > this.NullToZero(ddpo.E430))
             {
-                ddpo.AddPropertyError("E900", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.Warning);
-                ddpo.AddPropertyError("E910", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.Warning);
+                ddpo.AddPropertyError("E900", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.NonCritical);
+                ddpo.AddPropertyError("E910", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.NonCritical);
             }
 
             // pod. znes. soc. prisp. 15,14
@@ -659,7 +659,7 @@ namespace Quataza.Validation.Ddpo.V003
             // priloga 19
             if (this.NullToZero(ddpo.E960) > 0)
             {
-                ddpo.AddPropertyError("E960", "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila", ErrorType.Warning);
+                ddpo.AddPropertyError("E960", "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila", ErrorType.NonCritical);
             }
 
             // A positive E990 must be strictly below E20. Equal values fail.
@@ -707,7 +707,7 @@ namespace Quataza.Validation.Ddpo.V003
 
             // The received date from metadata is used only for the ASP.NET client when it is
             // present. Everywhere else the check runs against today's date.
-            receivedDate = (Quataza.Common.Config.AppType == AppTypeEnum.ASPNetClient && root.MetaData.ReceivedOn != null) ? root.MetaData.ReceivedOn.Value : DateTime.Today;
+            receivedDate = (Quataza.Common.Config.AppType == AppTypeEnum.BackEnd && root.MetaData.ReceivedOn != null) ? root.MetaData.ReceivedOn.Value : DateTime.Today;
             if (receivedDate >= new DateTime(2009, 12, 30))
             {
                 // After the cut-off date, the return request choice is rejected outright. Before
@@ -780,7 +780,7 @@ namespace Quataza.Validation.Ddpo.V003
                 // above raises an error.
                 unsignedNormalTaxRate = CurrencyHelper.EURRoundUp(unsignedNormalTaxRate);
                 if (ddpo.E950Per != unsignedNormalTaxRate)
-                    ddpo.AddPropertyError("E950Per", String.Format("Napačno izračunana stopnja davka. Pravilna vrednost je {0}", unsignedNormalTaxRate ), ErrorType.Warning);
+                    ddpo.AddPropertyError("E950Per", String.Format("Napačno izračunana stopnja davka. Pravilna vrednost je {0}", unsignedNormalTaxRate ), ErrorType.NonCritical);
             }
 
             payAmount = 0;
@@ -805,13 +805,13 @@ namespace Quataza.Validation.Ddpo.V003
             {
                 payRate = CurrencyHelper.EURRoundUp(payRate);
                 if (ddpo.E1040Per != payRate)
-                    ddpo.AddPropertyError("E1040Per", String.Format("Napačno izračunana stopnja za akontacijo davka. Pravilna vrednost je {0}", payRate   ), ErrorType.Warning);
+                    ddpo.AddPropertyError("E1040Per", String.Format("Napačno izračunana stopnja za akontacijo davka. Pravilna vrednost je {0}", payRate   ), ErrorType.NonCritical);
             }
             // Under article 61 a positive advance rate only draws a warning.
             if (ddpo.IsTax61Article
                 && this.NullToZero(ddpo.E1040Per) > 0)
             {
-                ddpo.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", ErrorType.Warning);
+                ddpo.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", ErrorType.NonCritical);
             }
 
 

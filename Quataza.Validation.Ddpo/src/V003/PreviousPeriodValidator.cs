@@ -28,9 +28,9 @@ namespace Quataza.Validation.Ddpo.V003 {
                 // Each of E690 and E700 is capped by the 2006 attachment 3a amount, but only when
                 // the matching IsAtt3a15 or IsAtt3a16 flag is set.
                 if (per2006Data.IsAtt3a15 && (NullToZero(ddpo.E690) > per2006Data.att3aPppi)) {
-                    ddpo.AddPropertyError("E690", string.Format("Znesek 11.1 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi), ErrorType.Error);
+                    ddpo.AddPropertyError("E690", string.Format("Znesek 11.1 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi), ErrorType.Critical);
                 }				if (per2006Data.IsAtt3a16 && (NullToZero(ddpo.E700) > per2006Data.att3aPppi)) {
-                    ddpo.AddPropertyError("E700", string.Format("Znesek 11.2 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi), ErrorType.Error);
+                    ddpo.AddPropertyError("E700", string.Format("Znesek 11.2 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi), ErrorType.Critical);
 				}
 			}
 		} 
@@ -47,7 +47,7 @@ namespace Quataza.Validation.Ddpo.V003 {
 					foreach (ValueInPeriod valInPre in prevPerData.PeriodsOfAtt05Values) {
 						if (periodAtt05Data.PeriodStart == valInPre.PeriodStart && periodAtt05Data.PeriodEnd == valInPre.PeriodEnd) {
                             if (NullToZero(periodAtt05Data.E10) != NullToZero(valInPre.PerValue)) {
-                                periodAtt05Data.AddPropertyError("E10", string.Format("Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube (stolpec 5) za isto obdobje priloge 5 prejšnjega obračuna: {0}", valInPre.PerValue), ErrorType.Error);
+                                periodAtt05Data.AddPropertyError("E10", string.Format("Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube (stolpec 5) za isto obdobje priloge 5 prejšnjega obračuna: {0}", valInPre.PerValue), ErrorType.Critical);
 							}
 						}
 					}
@@ -57,7 +57,7 @@ namespace Quataza.Validation.Ddpo.V003 {
 					foreach (ValueInPeriod valInPre in prevPerData.PeriodsOfAtt06Values) {
 						if (periodAtt06Data.PeriodStart == valInPre.PeriodStart && periodAtt06Data.PeriodEnd == valInPre.PeriodEnd) {
                             if (NullToZero(periodAtt06Data.E20) != NullToZero(valInPre.PerValue)) {
-                                periodAtt06Data.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave (stolpec 10) za isto obdobje priloge 6 prejšnjega obračuna: {0}", valInPre.PerValue), ErrorType.Error);
+                                periodAtt06Data.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave (stolpec 10) za isto obdobje priloge 6 prejšnjega obračuna: {0}", valInPre.PerValue), ErrorType.Critical);
 							}
 						}
 					}
@@ -67,7 +67,7 @@ namespace Quataza.Validation.Ddpo.V003 {
 					foreach (ValueInPeriod valInPre in prevPerData.PeriodsOfAtt07aValues) {
 						if (periodAtt07aData.PeriodStart == valInPre.PeriodStart && periodAtt07aData.PeriodEnd == valInPre.PeriodEnd) {
                             if (NullToZero(periodAtt07aData.E20) != NullToZero(valInPre.PerValue)) {
-                                periodAtt07aData.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7a prejšnjega obračuna: {0}", valInPre.PerValue), ErrorType.Error);
+                                periodAtt07aData.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7a prejšnjega obračuna: {0}", valInPre.PerValue), ErrorType.Critical);
 							}
 						}
 					}
@@ -77,7 +77,7 @@ namespace Quataza.Validation.Ddpo.V003 {
 					foreach (ValueInPeriod valInPre in prevPerData.PeriodsOfAtt07bValues) {
 						if (periodAtt07bData.PeriodStart == valInPre.PeriodStart && periodAtt07bData.PeriodEnd == valInPre.PeriodEnd) {
                             if (NullToZero(periodAtt07bData.E20) != NullToZero(valInPre.PerValue)) {
-                                periodAtt07bData.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7b prejšnjega obračuna: {0}", valInPre.PerValue), ErrorType.Error);
+                                periodAtt07bData.AddPropertyError("E20", string.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7b prejšnjega obračuna: {0}", valInPre.PerValue), ErrorType.Critical);
 							}
 						}
 					}
@@ -87,7 +87,7 @@ namespace Quataza.Validation.Ddpo.V003 {
 					foreach (ValueInPeriod valInPre in prevPerData.PeriodsOfAtt09Values) {
 						if (periodAtt09Data.PeriodStart == valInPre.PeriodStart && periodAtt09Data.PeriodEnd == valInPre.PeriodEnd) {
 							if (NullToZero(periodAtt09Data.E10) != NullToZero(valInPre.PerValue)) {
-                                periodAtt09Data.AddPropertyError("E10", string.Format("Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave (stolpec 7) za isto obdobje priloge 9 prejšnjega obračuna: {0}", valInPre.PerValue), ErrorType.Error);
+                                periodAtt09Data.AddPropertyError("E10", string.Format("Znesek možne olajšave (stolpec 2) mora biti enak znesku neizkoriščene olajšave (stolpec 7) za isto obdobje priloge 9 prejšnjega obračuna: {0}", valInPre.PerValue), ErrorType.Critical);
 							}
 						}
 					}

@@ -144,7 +144,7 @@ namespace Quataza.Validation.Ddpo.V003
 
             // The previous-period comparison runs only for Release and SaveRelease, so ordinary
             // validation never performs it.
-            if (this.ValidationMode == Quataza.Classes.Common.ValidationMode.Release || this.ValidationMode == Quataza.Classes.Common.ValidationMode.SaveRelease)
+            if (this.ValidationMode == Quataza.Classes.Common.ValidationMode.FrontEnd || this.ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd)
             {
                 Quataza.Validation.Ddpo.V003.PreviousPeriodValidator validator18 = new Quataza.Validation.Ddpo.V003.PreviousPeriodValidator();
                 validator18.Validate(this.Root, this.ValidationMode, this.ValidationExtraData, this.DocumentManager);

@@ -32,7 +32,7 @@ namespace Quataza.Validation.Ddpo.V004
 
             // This warning is always added, even with no rows, as guidance on who fills the
             // attachment.
-            att03a.AddObjectError("Navedeno prilogo izpolni zavezanec – prevzeta družba, pri katerem je prišlo do statusnega preoblikovanja (združitve oziroma delitve) in sicer ne glede na to, ali je bila opravljena priglasitev po 381. členu ZDavP-2 ali ne.", ErrorType.Warning);
+            att03a.AddObjectError("Navedeno prilogo izpolni zavezanec – prevzeta družba, pri katerem je prišlo do statusnega preoblikovanja (združitve oziroma delitve) in sicer ne glede na to, ali je bila opravljena priglasitev po 381. členu ZDavP-2 ali ne.", ErrorType.NonCritical);
 
             foreach (Quataza.Classes.Ddpo.V004.Att03a.RowData row in att03a.List)
             {

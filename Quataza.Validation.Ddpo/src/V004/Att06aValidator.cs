@@ -24,51 +24,51 @@ namespace Quataza.Validation.Ddpo.V004
             // E30 to E50 in the current row.
             if (o.N5.E20 != null)
             {
-                o.N5.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                o.N5.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             }
             if (o.N6.E20 != null)
             {
-                o.N6.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                o.N6.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             }
             if (o.N4.E20 != null)
             {
-                o.N4.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                o.N4.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             }
             if (o.N3.E20 != null)
             {
-                o.N3.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                o.N3.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             }
             if (o.N2.E20 != null)
             {
-                o.N2.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                o.N2.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             }
             if (o.N1.E20 != null)
             {
-                o.N1.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                o.N1.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             }
             if (o.N6.E40 != null)
             {
-                o.N6.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+                o.N6.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
             }
             if (o.N5.E40 != null)
             {
-                o.N5.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+                o.N5.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
             }
             if (o.N4.E40 != null)
             {
-                o.N4.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+                o.N4.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
             }
             if (o.N.E30 != null)
             {
-                o.N.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                o.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
             if (o.N.E40 != null)
             {
-                o.N.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+                o.N.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
             }
             if (o.N.E50 != null)
             {
-                o.N.AddPropertyError("E50", _mustBeNull, ErrorType.Error);
+                o.N.AddPropertyError("E50", _mustBeNull, ErrorType.Critical);
             }
             // The column 9 total must equal E853 of the return and may not exceed 30000. Nulls
             // count as zero on both sides.
@@ -104,7 +104,7 @@ namespace Quataza.Validation.Ddpo.V004
                     // remaining balance in E100.
                     if ((NullToZero(prevRow.E100) > 0M) && (NullToZero(row.E90) > 0M))
                     {
-                        row.AddPropertyError("E90", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.Warning);
+                        row.AddPropertyError("E90", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.NonCritical);
                     }
                 }
                 // A row with any value also needs both its start and end dates. E80 and E100 do

@@ -23,10 +23,10 @@ namespace Quataza.Validation.Ddpo.V004
 
             // This warning is added on every run, whatever the data, as a standing reminder to the
             // filer.
-            att07A1.AddObjectError("Olajšave za vlaganja v R&R ne morete uveljavljati za tisti del vlaganj v R&R, ki so financirana iz sredstev proračuna RS oz. proračuna EU, če imajo ta sredstva naravo nepovratnih sredstev", ErrorType.Warning);
+            att07A1.AddObjectError("Olajšave za vlaganja v R&R ne morete uveljavljati za tisti del vlaganj v R&R, ki so financirana iz sredstev proračuna RS oz. proračuna EU, če imajo ta sredstva naravo nepovratnih sredstev", ErrorType.NonCritical);
 
             if (root.Envelope.Body.DOD_DDPO.EnclosedAtt07a == false)
-                att07A1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 7a", ErrorType.Business);
+                att07A1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 7a", ErrorType.Critical);
 
             foreach (var row in att07A1.List)
             {
@@ -63,21 +63,21 @@ namespace Quataza.Validation.Ddpo.V004
                 if (ValidationMode != ValidationMode.BackEnd)
                 {
                     if (row.StatementTabele10)
-                        row.AddPropertyError("StatementTabele10", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Business);
+                        row.AddPropertyError("StatementTabele10", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
                     if (row.StatementTabele20)
-                        row.AddPropertyError("StatementTabele20", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Business);
+                        row.AddPropertyError("StatementTabele20", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
                     if (row.StatementTabele30)
-                        row.AddPropertyError("StatementTabele30", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Business);
+                        row.AddPropertyError("StatementTabele30", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
                     if (row.StatementTabele40)
-                        row.AddPropertyError("StatementTabele40", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Business);
+                        row.AddPropertyError("StatementTabele40", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
                     if (row.StatementTabele50)
-                        row.AddPropertyError("StatementTabele50", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Business);
+                        row.AddPropertyError("StatementTabele50", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
                     if (row.StatementTabele60)
-                        row.AddPropertyError("StatementTabele60", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Business);
+                        row.AddPropertyError("StatementTabele60", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
                     if (row.StatementTabele70)
-                        row.AddPropertyError("StatementTabele70", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Business);
+                        row.AddPropertyError("StatementTabele70", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
                     if (row.StatementTabele80)
-                        row.AddPropertyError("StatementTabele80", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Business);
+                        row.AddPropertyError("StatementTabele80", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", ErrorType.Critical);
                 }
                 #endregion
             }

@@ -24,19 +24,19 @@ namespace Quataza.Validation.Ddpo.V004
             decimal eSum = 0;
             // These three warnings are added on every run, whatever the data, as reminders to the
             // filer.
-            att07b1_Uredba.AddObjectError("Zavezanec mora za vsak raziskovalno-razvojni projekt ali program, za katerega je izpolnil podatke v obrazec(-ce) Priloga Uredba, priložiti še Prilogo(-e) 3 po Uredbi, torej dodatne Podatke o raziskovalno-razvojnem projektu ali programu, izpolnjene v skladu z metodologijo iz Priloge 4 Uredbe. Navedene podatke oddajte kot prilogo v programu Quataza.", ErrorType.Warning);
-            att07b1_Uredba.AddObjectError("Zavezanci, ki imajo dejavnost železniškega in cestnega prevoza ter podjetja v težavah (kot jih opredeljujejo Smernice Skupnosti o državni pomoči za reševanje in prestrukturiranje podjetij v težavah (UL C št. 244 z dne 1.10.2004)) ne morejo uveljavljati davčne regijske olajšave", ErrorType.Warning);
-            att07b1_Uredba.AddObjectError("Vlaganj v R&R, za katere uveljavljate davčno regijsko olajšavo, ni dovoljeno niti v celoti niti delno kombinirati z nobeno drugo obliko državnih pomoči in pomoči de minimis", ErrorType.Warning);
+            att07b1_Uredba.AddObjectError("Zavezanec mora za vsak raziskovalno-razvojni projekt ali program, za katerega je izpolnil podatke v obrazec(-ce) Priloga Uredba, priložiti še Prilogo(-e) 3 po Uredbi, torej dodatne Podatke o raziskovalno-razvojnem projektu ali programu, izpolnjene v skladu z metodologijo iz Priloge 4 Uredbe. Navedene podatke oddajte kot prilogo v programu Quataza.", ErrorType.NonCritical);
+            att07b1_Uredba.AddObjectError("Zavezanci, ki imajo dejavnost železniškega in cestnega prevoza ter podjetja v težavah (kot jih opredeljujejo Smernice Skupnosti o državni pomoči za reševanje in prestrukturiranje podjetij v težavah (UL C št. 244 z dne 1.10.2004)) ne morejo uveljavljati davčne regijske olajšave", ErrorType.NonCritical);
+            att07b1_Uredba.AddObjectError("Vlaganj v R&R, za katere uveljavljate davčno regijsko olajšavo, ni dovoljeno niti v celoti niti delno kombinirati z nobeno drugo obliko državnih pomoči in pomoči de minimis", ErrorType.NonCritical);
 			if(!dddpo.EnclosedAtt07b)
 			{
-				att07b1_Uredba.AddObjectError("Priloga Uredba je lahko oddana le, če je oddana tudi priloga 7b", ErrorType.Error);
+				att07b1_Uredba.AddObjectError("Priloga Uredba je lahko oddana le, če je oddana tudi priloga 7b", ErrorType.Critical);
 			}
             
             // Each Uredba form needs a matching Pravilnik form, so the Uredba forms must not
             // outnumber the forms in 7a1.
             if(att07b1_Uredba.List.Count > root.Envelope.Body.DOD_DDPO.Att07a1.List.Count)
             {
-                att07b1_Uredba.AddObjectError("V prilogi Uredba ne sme biti izpolnjenih več obrazcev kot v prilogi Pravilnik", ErrorType.Error);            
+                att07b1_Uredba.AddObjectError("V prilogi Uredba ne sme biti izpolnjenih več obrazcev kot v prilogi Pravilnik", ErrorType.Critical);            
             }
             
             foreach (Att07b1.RowData row in att07b1_Uredba.List)

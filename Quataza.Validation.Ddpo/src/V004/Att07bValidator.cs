@@ -62,7 +62,7 @@ namespace Quataza.Validation.Ddpo.V004
                 if (regionalRelief == 20 && att7b.ReliefType == Att07b.ReliefTypeEnum.Relief10)
                 {
                     // Claiming 10% where 20% is allowed is Fatal, unlike the other rate findings.
-                    att7b.AddPropertyError("ReliefType", string.Format("Za regijo {0} je dovoljena 20% regijska olajšava", regionCode), ErrorType.Fatal);
+                    att7b.AddPropertyError("ReliefType", string.Format("Za regijo {0} je dovoljena 20% regijska olajšava", regionCode), ErrorType.Critical);
                 }
             }
 
@@ -71,42 +71,42 @@ namespace Quataza.Validation.Ddpo.V004
             if (att7b.N7.E10 != null)
             {
                 // Rows N7 to N1 must leave E10 empty, and row N must leave E20 empty.
-                att7b.N7.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N7.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
             if (att7b.N6.E10 != null)
             {
-                att7b.N6.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N6.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
             if (att7b.N5.E10 != null)
             {
-                att7b.N5.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N5.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
             if (att7b.N4.E10 != null)
             {
-                att7b.N4.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N4.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
             if (att7b.N3.E10 != null)
             {
-                att7b.N3.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N3.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
             if (att7b.N2.E10 != null)
             {
-                att7b.N2.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N2.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
             if (att7b.N1.E10 != null)
             {
-                att7b.N1.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N1.AddPropertyError("E10", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
             if (att7b.N.E20 != null)
             {
-                att7b.N.AddPropertyError("E20", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N.AddPropertyError("E20", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
 
@@ -115,32 +115,32 @@ namespace Quataza.Validation.Ddpo.V004
             {
                 // E30 must stay empty in rows N7 to N5 and in N; E40 must stay empty in N. N4 may
                 // carry E30 only under the period-length rule below.
-                att7b.N7.AddPropertyError("E30", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N7.AddPropertyError("E30", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
             if (att7b.N6.E30 != null)
             {
-                att7b.N6.AddPropertyError("E30", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N6.AddPropertyError("E30", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
             if (att7b.N5.E30 != null)
             {
-                att7b.N5.AddPropertyError("E30", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N5.AddPropertyError("E30", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
             if (att7b.N4.E30 != null)
             {
-                att7b.N4.AddPropertyError("E30", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N4.AddPropertyError("E30", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
             if (att7b.N.E30 != null)
             {
-                att7b.N.AddPropertyError("E30", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N.AddPropertyError("E30", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
             if (att7b.N.E40 != null)
             {
-                att7b.N.AddPropertyError("E40", Att07bValidator._mustBeNull, ErrorType.Mandatory);
+                att7b.N.AddPropertyError("E40", Att07bValidator._mustBeNull, ErrorType.Critical);
             }
 
 

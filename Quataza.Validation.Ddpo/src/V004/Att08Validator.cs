@@ -51,30 +51,30 @@ namespace Quataza.Validation.Ddpo.V004
             {
                 if (row.NameSurname == null)
                 {
-                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Mandatory);
+                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Critical);
                 }
                 else if (row.NameSurname.Length < 5)
                 {
-                    row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Mandatory);
+                    row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Critical);
                 }
 
 
                 if (row.TaxNo == null)
                 {
-                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Mandatory);
+                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Critical);
                 }
                 else
                 {
                     if (row.TaxNo.Length < 8)
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Mandatory);
+                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
                     }
 
                     // The modulo 11 check runs even when the length check failed, so a short tax
                     // number can get two errors.
                     if (!NumberValidator.ValidateDS(row.TaxNo))
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Mandatory);
+                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
                     }
                 }
             }

@@ -188,7 +188,7 @@ namespace Quataza.Validation.Ddpo.V004
                     // A remaining balance (E60) in an older row while a newer row claims relief
                     // only warns, so it never blocks the return.
                     if (NullToZero(prevRow.E60) > 0 && NullToZero(row.E50) > 0)
-                        row.AddPropertyError("E50", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.Warning);
+                        row.AddPropertyError("E50", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.NonCritical);
                 }
                 
                 // Relief used in column 6 is capped by column 5 of the same row; nulls count as

@@ -16,7 +16,7 @@ namespace Quataza.Validation.Ddpo.V004
 			DOD_DDPO mainform = root.Envelope.Body.DOD_DDPO;
 
 			// More than ten rows is only a warning. The extra rows are still validated below.
-			if (att12.TableA.Count>10) { att12.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.Warning); }
+			if (att12.TableA.Count>10) { att12.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.NonCritical); }
 
 			foreach (Att12.RowData rowData in att12.TableA) {
 				if (rowData.E10==null) { rowData.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan"); }
@@ -40,7 +40,7 @@ namespace Quataza.Validation.Ddpo.V004
 			}
 
 			// Same ten-row warning as table A, applied to losses.
-			if (att12.TableB.Count>10) { att12.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.Warning); }
+			if (att12.TableB.Count>10) { att12.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.NonCritical); }
 
 			foreach (Att12.RowData rowData in att12.TableB) {
 				if (rowData.E10==null) { rowData.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan"); }

@@ -58,7 +58,7 @@ namespace Quataza.Validation.Ddpo.V004
 						if (ddpo.PeriodStart == row.PeriodStart && ddpo.PeriodEnd == row.PeriodEnd)
 							row.AddPropertyError(nameof(row.E20), @"Če je obdobje v stolpcu 1 enako obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", WarningForBackEndAndErrorForOther);
 						else
-							row.AddPropertyError(nameof(row.E20), @"Če je v stolpcu 1 vsaj del obdobja enak obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", Quataza.Common.ErrorType.Error);
+							row.AddPropertyError(nameof(row.E20), @"Če je v stolpcu 1 vsaj del obdobja enak obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", Quataza.Common.ErrorType.Critical);
 
 				}
 
@@ -70,7 +70,7 @@ namespace Quataza.Validation.Ddpo.V004
 					(row.E70 == null)
 					)
 				{
-					row.AddPropertyError(nameof(row.E70), "Za obdobja, ki so v celoti pred obdobjem obračuna, naj bi bila izpolnjena tudi kolona 8", Quataza.Common.ErrorType.Error);
+					row.AddPropertyError(nameof(row.E70), "Za obdobja, ki so v celoti pred obdobjem obračuna, naj bi bila izpolnjena tudi kolona 8", Quataza.Common.ErrorType.Critical);
 				}
 
 				if (row.E70 != null && row.E80 != null && row.E70 > row.E80)

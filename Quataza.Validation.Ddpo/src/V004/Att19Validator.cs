@@ -33,11 +33,11 @@ namespace Quataza.Validation.Ddpo.V004
                 {
                     // Both a missing name and one shorter than three characters give the same
                     // message.
-                    _row.AddPropertyError("E20", "Naziv družbe tveganega kapitala mora bit vpisan", ErrorType.Error);
+                    _row.AddPropertyError("E20", "Naziv družbe tveganega kapitala mora bit vpisan", ErrorType.Critical);
                 }
                 else if (_row.E20.Length < 3)
                 {
-                    _row.AddPropertyError("E20", "Naziv družbe tveganega kapitala mora bit vpisan", ErrorType.Error);
+                    _row.AddPropertyError("E20", "Naziv družbe tveganega kapitala mora bit vpisan", ErrorType.Critical);
                 }
                 if (_row.E30 == null)
                 {

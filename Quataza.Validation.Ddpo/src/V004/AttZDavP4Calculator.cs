@@ -44,7 +44,7 @@ namespace Quataza.Validation.Ddpo.V004
 
             // Outside finished mode, empty dates default to today, so a draft never fails the
             // "must be entered" checks for them.
-            if (ValidationMode != Classes.Common.ValidationMode.Finished)
+            if (ValidationMode != Classes.Common.ValidationMode.BackEnd)
             {
                 if (o.SelfReportDate == null)
                     o.SelfReportDate = DateTime.Today;

@@ -112,7 +112,7 @@ namespace Quataza.Validation.Ddpo.V004
             // Any payment date after today only warns. Beyond tomorrow, the next check also raises
             // the configured error.
             if ((o.PaymentDate != null) && (o.PaymentDate > DateTime.Today))
-                o.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.Warning);
+                o.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.NonCritical);
 
             if ((o.PaymentDate != null) && (o.PaymentDate > DateTime.Today.AddDays(1)))
                 o.AddPropertyError("PaymentDate", "Obveznost mora biti plačana najkasneje dan po predložitvi samoprijave", this.WarningForBackEndAndErrorForOther);

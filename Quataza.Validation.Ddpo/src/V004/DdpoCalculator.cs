@@ -195,7 +195,7 @@ namespace Quataza.Validation.Ddpo.V004 {
 			bool calculatedE950Per = false;
 			// Outside Calculation mode, E950 and E1040 keep their entered values and are not
 			// recomputed.
-			if (CalculateMode == Quataza.Classes.Common.CalculateModeEnum.Calculation)
+			if (CalculateMode == Quataza.Classes.Common.CalculateModeEnum.Calculate)
 			{
 				decimal _E950 = 0m;
 				decimal _E950Per = 0m;
@@ -232,7 +232,7 @@ namespace Quataza.Validation.Ddpo.V004 {
 
 			decimal _E1040 = 0;
 			decimal _E1040Per = 0;
-			if (CalculateMode == Quataza.Classes.Common.CalculateModeEnum.Calculation)
+			if (CalculateMode == Quataza.Classes.Common.CalculateModeEnum.Calculate)
 			{
 				HelpCalculator.Calc26(ddpo, num_month_before, num_month_between, num_month_after, ref _E1040, ref calculatedE950, ref _E1040Per, ref calculatedE950Per);
 

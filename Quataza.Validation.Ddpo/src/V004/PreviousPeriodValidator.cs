@@ -55,7 +55,7 @@ namespace Quataza.Validation.Ddpo.V004
                     }
                     else
                     {
-                        ddpo.AddPropertyError("E690", "Ne najdem podatkov za pretekla leta, kontrola ni možna", ErrorType.Warning);
+                        ddpo.AddPropertyError("E690", "Ne najdem podatkov za pretekla leta, kontrola ni možna", ErrorType.NonCritical);
                     }
                 }
             }
@@ -174,10 +174,10 @@ namespace Quataza.Validation.Ddpo.V004
                         decimal val = NullToZero(per2006Data.att3aPppi) - NullToZero(per2007Data.Field11dot1);
 
                         if (NullToZero(ddpo.E690) > val)
-                            ddpo.AddPropertyError("E690", "Znesek 11.1 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: " + val.ToString(), ErrorType.Warning);
+                            ddpo.AddPropertyError("E690", "Znesek 11.1 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: " + val.ToString(), ErrorType.NonCritical);
 
                         if (NullToZero(ddpo.E700) > val)
-                            ddpo.AddPropertyError("E700", "Znesek 11.2 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: " + val.ToString(), ErrorType.Warning);
+                            ddpo.AddPropertyError("E700", "Znesek 11.2 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: " + val.ToString(), ErrorType.NonCritical);
                     }
                     else
                     {
@@ -186,13 +186,13 @@ namespace Quataza.Validation.Ddpo.V004
                         if (per2006Data.IsAtt3a15)
                         {
                             if (NullToZero(ddpo.E690) > per2006Data.att3aPppi)
-                                ddpo.AddPropertyError("E690", "Znesek 11.1 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: " + per2006Data.att3aPppi, ErrorType.Warning);
+                                ddpo.AddPropertyError("E690", "Znesek 11.1 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: " + per2006Data.att3aPppi, ErrorType.NonCritical);
                         }
 
                         if (per2006Data.IsAtt3a16)
                         {
                             if (NullToZero(ddpo.E700) > per2006Data.att3aPppi)
-                                ddpo.AddPropertyError("E700", "Znesek 11.2 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: " + per2006Data.att3aPppi, ErrorType.Warning);
+                                ddpo.AddPropertyError("E700", "Znesek 11.2 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: " + per2006Data.att3aPppi, ErrorType.NonCritical);
                         }
                     }
                 }
@@ -243,7 +243,7 @@ namespace Quataza.Validation.Ddpo.V004
                                 att05.AddPropertyError(
                                     "E10",
                                     "Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube (stolpec 5) za isto obdobje priloge 5 prejšnjega obračuna: " + val.PerValue,
-                                    ErrorType.Warning);
+                                    ErrorType.NonCritical);
                         }
                     }
 
@@ -251,7 +251,7 @@ namespace Quataza.Validation.Ddpo.V004
                     // current period, since the current period cannot appear in the previous
                     // return.
                     if (!isFound && att05 != null && att05.E10 != null && att05.PeriodStart != ddpo.PeriodStart)
-                        att05.AddPropertyError("E10", "Ni enakega obdobja v prilogi 5 za preteklo obdobje obračuna", ErrorType.Warning);
+                        att05.AddPropertyError("E10", "Ni enakega obdobja v prilogi 5 za preteklo obdobje obračuna", ErrorType.NonCritical);
                 }
             }
 
@@ -270,7 +270,7 @@ namespace Quataza.Validation.Ddpo.V004
                     ddpo.Att05.N2.E10 == null &&
                     ddpo.Att05.N1.E10 == null)
                 {
-                    ddpo.Att05.AddObjectError("Ni podatkov v prilogi 5 za preteklo obdobje obračuna", ErrorType.Warning);
+                    ddpo.Att05.AddObjectError("Ni podatkov v prilogi 5 za preteklo obdobje obračuna", ErrorType.NonCritical);
                 }
             }
             else
@@ -288,7 +288,7 @@ namespace Quataza.Validation.Ddpo.V004
                     }
 
                     if (isList5)
-                        ddpo.Att05.AddObjectError("Za preteklo obdobje obstaja priloga 5 s podatki, v tem obračunu pa je ni", ErrorType.Warning);
+                        ddpo.Att05.AddObjectError("Za preteklo obdobje obstaja priloga 5 s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
                 }
             }
             #endregion
@@ -323,12 +323,12 @@ namespace Quataza.Validation.Ddpo.V004
                                 att06.AddPropertyError(
                                     "E20",
                                     "Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave (stolpec 10) za isto obdobje priloge 6 prejšnjega obračuna: " + val.PerValue,
-                                    ErrorType.Warning);
+                                    ErrorType.NonCritical);
                         }
                     }
 
                     if (!isFound && att06 != null && att06.E20 != null && att06.PeriodStart != ddpo.PeriodStart)
-                        att06.AddPropertyError("E20", "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", ErrorType.Warning);
+                        att06.AddPropertyError("E20", "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", ErrorType.NonCritical);
                 }
             }
 
@@ -342,7 +342,7 @@ namespace Quataza.Validation.Ddpo.V004
                     ddpo.Att06.N2.E20 == null &&
                     ddpo.Att06.N1.E20 == null)
                 {
-                    ddpo.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", ErrorType.Warning);
+                    ddpo.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", ErrorType.NonCritical);
                 }
             }
             else
@@ -358,7 +358,7 @@ namespace Quataza.Validation.Ddpo.V004
                     }
 
                     if (isList6)
-                        ddpo.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.Warning);
+                        ddpo.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
                 }
             }
             #endregion
@@ -393,12 +393,12 @@ namespace Quataza.Validation.Ddpo.V004
                                     att06a.AddPropertyError(
                                         "E30",
                                         "Znesek neizkoriščenega dela olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščenega dela olajšave (stolpec 10) za isto obdobje priloge 6a prejšnjega obračuna: " + val.PerValue,
-                                        ErrorType.Warning);
+                                        ErrorType.NonCritical);
                             }
                         }
 
                         if (!isFound && att06a != null && att06a.E30 != null && att06a.PeriodStart != ddpo.PeriodStart)
-                            att06a.AddPropertyError("E30", "Ni enakega obdobja v prilogi 6a za preteklo obdobje obračuna", ErrorType.Warning);
+                            att06a.AddPropertyError("E30", "Ni enakega obdobja v prilogi 6a za preteklo obdobje obračuna", ErrorType.NonCritical);
                     }
                 }
 
@@ -414,7 +414,7 @@ namespace Quataza.Validation.Ddpo.V004
                         ddpo.Att06a.N2.E20 == null &&
                         ddpo.Att06a.N1.E20 == null)
                     {
-                        ddpo.Att06a.AddObjectError("Ni podatkov v prilogi 6a za preteklo obdobje obračuna", ErrorType.Warning);
+                        ddpo.Att06a.AddObjectError("Ni podatkov v prilogi 6a za preteklo obdobje obračuna", ErrorType.NonCritical);
                     }
                 }
                 else
@@ -430,7 +430,7 @@ namespace Quataza.Validation.Ddpo.V004
                         }
 
                         if (isList6a)
-                            ddpo.Att06a.AddObjectError("Za preteklo obdobje obstaja priloga 6a s podatki, v tem obračunu pa je ni", ErrorType.Warning);
+                            ddpo.Att06a.AddObjectError("Za preteklo obdobje obstaja priloga 6a s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
                     }
                 }
                 #endregion
@@ -467,12 +467,12 @@ namespace Quataza.Validation.Ddpo.V004
                                 att07a.AddPropertyError(
                                     "E20",
                                     "Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7a prejšnjega obračuna: " + val.PerValue,
-                                    ErrorType.Warning);
+                                    ErrorType.NonCritical);
                         }
                     }
 
                     if (!isFound && att07a != null && att07a.E20 != null && att07a.PeriodStart != ddpo.PeriodStart)
-                        att07a.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.Warning);
+                        att07a.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.NonCritical);
                 }
             }
 
@@ -489,7 +489,7 @@ namespace Quataza.Validation.Ddpo.V004
                     ddpo.Att07a.N2.E10 == null &&
                     ddpo.Att07a.N1.E10 == null)
                 {
-                    ddpo.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.Warning);
+                    ddpo.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.NonCritical);
                 }
             }
             else
@@ -505,7 +505,7 @@ namespace Quataza.Validation.Ddpo.V004
                     }
 
                     if (isList7a)
-                        ddpo.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.Warning);
+                        ddpo.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
                 }
             }
             #endregion
@@ -538,12 +538,12 @@ namespace Quataza.Validation.Ddpo.V004
                                 att07b.AddPropertyError(
                                     "E20",
                                     "Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7b prejšnjega obračuna: " + val.PerValue,
-                                    ErrorType.Warning);
+                                    ErrorType.NonCritical);
                         }
                     }
 
                     if (!isFound && att07b != null && att07b.E20 != null && att07b.PeriodStart != ddpo.PeriodStart)
-                        att07b.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7b za preteklo obdobje obračuna", ErrorType.Warning);
+                        att07b.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7b za preteklo obdobje obračuna", ErrorType.NonCritical);
                 }
             }
 
@@ -558,7 +558,7 @@ namespace Quataza.Validation.Ddpo.V004
                     ddpo.Att07b.N2.E10 == null &&
                     ddpo.Att07b.N1.E10 == null)
                 {
-                    ddpo.Att07b.AddObjectError("Ni podatkov v prilogi 7b za preteklo obdobje obračuna", ErrorType.Warning);
+                    ddpo.Att07b.AddObjectError("Ni podatkov v prilogi 7b za preteklo obdobje obračuna", ErrorType.NonCritical);
                 }
             }
             else
@@ -574,7 +574,7 @@ namespace Quataza.Validation.Ddpo.V004
                     }
 
                     if (isList7b)
-                        ddpo.Att07b.AddObjectError("Za preteklo obdobje obstaja priloga 7b s podatki, v tem obračunu pa je ni", ErrorType.Warning);
+                        ddpo.Att07b.AddObjectError("Za preteklo obdobje obstaja priloga 7b s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
                 }
             }
             #endregion
@@ -605,12 +605,12 @@ namespace Quataza.Validation.Ddpo.V004
                                 att09.AddPropertyError(
                                     "E10",
                                     "Znesek možne olajšave (stolpec 2) mora biti enak znesku Neizkoriščeni del olajšave (stolpec 7) za isto obdobje priloge 9 prejšnjega obračuna: " + val.PerValue,
-                                    ErrorType.Warning);
+                                    ErrorType.NonCritical);
                         }
                     }
 
                     if (!isFound && att09 != null && att09.E10 != null && att09.PeriodStart != ddpo.PeriodStart)
-                        att09.AddPropertyError("E10", "Ni enakega obdobja v prilogi 9 za preteklo obdobje obračuna", ErrorType.Warning);
+                        att09.AddPropertyError("E10", "Ni enakega obdobja v prilogi 9 za preteklo obdobje obračuna", ErrorType.NonCritical);
                 }
             }
 
@@ -622,7 +622,7 @@ namespace Quataza.Validation.Ddpo.V004
                     ddpo.Att09.TableB.N2.E10 == null &&
                     ddpo.Att09.TableB.N1.E10 == null)
                 {
-                    ddpo.Att09.AddObjectError("Ni podatkov v prilogi 9 za preteklo obdobje obračuna", ErrorType.Warning);
+                    ddpo.Att09.AddObjectError("Ni podatkov v prilogi 9 za preteklo obdobje obračuna", ErrorType.NonCritical);
                 }
             }
             else
@@ -638,7 +638,7 @@ namespace Quataza.Validation.Ddpo.V004
                     }
 
                     if (isList9)
-                        ddpo.Att09.AddObjectError("Za preteklo obdobje obstaja priloga 9B s podatki, v tem obračunu pa je ni", ErrorType.Warning);
+                        ddpo.Att09.AddObjectError("Za preteklo obdobje obstaja priloga 9B s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
                 }
             }
             #endregion
@@ -664,7 +664,7 @@ namespace Quataza.Validation.Ddpo.V004
                             // value ending 31 Dec 2009.
                             if (val.PeriodEnd.Value.AddDays(1) == ddpo.PeriodStart)
                             {
-                                ddpo.Att18.AddObjectError("Če je bila pri obračunu za predhodno obdobje oddana priloga 18, mora biti tudi pri tem - tudi če je bil izplačan dobiček pred enim letom in zato ne morete uveljavljati olajšave.", ErrorType.Warning);
+                                ddpo.Att18.AddObjectError("Če je bila pri obračunu za predhodno obdobje oddana priloga 18, mora biti tudi pri tem - tudi če je bil izplačan dobiček pred enim letom in zato ne morete uveljavljati olajšave.", ErrorType.NonCritical);
                             }
                         }
                     }
@@ -683,7 +683,7 @@ namespace Quataza.Validation.Ddpo.V004
                             // partial overlap.
                             if (row.PeriodStart == val.PeriodStart && row.PeriodEnd == val.PeriodEnd && val.PerValue != null)
                             {
-                                row.AddPropertyError("PeriodStart", "Olajšave za isto poslovno leto ni možno uveljavljat na več obračunih", ErrorType.Warning);
+                                row.AddPropertyError("PeriodStart", "Olajšave za isto poslovno leto ni možno uveljavljat na več obračunih", ErrorType.NonCritical);
                                 continue;
                             }
 
@@ -696,7 +696,7 @@ namespace Quataza.Validation.Ddpo.V004
                                 {
                                     if (val.PerValue!=null)
                                     {
-                                        row.AddPropertyError("PeriodStart", "Olajšava je bila že uveljavljana za vsaj del tega obdobja", ErrorType.Warning);
+                                        row.AddPropertyError("PeriodStart", "Olajšava je bila že uveljavljana za vsaj del tega obdobja", ErrorType.NonCritical);
                                     }
                                 }
                             }

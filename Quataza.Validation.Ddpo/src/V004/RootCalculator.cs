@@ -24,35 +24,35 @@ namespace Quataza.Validation.Ddpo.V004
 			// && binds tighter than ||, so this reads as (on demand and attachment enclosed) or
 			// full calculation. Adding a condition without parentheses would change which modes it
 			// applies to.
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt03a || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt03a || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att03aCalc = new Att03aCalculator();
                 att03aCalc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt04 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt04 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att04Calc = new Att04Calculator();
                 att04Calc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt05 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt05 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att05Calc = new Att05Calculator();
                 att05Calc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt06 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt06 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att06Calc = new Att06Calculator();
                 att06Calc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt06a || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt06a || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att06aCalc = new Att06aCalculator();
                 att06aCalc.Calculate(Root, CalculateMode, ValidationMode);
@@ -61,14 +61,14 @@ namespace Quataza.Validation.Ddpo.V004
 
 			// Attachment 7a is calculated before 7a1, because the required-attachment check for
 			// 7a1 reads Att07a.N.E10.
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt07a || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt07a || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att07aCalc = new Att07aCalculator();
                 att07aCalc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt07a1 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt07a1 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att07a1Calc = new Att07a1Calculator();
                 att07a1Calc.Calculate(Root, CalculateMode, ValidationMode);
@@ -77,28 +77,28 @@ namespace Quataza.Validation.Ddpo.V004
 
 			// Attachment 7b is calculated before 7b1, because the 7b1 requirement depends on
 			// Att07b.N.E10.
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt07b || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt07b || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att07bCalc = new Att07bCalculator();
                 att07bCalc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt07b1 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt07b1 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att07b1Calc = new Att07b1Calculator();
                 att07b1Calc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt08 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt08 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att08Calc = new Att08Calculator();
                 att08Calc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt09 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt09 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att09Calc = new Att09Calculator();
                 att09Calc.Calculate(Root, CalculateMode, ValidationMode);
@@ -107,48 +107,48 @@ namespace Quataza.Validation.Ddpo.V004
 
 			// Attachment 10 reads E170, E650 and E950 from the main return, so it has to run after
 			// the main calculator above.
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt10 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt10 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att10Calc = new Att10Calculator();
                 att10Calc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt11 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt11 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att11Calc = new Att11Calculator();
                 att11Calc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt12 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt12 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att12Calc = new Att12Calculator();
                 att12Calc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt13 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt13 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att13Calc = new Att13Calculator();
                 att13Calc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt18 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt18 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att18Calc = new Att18Calculator();
                 att18Calc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAtt19 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt19 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var att19Calc = new Att19Calculator();
                 att19Calc.Calculate(Root, CalculateMode, ValidationMode);
 			}
 
-			if(CalculateMode == CalculateModeEnum.OnDemand && root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 || CalculateMode == CalculateModeEnum.FullCalculate)
+			if(CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 || CalculateMode == CalculateModeEnum.Calculate)
 			{
                 var attZDavP4Calc = new AttZDavP4Calculator();
                 attZDavP4Calc.Calculate(Root, CalculateMode, ValidationMode);

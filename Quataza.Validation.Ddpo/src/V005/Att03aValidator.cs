@@ -76,7 +76,7 @@ namespace Quataza.Validation.Ddpo.V005
                 // below, but it adds nothing to any count.
                 if (x.TransformationType != Att03a.TransformationTypeEnum.Join && x.TransformationType != Att03a.TransformationTypeEnum.Segmentation)
                 {
-                    x.AddPropertyError("TransformationType", "Izbrana mora biti združitev ali delitev", ErrorType.MAJOR_WARNING);
+                    x.AddPropertyError("TransformationType", "Izbrana mora biti združitev ali delitev", ErrorType.Critical);
                 }
                 if (x.Date == null)
                 {

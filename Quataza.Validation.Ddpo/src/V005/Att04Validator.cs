@@ -50,11 +50,11 @@ namespace Quataza.Validation.Ddpo.V005
                 // application type.
                 if (!Registers.IsCountryCodeValid(country.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
                 {
-                    country.AddPropertyError("CountryCode", "Napačna šifra države v vrstici", ErrorType.MAJOR_WARNING);
+                    country.AddPropertyError("CountryCode", "Napačna šifra države v vrstici", ErrorType.Critical);
                 }
                 if (country.IncomeList.Count == 0)
                 {
-                    country.AddPropertyError("CountryCode", "Država nima nobene vrstice s podatki", ErrorType.MAJOR_WARNING);
+                    country.AddPropertyError("CountryCode", "Država nima nobene vrstice s podatki", ErrorType.Critical);
                 }
 
                 // Pairwise repeat check: each country row that shares its code with another row
@@ -65,7 +65,7 @@ namespace Quataza.Validation.Ddpo.V005
                     {
                         if (country.CountryCode == country2.CountryCode)
                         {
-                            country.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.MAJOR_WARNING);
+                            country.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Critical);
                         }
                     }
                 }
@@ -75,11 +75,11 @@ namespace Quataza.Validation.Ddpo.V005
                     // Only the length is checked, so three spaces pass.
                     if (income.IncomeType == null)
                     {
-                        income.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.MAJOR_WARNING);
+                        income.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                     else if (income.IncomeType.Length < 3)
                     {
-                        income.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.MAJOR_WARNING);
+                        income.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                 }
             }
@@ -94,11 +94,11 @@ namespace Quataza.Validation.Ddpo.V005
             {
                 if (!Registers.IsCountryCodeValid(country.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
                 {
-                    country.AddPropertyError("CountryCode", "Napačna šifra države v vrstici", ErrorType.MAJOR_WARNING);
+                    country.AddPropertyError("CountryCode", "Napačna šifra države v vrstici", ErrorType.Critical);
                 }
                 if (country.IncomeList.Count == 0)
                 {
-                    country.AddPropertyError("CountryCode", "Država nima nobene vrstice s podatki", ErrorType.MAJOR_WARNING);
+                    country.AddPropertyError("CountryCode", "Država nima nobene vrstice s podatki", ErrorType.Critical);
                 }
 
                 foreach (var country2 in Att4.TableB.CountryList)
@@ -107,7 +107,7 @@ namespace Quataza.Validation.Ddpo.V005
                     {
                         if (country.CountryCode == country2.CountryCode)
                         {
-                            country.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.MAJOR_WARNING);
+                            country.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več vrsticah", ErrorType.Critical);
                         }
                     }
                 }
@@ -115,11 +115,11 @@ namespace Quataza.Validation.Ddpo.V005
                 {
                     if (income.IncomeType == null)
                     {
-                        income.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.MAJOR_WARNING);
+                        income.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                     else if (income.IncomeType.Length < 3)
                     {
-                        income.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.MAJOR_WARNING);
+                        income.AddPropertyError("IncomeType", "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
                     }
                 }
             }

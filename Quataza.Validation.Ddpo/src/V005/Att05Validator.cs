@@ -22,9 +22,9 @@ namespace Quataza.Validation.Ddpo.V005 {
             #region Prilagoditev novemu formatu
             // These columns must stay empty in row N and are reported as schema-level errors, not
             // as the usual warning-or-error severity.
-            if (att05.N.E20 != null) att05.N.AddPropertyError("E20", _mustBeNull, ErrorType.XSD);
-            if (att05.N.E35 != null) att05.N.AddPropertyError("E35", _mustBeNull, ErrorType.XSD);
-            if (att05.N.E50 != null) att05.N.AddPropertyError("E50", _mustBeNull, ErrorType.XSD);
+            if (att05.N.E20 != null) att05.N.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
+            if (att05.N.E35 != null) att05.N.AddPropertyError("E35", _mustBeNull, ErrorType.Critical);
+            if (att05.N.E50 != null) att05.N.AddPropertyError("E50", _mustBeNull, ErrorType.Critical);
             #endregion
 
             // Without a change of ownership, row N column 2 must equal field 14 of the main form.

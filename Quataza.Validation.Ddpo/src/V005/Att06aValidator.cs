@@ -20,31 +20,31 @@ namespace Quataza.Validation.Ddpo.V005
             // These columns must stay empty in the listed rows, and each non-empty one is a hard
             // error whatever the caller.
             if (att06A.N5.E20 != null)
-                att06A.N5.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                att06A.N5.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             if (att06A.N6.E20 != null)
-                att06A.N6.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                att06A.N6.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             if (att06A.N4.E20 != null)
-                att06A.N4.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                att06A.N4.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             if (att06A.N3.E20 != null)
-                att06A.N3.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                att06A.N3.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             if (att06A.N2.E20 != null)
-                att06A.N2.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                att06A.N2.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             if (att06A.N1.E20 != null)
-                att06A.N1.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                att06A.N1.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
 
             if (att06A.N6.E40 != null)
-                att06A.N6.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+                att06A.N6.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
             if (att06A.N5.E40 != null)
-                att06A.N5.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+                att06A.N5.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
             if (att06A.N4.E40 != null)
-                att06A.N4.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+                att06A.N4.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
 
             if (att06A.N.E30 != null)
-                att06A.N.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att06A.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             if (att06A.N.E40 != null)
-                att06A.N.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+                att06A.N.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
             if (att06A.N.E50 != null)
-                att06A.N.AddPropertyError("E50", _mustBeNull, ErrorType.Error);
+                att06A.N.AddPropertyError("E50", _mustBeNull, ErrorType.Critical);
 
             // Null on either side counts as zero, so two empty totals match.
             if (NullToZero(body.E853) != NullToZero(att06A.E90Sum))
@@ -86,7 +86,7 @@ namespace Quataza.Validation.Ddpo.V005
                     // warning, never an error.
                     if (NullToZero(older.E100) > 0 && NullToZero(current.E90) > 0)
                     {
-                        current.AddPropertyError("E90", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.Warning);
+                        current.AddPropertyError("E90", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.NonCritical);
                     }
                 }
 

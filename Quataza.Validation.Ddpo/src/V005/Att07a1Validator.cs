@@ -21,8 +21,8 @@ namespace Quataza.Validation.Ddpo.V005
             DOD_DDPO DODDDPO = root.Envelope.Body.DOD_DDPO;
             decimal Amount = 0;
             // Added on every run as a standing reminder, whatever the data.
-            att07a1.AddObjectError("Olajšave za vlaganja v R&R ne morete uveljavljati za tisti del vlaganj v R&R, ki so financirana iz sredstev proračuna RS oz. proračuna EU, če imajo ta sredstva naravo nepovratnih sredstev", Quataza.Common.ErrorType.Warning);
-            if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt07a) att07a1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 7a", Quataza.Common.ErrorType.Error);
+            att07a1.AddObjectError("Olajšave za vlaganja v R&R ne morete uveljavljati za tisti del vlaganj v R&R, ki so financirana iz sredstev proračuna RS oz. proračuna EU, če imajo ta sredstva naravo nepovratnih sredstev", Quataza.Common.ErrorType.NonCritical);
+            if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt07a) att07a1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 7a", Quataza.Common.ErrorType.Critical);
             foreach (Att07a1.RowData row in att07a1.List)
             {
                 Amount = Amount + NullToZero(row.TableAllSum);
@@ -43,16 +43,16 @@ namespace Quataza.Validation.Ddpo.V005
                 }
                 // Statement options are rejected in every mode except Back, where unitemised sums
                 // are accepted.
-                if (ValidationMode != ValidationMode.Back)
+                if (ValidationMode != ValidationMode.BackEnd)
                 {
-                    if (row.StatementTabele10) row.AddPropertyError("StatementTabele10", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Error);
-                    if (row.StatementTabele20) row.AddPropertyError("StatementTabele20", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Error);
-                    if (row.StatementTabele30) row.AddPropertyError("StatementTabele30", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Error);
-                    if (row.StatementTabele40) row.AddPropertyError("StatementTabele40", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Error);
-                    if (row.StatementTabele50) row.AddPropertyError("StatementTabele50", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Error);
-                    if (row.StatementTabele60) row.AddPropertyError("StatementTabele60", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Error);
-                    if (row.StatementTabele70) row.AddPropertyError("StatementTabele70", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Error);
-                    if (row.StatementTabele80) row.AddPropertyError("StatementTabele80", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Error);
+                    if (row.StatementTabele10) row.AddPropertyError("StatementTabele10", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Critical);
+                    if (row.StatementTabele20) row.AddPropertyError("StatementTabele20", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Critical);
+                    if (row.StatementTabele30) row.AddPropertyError("StatementTabele30", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Critical);
+                    if (row.StatementTabele40) row.AddPropertyError("StatementTabele40", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Critical);
+                    if (row.StatementTabele50) row.AddPropertyError("StatementTabele50", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Critical);
+                    if (row.StatementTabele60) row.AddPropertyError("StatementTabele60", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Critical);
+                    if (row.StatementTabele70) row.AddPropertyError("StatementTabele70", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Critical);
+                    if (row.StatementTabele80) row.AddPropertyError("StatementTabele80", "Izbor 'Podatki niso specificirani po posameznih zneskih' je na prilogi Uredba možen le pri vnosu obrazca na lokacijah DURS", Quataza.Common.ErrorType.Critical);
                 }
             }
 

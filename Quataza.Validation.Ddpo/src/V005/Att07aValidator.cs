@@ -20,47 +20,47 @@ namespace Quataza.Validation.Ddpo.V005 {
             // Fixed blank cells: E10 must be empty in every earlier row, while only row N may fill
             // it.
             if (att.N7.E10.HasValue)
-                att.N7.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N7.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
 
             if (att.N6.E10.HasValue)
-                att.N6.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N6.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
 
             if (att.N5.E10.HasValue)
-                att.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
 
             if (att.N4.E10.HasValue)
-                att.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
 
             if (att.N3.E10.HasValue)
-                att.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
 
             if (att.N2.E10.HasValue)
-                att.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
 
             if (att.N1.E10.HasValue)
-                att.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
 
             // Row N must leave E20, E30 and E40 empty; those columns are for earlier rows only.
             if (att.N.E20.HasValue)
-                att.N.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                att.N.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
 
             if (att.N7.E30.HasValue)
-                att.N7.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att.N7.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
 
             if (att.N6.E30.HasValue)
-                att.N6.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att.N6.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
 
             if (att.N5.E30.HasValue)
-                att.N5.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att.N5.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
 
             if (att.N4.E30.HasValue)
-                att.N4.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att.N4.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
 
             if (att.N.E30.HasValue)
-                att.N.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
 
             if (att.N.E40.HasValue)
-                att.N.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+                att.N.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
 
             // Row n-4 may fill E30 only when the periods n-3 to n-1 cover less than 36 months,
             // meaning at least one is shorter than 12. A missing start or end date counts as a

@@ -25,18 +25,18 @@ namespace Quataza.Validation.Ddpo.V005 {
                 att1.AddObjectError("Olajšava se je lahko uveljavljala le do leta 2012", WarningForBackEndAndErrorForOther);
 
             if (doddpo.PeriodStart.Value.Year == 2011 && doddpo.PeriodEnd.Value.Year == 2012)
-                att1.AddObjectError("V prilogo vpisujete lahko le za vlaganja oziroma stroške do 31.12.2011", ErrorType.Warning);
+                att1.AddObjectError("V prilogo vpisujete lahko le za vlaganja oziroma stroške do 31.12.2011", ErrorType.NonCritical);
 
             // These notices are added on every run, whatever the data.
-            att1.AddObjectError("Zavezanec mora za vsak raziskovalno-razvojni projekt ali program, za katerega je izpolnil podatke v obrazec(-ce) Priloga Uredba, priložiti še Prilogo(-e) 3 po Uredbi, torej dodatne Podatke o raziskovalno-razvojnem projektu ali programu, izpolnjene v skladu z metodologijo iz Priloge 4 Uredbe. Navedene podatke oddajte kot prilogo v programu Quataza.", ErrorType.Warning);
-            att1.AddObjectError("Zavezanci, ki imajo dejavnost železniškega in cestnega prevoza ter podjetja v težavah (kot jih opredeljujejo Smernice Skupnosti o državni pomoči za reševanje in prestrukturiranje podjetij v težavah (UL C št. 244 z dne 1.10.2004)) ne morejo uveljavljati davčne regijske olajšave", ErrorType.Warning);
-            att1.AddObjectError("Vlaganj v R&R, za katere uveljavljate davčno regijsko olajšavo, ni dovoljeno niti v celoti niti delno kombinirati z nobeno drugo obliko državnih pomoči in pomoči de minimis", ErrorType.Warning);
+            att1.AddObjectError("Zavezanec mora za vsak raziskovalno-razvojni projekt ali program, za katerega je izpolnil podatke v obrazec(-ce) Priloga Uredba, priložiti še Prilogo(-e) 3 po Uredbi, torej dodatne Podatke o raziskovalno-razvojnem projektu ali programu, izpolnjene v skladu z metodologijo iz Priloge 4 Uredbe. Navedene podatke oddajte kot prilogo v programu Quataza.", ErrorType.NonCritical);
+            att1.AddObjectError("Zavezanci, ki imajo dejavnost železniškega in cestnega prevoza ter podjetja v težavah (kot jih opredeljujejo Smernice Skupnosti o državni pomoči za reševanje in prestrukturiranje podjetij v težavah (UL C št. 244 z dne 1.10.2004)) ne morejo uveljavljati davčne regijske olajšave", ErrorType.NonCritical);
+            att1.AddObjectError("Vlaganj v R&R, za katere uveljavljate davčno regijsko olajšavo, ni dovoljeno niti v celoti niti delno kombinirati z nobeno drugo obliko državnih pomoči in pomoči de minimis", ErrorType.NonCritical);
 
             if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt07b)
-                att1.AddObjectError("Priloga Uredba je lahko oddana le, če je oddana tudi priloga 7b", ErrorType.Error);
+                att1.AddObjectError("Priloga Uredba je lahko oddana le, če je oddana tudi priloga 7b", ErrorType.Critical);
             // Attachment 7b1 cannot contain more forms than attachment 7a1.
             if (att1.List.Count > root.Envelope.Body.DOD_DDPO.Att07a1.List.Count)
-                att1.AddObjectError("V prilogi Uredba ne sme biti izpolnjenih več obrazcev kot v prilogi Pravilnik", ErrorType.Error);
+                att1.AddObjectError("V prilogi Uredba ne sme biti izpolnjenih več obrazcev kot v prilogi Pravilnik", ErrorType.Critical);
 
             foreach (Classes.Ddpo.V005.Att07b1.RowData row in att1.List) {
                 sum += (decimal)NullToZero(row.TableAllSum);

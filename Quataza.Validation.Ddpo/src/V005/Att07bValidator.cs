@@ -58,14 +58,14 @@ namespace Quataza.Validation.Ddpo.V005
                 // only 10% is allowed follows the stricter back-end rule.
                 if (relief == 20 && att.ReliefType == Att07b.ReliefTypeEnum.Relief10)
                 {
-                    att.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena 20% regijska olajšava", region), ErrorType.Warning);
+                    att.AddPropertyError("ReliefType", String.Format("Za regijo {0} je dovoljena 20% regijska olajšava", region), ErrorType.NonCritical);
                 }
 
                 // A period that starts before 2012 but ends in 2012 only gets a warning on row n
                 // column 2, reminding that only spending up to the end of 2011 counts.
                 if (ddpo.PeriodEnd.Value.Year == 2012)
                 {
-                    att.N.AddPropertyError("E10", "Vpisujete lahko le za vlaganja oziroma stroške do 31.12.2011", ErrorType.Warning);
+                    att.N.AddPropertyError("E10", "Vpisujete lahko le za vlaganja oziroma stroške do 31.12.2011", ErrorType.NonCritical);
                 }
             }
 
@@ -75,31 +75,31 @@ namespace Quataza.Validation.Ddpo.V005
             // the later check limits that by year.
             if (att.N7.E10 != null)
             {
-                att.N7.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N7.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att.N6.E10 != null)
             {
-                att.N6.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N6.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att.N5.E10 != null)
             {
-                att.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att.N4.E10 != null)
             {
-                att.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att.N3.E10 != null)
             {
-                att.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att.N2.E10 != null)
             {
-                att.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (att.N1.E10 != null)
             {
-                att.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Error);
+                att.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
 
             #endregion
@@ -109,7 +109,7 @@ namespace Quataza.Validation.Ddpo.V005
             // Columns 3 and 5 may be filled in no row; n is the only row checked here.
             if (att.N.E20 != null)
             {
-                att.N.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+                att.N.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             }
 
             #endregion
@@ -120,23 +120,23 @@ namespace Quataza.Validation.Ddpo.V005
             // carry it.
             if (att.N7.E30 != null)
             {
-                att.N7.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att.N7.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
             if (att.N6.E30 != null)
             {
-                att.N6.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att.N6.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
             if (att.N5.E30 != null)
             {
-                att.N5.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att.N5.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
             if (att.N4.E30 != null)
             {
-                att.N4.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att.N4.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
             if (att.N.E30 != null)
             {
-                att.N.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+                att.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
 
             #endregion
@@ -145,7 +145,7 @@ namespace Quataza.Validation.Ddpo.V005
 
             if (att.N.E40 != null)
             {
-                att.N.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+                att.N.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
             }
 
             #endregion
@@ -154,7 +154,7 @@ namespace Quataza.Validation.Ddpo.V005
             // pass.
             if (ddpo.PeriodStart.Value.Year > 2011 && NullToZero(att.N.E10) > 0)
             {
-                att.N.AddPropertyError("E10", "Za obračune od leta 2012 dalje ne sme biti zneska v koloni 2 vrstice n",ErrorType.Error);
+                att.N.AddPropertyError("E10", "Za obračune od leta 2012 dalje ne sme biti zneska v koloni 2 vrstice n",ErrorType.Critical);
             }
 
             // Null on either side counts as zero, so an empty column 9 sum matches an empty field

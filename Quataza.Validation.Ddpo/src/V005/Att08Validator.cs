@@ -67,26 +67,26 @@ namespace Quataza.Validation.Ddpo.V005
             {
                 if (rowB.NameSurname == null)
                 {
-                    rowB.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Error);
+                    rowB.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Critical);
                 }
                 else if (rowB.NameSurname.Length < 5)
                 {
-                    rowB.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Error);
+                    rowB.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Critical);
                 }
 
                 if (rowB.TaxNo == null)
                 {
-                    rowB.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Error);
+                    rowB.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Critical);
                 }
                 else
                 {
                     if (rowB.TaxNo.Length < 8)
                     {
-                        rowB.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Error);
+                        rowB.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
                     }
                     if (!NumberValidator.ValidateDS(rowB.TaxNo))
                     {
-                        rowB.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Error);
+                        rowB.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
                     }
                 }
             }

@@ -217,7 +217,7 @@ namespace Quataza.Validation.Ddpo.V005
 					// left is allowed but flagged.
 					if (NullToZero(older.E60) > 0 && NullToZero(row.E50) > 0)
 					{
-						row.AddPropertyError("E50", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.Warning);
+						row.AddPropertyError("E50", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.NonCritical);
 					}
 				}
 

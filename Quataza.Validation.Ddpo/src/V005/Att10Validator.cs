@@ -27,12 +27,12 @@ namespace Quataza.Validation.Ddpo.V005
 			foreach (Att10.CorrectionsRowData row in att10.Corrections)
 			{
 				if (row.PeriodStart == null)
-					row.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Critical);
 				if (row.PeriodEnd == null)
-					row.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Critical);
 				if (row.PeriodEnd != null && row.PeriodStart != null)
 					if (row.PeriodEnd < row.PeriodStart)
-						row.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma začetka obdobja", ErrorType.Error);
+						row.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma začetka obdobja", ErrorType.Critical);
 
 				// The period prefix ties each message to its correction row; the "d" format uses
 				// the current culture.
@@ -53,7 +53,7 @@ namespace Quataza.Validation.Ddpo.V005
 
 				if (!Registers.IsCountryCodeValid(row.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType)) 
 				{
-					row.AddPropertyError("CountryCode", obdobje + "Napačna šifra države", ErrorType.Error);
+					row.AddPropertyError("CountryCode", obdobje + "Napačna šifra države", ErrorType.Critical);
 				}
 
 				// Counts itself too, so any code that appears twice gives a count of 2 or more on
@@ -71,22 +71,22 @@ namespace Quataza.Validation.Ddpo.V005
 
 				if (row.DeducationList.Count == 0) 
 				{
-					row.AddPropertyError("CountryCode", obdobje + "Država nima nobene vrstice s podatki", ErrorType.Error);
+					row.AddPropertyError("CountryCode", obdobje + "Država nima nobene vrstice s podatki", ErrorType.Critical);
 				}
 
 				if (occurences > 1)
 				{
 					// This message has no period prefix, unlike the other country errors.
-					row.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več tabelah", ErrorType.Error);
+					row.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več tabelah", ErrorType.Critical);
 				}
 
 				foreach (Att10.DeducationRowData rowR in row.DeducationList)
 				{
 					// Null and strings shorter than 3 characters get the same message.
 					if (rowR.IncomeType == null)
-						rowR.AddPropertyError("IncomeType", obdobje + "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+						rowR.AddPropertyError("IncomeType", obdobje + "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
 					else if (rowR.IncomeType.Length < 3)
-						rowR.AddPropertyError("IncomeType", obdobje + "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Error);
+						rowR.AddPropertyError("IncomeType", obdobje + "Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", ErrorType.Critical);
 				}
 			}
 		}

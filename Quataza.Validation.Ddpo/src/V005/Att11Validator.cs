@@ -27,11 +27,11 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.PeriodStart == null)
 				{
-					row.AddPropertyError (NameOf (() => row.PeriodStart), "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.PeriodStart), "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Critical);
 				}
 				if (row.PeriodEnd == null)
 				{
-					row.AddPropertyError (NameOf (() => row.PeriodEnd), "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.PeriodEnd), "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Critical);
 				}
 				// Lifted comparison on nullable dates is false when either date is null, so a
 				// missing date reports only the required-field error above.

@@ -24,19 +24,19 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.E10 == null)
 				{
-					row.AddPropertyError (NameOf (() => row.E10), "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E10), "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Critical);
 				}
 				if (row.E20 == null)
 				{
-					row.AddPropertyError (NameOf (() => row.E20), "Izdajatelj mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E20), "Izdajatelj mora biti vpisan", ErrorType.Critical);
 				}
 				if (row.E30 == null)
 				{
-					row.AddPropertyError (NameOf (() => row.E30), "Oznaka mora biti vpisana", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E30), "Oznaka mora biti vpisana", ErrorType.Critical);
 				}
 				if (row.E50 == null)
 				{
-					row.AddPropertyError (NameOf (() => row.E50), "Datum prodaje mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E50), "Datum prodaje mora biti vpisan", ErrorType.Critical);
 				}
 				// Lifted comparisons are false when E50 is null, so a missing sale date yields
 				// only the required-field error above.
@@ -66,19 +66,19 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.E10 == null)
 				{
-					row.AddPropertyError (NameOf (() => row.E10), "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E10), "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Critical);
 				}
 				if (row.E20 == null)
 				{
-					row.AddPropertyError (NameOf (() => row.E20), "Izdajatelj mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E20), "Izdajatelj mora biti vpisan", ErrorType.Critical);
 				}
 				if (row.E30 == null)
 				{
-					row.AddPropertyError (NameOf (() => row.E30), "Oznaka mora biti vpisana", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E30), "Oznaka mora biti vpisana", ErrorType.Critical);
 				}
 				if (row.E50 == null)
 				{
-					row.AddPropertyError (NameOf (() => row.E50), "Datum prodaje mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.E50), "Datum prodaje mora biti vpisan", ErrorType.Critical);
 				}
 				if (row.E50 < ddpo.PeriodStart || row.E50 > ddpo.PeriodEnd)
 				{

@@ -22,7 +22,7 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.Type == Att13.TypeEnum.CustomType && row.TypeDescription == null)
 				{
-					row.AddPropertyError (NameOf (() => row.TypeDescription), "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.TypeDescription), "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Critical);
 				}
 				if (NullToZero (row.E50) < 0)
 				{
@@ -40,7 +40,7 @@ namespace Quataza.Validation.Ddpo.V005
 					// gives each of those rows two errors.
 					if (row.Type != Att13.TypeEnum.CustomType && row != row2 && row.Type == row2.Type)
 					{
-						row.AddPropertyError (NameOf (() => row.TypeDescription), "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.Error);
+						row.AddPropertyError (NameOf (() => row.TypeDescription), "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.Critical);
 					}
 				}
 

@@ -20,7 +20,7 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.SupplierName == null)
 				{
-					row.AddPropertyError (NameOf (() => row.SupplierName), "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.SupplierName), "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
 				}
 				if (row.TaxNo == null)
 				{
@@ -31,7 +31,7 @@ namespace Quataza.Validation.Ddpo.V005
 				// application type.
 				if (!Registers.IsCountryCodeValid (s, FormDescription.VersionNumber, FormDescription.ApplicationType))
 				{
-					row.AddPropertyError (NameOf (() => row.CountryCode), $"{s} - Napačna šifra države", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.CountryCode), $"{s} - Napačna šifra države", ErrorType.Critical);
 				}
 				// The count includes the row itself, so a value seen more than once gives count
 				// above 1. Rows with a null TaxNo match each other too.

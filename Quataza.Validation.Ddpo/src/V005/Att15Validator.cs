@@ -20,12 +20,12 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.RelatedPersonName == null)
 				{
-					row.AddPropertyError (NameOf (() => row.RelatedPersonName), "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.RelatedPersonName), "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
 				}
 				var s = row.CountryCode;
 				if (!Registers.IsCountryCodeValid (s, FormDescription.VersionNumber, FormDescription.ApplicationType))
 				{
-					row.AddPropertyError (NameOf (() => row.CountryCode), $"{s} - Napačna šifra države", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.CountryCode), $"{s} - Napačna šifra države", ErrorType.Critical);
 				}
 				if (row.TaxNo == null)
 				{

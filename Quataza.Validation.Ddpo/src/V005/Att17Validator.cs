@@ -20,7 +20,7 @@ namespace Quataza.Validation.Ddpo.V005
 			{
 				if (row.RelatedPersonName == null)
 				{
-					row.AddPropertyError (NameOf (() => row.RelatedPersonName), "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
+					row.AddPropertyError (NameOf (() => row.RelatedPersonName), "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
 				}
 				if (row.TaxNo == null)
 				{

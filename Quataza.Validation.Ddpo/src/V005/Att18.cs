@@ -106,7 +106,7 @@ namespace Quataza.Validation.Ddpo.V005
                     {
                         if (m1.PeriodStart == rd.PeriodStart && m1.PeriodEnd == rd.PeriodEnd)
                             rd.AddPropertyError("E20", "Če je obdobje v stolpcu 1 enako obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", WarningForBackEndAndErrorForOther);
-                        else rd.AddPropertyError("E20", "Če je v stolpcu 1 vsaj del obdobja enak obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", ErrorType.Warning);
+                        else rd.AddPropertyError("E20", "Če je v stolpcu 1 vsaj del obdobja enak obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", ErrorType.NonCritical);
                     }
                 }
 
@@ -114,7 +114,7 @@ namespace Quataza.Validation.Ddpo.V005
                 // warning is raised.
                 if (rd.PeriodEnd < m1.PeriodStart)
                 {
-                    if (rd.E70 == null) rd.AddPropertyError("E70", "Za obdobja, ki so v celoti pred obdobjem obračuna, naj bi bila izpolnjena tudi kolona 8", ErrorType.Warning);
+                    if (rd.E70 == null) rd.AddPropertyError("E70", "Za obdobja, ki so v celoti pred obdobjem obračuna, naj bi bila izpolnjena tudi kolona 8", ErrorType.NonCritical);
                 }
 
                 if (rd.E70 != null && rd.E80 != null)

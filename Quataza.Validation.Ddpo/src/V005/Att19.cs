@@ -52,8 +52,8 @@ namespace Quataza.Validation.Ddpo.V005
             foreach (Att19.RowData rd in p.Table)
             {
                 // Names shorter than three characters are treated the same as a missing name.
-                if (rd.E20 == null) rd.AddPropertyError("E20", "Naziv družbe tveganega kapitala mora bit vpisan", ErrorType.Error);
-                else if (rd.E20.Length < 3) rd.AddPropertyError("E20", "Naziv družbe tveganega kapitala mora bit vpisan", ErrorType.Error);
+                if (rd.E20 == null) rd.AddPropertyError("E20", "Naziv družbe tveganega kapitala mora bit vpisan", ErrorType.Critical);
+                else if (rd.E20.Length < 3) rd.AddPropertyError("E20", "Naziv družbe tveganega kapitala mora bit vpisan", ErrorType.Critical);
 
                 if (rd.E30 == null)
                 {

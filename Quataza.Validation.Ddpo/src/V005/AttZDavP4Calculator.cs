@@ -66,7 +66,7 @@ namespace Quataza.Validation.Ddpo.V005
 
             // In Odmera mode the empty dates stay empty and the validator then reports them as
             // missing.
-            if (ValidationMode != ValidationMode.Odmera)
+            if (ValidationMode != ValidationMode.BackEnd)
             {
                 if (!obj.SelfReportDate.HasValue)
                 {

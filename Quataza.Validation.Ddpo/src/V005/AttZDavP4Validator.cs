@@ -144,7 +144,7 @@ namespace Quataza.Validation.Ddpo.V005
             // ahead a warning or error, so tomorrow gets only the note.
             if (obj.PaymentDate != null && obj.PaymentDate > DateTime.Today)
             {
-                obj.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.Info);
+                obj.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.NonCritical);
             }
 
             if (obj.PaymentDate != null && obj.PaymentDate > DateTime.Today.AddDays(1))

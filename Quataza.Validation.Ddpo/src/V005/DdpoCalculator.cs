@@ -124,7 +124,7 @@ namespace Quataza.Validation.Ddpo.V005
         // A rate is only proposed for standard validation of Article 61.1 filers outside economic
         // zone 3. It goes into E1040Per only when it differs from the current E1040Per, so an
         // equal rate leaves E1040Per untouched.
-        if (this.ValidationMode == ValidationMode.Standard && body.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None && !(body.IsTaxPayerUserOfEconomicZone && body.EconomicZoneNo.GetValueOrDefault() == 3 && body.EconomicZoneNo.HasValue))
+        if (this.ValidationMode == ValidationMode.BackEnd && body.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None && !(body.IsTaxPayerUserOfEconomicZone && body.EconomicZoneNo.GetValueOrDefault() == 3 && body.EconomicZoneNo.HasValue))
         {
           Decimal taxRate;
           int nextYear = body.PeriodEnd.Value.AddDays(1.0).Year;
@@ -171,7 +171,7 @@ namespace Quataza.Validation.Ddpo.V005
       }
       // A version is only signed for network-deployed (ClickOnce) WebPelias runs in PRO mode.
       // Reading CurrentDeployment elsewhere would throw, so the check comes first.
-      if (Quataza.Common.Config.AppType == AppTypeEnum.WebPelias && ApplicationDeployment.IsNetworkDeployed && this.ValidationMode == ValidationMode.PRO)
+      if (Quataza.Common.Config.AppType == AppTypeEnum.FrontEnd && ApplicationDeployment.IsNetworkDeployed && this.ValidationMode == ValidationMode.FrontEnd)
       {
         try
         {

@@ -32,7 +32,7 @@ namespace Quataza.Validation.Ddpo.V005
             decimal dif = 0;
 
             //MetaData
-            DateTime referenceDate = (Config.AppType == AppTypeEnum.Debug) ? (r.MetaData.ReceivedOn ?? DateTime.Today) : DateTime.Today;
+            DateTime referenceDate = (Config.AppType == AppTypeEnum.BackEnd) ? (r.MetaData.ReceivedOn ?? DateTime.Today) : DateTime.Today;
 
             if (!d.PeriodStart.HasValue)
             {
@@ -64,7 +64,7 @@ namespace Quataza.Validation.Ddpo.V005
 
             // The norm and regular-taxation lookups are made only on the backend. Only periods
             // ending after 2012 are checked.
-            if (this.ValidationMode == ValidationMode.Backend)
+            if (this.ValidationMode == ValidationMode.BackEnd)
             {
                 if (d.PeriodEnd.Value.Year > 2012) //od leta 2013 naprej ni možno delati disbruzerskih obračunov
                 {
@@ -142,7 +142,7 @@ namespace Quataza.Validation.Ddpo.V005
             // below are separate errors.
             if (d.IsTax9Article)
             {
-                d.AddPropertyError("IsTax9Article", "To opcijo lahko izbere le zavezanec, ki je kot zavod, društvo, ustanova, verska skupnost, politična stranka, zbornica ali reprezentativni sindikat s posebnim zakonom ustanovljen za opravljanje nepridobitne dejavnosti in ki dejansko posluje skladno z namenom ustanovitve in delovanja. Navedeni zavezanci pri uveljavljanju oprostitve davka od nepridobitne dejavnosti upoštevajo Pravilnik o opredelitvi pridobitne in nepridobitne dejavnosti (Ur. l. RS, št. 109/07 in 68/09).", ErrorType.Info);
+                d.AddPropertyError("IsTax9Article", "To opcijo lahko izbere le zavezanec, ki je kot zavod, društvo, ustanova, verska skupnost, politična stranka, zbornica ali reprezentativni sindikat s posebnim zakonom ustanovljen za opravljanje nepridobitne dejavnosti in ki dejansko posluje skladno z namenom ustanovitve in delovanja. Navedeni zavezanci pri uveljavljanju oprostitve davka od nepridobitne dejavnosti upoštevajo Pravilnik o opredelitvi pridobitne in nepridobitne dejavnosti (Ur. l. RS, št. 109/07 in 68/09).", ErrorType.NonCritical);
             }
 
             if (d.IsTax9Article && d.Tax61Article != Tax61ArticleEnum.None)
@@ -157,59 +157,59 @@ namespace Quataza.Validation.Ddpo.V005
 
             if (d.Tax61Article == Tax61ArticleEnum.InvestmenetFund)
             {
-                d.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je investicijski sklad, ustanovljen po zakonu, ki ureja investicijske sklade in družbe za upravljanje, in izpolnjuje pogoj iz prvega odstavka 61. člena ZDDPO-2.", ErrorType.Info);
+                d.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je investicijski sklad, ustanovljen po zakonu, ki ureja investicijske sklade in družbe za upravljanje, in izpolnjuje pogoj iz prvega odstavka 61. člena ZDDPO-2.", ErrorType.NonCritical);
             }
 
             if (d.Tax61Article == Tax61ArticleEnum.PensionFund)
             {
-                d.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je pokojninski sklad, ustanovljen po zakonu, ki ureja pokojninsko in invalidsko zavarovanje.", ErrorType.Info);
+                d.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je pokojninski sklad, ustanovljen po zakonu, ki ureja pokojninsko in invalidsko zavarovanje.", ErrorType.NonCritical);
             }
 
             if (d.Tax61Article == Tax61ArticleEnum.InsuranceBenefitsScheme)
             {
-                d.AddPropertyError("Tax61Article", "To opcijo lahko izbere zavarovalnica, ki izvaja pokojninski načrt v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, ob oddaji davčnega obračuna za ta pokojninski načrt. Poleg tega obračuna zavarovalnica odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.Info);
+                d.AddPropertyError("Tax61Article", "To opcijo lahko izbere zavarovalnica, ki izvaja pokojninski načrt v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, ob oddaji davčnega obračuna za ta pokojninski načrt. Poleg tega obračuna zavarovalnica odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.NonCritical);
             }
 
             if (d.Tax61Article == Tax61ArticleEnum.RiskCapital)
             {
-                d.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je družba tveganega kapitala, ustanovljena v skladu z zakonom, ki ureja družbe tveganega kapitala, ob oddaji davčnega obračuna od dejavnosti izvajanja dopustnih naložb tveganega kapitala. Poleg tega obračuna družba tveganega kapitala odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.Info);
+                d.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je družba tveganega kapitala, ustanovljena v skladu z zakonom, ki ureja družbe tveganega kapitala, ob oddaji davčnega obračuna od dejavnosti izvajanja dopustnih naložb tveganega kapitala. Poleg tega obračuna družba tveganega kapitala odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.NonCritical);
             }
 
             // Activity codes are compared as exact strings. A null code also fails the comparison
             // and gets the hint.
             if (d.Tax61Article == Tax61ArticleEnum.InvestmenetFund && d.TaxSubjectExt.ActivitySkdCode != "64300")
             {
-                d.AddPropertyError("Tax61Article", "Za obračun investicijskega sklada bi morala biti šifra dejavnosti 66.300", ErrorType.Info);
+                d.AddPropertyError("Tax61Article", "Za obračun investicijskega sklada bi morala biti šifra dejavnosti 66.300", ErrorType.NonCritical);
             }
 
             if ((d.Tax61Article == Tax61ArticleEnum.PensionFund) && (d.TaxSubjectExt.ActivitySkdCode != "65110") && (d.TaxSubjectExt.ActivitySkdCode != "65120"))
             {
-                d.AddPropertyError("Tax61Article", "Za obračun pokojninskega sklada bi morala biti šifra dejavnosti 65.110 ali 65.120", ErrorType.Info);
+                d.AddPropertyError("Tax61Article", "Za obračun pokojninskega sklada bi morala biti šifra dejavnosti 65.110 ali 65.120", ErrorType.NonCritical);
             }
 
             if (d.Tax61Article == Tax61ArticleEnum.InsuranceBenefitsScheme && d.TaxSubjectExt.ActivitySkdCode != "65300")
             {
-                d.AddPropertyError("Tax61Article", "Za obračun zavarovalnice za dejavnost izvajanja pokojninskega načrta bi morala biti šifra dejavnosti 65.300", ErrorType.Info);
+                d.AddPropertyError("Tax61Article", "Za obračun zavarovalnice za dejavnost izvajanja pokojninskega načrta bi morala biti šifra dejavnosti 65.300", ErrorType.NonCritical);
             }
 
             if ((d.Tax61Article == Tax61ArticleEnum.RiskCapital) && (d.TaxSubjectExt.ActivitySkdCode != "64200") && (d.TaxSubjectExt.ActivitySkdCode != "64990"))
             {
-                d.AddPropertyError("Tax61Article", "Za obračun družbe tveganega kapitala za dejavnost izvajanja dopustnih naložb tveganega kapitala bi morala biti šifra dejavnosti 64.200 ali 64.990", ErrorType.Info);
+                d.AddPropertyError("Tax61Article", "Za obračun družbe tveganega kapitala za dejavnost izvajanja dopustnih naložb tveganega kapitala bi morala biti šifra dejavnosti 64.200 ali 64.990", ErrorType.NonCritical);
             }
 
             if ((d.TonnageTax == TonnageTaxEnum.TonnageZDDPO) || (d.TonnageTax == TonnageTaxEnum.TonnageZDT))
             {
-                d.AddPropertyError("TonnageTax", "To opcijo lahko izbere le zavezanec, ki je pristopil k sistemu davka na tonažo ter predlaga obračun davka  in plačuje davek na tonažo v skladu z Zakonom o davku na tonažo – ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.Info);
+                d.AddPropertyError("TonnageTax", "To opcijo lahko izbere le zavezanec, ki je pristopil k sistemu davka na tonažo ter predlaga obračun davka  in plačuje davek na tonažo v skladu z Zakonom o davku na tonažo – ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.NonCritical);
             }
 
             if (d.TonnageTax == TonnageTaxEnum.TonnageZDDPO)
             {
-                d.AddPropertyError("TonnageTax", "Obveznost, ugotovljeno v obračunu DDPO za dejavnosti, obdavčene po ZDDPO-2 se plača v skladu z ZDavP-2.", ErrorType.Info);
+                d.AddPropertyError("TonnageTax", "Obveznost, ugotovljeno v obračunu DDPO za dejavnosti, obdavčene po ZDDPO-2 se plača v skladu z ZDavP-2.", ErrorType.NonCritical);
             }
 
             if (d.TonnageTax == TonnageTaxEnum.TonnageZDT)
             {
-                d.AddPropertyError("TonnageTax", "Obveznost, ugotovljena v obračunu DDPO za dejavnosti, obdavčene po Zakonu o davku na tonažo, se ne plača, razen v določenih primerih, ki so opredeljeni v v Zakonu o davku na tonažo - ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.Info);
+                d.AddPropertyError("TonnageTax", "Obveznost, ugotovljena v obračunu DDPO za dejavnosti, obdavčene po Zakonu o davku na tonažo, se ne plača, razen v določenih primerih, ki so opredeljeni v v Zakonu o davku na tonažo - ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.NonCritical);
             }
 
             // Economic-zone details are checked only for zone users. The provision number needs at
@@ -294,7 +294,7 @@ namespace Quataza.Validation.Ddpo.V005
                 }
             }
 
-            if (this.ValidationMode == ValidationMode.Backend)
+            if (this.ValidationMode == ValidationMode.BackEnd)
             {
                 if (!r.MetaData.ReceivedOn.HasValue)
                 {
@@ -340,7 +340,7 @@ namespace Quataza.Validation.Ddpo.V005
             {
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt15)
                 {
-                    d.Att15.AddObjectError("Za prejeta ali dana posojila nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 15.", ErrorType.Info);
+                    d.Att15.AddObjectError("Za prejeta ali dana posojila nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 15.", ErrorType.NonCritical);
                 }
             }
 
@@ -348,7 +348,7 @@ namespace Quataza.Validation.Ddpo.V005
             {
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt16)
                 {
-                    d.Att16.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 16.", ErrorType.Info);
+                    d.Att16.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 16.", ErrorType.NonCritical);
                 }
             }
 
@@ -356,7 +356,7 @@ namespace Quataza.Validation.Ddpo.V005
             {
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt17)
                 {
-                    d.Att17.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 17.", ErrorType.Info);
+                    d.Att17.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 17.", ErrorType.NonCritical);
                 }
             }
 
@@ -1078,7 +1078,7 @@ namespace Quataza.Validation.Ddpo.V005
                     }
                     else
                     {
-                        d.AddPropertyError("E30", "Zmanjšanje prihodkov na raven davčno priznanih prihodkov (zap. št. 2) je lahko večje od prihodkov, ugotovljenih v izkazu poslovnega izida (zap. št. 1) le, če v zap. št. 2.5, 2.9, 2.11 in/ali 2.14 izvzemate (tudi) prihodke, ki niso vključeni pod prihodki v zap. št. 1.", ErrorType.Info);
+                        d.AddPropertyError("E30", "Zmanjšanje prihodkov na raven davčno priznanih prihodkov (zap. št. 2) je lahko večje od prihodkov, ugotovljenih v izkazu poslovnega izida (zap. št. 1) le, če v zap. št. 2.5, 2.9, 2.11 in/ali 2.14 izvzemate (tudi) prihodke, ki niso vključeni pod prihodki v zap. št. 1.", ErrorType.NonCritical);
                     }
                 }
                 else
@@ -1187,17 +1187,17 @@ namespace Quataza.Validation.Ddpo.V005
 
             if ((NullToZero(d.E280) > 0) && (NullToZero(d.E90) <= 0))
             {
-                d.AddPropertyError("E90", "Če je izpolnjena 6.11, mora biti praviloma tudi 2.9", ErrorType.Info);
+                d.AddPropertyError("E90", "Če je izpolnjena 6.11, mora biti praviloma tudi 2.9", ErrorType.NonCritical);
             }
 
             if (NullToZero(d.E90) > 0)
             {
-                d.AddPropertyError("E90", "Če je polje 2.9 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Info);
+                d.AddPropertyError("E90", "Če je polje 2.9 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
             }
 
             if (NullToZero(d.E280) > 0)
             {
-                d.AddPropertyError("E280", "Če je polje 6.11 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.Info);
+                d.AddPropertyError("E280", "Če je polje 6.11 večje od 0, je potrebno priložiti ustrezna dokazila.", ErrorType.NonCritical);
             }
 
             if (NullToZero(d.E95) > 0)
@@ -1276,22 +1276,22 @@ namespace Quataza.Validation.Ddpo.V005
 
             if (NullToZero(d.E266) != 0 && d.TaxSubjectExt.ActivitySkdCode != "64190")
             {
-                d.AddPropertyError("E266", "Podatek v 6.9 imajo lahko banke.", ErrorType.Info);
+                d.AddPropertyError("E266", "Podatek v 6.9 imajo lahko banke.", ErrorType.NonCritical);
             }
 
             if (NullToZero(d.E515) != 0 && d.TaxSubjectExt.ActivitySkdCode != "64190")
             {
-                d.AddPropertyError("E515", "Podatek v 6.30 imajo lahko banke.", ErrorType.Info);
+                d.AddPropertyError("E515", "Podatek v 6.30 imajo lahko banke.", ErrorType.NonCritical);
             }
 
             if (NullToZero(d.E520) != 0 && d.TaxSubjectExt.ActivitySkdCode != "66120")
             {
-                d.AddPropertyError("E520", "Podatek v 6.31 imajo lahko le borzno posredniške hiše.", ErrorType.Info);
+                d.AddPropertyError("E520", "Podatek v 6.31 imajo lahko le borzno posredniške hiše.", ErrorType.NonCritical);
             }
 
             if (NullToZero(d.E530) != 0 && d.TaxSubjectExt.ActivitySkdCode != "65110" && d.TaxSubjectExt.ActivitySkdCode != "65120" && d.TaxSubjectExt.ActivitySkdCode != "65200")
             {
-                d.AddPropertyError("E530", "Podatek v 6.32 imajo lahko le zavarovalnice.", ErrorType.Info);
+                d.AddPropertyError("E530", "Podatek v 6.32 imajo lahko le zavarovalnice.", ErrorType.NonCritical);
             }
 
             // Without the special tax office flag this is an error in the frontend. In other modes
@@ -1299,65 +1299,65 @@ namespace Quataza.Validation.Ddpo.V005
             // period.
             if (NullToZero(d.E266) != 0 && !ValidationExtraData.IsPDU)
             {
-                if (ValidationMode == ValidationMode.Frontend)
+                if (ValidationMode == ValidationMode.FrontEnd)
                 {
                     d.AddPropertyError("E266", "Podatek v 6.9 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada");
                 }
                 else
                 {
-                    d.AddPropertyError("E266", "Podatek v 6.9 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.Info);
+                    d.AddPropertyError("E266", "Podatek v 6.9 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.NonCritical);
                 }
             }
 
             if (NullToZero(d.E515) != 0 && !ValidationExtraData.IsPDU)
             {
-                if (ValidationMode == ValidationMode.Frontend)
+                if (ValidationMode == ValidationMode.FrontEnd)
                 {
                     d.AddPropertyError("E515", "Podatek v 6.30 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada");
                 }
                 else
                 {
-                    d.AddPropertyError("E515", "Podatek v 6.30 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.Info);
+                    d.AddPropertyError("E515", "Podatek v 6.30 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.NonCritical);
                 }
             }
 
             if (NullToZero(d.E520) != 0 && !ValidationExtraData.IsPDU)
             {
-                if (ValidationMode == ValidationMode.Frontend)
+                if (ValidationMode == ValidationMode.FrontEnd)
                 {
                     d.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada");
                 }
                 else
                 {
-                    d.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.Info);
+                    d.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.NonCritical);
                 }
             }
 
             if (NullToZero(d.E530) != 0 && !ValidationExtraData.IsPDU)
             {
-                if (ValidationMode == ValidationMode.Frontend)
+                if (ValidationMode == ValidationMode.FrontEnd)
                 {
                     d.AddPropertyError("E530", "Podatek v 6.32 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada");
                 }
                 else
                 {
-                    d.AddPropertyError("E530", "Podatek v 6.32 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.Info);
+                    d.AddPropertyError("E530", "Podatek v 6.32 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.NonCritical);
                 }
             }
 
             if (NullToZero(d.E578) != 0)
             {
-                d.AddPropertyError("E578", "Podatek v 6.42 imajo lahko izpolnjen lahko le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo", ErrorType.Info);
+                d.AddPropertyError("E578", "Podatek v 6.42 imajo lahko izpolnjen lahko le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo", ErrorType.NonCritical);
             }
 
             if (NullToZero(d.E579) != 0)
             {
-                d.AddPropertyError("E579", "Podatek v 6.43 imajo lahko izpolnjen lahko le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo", ErrorType.Info);
+                d.AddPropertyError("E579", "Podatek v 6.43 imajo lahko izpolnjen lahko le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo", ErrorType.NonCritical);
             }
 
             if (NullToZero(d.E648) != 0)
             {
-                d.AddPropertyError("E648", "Podatek v 7.12 imajo lahko izpolnjeni le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo.", ErrorType.Info);
+                d.AddPropertyError("E648", "Podatek v 7.12 imajo lahko izpolnjeni le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo.", ErrorType.NonCritical);
                 // 7.12 is always noted when filled, and it is an error for periods ending before
                 // 2009.
                 if (d.PeriodEnd.Value.Year < 2009)
@@ -1377,12 +1377,12 @@ namespace Quataza.Validation.Ddpo.V005
             {
                 if (NullToZero(d.E690) > 0)
                 {
-                    d.AddPropertyError("E690", "Zavezanec poveča davčno osnovo pod zap.št. 11.1 v primerih prehoda na spremenjen način sestavljanja računovodskih poročil.", ErrorType.Info);
+                    d.AddPropertyError("E690", "Zavezanec poveča davčno osnovo pod zap.št. 11.1 v primerih prehoda na spremenjen način sestavljanja računovodskih poročil.", ErrorType.NonCritical);
                 }
 
                 if (NullToZero(d.E700) > 0)
                 {
-                    d.AddPropertyError("E700", "Zavezanec poveča davčno osnovo pod zap.št. 11.2 v primerih prehoda na spremenjen način sestavljanja računovodskih poročil.", ErrorType.Info);
+                    d.AddPropertyError("E700", "Zavezanec poveča davčno osnovo pod zap.št. 11.2 v primerih prehoda na spremenjen način sestavljanja računovodskih poročil.", ErrorType.NonCritical);
                 }
             }
 
@@ -1399,7 +1399,7 @@ namespace Quataza.Validation.Ddpo.V005
 
             if (NullToZero(d.E846) > 0)
             {
-                d.AddPropertyError("E846", "Če je vpisan podatek v 15.7, je potrebno priložiti tudi priloge v skadu z Uredbo", ErrorType.Info);
+                d.AddPropertyError("E846", "Če je vpisan podatek v 15.7, je potrebno priložiti tudi priloge v skadu z Uredbo", ErrorType.NonCritical);
             }
 
             if (NullToZero(d.E870) > 0)
@@ -1475,7 +1475,7 @@ namespace Quataza.Validation.Ddpo.V005
 
             if (NullToZero(d.E900) > NullToZero(d.E430))
             {
-                d.AddPropertyError("E900", "Zap. 15.13 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.Info);
+                d.AddPropertyError("E900", "Zap. 15.13 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.NonCritical);
             }
 
             // 15.13 plus 15.15 is compared with 6.20. Going over it is only an informational hint.
@@ -1483,8 +1483,8 @@ namespace Quataza.Validation.Ddpo.V005
 
             if (dif > NullToZero(d.E430))
             {
-                d.AddPropertyError("E900", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.Info);
-                d.AddPropertyError("E910", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.Info);
+                d.AddPropertyError("E900", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.NonCritical);
+                d.AddPropertyError("E910", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.NonCritical);
             }
 
             decimal vsota;
@@ -1529,7 +1529,7 @@ namespace Quataza.Validation.Ddpo.V005
 
             if (NullToZero(d.E960) > 0)
             {
-                d.AddPropertyError("E960", "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila", ErrorType.Info);
+                d.AddPropertyError("E960", "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila", ErrorType.NonCritical);
             }
 
             // When 21 is positive it must be strictly below 1.1. Equal values are rejected.
@@ -1663,13 +1663,13 @@ namespace Quataza.Validation.Ddpo.V005
 
             // On the backend, the statement date is compared with the received date. The nullable
             // comparison skips the check when either date is missing.
-            if ((this.ValidationMode == ValidationMode.Backend) && d.StatementSendToDradetro && (d.SubmitedToDRADETROOnDate > r.MetaData.ReceivedOn))
+            if ((this.ValidationMode == ValidationMode.BackEnd) && d.StatementSendToDradetro && (d.SubmitedToDRADETROOnDate > r.MetaData.ReceivedOn))
             {
                 d.AddPropertyError("SubmitedToDRADETROOnDate", "Datum na izjavi ne more biti večji od datuma oddaje obračuna");
             }
 
             // Outside the backend, the statement date may not be later than today.
-            if ((this.ValidationMode != ValidationMode.Backend) && d.StatementSendToDradetro && (d.SubmitedToDRADETROOnDate > DateTime.Today))
+            if ((this.ValidationMode != ValidationMode.BackEnd) && d.StatementSendToDradetro && (d.SubmitedToDRADETROOnDate > DateTime.Today))
             {
                 d.AddPropertyError("SubmitedToDRADETROOnDate", "Datum na izjavi ne more biti večji od današnjega datuma");
             }
@@ -1710,7 +1710,7 @@ namespace Quataza.Validation.Ddpo.V005
                 izrDavcnaStopnja = CurrencyHelper.EURRoundUp(izrDavcnaStopnja);
                 if (izrDavcnaStopnja != d.E950Per)
                 {
-                    d.AddPropertyError("E950Per", String.Format("Napačno izračunana stopnja davka. Pravilna vrednost je {0}", izrDavcnaStopnja), ErrorType.Info);
+                    d.AddPropertyError("E950Per", String.Format("Napačno izračunana stopnja davka. Pravilna vrednost je {0}", izrDavcnaStopnja), ErrorType.NonCritical);
                 }
             }
 
@@ -1733,7 +1733,7 @@ namespace Quataza.Validation.Ddpo.V005
                 akontStopnja = CurrencyHelper.EURRoundUp(akontStopnja);
                 if (akontStopnja != d.E1040Per)
                 {
-                    d.AddPropertyError("E1040Per", String.Format("Napačno izračunana stopnja za akontacijo davka. Pravilna vrednost je {0}", akontStopnja), ErrorType.Info);
+                    d.AddPropertyError("E1040Per", String.Format("Napačno izračunana stopnja za akontacijo davka. Pravilna vrednost je {0}", akontStopnja), ErrorType.NonCritical);
                 }
             }
 
@@ -1741,12 +1741,12 @@ namespace Quataza.Validation.Ddpo.V005
             // above still apply.
             if (d.Tax61Article != Tax61ArticleEnum.None && NullToZero(d.E950Per) > 0)
             {
-                d.AddPropertyError("E950Per", "Preverite stopnjo v vrstici 17 - za zavezance po 61.členu je lahko 0", ErrorType.Info);
+                d.AddPropertyError("E950Per", "Preverite stopnjo v vrstici 17 - za zavezance po 61.členu je lahko 0", ErrorType.NonCritical);
             }
 
             if (d.Tax61Article != Tax61ArticleEnum.None && NullToZero(d.E1040Per) > 0)
             {
-                d.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", ErrorType.Info);
+                d.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", ErrorType.NonCritical);
             }
 
             #endregion
@@ -1779,11 +1779,11 @@ namespace Quataza.Validation.Ddpo.V005
             }
             if (i == 0)
             {
-                ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti vrsta oddanega obračuna", ErrorType.Block);
+                ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti vrsta oddanega obračuna", ErrorType.Critical);
             }
             if (i > 1)
             {
-                ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti le ena vrsta oddanega obračuna", ErrorType.Block);
+                ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti le ena vrsta oddanega obračuna", ErrorType.Critical);
             }
 
             if (starts.IsAssessmentOfTaxRegular)
@@ -1803,7 +1803,7 @@ namespace Quataza.Validation.Ddpo.V005
                     }
                     else if ((ddpo.PeriodEnd.Value.Day == 31) && (ddpo.PeriodEnd.Value.Month == 12))
                     {
-                        ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od 1.1.LLLL lahko vpišejo le zavezanci, ki so bili v letu LLLL novoustanovljeni. V polje »obdobje od« se vpiše datum registracije pravne osebe v primarnem registru ali evidenci.", ErrorType.Info);
+                        ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od 1.1.LLLL lahko vpišejo le zavezanci, ki so bili v letu LLLL novoustanovljeni. V polje »obdobje od« se vpiše datum registracije pravne osebe v primarnem registru ali evidenci.", ErrorType.NonCritical);
                     }
                     else
                     {
@@ -1824,7 +1824,7 @@ namespace Quataza.Validation.Ddpo.V005
                     // Example: 1 Apr 2012 must end 31 Mar 2013.
                     if (startOnly.Value.AddYears(1).AddDays(-1) != endOnly.Value)
                     {
-                        ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od začetka poslovnega leta, ki ni enako koledarskemu letu, lahko vpišejo le zavezanci, ki so novoustanovljeni in so ob ustanovitvi pisno obvestili davčni organ o poslovnem obdobju, ki je različno od koledarskega. V polje »obdobje od« se tedaj vpiše datum registracije pravne osebe v primarnem registru ali evidenci.", ErrorType.Info);
+                        ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od začetka poslovnega leta, ki ni enako koledarskemu letu, lahko vpišejo le zavezanci, ki so novoustanovljeni in so ob ustanovitvi pisno obvestili davčni organ o poslovnem obdobju, ki je različno od koledarskega. V polje »obdobje od« se tedaj vpiše datum registracije pravne osebe v primarnem registru ali evidenci.", ErrorType.NonCritical);
                     }
                 }
                 if (starts.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
@@ -1901,14 +1901,14 @@ namespace Quataza.Validation.Ddpo.V005
                     // last day of a tax period.
                     if ((starts.StatusChangeDetails.AssessmentDate.Value.Month == 12 && starts.StatusChangeDetails.AssessmentDate.Value.Day == 31) || (ddpo.PeriodStart.Value.AddYears(1).AddDays(-1) == ddpo.PeriodEnd.Value))
                     {
-                        ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "Zavezanec, ki oddaja davčni obračun, ki je sestavljen na obračunski dan združitve in je ta dan enak zadnjemu dnevu davčnega obdobja je moral oz. mora oddati za to obdobje tudi davčni obračun po 358. členu ZDavP-2 (redni davčni obračun).", ErrorType.Info);
+                        ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "Zavezanec, ki oddaja davčni obračun, ki je sestavljen na obračunski dan združitve in je ta dan enak zadnjemu dnevu davčnega obdobja je moral oz. mora oddati za to obdobje tudi davčni obračun po 358. členu ZDavP-2 (redni davčni obračun).", ErrorType.NonCritical);
                     }
                 }
 
                 if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
                 {
-                    ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogo 3a. Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve povečati davčno osnovo v zap. št. 12.7.", ErrorType.Info);
-                    ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti pogodbo o združitvi. Prav tako mora pogodbo o združitvi priložiti k svojemu prvemu rednemu obračunu tudi prevzemna družba", ErrorType.Info);
+                    ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogo 3a. Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve povečati davčno osnovo v zap. št. 12.7.", ErrorType.NonCritical);
+                    ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti pogodbo o združitvi. Prav tako mora pogodbo o združitvi priložiti k svojemu prvemu rednemu obračunu tudi prevzemna družba", ErrorType.NonCritical);
                     if (starts.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                     {
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri združitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe");
@@ -1917,7 +1917,7 @@ namespace Quataza.Validation.Ddpo.V005
 
                 if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
-                    ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri razdelitvah: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogi 3a (posebej za preneseno premoženje in posebej za preostalo premoženje). Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve za preneseno premoženje povečati davčno osnovo v zap. št. 12.7.", ErrorType.Info);
+                    ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri razdelitvah: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogi 3a (posebej za preneseno premoženje in posebej za preostalo premoženje). Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve za preneseno premoženje povečati davčno osnovo v zap. št. 12.7.", ErrorType.NonCritical);
                 }
 
                 if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
@@ -1927,7 +1927,7 @@ namespace Quataza.Validation.Ddpo.V005
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri razdelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe");
                     }
 
-                    ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Obračun pri razdelitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).", ErrorType.Info);
+                    ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Obračun pri razdelitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).", ErrorType.NonCritical);
                 }
             }
 
@@ -1964,17 +1964,17 @@ namespace Quataza.Validation.Ddpo.V005
 
                 if (starts.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
                 {
-                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Bankruptcy", "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", ErrorType.Info);
+                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Bankruptcy", "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", ErrorType.NonCritical);
                 }
 
                 if (starts.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
                 {
-                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.Info);
+                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.NonCritical);
                 }
 
                 if (starts.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
                 {
-                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.Info);
+                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.NonCritical);
                 }
 
                 if (starts.DissolvingCorporationDetails.ReductionProcess)
@@ -1983,12 +1983,12 @@ namespace Quataza.Validation.Ddpo.V005
                     // are always added for the shortened procedure.
                     if (NullToZero(ddpo.E1020) > 0)
                     {
-                        ddpo.AddPropertyError("E1020", "Obračun v primeru prenehanja po skrajšanem postopku: Obračunu morate priložiti zahtevek za vračilo preveč plačanih akontacij, v katerem morate navesti razmerje oziroma deleže, v katerih se izvede vračilo preveč plačanih akontacij posameznim družbenikom oziroma delničarjem", ErrorType.Info);
+                        ddpo.AddPropertyError("E1020", "Obračun v primeru prenehanja po skrajšanem postopku: Obračunu morate priložiti zahtevek za vračilo preveč plačanih akontacij, v katerem morate navesti razmerje oziroma deleže, v katerih se izvede vračilo preveč plačanih akontacij posameznim družbenikom oziroma delničarjem", ErrorType.NonCritical);
                     }
 
-                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess", "Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora kot sestavni del tega davčnega obračuna priložiti notarsko overjene izjave družbenikov oziroma delničarjev o prevzemu obveznosti plačila morebitnih preostalih obveznosti družbe.", ErrorType.Info);
-                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess", "Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.Info);
-                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess", "Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora za zavarovanje plačila davka po tem davčnem obračunu in za plačilo davčnega odtegljaja za morebitne skrite rezerve, predložiti davčnemu organu bančno garancijo.", ErrorType.Info);
+                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess", "Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora kot sestavni del tega davčnega obračuna priložiti notarsko overjene izjave družbenikov oziroma delničarjev o prevzemu obveznosti plačila morebitnih preostalih obveznosti družbe.", ErrorType.NonCritical);
+                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess", "Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.NonCritical);
+                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess", "Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora za zavarovanje plačila davka po tem davčnem obračunu in za plačilo davčnega odtegljaja za morebitne skrite rezerve, predložiti davčnemu organu bančno garancijo.", ErrorType.NonCritical);
                 }
             }
         }

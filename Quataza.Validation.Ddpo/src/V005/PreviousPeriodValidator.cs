@@ -64,7 +64,7 @@ namespace Quataza.Validation.Ddpo.V005
                     if (per2006Data != null || per2007Data != null)
                         ValidatePeriod2006(ddpo, per2006Data, per2007Data);
                     else
-                        ddpo.AddPropertyError("E690", "Ne najdem podatkov za pretekla leta, kontrola ni možna", ErrorType.CODE_ERROR);
+                        ddpo.AddPropertyError("E690", "Ne najdem podatkov za pretekla leta, kontrola ni možna", ErrorType.NonCritical);
                 }
                 #endregion
             }
@@ -161,19 +161,19 @@ namespace Quataza.Validation.Ddpo.V005
                         //Ce so podatki poznamo za obe leti drugi stoplec ni vsota med obracuni
                         decimal sum = NullToZero(per2006Data.att3aPppi) - NullToZero(per2007Data.Field11dot1);
                         if (NullToZero(ddpo.E690) > sum)
-                            ddpo.AddPropertyError("E690", "Znesek 11.1 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: " + sum.ToString(), ErrorType.CODE_ERROR);
+                            ddpo.AddPropertyError("E690", "Znesek 11.1 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: " + sum.ToString(), ErrorType.NonCritical);
 
                         if (NullToZero(ddpo.E700) > sum)
-                            ddpo.AddPropertyError("E700", "Znesek 11.2 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: " + sum.ToString(), ErrorType.CODE_ERROR);
+                            ddpo.AddPropertyError("E700", "Znesek 11.2 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: " + sum.ToString(), ErrorType.NonCritical);
                     }
                     else
                     {
                         //Drugi stolpec mora biti manjsi enak od podatka v prilogi 3a.
                         if (per2006Data.IsAtt3a15 && NullToZero(ddpo.E690) > per2006Data.att3aPppi)
-                            ddpo.AddPropertyError("E690", "Znesek 11.1 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: " + per2006Data.att3aPppi, ErrorType.CODE_ERROR);
+                            ddpo.AddPropertyError("E690", "Znesek 11.1 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: " + per2006Data.att3aPppi, ErrorType.NonCritical);
 
                         if (per2006Data.IsAtt3a16 && NullToZero(ddpo.E700) > per2006Data.att3aPppi)
-                            ddpo.AddPropertyError("E700", "Znesek 11.2 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: " + per2006Data.att3aPppi, ErrorType.CODE_ERROR);
+                            ddpo.AddPropertyError("E700", "Znesek 11.2 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: " + per2006Data.att3aPppi, ErrorType.NonCritical);
                     }
                 }
             }
@@ -202,7 +202,7 @@ namespace Quataza.Validation.Ddpo.V005
 
 							foundData = true;
 							if (NullToZero(r.E10) != NullToZero(v.PerValue))
-								r.AddPropertyError("E10", "Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube (stolpec 5) za isto obdobje priloge 5 prejšnjega obračuna: " + v.PerValue , ErrorType.CODE_ERROR);
+								r.AddPropertyError("E10", "Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube (stolpec 5) za isto obdobje priloge 5 prejšnjega obračuna: " + v.PerValue , ErrorType.NonCritical);
 						}
 					}
 
@@ -211,7 +211,7 @@ namespace Quataza.Validation.Ddpo.V005
 						// The current-period row (same start as this return) is exempt. That row
 						// is new this year, so it has no counterpart in the earlier return.
 						if (r != null && r.E10 != null && r.PeriodStart != ddpo.PeriodStart)
-							r.AddPropertyError("E10", "Ni enakega obdobja v prilogi 5 za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
+							r.AddPropertyError("E10", "Ni enakega obdobja v prilogi 5 za preteklo obdobje obračuna", ErrorType.NonCritical);
 					}
 
 				}
@@ -228,7 +228,7 @@ namespace Quataza.Validation.Ddpo.V005
                         ddpo.Att05.N5.E10 != null || ddpo.Att05.N4.E10 != null || ddpo.Att05.N3.E10 != null || 
                         ddpo.Att05.N2.E10 != null || ddpo.Att05.N1.E10 != null || ddpo.Att05.N9.E10 != null ||
                         ddpo.Att05.N10.E10 != null || ddpo.Att05.N11.E10 != null))
-						ddpo.Att05.AddObjectError("Ni podatkov v prilogi 5 za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
+						ddpo.Att05.AddObjectError("Ni podatkov v prilogi 5 za preteklo obdobje obračuna", ErrorType.NonCritical);
 				}
 				else if (!ddpo.EnclosedAtt05)
 				{
@@ -246,7 +246,7 @@ namespace Quataza.Validation.Ddpo.V005
 
 					if (prevPerHadData)//Če obstaja podatek za dano obdobje
 					{
-						ddpo.Att05.AddObjectError("Za preteklo obdobje obstaja priloga 5 s podatki, v tem obračunu pa je ni", ErrorType.CODE_ERROR);
+						ddpo.Att05.AddObjectError("Za preteklo obdobje obstaja priloga 5 s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
 					}
 				}
 			}
@@ -269,13 +269,13 @@ namespace Quataza.Validation.Ddpo.V005
 						{//Če obstaja podatek za dano obdobje, določimo foundData = true in izvedemo ustrezne kontrole
 							foundData = true;
 							if (NullToZero(r.E20) != NullToZero(v.PerValue))
-								r.AddPropertyError("E20", "Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave (stolpec 10) za isto obdobje priloge 6 prejšnjega obračuna: " + v.PerValue, ErrorType.CODE_ERROR);
+								r.AddPropertyError("E20", "Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave (stolpec 10) za isto obdobje priloge 6 prejšnjega obračuna: " + v.PerValue, ErrorType.NonCritical);
 						}
 					}
 					if (!foundData)//Če nismo našli za dano obdobje podatka
 					{//Preverimo če je bilo obdobje oddano ter če smo dobili podatek za neizkoriščeno olajšavo preteklih leto za dano obdobje oddani priloga
 						if (r != null && r.E20 != null && r.PeriodStart != ddpo.PeriodStart)
-							r.AddPropertyError("E20", "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
+							r.AddPropertyError("E20", "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", ErrorType.NonCritical);
 					}
 				}
 
@@ -287,7 +287,7 @@ namespace Quataza.Validation.Ddpo.V005
 				{
 					if (ddpo.Att06 != null && (ddpo.Att06.N6.E20 != null || ddpo.Att06.N5.E20 != null || ddpo.Att06.N4.E20 != null || 
                         ddpo.Att06.N3.E20 != null || ddpo.Att06.N2.E20 != null || ddpo.Att06.N1.E20 != null) )
-						ddpo.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
+						ddpo.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", ErrorType.NonCritical);
 				}
 				else if (!ddpo.EnclosedAtt06)
 				{
@@ -302,7 +302,7 @@ namespace Quataza.Validation.Ddpo.V005
 
 					if (prevPerHadData)//Če obstaja podatek za dano obdobje
 					{
-						ddpo.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.CODE_ERROR);
+						ddpo.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
 					}
 				}
 			}
@@ -328,13 +328,13 @@ namespace Quataza.Validation.Ddpo.V005
 							{//Če obstaja podatek za dano obdobje, določimo foundData = true in izvedemo ustrezne kontrole
 								foundData = true;
 								if (NullToZero(r.E30) != NullToZero(v.PerValue))
-									r.AddPropertyError("E30", "Znesek neizkoriščenega dela olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščenega dela olajšave (stolpec 10) za isto obdobje priloge 6a prejšnjega obračuna: " + v.PerValue, ErrorType.CODE_ERROR);
+									r.AddPropertyError("E30", "Znesek neizkoriščenega dela olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščenega dela olajšave (stolpec 10) za isto obdobje priloge 6a prejšnjega obračuna: " + v.PerValue, ErrorType.NonCritical);
 							}
 						}
 						if (!foundData)//Če nismo našli za dano obdobje podatka
 						{//Preverimo če je bilo obdobje oddano ter če smo dobili podatek za neizkoriščeno olajšavo preteklih leto za dano obdobje oddani priloga
 							if (r != null && r.E30 != null && r.PeriodStart != ddpo.PeriodStart)
-								r.AddPropertyError("E30", "Ni enakega obdobja v prilogi 6a za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
+								r.AddPropertyError("E30", "Ni enakega obdobja v prilogi 6a za preteklo obdobje obračuna", ErrorType.NonCritical);
 						}
 					}
 				}
@@ -347,7 +347,7 @@ namespace Quataza.Validation.Ddpo.V005
 						// the older columns.
 						if (ddpo.Att06a != null && (ddpo.Att06a.N6.E20 != null || ddpo.Att06a.N5.E20 != null || ddpo.Att06a.N4.E20 != null || 
                             ddpo.Att06a.N3.E20 != null || ddpo.Att06a.N2.E20 != null || ddpo.Att06a.N1.E20 != null))
-							ddpo.Att06a.AddObjectError("Ni podatkov v prilogi 6a za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
+							ddpo.Att06a.AddObjectError("Ni podatkov v prilogi 6a za preteklo obdobje obračuna", ErrorType.NonCritical);
 					}
 					else if (!ddpo.EnclosedAtt06a)
 					{
@@ -362,7 +362,7 @@ namespace Quataza.Validation.Ddpo.V005
 
 						if (prevPerHadData)//Če obstaja podatek za dano obdobje
 						{
-							ddpo.Att06a.AddObjectError("Za preteklo obdobje obstaja priloga 6a s podatki, v tem obračunu pa je ni", ErrorType.CODE_ERROR);
+							ddpo.Att06a.AddObjectError("Za preteklo obdobje obstaja priloga 6a s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
 						}
 					}
 				}
@@ -386,14 +386,14 @@ namespace Quataza.Validation.Ddpo.V005
 						{//Če obstaja podatek za dano obdobje, določimo foundData = true in izvedemo ustrezne kontrole
 							foundData = true;
 							if (NullToZero(r.E20) != NullToZero(v.PerValue))
-								r.AddPropertyError("E20", "Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7a prejšnjega obračuna: " + v.PerValue, ErrorType.CODE_ERROR);
+								r.AddPropertyError("E20", "Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7a prejšnjega obračuna: " + v.PerValue, ErrorType.NonCritical);
 
 						}
 					}
 					if (!foundData)//Če nismo našli za dano obdobje podatka
 					{//Preverimo če je bilo obdobje oddano ter če smo dobili podatek za neizkoriščeno olajšavo preteklih leto za dano obdobje oddani priloga
 						if (r != null && r.E20 != null && r.PeriodStart != ddpo.PeriodStart)
-							r.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
+							r.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.NonCritical);
 					}
 				}
 
@@ -406,7 +406,7 @@ namespace Quataza.Validation.Ddpo.V005
 					// is used for attachment 7b.
 					if (ddpo.Att07a != null && (ddpo.Att07a.N7.E10 != null || ddpo.Att07a.N6.E10 != null || ddpo.Att07a.N5.E10 != null ||
 						ddpo.Att07a.N4.E10 != null || ddpo.Att07a.N3.E10 != null || ddpo.Att07a.N2.E10 != null || ddpo.Att07a.N1.E10 != null))
-						ddpo.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
+						ddpo.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.NonCritical);
 				}
 				else if (!ddpo.EnclosedAtt07a)
 				{
@@ -421,7 +421,7 @@ namespace Quataza.Validation.Ddpo.V005
 
 					if (prevPerHadData)//Če obstaja podatek za dano obdobje
 					{
-						ddpo.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.CODE_ERROR);
+						ddpo.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
 					}
 				}
 			}
@@ -444,14 +444,14 @@ namespace Quataza.Validation.Ddpo.V005
 						{//Če obstaja podatek za dano obdobje, določimo foundData = true in izvedemo ustrezne kontrole
 							foundData = true;
 							if (NullToZero(r.E20) != NullToZero(v.PerValue))
-								r.AddPropertyError("E20", "Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7b prejšnjega obračuna: " + v.PerValue , ErrorType.CODE_ERROR);
+								r.AddPropertyError("E20", "Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7b prejšnjega obračuna: " + v.PerValue , ErrorType.NonCritical);
 
 						}
 					}
 					if (!foundData)//Če nismo našli za dano obdobje podatka
 					{//Preverimo če je bilo obdobje oddano ter če smo dobili podatek za neizkoriščeno olajšavo preteklih leto za dano obdobje oddani priloga
 						if (r != null && r.E20 != null && r.PeriodStart != ddpo.PeriodStart)
-							r.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7b za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
+							r.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7b za preteklo obdobje obračuna", ErrorType.NonCritical);
 					}
 				}
 
@@ -462,7 +462,7 @@ namespace Quataza.Validation.Ddpo.V005
 				{
 					if (ddpo.Att07b != null && (ddpo.Att07b.N7.E10 != null || ddpo.Att07b.N6.E10 != null || ddpo.Att07b.N5.E10 != null || 
                         ddpo.Att07b.N4.E10 != null || ddpo.Att07b.N3.E10 != null || ddpo.Att07b.N2.E10 != null || ddpo.Att07b.N1.E10 != null))
-						ddpo.Att07b.AddObjectError("Ni podatkov v prilogi 7b za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
+						ddpo.Att07b.AddObjectError("Ni podatkov v prilogi 7b za preteklo obdobje obračuna", ErrorType.NonCritical);
 				}
 				else if (!ddpo.EnclosedAtt07b)
 				{
@@ -477,7 +477,7 @@ namespace Quataza.Validation.Ddpo.V005
 
 					if (prevPerHadData)//Če obstaja podatek za dano obdobje
 					{
-						ddpo.Att07b.AddObjectError("Za preteklo obdobje obstaja priloga 7b s podatki, v tem obračunu pa je ni", ErrorType.CODE_ERROR);
+						ddpo.Att07b.AddObjectError("Za preteklo obdobje obstaja priloga 7b s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
 					}
 				}
 			}
@@ -499,13 +499,13 @@ namespace Quataza.Validation.Ddpo.V005
 						{//Če obstaja podatek za dano obdobje, določimo foundData = true in izvedemo ustrezne kontrole
 							foundData = true;
 							if (NullToZero(r.E10) != NullToZero(v.PerValue))
-                                r.AddPropertyError("E10", "Znesek možne olajšave (stolpec 2) mora biti enak znesku Neizkoriščeni del olajšave (stolpec 7) za isto obdobje priloge 9 prejšnjega obračuna: " + v.PerValue, ErrorType.CODE_ERROR);
+                                r.AddPropertyError("E10", "Znesek možne olajšave (stolpec 2) mora biti enak znesku Neizkoriščeni del olajšave (stolpec 7) za isto obdobje priloge 9 prejšnjega obračuna: " + v.PerValue, ErrorType.NonCritical);
 						}
 					}
 					if (!foundData)//Če nismo našli za dano obdobje podatka
 					{//Preverimo če je bilo obdobje oddano ter če smo dobili podatek za neizkoriščeno olajšavo preteklih leto za dano obdobje oddani priloga
 						if (r != null && r.E10 != null && r.PeriodStart != ddpo.PeriodStart)
-							r.AddPropertyError("E10", "Ni enakega obdobja v prilogi 9 za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
+							r.AddPropertyError("E10", "Ni enakega obdobja v prilogi 9 za preteklo obdobje obračuna", ErrorType.NonCritical);
 					}
 				}
 
@@ -515,7 +515,7 @@ namespace Quataza.Validation.Ddpo.V005
 				if (prevPerData.PeriodsOfAtt09Values == null || prevPerData.PeriodsOfAtt09Values.Length == 0)
 				{
                     if (ddpo.Att09 != null && (ddpo.Att09.TableB.N4.E10 != null || ddpo.Att09.TableB.N3.E10 != null || ddpo.Att09.TableB.N2.E10 != null || ddpo.Att09.TableB.N1.E10 != null) )
-                        ddpo.Att09.AddObjectError("Ni podatkov v prilogi 9 za preteklo obdobje obračuna", ErrorType.CODE_ERROR);
+                        ddpo.Att09.AddObjectError("Ni podatkov v prilogi 9 za preteklo obdobje obračuna", ErrorType.NonCritical);
 				}
 				else if (!ddpo.EnclosedAtt09)
 				{
@@ -530,7 +530,7 @@ namespace Quataza.Validation.Ddpo.V005
 
 					if (prevPerHadData)//Če obstaja podatek za dano obdobje
 					{
-						ddpo.Att09.AddObjectError("Za preteklo obdobje obstaja priloga 9B s podatki, v tem obračunu pa je ni", ErrorType.CODE_ERROR);
+						ddpo.Att09.AddObjectError("Za preteklo obdobje obstaja priloga 9B s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
 					}
 				}
 			}
@@ -558,7 +558,7 @@ namespace Quataza.Validation.Ddpo.V005
 							// day equals a start of 1.1.2009.
 							if (periodValue.PeriodEnd.Value.AddDays(1) == ddpo.PeriodStart)
 							{
-								ddpo.Att18.AddObjectError("Če je bila pri obračunu za predhodno obdobje oddana priloga 18, mora biti tudi pri tem - tudi če je bil izplačan dobiček pred enim letom in zato ne morete uveljavljati olajšave.", ErrorType.CODE_ERROR);
+								ddpo.Att18.AddObjectError("Če je bila pri obračunu za predhodno obdobje oddana priloga 18, mora biti tudi pri tem - tudi če je bil izplačan dobiček pred enim letom in zato ne morete uveljavljati olajšave.", ErrorType.NonCritical);
 							}
 						}
 					}
@@ -578,7 +578,7 @@ namespace Quataza.Validation.Ddpo.V005
 							// earlier value to have a value, because null entries are ignored.
 							if (row.PeriodStart == v.PeriodStart && row.PeriodEnd == v.PeriodEnd && v.PerValue.HasValue)
 							{
-								row.AddPropertyError("PeriodStart", "Olajšave za isto poslovno leto ni možno uveljavljat na več obračunih", ErrorType.CODE_ERROR);
+								row.AddPropertyError("PeriodStart", "Olajšave za isto poslovno leto ni možno uveljavljat na več obračunih", ErrorType.NonCritical);
 								continue;
 							}
 
@@ -591,7 +591,7 @@ namespace Quataza.Validation.Ddpo.V005
 
 							if (v.PerValue.HasValue)
 							{
-								row.AddPropertyError("PeriodStart", "Olajšava je bila že uveljavljana za vsaj del tega obdobja", ErrorType.CODE_ERROR);
+								row.AddPropertyError("PeriodStart", "Olajšava je bila že uveljavljana za vsaj del tega obdobja", ErrorType.NonCritical);
 							}
 						}
 					}

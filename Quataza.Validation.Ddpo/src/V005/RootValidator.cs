@@ -188,7 +188,7 @@ namespace Quataza.Validation.Ddpo.V005
 
             // The comparison with the previous period runs only in Web and MSData modes. It comes
             // last, after all attachment validators, so every other check has already run.
-            if (ValidationMode == Quataza.Classes.Common.ValidationMode.Web || ValidationMode == Quataza.Classes.Common.ValidationMode.MSData)
+            if (ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd || ValidationMode == Quataza.Classes.Common.ValidationMode.FrontEnd)
             {
                 PreviousPeriodValidator previousPeriodValidator = new PreviousPeriodValidator();
                 previousPeriodValidator.Validate(Root, ValidationMode, ValidationExtraData, DocumentManager);

@@ -23,48 +23,48 @@ namespace Quataza.Validation.Ddpo.V006
       // in only one of them.
       if (root.Envelope.Body.DOD_DDPO.EnclosedAtt07a == true)
       {
-        att06a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", Quataza.Common.ErrorType.Warning);
-        root.Envelope.Body.DOD_DDPO.Att07a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", Quataza.Common.ErrorType.Warning);
+        att06a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", Quataza.Common.ErrorType.NonCritical);
+        root.Envelope.Body.DOD_DDPO.Att07a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", Quataza.Common.ErrorType.NonCritical);
       }
 
       // Basic checks
 
       if (att06a.N5.E20 != null)
-        att06a.N5.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+        att06a.N5.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
 
       if (att06a.N6.E20 != null)
-        att06a.N6.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+        att06a.N6.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
 
       if (att06a.N4.E20 != null)
-        att06a.N4.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+        att06a.N4.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
 
       if (att06a.N3.E20 != null)
-        att06a.N3.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+        att06a.N3.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
 
       if (att06a.N2.E20 != null)
-        att06a.N2.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+        att06a.N2.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
 
       if (att06a.N1.E20 != null)
-        att06a.N1.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+        att06a.N1.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
 
 
       if (att06a.N6.E40 != null)
-        att06a.N6.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+        att06a.N6.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
 
       if (att06a.N5.E40 != null)
-        att06a.N5.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+        att06a.N5.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
 
       if (att06a.N4.E40 != null)
-        att06a.N4.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+        att06a.N4.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
 
       if (att06a.N.E30 != null)
-        att06a.N.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+        att06a.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
 
       if (att06a.N.E40 != null)
-        att06a.N.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+        att06a.N.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
 
       if (att06a.N.E50 != null)
-        att06a.N.AddPropertyError("E50", _mustBeNull, ErrorType.Error);
+        att06a.N.AddPropertyError("E50", _mustBeNull, ErrorType.Critical);
 
       // Null is treated as zero on both sides, so leaving both fields empty passes this check.
       if (NullToZero(body.E853) != NullToZero(att06a.E90Sum)) // sum N5-1 90
@@ -97,7 +97,7 @@ namespace Quataza.Validation.Ddpo.V006
           // relief (E90 > 0), warn: the oldest relief should be used first. This is only a
           // warning, never an error.
           if (NullToZero(last.E100) > 0 && NullToZero(row.E90) > 0)
-            row.AddPropertyError("E90", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.Warning);
+            row.AddPropertyError("E90", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.NonCritical);
         }
 
 

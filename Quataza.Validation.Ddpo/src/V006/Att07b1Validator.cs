@@ -27,16 +27,16 @@ namespace Quataza.Validation.Ddpo.V006
 		        att07b1.AddObjectError("Olajšava se je lahko uveljavljala le do leta 2012", this.WarningForBackEndAndErrorForOther);
 
 		    if (body.PeriodStart.Value.Year == 2011 && body.PeriodEnd.Value.Year == 2012)
-                att07b1.AddObjectError("V prilogo vpisujete lahko le za vlaganja oziroma stroške do 31.12.2011", ErrorType.DataMissing);
+                att07b1.AddObjectError("V prilogo vpisujete lahko le za vlaganja oziroma stroške do 31.12.2011", ErrorType.NonCritical);
 
 
 			// These notices are added on every run as DataMissing reminders, whatever the data.
-			att07b1.AddObjectError("Zavezanec mora za vsak raziskovalno-razvojni projekt ali program, za katerega je izpolnil podatke v obrazec(-ce) Priloga Uredba, priložiti še Prilogo(-e) 3 po Uredbi, torej dodatne Podatke o raziskovalno-razvojnem projektu ali programu, izpolnjene v skladu z metodologijo iz Priloge 4 Uredbe. Navedene podatke oddajte kot prilogo v programu Quataza.", ErrorType.DataMissing);
-            att07b1.AddObjectError("Zavezanci, ki imajo dejavnost železniškega in cestnega prevoza ter podjetja v težavah (kot jih opredeljujejo Smernice Skupnosti o državni pomoči za reševanje in prestrukturiranje podjetij v težavah (UL C št. 244 z dne 1.10.2004)) ne morejo uveljavljati davčne regijske olajšave", ErrorType.DataMissing);
-            att07b1.AddObjectError("Vlaganj v R&R, za katere uveljavljate davčno regijsko olajšavo, ni dovoljeno niti v celoti niti delno kombinirati z nobeno drugo obliko državnih pomoči in pomoči de minimis", ErrorType.DataMissing);
+			att07b1.AddObjectError("Zavezanec mora za vsak raziskovalno-razvojni projekt ali program, za katerega je izpolnil podatke v obrazec(-ce) Priloga Uredba, priložiti še Prilogo(-e) 3 po Uredbi, torej dodatne Podatke o raziskovalno-razvojnem projektu ali programu, izpolnjene v skladu z metodologijo iz Priloge 4 Uredbe. Navedene podatke oddajte kot prilogo v programu Quataza.", ErrorType.NonCritical);
+            att07b1.AddObjectError("Zavezanci, ki imajo dejavnost železniškega in cestnega prevoza ter podjetja v težavah (kot jih opredeljujejo Smernice Skupnosti o državni pomoči za reševanje in prestrukturiranje podjetij v težavah (UL C št. 244 z dne 1.10.2004)) ne morejo uveljavljati davčne regijske olajšave", ErrorType.NonCritical);
+            att07b1.AddObjectError("Vlaganj v R&R, za katere uveljavljate davčno regijsko olajšavo, ni dovoljeno niti v celoti niti delno kombinirati z nobeno drugo obliko državnih pomoči in pomoči de minimis", ErrorType.NonCritical);
 
             if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt07b)
-                att07b1.AddObjectError("Priloga Uredba je lahko oddana le, če je oddana tudi priloga 7b", ErrorType.Error);
+                att07b1.AddObjectError("Priloga Uredba je lahko oddana le, če je oddana tudi priloga 7b", ErrorType.Critical);
 
             foreach (Quataza.Classes.Ddpo.V006.Att07b1.RowData rowData in att07b1.List)
 				{

@@ -67,14 +67,14 @@ namespace Quataza.Validation.Ddpo.V006
                     // the relief rather than overclaiming it.
                     if (regionRelief == 20 && Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief10)
                     {
-                        Att07b.AddPropertyError("ReliefType", string.Format("Za regijo {0} je dovoljena 20% regijska olajšava", regionCode), ErrorType.Warning);
+                        Att07b.AddPropertyError("ReliefType", string.Format("Za regijo {0} je dovoljena 20% regijska olajšava", regionCode), ErrorType.NonCritical);
                     }
                     
                     // A period starting before 2012 but ending in 2012 gets a warning on column 2
                     // of row n.
                     if (dodddpo.PeriodEnd.Value.Year == 2012)
                     {
-                        Att07b.N.AddPropertyError("E10", "Vpisujete lahko le za vlaganja oziroma stroške do 31.12.2011", ErrorType.Warning);
+                        Att07b.N.AddPropertyError("E10", "Vpisujete lahko le za vlaganja oziroma stroške do 31.12.2011", ErrorType.NonCritical);
                     }
                 }
             }
@@ -83,72 +83,72 @@ namespace Quataza.Validation.Ddpo.V006
             // its own row.
             if (Att07b.N7.E10 != null)
             {
-                Att07b.N7.AddPropertyError("E10", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N7.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (Att07b.N6.E10 != null)
             {
-                Att07b.N6.AddPropertyError("E10", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N6.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (Att07b.N5.E10 != null)
             {
-                Att07b.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (Att07b.N4.E10 != null)
             {
-                Att07b.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (Att07b.N3.E10 != null)
             {
-                Att07b.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (Att07b.N2.E10 != null)
             {
-                Att07b.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
             if (Att07b.N1.E10 != null)
             {
-                Att07b.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
             }
 
             if (Att07b.N.E20 != null)
             {
-                Att07b.N.AddPropertyError("E20", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
             }
 
             if (Att07b.N7.E30 != null)
             {
-                Att07b.N7.AddPropertyError("E30", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N7.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
 
             if (Att07b.N6.E30 != null)
             {
-                Att07b.N6.AddPropertyError("E30", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N6.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
 
             if (Att07b.N5.E30 != null)
             {
-                Att07b.N5.AddPropertyError("E30", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N5.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
 
             if (Att07b.N4.E30 != null)
             {
-                Att07b.N4.AddPropertyError("E30", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N4.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
 
             if (Att07b.N.E30 != null)
             {
-                Att07b.N.AddPropertyError("E30", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
             }
 
             if (Att07b.N.E40 != null)
             {
-                Att07b.N.AddPropertyError("E40", _mustBeNull, ErrorType.Mandatory);
+                Att07b.N.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
             }
             // From 2012 onward, column 2 of row n may not hold a positive amount; null and zero
             // both pass.
             if (dodddpo.PeriodStart.Value.Year>2011 && NullToZero(Att07b.N.E10)>0)
             {
-                Att07b.N.AddPropertyError("E10", "Za obračune od leta 2012 dalje ne sme biti zneska v koloni 2 vrstice n", ErrorType.Mandatory);
+                Att07b.N.AddPropertyError("E10", "Za obračune od leta 2012 dalje ne sme biti zneska v koloni 2 vrstice n", ErrorType.Critical);
             }
 
             // Null on either side counts as zero, so an empty total matches an empty field 15.7.

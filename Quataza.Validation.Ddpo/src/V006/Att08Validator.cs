@@ -61,29 +61,29 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 if (row.NameSurname == null)
                 {
-                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Error);
+                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Critical);
                 }
                 else if (row.NameSurname.Length < 5)
                 {
-                    row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Error);
+                    row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Critical);
                 }
 
                 // The length and modulo 11 checks run only on a tax number that is present, and
                 // both can fire on the same value.
                 if (row.TaxNo == null)
                 {
-                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Error);
+                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Critical);
                 }
                 else
                 {
                     if (row.TaxNo.Length < 8)
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Error);
+                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
                     }
 
                     if (!NumberValidator.ValidateDS(row.TaxNo))
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Error);
+                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
                     }
                 }
             }
@@ -141,8 +141,8 @@ namespace Quataza.Validation.Ddpo.V006
                 {
                     if (rowA.TaxNo == rowC.TaxNo)
                     {
-                        rowA.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
-                        rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
+                        rowA.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
+                        rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
                     }
                 }
 
@@ -152,8 +152,8 @@ namespace Quataza.Validation.Ddpo.V006
                     {
                         if (rowC.TaxNo == rowPomur1.TaxNo)
                         {
-                            rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
-                            rowPomur1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
+                            rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
+                            rowPomur1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
                         }
                     }
                 }
@@ -169,8 +169,8 @@ namespace Quataza.Validation.Ddpo.V006
                     {
                         if (rowA.TaxNo == rowZSRR1.TaxNo)
                         {
-                            rowA.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
-                            rowZSRR1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
+                            rowA.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
+                            rowZSRR1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
                         }
                     }
 
@@ -178,8 +178,8 @@ namespace Quataza.Validation.Ddpo.V006
                     {
                         if (rowC.TaxNo == rowZSRR1.TaxNo)
                         {
-                            rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
-                            rowZSRR1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
+                            rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
+                            rowZSRR1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
                         }
                     }
                 }

@@ -212,7 +212,7 @@ namespace Quataza.Validation.Ddpo.V006
 					// Only a warning: using current relief (E50) while the previous, older row
 					// still has a positive E60 breaks the oldest-first advice.
 					if (NullToZero(prevRow.E60) > 0 && NullToZero(row.E50) > 0)
-						row.AddPropertyError("E50", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.Warning);
+						row.AddPropertyError("E50", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.NonCritical);
 				}
 
 				if (NullToZero(row.E50) > NullToZero(row.E40))

@@ -107,12 +107,12 @@ namespace Quataza.Validation.Ddpo.V006
 
             foreach (var corection in att10.Corrections)
             {
-                if (corection.PeriodStart == null) corection.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Error);
-                if (corection.PeriodEnd == null) corection.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Error);
+                if (corection.PeriodStart == null) corection.AddPropertyError("PeriodStart", "Datum pričetka obdobja mora biti vpisan", ErrorType.Critical);
+                if (corection.PeriodEnd == null) corection.AddPropertyError("PeriodEnd", "Datum konca obdobja mora biti vpisan", ErrorType.Critical);
 
                 // With either date null this comparison is false, so only the missing date errors
                 // above apply.
-                if (corection.PeriodEnd < corection.PeriodStart) corection.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma začetka obdobja", ErrorType.Error);
+                if (corection.PeriodEnd < corection.PeriodStart) corection.AddPropertyError("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma začetka obdobja", ErrorType.Critical);
 
                 // The prefix names the correction period in every message of its table, so errors
                 // from several corrections can be told apart.
@@ -129,7 +129,7 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 if (!Quataza.Common.Registers.Registers.IsCountryCodeValid((string)country.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
                 {
-                    country.AddPropertyError("CountryCode", String.Format("{0}Napačna šifra države", obdobje), ErrorType.Error);
+                    country.AddPropertyError("CountryCode", String.Format("{0}Napačna šifra države", obdobje), ErrorType.Critical);
                 }
 
                 // Counting includes the country itself, so a count above 1 means the code occurs
@@ -148,21 +148,21 @@ namespace Quataza.Validation.Ddpo.V006
                 //2008
                 if (country.DeducationList.Count == 0)
                 {
-                    country.AddPropertyError("CountryCode", String.Format("{0}Država nima nobene vrstice s podatki", obdobje), ErrorType.Error);
+                    country.AddPropertyError("CountryCode", String.Format("{0}Država nima nobene vrstice s podatki", obdobje), ErrorType.Critical);
                 }
 
                 if (count > 1)
                 {
                     // Both repeated entries get this error, since each one counts the other.
-                    country.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več tabelah", ErrorType.Error);
+                    country.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več tabelah", ErrorType.Critical);
                 }
 
                 //V0006
                 foreach (var deducation in country.DeducationList)
                 {
                     // A null IncomeType is tested first so that Length is never read on null.
-                    if (deducation.IncomeType == null) deducation.AddPropertyError("IncomeType", String.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Error);
-                    else if (deducation.IncomeType.Length < 3) deducation.AddPropertyError("IncomeType", String.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Error);
+                    if (deducation.IncomeType == null) deducation.AddPropertyError("IncomeType", String.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Critical);
+                    else if (deducation.IncomeType.Length < 3) deducation.AddPropertyError("IncomeType", String.Format("{0}Vrsta dohodka je obvezen podatek in mora vsebovati vsaj 3 znake", obdobje), ErrorType.Critical);
                 }
             }
 		}

@@ -29,11 +29,11 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 if (row.PeriodStart == null)
                 {
-                    row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Critical);
                 }
                 if (row.PeriodEnd == null)
                 {
-                    row.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Critical);
                 }
                 // Lifted comparison on nullable dates is false when either side is null, so a
                 // missing date only raises the "must be entered" errors above.

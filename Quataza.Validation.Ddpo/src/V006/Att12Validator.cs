@@ -19,29 +19,29 @@ namespace Quataza.Validation.Ddpo.V006
             // More than ten rows is only a warning; nothing is removed.
             if (check.TableA.Count > 10)
             {
-                check.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.Warning);
+                check.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.NonCritical);
             }
 
             foreach (Att12.RowData row in check.TableA)
             {
                 if (row.E10 == null)
                 {
-                    row.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Critical);
                 }
 
                 if (row.E20 == null)
                 {
-                    row.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.Critical);
                 }
 
                 if (row.E30 == null)
                 {
-                    row.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.Error);
+                    row.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.Critical);
                 }
 
                 if (row.E50 == null)
                 {
-                    row.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.Critical);
                 }
 
                 // Null dates compare false, so a missing sale date raises only the required-field
@@ -74,29 +74,29 @@ namespace Quataza.Validation.Ddpo.V006
             // The same ten-row warning applies to losses.
             if (check.TableB.Count > 10)
             {
-                check.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.Warning);
+                check.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.NonCritical);
             }
 
             foreach (Att12.RowData row in check.TableB)
             {
                 if (row.E10 == null)
                 {
-                    row.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Critical);
                 }
 
                 if (row.E20 == null)
                 {
-                    row.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.Critical);
                 }
 
                 if (row.E30 == null)
                 {
-                    row.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.Error);
+                    row.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.Critical);
                 }
 
                 if (row.E50 == null)
                 {
-                    row.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.Critical);
                 }
 
                 if (row.E50 < parent.PeriodStart || row.E50 > parent.PeriodEnd)

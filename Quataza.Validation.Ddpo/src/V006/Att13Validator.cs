@@ -23,7 +23,7 @@ namespace Quataza.Validation.Ddpo.V006
                 // repeat.
                 if (row.Type == Att13.TypeEnum.CustomType && row.TypeDescription == null)
                 {
-                    row.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Error);
+                    row.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Critical);
                 }
 
                 if (NullToZero(row.E50) < 0)
@@ -42,7 +42,7 @@ namespace Quataza.Validation.Ddpo.V006
                     // row is flagged once for every other row of the same type.
                     if (row.Type != Att13.TypeEnum.CustomType && row != row1 && row.Type == row1.Type)
                     {
-                        row.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.Error);
+                        row.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.Critical);
                     }
                 }
 

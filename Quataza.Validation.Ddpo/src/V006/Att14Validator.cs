@@ -21,7 +21,7 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 if (row.SupplierName == null)
                 {
-                    row.AddPropertyError("SupplierName", "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("SupplierName", "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
                 }
 
                 if (row.TaxNo == null)
@@ -33,7 +33,7 @@ namespace Quataza.Validation.Ddpo.V006
                 // application type.
                 if (!Registers.IsCountryCodeValid(row.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
                 {
-                    row.AddPropertyError("CountryCode", string.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.Error);
+                    row.AddPropertyError("CountryCode", string.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.Critical);
                 }
 
                 int countIdentifier = 0;

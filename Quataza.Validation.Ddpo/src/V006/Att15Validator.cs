@@ -20,12 +20,12 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 if (row.RelatedPersonName == null)
                 {
-                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
                 }
 
                 if (!Registers.IsCountryCodeValid(row.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
                 {
-                    row.AddPropertyError("CountryCode", string.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.Error);
+                    row.AddPropertyError("CountryCode", string.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.Critical);
                 }
 
                 if (row.TaxNo == null)

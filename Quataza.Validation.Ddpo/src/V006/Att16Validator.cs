@@ -20,7 +20,7 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 if (row.RelatedPersonName == null)
                 {
-                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
                 }
 
                 if (row.TaxNo == null)
@@ -30,7 +30,7 @@ namespace Quataza.Validation.Ddpo.V006
 
                 if (!Registers.IsCountryCodeValid(row.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
                 {
-                    row.AddPropertyError("CountryCode", string.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.Error);
+                    row.AddPropertyError("CountryCode", string.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.Critical);
                 }
 
                 if (row.RelationA == false && row.RelationB == false && row.RelationC == false && row.RelationD == false)

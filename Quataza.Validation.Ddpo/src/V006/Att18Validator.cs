@@ -60,7 +60,7 @@ namespace Quataza.Validation.Ddpo.V006 {
 						if ((dod_ddpo.PeriodStart == R.PeriodStart) && (dod_ddpo.PeriodEnd == R.PeriodEnd)) {
 							R.AddPropertyError("E20", "Če je obdobje v stolpcu 1 enako obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", WarningForBackEndAndErrorForOther);
 						} else {
-							R.AddPropertyError("E20", "Če je v stolpcu 1 vsaj del obdobja enak obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", ErrorType.Warning);
+							R.AddPropertyError("E20", "Če je v stolpcu 1 vsaj del obdobja enak obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", ErrorType.NonCritical);
 						}
 					}
 				} 
@@ -74,7 +74,7 @@ namespace Quataza.Validation.Ddpo.V006 {
 				if(R.PeriodEnd != null) {
 					if(R.PeriodEnd < dod_ddpo.PeriodStart){
 						if(R.E70 == null){
-							R.AddPropertyError("E70", "Za obdobja, ki so v celoti pred obdobjem obračuna, naj bi bila izpolnjena tudi kolona 8", ErrorType.Warning);
+							R.AddPropertyError("E70", "Za obdobja, ki so v celoti pred obdobjem obračuna, naj bi bila izpolnjena tudi kolona 8", ErrorType.NonCritical);
 						}
 						
 					}

@@ -23,9 +23,9 @@ namespace Quataza.Validation.Ddpo.V006 {
 
 			foreach (Att19.RowData R in att19.Table) {
 				if(R.E20 == null) {
-					R.AddPropertyError("E20", "Naziv družbe tveganega kapitala mora bit vpisan", ErrorType.Error);
+					R.AddPropertyError("E20", "Naziv družbe tveganega kapitala mora bit vpisan", ErrorType.Critical);
 				}else if(R.E20.Length < 3) {
-					R.AddPropertyError("E20", "Naziv družbe tveganega kapitala mora bit vpisan", ErrorType.Error);
+					R.AddPropertyError("E20", "Naziv družbe tveganega kapitala mora bit vpisan", ErrorType.Critical);
 				}
 
 				if(R.E30 == null) {

@@ -82,7 +82,7 @@ namespace Quataza.Validation.Ddpo.V006
             // Payment after today only warns; payment more than one day after today is an error in
             // the next check.
             if (att.PaymentDate.HasValue && att.PaymentDate > DateTime.Today)
-                att.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.Warning);
+                att.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.NonCritical);
             if (att.PaymentDate.HasValue && att.PaymentDate > DateTime.Today.AddDays(1))
                 att.AddPropertyError("PaymentDate", "Obveznost mora biti plačana najkasneje dan po predložitvi samoprijave", WarningForBackEndAndErrorForOther);
         }

@@ -21,7 +21,7 @@ namespace Quataza.Validation.Ddpo.V006
             // the first 12 months of employment, which may begin in the previous year.
             if (!RRSettlementLoader.IsCommRRInPerodZap(this.ValidationExtraData.CommunityCode, (currentRoot.Envelope.Body.DOD_DDPO.PeriodStart.Value).AddMonths(-12), currentRoot.Envelope.Body.DOD_DDPO.PeriodEnd.Value))
             {
-                current.AddObjectError("Uveljavljanje olajšav po ZSRR2 je za zavezanca možno le, če ima sedež dejavnosti v območju občin, za katere je bil sprejet Sklep Vlade o dodatnih začasnih ukrepih razvojne podpore", ErrorType.Error);
+                current.AddObjectError("Uveljavljanje olajšav po ZSRR2 je za zavezanca možno le, če ima sedež dejavnosti v območju občin, za katere je bil sprejet Sklep Vlade o dodatnih začasnih ukrepih razvojne podpore", ErrorType.Critical);
             }
 
             if (!RRSettlementLoader.IsRRInPeriodZap(current.Settlement, current.Community, (currentRoot.Envelope.Body.DOD_DDPO.PeriodStart.Value).AddMonths(-12), currentRoot.Envelope.Body.DOD_DDPO.PeriodEnd.Value))
@@ -32,11 +32,11 @@ namespace Quataza.Validation.Ddpo.V006
             // is skipped before Substring.
             if (currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 2 && currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
             {
-                current.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje po ZSRR-2", ErrorType.Error);
+                current.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje po ZSRR-2", ErrorType.Critical);
             }
 
             // Added unconditionally on every run, so this attachment always carries this error.
-            current.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.Error);
+            current.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.Critical);
 
             #endregion
 
@@ -51,41 +51,41 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 if (row.NameSurname == null)
                 {
-                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Warning);
+                    row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.NonCritical);
                 }
                 else if (row.NameSurname.Length < 5)
                 {
-                    row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Warning);
+                    row.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.NonCritical);
                 }
 
                 if (row.TaxNo == null)
                 {
-                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Warning);
+                    row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.NonCritical);
                 }
                 else
                 {
                     if (row.TaxNo.Length < 8) 
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Warning);
+                        row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.NonCritical);
                     }
                     if (!NumberValidator.ValidateDS(row.TaxNo))
                     {
-                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Warning);
+                        row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.NonCritical);
                     }
                 }
                 if (row.Emso == null)
                 {
-                    row.AddPropertyError("Emso", "EMŠO mora biti vpisan", ErrorType.Warning);
+                    row.AddPropertyError("Emso", "EMŠO mora biti vpisan", ErrorType.NonCritical);
                 }
                 else
                 {
                     if (row.Emso.Length < 13) 
                     {
-                        row.AddPropertyError("Emso", "EMŠO ne sme biti krajši od 13 znakov", ErrorType.Warning);
+                        row.AddPropertyError("Emso", "EMŠO ne sme biti krajši od 13 znakov", ErrorType.NonCritical);
                     }
                     if (!NumberValidator.ValidateEmso(row.Emso))
                     {
-                        row.AddPropertyError("Emso", "EMŠO ni formalno pravilen", ErrorType.Warning);
+                        row.AddPropertyError("Emso", "EMŠO ni formalno pravilen", ErrorType.NonCritical);
                     }
                 }
                 // At least one of the seven disadvantaged-worker criteria must be ticked.

@@ -25,14 +25,14 @@ namespace Quataza.Validation.Ddpo.V006
             // attachments get the error.
             if (currentRoot.Envelope.Body.DOD_DDPO.EnclosedAtt06a && NullToZero(currentRoot.Envelope.Body.DOD_DDPO.Att06a.E00) > 0)
             {
-                current.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi ZSRR2 -2 (investicije).", ErrorType.Error);
-                currentRoot.Envelope.Body.DOD_DDPO.Att06a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi ZSRR2 -2 (investicije).", ErrorType.Error);
+                current.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi ZSRR2 -2 (investicije).", ErrorType.Critical);
+                currentRoot.Envelope.Body.DOD_DDPO.Att06a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi ZSRR2 -2 (investicije).", ErrorType.Critical);
             }
             // Unlike the employment attachment, the investment window is the period itself, with
             // no 12-month look-back.
             if (!RRSettlementLoader.IsCommRRInPerodInv(this.ValidationExtraData.CommunityCode, currentRoot.Envelope.Body.DOD_DDPO.PeriodStart.Value, currentRoot.Envelope.Body.DOD_DDPO.PeriodEnd.Value))
             {
-                current.AddObjectError("Uveljavljanje olajšav po ZSRR2 je za zavezanca možno le, če ima sedež dejavnosti v območju občin, za katere je bil sprejet Sklep Vlade o dodatnih začasnih ukrepih razvojne podpore", ErrorType.Error);
+                current.AddObjectError("Uveljavljanje olajšav po ZSRR2 je za zavezanca možno le, če ima sedež dejavnosti v območju občin, za katere je bil sprejet Sklep Vlade o dodatnih začasnih ukrepih razvojne podpore", ErrorType.Critical);
             }
             if (!RRSettlementLoader.IsRRInPeriodInv(current.Settlement, current.Community, currentRoot.Envelope.Body.DOD_DDPO.PeriodStart.Value, currentRoot.Envelope.Body.DOD_DDPO.PeriodEnd.Value))
             {
@@ -47,14 +47,14 @@ namespace Quataza.Validation.Ddpo.V006
                     || currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 3) == "031" || currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05"
                     || currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 3) == "206" || currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "24")
                 {
-                    current.AddObjectError("Zavezanci iz sektorjev premogovništva, jeklarstva sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ne morejo uveljavljati te olajšave", ErrorType.Error);
+                    current.AddObjectError("Zavezanci iz sektorjev premogovništva, jeklarstva sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ne morejo uveljavljati te olajšave", ErrorType.Critical);
                 }
                 // Divisions 49 to 53 get a separate transport-sector message.
                 if (currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "49" || currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "50"
                     || currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "51" || currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "52"
                     || currentRoot.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "53")
                 {
-                    current.AddObjectError("Za nove začetne investicije v opremo in neopredmetena sredstva se ne šteje nakup prevozne opreme v sektorju transporta.", ErrorType.Error);
+                    current.AddObjectError("Za nove začetne investicije v opremo in neopredmetena sredstva se ne šteje nakup prevozne opreme v sektorju transporta.", ErrorType.Critical);
                 }
                 
             }
@@ -65,20 +65,20 @@ namespace Quataza.Validation.Ddpo.V006
             {
                 if (currentSettlement.Obmocje == RRSettlement.ObmocjeEnum.Pokolpje)
                 {
-                    current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od dneva notifikacije sheme državnih pomoči (tj. od 17.2.2012) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.Error);
+                    current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od dneva notifikacije sheme državnih pomoči (tj. od 17.2.2012) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.Critical);
                 }
                 else if (currentSettlement.Obmocje == RRSettlement.ObmocjeEnum.Maribor)
                 {
-                    current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 22.6.2013) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.Error);
+                    current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 22.6.2013) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.Critical);
                 }
                 else if (currentSettlement.Obmocje == RRSettlement.ObmocjeEnum.Hrastnik)
                 {
-                    current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 27.7.2013) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.Error);
+                    current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 27.7.2013) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.Critical);
                 }
             }
 
             // Added unconditionally on every run, as in the employment attachment.
-            current.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.Error);
+            current.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.Critical);
 
             #endregion
 

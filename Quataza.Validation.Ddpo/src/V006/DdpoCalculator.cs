@@ -71,7 +71,7 @@ namespace Quataza.Validation.Ddpo.V006
             bool P1MHasValue = false, P1PHasValue = false;
             // E950 and E950Per are only calculated in LZU mode. In other modes they keep their
             // input values and feed E980 as they are.
-            if (CalculateMode == Classes.Common.CalculateModeEnum.LZU)
+            if (CalculateMode == Classes.Common.CalculateModeEnum.Calculate)
             {
                 decimal P1M = 0;
                 decimal P1P = 0;
@@ -104,20 +104,20 @@ namespace Quataza.Validation.Ddpo.V006
                 // For example, E940 = 6000 over P100 = 6 months gives 6000 * 12 / 6 = 12000.
                 root.Envelope.Body.DOD_DDPO.E1030 = NullToZero(root.Envelope.Body.DOD_DDPO.E940) * 12 / P100;
             }
-            if (CalculateMode == Classes.Common.CalculateModeEnum.LZU)
+            if (CalculateMode == Classes.Common.CalculateModeEnum.Calculate)
             {
                 decimal P1SM = 0, P1SP = 0;
                 int P130 = 0, P140 = 0;
                 // This overwrites P100, so E1030 above must be computed before this call. P130 and
                 // P140 are the month counts used to weight the two years' rates.
                 HelpCalculator.CalcStMesAko(root.Envelope.Body.DOD_DDPO, ref P100, ref P130, ref P140);
-                if (ValidationMode == Classes.Common.ValidationMode.None || ValidationMode == Classes.Common.ValidationMode.FrontEnd)
+                if (ValidationMode == Classes.Common.ValidationMode.BackEnd || ValidationMode == Classes.Common.ValidationMode.FrontEnd)
                 {
                     DateTime timestamp;
                     // Without validation, the rate register is read as of the document's
                     // ReceivedOn, falling back to the current time. In server validation it is
                     // always read as of the current time.
-                    if (ValidationMode == Classes.Common.ValidationMode.None)
+                    if (ValidationMode == Classes.Common.ValidationMode.BackEnd)
                     {
                         if (root.MetaData.ReceivedOn == null)
                             timestamp = DateTime.Now;
@@ -181,7 +181,7 @@ namespace Quataza.Validation.Ddpo.V006
             }
             // The version is stamped only for the Pelias app type, when ClickOnce network-deployed
             // and in server validation. Otherwise ProgramSignature is left unchanged.
-            if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.Pelias && System.Deployment.Application.ApplicationDeployment.IsNetworkDeployed && ValidationMode == Classes.Common.ValidationMode.FrontEnd)
+            if (Quataza.Common.Config.AppType == Classes.Common.Enumerators.AppTypeEnum.FrontEnd && System.Deployment.Application.ApplicationDeployment.IsNetworkDeployed && ValidationMode == Classes.Common.ValidationMode.FrontEnd)
             {
                 // Reading CurrentDeployment can throw. Any failure falls back to an
                 // unknown-version signature instead of aborting the calculation.

@@ -62,7 +62,7 @@ namespace Quataza.Validation.Ddpo.V006
                     if (data2006 != null || data2007 != null)
                         ValidatePeriod2006(ddpo, data2006, data2007);
                     else
-                        ddpo.AddPropertyError("E690", "Ne najdem podatkov za pretekla leta, kontrola ni možna", Quataza.Common.ErrorType.WARNING);
+                        ddpo.AddPropertyError("E690", "Ne najdem podatkov za pretekla leta, kontrola ni možna", Quataza.Common.ErrorType.NonCritical);
                 }
             }
 
@@ -165,11 +165,11 @@ namespace Quataza.Validation.Ddpo.V006
                         if (NullToZero(ddpo.E690) > prevDecPrestPosliPostavke)
                             ddpo.AddPropertyError("E690", 
                                 string.Format("Znesek 11.1 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: {0}", prevDecPrestPosliPostavke), 
-                                Quataza.Common.ErrorType.WARNING);
+                                Quataza.Common.ErrorType.NonCritical);
                         if (NullToZero(ddpo.E700) > prevDecPrestPosliPostavke)
                             ddpo.AddPropertyError("E700", 
                                 string.Format("Znesek 11.2 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: {0}", prevDecPrestPosliPostavke), 
-                                Quataza.Common.ErrorType.WARNING);
+                                Quataza.Common.ErrorType.NonCritical);
                     }
                     else // ni obračunov za obe leti
                     {
@@ -183,14 +183,14 @@ namespace Quataza.Validation.Ddpo.V006
                             if ((NullToZero(ddpo.E690) > per2006Data.att3aPppi ) && per2006Data.att3aPppi != null)
                                 ddpo.AddPropertyError("E690", 
                                     string.Format("Znesek 11.1 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi), 
-                                    Quataza.Common.ErrorType.WARNING);
+                                    Quataza.Common.ErrorType.NonCritical);
                         }
                         if (per2006Data.IsAtt3a16)
                         {
                             if ((NullToZero(ddpo.E700) > per2006Data.att3aPppi ) && per2006Data.att3aPppi != null)
                                 ddpo.AddPropertyError("E700", 
                                     string.Format("Znesek 11.2 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi), 
-                                    Quataza.Common.ErrorType.WARNING);
+                                    Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                 }
@@ -241,7 +241,7 @@ namespace Quataza.Validation.Ddpo.V006
                             if (NullToZero(data.E10) != NullToZero(val.PerValue))
                                 data.AddPropertyError("E10", 
                                     "Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube (stolpec 5) za isto obdobje priloge 5 prejšnjega obračuna: " + val.PerValue , 
-                                    Quataza.Common.ErrorType.WARNING);
+                                    Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                     // A missing counterpart is reported only when this row has an amount and does
@@ -249,7 +249,7 @@ namespace Quataza.Validation.Ddpo.V006
                     // previous return.
                     if (!valFound && data != null && data.E10 != null && data.PeriodStart != ddpo.PeriodStart)
                     {
-                        data.AddPropertyError("E10", "Ni enakega obdobja v prilogi 5 za preteklo obdobje obračuna", Quataza.Common.ErrorType.WARNING);
+                        data.AddPropertyError("E10", "Ni enakega obdobja v prilogi 5 za preteklo obdobje obračuna", Quataza.Common.ErrorType.NonCritical);
                     }
                 }
             }
@@ -268,7 +268,7 @@ namespace Quataza.Validation.Ddpo.V006
                         ddpo.Att05.N3.E10 != null ||
                         ddpo.Att05.N2.E10 != null ||
                         ddpo.Att05.N1.E10 != null)
-                        ddpo.Att05.AddObjectError("Ni podatkov v prilogi 5 za preteklo obdobje obračuna", Quataza.Common.ErrorType.WARNING);
+                        ddpo.Att05.AddObjectError("Ni podatkov v prilogi 5 za preteklo obdobje obračuna", Quataza.Common.ErrorType.NonCritical);
                 }
             }
             else if (!ddpo.EnclosedAtt05)
@@ -284,7 +284,7 @@ namespace Quataza.Validation.Ddpo.V006
                 // The warning is attached to ddpo.Att05 even though the attachment is not
                 // enclosed.
                 if (newIsValue)
-                    ddpo.Att05.AddObjectError("Za preteklo obdobje obstaja priloga 5 s podatki, v tem obračunu pa je ni", Quataza.Common.ErrorType.WARNING); 
+                    ddpo.Att05.AddObjectError("Za preteklo obdobje obstaja priloga 5 s podatki, v tem obračunu pa je ni", Quataza.Common.ErrorType.NonCritical); 
             }
 
             #endregion
@@ -314,12 +314,12 @@ namespace Quataza.Validation.Ddpo.V006
                             if (NullToZero(data.E20) != NullToZero(val.PerValue))
                                 data.AddPropertyError("E20", 
                                     "Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 2) mora biti enak znesku neizkoriščene olajšave (stolpec 10) za isto obdobje priloge 6 prejšnjega obračuna: " + val.PerValue,
-                                    Quataza.Common.ErrorType.WARNING);
+                                    Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                     if (!valFound && data != null && data.E20 != null && data.PeriodStart != ddpo.PeriodStart)
                     {
-                        data.AddPropertyError("E20", "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", Quataza.Common.ErrorType.WARNING);
+                        data.AddPropertyError("E20", "Ni enakega obdobja v prilogi 6 za preteklo obdobje obračuna", Quataza.Common.ErrorType.NonCritical);
                     }
                 }
             }
@@ -335,7 +335,7 @@ namespace Quataza.Validation.Ddpo.V006
                         ddpo.Att06.N3.E20 != null ||
                         ddpo.Att06.N2.E20 != null ||
                         ddpo.Att06.N1.E20 != null)
-                        ddpo.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", Quataza.Common.ErrorType.WARNING);
+                        ddpo.Att06.AddObjectError("Ni podatkov v prilogi 6 za preteklo obdobje obračuna", Quataza.Common.ErrorType.NonCritical);
                 }
             }
             else if (!ddpo.EnclosedAtt06)
@@ -347,7 +347,7 @@ namespace Quataza.Validation.Ddpo.V006
                         newIsValue = true;
                 }
                 if (newIsValue)
-                    ddpo.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", Quataza.Common.ErrorType.WARNING); 
+                    ddpo.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", Quataza.Common.ErrorType.NonCritical); 
             }
             #endregion
             #region Att06a
@@ -378,12 +378,12 @@ namespace Quataza.Validation.Ddpo.V006
                                     data.AddPropertyError("E30", 
                                         "Znesek neizkoriščenega dela olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščenega dela olajšave (stolpec 10) za isto obdobje priloge 6a prejšnjega obračuna: " + 
                                         val.PerValue, 
-                                        Quataza.Common.ErrorType.WARNING);
+                                        Quataza.Common.ErrorType.NonCritical);
                             }
                         }
                         if (!valFound && data != null && data.E30 != null && data.PeriodStart != ddpo.PeriodStart)
                         {
-                            data.AddPropertyError("E30", "Ni enakega obdobja v prilogi 6a za preteklo obdobje obračuna", Quataza.Common.ErrorType.WARNING);
+                            data.AddPropertyError("E30", "Ni enakega obdobja v prilogi 6a za preteklo obdobje obračuna", Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                 }
@@ -400,7 +400,7 @@ namespace Quataza.Validation.Ddpo.V006
                             ddpo.Att06a.N3.E20 != null ||
                             ddpo.Att06a.N2.E20 != null ||
                             ddpo.Att06a.N1.E20 != null)
-                            ddpo.Att06a.AddObjectError("Ni podatkov v prilogi 6a za preteklo obdobje obračuna", Quataza.Common.ErrorType.WARNING);
+                            ddpo.Att06a.AddObjectError("Ni podatkov v prilogi 6a za preteklo obdobje obračuna", Quataza.Common.ErrorType.NonCritical);
                     }
                 }
                 else if (!ddpo.EnclosedAtt06a)
@@ -412,7 +412,7 @@ namespace Quataza.Validation.Ddpo.V006
                             newIsValue = true;
                     }
                     if (newIsValue)
-                        ddpo.Att06a.AddObjectError("Za preteklo obdobje obstaja priloga 6a s podatki, v tem obračunu pa je ni", Quataza.Common.ErrorType.WARNING);
+                        ddpo.Att06a.AddObjectError("Za preteklo obdobje obstaja priloga 6a s podatki, v tem obračunu pa je ni", Quataza.Common.ErrorType.NonCritical);
                 }
             }
             #endregion
@@ -443,12 +443,12 @@ namespace Quataza.Validation.Ddpo.V006
                                 data.AddPropertyError("E20", 
                                     "Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7a prejšnjega obračuna: " + 
                                     val.PerValue, 
-                                    Quataza.Common.ErrorType.WARNING);
+                                    Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                     if (!valFound && data != null && data.E20 != null && data.PeriodStart != ddpo.PeriodStart)
                     {
-                        data.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", Quataza.Common.ErrorType.WARNING);
+                        data.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", Quataza.Common.ErrorType.NonCritical);
                     }
                 }
             }
@@ -465,7 +465,7 @@ namespace Quataza.Validation.Ddpo.V006
                         ddpo.Att07a.N3.E10 != null ||
                         ddpo.Att07a.N2.E10 != null ||
                         ddpo.Att07a.N1.E10 != null)
-                        ddpo.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", Quataza.Common.ErrorType.WARNING);
+                        ddpo.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", Quataza.Common.ErrorType.NonCritical);
                 }
             }
             else if (!ddpo.EnclosedAtt07a)
@@ -477,7 +477,7 @@ namespace Quataza.Validation.Ddpo.V006
                         newIsValue = true;
                 }
                 if (newIsValue)
-                    ddpo.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", Quataza.Common.ErrorType.WARNING);
+                    ddpo.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", Quataza.Common.ErrorType.NonCritical);
             }
             #endregion
             #region Att07b
@@ -507,12 +507,12 @@ namespace Quataza.Validation.Ddpo.V006
                                 data.AddPropertyError("E20", 
                                     "Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7b prejšnjega obračuna: " + 
                                     val.PerValue, 
-                                    Quataza.Common.ErrorType.WARNING);
+                                    Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                     if (!valFound && data != null && data.E20 != null && data.PeriodStart != ddpo.PeriodStart)
                     {
-                        data.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7b za preteklo obdobje obračuna", Quataza.Common.ErrorType.WARNING);
+                        data.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7b za preteklo obdobje obračuna", Quataza.Common.ErrorType.NonCritical);
                     }
                 }
             }
@@ -528,7 +528,7 @@ namespace Quataza.Validation.Ddpo.V006
                         ddpo.Att07b.N3.E10 != null ||
                         ddpo.Att07b.N2.E10 != null ||
                         ddpo.Att07b.N1.E10 != null)
-                        ddpo.Att07b.AddObjectError("Ni podatkov v prilogi 7b za preteklo obdobje obračuna", Quataza.Common.ErrorType.WARNING);
+                        ddpo.Att07b.AddObjectError("Ni podatkov v prilogi 7b za preteklo obdobje obračuna", Quataza.Common.ErrorType.NonCritical);
                 }
             }
             else if (!ddpo.EnclosedAtt07b)
@@ -540,7 +540,7 @@ namespace Quataza.Validation.Ddpo.V006
                         newIsValue = true;
                 }
                 if (newIsValue)
-                    ddpo.Att07b.AddObjectError("Za preteklo obdobje obstaja priloga 7b s podatki, v tem obračunu pa je ni", Quataza.Common.ErrorType.WARNING);
+                    ddpo.Att07b.AddObjectError("Za preteklo obdobje obstaja priloga 7b s podatki, v tem obračunu pa je ni", Quataza.Common.ErrorType.NonCritical);
             }
             #endregion
             #region Att09
@@ -568,12 +568,12 @@ namespace Quataza.Validation.Ddpo.V006
                                 data.AddPropertyError("E10", 
                                     "Znesek možne olajšave (stolpec 2) mora biti enak znesku Neizkoriščeni del olajšave (stolpec 7) za isto obdobje priloge 9 prejšnjega obračuna: " + 
                                     val.PerValue, 
-                                    Quataza.Common.ErrorType.WARNING);
+                                    Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                     if (!valFound && data != null && data.E10 != null && data.PeriodStart != ddpo.PeriodStart)
                     {
-                        data.AddPropertyError("E10", "Ni enakega obdobja v prilogi 9 za preteklo obdobje obračuna", Quataza.Common.ErrorType.WARNING);
+                        data.AddPropertyError("E10", "Ni enakega obdobja v prilogi 9 za preteklo obdobje obračuna", Quataza.Common.ErrorType.NonCritical);
                     }
                 }
             }
@@ -587,7 +587,7 @@ namespace Quataza.Validation.Ddpo.V006
                         ddpo.Att09.TableB.N3.E10 != null ||
                         ddpo.Att09.TableB.N2.E10 != null ||
                         ddpo.Att09.TableB.N1.E10 != null)
-                        ddpo.Att09.AddObjectError("Ni podatkov v prilogi 9 za preteklo obdobje obračuna", Quataza.Common.ErrorType.WARNING);
+                        ddpo.Att09.AddObjectError("Ni podatkov v prilogi 9 za preteklo obdobje obračuna", Quataza.Common.ErrorType.NonCritical);
                 }
             }
             else if (!ddpo.EnclosedAtt09)
@@ -599,7 +599,7 @@ namespace Quataza.Validation.Ddpo.V006
                         newIsValue = true;
                 }
                 if (newIsValue)
-                    ddpo.Att09.AddObjectError("Za preteklo obdobje obstaja priloga 9B s podatki, v tem obračunu pa je ni", Quataza.Common.ErrorType.WARNING);
+                    ddpo.Att09.AddObjectError("Za preteklo obdobje obstaja priloga 9B s podatki, v tem obračunu pa je ni", Quataza.Common.ErrorType.NonCritical);
             }
             #endregion
         }
@@ -625,7 +625,7 @@ namespace Quataza.Validation.Ddpo.V006
                             // can be claimed now. One warning is added per matching value.
                             if (val18.PeriodEnd.Value.AddDays(1) == ddpo.PeriodStart)
                             {
-                                ddpo.Att18.AddObjectError("Če je bila pri obračunu za predhodno obdobje oddana priloga 18, mora biti tudi pri tem - tudi če je bil izplačan dobiček pred enim letom in zato ne morete uveljavljati olajšave.", Quataza.Common.ErrorType.WARNING);
+                                ddpo.Att18.AddObjectError("Če je bila pri obračunu za predhodno obdobje oddana priloga 18, mora biti tudi pri tem - tudi če je bil izplačan dobiček pred enim letom in zato ne morete uveljavljati olajšave.", Quataza.Common.ErrorType.NonCritical);
                             }
                         }
                     }
@@ -644,11 +644,11 @@ namespace Quataza.Validation.Ddpo.V006
                             // ignored.
                             if (rowData.PeriodStart == val18.PeriodStart && rowData.PeriodEnd == val18.PeriodEnd && val18.PerValue != null)
                             {
-                                rowData.AddPropertyError("PeriodStart", "Olajšave za isto poslovno leto ni možno uveljavljat na več obračunih", Quataza.Common.ErrorType.WARNING);
+                                rowData.AddPropertyError("PeriodStart", "Olajšave za isto poslovno leto ni možno uveljavljat na več obračunih", Quataza.Common.ErrorType.NonCritical);
                             }
                             else if (!(val18.PeriodStart > rowData.PeriodEnd || val18.PeriodEnd < rowData.PeriodStart) && val18.PerValue != null)
                             {
-                                rowData.AddPropertyError("PeriodStart", "Olajšava je bila že uveljavljana za vsaj del tega obdobja", Quataza.Common.ErrorType.WARNING);
+                                rowData.AddPropertyError("PeriodStart", "Olajšava je bila že uveljavljana za vsaj del tega obdobja", Quataza.Common.ErrorType.NonCritical);
                             }
                         }
                     }

@@ -242,12 +242,12 @@ namespace Quataza.Validation.Ddpo.V006
                     d.AttPomur1.AddObjectError("Če je vpisana 15.19, je obvezna oddaja priloge Pomurje 1 ali priloge 1 po Uredbi o dodeljevanju regionalnih državnih pomoči (zaposlovanje).", WarningForBackEndAndErrorForOther);
                     d.AttZSRR1.AddObjectError("Če je vpisana 15.19, je obvezna oddaja priloge Pomurje 1 ali priloge 1 po Uredbi o dodeljevanju regionalnih državnih pomoči (zaposlovanje).", WarningForBackEndAndErrorForOther);
                 }
-                // Enclosing both alternatives always raises ErrorType.Error, never a warning,
+                // Enclosing both alternatives always raises ErrorType.Critical, never a warning,
                 // because the two cannot be filed together whatever the front end.
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAttPomur1 && r.Envelope.Body.DOD_DDPO.EnclosedAttZSRR1 && !OnlyMarkRequired)
                 {
-                    d.AttPomur1.AddObjectError("Sočasna predložitev PRILOGE 1-Pomurje in PRILOGE 1-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Error);
-                    d.AttZSRR1.AddObjectError("Sočasna predložitev PRILOGE 1-Pomurje in PRILOGE 1-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Error);
+                    d.AttPomur1.AddObjectError("Sočasna predložitev PRILOGE 1-Pomurje in PRILOGE 1-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Critical);
+                    d.AttZSRR1.AddObjectError("Sočasna predložitev PRILOGE 1-Pomurje in PRILOGE 1-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Critical);
 
                 }
             }
@@ -282,8 +282,8 @@ namespace Quataza.Validation.Ddpo.V006
                 // same as for the employment pair.
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAttPomur2 && r.Envelope.Body.DOD_DDPO.EnclosedAttZSRR2 && !OnlyMarkRequired)
                 {
-                    d.AttPomur2.AddObjectError("Sočasna predložitev PRILOGE 2-Pomurje in PRILOGE 2-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Error);
-                    d.AttZSRR2.AddObjectError("Sočasna predložitev PRILOGE 2-Pomurje in PRILOGE 2-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Error);
+                    d.AttPomur2.AddObjectError("Sočasna predložitev PRILOGE 2-Pomurje in PRILOGE 2-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Critical);
+                    d.AttZSRR2.AddObjectError("Sočasna predložitev PRILOGE 2-Pomurje in PRILOGE 2-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Critical);
 
                 }
             }

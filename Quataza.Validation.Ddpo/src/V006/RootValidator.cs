@@ -179,8 +179,8 @@ namespace Quataza.Validation.Ddpo.V006
 
             // Comparison with the previous period runs only in the OIZ and Izracun modes; every
             // other mode skips it.
-            if (this.ValidationMode == Classes.Common.ValidationMode.OIZ ||
-                       this.ValidationMode == Classes.Common.ValidationMode.Izracun)
+            if (this.ValidationMode == Classes.Common.ValidationMode.FrontEnd ||
+                       this.ValidationMode == Classes.Common.ValidationMode.BackEnd)
             {
                 PreviousPeriodValidator itemValidator = new PreviousPeriodValidator();
                 itemValidator.Validate(this.Root, this.ValidationMode, this.ValidationExtraData, this.DocumentManager);

@@ -31,7 +31,7 @@ namespace Quataza.Validation.Ddpo.V007
                    && itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.SpinOff
                    && itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Divide)
             {
-                itemAtt03a.AddObjectError(string.Format("Podatki v prilogo 3a se vpisujejo le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah ali Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah"), Quataza.Common.ErrorType.Error);
+                itemAtt03a.AddObjectError(string.Format("Podatki v prilogo 3a se vpisujejo le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah ali Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah"), Quataza.Common.ErrorType.Critical);
             }
 
             foreach (Quataza.Classes.Ddpo.V007.Att03a.RowData itemRowData in itemAtt03a.List)
@@ -43,7 +43,7 @@ namespace Quataza.Validation.Ddpo.V007
                     if (itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Divide
                         && itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
                     {
-                        itemRowData.AddPropertyError("TransformationType", string.Format("Opcijo Delitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah"), Quataza.Common.ErrorType.Error);
+                        itemRowData.AddPropertyError("TransformationType", string.Format("Opcijo Delitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah"), Quataza.Common.ErrorType.Critical);
                     }
 
                     countDelitev++;
@@ -66,7 +66,7 @@ namespace Quataza.Validation.Ddpo.V007
                     // tipObračuna: 5 if vrsta obračuna = 1 (združitev)
                     if (itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Join)
                     {
-                        itemRowData.AddPropertyError("TransformationType", string.Format("Opcijo Združitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah"), Quataza.Common.ErrorType.Error);
+                        itemRowData.AddPropertyError("TransformationType", string.Format("Opcijo Združitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah"), Quataza.Common.ErrorType.Critical);
                     }
                     
                     countZdruzitev++;
@@ -76,20 +76,20 @@ namespace Quataza.Validation.Ddpo.V007
                 // rejected too.
                 if (itemRowData.TransformationType != Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Join && itemRowData.TransformationType != Quataza.Classes.Ddpo.V007.Att03a.TransformationTypeEnum.Segmentation)
                 {
-                    itemRowData.AddPropertyError("TransformationType", string.Format("Izbrana mora biti združitev ali delitev"), Quataza.Common.ErrorType.Error);
+                    itemRowData.AddPropertyError("TransformationType", string.Format("Izbrana mora biti združitev ali delitev"), Quataza.Common.ErrorType.Critical);
                 }
 
                 // Preveri datum
                 if (!itemRowData.Date.HasValue)
                 {
-                    itemRowData.AddPropertyError("Date", string.Format("Datum združitve ali delitve mora biti vpisan"), Quataza.Common.ErrorType.Error);
+                    itemRowData.AddPropertyError("Date", string.Format("Datum združitve ali delitve mora biti vpisan"), Quataza.Common.ErrorType.Critical);
                 }
                 else
                 {
                     // tipObračuna: 5,6,7 Za omenjene statusne spremembe if Datum nastanka dogodka <> Obračunski dan (0.3.4.2.4+0.3.4.2.5+0.3.4.2.6)
                     if (itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.AssessmentDate != null && (itemRowData.Date != itemDDPO.AssessmentOfTaxStatus.StatusChangeDetails.AssessmentDate))
                     {
-                        itemRowData.AddPropertyError("Date", string.Format("Datum mora biti enak Obračunskemu dnevu (na osnovnem obračunu pod Vrsta oddanega obračuna)"), Quataza.Common.ErrorType.Error);
+                        itemRowData.AddPropertyError("Date", string.Format("Datum mora biti enak Obračunskemu dnevu (na osnovnem obračunu pod Vrsta oddanega obračuna)"), Quataza.Common.ErrorType.Critical);
                     }
                 }
 
@@ -116,12 +116,12 @@ namespace Quataza.Validation.Ddpo.V007
                     // negative.
                     if (NullToZero(itemRowResourceData.FairValue) < 0)
                     {
-                        itemRowResourceData.AddPropertyError("FairValue", string.Format("Znesek v koloni 2 ne sme biti negativen"), Quataza.Common.ErrorType.Error);
+                        itemRowResourceData.AddPropertyError("FairValue", string.Format("Znesek v koloni 2 ne sme biti negativen"), Quataza.Common.ErrorType.Critical);
                     }
 
                     if (NullToZero(itemRowResourceData.TaxValue) < 0)
                     {
-                        itemRowResourceData.AddPropertyError("TaxValue", string.Format("Znesek v koloni 3 ne sme biti negativen"), Quataza.Common.ErrorType.Error);
+                        itemRowResourceData.AddPropertyError("TaxValue", string.Format("Znesek v koloni 3 ne sme biti negativen"), Quataza.Common.ErrorType.Critical);
                     }
 
                     // tipObračuna: 5,6,7 Za omenjene statusne spremembe If obstajajo dvakratni vpisi v M01 - oz.stolpcu, ravnanje s premoženjem za identične postavke
@@ -131,7 +131,7 @@ namespace Quataza.Validation.Ddpo.V007
                         {
                             if (itemRowResourceData.Type == itemRowResourceData2.Type)
                             {
-                                itemRowResourceData.AddPropertyError("Type", string.Format("Vrstice se ne smejo ponavljati"), Quataza.Common.ErrorType.Error);
+                                itemRowResourceData.AddPropertyError("Type", string.Format("Vrstice se ne smejo ponavljati"), Quataza.Common.ErrorType.Critical);
                             }
                         }
                     }
@@ -142,12 +142,12 @@ namespace Quataza.Validation.Ddpo.V007
                 {
                     if (NullToZero(itemRowResourceData.FairValue) < 0)
                     {
-                        itemRowResourceData.AddPropertyError("FairValue", string.Format("Znesek v koloni 2 ne sme biti negativen"), Quataza.Common.ErrorType.Error);
+                        itemRowResourceData.AddPropertyError("FairValue", string.Format("Znesek v koloni 2 ne sme biti negativen"), Quataza.Common.ErrorType.Critical);
                     }
 
                     if (NullToZero(itemRowResourceData.TaxValue) < 0)
                     {
-                        itemRowResourceData.AddPropertyError("TaxValue", string.Format("Znesek v koloni 3 ne sme biti negativen"), Quataza.Common.ErrorType.Error);
+                        itemRowResourceData.AddPropertyError("TaxValue", string.Format("Znesek v koloni 3 ne sme biti negativen"), Quataza.Common.ErrorType.Critical);
                     }
 
                     foreach (Quataza.Classes.Ddpo.V007.Att03a.RowObligationToResourceData itemRowResourceData2 in itemRowData.ObligationToResource)
@@ -156,7 +156,7 @@ namespace Quataza.Validation.Ddpo.V007
                         {
                             if (itemRowResourceData.Type == itemRowResourceData2.Type)
                             {
-                                itemRowResourceData.AddPropertyError("Type", string.Format("Vrstice se ne smejo ponavljati"), Quataza.Common.ErrorType.Error);
+                                itemRowResourceData.AddPropertyError("Type", string.Format("Vrstice se ne smejo ponavljati"), Quataza.Common.ErrorType.Critical);
                             }
                         }
                     }
@@ -171,7 +171,7 @@ namespace Quataza.Validation.Ddpo.V007
                 case 2:
                     break;
                 default:
-                    itemAtt03a.AddObjectError(string.Format("Za delitev je potrebno oddati 2 prilogi 3a"), Quataza.Common.ErrorType.Error);
+                    itemAtt03a.AddObjectError(string.Format("Za delitev je potrebno oddati 2 prilogi 3a"), Quataza.Common.ErrorType.Critical);
                     break;
             }
 
@@ -182,14 +182,14 @@ namespace Quataza.Validation.Ddpo.V007
                 // transferred property; for example two transferred ones fail.
                 if (countZaPreostaloPremozenjeDelitev != 1 || countZaPreneseno != 1)
                 {
-                    itemAtt03a.AddObjectError(string.Format("Za delitev mora biti en obrazec za preostalo in en za preneseno premoženje"), Quataza.Common.ErrorType.Error);
+                    itemAtt03a.AddObjectError(string.Format("Za delitev mora biti en obrazec za preostalo in en za preneseno premoženje"), Quataza.Common.ErrorType.Critical);
                 }
             }
 
             // A merger allows at most one attachment 3a.
             if (countZdruzitev != 0 && countZdruzitev != 1)
             {
-                itemAtt03a.AddObjectError(string.Format("Za združitev je potrebno oddati 1 prilogo 3a"), Quataza.Common.ErrorType.Error);
+                itemAtt03a.AddObjectError(string.Format("Za združitev je potrebno oddati 1 prilogo 3a"), Quataza.Common.ErrorType.Critical);
             }
 
             // tipObračuna: 17 if E763 (R 12.7 Drugo - Drugi odhodki (+/-), namenjeni za povečanje obstoječih rezerv), oz ni prazno pripiši k.4 pril. 3a /// W010322
@@ -197,7 +197,7 @@ namespace Quataza.Validation.Ddpo.V007
             {
                 if (additionalIncreaseSum != itemDDPO.E763)
                 {
-                    itemDDPO.AddPropertyError("E763", string.Format("Če je znesek v 12.7 večji od 0, mora biti enak skupni vsoti v koloni 4 priloge 3a"), Quataza.Common.ErrorType.Error);
+                    itemDDPO.AddPropertyError("E763", string.Format("Če je znesek v 12.7 večji od 0, mora biti enak skupni vsoti v koloni 4 priloge 3a"), Quataza.Common.ErrorType.Critical);
                 }
             }
             #endregion

@@ -21,20 +21,20 @@ namespace Quataza.Validation.Ddpo.V007
 			ddpo = r.Envelope.Body.DOD_DDPO;
 			
 			if (att05.N.E20 != null)
-				att05.N.AddPropertyError( "E20", _mustBeNull, ErrorType.FatalValidation);
+				att05.N.AddPropertyError( "E20", _mustBeNull, ErrorType.Critical);
 			
 			if (att05.N.E35 != null)
-				att05.N.AddPropertyError( "E35", _mustBeNull, ErrorType.FatalValidation);
+				att05.N.AddPropertyError( "E35", _mustBeNull, ErrorType.Critical);
 
 			if (att05.N.E50 != null)
-				att05.N.AddPropertyError("E50", _mustBeNull, ErrorType.FatalValidation);
+				att05.N.AddPropertyError("E50", _mustBeNull, ErrorType.Critical);
 
 			// Standardised-cost filers may not enter the current-year loss at all, so E10 on row N
 			// must stay empty.
 			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov  == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				if (att05.N.E10 != null)
-					att05.N.AddPropertyError( "E10", _mustBeNullNorm, ErrorType.FatalValidation);
+					att05.N.AddPropertyError( "E10", _mustBeNullNorm, ErrorType.Critical);
 			}
 
 			// For actual-cost filers without change of ownership, the current-year loss must equal
@@ -42,14 +42,14 @@ namespace Quataza.Validation.Ddpo.V007
 			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov  == DOD_DDPO.VrstaOdhodkovEnum.Dejanski && !att05.ChangeOfOwnership50 && 
 				this.NullToZero(att05.N.E10) !=  this.NullToZero(ddpo.E790))
 			{
-				ddpo.Att05.N.AddPropertyError("E10", "Če je sprememba lastništva NE, mora biti kolona 2 v vrstici n enaka 14 obračuna", ErrorType.FatalValidation);
+				ddpo.Att05.N.AddPropertyError("E10", "Če je sprememba lastništva NE, mora biti kolona 2 v vrstici n enaka 14 obračuna", ErrorType.Critical);
 			}
 			
 			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov  == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				if (this.NullToZero(att05.E50Sum) > 0)
 				{
-					ddpo.Att05.AddPropertyError( "E50Sum", _mustBeNullNorm, ErrorType.FatalValidation);
+					ddpo.Att05.AddPropertyError( "E50Sum", _mustBeNullNorm, ErrorType.Critical);
 				}
 			}
 			else
@@ -76,7 +76,7 @@ namespace Quataza.Validation.Ddpo.V007
 			 
 			// Checks period dates across every row together before the per-row rules; 2000 and
 			// 99999 are passed as given.
-			NPeriodValidationHelper.ValidatePeriods(all, ErrorType.FatalValidation, att05, 99999, 2000, ddpo.PeriodEnd);
+			NPeriodValidationHelper.ValidatePeriods(all, ErrorType.Critical, att05, 99999, 2000, ddpo.PeriodEnd);
 
 			for (int i = 0 ; i <  all.Length ; i++)
 			{

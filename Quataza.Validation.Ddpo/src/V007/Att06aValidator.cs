@@ -36,8 +36,8 @@ namespace Quataza.Validation.Ddpo.V007
             // both attachments get the error, which then shows on each form.
             if (r.Envelope.Body.DOD_DDPO.EnclosedAtt07a)
             {
-                a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", Quataza.Common.ErrorType.Error);
-                r.Envelope.Body.DOD_DDPO.Att07a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", Quataza.Common.ErrorType.Error);
+                a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", Quataza.Common.ErrorType.Critical);
+                r.Envelope.Body.DOD_DDPO.Att07a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", Quataza.Common.ErrorType.Critical);
             }
 
             // Under normed costs no investment relief applies, so any positive amount in these
@@ -131,7 +131,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                     if (NullToZero(pPrevious.E100) > 0 && NullToZero(p.E90) > 0)
                     {
-                        p.AddPropertyError("E90", "Priporočljivo je, da se najprej koristi najstarejša olajšava", Quataza.Common.ErrorType.Warning);
+                        p.AddPropertyError("E90", "Priporočljivo je, da se najprej koristi najstarejša olajšava", Quataza.Common.ErrorType.NonCritical);
                     }
                 }
 

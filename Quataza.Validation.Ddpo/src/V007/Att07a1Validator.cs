@@ -29,7 +29,7 @@ namespace Quataza.Validation.Ddpo.V007
             // against row N of 7a.
             if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt07a)
             {
-                a1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 7a", Quataza.Common.ErrorType.Error);
+                a1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 7a", Quataza.Common.ErrorType.Critical);
             }
 
             if (a1.NumberoOfProjects == null)

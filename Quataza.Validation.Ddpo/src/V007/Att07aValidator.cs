@@ -66,7 +66,7 @@ namespace Quataza.Validation.Ddpo.V007
             INPeriodRow[] rows = { att07a.N7, att07a.N6, att07a.N5, att07a.N4, att07a.N3, att07a.N2, att07a.N1, att07a.N };
             // Checks all eight rows together, passing the return's own period end. The numbers 72
             // and 2005 are passed as given.
-            NPeriodValidationHelper.ValidatePeriods(rows, ErrorType.Error, att07a, 72, 2005, ddpo.PeriodEnd);
+            NPeriodValidationHelper.ValidatePeriods(rows, ErrorType.Critical, att07a, 72, 2005, ddpo.PeriodEnd);
 
             // Rows run oldest to newest (N7 first, N last), so rows[i - 1] is always the period
             // just before row i.

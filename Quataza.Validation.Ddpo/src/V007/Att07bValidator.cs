@@ -26,32 +26,32 @@ namespace Quataza.Validation.Ddpo.V007
             // reliefs cannot be claimed for returns from 2012 onward.
             if (att07b.ReliefType != Att07b.ReliefTypeEnum.Relief00)
             {
-                att07b.AddPropertyError("ReliefType", "Za obračune od leta 2012 dalje ni več možno uveljavljanje novih olajšav", ErrorType.BACK);
+                att07b.AddPropertyError("ReliefType", "Za obračune od leta 2012 dalje ni več možno uveljavljanje novih olajšav", ErrorType.Critical);
             }
 
 
             // E10 must stay empty in every row, and E20 only in row N; E20 in older rows is
             // allowed and is checked further down only for sign.
-            if (att07b.N7.E10 != null) att07b.N7.AddPropertyError("E10", _mustBeNull, ErrorType.BACK);
-            if (att07b.N6.E10 != null) att07b.N6.AddPropertyError("E10", _mustBeNull, ErrorType.BACK);
-            if (att07b.N5.E10 != null) att07b.N5.AddPropertyError("E10", _mustBeNull, ErrorType.BACK);
-            if (att07b.N4.E10 != null) att07b.N4.AddPropertyError("E10", _mustBeNull, ErrorType.BACK);
-            if (att07b.N3.E10 != null) att07b.N3.AddPropertyError("E10", _mustBeNull, ErrorType.BACK);
-            if (att07b.N2.E10 != null) att07b.N2.AddPropertyError("E10", _mustBeNull, ErrorType.BACK);
-            if (att07b.N1.E10 != null) att07b.N1.AddPropertyError("E10", _mustBeNull, ErrorType.BACK);
-            if (att07b.N.E10 != null) att07b.N.AddPropertyError("E10", _mustBeNull, ErrorType.BACK);
-            if (att07b.N.E20 != null) att07b.N.AddPropertyError("E20", _mustBeNull, ErrorType.BACK);
+            if (att07b.N7.E10 != null) att07b.N7.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
+            if (att07b.N6.E10 != null) att07b.N6.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
+            if (att07b.N5.E10 != null) att07b.N5.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
+            if (att07b.N4.E10 != null) att07b.N4.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
+            if (att07b.N3.E10 != null) att07b.N3.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
+            if (att07b.N2.E10 != null) att07b.N2.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
+            if (att07b.N1.E10 != null) att07b.N1.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
+            if (att07b.N.E10 != null) att07b.N.AddPropertyError("E10", _mustBeNull, ErrorType.Critical);
+            if (att07b.N.E20 != null) att07b.N.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
 
             // Same pattern for E30 in all rows and E40 in row N only.
-            if (att07b.N7.E30 != null) att07b.N7.AddPropertyError("E30", _mustBeNull, ErrorType.BACK);
-            if (att07b.N6.E30 != null) att07b.N6.AddPropertyError("E30", _mustBeNull, ErrorType.BACK);
-            if (att07b.N5.E30 != null) att07b.N5.AddPropertyError("E30", _mustBeNull, ErrorType.BACK);
-            if (att07b.N4.E30 != null) att07b.N4.AddPropertyError("E30", _mustBeNull, ErrorType.BACK);
-            if (att07b.N3.E30 != null) att07b.N3.AddPropertyError("E30", _mustBeNull, ErrorType.BACK);
-            if (att07b.N2.E30 != null) att07b.N2.AddPropertyError("E30", _mustBeNull, ErrorType.BACK);
-            if (att07b.N1.E30 != null) att07b.N1.AddPropertyError("E30", _mustBeNull, ErrorType.BACK);
-            if (att07b.N.E30 != null) att07b.N.AddPropertyError("E30", _mustBeNull, ErrorType.BACK);
-            if (att07b.N.E40 != null) att07b.N.AddPropertyError("E40", _mustBeNull, ErrorType.BACK);
+            if (att07b.N7.E30 != null) att07b.N7.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
+            if (att07b.N6.E30 != null) att07b.N6.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
+            if (att07b.N5.E30 != null) att07b.N5.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
+            if (att07b.N4.E30 != null) att07b.N4.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
+            if (att07b.N3.E30 != null) att07b.N3.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
+            if (att07b.N2.E30 != null) att07b.N2.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
+            if (att07b.N1.E30 != null) att07b.N1.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
+            if (att07b.N.E30 != null) att07b.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
+            if (att07b.N.E40 != null) att07b.N.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
 
 
             // Under normirani expenses no relief may be used, so any positive E70Sum is an error;
@@ -61,12 +61,12 @@ namespace Quataza.Validation.Ddpo.V007
             {
                 if (NullToZero(att07b.E70Sum) > 0)
                 {
-                    att07b.AddPropertyError("E70Sum", _mustBeNullNorm, ErrorType.BACK);
+                    att07b.AddPropertyError("E70Sum", _mustBeNullNorm, ErrorType.Critical);
                 }
             }
             else if (NullToZero(att07b.E70Sum) != NullToZero(dodDdpo.E846))
             {
-                att07b.AddPropertyError("E70Sum", "Skupni znesek koriščenja davčne olajšave (kolona 9) mora biti enak polju 15.7 na osnovnem obrazcu.", ErrorType.BACK);
+                att07b.AddPropertyError("E70Sum", "Skupni znesek koriščenja davčne olajšave (kolona 9) mora biti enak polju 15.7 na osnovnem obrazcu.", ErrorType.Critical);
             }
 
 
@@ -82,7 +82,7 @@ namespace Quataza.Validation.Ddpo.V007
                 )
                 )
             {
-                att07b.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.BACK);
+                att07b.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Critical);
             } 
            
 
@@ -111,7 +111,7 @@ namespace Quataza.Validation.Ddpo.V007
                 // PeriodEnd is not checked against 2011 here; only the start year is limited.
                 if (period.PeriodStart != null && period.PeriodStart.Value.Year > 2011)
                 {
-                    period.AddPropertyError("PeriodStart", "Vnos je možen le za obdobja do konca leta 2011", ErrorType.BACK);
+                    period.AddPropertyError("PeriodStart", "Vnos je možen le za obdobja do konca leta 2011", ErrorType.Critical);
                 }
 
                 // With dejanski expenses, relief may be used in a row only when the previous row
@@ -123,7 +123,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                     if(NullToZero(previousPeriod.E80) > 0 && NullToZero(period.E70) > 0)
                     {
-                        period.AddPropertyError("E70", "Če v prejšnji vrstici ostanek ni 0, tu ne more biti koriščenja.", ErrorType.BACK);
+                        period.AddPropertyError("E70", "Če v prejšnji vrstici ostanek ni 0, tu ne more biti koriščenja.", ErrorType.Critical);
                     }
                 }
 
@@ -141,7 +141,7 @@ namespace Quataza.Validation.Ddpo.V007
                 {
                     if (period.PeriodStart == null)
                     {
-                        period.AddPropertyError("PeriodStart", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.BACK);
+                        period.AddPropertyError("PeriodStart", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Critical);
                     }
                 }
 
@@ -156,7 +156,7 @@ namespace Quataza.Validation.Ddpo.V007
                 {
                     if (period.PeriodEnd == null)
                     {
-                        period.AddPropertyError("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.BACK);
+                        period.AddPropertyError("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Critical);
                     }
                 }
 
@@ -167,23 +167,23 @@ namespace Quataza.Validation.Ddpo.V007
                 {
                     if (NullToZero(period.E70) > NullToZero(period.E60))
                     {
-                        period.AddPropertyError("E70", "Podatek v koloni 9 ne sme biti večji od podatka v koloni 8", ErrorType.BACK);
+                        period.AddPropertyError("E70", "Podatek v koloni 9 ne sme biti večji od podatka v koloni 8", ErrorType.Critical);
                     }
                 }
                 else if (NullToZero(period.E70) > 0)
                 {
-                    period.AddPropertyError("E70", _mustBeNullNorm, ErrorType.BACK);
+                    period.AddPropertyError("E70", _mustBeNullNorm, ErrorType.Critical);
                 }
 
                 // A lifted comparison with null is already false, so the null test is redundant
                 // but harmless. E40 and E50 have no sign check.
-                if (period.E10 < 0 && period.E10 != null) period.AddPropertyError("E10", "Podatek ne sme biti negativen", ErrorType.BACK);
-                if (period.E20 < 0 && period.E20 != null) period.AddPropertyError("E20", "Podatek ne sme biti negativen", ErrorType.BACK);
-                if (period.E30 < 0 && period.E30 != null) period.AddPropertyError("E30", "Podatek ne sme biti negativen", ErrorType.BACK);
-                if (period.E55 < 0 && period.E55 != null) period.AddPropertyError("E55", "Podatek ne sme biti negativen", ErrorType.BACK);
-                if (period.E60 < 0 && period.E60 != null) period.AddPropertyError("E60", "Podatek ne sme biti negativen", ErrorType.BACK);
-                if (period.E70 < 0 && period.E70 != null) period.AddPropertyError("E70", "Podatek ne sme biti negativen", ErrorType.BACK);
-                if (period.E80 < 0 && period.E80 != null) period.AddPropertyError("E80", "Podatek ne sme biti negativen", ErrorType.BACK);
+                if (period.E10 < 0 && period.E10 != null) period.AddPropertyError("E10", "Podatek ne sme biti negativen", ErrorType.Critical);
+                if (period.E20 < 0 && period.E20 != null) period.AddPropertyError("E20", "Podatek ne sme biti negativen", ErrorType.Critical);
+                if (period.E30 < 0 && period.E30 != null) period.AddPropertyError("E30", "Podatek ne sme biti negativen", ErrorType.Critical);
+                if (period.E55 < 0 && period.E55 != null) period.AddPropertyError("E55", "Podatek ne sme biti negativen", ErrorType.Critical);
+                if (period.E60 < 0 && period.E60 != null) period.AddPropertyError("E60", "Podatek ne sme biti negativen", ErrorType.Critical);
+                if (period.E70 < 0 && period.E70 != null) period.AddPropertyError("E70", "Podatek ne sme biti negativen", ErrorType.Critical);
+                if (period.E80 < 0 && period.E80 != null) period.AddPropertyError("E80", "Podatek ne sme biti negativen", ErrorType.Critical);
             }
         }
     }

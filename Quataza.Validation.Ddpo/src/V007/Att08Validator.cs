@@ -22,42 +22,42 @@ namespace Quataza.Validation.Ddpo.V007
             // must be at least that amount. A larger total is allowed.
             if (NullToZero(dodDdpo.E880) > 0 && emt.TableA.Count == 0)
             {
-                emt.TableA.AddObjectError("Če je 15.10 obračuna večji od 0, mora biti vpisana vsaj ena vrstica v preglednici A", ErrorType.BACK);
+                emt.TableA.AddObjectError("Če je 15.10 obračuna večji od 0, mora biti vpisana vsaj ena vrstica v preglednici A", ErrorType.Critical);
             }
 
             // E880 is compared with the sum of both the 50% and 70% columns; for example, totals
             // 500 + 700 allow E880 up to 1200.
             if (NullToZero(dodDdpo.E880) > NullToZero(emt.TableAFifthyPerSalarySum) + NullToZero(emt.TableASeventyPerSalarySum))
             {
-                emt.AddPropertyError("TableAFifthyPerSalarySum", "Vsota zneskov v stolpcu 7 in 8 preglednice A ne sme biti manjša od 15.10 obračuna", ErrorType.BACK);
-                emt.AddPropertyError("TableASeventyPerSalarySum", "Vsota zneskov v stolpcu 7 in 8 preglednice A ne sme biti manjša od 15.10 obračuna", ErrorType.BACK);
+                emt.AddPropertyError("TableAFifthyPerSalarySum", "Vsota zneskov v stolpcu 7 in 8 preglednice A ne sme biti manjša od 15.10 obračuna", ErrorType.Critical);
+                emt.AddPropertyError("TableASeventyPerSalarySum", "Vsota zneskov v stolpcu 7 in 8 preglednice A ne sme biti manjša od 15.10 obračuna", ErrorType.Critical);
             }
 
             if (NullToZero(dodDdpo.E860) > 0 && emt.TableB.Count == 0)
             {
-                emt.TableB.AddObjectError("Če je 15.11 obračuna večji od 0, mora biti vpisana vsaj ena vrstica v preglednici B", ErrorType.BACK);
+                emt.TableB.AddObjectError("Če je 15.11 obračuna večji od 0, mora biti vpisana vsaj ena vrstica v preglednici B", ErrorType.Critical);
             }
 
             if (NullToZero(dodDdpo.E860) > NullToZero(emt.TableBMinimumOf5And6Sum))
             {
-                emt.AddPropertyError("TableBMinimumOf5And6Sum", "Znesek v stolpcu 7 preglednice B ne sme biti manjši od 15.11 obračuna", ErrorType.BACK);
+                emt.AddPropertyError("TableBMinimumOf5And6Sum", "Znesek v stolpcu 7 preglednice B ne sme biti manjši od 15.11 obračuna", ErrorType.Critical);
             }
 
 
             if (NullToZero(dodDdpo.E932) > 0 && emt.TableC.Count == 0)
             {
-                emt.TableC.AddObjectError("Če je 15.18 obračuna večji od 0, mora biti vpisana vsaj ena vrstica v preglednici C", ErrorType.BACK);
+                emt.TableC.AddObjectError("Če je 15.18 obračuna večji od 0, mora biti vpisana vsaj ena vrstica v preglednici C", ErrorType.Critical);
             }
 
             if (NullToZero(dodDdpo.E932) > NullToZero(emt.TableCFortyFivePerSalarySum))
             {
-                emt.AddPropertyError("TableCFortyFivePerSalarySum", "Seštevek v stolpcu 7 preglednice C ne sme biti manjši od 15.18 obračuna", ErrorType.BACK);
+                emt.AddPropertyError("TableCFortyFivePerSalarySum", "Seštevek v stolpcu 7 preglednice C ne sme biti manjši od 15.18 obračuna", ErrorType.Critical);
             }
 
 
 
 
-            Att08ValidationHelper.ValidateTable(emt.TableA, dodDdpo.PeriodEnd, ErrorType.BACK);
+            Att08ValidationHelper.ValidateTable(emt.TableA, dodDdpo.PeriodEnd, ErrorType.Critical);
 
             // Table B is not passed to ValidateTable, so its names and tax numbers are checked
             // inline here.
@@ -65,16 +65,16 @@ namespace Quataza.Validation.Ddpo.V007
             {
                 if (rowBData.NameSurname == null)
                 {
-                    rowBData.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.BACK);
+                    rowBData.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", ErrorType.Critical);
                 }
                 else if (rowBData.NameSurname.Length < 5)
                 {
-                    rowBData.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.BACK);
+                    rowBData.AddPropertyError("NameSurname", "V polju Ime in priimek mora biti vsaj 5 znakov", ErrorType.Critical);
                 }
 
                 if (rowBData.TaxNo == null)
                 {
-                    rowBData.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.BACK);
+                    rowBData.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", ErrorType.Critical);
                 }
                 else
                 {
@@ -82,16 +82,16 @@ namespace Quataza.Validation.Ddpo.V007
                     // reported for the same field.
                     if (rowBData.TaxNo.Length < 8)
                     {
-                        rowBData.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.BACK);
+                        rowBData.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", ErrorType.Critical);
                     }
                     if (!NumberValidator.ValidateDS(rowBData.TaxNo))
                     {
-                        rowBData.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.BACK);
+                        rowBData.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", ErrorType.Critical);
                     }
                 }
             }
 
-            Att08ValidationHelper.ValidateTable(emt.TableC, dodDdpo.PeriodEnd, ErrorType.BACK);
+            Att08ValidationHelper.ValidateTable(emt.TableC, dodDdpo.PeriodEnd, ErrorType.Critical);
 
             foreach (Att08.RowAData rowAData in dodDdpo.Att08.TableA)
             {
@@ -99,7 +99,7 @@ namespace Quataza.Validation.Ddpo.V007
                     && rowAData.ReliefType != Att08.RowAData.ReliefTypeEnum.E
                     && rowAData.ReliefType != Att08.RowAData.ReliefTypeEnum.F)
                 {
-                    rowAData.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", ErrorType.BACK);
+                    rowAData.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", ErrorType.Critical);
                 }
             }
 
@@ -107,7 +107,7 @@ namespace Quataza.Validation.Ddpo.V007
             {
                 if (rowDData.EmploymentDate == null)
                 {
-                    rowDData.AddPropertyError("EmploymentDate", "Datum zaposlitve mora biti vpisan", ErrorType.BACK);
+                    rowDData.AddPropertyError("EmploymentDate", "Datum zaposlitve mora biti vpisan", ErrorType.Critical);
                 }
                 else
                 {
@@ -115,19 +115,19 @@ namespace Quataza.Validation.Ddpo.V007
                     // present.
                     if (rowDData.EmploymentDate < new DateTime(2010, 1, 1))
                     {
-                        rowDData.AddPropertyError("EmploymentDate", "Olajšavo lahko delodajalec uveljavlja za novozaposlene delavce in ob izpolnjevanju vseh pogojev, za delavce, ki jih je na novo zaposlil od 1.1.2010 dalje", ErrorType.BACK);
+                        rowDData.AddPropertyError("EmploymentDate", "Olajšavo lahko delodajalec uveljavlja za novozaposlene delavce in ob izpolnjevanju vseh pogojev, za delavce, ki jih je na novo zaposlil od 1.1.2010 dalje", ErrorType.Critical);
                     }
                     // The last day of the 24-month window must not fall before the return's start.
                     // An employment date of 2010-03-15 gives 2012-03-14, so a return starting
                     // 2012-03-15 is rejected. The check is skipped while PeriodStart is empty.
                     if (dodDdpo.PeriodStart != null && rowDData.EmploymentDate.Value.AddMonths(24).AddDays(-1) < dodDdpo.PeriodStart.Value)
                     {
-                        rowDData.AddPropertyError("EmploymentDate", "Zavezanec lahko uveljavlja davčno olajšavo le za prvih 24 mesecev zaposlitve", ErrorType.BACK);
+                        rowDData.AddPropertyError("EmploymentDate", "Zavezanec lahko uveljavlja davčno olajšavo le za prvih 24 mesecev zaposlitve", ErrorType.Critical);
                     }
                     if (rowDData.ReliefType != Att08.RowCData.ReliefCTypeEnum.A
                     && rowDData.ReliefType != Att08.RowCData.ReliefCTypeEnum.B)
                     {
-                        rowDData.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", ErrorType.BACK);
+                        rowDData.AddPropertyError("ReliefType", "Napačna vrsta olajšave v vrstici", ErrorType.Critical);
                     }
                 }
             }
@@ -143,8 +143,8 @@ namespace Quataza.Validation.Ddpo.V007
                 {
                     if (rowAData.TaxNo == rowCData.TaxNo)
                     {
-                        rowAData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.FATAL);
-                        rowCData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.FATAL);
+                        rowAData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
+                        rowCData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
                     }
                 }
                 if (dodDdpo.EnclosedAttPomur1)
@@ -153,8 +153,8 @@ namespace Quataza.Validation.Ddpo.V007
                     {
                         if (rowAData.TaxNo == rowCData.TaxNo)
                         {
-                            rowCData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.FATAL);
-                            rowAData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.FATAL);
+                            rowCData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
+                            rowAData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
                         }
                     }
                 }
@@ -168,16 +168,16 @@ namespace Quataza.Validation.Ddpo.V007
                     {
                         if (rowAData.TaxNo == rowEData.TaxNo)
                         {
-                            rowAData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.FATAL);
-                            rowEData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.FATAL);
+                            rowAData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
+                            rowEData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
                         }
                     }
                     foreach (Att08.RowCData rowCData in dodDdpo.Att08.TableC)
                     {
                         if (rowCData.TaxNo == rowEData.TaxNo)
                         {
-                            rowCData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.FATAL);
-                            rowEData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.FATAL);
+                            rowCData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
+                            rowEData.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
                         }
                     }
                 }

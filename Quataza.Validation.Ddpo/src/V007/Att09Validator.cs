@@ -98,7 +98,7 @@ namespace Quataza.Validation.Ddpo.V007
                 min = NullToZero(att09.TableA.E10) + NullToZero(att09.TableA.E20) + NullToZero(att09.TableA.E30);
                 if (min > NullToZero(ddpo.E430))
                     att09.TableA.AddPropertyError("E10", "Vsota podatkov v koloni 2 preglednice A ne sme biti večja od 6.20 na osnovnem obračunu, " +
-                        "izjema je dopustna le, če je bil izvzem iz davčno priznanih odhodkov za ta izplačila opravljen že v obračunu za predhodno davčno obdobje.", ErrorType.Warning);
+                        "izjema je dopustna le, če je bil izvzem iz davčno priznanih odhodkov za ta izplačila opravljen že v obračunu za predhodno davčno obdobje.", ErrorType.NonCritical);
             }
 
             //Preglednica B
@@ -234,7 +234,7 @@ namespace Quataza.Validation.Ddpo.V007
                     // Warns when an older row still has unused relief (E60 > 0) while a newer row
                     // already uses some, because the oldest relief should be used first.
                     if (NullToZero(rowBefore.E60) > 0 && NullToZero(row.E50) > 0)
-                        row.AddPropertyError("E50", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.Warning);
+                        row.AddPropertyError("E50", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.NonCritical);
                 }
 
                 // Relief used in a period cannot exceed the relief available for it (column 6

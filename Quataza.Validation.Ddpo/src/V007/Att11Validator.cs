@@ -24,13 +24,13 @@ namespace Quataza.Validation.Ddpo.V007
                 //Obvezno vnesi PeriodStart
                 if (!row.PeriodStart.HasValue)
                 {
-                    row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.ToFinish);
+                    row.AddPropertyError("PeriodStart", "Datum OD obdobja v vrstici mora biti vpisan", ErrorType.Critical);
                 }
 
                 //Obvezno vnesi PeriodEnd
                 if (!row.PeriodEnd.HasValue)
                 {
-                    row.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.ToFinish);
+                    row.AddPropertyError("PeriodEnd", "Datum DO obdobja v vrstici mora biti vpisan", ErrorType.Critical);
                 }
 
                 //PeriodStart ne sme biti večji od PeriodEnd

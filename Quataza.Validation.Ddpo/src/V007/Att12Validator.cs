@@ -15,7 +15,7 @@ namespace Quataza.Validation.Ddpo.V007
             // More than 10 rows is only a warning; the rows are still validated.
             if (att12.TableA.Count > 10)
             {
-                att12.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.ToWarn);
+                att12.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.NonCritical);
             }
 
             foreach (Att12.RowData row in att12.TableA)
@@ -23,19 +23,19 @@ namespace Quataza.Validation.Ddpo.V007
                 //Obvezna polja: E10, E20, E30, E50, E90
                 if (row.E10 == null)
                 {
-                    row.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.ToFinish);
+                    row.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Critical);
                 }
                 if (row.E20 == null)
                 {
-                    row.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.ToFinish);
+                    row.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.Critical);
                 }
                 if (row.E30 == null)
                 {
-                    row.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.ToFinish);
+                    row.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.Critical);
                 }
                 if (!row.E50.HasValue)
                 {
-                    row.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.ToFinish);
+                    row.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.Critical);
                 }
 
                 //Datum prodaje je znotraj obdobja obračuna
@@ -67,7 +67,7 @@ namespace Quataza.Validation.Ddpo.V007
             // holds losses.
             if (att12.TableB.Count > 10)
             {
-                att12.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.ToWarn);
+                att12.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.NonCritical);
             }
 
             foreach (Att12.RowData row in att12.TableB)
@@ -75,19 +75,19 @@ namespace Quataza.Validation.Ddpo.V007
                 //Obvezna polja: E10, E20, E30, E50, E90
                 if (row.E10 == null)
                 {
-                    row.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.ToFinish);
+                    row.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan", ErrorType.Critical);
                 }
                 if (row.E20 == null)
                 {
-                    row.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.ToFinish);
+                    row.AddPropertyError("E20", "Izdajatelj mora biti vpisan", ErrorType.Critical);
                 }
                 if (row.E30 == null)
                 {
-                    row.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.ToFinish);
+                    row.AddPropertyError("E30", "Oznaka mora biti vpisana", ErrorType.Critical);
                 }
                 if (!row.E50.HasValue)
                 {
-                    row.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.ToFinish);
+                    row.AddPropertyError("E50", "Datum prodaje mora biti vpisan", ErrorType.Critical);
                 }
 
                 //Datum prodaje je znotraj obdobja obračuna

@@ -20,7 +20,7 @@ namespace Quataza.Validation.Ddpo.V007
                 //TypeDescription je vpisan, če gre za 0808
                 if (row.Type == Att13.TypeEnum.CustomType && row.TypeDescription == null)
                 {
-                    row.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.ToFinish);
+                    row.AddPropertyError("TypeDescription", "Vrsta dolgoročne rezervacije mora biti vpisana", ErrorType.Critical);
                 }
 
                 //E50 ne sme biti negativen
@@ -42,7 +42,7 @@ namespace Quataza.Validation.Ddpo.V007
                     //Type mora biti natanko enkrat zapisan, razen za 0808
                     if (row.Type != Att13.TypeEnum.CustomType && row != row2  && row.Type == row2.Type)
                     {
-                        row.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.ToFinish);
+                        row.AddPropertyError("TypeDescription", "Vnaprej predpisane vrstice morajo biti vsaka natanko enkrat", ErrorType.Critical);
                     }
                 }
 

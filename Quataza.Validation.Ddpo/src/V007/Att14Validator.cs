@@ -19,7 +19,7 @@ namespace Quataza.Validation.Ddpo.V007
                 //Polje 2 obvezno
                 if (row.SupplierName == null)
                 {
-                    row.AddPropertyError("SupplierName", "Naziv povezane osebe mora biti vpisan", ErrorType.ToFinish);
+                    row.AddPropertyError("SupplierName", "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
                 }
 
                 //Polje 3 obvezno
@@ -31,7 +31,7 @@ namespace Quataza.Validation.Ddpo.V007
                 //Polje 4 ustrezna šifra
                 if (!Registers.IsCountryCodeValid(row.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
                 {
-                    row.AddPropertyError("CountryCode", String.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.ToFinish);
+                    row.AddPropertyError("CountryCode", String.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.Critical);
                 }
 
                 //Polje 3 je unikatno

@@ -19,13 +19,13 @@ namespace Quataza.Validation.Ddpo.V007
                 //Polje 1 obvezno
                 if (row.RelatedPersonName == null)
                 {
-                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.ToFinish);
+                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
                 }
 
                 //Polje 2 ustrezna šifra
                 if (!Registers.IsCountryCodeValid(row.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
                 {
-                    row.AddPropertyError("CountryCode", String.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.ToFinish);
+                    row.AddPropertyError("CountryCode", String.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.Critical);
                 }
 
                 //Polje 3 obvezno

@@ -19,7 +19,7 @@ namespace Quataza.Validation.Ddpo.V007
                 //Obvezno polje 1
                 if (row.RelatedPersonName == null)
                 {
-                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.ToFinish);
+                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
                 }
 
                 //Polje 3 obvezno
@@ -31,7 +31,7 @@ namespace Quataza.Validation.Ddpo.V007
                 //Polje 4 ustrezna šifra
                 if (!Registers.IsCountryCodeValid(row.CountryCode, this.FormDescription.VersionNumber, this.FormDescription.ApplicationType))
                 {
-                    row.AddPropertyError("CountryCode", String.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.ToFinish);
+                    row.AddPropertyError("CountryCode", String.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.Critical);
                 }
 
                 //Obvezno polje 5

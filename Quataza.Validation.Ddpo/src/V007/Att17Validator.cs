@@ -17,7 +17,7 @@ namespace Quataza.Validation.Ddpo.V007
                 //Polje 1 obvezno
                 if (row.RelatedPersonName == null)
                 {
-                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.ToFinish);
+                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
                 }
 
                 //Polje 2 obvezno

@@ -108,7 +108,7 @@ namespace Quataza.Validation.Ddpo.V007
                         }
                         else
                         {
-                            row.AddPropertyError("E20","Če je v stolpcu 1 vsaj del obdobja enak obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", ErrorType.Warning);
+                            row.AddPropertyError("E20","Če je v stolpcu 1 vsaj del obdobja enak obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", ErrorType.NonCritical);
                         }
                     }
                 }
@@ -117,7 +117,7 @@ namespace Quataza.Validation.Ddpo.V007
                 // end never gets this warning.
                 if (row.PeriodEnd < ddpo.PeriodStart && row.E70 == null)
                 {
-                    row.AddPropertyError("E70", "Za obdobja, ki so v celoti pred obdobjem obračuna, naj bi bila izpolnjena tudi kolona 8", ErrorType.Warning);
+                    row.AddPropertyError("E70", "Za obdobja, ki so v celoti pred obdobjem obračuna, naj bi bila izpolnjena tudi kolona 8", ErrorType.NonCritical);
                 }
 
                 if (row.E70 != null && row.E80 != null && row.E70 > row.E80)

@@ -23,14 +23,14 @@ namespace Quataza.Validation.Ddpo.V007
             // A seat outside the region is only a warning, so the annex can still be filed.
             if (!CommunityLoader.IsPomurje(ValidationExtraData.CommunityCode))
             {
-                att.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za zavezanca možno le, če ima sedež dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.Warning);
+                att.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za zavezanca možno le, če ima sedež dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.NonCritical);
             }
 
             // This is an obligation-level error, unlike the seat check above, because the
             // settlement must be in the register of eligible settlements.
             if (!SettlementLoader.IsInSettlements(att.Settlement, att.Community))
             {
-                att.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava za Pomurje", ErrorType.Obligation);
+                att.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava za Pomurje", ErrorType.Critical);
             }
 
             // A null code, or one shorter than two characters, is skipped before Substring(0, 2).
@@ -38,11 +38,11 @@ namespace Quataza.Validation.Ddpo.V007
                 root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 2 &&
                 root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
             {
-                att.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje v Pomurju", ErrorType.Warning);
+                att.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje v Pomurju", ErrorType.NonCritical);
             }
 
             // Always added, as a standing reminder, whatever the data.
-            att.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.Warning);
+            att.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
             
             foreach (var row in att.Table)
             {

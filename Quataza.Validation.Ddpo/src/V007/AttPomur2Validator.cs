@@ -20,12 +20,12 @@ namespace Quataza.Validation.Ddpo.V007
 
             if (!CommunityLoader.IsPomurje(ValidationExtraData.CommunityCode))
             {
-                att.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za zavezanca možno le, če ima sedež dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.Warning);
+                att.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za zavezanca možno le, če ima sedež dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.NonCritical);
             }
 
             if (!SettlementLoader.IsInSettlements(att.Settlement, att.Community))
             {
-                att.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava za Pomurje", ErrorType.Obligation);
+                att.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava za Pomurje", ErrorType.Critical);
             }
 
             // Prefix checks take 2 or 3 characters; a code shorter than three characters is
@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddpo.V007
                     root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 3) == "206" ||
                     root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "24")
                 {
-                    att.AddObjectError("Zavezanci iz sektorjev premogovništva, jeklarstva sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ne morejo uveljavljati te olajšave", ErrorType.Warning);
+                    att.AddObjectError("Zavezanci iz sektorjev premogovništva, jeklarstva sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
                 }
 
                 // Transport codes do not block the relief; they only warn that transport equipment
@@ -50,7 +50,7 @@ namespace Quataza.Validation.Ddpo.V007
                     root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "52" ||
                     root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "53")
                 {
-                    att.AddObjectError("Za nove začetne investicije v opremo in neopredmetena sredstva se ne šteje nakup prevozne opreme v sektorju transporta.", ErrorType.Warning);
+                    att.AddObjectError("Za nove začetne investicije v opremo in neopredmetena sredstva se ne šteje nakup prevozne opreme v sektorju transporta.", ErrorType.NonCritical);
                 }
             }
 
@@ -58,11 +58,11 @@ namespace Quataza.Validation.Ddpo.V007
             // be claimed in both annexes.
             if (NullToZero(root.Envelope.Body.DOD_DDPO.Att06a.E00) > 0)
             {
-                att.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi Pomurje - investicije (investicije).", ErrorType.Warning);
+                att.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi Pomurje - investicije (investicije).", ErrorType.NonCritical);
 
             }
 
-            att.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.Warning);
+            att.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
 
             if (NullToZero(att.E40Sum) > NullToZero(att.E30Sum))
             {

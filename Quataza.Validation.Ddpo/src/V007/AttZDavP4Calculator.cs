@@ -55,7 +55,7 @@ namespace Quataza.Validation.Ddpo.V007
 
 			// Today's date is filled in only outside the pure calculation mode, so that mode
 			// leaves these fields empty.
-			if (ValidationMode != ValidationMode.Calculation)
+			if (ValidationMode != ValidationMode.BackEnd)
 			{
 				if (att.SelfReportDate == null)
 				{

@@ -75,7 +75,7 @@ namespace Quataza.Validation.Ddpo.V007
 
 			// A payment dated after today gives a warning, and a payment later than tomorrow also
 			// gives the error below, so one entry can produce both messages.
-			if (att.PaymentDate != null && att.PaymentDate > DateTime.Today) att.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.Warning);
+			if (att.PaymentDate != null && att.PaymentDate > DateTime.Today) att.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", ErrorType.NonCritical);
 			if (att.PaymentDate != null && att.PaymentDate > DateTime.Today.AddDays(1)) att.AddPropertyError("PaymentDate", "Obveznost mora biti plačana najkasneje dan po predložitvi samoprijave");
 		}
 	}

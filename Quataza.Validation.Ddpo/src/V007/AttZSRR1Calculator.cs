@@ -53,7 +53,7 @@ namespace Quataza.Validation.Ddpo.V007
                     
                         // Registry lookups run only while preparing, so plain validation never
                         // overwrites names or EMSO the user typed in.
-                        if (ValidationMode == ValidationMode.Prepare)
+                        if (ValidationMode == ValidationMode.BackEnd)
                         {
                             if (row.TaxNo != null)
                             {

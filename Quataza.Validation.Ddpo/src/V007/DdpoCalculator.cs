@@ -326,7 +326,7 @@ namespace Quataza.Validation.Ddpo.V007
 
       // E950 and E1040 are recalculated only in Full mode; in other modes they keep their values,
       // but the totals below still use them.
-      if (CalculateMode == CalculateModeEnum.Full)
+      if (CalculateMode == CalculateModeEnum.Calculate)
       {
         decimal vE950 = 0;
         decimal vE950Per = 0;
@@ -405,7 +405,7 @@ namespace Quataza.Validation.Ddpo.V007
 
       #region E1040
 
-      if (CalculateMode == CalculateModeEnum.Full)
+      if (CalculateMode == CalculateModeEnum.Calculate)
       {
         decimal vE1040 = 0;
         decimal vE1040Per = 0;
@@ -418,9 +418,9 @@ namespace Quataza.Validation.Ddpo.V007
         // before this point.
         HelpCalculator.CalcStMesAko(vDaDDPO, ref vStevec, ref vPeriodaSAko, ref vPeriodaPAko);
 
-        if (ValidationMode == ValidationMode.Izdelava || ValidationMode == ValidationMode.Potrjevanje)
+        if (ValidationMode == ValidationMode.BackEnd || ValidationMode == ValidationMode.FrontEnd)
         {
-          if (ValidationMode == ValidationMode.Izdelava)
+          if (ValidationMode == ValidationMode.BackEnd)
           {
             // When ReceivedOn is absent, the current time is used as the reference date for the
             // rate lookup.
@@ -521,10 +521,10 @@ namespace Quataza.Validation.Ddpo.V007
 
       // The signature is written only when confirming (Potrjevanje) in a network-deployed
       // PelicanNET build; in every other case ProgramSignature is left untouched.
-      if ((Config.AppType == AppTypeEnum.PelicanNET) && (ApplicationDeployment.IsNetworkDeployed))
+      if ((Config.AppType == AppTypeEnum.FrontEnd) && (ApplicationDeployment.IsNetworkDeployed))
       {
         //če je aplikacija deployirana, lahko seznanim uporabnika, katero različico da uporablja
-        if (this.ValidationMode == ValidationMode.Potrjevanje)
+        if (this.ValidationMode == ValidationMode.FrontEnd)
         {
           // Reading CurrentDeployment can throw, so a failure falls back to an unknown-version
           // signature and the calculation still completes.

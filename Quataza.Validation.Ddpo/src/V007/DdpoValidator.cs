@@ -29,7 +29,7 @@ namespace Quataza.Validation.Ddpo.V007
 			// Only the standalone application with a stored receipt date validates against that
 			// date, with the time cut off. Everything else uses today, so time-dependent checks
 			// can change between runs.
-			if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.Alone && root.MetaData.ReceivedOn != null)
+			if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.BackEnd && root.MetaData.ReceivedOn != null)
 				{
 					DateTime r = (DateTime)root.MetaData.ReceivedOn;
 					setReceivedOn = new DateTime(r.Year, r.Month, r.Day);
@@ -76,7 +76,7 @@ namespace Quataza.Validation.Ddpo.V007
             if (ddpo.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular && ddpo.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails != Models.DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
 					ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Če je zavezanec normiranec, ima v primeru, da oddaja Redni obračun, lahko označeno le Za koledarsko leto");
 
-				if (ValidationMode == Quataza.Classes.Common.ValidationMode.Back || Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.Alone)
+				if (ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd || Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.BackEnd)
 				{
 					// The register is consulted twice. If it shows actual expenses the return is
 					// rejected outright. If it does not show flat-rate for the whole period, the
@@ -91,7 +91,7 @@ namespace Quataza.Validation.Ddpo.V007
 
 			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == Models.DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 			{
-				if (ValidationMode == Quataza.Classes.Common.ValidationMode.Back || (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.Alone))
+				if (ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd || (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.BackEnd))
 				{
 					if (Quataza.Common.ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item, (DateTime)ddpo.PeriodStart, (DateTime)ddpo.PeriodEnd))
 						ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Za obdobje obračuna ima zavezanec v evidenci obdavčitev po normiranih odhodkih.");
@@ -108,7 +108,7 @@ namespace Quataza.Validation.Ddpo.V007
 			if (ddpo.UgotavljanjeNorm.IsNormNextYear)
 			{
             if (ddpo.TypeOfDocument != "O")
-               ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "Če ste priglasitev skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolil ponovne oddaje priglasitve", Quataza.Common.ErrorType.Warning);
+               ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "Če ste priglasitev skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolil ponovne oddaje priglasitve", Quataza.Common.ErrorType.NonCritical);
 
 				if (NullToZero(ddpo.E10) > 50000)
 					ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "Zavezanec lahko priglasi ugotavljanje davčne osnove z upoštevanjem normiranih odhodkov za naslednje davčno obdobje le, če njegovi prihodki v tem davčnem obdobju, ugotovljeni po pravilih o računovodenju, ne presegajo 50.000 evrov.");
@@ -127,15 +127,15 @@ namespace Quataza.Validation.Ddpo.V007
 				// Register lookups for the following year run only in the back-end process, in
 				// back mode, for returns created externally. The process-name check means other
 				// hosts skip them.
-				if (System.Diagnostics.Process.GetCurrentProcess().ProcessName.Contains("Quataza.UI.Ddpo.BackEnd") && ValidationMode == Quataza.Classes.Common.ValidationMode.Back && root.MetaData.CreationOrgin == Quataza.Classes.Common.Enumerators.OrginEnum.External)
+				if (System.Diagnostics.Process.GetCurrentProcess().ProcessName.Contains("Quataza.UI.Ddpo.BackEnd") && ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd && root.MetaData.CreationOrgin == Quataza.Classes.Common.Enumerators.OrginEnum.Manual)
 				{
 					// The following year is always taken as the calendar year after PeriodEnd's
 					// year, from 1.1 to 31.12.
 					if (Quataza.Common.ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item, new DateTime(ddpo.PeriodEnd.Value.Year + 1, 1, 1), new DateTime(ddpo.PeriodEnd.Value.Year + 1, 12, 31)))
 						ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "V evidenci normirancev že obstaja prijava za naslednje leto");
 
-					if (root.MetaData.ModificationOrgin == Quataza.Classes.Common.Enumerators.OrginEnum.External)
-						ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "Če je obračunu, ki ni prevzet preko eDavkov, priložena vloga, morate to vlogo ročno vnesti skozi RDZ.", Quataza.Common.ErrorType.Warning);
+					if (root.MetaData.ModificationOrgin == Quataza.Classes.Common.Enumerators.OrginEnum.Manual)
+						ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "Če je obračunu, ki ni prevzet preko eDavkov, priložena vloga, morate to vlogo ročno vnesti skozi RDZ.", Quataza.Common.ErrorType.NonCritical);
                if (Quataza.Common.ExternalDataControler.NormDataManager.StVlog(root.GetEdpTaxPayer().Item, setReceivedOn) > 0 )
                   ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "Zavezanec že ima vpisano vlogo za obdobje priglasitve oz. obvestila.");
 				}
@@ -144,7 +144,7 @@ namespace Quataza.Validation.Ddpo.V007
 			if (ddpo.UgotavljanjeNorm.IsNotNormNextYear)
 			{
             if (ddpo.TypeOfDocument != "O")
-               ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "Če ste obvestilo o izstopu skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolil ponovne oddaje obvestila o izstopu", Quataza.Common.ErrorType.Warning);
+               ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "Če ste obvestilo o izstopu skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolil ponovne oddaje obvestila o izstopu", Quataza.Common.ErrorType.NonCritical);
 
 				if (ddpo.UgotavljanjeNorm.VrstaOdhodkov != Models.DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 					ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "Iz normiranosti lahko v naslednjem davčnem obdobju izstopi le zavezanec, ki za obdobje tega obračuna oddaja obračun kot normiranec.");
@@ -153,13 +153,13 @@ namespace Quataza.Validation.Ddpo.V007
 				if (setReceivedOn > (DateTime)root.GetImportantData().RokOddaje && setReceivedOn > new DateTime(2014, 4, 22))
 					ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "Sprememba obdavčitve za tekoče davčno leto je dovoljena le do zakonskega roka za oddajo obračuna za preteklo davčno leto. Prepozna vloga za spremembo (priglasitev oz. obvestilo) se pri davčnem organu zavrže.");
 
-				if (System.Diagnostics.Process.GetCurrentProcess().ProcessName.Contains("Quataza.UI.Ddpo.BackEnd") && ValidationMode == Quataza.Classes.Common.ValidationMode.Back && root.MetaData.CreationOrgin == Quataza.Classes.Common.Enumerators.OrginEnum.External)
+				if (System.Diagnostics.Process.GetCurrentProcess().ProcessName.Contains("Quataza.UI.Ddpo.BackEnd") && ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd && root.MetaData.CreationOrgin == Quataza.Classes.Common.Enumerators.OrginEnum.Manual)
 				{
 					if (!Quataza.Common.ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item, new DateTime(ddpo.PeriodEnd.Value.Year + 1, 1, 1), new DateTime(ddpo.PeriodEnd.Value.Year + 1, 12, 31)))
 						ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "V evidenci normirancev ni prijave za naslednje leto, zato izstop ni možen");
 
-					if (root.MetaData.ModificationOrgin == Quataza.Classes.Common.Enumerators.OrginEnum.External)
-						ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "Če je v obračunu, ki ni prevzet preko eDavkov, označeno obvestilo o izstopu iz normiranstva, morate ta podatek ročno vnesti skozi RDZ.", Quataza.Common.ErrorType.Warning);
+					if (root.MetaData.ModificationOrgin == Quataza.Classes.Common.Enumerators.OrginEnum.Manual)
+						ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "Če je v obračunu, ki ni prevzet preko eDavkov, označeno obvestilo o izstopu iz normiranstva, morate ta podatek ročno vnesti skozi RDZ.", Quataza.Common.ErrorType.NonCritical);
 					if (Quataza.Common.ExternalDataControler.NormDataManager.StVlog(root.GetEdpTaxPayer().Item, setReceivedOn) > 0)
 						ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "Zavezanec že ima vpisano vlogo za obdobje priglasitve oz. obvestila.");
 				}
@@ -227,7 +227,7 @@ namespace Quataza.Validation.Ddpo.V007
 			#region 9. and 61.
 
 			if (ddpo.IsTax9Article)
-				ddpo.AddPropertyError("IsTax9Article", "To opcijo lahko izbere le zavezanec, ki je kot zavod, društvo, ustanova, verska skupnost, politična stranka, zbornica ali reprezentativni sindikat s posebnim zakonom ustanovljen za opravljanje nepridobitne dejavnosti in ki dejansko posluje skladno z namenom ustanovitve in delovanja. Navedeni zavezanci pri uveljavljanju oprostitve davka od nepridobitne dejavnosti upoštevajo Pravilnik o opredelitvi pridobitne in nepridobitne dejavnosti (Ur. l. RS, št. 109/07 in 68/09).", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("IsTax9Article", "To opcijo lahko izbere le zavezanec, ki je kot zavod, društvo, ustanova, verska skupnost, politična stranka, zbornica ali reprezentativni sindikat s posebnim zakonom ustanovljen za opravljanje nepridobitne dejavnosti in ki dejansko posluje skladno z namenom ustanovitve in delovanja. Navedeni zavezanci pri uveljavljanju oprostitve davka od nepridobitne dejavnosti upoštevajo Pravilnik o opredelitvi pridobitne in nepridobitne dejavnosti (Ur. l. RS, št. 109/07 in 68/09).", Quataza.Common.ErrorType.NonCritical);
 
 			if (ddpo.IsTax9Article && ddpo.Tax61Article != Models.DOD_DDPO.Tax61ArticleEnum.None)
 				ddpo.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"po 61. členu\" se med seboj izključujeta");
@@ -237,30 +237,30 @@ namespace Quataza.Validation.Ddpo.V007
 
 
 			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
-				ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je investicijski sklad, ustanovljen po zakonu, ki ureja investicijske sklade in družbe za upravljanje, in izpolnjuje pogoj iz prvega odstavka 61. člena ZDDPO-2.", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je investicijski sklad, ustanovljen po zakonu, ki ureja investicijske sklade in družbe za upravljanje, in izpolnjuje pogoj iz prvega odstavka 61. člena ZDDPO-2.", Quataza.Common.ErrorType.NonCritical);
 			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.PensionFund)
-				ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je pokojninski sklad, ustanovljen po zakonu, ki ureja pokojninsko in invalidsko zavarovanje.", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je pokojninski sklad, ustanovljen po zakonu, ki ureja pokojninsko in invalidsko zavarovanje.", Quataza.Common.ErrorType.NonCritical);
 			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
-				ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere zavarovalnica, ki izvaja pokojninski načrt v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, ob oddaji davčnega obračuna za ta pokojninski načrt. Poleg tega obračuna zavarovalnica odda tudi davčni obračun za svoje ostalo poslovanje.", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere zavarovalnica, ki izvaja pokojninski načrt v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, ob oddaji davčnega obračuna za ta pokojninski načrt. Poleg tega obračuna zavarovalnica odda tudi davčni obračun za svoje ostalo poslovanje.", Quataza.Common.ErrorType.NonCritical);
 			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.RiskCapital)
-				ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je družba tveganega kapitala, ustanovljena v skladu z zakonom, ki ureja družbe tveganega kapitala, ob oddaji davčnega obračuna od dejavnosti izvajanja dopustnih naložb tveganega kapitala. Poleg tega obračuna družba tveganega kapitala odda tudi davčni obračun za svoje ostalo poslovanje.", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je družba tveganega kapitala, ustanovljena v skladu z zakonom, ki ureja družbe tveganega kapitala, ob oddaji davčnega obračuna od dejavnosti izvajanja dopustnih naložb tveganega kapitala. Poleg tega obračuna družba tveganega kapitala odda tudi davčni obračun za svoje ostalo poslovanje.", Quataza.Common.ErrorType.NonCritical);
 
 			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.InvestmenetFund && ddpo.TaxSubjectExt.ActivitySkdCode != "64300")
-				ddpo.AddPropertyError("Tax61Article", "Za obračun investicijskega sklada bi morala biti šifra dejavnosti 66.300", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("Tax61Article", "Za obračun investicijskega sklada bi morala biti šifra dejavnosti 66.300", Quataza.Common.ErrorType.NonCritical);
 			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.PensionFund && ((ddpo.TaxSubjectExt.ActivitySkdCode != "65110") && (ddpo.TaxSubjectExt.ActivitySkdCode != "65120")))
-				ddpo.AddPropertyError("Tax61Article", "Za obračun pokojninskega sklada bi morala biti šifra dejavnosti 65.110 ali 65.120", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("Tax61Article", "Za obračun pokojninskega sklada bi morala biti šifra dejavnosti 65.110 ali 65.120", Quataza.Common.ErrorType.NonCritical);
 			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme && ddpo.TaxSubjectExt.ActivitySkdCode != "65300")
-				ddpo.AddPropertyError("Tax61Article", "Za obračun zavarovalnice za dejavnost izvajanja pokojninskega načrta bi morala biti šifra dejavnosti 65.300", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("Tax61Article", "Za obračun zavarovalnice za dejavnost izvajanja pokojninskega načrta bi morala biti šifra dejavnosti 65.300", Quataza.Common.ErrorType.NonCritical);
 			if (ddpo.Tax61Article == Models.DOD_DDPO.Tax61ArticleEnum.RiskCapital && ((ddpo.TaxSubjectExt.ActivitySkdCode != "64200") && (ddpo.TaxSubjectExt.ActivitySkdCode != "64990")))
-				ddpo.AddPropertyError("Tax61Article", "Za obračun družbe tveganega kapitala za dejavnost izvajanja dopustnih naložb tveganega kapitala bi morala biti šifra dejavnosti 64.200 ali 64.990", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("Tax61Article", "Za obračun družbe tveganega kapitala za dejavnost izvajanja dopustnih naložb tveganega kapitala bi morala biti šifra dejavnosti 64.200 ali 64.990", Quataza.Common.ErrorType.NonCritical);
 
 			if (ddpo.TonnageTax == Models.DOD_DDPO.TonnageTaxEnum.TonnageZDDPO || ddpo.TonnageTax == Models.DOD_DDPO.TonnageTaxEnum.TonnageZDT)
-				ddpo.AddPropertyError("TonnageTax", "To opcijo lahko izbere le zavezanec, ki je pristopil k sistemu davka na tonažo ter predlaga obračun davka  in plačuje davek na tonažo v skladu z Zakonom o davku na tonažo – ZDTon-UPB1 (Ur.l. RS, št. 97/09).", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("TonnageTax", "To opcijo lahko izbere le zavezanec, ki je pristopil k sistemu davka na tonažo ter predlaga obračun davka  in plačuje davek na tonažo v skladu z Zakonom o davku na tonažo – ZDTon-UPB1 (Ur.l. RS, št. 97/09).", Quataza.Common.ErrorType.NonCritical);
 			if (ddpo.TonnageTax == Models.DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
-				ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljeno v obračunu DDPO za dejavnosti, obdavčene po ZDDPO-2 se plača v skladu z ZDavP-2.", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljeno v obračunu DDPO za dejavnosti, obdavčene po ZDDPO-2 se plača v skladu z ZDavP-2.", Quataza.Common.ErrorType.NonCritical);
 
 			if (ddpo.TonnageTax == Models.DOD_DDPO.TonnageTaxEnum.TonnageZDT)
-				ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljena v obračunu DDPO za dejavnosti, obdavčene po Zakonu o davku na tonažo, se ne plača, razen v določenih primerih, ki so opredeljeni v v Zakonu o davku na tonažo - ZDTon-UPB1 (Ur.l. RS, št. 97/09).", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljena v obračunu DDPO za dejavnosti, obdavčene po Zakonu o davku na tonažo, se ne plača, razen v določenih primerih, ki so opredeljeni v v Zakonu o davku na tonažo - ZDTon-UPB1 (Ur.l. RS, št. 97/09).", Quataza.Common.ErrorType.NonCritical);
 
 
 
@@ -315,7 +315,7 @@ namespace Quataza.Validation.Ddpo.V007
 			#endregion
 
 			#region Dates Received and FirsReceived
-			if (ValidationMode == Quataza.Classes.Common.ValidationMode.Back)
+			if (ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd)
 			{
 				if (root.MetaData.ReceivedOn == null)
 					root.MetaData.AddPropertyError("ReceivedOn", "Datum je obvezen");
@@ -349,13 +349,13 @@ namespace Quataza.Validation.Ddpo.V007
 			// Related-party flags without the matching enclosure only warn and never block filing.
 			if (ddpo.Loan16Article || ddpo.Loan17Article)
 				if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt15)
-					ddpo.Att15.AddObjectError("Za prejeta ali dana posojila nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 15.", Quataza.Common.ErrorType.Warning);
+					ddpo.Att15.AddObjectError("Za prejeta ali dana posojila nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 15.", Quataza.Common.ErrorType.NonCritical);
 
 			if (ddpo.IsTax16Article && (!root.Envelope.Body.DOD_DDPO.EnclosedAtt16))
-				ddpo.Att16.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 16.", Quataza.Common.ErrorType.Warning);
+				ddpo.Att16.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 16.", Quataza.Common.ErrorType.NonCritical);
 
 			if ((ddpo.IsTax17Article || ddpo.IsTax17Article6Item) && (!root.Envelope.Body.DOD_DDPO.EnclosedAtt17))
-				ddpo.Att17.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 17.", Quataza.Common.ErrorType.Warning);
+				ddpo.Att17.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 17.", Quataza.Common.ErrorType.NonCritical);
 
 			if (ddpo.IsTax17Article6Item && !ddpo.IsTax17Article)
 				ddpo.AddPropertyError("IsTax17Article", "Če je izbrana vrstica \"Davčni zavezanec opravlja poslovanje med povezanimi osebami rezidenti po 17. členu ZDDPO-2 in mora v skladu s šestim odstavkom 17. člena ZDDPO-2 prilagajati davčno osnovo:\", mora biti tudi \"Davčni zavezanec opravlja poslovanje med povezanimi osebami rezidenti po 17. členu ZDDPO-2:\".");
@@ -716,7 +716,7 @@ namespace Quataza.Validation.Ddpo.V007
 					if (razlika1 > allDecimalProblems)
 						ddpo.AddPropertyError("E30", "Polje 2 je lahko večje od polja 1 le za vsoto vrednosti iz zap. 2.5, 2.9, 2.11 in 2.14.");
 					else
-						ddpo.AddPropertyError("E30", "Zmanjšanje prihodkov na raven davčno priznanih prihodkov (zap. št. 2) je lahko večje od prihodkov, ugotovljenih v izkazu poslovnega izida (zap. št. 1) le, če v zap. št. 2.5, 2.9, 2.11 in/ali 2.14 izvzemate (tudi) prihodke, ki niso vključeni pod prihodki v zap. št. 1.", Quataza.Common.ErrorType.Warning);
+						ddpo.AddPropertyError("E30", "Zmanjšanje prihodkov na raven davčno priznanih prihodkov (zap. št. 2) je lahko večje od prihodkov, ugotovljenih v izkazu poslovnega izida (zap. št. 1) le, če v zap. št. 2.5, 2.9, 2.11 in/ali 2.14 izvzemate (tudi) prihodke, ki niso vključeni pod prihodki v zap. št. 1.", Quataza.Common.ErrorType.NonCritical);
 				}
 				else
 
@@ -799,13 +799,13 @@ namespace Quataza.Validation.Ddpo.V007
 					ddpo.AddPropertyError("ForNotResident", "Vrstici 3.5 in 7.9 sta lahko vpisani le za davčni obračun nerezidenta.");
 
 			if (NullToZero(ddpo.E280)>0 && !(NullToZero(ddpo.E90)>0))
-				ddpo.AddPropertyError("E90", "Če je izpolnjena 6.11, mora biti praviloma tudi 2.9", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E90", "Če je izpolnjena 6.11, mora biti praviloma tudi 2.9", Quataza.Common.ErrorType.NonCritical);
 
 			if (NullToZero(ddpo.E90) > 0)
-				ddpo.AddPropertyError("E90", "Če je polje 2.9 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E90", "Če je polje 2.9 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.NonCritical);
 
 			if (NullToZero(ddpo.E280) > 0)
-				ddpo.AddPropertyError("E280", "Če je polje 6.11 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E280", "Če je polje 6.11 večje od 0, je potrebno priložiti ustrezna dokazila.", Quataza.Common.ErrorType.NonCritical);
 
 			// Line 2.10 is accepted only for periods starting on or before 15.1.2008.
 			if (ddpo.E95 > 0)
@@ -857,47 +857,47 @@ namespace Quataza.Validation.Ddpo.V007
 			}
 
 			if ((NullToZero(ddpo.E266) != 0) && ddpo.TaxSubjectExt.ActivitySkdCode != "64190")
-				ddpo.AddPropertyError("E266", "Podatek v 6.9 imajo lahko banke.",Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E266", "Podatek v 6.9 imajo lahko banke.",Quataza.Common.ErrorType.NonCritical);
 			if ((NullToZero(ddpo.E515) != 0) && ddpo.TaxSubjectExt.ActivitySkdCode != "64190")
-				ddpo.AddPropertyError("E515", "Podatek v 6.30 imajo lahko banke.",Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E515", "Podatek v 6.30 imajo lahko banke.",Quataza.Common.ErrorType.NonCritical);
 			if ((NullToZero(ddpo.E520) != 0) && ddpo.TaxSubjectExt.ActivitySkdCode != "66120")
-				ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko le borzno posredniške hiše.", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko le borzno posredniške hiše.", Quataza.Common.ErrorType.NonCritical);
 			if ((NullToZero(ddpo.E530) != 0) && (ddpo.TaxSubjectExt.ActivitySkdCode != "65110") && (ddpo.TaxSubjectExt.ActivitySkdCode != "65120") && (ddpo.TaxSubjectExt.ActivitySkdCode != "65200"))
-				ddpo.AddPropertyError("E530", "Podatek v 6.32 imajo lahko le zavarovalnice.", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E530", "Podatek v 6.32 imajo lahko le zavarovalnice.", Quataza.Common.ErrorType.NonCritical);
 
 
 			// In front mode a taxpayer outside PDU gets an error. Elsewhere it is only a warning,
 			// since competence for the period has to be checked by hand.
 			if ((NullToZero(ddpo.E266) != 0) && !ValidationExtraData.IsPDU)
-            if (ValidationMode == Classes.Common.ValidationMode.Front)
+            if (ValidationMode == Classes.Common.ValidationMode.FrontEnd)
 				   ddpo.AddPropertyError("E266", "Podatek v 6.9 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada");
             else
-               ddpo.AddPropertyError("E266", "Podatek v 6.9 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", Quataza.Common.ErrorType.Warning);
+               ddpo.AddPropertyError("E266", "Podatek v 6.9 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", Quataza.Common.ErrorType.NonCritical);
 
 			if ((NullToZero(ddpo.E515) != 0) && !ValidationExtraData.IsPDU)
-            if (ValidationMode == Classes.Common.ValidationMode.Front)
+            if (ValidationMode == Classes.Common.ValidationMode.FrontEnd)
    				ddpo.AddPropertyError("E515", "Podatek v 6.30 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada");
             else
-               ddpo.AddPropertyError("E515", "Podatek v 6.30 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", Quataza.Common.ErrorType.Warning);
+               ddpo.AddPropertyError("E515", "Podatek v 6.30 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", Quataza.Common.ErrorType.NonCritical);
 
 			if ((NullToZero(ddpo.E520) != 0) && !ValidationExtraData.IsPDU)
-            if (ValidationMode == Classes.Common.ValidationMode.Front)
+            if (ValidationMode == Classes.Common.ValidationMode.FrontEnd)
    				ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada");
             else
-               ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", Quataza.Common.ErrorType.Warning);
+               ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", Quataza.Common.ErrorType.NonCritical);
 			if ((NullToZero(ddpo.E530) != 0) && !ValidationExtraData.IsPDU)
-            if (ValidationMode == Classes.Common.ValidationMode.Front)
+            if (ValidationMode == Classes.Common.ValidationMode.FrontEnd)
    				ddpo.AddPropertyError("E530", "Podatek v 6.32 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada");
             else
-               ddpo.AddPropertyError("E530", "Podatek v 6.32 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", Quataza.Common.ErrorType.Warning);
+               ddpo.AddPropertyError("E530", "Podatek v 6.32 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", Quataza.Common.ErrorType.NonCritical);
 
 			if (NullToZero(ddpo.E578) != 0)
-				ddpo.AddPropertyError("E578", "Podatek v 6.42 imajo lahko izpolnjen lahko le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E578", "Podatek v 6.42 imajo lahko izpolnjen lahko le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo", Quataza.Common.ErrorType.NonCritical);
 			if (NullToZero(ddpo.E579) != 0)
-				ddpo.AddPropertyError("E579", "Podatek v 6.43 imajo lahko izpolnjen lahko le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E579", "Podatek v 6.43 imajo lahko izpolnjen lahko le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo", Quataza.Common.ErrorType.NonCritical);
 			if (NullToZero(ddpo.E648) != 0)
 			{
-				ddpo.AddPropertyError("E648", "Podatek v 7.12 imajo lahko izpolnjeni le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo.", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E648", "Podatek v 7.12 imajo lahko izpolnjeni le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo.", Quataza.Common.ErrorType.NonCritical);
 				if (ddpo.PeriodEnd.Value.Year < 2009)
 					ddpo.AddPropertyError("E648", "V 7.12 lahko vpisujete podatke šele od leta 2009 dalje.");
 			}
@@ -913,9 +913,9 @@ namespace Quataza.Validation.Ddpo.V007
 			if (ddpo.PeriodStart.Value.Year > 2008)
 			{
 				if (NullToZero(ddpo.E690) > 0)
-					ddpo.AddPropertyError("E690", "Zavezanec poveča davčno osnovo pod zap.št. 11.1 v primerih prehoda na spremenjen način sestavljanja računovodskih poročil.", Quataza.Common.ErrorType.Warning);
+					ddpo.AddPropertyError("E690", "Zavezanec poveča davčno osnovo pod zap.št. 11.1 v primerih prehoda na spremenjen način sestavljanja računovodskih poročil.", Quataza.Common.ErrorType.NonCritical);
 				if (NullToZero(ddpo.E700) > 0)
-					ddpo.AddPropertyError("E700", "Zavezanec poveča davčno osnovo pod zap.št. 11.2 v primerih prehoda na spremenjen način sestavljanja računovodskih poročil.", Quataza.Common.ErrorType.Warning);
+					ddpo.AddPropertyError("E700", "Zavezanec poveča davčno osnovo pod zap.št. 11.2 v primerih prehoda na spremenjen način sestavljanja računovodskih poročil.", Quataza.Common.ErrorType.NonCritical);
 			}
 
 			if (NullToZero(ddpo.E800) > NullToZero(ddpo.E780))
@@ -996,7 +996,7 @@ namespace Quataza.Validation.Ddpo.V007
 
 			// Stevilo iz 15.13 proti stevilu iz 6.20
 			if (NullToZero(ddpo.E900) > NullToZero(ddpo.E430))
-				ddpo.AddPropertyError("E900", "Zap. 15.13 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E900", "Zap. 15.13 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", Quataza.Common.ErrorType.NonCritical);
 
 			// Vsota 15.13 + 15.15 proti 6.20
 			decimal resultECheck_15_13_15_15_6_20 = NullToZero(ddpo.E900) + NullToZero(ddpo.E910);
@@ -1004,8 +1004,8 @@ namespace Quataza.Validation.Ddpo.V007
 			// caps is an error.
 			if (resultECheck_15_13_15_15_6_20 > NullToZero(ddpo.E430))
 			{
-				ddpo.AddPropertyError("E900", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", Quataza.Common.ErrorType.Warning);
-				ddpo.AddPropertyError("E910", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E900", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", Quataza.Common.ErrorType.NonCritical);
+				ddpo.AddPropertyError("E910", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", Quataza.Common.ErrorType.NonCritical);
 			}
 
 			// 15.14
@@ -1040,7 +1040,7 @@ namespace Quataza.Validation.Ddpo.V007
 				ddpo.AddPropertyError("E960", "Odbitek tujega davka ne sme biti večji od davka");
 
 			if (NullToZero(ddpo.E960) > 0)
-				ddpo.AddPropertyError("E960", "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E960", "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila", Quataza.Common.ErrorType.NonCritical);
 
 			// 21
 			if (NullToZero(ddpo.E990) > 0 && !(NullToZero(ddpo.E990) < NullToZero(ddpo.E20)))
@@ -1058,7 +1058,7 @@ namespace Quataza.Validation.Ddpo.V007
 					ddpo.AddPropertyError("SubmitedToDRADETROOnDate", "Datum na izjavi mora biti vpisan");
 				}
 				else
-					if (ValidationMode == Quataza.Classes.Common.ValidationMode.Back)
+					if (ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd)
 					{
 						if (ddpo.SubmitedToDRADETROOnDate > root.MetaData.ReceivedOn)
 						{
@@ -1298,9 +1298,9 @@ namespace Quataza.Validation.Ddpo.V007
 			// These warnings apply even when the rate passed the range check above, because for
 			// article 61 only a rate of 0 is considered normal.
 			if (ddpo.Tax61Article != Models.DOD_DDPO.Tax61ArticleEnum.None && NullToZero(ddpo.E950Per) > 0)
-				ddpo.AddPropertyError("E950Per", "Preverite stopnjo v vrstici 17 - za zavezance po 61.členu je lahko 0", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E950Per", "Preverite stopnjo v vrstici 17 - za zavezance po 61.členu je lahko 0", Quataza.Common.ErrorType.NonCritical);
 			if (ddpo.Tax61Article != Models.DOD_DDPO.Tax61ArticleEnum.None && NullToZero(ddpo.E1040Per) > 0)
-				ddpo.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", Quataza.Common.ErrorType.Warning);
+				ddpo.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", Quataza.Common.ErrorType.NonCritical);
 
 #endregion
 		}
@@ -1349,7 +1349,7 @@ namespace Quataza.Validation.Ddpo.V007
 								if (ddpo.PeriodEnd.Value.Day != 31 || ddpo.PeriodEnd.Value.Month != 12 )
 									ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Za Redni davčni obračun za koledarsko leto mora biti konec obdobja 31.12.");
 								else
-									ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od 1.1.LLLL lahko vpišejo le zavezanci, ki so bili v letu LLLL novoustanovljeni. V polje »obdobje od« se vpiše datum registracije pravne osebe v primarnem registru ali evidenci.", Quataza.Common.ErrorType.Warning);
+									ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od 1.1.LLLL lahko vpišejo le zavezanci, ki so bili v letu LLLL novoustanovljeni. V polje »obdobje od« se vpiše datum registracije pravne osebe v primarnem registru ali evidenci.", Quataza.Common.ErrorType.NonCritical);
 							}
 				}
 
@@ -1367,7 +1367,7 @@ namespace Quataza.Validation.Ddpo.V007
 					// 1.7.2013 has to end on 30.6.2014, and anything else only warns.
 					if (start.AddYears(1).AddDays(-1) != end)
 					{
-						ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od začetka poslovnega leta, ki ni enako koledarskemu letu, lahko vpišejo le zavezanci, ki so novoustanovljeni in so ob ustanovitvi pisno obvestili davčni organ o poslovnem obdobju, ki je različno od koledarskega. V polje »obdobje od« se tedaj vpiše datum registracije pravne osebe v primarnem registru ali evidenci.", Quataza.Common.ErrorType.Warning);
+						ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od začetka poslovnega leta, ki ni enako koledarskemu letu, lahko vpišejo le zavezanci, ki so novoustanovljeni in so ob ustanovitvi pisno obvestili davčni organ o poslovnem obdobju, ki je različno od koledarskega. V polje »obdobje od« se tedaj vpiše datum registracije pravne osebe v primarnem registru ali evidenci.", Quataza.Common.ErrorType.NonCritical);
 					}
 				}
 
@@ -1441,7 +1441,7 @@ namespace Quataza.Validation.Ddpo.V007
 					if ((vrsta.StatusChangeDetails.AssessmentDate.Value.Month == 12 && vrsta.StatusChangeDetails.AssessmentDate.Value.Day == 31) || (ddpo.PeriodStart.Value.AddYears(1).AddDays(-1) == ddpo.PeriodEnd))
 					{
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate",
-						  "Zavezanec, ki oddaja davčni obračun, ki je sestavljen na obračunski dan združitve in je ta dan enak zadnjemu dnevu davčnega obdobja je moral oz. mora oddati za to obdobje tudi davčni obračun po 358. členu ZDavP-2 (redni davčni obračun).", Quataza.Common.ErrorType.Warning);
+						  "Zavezanec, ki oddaja davčni obračun, ki je sestavljen na obračunski dan združitve in je ta dan enak zadnjemu dnevu davčnega obdobja je moral oz. mora oddati za to obdobje tudi davčni obračun po 358. členu ZDavP-2 (redni davčni obračun).", Quataza.Common.ErrorType.NonCritical);
 					}
 
 				}
@@ -1450,9 +1450,9 @@ namespace Quataza.Validation.Ddpo.V007
 				if (vrsta.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Join)
 				{
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
-					  "Obračun pri združitvi: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogo 3a. Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve povečati davčno osnovo v zap. št. 12.7.", Quataza.Common.ErrorType.Warning);
+					  "Obračun pri združitvi: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogo 3a. Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve povečati davčno osnovo v zap. št. 12.7.", Quataza.Common.ErrorType.NonCritical);
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
-							"Obračun pri združitvi: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti pogodbo o združitvi. Prav tako mora pogodbo o združitvi priložiti k svojemu prvemu rednemu obračunu tudi prevzemna družba", Quataza.Common.ErrorType.Warning);
+							"Obračun pri združitvi: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti pogodbo o združitvi. Prav tako mora pogodbo o združitvi priložiti k svojemu prvemu rednemu obračunu tudi prevzemna družba", Quataza.Common.ErrorType.NonCritical);
 
 					if (vrsta.StatusChangeDetails.StatusChangeType2 != Models.DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 					{
@@ -1465,7 +1465,7 @@ namespace Quataza.Validation.Ddpo.V007
 				if (vrsta.StatusChangeDetails.StatusChangeType1 == Quataza.Classes.Ddpo.V007.DOD_DDPO.StatusChangeTypeEnum1.Divide)
 				{
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
-						 "Obračun pri razdelitvah: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogi 3a (posebej za preneseno premoženje in posebej za preostalo premoženje). Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve za preneseno premoženje povečati davčno osnovo v zap. št. 12.7.", Quataza.Common.ErrorType.Warning);
+						 "Obračun pri razdelitvah: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogi 3a (posebej za preneseno premoženje in posebej za preostalo premoženje). Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve za preneseno premoženje povečati davčno osnovo v zap. št. 12.7.", Quataza.Common.ErrorType.NonCritical);
 
 
 
@@ -1479,7 +1479,7 @@ namespace Quataza.Validation.Ddpo.V007
 							"Za davčni obračun pri razdelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe");
 					}
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2",
-							 "Obračun pri razdelitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).", Quataza.Common.ErrorType.Warning);
+							 "Obračun pri razdelitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).", Quataza.Common.ErrorType.NonCritical);
 
 				}
 
@@ -1530,33 +1530,33 @@ namespace Quataza.Validation.Ddpo.V007
             if (vrsta.DissolvingCorporationDetails.Bankruptcy == Quataza.Classes.Ddpo.V007.DOD_DDPO.BankruptcyEnum.During)
             {
 					ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Bankruptcy",
-					  "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", Quataza.Common.ErrorType.Warning);
+					  "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", Quataza.Common.ErrorType.NonCritical);
             }
 
             if (vrsta.DissolvingCorporationDetails.Liquidation == Quataza.Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum.Before)
             {
 					ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation",
-					  "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", Quataza.Common.ErrorType.Warning);
+					  "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", Quataza.Common.ErrorType.NonCritical);
             }
 
             if (vrsta.DissolvingCorporationDetails.Liquidation == Quataza.Classes.Ddpo.V007.DOD_DDPO.LiquidationEnum.After)
 				{
 					ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation",
-					  "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", Quataza.Common.ErrorType.Warning);
+					  "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", Quataza.Common.ErrorType.NonCritical);
 				}
 
             if (vrsta.DissolvingCorporationDetails.ReductionProcess)
 				{
                 if (NullToZero(ddpo.E1020)>0)
-						ddpo.AddPropertyError("E1020", "Obračun v primeru prenehanja po skrajšanem postopku: Obračunu morate priložiti zahtevek za vračilo preveč plačanih akontacij, v katerem morate navesti razmerje oziroma deleže, v katerih se izvede vračilo preveč plačanih akontacij posameznim družbenikom oziroma delničarjem",Quataza.Common.ErrorType.Warning);
+						ddpo.AddPropertyError("E1020", "Obračun v primeru prenehanja po skrajšanem postopku: Obračunu morate priložiti zahtevek za vračilo preveč plačanih akontacij, v katerem morate navesti razmerje oziroma deleže, v katerih se izvede vračilo preveč plačanih akontacij posameznim družbenikom oziroma delničarjem",Quataza.Common.ErrorType.NonCritical);
 					ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess",
-						"Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora kot sestavni del tega davčnega obračuna priložiti notarsko overjene izjave družbenikov oziroma delničarjev o prevzemu obveznosti plačila morebitnih preostalih obveznosti družbe.", Quataza.Common.ErrorType.Warning);
+						"Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora kot sestavni del tega davčnega obračuna priložiti notarsko overjene izjave družbenikov oziroma delničarjev o prevzemu obveznosti plačila morebitnih preostalih obveznosti družbe.", Quataza.Common.ErrorType.NonCritical);
 
 					ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess",
-						"Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", Quataza.Common.ErrorType.Warning);
+						"Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", Quataza.Common.ErrorType.NonCritical);
 
 					ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess",
-						"Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora za zavarovanje plačila davka po tem davčnem obračunu in za plačilo davčnega odtegljaja za morebitne skrite rezerve, predložiti davčnemu organu bančno garancijo.", Quataza.Common.ErrorType.Warning);
+						"Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora za zavarovanje plačila davka po tem davčnem obračunu in za plačilo davčnega odtegljaja za morebitne skrite rezerve, predložiti davčnemu organu bančno garancijo.", Quataza.Common.ErrorType.NonCritical);
 				}
 			}
 		}
@@ -1635,11 +1635,11 @@ namespace Quataza.Validation.Ddpo.V007
 					if (company.TaxNumber.Length == 8)
 					{
 						if (!Quataza.Validations.Common.NumberValidator.ValidateDS(company.TaxNumber))
-							company.AddPropertyError("TaxNumber", "Davčna številka ni formalno pravilna po modulu 11 za slovensko davčno številko. Če gre za vpis družbe, ki je rezident RS, se mora vnesti slovenska DŠ, če gre za vpis nerezidenta RS, še enkrat preverite pravilnost vpisa tuje davčne številke.", Quataza.Common.ErrorType.Warning);
+							company.AddPropertyError("TaxNumber", "Davčna številka ni formalno pravilna po modulu 11 za slovensko davčno številko. Če gre za vpis družbe, ki je rezident RS, se mora vnesti slovenska DŠ, če gre za vpis nerezidenta RS, še enkrat preverite pravilnost vpisa tuje davčne številke.", Quataza.Common.ErrorType.NonCritical);
 					}
 					else
 					{
-						company.AddPropertyError("TaxNumber", "Davčna številka ni formalno pravilna za slovensko davčno številko. Če gre za vpis družbe, ki je rezident RS, se mora vnesti slovenska DŠ, če gre za vpis nerezidenta RS, še enkrat preverite pravilnost vpisa tuje davčne številke.", Quataza.Common.ErrorType.Warning);
+						company.AddPropertyError("TaxNumber", "Davčna številka ni formalno pravilna za slovensko davčno številko. Če gre za vpis družbe, ki je rezident RS, se mora vnesti slovenska DŠ, če gre za vpis nerezidenta RS, še enkrat preverite pravilnost vpisa tuje davčne številke.", Quataza.Common.ErrorType.NonCritical);
 					}
 			}
 

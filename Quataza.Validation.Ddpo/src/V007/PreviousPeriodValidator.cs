@@ -74,7 +74,7 @@ namespace Quataza.Validation.Ddpo.V007
                     else
                     { 
                         // The warning is attached to E690 even when only E700 is filled.
-                        ddpo.AddPropertyError("E690", "Ne najdem podatkov za pretekla leta, kontrola ni možna", ErrorType.Warning);
+                        ddpo.AddPropertyError("E690", "Ne najdem podatkov za pretekla leta, kontrola ni možna", ErrorType.NonCritical);
                     }
 
                 }
@@ -197,11 +197,11 @@ namespace Quataza.Validation.Ddpo.V007
                         var razlika = NullToZero(per2006Data.att3aPppi) - NullToZero(per2007Data.Field11dot1);
                         if (NullToZero(ddpo.E690) > razlika)
                         {
-                            ddpo.AddPropertyError("E690", String.Format("Znesek 11.1 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: {0}", razlika), ErrorType.Warning);
+                            ddpo.AddPropertyError("E690", String.Format("Znesek 11.1 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: {0}", razlika), ErrorType.NonCritical);
                         }
                         if (NullToZero(ddpo.E700) > razlika)
                         {
-                            ddpo.AddPropertyError("E700", String.Format("Znesek 11.2 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: {0}", razlika), ErrorType.Warning);
+                            ddpo.AddPropertyError("E700", String.Format("Znesek 11.2 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: {0}", razlika), ErrorType.NonCritical);
                         }
                     }
                     else
@@ -210,11 +210,11 @@ namespace Quataza.Validation.Ddpo.V007
                         // (IsAtt3a15 for E690, IsAtt3a16 for E700) is set on the 2006 data.
                         if (per2006Data.IsAtt3a15 && NullToZero(ddpo.E690) > per2006Data.att3aPppi && per2006Data.att3aPppi != null)
                         {
-                            ddpo.AddPropertyError("E690", String.Format("Znesek 11.1 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi), ErrorType.Warning);
+                            ddpo.AddPropertyError("E690", String.Format("Znesek 11.1 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi), ErrorType.NonCritical);
                         }
                         if (per2006Data.IsAtt3a16 && NullToZero(ddpo.E700) > per2006Data.att3aPppi && per2006Data.att3aPppi != null)
                         {
-                            ddpo.AddPropertyError("E700", String.Format("Znesek 11.2 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi), ErrorType.Warning);
+                            ddpo.AddPropertyError("E700", String.Format("Znesek 11.2 ne sme biti večji kot znesek iz vrstice 18 priloge 3a obračuna za leto 2006: {0}", per2006Data.att3aPppi), ErrorType.NonCritical);
                         }
                     }
                 }
@@ -254,7 +254,7 @@ namespace Quataza.Validation.Ddpo.V007
                             found = true;
                             if (NullToZero(per.E10) != NullToZero(data.PerValue))
                             {
-                                per.AddPropertyError("E10", String.Format("Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube (stolpec 5) za isto obdobje priloge 5 prejšnjega obračuna: {0}", data.PerValue), ErrorType.Warning);
+                                per.AddPropertyError("E10", String.Format("Znesek nepokrite izgube iz preteklih obdobij (stolpec 2) mora biti enak znesku nepokrite izgube (stolpec 5) za isto obdobje priloge 5 prejšnjega obračuna: {0}", data.PerValue), ErrorType.NonCritical);
                             }
                         }
                     }
@@ -264,7 +264,7 @@ namespace Quataza.Validation.Ddpo.V007
                     // return.
                     if (found == false && per != null && per.E10.HasValue && per.PeriodStart != ddpo.PeriodStart)
                     {
-                        per.AddPropertyError("E10", "Ni enakega obdobja v prilogi 5 za preteklo obdobje obračuna", ErrorType.Warning);
+                        per.AddPropertyError("E10", "Ni enakega obdobja v prilogi 5 za preteklo obdobje obračuna", ErrorType.NonCritical);
                     }
                 }
 
@@ -292,7 +292,7 @@ namespace Quataza.Validation.Ddpo.V007
                         ddpo.Att05.N2.E10.HasValue ||
                         ddpo.Att05.N1.E10.HasValue)
                     {
-                        ddpo.Att05.AddObjectError("Ni podatkov v prilogi 5 za preteklo obdobje obračuna", ErrorType.Warning);
+                        ddpo.Att05.AddObjectError("Ni podatkov v prilogi 5 za preteklo obdobje obračuna", ErrorType.NonCritical);
                     }
                 }
                 else
@@ -309,7 +309,7 @@ namespace Quataza.Validation.Ddpo.V007
                         }
                         if (valueToCompare)
                         {
-                            ddpo.Att05.AddObjectError("Za preteklo obdobje obstaja priloga 5 s podatki, v tem obračunu pa je ni", ErrorType.Warning);
+                            ddpo.Att05.AddObjectError("Za preteklo obdobje obstaja priloga 5 s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
                         }
                     }
                 }
@@ -337,14 +337,14 @@ namespace Quataza.Validation.Ddpo.V007
                                 found = true;
                                 if (NullToZero(per.E30) != NullToZero(data.PerValue))
                                 {
-                                    per.AddPropertyError("E30", String.Format("Znesek neizkoriščenega dela olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščenega dela olajšave (stolpec 10) za isto obdobje priloge 6a prejšnjega obračuna: {0}", data.PerValue), ErrorType.Warning);
+                                    per.AddPropertyError("E30", String.Format("Znesek neizkoriščenega dela olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščenega dela olajšave (stolpec 10) za isto obdobje priloge 6a prejšnjega obračuna: {0}", data.PerValue), ErrorType.NonCritical);
                                 }
                             }
                         }
 
                         if (found == false && per != null && per.E20.HasValue && per.PeriodStart != ddpo.PeriodStart)
                         {
-                            per.AddPropertyError("E30", "Ni enakega obdobja v prilogi 6a za preteklo obdobje obračuna", ErrorType.Warning);
+                            per.AddPropertyError("E30", "Ni enakega obdobja v prilogi 6a za preteklo obdobje obračuna", ErrorType.NonCritical);
                         }
                     }
 
@@ -360,7 +360,7 @@ namespace Quataza.Validation.Ddpo.V007
                             ddpo.Att06a.N2.E20.HasValue ||
                             ddpo.Att06a.N1.E20.HasValue)
                         {
-                            ddpo.Att06a.AddObjectError("Ni podatkov v prilogi 6a za preteklo obdobje obračuna", ErrorType.Warning);
+                            ddpo.Att06a.AddObjectError("Ni podatkov v prilogi 6a za preteklo obdobje obračuna", ErrorType.NonCritical);
                         }
                     }
                     else
@@ -375,7 +375,7 @@ namespace Quataza.Validation.Ddpo.V007
                             }
                             if (valueToCompare)
                             {
-                                ddpo.Att06a.AddObjectError("Za preteklo obdobje obstaja priloga 6a s podatki, v tem obračunu pa je ni", ErrorType.Warning);
+                                ddpo.Att06a.AddObjectError("Za preteklo obdobje obstaja priloga 6a s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
                             }
                         }
                     }
@@ -401,14 +401,14 @@ namespace Quataza.Validation.Ddpo.V007
                             found = true;
                             if (NullToZero(per.E20) != NullToZero(data.PerValue))
                             {
-                                per.AddPropertyError("E20", String.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7a prejšnjega obračuna: {0}", data.PerValue), ErrorType.Warning);
+                                per.AddPropertyError("E20", String.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7a prejšnjega obračuna: {0}", data.PerValue), ErrorType.NonCritical);
                             }
                         }
                     }
 
                     if (found == false && per != null && per.E20.HasValue && per.PeriodStart != ddpo.PeriodStart)
                     {
-                        per.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.Warning);
+                        per.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7a za preteklo obdobje obračuna", ErrorType.NonCritical);
                     }
                 }
 
@@ -425,7 +425,7 @@ namespace Quataza.Validation.Ddpo.V007
                         ddpo.Att07a.N2.E10.HasValue ||
                         ddpo.Att07a.N1.E10.HasValue)
                     {
-                        ddpo.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.Warning);
+                        ddpo.Att07a.AddObjectError("Ni podatkov v prilogi 7a za preteklo obdobje obračuna", ErrorType.NonCritical);
                     }
                 }
                 else
@@ -440,7 +440,7 @@ namespace Quataza.Validation.Ddpo.V007
                         }
                         if (valueToCompare)
                         {
-                            ddpo.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.Warning);
+                            ddpo.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
                         }
                     }
                 }
@@ -464,13 +464,13 @@ namespace Quataza.Validation.Ddpo.V007
                             found = true;
                             if (NullToZero(per.E20) != NullToZero(data.PerValue))
                             {
-                                per.AddPropertyError("E20", String.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7b prejšnjega obračuna: {0}", data.PerValue), ErrorType.Warning);
+                                per.AddPropertyError("E20", String.Format("Znesek neizkoriščene olajšave iz preteklih obdobij (stolpec 3) mora biti enak znesku neizkoriščene olajšave (stolpec 9) za isto obdobje priloge 7b prejšnjega obračuna: {0}", data.PerValue), ErrorType.NonCritical);
                             }
                         }
                     }
                     if (found == false && per != null && per.E20.HasValue && per.PeriodStart != ddpo.PeriodStart)
                     {
-                        per.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7b za preteklo obdobje obračuna", ErrorType.Warning);
+                        per.AddPropertyError("E20", "Ni enakega obdobja v prilogi 7b za preteklo obdobje obračuna", ErrorType.NonCritical);
                     }
                 }
 
@@ -487,7 +487,7 @@ namespace Quataza.Validation.Ddpo.V007
                         ddpo.Att07b.N2.E10.HasValue ||
                         ddpo.Att07b.N1.E10.HasValue)
                     {
-                        ddpo.Att07b.AddObjectError("Ni podatkov v prilogi 7b za preteklo obdobje obračuna", ErrorType.Warning);
+                        ddpo.Att07b.AddObjectError("Ni podatkov v prilogi 7b za preteklo obdobje obračuna", ErrorType.NonCritical);
                     }
                 }
                 else
@@ -502,7 +502,7 @@ namespace Quataza.Validation.Ddpo.V007
                         }
                         if (valueToCompare)
                         {
-                            ddpo.Att07b.AddObjectError("Za preteklo obdobje obstaja priloga 7b s podatki, v tem obračunu pa je ni", ErrorType.Warning);
+                            ddpo.Att07b.AddObjectError("Za preteklo obdobje obstaja priloga 7b s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
                         }
                     }
                 }
@@ -526,13 +526,13 @@ namespace Quataza.Validation.Ddpo.V007
                             found = true;
                             if (NullToZero(per.E10) != NullToZero(data.PerValue))
                             {
-                                per.AddPropertyError("E10", String.Format("Znesek možne olajšave (stolpec 2) mora biti enak znesku Neizkoriščeni del olajšave (stolpec 7) za isto obdobje priloge 9 prejšnjega obračuna: {0}", data.PerValue), ErrorType.Warning);
+                                per.AddPropertyError("E10", String.Format("Znesek možne olajšave (stolpec 2) mora biti enak znesku Neizkoriščeni del olajšave (stolpec 7) za isto obdobje priloge 9 prejšnjega obračuna: {0}", data.PerValue), ErrorType.NonCritical);
                             }
                         }
                     }
                     if (found == false && per != null && per.E10.HasValue && per.PeriodStart != ddpo.PeriodStart)
                     {
-                        per.AddPropertyError("E10", "Ni enakega obdobja v prilogi 9 za preteklo obdobje obračuna", ErrorType.Warning);
+                        per.AddPropertyError("E10", "Ni enakega obdobja v prilogi 9 za preteklo obdobje obračuna", ErrorType.NonCritical);
                     }
                 }
 
@@ -548,7 +548,7 @@ namespace Quataza.Validation.Ddpo.V007
                         ddpo.Att09.TableB.N2.E10.HasValue ||
                         ddpo.Att09.TableB.N1.E10.HasValue)
                     {
-                        ddpo.Att09.AddObjectError("Ni podatkov v prilogi 9 za preteklo obdobje obračuna", ErrorType.Warning);
+                        ddpo.Att09.AddObjectError("Ni podatkov v prilogi 9 za preteklo obdobje obračuna", ErrorType.NonCritical);
                     }
                 }
                 else
@@ -563,7 +563,7 @@ namespace Quataza.Validation.Ddpo.V007
                         }
                         if (valueToCompare)
                         {
-                            ddpo.Att09.AddObjectError("Za preteklo obdobje obstaja priloga 9B s podatki, v tem obračunu pa je ni", ErrorType.Warning);
+                            ddpo.Att09.AddObjectError("Za preteklo obdobje obstaja priloga 9B s podatki, v tem obračunu pa je ni", ErrorType.NonCritical);
                         }
                     }
                 }
@@ -594,7 +594,7 @@ namespace Quataza.Validation.Ddpo.V007
                             // expected here too.
                             if (per.PeriodEnd.Value.AddDays(1) == ddpo.PeriodStart)
                             {
-                                ddpo.Att18.AddObjectError("Če je bila pri obračunu za predhodno obdobje oddana priloga 18, mora biti tudi pri tem - tudi če je bil izplačan dobiček pred enim letom in zato ne morete uveljavljati olajšave.", ErrorType.Warning);
+                                ddpo.Att18.AddObjectError("Če je bila pri obračunu za predhodno obdobje oddana priloga 18, mora biti tudi pri tem - tudi če je bil izplačan dobiček pred enim letom in zato ne morete uveljavljati olajšave.", ErrorType.NonCritical);
                             }
                         }
                     }
@@ -611,13 +611,13 @@ namespace Quataza.Validation.Ddpo.V007
                             // actually claimed on the earlier return.
                             if (per.PeriodStart == preval.PeriodStart && per.PeriodEnd == preval.PeriodEnd && preval.PerValue.HasValue)
                             {
-                                per.AddPropertyError("PeriodStart", "Olajšave za isto poslovno leto ni možno uveljavljat na več obračunih", ErrorType.Warning);
+                                per.AddPropertyError("PeriodStart", "Olajšave za isto poslovno leto ni možno uveljavljat na več obračunih", ErrorType.NonCritical);
                             }
                             else if (preval.PeriodStart > per.PeriodEnd || preval.PeriodEnd < per.PeriodStart)
                                 continue;
                             else if (preval.PerValue.HasValue)
                             {
-                                per.AddPropertyError("PeriodStart", "Olajšava je bila že uveljavljana za vsaj del tega obdobja", ErrorType.Warning);
+                                per.AddPropertyError("PeriodStart", "Olajšava je bila že uveljavljana za vsaj del tega obdobja", ErrorType.NonCritical);
                             }
                         }
                     }

@@ -32,7 +32,7 @@ namespace Quataza.Validation.Ddpo.V007
                 // added.
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt03a && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att03a.AddObjectError("Če je znesek v 12.7 večji od 0, je obvezna oddaja priloge 3a", ErrorType.Error);
+                    dodDdpo.Att03a.AddObjectError("Če je znesek v 12.7 večji od 0, je obvezna oddaja priloge 3a", ErrorType.Critical);
 
                 }
             }
@@ -47,7 +47,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt04 && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att04.AddObjectError("Če je znesek v 2.9 ali 6.11 večji od 0, je obvezna oddaja priloge 4.", ErrorType.Error);
+                    dodDdpo.Att04.AddObjectError("Če je znesek v 2.9 ali 6.11 večji od 0, je obvezna oddaja priloge 4.", ErrorType.Critical);
 
                 }
             }
@@ -62,7 +62,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt05 && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att05.AddObjectError("Če je znesek v 14 ali 15.3 večji od 0, je obvezna oddaja priloge 5.", ErrorType.Error);
+                    dodDdpo.Att05.AddObjectError("Če je znesek v 14 ali 15.3 večji od 0, je obvezna oddaja priloge 5.", ErrorType.Critical);
 
                 }
             }
@@ -77,7 +77,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt06a && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att06a.AddObjectError("Če je znesek v 15.8 večji od 0, je obvezna oddaja priloge 6a.", ErrorType.Error);
+                    dodDdpo.Att06a.AddObjectError("Če je znesek v 15.8 večji od 0, je obvezna oddaja priloge 6a.", ErrorType.Critical);
 
                 }
             }
@@ -92,7 +92,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt07a && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att07a.AddObjectError("Če je znesek v 15.6 večji od 0, je obvezna oddaja priloge 7a.", ErrorType.Error);
+                    dodDdpo.Att07a.AddObjectError("Če je znesek v 15.6 večji od 0, je obvezna oddaja priloge 7a.", ErrorType.Critical);
 
                 }
             }
@@ -110,7 +110,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (root.Envelope.Body.DOD_DDPO.EnclosedAtt07a1 && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att07a1.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", ErrorType.Error);
+                    dodDdpo.Att07a1.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", ErrorType.Critical);
 
                 }
             }
@@ -127,7 +127,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                     if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt07a1 && !OnlyMarkRequired)
                     {
-                        dodDdpo.Att07a1.AddObjectError("Če je znesek v Prilogi 7a v stolpcu 2 vrstice n večji od 0, je obvezna oddaja Priloge 7a po Pravilniku", ErrorType.Error);
+                        dodDdpo.Att07a1.AddObjectError("Če je znesek v Prilogi 7a v stolpcu 2 vrstice n večji od 0, je obvezna oddaja Priloge 7a po Pravilniku", ErrorType.Critical);
 
                     }
                 }
@@ -143,7 +143,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt07b && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att07b.AddObjectError("Če je znesek v 15.7 večji od 0, je obvezna oddaja priloge 7b.", ErrorType.Error);
+                    dodDdpo.Att07b.AddObjectError("Če je znesek v 15.7 večji od 0, je obvezna oddaja priloge 7b.", ErrorType.Critical);
 
                 }
             }
@@ -162,7 +162,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (root.Envelope.Body.DOD_DDPO.EnclosedAtt08 && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att08.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", ErrorType.Error);
+                    dodDdpo.Att08.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", ErrorType.Critical);
 
                 }
             }
@@ -176,7 +176,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                     if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt08 && !OnlyMarkRequired)
                     {
-                        dodDdpo.Att08.AddObjectError("Če je znesek v 15.10, 15.11 ali 15.18 večji od 0, je obvezna oddaja priloge 8.", ErrorType.Error);
+                        dodDdpo.Att08.AddObjectError("Če je znesek v 15.10, 15.11 ali 15.18 večji od 0, je obvezna oddaja priloge 8.", ErrorType.Critical);
 
                     }
                 }
@@ -192,7 +192,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt09 && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att09.AddObjectError("Če je znesek v 15.13, 15.14 ali 15.15 večji od 0, je obvezna oddaja priloge 9.", ErrorType.Error);
+                    dodDdpo.Att09.AddObjectError("Če je znesek v 15.13, 15.14 ali 15.15 večji od 0, je obvezna oddaja priloge 9.", ErrorType.Critical);
 
                 }
             }
@@ -207,7 +207,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt10 && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att10.AddObjectError("Če je znesek v 18 večji od 0, je obvezna oddaja priloge 10.", ErrorType.Error);
+                    dodDdpo.Att10.AddObjectError("Če je znesek v 18 večji od 0, je obvezna oddaja priloge 10.", ErrorType.Critical);
 
                 }
             }
@@ -224,7 +224,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt11 && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att11.AddObjectError("Če je znesek v 19 različen od 0, je obvezna oddaja priloge 11.", ErrorType.Error);
+                    dodDdpo.Att11.AddObjectError("Če je znesek v 19 različen od 0, je obvezna oddaja priloge 11.", ErrorType.Critical);
 
                 }
             }
@@ -240,7 +240,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt18 && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att18.AddObjectError("Če je znesek v 6.43, 7.12 ali v 15.9 različen od 0, je obvezna oddaja priloge 18.", ErrorType.Error);
+                    dodDdpo.Att18.AddObjectError("Če je znesek v 6.43, 7.12 ali v 15.9 različen od 0, je obvezna oddaja priloge 18.", ErrorType.Critical);
 
                 }
             }
@@ -255,7 +255,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt19 && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att19.AddObjectError("Če je znesek v 2.7 ali 6.36 različen od 0, je obvezna oddaja priloge 19.", ErrorType.Error);
+                    dodDdpo.Att19.AddObjectError("Če je znesek v 2.7 ali 6.36 različen od 0, je obvezna oddaja priloge 19.", ErrorType.Critical);
 
                 }
             }
@@ -273,7 +273,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt20 && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att20.AddObjectError("Če je v obračunu označena priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov v naslednjem davčnem obdobju, je obvezna oddaja priloge 20.", ErrorType.Error);
+                    dodDdpo.Att20.AddObjectError("Če je v obračunu označena priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov v naslednjem davčnem obdobju, je obvezna oddaja priloge 20.", ErrorType.Critical);
 
                 }
             }
@@ -284,7 +284,7 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (root.Envelope.Body.DOD_DDPO.EnclosedAtt20 && !OnlyMarkRequired)
                 {
-                    dodDdpo.Att20.AddObjectError("Prilogo 20 izpolnjujejo le zavezanci, ki imajo v obračunu označeno priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov v naslednjem davčnem obdobju.", ErrorType.Error);
+                    dodDdpo.Att20.AddObjectError("Prilogo 20 izpolnjujejo le zavezanci, ki imajo v obračunu označeno priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov v naslednjem davčnem obdobju.", ErrorType.Critical);
 
                 }
             }
@@ -304,12 +304,12 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (root.Envelope.Body.DOD_DDPO.EnclosedAttPomur1 && !OnlyMarkRequired)
                 {
-                    dodDdpo.AttPomur1.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", ErrorType.Error);
+                    dodDdpo.AttPomur1.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", ErrorType.Critical);
                 }
 
                 if (root.Envelope.Body.DOD_DDPO.EnclosedAttZSRR1 && !OnlyMarkRequired)
                 {
-                    dodDdpo.AttZSRR1.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", ErrorType.Error);
+                    dodDdpo.AttZSRR1.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", ErrorType.Critical);
                 }
             }
             else
@@ -339,16 +339,16 @@ namespace Quataza.Validation.Ddpo.V007
                     // user sees it on whichever one they open.
                     if (!root.Envelope.Body.DOD_DDPO.EnclosedAttPomur1 && !root.Envelope.Body.DOD_DDPO.EnclosedAttZSRR1 && !OnlyMarkRequired)
                     {
-                        dodDdpo.AttPomur1.AddObjectError("Če je vpisana 15.19, je obvezna oddaja priloge Pomurje 1 ali priloge 1 po Uredbi o dodeljevanju regionalnih državnih pomoči (zaposlovanje).", ErrorType.Error);
-                        dodDdpo.AttZSRR1.AddObjectError("Če je vpisana 15.19, je obvezna oddaja priloge Pomurje 1 ali priloge 1 po Uredbi o dodeljevanju regionalnih državnih pomoči (zaposlovanje).", ErrorType.Error);
+                        dodDdpo.AttPomur1.AddObjectError("Če je vpisana 15.19, je obvezna oddaja priloge Pomurje 1 ali priloge 1 po Uredbi o dodeljevanju regionalnih državnih pomoči (zaposlovanje).", ErrorType.Critical);
+                        dodDdpo.AttZSRR1.AddObjectError("Če je vpisana 15.19, je obvezna oddaja priloge Pomurje 1 ali priloge 1 po Uredbi o dodeljevanju regionalnih državnih pomoči (zaposlovanje).", ErrorType.Critical);
                     }
 
                     // Enclosing both forms is rejected even though each would satisfy the rule on
                     // its own, because the two forms exclude each other.
                     if (root.Envelope.Body.DOD_DDPO.EnclosedAttPomur1 && root.Envelope.Body.DOD_DDPO.EnclosedAttZSRR1 && !OnlyMarkRequired)
                     {
-                        dodDdpo.AttPomur1.AddObjectError("Sočasna predložitev PRILOGE 1-Pomurje in PRILOGE 1-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Error);
-                        dodDdpo.AttZSRR1.AddObjectError("Sočasna predložitev PRILOGE 1-Pomurje in PRILOGE 1-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Error);
+                        dodDdpo.AttPomur1.AddObjectError("Sočasna predložitev PRILOGE 1-Pomurje in PRILOGE 1-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Critical);
+                        dodDdpo.AttZSRR1.AddObjectError("Sočasna predložitev PRILOGE 1-Pomurje in PRILOGE 1-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Critical);
                     }
                 }
                 else
@@ -370,12 +370,12 @@ namespace Quataza.Validation.Ddpo.V007
 
                 if (root.Envelope.Body.DOD_DDPO.EnclosedAttPomur2 && !OnlyMarkRequired)
                 {
-                    dodDdpo.AttPomur2.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", ErrorType.Error);
+                    dodDdpo.AttPomur2.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", ErrorType.Critical);
                 }
 
                 if (root.Envelope.Body.DOD_DDPO.EnclosedAttZSRR2 && !OnlyMarkRequired)
                 {
-                    dodDdpo.AttZSRR2.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", ErrorType.Error);
+                    dodDdpo.AttZSRR2.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", ErrorType.Critical);
                 }
             }
             else
@@ -400,15 +400,15 @@ namespace Quataza.Validation.Ddpo.V007
 
                     if (!root.Envelope.Body.DOD_DDPO.EnclosedAttPomur2 && !root.Envelope.Body.DOD_DDPO.EnclosedAttZSRR2 && !OnlyMarkRequired)
                     {
-                        dodDdpo.AttPomur2.AddObjectError("Če je vpisana 15.20, je obvezna oddaja priloge Pomurje 2 ali priloge 2 po Uredbi o dodeljevanju regionalnih državnih pomoči (investiranje).", ErrorType.Error);
-                        dodDdpo.AttZSRR2.AddObjectError("Če je vpisana 15.20, je obvezna oddaja priloge Pomurje 2 ali priloge 2 po Uredbi o dodeljevanju regionalnih državnih pomoči (investiranje).", ErrorType.Error);
+                        dodDdpo.AttPomur2.AddObjectError("Če je vpisana 15.20, je obvezna oddaja priloge Pomurje 2 ali priloge 2 po Uredbi o dodeljevanju regionalnih državnih pomoči (investiranje).", ErrorType.Critical);
+                        dodDdpo.AttZSRR2.AddObjectError("Če je vpisana 15.20, je obvezna oddaja priloge Pomurje 2 ali priloge 2 po Uredbi o dodeljevanju regionalnih državnih pomoči (investiranje).", ErrorType.Critical);
                     }
 
                     // Both forms enclosed together is an error on each of them.
                     if (root.Envelope.Body.DOD_DDPO.EnclosedAttPomur2 && root.Envelope.Body.DOD_DDPO.EnclosedAttZSRR2 && !OnlyMarkRequired)
                     {
-                        dodDdpo.AttPomur2.AddObjectError("Sočasna predložitev PRILOGE 2-Pomurje in PRILOGE 2-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Error);
-                        dodDdpo.AttZSRR2.AddObjectError("Sočasna predložitev PRILOGE 2-Pomurje in PRILOGE 2-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Error);
+                        dodDdpo.AttPomur2.AddObjectError("Sočasna predložitev PRILOGE 2-Pomurje in PRILOGE 2-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Critical);
+                        dodDdpo.AttZSRR2.AddObjectError("Sočasna predložitev PRILOGE 2-Pomurje in PRILOGE 2-Uredbe o dodeljevanju RDP ni možna.", ErrorType.Critical);
                     }
                 }
                 else
@@ -424,7 +424,7 @@ namespace Quataza.Validation.Ddpo.V007
                     dodDdpo.AttZDavP4.RequiredAttachment = true;
                     if (!root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 && !OnlyMarkRequired)
                     {
-                        dodDdpo.AttZDavP4.AddObjectError("Za vrsto dokumenta \"SAMOPRIJAVA – pri zvišanju (po 55. čl. ZDavP-2)\" je obvezna oddaja Priloge 4 Pravilnika o izvajanju ZDavP", ErrorType.Error);
+                        dodDdpo.AttZDavP4.AddObjectError("Za vrsto dokumenta \"SAMOPRIJAVA – pri zvišanju (po 55. čl. ZDavP-2)\" je obvezna oddaja Priloge 4 Pravilnika o izvajanju ZDavP", ErrorType.Critical);
                     }
                 }
                 else
@@ -433,7 +433,7 @@ namespace Quataza.Validation.Ddpo.V007
                     // because the check reads EnclosedAttZDavP4, not RequiredAttachment.
                     if (root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 && !OnlyMarkRequired)
                     {
-                        dodDdpo.AttZDavP4.AddObjectError("Oddaja Priloge 4 Pravilnika o izvajanju ZDavP-2 je možna le, če je za vrsto dokumenta izbrana Samoprijava", ErrorType.Error);
+                        dodDdpo.AttZDavP4.AddObjectError("Oddaja Priloge 4 Pravilnika o izvajanju ZDavP-2 je možna le, če je za vrsto dokumenta izbrana Samoprijava", ErrorType.Critical);
                     }
                     dodDdpo.AttZDavP4.RequiredAttachment = false;
                 }

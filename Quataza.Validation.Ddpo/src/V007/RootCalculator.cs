@@ -23,7 +23,7 @@ namespace Quataza.Validation.Ddpo.V007
             // && binds tighter than ||. In Import mode a form is calculated only if it is
             // enclosed, and in Calculate mode every form is calculated. Any other mode skips all
             // form calculators.
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt03a || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt03a || CalculateMode == CalculateModeEnum.Calculate)
             {
                 // Each calculator gets a new instance and receives the same CalculateMode and
                 // ValidationMode as this calculator.
@@ -31,62 +31,62 @@ namespace Quataza.Validation.Ddpo.V007
                 att03aCalculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt04 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt04 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att04Calculator att04Calculator = new Att04Calculator();
                 att04Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt05 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt05 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att05Calculator att05Calculator = new Att05Calculator();
                 att05Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt06a || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt06a || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att06aCalculator att06aCalculator = new Att06aCalculator();
                 att06aCalculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
             // Form 7a is calculated before 7a1, which keeps the shown order of the forms.
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt07a || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt07a || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att07aCalculator att07aCalculator = new Att07aCalculator();
                 att07aCalculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt07a1 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt07a1 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att07a1Calculator att07a1Calculator = new Att07a1Calculator();
                 att07a1Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt07b || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt07b || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att07bCalculator att07bCalculator = new Att07bCalculator();
                 att07bCalculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt08 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt08 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att08Calculator att08Calculator = new Att08Calculator();
                 att08Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt09 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt09 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att09Calculator att09Calculator = new Att09Calculator();
                 att09Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt10 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt10 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att10Calculator att10Calculator = new Att10Calculator();
                 att10Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt11 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt11 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att11Calculator att11Calculator = new Att11Calculator();
                 att11Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
@@ -94,31 +94,31 @@ namespace Quataza.Validation.Ddpo.V007
 
             // Forms 12 and 13 have calculators here but no rule in RequiredAttValidator, so in
             // Import mode only their enclosed flags decide whether they run.
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt12 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt12 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att12Calculator att12Calculator = new Att12Calculator();
                 att12Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt13 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt13 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att13Calculator att13Calculator = new Att13Calculator();
                 att13Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt18 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt18 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att18Calculator att18Calculator = new Att18Calculator();
                 att18Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt19 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt19 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att19Calculator att19Calculator = new Att19Calculator();
                 att19Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAtt20 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAtt20 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 Att20Calculator att20Calculator = new Att20Calculator();
                 att20Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
@@ -126,25 +126,25 @@ namespace Quataza.Validation.Ddpo.V007
 
             // Both regional aid variants are calculated when their flags allow it. Whether they
             // exclude each other is checked only in RequiredAttValidator, not here.
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAttPomur1 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAttPomur1 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 AttPomur1Calculator attPomur1Calculator = new AttPomur1Calculator();
                 attPomur1Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAttPomur2 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAttPomur2 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 AttPomur2Calculator attPomur2Calculator = new AttPomur2Calculator();
                 attPomur2Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAttZSRR1 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAttZSRR1 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 AttZSRR1Calculator attZSRR1Calculator = new AttZSRR1Calculator();
                 attZSRR1Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
             }
 
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAttZSRR2 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAttZSRR2 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 AttZSRR2Calculator attZSRR2Calculator = new AttZSRR2Calculator();
                 attZSRR2Calculator.Calculate(Root, CalculateMode, base.ValidationMode);
@@ -152,7 +152,7 @@ namespace Quataza.Validation.Ddpo.V007
 
             // Form ZDavP4 is calculated last. In Import mode it runs only when enclosed, whatever
             // the document type.
-            if (CalculateMode == CalculateModeEnum.Import && root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 || CalculateMode == CalculateModeEnum.Calculate)
+            if (CalculateMode == CalculateModeEnum.Validate && root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 || CalculateMode == CalculateModeEnum.Calculate)
             {
                 AttZDavP4Calculator attZDavP4Calculator = new AttZDavP4Calculator();
                 attZDavP4Calculator.Calculate(Root, CalculateMode, base.ValidationMode);

@@ -195,7 +195,7 @@ namespace Quataza.Validation.Ddpo.V007
             
             // Previous-period checks run last and only in the two active modes; other modes skip
             // them completely.
-            if (ValidationMode == ValidationMode.Active || ValidationMode == ValidationMode.DetailActive)
+            if (ValidationMode == ValidationMode.FrontEnd || ValidationMode == ValidationMode.BackEnd)
             {
                 PreviousPeriodValidator v21 = new PreviousPeriodValidator();
                 v21.Validate(Root, ValidationMode, ValidationExtraData, DocumentManager);

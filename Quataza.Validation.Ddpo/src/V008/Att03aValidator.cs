@@ -34,7 +34,7 @@ namespace Quataza.Validation.Ddpo.V008
             // attachment gets a warning, not an error.
             if (dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.Join && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.Divide && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.SpinOff && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
             {
-                att03a.AddObjectError("Podatki v prilogo 3a se vpisujejo le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah ali Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah ali Davčni obračun pri izčlenitvah", ErrorType.Warning);
+                att03a.AddObjectError("Podatki v prilogo 3a se vpisujejo le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah ali Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah ali Davčni obračun pri izčlenitvah", ErrorType.NonCritical);
 
             }
 
@@ -47,7 +47,7 @@ namespace Quataza.Validation.Ddpo.V008
                     // A division row fits any of the three split types, but not a merger return.
                     if (dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.Divide && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.SpinOff && dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
                     {
-                        item.AddPropertyError("TransformationType", "Opcijo Delitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah ali Davčni obračun pri izčlenitvah", ErrorType.Warning);
+                        item.AddPropertyError("TransformationType", "Opcijo Delitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri razdelitvah ali Davčni obračun pri oddelitvah ali Davčni obračun pri izčlenitvah", ErrorType.NonCritical);
                     }
 
                     // Division rows are counted so the form-count rules after the loop can require
@@ -65,7 +65,7 @@ namespace Quataza.Validation.Ddpo.V008
                 {
                     if (dodDdpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 != Quataza.Classes.Ddpo.V008.DOD_DDPO.StatusChangeTypeEnum1.Join)
                     {
-                        item.AddPropertyError("TransformationType", "Opcijo Združitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah", ErrorType.Warning);
+                        item.AddPropertyError("TransformationType", "Opcijo Združitev lahko izberete le, če je v osnovnem obračunu pod vrsta oddanega obračuna izbran Davčni obračun v primeru statusnih sprememb/Davčni obračun pri združitvah", ErrorType.NonCritical);
                     }
 
 

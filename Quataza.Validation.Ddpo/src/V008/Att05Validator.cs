@@ -60,7 +60,7 @@ namespace Quataza.Validation.Ddpo.V008
 			// Rows are ordered oldest to newest, N20 first and N (the return's own period) last,
 			// so index i-1 is always the period just before row i.
 			INPeriodRow[] periods = new INPeriodRow[] { ddpoobject.N20, ddpoobject.N19, ddpoobject.N18, ddpoobject.N17, ddpoobject.N16, ddpoobject.N15, ddpoobject.N14, ddpoobject.N13, ddpoobject.N12, ddpoobject.N11, ddpoobject.N10, ddpoobject.N9, ddpoobject.N8, ddpoobject.N7, ddpoobject.N6, ddpoobject.N5, ddpoobject.N4, ddpoobject.N3, ddpoobject.N2, ddpoobject.N1, ddpoobject.N };
-			NPeriodValidationHelper.ValidatePeriods(periods, ErrorType.Error, ddpoobject, 99999, 2000, ddpo.PeriodEnd);
+			NPeriodValidationHelper.ValidatePeriods(periods, ErrorType.Critical, ddpoobject, 99999, 2000, ddpo.PeriodEnd);
 
 			for (int i = 0; i < periods.Length; i++)
 			{

@@ -27,9 +27,9 @@ namespace Quataza.Validation.Ddpo.V008
             if (root.Envelope.Body.DOD_DDPO.EnclosedAtt07a)
             {
                 att06a.AddObjectError(
-                    "Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", ErrorType.Warning);
+                    "Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", ErrorType.NonCritical);
                 root.Envelope.Body.DOD_DDPO.Att07a.AddObjectError(
-                    "Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", ErrorType.Warning);
+                    "Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", ErrorType.NonCritical);
             }
 
             // Under standardized expenses no investment relief is allowed, so the invested amount,
@@ -39,40 +39,40 @@ namespace Quataza.Validation.Ddpo.V008
             {
                 if (NullToZero(att06a.E00) > 0)
                 {
-                    att06a.AddPropertyError("E00", _mustBeNullNorm, ErrorType.Error);
+                    att06a.AddPropertyError("E00", _mustBeNullNorm, ErrorType.Critical);
                 }
                 if (NullToZero(att06a.N.E20) > 0)
                 {
-                    att06a.N.AddPropertyError("E20", _mustBeNullNorm, ErrorType.Error);
+                    att06a.N.AddPropertyError("E20", _mustBeNullNorm, ErrorType.Critical);
                 }
                 if (NullToZero(att06a.E90Sum) > 0)
                 {
-                    att06a.AddPropertyError("E90Sum", _mustBeNullNorm, ErrorType.Error);
+                    att06a.AddPropertyError("E90Sum", _mustBeNullNorm, ErrorType.Critical);
                 }
             }
             // Column 2 is only for the current row N, so every prior row must leave it empty; null
             // is required, a zero still errors.
-            if (att06a.N7.E20 != null) att06a.N7.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
-            if (att06a.N6.E20 != null) att06a.N6.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
-            if (att06a.N5.E20 != null) att06a.N5.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
-            if (att06a.N4.E20 != null) att06a.N4.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+            if (att06a.N7.E20 != null) att06a.N7.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
+            if (att06a.N6.E20 != null) att06a.N6.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
+            if (att06a.N5.E20 != null) att06a.N5.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
+            if (att06a.N4.E20 != null) att06a.N4.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
 
-            if (att06a.N3.E20 != null) att06a.N3.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
-            if (att06a.N2.E20 != null) att06a.N2.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
-            if (att06a.N1.E20 != null) att06a.N1.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
+            if (att06a.N3.E20 != null) att06a.N3.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
+            if (att06a.N2.E20 != null) att06a.N2.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
+            if (att06a.N1.E20 != null) att06a.N1.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
 
             // Column 4 is allowed only in the last three prior rows (N3 to N1); older rows must
             // leave it empty.
-            if (att06a.N7.E40 != null) att06a.N7.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
-            if (att06a.N6.E40 != null) att06a.N6.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
-            if (att06a.N5.E40 != null) att06a.N5.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
-            if (att06a.N4.E40 != null) att06a.N4.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
+            if (att06a.N7.E40 != null) att06a.N7.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
+            if (att06a.N6.E40 != null) att06a.N6.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
+            if (att06a.N5.E40 != null) att06a.N5.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
+            if (att06a.N4.E40 != null) att06a.N4.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
 
             // Row N carries no amount over from itself, so columns 3 to 5 stay empty there.
-            if (att06a.N.E30 != null) att06a.N.AddPropertyError("E30", _mustBeNull, ErrorType.Error);
+            if (att06a.N.E30 != null) att06a.N.AddPropertyError("E30", _mustBeNull, ErrorType.Critical);
 
-            if (att06a.N.E40 != null) att06a.N.AddPropertyError("E40", _mustBeNull, ErrorType.Error);
-            if (att06a.N.E50 != null) att06a.N.AddPropertyError("E50", _mustBeNull, ErrorType.Error);
+            if (att06a.N.E40 != null) att06a.N.AddPropertyError("E40", _mustBeNull, ErrorType.Critical);
+            if (att06a.N.E50 != null) att06a.N.AddPropertyError("E50", _mustBeNull, ErrorType.Critical);
 
             // The total relief used must equal item 15.8 of the return; both sides treat null as
             // zero.
@@ -80,14 +80,14 @@ namespace Quataza.Validation.Ddpo.V008
             {
                 if (NullToZero(dodDdpo.E853) != NullToZero(att06a.E90Sum))
                 {
-                    att06a.AddPropertyError("E90Sum", "Skupaj koriščenje davčne olajšave v stolpcu 9 mora biti enako 15.8 obračuna.", ErrorType.Error);
+                    att06a.AddPropertyError("E90Sum", "Skupaj koriščenje davčne olajšave v stolpcu 9 mora biti enako 15.8 obračuna.", ErrorType.Critical);
                 }
             }
             // Only checked when both dates are present; a partly filled period is reported by the
             // per-row checks below.
             if (att06a.N.PeriodStart != null && att06a.N.PeriodEnd != null && (att06a.N.PeriodStart != dodDdpo.PeriodStart || att06a.N.PeriodEnd != dodDdpo.PeriodEnd))
             {
-                att06a.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Error);
+                att06a.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Critical);
             }
 
             // Order matters: oldest first, so index i-1 is always the period before i.
@@ -105,7 +105,7 @@ namespace Quataza.Validation.Ddpo.V008
                 {
                     if (altPeriod.PeriodEnd.Value.Year < 2008)
                     {
-                        altPeriod.AddPropertyError("PeriodEnd", "Za obdobja pred 2008 vnos ni dovoljen", ErrorType.Error);
+                        altPeriod.AddPropertyError("PeriodEnd", "Za obdobja pred 2008 vnos ni dovoljen", ErrorType.Critical);
                     }
                 }
 
@@ -117,7 +117,7 @@ namespace Quataza.Validation.Ddpo.V008
 
                     if (NullToZero(prevPred.E100) > 0 && NullToZero(altPeriod.E90) > 0)
                     {
-                        altPeriod.AddPropertyError("E90", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.Warning);
+                        altPeriod.AddPropertyError("E90", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.NonCritical);
                     }
                 }
 
@@ -127,21 +127,21 @@ namespace Quataza.Validation.Ddpo.V008
                 {
                     if (altPeriod.PeriodStart == null)
                     {
-                        altPeriod.AddPropertyError("PeriodStart", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Error);
+                        altPeriod.AddPropertyError("PeriodStart", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Critical);
                     }
                 }
                 if (altPeriod.PeriodStart != null || (altPeriod.E20 != null || altPeriod.E30 != null || altPeriod.E40 != null || altPeriod.E50 != null || altPeriod.E60 != null || altPeriod.E70 != null || altPeriod.E90 != null))
                 {
                     if (altPeriod.PeriodEnd == null)
                     {
-                        altPeriod.AddPropertyError("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Error);
+                        altPeriod.AddPropertyError("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Critical);
                     }
                 }
 
                 // Relief used (column 9) cannot exceed the amount available (column 8).
                 if (NullToZero(altPeriod.E90) > NullToZero(altPeriod.E80))
                 {
-                    altPeriod.AddPropertyError("E80", "Podatek v koloni 9 ne sme biti večji od podatka v koloni 8", ErrorType.Error);
+                    altPeriod.AddPropertyError("E80", "Podatek v koloni 9 ne sme biti večji od podatka v koloni 8", ErrorType.Critical);
                 }
 
                 // The 30000 EUR cap on the carried-over amount applies only to periods ending
@@ -150,18 +150,18 @@ namespace Quataza.Validation.Ddpo.V008
                 {
                     if (NullToZero(altPeriod.E30) > 30000)
                     {
-                        altPeriod.AddPropertyError("E30", string.Format("Za obdobja pred letom 2012 neizkoriščen znesek iz preteklega obdobja ne more biti večji od {0} Eur.", 30000), ErrorType.Error);
+                        altPeriod.AddPropertyError("E30", string.Format("Za obdobja pred letom 2012 neizkoriščen znesek iz preteklega obdobja ne more biti večji od {0} Eur.", 30000), ErrorType.Critical);
                     }
                 }
 
                 // Columns 5 and 6 are not checked for sign here.
-                if (altPeriod.E20 != null && altPeriod.E20 < 0) altPeriod.AddPropertyError("E20", "Podatek ne sme biti negativen", ErrorType.Error);
-                if (altPeriod.E30 != null && altPeriod.E30 < 0) altPeriod.AddPropertyError("E30", "Podatek ne sme biti negativen", ErrorType.Error);
-                if (altPeriod.E40 != null && altPeriod.E40 < 0) altPeriod.AddPropertyError("E40", "Podatek ne sme biti negativen", ErrorType.Error);
-                if (altPeriod.E70 != null && altPeriod.E70 < 0) altPeriod.AddPropertyError("E70", "Podatek ne sme biti negativen", ErrorType.Error);
-                if (altPeriod.E80 != null && altPeriod.E80 < 0) altPeriod.AddPropertyError("E80", "Podatek ne sme biti negativen", ErrorType.Error);
-                if (altPeriod.E90 != null && altPeriod.E90 < 0) altPeriod.AddPropertyError("E90", "Podatek ne sme biti negativen", ErrorType.Error);
-                if (altPeriod.E100 != null && altPeriod.E100 < 0) altPeriod.AddPropertyError("E100", "Podatek ne sme biti negativen", ErrorType.Error);
+                if (altPeriod.E20 != null && altPeriod.E20 < 0) altPeriod.AddPropertyError("E20", "Podatek ne sme biti negativen", ErrorType.Critical);
+                if (altPeriod.E30 != null && altPeriod.E30 < 0) altPeriod.AddPropertyError("E30", "Podatek ne sme biti negativen", ErrorType.Critical);
+                if (altPeriod.E40 != null && altPeriod.E40 < 0) altPeriod.AddPropertyError("E40", "Podatek ne sme biti negativen", ErrorType.Critical);
+                if (altPeriod.E70 != null && altPeriod.E70 < 0) altPeriod.AddPropertyError("E70", "Podatek ne sme biti negativen", ErrorType.Critical);
+                if (altPeriod.E80 != null && altPeriod.E80 < 0) altPeriod.AddPropertyError("E80", "Podatek ne sme biti negativen", ErrorType.Critical);
+                if (altPeriod.E90 != null && altPeriod.E90 < 0) altPeriod.AddPropertyError("E90", "Podatek ne sme biti negativen", ErrorType.Critical);
+                if (altPeriod.E100 != null && altPeriod.E100 < 0) altPeriod.AddPropertyError("E100", "Podatek ne sme biti negativen", ErrorType.Critical);
             }
 
             if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)

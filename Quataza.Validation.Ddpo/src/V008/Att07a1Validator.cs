@@ -19,18 +19,18 @@ namespace Quataza.Validation.Ddpo.V008
             // 7a1 is only a supporting schedule for 7a and cannot be filed without it.
             if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt07a)
             {
-                att07a1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 7a", ErrorType.Error);
+                att07a1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 7a", ErrorType.Critical);
             }
 
             if (att07a1.NumberoOfProjects == null)
             {
-                att07a1.AddPropertyError("NumberoOfProjects", "Obvezen je vpis števila projektov", ErrorType.Error);
+                att07a1.AddPropertyError("NumberoOfProjects", "Obvezen je vpis števila projektov", ErrorType.Critical);
             }
             else
             {
                 // Only reached when a value exists, so this catches zero and negative counts
                 // separately from the missing-value error.
-                if (NullToZero(att07a1.NumberoOfProjects) < 1) att07a1.AddPropertyError("NumberoOfProjects", "Število projektov mora biti večje od 0", ErrorType.Error);
+                if (NullToZero(att07a1.NumberoOfProjects) < 1) att07a1.AddPropertyError("NumberoOfProjects", "Število projektov mora biti večje od 0", ErrorType.Critical);
             }
 
             if (dodDdpo.PeriodStart.Value.Year == 2011)
@@ -42,8 +42,8 @@ namespace Quataza.Validation.Ddpo.V008
                     decimal lowerBound = NullToZero(att07a1.E90) * (decimal)40 / (decimal)100;
                     if (NullToZero(att07a.N.E10) < lowerBound || NullToZero(att07a.N.E10) > NullToZero(att07a1.E90))
                     {
-                        att07a1.AddPropertyError("E90", "Za obračune za poslovno leto 2011/2012 mora biti znesek v koloni 2 vrstice n priloge 7a med 40% in 100% zneska Skupaj iz priloge 1 po Pravilniku RR", ErrorType.Error);
-                        att07a.N.AddPropertyError("E10", "Za obračune za poslovno leto 2011/2012 mora biti znesek v koloni 2 vrstice n priloge 7a med 40% in 100% zneska Skupaj iz priloge 1 po Pravilniku RR", ErrorType.Error);
+                        att07a1.AddPropertyError("E90", "Za obračune za poslovno leto 2011/2012 mora biti znesek v koloni 2 vrstice n priloge 7a med 40% in 100% zneska Skupaj iz priloge 1 po Pravilniku RR", ErrorType.Critical);
+                        att07a.N.AddPropertyError("E10", "Za obračune za poslovno leto 2011/2012 mora biti znesek v koloni 2 vrstice n priloge 7a med 40% in 100% zneska Skupaj iz priloge 1 po Pravilniku RR", ErrorType.Critical);
                     }
                     // The range check replaces the exact-match rule for this split year, so skip
                     // it.
@@ -54,7 +54,7 @@ namespace Quataza.Validation.Ddpo.V008
             // In every other period the 7a1 total must match 7a row N column 2 exactly.
             if (NullToZero(att07a.N.E10) != NullToZero(att07a1.E90))
             {
-                att07a1.AddPropertyError("E90", "Znesek Skupaj iz priloge 1 po Pravilniku RR mora biti enak znesku v koloni 2 vrstice n priloge 7a", ErrorType.Error);
+                att07a1.AddPropertyError("E90", "Znesek Skupaj iz priloge 1 po Pravilniku RR mora biti enak znesku v koloni 2 vrstice n priloge 7a", ErrorType.Critical);
             }
         }
     }

@@ -133,7 +133,7 @@ namespace Quataza.Validation.Ddpo.V008
             // The order of this array is the period order used by ValidatePeriods and by the
             // previous-row check below; reordering it changes which row counts as "previous".
             INPeriodRow[] rows = { att07a.N7, att07a.N6, att07a.N5, att07a.N4, att07a.N3, att07a.N2, att07a.N1, att07a.N };
-            NPeriodValidationHelper.ValidatePeriods(rows, ErrorType.Error, att07a, 72, 2005, ddpo.PeriodEnd);
+            NPeriodValidationHelper.ValidatePeriods(rows, ErrorType.Critical, att07a, 72, 2005, ddpo.PeriodEnd);
 
             for (int i = 0; i < rows.Length; i++)
             { 

@@ -26,7 +26,7 @@ namespace Quataza.Validation.Ddpo.V008
             // Only Err0 is accepted for ReliefType; any other value is reported because new
             // reliefs cannot be claimed for periods from 2012 on.
             if(att07b.ReliefType != Att07b.ReliefTypeEnum.Relief00)
-                att07b.AddPropertyError("ReliefType", "Za obračune od leta 2012 dalje ni več možno uveljavljanje novih olajšav", ErrorType.Error);
+                att07b.AddPropertyError("ReliefType", "Za obračune od leta 2012 dalje ni več možno uveljavljanje novih olajšav", ErrorType.Critical);
             // Column E10 must stay empty in every row, E30 likewise; E20 and E40 are checked only
             // in row N.
             if(att07b.N7.E10 != null)
@@ -71,11 +71,11 @@ namespace Quataza.Validation.Ddpo.V008
             if(data.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
                 if(NullToZero(att07b.E70Sum) > 0)
-                    att07b.AddPropertyError("E70Sum", _mustBeNullNorm, Quataza.Common.ErrorType.Error);
+                    att07b.AddPropertyError("E70Sum", _mustBeNullNorm, Quataza.Common.ErrorType.Critical);
             }
             else
                 if(NullToZero(att07b.E70Sum) != NullToZero(data.E846))
-                    att07b.AddPropertyError("E70Sum", "Skupni znesek koriščenja davčne olajšave (kolona 9) mora biti enak polju 15.7 na osnovnem obrazcu.", ErrorType.Error);
+                    att07b.AddPropertyError("E70Sum", "Skupni znesek koriščenja davčne olajšave (kolona 9) mora biti enak polju 15.7 na osnovnem obrazcu.", ErrorType.Critical);
 
 
             // Row N is compared only when both dates are filled; a half-filled row is reported by
@@ -124,7 +124,7 @@ namespace Quataza.Validation.Ddpo.V008
                 else
                 {
                     if(NullToZero(row.E70) > 0)
-                        row.AddPropertyError("E70", _mustBeNullNorm, ErrorType.Error);
+                        row.AddPropertyError("E70", _mustBeNullNorm, ErrorType.Critical);
                 }
 
                 // E40 and E50 are not checked for sign here.

@@ -22,7 +22,7 @@ namespace Quataza.Validation.Ddpo.V008
         // The totals used below come from Att08Calculator, so they are correct only if it ran
         // before this validator.
         if(NullToZero(data.E880) > 0 && att08.TableA.Count == 0)
-            att08.TableA.AddObjectError("Če je 15.10 obračuna večji od 0, mora biti vpisana vsaj ena vrstica v preglednici A", ErrorType.Error);
+            att08.TableA.AddObjectError("Če je 15.10 obračuna večji od 0, mora biti vpisana vsaj ena vrstica v preglednici A", ErrorType.Critical);
 
         // E880 must be covered by columns 7 plus 8 of table A, e.g. E880 = 1300 with 500 + 700
         // gives no error.
@@ -33,18 +33,18 @@ namespace Quataza.Validation.Ddpo.V008
         }
 
         if(NullToZero(data.E860) > 0 && att08.TableB.Count == 0)
-            att08.TableB.AddObjectError("Če je 15.11 obračuna večji od 0, mora biti vpisana vsaj ena vrstica v preglednici B", ErrorType.Error);
+            att08.TableB.AddObjectError("Če je 15.11 obračuna večji od 0, mora biti vpisana vsaj ena vrstica v preglednici B", ErrorType.Critical);
 
         if(NullToZero(data.E860) > NullToZero(att08.TableBMinimumOf5And6Sum))
             att08.AddPropertyError("TableBMinimumOf5And6Sum", "Znesek v stolpcu 7 preglednice B ne sme biti manjši od 15.11 obračuna");
 
         if(NullToZero(data.E932) > 0 && att08.TableC.Count == 0)
-            att08.TableC.AddObjectError("Če je 15.18 obračuna večji od 0, mora biti vpisana vsaj ena vrstica v preglednici C", ErrorType.Error);
+            att08.TableC.AddObjectError("Če je 15.18 obračuna večji od 0, mora biti vpisana vsaj ena vrstica v preglednici C", ErrorType.Critical);
 
         if(NullToZero(data.E932) > NullToZero(att08.TableCFortyFivePerSalarySum))
             att08.AddPropertyError("TableCFortyFivePerSalarySum", "Seštevek v stolpcu 7 preglednice C ne sme biti manjši od 15.18 obračuna");
 
-        Att08ValidationHelper.ValidateTable(att08.TableA, data.PeriodEnd, ErrorType.Error);
+        Att08ValidationHelper.ValidateTable(att08.TableA, data.PeriodEnd, ErrorType.Critical);
 
         foreach(Att08.RowBData row in data.Att08.TableB)
         {
@@ -64,7 +64,7 @@ namespace Quataza.Validation.Ddpo.V008
             }
         }
 
-        Att08ValidationHelper.ValidateTable(att08.TableC, data.PeriodEnd, ErrorType.Error);
+        Att08ValidationHelper.ValidateTable(att08.TableC, data.PeriodEnd, ErrorType.Critical);
 
         foreach(Att08.RowAData row in data.Att08.TableA)
         {
@@ -101,8 +101,8 @@ namespace Quataza.Validation.Ddpo.V008
             {
                 if(rowA.TaxNo == rowC.TaxNo)
                 {
-                    rowA.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
-                    rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
+                    rowA.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
+                    rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
                 }
             }
             // Table C is compared with Pomur1 only when that attachment is enclosed; table A is
@@ -113,8 +113,8 @@ namespace Quataza.Validation.Ddpo.V008
                 {
                     if(rowC.TaxNo == rowPomur.TaxNo)
                     {
-                        rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
-                        rowPomur.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
+                        rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
+                        rowPomur.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
                     }
                 }
             }
@@ -128,16 +128,16 @@ namespace Quataza.Validation.Ddpo.V008
                 {
                     if(rowA.TaxNo == rowZssr.TaxNo)
                     {
-                        rowA.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
-                        rowZssr.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
+                        rowA.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
+                        rowZssr.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
                     }
                 }
                 foreach(Att08.RowCData rowC in data.Att08.TableC)
                 {
                     if(rowC.TaxNo == rowZssr.TaxNo)
                     {
-                        rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
-                        rowZssr.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.Warning);
+                        rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
+                        rowZssr.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", ErrorType.NonCritical);
                     }
                 }
             }

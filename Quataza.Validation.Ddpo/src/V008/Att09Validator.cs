@@ -29,41 +29,41 @@ namespace Quataza.Validation.Ddpo.V008
 			{
 				if((att09.TableA.E10 ?? 0) != 0)
 				{
-					att09.TableA.AddPropertyError("E10", _mustBeNullNorm, ErrorType.Error);
+					att09.TableA.AddPropertyError("E10", _mustBeNullNorm, ErrorType.Critical);
 				}
 
 				if((att09.TableA.CheckE10 ?? 0) != 0)
 				{
-					att09.TableA.AddPropertyError("CheckE10", _mustBeNullNorm, ErrorType.Error);
+					att09.TableA.AddPropertyError("CheckE10", _mustBeNullNorm, ErrorType.Critical);
 				}
 
 				if((att09.TableA.ReliefE10 ?? 0) != 0)
 				{
-					att09.TableA.AddPropertyError("ReliefE10", _mustBeNullNorm, ErrorType.Error);
+					att09.TableA.AddPropertyError("ReliefE10", _mustBeNullNorm, ErrorType.Critical);
 				}
 				if((att09.TableA.E20 ?? 0) != 0)
 				{
-					att09.TableA.AddPropertyError("E20", _mustBeNullNorm, ErrorType.Error);
+					att09.TableA.AddPropertyError("E20", _mustBeNullNorm, ErrorType.Critical);
 				}
 				if((att09.TableA.CheckE20 ?? 0) != 0)
 				{
-					att09.TableA.AddPropertyError("CheckE20", _mustBeNullNorm, ErrorType.Error);
+					att09.TableA.AddPropertyError("CheckE20", _mustBeNullNorm, ErrorType.Critical);
 				}
 				if((att09.TableA.ReliefE20 ?? 0) != 0)
 				{
-					att09.TableA.AddPropertyError("ReliefE20", _mustBeNullNorm, ErrorType.Error);
+					att09.TableA.AddPropertyError("ReliefE20", _mustBeNullNorm, ErrorType.Critical);
 				}
 				if((att09.TableA.SumReliefE10ReliefE20 ?? 0) != 0)
 				{
-					att09.TableA.AddPropertyError("SumReliefE10ReliefE20", _mustBeNullNorm, ErrorType.Error);
+					att09.TableA.AddPropertyError("SumReliefE10ReliefE20", _mustBeNullNorm, ErrorType.Critical);
 				}
 				if((att09.TableA.E30 ?? 0) != 0)
 				{
-					att09.TableA.AddPropertyError("E30", _mustBeNullNorm, ErrorType.Error);
+					att09.TableA.AddPropertyError("E30", _mustBeNullNorm, ErrorType.Critical);
 				}
 				if((att09.TableA.CheckE30 ?? 0) != 0)
 				{
-					att09.TableA.AddPropertyError("CheckE30", _mustBeNullNorm, ErrorType.Error);
+					att09.TableA.AddPropertyError("CheckE30", _mustBeNullNorm, ErrorType.Critical);
 				}
 			}
 			else
@@ -74,14 +74,14 @@ namespace Quataza.Validation.Ddpo.V008
 				{
 					if(att09.TableA.E10 == null && att09.TableA.CheckE10 == null)
 					{
-						att09.TableA.AddPropertyError("E10", "Če je 15.13 obračuna večje od 0, mora biti izpolnjena vrstica A preglednice A", ErrorType.Error);
+						att09.TableA.AddPropertyError("E10", "Če je 15.13 obračuna večje od 0, mora biti izpolnjena vrstica A preglednice A", ErrorType.Critical);
 					}
 				}
 				// A null on either side counts as zero, so an empty E900 with an empty ReliefE10
 				// passes.
 				if((ddpo.E900 ?? 0) != (att09.TableA.ReliefE10 ?? 0))
 				{
-					att09.TableA.AddPropertyError("ReliefE10", "Znesek v 15.13 obračuna mora biti enak znesku v stolpcu 4 točke A, preglednice A, priloge 9", ErrorType.Error);
+					att09.TableA.AddPropertyError("ReliefE10", "Znesek v 15.13 obračuna mora biti enak znesku v stolpcu 4 točke A, preglednice A, priloge 9", ErrorType.Critical);
 				}
 
 				// The relief may not exceed the smaller of columns 2 and 3. Example: E10 = 1000
@@ -97,16 +97,16 @@ namespace Quataza.Validation.Ddpo.V008
 
 				if(sum < (att09.TableA.ReliefE10 ?? 0))
 				{
-					att09.TableA.AddPropertyError("ReliefE10", "Koriščenje olajšave v vrstici A (15.13 obračuna) ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3", ErrorType.Error);
+					att09.TableA.AddPropertyError("ReliefE10", "Koriščenje olajšave v vrstici A (15.13 obračuna) ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3", ErrorType.Critical);
 				}
 
 				if(att09.TableA.CheckE20 != null)
 				{
-					att09.TableA.AddPropertyError("CheckE20", "Kolona 3 v vrstici B preglednice A mora biti prazna", ErrorType.Error);
+					att09.TableA.AddPropertyError("CheckE20", "Kolona 3 v vrstici B preglednice A mora biti prazna", ErrorType.Critical);
 				}
 				if(att09.TableA.ReliefE20 != null)
 				{
-					att09.TableA.AddPropertyError("ReliefE20", "Kolona 4 v vrstici B preglednice A mora biti prazna", ErrorType.Error);
+					att09.TableA.AddPropertyError("ReliefE20", "Kolona 4 v vrstici B preglednice A mora biti prazna", ErrorType.Critical);
 				}
 
 				// Row C applies only to periods that start before 2015. From 2015 on, any nonzero
@@ -117,7 +117,7 @@ namespace Quataza.Validation.Ddpo.V008
 					{
 						if(att09.TableA.E30 == null && att09.TableA.CheckE30 == null)
 						{
-							att09.TableA.AddPropertyError("E30", "Če je 15.15 obračuna večje od 0, mora biti izpolnjena vrstica C preglednice A", ErrorType.Error);
+							att09.TableA.AddPropertyError("E30", "Če je 15.15 obračuna večje od 0, mora biti izpolnjena vrstica C preglednice A", ErrorType.Critical);
 						}
 					}
 	
@@ -134,13 +134,13 @@ namespace Quataza.Validation.Ddpo.V008
 					// row C. The error is set on both columns.
 					if(sum < (ddpo.E910 ?? 0))
 					{
-						att09.TableA.AddPropertyError("E30", "Znesek polja 15.15 obračuna ne sme biti večji od nižjega od zneskov iz stolpcev 2 in 3 preglednice A, točka C", ErrorType.Error);
-						att09.TableA.AddPropertyError("CheckE30", "Znesek polja 15.15 obračuna ne sme biti večji od nižjega od zneskov iz stolpcev 2 in 3 preglednice A, točka C", ErrorType.Error);
+						att09.TableA.AddPropertyError("E30", "Znesek polja 15.15 obračuna ne sme biti večji od nižjega od zneskov iz stolpcev 2 in 3 preglednice A, točka C", ErrorType.Critical);
+						att09.TableA.AddPropertyError("CheckE30", "Znesek polja 15.15 obračuna ne sme biti večji od nižjega od zneskov iz stolpcev 2 in 3 preglednice A, točka C", ErrorType.Critical);
 					}
 
 					if((att09.TableA.E30 ?? 0) > 0)
 					{
-						att09.TableA.AddPropertyError("E30", "V skladu z določbami Zakona o političnih strankah ZPolS je prepovedano financiranje političnih strank s strani pravnih oseb.", ErrorType.Warning);
+						att09.TableA.AddPropertyError("E30", "V skladu z določbami Zakona o političnih strankah ZPolS je prepovedano financiranje političnih strank s strani pravnih oseb.", ErrorType.NonCritical);
 					}
 				}
 				else
@@ -150,11 +150,11 @@ namespace Quataza.Validation.Ddpo.V008
 					{
 						if((att09.TableA.E30 ?? 0) != 0)
 						{
-							att09.TableA.AddPropertyError("E30", "za obračune od leta 2015 dalje se vrstica C preglednice A ne izpolnjuje", ErrorType.Error);
+							att09.TableA.AddPropertyError("E30", "za obračune od leta 2015 dalje se vrstica C preglednice A ne izpolnjuje", ErrorType.Critical);
 						}
 						else
 						{
-							att09.TableA.AddPropertyError("CheckE30", "za obračune od leta 2015 dalje se vrstica C preglednice A ne izpolnjuje", ErrorType.Error);
+							att09.TableA.AddPropertyError("CheckE30", "za obračune od leta 2015 dalje se vrstica C preglednice A ne izpolnjuje", ErrorType.Critical);
 						}
 					}
 				}
@@ -166,7 +166,7 @@ namespace Quataza.Validation.Ddpo.V008
 
 				if(sum > (ddpo.E430 ?? 0))
 				{
-					att09.TableA.AddPropertyError("E10", "Vsota podatkov v koloni 2 preglednice A ne sme biti večja od 6.20 na osnovnem obračunu, izjema je dopustna le, če je bil izvzem iz davčno priznanih odhodkov za ta izplačila opravljen že v obračunu za predhodno davčno obdobje.", ErrorType.Warning);
+					att09.TableA.AddPropertyError("E10", "Vsota podatkov v koloni 2 preglednice A ne sme biti večja od 6.20 na osnovnem obračunu, izjema je dopustna le, če je bil izvzem iz davčno priznanih odhodkov za ta izplačila opravljen že v obračunu za predhodno davčno obdobje.", ErrorType.NonCritical);
 				}
 
 			}
@@ -176,7 +176,7 @@ namespace Quataza.Validation.Ddpo.V008
 			{
 				if(att09.TableB.N.PeriodStart != ddpo.PeriodStart || att09.TableB.N.PeriodEnd != ddpo.PeriodEnd)
 				{
-					att09.TableB.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Error);
+					att09.TableB.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Critical);
 				}
 			}
 			
@@ -204,7 +204,7 @@ namespace Quataza.Validation.Ddpo.V008
 				}
 				else
 				{
-					att09.TableB.AddObjectError("Preglednica B priloge 9 se lahko izpolnjuje le za obračune z zaključkom obdobja od leta 2007 dalje", ErrorType.Error);
+					att09.TableB.AddObjectError("Preglednica B priloge 9 se lahko izpolnjuje le za obračune z zaključkom obdobja od leta 2007 dalje", ErrorType.Critical);
 				}
 			}
 
@@ -219,7 +219,7 @@ namespace Quataza.Validation.Ddpo.V008
 					&& att09.TableB.N1.PeriodStart == null && att09.TableB.N1.PeriodEnd == null
 					&& att09.TableB.N.PeriodStart == null && att09.TableB.N.PeriodEnd == null)
 				{
-					att09.TableB.AddObjectError("Če je 15.14 obračuna večje od 0, mora biti izpolnjena preglednica B priloge 9", ErrorType.Error);
+					att09.TableB.AddObjectError("Če je 15.14 obračuna večje od 0, mora biti izpolnjena preglednica B priloge 9", ErrorType.Critical);
 				}
 			}
 
@@ -238,14 +238,14 @@ namespace Quataza.Validation.Ddpo.V008
 			{
 				if((att09.TableB.N.E10 ?? 0) != (att09.TableA.E20 ?? 0))
 				{
-					att09.TableB.N.AddPropertyError("E10", "Stolpec 2, vrstica n preglednice B mora biti enako stolpcu 2 vrstice B v tabeli A", ErrorType.Error);
+					att09.TableB.N.AddPropertyError("E10", "Stolpec 2, vrstica n preglednice B mora biti enako stolpcu 2 vrstice B v tabeli A", ErrorType.Critical);
 				}
 			}
 			else
 			{
 				if((att09.TableB.N.E10 ?? 0) != 0)
 				{
-					att09.TableB.N.AddPropertyError("E10", "Zavezanci, ki oddajajo obračun za davčno obdobje v katerem ugotavljajo davčno osnovo z upoštevanjem normiranih odhodkov, podatka v to polje ne morejo vpisovati", ErrorType.Error);
+					att09.TableB.N.AddPropertyError("E10", "Zavezanci, ki oddajajo obračun za davčno obdobje v katerem ugotavljajo davčno osnovo z upoštevanjem normiranih odhodkov, podatka v to polje ne morejo vpisovati", ErrorType.Critical);
 				}
 			}
 
@@ -253,7 +253,7 @@ namespace Quataza.Validation.Ddpo.V008
 			{
 				if((att09.TableB.E50Sum ?? 0) > 0)
 				{
-					att09.TableB.AddPropertyError("E50Sum", _mustBeNullNorm, ErrorType.Error);
+					att09.TableB.AddPropertyError("E50Sum", _mustBeNullNorm, ErrorType.Critical);
 				}
 			}
 			else
@@ -274,12 +274,12 @@ namespace Quataza.Validation.Ddpo.V008
 
 				if((att09.TableB.E50Sum ?? 0) > max)
 				{
-					att09.TableB.AddPropertyError("E50Sum", "Skupaj koriščenje olajšave (kolona 6) preglednice B ne sme biti večja od 0,5% vrstice 4 obračuna", ErrorType.Error);
+					att09.TableB.AddPropertyError("E50Sum", "Skupaj koriščenje olajšave (kolona 6) preglednice B ne sme biti večja od 0,5% vrstice 4 obračuna", ErrorType.Critical);
 				}
 
 				if((att09.TableB.E50Sum ?? 0) != (ddpo.E903 ?? 0))
 				{
-					att09.TableB.AddPropertyError("E50Sum", "Skupaj koriščenje olajšave (kolona 6) preglednice B mora biti enako 15.14 obračuna", ErrorType.Error);
+					att09.TableB.AddPropertyError("E50Sum", "Skupaj koriščenje olajšave (kolona 6) preglednice B mora biti enako 15.14 obračuna", ErrorType.Critical);
 				}
 
 				// The table B total and the row A relief share the same 0.5% cap.
@@ -287,7 +287,7 @@ namespace Quataza.Validation.Ddpo.V008
 
 				if(valA > max)
 				{
-					att09.TableB.AddPropertyError("E50Sum", "Vsota skupaj koriščenja olajšave (kolona 6) preglednice B in stolpca 4 vrstice A v preglednici A ne sme biti večja od 0,5% vrstice 4 obračuna", ErrorType.Error);
+					att09.TableB.AddPropertyError("E50Sum", "Vsota skupaj koriščenja olajšave (kolona 6) preglednice B in stolpca 4 vrstice A v preglednici A ne sme biti večja od 0,5% vrstice 4 obračuna", ErrorType.Critical);
 				}
 			}
 
@@ -306,19 +306,19 @@ namespace Quataza.Validation.Ddpo.V008
 				
 				if(currentRow.PeriodEnd.HasValue && currentRow.PeriodEnd.Value.Year < 2007)
 				{
-					currentRow.AddPropertyError(nameof(currentRow.PeriodEnd), "Za obdobja pred 2007 vnos ni dovoljen", ErrorType.Error);
+					currentRow.AddPropertyError(nameof(currentRow.PeriodEnd), "Za obdobja pred 2007 vnos ni dovoljen", ErrorType.Critical);
 				}
 
 				// A row is either fully empty or has both dates. Any single value in the row
 				// requires both 'od' and 'do'.
 				if(currentRow.PeriodStart == null && (currentRow.PeriodEnd != null || currentRow.E10 != null || currentRow.E20 != null || currentRow.E30 != null || currentRow.E50 != null))
 				{
-					currentRow.AddPropertyError(nameof(currentRow.PeriodStart), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Error);
+					currentRow.AddPropertyError(nameof(currentRow.PeriodStart), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Critical);
 				}
 
 				if(currentRow.PeriodEnd == null && (currentRow.PeriodStart != null || currentRow.E10 != null || currentRow.E20 != null || currentRow.E30 != null || currentRow.E50 != null))
 				{
-					currentRow.AddPropertyError(nameof(currentRow.PeriodEnd), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Error);
+					currentRow.AddPropertyError(nameof(currentRow.PeriodEnd), "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Critical);
 				}
 
 				if(i > 0)
@@ -328,34 +328,34 @@ namespace Quataza.Validation.Ddpo.V008
 					// in this row.
 					if((prevRow.E60 ?? 0) > 0 && (currentRow.E50 ?? 0) > 0)
 					{
-						currentRow.AddPropertyError(nameof(currentRow.E50), "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.Warning);
+						currentRow.AddPropertyError(nameof(currentRow.E50), "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.NonCritical);
 					}
 				}
 
 
 				if((currentRow.E50 ?? 0) > (currentRow.E40 ?? 0))
 				{
-					currentRow.AddPropertyError(nameof(currentRow.E50), "Podatek v koloni 6 ne sme biti večji od podatka v koloni 5", ErrorType.Error);
+					currentRow.AddPropertyError(nameof(currentRow.E50), "Podatek v koloni 6 ne sme biti večji od podatka v koloni 5", ErrorType.Critical);
 				}
 
 				if((currentRow.E10 ?? 0) < 0)
 				{
-					currentRow.AddPropertyError(nameof(currentRow.E10), "Podatek ne sme biti negativen", ErrorType.Error);
+					currentRow.AddPropertyError(nameof(currentRow.E10), "Podatek ne sme biti negativen", ErrorType.Critical);
 				}
 
 				if((currentRow.E40 ?? 0) < 0)
 				{
-					currentRow.AddPropertyError(nameof(currentRow.E40), "Podatek ne sme biti negativen", ErrorType.Error);
+					currentRow.AddPropertyError(nameof(currentRow.E40), "Podatek ne sme biti negativen", ErrorType.Critical);
 				}
 
 				if((currentRow.E50 ?? 0) < 0)
 				{
-					currentRow.AddPropertyError(nameof(currentRow.E50), "Podatek ne sme biti negativen", ErrorType.Error);
+					currentRow.AddPropertyError(nameof(currentRow.E50), "Podatek ne sme biti negativen", ErrorType.Critical);
 				}
 
 				if((currentRow.E60 ?? 0) < 0)
 				{
-					currentRow.AddPropertyError(nameof(currentRow.E60), "Podatek ne sme biti negativen", ErrorType.Error);
+					currentRow.AddPropertyError(nameof(currentRow.E60), "Podatek ne sme biti negativen", ErrorType.Critical);
 				}
 			}
 

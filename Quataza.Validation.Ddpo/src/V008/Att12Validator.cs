@@ -14,7 +14,7 @@ namespace Quataza.Validation.Ddpo.V008
 			// More than ten rows gives only a warning and does not stop the per-row checks.
 			if (att.TableA.Count > 10)
 			{
-				att.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.Warning);
+				att.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.NonCritical);
 			}
 			foreach (Att12.RowData item in att.TableA)
 			{
@@ -55,7 +55,7 @@ namespace Quataza.Validation.Ddpo.V008
 			}
 			if (att.TableB.Count > 10)
 			{
-				att.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.Warning);
+				att.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.NonCritical);
 			}
 			// Same rules as table A, but with the loss wording.
 			foreach (Att12.RowData item2 in att.TableB)

@@ -23,7 +23,7 @@ namespace Quataza.Validation.Ddpo.V008
             {
                 if (row.RelatedPersonName == null)
                 {
-                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
                 }
                 if (row.TaxNo == null)
                 {
@@ -34,7 +34,7 @@ namespace Quataza.Validation.Ddpo.V008
                 // so a code valid in one version may be rejected in another.
                 if (!Registers.IsCountryCodeValid(row.CountryCode, base.FormDescription.VersionNumber, base.FormDescription.ApplicationType))
                 {
-                    row.AddPropertyError("CountryCode", String.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.Error);
+                    row.AddPropertyError("CountryCode", String.Format("{0} - Napačna šifra države", row.CountryCode), ErrorType.Critical);
                 }
                 if (row.RelationA == false && row.RelationB == false && row.RelationC == false && row.RelationD == false)
                 {

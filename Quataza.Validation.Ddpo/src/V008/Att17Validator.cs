@@ -21,7 +21,7 @@ namespace Quataza.Validation.Ddpo.V008
             {
                 if (row.RelatedPersonName == null)
                 {
-                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Error);
+                    row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan", ErrorType.Critical);
                 }
                 if (row.TaxNo == null)
                 {

@@ -24,25 +24,25 @@ namespace Quataza.Validation.Ddpo.V008
             {
                 if (row.PeriodStart == null)
                 {
-                    row.AddPropertyError("PeriodStart", "Poslovno leto mora biti vpisano", ErrorType.Error);
+                    row.AddPropertyError("PeriodStart", "Poslovno leto mora biti vpisano", ErrorType.Critical);
                 }
 
                 if (row.PeriodEnd == null)
                 {
-                    row.AddPropertyError("PeriodEnd", "Poslovno leto mora biti vpisano", ErrorType.Error);
+                    row.AddPropertyError("PeriodEnd", "Poslovno leto mora biti vpisano", ErrorType.Critical);
                 }
                 else
                 {
                     if (row.PeriodEnd.Value.Year < 2008)
                     {
-                        row.AddPropertyError("PeriodEnd", "Poslovno leto ne more biti v celoti pred letom 2008", ErrorType.Error);
+                        row.AddPropertyError("PeriodEnd", "Poslovno leto ne more biti v celoti pred letom 2008", ErrorType.Critical);
                     }
                 }
                 if (row.PeriodEnd != null && row.PeriodStart != null)
                 {
                     if (row.PeriodStart > row.PeriodEnd)
                     {
-                        row.AddPropertyError("PeriodStart", "Začetek obdobja mora biti pred koncem obdobja", ErrorType.Error);
+                        row.AddPropertyError("PeriodStart", "Začetek obdobja mora biti pred koncem obdobja", ErrorType.Critical);
                     }
                 }
 
@@ -52,7 +52,7 @@ namespace Quataza.Validation.Ddpo.V008
                 // or return end skips this check.
                 if (row.PeriodStart > ddpo.PeriodEnd)
                 {
-                    row.AddPropertyError("PeriodStart", "Poslovno leto v vrstici ne sme biti po obdobju obračuna", ErrorType.Error);
+                    row.AddPropertyError("PeriodStart", "Poslovno leto v vrstici ne sme biti po obdobju obračuna", ErrorType.Critical);
                 }
 
                 // check E20 <= E10 * 0.2
@@ -62,14 +62,14 @@ namespace Quataza.Validation.Ddpo.V008
                 oneFifth = CurrencyHelper.EURRoundUp(oneFifth);  // roundup
                 if (NullToZero(row.E20) > oneFifth)
                 {
-                    row.AddPropertyError("E20", "Znesek dobička za delitev ne sme biti več kot 20% dobička", ErrorType.Error);
+                    row.AddPropertyError("E20", "Znesek dobička za delitev ne sme biti več kot 20% dobička", ErrorType.Critical);
                 }
 
                 // check E20 <= E30
 
                 if (NullToZero(row.E20) > NullToZero(row.E30))
                 {
-                    row.AddPropertyError("E20", "Znesek dobička za delitev ne sme biti več kot 10% zneska letnih bruto plač", ErrorType.Error);
+                    row.AddPropertyError("E20", "Znesek dobička za delitev ne sme biti več kot 10% zneska letnih bruto plač", ErrorType.Critical);
                 }
 
                 if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
@@ -84,11 +84,11 @@ namespace Quataza.Validation.Ddpo.V008
                             {
                                 if (ddpo.PeriodStart == row.PeriodStart && ddpo.PeriodEnd == row.PeriodEnd)
                                 {
-                                    row.AddPropertyError("E20", "Če je obdobje v stolpcu 1 enako obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", ErrorType.Error);
+                                    row.AddPropertyError("E20", "Če je obdobje v stolpcu 1 enako obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", ErrorType.Critical);
                                 }
                                 else
                                 {
-                                    row.AddPropertyError("E20", "Če je v stolpcu 1 vsaj del obdobja enak obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", ErrorType.Warning);
+                                    row.AddPropertyError("E20", "Če je v stolpcu 1 vsaj del obdobja enak obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", ErrorType.NonCritical);
                                 }
                             }
                         }
@@ -102,7 +102,7 @@ namespace Quataza.Validation.Ddpo.V008
                     // past contract
                     if (row.E70 == null)
                     {
-                        row.AddPropertyError("E70", "Za obdobja, ki so v celoti pred obdobjem obračuna, naj bi bila izpolnjena tudi kolona 8", ErrorType.Warning);
+                        row.AddPropertyError("E70", "Za obdobja, ki so v celoti pred obdobjem obračuna, naj bi bila izpolnjena tudi kolona 8", ErrorType.NonCritical);
                     }
                 }
 
@@ -120,7 +120,7 @@ namespace Quataza.Validation.Ddpo.V008
                 {
                     if (row.E80 > ddpo.PeriodEnd || row.E80 < ddpo.PeriodStart)
                     {
-                        row.AddPropertyError("E80", "Datum izplačila mora biti v obdobju obračuna", ErrorType.Error);
+                        row.AddPropertyError("E80", "Datum izplačila mora biti v obdobju obračuna", ErrorType.Critical);
                     }
                 }
 
@@ -134,20 +134,20 @@ namespace Quataza.Validation.Ddpo.V008
                 //* Section 18 SumE90 >= 15.9 iz obračuna
                 if (NullToZero(priloga.SumE90) < NullToZero(ddpo.E870))
                 {
-                    priloga.AddPropertyError("SumE90", "Skupaj znesek možne olajšave ne sme biti manjši kot 15.9 obračuna", ErrorType.Error);
+                    priloga.AddPropertyError("SumE90", "Skupaj znesek možne olajšave ne sme biti manjši kot 15.9 obračuna", ErrorType.Critical);
                 }
 
                 decimal percentage = NullToZero(priloga.SumE90) / 100;
                 percentage = CurrencyHelper.EURRoundUp(percentage);
                 if (percentage != NullToZero(ddpo.E648))
                 {
-                    ddpo.AddPropertyError("E648", "Vrednost v 7.12 obračuna mora biti enaka 1% vsote v koloni 10 priloge 18", ErrorType.Error);
+                    ddpo.AddPropertyError("E648", "Vrednost v 7.12 obračuna mora biti enaka 1% vsote v koloni 10 priloge 18", ErrorType.Critical);
                 }
             }
             else if (NullToZero(priloga.SumE90) > 0)
             {
                 // vrsta odhodkov ugotovljena za vsakega zavezanca posebej
-                priloga.AddPropertyError("SumE90", _mustBeNullNorm, ErrorType.Error);
+                priloga.AddPropertyError("SumE90", _mustBeNullNorm, ErrorType.Critical);
             }
 
         }

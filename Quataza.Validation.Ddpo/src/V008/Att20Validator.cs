@@ -16,7 +16,7 @@ namespace Quataza.Validation.Ddpo.V008
 
       if (Att.YearNorm == null)
       {
-        Att.AddPropertyError("YearNorm", "Leto mora biti vpisano", Quataza.Common.ErrorType.Regular);
+        Att.AddPropertyError("YearNorm", "Leto mora biti vpisano", Quataza.Common.ErrorType.Critical);
       }
       else
       {
@@ -24,30 +24,30 @@ namespace Quataza.Validation.Ddpo.V008
         // after the period end year, e.g. a period ending in 2013 requires 2014.
         if (Att.YearNorm != dod_ddpo.PeriodEnd.Value.AddYears(1).Year)
         {
-          Att.AddPropertyError("YearNorm", "Vpisano mora biti leto, ki sledi letu obračuna", Quataza.Common.ErrorType.Regular);
+          Att.AddPropertyError("YearNorm", "Vpisano mora biti leto, ki sledi letu obračuna", Quataza.Common.ErrorType.Critical);
         }
       }
 
       if (Att.Statement2_year == null)
       {
-        Att.AddPropertyError("Statement2_year", "Leto mora biti vpisano", Quataza.Common.ErrorType.Regular);
+        Att.AddPropertyError("Statement2_year", "Leto mora biti vpisano", Quataza.Common.ErrorType.Critical);
       }
       else
       {
         if (Att.Statement2_year != dod_ddpo.PeriodEnd.Value.Year)
         {
-          Att.AddPropertyError("Statement2_year", "Vpisano mora biti leto, ki je enako letu obračuna", Quataza.Common.ErrorType.Regular);
+          Att.AddPropertyError("Statement2_year", "Vpisano mora biti leto, ki je enako letu obračuna", Quataza.Common.ErrorType.Critical);
         }
       }
 
       if (Att.Is_I == false)
       {
-        Att.AddPropertyError("Is_I", "Izjava I mora biti obvezno označena", Quataza.Common.ErrorType.Regular);
+        Att.AddPropertyError("Is_I", "Izjava I mora biti obvezno označena", Quataza.Common.ErrorType.Critical);
       }
 
       if (Att.Is_II_1 == false)
       {
-        Att.AddPropertyError("Is_II_1", "Izjava II.1 mora biti obvezno označena", Quataza.Common.ErrorType.Regular);
+        Att.AddPropertyError("Is_II_1", "Izjava II.1 mora biti obvezno označena", Quataza.Common.ErrorType.Critical);
       }
 
       // Revenue E10 of 50000 or less, including a null E10 (the lifted comparison is false),
@@ -56,15 +56,15 @@ namespace Quataza.Validation.Ddpo.V008
       {
         if (Att.Is_II_2_a && Att.Is_II_2_b)
         {
-          Att.AddPropertyError("Is_II_2_b", "Za prihodke do 50.000 evrov mora biti označena izjava II.2.a, II.2.b pa ne", Quataza.Common.ErrorType.Regular);
+          Att.AddPropertyError("Is_II_2_b", "Za prihodke do 50.000 evrov mora biti označena izjava II.2.a, II.2.b pa ne", Quataza.Common.ErrorType.Critical);
         }
         if (!Att.Is_II_2_a && Att.Is_II_2_b)
         {
-          Att.AddPropertyError("Is_II_2_b", "Za prihodke do 50.000 evrov mora biti označena izjava II.2.a, II.2.b pa ne", Quataza.Common.ErrorType.Regular);
+          Att.AddPropertyError("Is_II_2_b", "Za prihodke do 50.000 evrov mora biti označena izjava II.2.a, II.2.b pa ne", Quataza.Common.ErrorType.Critical);
         }
         if (!Att.Is_II_2_a && !Att.Is_II_2_b)
         {
-          Att.AddPropertyError("Is_II_2_a", "Za prihodke do 50.000 evrov mora biti označena izjava II.2.a", Quataza.Common.ErrorType.Regular);
+          Att.AddPropertyError("Is_II_2_a", "Za prihodke do 50.000 evrov mora biti označena izjava II.2.a", Quataza.Common.ErrorType.Critical);
         }
       }
 
@@ -76,15 +76,15 @@ namespace Quataza.Validation.Ddpo.V008
         {
           if (Att.Is_II_2_a && Att.Is_II_2_b)
           {
-            Att.AddPropertyError("Is_II_2_a", "Za prihodke med 50.000 in 100.000 evrov mora biti označena izjava II.2.b, II.2.a pa ne", Quataza.Common.ErrorType.Regular);
+            Att.AddPropertyError("Is_II_2_a", "Za prihodke med 50.000 in 100.000 evrov mora biti označena izjava II.2.b, II.2.a pa ne", Quataza.Common.ErrorType.Critical);
           }
           if (Att.Is_II_2_a && !Att.Is_II_2_b)
           {
-            Att.AddPropertyError("Is_II_2_a", "Za prihodke med 50.000 in 100.000 evrov mora biti označena izjava II.2.b, II.2.a pa ne", Quataza.Common.ErrorType.Regular);
+            Att.AddPropertyError("Is_II_2_a", "Za prihodke med 50.000 in 100.000 evrov mora biti označena izjava II.2.b, II.2.a pa ne", Quataza.Common.ErrorType.Critical);
           }
           if (!Att.Is_II_2_a && !Att.Is_II_2_b)
           {
-            Att.AddPropertyError("Is_II_2_b", "Za prihodke med 50.000 in 100.000 evrov mora biti označena izjava II.2.b", Quataza.Common.ErrorType.Regular);
+            Att.AddPropertyError("Is_II_2_b", "Za prihodke med 50.000 in 100.000 evrov mora biti označena izjava II.2.b", Quataza.Common.ErrorType.Critical);
           }
         }
       
@@ -111,7 +111,7 @@ namespace Quataza.Validation.Ddpo.V008
 
       if (TotalCount == 0)
       {
-        Att.AddPropertyError("Is_III_1", "Obvezno mora biti označena ena od izjav III.1, III.2.a ali III.2.b", Quataza.Common.ErrorType.Regular);
+        Att.AddPropertyError("Is_III_1", "Obvezno mora biti označena ena od izjav III.1, III.2.a ali III.2.b", Quataza.Common.ErrorType.Critical);
       }
 
       if (TotalCount > 1)
@@ -120,18 +120,18 @@ namespace Quataza.Validation.Ddpo.V008
         {
           if (Att.Is_III_2_a)
           {
-            Att.AddPropertyError("Is_III_2_a", "Če je označena izjava III_1, ne smeta biti označeni izjavi III.2.a in/ali III.2.b", Quataza.Common.ErrorType.Regular);
+            Att.AddPropertyError("Is_III_2_a", "Če je označena izjava III_1, ne smeta biti označeni izjavi III.2.a in/ali III.2.b", Quataza.Common.ErrorType.Critical);
           }
 
           if (Att.Is_III_2_b)
           {
-            Att.AddPropertyError("Is_III_2_b", "Če je označena izjava III_1, ne smeta biti označeni izjavi III.2.a in/ali III.2.b", Quataza.Common.ErrorType.Regular);
+            Att.AddPropertyError("Is_III_2_b", "Če je označena izjava III_1, ne smeta biti označeni izjavi III.2.a in/ali III.2.b", Quataza.Common.ErrorType.Critical);
           }
         }
         else
         {
           // Reached only when III.2.a and III.2.b are both ticked without III.1.
-          Att.AddPropertyError("Is_III_2_b", "Označena je lahko le ena od izjav III.2.a in III.2.b", Quataza.Common.ErrorType.Regular);
+          Att.AddPropertyError("Is_III_2_b", "Označena je lahko le ena od izjav III.2.a in III.2.b", Quataza.Common.ErrorType.Critical);
         }
       }
     }

@@ -53,7 +53,7 @@ namespace Quataza.Validation.Ddpo.V008
 
       // Outside electronic fill mode, empty report and payment dates default to today; existing
       // values are never overwritten.
-      if (ValidationMode != Classes.Common.ValidationMode.FillElectronic)
+      if (ValidationMode != Classes.Common.ValidationMode.BackEnd)
       {
         if (Att.SelfReportDate == null)
         {

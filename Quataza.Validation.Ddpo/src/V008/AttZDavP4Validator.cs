@@ -92,7 +92,7 @@ namespace Quataza.Validation.Ddpo.V008
 
             if (AttZDavP4.PaymentDate != null && AttZDavP4.PaymentDate > DateTime.Today)
             {
-                AttZDavP4.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", Quataza.Common.ErrorType.Warning);
+                AttZDavP4.AddPropertyError("PaymentDate", "Učinki samoprijave nastopijo le v primeru plačila obveznosti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave!", Quataza.Common.ErrorType.NonCritical);
             }
 
             if (AttZDavP4.PaymentDate != null && AttZDavP4.PaymentDate > DateTime.Today.AddDays(1))

@@ -29,7 +29,7 @@ namespace Quataza.Validation.Ddpo.V008
 
                     foreach (var Row in AttZZRR1.Table)
                     {
-                        if (this.ValidationMode == Classes.Common.ValidationMode.Standard && Row.TaxNo != null && NumberValidator.ValidateDS(Row.TaxNo) && Row.TaxNo.Length == 8)
+                        if (this.ValidationMode == Classes.Common.ValidationMode.BackEnd && Row.TaxNo != null && NumberValidator.ValidateDS(Row.TaxNo) && Row.TaxNo.Length == 8)
                         {
                             name = RdzfoDataManager.NameFromDs(Row.TaxNo);
                             if (name != null)

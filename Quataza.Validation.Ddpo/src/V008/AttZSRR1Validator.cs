@@ -16,7 +16,7 @@ namespace Quataza.Validation.Ddpo.V008
 
             if (!RRSettlementLoader.IsCommRRInPerodZap(ValidationExtraData.CommunityCode, Root.Envelope.Body.DOD_DDPO.PeriodStart.Value.AddMonths(-12), Root.Envelope.Body.DOD_DDPO.PeriodEnd.Value))
             {
-                AttZsrr1.AddObjectError("Uveljavljanje olajšav po ZSRR2 oziroma po ZRPPR1015 je za zavezanca možno le, če ima sedež dejavnosti v območju občin, za katere je bil sprejet Sklep Vlade o dodatnih začasnih ukrepih razvojne podpore oz. so določene v drugem členu ZRPPR1015", ErrorType.Warning);
+                AttZsrr1.AddObjectError("Uveljavljanje olajšav po ZSRR2 oziroma po ZRPPR1015 je za zavezanca možno le, če ima sedež dejavnosti v območju občin, za katere je bil sprejet Sklep Vlade o dodatnih začasnih ukrepih razvojne podpore oz. so določene v drugem členu ZRPPR1015", ErrorType.NonCritical);
             }
 
             if (!RRSettlementLoader.IsRRInPeriodZap(AttZsrr1.Settlement, AttZsrr1.Community, Root.Envelope.Body.DOD_DDPO.PeriodStart.Value.AddMonths(-12), Root.Envelope.Body.DOD_DDPO.PeriodEnd.Value))
@@ -28,11 +28,11 @@ namespace Quataza.Validation.Ddpo.V008
             {
                 if (Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "01" || Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "02" || Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "03" || Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "30" || Root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "35")
                 {
-                    AttZsrr1.AddObjectError("Zavezanci, ki so delodajalci iz dejavnosti v sektorju  ribištva, ladjedelništva, energetike, premogovništva in kmetijstva, ne morejo uveljavljati te olajšave", ErrorType.Warning);
+                    AttZsrr1.AddObjectError("Zavezanci, ki so delodajalci iz dejavnosti v sektorju  ribištva, ladjedelništva, energetike, premogovništva in kmetijstva, ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
                 }
             }
 
-            AttZsrr1.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi Komisije (EU) 651/2014 ne morejo uveljavljati te olajšave", ErrorType.Warning);
+            AttZsrr1.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi Komisije (EU) 651/2014 ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
 
             foreach (var row in AttZsrr1.Table)
             {

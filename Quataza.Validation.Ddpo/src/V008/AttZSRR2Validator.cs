@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddpo.V008
                 attZSRR2.AddObjectError("Zavezanec v obračunu DDPO za leto 2014 lahko uveljavlja to davčno olajšavo " +
 					"le za investicije, ki jih je izvedel od 1.1.2014 do vključno 30.6.2014. " +
 					"S tem datumom je potekla podaljšana veljavnost Uredbi Komisije (ES) št. 800/2008 za sheme regionalne pomoči, " +
-					"(novo) mnenje o skladnosti na podlagi Uredbe Komisije(ES) št. 651/2014 pa je bilo izdano 24.12.2014.", ErrorType.Warning);
+					"(novo) mnenje o skladnosti na podlagi Uredbe Komisije(ES) št. 651/2014 pa je bilo izdano 24.12.2014.", ErrorType.NonCritical);
 			}
 
 			// Warns on both attachments so the user sees the double-claim warning whichever one is
@@ -33,11 +33,11 @@ namespace Quataza.Validation.Ddpo.V008
 				NullToZero(root.Envelope.Body.DOD_DDPO.Att06a.E00) > 0)
 			{
                 attZSRR2.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – " +
-					"ali v Prilogi 6a ali v UREDBA RDP - investiranje.", ErrorType.Warning);
+					"ali v Prilogi 6a ali v UREDBA RDP - investiranje.", ErrorType.NonCritical);
 
 				root.Envelope.Body.DOD_DDPO.Att06a.AddObjectError(
 					"Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a " +
-					"ali v Prilogi UREDBA RDP - investiranje.", ErrorType.Warning);
+					"ali v Prilogi UREDBA RDP - investiranje.", ErrorType.NonCritical);
 
 			}
 
@@ -48,7 +48,7 @@ namespace Quataza.Validation.Ddpo.V008
 			{
 				attZSRR2.AddObjectError("Uveljavljanje olajšav po ZSRR2 oziroma po ZRPPR1015 je za zavezanca možno le,"
 					+ " če ima sedež dejavnosti v območju občin, za katere je bil sprejet Sklep Vlade"
-					+ " o dodatnih začasnih ukrepih razvojne podpore oz. so določene v drugem členu ZRPPR1015", ErrorType.Warning);
+					+ " o dodatnih začasnih ukrepih razvojne podpore oz. so določene v drugem členu ZRPPR1015", ErrorType.NonCritical);
 			}
 
 			if (RRSettlementLoader.IsRRInPeriodInv(attZSRR2.Settlement, attZSRR2.Community,
@@ -56,7 +56,7 @@ namespace Quataza.Validation.Ddpo.V008
 			{
 				attZSRR2.AddPropertyError("Settlement",
 					"Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava po ZSRR-2 " +
-					"oziroma po ZRPPR1015", ErrorType.Error);
+					"oziroma po ZRPPR1015", ErrorType.Critical);
 			}
 
 			// A null result means no register entry exists for the code pair, and then no
@@ -71,19 +71,19 @@ namespace Quataza.Validation.Ddpo.V008
 				{
                     // PeriodEndZap is read with .Value, so a matched register entry of these area
                     // types must carry an end date or this throws.
-                    attZSRR2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od dneva notifikacije sheme državnih pomoči (tj. od 17.2.2012) do " + objCheck.PeriodEndZap.Value.Day + "." + objCheck.PeriodEndZap.Value.Month + "." + objCheck.PeriodEndZap.Value.Year, ErrorType.Warning);
+                    attZSRR2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od dneva notifikacije sheme državnih pomoči (tj. od 17.2.2012) do " + objCheck.PeriodEndZap.Value.Day + "." + objCheck.PeriodEndZap.Value.Month + "." + objCheck.PeriodEndZap.Value.Year, ErrorType.NonCritical);
 				}
 				else if (objCheck.Obmocje == RRSettlement.ObmocjeEnum.Maribor)
 				{
-                    attZSRR2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 22.6.2013) do " + objCheck.PeriodEndZap.Value.Day + "." + objCheck.PeriodEndZap.Value.Month + "." + objCheck.PeriodEndZap.Value.Year, ErrorType.Warning);
+                    attZSRR2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 22.6.2013) do " + objCheck.PeriodEndZap.Value.Day + "." + objCheck.PeriodEndZap.Value.Month + "." + objCheck.PeriodEndZap.Value.Year, ErrorType.NonCritical);
 				}
 				else if (objCheck.Obmocje == RRSettlement.ObmocjeEnum.Hrastnik)
 				{
-                    attZSRR2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 27.7.2013) do " + objCheck.PeriodEndZap.Value.Day + "." + objCheck.PeriodEndZap.Value.Month + "." + objCheck.PeriodEndZap.Value.Year, ErrorType.Warning);
+                    attZSRR2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 27.7.2013) do " + objCheck.PeriodEndZap.Value.Day + "." + objCheck.PeriodEndZap.Value.Month + "." + objCheck.PeriodEndZap.Value.Year, ErrorType.NonCritical);
 				}
 				else if (objCheck.Obmocje == RRSettlement.ObmocjeEnum.Pomurje)
 				{
-					attZSRR2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 1.1.2010) do " + objCheck.PeriodEndZap.Value.Day + "." + objCheck.PeriodEndZap.Value.Month + "." + objCheck.PeriodEndZap.Value.Year, ErrorType.Warning);
+					attZSRR2.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 1.1.2010) do " + objCheck.PeriodEndZap.Value.Day + "." + objCheck.PeriodEndZap.Value.Month + "." + objCheck.PeriodEndZap.Value.Year, ErrorType.NonCritical);
 				}
 			}
 
@@ -101,36 +101,36 @@ namespace Quataza.Validation.Ddpo.V008
 					root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "24")
 				{
 					attZSRR2.AddObjectError("Zavezanci iz sektorjev ribištva, ladjedelništva, energetike, premogovništva, " +
-						"jeklarstva, sintetičnih vlaken in kmetijstva, ne morejo uveljavljati te olajšave.", ErrorType.Warning);
+						"jeklarstva, sintetičnih vlaken in kmetijstva, ne morejo uveljavljati te olajšave.", ErrorType.NonCritical);
 				}
 			}
 
 			// These two warnings are added on every validation, with no condition.
 			attZSRR2.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih" +
-				" družb v težavah in Uredbi 651/2014 ne morejo uveljavljati te olajšave", ErrorType.Warning);
+				" družb v težavah in Uredbi 651/2014 ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
 
 			attZSRR2.AddObjectError("Najvišja dovoljena državna pomoč na posameznih območjih in v posameznih vrstah podjetij " +
 				"ne sme presegati odstotkov vrednosti investicije, navedenih v Uredbi o karti regionalne pomoči za obdobje " +
-				"2014-2020 (Ur.l. RS, št. 103/13).", ErrorType.Warning);
+				"2014-2020 (Ur.l. RS, št. 103/13).", ErrorType.NonCritical);
 
 			// E40Sum must not exceed E30Sum, must not exceed the tax base E780, and must equal
 			// E936. Missing values count as zero, so an empty E40Sum passes the first two checks.
 			if (NullToZero(attZSRR2.E40Sum) > NullToZero(attZSRR2.E30Sum))
 			{
                 attZSRR2.AddPropertyError("E40Sum",
-					"Znesek koriščenja olajšave ne more biti večji od zneska možne olajšave", ErrorType.Error);
+					"Znesek koriščenja olajšave ne more biti večji od zneska možne olajšave", ErrorType.Critical);
 			}
 
 			if (NullToZero(attZSRR2.E40Sum) > NullToZero(root.Envelope.Body.DOD_DDPO.E780))
 			{
                 attZSRR2.AddPropertyError("E40Sum",
-					"Znesek koriščenja davčne olajšave ne more biti večji od davčne osnove (vrstica 13 obračuna)", ErrorType.Error);
+					"Znesek koriščenja davčne olajšave ne more biti večji od davčne osnove (vrstica 13 obračuna)", ErrorType.Critical);
 			}
 
 			if (NullToZero(attZSRR2.E40Sum) != NullToZero(root.Envelope.Body.DOD_DDPO.E936))
 			{
                 attZSRR2.AddPropertyError("E40Sum",
-					"Znesek koriščenja davčne olajšave  mora biti enak vrstici 15.20 obračuna", ErrorType.Error);
+					"Znesek koriščenja davčne olajšave  mora biti enak vrstici 15.20 obračuna", ErrorType.Critical);
 			}
 		}
 	}

@@ -32,7 +32,7 @@ namespace Quataza.Validation.Ddpo.V008
 
 			// When a submission date is known, the date part of ReceivedOn fixes the rate lookup,
 			// so a recalculation gives the same result as at receipt.
-			if (Config.AppType == AppTypeEnum.Versis && rootCasted.MetaData.ReceivedOn != null)
+			if (Config.AppType == AppTypeEnum.BackEnd && rootCasted.MetaData.ReceivedOn != null)
 				calculationDate = new System.DateTime(rootCasted.MetaData.ReceivedOn.Value.Year,
 					rootCasted.MetaData.ReceivedOn.Value.Month, rootCasted.MetaData.ReceivedOn.Value.Day);
 			else
@@ -74,7 +74,7 @@ namespace Quataza.Validation.Ddpo.V008
 			{
 				// The norm rate is looked up by period start and calculation date, then reused
 				// below for E682.
-				obj.NormRate = NormRateLoader.GetNormRate(FormTypeEnum.V008, obj.PeriodStart, calculationDate);
+				obj.NormRate = NormRateLoader.GetNormRate(FormTypeEnum.Ddpo, obj.PeriodStart, calculationDate);
 
 				// Only a positive E170 gives a normed amount. For E170 = 10000 and a rate of 80,
 				// E182 is 8000 after rounding up.
@@ -285,7 +285,7 @@ namespace Quataza.Validation.Ddpo.V008
 			bool BelongsToECPresent = false;
 			bool BelongsToECPresentPer = false;
 			/*-----------------17-----------------*/
-			if (base.CalculateMode == CalculateModeEnum.Normal)
+			if (base.CalculateMode == CalculateModeEnum.Calculate)
 			{
 				decimal E17 = 0;
 				decimal E17Per = 0;
@@ -340,7 +340,7 @@ namespace Quataza.Validation.Ddpo.V008
 			}
 
 			
-			if (base.CalculateMode == CalculateModeEnum.Normal)//26
+			if (base.CalculateMode == CalculateModeEnum.Calculate)//26
 			{
 				decimal E26 = 0;
 				decimal E26Per = 0;
@@ -351,10 +351,10 @@ namespace Quataza.Validation.Ddpo.V008
 				// which weight the two yearly rates below.
 				HelpCalculator.CalcStMesAko(obj, ref stMesDejMirovanje, ref stMesMed, ref stMesMan);
 
-				if (base.ValidationMode == ValidationMode.CalculationPreview || base.ValidationMode == ValidationMode.Complete)
+				if (base.ValidationMode == ValidationMode.FrontEnd || base.ValidationMode == ValidationMode.BackEnd)
 				{
 					DateTime CalcDate;
-					if (base.ValidationMode == ValidationMode.Complete)
+					if (base.ValidationMode == ValidationMode.BackEnd)
 					{
 
 						if (rootCasted.MetaData.ReceivedOn == null)
@@ -421,8 +421,8 @@ namespace Quataza.Validation.Ddpo.V008
 
 			// Only a network-deployed desktop app in preview mode signs the return. Any failure
 			// reading the deployment version falls back to the "unknown" signature.
-			if (Config.AppType == AppTypeEnum.Desktop && ApplicationDeployment.IsNetworkDeployed
-				&& base.ValidationMode == ValidationMode.CalculationPreview)
+			if (Config.AppType == AppTypeEnum.FrontEnd && ApplicationDeployment.IsNetworkDeployed
+				&& base.ValidationMode == ValidationMode.FrontEnd)
 			{
 				try
 				{

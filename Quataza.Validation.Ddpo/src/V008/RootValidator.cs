@@ -171,7 +171,7 @@ namespace Quataza.Validation.Ddpo.V008
             }
 
             //Primerjava s pretekli vlogo (PreviousPeriodValidator)
-            if (ValidationMode == ValidationMode.Online || ValidationMode == ValidationMode.Interni)
+            if (ValidationMode == ValidationMode.FrontEnd || ValidationMode == ValidationMode.BackEnd)
             {
                 PreviousPeriodValidator validatorPreviousPeriod = new PreviousPeriodValidator();
                 validatorPreviousPeriod.Validate(Root, ValidationMode, ValidationExtraData, DocumentManager);

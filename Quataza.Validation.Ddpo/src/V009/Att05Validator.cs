@@ -30,39 +30,39 @@ namespace Quataza.Validation.Ddpo.V009
 
             // These columns must be empty in row N for every filer type. An explicit 0 is rejected
             // too, because the check is against null.
-            if (att05.N.E20 != null) att05.N.AddPropertyError("E20", _mustBeNull, ErrorType.Error);
-			if (att05.N.E35 != null) att05.N.AddPropertyError("E35", _mustBeNull, ErrorType.Error);
-			if (att05.N.E50 != null) att05.N.AddPropertyError("E50", _mustBeNull, ErrorType.Error);
+            if (att05.N.E20 != null) att05.N.AddPropertyError("E20", _mustBeNull, ErrorType.Critical);
+			if (att05.N.E35 != null) att05.N.AddPropertyError("E35", _mustBeNull, ErrorType.Critical);
+			if (att05.N.E50 != null) att05.N.AddPropertyError("E50", _mustBeNull, ErrorType.Critical);
 
 		    if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 		    {
-		        if (att05.N.E10.HasValue) att05.N.AddPropertyError("E10", _mustBeNullNorm, ErrorType.Error);
+		        if (att05.N.E10.HasValue) att05.N.AddPropertyError("E10", _mustBeNullNorm, ErrorType.Critical);
 		    }
 
             // This applies only when actual expenses are used and there was no ownership change.
             // Because of NullToZero, an empty E10 matches an empty or zero E790.
             if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski && !att05.ChangeOfOwnership50 && NullToZero(att05.N.E10) != NullToZero(ddpo.E790))
-				ddpo.Att05.N.AddPropertyError("E10", "Če je sprememba lastništva NE, mora biti kolona 2 v vrstici n enaka 14 obračuna", ErrorType.Error);
+				ddpo.Att05.N.AddPropertyError("E10", "Če je sprememba lastništva NE, mora biti kolona 2 v vrstici n enaka 14 obračuna", ErrorType.Critical);
 
 		    if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
 		        // For flat-rate filers, only a positive total is rejected. A zero or negative
 		        // E50Sum passes this check.
 		        if (NullToZero(att05.E50Sum) > 0)
-		            ddpo.Att05.AddPropertyError("E50Sum", _mustBeNullNorm, ErrorType.Error);
+		            ddpo.Att05.AddPropertyError("E50Sum", _mustBeNullNorm, ErrorType.Critical);
 		    }
 		    else
 		    {
 		        // With actual expenses, the total in E50Sum must equal E820 exactly. Both being
 		        // empty counts as equal.
 		        if (NullToZero(att05.E50Sum) != NullToZero(ddpo.E820))
-		            ddpo.Att05.AddPropertyError("E50Sum", "Skupni znesek pokrivanje davčne izgube (kolona 7) mora biti enak polju 15.3 na osnovnem obrazcu.", ErrorType.Error);
+		            ddpo.Att05.AddPropertyError("E50Sum", "Skupni znesek pokrivanje davčne izgube (kolona 7) mora biti enak polju 15.3 na osnovnem obrazcu.", ErrorType.Critical);
 		    }
 
 		    // The period of row N is compared only when both of its dates are filled in. A
 		    // half-filled period is caught by the row checks later.
 		    if (att05.N.PeriodStart != null && att05.N.PeriodEnd != null && (att05.N.PeriodStart != ddpo.PeriodStart || att05.N.PeriodEnd != ddpo.PeriodEnd))
-				att05.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Error);
+				att05.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Critical);
 
 			// PeriodStart on the main form is read with .Value, so a missing start date throws
 			// here rather than producing a validation error.
@@ -102,7 +102,7 @@ namespace Quataza.Validation.Ddpo.V009
 
 			NPeriodValidationHelper.ValidatePeriods(
 				periods,
-				ErrorType.Error,
+				ErrorType.Critical,
 				att05,
 				99999,
 				2000,
@@ -142,14 +142,14 @@ namespace Quataza.Validation.Ddpo.V009
                         // Any positive offset in the newer row is then rejected.
                         if (NullToZero(prviPeriodAtt05Data.E60) > 0 && NullToZero(periodAtt05Data.E50) > 0)
                         {
-                            periodAtt05Data.AddPropertyError("E50", "Če v prejšnji vrstici ostanek ni 0, tu ne more biti pokrivanja.", ErrorType.Error);
+                            periodAtt05Data.AddPropertyError("E50", "Če v prejšnji vrstici ostanek ni 0, tu ne more biti pokrivanja.", ErrorType.Critical);
                         }
                     }
 			    }
                 else
 			    {
 			        if (NullToZero(periodAtt05Data.E50) > 0)
-			            periodAtt05Data.AddPropertyError("E50", _mustBeNullNorm, ErrorType.Error);
+			            periodAtt05Data.AddPropertyError("E50", _mustBeNullNorm, ErrorType.Critical);
 			    }
 
 
@@ -160,7 +160,7 @@ namespace Quataza.Validation.Ddpo.V009
                 || periodAtt05Data.E35 != null || periodAtt05Data.E50 != null)
                 {
                     if (periodAtt05Data.PeriodStart == null)
-                        periodAtt05Data.AddPropertyError("PeriodStart", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Error);
+                        periodAtt05Data.AddPropertyError("PeriodStart", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'od'.", ErrorType.Critical);
                 }
 
                 // Any filled field in a row likewise requires an end date. A start date on its own
@@ -170,7 +170,7 @@ namespace Quataza.Validation.Ddpo.V009
                 || periodAtt05Data.E35 != null || periodAtt05Data.E50 != null)
                 {
                     if (periodAtt05Data.PeriodEnd == null)
-                        periodAtt05Data.AddPropertyError("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Error);
+                        periodAtt05Data.AddPropertyError("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Critical);
                 }
 
                 if (ddpo.Att05.ChangeOfOwnership50)
@@ -184,7 +184,7 @@ namespace Quataza.Validation.Ddpo.V009
                                 (periodAtt05Data.E35 > 0) ||
                                 (periodAtt05Data.E50 > 0)))
                     {
-                        periodAtt05Data.AddPropertyError("PeriodStart", "Pri spremembi lastništva se lahko (razen v kolono 4) vpisuje le obdobja do 31.12.2004", ErrorType.Error);
+                        periodAtt05Data.AddPropertyError("PeriodStart", "Pri spremembi lastništva se lahko (razen v kolono 4) vpisuje le obdobja do 31.12.2004", ErrorType.Critical);
                     }
                     // This is the same rule applied to the end date. A row that starts before 2005
                     // and ends after 2004 is flagged on PeriodEnd only.
@@ -194,24 +194,24 @@ namespace Quataza.Validation.Ddpo.V009
                             (periodAtt05Data.E35 > 0) ||
                             (periodAtt05Data.E50 > 0)))
                     {
-                        periodAtt05Data.AddPropertyError("PeriodEnd", "Pri spremembi lastništva se lahko (razen v kolono 4) vpisuje le podatki za obdobja do 31.12.2004", ErrorType.Error);
+                        periodAtt05Data.AddPropertyError("PeriodEnd", "Pri spremembi lastništva se lahko (razen v kolono 4) vpisuje le podatki za obdobja do 31.12.2004", ErrorType.Critical);
                     }
                 }
 			    // Offset may not exceed column 6 for actual-expense filers. For flat-rate filers,
 			    // E50 is already required to be zero above.
 			    if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski && NullToZero(periodAtt05Data.E50) > NullToZero(periodAtt05Data.E40))
-					periodAtt05Data.AddPropertyError("E50", "Podatek v koloni 7 ne sme biti večji od podatka v koloni 6", ErrorType.Error);
+					periodAtt05Data.AddPropertyError("E50", "Podatek v koloni 7 ne sme biti večji od podatka v koloni 6", ErrorType.Critical);
 
 				if (NullToZero(periodAtt05Data.E10) < 0)
-					periodAtt05Data.AddPropertyError("E10", "Podatek ne sme biti negativen", ErrorType.Error);
+					periodAtt05Data.AddPropertyError("E10", "Podatek ne sme biti negativen", ErrorType.Critical);
 				if (NullToZero(periodAtt05Data.E35) < 0)
-					periodAtt05Data.AddPropertyError("E35", "Podatek ne sme biti negativen", ErrorType.Error);
+					periodAtt05Data.AddPropertyError("E35", "Podatek ne sme biti negativen", ErrorType.Critical);
 				if (NullToZero(periodAtt05Data.E40) < 0)
-					periodAtt05Data.AddPropertyError("E40", "Podatek ne sme biti negativen", ErrorType.Error);
+					periodAtt05Data.AddPropertyError("E40", "Podatek ne sme biti negativen", ErrorType.Critical);
 				if (NullToZero(periodAtt05Data.E50) < 0)
-					periodAtt05Data.AddPropertyError("E50", "Podatek ne sme biti negativen", ErrorType.Error);
+					periodAtt05Data.AddPropertyError("E50", "Podatek ne sme biti negativen", ErrorType.Critical);
 				if (NullToZero(periodAtt05Data.E60) < 0)
-					periodAtt05Data.AddPropertyError("E60", "Podatek ne sme biti negativen", ErrorType.Error);
+					periodAtt05Data.AddPropertyError("E60", "Podatek ne sme biti negativen", ErrorType.Critical);
 			}
 		}
 
@@ -248,19 +248,19 @@ namespace Quataza.Validation.Ddpo.V009
                     // The test is != 0, so negative amounts in these rows are rejected as well,
                     // not only positive ones. An empty field counts as 0 and passes.
                     if (NullToZero(periodAtt05Data.E10) != 0)
-                        periodAtt05Data.AddPropertyError("E10", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Error);
+                        periodAtt05Data.AddPropertyError("E10", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Critical);
                     if (NullToZero(periodAtt05Data.E20) != 0)
-                        periodAtt05Data.AddPropertyError("E20", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Error);
+                        periodAtt05Data.AddPropertyError("E20", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Critical);
                     if (NullToZero(periodAtt05Data.E30) != 0)
-                        periodAtt05Data.AddPropertyError("E30", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Error);
+                        periodAtt05Data.AddPropertyError("E30", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Critical);
                     if (NullToZero(periodAtt05Data.E35) != 0)
-                        periodAtt05Data.AddPropertyError("E35", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Error);
+                        periodAtt05Data.AddPropertyError("E35", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Critical);
                     if (NullToZero(periodAtt05Data.E40) != 0)
-                        periodAtt05Data.AddPropertyError("E40", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Error);
+                        periodAtt05Data.AddPropertyError("E40", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Critical);
                     if (NullToZero(periodAtt05Data.E50) != 0)
-                        periodAtt05Data.AddPropertyError("E50", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Error);
+                        periodAtt05Data.AddPropertyError("E50", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Critical);
                     if (NullToZero(periodAtt05Data.E60) != 0)
-                        periodAtt05Data.AddPropertyError("E60", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Error);
+                        periodAtt05Data.AddPropertyError("E60", "Za davčna obdobja od 1.1.2018 se lahko izpolnjujejo podatki le v vrstico n (tekoče obdobje) in n-1 (pretekla obdobja), vrstice do n-2 morajo biti prazne", ErrorType.Critical);
             }
 
             if (att05.ChangeOfOwnership50)
@@ -274,7 +274,7 @@ namespace Quataza.Validation.Ddpo.V009
                     (NullToZero(att05.N1.E40) != 0) ||
                     (NullToZero(att05.N1.E50) != 0) ||
                     (NullToZero(att05.N1.E60) != 0))
-                    att05.N1.AddPropertyError("E10", "Vnesete lahko le višino nepokrite davčne izgube iz obdobij pred 1.1.2005.", ErrorType.Warning);
+                    att05.N1.AddPropertyError("E10", "Vnesete lahko le višino nepokrite davčne izgube iz obdobij pred 1.1.2005.", ErrorType.NonCritical);
             }
 
 		    foreach (var period in new INPeriodRow[] { att05.N1, att05.N })
@@ -284,25 +284,25 @@ namespace Quataza.Validation.Ddpo.V009
 		        if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 		        {
 		            if (NullToZero(periodAtt05Data.E50) > 0)
-		                periodAtt05Data.AddPropertyError("E50", _mustBeNullNorm, ErrorType.Error);
+		                periodAtt05Data.AddPropertyError("E50", _mustBeNullNorm, ErrorType.Critical);
 		        }
 		        else
 		        {
 		            // The E50 ≤ E40 rule is applied to N1 and N for actual-expense filers.
 		            if (NullToZero(periodAtt05Data.E50) > NullToZero(periodAtt05Data.E40))
-		                periodAtt05Data.AddPropertyError("E50", "Podatek v koloni 7 ne sme biti večji od podatka v koloni 6", ErrorType.Error);
+		                periodAtt05Data.AddPropertyError("E50", "Podatek v koloni 7 ne sme biti večji od podatka v koloni 6", ErrorType.Critical);
 		        }
 
                 if (NullToZero(periodAtt05Data.E10) < 0)
-                    periodAtt05Data.AddPropertyError("E10", "Podatek ne sme biti negativen", ErrorType.Error);
+                    periodAtt05Data.AddPropertyError("E10", "Podatek ne sme biti negativen", ErrorType.Critical);
                 if (NullToZero(periodAtt05Data.E35) < 0)
-                    periodAtt05Data.AddPropertyError("E35", "Podatek ne sme biti negativen", ErrorType.Error);
+                    periodAtt05Data.AddPropertyError("E35", "Podatek ne sme biti negativen", ErrorType.Critical);
                 if (NullToZero(periodAtt05Data.E40) < 0)
-                    periodAtt05Data.AddPropertyError("E40", "Podatek ne sme biti negativen", ErrorType.Error);
+                    periodAtt05Data.AddPropertyError("E40", "Podatek ne sme biti negativen", ErrorType.Critical);
                 if (NullToZero(periodAtt05Data.E50) < 0)
-                    periodAtt05Data.AddPropertyError("E50", "Podatek ne sme biti negativen", ErrorType.Error);
+                    periodAtt05Data.AddPropertyError("E50", "Podatek ne sme biti negativen", ErrorType.Critical);
                 if (NullToZero(periodAtt05Data.E60) < 0)
-                    periodAtt05Data.AddPropertyError("E60", "Podatek ne sme biti negativen", ErrorType.Error);
+                    periodAtt05Data.AddPropertyError("E60", "Podatek ne sme biti negativen", ErrorType.Critical);
             }
 	    }
 	}

@@ -29,8 +29,8 @@ namespace Quataza.Validation.Ddpo.V009
             // relief for one investment can be claimed only once.
             if (root.Envelope.Body.DOD_DDPO.EnclosedAtt07a)
             {
-                att06a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", ErrorType.Warning);
-                root.Envelope.Body.DOD_DDPO.Att07a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", ErrorType.Warning);
+                att06a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", ErrorType.NonCritical);
+                root.Envelope.Body.DOD_DDPO.Att07a.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi 7a.", ErrorType.NonCritical);
             }
 
             // With expenses of kind _02 (normed costs), the invested amount, the row N amount and
@@ -124,7 +124,7 @@ namespace Quataza.Validation.Ddpo.V009
 
                     if (NullToZero(prevRow.E100) > 0
                         && NullToZero(row.E90) > 0)
-                        row.AddPropertyError("E90", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.Warning);
+                        row.AddPropertyError("E90", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.NonCritical);
                 }
 
                 // A row with any date or amount must have both its start and end date; a fully

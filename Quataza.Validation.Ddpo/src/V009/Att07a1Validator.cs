@@ -20,7 +20,7 @@ namespace Quataza.Validation.Ddpo.V009
             var ddpo = root.Envelope.Body.DOD_DDPO;
 
             if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt07a)
-                att07a1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 7a", ErrorType.Error);
+                att07a1.AddObjectError("Priloga Pravilnik je lahko oddana le, če je oddana tudi priloga 7a", ErrorType.Critical);
 
             // An empty count and a count below 1 give separate messages; the second test runs only
             // when a value is present.

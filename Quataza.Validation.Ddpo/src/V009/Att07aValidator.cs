@@ -116,7 +116,7 @@ namespace Quataza.Validation.Ddpo.V009
 			INPeriodRow[] rows = new INPeriodRow[] { control.N7, control.N6, control.N5, control.N4, control.N3, control.N2, control.N1, control.N };
 			// 2005	72	4. člen_8/1/p	Dejanski znesek neizčrpanega dela davčne olajšave, ki ga gospodarska družba prenaša v naslednje davčno obdobje	00
 			// 2014	-233	15	-233	4. čl. (tr. 8.1.p) - Dejanski znesek neizčrpanega dela DO, prenesen v naslednje DO
-			NPeriodValidationHelper.ValidatePeriods(rows, ErrorType.Error, control, 72, 2005, dod.PeriodEnd);
+			NPeriodValidationHelper.ValidatePeriods(rows, ErrorType.Critical, control, 72, 2005, dod.PeriodEnd);
 			for (int i = 0; i < rows.Length; i++)
 			{
 				Att07a.PeriodAtt07aData row = (Att07a.PeriodAtt07aData)rows[i];

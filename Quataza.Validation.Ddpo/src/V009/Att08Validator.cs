@@ -39,7 +39,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             // Table A Validation
 
-            Quataza.Validations.Common.Helpers.Att08ValidationHelper.ValidateTable(att.TableA, data.PeriodEnd, Quataza.Common.ErrorType.Error);
+            Quataza.Validations.Common.Helpers.Att08ValidationHelper.ValidateTable(att.TableA, data.PeriodEnd, Quataza.Common.ErrorType.Critical);
 
             // Table B Validation
 
@@ -60,7 +60,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             // Table C
 
-            Quataza.Validations.Common.Helpers.Att08ValidationHelper.ValidateTable(att.TableC, data.PeriodEnd, Quataza.Common.ErrorType.Error);
+            Quataza.Validations.Common.Helpers.Att08ValidationHelper.ValidateTable(att.TableC, data.PeriodEnd, Quataza.Common.ErrorType.Critical);
 
             foreach (Att08.RowAData row in data.Att08.TableA)
             {
@@ -100,8 +100,8 @@ namespace Quataza.Validation.Ddpo.V009
                     // rather than an error.
                     if (rowA.TaxNo == rowC.TaxNo)
                     {
-                        rowA.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
-                        rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
+                        rowA.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.NonCritical);
+                        rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.NonCritical);
                     }
                 }
 
@@ -113,8 +113,8 @@ namespace Quataza.Validation.Ddpo.V009
                     {
                         if (rowC.TaxNo == rowPomur1.TaxNo)
                         {
-                            rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
-                            rowPomur1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
+                            rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.NonCritical);
+                            rowPomur1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                 }
@@ -130,8 +130,8 @@ namespace Quataza.Validation.Ddpo.V009
                     {
                         if (rowA08.TaxNo == rowZsrr1.TaxNo)
                         {
-                            rowA08.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
-                            rowZsrr1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
+                            rowA08.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.NonCritical);
+                            rowZsrr1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.NonCritical);
                         }
                     }
 
@@ -139,8 +139,8 @@ namespace Quataza.Validation.Ddpo.V009
                     {
                         if (rowC.TaxNo == rowZsrr1.TaxNo)
                         {
-                            rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
-                            rowZsrr1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.Warning);
+                            rowC.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.NonCritical);
+                            rowZsrr1.AddPropertyError("TaxNo", "Zavezanec lahko za istega delavca uveljavlja davčno olajšavo le enkrat", Quataza.Common.ErrorType.NonCritical);
                         }
                     }
                 }

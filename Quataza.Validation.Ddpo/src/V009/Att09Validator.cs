@@ -106,7 +106,7 @@ namespace Quataza.Validation.Ddpo.V009
                     // still accepted.
                     if (NullToZero(att9.TableA.E30) > 0)
                     {
-                        att9.TableA.AddPropertyError("E30", "V skladu z določbami Zakona o političnih strankah ZPolS je prepovedano financiranje političnih strank s strani pravnih oseb.", ErrorType.Warning);
+                        att9.TableA.AddPropertyError("E30", "V skladu z določbami Zakona o političnih strankah ZPolS je prepovedano financiranje političnih strank s strani pravnih oseb.", ErrorType.NonCritical);
                     }
                 }
                 else //2015
@@ -127,7 +127,7 @@ namespace Quataza.Validation.Ddpo.V009
                 // required to be empty.
                 sum = NullToZero(att9.TableA.E10) + NullToZero(att9.TableA.E20) + NullToZero(att9.TableA.E30);
                 if (sum > NullToZero(ddpo.E430))
-                    att9.TableA.AddPropertyError("E10", "Vsota podatkov v koloni 2 preglednice A ne sme biti večja od 6.20 na osnovnem obračunu, izjema je dopustna le, če je bil izvzem iz davčno priznanih odhodkov za ta izplačila opravljen že v obračunu za predhodno davčno obdobje.", ErrorType.Warning);
+                    att9.TableA.AddPropertyError("E10", "Vsota podatkov v koloni 2 preglednice A ne sme biti večja od 6.20 na osnovnem obračunu, izjema je dopustna le, če je bil izvzem iz davčno priznanih odhodkov za ta izplačila opravljen že v obračunu za predhodno davčno obdobje.", ErrorType.NonCritical);
             }
 
             // The N row must match the return period only when both of its dates are given.
@@ -262,7 +262,7 @@ namespace Quataza.Validation.Ddpo.V009
                     // This warning fires when the older row still has a positive E60 while this
                     // row uses relief in E50.
                     if (NullToZero(rowPrev.E60) > 0 && NullToZero(row.E50) > 0)
-                        row.AddPropertyError("E50", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.Warning);
+                        row.AddPropertyError("E50", "Priporočljivo je, da se najprej koristi najstarejša olajšava", ErrorType.NonCritical);
 
 
                 }

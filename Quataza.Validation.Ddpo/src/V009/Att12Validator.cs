@@ -22,7 +22,7 @@ namespace Quataza.Validation.Ddpo.V009
             // More than ten rows is only a warning, so the return still passes.
             if (att.TableA.Count > 10)
             {
-                att.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.Warning);
+                att.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.NonCritical);
             }
 
             foreach (Att12.RowData row in att.TableA)
@@ -74,7 +74,7 @@ namespace Quataza.Validation.Ddpo.V009
             // Same limit as table A, applied to losses.
             if (att.TableB.Count > 10)
             {
-                att.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.Warning);
+                att.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.NonCritical);
             }
 
             foreach (Att12.RowData row in att.TableB)

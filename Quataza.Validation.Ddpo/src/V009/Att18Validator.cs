@@ -58,14 +58,14 @@ namespace Quataza.Validation.Ddpo.V009
                                 if (ddpo.PeriodStart == row.PeriodStart && ddpo.PeriodEnd == row.PeriodEnd)
                                     row.AddPropertyError("E20", "Če je obdobje v stolpcu 1 enako obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.");
                                 else
-                                    row.AddPropertyError("E20", "Če je v stolpcu 1 vsaj del obdobja enak obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", ErrorType.Warning);
+                                    row.AddPropertyError("E20", "Če je v stolpcu 1 vsaj del obdobja enak obdobju obračuna, mora biti 6.43 obračuna enako znesku v stolpcu 3.", ErrorType.NonCritical);
                             }
 
                 //				1.6 prva datumska < 6.1
                 //				6.2 je obvezno [280] navodilo17
                 if (row.PeriodEnd != null && ddpo.PeriodStart != null && row.PeriodEnd < ddpo.PeriodStart)
                     if (row.E70 == null)
-                        row.AddPropertyError("E70", "Za obdobja, ki so v celoti pred obdobjem obračuna, naj bi bila izpolnjena tudi kolona 8", ErrorType.Warning);
+                        row.AddPropertyError("E70", "Za obdobja, ki so v celoti pred obdobjem obračuna, naj bi bila izpolnjena tudi kolona 8", ErrorType.NonCritical);
                 //				6.3 >= 6.2
                 if (row.E70 != null && row.E80 != null && row.E70 > row.E80)
                     row.AddPropertyError("E80", "Datum izplačila ne more biti pred datumom sklepa", WarningForBackEndAndErrorForOther);

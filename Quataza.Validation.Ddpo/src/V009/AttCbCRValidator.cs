@@ -92,11 +92,11 @@ internal class AttCbCRValidator : Validator
             {
                 if (att.CbCRTaxPayer.ResidentSLO)
                 {
-                    att!.CbCRTaxPayer.AddPropertyError("ResidentSLO", "Če ste navedeni kot poročevalec, se tu ne opredeljujete dodatno.", ErrorType.WarningForUser);
+                    att!.CbCRTaxPayer.AddPropertyError("ResidentSLO", "Če ste navedeni kot poročevalec, se tu ne opredeljujete dodatno.", ErrorType.NonCritical);
                 }
                 else
                 {
-                    att!.CbCRTaxPayer.AddPropertyError("NonResidentBranch", "Če ste navedeni kot poročevalec, se tu ne opredeljujete dodatno.", ErrorType.WarningForUser);
+                    att!.CbCRTaxPayer.AddPropertyError("NonResidentBranch", "Če ste navedeni kot poročevalec, se tu ne opredeljujete dodatno.", ErrorType.NonCritical);
                 }
             }
         }

@@ -18,7 +18,7 @@ namespace Quataza.Validation.Ddpo.V009
 
 			if (!CommunityLoader.IsPomurje(this.ValidationExtraData.CommunityCode))
 			{
-				attPomur1.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za zavezanca možno le, če ima sedež dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.Warning);
+				attPomur1.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za zavezanca možno le, če ima sedež dejavnosti v območju Pomurske regije po ZRPPR1015", ErrorType.NonCritical);
 			}
 
 			if (!SettlementLoader.IsInSettlements(attPomur1.Settlement, attPomur1.Community))
@@ -31,11 +31,11 @@ namespace Quataza.Validation.Ddpo.V009
 				// An activity code shorter than two characters is skipped before Substring.
 				if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 2 && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
 				{
-					attPomur1.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje v Pomurju", ErrorType.Warning);
+					attPomur1.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje v Pomurju", ErrorType.NonCritical);
 				}
             }
 
-            attPomur1.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.Warning);
+            attPomur1.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
 
             foreach (AttPomur1.RowData row in attPomur1.Table)
             {
@@ -94,7 +94,7 @@ namespace Quataza.Validation.Ddpo.V009
 
 				if (!row.CriterionA && !row.CriterionB && !row.CriterionC && !row.CriterionD && !row.CriterionE && !row.CriterionF)
 				{
-					row.AddObjectError("Izbrano mora biti vsaj eno merilo za prikrajšanega delavca", ErrorType.Error);
+					row.AddObjectError("Izbrano mora biti vsaj eno merilo za prikrajšanega delavca", ErrorType.Critical);
 				}
 				
 				if (row.EmploymentDate == null)

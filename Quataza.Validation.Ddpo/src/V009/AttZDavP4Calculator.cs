@@ -42,11 +42,11 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     if (attZDavP4.Is55Samoprijava)
                     {
-                        row.E40 = InterestsHelper.RacunajObresti((System.DateTime)row.E30Date, (System.DateTime)attZDavP4.PaymentDate, InterestsTypesEnum.StatutarnaObrestna55Samop, (decimal)row.E20);
+                        row.E40 = InterestsHelper.RacunajObresti((System.DateTime)row.E30Date, (System.DateTime)attZDavP4.PaymentDate, InterestsTypesEnum.D_55, (decimal)row.E20);
                     }
                     else
                     {
-                        row.E40 = InterestsHelper.RacunajObresti((System.DateTime)row.E30Date, (System.DateTime)attZDavP4.PaymentDate, InterestsTypesEnum.StatutarnaObrestna, (decimal)row.E20);
+                        row.E40 = InterestsHelper.RacunajObresti((System.DateTime)row.E30Date, (System.DateTime)attZDavP4.PaymentDate, InterestsTypesEnum.E_140a, (decimal)row.E20);
                     }
                 }
                 else

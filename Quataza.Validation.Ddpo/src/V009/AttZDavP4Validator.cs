@@ -88,7 +88,7 @@ internal class AttZDavP4Validator : Validator
             // A payment date in the future only warns the user; it does not block the return.
             if (att.PaymentDate.Value > DateTime.Today)
             {
-                att!.AddPropertyError("PaymentDate", "Učinki samoprijave po 55. členu ZDavP-2  oz. predložitve obračuna davka v postopku DIN po 140.a členu ZDavP-2 nastopijo le v primeru hkratnega  plačila obveznosti iz obračuna in te priloge. Hkrati s predložitvijo obračuna mora zavezanec za davek plačati znesek obveznosti in obresti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave oz. v postopku DIN! Datum predložitve je datum oddaje obračuna preko eDavkov!", ErrorType.WarningForUser);
+                att!.AddPropertyError("PaymentDate", "Učinki samoprijave po 55. členu ZDavP-2  oz. predložitve obračuna davka v postopku DIN po 140.a členu ZDavP-2 nastopijo le v primeru hkratnega  plačila obveznosti iz obračuna in te priloge. Hkrati s predložitvijo obračuna mora zavezanec za davek plačati znesek obveznosti in obresti. Obveznosti morajo biti plačane najkasneje dan po datumu, do katerega ste obračunali obresti in ki se šteje kot dan predložitve obračuna davka na podlagi samoprijave oz. v postopku DIN! Datum predložitve je datum oddaje obračuna preko eDavkov!", ErrorType.NonCritical);
             }
 
             // Written as a negated comparison so that a missing PeriodEnd also raises the error: a
@@ -167,7 +167,7 @@ internal class AttZDavP4Validator : Validator
                 {
                     if (NullToZero(rowData.E50) == NullToZero(rowData.E40))
                     {
-                        rowData!.AddPropertyError("E50", "Vpisana vsota v stolpcu 5 ne vsebuje zneska iz stolpca 2!", ErrorType.WarningForUser);
+                        rowData!.AddPropertyError("E50", "Vpisana vsota v stolpcu 5 ne vsebuje zneska iz stolpca 2!", ErrorType.NonCritical);
                     } else
                     {
                         rowData!.AddPropertyError("E50", "Vpisana vsota v stolpcu 5 je napačna!");

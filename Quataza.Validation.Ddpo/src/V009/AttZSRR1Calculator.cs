@@ -46,7 +46,7 @@ public class AttZSRR1Calculator : Calculator
 
                     // Names are looked up only during data validation and only for an 8-character
                     // tax number that passes the check-digit test.
-                    if (ValidationMode == ValidationMode.ValidateData && row.TaxNo != null && NumberValidator.ValidateDS(row.TaxNo) && row.TaxNo.Length == 8)
+                    if (ValidationMode == ValidationMode.BackEnd && row.TaxNo != null && NumberValidator.ValidateDS(row.TaxNo) && row.TaxNo.Length == 8)
                     {
                         nameSurname = RdzfoDataManager.NameFromDs(row.TaxNo);
                         if (nameSurname != null)

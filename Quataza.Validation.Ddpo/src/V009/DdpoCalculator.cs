@@ -28,7 +28,7 @@ namespace Quataza.Validation.Ddpo.V009
 			DateTime dateTime;
 			// The terminal app prices the return as of the day it was received, with the time cut
 			// off; otherwise it uses today's date.
-			if (Config.AppType == AppTypeEnum.Terminal && root.MetaData.ReceivedOn.HasValue)
+			if (Config.AppType == AppTypeEnum.BackEnd && root.MetaData.ReceivedOn.HasValue)
 			{
 				DateTime date = root.MetaData.ReceivedOn.Value;
 				dateTime = new DateTime(date.Year, date.Month, date.Day);
@@ -41,7 +41,7 @@ namespace Quataza.Validation.Ddpo.V009
 			// The standard-rate expense is E170 times NormRate percent, rounded up to the euro.
 			if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
-				Quataza.Common.Registers.NormRate normRateLine = NormRateLoader.GetNormRateLine(FormTypeEnum.DDPOP_DDPO, dodDdpo.PeriodStart, new DateTime?(dateTime));
+				Quataza.Common.Registers.NormRate normRateLine = NormRateLoader.GetNormRateLine(FormTypeEnum.Ddpo, dodDdpo.PeriodStart, new DateTime?(dateTime));
 				dodDdpo.NormRate = new decimal?(normRateLine.Rate);
 				// The income ceiling for the standard-rate method is the maximum standard expense
 				// grossed up by the rate. Example: a maximum of 80000 at a rate of 80 gives
@@ -132,7 +132,7 @@ namespace Quataza.Validation.Ddpo.V009
 			HelpCalculator.CalcStMes(dodDdpo, ref differenceInMonths1, ref differenceInMonths2, ref differenceInMonths3);
 			bool positiveInt = false;
 			bool positivePer = false;
-			if (this.CalculateMode == CalculateModeEnum.IzracunDobicka)
+			if (this.CalculateMode == CalculateModeEnum.Calculate)
 			{
 				decimal num2 = 0.0M;
 				decimal per1 = 0.0M;
@@ -176,7 +176,7 @@ namespace Quataza.Validation.Ddpo.V009
 				dodDdpo.E1030 = new decimal?( this.NullToZero(dodDdpo.E940));
 			else
 				dodDdpo.E1030 = new decimal?( this.NullToZero(dodDdpo.E940) * 12M / differenceInMonths1);
-			if (this.CalculateMode == CalculateModeEnum.IzracunDobicka)
+			if (this.CalculateMode == CalculateModeEnum.Calculate)
 			{
 				decimal num2 = 0.0M;
 				decimal per = 0.0M;
@@ -185,10 +185,10 @@ namespace Quataza.Validation.Ddpo.V009
 				// CalcStMesAko can overwrite differenceInMonths1, and the value it leaves is the
 				// one the rate blend and Calc26 use.
 				HelpCalculator.CalcStMesAko(dodDdpo, ref differenceInMonths1, ref differenceInMonthsToAlg1, ref differenceInMonthsToAlg2);
-				if (this.ValidationMode == ValidationMode.Izracun || this.ValidationMode == ValidationMode.Submit)
+				if (this.ValidationMode == ValidationMode.BackEnd || this.ValidationMode == ValidationMode.FrontEnd)
 				{
 					DateTime date;
-					if (this.ValidationMode == ValidationMode.Izracun)
+					if (this.ValidationMode == ValidationMode.BackEnd)
 					{
 						DateTime? receivedOn = root.MetaData.ReceivedOn;
 						if (!receivedOn.HasValue)
@@ -249,7 +249,7 @@ namespace Quataza.Validation.Ddpo.V009
 			}
 			// The version stamp is only added by the Pelias app, when it is network-deployed and
 			// submitting.
-			if (Config.AppType != AppTypeEnum.Pelias || (!ApplicationDeployment.IsNetworkDeployed || this.ValidationMode != ValidationMode.Submit))
+			if (Config.AppType != AppTypeEnum.FrontEnd || (!ApplicationDeployment.IsNetworkDeployed || this.ValidationMode != ValidationMode.FrontEnd))
 				return;
 			// If the current deployment cannot be read, the signature falls back to an unknown
 			// version instead of failing the calculation.

@@ -14,8 +14,8 @@ namespace Quataza.Validation.Ddpo.V009
 {
     /// <summary>
     /// Validator for the DOD_DDPO annual return. Every problem is recorded on the field it concerns
-    /// through AddPropertyError or AddObjectError. ErrorType.Control marks a blocking error and
-    /// ErrorType.Warning marks a notice. No check returns early, so one run reports every problem
+    /// through AddPropertyError or AddObjectError. ErrorType.Critical marks a blocking error and
+    /// ErrorType.NonCritical marks a notice. No check returns early, so one run reports every problem
     /// it finds rather than only the first.
     /// </summary>
     public class DdpoValidator : Validator
@@ -76,13 +76,13 @@ namespace Quataza.Validation.Ddpo.V009
             // checks that follow read these values.
             if (ddpo.PeriodStart == null)
             {
-                ddpo.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano", ErrorType.Control);
+                ddpo.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
             }
 
 
             if (ddpo.PeriodEnd == null)
             {
-                ddpo.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Control);
+                ddpo.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
             }
 
             if (ddpo.PeriodStart == null || ddpo.PeriodEnd == null)
@@ -90,14 +90,14 @@ namespace Quataza.Validation.Ddpo.V009
 
             if (ddpo.PeriodEnd.Value.Year < 2010)
             {
-                ddpo.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov od leta 2014 dalje", ErrorType.Control);
+                ddpo.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov od leta 2014 dalje", ErrorType.Critical);
             }
 
             // Comparing two nullable DateTime values is false when either is null, so this error
             // only appears when both dates are present.
             if (ddpo.PeriodStart > ddpo.PeriodEnd)
             {
-                ddpo.AddPropertyError("PeriodEnd", "Datum OD obračuna ne sme biti večji kot datum DO obračuna", ErrorType.Control);
+                ddpo.AddPropertyError("PeriodEnd", "Datum OD obračuna ne sme biti večji kot datum DO obračuna", ErrorType.Critical);
             }
 
 
@@ -105,7 +105,7 @@ namespace Quataza.Validation.Ddpo.V009
             // null zone number counts as zero and passes.
             if (ddpo.PeriodStart.Value.Year >= 2014 && NullToZero(ddpo.EconomicZoneNo) > 0)
             {
-                ddpo.AddPropertyError("EconomicZoneNo", "Za obdobja od 1.1.2014 dalje ni več možno oddajati obračunov za poslovanje v ekonomski coni", ErrorType.Control);
+                ddpo.AddPropertyError("EconomicZoneNo", "Za obdobja od 1.1.2014 dalje ni več možno oddajati obračunov za poslovanje v ekonomski coni", ErrorType.Critical);
             }
 
             // Standard-rate (Normirani) expenses require a period that lies within one calendar
@@ -114,19 +114,19 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (ddpo.PeriodStart.Value.Year != ddpo.PeriodEnd.Value.Year)
                 {
-                    ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Obračun po normiranih stroških ni možen za poslovno leto, ki ni enako koledarskemu", ErrorType.Control);
+                    ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Obračun po normiranih stroških ni možen za poslovno leto, ki ni enako koledarskemu", ErrorType.Critical);
                 }
 
                 if (ddpo.IsTax9Article)
                 {
-                    ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Zavezanci iz 9. člena ne morejo biti normiranci.", ErrorType.Control);
+                    ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Zavezanci iz 9. člena ne morejo biti normiranci.", ErrorType.Critical);
                 }
 
                 // A standard-rate regular return may only be marked as a calendar-year return.
                 if (ddpo.AssessmentOfTaxStatus.IsAssessmentOfTaxRegular && ddpo.AssessmentOfTaxStatus.AssessmentOfTaxRegularDetails !=
                     DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
                 {
-                    ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Če je zavezanec normiranec, ima v primeru, da oddaja Redni obračun, lahko označeno le Za koledarsko leto", ErrorType.Control);
+                    ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Če je zavezanec normiranec, ima v primeru, da oddaja Redni obračun, lahko označeno le Za koledarsko leto", ErrorType.Critical);
                 }
 
                 // The register lookups only run on the back end, because they need the taxpayer
@@ -137,11 +137,11 @@ namespace Quataza.Validation.Ddpo.V009
                     if (
                         ExternalDataControler.NormDataManager.IsRedni(root.GetEdpTaxPayer().Item, (DateTime) ddpo.PeriodStart, (DateTime) ddpo.PeriodEnd))
                     {
-                        ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Za obdobje obračuna ima zavezanec v evidenci obdavčitev po dejanskih odhodkih.", ErrorType.Control);
+                        ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Za obdobje obračuna ima zavezanec v evidenci obdavčitev po dejanskih odhodkih.", ErrorType.Critical);
                     }
                     else if (!ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item, (DateTime) ddpo.PeriodStart, (DateTime) ddpo.PeriodEnd))
                     {
-                        ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "V evidenci zavezancev je le za del obdobja tega obračuna podatek, da je zavezanec normiranec.", ErrorType.Control);
+                        ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "V evidenci zavezancev je le za del obdobja tega obračuna podatek, da je zavezanec normiranec.", ErrorType.Critical);
                     }
                 }
             }
@@ -156,11 +156,11 @@ namespace Quataza.Validation.Ddpo.V009
                     if (
                         ExternalDataControler.NormDataManager.IsNorm(root.GetEdpTaxPayer().Item, (DateTime) ddpo.PeriodStart, (DateTime) ddpo.PeriodEnd))
                     {
-                        ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Za obdobje obračuna ima zavezanec v evidenci obdavčitev po normiranih odhodkih.", ErrorType.Control);
+                        ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "Za obdobje obračuna ima zavezanec v evidenci obdavčitev po normiranih odhodkih.", ErrorType.Critical);
                     }
                     else if (!ExternalDataControler.NormDataManager.IsRedni(root.GetEdpTaxPayer().Item, (DateTime) ddpo.PeriodStart, (DateTime) ddpo.PeriodEnd))
                     {
-                        ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "V evidenci zavezancev je za del obdobja tega obračuna podatek, da je zavezanec normiranec.", ErrorType.Control);
+                        ddpo.UgotavljanjeNorm.AddPropertyError("VrstaOdhodkov", "V evidenci zavezancev je za del obdobja tega obračuna podatek, da je zavezanec normiranec.", ErrorType.Critical);
                     }
                 }
             }
@@ -174,14 +174,14 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear",
                         "Če ste priglasitev skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolil ponovne oddaje priglasitve",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
                 }
 
                 if (NullToZero(ddpo.E10) > 100000)
                 {
                     ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear",
                         "Zavezanec lahko priglasi ugotavljanje davčne osnove z upoštevanjem normiranih odhodkov za naslednje davčno obdobje le, če njegovi prihodki v tem davčnem obdobju, ugotovljeni po pravilih o računovodenju, ne presegajo 100.000 evrov."
-                        , ErrorType.Control);
+                        , ErrorType.Critical);
                 }
 
                 // Middle band. For example, E10 = 75000 falls here, while E10 = 50000 does not.
@@ -198,19 +198,19 @@ namespace Quataza.Validation.Ddpo.V009
                     {
                         ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear",
                             "Pri prihodkih med 50.000 in 100.000 evri je priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov za naslednje davčno obdobje možna le, če je bila v obdobju tega obračuna v skladu s predpisi, ki urejajo pokojninsko in invalidsko zavarovanje, pri zavezancu obvezno zavarovana vsaj ena oseba za polni delovni čas neprekinjeno najmanj pet mesecev. V obdobju tega obračuna ni možno imeti 5 mesecev obvezno zavarovane osebe."
-                            , ErrorType.Control);
+                            , ErrorType.Critical);
                     }
                     else
                     {
                         ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear",
                             "Pri prihodkih med 50.000 in 100.000 evri je priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov za naslednje davčno obdobje možna le, če je bila v obdobju tega obračuna v skladu s predpisi, ki urejajo pokojninsko in invalidsko zavarovanje, pri zavezancu obvezno zavarovana vsaj ena oseba za polni delovni čas neprekinjeno najmanj pet mesecev."
-                            , ErrorType.Warning);
+                            , ErrorType.NonCritical);
                     }
                 }
 
                 if (ddpo.IsTax9Article)
                 {
-                    ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "Zavezanci iz 9. člena ne morejo biti normiranci.", ErrorType.Control);
+                    ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "Zavezanci iz 9. člena ne morejo biti normiranci.", ErrorType.Critical);
                 }
 
                 // Late registrations are blocked only when the reference date is after both the
@@ -220,7 +220,7 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear",
                         "Sprememba obdavčitve za tekoče davčno leto je dovoljena le do zakonskega roka za oddajo obračuna za preteklo davčno leto. Prepozna vloga za spremembo (priglasitev oz. obvestilo) se pri davčnem organu zavrže.",
-                        ErrorType.Control);
+                        ErrorType.Critical);
                 }
 
                 // A taxpayer already on standard-rate expenses in this period cannot register for
@@ -229,7 +229,7 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear",
                             "Če se v obdobju obračuna že ugotavljajo normirani odhodki, priglasitev normiranosti za naslednje davčno obdobje ni možna."
-                            , ErrorType.Control);
+                            , ErrorType.Critical);
                 }
 
                 // These register checks run only inside the back-end process whose name contains
@@ -237,7 +237,7 @@ namespace Quataza.Validation.Ddpo.V009
                 // created through Edp. All three conditions must hold.
                 string procName = Process.GetCurrentProcess().ProcessName;
                 if (procName.Contains("Quataza.UI.Ddpo.BackEnd")
-                    && ValidationMode == Classes.Common.ValidationMode.BackEnd && root.MetaData.CreationOrgin == OrginEnum.Edp)
+                    && ValidationMode == Classes.Common.ValidationMode.BackEnd && root.MetaData.CreationOrgin == OrginEnum.Manual)
                 {
                     // The next period is taken as the whole calendar year after PeriodEnd. For
                     // example, PeriodEnd 30.6.2019 gives 1.1.2020–31.12.2020.
@@ -245,14 +245,14 @@ namespace Quataza.Validation.Ddpo.V009
                         )
                     {
                         ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "V evidenci normirancev že obstaja prijava za naslednje leto",
-                            ErrorType.Control);
+                            ErrorType.Critical);
                     }
 
-                    if (root.MetaData.ModificationOrgin == OrginEnum.Edp)
+                    if (root.MetaData.ModificationOrgin == OrginEnum.Manual)
                     {
                         ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear",
                             "Če je obračunu, ki ni prevzet preko eDavkov, priložena vloga, morate to vlogo ročno vnesti skozi RDZ.",
-                            ErrorType.Warning);
+                            ErrorType.NonCritical);
                     }
 
                     // A count above zero means an application is already recorded for the period
@@ -260,7 +260,7 @@ namespace Quataza.Validation.Ddpo.V009
                     if (ExternalDataControler.NormDataManager.StVlog(root.GetEdpTaxPayer().Item, fromDate) > 0)
                     {
                         ddpo.UgotavljanjeNorm.AddPropertyError("IsNormNextYear", "Zavezanec že ima vpisano vlogo za obdobje priglasitve oz. obvestila.",
-                           ErrorType.Control);
+                           ErrorType.Critical);
                     }
                 }
             }
@@ -273,25 +273,25 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear",
                         "Če ste obvestilo o izstopu skozi sistem Edavki oddali že v originalnem predhodnem dokumentu, potem vam sistem eDavki ne bo dovolil ponovne oddaje obvestila o izstopu",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
                 }
 
                 if (ddpo.UgotavljanjeNorm.VrstaOdhodkov != DOD_DDPO.VrstaOdhodkovEnum.Normirani)
                 {
                     ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear",
                         "Iz normiranosti lahko v naslednjem davčnem obdobju izstopi le zavezanec, ki za obdobje tega obračuna oddaja obračun kot normiranec."
-                        , ErrorType.Control);
+                        , ErrorType.Critical);
                 }
 
                 if (fromDate > root.GetImportantData().RokOddaje.Value && fromDate > new DateTime(2014, 04, 22))
                 {
                     ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear",
                         "Sprememba obdavčitve za tekoče davčno leto je dovoljena le do zakonskega roka za oddajo obračuna za preteklo davčno leto. Prepozna vloga za spremembo (priglasitev oz. obvestilo) se pri davčnem organu zavrže.",
-                        ErrorType.Control);
+                        ErrorType.Critical);
                 }
                 string procName = Process.GetCurrentProcess().ProcessName;
                 if (procName.Contains("Quataza.UI.Ddpo.BackEnd")
-                    && ValidationMode == Classes.Common.ValidationMode.BackEnd && root.MetaData.CreationOrgin == OrginEnum.Edp)
+                    && ValidationMode == Classes.Common.ValidationMode.BackEnd && root.MetaData.CreationOrgin == OrginEnum.Manual)
                 {
                     // Withdrawal is the mirror of registration: it is blocked when the register
                     // has no standard-rate entry for the following calendar year.
@@ -299,18 +299,18 @@ namespace Quataza.Validation.Ddpo.V009
                         )
                     {
                         ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "V evidenci normirancev ni prijave za naslednje leto, zato izstop ni možen",
-                            ErrorType.Control);
+                            ErrorType.Critical);
                     }
 
-                    if (root.MetaData.ModificationOrgin == OrginEnum.Edp)
+                    if (root.MetaData.ModificationOrgin == OrginEnum.Manual)
                         ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear",
                             "Če je v obračunu, ki ni prevzet preko eDavkov, označeno obvestilo o izstopu iz normiranstva, morate ta podatek ročno vnesti skozi RDZ.",
-                            ErrorType.Warning);
+                            ErrorType.NonCritical);
 
                     if (ExternalDataControler.NormDataManager.StVlog(root.GetEdpTaxPayer().Item, fromDate) > 0)
                     {
                         ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "Zavezanec že ima vpisano vlogo za obdobje priglasitve oz. obvestila.",
-                         ErrorType.Control);
+                         ErrorType.Critical);
                     }
                 }
             }
@@ -319,14 +319,14 @@ namespace Quataza.Validation.Ddpo.V009
             // attached only to the withdrawal field.
             if (ddpo.UgotavljanjeNorm.IsNormNextYear && ddpo.UgotavljanjeNorm.IsNotNormNextYear)
             {
-                ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "Ne morete hkrati oddati priglasitve in izstopa iz obdavčitve po normiranih stroških", ErrorType.Control);
+                ddpo.UgotavljanjeNorm.AddPropertyError("IsNotNormNextYear", "Ne morete hkrati oddati priglasitve in izstopa iz obdavčitve po normiranih stroških", ErrorType.Critical);
             }
 
             // PeriodEnd must be strictly before today, so a period ending today is rejected. A
             // null PeriodEnd also fails this check, because a lifted comparison with null is
             // false.
             if (!(ddpo.PeriodEnd < DateTime.Today))
-                ddpo.AddPropertyError("PeriodEnd", "Datum DO obračuna  mora biti manjši od današnjega", ErrorType.Control);
+                ddpo.AddPropertyError("PeriodEnd", "Datum DO obračuna  mora biti manjši od današnjega", ErrorType.Critical);
 
             if (ddpo.PeriodStart != null && ddpo.PeriodEnd != null)
             {
@@ -335,7 +335,7 @@ namespace Quataza.Validation.Ddpo.V009
                 // reported. A start of 1.7.2019 is accepted.
                 if (((DateTime) ddpo.PeriodEnd).AddMonths(-12) > (DateTime) ddpo.PeriodStart)
                 {
-                    ddpo.AddPropertyError("PeriodEnd", "Obdobje obračuna ne sme biti daljše od 12 mesecev.", ErrorType.Control);
+                    ddpo.AddPropertyError("PeriodEnd", "Obdobje obračuna ne sme biti daljše od 12 mesecev.", ErrorType.Critical);
                 }
             }
 
@@ -356,9 +356,9 @@ namespace Quataza.Validation.Ddpo.V009
 
             if (referenceCount == 0)
             {
-                ddpo.TaxSubjectExt.AddPropertyError("Resident", "Ni izbrana nobena oznaka o rezidentstvu", ErrorType.Control);
-                ddpo.AddPropertyError("ForResidentManagmementSlo", "Ni izbrana nobena oznaka o rezidentstvu", ErrorType.Control);
-                ddpo.AddPropertyError("ForNotResident", "Ni izbrana nobena oznaka o rezidentstvu", ErrorType.Control);
+                ddpo.TaxSubjectExt.AddPropertyError("Resident", "Ni izbrana nobena oznaka o rezidentstvu", ErrorType.Critical);
+                ddpo.AddPropertyError("ForResidentManagmementSlo", "Ni izbrana nobena oznaka o rezidentstvu", ErrorType.Critical);
+                ddpo.AddPropertyError("ForNotResident", "Ni izbrana nobena oznaka o rezidentstvu", ErrorType.Critical);
             }
 
             // The two resident flags may appear together; only a combination with ForNotResident
@@ -368,10 +368,10 @@ namespace Quataza.Validation.Ddpo.V009
                 if (ddpo.ForNotResident)
                 {
                     if (ddpo.TaxSubjectExt.Resident)
-                        ddpo.TaxSubjectExt.AddPropertyError("Resident", "Zavezanec ne more imeti hkrati označeno, da je rezident in nerezident", ErrorType.Control);
+                        ddpo.TaxSubjectExt.AddPropertyError("Resident", "Zavezanec ne more imeti hkrati označeno, da je rezident in nerezident", ErrorType.Critical);
                     if (ddpo.ForResidentManagmementSlo)
-                        ddpo.AddPropertyError("ForResidentManagmementSlo", "Zavezanec ne more imeti hkrati označeno, da je rezident in nerezident", ErrorType.Control);
-                    ddpo.AddPropertyError("ForNotResident", "Zavezanec ne more imeti hkrati označeno, da je rezident in nerezident", ErrorType.Control);
+                        ddpo.AddPropertyError("ForResidentManagmementSlo", "Zavezanec ne more imeti hkrati označeno, da je rezident in nerezident", ErrorType.Critical);
+                    ddpo.AddPropertyError("ForNotResident", "Zavezanec ne more imeti hkrati označeno, da je rezident in nerezident", ErrorType.Critical);
                 }
             }
 
@@ -386,32 +386,32 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 ddpo.AddPropertyError("IsTax9Article",
                     "To opcijo lahko izbere le zavezanec, ki je kot zavod, društvo, ustanova, verska skupnost, politična stranka, zbornica ali reprezentativni sindikat s posebnim zakonom ustanovljen za opravljanje nepridobitne dejavnosti in ki dejansko posluje skladno z namenom ustanovitve in delovanja. Navedeni zavezanci pri uveljavljanju oprostitve davka od nepridobitne dejavnosti upoštevajo Pravilnik o opredelitvi pridobitne in nepridobitne dejavnosti (Ur. l. RS, št. 109/07 in 68/09).",
-                    ErrorType.Warning);
+                    ErrorType.NonCritical);
             }
 
             if (ddpo.IsTax9Article && ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None)
             {
-                ddpo.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"po 61. členu\" se med seboj izključujeta", ErrorType.Control);
+                ddpo.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"po 61. členu\" se med seboj izključujeta", ErrorType.Critical);
             }
 
             if (ddpo.IsTax9Article && ddpo.TonnageTax != DOD_DDPO.TonnageTaxEnum.None)
             {
-                ddpo.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"ugotavljanje davčne osnove tudi po sistemu davka na tonažo\" se med seboj izključujeta", ErrorType.Control);
+                ddpo.AddPropertyError("IsTax9Article", "Izbiri \"po 9. členu\" in \"ugotavljanje davčne osnove tudi po sistemu davka na tonažo\" se med seboj izključujeta", ErrorType.Critical);
             }
 
             if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund)
             {
-                ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je investicijski sklad, ustanovljen po zakonu, ki ureja investicijske sklade in družbe za upravljanje, in izpolnjuje pogoj iz prvega odstavka 61. člena ZDDPO-2.", ErrorType.Warning);
+                ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je investicijski sklad, ustanovljen po zakonu, ki ureja investicijske sklade in družbe za upravljanje, in izpolnjuje pogoj iz prvega odstavka 61. člena ZDDPO-2.", ErrorType.NonCritical);
             }
 
             if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund)
             {
-                ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je pokojninski sklad, ustanovljen po zakonu, ki ureja pokojninsko in invalidsko zavarovanje.", ErrorType.Warning);
+                ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je pokojninski sklad, ustanovljen po zakonu, ki ureja pokojninsko in invalidsko zavarovanje.", ErrorType.NonCritical);
             }
 
             if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme)
             {
-                ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere zavarovalnica, ki izvaja pokojninski načrt v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, ob oddaji davčnega obračuna za ta pokojninski načrt. Poleg tega obračuna zavarovalnica odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.Warning);
+                ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere zavarovalnica, ki izvaja pokojninski načrt v skladu z zakonom, ki ureja pokojninsko in invalidsko zavarovanje, ob oddaji davčnega obračuna za ta pokojninski načrt. Poleg tega obračuna zavarovalnica odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.NonCritical);
             }
 
             // The venture capital option is blocked for periods starting after 2015. For earlier
@@ -420,52 +420,52 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (ddpo.PeriodStart.Value.Year > 2015)
                 {
-                    ddpo.AddPropertyError("Tax61Article", "Od leta 2016 dalje ni več možno izbrati opcije 'Obračun družbe tveganega kapitala za izvajanje dopustnih naložb tveganega kapitala (četrti odstavek 61. člena)'", ErrorType.Control);
+                    ddpo.AddPropertyError("Tax61Article", "Od leta 2016 dalje ni več možno izbrati opcije 'Obračun družbe tveganega kapitala za izvajanje dopustnih naložb tveganega kapitala (četrti odstavek 61. člena)'", ErrorType.Critical);
                 }
                 else
                 {
-                    ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je družba tveganega kapitala, ustanovljena v skladu z zakonom, ki ureja družbe tveganega kapitala, ob oddaji davčnega obračuna od dejavnosti izvajanja dopustnih naložb tveganega kapitala. Poleg tega obračuna družba tveganega kapitala odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.Warning);
+                    ddpo.AddPropertyError("Tax61Article", "To opcijo lahko izbere le zavezanec, ki je družba tveganega kapitala, ustanovljena v skladu z zakonom, ki ureja družbe tveganega kapitala, ob oddaji davčnega obračuna od dejavnosti izvajanja dopustnih naložb tveganega kapitala. Poleg tega obračuna družba tveganega kapitala odda tudi davčni obračun za svoje ostalo poslovanje.", ErrorType.NonCritical);
                 }
             }
             if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InvestmenetFund && ddpo.TaxSubjectExt.ActivitySkdCode != "64300")
             {
-                ddpo.AddPropertyError("Tax61Article", "Za obračun investicijskega sklada bi morala biti šifra dejavnosti 66.300", ErrorType.Warning);
+                ddpo.AddPropertyError("Tax61Article", "Za obračun investicijskega sklada bi morala biti šifra dejavnosti 66.300", ErrorType.NonCritical);
             }
             if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.PensionFund && ddpo.TaxSubjectExt.ActivitySkdCode != "65110" && ddpo.TaxSubjectExt.ActivitySkdCode != "65120")
             {
-                ddpo.AddPropertyError("Tax61Article", "Za obračun pokojninskega sklada bi morala biti šifra dejavnosti 65.110 ali 65.120", ErrorType.Warning);
+                ddpo.AddPropertyError("Tax61Article", "Za obračun pokojninskega sklada bi morala biti šifra dejavnosti 65.110 ali 65.120", ErrorType.NonCritical);
             }
             if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.InsuranceBenefitsScheme && ddpo.TaxSubjectExt.ActivitySkdCode != "65300")
             {
-                ddpo.AddPropertyError("Tax61Article", "Za obračun zavarovalnice za dejavnost izvajanja pokojninskega načrta bi morala biti šifra dejavnosti 65.300", ErrorType.Warning);
+                ddpo.AddPropertyError("Tax61Article", "Za obračun zavarovalnice za dejavnost izvajanja pokojninskega načrta bi morala biti šifra dejavnosti 65.300", ErrorType.NonCritical);
             }
             if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.RiskCapital && ddpo.TaxSubjectExt.ActivitySkdCode != "64200" && ddpo.TaxSubjectExt.ActivitySkdCode != "64990" &&
                 ddpo.PeriodStart.Value.Year < 2016)
             {
-                ddpo.AddPropertyError("Tax61Article", "Za obračun družbe tveganega kapitala za dejavnost izvajanja dopustnih naložb tveganega kapitala bi morala biti šifra dejavnosti 64.200 ali 64.990", ErrorType.Warning);
+                ddpo.AddPropertyError("Tax61Article", "Za obračun družbe tveganega kapitala za dejavnost izvajanja dopustnih naložb tveganega kapitala bi morala biti šifra dejavnosti 64.200 ali 64.990", ErrorType.NonCritical);
             }
 
             // Tonnage tax options produce warnings only. Profit and Net each add a second,
             // option-specific notice.
             if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO || ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT)
             {
-                ddpo.AddPropertyError("TonnageTax", "To opcijo lahko izbere le zavezanec, ki je pristopil k sistemu davka na tonažo ter predlaga obračun davka  in plačuje davek na tonažo v skladu z Zakonom o davku na tonažo – ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.Warning);
+                ddpo.AddPropertyError("TonnageTax", "To opcijo lahko izbere le zavezanec, ki je pristopil k sistemu davka na tonažo ter predlaga obračun davka  in plačuje davek na tonažo v skladu z Zakonom o davku na tonažo – ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.NonCritical);
             }
 
             if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDDPO)
             {
-                ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljeno v obračunu DDPO za dejavnosti, obdavčene po ZDDPO-2 se plača v skladu z ZDavP-2.", ErrorType.Warning);
+                ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljeno v obračunu DDPO za dejavnosti, obdavčene po ZDDPO-2 se plača v skladu z ZDavP-2.", ErrorType.NonCritical);
             }
 
             if (ddpo.TonnageTax == DOD_DDPO.TonnageTaxEnum.TonnageZDT)
             {
-                ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljena v obračunu DDPO za dejavnosti, obdavčene po Zakonu o davku na tonažo, se ne plača, razen v določenih primerih, ki so opredeljeni v v Zakonu o davku na tonažo - ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.Warning);
+                ddpo.AddPropertyError("TonnageTax", "Obveznost, ugotovljena v obračunu DDPO za dejavnosti, obdavčene po Zakonu o davku na tonažo, se ne plača, razen v določenih primerih, ki so opredeljeni v v Zakonu o davku na tonažo - ZDTon-UPB1 (Ur.l. RS, št. 97/09).", ErrorType.NonCritical);
             }
 
             // CbCR group membership requires the CbCR attachment to be marked as enclosed.
             if (ddpo.IsTaxPayerForCbCR && !ddpo.EnclosedAttCbCR)
             {
-                ddpo.AddPropertyError("IsTaxPayerForCbCR", "Če ste sestavni del takšne mednarodne skupine podjetij, potem morate izpolniti podatke v prilogi Obvestilo CbCR.", ErrorType.Control);
+                ddpo.AddPropertyError("IsTaxPayerForCbCR", "Če ste sestavni del takšne mednarodne skupine podjetij, potem morate izpolniti podatke v prilogi Obvestilo CbCR.", ErrorType.Critical);
             }
             #endregion
 
@@ -473,7 +473,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             if (ddpo.TaxSubjectExt.ActivitySkdCode == null)
             {
-                ddpo.TaxSubjectExt.AddPropertyError("ActivitySkdCode", "Šifra dejavnosti je obvezen podatek", ErrorType.Control);
+                ddpo.TaxSubjectExt.AddPropertyError("ActivitySkdCode", "Šifra dejavnosti je obvezen podatek", ErrorType.Critical);
             }
             else
             {
@@ -483,30 +483,30 @@ namespace Quataza.Validation.Ddpo.V009
                 if (ddpo.PeriodEnd.Value.Year < 2008)
                 {
                     if (!Registers.IsActivityCodeValid(ddpo.TaxSubjectExt.ActivitySkdCode))
-                        ddpo.TaxSubjectExt.AddPropertyError("ActivitySkdCode", "Napačna šifra dejavnosti", ErrorType.Control);
+                        ddpo.TaxSubjectExt.AddPropertyError("ActivitySkdCode", "Napačna šifra dejavnosti", ErrorType.Critical);
                 }
                 else
                 {
                     if (!ActivityNewLoader.IsNewActivityValid(ddpo.TaxSubjectExt.ActivitySkdCode))
-                        ddpo.TaxSubjectExt.AddPropertyError("ActivitySkdCode", "Napačna šifra dejavnosti", ErrorType.Control);
+                        ddpo.TaxSubjectExt.AddPropertyError("ActivitySkdCode", "Napačna šifra dejavnosti", ErrorType.Critical);
                 }
             }
 
             if (ddpo.TaxSubjectExt.PredominantActivityCode == null)
             {
-                ddpo.TaxSubjectExt.AddPropertyError("PredominantActivityCode", "Šifra pretežne dejavnosti je obvezen podatek", ErrorType.Control);
+                ddpo.TaxSubjectExt.AddPropertyError("PredominantActivityCode", "Šifra pretežne dejavnosti je obvezen podatek", ErrorType.Critical);
             }
             else
             {
                 if (ddpo.PeriodEnd.Value.Year < 2008)
                 {
                     if (!Registers.IsActivityCodeValid(ddpo.TaxSubjectExt.PredominantActivityCode))
-                        ddpo.TaxSubjectExt.AddPropertyError("PredominantActivityCode", "Napačna šifra pretežne dejavnosti", ErrorType.Control);
+                        ddpo.TaxSubjectExt.AddPropertyError("PredominantActivityCode", "Napačna šifra pretežne dejavnosti", ErrorType.Critical);
                 }
                 else
                 {
                     if (!ActivityNewLoader.IsNewActivityValid(ddpo.TaxSubjectExt.PredominantActivityCode))
-                        ddpo.TaxSubjectExt.AddPropertyError("PredominantActivityCode", "Napačna šifra pretežne dejavnosti", ErrorType.Control);
+                        ddpo.TaxSubjectExt.AddPropertyError("PredominantActivityCode", "Napačna šifra pretežne dejavnosti", ErrorType.Critical);
                 }
             }
 
@@ -520,7 +520,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (root.MetaData.ReceivedOn == null)
                 {
-                    root.MetaData.AddPropertyError("ReceivedOn", "Datum je obvezen", ErrorType.Control);
+                    root.MetaData.AddPropertyError("ReceivedOn", "Datum je obvezen", ErrorType.Critical);
                 }
                 else
                 {
@@ -529,31 +529,31 @@ namespace Quataza.Validation.Ddpo.V009
                     // earlier.
                     if (((DateTime) root.MetaData.ReceivedOn).Date > (DateTime.Now.AddHours(2)).Date)
                     {
-                        root.MetaData.AddPropertyError("ReceivedOn", "Datum ne more biti večji od današnjega", ErrorType.Control);
+                        root.MetaData.AddPropertyError("ReceivedOn", "Datum ne more biti večji od današnjega", ErrorType.Critical);
                     }
 
                     // Receipt must not be before the period end. When either value is null the
                     // comparison is false and nothing is reported.
                     if (root.MetaData.ReceivedOn < ddpo.PeriodEnd)
                     {
-                        root.MetaData.AddPropertyError("ReceivedOn", "Datum ne more biti manjši od datuma zaključka obdobja obračuna", ErrorType.Control);
+                        root.MetaData.AddPropertyError("ReceivedOn", "Datum ne more biti manjši od datuma zaključka obdobja obračuna", ErrorType.Critical);
                     }
                 }
 
                 if (root.MetaData.FirstReceivedOn == null)
                 {
-                    root.MetaData.AddPropertyError("FirstReceivedOn", "Datum je obvezen", ErrorType.Control);
+                    root.MetaData.AddPropertyError("FirstReceivedOn", "Datum je obvezen", ErrorType.Critical);
                 }
                 else
                 {
                     if (((DateTime) root.MetaData.FirstReceivedOn).Date > (DateTime.Now.AddHours(2)).Date)
                     {
-                        root.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more biti večji od današnjega", ErrorType.Control);
+                        root.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more biti večji od današnjega", ErrorType.Critical);
                     }
 
                     if (root.MetaData.FirstReceivedOn < ddpo.PeriodEnd)
                     {
-                        root.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more biti manjši od datuma zaključka obdobja obračuna", ErrorType.Control);
+                        root.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more biti manjši od datuma zaključka obdobja obračuna", ErrorType.Critical);
                     }
                 }
             }
@@ -564,7 +564,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt15)
                 {
-                    ddpo.Att15.AddObjectError("Za prejeta ali dana posojila nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 15.", ErrorType.Warning);
+                    ddpo.Att15.AddObjectError("Za prejeta ali dana posojila nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 15.", ErrorType.NonCritical);
                 }
             }
 
@@ -573,7 +573,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt16)
                 {
-                    ddpo.Att16.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 16.", ErrorType.Warning);
+                    ddpo.Att16.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 16.", ErrorType.NonCritical);
                 }
             }
 
@@ -582,7 +582,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (!root.Envelope.Body.DOD_DDPO.EnclosedAtt17)
                 {
-                    ddpo.Att17.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 17.", ErrorType.Warning);
+                    ddpo.Att17.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 17.", ErrorType.NonCritical);
                 }
             }
 
@@ -591,7 +591,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 ddpo.AddPropertyError("IsTax17Article",
                     "Če je izbrana vrstica \"Davčni zavezanec opravlja poslovanje med povezanimi osebami rezidenti po 17. členu ZDDPO-2 in mora v skladu s šestim odstavkom 17. člena ZDDPO-2 prilagajati davčno osnovo:\", mora biti tudi \"Davčni zavezanec opravlja poslovanje med povezanimi osebami rezidenti po 17. členu ZDDPO-2:\".",
-                    ErrorType.Control);
+                    ErrorType.Critical);
             }
 
             //validacija vrste oddanega obračuna
@@ -608,11 +608,11 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (NullToZero(ddpo.E182) != 0)
                 {
-                    ddpo.AddPropertyError("E182", atReal, ErrorType.Control);
+                    ddpo.AddPropertyError("E182", atReal, ErrorType.Critical);
                 }
                 if (NullToZero(ddpo.E682) != 0)
                 {
-                    ddpo.AddPropertyError("E682", atReal, ErrorType.Control);
+                    ddpo.AddPropertyError("E682", atReal, ErrorType.Critical);
                 }
             }
 
@@ -620,89 +620,89 @@ namespace Quataza.Validation.Ddpo.V009
             // Only E182 and E682 are exclusive to standard-rate returns.
             if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
             {
-                if (NullToZero(ddpo.E40) != 0) { ddpo.AddPropertyError("E40", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E190) != 0) { ddpo.AddPropertyError("E190", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E200) != 0) { ddpo.AddPropertyError("E200", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E210) != 0) { ddpo.AddPropertyError("E210", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E220) != 0) { ddpo.AddPropertyError("E220", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E230) != 0) { ddpo.AddPropertyError("E230", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E233) != 0) { ddpo.AddPropertyError("E233", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E236) != 0) { ddpo.AddPropertyError("E236", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E260) != 0) { ddpo.AddPropertyError("E260", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E263) != 0) { ddpo.AddPropertyError("E263", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E266) != 0) { ddpo.AddPropertyError("E266", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E273) != 0) { ddpo.AddPropertyError("E273", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E280) != 0) { ddpo.AddPropertyError("E280", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E300) != 0) { ddpo.AddPropertyError("E300", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E310) != 0) { ddpo.AddPropertyError("E310", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E330) != 0) { ddpo.AddPropertyError("E330", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E340) != 0) { ddpo.AddPropertyError("E340", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E350) != 0) { ddpo.AddPropertyError("E350", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E370) != 0) { ddpo.AddPropertyError("E370", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E380) != 0) { ddpo.AddPropertyError("E380", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E390) != 0) { ddpo.AddPropertyError("E390", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E400) != 0) { ddpo.AddPropertyError("E400", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E410) != 0) { ddpo.AddPropertyError("E410", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E430) != 0) { ddpo.AddPropertyError("E430", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E420) != 0) { ddpo.AddPropertyError("E420", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E423) != 0) { ddpo.AddPropertyError("E423", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E440) != 0) { ddpo.AddPropertyError("E440", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E450) != 0) { ddpo.AddPropertyError("E450", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E460) != 0) { ddpo.AddPropertyError("E460", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E480) != 0) { ddpo.AddPropertyError("E480", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E490) != 0) { ddpo.AddPropertyError("E490", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E510) != 0) { ddpo.AddPropertyError("E510", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E570) != 0) { ddpo.AddPropertyError("E570", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E515) != 0) { ddpo.AddPropertyError("E515", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E520) != 0) { ddpo.AddPropertyError("E520", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E530) != 0) { ddpo.AddPropertyError("E530", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E535) != 0) { ddpo.AddPropertyError("E535", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E540) != 0) { ddpo.AddPropertyError("E540", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E545) != 0) { ddpo.AddPropertyError("E545", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E550) != 0) { ddpo.AddPropertyError("E550", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E555) != 0) { ddpo.AddPropertyError("E555", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E567) != 0) { ddpo.AddPropertyError("E567", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E569) != 0) { ddpo.AddPropertyError("E569", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E571) != 0) { ddpo.AddPropertyError("E571", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E573) != 0) { ddpo.AddPropertyError("E573", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E578) != 0) { ddpo.AddPropertyError("E578", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E579) != 0) { ddpo.AddPropertyError("E579", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E580) != 0) { ddpo.AddPropertyError("E580", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E590) != 0) { ddpo.AddPropertyError("E590", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E600) != 0) { ddpo.AddPropertyError("E600", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E605) != 0) { ddpo.AddPropertyError("E605", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E615) != 0) { ddpo.AddPropertyError("E615", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E625) != 0) { ddpo.AddPropertyError("E625", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E630) != 0) { ddpo.AddPropertyError("E630", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E620) != 0) { ddpo.AddPropertyError("E620", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E640) != 0) { ddpo.AddPropertyError("E640", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E645) != 0) { ddpo.AddPropertyError("E645", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E646) != 0) { ddpo.AddPropertyError("E646", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E647) != 0) { ddpo.AddPropertyError("E647", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E648) != 0) { ddpo.AddPropertyError("E648", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E700) != 0) { ddpo.AddPropertyError("E700", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E720) != 0) { ddpo.AddPropertyError("E720", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E732) != 0) { ddpo.AddPropertyError("E732", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E800) != 0) { ddpo.AddPropertyError("E800", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E810) != 0) { ddpo.AddPropertyError("E810", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E820) != 0) { ddpo.AddPropertyError("E820", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E830) != 0) { ddpo.AddPropertyError("E830", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E850) != 0) { ddpo.AddPropertyError("E850", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E843) != 0) { ddpo.AddPropertyError("E843", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E846) != 0) { ddpo.AddPropertyError("E846", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E853) != 0) { ddpo.AddPropertyError("E853", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E870) != 0) { ddpo.AddPropertyError("E870", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E880) != 0) { ddpo.AddPropertyError("E880", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E860) != 0) { ddpo.AddPropertyError("E860", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E890) != 0) { ddpo.AddPropertyError("E890", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E900) != 0) { ddpo.AddPropertyError("E900", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E903) != 0) { ddpo.AddPropertyError("E903", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E910) != 0) { ddpo.AddPropertyError("E910", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E920) != 0) { ddpo.AddPropertyError("E920", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E930) != 0) { ddpo.AddPropertyError("E930", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E932) != 0) { ddpo.AddPropertyError("E932", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E934) != 0) { ddpo.AddPropertyError("E934", atNorm, ErrorType.Control); }
-                if (NullToZero(ddpo.E936) != 0) { ddpo.AddPropertyError("E936", atNorm, ErrorType.Control); }
+                if (NullToZero(ddpo.E40) != 0) { ddpo.AddPropertyError("E40", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E190) != 0) { ddpo.AddPropertyError("E190", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E200) != 0) { ddpo.AddPropertyError("E200", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E210) != 0) { ddpo.AddPropertyError("E210", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E220) != 0) { ddpo.AddPropertyError("E220", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E230) != 0) { ddpo.AddPropertyError("E230", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E233) != 0) { ddpo.AddPropertyError("E233", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E236) != 0) { ddpo.AddPropertyError("E236", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E260) != 0) { ddpo.AddPropertyError("E260", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E263) != 0) { ddpo.AddPropertyError("E263", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E266) != 0) { ddpo.AddPropertyError("E266", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E273) != 0) { ddpo.AddPropertyError("E273", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E280) != 0) { ddpo.AddPropertyError("E280", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E300) != 0) { ddpo.AddPropertyError("E300", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E310) != 0) { ddpo.AddPropertyError("E310", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E330) != 0) { ddpo.AddPropertyError("E330", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E340) != 0) { ddpo.AddPropertyError("E340", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E350) != 0) { ddpo.AddPropertyError("E350", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E370) != 0) { ddpo.AddPropertyError("E370", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E380) != 0) { ddpo.AddPropertyError("E380", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E390) != 0) { ddpo.AddPropertyError("E390", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E400) != 0) { ddpo.AddPropertyError("E400", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E410) != 0) { ddpo.AddPropertyError("E410", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E430) != 0) { ddpo.AddPropertyError("E430", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E420) != 0) { ddpo.AddPropertyError("E420", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E423) != 0) { ddpo.AddPropertyError("E423", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E440) != 0) { ddpo.AddPropertyError("E440", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E450) != 0) { ddpo.AddPropertyError("E450", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E460) != 0) { ddpo.AddPropertyError("E460", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E480) != 0) { ddpo.AddPropertyError("E480", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E490) != 0) { ddpo.AddPropertyError("E490", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E510) != 0) { ddpo.AddPropertyError("E510", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E570) != 0) { ddpo.AddPropertyError("E570", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E515) != 0) { ddpo.AddPropertyError("E515", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E520) != 0) { ddpo.AddPropertyError("E520", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E530) != 0) { ddpo.AddPropertyError("E530", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E535) != 0) { ddpo.AddPropertyError("E535", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E540) != 0) { ddpo.AddPropertyError("E540", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E545) != 0) { ddpo.AddPropertyError("E545", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E550) != 0) { ddpo.AddPropertyError("E550", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E555) != 0) { ddpo.AddPropertyError("E555", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E567) != 0) { ddpo.AddPropertyError("E567", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E569) != 0) { ddpo.AddPropertyError("E569", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E571) != 0) { ddpo.AddPropertyError("E571", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E573) != 0) { ddpo.AddPropertyError("E573", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E578) != 0) { ddpo.AddPropertyError("E578", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E579) != 0) { ddpo.AddPropertyError("E579", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E580) != 0) { ddpo.AddPropertyError("E580", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E590) != 0) { ddpo.AddPropertyError("E590", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E600) != 0) { ddpo.AddPropertyError("E600", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E605) != 0) { ddpo.AddPropertyError("E605", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E615) != 0) { ddpo.AddPropertyError("E615", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E625) != 0) { ddpo.AddPropertyError("E625", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E630) != 0) { ddpo.AddPropertyError("E630", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E620) != 0) { ddpo.AddPropertyError("E620", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E640) != 0) { ddpo.AddPropertyError("E640", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E645) != 0) { ddpo.AddPropertyError("E645", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E646) != 0) { ddpo.AddPropertyError("E646", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E647) != 0) { ddpo.AddPropertyError("E647", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E648) != 0) { ddpo.AddPropertyError("E648", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E700) != 0) { ddpo.AddPropertyError("E700", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E720) != 0) { ddpo.AddPropertyError("E720", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E732) != 0) { ddpo.AddPropertyError("E732", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E800) != 0) { ddpo.AddPropertyError("E800", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E810) != 0) { ddpo.AddPropertyError("E810", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E820) != 0) { ddpo.AddPropertyError("E820", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E830) != 0) { ddpo.AddPropertyError("E830", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E850) != 0) { ddpo.AddPropertyError("E850", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E843) != 0) { ddpo.AddPropertyError("E843", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E846) != 0) { ddpo.AddPropertyError("E846", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E853) != 0) { ddpo.AddPropertyError("E853", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E870) != 0) { ddpo.AddPropertyError("E870", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E880) != 0) { ddpo.AddPropertyError("E880", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E860) != 0) { ddpo.AddPropertyError("E860", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E890) != 0) { ddpo.AddPropertyError("E890", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E900) != 0) { ddpo.AddPropertyError("E900", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E903) != 0) { ddpo.AddPropertyError("E903", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E910) != 0) { ddpo.AddPropertyError("E910", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E920) != 0) { ddpo.AddPropertyError("E920", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E930) != 0) { ddpo.AddPropertyError("E930", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E932) != 0) { ddpo.AddPropertyError("E932", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E934) != 0) { ddpo.AddPropertyError("E934", atNorm, ErrorType.Critical); }
+                if (NullToZero(ddpo.E936) != 0) { ddpo.AddPropertyError("E936", atNorm, ErrorType.Critical); }
             }
 
             #endregion
@@ -711,155 +711,155 @@ namespace Quataza.Validation.Ddpo.V009
 
             // Sign checks: null means the field is blank and passes. Zero also passes. Any
             // negative value is blocking.
-            if (ddpo.E10 != null && ddpo.E10 < 0) { ddpo.AddPropertyError("E10", _positive, ErrorType.Control); }
-            if (ddpo.E20 != null && ddpo.E20 < 0) { ddpo.AddPropertyError("E20", _positive, ErrorType.Control); }
-            if (ddpo.E30 != null && ddpo.E30 < 0) { ddpo.AddPropertyError("E30", _positive, ErrorType.Control); }
-            if (ddpo.E40 != null && ddpo.E40 < 0) { ddpo.AddPropertyError("E40", _positive, ErrorType.Control); }
-            if (ddpo.E50 != null && ddpo.E50 < 0) { ddpo.AddPropertyError("E50", _positive, ErrorType.Control); }
-            if (ddpo.E60 != null && ddpo.E60 < 0) { ddpo.AddPropertyError("E60", _positive, ErrorType.Control); }
-            if (ddpo.E70 != null && ddpo.E70 < 0) { ddpo.AddPropertyError("E70", _positive, ErrorType.Control); }
-            if (ddpo.E75 != null && ddpo.E75 < 0) { ddpo.AddPropertyError("E75", _positive, ErrorType.Control); }
-            if (ddpo.E80 != null && ddpo.E80 < 0) { ddpo.AddPropertyError("E80", _positive, ErrorType.Control); }
-            if (ddpo.E83 != null && ddpo.E83 < 0) { ddpo.AddPropertyError("E83", _positive, ErrorType.Control); }
-            if (ddpo.E86 != null && ddpo.E86 < 0) { ddpo.AddPropertyError("E86", _positive, ErrorType.Control); }
-            if (ddpo.E90 != null && ddpo.E90 < 0) { ddpo.AddPropertyError("E90", _positive, ErrorType.Control); }
-            if (ddpo.E95 != null && ddpo.E95 < 0) { ddpo.AddPropertyError("E95", _positive, ErrorType.Control); }
-            if (ddpo.E105 != null && ddpo.E105 < 0) { ddpo.AddPropertyError("E105", _positive, ErrorType.Control); }
-            if (ddpo.E110 != null && ddpo.E110 < 0) { ddpo.AddPropertyError("E110", _positive, ErrorType.Control); }
-            if (ddpo.E115 != null && ddpo.E115 < 0) { ddpo.AddPropertyError("E115", _positive, ErrorType.Control); }
-            if (ddpo.E117 != null && ddpo.E117 < 0) { ddpo.AddPropertyError("E117", _positive, ErrorType.Control); }
-            if (ddpo.E120 != null && ddpo.E120 < 0) { ddpo.AddPropertyError("E120", _positive, ErrorType.Control); }
-            if (ddpo.E130 != null && ddpo.E130 < 0) { ddpo.AddPropertyError("E130", _positive, ErrorType.Control); }
-            if (ddpo.E140 != null && ddpo.E140 < 0) { ddpo.AddPropertyError("E140", _positive, ErrorType.Control); }
-            if (ddpo.E150 != null && ddpo.E150 < 0) { ddpo.AddPropertyError("E150", _positive, ErrorType.Control); }
-            if (ddpo.E155 != null && ddpo.E155 < 0) { ddpo.AddPropertyError("E155", _positive, ErrorType.Control); }
-            if (ddpo.E157 != null && ddpo.E157 < 0) { ddpo.AddPropertyError("E157", _positive, ErrorType.Control); }
-            if (ddpo.E158 != null && ddpo.E158 < 0) { ddpo.AddPropertyError("E158", _positive, ErrorType.Control); }
-            if (ddpo.E180 != null && ddpo.E180 < 0) { ddpo.AddPropertyError("E180", _positive, ErrorType.Control); }
-            if (ddpo.E190 != null && ddpo.E190 < 0) { ddpo.AddPropertyError("E190", _positive, ErrorType.Control); }
-            if (ddpo.E200 != null && ddpo.E200 < 0) { ddpo.AddPropertyError("E200", _positive, ErrorType.Control); }
-            if (ddpo.E210 != null && ddpo.E210 < 0) { ddpo.AddPropertyError("E210", _positive, ErrorType.Control); }
-            if (ddpo.E220 != null && ddpo.E220 < 0) { ddpo.AddPropertyError("E220", _positive, ErrorType.Control); }
-            if (ddpo.E230 != null && ddpo.E230 < 0) { ddpo.AddPropertyError("E230", _positive, ErrorType.Control); }
-            if (ddpo.E233 != null && ddpo.E233 < 0) { ddpo.AddPropertyError("E233", _positive, ErrorType.Control); }
-            if (ddpo.E236 != null && ddpo.E236 < 0) { ddpo.AddPropertyError("E236", _positive, ErrorType.Control); }
-            if (ddpo.E260 != null && ddpo.E260 < 0) { ddpo.AddPropertyError("E260", _positive, ErrorType.Control); }
-            if (ddpo.E263 != null && ddpo.E263 < 0) { ddpo.AddPropertyError("E263", _positive, ErrorType.Control); }
-            if (ddpo.E266 != null && ddpo.E266 < 0) { ddpo.AddPropertyError("E266", _positive, ErrorType.Control); }
-            if (ddpo.E273 != null && ddpo.E273 < 0) { ddpo.AddPropertyError("E273", _positive, ErrorType.Control); }
-            if (ddpo.E280 != null && ddpo.E280 < 0) { ddpo.AddPropertyError("E280", _positive, ErrorType.Control); }
-            if (ddpo.E300 != null && ddpo.E300 < 0) { ddpo.AddPropertyError("E300", _positive, ErrorType.Control); }
-            if (ddpo.E310 != null && ddpo.E310 < 0) { ddpo.AddPropertyError("E310", _positive, ErrorType.Control); }
-            if (ddpo.E330 != null && ddpo.E330 < 0) { ddpo.AddPropertyError("E330", _positive, ErrorType.Control); }
-            if (ddpo.E340 != null && ddpo.E340 < 0) { ddpo.AddPropertyError("E340", _positive, ErrorType.Control); }
-            if (ddpo.E350 != null && ddpo.E350 < 0) { ddpo.AddPropertyError("E350", _positive, ErrorType.Control); }
-            if (ddpo.E370 != null && ddpo.E370 < 0) { ddpo.AddPropertyError("E370", _positive, ErrorType.Control); }
-            if (ddpo.E380 != null && ddpo.E380 < 0) { ddpo.AddPropertyError("E380", _positive, ErrorType.Control); }
-            if (ddpo.E390 != null && ddpo.E390 < 0) { ddpo.AddPropertyError("E390", _positive, ErrorType.Control); }
-            if (ddpo.E400 != null && ddpo.E400 < 0) { ddpo.AddPropertyError("E400", _positive, ErrorType.Control); }
-            if (ddpo.E410 != null && ddpo.E410 < 0) { ddpo.AddPropertyError("E410", _positive, ErrorType.Control); }
-            if (ddpo.E430 != null && ddpo.E430 < 0) { ddpo.AddPropertyError("E430", _positive, ErrorType.Control); }
-            if (ddpo.E420 != null && ddpo.E420 < 0) { ddpo.AddPropertyError("E420", _positive, ErrorType.Control); }
-            if (ddpo.E423 != null && ddpo.E423 < 0) { ddpo.AddPropertyError("E423", _positive, ErrorType.Control); }
-            if (ddpo.E440 != null && ddpo.E440 < 0) { ddpo.AddPropertyError("E440", _positive, ErrorType.Control); }
-            if (ddpo.E450 != null && ddpo.E450 < 0) { ddpo.AddPropertyError("E450", _positive, ErrorType.Control); }
-            if (ddpo.E460 != null && ddpo.E460 < 0) { ddpo.AddPropertyError("E460", _positive, ErrorType.Control); }
-            if (ddpo.E480 != null && ddpo.E480 < 0) { ddpo.AddPropertyError("E480", _positive, ErrorType.Control); }
-            if (ddpo.E490 != null && ddpo.E490 < 0) { ddpo.AddPropertyError("E490", _positive, ErrorType.Control); }
-            if (ddpo.E510 != null && ddpo.E510 < 0) { ddpo.AddPropertyError("E510", _positive, ErrorType.Control); }
-            if (ddpo.E570 != null && ddpo.E570 < 0) { ddpo.AddPropertyError("E570", _positive, ErrorType.Control); }
-            if (ddpo.E515 != null && ddpo.E515 < 0) { ddpo.AddPropertyError("E515", _positive, ErrorType.Control); }
-            if (ddpo.E520 != null && ddpo.E520 < 0) { ddpo.AddPropertyError("E520", _positive, ErrorType.Control); }
-            if (ddpo.E530 != null && ddpo.E530 < 0) { ddpo.AddPropertyError("E530", _positive, ErrorType.Control); }
-            if (ddpo.E535 != null && ddpo.E535 < 0) { ddpo.AddPropertyError("E535", _positive, ErrorType.Control); }
-            if (ddpo.E540 != null && ddpo.E540 < 0) { ddpo.AddPropertyError("E540", _positive, ErrorType.Control); }
-            if (ddpo.E545 != null && ddpo.E545 < 0) { ddpo.AddPropertyError("E545", _positive, ErrorType.Control); }
-            if (ddpo.E550 != null && ddpo.E550 < 0) { ddpo.AddPropertyError("E550", _positive, ErrorType.Control); }
-            if (ddpo.E555 != null && ddpo.E555 < 0) { ddpo.AddPropertyError("E555", _positive, ErrorType.Control); }
-            if (ddpo.E567 != null && ddpo.E567 < 0) { ddpo.AddPropertyError("E567", _positive, ErrorType.Control); }
-            if (ddpo.E569 != null && ddpo.E569 < 0) { ddpo.AddPropertyError("E569", _positive, ErrorType.Control); }
-            if (ddpo.E571 != null && ddpo.E571 < 0) { ddpo.AddPropertyError("E571", _positive, ErrorType.Control); }
-            if (ddpo.E573 != null && ddpo.E573 < 0) { ddpo.AddPropertyError("E573", _positive, ErrorType.Control); }
-            if (ddpo.E578 != null && ddpo.E578 < 0) { ddpo.AddPropertyError("E578", _positive, ErrorType.Control); }
-            if (ddpo.E579 != null && ddpo.E579 < 0) { ddpo.AddPropertyError("E579", _positive, ErrorType.Control); }
-            if (ddpo.E580 != null && ddpo.E580 < 0) { ddpo.AddPropertyError("E580", _positive, ErrorType.Control); }
-            if (ddpo.E590 != null && ddpo.E590 < 0) { ddpo.AddPropertyError("E590", _positive, ErrorType.Control); }
-            if (ddpo.E600 != null && ddpo.E600 < 0) { ddpo.AddPropertyError("E600", _positive, ErrorType.Control); }
-            if (ddpo.E605 != null && ddpo.E605 < 0) { ddpo.AddPropertyError("E605", _positive, ErrorType.Control); }
-            if (ddpo.E615 != null && ddpo.E615 < 0) { ddpo.AddPropertyError("E615", _positive, ErrorType.Control); }
-            if (ddpo.E625 != null && ddpo.E625 < 0) { ddpo.AddPropertyError("E625", _positive, ErrorType.Control); }
-            if (ddpo.E630 != null && ddpo.E630 < 0) { ddpo.AddPropertyError("E630", _positive, ErrorType.Control); }
-            if (ddpo.E620 != null && ddpo.E620 < 0) { ddpo.AddPropertyError("E620", _positive, ErrorType.Control); }
-            if (ddpo.E640 != null && ddpo.E640 < 0) { ddpo.AddPropertyError("E640", _positive, ErrorType.Control); }
-            if (ddpo.E645 != null && ddpo.E645 < 0) { ddpo.AddPropertyError("E645", _positive, ErrorType.Control); }
-            if (ddpo.E646 != null && ddpo.E646 < 0) { ddpo.AddPropertyError("E646", _positive, ErrorType.Control); }
-            if (ddpo.E647 != null && ddpo.E647 < 0) { ddpo.AddPropertyError("E647", _positive, ErrorType.Control); }
-            if (ddpo.E648 != null && ddpo.E648 < 0) { ddpo.AddPropertyError("E648", _positive, ErrorType.Control); }
-            if (ddpo.E660 != null && ddpo.E660 < 0) { ddpo.AddPropertyError("E660", _positive, ErrorType.Control); }
-            if (ddpo.E670 != null && ddpo.E670 < 0) { ddpo.AddPropertyError("E670", _positive, ErrorType.Control); }
+            if (ddpo.E10 != null && ddpo.E10 < 0) { ddpo.AddPropertyError("E10", _positive, ErrorType.Critical); }
+            if (ddpo.E20 != null && ddpo.E20 < 0) { ddpo.AddPropertyError("E20", _positive, ErrorType.Critical); }
+            if (ddpo.E30 != null && ddpo.E30 < 0) { ddpo.AddPropertyError("E30", _positive, ErrorType.Critical); }
+            if (ddpo.E40 != null && ddpo.E40 < 0) { ddpo.AddPropertyError("E40", _positive, ErrorType.Critical); }
+            if (ddpo.E50 != null && ddpo.E50 < 0) { ddpo.AddPropertyError("E50", _positive, ErrorType.Critical); }
+            if (ddpo.E60 != null && ddpo.E60 < 0) { ddpo.AddPropertyError("E60", _positive, ErrorType.Critical); }
+            if (ddpo.E70 != null && ddpo.E70 < 0) { ddpo.AddPropertyError("E70", _positive, ErrorType.Critical); }
+            if (ddpo.E75 != null && ddpo.E75 < 0) { ddpo.AddPropertyError("E75", _positive, ErrorType.Critical); }
+            if (ddpo.E80 != null && ddpo.E80 < 0) { ddpo.AddPropertyError("E80", _positive, ErrorType.Critical); }
+            if (ddpo.E83 != null && ddpo.E83 < 0) { ddpo.AddPropertyError("E83", _positive, ErrorType.Critical); }
+            if (ddpo.E86 != null && ddpo.E86 < 0) { ddpo.AddPropertyError("E86", _positive, ErrorType.Critical); }
+            if (ddpo.E90 != null && ddpo.E90 < 0) { ddpo.AddPropertyError("E90", _positive, ErrorType.Critical); }
+            if (ddpo.E95 != null && ddpo.E95 < 0) { ddpo.AddPropertyError("E95", _positive, ErrorType.Critical); }
+            if (ddpo.E105 != null && ddpo.E105 < 0) { ddpo.AddPropertyError("E105", _positive, ErrorType.Critical); }
+            if (ddpo.E110 != null && ddpo.E110 < 0) { ddpo.AddPropertyError("E110", _positive, ErrorType.Critical); }
+            if (ddpo.E115 != null && ddpo.E115 < 0) { ddpo.AddPropertyError("E115", _positive, ErrorType.Critical); }
+            if (ddpo.E117 != null && ddpo.E117 < 0) { ddpo.AddPropertyError("E117", _positive, ErrorType.Critical); }
+            if (ddpo.E120 != null && ddpo.E120 < 0) { ddpo.AddPropertyError("E120", _positive, ErrorType.Critical); }
+            if (ddpo.E130 != null && ddpo.E130 < 0) { ddpo.AddPropertyError("E130", _positive, ErrorType.Critical); }
+            if (ddpo.E140 != null && ddpo.E140 < 0) { ddpo.AddPropertyError("E140", _positive, ErrorType.Critical); }
+            if (ddpo.E150 != null && ddpo.E150 < 0) { ddpo.AddPropertyError("E150", _positive, ErrorType.Critical); }
+            if (ddpo.E155 != null && ddpo.E155 < 0) { ddpo.AddPropertyError("E155", _positive, ErrorType.Critical); }
+            if (ddpo.E157 != null && ddpo.E157 < 0) { ddpo.AddPropertyError("E157", _positive, ErrorType.Critical); }
+            if (ddpo.E158 != null && ddpo.E158 < 0) { ddpo.AddPropertyError("E158", _positive, ErrorType.Critical); }
+            if (ddpo.E180 != null && ddpo.E180 < 0) { ddpo.AddPropertyError("E180", _positive, ErrorType.Critical); }
+            if (ddpo.E190 != null && ddpo.E190 < 0) { ddpo.AddPropertyError("E190", _positive, ErrorType.Critical); }
+            if (ddpo.E200 != null && ddpo.E200 < 0) { ddpo.AddPropertyError("E200", _positive, ErrorType.Critical); }
+            if (ddpo.E210 != null && ddpo.E210 < 0) { ddpo.AddPropertyError("E210", _positive, ErrorType.Critical); }
+            if (ddpo.E220 != null && ddpo.E220 < 0) { ddpo.AddPropertyError("E220", _positive, ErrorType.Critical); }
+            if (ddpo.E230 != null && ddpo.E230 < 0) { ddpo.AddPropertyError("E230", _positive, ErrorType.Critical); }
+            if (ddpo.E233 != null && ddpo.E233 < 0) { ddpo.AddPropertyError("E233", _positive, ErrorType.Critical); }
+            if (ddpo.E236 != null && ddpo.E236 < 0) { ddpo.AddPropertyError("E236", _positive, ErrorType.Critical); }
+            if (ddpo.E260 != null && ddpo.E260 < 0) { ddpo.AddPropertyError("E260", _positive, ErrorType.Critical); }
+            if (ddpo.E263 != null && ddpo.E263 < 0) { ddpo.AddPropertyError("E263", _positive, ErrorType.Critical); }
+            if (ddpo.E266 != null && ddpo.E266 < 0) { ddpo.AddPropertyError("E266", _positive, ErrorType.Critical); }
+            if (ddpo.E273 != null && ddpo.E273 < 0) { ddpo.AddPropertyError("E273", _positive, ErrorType.Critical); }
+            if (ddpo.E280 != null && ddpo.E280 < 0) { ddpo.AddPropertyError("E280", _positive, ErrorType.Critical); }
+            if (ddpo.E300 != null && ddpo.E300 < 0) { ddpo.AddPropertyError("E300", _positive, ErrorType.Critical); }
+            if (ddpo.E310 != null && ddpo.E310 < 0) { ddpo.AddPropertyError("E310", _positive, ErrorType.Critical); }
+            if (ddpo.E330 != null && ddpo.E330 < 0) { ddpo.AddPropertyError("E330", _positive, ErrorType.Critical); }
+            if (ddpo.E340 != null && ddpo.E340 < 0) { ddpo.AddPropertyError("E340", _positive, ErrorType.Critical); }
+            if (ddpo.E350 != null && ddpo.E350 < 0) { ddpo.AddPropertyError("E350", _positive, ErrorType.Critical); }
+            if (ddpo.E370 != null && ddpo.E370 < 0) { ddpo.AddPropertyError("E370", _positive, ErrorType.Critical); }
+            if (ddpo.E380 != null && ddpo.E380 < 0) { ddpo.AddPropertyError("E380", _positive, ErrorType.Critical); }
+            if (ddpo.E390 != null && ddpo.E390 < 0) { ddpo.AddPropertyError("E390", _positive, ErrorType.Critical); }
+            if (ddpo.E400 != null && ddpo.E400 < 0) { ddpo.AddPropertyError("E400", _positive, ErrorType.Critical); }
+            if (ddpo.E410 != null && ddpo.E410 < 0) { ddpo.AddPropertyError("E410", _positive, ErrorType.Critical); }
+            if (ddpo.E430 != null && ddpo.E430 < 0) { ddpo.AddPropertyError("E430", _positive, ErrorType.Critical); }
+            if (ddpo.E420 != null && ddpo.E420 < 0) { ddpo.AddPropertyError("E420", _positive, ErrorType.Critical); }
+            if (ddpo.E423 != null && ddpo.E423 < 0) { ddpo.AddPropertyError("E423", _positive, ErrorType.Critical); }
+            if (ddpo.E440 != null && ddpo.E440 < 0) { ddpo.AddPropertyError("E440", _positive, ErrorType.Critical); }
+            if (ddpo.E450 != null && ddpo.E450 < 0) { ddpo.AddPropertyError("E450", _positive, ErrorType.Critical); }
+            if (ddpo.E460 != null && ddpo.E460 < 0) { ddpo.AddPropertyError("E460", _positive, ErrorType.Critical); }
+            if (ddpo.E480 != null && ddpo.E480 < 0) { ddpo.AddPropertyError("E480", _positive, ErrorType.Critical); }
+            if (ddpo.E490 != null && ddpo.E490 < 0) { ddpo.AddPropertyError("E490", _positive, ErrorType.Critical); }
+            if (ddpo.E510 != null && ddpo.E510 < 0) { ddpo.AddPropertyError("E510", _positive, ErrorType.Critical); }
+            if (ddpo.E570 != null && ddpo.E570 < 0) { ddpo.AddPropertyError("E570", _positive, ErrorType.Critical); }
+            if (ddpo.E515 != null && ddpo.E515 < 0) { ddpo.AddPropertyError("E515", _positive, ErrorType.Critical); }
+            if (ddpo.E520 != null && ddpo.E520 < 0) { ddpo.AddPropertyError("E520", _positive, ErrorType.Critical); }
+            if (ddpo.E530 != null && ddpo.E530 < 0) { ddpo.AddPropertyError("E530", _positive, ErrorType.Critical); }
+            if (ddpo.E535 != null && ddpo.E535 < 0) { ddpo.AddPropertyError("E535", _positive, ErrorType.Critical); }
+            if (ddpo.E540 != null && ddpo.E540 < 0) { ddpo.AddPropertyError("E540", _positive, ErrorType.Critical); }
+            if (ddpo.E545 != null && ddpo.E545 < 0) { ddpo.AddPropertyError("E545", _positive, ErrorType.Critical); }
+            if (ddpo.E550 != null && ddpo.E550 < 0) { ddpo.AddPropertyError("E550", _positive, ErrorType.Critical); }
+            if (ddpo.E555 != null && ddpo.E555 < 0) { ddpo.AddPropertyError("E555", _positive, ErrorType.Critical); }
+            if (ddpo.E567 != null && ddpo.E567 < 0) { ddpo.AddPropertyError("E567", _positive, ErrorType.Critical); }
+            if (ddpo.E569 != null && ddpo.E569 < 0) { ddpo.AddPropertyError("E569", _positive, ErrorType.Critical); }
+            if (ddpo.E571 != null && ddpo.E571 < 0) { ddpo.AddPropertyError("E571", _positive, ErrorType.Critical); }
+            if (ddpo.E573 != null && ddpo.E573 < 0) { ddpo.AddPropertyError("E573", _positive, ErrorType.Critical); }
+            if (ddpo.E578 != null && ddpo.E578 < 0) { ddpo.AddPropertyError("E578", _positive, ErrorType.Critical); }
+            if (ddpo.E579 != null && ddpo.E579 < 0) { ddpo.AddPropertyError("E579", _positive, ErrorType.Critical); }
+            if (ddpo.E580 != null && ddpo.E580 < 0) { ddpo.AddPropertyError("E580", _positive, ErrorType.Critical); }
+            if (ddpo.E590 != null && ddpo.E590 < 0) { ddpo.AddPropertyError("E590", _positive, ErrorType.Critical); }
+            if (ddpo.E600 != null && ddpo.E600 < 0) { ddpo.AddPropertyError("E600", _positive, ErrorType.Critical); }
+            if (ddpo.E605 != null && ddpo.E605 < 0) { ddpo.AddPropertyError("E605", _positive, ErrorType.Critical); }
+            if (ddpo.E615 != null && ddpo.E615 < 0) { ddpo.AddPropertyError("E615", _positive, ErrorType.Critical); }
+            if (ddpo.E625 != null && ddpo.E625 < 0) { ddpo.AddPropertyError("E625", _positive, ErrorType.Critical); }
+            if (ddpo.E630 != null && ddpo.E630 < 0) { ddpo.AddPropertyError("E630", _positive, ErrorType.Critical); }
+            if (ddpo.E620 != null && ddpo.E620 < 0) { ddpo.AddPropertyError("E620", _positive, ErrorType.Critical); }
+            if (ddpo.E640 != null && ddpo.E640 < 0) { ddpo.AddPropertyError("E640", _positive, ErrorType.Critical); }
+            if (ddpo.E645 != null && ddpo.E645 < 0) { ddpo.AddPropertyError("E645", _positive, ErrorType.Critical); }
+            if (ddpo.E646 != null && ddpo.E646 < 0) { ddpo.AddPropertyError("E646", _positive, ErrorType.Critical); }
+            if (ddpo.E647 != null && ddpo.E647 < 0) { ddpo.AddPropertyError("E647", _positive, ErrorType.Critical); }
+            if (ddpo.E648 != null && ddpo.E648 < 0) { ddpo.AddPropertyError("E648", _positive, ErrorType.Critical); }
+            if (ddpo.E660 != null && ddpo.E660 < 0) { ddpo.AddPropertyError("E660", _positive, ErrorType.Critical); }
+            if (ddpo.E670 != null && ddpo.E670 < 0) { ddpo.AddPropertyError("E670", _positive, ErrorType.Critical); }
             // E680 may be negative on actual-expense returns. It must be non-negative only on
             // standard-rate returns.
             if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani && NullToZero(ddpo.E680) < 0)
-            { ddpo.AddPropertyError("E680", _positive, ErrorType.Control); }
-            if (ddpo.E690 != null && ddpo.E690 < 0) { ddpo.AddPropertyError("E690", _positive, ErrorType.Control); }
-            if (ddpo.E700 != null && ddpo.E700 < 0) { ddpo.AddPropertyError("E700", _positive, ErrorType.Control); }
-            if (ddpo.E710 != null && ddpo.E710 < 0) { ddpo.AddPropertyError("E710", _positive, ErrorType.Control); }
-            if (ddpo.E720 != null && ddpo.E720 < 0) { ddpo.AddPropertyError("E720", _positive, ErrorType.Control); }
-            if (ddpo.E730 != null && ddpo.E730 < 0) { ddpo.AddPropertyError("E730", _positive, ErrorType.Control); }
-            if (ddpo.E732 != null && ddpo.E732 < 0) { ddpo.AddPropertyError("E732", _positive, ErrorType.Control); }
-            if (ddpo.E740 != null && ddpo.E740 < 0) { ddpo.AddPropertyError("E740", _positive, ErrorType.Control); }
-            if (ddpo.E750 != null && ddpo.E750 < 0) { ddpo.AddPropertyError("E750", _positive, ErrorType.Control); }
-            if (ddpo.E760 != null && ddpo.E760 < 0) { ddpo.AddPropertyError("E760", _positive, ErrorType.Control); }
-            if (ddpo.E743 != null && ddpo.E743 < 0) { ddpo.AddPropertyError("E743", _positive, ErrorType.Control); }
-            if (ddpo.E746 != null && ddpo.E746 < 0) { ddpo.AddPropertyError("E746", _positive, ErrorType.Control); }
-            if (ddpo.E753 != null && ddpo.E753 < 0) { ddpo.AddPropertyError("E753", _positive, ErrorType.Control); }
-            if (ddpo.E756 != null && ddpo.E756 < 0) { ddpo.AddPropertyError("E756", _positive, ErrorType.Control); }
-            if (ddpo.E763 != null && ddpo.E763 < 0) { ddpo.AddPropertyError("E763", _positive, ErrorType.Control); }
-            if (ddpo.E766 != null && ddpo.E766 < 0) { ddpo.AddPropertyError("E766", _positive, ErrorType.Control); }
-            if (ddpo.E780 != null && ddpo.E780 < 0) { ddpo.AddPropertyError("E780", _positive, ErrorType.Control); }
-            if (ddpo.E790 != null && ddpo.E790 < 0) { ddpo.AddPropertyError("E790", _positive, ErrorType.Control); }
-            if (ddpo.E800 != null && ddpo.E800 < 0) { ddpo.AddPropertyError("E800", _positive, ErrorType.Control); }
-            if (ddpo.E810 != null && ddpo.E810 < 0) { ddpo.AddPropertyError("E810", _positive, ErrorType.Control); }
-            if (ddpo.E815 != null && ddpo.E815 < 0) { ddpo.AddPropertyError("E815", _positive, ErrorType.Control); }
-            if (ddpo.E820 != null && ddpo.E820 < 0) { ddpo.AddPropertyError("E820", _positive, ErrorType.Control); }
-            if (ddpo.E830 != null && ddpo.E830 < 0) { ddpo.AddPropertyError("E830", _positive, ErrorType.Control); }
-            if (ddpo.E850 != null && ddpo.E850 < 0) { ddpo.AddPropertyError("E850", _positive, ErrorType.Control); }
-            if (ddpo.E843 != null && ddpo.E843 < 0) { ddpo.AddPropertyError("E843", _positive, ErrorType.Control); }
-            if (ddpo.E846 != null && ddpo.E846 < 0) { ddpo.AddPropertyError("E846", _positive, ErrorType.Control); }
-            if (ddpo.E853 != null && ddpo.E853 < 0) { ddpo.AddPropertyError("E853", _positive, ErrorType.Control); }
-            if (ddpo.E870 != null && ddpo.E870 < 0) { ddpo.AddPropertyError("E870", _positive, ErrorType.Control); }
-            if (ddpo.E880 != null && ddpo.E880 < 0) { ddpo.AddPropertyError("E880", _positive, ErrorType.Control); }
-            if (ddpo.E860 != null && ddpo.E860 < 0) { ddpo.AddPropertyError("E860", _positive, ErrorType.Control); }
-            if (ddpo.E890 != null && ddpo.E890 < 0) { ddpo.AddPropertyError("E890", _positive, ErrorType.Control); }
-            if (ddpo.E900 != null && ddpo.E900 < 0) { ddpo.AddPropertyError("E900", _positive, ErrorType.Control); }
-            if (ddpo.E903 != null && ddpo.E903 < 0) { ddpo.AddPropertyError("E903", _positive, ErrorType.Control); }
-            if (ddpo.E910 != null && ddpo.E910 < 0) { ddpo.AddPropertyError("E910", _positive, ErrorType.Control); }
-            if (ddpo.E920 != null && ddpo.E920 < 0) { ddpo.AddPropertyError("E920", _positive, ErrorType.Control); }
-            if (ddpo.E930 != null && ddpo.E930 < 0) { ddpo.AddPropertyError("E930", _positive, ErrorType.Control); }
-            if (ddpo.E932 != null && ddpo.E932 < 0) { ddpo.AddPropertyError("E932", _positive, ErrorType.Control); }
-            if (ddpo.E934 != null && ddpo.E934 < 0) { ddpo.AddPropertyError("E934", _positive, ErrorType.Control); }
-            if (ddpo.E936 != null && ddpo.E936 < 0) { ddpo.AddPropertyError("E936", _positive, ErrorType.Control); }
-            if (ddpo.E940 != null && ddpo.E940 < 0) { ddpo.AddPropertyError("E940", _positive, ErrorType.Control); }
-            if (ddpo.E950 != null && ddpo.E950 < 0) { ddpo.AddPropertyError("E950", _positive, ErrorType.Control); }
-            if (ddpo.E960 != null && ddpo.E960 < 0) { ddpo.AddPropertyError("E960", _positive, ErrorType.Control); }
-            if (ddpo.E990 != null && ddpo.E990 < 0) { ddpo.AddPropertyError("E990", _positive, ErrorType.Control); }
-            if (ddpo.E1000 != null && ddpo.E1000 < 0) { ddpo.AddPropertyError("E1000", _positive, ErrorType.Control); }
-            if (ddpo.E1010 != null && ddpo.E1010 < 0) { ddpo.AddPropertyError("E1010", _positive, ErrorType.Control); }
-            if (ddpo.E1020 != null && ddpo.E1020 < 0) { ddpo.AddPropertyError("E1020", _positive, ErrorType.Control); }
-            if (ddpo.E1030 != null && ddpo.E1030 < 0) { ddpo.AddPropertyError("E1030", _positive, ErrorType.Control); }
-            if (ddpo.E1040 != null && ddpo.E1040 < 0) { ddpo.AddPropertyError("E1040", _positive, ErrorType.Control); }
-            if (ddpo.E1050 != null && ddpo.E1050 < 0) { ddpo.AddPropertyError("E1050", _positive, ErrorType.Control); }
-            if (ddpo.E1060 != null && ddpo.E1060 < 0) { ddpo.AddPropertyError("E1060", _positive, ErrorType.Control); }
+            { ddpo.AddPropertyError("E680", _positive, ErrorType.Critical); }
+            if (ddpo.E690 != null && ddpo.E690 < 0) { ddpo.AddPropertyError("E690", _positive, ErrorType.Critical); }
+            if (ddpo.E700 != null && ddpo.E700 < 0) { ddpo.AddPropertyError("E700", _positive, ErrorType.Critical); }
+            if (ddpo.E710 != null && ddpo.E710 < 0) { ddpo.AddPropertyError("E710", _positive, ErrorType.Critical); }
+            if (ddpo.E720 != null && ddpo.E720 < 0) { ddpo.AddPropertyError("E720", _positive, ErrorType.Critical); }
+            if (ddpo.E730 != null && ddpo.E730 < 0) { ddpo.AddPropertyError("E730", _positive, ErrorType.Critical); }
+            if (ddpo.E732 != null && ddpo.E732 < 0) { ddpo.AddPropertyError("E732", _positive, ErrorType.Critical); }
+            if (ddpo.E740 != null && ddpo.E740 < 0) { ddpo.AddPropertyError("E740", _positive, ErrorType.Critical); }
+            if (ddpo.E750 != null && ddpo.E750 < 0) { ddpo.AddPropertyError("E750", _positive, ErrorType.Critical); }
+            if (ddpo.E760 != null && ddpo.E760 < 0) { ddpo.AddPropertyError("E760", _positive, ErrorType.Critical); }
+            if (ddpo.E743 != null && ddpo.E743 < 0) { ddpo.AddPropertyError("E743", _positive, ErrorType.Critical); }
+            if (ddpo.E746 != null && ddpo.E746 < 0) { ddpo.AddPropertyError("E746", _positive, ErrorType.Critical); }
+            if (ddpo.E753 != null && ddpo.E753 < 0) { ddpo.AddPropertyError("E753", _positive, ErrorType.Critical); }
+            if (ddpo.E756 != null && ddpo.E756 < 0) { ddpo.AddPropertyError("E756", _positive, ErrorType.Critical); }
+            if (ddpo.E763 != null && ddpo.E763 < 0) { ddpo.AddPropertyError("E763", _positive, ErrorType.Critical); }
+            if (ddpo.E766 != null && ddpo.E766 < 0) { ddpo.AddPropertyError("E766", _positive, ErrorType.Critical); }
+            if (ddpo.E780 != null && ddpo.E780 < 0) { ddpo.AddPropertyError("E780", _positive, ErrorType.Critical); }
+            if (ddpo.E790 != null && ddpo.E790 < 0) { ddpo.AddPropertyError("E790", _positive, ErrorType.Critical); }
+            if (ddpo.E800 != null && ddpo.E800 < 0) { ddpo.AddPropertyError("E800", _positive, ErrorType.Critical); }
+            if (ddpo.E810 != null && ddpo.E810 < 0) { ddpo.AddPropertyError("E810", _positive, ErrorType.Critical); }
+            if (ddpo.E815 != null && ddpo.E815 < 0) { ddpo.AddPropertyError("E815", _positive, ErrorType.Critical); }
+            if (ddpo.E820 != null && ddpo.E820 < 0) { ddpo.AddPropertyError("E820", _positive, ErrorType.Critical); }
+            if (ddpo.E830 != null && ddpo.E830 < 0) { ddpo.AddPropertyError("E830", _positive, ErrorType.Critical); }
+            if (ddpo.E850 != null && ddpo.E850 < 0) { ddpo.AddPropertyError("E850", _positive, ErrorType.Critical); }
+            if (ddpo.E843 != null && ddpo.E843 < 0) { ddpo.AddPropertyError("E843", _positive, ErrorType.Critical); }
+            if (ddpo.E846 != null && ddpo.E846 < 0) { ddpo.AddPropertyError("E846", _positive, ErrorType.Critical); }
+            if (ddpo.E853 != null && ddpo.E853 < 0) { ddpo.AddPropertyError("E853", _positive, ErrorType.Critical); }
+            if (ddpo.E870 != null && ddpo.E870 < 0) { ddpo.AddPropertyError("E870", _positive, ErrorType.Critical); }
+            if (ddpo.E880 != null && ddpo.E880 < 0) { ddpo.AddPropertyError("E880", _positive, ErrorType.Critical); }
+            if (ddpo.E860 != null && ddpo.E860 < 0) { ddpo.AddPropertyError("E860", _positive, ErrorType.Critical); }
+            if (ddpo.E890 != null && ddpo.E890 < 0) { ddpo.AddPropertyError("E890", _positive, ErrorType.Critical); }
+            if (ddpo.E900 != null && ddpo.E900 < 0) { ddpo.AddPropertyError("E900", _positive, ErrorType.Critical); }
+            if (ddpo.E903 != null && ddpo.E903 < 0) { ddpo.AddPropertyError("E903", _positive, ErrorType.Critical); }
+            if (ddpo.E910 != null && ddpo.E910 < 0) { ddpo.AddPropertyError("E910", _positive, ErrorType.Critical); }
+            if (ddpo.E920 != null && ddpo.E920 < 0) { ddpo.AddPropertyError("E920", _positive, ErrorType.Critical); }
+            if (ddpo.E930 != null && ddpo.E930 < 0) { ddpo.AddPropertyError("E930", _positive, ErrorType.Critical); }
+            if (ddpo.E932 != null && ddpo.E932 < 0) { ddpo.AddPropertyError("E932", _positive, ErrorType.Critical); }
+            if (ddpo.E934 != null && ddpo.E934 < 0) { ddpo.AddPropertyError("E934", _positive, ErrorType.Critical); }
+            if (ddpo.E936 != null && ddpo.E936 < 0) { ddpo.AddPropertyError("E936", _positive, ErrorType.Critical); }
+            if (ddpo.E940 != null && ddpo.E940 < 0) { ddpo.AddPropertyError("E940", _positive, ErrorType.Critical); }
+            if (ddpo.E950 != null && ddpo.E950 < 0) { ddpo.AddPropertyError("E950", _positive, ErrorType.Critical); }
+            if (ddpo.E960 != null && ddpo.E960 < 0) { ddpo.AddPropertyError("E960", _positive, ErrorType.Critical); }
+            if (ddpo.E990 != null && ddpo.E990 < 0) { ddpo.AddPropertyError("E990", _positive, ErrorType.Critical); }
+            if (ddpo.E1000 != null && ddpo.E1000 < 0) { ddpo.AddPropertyError("E1000", _positive, ErrorType.Critical); }
+            if (ddpo.E1010 != null && ddpo.E1010 < 0) { ddpo.AddPropertyError("E1010", _positive, ErrorType.Critical); }
+            if (ddpo.E1020 != null && ddpo.E1020 < 0) { ddpo.AddPropertyError("E1020", _positive, ErrorType.Critical); }
+            if (ddpo.E1030 != null && ddpo.E1030 < 0) { ddpo.AddPropertyError("E1030", _positive, ErrorType.Critical); }
+            if (ddpo.E1040 != null && ddpo.E1040 < 0) { ddpo.AddPropertyError("E1040", _positive, ErrorType.Critical); }
+            if (ddpo.E1050 != null && ddpo.E1050 < 0) { ddpo.AddPropertyError("E1050", _positive, ErrorType.Critical); }
+            if (ddpo.E1060 != null && ddpo.E1060 < 0) { ddpo.AddPropertyError("E1060", _positive, ErrorType.Critical); }
 
             #endregion
 
             #region Validacije od 1 do 22
             // Line 1 (E10) is required, but 0 is accepted.
-            if (ddpo.E10 == null) { ddpo.AddPropertyError("E10", "Vnos v vrstico 1 je obvezen.", ErrorType.Control); }
+            if (ddpo.E10 == null) { ddpo.AddPropertyError("E10", "Vnos v vrstico 1 je obvezen.", ErrorType.Critical); }
 
             if (NullToZero(ddpo.E20) > NullToZero(ddpo.E10))
             {
-                ddpo.AddPropertyError("E20", "Polje 1.1 mora biti manjše ali enako polju 1.", ErrorType.Control);
+                ddpo.AddPropertyError("E20", "Polje 1.1 mora biti manjše ali enako polju 1.", ErrorType.Critical);
             }
 
             // E30 may exceed E10 only by up to the sum of E75, E90, E105 and E117. For example,
@@ -880,18 +880,18 @@ namespace Quataza.Validation.Ddpo.V009
                     {
                         ddpo.AddPropertyError("E30",
                             "Polje 2 je lahko večje od polja 1 le za vsoto vrednosti iz zap. 2.5, 2.9, 2.11 in 2.14.",
-                            ErrorType.Control);
+                            ErrorType.Critical);
                     }
                     else
                     {
                         ddpo.AddPropertyError("E30",
                             "Zmanjšanje prihodkov na raven davčno priznanih prihodkov (zap. št. 2) je lahko večje od prihodkov, ugotovljenih v izkazu poslovnega izida (zap. št. 1) le, če v zap. št. 2.5, 2.9, 2.11 in/ali 2.14 izvzemate (tudi) prihodke, ki niso vključeni pod prihodki v zap. št. 1."
-                            , ErrorType.Warning);
+                            , ErrorType.NonCritical);
                     }
                 }
                 else
                 {
-                    ddpo.AddPropertyError("E30", "Polje 2 mora biti manjše ali enako polju 1.", ErrorType.Control);
+                    ddpo.AddPropertyError("E30", "Polje 2 mora biti manjše ali enako polju 1.", ErrorType.Critical);
                 }
             }
 
@@ -905,20 +905,20 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     ddpo.AddPropertyError("E170",
                         "Podatek v polju 4 je lahko negativen le, če je vrednost v vrstici 2 večja od seštevka vrstic 1 in 3",
-                        ErrorType.Control);
+                        ErrorType.Critical);
                 }
             }
 
             if (!ddpo.IsTax9Article && NullToZero(ddpo.E40) > 0)
             {
                 ddpo.AddPropertyError("E40", "Vrednost v 2.1 je lahko večja od 0 le za zavezanca iz 9. člena ZDDPO-2",
-                    ErrorType.Control);
+                    ErrorType.Critical);
             }
 
             if (!ddpo.IsTax9Article && NullToZero(ddpo.E200) > 0)
             {
                 ddpo.AddPropertyError("E200", "Vrednost v 6.1 je lahko večja od 0 le za zavezanca iz 9. člena ZDDPO-2",
-                    ErrorType.Control);
+                    ErrorType.Critical);
             }
 
             // E743 must equal 5% of E75 after EURRoundUp. For example, E75 = 2000 requires E743 =
@@ -929,12 +929,12 @@ namespace Quataza.Validation.Ddpo.V009
                 tax = CurrencyHelper.EURRoundUp(tax);
 
                 if (NullToZero(ddpo.E743) != tax)
-                    ddpo.AddPropertyError("E743", "Če je polje 2.5 večje od 0, mora biti v 12.3 5% zneska iz zap. 2.5.", ErrorType.Control);
+                    ddpo.AddPropertyError("E743", "Če je polje 2.5 večje od 0, mora biti v 12.3 5% zneska iz zap. 2.5.", ErrorType.Critical);
             }
             else
             {
                 if (NullToZero(ddpo.E743) != 0)
-                    ddpo.AddPropertyError("E743", "Če je polje 2.5 enako 0, v 12.3 ne sme biti podatka.", ErrorType.Control);
+                    ddpo.AddPropertyError("E743", "Če je polje 2.5 enako 0, v 12.3 ne sme biti podatka.", ErrorType.Critical);
             }
 
             // The same 5% rule applied to the sum of E80, E83 and E86. For example, a total of
@@ -945,12 +945,12 @@ namespace Quataza.Validation.Ddpo.V009
                 tax = CurrencyHelper.EURRoundUp(tax);
 
                 if (NullToZero(ddpo.E746) != tax)
-                    ddpo.AddPropertyError("E746", "Če je polje 2.6, 2.7 ali 2.8 večje od 0, mora biti v 12.4 5% zneska iz (2.6 + 2.7 + 2.8)", ErrorType.Control);
+                    ddpo.AddPropertyError("E746", "Če je polje 2.6, 2.7 ali 2.8 večje od 0, mora biti v 12.4 5% zneska iz (2.6 + 2.7 + 2.8)", ErrorType.Critical);
             }
             else
             {
                 if (NullToZero(ddpo.E746) != 0)
-                    ddpo.AddPropertyError("E746", "Če so polja 2.6, 2.7 in 2.8 enaka 0, v 12.4 ne sme biti podatka.", ErrorType.Control);
+                    ddpo.AddPropertyError("E746", "Če so polja 2.6, 2.7 in 2.8 enaka 0, v 12.4 ne sme biti podatka.", ErrorType.Critical);
             }
 
             // Filled related-party lines need their matching flags. These checks test for any
@@ -959,49 +959,49 @@ namespace Quataza.Validation.Ddpo.V009
             if (NullToZero(ddpo.E130) != 0 || NullToZero(ddpo.E210) != 0)
             {
                 if (!ddpo.IsTax16Article)
-                    ddpo.AddPropertyError("IsTax16Article", "Če ima zavezanec podatek v 3.1 in/ali v 6.2, potem mora imeti označeno Poslovanje med povezanimi osebami po 16. členu ZDDPO-2", ErrorType.Control);
+                    ddpo.AddPropertyError("IsTax16Article", "Če ima zavezanec podatek v 3.1 in/ali v 6.2, potem mora imeti označeno Poslovanje med povezanimi osebami po 16. členu ZDDPO-2", ErrorType.Critical);
             }
 
             if (NullToZero(ddpo.E140) != 0 || NullToZero(ddpo.E220) != 0)
             {
                 if (!ddpo.IsTax17Article6Item)
-                    ddpo.AddPropertyError("IsTax17Article6Item", "Če ima zavezanec podatek v 3.2 in/ali v 6.3, potem mora imeti označeno Poslovanje med povezanimi osebami po 17. členu (v skladu s šestim odstavkom) ZDDPO-2.", ErrorType.Control);
+                    ddpo.AddPropertyError("IsTax17Article6Item", "Če ima zavezanec podatek v 3.2 in/ali v 6.3, potem mora imeti označeno Poslovanje med povezanimi osebami po 17. členu (v skladu s šestim odstavkom) ZDDPO-2.", ErrorType.Critical);
             }
 
             if (NullToZero(ddpo.E150) != 0 || NullToZero(ddpo.E230) != 0)
             {
                 if (!ddpo.Loan16Article)
-                    ddpo.AddPropertyError("Loan16Article", "Če ima zavezanec podatek v 3.3 in/ali v 6.4, potem mora imeti označeno, da prejema ali daje posojila po 16.členu ZDDPO-2.", ErrorType.Control);
+                    ddpo.AddPropertyError("Loan16Article", "Če ima zavezanec podatek v 3.3 in/ali v 6.4, potem mora imeti označeno, da prejema ali daje posojila po 16.členu ZDDPO-2.", ErrorType.Critical);
             }
 
             if (NullToZero(ddpo.E155) != 0 || NullToZero(ddpo.E233) != 0)
             {
                 if (!ddpo.Loan17Article)
-                    ddpo.AddPropertyError("Loan17Article", "Če ima zavezanec podatek v 3.4 in/ali v 6.5, potem mora imeti označeno, da prejema ali daje posojila po 17.členu ZDDPO-2.", ErrorType.Control);
+                    ddpo.AddPropertyError("Loan17Article", "Če ima zavezanec podatek v 3.4 in/ali v 6.5, potem mora imeti označeno, da prejema ali daje posojila po 17.členu ZDDPO-2.", ErrorType.Critical);
             }
 
             if (NullToZero(ddpo.E157) != 0 || NullToZero(ddpo.E645) != 0)
             {
                 if (!ddpo.ForNotResident)
-                    ddpo.AddPropertyError("ForNotResident", "Vrstici 3.5 in 7.9 sta lahko vpisani le za davčni obračun nerezidenta.", ErrorType.Control);
+                    ddpo.AddPropertyError("ForNotResident", "Vrstici 3.5 in 7.9 sta lahko vpisani le za davčni obračun nerezidenta.", ErrorType.Critical);
             }
 
             if ((NullToZero(ddpo.E280) > 0) && (NullToZero(ddpo.E90) <= 0))
             {
                 ddpo.AddPropertyError("E90", "Če je izpolnjena 6.11, mora biti praviloma tudi 2.9",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
             }
 
             if (NullToZero(ddpo.E90) > 0)
             {
                 ddpo.AddPropertyError("E90", "Če je polje 2.9 večje od 0, je potrebno priložiti ustrezna dokazila.",
-                       ErrorType.Warning);
+                       ErrorType.NonCritical);
             }
 
             if (NullToZero(ddpo.E280) > 0)
             {
                 ddpo.AddPropertyError("E280", "Če je polje 6.11 večje od 0, je potrebno priložiti ustrezna dokazila.",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
             }
 
             if (NullToZero(ddpo.E95) > 0)
@@ -1010,7 +1010,7 @@ namespace Quataza.Validation.Ddpo.V009
                 // 16.1.2008 or later is rejected.
                 if (ddpo.PeriodStart.Value.Year > 2008 || (ddpo.PeriodStart.Value.Year == 2008 && ddpo.PeriodStart.Value.Month > 1) || (ddpo.PeriodStart.Value.Year == 2008 && ddpo.PeriodStart.Value.Month == 1 && ddpo.PeriodStart.Value.Day > 15))
                 {
-                    ddpo.AddPropertyError("E95", "2.10 ne more biti izpolnjena (je prazna) v obračunu za davčno obdobje, ki sledi davčnemu obdobju, ki zajema obdobje do 15.1.2008", ErrorType.Control);
+                    ddpo.AddPropertyError("E95", "2.10 ne more biti izpolnjena (je prazna) v obračunu za davčno obdobje, ki sledi davčnemu obdobju, ki zajema obdobje do 15.1.2008", ErrorType.Critical);
                 }
             }
 
@@ -1018,7 +1018,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (!ddpo.IsTax16Article)
                 {
-                    ddpo.AddPropertyError("IsTax16Article", "Če je izpolnjen podatek v 3.1 in/ali v 6.2, potem mora biti poslovanje med povezanimi osebami po 16. členu ZDDPO-2 označeno z DA", ErrorType.Control);
+                    ddpo.AddPropertyError("IsTax16Article", "Če je izpolnjen podatek v 3.1 in/ali v 6.2, potem mora biti poslovanje med povezanimi osebami po 16. členu ZDDPO-2 označeno z DA", ErrorType.Critical);
                 }
             }
 
@@ -1026,7 +1026,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (!ddpo.IsTax17Article)
                 {
-                    ddpo.AddPropertyError("IsTax17Article", "Če je izpolnjen podatek v 3.2 in/ali v 6.3, potem mora biti poslovanje med povezanimi osebami rezidenti po 17. členu ZDDPO-2 označeno z DA", ErrorType.Control);
+                    ddpo.AddPropertyError("IsTax17Article", "Če je izpolnjen podatek v 3.2 in/ali v 6.3, potem mora biti poslovanje med povezanimi osebami rezidenti po 17. členu ZDDPO-2 označeno z DA", ErrorType.Critical);
                 }
             }
 
@@ -1034,7 +1034,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (!ddpo.Loan16Article)
                 {
-                    ddpo.AddPropertyError("Loan16Article", "Če je izpolnjen podatek v 3.3 in/ali v 6.4, potem mora biti \"Davčni zavezanec prejema ali daje posojila ali izkazuje obresti s povezanimi osebami iz 16. člena ZDDPO-2:\" označeno z DA", ErrorType.Control);
+                    ddpo.AddPropertyError("Loan16Article", "Če je izpolnjen podatek v 3.3 in/ali v 6.4, potem mora biti \"Davčni zavezanec prejema ali daje posojila ali izkazuje obresti s povezanimi osebami iz 16. člena ZDDPO-2:\" označeno z DA", ErrorType.Critical);
                 }
             }
 
@@ -1042,7 +1042,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (!ddpo.Loan17Article)
                 {
-                    ddpo.AddPropertyError("Loan17Article", "Če je izpolnjen podatek v 3.4 in/ali v 6.5, potem mora biti \"Davčni zavezanec prejema ali daje posojila ali izkazuje obresti s povezanimi osebami rezidenti iz 17. člena ZDDPO-2 in mora v skladu s šestim odstavkom 19. člena ZDDPO-2 prilagajati davčno osnovo:\" označeno z DA", ErrorType.Control);
+                    ddpo.AddPropertyError("Loan17Article", "Če je izpolnjen podatek v 3.4 in/ali v 6.5, potem mora biti \"Davčni zavezanec prejema ali daje posojila ali izkazuje obresti s povezanimi osebami rezidenti iz 17. člena ZDDPO-2 in mora v skladu s šestim odstavkom 19. člena ZDDPO-2 prilagajati davčno osnovo:\" označeno z DA", ErrorType.Critical);
                 }
             }
 
@@ -1050,11 +1050,11 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (!ddpo.ForNotResident)
                 {
-                    ddpo.AddPropertyError("ForNotResident", "Če je izpolnjen podatek v 3.5 in/ali v 7.9, potem mora biti \"Davčni obračun zavezanca nerezidenta, za dobiček poslovne enote:\" označeno z DA", ErrorType.Control);
+                    ddpo.AddPropertyError("ForNotResident", "Če je izpolnjen podatek v 3.5 in/ali v 7.9, potem mora biti \"Davčni obračun zavezanca nerezidenta, za dobiček poslovne enote:\" označeno z DA", ErrorType.Critical);
                 }
             }
 
-            if (ddpo.E180 == null) { ddpo.AddPropertyError("E180", "Vnos v vrstico 5 je obvezen.", ErrorType.Control); }
+            if (ddpo.E180 == null) { ddpo.AddPropertyError("E180", "Vnos v vrstico 5 je obvezen.", ErrorType.Critical); }
 
 
             // Check of the standard-rate amount, applied only to periods starting after 2017. The
@@ -1063,7 +1063,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (ddpo.PeriodStart.Value.Year > 2017)
                 {
-                    var rate = NormRateLoader.GetNormRateLine(FormTypeEnum.Dpo, ddpo.PeriodStart, fromDate);
+                    var rate = NormRateLoader.GetNormRateLine(FormTypeEnum.Ddpo, ddpo.PeriodStart, fromDate);
                     // Revenue limit above which the cap tiers apply. For example, Rate 80 and
                     // MaxNormAmount1 80000 give a limit of 80000 × 100 / 80 = 100000.
                     var limit = rate.MaxNormAmount1 * 100 / rate.Rate;
@@ -1078,28 +1078,28 @@ namespace Quataza.Validation.Ddpo.V009
                     {
                         if(NullToZero(ddpo.E182) > rate.MaxNormAmount2)
                         {
-                            ddpo.AddPropertyError("E182", "Znesek normiranih odhodkov ne sme biti večji od " + rate.MaxNormAmount2 + " evrov", ErrorType.Control);
+                            ddpo.AddPropertyError("E182", "Znesek normiranih odhodkov ne sme biti večji od " + rate.MaxNormAmount2 + " evrov", ErrorType.Critical);
                         }
                         else if(NullToZero(ddpo.E182) <= rate.MaxNormAmount2 && NullToZero(ddpo.E182) > rate.MaxNormAmount1)
                         {
                             if (NullToZero(ddpo.E182) != normRate)
                                 ddpo.AddPropertyError("E182", "Znesek v zap. št. 5N mora biti enak " + rate.Rate +
-                                    "% zneska davčno priznanih prihodkov iz zap. št. 4.", ErrorType.Control);
+                                    "% zneska davčno priznanih prihodkov iz zap. št. 4.", ErrorType.Critical);
                             else
                                 ddpo.AddPropertyError("E182", "Takšen znesek normiranih odhodkov lahko uveljavljate le v primeru, če ste imeli v obdobju tega obračuna v skladu s predpisi, ki urejajo pokojninsko in invalidsko zavarovanje, obvezno zavarovano vsaj eno osebo za polni delovni čas neprekinjeno najmanj pet mesecev.",
-                                    ErrorType.Warning);
+                                    ErrorType.NonCritical);
                         }
                         else
                         {
                             if (NullToZero(ddpo.E182) != normRate)
                                 ddpo.AddPropertyError("E182", "Znesek v zap. št. 5N mora biti enak " + rate.Rate +
-                                    "% zneska davčno priznanih prihodkov iz zap. št. 4.", ErrorType.Control);
+                                    "% zneska davčno priznanih prihodkov iz zap. št. 4.", ErrorType.Critical);
                         }
                     }
                     else
                     {
                         if (NullToZero(ddpo.E182) != normRate)
-                            ddpo.AddPropertyError("E182", "Znesek v zap. št. 5N mora biti enak " + rate.Rate + "% zneska davčno priznanih prihodkov iz zap. št. 4.", ErrorType.Control);
+                            ddpo.AddPropertyError("E182", "Znesek v zap. št. 5N mora biti enak " + rate.Rate + "% zneska davčno priznanih prihodkov iz zap. št. 4.", ErrorType.Critical);
                     }
                 }
             }
@@ -1120,34 +1120,34 @@ namespace Quataza.Validation.Ddpo.V009
                     {
                         ddpo.AddPropertyError("E190",
                             "Polje 6 je lahko večje od polja 5 le za vsoto vrednosti iz zap. 6.11, 6.29, 6.39, 6.40 in 6.41.",
-                            ErrorType.Control);
+                            ErrorType.Critical);
                     }
                 }
                 else
                 {
                     ddpo.AddPropertyError("E190", "Vrednost v polju 6 ne sme biti večja od vrednosti v polju 5.",
-                        ErrorType.Control);
+                        ErrorType.Critical);
                 }
             }
 
             if (NullToZero(ddpo.E266) != 0 && ddpo.TaxSubjectExt.ActivitySkdCode != "64190")
             {
-                ddpo.AddPropertyError("E266", "Podatek v 6.9 imajo lahko banke.", ErrorType.Warning);
+                ddpo.AddPropertyError("E266", "Podatek v 6.9 imajo lahko banke.", ErrorType.NonCritical);
             }
 
             if (NullToZero(ddpo.E515) != 0 && ddpo.TaxSubjectExt.ActivitySkdCode != "64190")
             {
-                ddpo.AddPropertyError("E515", "Podatek v 6.30 imajo lahko banke.", ErrorType.Warning);
+                ddpo.AddPropertyError("E515", "Podatek v 6.30 imajo lahko banke.", ErrorType.NonCritical);
             }
 
             if (NullToZero(ddpo.E520) != 0 && ddpo.TaxSubjectExt.ActivitySkdCode != "66120")
             {
-                ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko le borzno posredniške hiše.", ErrorType.Warning);
+                ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko le borzno posredniške hiše.", ErrorType.NonCritical);
             }
 
             if (NullToZero(ddpo.E530) != 0 && ddpo.TaxSubjectExt.ActivitySkdCode != "65110" && ddpo.TaxSubjectExt.ActivitySkdCode != "65120" && ddpo.TaxSubjectExt.ActivitySkdCode != "65200")
             {
-                ddpo.AddPropertyError("E530", "Podatek v 6.32 imajo lahko le zavarovalnice.", ErrorType.Warning);
+                ddpo.AddPropertyError("E530", "Podatek v 6.32 imajo lahko le zavarovalnice.", ErrorType.NonCritical);
             }
 
             // The competent-office check depends on ValidationExtraData.IsPDU. It blocks on the
@@ -1155,67 +1155,67 @@ namespace Quataza.Validation.Ddpo.V009
             // period.
             if (NullToZero(ddpo.E266) != 0 && !ValidationExtraData.IsPDU)
             {
-                if (ValidationMode == ValidationMode.Front)
+                if (ValidationMode == ValidationMode.FrontEnd)
                 {
-                    ddpo.AddPropertyError("E266", "Podatek v 6.9 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada", ErrorType.Control);
+                    ddpo.AddPropertyError("E266", "Podatek v 6.9 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada", ErrorType.Critical);
                 }
                 else
                 {
-                    ddpo.AddPropertyError("E266", "Podatek v 6.9 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.Warning);
+                    ddpo.AddPropertyError("E266", "Podatek v 6.9 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.NonCritical);
                 }
             }
 
             if (NullToZero(ddpo.E515) != 0 && !ValidationExtraData.IsPDU)
             {
-                if (ValidationMode == ValidationMode.Front)
+                if (ValidationMode == ValidationMode.FrontEnd)
                 {
-                    ddpo.AddPropertyError("E515", "Podatek v 6.30 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada", ErrorType.Control);
+                    ddpo.AddPropertyError("E515", "Podatek v 6.30 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada", ErrorType.Critical);
                 }
                 else
                 {
-                    ddpo.AddPropertyError("E515", "Podatek v 6.30 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.Warning);
+                    ddpo.AddPropertyError("E515", "Podatek v 6.30 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.NonCritical);
                 }
             }
 
             if (NullToZero(ddpo.E520) != 0 && !ValidationExtraData.IsPDU)
             {
-                if (ValidationMode == ValidationMode.Front)
+                if (ValidationMode == ValidationMode.FrontEnd)
                 {
-                    ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada", ErrorType.Control);
+                    ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada", ErrorType.Critical);
                 }
                 else
                 {
-                    ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.Warning);
+                    ddpo.AddPropertyError("E520", "Podatek v 6.31 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.NonCritical);
                 }
             }
 
             if (NullToZero(ddpo.E530) != 0 && !ValidationExtraData.IsPDU)
             {
-                if (ValidationMode == ValidationMode.Front)
+                if (ValidationMode == ValidationMode.FrontEnd)
                 {
-                    ddpo.AddPropertyError("E530", "Podatek v 6.32 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada", ErrorType.Control);
+                    ddpo.AddPropertyError("E530", "Podatek v 6.32 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada", ErrorType.Critical);
                 }
                 else
                 {
-                    ddpo.AddPropertyError("E530", "Podatek v 6.32 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.Warning);
+                    ddpo.AddPropertyError("E530", "Podatek v 6.32 imajo lahko izpolnjeni le zavezanci v pristojnosti Posebnega davčnega urada - preverite pristojnost v obdobju obračuna", ErrorType.NonCritical);
                 }
             }
 
             if (NullToZero(ddpo.E578) != 0)
             {
-                ddpo.AddPropertyError("E578", "Podatek v 6.42 imajo lahko izpolnjen lahko le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo", ErrorType.Warning);
+                ddpo.AddPropertyError("E578", "Podatek v 6.42 imajo lahko izpolnjen lahko le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo", ErrorType.NonCritical);
             }
             if (NullToZero(ddpo.E579) != 0)
             {
-                ddpo.AddPropertyError("E579", "Podatek v 6.43 imajo lahko izpolnjen lahko le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo", ErrorType.Warning);
+                ddpo.AddPropertyError("E579", "Podatek v 6.43 imajo lahko izpolnjen lahko le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo", ErrorType.NonCritical);
             }
 
             if (NullToZero(ddpo.E648) != 0)
             {
-                ddpo.AddPropertyError("E648", "Podatek v 7.12 imajo lahko izpolnjeni le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo.", ErrorType.Warning);
+                ddpo.AddPropertyError("E648", "Podatek v 7.12 imajo lahko izpolnjeni le zavezanci, ki imajo pogodbo o udeležbi vpisano v poseben register pri Ministrstvu za gospodarstvo.", ErrorType.NonCritical);
                 if (ddpo.PeriodEnd.Value.Year < 2009)
                 {
-                    ddpo.AddPropertyError("E648", "V 7.12 lahko vpisujete podatke šele od leta 2009 dalje.", ErrorType.Control);
+                    ddpo.AddPropertyError("E648", "V 7.12 lahko vpisujete podatke šele od leta 2009 dalje.", ErrorType.Critical);
                 }
             }
 
@@ -1223,43 +1223,43 @@ namespace Quataza.Validation.Ddpo.V009
             // filled alone only raises an informational warning.
             if (ddpo.PeriodStart.Value.Year > 2008 && NullToZero(ddpo.E690) > 0 && NullToZero(ddpo.E700) > 0)
             {
-                ddpo.AddPropertyError("E690", "Pri obračunih s celotnim obdobjem v letu 2009 ali kasneje ne moreta biti hkrati izpolnjena 11.1 in 11.2", ErrorType.Control);
-                ddpo.AddPropertyError("E700", "Pri obračunih s celotnim obdobjem v letu 2009 ali kasneje ne moreta biti hkrati izpolnjena 11.1 in 11.2", ErrorType.Control);
+                ddpo.AddPropertyError("E690", "Pri obračunih s celotnim obdobjem v letu 2009 ali kasneje ne moreta biti hkrati izpolnjena 11.1 in 11.2", ErrorType.Critical);
+                ddpo.AddPropertyError("E700", "Pri obračunih s celotnim obdobjem v letu 2009 ali kasneje ne moreta biti hkrati izpolnjena 11.1 in 11.2", ErrorType.Critical);
             }
 
             if (ddpo.PeriodStart.Value.Year > 2008)
             {
                 if (NullToZero(ddpo.E690) > 0)
                 {
-                    ddpo.AddPropertyError("E690", "Zavezanec poveča davčno osnovo pod zap.št. 11.1 v primerih prehoda na spremenjen način sestavljanja računovodskih poročil.", ErrorType.Warning);
+                    ddpo.AddPropertyError("E690", "Zavezanec poveča davčno osnovo pod zap.št. 11.1 v primerih prehoda na spremenjen način sestavljanja računovodskih poročil.", ErrorType.NonCritical);
                 }
                 if (NullToZero(ddpo.E700) > 0)
                 {
-                    ddpo.AddPropertyError("E700", "Zavezanec poveča davčno osnovo pod zap.št. 11.2 v primerih prehoda na spremenjen način sestavljanja računovodskih poročil.", ErrorType.Warning);
+                    ddpo.AddPropertyError("E700", "Zavezanec poveča davčno osnovo pod zap.št. 11.2 v primerih prehoda na spremenjen način sestavljanja računovodskih poročil.", ErrorType.NonCritical);
                 }
             }
 
             if (NullToZero(ddpo.E730) > 0)
             {
-                ddpo.AddPropertyError("E730", "Povečanje davčne osnove za delež zneska odprave rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki je zmanjševal davčno osnovo ob oblikovanju, je možno za davčna obdobja, ki se začnejo od vključno 1. januarja 2015 dalje.", ErrorType.Warning);
+                ddpo.AddPropertyError("E730", "Povečanje davčne osnove za delež zneska odprave rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki je zmanjševal davčno osnovo ob oblikovanju, je možno za davčna obdobja, ki se začnejo od vključno 1. januarja 2015 dalje.", ErrorType.NonCritical);
 
             }
 
             if (NullToZero(ddpo.E732) > 0)
             {
-                ddpo.AddPropertyError("E732", "Zmanjšanje davčne osnove za 50 odstotkov zneska oblikovanih rezervacij, pripoznanih v drugem vseobsegajočem donosu, oziroma za delež zneska porabljenih rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki ob oblikovanju ni zmanjševal davčne osnove, je možno za davčna obdobja, ki se začnejo od vključno 1. januarja 2015 dalje.", ErrorType.Warning);
+                ddpo.AddPropertyError("E732", "Zmanjšanje davčne osnove za 50 odstotkov zneska oblikovanih rezervacij, pripoznanih v drugem vseobsegajočem donosu, oziroma za delež zneska porabljenih rezervacij, pripoznanih v drugem vseobsegajočem donosu, ki ob oblikovanju ni zmanjševal davčne osnove, je možno za davčna obdobja, ki se začnejo od vključno 1. januarja 2015 dalje.", ErrorType.NonCritical);
 
             }
             // E800 must not exceed E780. Blank values are treated as 0.
             if (NullToZero(ddpo.E800) > NullToZero(ddpo.E780))
             {
                 ddpo.AddPropertyError("E800", "Vrednost v polju 15 ne sme biti večja od vrednosti v polju 13.",
-                    ErrorType.Control);
+                    ErrorType.Critical);
             }
 
             if (NullToZero(ddpo.E815) > 0)
             {
-                ddpo.AddPropertyError("E815", "Polje 15.2 mora biti prazno.", ErrorType.Control);
+                ddpo.AddPropertyError("E815", "Polje 15.2 mora biti prazno.", ErrorType.Critical);
             }
 
             // Loss coverage is capped at 50% of E780, rounded up, for periods starting after 2012.
@@ -1272,31 +1272,31 @@ namespace Quataza.Validation.Ddpo.V009
 
                 if (ddpo.PeriodStart.Value.Year > 2012 && NullToZero(ddpo.E820) > tax)
                 {
-                    ddpo.AddPropertyError("E820", "V davčnih obdobjih, ki se začnejo 1.1.2013 ali kasneje, lahko pokrivate davčno izgubo največ v višini 50% davčne osnove.", ErrorType.Control);
+                    ddpo.AddPropertyError("E820", "V davčnih obdobjih, ki se začnejo 1.1.2013 ali kasneje, lahko pokrivate davčno izgubo največ v višini 50% davčne osnove.", ErrorType.Critical);
                 }
             }
 
             if (NullToZero(ddpo.E830) > 0)
             {
-                ddpo.AddPropertyError("E830", "Koriščenje olajšave v 15.4 ni več možno.", ErrorType.Control);
+                ddpo.AddPropertyError("E830", "Koriščenje olajšave v 15.4 ni več možno.", ErrorType.Critical);
             }
 
             if (NullToZero(ddpo.E850) > 0)
             {
-                ddpo.AddPropertyError("E850", "Koriščenje olajšave v 15.5 ni več možno.", ErrorType.Control);
+                ddpo.AddPropertyError("E850", "Koriščenje olajšave v 15.5 ni več možno.", ErrorType.Critical);
             }
 
             if (ddpo.PeriodStart.Value.Year > 2017 && NullToZero(ddpo.E846) > 0)
             {
                 ddpo.AddPropertyError("E846", "V obračunu za davčno obdobje od 1.1.2018 dalje mora biti 15.7 prazna"
-                    , ErrorType.Warning);
+                    , ErrorType.NonCritical);
             }
 
             if (NullToZero(ddpo.E870) > 0)
             {
                 if (ddpo.PeriodEnd.Value.Year < 2010)
                 {
-                    ddpo.AddPropertyError("E870", "Podatek v 15.9 ne more biti izpolnjen pred obdobjem, ki zajema leto 2010", ErrorType.Control);
+                    ddpo.AddPropertyError("E870", "Podatek v 15.9 ne more biti izpolnjen pred obdobjem, ki zajema leto 2010", ErrorType.Critical);
                 }
             }
 
@@ -1314,12 +1314,12 @@ namespace Quataza.Validation.Ddpo.V009
             }
             if (NullToZero(ddpo.E900) > tax)
             {
-                ddpo.AddPropertyError("E900", "Znesek v 15.13 ne sme biti večji od 0,3% zneska v 4", ErrorType.Control);
+                ddpo.AddPropertyError("E900", "Znesek v 15.13 ne sme biti večji od 0,3% zneska v 4", ErrorType.Critical);
             }
 
             if (NullToZero(ddpo.E900) > NullToZero(ddpo.E430))
             {
-                ddpo.AddPropertyError("E900", "Zap. 15.13 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.Warning);
+                ddpo.AddPropertyError("E900", "Zap. 15.13 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.NonCritical);
             }
 
             // For periods starting before 2015, E900 + E910 is also compared with E430. Both
@@ -1329,8 +1329,8 @@ namespace Quataza.Validation.Ddpo.V009
                 var sum = NullToZero(ddpo.E900) + NullToZero(ddpo.E910);
                 if (sum > NullToZero(ddpo.E430))
                 {
-                    ddpo.AddPropertyError("E900", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.Warning);
-                    ddpo.AddPropertyError("E910", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.Warning);
+                    ddpo.AddPropertyError("E900", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.NonCritical);
+                    ddpo.AddPropertyError("E910", "Vsota 15.13 in 15.15 (razen v izjemnih primerih) ne sme biti večja kot je 6.20", ErrorType.NonCritical);
                 }
             }
 
@@ -1349,13 +1349,13 @@ namespace Quataza.Validation.Ddpo.V009
             var inv = NullToZero(ddpo.E900) + NullToZero(ddpo.E903);
             if (inv > tax)
             {
-                ddpo.AddPropertyError("E900", "Vsota 15.13. in 15.14 ne sme biti večja od 0,5% zneska v 4", ErrorType.Control);
-                ddpo.AddPropertyError("E903", "Vsota 15.13. in 15.14 ne sme biti večja od 0,5% zneska v 4", ErrorType.Control);
+                ddpo.AddPropertyError("E900", "Vsota 15.13. in 15.14 ne sme biti večja od 0,5% zneska v 4", ErrorType.Critical);
+                ddpo.AddPropertyError("E903", "Vsota 15.13. in 15.14 ne sme biti večja od 0,5% zneska v 4", ErrorType.Critical);
             }
 
             if (ddpo.PeriodStart.Value.Year > 2015 && NullToZero(ddpo.E910) > 0)
             {
-                ddpo.AddPropertyError("E910", "Za obračune od leta 2016 dalje polje 15.15. ne sme biti izpolnjeno", ErrorType.Control);
+                ddpo.AddPropertyError("E910", "Za obračune od leta 2016 dalje polje 15.15. ne sme biti izpolnjeno", ErrorType.Critical);
             }
 
             // Economic zone amounts E920 and E930. From 2018 both must be empty. From 2014 to 2017
@@ -1367,29 +1367,29 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     if (NullToZero(ddpo.E920) > 0)
                     {
-                        ddpo.AddPropertyError("E920", "Za obračune od leta 2018 dalje polje 15.16. ne sme biti izpolnjeno", ErrorType.Control);
+                        ddpo.AddPropertyError("E920", "Za obračune od leta 2018 dalje polje 15.16. ne sme biti izpolnjeno", ErrorType.Critical);
                     }
                     if (NullToZero(ddpo.E930) > 0)
                     {
-                        ddpo.AddPropertyError("E930", "Za obračune od leta 2018 dalje polje 15.17. ne sme biti izpolnjeno", ErrorType.Control);
+                        ddpo.AddPropertyError("E930", "Za obračune od leta 2018 dalje polje 15.17. ne sme biti izpolnjeno", ErrorType.Critical);
                     }
                 }
                 else if (ddpo.PeriodStart.Value.Year > 2013)
                 {
                     if (NullToZero(ddpo.E920) > 0)
                     {
-                        ddpo.AddPropertyError("E920", "Zakon o ekonomskih conah je veljal le do leta 2013; zneska v 15.16 in 15.17 sta lahko večja od 0 le za obračune, kjer je odbobje od pred 31.12.2013.", ErrorType.Control);
+                        ddpo.AddPropertyError("E920", "Zakon o ekonomskih conah je veljal le do leta 2013; zneska v 15.16 in 15.17 sta lahko večja od 0 le za obračune, kjer je odbobje od pred 31.12.2013.", ErrorType.Critical);
                     }
                     else if (NullToZero(ddpo.E930) > 0)
                     {
-                        ddpo.AddPropertyError("E930", "Zakon o ekonomskih conah je veljal le do leta 2013; zneska v 15.16 in 15.17 sta lahko večja od 0 le za obračune, kjer je odbobje od pred 31.12.2013.", ErrorType.Control);
+                        ddpo.AddPropertyError("E930", "Zakon o ekonomskih conah je veljal le do leta 2013; zneska v 15.16 in 15.17 sta lahko večja od 0 le za obračune, kjer je odbobje od pred 31.12.2013.", ErrorType.Critical);
                     }
                 }
                 else
                 {
                     if(!(ddpo.IsTaxPayerUserOfEconomicZone && (ddpo.EconomicZoneNo == 1 || ddpo.EconomicZoneNo == 3)))
                     {
-                        ddpo.AddPropertyError("E920", "Le uporabniki ekonomske cone za obračun z oznako 1 ali 3 imajo lahko zneska v 15.16 in 15.17 večja od 0.", ErrorType.Control);
+                        ddpo.AddPropertyError("E920", "Le uporabniki ekonomske cone za obračun z oznako 1 ali 3 imajo lahko zneska v 15.16 in 15.17 večja od 0.", ErrorType.Critical);
                     }
                 }
             }
@@ -1397,30 +1397,30 @@ namespace Quataza.Validation.Ddpo.V009
 
             if (NullToZero(ddpo.E960) > NullToZero(ddpo.E950))
             {
-                ddpo.AddPropertyError("E960", "Odbitek tujega davka ne sme biti večji od davka", ErrorType.Control);
+                ddpo.AddPropertyError("E960", "Odbitek tujega davka ne sme biti večji od davka", ErrorType.Critical);
             }
             // A positive E960 always warns about evidence. It warns again when E960 is not smaller
             // than E20, which includes the case where E20 is blank.
             if (NullToZero(ddpo.E960) > 0)
             {
                 ddpo.AddPropertyError("E960",
-                    "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila", ErrorType.Warning);
+                    "Če je polje 18 večje od 0, je potrebno priložiti ustrezna dokazila", ErrorType.NonCritical);
 
                 if (NullToZero(ddpo.E960) >= NullToZero(ddpo.E20))
                 {
                     ddpo.AddPropertyError("E960",
-                        "Odbitek tujega davka mora biti manjši od prihodkov v vrstici 1.1", ErrorType.Warning);
+                        "Odbitek tujega davka mora biti manjši od prihodkov v vrstici 1.1", ErrorType.NonCritical);
                 }
             }
 
             if (NullToZero(ddpo.E990) > 0 && NullToZero(ddpo.E990) >= NullToZero(ddpo.E20))
             {
-                ddpo.AddPropertyError("E990", "Vrednost v 21 mora biti manjša od vrednosti v polju 1.1.", ErrorType.Control);
+                ddpo.AddPropertyError("E990", "Vrednost v 21 mora biti manjša od vrednosti v polju 1.1.", ErrorType.Critical);
             }
 
             if (ddpo.E1000 == null)
             {
-                ddpo.AddPropertyError("E1000", "Vnos v vrstico 22 je obvezen", ErrorType.Control);
+                ddpo.AddPropertyError("E1000", "Vnos v vrstico 22 je obvezen", ErrorType.Critical);
             }
 
 
@@ -1430,7 +1430,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (ddpo.SubmitedToDRADETROOnDate == null)
                 {
-                    ddpo.AddPropertyError("SubmitedToDRADETROOnDate", "Datum na izjavi mora biti vpisan", ErrorType.Control);
+                    ddpo.AddPropertyError("SubmitedToDRADETROOnDate", "Datum na izjavi mora biti vpisan", ErrorType.Critical);
                 }
                 else
                 {
@@ -1438,14 +1438,14 @@ namespace Quataza.Validation.Ddpo.V009
                     {
                         if (ddpo.SubmitedToDRADETROOnDate > root.MetaData.ReceivedOn)
                         {
-                            ddpo.AddPropertyError("SubmitedToDRADETROOnDate", "Datum na izjavi ne more biti večji od datuma oddaje obračuna", ErrorType.Control);
+                            ddpo.AddPropertyError("SubmitedToDRADETROOnDate", "Datum na izjavi ne more biti večji od datuma oddaje obračuna", ErrorType.Critical);
                         }
                     }
                     else
                     {
                         if (ddpo.SubmitedToDRADETROOnDate > DateTime.Today)
                         {
-                            ddpo.AddPropertyError("SubmitedToDRADETROOnDate", "Datum na izjavi ne more biti večji od današnjega datuma", ErrorType.Control);
+                            ddpo.AddPropertyError("SubmitedToDRADETROOnDate", "Datum na izjavi ne more biti večji od današnjega datuma", ErrorType.Critical);
                         }
                     }
                 }
@@ -1503,10 +1503,10 @@ namespace Quataza.Validation.Ddpo.V009
             if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None && !ddpo.IsTaxPayerUserOfEconomicZone)
             {
                 if (ddpo.E950Per != paragraph63pero || ddpo.E950Per == null)
-                    ddpo.AddPropertyError("E950Per", string.Format("Stopnja davka mora biti {0}", paragraph63pero), ErrorType.Control);
+                    ddpo.AddPropertyError("E950Per", string.Format("Stopnja davka mora biti {0}", paragraph63pero), ErrorType.Critical);
 
                 if (ddpo.E1040Per != paragraph401per || ddpo.E1040Per == null)
-                    ddpo.AddPropertyError("E1040Per", string.Format("Stopnja za izračun akontacije mora biti {0}", paragraph401per), ErrorType.Control);
+                    ddpo.AddPropertyError("E1040Per", string.Format("Stopnja za izračun akontacije mora biti {0}", paragraph401per), ErrorType.Critical);
             }
             else if (ddpo.IsTaxPayerUserOfEconomicZone && ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None)
             {
@@ -1517,43 +1517,43 @@ namespace Quataza.Validation.Ddpo.V009
                     if (NullToZero(ddpo.E940) > 0)
                     {
                         if (ddpo.E950Per != paragraph63pero || ddpo.E950Per == null)
-                            ddpo.AddPropertyError("E950Per", "Stopnja davka za obračun v ekonomski coni z oznako " + (ddpo.EconomicZoneNo == 1 ? "1" : "3") + " mora biti " + paragraph63pero.ToString(), ErrorType.Control);
+                            ddpo.AddPropertyError("E950Per", "Stopnja davka za obračun v ekonomski coni z oznako " + (ddpo.EconomicZoneNo == 1 ? "1" : "3") + " mora biti " + paragraph63pero.ToString(), ErrorType.Critical);
                     }
                     else
                     {
                         if (!(ddpo.E950Per == paragraph63pero) && !(ddpo.E950Per == 0))
-                            ddpo.AddPropertyError("E950Per", "Če ni davčne osnove, mora biti za obračun v ekonomski coni z oznako " + (ddpo.EconomicZoneNo == 1 ? "1" : "3") + " stopnja davka 0 ali " + paragraph63pero.ToString(), ErrorType.Control);
+                            ddpo.AddPropertyError("E950Per", "Če ni davčne osnove, mora biti za obračun v ekonomski coni z oznako " + (ddpo.EconomicZoneNo == 1 ? "1" : "3") + " stopnja davka 0 ali " + paragraph63pero.ToString(), ErrorType.Critical);
                     }
 
                     if (NullToZero(ddpo.E1040) > 0)
                     {
                         if (!(ddpo.E1040Per == paragraph401per) || ddpo.E1040Per == null)
-                            ddpo.AddPropertyError("E1040Per", (ddpo.EconomicZoneNo == 1 ? "Stopnja davka za akontacije za obračun v ekonomski coni z oznako 1" : "Stopnja davka za akontacije obračun v ekonomski coni z oznako 3") + " mora biti " + paragraph401per.ToString(), ErrorType.Control);
+                            ddpo.AddPropertyError("E1040Per", (ddpo.EconomicZoneNo == 1 ? "Stopnja davka za akontacije za obračun v ekonomski coni z oznako 1" : "Stopnja davka za akontacije obračun v ekonomski coni z oznako 3") + " mora biti " + paragraph401per.ToString(), ErrorType.Critical);
                     }
                     else
                     {
                         if (!(ddpo.E1040Per == paragraph401per) && !(ddpo.E1040Per == 0))
-                            ddpo.AddPropertyError("E1040Per", "Če ni davčne osnove, mora biti za obračun v ekonomski coni z oznako " + (ddpo.EconomicZoneNo == 1 ? "1" : "3") + " stopnja davka za akontacije 0 ali " + paragraph401per.ToString(), ErrorType.Control);
+                            ddpo.AddPropertyError("E1040Per", "Če ni davčne osnove, mora biti za obračun v ekonomski coni z oznako " + (ddpo.EconomicZoneNo == 1 ? "1" : "3") + " stopnja davka za akontacije 0 ali " + paragraph401per.ToString(), ErrorType.Critical);
                     }
 
                 }
                 else if (ddpo.EconomicZoneNo == 2)
                 {
                     if (ddpo.E950Per != paragraph63pero || ddpo.E950Per == null)
-                        ddpo.AddPropertyError("E950Per", "Stopnja davka za obračun v ekonomski coni z oznako 2 mora biti " + paragraph63pero, ErrorType.Control);
+                        ddpo.AddPropertyError("E950Per", "Stopnja davka za obračun v ekonomski coni z oznako 2 mora biti " + paragraph63pero, ErrorType.Critical);
 
                     if (ddpo.E1040Per != paragraph401per || ddpo.E1040Per == null)
-                        ddpo.AddPropertyError("E1040Per", "Stopnja davka za akontacije za obračun v ekonomski coni z oznako 2 mora biti " + paragraph401per, ErrorType.Control);
+                        ddpo.AddPropertyError("E1040Per", "Stopnja davka za akontacije za obračun v ekonomski coni z oznako 2 mora biti " + paragraph401per, ErrorType.Critical);
                 }
             }
             else
             {
 
                 if (NullToZero(ddpo.E950Per) < 0 || NullToZero(ddpo.E950Per) > paragraph63pero)
-                    ddpo.AddPropertyError("E950Per", "Stopnja davka mora biti med 0 in " + paragraph63pero, ErrorType.Control);
+                    ddpo.AddPropertyError("E950Per", "Stopnja davka mora biti med 0 in " + paragraph63pero, ErrorType.Critical);
 
                 if (NullToZero(ddpo.E1040Per) < 0 || NullToZero(ddpo.E1040Per) > paragraph401per)
-                    ddpo.AddPropertyError("E1040Per", "Stopnja davka za izračun akontacije mora biti med 0 in " + paragraph401per, ErrorType.Control);
+                    ddpo.AddPropertyError("E1040Per", "Stopnja davka za izračun akontacije mora biti med 0 in " + paragraph401per, ErrorType.Critical);
 
             }
 
@@ -1572,9 +1572,9 @@ namespace Quataza.Validation.Ddpo.V009
                     tax2 = CurrencyHelper.EURRoundUp(tax2);
 
                     if (tax1 != ddpo.E950)
-                        ddpo.AddPropertyError("E950", string.Format("Napačno izračunan davek. Pravilna vrednost je {0}", tax1), ErrorType.Control);
+                        ddpo.AddPropertyError("E950", string.Format("Napačno izračunan davek. Pravilna vrednost je {0}", tax1), ErrorType.Critical);
                     if (tax2 != ddpo.E1040)
-                        ddpo.AddPropertyError("E1040", string.Format("Napačna akontacija davka. Pravilna vrednost je {0}", tax2), ErrorType.Control);
+                        ddpo.AddPropertyError("E1040", string.Format("Napačna akontacija davka. Pravilna vrednost je {0}", tax2), ErrorType.Critical);
                 }
 
                 if (ddpo.EconomicZoneNo == 3)
@@ -1593,7 +1593,7 @@ namespace Quataza.Validation.Ddpo.V009
                         mod401 = 0;
                     }
                     if (mod401 != ddpo.E950Per)
-                        ddpo.AddPropertyError("E950Per", string.Format("Napačno izračunana stopnja davka. Pravilna vrednost je {0}", mod401), ErrorType.Control);
+                        ddpo.AddPropertyError("E950Per", string.Format("Napačno izračunana stopnja davka. Pravilna vrednost je {0}", mod401), ErrorType.Critical);
                 }
             }
             else if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None)
@@ -1602,13 +1602,13 @@ namespace Quataza.Validation.Ddpo.V009
                 tax1 = CurrencyHelper.EURRoundUp(tax1);
 
                 if (tax1 != ddpo.E950)
-                    ddpo.AddPropertyError("E950", string.Format("Napačno izračunan davek. Pravilna vrednost je {0}", tax1), ErrorType.Control);
+                    ddpo.AddPropertyError("E950", string.Format("Napačno izračunan davek. Pravilna vrednost je {0}", tax1), ErrorType.Critical);
 
                 var tax2 = NullToZero(ddpo.E1030) * NullToZero(ddpo.E1040Per) / 100;
                 tax2 = CurrencyHelper.EURRoundUp(tax2);
 
                 if (tax2 != ddpo.E1040)
-                    ddpo.AddPropertyError("E1040", string.Format("Napačno izračunana akontacija davka. Pravilna vrednost je {0}", tax2), ErrorType.Control);
+                    ddpo.AddPropertyError("E1040", string.Format("Napačno izračunana akontacija davka. Pravilna vrednost je {0}", tax2), ErrorType.Critical);
             }
             else
             {
@@ -1622,20 +1622,20 @@ namespace Quataza.Validation.Ddpo.V009
                 tax2 = CurrencyHelper.EURRoundUp(tax2);
 
                 if (tax1 != ddpo.E950)
-                    ddpo.AddPropertyError("E950", string.Format("Napačen davek. Pravilna vrednost je {0}", tax1), ErrorType.Control);
+                    ddpo.AddPropertyError("E950", string.Format("Napačen davek. Pravilna vrednost je {0}", tax1), ErrorType.Critical);
 
                 if (tax2 != ddpo.E1040)
-                    ddpo.AddPropertyError("E1040", string.Format("Napačna akontacija davka. Pravilna vrednost je {0}", tax2), ErrorType.Control);
+                    ddpo.AddPropertyError("E1040", string.Format("Napačna akontacija davka. Pravilna vrednost je {0}", tax2), ErrorType.Critical);
             }
 
 
             // Article 61 taxpayers with a non-zero rate get only a warning, since 0 is expected
             // but not enforced.
             if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None && NullToZero(ddpo.E950Per) > 0)
-                ddpo.AddPropertyError("E950Per", "Preverite stopnjo v vrstici 17 - za zavezance po 61.členu je lahko 0", ErrorType.Warning);
+                ddpo.AddPropertyError("E950Per", "Preverite stopnjo v vrstici 17 - za zavezance po 61.členu je lahko 0", ErrorType.NonCritical);
 
             if (ddpo.Tax61Article != DOD_DDPO.Tax61ArticleEnum.None && NullToZero(ddpo.E1040Per) > 0)
-                ddpo.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", ErrorType.Warning);
+                ddpo.AddPropertyError("E1040Per", "Preverite stopnjo v vrstici 26 - za zavezance po 61.členu je lahko 0", ErrorType.NonCritical);
 
             #endregion
 
@@ -1654,15 +1654,15 @@ namespace Quataza.Validation.Ddpo.V009
             if (status.IsDebtEnforcement) i++;
             if (status.IsDissolvingCorporation) i++;
 
-            if (i == 0) ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti vrsta oddanega obračuna", ErrorType.Control);
-            if (i > 1) ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti le ena vrsta oddanega obračuna", ErrorType.Control);
+            if (i == 0) ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti vrsta oddanega obračuna", ErrorType.Critical);
+            if (i > 1) ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti le ena vrsta oddanega obračuna", ErrorType.Critical);
 
 
             if (status.IsAssessmentOfTaxRegular)
             {
                 if (status.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.None)
                 {
-                    ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Če je izbran redni obračun, mora biti izbrano tudi obdobje", ErrorType.Control);
+                    ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Če je izbran redni obračun, mora biti izbrano tudi obdobje", ErrorType.Critical);
                 }
                 // A calendar-year return should cover 1.1–31.12 of one year. An end on 31.12 with
                 // a different start is only a warning, to allow newly founded companies. Any other
@@ -1683,13 +1683,13 @@ namespace Quataza.Validation.Ddpo.V009
 
                         if (!valid)
                         {
-                            ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Za Redni davčni obračun za koledarsko leto mora biti konec obdobja 31.12.", ErrorType.Control);
+                            ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Za Redni davčni obračun za koledarsko leto mora biti konec obdobja 31.12.", ErrorType.Critical);
 
                         }
                         else
                         {
                             ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od 1.1.LLLL lahko vpišejo le zavezanci, ki so bili v letu LLLL novoustanovljeni. V polje »obdobje od« se vpiše datum registracije pravne osebe v primarnem registru ali evidenci.",
-                                ErrorType.Warning);
+                                ErrorType.NonCritical);
 
                         }
                     }
@@ -1703,7 +1703,7 @@ namespace Quataza.Validation.Ddpo.V009
                         && ddpo.PeriodStart.Value.Year == ddpo.PeriodEnd.Value.Year)
                     {
                         ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Za obračun za poslovno leto obdobje obračuna ne sme biti 1.1.LLLL - 31.12.LLLL",
-                            ErrorType.Control);
+                            ErrorType.Critical);
                     }
 
                     var valid = true;
@@ -1716,7 +1716,7 @@ namespace Quataza.Validation.Ddpo.V009
                     if (!valid)
                     {
                         ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od začetka poslovnega leta, ki ni enako koledarskemu letu, lahko vpišejo le zavezanci, ki so novoustanovljeni in so ob ustanovitvi pisno obvestili davčni organ o poslovnem obdobju, ki je različno od koledarskega. V polje »obdobje od« se tedaj vpiše datum registracije pravne osebe v primarnem registru ali evidenci.",
-                            ErrorType.Warning);
+                            ErrorType.NonCritical);
                     }
                 }
 
@@ -1727,7 +1727,7 @@ namespace Quataza.Validation.Ddpo.V009
                     DateTime startDate = new DateTime(ddpo.PeriodStart.Value.Year, ddpo.PeriodStart.Value.Month, ddpo.PeriodStart.Value.Day);
                     DateTime endDate = new DateTime(ddpo.PeriodEnd.Value.Year, ddpo.PeriodEnd.Value.Month, ddpo.PeriodEnd.Value.Day);
                     if (!(startDate.AddYears(1).AddDays(-1) > endDate))
-                    { ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Za obračun za prehodno obdobje mora obdobje biti obračuna krajše od enega leta", ErrorType.Control); }
+                    { ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Za obračun za prehodno obdobje mora obdobje biti obračuna krajše od enega leta", ErrorType.Critical); }
 
                 }
             }
@@ -1736,15 +1736,15 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.None)
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
-                        "Če je izbran obračun v primeru statusnih sprememb, mora biti izbrana vrsta spremembe", ErrorType.Control);
+                        "Če je izbran obračun v primeru statusnih sprememb, mora biti izbrana vrsta spremembe", ErrorType.Critical);
 
                 if (status.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.None)
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2",
-                        "Če je izbran obračun v primeru statusnih sprememb, mora biti izbrano tudi, za katero družbo je", ErrorType.Control);
+                        "Če je izbran obračun v primeru statusnih sprememb, mora biti izbrano tudi, za katero družbo je", ErrorType.Critical);
 
                 if (status.StatusChangeDetails.AssessmentDate == null)
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate",
-                        "V primeru statusnih sprememb mora biti vpisan obračunski dan", ErrorType.Control);
+                        "V primeru statusnih sprememb mora biti vpisan obračunski dan", ErrorType.Critical);
                 else
                 {
                     // The assessment day must equal the period end, compared as a date only. The
@@ -1763,14 +1763,14 @@ namespace Quataza.Validation.Ddpo.V009
                               ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission))
                         {
                             ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate",
-                                "V primeru statusnih sprememb mora biti obračunski dan enak datumu konca obdobja obračuna.", ErrorType.Control);
+                                "V primeru statusnih sprememb mora biti obračunski dan enak datumu konca obdobja obračuna.", ErrorType.Critical);
                         }
                     }
                 }
 
                 if (status.StatusChangeDetails.RegistrationDate == null)
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDate",
-                        "V primeru statusnih sprememb mora biti vpisan datum vpisa spremembe v register.", ErrorType.Control);
+                        "V primeru statusnih sprememb mora biti vpisan datum vpisa spremembe v register.", ErrorType.Critical);
                 else
                 {
                     if (status.StatusChangeDetails.AssessmentDate != null)
@@ -1779,7 +1779,7 @@ namespace Quataza.Validation.Ddpo.V009
                         // not before it.
                         if (status.StatusChangeDetails.AssessmentDate > status.StatusChangeDetails.RegistrationDate)
                             ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDate",
-                                "Datum vpisa spremembe v register ne sme biti pred obračunskim dnem", ErrorType.Control);
+                                "Datum vpisa spremembe v register ne sme biti pred obračunskim dnem", ErrorType.Critical);
                     }
                 }
 
@@ -1792,7 +1792,7 @@ namespace Quataza.Validation.Ddpo.V009
                         if ((((DateTime)status.StatusChangeDetails.AssessmentDate).Month == 12 && ((DateTime)status.StatusChangeDetails.AssessmentDate).Day == 31)
                             || ((DateTime)ddpo.PeriodStart).AddYears(1).AddDays(-1) == (DateTime)ddpo.PeriodEnd)
                         {
-                            ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "Zavezanec, ki oddaja davčni obračun, ki je sestavljen na obračunski dan združitve in je ta dan enak zadnjemu dnevu davčnega obdobja je moral oz. mora oddati za to obdobje tudi davčni obračun po 358. členu ZDavP-2 (redni davčni obračun).", ErrorType.Warning);
+                            ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "Zavezanec, ki oddaja davčni obračun, ki je sestavljen na obračunski dan združitve in je ta dan enak zadnjemu dnevu davčnega obdobja je moral oz. mora oddati za to obdobje tudi davčni obračun po 358. členu ZDavP-2 (redni davčni obračun).", ErrorType.NonCritical);
                         }
                     }
                 }
@@ -1802,49 +1802,49 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
                         "Obračun pri združitvi: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogo 3a. Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve povečati davčno osnovo v zap. št. 12.7.",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
 
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
                          "Obračun pri združitvi: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti pogodbo o združitvi. Prav tako mora pogodbo o združitvi priložiti k svojemu prvemu rednemu obračunu tudi prevzemna družba",
-                         ErrorType.Warning);
+                         ErrorType.NonCritical);
 
                     if (status.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2",
-                            "Za davčni obračun pri združitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Control);
+                            "Za davčni obračun pri združitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Critical);
                 }
                 if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
                         "Obračun pri razdelitvah: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogi 3a (posebej za preneseno premoženje in posebej za preostalo premoženje). Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve za preneseno premoženje povečati davčno osnovo v zap. št. 12.7.",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
                 }
                 if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
                     if (status.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2",
-                            "Za davčni obračun pri razdelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Control);
+                            "Za davčni obračun pri razdelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Critical);
 
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
                         "Obračun pri razdelitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prilogo dodajte vloženemu obračunu na portalu eDavki. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
                 }
                 if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
                 {
                     if (status.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2",
-                            "Za davčni obračun pri oddelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Control);
+                            "Za davčni obračun pri oddelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Critical);
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
                         "Obračun pri oddelitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prilogo dodajte vloženemu obračunu na portalu eDavki. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
                 }
                 if (status.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
                 {
                     if (status.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2",
-                            "Za davčni obračun pri izčlenitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Control);
+                            "Za davčni obračun pri izčlenitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Critical);
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1",
                         "Obračun pri izčlenitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prilogo dodajte vloženemu obračunu na portalu eDavki. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).",
-                        ErrorType.Warning);
+                        ErrorType.NonCritical);
                 }
 
                 // A status change requires at least one row in the companies table. The row rules
@@ -1855,11 +1855,11 @@ namespace Quataza.Validation.Ddpo.V009
                     if (ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails == null)
                         ddpo.AssessmentOfTaxStatus.AddObjectError(
                             "Za obračun v primeru statusnih sprememb mora biti vpisana vsaj ena vrstica v tabelo prevzetih in prevzemnih/novoustanovljenih družb.",
-                            ErrorType.Control);
+                            ErrorType.Critical);
                     else
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails.AddObjectError(
                             "Za obračun v primeru statusnih sprememb mora biti vpisana vsaj ena vrstica v tabelo prevzetih in prevzemnih/novoustanovljenih družb.",
-                            ErrorType.Control);
+                            ErrorType.Critical);
                 }
                 else
                 {
@@ -1872,7 +1872,7 @@ namespace Quataza.Validation.Ddpo.V009
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.StatusChangeCompaniesDetails.Count > 0)
                 {
                     ddpo.AssessmentOfTaxStatus.AddObjectError("Če ne oddajate obračuna v primeru statusnih, mora biti tabela prevzetih in prevzemnih/novoustanovljenih družb prazna.",
-                        ErrorType.Control);
+                        ErrorType.Critical);
                 }
             }
 
@@ -1887,8 +1887,8 @@ namespace Quataza.Validation.Ddpo.V009
                 if (status.DissolvingCorporationDetails.ReductionProcess) i++;
                 if (status.DissolvingCorporationDetails.OtherTermination) i++;
 
-                if (i == 0) ddpo.AssessmentOfTaxStatus.AddPropertyError("IsDissolvingCorporation", "Vpisani morajo biti vsi dodatni podatki o prenehanju", ErrorType.Control);
-                if (i > 1) ddpo.AssessmentOfTaxStatus.AddPropertyError("IsDissolvingCorporation", "Izbran je lahko le en vzrok prenehanja", ErrorType.Control);
+                if (i == 0) ddpo.AssessmentOfTaxStatus.AddPropertyError("IsDissolvingCorporation", "Vpisani morajo biti vsi dodatni podatki o prenehanju", ErrorType.Critical);
+                if (i > 1) ddpo.AssessmentOfTaxStatus.AddPropertyError("IsDissolvingCorporation", "Izbran je lahko le en vzrok prenehanja", ErrorType.Critical);
 
 
 
@@ -1897,7 +1897,7 @@ namespace Quataza.Validation.Ddpo.V009
                     if (status.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
                     {
                         ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Bankruptcy",
-                            "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", ErrorType.Warning);
+                            "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", ErrorType.NonCritical);
                     }
                 }
 
@@ -1908,13 +1908,13 @@ namespace Quataza.Validation.Ddpo.V009
                     if (status.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
                     {
                         ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation",
-                            "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.Warning);
+                            "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.NonCritical);
                     }
 
                     if (status.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
                     {
                         ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation",
-                          "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.Warning);
+                          "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.NonCritical);
                     }
                 }
 
@@ -1925,11 +1925,11 @@ namespace Quataza.Validation.Ddpo.V009
                     // added.
                     if (NullToZero(ddpo.E1020) > 0)
                     {
-                        ddpo.AddPropertyError("E1020", "Obračun v primeru prenehanja po skrajšanem postopku: Obračunu morate priložiti zahtevek za vračilo preveč plačanih akontacij, v katerem morate navesti razmerje oziroma deleže, v katerih se izvede vračilo preveč plačanih akontacij posameznim družbenikom oziroma delničarjem", ErrorType.Warning);
+                        ddpo.AddPropertyError("E1020", "Obračun v primeru prenehanja po skrajšanem postopku: Obračunu morate priložiti zahtevek za vračilo preveč plačanih akontacij, v katerem morate navesti razmerje oziroma deleže, v katerih se izvede vračilo preveč plačanih akontacij posameznim družbenikom oziroma delničarjem", ErrorType.NonCritical);
                     }
-                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess", "Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora kot sestavni del tega davčnega obračuna priložiti notarsko overjene izjave družbenikov oziroma delničarjev o prevzemu obveznosti plačila morebitnih preostalih obveznosti družbe.", ErrorType.Warning);
-                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess", "Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.Warning);
-                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess", "Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora za zavarovanje plačila davka po tem davčnem obračunu in za plačilo davčnega odtegljaja za morebitne skrite rezerve, predložiti davčnemu organu bančno garancijo.", ErrorType.Warning);
+                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess", "Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora kot sestavni del tega davčnega obračuna priložiti notarsko overjene izjave družbenikov oziroma delničarjev o prevzemu obveznosti plačila morebitnih preostalih obveznosti družbe.", ErrorType.NonCritical);
+                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess", "Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.NonCritical);
+                    ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("ReductionProcess", "Obračun v primeru prenehanja po skrajšanem postopku: Zavezanec mora za zavarovanje plačila davka po tem davčnem obračunu in za plačilo davčnega odtegljaja za morebitne skrite rezerve, predložiti davčnemu organu bančno garancijo.", ErrorType.NonCritical);
                 }
             }
         }
@@ -1949,7 +1949,7 @@ namespace Quataza.Validation.Ddpo.V009
                 // A row must not carry the tax number of the taxpayer filing the return.
                 if (item.TaxNumber == root.GetEdpTaxPayer().Item)
                 {
-                    item.AddPropertyError("TaxNumber", "Davčna številka v tabeli ne sme biti enaka davčni številki zavezanca, za katerega se oddaja obračun", ErrorType.Control);
+                    item.AddPropertyError("TaxNumber", "Davčna številka v tabeli ne sme biti enaka davčni številki zavezanca, za katerega se oddaja obračun", ErrorType.Critical);
                 }
 
                 // The inner loop also counts the row itself, so a count above 1 means a real
@@ -1962,7 +1962,7 @@ namespace Quataza.Validation.Ddpo.V009
                 }
                 if (duplicateCount > 1)
                 {
-                    item.AddPropertyError("TaxNumber", "Ista davčna številka je vpisana v več kot eni vrstici", ErrorType.Control);
+                    item.AddPropertyError("TaxNumber", "Ista davčna številka je vpisana v več kot eni vrstici", ErrorType.Critical);
                 }
 
                 if (item.IsAcquired)
@@ -1979,31 +1979,31 @@ namespace Quataza.Validation.Ddpo.V009
                 // both fields.
                 if (item.IsAcquired && item.IsAcquiringOrNew)
                 {
-                    item.AddPropertyError("IsAcquired", "Družba ne more biti hkrati prevzeta in prevzemna/novoustanovljena", ErrorType.Control);
-                    item.AddPropertyError("IsAcquiringOrNew", "Družba ne more biti hkrati prevzeta in prevzemna/novoustanovljena", ErrorType.Control);
+                    item.AddPropertyError("IsAcquired", "Družba ne more biti hkrati prevzeta in prevzemna/novoustanovljena", ErrorType.Critical);
+                    item.AddPropertyError("IsAcquiringOrNew", "Družba ne more biti hkrati prevzeta in prevzemna/novoustanovljena", ErrorType.Critical);
                 }
 
                 if (!item.IsAcquired && !item.IsAcquiringOrNew)
                 {
-                    item.AddPropertyError("IsAcquired", "Potrebno je označiti, ali gre za prevzeto ali prevzemno/novoustanovljeno družbo", ErrorType.Control);
-                    item.AddPropertyError("IsAcquiringOrNew", "Potrebno je označiti, ali gre za prevzeto ali prevzemno/novoustanovljeno družbo", ErrorType.Control);
+                    item.AddPropertyError("IsAcquired", "Potrebno je označiti, ali gre za prevzeto ali prevzemno/novoustanovljeno družbo", ErrorType.Critical);
+                    item.AddPropertyError("IsAcquiringOrNew", "Potrebno je označiti, ali gre za prevzeto ali prevzemno/novoustanovljeno družbo", ErrorType.Critical);
                 }
 
                 if (statusChangeData.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join
                     && statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Acquiring
                     && item.IsAcquiringOrNew)
-                    item.AddPropertyError("IsAcquiringOrNew", "Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, morate v tej tabeli vpisati prevzete družbe", ErrorType.Control);
+                    item.AddPropertyError("IsAcquiringOrNew", "Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, morate v tej tabeli vpisati prevzete družbe", ErrorType.Critical);
 
                 if (statusChangeData.StatusChangeType1 != DOD_DDPO.StatusChangeTypeEnum1.Join
                    && statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission
                    && item.IsAcquired)
-                    item.AddPropertyError("IsAcquired", "Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete (prenosne) družbe, morate v tej tabeli vpisati prevzemne družbe", ErrorType.Control);
+                    item.AddPropertyError("IsAcquired", "Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete (prenosne) družbe, morate v tej tabeli vpisati prevzemne družbe", ErrorType.Critical);
 
 
                 // A name shorter than 5 characters counts as missing.
                 if (item.Name == null || item.Name.Length < 5)
                 {
-                    item.AddPropertyError("Name", "Naziv družbe mora biti vpisan", ErrorType.Control);
+                    item.AddPropertyError("Name", "Naziv družbe mora biti vpisan", ErrorType.Critical);
                 }
 
                 // A tax number shorter than 5 characters counts as missing. Only 8-character
@@ -2011,7 +2011,7 @@ namespace Quataza.Validation.Ddpo.V009
                 // tax numbers are allowed.
                 if (item.TaxNumber == null || item.TaxNumber.Length < 5)
                 {
-                    item.AddPropertyError("TaxNumber", "Davčna številka mora biti vpisana", ErrorType.Control);
+                    item.AddPropertyError("TaxNumber", "Davčna številka mora biti vpisana", ErrorType.Critical);
                 }
                 else
                 {
@@ -2019,12 +2019,12 @@ namespace Quataza.Validation.Ddpo.V009
                     {
                         if (!NumberValidator.ValidateDS(item.TaxNumber))
                         {
-                            item.AddPropertyError("TaxNumber", "Davčna številka ni formalno pravilna po modulu 11 za slovensko davčno številko. Če gre za vpis družbe, ki je rezident RS, se mora vnesti slovenska DŠ, če gre za vpis nerezidenta RS, še enkrat preverite pravilnost vpisa tuje davčne številke.", ErrorType.Warning);
+                            item.AddPropertyError("TaxNumber", "Davčna številka ni formalno pravilna po modulu 11 za slovensko davčno številko. Če gre za vpis družbe, ki je rezident RS, se mora vnesti slovenska DŠ, če gre za vpis nerezidenta RS, še enkrat preverite pravilnost vpisa tuje davčne številke.", ErrorType.NonCritical);
                         }
                     }
                     else
                     {
-                        item.AddPropertyError("TaxNumber", "Davčna številka ni formalno pravilna za slovensko davčno številko. Če gre za vpis družbe, ki je rezident RS, se mora vnesti slovenska DŠ, če gre za vpis nerezidenta RS, še enkrat preverite pravilnost vpisa tuje davčne številke.", ErrorType.Warning);
+                        item.AddPropertyError("TaxNumber", "Davčna številka ni formalno pravilna za slovensko davčno številko. Če gre za vpis družbe, ki je rezident RS, se mora vnesti slovenska DŠ, če gre za vpis nerezidenta RS, še enkrat preverite pravilnost vpisa tuje davčne številke.", ErrorType.NonCritical);
                     }
                 }
             }
@@ -2038,7 +2038,7 @@ namespace Quataza.Validation.Ddpo.V009
                     // acquiring side: at least one acquired company and no acquiring ones.
                     if (statusChangeData.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.Transmission && acCount != 1)
                     {
-                        statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzete družbe, mora biti v tabeli vpisana natanko ena prevzemna/novoustanovljena družba v transakciji", ErrorType.Control);
+                        statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzete družbe, mora biti v tabeli vpisana natanko ena prevzemna/novoustanovljena družba v transakciji", ErrorType.Critical);
                     }
                 }
 
@@ -2047,12 +2047,12 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     if (aqCount == 0)
                     {
-                        statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, mora biti v tabeli vpisana vsaj ena prevzeta družba v transakciji", ErrorType.Control);
+                        statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, mora biti v tabeli vpisana vsaj ena prevzeta družba v transakciji", ErrorType.Critical);
                     }
 
                     if (acCount != 0)
                     {
-                        statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, v tabeli ne sme biti vpisana nobena prevzemna/novoustanovljena družba v transakciji", ErrorType.Control);
+                        statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun pri združitvah in ste označili, da gre za obračun prevzemne družbe, v tabeli ne sme biti vpisana nobena prevzemna/novoustanovljena družba v transakciji", ErrorType.Critical);
                     }
                 }
             }
@@ -2067,12 +2067,12 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     if (aqCount != 0)
                     {
-                        statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete družbe, v tabeli ne sme biti vpisana nobena prevzeta družba v transakciji", ErrorType.Control);
+                        statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete družbe, v tabeli ne sme biti vpisana nobena prevzeta družba v transakciji", ErrorType.Critical);
                     }
 
                     if (acCount == 0)
                     {
-                        statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete družbe, mora biti v tabeli vpisana vsaj ena prevzemna/novoustanovljena družba v transakciji", ErrorType.Control);
+                        statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzete družbe, mora biti v tabeli vpisana vsaj ena prevzemna/novoustanovljena družba v transakciji", ErrorType.Critical);
                     }
                 }
 
@@ -2080,7 +2080,7 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     if (aqCount != 1)
                     {
-                        statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzemne družbe, mora biti v tabeli vpisana natanko ena prevzeta družba v transakciji", ErrorType.Control);
+                        statusChangeData.StatusChangeCompaniesDetails.AddObjectError("Ker oddajate davčni obračun za statusno spremembo, ki ni združitev in ste označili, da gre za obračun prevzemne družbe, mora biti v tabeli vpisana natanko ena prevzeta družba v transakciji", ErrorType.Critical);
                     }
                 }
 

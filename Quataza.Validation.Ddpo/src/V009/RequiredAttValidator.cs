@@ -27,7 +27,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 body.Att03a.RequiredAttachment = true;
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt03a && !OnlyMarkRequired)
-                    body.Att03a.AddObjectError("Če je znesek v 12.7 večji od 0, je obvezna oddaja priloge 3a", Quataza.Common.ErrorType.Unknown);
+                    body.Att03a.AddObjectError("Če je znesek v 12.7 večji od 0, je obvezna oddaja priloge 3a", Quataza.Common.ErrorType.Critical);
             }
             else           
                 body.Att03a.RequiredAttachment = false;  
@@ -40,14 +40,14 @@ namespace Quataza.Validation.Ddpo.V009
                 body.Att04.RequiredAttachment = false;
                 body.Att04.ForbiddenAttachment = true;
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAtt04 && !OnlyMarkRequired)
-                    body.Att04.AddObjectError("V obračunu za davčno obdobje od 1.1.2018 dalje ni dovoljena oddaja priloge 4.", Quataza.Common.ErrorType.Unknown);                
+                    body.Att04.AddObjectError("V obračunu za davčno obdobje od 1.1.2018 dalje ni dovoljena oddaja priloge 4.", Quataza.Common.ErrorType.Critical);                
             }
             //2.9 ALI 6.11
             else if (NullToZero(body.E90) > 0 || NullToZero(body.E280) >0)
             {
                 body.Att04.RequiredAttachment = true;                
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt04 && !OnlyMarkRequired)
-                    body.Att04.AddObjectError("Če je znesek v 2.9 ali 6.11 večji od 0, je obvezna oddaja priloge 4.", Quataza.Common.ErrorType.Unknown);
+                    body.Att04.AddObjectError("Če je znesek v 2.9 ali 6.11 večji od 0, je obvezna oddaja priloge 4.", Quataza.Common.ErrorType.Critical);
             }
             else
                 body.Att04.RequiredAttachment = false;
@@ -57,7 +57,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 body.Att05.RequiredAttachment = true;
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt05 && !OnlyMarkRequired)
-                    body.Att05.AddObjectError("Če je znesek v 14 ali 15.3 večji od 0, je obvezna oddaja priloge 5.", Quataza.Common.ErrorType.Unknown);
+                    body.Att05.AddObjectError("Če je znesek v 14 ali 15.3 večji od 0, je obvezna oddaja priloge 5.", Quataza.Common.ErrorType.Critical);
             }
             else
                 body.Att05.RequiredAttachment = false;
@@ -67,7 +67,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 body.Att06a.RequiredAttachment = true;
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt06a && !OnlyMarkRequired)
-                    body.Att06a.AddObjectError("Če je znesek v 15.8 večji od 0, je obvezna oddaja priloge 6a.", Quataza.Common.ErrorType.Unknown);
+                    body.Att06a.AddObjectError("Če je znesek v 15.8 večji od 0, je obvezna oddaja priloge 6a.", Quataza.Common.ErrorType.Critical);
             }
             else            
                 body.Att06a.RequiredAttachment = false;            
@@ -77,7 +77,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 body.Att07a.RequiredAttachment = true;
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt07a && !OnlyMarkRequired)
-                    body.Att07a.AddObjectError("Če je znesek v 15.6 večji od 0, je obvezna oddaja priloge 7a.", Quataza.Common.ErrorType.Unknown);
+                    body.Att07a.AddObjectError("Če je znesek v 15.6 večji od 0, je obvezna oddaja priloge 7a.", Quataza.Common.ErrorType.Critical);
             }
             else            
                 body.Att07a.RequiredAttachment = false;
@@ -88,7 +88,7 @@ namespace Quataza.Validation.Ddpo.V009
                 body.Att07a1.RequiredAttachment = false;
                 body.Att07a1.ForbiddenAttachment = true;
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAtt07a1 && !OnlyMarkRequired)
-                    body.Att07a1.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", Quataza.Common.ErrorType.Unknown);                
+                    body.Att07a1.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", Quataza.Common.ErrorType.Critical);                
             }
             else
             {
@@ -102,7 +102,7 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     body.Att07a1.RequiredAttachment = true;
                     if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt07a1 && !OnlyMarkRequired)
-                        body.Att07a1.AddObjectError("Če je znesek v Prilogi 7a v stolpcu 2 vrstice n večji od 0, je obvezna oddaja Priloge 7a po Pravilniku", Quataza.Common.ErrorType.Unknown);
+                        body.Att07a1.AddObjectError("Če je znesek v Prilogi 7a v stolpcu 2 vrstice n večji od 0, je obvezna oddaja Priloge 7a po Pravilniku", Quataza.Common.ErrorType.Critical);
                 }
                 else
                     body.Att07a1.RequiredAttachment = false;
@@ -115,13 +115,13 @@ namespace Quataza.Validation.Ddpo.V009
                 body.Att07b.RequiredAttachment = false;
                 body.Att07b.ForbiddenAttachment = true;
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAtt07b && !OnlyMarkRequired)
-                    body.Att07b.AddObjectError("V obračunu za davčno obdobje od 1.1.2018 dalje ni dovoljena oddaja priloge 7b.", Quataza.Common.ErrorType.Unknown);                
+                    body.Att07b.AddObjectError("V obračunu za davčno obdobje od 1.1.2018 dalje ni dovoljena oddaja priloge 7b.", Quataza.Common.ErrorType.Critical);                
             }
             else if (NullToZero(body.E846) > 0)
             {
                 body.Att07b.RequiredAttachment = true;
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt07b && !OnlyMarkRequired)
-                    body.Att07b.AddObjectError("Če je znesek v 15.7 večji od 0, je obvezna oddaja priloge 7b.", Quataza.Common.ErrorType.Unknown);  
+                    body.Att07b.AddObjectError("Če je znesek v 15.7 večji od 0, je obvezna oddaja priloge 7b.", Quataza.Common.ErrorType.Critical);  
             }
             else
                 body.Att07b.RequiredAttachment = false;
@@ -133,7 +133,7 @@ namespace Quataza.Validation.Ddpo.V009
                 body.Att08.RequiredAttachment = false;
                 body.Att08.ForbiddenAttachment = true;
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAtt08 && !OnlyMarkRequired)
-                    body.Att08.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", Quataza.Common.ErrorType.Unknown);                
+                    body.Att08.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", Quataza.Common.ErrorType.Critical);                
             }
             else
             {
@@ -143,7 +143,7 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     body.Att08.RequiredAttachment = true;
                     if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt08 && !OnlyMarkRequired)
-                        body.Att08.AddObjectError("Če je znesek v 15.10, 15.11 ali 15.18 večji od 0, je obvezna oddaja priloge 8.", Quataza.Common.ErrorType.Unknown);
+                        body.Att08.AddObjectError("Če je znesek v 15.10, 15.11 ali 15.18 večji od 0, je obvezna oddaja priloge 8.", Quataza.Common.ErrorType.Critical);
 
                 }
                 else
@@ -159,7 +159,7 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     body.Att09.RequiredAttachment = true;
                     if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt09 && !OnlyMarkRequired)
-                        body.Att09.AddObjectError("Če je znesek v 15.13, 15.14 ali 15.15 večji od 0, je obvezna oddaja priloge 9.", Quataza.Common.ErrorType.Unknown);
+                        body.Att09.AddObjectError("Če je znesek v 15.13, 15.14 ali 15.15 večji od 0, je obvezna oddaja priloge 9.", Quataza.Common.ErrorType.Critical);
 
                 }
                 else
@@ -172,7 +172,7 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     body.Att09.RequiredAttachment = true;
                     if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt09 && !OnlyMarkRequired)
-                        body.Att09.AddObjectError("Če je znesek v 15.13 ali 15.14 večji od 0, je obvezna oddaja priloge 9.", Quataza.Common.ErrorType.Unknown);
+                        body.Att09.AddObjectError("Če je znesek v 15.13 ali 15.14 večji od 0, je obvezna oddaja priloge 9.", Quataza.Common.ErrorType.Critical);
 
                 }
                 else
@@ -186,7 +186,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 body.Att10.RequiredAttachment = true;
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt10 && !OnlyMarkRequired)
-                    body.Att10.AddObjectError("Če je znesek v 18 večji od 0, je obvezna oddaja priloge 10.", Quataza.Common.ErrorType.Unknown);
+                    body.Att10.AddObjectError("Če je znesek v 18 večji od 0, je obvezna oddaja priloge 10.", Quataza.Common.ErrorType.Critical);
 
             }
             else
@@ -198,7 +198,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 body.Att11.RequiredAttachment = true;
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt11 && !OnlyMarkRequired)
-                    body.Att11.AddObjectError("Če je znesek v 19 različen od 0, je obvezna oddaja priloge 11.", Quataza.Common.ErrorType.Unknown);
+                    body.Att11.AddObjectError("Če je znesek v 19 različen od 0, je obvezna oddaja priloge 11.", Quataza.Common.ErrorType.Critical);
 
             }
             else
@@ -212,7 +212,7 @@ namespace Quataza.Validation.Ddpo.V009
             {          
                 body.Att12.ForbiddenAttachment = true;
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAtt12 && !OnlyMarkRequired)
-                    body.Att12.AddObjectError("Za obračune s pričetkom obdobja od 1.1.2014 dalje oddaja priloge 12 ni dovoljena.", Quataza.Common.ErrorType.Unknown);
+                    body.Att12.AddObjectError("Za obračune s pričetkom obdobja od 1.1.2014 dalje oddaja priloge 12 ni dovoljena.", Quataza.Common.ErrorType.Critical);
             }
             else
             body.Att12.ForbiddenAttachment = false;
@@ -224,7 +224,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 body.Att13.RequiredAttachment = true;
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt13 && !OnlyMarkRequired)
-                    body.Att13.AddObjectError("Če je znesek v 2.2, 2.3, 6.6 ali 7.1 večji od 0, je obvezna oddaja priloge 13.", Quataza.Common.ErrorType.Unknown);
+                    body.Att13.AddObjectError("Če je znesek v 2.2, 2.3, 6.6 ali 7.1 večji od 0, je obvezna oddaja priloge 13.", Quataza.Common.ErrorType.Critical);
 
             }
             else
@@ -236,7 +236,7 @@ namespace Quataza.Validation.Ddpo.V009
             {
                 body.Att18.RequiredAttachment = true;
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt18 && !OnlyMarkRequired)
-                    body.Att18.AddObjectError("Če je znesek v 6.43, 7.12 ali v 15.9 različen od 0, je obvezna oddaja priloge 18.", Quataza.Common.ErrorType.Unknown);
+                    body.Att18.AddObjectError("Če je znesek v 6.43, 7.12 ali v 15.9 različen od 0, je obvezna oddaja priloge 18.", Quataza.Common.ErrorType.Critical);
 
             }
             else
@@ -248,14 +248,14 @@ namespace Quataza.Validation.Ddpo.V009
                 body.Att19.RequiredAttachment = false;
                 body.Att19.ForbiddenAttachment = true;
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAtt19 && !OnlyMarkRequired)
-                    body.Att19.AddObjectError("V obračunu za davčno obdobje od 1.1.2018 dalje ni dovoljena oddaja priloge 19.", Quataza.Common.ErrorType.Unknown);
+                    body.Att19.AddObjectError("V obračunu za davčno obdobje od 1.1.2018 dalje ni dovoljena oddaja priloge 19.", Quataza.Common.ErrorType.Critical);
 
             }
             else if (NullToZero(body.E83) > 0 || NullToZero(body.E550) > 0)
             {
                 body.Att19.RequiredAttachment = true;
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt19 && !OnlyMarkRequired)
-                    body.Att19.AddObjectError("Če je znesek v 2.7 ali 6.36 različen od 0, je obvezna oddaja priloge 19.", Quataza.Common.ErrorType.Unknown);
+                    body.Att19.AddObjectError("Če je znesek v 2.7 ali 6.36 različen od 0, je obvezna oddaja priloge 19.", Quataza.Common.ErrorType.Critical);
 
             }
             else
@@ -267,14 +267,14 @@ namespace Quataza.Validation.Ddpo.V009
                 body.Att20.ForbiddenAttachment = false;
                 body.Att20.RequiredAttachment = true; 
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAtt20 && !OnlyMarkRequired)
-                    body.Att20.AddObjectError("Če je v obračunu označena priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov v naslednjem davčnem obdobju, je obvezna oddaja priloge 20.", Quataza.Common.ErrorType.Unknown);
+                    body.Att20.AddObjectError("Če je v obračunu označena priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov v naslednjem davčnem obdobju, je obvezna oddaja priloge 20.", Quataza.Common.ErrorType.Critical);
             }
             else
             {
                 body.Att20.ForbiddenAttachment = true;
                 body.Att20.RequiredAttachment = false; 
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAtt20 && !OnlyMarkRequired)
-                    body.Att20.AddObjectError("Prilogo 20 izpolnjujejo le zavezanci, ki imajo v obračunu označeno priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov v naslednjem davčnem obdobju.", Quataza.Common.ErrorType.Unknown);
+                    body.Att20.AddObjectError("Prilogo 20 izpolnjujejo le zavezanci, ki imajo v obračunu označeno priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov v naslednjem davčnem obdobju.", Quataza.Common.ErrorType.Critical);
             }
 
 
@@ -285,9 +285,9 @@ namespace Quataza.Validation.Ddpo.V009
             body.AttPomur2.ForbiddenAttachment = true;
 
             if (r.Envelope.Body.DOD_DDPO.EnclosedAttPomur1 && !OnlyMarkRequired)
-                body.AttPomur1.AddObjectError("Oddaja priloge Pomurje (zaposlovanje) na tej verziji ni več dovoljena. Podatke vpišite v prilogo Uredba RDP (zaposlovanje)", Quataza.Common.ErrorType.Unknown);
+                body.AttPomur1.AddObjectError("Oddaja priloge Pomurje (zaposlovanje) na tej verziji ni več dovoljena. Podatke vpišite v prilogo Uredba RDP (zaposlovanje)", Quataza.Common.ErrorType.Critical);
             if (r.Envelope.Body.DOD_DDPO.EnclosedAttPomur2 && !OnlyMarkRequired)
-                body.AttPomur2.AddObjectError("Oddaja priloge Pomurje (investiranje) na tej verziji ni več dovoljena. Podatke vpišite v prilogo Uredba RDP (investiranje)", Quataza.Common.ErrorType.Unknown);
+                body.AttPomur2.AddObjectError("Oddaja priloge Pomurje (investiranje) na tej verziji ni več dovoljena. Podatke vpišite v prilogo Uredba RDP (investiranje)", Quataza.Common.ErrorType.Critical);
 
             //21.a - 15.19
             body.AttZSRR1.RequiredAttachment = false;
@@ -296,7 +296,7 @@ namespace Quataza.Validation.Ddpo.V009
                 body.AttZSRR1.RequiredAttachment = false;
                 body.AttZSRR1.ForbiddenAttachment = true;
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAttZSRR1 && !OnlyMarkRequired)
-                    body.AttZSRR1.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", Quataza.Common.ErrorType.Unknown);                
+                    body.AttZSRR1.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", Quataza.Common.ErrorType.Critical);                
             }
             else
             {
@@ -305,7 +305,7 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     body.AttZSRR1.RequiredAttachment = true;
                     if (!r.Envelope.Body.DOD_DDPO.EnclosedAttZSRR1 && !OnlyMarkRequired)
-                        body.AttZSRR1.AddObjectError("Če je znesek v 15.19 različen od 0, je obvezna oddaja priloge Uredba RDP (zaposlovanje)", Quataza.Common.ErrorType.Unknown);
+                        body.AttZSRR1.AddObjectError("Če je znesek v 15.19 različen od 0, je obvezna oddaja priloge Uredba RDP (zaposlovanje)", Quataza.Common.ErrorType.Critical);
                 }
             }
 
@@ -316,7 +316,7 @@ namespace Quataza.Validation.Ddpo.V009
                 body.AttZSRR2.RequiredAttachment = false;
                 body.AttZSRR2.ForbiddenAttachment = true;
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAttZSRR2 && !OnlyMarkRequired)
-                    body.AttZSRR2.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", Quataza.Common.ErrorType.Unknown);
+                    body.AttZSRR2.AddObjectError("Za obračun po normiranih stroških priloga ne sme biti izpolnjena", Quataza.Common.ErrorType.Critical);
             }
             else
             {
@@ -328,7 +328,7 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     body.AttZSRR2.RequiredAttachment = true;
                     if (!r.Envelope.Body.DOD_DDPO.EnclosedAttZSRR2 && !OnlyMarkRequired)
-                        body.AttZSRR2.AddObjectError("Če je znesek v 15.20 različen od 0, je obvezna oddaja priloge Uredba RDP (investicije)", Quataza.Common.ErrorType.Unknown);
+                        body.AttZSRR2.AddObjectError("Če je znesek v 15.20 različen od 0, je obvezna oddaja priloge Uredba RDP (investicije)", Quataza.Common.ErrorType.Critical);
                 }
                 else
                     body.AttZSRR2.RequiredAttachment = false;
@@ -340,14 +340,14 @@ namespace Quataza.Validation.Ddpo.V009
                 body.AttCbCR.RequiredAttachment = true;
                 body.AttCbCR.ForbiddenAttachment = false;
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAttCbCR && !OnlyMarkRequired)
-                    body.AttCbCR.AddObjectError("Obvezna je oddaja priloge Obvestilo CbCR", Quataza.Common.ErrorType.Unknown);                
+                    body.AttCbCR.AddObjectError("Obvezna je oddaja priloge Obvestilo CbCR", Quataza.Common.ErrorType.Critical);                
             }
             else
             {
                 body.AttCbCR.RequiredAttachment = false;
                 body.AttCbCR.ForbiddenAttachment = true;
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAttCbCR && !OnlyMarkRequired)
-                    body.AttCbCR.AddObjectError("Oddaja priloge Obvestilo CbCR ni dovoljena", Quataza.Common.ErrorType.Unknown);
+                    body.AttCbCR.AddObjectError("Oddaja priloge Obvestilo CbCR ni dovoljena", Quataza.Common.ErrorType.Critical);
             }
             //Obrazec Samoprijava-1po PZDavP
             if (body.TypeOfDocument == "I")
@@ -355,14 +355,14 @@ namespace Quataza.Validation.Ddpo.V009
                 body.AttZDavP4.RequiredAttachment = true;
                 body.AttZDavP4.ForbiddenAttachment = false;
                 if (!r.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 && !OnlyMarkRequired)
-                    body.AttZDavP4.AddObjectError("Za izbrano vrsto obračuna je obvezna predložitev Obrazca Samoprijava-1po PZDavP, v katerem se označi predložitev obračuna po 55. oz. po 140.a členu ZDavP-2 in izračuna premalo obračunano obveznost s pripadajočimi obrestmi (3 oz. 5% letno), ki mora biti plačana hkrati s predložitvijo obračuna, sicer učinki samoprijave oz. predložitve obračuna davka po 140.a členu ne nastopijo.", Quataza.Common.ErrorType.Unknown);                
+                    body.AttZDavP4.AddObjectError("Za izbrano vrsto obračuna je obvezna predložitev Obrazca Samoprijava-1po PZDavP, v katerem se označi predložitev obračuna po 55. oz. po 140.a členu ZDavP-2 in izračuna premalo obračunano obveznost s pripadajočimi obrestmi (3 oz. 5% letno), ki mora biti plačana hkrati s predložitvijo obračuna, sicer učinki samoprijave oz. predložitve obračuna davka po 140.a členu ne nastopijo.", Quataza.Common.ErrorType.Critical);                
             }
             else
             {
                 // This error is added only when OnlyMarkRequired is false, like the other
                 // branches. It fires whenever the form is enclosed for a type other than "I".
                 if (r.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 && !OnlyMarkRequired)
-                    body.AttZDavP4.AddObjectError("Oddaja Obrazca Obrazca Samoprijava-1po PZDavP je možna le, če je za vrsto dokumenta izbran Obračun na podlagi samoprijave ali v postopku DIN (55. ali 140.a člen ZDavP-2)", Quataza.Common.ErrorType.Unknown);  
+                    body.AttZDavP4.AddObjectError("Oddaja Obrazca Obrazca Samoprijava-1po PZDavP je možna le, če je za vrsto dokumenta izbran Obračun na podlagi samoprijave ali v postopku DIN (55. ali 140.a člen ZDavP-2)", Quataza.Common.ErrorType.Critical);  
                 body.AttZDavP4.RequiredAttachment = false;
                 body.AttZDavP4.ForbiddenAttachment = true;
             }

@@ -216,7 +216,7 @@ namespace Quataza.Validation.Ddpo.V009
 
             // Previous-period checks run only for submit and calculate runs, not for other
             // validation modes, and always after all attachment checks.
-            if (this.ValidationMode == Quataza.Classes.Common.ValidationMode.RunForSubmit || this.ValidationMode == Quataza.Classes.Common.ValidationMode.RunForCalculate)
+            if (this.ValidationMode == Quataza.Classes.Common.ValidationMode.FrontEnd || this.ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd)
             {
                 PreviousPeriodValidator previousPeriodValidator = new Quataza.Validation.Ddpo.V009.PreviousPeriodValidator();
                 previousPeriodValidator.Validate(this.Root, this.ValidationMode, this.ValidationExtraData, this.DocumentManager);

@@ -34,9 +34,9 @@ namespace Quataza.Serialization.Common {
 
       // ContentType
       if (line.Substring(14, 3) == "001")
-        documentErrorsError.Type = ErrorType.Error;
+        documentErrorsError.Type = ErrorType.Critical;
       else
-        documentErrorsError.Type = ErrorType.Warning;
+        documentErrorsError.Type = ErrorType.NonCritical;
 
       // Message
       documentErrorsError.Message = AsciDeserializer.String(line.Substring(23, _lineLength - 23));

@@ -24,10 +24,10 @@ namespace Quataza.Serialization.Common {
         strSubLine += "999";
         // ContentType
         switch (error.Type) {
-          case ErrorType.Error:
+          case ErrorType.Critical:
             strSubLine += "001";
             break;
-          case ErrorType.Warning:
+          case ErrorType.NonCritical:
             strSubLine += "002";
             break;
           // Types other than Error are written as warnings, matching how the deserializer reads

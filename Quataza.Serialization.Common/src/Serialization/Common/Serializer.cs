@@ -296,7 +296,7 @@ namespace Quataza.Serialization.Common
             {
                 DocumentErrorsError error = new DocumentErrorsError();
                 // Every event, warnings included, is logged as ERROR and counted as critical.
-                error.Type = ErrorType.ERROR;
+                error.Type = ErrorType.Critical;
                 if (args.Exception is XmlSchemaValidationException)
                 {
                     XmlSchemaValidationException ex = (XmlSchemaValidationException)args.Exception;

@@ -244,7 +244,7 @@ namespace Quataza.Validations.Common
 
                     }
                     string text = "Napačen izračun. Vrednost '{0}' ni pravilna. Pravilna vrednost je '{1}'.";
-                    ErrorType errorType = ErrorType.Error;
+                    ErrorType errorType = ErrorType.Critical;
 
                     if (!diff)
                     {

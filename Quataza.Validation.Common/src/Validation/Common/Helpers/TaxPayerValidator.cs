@@ -14,15 +14,15 @@ namespace Quataza.Validation.Common.Helpers
         {
             if (!NumberValidator.ValidateDS(taxPayer.Item))
             {
-                taxPayer.AddPropertyError("Item", "Davčna številka zavezanca za obračun ni pravilna", ErrorType.Error);
+                taxPayer.AddPropertyError("Item", "Davčna številka zavezanca za obračun ni pravilna", ErrorType.Critical);
             }
             if (taxPayer.name == null)
             {
-                taxPayer.AddPropertyError("name", "Polje z imenom ali nazivom ne sme biti prazno", ErrorType.Error);
+                taxPayer.AddPropertyError("name", "Polje z imenom ali nazivom ne sme biti prazno", ErrorType.Critical);
             }
             if (taxPayer.address1 == null)
             {
-                taxPayer.AddPropertyError("address1", "Polje z naslovom ne sme biti prazno", ErrorType.Error);
+                taxPayer.AddPropertyError("address1", "Polje z naslovom ne sme biti prazno", ErrorType.Critical);
             }
             
         }

@@ -23,7 +23,7 @@ namespace Quataza.Validations.Common.Helpers
                 // takes the caller's errorType and may be only a warning.
                 if (att08Row.NameSurname == null)
                 {
-                    att08Row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", Quataza.Common.ErrorType.Error);
+                    att08Row.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno", Quataza.Common.ErrorType.Critical);
                 }
                 else if (att08Row.NameSurname.Length < 5)
                 {
@@ -32,7 +32,7 @@ namespace Quataza.Validations.Common.Helpers
 
                 if (att08Row.TaxNo == null)
                 {
-                    att08Row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", Quataza.Common.ErrorType.Error);
+                    att08Row.AddPropertyError("TaxNo", "Davčna številka mora biti vpisana", Quataza.Common.ErrorType.Critical);
                 }
                 else
                 {
@@ -40,7 +40,7 @@ namespace Quataza.Validations.Common.Helpers
                     // checksum error at once.
                     if (att08Row.TaxNo.Length < 8)
                     {
-                        att08Row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", Quataza.Common.ErrorType.Error);
+                        att08Row.AddPropertyError("TaxNo", "Davčna številka ne sme biti krajša od 8 znakov", Quataza.Common.ErrorType.Critical);
                     }
                     if (!NumberValidator.ValidateDS(att08Row.TaxNo))
                     {
@@ -50,7 +50,7 @@ namespace Quataza.Validations.Common.Helpers
                 }
                 if (att08Row.EmploymentDate == null)
                 {
-                    att08Row.AddPropertyError("EmploymentDate", "Ni vpisan datum sklenitve delovnega razmerja", Quataza.Common.ErrorType.Error);
+                    att08Row.AddPropertyError("EmploymentDate", "Ni vpisan datum sklenitve delovnega razmerja", Quataza.Common.ErrorType.Critical);
                 }
                 else
                 {
@@ -64,7 +64,7 @@ namespace Quataza.Validations.Common.Helpers
                     // real.
                     if (att08Row.EmploymentDate.Value.Year < 1960)
                     {
-                        att08Row.AddPropertyError("EmploymentDate", "Preveri pravilnost datuma sklenitve delovnega razmerja - pred 1960?", Quataza.Common.ErrorType.Warning);
+                        att08Row.AddPropertyError("EmploymentDate", "Preveri pravilnost datuma sklenitve delovnega razmerja - pred 1960?", Quataza.Common.ErrorType.NonCritical);
                     }
 
                 }

@@ -9,17 +9,7 @@ namespace Quataza.Classes.Common.Enumerators
 	{
 		FrontEnd,
 		BackEnd,
-		EDavki,
-		DURS = FrontEnd, Standalone = FrontEnd, Desktop = FrontEnd, Fineus = FrontEnd, FineuB = FrontEnd,
-		Pelias = FrontEnd, PelicanNET = FrontEnd, WebPelias = FrontEnd, FURS = FrontEnd, EPoslovanje = FrontEnd,
-		CasHis = FrontEnd, E_VLOZNISCE = FrontEnd, AT_GPRO = FrontEnd, Personal = FrontEnd, Upn = FrontEnd,
-		clasic = FrontEnd, OnlyPasovke = FrontEnd, MALA = FrontEnd, Server = BackEnd, SERVER_APP = BackEnd,
-		ServerApp = BackEnd, APP_BACK_END = BackEnd, BackEndServices = BackEnd, Finance = BackEnd, Alone = BackEnd,
-		Elektronski = BackEnd, HTTP = BackEnd, CasRoot = BackEnd, E_DAVKI = BackEnd, Web = BackEnd,
-		web = BackEnd, ASPNetClient = BackEnd, Terminal = BackEnd, Versis = BackEnd, ePortal = BackEnd,
-		Debug = BackEnd, Eg = BackEnd, Quataza = BackEnd, Filer = BackEnd, Ebser = FrontEnd,
-		FINEUS = FrontEnd, Payer = FrontEnd, Program_DdpoSi = FrontEnd, WinApp = FrontEnd, Normal = BackEnd,
-		Taxpayer = BackEnd, WPF = BackEnd, WebService = BackEnd
+		EDavki
 	}
 
 	public enum AssessmentTypeEnum
@@ -49,8 +39,7 @@ namespace Quataza.Classes.Common.Enumerators
 		[Quataza.Common.Caption("Prenesen", 0, Doc = true)]
 		Sent = 2,
 		[Quataza.Common.Caption("Arhiviran", 0, Doc = true)]
-		Archived = 3,
-		OK = Draft, Pending = Draft, A = Draft
+		Archived = 3
 	}
 
 	[XmlType(AnonymousType = true)]
@@ -61,8 +50,7 @@ namespace Quataza.Classes.Common.Enumerators
 		/// </summary>
 		P = 0,
 		O = 1,
-		U = 1,
-		eDavki_Seq = P
+		U = 1
 	}
 
 	/// <summary>
@@ -77,18 +65,7 @@ namespace Quataza.Classes.Common.Enumerators
 		[Quataza.Common.Caption("Izven cone", 0, Doc = true)]
 		Zone2 = 2,
 		[Quataza.Common.Caption("Skupaj", 0, Doc = true)]
-		Summa = 3,
-		None = NoZone, Ekonomska_cona_0 = NoZone, Unspecified = NoZone, NonResidentTaxPayer = NoZone, NotInEconomicZone = NoZone,
-		__ = NoZone, NotEconomicZone = NoZone, NotPresent = NoZone, NenoblicevaneganjePDPOdoloceno = NoZone, NO_ECONOMIC_ZONE = NoZone,
-		Resident = NoZone, Thirdstate = NoZone, EUwithVAT = NoZone, Ekonomska_cona_1 = Zone1, Freeport = Zone1,
-		HongKong = Zone1, EconomicRA = Zone1, One = Zone1, Gosp_conaVrtovo = Zone1, EconomicZone1 = Zone1,
-		First = Zone1, Ekonomska_cona_2 = Zone2, TechnologicalPark = Zone2, FreeZone = Zone2, EconomicRB = Zone2,
-		Two = Zone2, Gosp_conaNova_Gorica = Zone2, EconomicZone2 = Zone2, Second = Zone2, Ekonomska_cona_3 = Summa,
-		ForeignTradeZone = Summa, AddedValueZone = Summa, EconomicRC = Summa, Three = Summa, Gosp_conaPodjetje_Primorje_Postojna = Summa,
-		EconomicZone3 = Summa, Third = Summa, Both = Summa, Zone4 = Summa, DEVELOPING_ECONOMIC_ZONE = Summa,
-		Nonresident = Summa, Domestic = Summa, UnitedStates = Summa, ABROAD = Summa, MONTENEGRO = Summa,
-		JugoslavianZone = Summa, Slovenija = NoZone, TaxPayerNotUserOfEconomicZone = NoZone, EUT = Summa, Eu = Summa,
-		UserOfEconomicZoneNotRelatedWithTaxPayer = Summa
+		Summa = 3
 	}
 
 	[XmlType(AnonymousType = true)]
@@ -104,9 +81,7 @@ namespace Quataza.Classes.Common.Enumerators
 	{
 		Ddpo,
 		Ddd,
-		PostZaInvBirokracijo,
-		DDPO = Ddpo, DDD = Ddd, DDD_DDD_10 = Ddd, Dpo = Ddpo, DDPOP_DDPO = Ddpo,
-		V008 = Ddpo
+		PostZaInvBirokracijo
 	}
 
 	/// <summary>
@@ -124,9 +99,7 @@ namespace Quataza.Classes.Common.Enumerators
 		[Quataza.Common.Caption("eDakvi odprti portal", 0, Doc = true)]
 		EDavkiO = 3,
 		[Quataza.Common.Caption("eDakvi", 0, Doc = true)]
-		EDavkiP = 4,
-		TaxPayer = Manual, E_davki = Manual, Edp = Manual, EDavki = Manual, External = Manual,
-		Client = Manual
+		EDavkiP = 4
 	}
 
 	/// <summary>
@@ -140,9 +113,7 @@ namespace Quataza.Classes.Common.Enumerators
 		[Quataza.Common.Caption("Storniran", 0, Doc = true)]
 		S = 1,
 		[Quataza.Common.Caption("Popravek", 0, Doc = true)]
-		P = 2,
-		eDavki = O, STORNO = S, Storno = S, TaxCorrection = S, DocumentInvalidation = S,
-		Cancel = S, Cancelation = S, Correction = P, Storno_aktualnega_obrazca = S
+		P = 2
 	}
 
 	public enum TransceiverVersionEnum
