@@ -27,7 +27,7 @@ namespace Quataza.Serialization.Ddpo.V001
             DdpoAtt08AsciiDeserializer _att08 = new DdpoAtt08AsciiDeserializer();
             DdpoAtt09AsciiDeserializer _att09 = new DdpoAtt09AsciiDeserializer();
             DdpoAtt10AsciiDeserializer _att10 = new DdpoAtt10AsciiDeserializer();
-            DdpoAtt11AsciiDeserialization _att11 = new DdpoAtt11AsciiDeserialization();
+            DdpoAtt11AsciiDeserializer _att11 = new DdpoAtt11AsciiDeserializer();
             DdpoAtt12AsciiDeserializer _att12 = new DdpoAtt12AsciiDeserializer();
             DdpoAtt13AsciiDeserializer _att13 = new DdpoAtt13AsciiDeserializer();
             DdpoAtt14AsciiDeserializer _att14 = new DdpoAtt14AsciiDeserializer();

@@ -10,7 +10,7 @@ namespace Quataza.Serialization.Ddpo.V001
 	/// period and three amounts at 39, 54 and 69. The "999" totals record supplies only the E30
 	/// total, read from the same column 69.
 	/// </summary>
-	internal class DdpoAtt11AsciiDeserialization : AsciDeserializer
+	internal class DdpoAtt11AsciiDeserializer : AsciDeserializer
 	{
 		public void DeserializeLine(string line, Root root)
 		{
