@@ -184,7 +184,7 @@ namespace Quataza.Tests
 			Answering(() => Get<ToolStripMenuItem>(UIControler.MainForm, "nastavitveToolStripMenuItem").PerformClick(), settings =>
 			{
 				Get<TextBox>(settings, "tbDataFolder").Text = folder;
-				settings.BeginInvoke((Action)(() => ((Button)settings.AcceptButton).PerformClick()));
+				settings.BeginInvoke((Action)(() => settings.AcceptButton.PerformClick()));
 				return true;
 			});
 			Assert.Equal(folder + "\\", Config.DataFolder);

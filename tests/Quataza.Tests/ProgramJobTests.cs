@@ -789,33 +789,32 @@ namespace Quataza.Tests
 					if (!form.Visible || !form.Modal || answered.Contains(form) || form is FrmProgress)
 						continue;
 					answered.Add(form);
-					Form f = form;
-					if (f.GetType().Name == "MessageBoxForm")
+					if (form.GetType().Name == "MessageBoxForm")
 					{
-						seen.Add("MessageBox: " + Field(f.GetType(), "msgbox_text").GetValue(f));
-						Button first = AllControls(f).OfType<Button>().First();
-						f.BeginInvoke((Action)(() => first.PerformClick()));
+						seen.Add("MessageBox: " + Field(form.GetType(), "msgbox_text").GetValue(form));
+						Button first = AllControls(form).OfType<Button>().First();
+						form.BeginInvoke((Action)(() => first.PerformClick()));
 					}
-					else if (f is FrmValidationErrors)
+					else if (form is FrmValidationErrors)
 					{
-						FrmValidationErrors errors = (FrmValidationErrors)f;
-						seen.Add("FrmValidationErrors: " + AllControls(f).OfType<Label>().First().Text
-							+ " | " + string.Join("; ", AllControls(f).OfType<ListView>().First().Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text)));
+						FrmValidationErrors errors = (FrmValidationErrors)form;
+						seen.Add("FrmValidationErrors: " + AllControls(form).OfType<Label>().First().Text
+							+ " | " + string.Join("; ", AllControls(form).OfType<ListView>().First().Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text)));
 						DialogResult pressed = errors.ContinueVisible ? DialogResult.Yes : DialogResult.No;
-						f.BeginInvoke((Action)(() => f.DialogResult = pressed));
+						form.BeginInvoke((Action)(() => form.DialogResult = pressed));
 					}
-					else if (AllControls(f).Any(c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) && f.AcceptButton != null && fileName != null)
+					else if (AllControls(form).Any(c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) && form.AcceptButton != null && fileName != null)
 					{
-						seen.Add("FileDialog: " + f.Text);
-						ComboBox name = AllControls(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-						f.BeginInvoke((Action)(() => { name.Text = fileName; ((Button)f.AcceptButton).PerformClick(); }));
+						seen.Add("FileDialog: " + form.Text);
+						ComboBox name = AllControls(form).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+						form.BeginInvoke((Action)(() => { name.Text = fileName; form.AcceptButton.PerformClick(); }));
 					}
-					else if (answer != null && answer(f))
-						seen.Add(f.GetType().Name + ": " + f.Text);
+					else if (answer != null && answer(form))
+						seen.Add(form.GetType().Name + ": " + form.Text);
 					else
 					{
-						seen.Add("closed " + f.GetType().Name + ": " + f.Text);
-						f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.Cancel));
+						seen.Add("closed " + form.GetType().Name + ": " + form.Text);
+						form.BeginInvoke((Action)(() => form.DialogResult = DialogResult.Cancel));
 					}
 				}
 			};
