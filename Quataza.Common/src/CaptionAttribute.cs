@@ -59,11 +59,6 @@ namespace Quataza.Common
 			set { _index = value; }
 		}
 
-		public int Level { get { return Order; } set { Order = value; } }
-		public int Position { get { return Order; } set { Order = value; } }
-		public int Group { get { return Order; } set { Order = value; } }
-		public int ShortDefault { get { return Order; } set { Order = value; } }
-
 		/// <summary>
 		/// The index is exposed as Order.
 		/// </summary>

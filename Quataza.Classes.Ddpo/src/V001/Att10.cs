@@ -10,9 +10,9 @@ namespace Quataza.Classes.Ddpo.V001
   /// list of recalculations. Each recalculation repeats the same country structure for its own
   /// period.
   /// </summary>
-  [CaptionAttribute("Priloga 10", Level = 1, Doc = true, ShortDoc = true)]
-  [CaptionAttribute("PODATEK POD ZAP. ŠT. 18 OBRAČUNA DDPO", Level = 2)]
-  [CaptionAttribute("PODATKI V ZVEZI Z ODBITKOM TUJEGA DAVKA", Level = 0)]
+  [CaptionAttribute("Priloga 10", Order = 1, Doc = true, ShortDoc = true)]
+  [CaptionAttribute("PODATEK POD ZAP. ŠT. 18 OBRAČUNA DDPO", Order = 2)]
+  [CaptionAttribute("PODATKI V ZVEZI Z ODBITKOM TUJEGA DAVKA", Order = 0)]
   public class Att10 : AttachmentBaseClass
   {
     #region public properties
@@ -31,7 +31,7 @@ namespace Quataza.Classes.Ddpo.V001
     /// XmlArray Order values set the element sequence in the XML: CountryList (0), E90Sum (1),
     /// E100Sum (2), Corrections (3). Renumbering them changes the output layout.
     /// </summary>
-    [CaptionAttribute("Podatki za države.", Level = 0, Doc = true), XmlArray(Order = 0)]
+    [CaptionAttribute("Podatki za države.", Order = 0, Doc = true), XmlArray(Order = 0)]
     public CountryTableData CountryList
     {
       get { return _countryList; }
@@ -58,9 +58,9 @@ namespace Quataza.Classes.Ddpo.V001
     /// <summary>
     /// Skupaj za države - Možni odbitek
     /// </summary>
-    [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Level = 1, Doc = true)]
-    [Caption("Skupaj 11 - za vse države", Level = 2, ShortDoc = true)]
-    [Caption("11", Level = 0, ShortCut = true)]
+    [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Order = 1, Doc = true)]
+    [Caption("Skupaj 11 - za vse države", Order = 2, ShortDoc = true)]
+    [Caption("11", Order = 0, ShortCut = true)]
     [Format(FormatTypeEnum.Currency), XmlElement(Order = 1)]
     public decimal? E90Sum
     {
@@ -81,10 +81,10 @@ namespace Quataza.Classes.Ddpo.V001
     /// Column 12 is limited by line 17 of the return, a value outside this class. Nothing here
     /// enforces that limit; the field only stores what it is given.
     /// </summary>
-    [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", Level = 1, Doc = true)]
-    [Caption("Skupaj 12", Level = 2, ShortDoc = true)]
+    [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", Order = 1, Doc = true)]
+    [Caption("Skupaj 12", Order = 2, ShortDoc = true)]
     [Format(FormatTypeEnum.Currency), XmlElement(Order = 2)]
-    [Caption("12", Level = 0, ShortCut = true)]
+    [Caption("12", Order = 0, ShortCut = true)]
     public decimal? E100Sum
     {
       get { return _e100Sum; }
@@ -107,7 +107,7 @@ namespace Quataza.Classes.Ddpo.V001
     /// Each recalculation row holds its own period and its own copy of the country table. Its
     /// totals must be filled separately from the top-level totals.
     /// </summary>
-    [Caption("Ponovni preračuni", Level = 2, Doc = true, ShortDoc = true), XmlArray(Order = 3)]
+    [Caption("Ponovni preračuni", Order = 2, Doc = true, ShortDoc = true), XmlArray(Order = 3)]
     public CorrectionsTableData Corrections
     {
       get { return _corrections; }
@@ -150,10 +150,10 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// PeriodStart
       /// </summary>
-      [Caption("1", Level = 0)]
-      [Caption("Obdobje od", Level = 2, Doc = true, ShortDoc = true)]
-      [Caption("Ponovni preračun za obdobje od", Level = 3)]
-      [Caption("Od", Level = 1)]
+      [Caption("1", Order = 0)]
+      [Caption("Obdobje od", Order = 2, Doc = true, ShortDoc = true)]
+      [Caption("Ponovni preračun za obdobje od", Order = 3)]
+      [Caption("Od", Order = 1)]
       [Format(FormatTypeEnum.DateWithoutTime, Required = true), XmlElement(Order = 0)]
       public DateTime? PeriodStart
       {
@@ -176,9 +176,9 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// PeriodEnd
       /// </summary>
-      [Caption("Do", Level = 0)]
-      [Caption("do", Level = 1)]
-      [Caption("Obdobje do", Level = 2, Doc = true, ShortDoc = true)]
+      [Caption("Do", Order = 0)]
+      [Caption("do", Order = 1)]
+      [Caption("Obdobje do", Order = 2, Doc = true, ShortDoc = true)]
       [Format(FormatTypeEnum.DateWithoutTime, Required = true), XmlElement(Order = 1)]
       public DateTime? PeriodEnd
       {
@@ -200,7 +200,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// Uses the same CountryTableData type as the attachment itself, so the rows keep the same
       /// columns and XML type name.
       /// </summary>
-      [Caption("Podatki za države", Level = 0, Doc = true), XmlArray(Order = 2)]
+      [Caption("Podatki za države", Order = 0, Doc = true), XmlArray(Order = 2)]
       public CountryTableData CountryList
       {
         get { return _countryList; }
@@ -221,9 +221,9 @@ namespace Quataza.Classes.Ddpo.V001
       #endregion CountryList
 
       #region E90Sum, E100Sum
-      [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Level = 1, Doc = true)]
-      [Caption("Skupaj 11 - za vse države", Level = 2, ShortDoc = true)]
-      [Caption("11", Level = 0, ShortCut = true)]
+      [Caption("Skupaj za vse države - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Order = 1, Doc = true)]
+      [Caption("Skupaj 11 - za vse države", Order = 2, ShortDoc = true)]
+      [Caption("11", Order = 0, ShortCut = true)]
       [Format(FormatTypeEnum.Currency), XmlElement(Order = 3)]
       public decimal? E90Sum
       {
@@ -242,9 +242,9 @@ namespace Quataza.Classes.Ddpo.V001
       }
       decimal? _e90Sum;
 
-      [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", Level = 1, Doc = true)]
-      [Caption("Skupaj 12", Level = 2, ShortDoc = true)]
-      [Caption("12", Level = 0, ShortCut = true)]
+      [Caption("Skupaj za vse države - Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", Order = 1, Doc = true)]
+      [Caption("Skupaj 12", Order = 2, ShortDoc = true)]
+      [Caption("12", Order = 0, ShortCut = true)]
       [Format(FormatTypeEnum.Currency), XmlElement(Order = 4)]
       public decimal? E100Sum
       {
@@ -279,7 +279,7 @@ namespace Quataza.Classes.Ddpo.V001
     /// <summary>
     /// Stores one row of the attachment.
     /// </summary>
-    [XmlType(AnonymousType=true), Caption("Podatki za eno državo.", Level = 0, Doc = true)]
+    [XmlType(AnonymousType=true), Caption("Podatki za eno državo.", Order = 0, Doc = true)]
     public class CountryRowData : BaseClass, ICountryRow
     {
       #region public fields
@@ -287,9 +287,9 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// Country code
       /// </summary>
-      [Caption("Država, kjer imajo tuji dohodki vir", Level = 1, Doc = true)]
-      [Caption("Država", Level = 2, ShortDoc = true)]
-      [Caption("1", Level = 0, ShortCut = true), XmlElement(Order = 0)]
+      [Caption("Država, kjer imajo tuji dohodki vir", Order = 1, Doc = true)]
+      [Caption("Država", Order = 2, ShortDoc = true)]
+      [Caption("1", Order = 0, ShortCut = true), XmlElement(Order = 0)]
       [Format(MinChars = 3, MaxChars = 3, Required = true)]
       public string CountryCode
       {
@@ -309,7 +309,7 @@ namespace Quataza.Classes.Ddpo.V001
       /// Deductions table
       /// </summary>
       [XmlArray(Order = 1)]
-      [Caption("Podatki o odbitku davka za državo.", Level = 0, Doc = true)]
+      [Caption("Podatki o odbitku davka za državo.", Order = 0, Doc = true)]
       public DeducationTableData DeducationList
       {
         // Each income type earned in the country is one DeducationRowData row. The E*Sum fields
@@ -335,8 +335,8 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// InvoiceBase
       /// </summary>
-      [Caption("Skupaj - Osnova za plačilo davka", Level = 1, Doc = true, ShortDoc = true)]
-      [Caption("3", Level = 0, ShortCut = true), XmlElement(Order = 2)]
+      [Caption("Skupaj - Osnova za plačilo davka", Order = 1, Doc = true, ShortDoc = true)]
+      [Caption("3", Order = 0, ShortCut = true), XmlElement(Order = 2)]
       [Format(FormatTypeEnum.Currency)]
       public decimal? E10Sum
       {
@@ -360,9 +360,9 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// PaidAmount
       /// </summary>
-      [Caption("Skupaj - Znesek končnega in plačanega tujega davka", Level = 1, Doc = true)]
-      [Caption("Skupaj 9", Level = 2, ShortDoc = true)]
-      [Caption("9", Level = 0, ShortCut = true), XmlElement(Order = 3)]
+      [Caption("Skupaj - Znesek končnega in plačanega tujega davka", Order = 1, Doc = true)]
+      [Caption("Skupaj 9", Order = 2, ShortDoc = true)]
+      [Caption("9", Order = 0, ShortCut = true), XmlElement(Order = 3)]
       [Format(FormatTypeEnum.Currency)]
       public decimal? E70Sum
       {
@@ -385,10 +385,10 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// TaxAmountWithoutDeduction
       /// </summary>
-      [Caption("Skupaj - Znesek davka, ki bi ga bilo treba plačati po ZDDPO-1 za tuje dohodke, če odbitek ne bi bil možen", Level = 1, Doc = true)]
-      [Caption("Skupaj 10", Level = 2, ShortDoc = true)]
+      [Caption("Skupaj - Znesek davka, ki bi ga bilo treba plačati po ZDDPO-1 za tuje dohodke, če odbitek ne bi bil možen", Order = 1, Doc = true)]
+      [Caption("Skupaj 10", Order = 2, ShortDoc = true)]
       [Format(FormatTypeEnum.Currency)]
-      [Caption("10", Level = 0, ShortCut = true), XmlElement(Order = 4)]
+      [Caption("10", Order = 0, ShortCut = true), XmlElement(Order = 4)]
       public decimal? E80Sum
       {
         get { return _e80Sum; }
@@ -410,10 +410,10 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// PossibleDeduction
       /// </summary>
-      [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Level = 1, Doc = true)]
-      [Caption("Skupaj 11", Level = 2, ShortDoc = true)]
+      [Caption("Skupaj - Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Order = 1, Doc = true)]
+      [Caption("Skupaj 11", Order = 2, ShortDoc = true)]
       [Format(FormatTypeEnum.Currency)]
-      [Caption("11", Level = 0, ShortCut = true), XmlElement(Order = 5)]
+      [Caption("11", Order = 0, ShortCut = true), XmlElement(Order = 5)]
       public decimal? E90Sum
       {
         get { return _e90Sum; }
@@ -450,13 +450,13 @@ namespace Quataza.Classes.Ddpo.V001
     /// <summary>
     /// Stores one row of the attachment.
     /// </summary>
-    [XmlType(AnonymousType=true), Caption("Podatek o odbitku davka.", Level = 0, Doc = true)]
+    [XmlType(AnonymousType=true), Caption("Podatek o odbitku davka.", Order = 0, Doc = true)]
     public class DeducationRowData : BaseClass
     {
       #region public fields
       #region [Caption(2)] IncomeType
-      [Caption("Vrsta posameznega dohodka", Level = 1, Doc = true)]
-      [Caption("2", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 0)]
+      [Caption("Vrsta posameznega dohodka", Order = 1, Doc = true)]
+      [Caption("2", Order = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 0)]
       [Format(MaxChars = 100)]
       public string IncomeType
       {
@@ -477,8 +477,8 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// InvoiceBase
       /// </summary>
-      [Caption("Osnova za plačilo davka", Level = 1, Doc = true)]
-      [Caption("3", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 1)]
+      [Caption("Osnova za plačilo davka", Order = 1, Doc = true)]
+      [Caption("3", Order = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 1)]
       [Format(FormatTypeEnum.Currency)]
       public decimal? E10
       {
@@ -500,8 +500,8 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// Rate
       /// </summary>
-      [Caption("Stopnja davka", Level = 1, Doc = true)]
-      [Caption("4", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 2)]
+      [Caption("Stopnja davka", Order = 1, Doc = true)]
+      [Caption("4", Order = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 2)]
       [Format(FormatTypeEnum.PositivePercent)]
       public decimal? E20
       {
@@ -525,8 +525,8 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// TaxAmount
       /// </summary>
-      [Caption("Znesek davka", Level = 1, Doc = true)]
-      [Caption("5", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 3)]
+      [Caption("Znesek davka", Order = 1, Doc = true)]
+      [Caption("5", Order = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 3)]
       [Format(FormatTypeEnum.Currency)]
       public decimal? E30
       {
@@ -551,8 +551,8 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// RateAtTreaty
       /// </summary>
-      [Caption("Stopnja davka iz mednarodne pogodbe", Level = 1, Doc = true)]
-      [Caption("6", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 4)]
+      [Caption("Stopnja davka iz mednarodne pogodbe", Order = 1, Doc = true)]
+      [Caption("6", Order = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 4)]
       [Format(FormatTypeEnum.PositivePercent)]
       public decimal? E40
       {
@@ -574,8 +574,8 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// TaxAmountFromTreaty
       /// </summary>
-      [Caption("Znesek davka, če se upošteva stopnja davka iz mednarodne pogodbe", Level = 1, Doc = true)]
-      [Caption("7", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 5)]
+      [Caption("Znesek davka, če se upošteva stopnja davka iz mednarodne pogodbe", Order = 1, Doc = true)]
+      [Caption("7", Order = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 5)]
       [Format(FormatTypeEnum.Currency)]
       public decimal? E50
       {
@@ -599,8 +599,8 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// PaidAmount
       /// </summary>
-      [Caption("Znesek plačanega davka", Level = 1, Doc = true)]
-      [Caption("8", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 6)]
+      [Caption("Znesek plačanega davka", Order = 1, Doc = true)]
+      [Caption("8", Order = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 6)]
       [Format(FormatTypeEnum.Currency)]
       public decimal? E60
       {
@@ -622,8 +622,8 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// PaidAmount
       /// </summary>
-      [Caption("Znesek končnega in plačanega tujega davka", Level = 1, Doc = true)]
-      [Caption("9", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 7)]
+      [Caption("Znesek končnega in plačanega tujega davka", Order = 1, Doc = true)]
+      [Caption("9", Order = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 7)]
       [Format(FormatTypeEnum.Currency, Readonly = true)]
       public decimal? E70
       {
@@ -645,8 +645,8 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// TaxAmountWithoutDeduction
       /// </summary>
-      [Caption("Znesek davka, ki bi ga bilo treba plačati po ZDDPO-1 za tuje dohodke, če odbitek ne bi bil možen", Level = 1, Doc = true)]
-      [Caption("10", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 8)]
+      [Caption("Znesek davka, ki bi ga bilo treba plačati po ZDDPO-1 za tuje dohodke, če odbitek ne bi bil možen", Order = 1, Doc = true)]
+      [Caption("10", Order = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 8)]
       [Format(FormatTypeEnum.Currency, Readonly = true)]
       public decimal? E80
       {
@@ -668,8 +668,8 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// PossibleDeduction
       /// </summary>
-      [Caption("Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Level = 1, Doc = true)]
-      [Caption("11", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 9)]
+      [Caption("Možni odbitek (nižji od zneskov iz stolpcev 9 in 10)", Order = 1, Doc = true)]
+      [Caption("11", Order = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 9)]
       [Format(FormatTypeEnum.Currency, Readonly = true)]
       public decimal? E90
       {
@@ -692,8 +692,8 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// RecognizedDeduction
       /// </summary>
-      [Caption("Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", Level = 1, Doc = true)]
-      [Caption("12", Level = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 10)]
+      [Caption("Priznani odbitek (znesek iz stolpca 11, vendar ne več kakor znesek iz zap. št. 17 obračuna DDPO)", Order = 1, Doc = true)]
+      [Caption("12", Order = 0, ShortCut = true, ShortDoc = true), XmlElement(Order = 10)]
       [Format(FormatTypeEnum.Currency, Readonly = true)]
       public decimal? E100
       {

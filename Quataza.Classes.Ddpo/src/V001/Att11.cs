@@ -9,10 +9,10 @@ namespace Quataza.Classes.Ddpo.V001
   /// Attachment for line 19 of the return: the tax increase when a foreign tax deduction from an
   /// earlier period changes. The recalculation itself is entered in Att10.Corrections.
   /// </summary>
-  [CaptionAttribute("PODATKI POD ZAP. ŠT. 19. OBRAČUNA DDPO", Level = 2)]
-  [CaptionAttribute("Priloga 11", Level = 1, Doc = true, ShortDoc = true)]
-  [Caption("PODATKI V ZVEZI S POVEČANJEM DAVKA ZARADI SPREMEMB ODBITKA TUJEGA DAVKA (58.čl. ZDDPO-1)", Level = 0)]
-  [Caption("* Ponovni izračun možnega odbitka tujega davka se opravi na obrazcu Podatki v zvezi z odbitkom tujega davka z oznako PONOVNI PRERAČUN, ki je priloga temu obrazcu.", Level = 3)]
+  [CaptionAttribute("PODATKI POD ZAP. ŠT. 19. OBRAČUNA DDPO", Order = 2)]
+  [CaptionAttribute("Priloga 11", Order = 1, Doc = true, ShortDoc = true)]
+  [Caption("PODATKI V ZVEZI S POVEČANJEM DAVKA ZARADI SPREMEMB ODBITKA TUJEGA DAVKA (58.čl. ZDDPO-1)", Order = 0)]
+  [Caption("* Ponovni izračun možnega odbitka tujega davka se opravi na obrazcu Podatki v zvezi z odbitkom tujega davka z oznako PONOVNI PRERAČUN, ki je priloga temu obrazcu.", Order = 3)]
   public class Att11 : AttachmentBaseClass
   {
     #region public properties
@@ -45,8 +45,8 @@ namespace Quataza.Classes.Ddpo.V001
     #endregion public properties
 
     #region [Caption(4)] E30Sum
-    [Caption("4", Level = 0, ShortCut = true)]
-    [Caption("Skupaj - Povečanje davka", Level = 1, Doc = true, ShortDoc = true), XmlElement(Order = 1)]
+    [Caption("4", Order = 0, ShortCut = true)]
+    [Caption("Skupaj - Povečanje davka", Order = 1, Doc = true, ShortDoc = true), XmlElement(Order = 1)]
     [Format(FormatTypeEnum.Currency)]
     public decimal? E30Sum
     {
@@ -89,11 +89,11 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// PeriodStart
       /// </summary>
-      [Caption("1", Level = 0, ShortCut = true)]
-      [Caption("Obdobje odbitka tujega davka - Od", Level = 1)]
-      [Caption("Obdobje od", Level = 2, ShortDoc = true)]
-      [Caption("Od", Level = 3)]
-      [Caption("Obdobje odbitka tujega davka", Level = 4, Doc = true)]
+      [Caption("1", Order = 0, ShortCut = true)]
+      [Caption("Obdobje odbitka tujega davka - Od", Order = 1)]
+      [Caption("Obdobje od", Order = 2, ShortDoc = true)]
+      [Caption("Od", Order = 3)]
+      [Caption("Obdobje odbitka tujega davka", Order = 4, Doc = true)]
       [Format(FormatTypeEnum.DateWithoutTime, Required = true), XmlElement(Order = 0)]
       public DateTime? PeriodStart
       {
@@ -116,9 +116,9 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// PeriodEnd
       /// </summary>
-      [Caption("1", Level = 3, ShortCut = true)]
-      [Caption("Do", Level = 0)]
-      [Caption("Obdobje do", Level = 2, Doc = true, ShortDoc = true)]
+      [Caption("1", Order = 3, ShortCut = true)]
+      [Caption("Do", Order = 0)]
+      [Caption("Obdobje do", Order = 2, Doc = true, ShortDoc = true)]
       [Format(FormatTypeEnum.DateWithoutTime, Required = true), XmlElement(Order = 1)]
       public DateTime? PeriodEnd
       {
@@ -139,9 +139,9 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// RecognizedDeduction
       /// </summary>
-      [Caption("Priznani odbitek v obdobju odbitka tujega davka", Level = 1, Doc = true)]
-      [Caption("Prizn. odbitek", Level = 2, ShortDoc = true)]
-      [Caption("2", Level = 0, ShortCut = true)]
+      [Caption("Priznani odbitek v obdobju odbitka tujega davka", Order = 1, Doc = true)]
+      [Caption("Prizn. odbitek", Order = 2, ShortDoc = true)]
+      [Caption("2", Order = 0, ShortCut = true)]
       [Format(FormatTypeEnum.Currency), XmlElement(Order = 2)]
       public decimal? E10
       {
@@ -165,10 +165,10 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// PossibleDeductionAfterChanges
       /// </summary>
-      [Caption("Možni odbitek tujega davka ob upoštevanju sprememb*", Level = 1)]
-      [Caption("Možni odbitek tujega davka ob upoštevanju sprememb", Level = 2, Doc = true)]
-      [Caption("Možni obitek", Level = 3, ShortDoc = true)]
-      [Caption("3", Level = 0, ShortCut = true), XmlElement(Order = 3)]
+      [Caption("Možni odbitek tujega davka ob upoštevanju sprememb*", Order = 1)]
+      [Caption("Možni odbitek tujega davka ob upoštevanju sprememb", Order = 2, Doc = true)]
+      [Caption("Možni obitek", Order = 3, ShortDoc = true)]
+      [Caption("3", Order = 0, ShortCut = true), XmlElement(Order = 3)]
       [Format(FormatTypeEnum.Currency)]
       public decimal? E20
       {
@@ -192,9 +192,9 @@ namespace Quataza.Classes.Ddpo.V001
       /// <summary>
       /// TaxIncrease
       /// </summary>
-      [Caption("Povečanje davka", Level = 1, Doc = true, ShortDoc = true)]
-      [Caption("4 = 2-3", Level = 0), XmlElement(Order = 4)]
-      [Caption("4", Level = 2, ShortCut = true)]
+      [Caption("Povečanje davka", Order = 1, Doc = true, ShortDoc = true)]
+      [Caption("4 = 2-3", Order = 0), XmlElement(Order = 4)]
+      [Caption("4", Order = 2, ShortCut = true)]
       [Format(FormatTypeEnum.Currency)]
       public decimal? E30
       {

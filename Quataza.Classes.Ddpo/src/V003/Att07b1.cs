@@ -4,20 +4,20 @@ using System.Xml.Serialization;
 
 namespace Quataza.Classes.Ddpo.V003
 {
-	[Caption("OBRAZEC ZA UVELJAVLJANJE DAVČNE REGIJSKE OLAJŠAVE ZA VLAGANJA V RAZISKAVE IN RAZVOJ", Level=0)]
-	[Caption("Priloga Uredba (za 7b) - Obrazec za uveljavljanje davčne regijske olajšave za vlaganja v raziskave in razvoj", Level=8, Doc=true)]
-	[Caption("Priloga Uredba (za 7b)", Level=1, ShortDoc=true)]
-	[Caption("Naslov projekta / programa", Level=2)]
-	[Caption("Zap. št.", Level=3)]
-	[Caption("Razčlenitev stroškov", Level=4)]
-	[Caption("NOTRANJE RAZISKOVALNO-RAZVOJNE DEJAVNOSTI", Level=5)]
-	[Caption("ZUNANJE RAZISKOVALNO-RAZVOJNE DEJAVNOSTI", Level=6)]
-	[Caption("Zavezanci, ki imajo dejavnost železniškega in cestnega prevoza ter podjetja v težavah (kot jih opredeljujejo Smernice Skupnosti o državni pomoči za reševanje in prestrukturiranje podjetij v težavah (UL C št. 244 z dne 1.10.2004)) ne morejo uveljavljati davčne regijske olajšave. Vlaganj v raziskave in razvoj, za katere uveljavljate davčno regijsko olajšavo, ni dovoljeno niti v celoti niti delno kombinirati z nobeno drugo obliko državnih pomoči in pomoči de minimis.", Level=7)]
+	[Caption("OBRAZEC ZA UVELJAVLJANJE DAVČNE REGIJSKE OLAJŠAVE ZA VLAGANJA V RAZISKAVE IN RAZVOJ", Order=0)]
+	[Caption("Priloga Uredba (za 7b) - Obrazec za uveljavljanje davčne regijske olajšave za vlaganja v raziskave in razvoj", Order=8, Doc=true)]
+	[Caption("Priloga Uredba (za 7b)", Order=1, ShortDoc=true)]
+	[Caption("Naslov projekta / programa", Order=2)]
+	[Caption("Zap. št.", Order=3)]
+	[Caption("Razčlenitev stroškov", Order=4)]
+	[Caption("NOTRANJE RAZISKOVALNO-RAZVOJNE DEJAVNOSTI", Order=5)]
+	[Caption("ZUNANJE RAZISKOVALNO-RAZVOJNE DEJAVNOSTI", Order=6)]
+	[Caption("Zavezanci, ki imajo dejavnost železniškega in cestnega prevoza ter podjetja v težavah (kot jih opredeljujejo Smernice Skupnosti o državni pomoči za reševanje in prestrukturiranje podjetij v težavah (UL C št. 244 z dne 1.10.2004)) ne morejo uveljavljati davčne regijske olajšave. Vlaganj v raziskave in razvoj, za katere uveljavljate davčno regijsko olajšavo, ni dovoljeno niti v celoti niti delno kombinirati z nobeno drugo obliko državnih pomoči in pomoči de minimis.", Order=7)]
 	public class Att07b1 : AttachmentBaseClass
 	{
 		private ListData _list = new ListData();
 		/// <summary>Seznam prilog</summary>
-		[Caption("Seznam prilog", Level = 0, ShortDoc = true, Doc = true)]
+		[Caption("Seznam prilog", Order = 0, ShortDoc = true, Doc = true)]
 		[XmlArray(Order=0)]
 		public ListData List
 		{
@@ -64,7 +64,7 @@ namespace Quataza.Classes.Ddpo.V003
 			private bool _statementTabele70;
 			private bool _statementTabele80;
 			/// <summary>Naslov programa/projekta:</summary>
-			[Caption("Naslov programa/projekta:", Level = 0, Doc = true, ShortDoc = true)]
+			[Caption("Naslov programa/projekta:", Order = 0, Doc = true, ShortDoc = true)]
 			[Format(FormatTypeEnum.String)]
 			[XmlElement(Order=0)]
 			public string Title
@@ -73,9 +73,9 @@ namespace Quataza.Classes.Ddpo.V003
 				set { if(OnPropertyChanging("Title", _title, value)) {_title = value; OnPropertyChanged("Title");} }
 			}
 			/// <summary>1. Stroški osebja </summary>
-			[Caption("Stroški osebja", Level = 0, Doc = true)]
+			[Caption("Stroški osebja", Order = 0, Doc = true)]
 			[XmlArray(Order=1)]
-			[Caption("1.", Level = 1, ShortCut = true, ShortDoc = true)]
+			[Caption("1.", Order = 1, ShortCut = true, ShortDoc = true)]
 			public Table10Data Table10
 			{
 				get { return _table10; }
@@ -83,8 +83,8 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>1. Stroški osebja</summary>
-			[Caption("1. Stroški osebja", Level = 0, ShortDoc = true)]
-			[Caption("1. Skupaj stroški osebja", Level = 1, Doc = true)]
+			[Caption("1. Stroški osebja", Order = 0, ShortDoc = true)]
+			[Caption("1. Skupaj stroški osebja", Order = 1, Doc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=2)]
 			public decimal? Table10Sum
@@ -94,9 +94,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>2. Stroški instrumentov, opreme, zemljišč in zgradb </summary>
-			[Caption("Stroški instrumentov, opreme, zemljišč in zgradb", Level = 0, Doc = true)]
+			[Caption("Stroški instrumentov, opreme, zemljišč in zgradb", Order = 0, Doc = true)]
 			[XmlArray(Order=3)]
-			[Caption("2.", Level = 1, ShortCut = true, ShortDoc = true)]
+			[Caption("2.", Order = 1, ShortCut = true, ShortDoc = true)]
 			public Table20Data Table20
 			{
 				get { return _table20; }
@@ -104,8 +104,8 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>2. Stroški instrumentov, opreme, zemljišč in zgradb</summary>
-			[Caption("2. Skupaj stroški instrumentov, opreme, zemljišč in zgradb", Level = 1, Doc = true)]
-			[Caption("2. Stroški instrumentov, opreme, zemljišč in zgradb", Level = 0, ShortDoc = true)]
+			[Caption("2. Skupaj stroški instrumentov, opreme, zemljišč in zgradb", Order = 1, Doc = true)]
+			[Caption("2. Stroški instrumentov, opreme, zemljišč in zgradb", Order = 0, ShortDoc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=4)]
 			public decimal? Table20Sum
@@ -115,9 +115,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>3. Režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti</summary>
-			[Caption("Režijski stroški, nastali neposredno zaradi raziskovalno razvojne dejavnosti", Level = 0, Doc = true)]
+			[Caption("Režijski stroški, nastali neposredno zaradi raziskovalno razvojne dejavnosti", Order = 0, Doc = true)]
 			[XmlArray(Order=5)]
-			[Caption("3.", Level = 1, ShortCut = true, ShortDoc = true)]
+			[Caption("3.", Order = 1, ShortCut = true, ShortDoc = true)]
 			public Table30Data Table30
 			{
 				get { return _table30; }
@@ -125,8 +125,8 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>3. Režijski stroški, nastali neposredno zaradi raziskovalno razvojne dejavnosti</summary>
-			[Caption("3. Skupaj režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", Level = 1, Doc = true)]
-			[Caption("3. Režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", Level = 0, ShortDoc = true)]
+			[Caption("3. Skupaj režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", Order = 1, Doc = true)]
+			[Caption("3. Režijski stroški, nastali neposredno zaradi raziskovalno-razvojne dejavnosti", Order = 0, ShortDoc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=6)]
 			public decimal? Table30Sum
@@ -136,9 +136,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>4. Drugi stroški delovanja</summary>
-			[Caption("Drugi stroški delovanja", Level = 0, Doc = true)]
+			[Caption("Drugi stroški delovanja", Order = 0, Doc = true)]
 			[XmlArray(Order=7)]
-			[Caption("4.", Level = 1, ShortCut = true, ShortDoc = true)]
+			[Caption("4.", Order = 1, ShortCut = true, ShortDoc = true)]
 			public Table40Data Table40
 			{
 				get { return _table40; }
@@ -146,8 +146,8 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>4. Drugi stroški delovanja</summary>
-			[Caption("4. Drugi stroški delovanja", Level = 0, ShortDoc = true)]
-			[Caption("4. Skupaj drugi stroški delovanja", Level = 1, Doc = true)]
+			[Caption("4. Drugi stroški delovanja", Order = 0, ShortDoc = true)]
+			[Caption("4. Skupaj drugi stroški delovanja", Order = 1, Doc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=8)]
 			public decimal? Table40Sum
@@ -157,9 +157,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>5. Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij.</summary>
-			[Caption("Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", Level = 0, Doc = true)]
+			[Caption("Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", Order = 0, Doc = true)]
 			[XmlArray(Order=9)]
-			[Caption("5.", Level = 1, ShortCut = true, ShortDoc = true)]
+			[Caption("5.", Order = 1, ShortCut = true, ShortDoc = true)]
 			public Table50Data Table50
 			{
 				get { return _table50; }
@@ -167,8 +167,8 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>5. Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij</summary>
-			[Caption("5. Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", Level = 0, ShortDoc = true)]
-			[Caption("5. Skupaj stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", Level = 1, Doc = true)]
+			[Caption("5. Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", Order = 0, ShortDoc = true)]
+			[Caption("5. Skupaj stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", Order = 1, Doc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=10)]
 			public decimal? Table50Sum
@@ -178,7 +178,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>6. SKUPAJ (skupna vrednost stroškov notranje raziskovalno-razvojne dejavnosti) (zap. št. 1. do 5.)</summary>
-			[Caption("6. SKUPAJ (skupna vrednost stroškov notranje raziskovalno-razvojne dejavnosti)(zap. št. 1. do 5.)", Level = 0, Doc = true, ShortDoc = true)]
+			[Caption("6. SKUPAJ (skupna vrednost stroškov notranje raziskovalno-razvojne dejavnosti)(zap. št. 1. do 5.)", Order = 0, Doc = true, ShortDoc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=11)]
 			public decimal? Table10To50Sum
@@ -188,9 +188,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>7. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno razvojnem projektu ali programu.</summary>
-			[Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", Level = 0, Doc = true)]
+			[Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", Order = 0, Doc = true)]
 			[XmlArray(Order=12)]
-			[Caption("7.", Level = 1, ShortCut = true, ShortDoc = true)]
+			[Caption("7.", Order = 1, ShortCut = true, ShortDoc = true)]
 			public Table60Data Table60
 			{
 				get { return _table60; }
@@ -198,8 +198,8 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>7. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno razvojnem projektu ali programu</summary>
-			[Caption("7. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", Level = 0, ShortDoc = true)]
-			[Caption("7. Skupaj stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", Level = 1, Doc = true)]
+			[Caption("7. Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", Order = 0, ShortDoc = true)]
+			[Caption("7. Skupaj stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", Order = 1, Doc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=13)]
 			public decimal? Table60Sum
@@ -209,9 +209,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>8. Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti</summary>
-			[Caption("Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", Level = 0, Doc = true)]
+			[Caption("Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", Order = 0, Doc = true)]
 			[XmlArray(Order=14)]
-			[Caption("8.", Level = 1, ShortCut = true, ShortDoc = true)]
+			[Caption("8.", Order = 1, ShortCut = true, ShortDoc = true)]
 			public Table70Data Table70
 			{
 				get { return _table70; }
@@ -219,8 +219,8 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>8. Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti</summary>
-			[Caption("8. Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", Level = 0, ShortDoc = true)]
-			[Caption("8. Skupaj stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", Level = 1, Doc = true)]
+			[Caption("8. Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", Order = 0, ShortDoc = true)]
+			[Caption("8. Skupaj stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", Order = 1, Doc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=15)]
 			public decimal? Table70Sum
@@ -230,9 +230,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>9. Stroški licenčnih pogodb.</summary>
-			[Caption("Stroški licenčnih pogodb", Level = 0, Doc = true)]
+			[Caption("Stroški licenčnih pogodb", Order = 0, Doc = true)]
 			[XmlArray(Order=16)]
-			[Caption("9.", Level = 1, ShortCut = true, ShortDoc = true)]
+			[Caption("9.", Order = 1, ShortCut = true, ShortDoc = true)]
 			public Table80Data Table80
 			{
 				get { return _table80; }
@@ -240,8 +240,8 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>9. Stroški licenčnih pogodb</summary>
-			[Caption("9. Stroški licenčnih pogodb", Level = 0, ShortDoc = true)]
-			[Caption("9. Skupaj stroški licenčnih pogodb", Level = 1, Doc = true)]
+			[Caption("9. Stroški licenčnih pogodb", Order = 0, ShortDoc = true)]
+			[Caption("9. Skupaj stroški licenčnih pogodb", Order = 1, Doc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=17)]
 			public decimal? Table80Sum
@@ -251,7 +251,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>10. SKUPAJ (skupna vrednost stroškov nakupa raziskovalno-razvojnih storitev (zap. št. 7. do 9.)</summary>
-			[Caption("10. SKUPAJ (skupna vrednost stroškov nakupa raziskovalno-razvojnih storitev (zap. št. 7. do 9.)", Level = 0, Doc = true, ShortDoc = true)]
+			[Caption("10. SKUPAJ (skupna vrednost stroškov nakupa raziskovalno-razvojnih storitev (zap. št. 7. do 9.)", Order = 0, Doc = true, ShortDoc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=18)]
 			public decimal? Table60To80Sum
@@ -261,8 +261,8 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>SKUPAJ</summary>
-			[Caption("SKUPAJ", Level = 0)]
-			[Caption("11. SKUPAJ (zap.št.6.+ zap.št.10.)", Level = 1, Doc = true, ShortDoc = true)]
+			[Caption("SKUPAJ", Order = 0)]
+			[Caption("11. SKUPAJ (zap.št.6.+ zap.št.10.)", Order = 1, Doc = true, ShortDoc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=19)]
 			public decimal? TableAllSum
@@ -272,13 +272,13 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>1, </summary>
-			[Caption("Izjavljam, da podatki v obrazcu pod zaporedno(-nimi) številko(-kami),", Level = 1)]
-			[Caption("niso specificirani po posameznih zapisih, ker je število zapisov večje od 10. Na podlagi poziva davčnega organa", Level = 2)]
-			[Caption("Izjavljam, da podatki v obrazcu pod zaporedno(-nimi) številko(-kami), niso specificirani po posameznih zapisih, ker je število zapisov večje od 10. Na podlagi poziva davčnega organa bom nemudoma predložil specificirane podatke.", Level = 4)]
-			[Caption("bom nemudoma predložil specificirane podatke.", Level = 3)]
-			[Caption("Podatki niso specificirani po posameznih zapisih.", Level = 5)]
-			[Caption("1,", Level = 0, ShortDoc = true)]
-			[Caption("1. Podatki niso specificirani po posameznih zapisih.", Level = 6, Doc = true)]
+			[Caption("Izjavljam, da podatki v obrazcu pod zaporedno(-nimi) številko(-kami),", Order = 1)]
+			[Caption("niso specificirani po posameznih zapisih, ker je število zapisov večje od 10. Na podlagi poziva davčnega organa", Order = 2)]
+			[Caption("Izjavljam, da podatki v obrazcu pod zaporedno(-nimi) številko(-kami), niso specificirani po posameznih zapisih, ker je število zapisov večje od 10. Na podlagi poziva davčnega organa bom nemudoma predložil specificirane podatke.", Order = 4)]
+			[Caption("bom nemudoma predložil specificirane podatke.", Order = 3)]
+			[Caption("Podatki niso specificirani po posameznih zapisih.", Order = 5)]
+			[Caption("1,", Order = 0, ShortDoc = true)]
+			[Caption("1. Podatki niso specificirani po posameznih zapisih.", Order = 6, Doc = true)]
 			[XmlElement(Order=20)]
 			public bool StatementTabele10
 			{
@@ -287,9 +287,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>2, </summary>
-			[Caption("2,", Level = 0, ShortDoc = true)]
-			[Caption("Podatki niso specificirani po posameznih zapisih.", Level = 1)]
-			[Caption("2. Podatki niso specificirani po posameznih zapisih.", Level = 2, Doc = true)]
+			[Caption("2,", Order = 0, ShortDoc = true)]
+			[Caption("Podatki niso specificirani po posameznih zapisih.", Order = 1)]
+			[Caption("2. Podatki niso specificirani po posameznih zapisih.", Order = 2, Doc = true)]
 			[XmlElement(Order=21)]
 			public bool StatementTabele20
 			{
@@ -298,9 +298,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>3, </summary>
-			[Caption("3,", Level = 0, ShortDoc = true)]
-			[Caption("Podatki niso specificirani po posameznih zapisih.", Level = 1)]
-			[Caption("3. Podatki niso specificirani po posameznih zapisih.", Level = 2, Doc = true)]
+			[Caption("3,", Order = 0, ShortDoc = true)]
+			[Caption("Podatki niso specificirani po posameznih zapisih.", Order = 1)]
+			[Caption("3. Podatki niso specificirani po posameznih zapisih.", Order = 2, Doc = true)]
 			[XmlElement(Order=22)]
 			public bool StatementTabele30
 			{
@@ -309,9 +309,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>4, </summary>
-			[Caption("4,", Level = 0, ShortDoc = true)]
-			[Caption("Podatki niso specificirani po posameznih zapisih.", Level = 1)]
-			[Caption("4. Podatki niso specificirani po posameznih zapisih.", Level = 2, Doc = true)]
+			[Caption("4,", Order = 0, ShortDoc = true)]
+			[Caption("Podatki niso specificirani po posameznih zapisih.", Order = 1)]
+			[Caption("4. Podatki niso specificirani po posameznih zapisih.", Order = 2, Doc = true)]
 			[XmlElement(Order=23)]
 			public bool StatementTabele40
 			{
@@ -320,9 +320,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>5, </summary>
-			[Caption("5,", Level = 0, ShortDoc = true)]
-			[Caption("Podatki niso specificirani po posameznih zapisih.", Level = 1)]
-			[Caption("5. Podatki niso specificirani po posameznih zapisih.", Level = 2, Doc = true)]
+			[Caption("5,", Order = 0, ShortDoc = true)]
+			[Caption("Podatki niso specificirani po posameznih zapisih.", Order = 1)]
+			[Caption("5. Podatki niso specificirani po posameznih zapisih.", Order = 2, Doc = true)]
 			[XmlElement(Order=24)]
 			public bool StatementTabele50
 			{
@@ -331,9 +331,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>7, </summary>
-			[Caption("7,", Level = 0, ShortDoc = true)]
-			[Caption("Podatki niso specificirani po posameznih zapisih.", Level = 1)]
-			[Caption("7. Podatki niso specificirani po posameznih zapisih.", Level = 2, Doc = true)]
+			[Caption("7,", Order = 0, ShortDoc = true)]
+			[Caption("Podatki niso specificirani po posameznih zapisih.", Order = 1)]
+			[Caption("7. Podatki niso specificirani po posameznih zapisih.", Order = 2, Doc = true)]
 			[XmlElement(Order=25)]
 			public bool StatementTabele60
 			{
@@ -342,9 +342,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>8, </summary>
-			[Caption("8,", Level = 0, ShortDoc = true)]
-			[Caption("Podatki niso specificirani po posameznih zapisih.", Level = 1)]
-			[Caption("8. Podatki niso specificirani po posameznih zapisih.", Level = 2, Doc = true)]
+			[Caption("8,", Order = 0, ShortDoc = true)]
+			[Caption("Podatki niso specificirani po posameznih zapisih.", Order = 1)]
+			[Caption("8. Podatki niso specificirani po posameznih zapisih.", Order = 2, Doc = true)]
 			[XmlElement(Order=26)]
 			public bool StatementTabele70
 			{
@@ -353,9 +353,9 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>9, </summary>
-			[Caption("9,", Level = 0, ShortDoc = true)]
-			[Caption("Podatki niso specificirani po posameznih zapisih.", Level = 1)]
-			[Caption("9. Podatki niso specificirani po posameznih zapisih.", Level = 2, Doc = true)]
+			[Caption("9,", Order = 0, ShortDoc = true)]
+			[Caption("Podatki niso specificirani po posameznih zapisih.", Order = 1)]
+			[Caption("9. Podatki niso specificirani po posameznih zapisih.", Order = 2, Doc = true)]
 			[XmlElement(Order=27)]
 			public bool StatementTabele80
 			{
@@ -375,11 +375,11 @@ namespace Quataza.Classes.Ddpo.V003
 			private string _description;
 			private decimal? _amount;
 			/// <summary>1.</summary>
-			[Caption("Stroški raziskovalcev in razvojnikov podjetja, ki so navedeni v evidenci izvajalcev raziskovalno-razvojne dejavnosti:", Level = 2, Doc = true, ShortDoc = true)]
-			[Caption("Stroški osebja", Level = 1)]
+			[Caption("Stroški raziskovalcev in razvojnikov podjetja, ki so navedeni v evidenci izvajalcev raziskovalno-razvojne dejavnosti:", Order = 2, Doc = true, ShortDoc = true)]
+			[Caption("Stroški osebja", Order = 1)]
 			[Format(FormatTypeEnum.String)]
-			[Caption("Ime in priimek:", Level = 3)]
-			[Caption("1.", Level = 0, ShortCut = true)]
+			[Caption("Ime in priimek:", Order = 3)]
+			[Caption("1.", Order = 0, ShortCut = true)]
 			[XmlElement(Order=0)]
 			public string Description
 			{
@@ -388,7 +388,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>Znesek v evrih s centi</summary>
-			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
+			[Caption("Znesek v evrih s centi", Order = 2, Doc = true, ShortDoc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=1)]
 			public decimal? Amount
@@ -409,9 +409,9 @@ namespace Quataza.Classes.Ddpo.V003
 			private string _description;
 			private decimal? _amount;
 			/// <summary>2.</summary>
-			[Caption("Stroški instrumentov, opreme, zemljišč in zgradb", Level = 1)]
-			[Caption("Št. računa, datum plačila, obračun amortizacije:", Level = 2, Doc = true, ShortDoc = true)]
-			[Caption("2.", Level = 0, ShortCut = true)]
+			[Caption("Stroški instrumentov, opreme, zemljišč in zgradb", Order = 1)]
+			[Caption("Št. računa, datum plačila, obračun amortizacije:", Order = 2, Doc = true, ShortDoc = true)]
+			[Caption("2.", Order = 0, ShortCut = true)]
 			[Format(FormatTypeEnum.String)]
 			[XmlElement(Order=0)]
 			public string Description
@@ -421,7 +421,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>s centi</summary>
-			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
+			[Caption("Znesek v evrih s centi", Order = 2, Doc = true, ShortDoc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=1)]
 			public decimal? Amount
@@ -442,11 +442,11 @@ namespace Quataza.Classes.Ddpo.V003
 			private string _description;
 			private decimal? _amount;
 			/// <summary>3.</summary>
-			[Caption("Režijski stroški, nastali neposredno zaradi raziskovalno razvojne dejavnosti", Level = 1)]
-			[Caption("Obračun režijskih stroškov:", Level = 2, Doc = true, ShortDoc = true)]
+			[Caption("Režijski stroški, nastali neposredno zaradi raziskovalno razvojne dejavnosti", Order = 1)]
+			[Caption("Obračun režijskih stroškov:", Order = 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order=0)]
 			[Format(FormatTypeEnum.String)]
-			[Caption("3.", Level = 0, ShortCut = true)]
+			[Caption("3.", Order = 0, ShortCut = true)]
 			public string Description
 			{
 				get { return _description; }
@@ -454,7 +454,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>s centi</summary>
-			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
+			[Caption("Znesek v evrih s centi", Order = 2, Doc = true, ShortDoc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=1)]
 			public decimal? Amount
@@ -475,12 +475,12 @@ namespace Quataza.Classes.Ddpo.V003
 			private string _description;
 			private decimal? _amount;
 			/// <summary>4.</summary>
-			[Caption("Drugi stroški delovanja", Level = 1)]
-			[Caption("Stroški materiala in storitev", Level = 2, Doc = true, ShortDoc = true)]
-			[Caption("Št. računa, št. prevzemnice:", Level = 3)]
+			[Caption("Drugi stroški delovanja", Order = 1)]
+			[Caption("Stroški materiala in storitev", Order = 2, Doc = true, ShortDoc = true)]
+			[Caption("Št. računa, št. prevzemnice:", Order = 3)]
 			[XmlElement(Order=0)]
 			[Format(FormatTypeEnum.String)]
-			[Caption("4.", Level = 0, ShortCut = true)]
+			[Caption("4.", Order = 0, ShortCut = true)]
 			public string Description
 			{
 				get { return _description; }
@@ -488,7 +488,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>s centi</summary>
-			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
+			[Caption("Znesek v evrih s centi", Order = 2, Doc = true, ShortDoc = true)]
 			[Format(FormatTypeEnum.Currency)]
 			[XmlElement(Order=1)]
 			public decimal? Amount
@@ -509,12 +509,12 @@ namespace Quataza.Classes.Ddpo.V003
 			private string _description;
 			private decimal? _amount;
 			/// <summary>5.</summary>
-			[Caption("Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", Level = 1, Doc = true)]
+			[Caption("Stroški, povezani s pridobivanjem in potrjevanjem patentov malih in srednje velikih podjetij", Order = 1, Doc = true)]
 			[XmlElement(Order=0)]
-			[Caption("", Level = 2)]
-			[Caption("", Level = 3)]
+			[Caption("", Order = 2)]
+			[Caption("", Order = 3)]
 			[Format(FormatTypeEnum.String)]
-			[Caption("5.", Level = 0, ShortCut = true, ShortDoc = true)]
+			[Caption("5.", Order = 0, ShortCut = true, ShortDoc = true)]
 			public string Description
 			{
 				get { return _description; }
@@ -522,7 +522,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>s centi</summary>
-			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
+			[Caption("Znesek v evrih s centi", Order = 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order=1)]
 			[Format(FormatTypeEnum.Currency)]
 			public decimal? Amount
@@ -543,9 +543,9 @@ namespace Quataza.Classes.Ddpo.V003
 			private string _description;
 			private decimal? _amount;
 			/// <summary>7.</summary>
-			[Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", Level = 1, Doc = true)]
-			[Caption("7.", Level = 0, ShortCut = true, ShortDoc = true)]
-			[Caption("Št. avtorske pogodbe ter ime in priimek raziskovalca:", Level = 2)]
+			[Caption("Stroški pogodb z zunanjimi strokovnjaki in raziskovalci, ki delajo na raziskovalno-razvojnem projektu ali programu", Order = 1, Doc = true)]
+			[Caption("7.", Order = 0, ShortCut = true, ShortDoc = true)]
+			[Caption("Št. avtorske pogodbe ter ime in priimek raziskovalca:", Order = 2)]
 			[XmlElement(Order=0)]
 			[Format(FormatTypeEnum.String)]
 			public string Description
@@ -555,7 +555,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>s centi</summary>
-			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
+			[Caption("Znesek v evrih s centi", Order = 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order=1)]
 			[Format(FormatTypeEnum.Currency)]
 			public decimal? Amount
@@ -576,9 +576,9 @@ namespace Quataza.Classes.Ddpo.V003
 			private string _description;
 			private decimal? _amount;
 			/// <summary>8.</summary>
-			[Caption("8.", Level = 0, ShortCut = true, ShortDoc = true)]
-			[Caption("Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", Level = 1, Doc = true)]
-			[Caption("Naziv raziskovalno-razvojne organizacije, št. pogodbe, računa:", Level = 2)]
+			[Caption("8.", Order = 0, ShortCut = true, ShortDoc = true)]
+			[Caption("Stroški pogodb o izvajanju raziskovalno-razvojnih dejavnosti, sklenjenih z raziskovalno-razvojnimi organizacijami in drugimi osebami, ki so registrirane za opravljanje raziskovalno-razvojnih dejavnosti", Order = 1, Doc = true)]
+			[Caption("Naziv raziskovalno-razvojne organizacije, št. pogodbe, računa:", Order = 2)]
 			[XmlElement(Order=0)]
 			[Format(FormatTypeEnum.String)]
 			public string Description
@@ -588,7 +588,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>s centi</summary>
-			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
+			[Caption("Znesek v evrih s centi", Order = 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order=1)]
 			[Format(FormatTypeEnum.Currency)]
 			public decimal? Amount
@@ -609,11 +609,11 @@ namespace Quataza.Classes.Ddpo.V003
 			private string _description;
 			private decimal? _amount;
 			/// <summary>9.</summary>
-			[Caption("Stroški licenčnih pogodb", Level = 1, Doc = true)]
+			[Caption("Stroški licenčnih pogodb", Order = 1, Doc = true)]
 			[XmlElement(Order=0)]
 			[Format(FormatTypeEnum.String)]
-			[Caption("Naziv lastnika licenčnih pravic, št. pogodbe, računa:", Level = 2)]
-			[Caption("9.", Level = 0, ShortCut = true, ShortDoc = true)]
+			[Caption("Naziv lastnika licenčnih pravic, št. pogodbe, računa:", Order = 2)]
+			[Caption("9.", Order = 0, ShortCut = true, ShortDoc = true)]
 			public string Description
 			{
 				get { return _description; }
@@ -621,7 +621,7 @@ namespace Quataza.Classes.Ddpo.V003
 			}
 
 			/// <summary>s centi</summary>
-			[Caption("Znesek v evrih s centi", Level = 2, Doc = true, ShortDoc = true)]
+			[Caption("Znesek v evrih s centi", Order = 2, Doc = true, ShortDoc = true)]
 			[XmlElement(Order=1)]
 			[Format(FormatTypeEnum.Currency)]
 			public decimal? Amount

@@ -11,8 +11,8 @@ namespace Quataza.Classes.Ddpo.V004
     /// gives the short label, and Group = 2 points to the return lines the attachment feeds.
     /// </summary>
     [Caption("PODATKI V ZVEZI S SPREMLJANJEM IZPLAČIL UDELEŽBE PRI DOBIČKU DELAVCEM IN PODATKI V ZVEZI Z OLAJŠAVO ZA PRIPADAJOČI ZNESEK DOBIČKA, KI SE IZPLAČA DELAVCEM V SKLADU Z ZUDDob")]
-    [Caption("Priloga 18", ShortDefault = 1, Doc = true, ShortDoc = true)]
-    [Caption("PODATEK POD ZAP. ŠT. 6.43 IN POD ZAP. ŠT. 15.9 OBRAČUNA DDPO", Group = 2)]
+    [Caption("Priloga 18", Order = 1, Doc = true, ShortDoc = true)]
+    [Caption("PODATEK POD ZAP. ŠT. 6.43 IN POD ZAP. ŠT. 15.9 OBRAČUNA DDPO", Order = 2)]
     public class Att18 : AttachmentBaseClass
     {
         /// <summary>
@@ -49,8 +49,8 @@ namespace Quataza.Classes.Ddpo.V004
         /// </summary>
         [Format(FormatTypeEnum.Decimal)]
         [XmlElement(Order = 1)]
-        [Caption("10=(6+7)*0,7 ali 1", ShortDefault = 1)]
-        [Caption("Znesek možne olajšave (70 oz. 100 odstotkov pripadajočega zneska dobička)", ShortDefault = 0, Doc = true, ShortDoc = true)]
+        [Caption("10=(6+7)*0,7 ali 1", Order = 1)]
+        [Caption("Znesek možne olajšave (70 oz. 100 odstotkov pripadajočega zneska dobička)", Order = 0, Doc = true, ShortDoc = true)]
         public decimal? SumE90
         {
             get { return _sumE90; }
@@ -91,10 +91,10 @@ namespace Quataza.Classes.Ddpo.V004
             [XmlElement(Order = 0)]
             [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Poslovno leto, za katero je bila izplačana udeležba pri dobičku delavcem po pogodbi o udeležbi pri dobičku (Obdobje od)", 
-                ShortDefault = 0, ShortDoc = true, Doc = true)]
-            [Caption("1", Group = 1)]
-            [Caption("Od", ShortDefault = 3)]
-            [Caption("Obdobje od", Group = 2)]
+                Order = 0, ShortDoc = true, Doc = true)]
+            [Caption("1", Order = 1)]
+            [Caption("Od", Order = 3)]
+            [Caption("Obdobje od", Order = 2)]
             public DateTime? PeriodStart
             {
                 get { return _periodStart; }
@@ -113,10 +113,10 @@ namespace Quataza.Classes.Ddpo.V004
             [XmlElement(Order = 1)]
             [Format(FormatTypeEnum.DateWithoutTime)]
             [Caption("Poslovno leto, za katero je bila izplačana udeležba pri dobičku delavcem po pogodbi o udeležbi pri dobičku (Obdobje do)",
-                ShortDefault = 0, ShortDoc = true, Doc = true)]
-            [Caption("1", Group = 1)]
-            [Caption("Obdobje do", Group = 2)]
-            [Caption("Do", ShortDefault = 3)]
+                Order = 0, ShortDoc = true, Doc = true)]
+            [Caption("1", Order = 1)]
+            [Caption("Obdobje do", Order = 2)]
+            [Caption("Do", Order = 3)]
             public DateTime? PeriodEnd
             {
                 get { return _periodEnd; }
@@ -134,8 +134,8 @@ namespace Quataza.Classes.Ddpo.V004
 
             [XmlElement(Order = 2)]
             [Format(FormatTypeEnum.Decimal)]
-            [Caption("2", Group = 1)]
-            [Caption("Znesek čistega dobička poslovnega leta", ShortDefault = 0, Doc = true, ShortDoc = true)]
+            [Caption("2", Order = 1)]
+            [Caption("Znesek čistega dobička poslovnega leta", Order = 0, Doc = true, ShortDoc = true)]
             public decimal? E10
             {
                 get { return _e10; }
@@ -157,8 +157,8 @@ namespace Quataza.Classes.Ddpo.V004
 
             [XmlElement(Order = 3)]
             [Format(FormatTypeEnum.Decimal)]
-            [Caption("3", Group = 1)]
-            [Caption("Znesek čistega dobička, ki je namenjen delitvi delavcem v skladu z ZUDDob", ShortDefault = 0, Doc = true, ShortDoc = true)]
+            [Caption("3", Order = 1)]
+            [Caption("Znesek čistega dobička, ki je namenjen delitvi delavcem v skladu z ZUDDob", Order = 0, Doc = true, ShortDoc = true)]
             public decimal? E20
             {
                 get { return _e20; }
@@ -177,8 +177,8 @@ namespace Quataza.Classes.Ddpo.V004
 
             [XmlElement(Order = 4)]
             [Format(FormatTypeEnum.Decimal)]
-            [Caption("4", Group = 1)]
-            [Caption("10 odstotkov zneska letnih bruto plač, izplačanih v družbi v poslovnem letu", ShortDefault = 0, Doc = true, ShortDoc = true)]
+            [Caption("4", Order = 1)]
+            [Caption("10 odstotkov zneska letnih bruto plač, izplačanih v družbi v poslovnem letu", Order = 0, Doc = true, ShortDoc = true)]
             public decimal? E30
             {
                 get { return _e30; }
@@ -200,9 +200,9 @@ namespace Quataza.Classes.Ddpo.V004
             /// </summary>
             [XmlElement(Order = 5)]
             [Format(FormatTypeEnum.Decimal)]
-            [Caption("5", Group = 1)]
+            [Caption("5", Order = 1)]
             [Caption("Število delavcev, ki so pridobili pravico do izplačila udeležbe pri dobičku za to poslovno leto", 
-                ShortDefault = 0, Doc = true, ShortDoc = true)]
+                Order = 0, Doc = true, ShortDoc = true)]
             public int? E40
             {
                 get { return _e40; }
@@ -221,8 +221,8 @@ namespace Quataza.Classes.Ddpo.V004
 
             [XmlElement(Order = 6)]
             [Format(FormatTypeEnum.Decimal)]
-            [Caption("6", Group = 1)]
-            [Caption("Skupni znesek pripadajočega dela dobička, za katerega se lahko uveljavlja davčna olajšava", ShortDefault = 0, Doc = true, ShortDoc = true)]
+            [Caption("6", Order = 1)]
+            [Caption("Skupni znesek pripadajočega dela dobička, za katerega se lahko uveljavlja davčna olajšava", Order = 0, Doc = true, ShortDoc = true)]
             public decimal? E50
             {
                 get { return _e50; }
@@ -241,8 +241,8 @@ namespace Quataza.Classes.Ddpo.V004
 
             [XmlElement(Order = 7)]
             [Format(FormatTypeEnum.Decimal)]
-            [Caption("7", Group = 1)]
-            [Caption("Skupni znesek obresti po drugem odstavku 13. člena ZUDDob", ShortDefault = 0, Doc = true, ShortDoc = true)]
+            [Caption("7", Order = 1)]
+            [Caption("Skupni znesek obresti po drugem odstavku 13. člena ZUDDob", Order = 0, Doc = true, ShortDoc = true)]
             public decimal? E60
             {
                 get { return _e60; }
@@ -261,9 +261,9 @@ namespace Quataza.Classes.Ddpo.V004
 
             [XmlElement(Order = 8)]
             [Format(FormatTypeEnum.DateWithoutTime)]
-            [Caption("8", Group = 1)]
+            [Caption("8", Order = 1)]
             [Caption("Datum sklepa o sprejetju letnega poročila, ko delavci pridobijo pravico do pripadajočega zneska dobička", 
-                ShortDefault = 0, Doc = true, ShortDoc = true)]
+                Order = 0, Doc = true, ShortDoc = true)]
             public DateTime? E70
             {
                 get { return _e70; }
@@ -281,8 +281,8 @@ namespace Quataza.Classes.Ddpo.V004
 
             [XmlElement(Order = 9)]
             [Format(FormatTypeEnum.DateWithoutTime)]
-            [Caption("9", Group = 1)]
-            [Caption("Datum izplačila udeležbe pri dobičku delavcem", ShortDefault = 0, Doc = true, ShortDoc = true)]
+            [Caption("9", Order = 1)]
+            [Caption("Datum izplačila udeležbe pri dobičku delavcem", Order = 0, Doc = true, ShortDoc = true)]
             public DateTime? E80
             {
                 get { return _e80; }
@@ -304,8 +304,8 @@ namespace Quataza.Classes.Ddpo.V004
             /// </summary>
             [XmlElement(Order = 10)]
             [Format(FormatTypeEnum.Decimal)]
-            [Caption("10=(6+7)*0,7 ali 1", ShortDefault = 1)]
-            [Caption("Znesek možne olajšave (70 oziroma 100 odstotkov pripadajočega zneska dobička)", ShortDefault = 0, Doc = true, ShortDoc = true)]
+            [Caption("10=(6+7)*0,7 ali 1", Order = 1)]
+            [Caption("Znesek možne olajšave (70 oziroma 100 odstotkov pripadajočega zneska dobička)", Order = 0, Doc = true, ShortDoc = true)]
             public decimal? E90
             {
                 get { return _e90; }

@@ -11,8 +11,8 @@ namespace Quataza.Classes.Ddpo.V004
     /// 19" label, and in Group 2 the return lines this attachment feeds.
     /// </summary>
     [Caption("PODATKI V ZVEZI Z USTVARJENIMI DOBIČKI IN IZGUBAMI IZ NALOŽB V DRUŽBE TVEGANEGA KAPITALA (šesti odstavek 25. člena ZDDPO-2)")]
-    [Caption("Priloga 19", ShortDefault = 1, Doc = true, ShortDoc = true)]
-    [Caption("PODATEK POD ZAP. ŠT. 2.7 IN 6.36 OBRAČUNA DDPO", Group = 2)]
+    [Caption("Priloga 19", Order = 1, Doc = true, ShortDoc = true)]
+    [Caption("PODATEK POD ZAP. ŠT. 2.7 IN 6.36 OBRAČUNA DDPO", Order = 2)]
     public class Att19 : AttachmentBaseClass
     {
         /// <summary>
@@ -43,8 +43,8 @@ namespace Quataza.Classes.Ddpo.V004
         /// </summary>
         [XmlElement(Order = 1)]
         [Format(FormatTypeEnum.Decimal)]
-        [Caption("4", ShortDefault = 1)]
-        [Caption("Skupaj znesek naložb v družbo tveganega kapitala", ShortDefault = 0, Doc = true, ShortDoc = true)]
+        [Caption("4", Order = 1)]
+        [Caption("Skupaj znesek naložb v družbo tveganega kapitala", Order = 0, Doc = true, ShortDoc = true)]
         public decimal? SumE40
         {
             get { return _sumE40; }
@@ -68,9 +68,9 @@ namespace Quataza.Classes.Ddpo.V004
         /// </summary>
         [XmlElement(Order = 2)]
         [Format(FormatTypeEnum.Decimal)]
-        [Caption("7", ShortDefault = 1)]
+        [Caption("7", Order = 1)]
         [Caption("Skupaj znesek dobička, ustvarjenega iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", 
-            ShortDefault = 0, Doc = true, ShortDoc = true)]
+            Order = 0, Doc = true, ShortDoc = true)]
         public decimal? SumE70
         {
             get { return _sumE70; }
@@ -89,9 +89,9 @@ namespace Quataza.Classes.Ddpo.V004
 
         [XmlElement(Order = 3)]
         [Format(FormatTypeEnum.Decimal)]
-        [Caption("8", ShortDefault = 1)]
+        [Caption("8", Order = 1)]
         [Caption("Skupaj znesek izgube, ustvarjene iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", 
-            ShortDefault = 0, Doc = true, ShortDoc = true)]
+            Order = 0, Doc = true, ShortDoc = true)]
         public decimal? SumE80
         {
             get { return _sumE80; }
@@ -121,8 +121,8 @@ namespace Quataza.Classes.Ddpo.V004
             /// </summary>
             [XmlElement(Order = 1)]
             [Format]
-            [Caption("2", ShortDefault = 1)]
-            [Caption("Naziv družbe tveganega kapitala", ShortDefault = 0, ShortDoc = true, Doc = true)]
+            [Caption("2", Order = 1)]
+            [Caption("Naziv družbe tveganega kapitala", Order = 0, ShortDoc = true, Doc = true)]
             public string E20
             {
                 get { return _e20; }
@@ -144,8 +144,8 @@ namespace Quataza.Classes.Ddpo.V004
             /// </summary>
             [XmlElement(Order = 2)]
             [Format(MaxChars=8)]
-            [Caption("3", ShortDefault = 1)]
-            [Caption("Davčna številka družbe tveganega kapitala", ShortDefault = 0, ShortDoc = true, Doc = true)]
+            [Caption("3", Order = 1)]
+            [Caption("Davčna številka družbe tveganega kapitala", Order = 0, ShortDoc = true, Doc = true)]
             public string E30
             {
                 get { return _e30; }
@@ -163,8 +163,8 @@ namespace Quataza.Classes.Ddpo.V004
 
             [XmlElement(Order = 3)]
             [Format(FormatTypeEnum.Decimal)]
-            [Caption("4", ShortDefault = 1)]
-            [Caption("Znesek naložbe v družbo tveganega kapitala", ShortDefault = 0, ShortDoc = true, Doc = true)]
+            [Caption("4", Order = 1)]
+            [Caption("Znesek naložbe v družbo tveganega kapitala", Order = 0, ShortDoc = true, Doc = true)]
             public decimal? E40
             {
                 get { return _e40; }
@@ -189,8 +189,8 @@ namespace Quataza.Classes.Ddpo.V004
             /// </summary>
             [XmlElement(Order = 4)]
             [Format(FormatTypeEnum.DateWithoutTime)]
-            [Caption("5", ShortDefault = 1)]
-            [Caption("Datum pridobitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", ShortDefault = 0, ShortDoc = true, Doc = true)]
+            [Caption("5", Order = 1)]
+            [Caption("Datum pridobitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", Order = 0, ShortDoc = true, Doc = true)]
             public DateTime? E50
             {
                 get { return _e50; }
@@ -208,8 +208,8 @@ namespace Quataza.Classes.Ddpo.V004
 
             [XmlElement(Order = 5)]
             [Format(FormatTypeEnum.DateWithoutTime)]
-            [Caption("6", ShortDefault = 1)]
-            [Caption("Datum odsvojitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", ShortDefault = 0, ShortDoc = true, Doc = true)]
+            [Caption("6", Order = 1)]
+            [Caption("Datum odsvojitve lastniškega deleža na podlagi naložbe v družbo tveganega kapitala", Order = 0, ShortDoc = true, Doc = true)]
             public DateTime? E60
             {
                 get { return _e60; }
@@ -231,8 +231,8 @@ namespace Quataza.Classes.Ddpo.V004
             /// </summary>
             [XmlElement(Order = 6)]
             [Format(FormatTypeEnum.Decimal)]
-            [Caption("7", ShortDefault = 1)]
-            [Caption("Znesek dobička, ustvarjenega iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", ShortDefault = 0, Doc = true, ShortDoc = true)]
+            [Caption("7", Order = 1)]
+            [Caption("Znesek dobička, ustvarjenega iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", Order = 0, Doc = true, ShortDoc = true)]
             public decimal? E70
             {
                 get { return _e70; }
@@ -251,8 +251,8 @@ namespace Quataza.Classes.Ddpo.V004
 
             [XmlElement(Order = 7)]
             [Format(FormatTypeEnum.Decimal)]
-            [Caption("8", ShortDefault = 1)]
-            [Caption("Znesek izgube, ustvarjene iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", ShortDefault = 0, Doc = true, ShortDoc = true)]
+            [Caption("8", Order = 1)]
+            [Caption("Znesek izgube, ustvarjene iz naložbe v družbo tveganega kapitala ob odsvojitvi lastniškega deleža", Order = 0, Doc = true, ShortDoc = true)]
             public decimal? E80
             {
                 get { return _e80; }

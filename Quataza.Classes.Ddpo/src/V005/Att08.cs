@@ -7,9 +7,9 @@ namespace Quataza.Classes.Ddpo.V005 {
     /// <summary>
     /// Olajšava po 56., 57. in 55. b členu Zakona o davku od dohodkov pravnih oseb.
     /// </summary>
-    [Caption("PODATKI V ZVEZI Z OLAJŠAVO ZA ZAPOSLOVANJE (55. b, 56. in  57. člen ZDDPO-2)", Level = 0)]
-    [Caption("Priloga 8", Level = 1, Doc = true, ShortDoc = true)]
-    [Caption("PODATKI POD ZAP. ŠT. 15.10, 15.11 IN 15.18 OBRAČUNA DDPO", Level = 2)]
+    [Caption("PODATKI V ZVEZI Z OLAJŠAVO ZA ZAPOSLOVANJE (55. b, 56. in  57. člen ZDDPO-2)", Order = 0)]
+    [Caption("Priloga 8", Order = 1, Doc = true, ShortDoc = true)]
+    [Caption("PODATKI POD ZAP. ŠT. 15.10, 15.11 IN 15.18 OBRAČUNA DDPO", Order = 2)]
     public class Att08 : AttachmentBaseClass {
         /// <summary>
         /// The three tables are created eagerly, so a fresh attachment serializes with empty table
@@ -24,9 +24,9 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// Preglednica A: Podatki v zvezi z olajšavo za zaposlovanje invalidov (56. člen ZDDPO-2)
         /// </summary>
         [XmlArray(Order = 0)]
-        [Caption("A", Level = 0)]
-        [Caption("Preglednica A", Level = 2, ShortDoc = true)]
-        [Caption("PREGLEDNICA A: Podatki v zvezi z olajšavo za zaposlovanje invalidov (56. člen ZDDPO-2)", Level = 1, Doc = true)]
+        [Caption("A", Order = 0)]
+        [Caption("Preglednica A", Order = 2, ShortDoc = true)]
+        [Caption("PREGLEDNICA A: Podatki v zvezi z olajšavo za zaposlovanje invalidov (56. člen ZDDPO-2)", Order = 1, Doc = true)]
         public TableAData TableA {
             get { return _tableA; }
             set {
@@ -44,9 +44,9 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// Preglednica B: Podatki v zvezi z olajšavo za izvajanje praktičnega dela v strokovnem izobraževanju
         /// </summary>
         [XmlArray(Order = 1)]
-        [Caption("B", Level = 0)]
-        [Caption("Preglednica B", Level = 2, ShortDoc = true)]
-        [Caption("PREGLEDNICA B: Podatki v zvezi z olajšavo za izvajanje praktičnega dela v strokovnem izobraževanju (57. člen ZDDPO-2)", Level = 1, Doc = true)]
+        [Caption("B", Order = 0)]
+        [Caption("Preglednica B", Order = 2, ShortDoc = true)]
+        [Caption("PREGLEDNICA B: Podatki v zvezi z olajšavo za izvajanje praktičnega dela v strokovnem izobraževanju (57. člen ZDDPO-2)", Order = 1, Doc = true)]
         public TableBData TableB {
             get { return _tableB; }
             set {                
@@ -61,9 +61,9 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// Preglednica C: Podatki v zvezi z olajšavo za zaposlovanje brezposelnih oseb
         /// </summary>
         [XmlArray(Order = 2)]
-        [Caption("C", Level = 0)]
-        [Caption("Preglednica C", Level = 2, ShortDoc = true)]
-        [Caption("PREGLEDNICA C: Podatki v zvezi z olajšavo za zaposlovanje brezposelnih oseb (55. b člen ZDDPO-2)", Level = 1, Doc = true)]
+        [Caption("C", Order = 0)]
+        [Caption("Preglednica C", Order = 2, ShortDoc = true)]
+        [Caption("PREGLEDNICA C: Podatki v zvezi z olajšavo za zaposlovanje brezposelnih oseb (55. b člen ZDDPO-2)", Order = 1, Doc = true)]
         public TableCData TableC {
             get { return _tableC; }
             set {
@@ -84,7 +84,7 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// Znesek plače za vse zaposlene.
         /// </summary>
         [XmlElement(Order = 3)]
-        [Caption("PREGLEDNICA A: Skupaj - Plača zaposlenega", Level = 0, Doc = true, ShortDoc = true)]
+        [Caption("PREGLEDNICA A: Skupaj - Plača zaposlenega", Order = 0, Doc = true, ShortDoc = true)]
         [Format(FormatTypeEnum.Decimal)]
         public decimal? TableASalarySum {
             get { return _tableASalarySum; }
@@ -104,7 +104,7 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// <summary>
         /// Znesek olajšave - 50 odstotkov plače za osebo s posebnimi zaposlitvenimi težavami.
         /// </summary>
-        [Caption("PREGLEDNICA A: Skupaj - 50 odstotkov plače", Level = 0, Doc = true, ShortDoc = true)]
+        [Caption("PREGLEDNICA A: Skupaj - 50 odstotkov plače", Order = 0, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 4)]
         [Format(FormatTypeEnum.Decimal)]
         public decimal? TableAFifthyPerSalarySum {
@@ -122,7 +122,7 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// <summary>
         /// Znesek olajšave - 70 odstotkov plače za šibko zaščiteno osebo s posebnimi zaposlitvenimi težavami.
         /// </summary>
-        [Caption("PREGLEDNICA A: Skupaj - 70 odstotkov plače", Level = 0, Doc = true, ShortDoc = true)]
+        [Caption("PREGLEDNICA A: Skupaj - 70 odstotkov plače", Order = 0, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 5)]
         [Format(FormatTypeEnum.Decimal)]
         public decimal? TableASeventyPerSalarySum {
@@ -145,7 +145,7 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// Min. od 5. in 6. stolpca za praktično delo
         /// </summary>
         [XmlElement(Order = 6)]
-        [Caption("PREGLEDNICA B: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", Level = 0, Doc = true, ShortDoc = true)]
+        [Caption("PREGLEDNICA B: Skupaj - Nižji znesek od zneskov iz stolpca 5 in 6", Order = 0, Doc = true, ShortDoc = true)]
         [Format(FormatTypeEnum.Decimal)]
         public decimal? TableBMinimumOf5And6Sum {
             get { return _tableBMinimumOf5And6Sum; }
@@ -163,7 +163,7 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// Skupaj - Plača zaposlenega
         /// </summary>
         [XmlElement(Order = 7)]
-        [Caption("PREGLEDNICA C: Skupaj - Plača zaposlenega", Level = 0, Doc = true, ShortDoc = true)]
+        [Caption("PREGLEDNICA C: Skupaj - Plača zaposlenega", Order = 0, Doc = true, ShortDoc = true)]
         [Format(FormatTypeEnum.Decimal)]
         public decimal? TableCSalarySum {
             get { return _tableCSalarySum; }
@@ -180,7 +180,7 @@ namespace Quataza.Classes.Ddpo.V005 {
         /// <summary>
         ///  Skupaj - 45 odstotkov plače
         /// </summary>
-        [Caption("PREGLEDNICA C: Skupaj - 45 odstotkov plače", Level = 0, Doc = true, ShortDoc = true)]
+        [Caption("PREGLEDNICA C: Skupaj - 45 odstotkov plače", Order = 0, Doc = true, ShortDoc = true)]
         [XmlElement(Order = 8)]
         [Format(FormatTypeEnum.Decimal)]
         public decimal? TableCFortyFivePerSalarySum {
@@ -223,16 +223,16 @@ namespace Quataza.Classes.Ddpo.V005 {
                 /// The member names D, E and F are what the serializer writes as enum text, so
                 /// renaming a member changes the XML output even when the captions stay the same.
                 /// </summary>
-                [Caption("D", Level = 0, ShortCut = true)]
-                [Caption("Invalid (po zakonu, ki ureja zaposlitveno rehabilitacijo in zaposlovanje invalidov", Level = 1, Doc = true)]
+                [Caption("D", Order = 0, ShortCut = true)]
+                [Caption("Invalid (po zakonu, ki ureja zaposlitveno rehabilitacijo in zaposlovanje invalidov", Order = 1, Doc = true)]
                 D,
 
-                [Caption("E", Level = 0, ShortCut = true)]
-                [Caption("Invalidna oseba s 100-odstotno telesno okvaro ali gluha oseba", Level = 1, Doc = true)]
+                [Caption("E", Order = 0, ShortCut = true)]
+                [Caption("Invalidna oseba s 100-odstotno telesno okvaro ali gluha oseba", Order = 1, Doc = true)]
                 E,
 
-                [Caption("F", Level = 0, ShortCut = true)]
-                [Caption("Invalid, ki je zaposlen nad predpisano kvoto pri delodajalcu in čigar invalidnost ni posledica poškodbe pri delu ali poklicne bolezni pri istem delodajalcu", Level = 1, Doc = true)]
+                [Caption("F", Order = 0, ShortCut = true)]
+                [Caption("Invalid, ki je zaposlen nad predpisano kvoto pri delodajalcu in čigar invalidnost ni posledica poškodbe pri delu ali poklicne bolezni pri istem delodajalcu", Order = 1, Doc = true)]
                 F
             }
 
@@ -245,8 +245,8 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// Ime in priimek invalida.
             /// </summary>
             [XmlElement(Order = 0)]
-            [Caption("2", Level = 0, ShortCut = true)]
-            [Caption("Ime in priimek", Level = 1, Doc = true, ShortDoc = true)]
+            [Caption("2", Order = 0, ShortCut = true)]
+            [Caption("Ime in priimek", Order = 1, Doc = true, ShortDoc = true)]
             [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             public string NameSurname {
                 get { return _nameSurname; }
@@ -262,8 +262,8 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Davčna številka invalida.
             /// </summary>
-            [Caption("3", Level = 0, ShortCut = true)]
-            [Caption("Davčna številka", Level = 1, Doc = true, ShortDoc = true)]
+            [Caption("3", Order = 0, ShortCut = true)]
+            [Caption("Davčna številka", Order = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
             [Format(FormatTypeEnum.TaxNo, Required = true)]
             public string TaxNo {
@@ -284,9 +284,9 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Vrsta olajšave.
             /// </summary>
-            [Caption("4", Level = 0, ShortCut = true)]
-            [Caption("Vrsta olajšave za zaposlovanje", Level = 1, Doc = true)]
-            [Caption("Vrsta olajšave za zap.", Level = 2, ShortDoc = true)]
+            [Caption("4", Order = 0, ShortCut = true)]
+            [Caption("Vrsta olajšave za zaposlovanje", Order = 1, Doc = true)]
+            [Caption("Vrsta olajšave za zap.", Order = 2, ShortDoc = true)]
             [XmlElement(Order = 2)]
             public ReliefTypeEnum ReliefType {
                 get { return _reliefType; }
@@ -306,9 +306,9 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Datum sklenitve delovnega razmerja.
             /// </summary>
-            [Caption("5", Level = 0, ShortCut = true)]
-            [Caption("Datum sklenitve delovnega razmerja", Level = 1, Doc = true)]
-            [Caption("Datum sklenitve del. razm.", Level = 2, ShortDoc = true)]
+            [Caption("5", Order = 0, ShortCut = true)]
+            [Caption("Datum sklenitve delovnega razmerja", Order = 1, Doc = true)]
+            [Caption("Datum sklenitve del. razm.", Order = 2, ShortDoc = true)]
             [XmlElement(Order = 3)]
             [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate {
@@ -325,8 +325,8 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Znesek plače za posameznega zaposlenega.
             /// </summary>
-            [Caption("6", Level = 0, ShortCut = true)]
-            [Caption("Plača zaposlenega", Level = 1, Doc = true, ShortDoc = true)]
+            [Caption("6", Order = 0, ShortCut = true)]
+            [Caption("Plača zaposlenega", Order = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 4)]
             [Format(FormatTypeEnum.Decimal)]
             public decimal? Salary {
@@ -352,9 +352,9 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Znesek olajšave - 50 odstotkov plače za osebo s posebnimi zaposlitvenimi težavami.
             /// </summary>
-            [Caption("7 = 6 * 0,5", Level = 0)]
-            [Caption("7", Level = 2, ShortCut = true)]
-            [Caption("50 odstotkov plače.", Level = 1, Doc = true, ShortDoc = true)]
+            [Caption("7 = 6 * 0,5", Order = 0)]
+            [Caption("7", Order = 2, ShortCut = true)]
+            [Caption("50 odstotkov plače.", Order = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 5)]
             [Format(FormatTypeEnum.Decimal)]
             public decimal? FifthyPerSalary {
@@ -377,9 +377,9 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Znesek olajšave - 70 odstotkov plače za šibko zaščiteno osebo s posebnimi zaposlitvenimi težavami.
             /// </summary>
-            [Caption("8 = 6 * 0,7", Level = 0)]
-            [Caption("8", Level = 2, ShortCut = true)]
-            [Caption("70 odstotkov plače.", Level = 1, Doc = true, ShortDoc = true)]
+            [Caption("8 = 6 * 0,7", Order = 0)]
+            [Caption("8", Order = 2, ShortCut = true)]
+            [Caption("70 odstotkov plače.", Order = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 6)]
             [Format(FormatTypeEnum.Decimal)]
             public decimal? SeventyPerSalary {
@@ -405,8 +405,8 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// Ime in priimek zaposlenega v praktičnem usposabljanju.
             /// </summary>
             [XmlElement(Order = 0)]
-            [Caption("Ime in priimek", Level = 1, Doc = true, ShortDoc = true)]
-            [Caption("2", Level = 0, ShortCut = true)]
+            [Caption("Ime in priimek", Order = 1, Doc = true, ShortDoc = true)]
+            [Caption("2", Order = 0, ShortCut = true)]
             [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             public string NameSurname {
                 get { return _nameSurname; }
@@ -422,8 +422,8 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Davčna številka zaposlenega v praktičnem usposabljanju.
             /// </summary>
-            [Caption("3", Level = 0, ShortCut = true)]
-            [Caption("Davčna številka", Level = 1, Doc = true, ShortDoc = true)]
+            [Caption("3", Order = 0, ShortCut = true)]
+            [Caption("Davčna številka", Order = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
             [Format(FormatTypeEnum.TaxNo, Required = true)]
             public string TaxNo {
@@ -444,9 +444,9 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Število mesecev, ko se izvaja praktično usposabljanje.
             /// </summary>
-            [Caption("4", Level = 0, ShortCut = true)]
-            [Caption("Število mesecev izvajanja praktičnega dela", Level = 1, Doc = true)]
-            [Caption("Št. mes. izvajanja prakt. dela", Level = 2, ShortDoc = true)]
+            [Caption("4", Order = 0, ShortCut = true)]
+            [Caption("Število mesecev izvajanja praktičnega dela", Order = 1, Doc = true)]
+            [Caption("Št. mes. izvajanja prakt. dela", Order = 2, ShortDoc = true)]
             [XmlElement(Order = 2)]
             [Format(FormatTypeEnum.Int)]
             public int? NumberOfMonths {
@@ -463,8 +463,8 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Višina plačila pripravniku.
             /// </summary>
-            [Caption("5", Level = 0, ShortCut = true)]
-            [Caption("Višina plačila", Level = 1, Doc = true, ShortDoc = true)]
+            [Caption("5", Order = 0, ShortCut = true)]
+            [Caption("Višina plačila", Order = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 3)]
             [Format(FormatTypeEnum.Decimal)]
             public decimal? Salary {
@@ -488,9 +488,9 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Znesek 20 odstotkov povprečne mesečne plače zaposlenih v Sloveniji za preteklo leto * število mesecev (glej 4. stolpec preglednice). Če je povprečna plača zaposlenih še ni znana, se sprejme tisti znesek, ki je bil nazadnje objavljen.
             /// </summary>
-            [Caption("6", Level = 0, ShortCut = true)]
-            [Caption("20 odstotkov povprečne mesečne plače zaposlenih v Sloveniji * število mesecev iz stolpca 4", Level = 1, Doc = true)]
-            [Caption("20% povp. plače zap. v Slo. * št. mes.", Level = 2, ShortDoc = true)]
+            [Caption("6", Order = 0, ShortCut = true)]
+            [Caption("20 odstotkov povprečne mesečne plače zaposlenih v Sloveniji * število mesecev iz stolpca 4", Order = 1, Doc = true)]
+            [Caption("20% povp. plače zap. v Slo. * št. mes.", Order = 2, ShortDoc = true)]
             [XmlElement(Order = 4)]
             [Format(FormatTypeEnum.Decimal)]
             public decimal? MaxRelief {
@@ -513,9 +513,9 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Nižji znesek izplačane plače pripravnika ali višina maksimalnega neobdavčenega plačila, ki ga je prejel udeleženec (dijak, študent) med praktičnim delom.
             /// </summary>
-            [Caption("7", Level = 0, ShortCut = true)]
-            [Caption("Nižji znesek od zneskov iz stolpca 5 in 6", Level = 1, Doc = true)]
-            [Caption("Min. od  5 in 6 stolpca", Level = 2, ShortDoc = true)]
+            [Caption("7", Order = 0, ShortCut = true)]
+            [Caption("Nižji znesek od zneskov iz stolpca 5 in 6", Order = 1, Doc = true)]
+            [Caption("Min. od  5 in 6 stolpca", Order = 2, ShortDoc = true)]
             [XmlElement(Order = 5)]
             [Format(FormatTypeEnum.Decimal)]
             public decimal? MinimumOf5And6 {
@@ -543,12 +543,12 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// </summary>
             [XmlType(AnonymousType = true, TypeName = "Att08TableCReliefTypeEnum")]
             public enum ReliefCTypeEnum {
-                [Caption("A", Level = 0, ShortCut = true)]
-                [Caption("Novo zaposlena oseba, mlajša od 26 let", Level = 1, Doc = true)]
+                [Caption("A", Order = 0, ShortCut = true)]
+                [Caption("Novo zaposlena oseba, mlajša od 26 let", Order = 1, Doc = true)]
                 A,
 
-                [Caption("B", Level = 0, ShortCut = true)]
-                [Caption("Oseba, starejša od 55 let", Level = 1, Doc = true)]
+                [Caption("B", Order = 0, ShortCut = true)]
+                [Caption("Oseba, starejša od 55 let", Order = 1, Doc = true)]
                 B
             }
 
@@ -557,8 +557,8 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// Ime in priimek osebe.
             /// </summary>
             [XmlElement(Order = 0)]
-            [Caption("2", Level = 0, ShortCut = true)]
-            [Caption("Ime in priimek", Level = 1, Doc = true, ShortDoc = true)]
+            [Caption("2", Order = 0, ShortCut = true)]
+            [Caption("Ime in priimek", Order = 1, Doc = true, ShortDoc = true)]
             [Format(FormatTypeEnum.String, MinChars = 1, MaxChars = 23, Required = true)]
             public string NameSurname {
                 get { return _nameSurname; }
@@ -574,8 +574,8 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Davčna številka.
             /// </summary>
-            [Caption("3", Level = 0, ShortCut = true)]
-            [Caption("Davčna številka", Level = 1, Doc = true, ShortDoc = true)]
+            [Caption("3", Order = 0, ShortCut = true)]
+            [Caption("Davčna številka", Order = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 1)]
             [Format(FormatTypeEnum.TaxNo, Required = true)]
             public string TaxNo {
@@ -596,9 +596,9 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Vrsta olajšave za zaposlovanje brezposelne osebe.
             /// </summary>
-            [Caption("4", Level = 0, ShortCut = true)]
-            [Caption("Vrsta olajšave za zaposlovanje", Level = 1, Doc = true)]
-            [Caption("Vrsta olajšave za zap.", Level = 2, ShortDoc = true)]
+            [Caption("4", Order = 0, ShortCut = true)]
+            [Caption("Vrsta olajšave za zaposlovanje", Order = 1, Doc = true)]
+            [Caption("Vrsta olajšave za zap.", Order = 2, ShortDoc = true)]
             [XmlElement(Order = 2)]
             public ReliefCTypeEnum ReliefType {
                 get { return _reliefType; }
@@ -614,9 +614,9 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Datum sklenitve delovnega razmerja.
             /// </summary>
-            [Caption("5", Level = 0, ShortCut = true)]
-            [Caption("Datum sklenitve delovnega razmerja", Level = 1, Doc = true)]
-            [Caption("Datum sklenitve del. razm.", Level = 2, ShortDoc = true)]
+            [Caption("5", Order = 0, ShortCut = true)]
+            [Caption("Datum sklenitve delovnega razmerja", Order = 1, Doc = true)]
+            [Caption("Datum sklenitve del. razm.", Order = 2, ShortDoc = true)]
             [XmlElement(Order = 3)]
             [Format(FormatTypeEnum.DateWithoutTime, Required = true)]
             public DateTime? EmploymentDate {
@@ -633,8 +633,8 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Znesek plače za posameznega zaposlenega.
             /// </summary>
-            [Caption("6", Level = 0, ShortCut = true)]
-            [Caption("Plača zaposlenega", Level = 1, Doc = true, ShortDoc = true)]
+            [Caption("6", Order = 0, ShortCut = true)]
+            [Caption("Plača zaposlenega", Order = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 4)]
             [Format(FormatTypeEnum.Decimal)]
             public decimal? Salary {
@@ -656,9 +656,9 @@ namespace Quataza.Classes.Ddpo.V005 {
             /// <summary>
             /// Znesek olajšave - 45 odstotkov plače za brezposelno osebo.
             /// </summary>
-            [Caption("7 = 6 * 0,45", Level = 0)]
-            [Caption("7", Level = 2, ShortCut = true)]
-            [Caption("45 odstotkov plače.", Level = 1, Doc = true, ShortDoc = true)]
+            [Caption("7 = 6 * 0,45", Order = 0)]
+            [Caption("7", Order = 2, ShortCut = true)]
+            [Caption("45 odstotkov plače.", Order = 1, Doc = true, ShortDoc = true)]
             [XmlElement(Order = 5)]
             [Format(FormatTypeEnum.Decimal)]
             public decimal? FortyFivePerSalary {

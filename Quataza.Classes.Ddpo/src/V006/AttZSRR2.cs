@@ -3,8 +3,8 @@ using S = Quataza.Common;
 
 namespace Quataza.Classes.Ddpo.V006 {
 
-	[S.Caption ("Obrazec za uveljavljanje davčne olajšave za investiranje na problemskih območjih z visoko brezposelnostjo – PRILOGA 2 Uredbe o dodeljevanju regionalnih državnih pomoči (28. člen ZSRR-2)", Position = 0)]
-	[S.Caption ("Priloga 2 ZSRR-2 (investicije)", ShortDoc = true, Position = 1, Doc = true)]
+	[S.Caption ("Obrazec za uveljavljanje davčne olajšave za investiranje na problemskih območjih z visoko brezposelnostjo – PRILOGA 2 Uredbe o dodeljevanju regionalnih državnih pomoči (28. člen ZSRR-2)", Order = 0)]
+	[S.Caption ("Priloga 2 ZSRR-2 (investicije)", ShortDoc = true, Order = 1, Doc = true)]
 	public class AttZSRR2: S.AttachmentBaseClass {
 
 		private string _community;
@@ -66,8 +66,8 @@ namespace Quataza.Classes.Ddpo.V006 {
 
 		[XmlElement (Order = 4)]
 		[S.Format (S.FormatTypeEnum.Currency)]
-		[S.Caption ("Skupaj stolpec 2.", Position = 2, ShortDoc = true)]
-		[S.Caption ("Skupaj - Znesek investicije v davčnem obdobju", Position = 1, Doc = true)]
+		[S.Caption ("Skupaj stolpec 2.", Order = 2, ShortDoc = true)]
+		[S.Caption ("Skupaj - Znesek investicije v davčnem obdobju", Order = 1, Doc = true)]
 		[S.Caption ("2", ShortCut = true)]
 		public decimal? E20Sum {
 			get { return _e20Sum; }
@@ -84,8 +84,8 @@ namespace Quataza.Classes.Ddpo.V006 {
 
 		[XmlElement (Order = 5)]
 		[S.Format (S.FormatTypeEnum.Currency)]
-		[S.Caption ("Skupaj stolpec 3.", Position = 2, ShortDoc = true)]
-		[S.Caption ("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", Position = 1, Doc = true)]
+		[S.Caption ("Skupaj stolpec 3.", Order = 2, ShortDoc = true)]
+		[S.Caption ("Skupaj - Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", Order = 1, Doc = true)]
 		[S.Caption ("3", ShortCut = true)]
 		public decimal? E30Sum {
 			get { return _e30Sum; }
@@ -102,8 +102,8 @@ namespace Quataza.Classes.Ddpo.V006 {
 
 		[XmlElement (Order = 6)]
 		[S.Format (S.FormatTypeEnum.Currency)]
-		[S.Caption ("Skupaj stolpec 4.", Position = 2, ShortDoc = true)]
-		[S.Caption ("Skupaj - Koriščenje dačne olajšave", Position = 1, Doc = true)]
+		[S.Caption ("Skupaj stolpec 4.", Order = 2, ShortDoc = true)]
+		[S.Caption ("Skupaj - Koriščenje dačne olajšave", Order = 1, Doc = true)]
 		[S.Caption ("4", ShortCut = true)]
 		public decimal? E40Sum {
 			get { return _e40Sum; }
@@ -129,7 +129,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 
 			[XmlElement (Order = 2)]
 			[S.Format (S.FormatTypeEnum.Currency)]
-			[S.Caption ("Znesek investicije v davčnem obdobju", Doc = true, Position = 1)]
+			[S.Caption ("Znesek investicije v davčnem obdobju", Doc = true, Order = 1)]
 			[S.Caption ("2", ShortCut = true, ShortDoc = true)]
 			public decimal? E20 {
 				get { return _e20; }
@@ -146,7 +146,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 
 			[XmlElement (Order = 3)]
 			[S.Format (S.FormatTypeEnum.Currency)]
-			[S.Caption ("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", Doc = true, Position = 1)]
+			[S.Caption ("Znesek možne davčne olajšave (70 odstotkov investiranega zneska)", Doc = true, Order = 1)]
 			[S.Caption ("3", ShortCut = true, ShortDoc = true)]
 			public decimal? E30 {
 				get { return _e30; }
@@ -163,7 +163,7 @@ namespace Quataza.Classes.Ddpo.V006 {
 
 			[XmlElement (Order = 4)]
 			[S.Format (S.FormatTypeEnum.Currency)]
-			[S.Caption ("Znesek koriščenja davčne olajšave", Doc = true, Position = 1)]
+			[S.Caption ("Znesek koriščenja davčne olajšave", Doc = true, Order = 1)]
 			[S.Caption ("4", ShortCut = true, ShortDoc = true)]
 			public decimal? E40 {
 				get { return _e40; }

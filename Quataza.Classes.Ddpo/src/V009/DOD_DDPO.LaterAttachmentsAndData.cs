@@ -44,7 +44,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [XmlElement(Order = 198)]
         [Caption("Priložena priloga 15", Doc = true, ShortDoc = true)]
-        [Caption("Priloga 15 – Podatki v zvezi s posojili  med povezanimi osebami", Position = 1)]
+        [Caption("Priloga 15 – Podatki v zvezi s posojili  med povezanimi osebami", Order = 1)]
         public bool EnclosedAtt15 { get { return _enclosedAtt15; } set { if (OnPropertyChanging("EnclosedAtt15", _enclosedAtt15, value)) { _enclosedAtt15 = value; OnPropertyChanged("EnclosedAtt15"); } } }
         private Att15 _att15 = new Att15();
         [XmlElement(Order = 199)]
@@ -52,7 +52,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [XmlElement(Order = 200)]
         [Caption("Priložena priloga 16", Doc = true, ShortDoc = true)]
-        [Caption("Priloga 16 – Podatki v zvezi s transfernimi cenami pri poslovanju med povezanimi osebami po 16. členu ZDDPO-2 ", Position = 1)]
+        [Caption("Priloga 16 – Podatki v zvezi s transfernimi cenami pri poslovanju med povezanimi osebami po 16. členu ZDDPO-2 ", Order = 1)]
         public bool EnclosedAtt16 { get { return _enclosedAtt16; } set { if (OnPropertyChanging("EnclosedAtt16", _enclosedAtt16, value)) { _enclosedAtt16 = value; OnPropertyChanged("EnclosedAtt16"); } } }
         private Att16 _att16 = new Att16();
         [XmlElement(Order = 201)]
@@ -60,7 +60,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [XmlElement(Order = 202)]
         [Caption("Priložena priloga 17", Doc = true, ShortDoc = true)]
-        [Caption("Priloga 17 – Podatki v zvezi s transfernimi cenami pri poslovanju med povezanimi osebami po 17. členu ZDDPO-2", Position = 1)]
+        [Caption("Priloga 17 – Podatki v zvezi s transfernimi cenami pri poslovanju med povezanimi osebami po 17. členu ZDDPO-2", Order = 1)]
         public bool EnclosedAtt17 { get { return _enclosedAtt17; } set { if (OnPropertyChanging("EnclosedAtt17", _enclosedAtt17, value)) { _enclosedAtt17 = value; OnPropertyChanged("EnclosedAtt17"); } } }
         private Att17 _att17 = new Att17();
         [XmlElement(Order = 203)]
@@ -68,7 +68,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [XmlElement(Order = 204)]
         [Caption("Priložena priloga 18", Doc = true, ShortDoc = true)]
-        [Caption("Priloga 18 – Podatki v zvezi z olajšavo po ZUDDob", Position = 1)]
+        [Caption("Priloga 18 – Podatki v zvezi z olajšavo po ZUDDob", Order = 1)]
         public bool EnclosedAtt18 { get { return _enclosedAtt18; } set { if (OnPropertyChanging("EnclosedAtt18", _enclosedAtt18, value)) { _enclosedAtt18 = value; OnPropertyChanged("EnclosedAtt18"); } } }
         private Att18 _att18 = new Att18();
         [XmlElement(Order = 205)]
@@ -76,7 +76,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [XmlElement(Order = 206)]
         [Caption("Priložena priloga 19", Doc = true, ShortDoc = true)]
-        [Caption("Priloga 19 – Podatki v zvezi z ustvarjenimi dobički in izgubami iz naložb v družbe tveganega kapitala", Position = 1)]
+        [Caption("Priloga 19 – Podatki v zvezi z ustvarjenimi dobički in izgubami iz naložb v družbe tveganega kapitala", Order = 1)]
         public bool EnclosedAtt19 { get { return _enclosedAtt19; } set { if (OnPropertyChanging("EnclosedAtt19", _enclosedAtt19, value)) { _enclosedAtt19 = value; OnPropertyChanged("EnclosedAtt19"); } } }
         private Att19 _att19 = new Att19();
         [XmlElement(Order = 207)]
@@ -84,7 +84,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [XmlElement(Order = 208)]
         [Caption("Priložena priloga 20", Doc = true, ShortDoc = true)]
-        [Caption("Priloga 20 – Priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov", Position = 1)]
+        [Caption("Priloga 20 – Priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov", Order = 1)]
         public bool EnclosedAtt20 { get { return _enclosedAtt20; } set { if (OnPropertyChanging("EnclosedAtt20", _enclosedAtt20, value)) { _enclosedAtt20 = value; OnPropertyChanged("EnclosedAtt20"); } } }
         private Att20 _att20 = new Att20();
         [XmlElement(Order = 209)]
@@ -96,7 +96,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// still serialized at their Order slots, so the element sequence stays the same.
         /// </summary>
         [XmlElement(Order = 210)]
-        [Caption("ZRPPR1015 - Priloga 1", Position = 1)]
+        [Caption("ZRPPR1015 - Priloga 1", Order = 1)]
         [Caption("Priložitev te priloge ni več dovoljena; za te podatke izpolnite prilogo AttZSRR1", Doc = true, ShortDoc = true)]
         public bool EnclosedAttPomur1 { get { return _enclosedAttPomur1; } set { if (OnPropertyChanging("EnclosedAttPomur1", _enclosedAttPomur1, value)) { _enclosedAttPomur1 = value; OnPropertyChanged("EnclosedAttPomur1"); } } }
         private AttPomur1 _attPomur1 = new AttPomur1();
@@ -104,7 +104,7 @@ namespace Quataza.Classes.Ddpo.V009
         public AttPomur1 AttPomur1 { get { return _attPomur1; } set { _attPomur1 = value; } }
 
         [XmlElement(Order = 212)]
-        [Caption("ZRPPR1015 - Priloga 2", Position = 1)]
+        [Caption("ZRPPR1015 - Priloga 2", Order = 1)]
         [Caption("Priložitev te priloge ni več dovoljena; za te podatke izpolnite prilogo AttZSRR2", Doc = true, ShortDoc = true)]
         public bool EnclosedAttPomur2 { get { return _enclosedAttPomur2; } set { if (OnPropertyChanging("EnclosedAttPomur2", _enclosedAttPomur2, value)) { _enclosedAttPomur2 = value; OnPropertyChanged("EnclosedAttPomur2"); } } }
         private AttPomur2 _attPomur2 = new AttPomur2();
@@ -117,7 +117,7 @@ namespace Quataza.Classes.Ddpo.V009
         /// </summary>
         [XmlElement(Order = 214)]
         [Caption("Priložena Priloga 1 Uredbe o dodeljevanju regionalnih državnih pomoči ter načinu uveljavljanja regionalne spodbude za zaposlovanje ter davčnih olajšav za zaposlovanje in investiranje", Doc = true, ShortDoc = true)]
-        [Caption("Uredba RDP - Priloga 1", Position = 1)]
+        [Caption("Uredba RDP - Priloga 1", Order = 1)]
         public bool EnclosedAttZSRR1 { get { return _enclosedAttZSRR1; } set { if (OnPropertyChanging("EnclosedAttZSRR1", _enclosedAttZSRR1, value)) { _enclosedAttZSRR1 = value; OnPropertyChanged("EnclosedAttZSRR1"); } } }
         private AttZSRR1 _attZSRR1 = new AttZSRR1();
         [XmlElement(Order = 215)]
@@ -125,7 +125,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [XmlElement(Order = 216)]
         [Caption("Priložena Priloga 2 Uredbe o dodeljevanju regionalnih državnih pomoči ter načinu uveljavljanja regionalne spodbude za zaposlovanje ter davčnih olajšav za zaposlovanje in investiranje", Doc = true, ShortDoc = true)]
-        [Caption("Uredba RDP - Priloga 2", Position = 1)]
+        [Caption("Uredba RDP - Priloga 2", Order = 1)]
         public bool EnclosedAttZSRR2 { get { return _enclosedAttZSRR2; } set { if (OnPropertyChanging("EnclosedAttZSRR2", _enclosedAttZSRR2, value)) { _enclosedAttZSRR2 = value; OnPropertyChanged("EnclosedAttZSRR2"); } } }
         private AttZSRR2 _attZSRR2 = new AttZSRR2();
         [XmlElement(Order = 217)]
@@ -133,7 +133,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [XmlElement(Order = 218)]
         [Caption("Priložena Priloga CbCR", Doc = true, ShortDoc = true)]
-        [Caption("Priloga CbCR", Position = 1)]
+        [Caption("Priloga CbCR", Order = 1)]
         public bool EnclosedAttCbCR { get { return _enclosedAttCbCR; } set { if (OnPropertyChanging("EnclosedAttCbCR", _enclosedAttCbCR, value)) { _enclosedAttCbCR = value; OnPropertyChanged("EnclosedAttCbCR"); } } }
         private AttCbCR _attCbCR = new AttCbCR();
         [XmlElement(Order = 219)]
@@ -141,7 +141,7 @@ namespace Quataza.Classes.Ddpo.V009
 
         [XmlElement(Order = 220)]
         [Caption("Priložen Obrazec Samoprijava-1", Doc = true, ShortDoc = true)]
-        [Caption("Obrazec Samoprijava-1", Position = 1)]
+        [Caption("Obrazec Samoprijava-1", Order = 1)]
         public bool EnclosedAttZDavP4 { get { return _enclosedAttZDavP4; } set { if (OnPropertyChanging("EnclosedAttZDavP4", _enclosedAttZDavP4, value)) { _enclosedAttZDavP4 = value; OnPropertyChanged("EnclosedAttZDavP4"); } } }
         private AttZDavP4 _attZDavP4 = new AttZDavP4();
         [XmlElement(Order = 221)]
@@ -188,24 +188,24 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             private string _activitySkdCode;
             [XmlElement(Order = 0)]
-            [Caption("Vrsta dejavnosti (po SKD):", Position = 0)]
-            [Caption("Šifra dej. po SKD", Position = 1, ShortDoc = true)]
-            [Caption("Šifra vrste dejavnosti po SKD", Position = 2, Doc = true)]
+            [Caption("Vrsta dejavnosti (po SKD):", Order = 0)]
+            [Caption("Šifra dej. po SKD", Order = 1, ShortDoc = true)]
+            [Caption("Šifra vrste dejavnosti po SKD", Order = 2, Doc = true)]
             [Format(FormatTypeEnum.String, 5, 5, Required = true)]
             public string ActivitySkdCode { get { return _activitySkdCode; } set { if (OnPropertyChanging("ActivitySkdCode", _activitySkdCode, value)) { _activitySkdCode = value; OnPropertyChanged("ActivitySkdCode"); } } }
 
             private string _predominantActivityCode;
             [XmlElement(Order = 1)]
-            [Caption("Vrsta pretežne dejavnosti:", Position = 0)]
-            [Caption("Šifra pret. dej.", Position = 1, ShortDoc = true)]
-            [Caption("Šifra vrste pretežne dejavnosti", Position = 2, Doc = true)]
+            [Caption("Vrsta pretežne dejavnosti:", Order = 0)]
+            [Caption("Šifra pret. dej.", Order = 1, ShortDoc = true)]
+            [Caption("Šifra vrste pretežne dejavnosti", Order = 2, Doc = true)]
             [Format(FormatTypeEnum.String, 5, 5, Required = true)]
             public string PredominantActivityCode { get { return _predominantActivityCode; } set { if (OnPropertyChanging("PredominantActivityCode", _predominantActivityCode, value)) { _predominantActivityCode = value; OnPropertyChanged("PredominantActivityCode"); } } }
 
             private string _registrationNumber;
             [XmlElement(Order = 2)]
-            [Caption("Matična številka", Position = 0, ShortDoc = true)]
-            [Caption("Matična številka obrata", Position = 2, Doc = true)]
+            [Caption("Matična številka", Order = 0, ShortDoc = true)]
+            [Caption("Matična številka obrata", Order = 2, Doc = true)]
             [Format(FormatTypeEnum.String)]
             public string RegistrationNumber { get { return _registrationNumber; } set { if (OnPropertyChanging("RegistrationNumber", _registrationNumber, value)) { _registrationNumber = value; OnPropertyChanged("RegistrationNumber"); } } }
 
@@ -214,8 +214,8 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             private bool _resident;
             [XmlElement(Order = 3)]
-            [Caption("Davčni obračun zavezanca rezidenta, ki ima sedež v Republiki Sloveniji:", Position = 0, Doc = true)]
-            [Caption("Rezident", Position = 1, ShortDoc = true)]
+            [Caption("Davčni obračun zavezanca rezidenta, ki ima sedež v Republiki Sloveniji:", Order = 0, Doc = true)]
+            [Caption("Rezident", Order = 1, ShortDoc = true)]
             public bool Resident { get { return _resident; } set { if (OnPropertyChanging("Resident", _resident, value)) { _resident = value; OnPropertyChanged("Resident"); } } }
         }
 
@@ -230,7 +230,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             private VrstaOdhodkovEnum _vrstaOdhodkov;
             [XmlElement(Order = 0)]
-            [Caption("Način ugotavljanja davčne osnove v obdobju, za katerega zavezanec predlaga obračun:", Position = 0, Doc = true, ShortDoc = true)]
+            [Caption("Način ugotavljanja davčne osnove v obdobju, za katerega zavezanec predlaga obračun:", Order = 0, Doc = true, ShortDoc = true)]
             public VrstaOdhodkovEnum VrstaOdhodkov { get { return _vrstaOdhodkov; } set { if (OnPropertyChanging("VrstaOdhodkov", _vrstaOdhodkov, value)) { _vrstaOdhodkov = value; OnPropertyChanged("VrstaOdhodkov"); } } }
 
             /// <summary>
@@ -239,12 +239,12 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             private bool _isNormNextYear;
             [XmlElement(Order = 1)]
-            [Caption("Priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov v naslednjem davčnem obdobju: ", Position = 0, Doc = true, ShortDoc = true)]
+            [Caption("Priglasitev ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov v naslednjem davčnem obdobju: ", Order = 0, Doc = true, ShortDoc = true)]
             public bool IsNormNextYear { get { return _isNormNextYear; } set { if (OnPropertyChanging("IsNormNextYear", _isNormNextYear, value)) { _isNormNextYear = value; OnPropertyChanged("IsNormNextYear"); } } }
 
             private bool _isNotNormNextYear;
             [XmlElement(Order = 2)]
-            [Caption("Obvestilo o prenehanju ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov v naslednjem davčnem obdobju:", Position = 0, Doc = true, ShortDoc = true)]
+            [Caption("Obvestilo o prenehanju ugotavljanja davčne osnove z upoštevanjem normiranih odhodkov v naslednjem davčnem obdobju:", Order = 0, Doc = true, ShortDoc = true)]
             public bool IsNotNormNextYear { get { return _isNotNormNextYear; } set { if (OnPropertyChanging("IsNotNormNextYear", _isNotNormNextYear, value)) { _isNotNormNextYear = value; OnPropertyChanged("IsNotNormNextYear"); } } }
         }
 
@@ -261,17 +261,17 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             private bool _isAssessmentOfTaxRegular;
             [XmlElement(Order = 0)]
-            [Caption("Redni davčni obračun (358. člen ZDavP-2)", Position = 0, Doc = true, ShortDoc = true)]
+            [Caption("Redni davčni obračun (358. člen ZDavP-2)", Order = 0, Doc = true, ShortDoc = true)]
             public bool IsAssessmentOfTaxRegular { get { return _isAssessmentOfTaxRegular; } set { if (OnPropertyChanging("IsAssessmentOfTaxRegular", _isAssessmentOfTaxRegular, value)) { _isAssessmentOfTaxRegular = value; OnPropertyChanged("IsAssessmentOfTaxRegular"); } } }
 
             private AssessmentOfTaxRegularEnum _assessmentOfTaxRegularDetails;
             [XmlElement(Order = 1)]
-            [Caption("Redni davčni obračun (358. člen ZDavP-2) - podatki", Position = 0, Doc = true, ShortDoc = true)]
+            [Caption("Redni davčni obračun (358. člen ZDavP-2) - podatki", Order = 0, Doc = true, ShortDoc = true)]
             public AssessmentOfTaxRegularEnum AssessmentOfTaxRegularDetails { get { return _assessmentOfTaxRegularDetails; } set { if (OnPropertyChanging("AssessmentOfTaxRegularDetails", _assessmentOfTaxRegularDetails, value)) { _assessmentOfTaxRegularDetails = value; OnPropertyChanged("AssessmentOfTaxRegularDetails"); } } }
 
             private bool _isStatusChange;
             [XmlElement(Order = 2)]
-            [Caption("Davčni obračun v primeru statusnih sprememb", Position = 0, Doc = true, ShortDoc = true)]
+            [Caption("Davčni obračun v primeru statusnih sprememb", Order = 0, Doc = true, ShortDoc = true)]
             public bool IsStatusChange { get { return _isStatusChange; } set { if (OnPropertyChanging("IsStatusChange", _isStatusChange, value)) { _isStatusChange = value; OnPropertyChanged("IsStatusChange"); } } }
 
             /// <summary>
@@ -281,29 +281,29 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             private StatusChangeData _statusChangeDetails = new StatusChangeData();
             [XmlElement(Order = 3)]
-            [Caption("Statusne spremembe", Position = 1, ShortDoc = true)]
-            [Caption("Davčni obračun v primeru statusnih sprememb - podatki", Position = 0, Doc = true)]
+            [Caption("Statusne spremembe", Order = 1, ShortDoc = true)]
+            [Caption("Davčni obračun v primeru statusnih sprememb - podatki", Order = 0, Doc = true)]
             public StatusChangeData StatusChangeDetails { get { return _statusChangeDetails; } set { if (OnPropertyChanging("StatusChangeDetails", _statusChangeDetails, value)) { _statusChangeDetails = value; OnPropertyChanged("StatusChangeDetails"); } } }
 
             private bool _isDebtEnforcement;
             [XmlElement(Order = 4)]
-            [Caption("Davčni obračun pri začetku postopka prisilne poravnave (367. člen ZDavP-2)", Position = 0, Doc = true)]
-            [Caption("Prisilna poravnava", Position = 1, ShortDoc = true)]
+            [Caption("Davčni obračun pri začetku postopka prisilne poravnave (367. člen ZDavP-2)", Order = 0, Doc = true)]
+            [Caption("Prisilna poravnava", Order = 1, ShortDoc = true)]
             public bool IsDebtEnforcement { get { return _isDebtEnforcement; } set { if (OnPropertyChanging("IsDebtEnforcement", _isDebtEnforcement, value)) { _isDebtEnforcement = value; OnPropertyChanged("IsDebtEnforcement"); } } }
 
             private bool _isDissolvingCorporation;
             [XmlElement(Order = 5)]
-            [Caption("Davčni obračun v primeru prenehanja davčnega zavezanca", Position = 0, Doc = true, ShortDoc = true)]
+            [Caption("Davčni obračun v primeru prenehanja davčnega zavezanca", Order = 0, Doc = true, ShortDoc = true)]
             public bool IsDissolvingCorporation { get { return _isDissolvingCorporation; } set { if (OnPropertyChanging("IsDissolvingCorporation", _isDissolvingCorporation, value)) { _isDissolvingCorporation = value; OnPropertyChanged("IsDissolvingCorporation"); } } }
 
             private DissolvingCorporationData _dissolvingCorporationDetails = new DissolvingCorporationData();
             [XmlElement(Order = 6)]
-            [Caption("Prenehanje", Position = 1, ShortDoc = true)]
-            [Caption("Davčni obračun v primeru prenehanja davčnega zavezanca - podatki", Position = 0, Doc = true)]
+            [Caption("Prenehanje", Order = 1, ShortDoc = true)]
+            [Caption("Davčni obračun v primeru prenehanja davčnega zavezanca - podatki", Order = 0, Doc = true)]
             public DissolvingCorporationData DissolvingCorporationDetails { get { return _dissolvingCorporationDetails; } set { if (OnPropertyChanging("DissolvingCorporationDetails", _dissolvingCorporationDetails, value)) { _dissolvingCorporationDetails = value; OnPropertyChanged("DissolvingCorporationDetails"); } } }
         }
 
-        [Caption("Statusne spremembe", Position = 0, Doc = true, ShortDoc = true)]
+        [Caption("Statusne spremembe", Order = 0, Doc = true, ShortDoc = true)]
         [XmlType(AnonymousType = true)]
         public class StatusChangeData : BaseClass
         {
@@ -313,13 +313,13 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             private DateTime? _assessmentDate;
             [XmlElement(Order = 0)]
-            [Caption("Obračunski dan:", Position = 0, Doc = true, ShortDoc = true)]
+            [Caption("Obračunski dan:", Order = 0, Doc = true, ShortDoc = true)]
             [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? AssessmentDate { get { return _assessmentDate; } set { if (OnPropertyChanging("AssessmentDate", _assessmentDate, value)) { _assessmentDate = value; OnPropertyChanged("AssessmentDate"); } } }
 
             private DateTime? _registrationDate;
             [XmlElement(Order = 1)]
-            [Caption("Dan vpisa spremembe v register:", Position = 0, Doc = true, ShortDoc = true)]
+            [Caption("Dan vpisa spremembe v register:", Order = 0, Doc = true, ShortDoc = true)]
             [Format(FormatTypeEnum.DateWithoutTime)]
             public DateTime? RegistrationDate { get { return _registrationDate; } set { if (OnPropertyChanging("RegistrationDate", _registrationDate, value)) { _registrationDate = value; OnPropertyChanged("RegistrationDate"); } } }
 
@@ -329,12 +329,12 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             private StatusChangeTypeEnum1 _statusChangeType1;
             [XmlElement(Order = 2)]
-            [Caption("Združitev/razdelitev/oddelitev/izčlenitev/prenos", Position = 0, Doc = true, ShortDoc = true)]
+            [Caption("Združitev/razdelitev/oddelitev/izčlenitev/prenos", Order = 0, Doc = true, ShortDoc = true)]
             public StatusChangeTypeEnum1 StatusChangeType1 { get { return _statusChangeType1; } set { if (OnPropertyChanging("StatusChangeType1", _statusChangeType1, value)) { _statusChangeType1 = value; OnPropertyChanged("StatusChangeType1"); } } }
 
             private StatusChangeTypeEnum2 _statusChangeType2;
             [XmlElement(Order = 3)]
-            [Caption("Prenosna/prevzemna družba", Position = 0, Doc = true, ShortDoc = true)]
+            [Caption("Prenosna/prevzemna družba", Order = 0, Doc = true, ShortDoc = true)]
             public StatusChangeTypeEnum2 StatusChangeType2 { get { return _statusChangeType2; } set { if (OnPropertyChanging("StatusChangeType2", _statusChangeType2, value)) { _statusChangeType2 = value; OnPropertyChanged("StatusChangeType2"); } } }
 
             private StatusChangeCompaniesData _statusChangeCompaniesDetails = new StatusChangeCompaniesData();
@@ -344,7 +344,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// list is created eagerly.
             /// </summary>
             [XmlArray(Order = 4)]
-            [Caption("Družbe v transakciji", Position = 0, Doc = true, ShortDoc = true)]
+            [Caption("Družbe v transakciji", Order = 0, Doc = true, ShortDoc = true)]
             public StatusChangeCompaniesData StatusChangeCompaniesDetails { get { return _statusChangeCompaniesDetails; } set { if (OnPropertyChanging("StatusChangeCompaniesDetails", _statusChangeCompaniesDetails, value)) { _statusChangeCompaniesDetails = value; OnPropertyChanged("StatusChangeCompaniesDetails"); } } }
         }
 
@@ -363,14 +363,14 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             private bool _isAcquired;
             [XmlElement(Order = 0)]
-            [Caption("Prevzete družbe v transakciji", Position = 0, Doc = true)]
-            [Caption("Prevzete", Position = 1, ShortDoc = true)]
+            [Caption("Prevzete družbe v transakciji", Order = 0, Doc = true)]
+            [Caption("Prevzete", Order = 1, ShortDoc = true)]
             public bool IsAcquired { get { return _isAcquired; } set { if (OnPropertyChanging("IsAcquired", _isAcquired, value)) { _isAcquired = value; OnPropertyChanged("IsAcquired"); } } }
 
             private bool _isAcquiringOrNew;
             [XmlElement(Order = 1)]
-            [Caption("Prevzemne/novoustanovljene družbe v transakciji", Position = 0, Doc = true)]
-            [Caption("Prevzemne", Position = 1, ShortDoc = true)]
+            [Caption("Prevzemne/novoustanovljene družbe v transakciji", Order = 0, Doc = true)]
+            [Caption("Prevzemne", Order = 1, ShortDoc = true)]
             public bool IsAcquiringOrNew { get { return _isAcquiringOrNew; } set { if (OnPropertyChanging("IsAcquiringOrNew", _isAcquiringOrNew, value)) { _isAcquiringOrNew = value; OnPropertyChanged("IsAcquiringOrNew"); } } }
 
             /// <summary>
@@ -379,7 +379,7 @@ namespace Quataza.Classes.Ddpo.V009
             /// </summary>
             private string _name = null;
             [XmlElement(Order = 2)]
-            [Caption("Naziv", Position = 0, ShortDoc = true, Doc = true)]
+            [Caption("Naziv", Order = 0, ShortDoc = true, Doc = true)]
             [Format(FormatTypeEnum.String)]
             public string Name { get { return _name; } set { if (OnPropertyChanging("Name", _name, value)) { _name = value; OnPropertyChanged("Name"); } } }
 
