@@ -537,24 +537,24 @@ namespace Quataza.Validation.Ddd.V008
         /// </summary>
         private void ValidateVrstaOddanegaObracuna(DDD_DDD ddd)
         {
-            DDD_DDD.AssessmentOfTaxStatusData ocdoan = ddd.AssessmentOfTaxStatus;
+            DDD_DDD.AssessmentOfTaxStatusData assessmentOfTaxStatus = ddd.AssessmentOfTaxStatus;
 
             // count is reused by several detail blocks below; each block resets it to zero before
             // counting its own options.
             int count = 0;
-            if (ocdoan.IsAssessmentOfTaxRegular)
+            if (assessmentOfTaxStatus.IsAssessmentOfTaxRegular)
                 count++;
-            if (ocdoan.IsRegularTermination)
+            if (assessmentOfTaxStatus.IsRegularTermination)
                 count++;
-            if (ocdoan.IsExtraordinaryTermination)
+            if (assessmentOfTaxStatus.IsExtraordinaryTermination)
                 count++;
-            if (ocdoan.IsStatusChange)
+            if (assessmentOfTaxStatus.IsStatusChange)
                 count++;
-            if (ocdoan.IsCompanyTransfer)
+            if (assessmentOfTaxStatus.IsCompanyTransfer)
                 count++;
-            if (ocdoan.IsDebtEnforcement)
+            if (assessmentOfTaxStatus.IsDebtEnforcement)
                 count++;
-            if (ocdoan.IsAfterTermination)
+            if (assessmentOfTaxStatus.IsAfterTermination)
                 count++;
 
 
@@ -565,10 +565,10 @@ namespace Quataza.Validation.Ddd.V008
 
             // A regular assessment must end on 31 December; only the day and month are compared,
             // not the year.
-            if (ocdoan.IsAssessmentOfTaxRegular)
+            if (assessmentOfTaxStatus.IsAssessmentOfTaxRegular)
             {
                 if (ddd.PeriodEnd.Value.Day != 31 || ddd.PeriodEnd.Value.Month != 12)
-                    ocdoan.AddPropertyError("IsAssessmentOfTaxRegular", "Za redni obračun mora biti obdobje obračuna do 31.12.LLLL");
+                    assessmentOfTaxStatus.AddPropertyError("IsAssessmentOfTaxRegular", "Za redni obračun mora biti obdobje obračuna do 31.12.LLLL");
             }
             // Reference day worked out again here, but unlike ValidateInternal the time of
             // ReceivedOn is kept. For example, with a receipt at 10:00, a date entered for the
@@ -584,238 +584,238 @@ namespace Quataza.Validation.Ddd.V008
 
             // The registry removal date must equal the period end exactly; if PeriodEnd were null,
             // the nullable inequality would be true and this message would be added.
-            if (ocdoan.IsRegularTermination)
+            if (assessmentOfTaxStatus.IsRegularTermination)
             {
-                if (ocdoan.RegularTerminationDetails.RegistryRemovalDate == null)
-                    ocdoan.RegularTerminationDetails.AddPropertyError("RegistryRemovalDate", "Obvezen podatek.");
+                if (assessmentOfTaxStatus.RegularTerminationDetails.RegistryRemovalDate == null)
+                    assessmentOfTaxStatus.RegularTerminationDetails.AddPropertyError("RegistryRemovalDate", "Obvezen podatek.");
                 else
-                    if (ocdoan.RegularTerminationDetails.RegistryRemovalDate != ddd.PeriodEnd)
-                        ocdoan.RegularTerminationDetails.AddPropertyError("RegistryRemovalDate", "Datum mora biti enak datumu zaključka obdobja tega obračuna");
+                    if (assessmentOfTaxStatus.RegularTerminationDetails.RegistryRemovalDate != ddd.PeriodEnd)
+                        assessmentOfTaxStatus.RegularTerminationDetails.AddPropertyError("RegistryRemovalDate", "Datum mora biti enak datumu zaključka obdobja tega obračuna");
 
             }
 
             // Extraordinary termination needs exactly one of death or personal bankruptcy; the
             // date checks below still run for whichever flags are set.
-            if (ocdoan.IsExtraordinaryTermination)
+            if (assessmentOfTaxStatus.IsExtraordinaryTermination)
             {
                 count = 0;
-                if (ocdoan.ExtraordinaryTerminationDetails.IsDeath)
+                if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.IsDeath)
                     count++;
-                if (ocdoan.ExtraordinaryTerminationDetails.IsPersonalBankruptcy)
+                if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.IsPersonalBankruptcy)
                     count++;
                 if (count != 1)
-                    ocdoan.AddPropertyError("IsExtraordinaryTermination", "Označeno mora biti eno in le eno od polj a. ali b.");
-                if (ocdoan.ExtraordinaryTerminationDetails.IsDeath)
+                    assessmentOfTaxStatus.AddPropertyError("IsExtraordinaryTermination", "Označeno mora biti eno in le eno od polj a. ali b.");
+                if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.IsDeath)
                 {
-                    if (ocdoan.ExtraordinaryTerminationDetails.DateOfDeath == null)
-                        ocdoan.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Obvezen podatek.");
+                    if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath == null)
+                        assessmentOfTaxStatus.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Obvezen podatek.");
                 }
                 // The future-date test runs on any date of death that is entered, even when
                 // IsDeath is not ticked.
-                if (ocdoan.ExtraordinaryTerminationDetails.DateOfDeath != null)
+                if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath != null)
                 {
-                    if (ocdoan.ExtraordinaryTerminationDetails.DateOfDeath > today)
-                        ocdoan.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Datum ne more biti v prihodnosti!");
+                    if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath > today)
+                        assessmentOfTaxStatus.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Datum ne more biti v prihodnosti!");
                 }
                 // When the death date differs from the period end, this return has to cover time
                 // after the death. It must end on 31 December, must not cover the whole year of
                 // death, and must start the day after the death or on 1 January.
-                if (ocdoan.ExtraordinaryTerminationDetails.IsDeath && ocdoan.ExtraordinaryTerminationDetails.DateOfDeath != null)
+                if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.IsDeath && assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath != null)
                 {
-                    if (ocdoan.ExtraordinaryTerminationDetails.DateOfDeath != ddd.PeriodEnd)
+                    if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath != ddd.PeriodEnd)
                     {
                         if (ddd.PeriodEnd.Value.Month != 12 || ddd.PeriodEnd.Value.Day != 31)
-                            ocdoan.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Pri obračunu zaradi smrti zavezanca je lahko zaključek obdobja obračuna le datum smrti ali 31.12.");
+                            assessmentOfTaxStatus.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Pri obračunu zaradi smrti zavezanca je lahko zaključek obdobja obračuna le datum smrti ali 31.12.");
 
                         // A full calendar year in the year of death is refused, because that year
                         // must be split into two returns. For example, with death on 15 June of
                         // year N, a period from 1 January to 31 December of N fails here, while 16
                         // June to 31 December of N passes.
-                        if (ddd.PeriodStart.Value.Month == 1 && ddd.PeriodStart.Value.Day == 1 && ddd.PeriodEnd.Value.Month == 12 && ddd.PeriodEnd.Value.Day == 31 && ddd.PeriodEnd.Value.Year == ocdoan.ExtraordinaryTerminationDetails.DateOfDeath.Value.Year)
-                            ocdoan.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Pri obračunu zaradi smrti zavezanca se v letu smrti odda en obračun do datuma smrti in drugi obračun od dneva po datumu smrti dalje");
+                        if (ddd.PeriodStart.Value.Month == 1 && ddd.PeriodStart.Value.Day == 1 && ddd.PeriodEnd.Value.Month == 12 && ddd.PeriodEnd.Value.Day == 31 && ddd.PeriodEnd.Value.Year == assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath.Value.Year)
+                            assessmentOfTaxStatus.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Pri obračunu zaradi smrti zavezanca se v letu smrti odda en obračun do datuma smrti in drugi obračun od dneva po datumu smrti dalje");
 
                         // The start must be the day after the death, or 1 January of any year. For
                         // example, with death on 15 June, a start of 16 June passes and a start of
                         // 1 July fails.
-                        if (ocdoan.ExtraordinaryTerminationDetails.DateOfDeath.Value.AddDays(1) != ddd.PeriodStart && !(ddd.PeriodStart.Value.Day == 1 && ddd.PeriodStart.Value.Month == 1))
-                            ocdoan.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Pri obračunu zaradi smrti zavezanca je lahko začetek obdobja obračuna le en dan po datumi smrti ali 01.01. v naslednjih letih");
+                        if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfDeath.Value.AddDays(1) != ddd.PeriodStart && !(ddd.PeriodStart.Value.Day == 1 && ddd.PeriodStart.Value.Month == 1))
+                            assessmentOfTaxStatus.ExtraordinaryTerminationDetails.AddPropertyError("DateOfDeath", "Pri obračunu zaradi smrti zavezanca je lahko začetek obdobja obračuna le en dan po datumi smrti ali 01.01. v naslednjih letih");
                     }
                 }
-                if (ocdoan.ExtraordinaryTerminationDetails.IsPersonalBankruptcy)
+                if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.IsPersonalBankruptcy)
                 {
-                    if (ocdoan.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy == null)
-                        ocdoan.ExtraordinaryTerminationDetails.AddPropertyError("DateOfPersonalBankruptcy", "Obvezen podatek.");
+                    if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy == null)
+                        assessmentOfTaxStatus.ExtraordinaryTerminationDetails.AddPropertyError("DateOfPersonalBankruptcy", "Obvezen podatek.");
                 }
                 // The bankruptcy date must be the day after the period end; for example, a period
                 // ending 9 March needs a bankruptcy date of 10 March.
-                if (ocdoan.ExtraordinaryTerminationDetails.IsPersonalBankruptcy && ocdoan.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy != null)
+                if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.IsPersonalBankruptcy && assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy != null)
                 {
-                    if (ocdoan.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy != ddd.PeriodEnd.Value.AddDays(1))
-                        ocdoan.ExtraordinaryTerminationDetails.AddPropertyError("DateOfPersonalBankruptcy", "Obračun ob začetem osebnem stečaju podjetnika se zaključi z dnem pred dnem začetka stečaja");
+                    if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy != ddd.PeriodEnd.Value.AddDays(1))
+                        assessmentOfTaxStatus.ExtraordinaryTerminationDetails.AddPropertyError("DateOfPersonalBankruptcy", "Obračun ob začetem osebnem stečaju podjetnika se zaključi z dnem pred dnem začetka stečaja");
                 }
                 // The future-date test runs on any bankruptcy date that is entered, whether or not
                 // the bankruptcy flag is ticked.
-                if (ocdoan.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy != null)
+                if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy != null)
                 {
-                    if (ocdoan.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy > today)
-                        ocdoan.ExtraordinaryTerminationDetails.AddPropertyError("DateOfPersonalBankruptcy", "Datum ne more biti v prihodnosti!");
+                    if (assessmentOfTaxStatus.ExtraordinaryTerminationDetails.DateOfPersonalBankruptcy > today)
+                        assessmentOfTaxStatus.ExtraordinaryTerminationDetails.AddPropertyError("DateOfPersonalBankruptcy", "Datum ne more biti v prihodnosti!");
 
                 }
 
             }
 
-            if (ocdoan.IsStatusChange)
+            if (assessmentOfTaxStatus.IsStatusChange)
             {
-                if (ocdoan.StatusChangeDetails.RegistrationDate == null)
-                    ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDate", "Obvezen podatek.");
+                if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate == null)
+                    assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDate", "Obvezen podatek.");
                 else
                 {
                     // The court-register date may equal or follow the period end but may not come
                     // before it.
-                    if (ocdoan.StatusChangeDetails.RegistrationDate < ddd.PeriodEnd)
-                        ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDate", "Datum vpisa v Sodni register ne more biti pred datumom zaključka obdobja obračuna.");
+                    if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate < ddd.PeriodEnd)
+                        assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDate", "Datum vpisa v Sodni register ne more biti pred datumom zaključka obdobja obračuna.");
                 }
-                if (ocdoan.StatusChangeDetails.RegistrationDate != null)
+                if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate != null)
                 {
-                    if (ocdoan.StatusChangeDetails.RegistrationDate > today)
-                        ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDate", "Datum ne more biti v prihodnosti!");
+                    if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate > today)
+                        assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDate", "Datum ne more biti v prihodnosti!");
                 }
 
                 // Exactly one of IsGospodarskaDruzba and NiGospodarskaDruzba must be ticked. The
                 // branch taken below then needs exactly one of its two sub-options and validates
                 // the matching recipient record.
                 count = 0;
-                if (ocdoan.StatusChangeDetails.IsGospodarskaDruzba)
+                if (assessmentOfTaxStatus.StatusChangeDetails.IsGospodarskaDruzba)
                     count++;
-                if (ocdoan.StatusChangeDetails.NiGospodarskaDruzba)
+                if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzba)
                     count++;
                 if (count != 1)
-                    ocdoan.AddPropertyError("IsStatusChange", "Označeno mora biti eno in le eno od polj 4.1 ali 4.2");
+                    assessmentOfTaxStatus.AddPropertyError("IsStatusChange", "Označeno mora biti eno in le eno od polj 4.1 ali 4.2");
 
-                if (ocdoan.StatusChangeDetails.IsGospodarskaDruzba)
+                if (assessmentOfTaxStatus.StatusChangeDetails.IsGospodarskaDruzba)
                 {
                     count = 0;
-                    if (ocdoan.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba)
+                    if (assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba)
                         count++;
-                    if (ocdoan.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi)
+                    if (assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi)
                         count++;
                     if (count != 1)
-                        ocdoan.StatusChangeDetails.AddPropertyError("IsGospodarskaDruzba", "Označeno mora biti eno in le eno od polj 4.1.1 ali 4.1.2.");
+                        assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("IsGospodarskaDruzba", "Označeno mora biti eno in le eno od polj 4.1.1 ali 4.1.2.");
 
                     // Recipient records are checked as one-row tables with isImePriimek false, so
                     // the name label is Naziv and there is no minimum name length.
-                    if (ocdoan.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba)
-                        this.ValidateTransferData(ocdoan.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData, ErrorType.Critical, false);
-                    else if (ocdoan.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi)
-                        this.ValidateTransferData(ocdoan.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData, ErrorType.Critical, false);
+                    if (assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.IsNovaKapitalskaDruzba)
+                        this.ValidateTransferData(assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.NovaKapitalskaDruzbaData, ErrorType.Critical, false);
+                    else if (assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.IsPripojitevKKapatalskiDruzbi)
+                        this.ValidateTransferData(assessmentOfTaxStatus.StatusChangeDetails.GospodarskaDruzbaDetails.PripojitevKKapatalskiDruzbiData, ErrorType.Critical, false);
                 }
-                else if (ocdoan.StatusChangeDetails.NiGospodarskaDruzba)
+                else if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzba)
                 {
                     count = 0;
-                    if (ocdoan.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba)
+                    if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba)
                         count++;
-                    if (ocdoan.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi)
+                    if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi)
                         count++;
                     if (count != 1)
-                        ocdoan.StatusChangeDetails.AddPropertyError("NiGospodarskaDruzba", "Označeno mora biti eno in le eno od polj 4.2.1 ali 4.2.2.");
+                        assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("NiGospodarskaDruzba", "Označeno mora biti eno in le eno od polj 4.2.1 ali 4.2.2.");
 
-                    if (ocdoan.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba)
-                        this.ValidateTransferData(ocdoan.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData, ErrorType.Critical, false);
-                    else if (ocdoan.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi)
-                        this.ValidateTransferData(ocdoan.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData, ErrorType.Critical, false);
+                    if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsNovaPravnaOseba)
+                        this.ValidateTransferData(assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.NovaPravnaOsebaData, ErrorType.Critical, false);
+                    else if (assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.IsPripojitevKPravniOsebi)
+                        this.ValidateTransferData(assessmentOfTaxStatus.StatusChangeDetails.NiGospodarskaDruzbaDetails.PripojitevKPravniOsebiData, ErrorType.Critical, false);
                 }
                 // Exactly one of DoMarca and OdMarca must be ticked. DoMarca expects the court
                 // registration by 31 March of the year after the period end; OdMarca expects it
                 // later.
                 count = 0;
-                if (ocdoan.StatusChangeDetails.DoMarca)
+                if (assessmentOfTaxStatus.StatusChangeDetails.DoMarca)
                     count++;
-                if (ocdoan.StatusChangeDetails.OdMarca)
+                if (assessmentOfTaxStatus.StatusChangeDetails.OdMarca)
                     count++;
                 if (count != 1)
-                    ocdoan.AddPropertyError("IsStatusChange", "Označeno mora biti eno in le eno od polj a. ali b.");
+                    assessmentOfTaxStatus.AddPropertyError("IsStatusChange", "Označeno mora biti eno in le eno od polj a. ali b.");
 
-                if (ocdoan.StatusChangeDetails.DoMarca)
+                if (assessmentOfTaxStatus.StatusChangeDetails.DoMarca)
                 {
-                    if (ocdoan.StatusChangeDetails.RegistrationDateDoMarca == null)
-                        ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Obvezen podatek.");
+                    if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDateDoMarca == null)
+                        assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Obvezen podatek.");
                     else
                     {
-                        if (ocdoan.StatusChangeDetails.RegistrationDateDoMarca != null)
+                        if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDateDoMarca != null)
                         {
-                            if (ocdoan.StatusChangeDetails.RegistrationDateDoMarca > today)
-                                ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Datum ne more biti v prihodnosti!");
+                            if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDateDoMarca > today)
+                                assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Datum ne more biti v prihodnosti!");
                         }
 
                         // The DoMarca date must equal the period end and must not come after
                         // RegistrationDate.
-                        if (ocdoan.StatusChangeDetails.RegistrationDateDoMarca != ddd.PeriodEnd)
-                            ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem statusnega preoblikovanja.");
+                        if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDateDoMarca != ddd.PeriodEnd)
+                            assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem statusnega preoblikovanja.");
                         // The negated form also raises the message when RegistrationDate is null:
                         // a nullable comparison with null is false, and its negation is true.
-                        if (!(ocdoan.StatusChangeDetails.RegistrationDateDoMarca <= ocdoan.StatusChangeDetails.RegistrationDate))
-                            ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Izbris zaradi statusne spremembe podjetja v Sodni register ne more biti vpisan pred obračunskim dnevom statusnega preoblikovanja.");
+                        if (!(assessmentOfTaxStatus.StatusChangeDetails.RegistrationDateDoMarca <= assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate))
+                            assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDateDoMarca", "Izbris zaradi statusne spremembe podjetja v Sodni register ne more biti vpisan pred obračunskim dnevom statusnega preoblikovanja.");
                         // The cutoff is 31 March of the year after the period end. For example, a
                         // period ending in year N gives 31 March of N+1, and a registration on 1
                         // April of N+1 fails for DoMarca.
                         DateTime v = ddd.PeriodEnd.Value;
                         var leto1 = new DateTime(v.Year + 1, 3, 31);
-                        if (!(ocdoan.StatusChangeDetails.RegistrationDate <= leto1))
-                            ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDate", "Vpisani datumi za to izbiro niso pravilni. OVDO 4.a se označi le, kadar je vpis statusnega preoblikovanja v Sodni register izveden po obračunskem dnevu statusnega preoblikovanja v istem davčnem letu ali najkasneje do 31.3. naslednjega davčnega leta.");
+                        if (!(assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate <= leto1))
+                            assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDate", "Vpisani datumi za to izbiro niso pravilni. OVDO 4.a se označi le, kadar je vpis statusnega preoblikovanja v Sodni register izveden po obračunskem dnevu statusnega preoblikovanja v istem davčnem letu ali najkasneje do 31.3. naslednjega davčnega leta.");
 
                     }
                 }
-                else if (ocdoan.StatusChangeDetails.OdMarca)
+                else if (assessmentOfTaxStatus.StatusChangeDetails.OdMarca)
                 {
                     // Choosing OdMarca always adds a warning that the earlier return must be
                     // cancelled before this correction is filed.
-                    ocdoan.StatusChangeDetails.AddPropertyError("OdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 4.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu statusnega preoblikovanja za čas do konca koledarskega leta!", ErrorType.NonCritical);
+                    assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("OdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 4.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu statusnega preoblikovanja za čas do konca koledarskega leta!", ErrorType.NonCritical);
 
-                    if (ocdoan.StatusChangeDetails.RegistrationDateOdMarca == null)
-                        ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Obvezen podatek.");
+                    if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDateOdMarca == null)
+                        assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Obvezen podatek.");
                     else
                     {
-                        if (ocdoan.StatusChangeDetails.RegistrationDateOdMarca != null)
+                        if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDateOdMarca != null)
                         {
-                            if (ocdoan.StatusChangeDetails.RegistrationDateOdMarca > today)
-                                ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Datum ne more biti v prihodnosti!");
+                            if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDateOdMarca > today)
+                                assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Datum ne more biti v prihodnosti!");
                         }
 
-                        if (ocdoan.StatusChangeDetails.RegistrationDateOdMarca != ddd.PeriodEnd)
-                            ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem statusnega preoblikovanja.");
+                        if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDateOdMarca != ddd.PeriodEnd)
+                            assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem statusnega preoblikovanja.");
                         // Same ordering rule as for DoMarca, applied to the OdMarca date.
-                        if (!(ocdoan.StatusChangeDetails.RegistrationDateOdMarca <= ocdoan.StatusChangeDetails.RegistrationDate))
-                            ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Izbris zaradi statusne spremembe podjetja v Sodni register ne more biti vpisan pred obračunskim dnevom statusnega preoblikovanja.");
+                        if (!(assessmentOfTaxStatus.StatusChangeDetails.RegistrationDateOdMarca <= assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate))
+                            assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDateOdMarca", "Izbris zaradi statusne spremembe podjetja v Sodni register ne more biti vpisan pred obračunskim dnevom statusnega preoblikovanja.");
                         DateTime v = ddd.PeriodEnd.Value;
                         var leto1 = new DateTime(v.Year + 1, 3, 31);
                         // This is the reverse of DoMarca: the registration must fall after the 31
                         // March cutoff. A null RegistrationDate also fails, because the nullable
                         // comparison is false.
-                        if (!(ocdoan.StatusChangeDetails.RegistrationDate > leto1))
-                            ocdoan.StatusChangeDetails.AddPropertyError("RegistrationDate", "Vpisani datumi za to izbiro niso pravilni. OVDO 4.b se označi le, kadar je vpis statusnega preoblikovanja v Sodni register  po obračunskem dnevu statusnega preoblikovanja izveden šele po 31.3. naslednjega davčnega leta in se za to obdobje oddaja popravek obračuna po 297. a členu ZDavP-2. ");
+                        if (!(assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate > leto1))
+                            assessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDate", "Vpisani datumi za to izbiro niso pravilni. OVDO 4.b se označi le, kadar je vpis statusnega preoblikovanja v Sodni register  po obračunskem dnevu statusnega preoblikovanja izveden šele po 31.3. naslednjega davčnega leta in se za to obdobje oddaja popravek obračuna po 297. a členu ZDavP-2. ");
                     }
                 }
             }
             // A company transfer needs TransferStartDate. With ZGD ticked it may not come before
             // the period end; otherwise it must equal the period end.
-            if (ocdoan.IsCompanyTransfer)
+            if (assessmentOfTaxStatus.IsCompanyTransfer)
             {
-                if (ocdoan.CompanyTransferDetails.TransferStartDate == null)
-                    ocdoan.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Obvezen podatek.");
-                else if (ocdoan.CompanyTransferDetails.IsTransferZGD)
+                if (assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate == null)
+                    assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Obvezen podatek.");
+                else if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferZGD)
                 {
-                    if (ocdoan.CompanyTransferDetails.TransferStartDate < ddd.PeriodEnd)
-                        ocdoan.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Datum izbrisa iz PRS ne more biti pred koncem obdobja obračuna");
+                    if (assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate < ddd.PeriodEnd)
+                        assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Datum izbrisa iz PRS ne more biti pred koncem obdobja obračuna");
                 }
                 else
                 {
-                    if (ocdoan.CompanyTransferDetails.TransferStartDate != ddd.PeriodEnd)
-                        ocdoan.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Obračun ob prenehanju in prenosu podjetja na eno ali več drugih fizičnih ali pravnih oseb se zaključi z dnem izbrisa podjetnika iz Poslovnega registra");
+                    if (assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate != ddd.PeriodEnd)
+                        assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Obračun ob prenehanju in prenosu podjetja na eno ali več drugih fizičnih ali pravnih oseb se zaključi z dnem izbrisa podjetnika iz Poslovnega registra");
                 }
-                if (ocdoan.CompanyTransferDetails.TransferStartDate != null)
+                if (assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate != null)
                 {
-                    if (ocdoan.CompanyTransferDetails.TransferStartDate > today)
-                        ocdoan.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Datum ne more biti v prihodnosti!");
+                    if (assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate > today)
+                        assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("TransferStartDate", "Datum ne more biti v prihodnosti!");
                 }
 
                 // At least one kind of recipient is required: ZGD, natural person or legal person.
@@ -823,145 +823,145 @@ namespace Quataza.Validation.Ddd.V008
                 // together are allowed. For example, Fizicna and Pravna both ticked give a count
                 // of 2 but no message.
                 count = 0;
-                if (ocdoan.CompanyTransferDetails.IsTransferZGD)
+                if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferZGD)
                     count++;
-                if (ocdoan.CompanyTransferDetails.IsTransferFizicna)
+                if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferFizicna)
                     count++;
-                if (ocdoan.CompanyTransferDetails.IsTransferPravna)
+                if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferPravna)
                     count++;
                 if (count == 0)
-                    ocdoan.CompanyTransferDetails.AddPropertyError("IsTransferZGD", "Označeno mora biti vsaj eno od polj 5.1 ali 5.2 ali 5.3");
-                if (count > 1 && ocdoan.CompanyTransferDetails.IsTransferZGD)
-                    ocdoan.CompanyTransferDetails.AddPropertyError("IsTransferZGD", "Sočasna označitev polja 5.1. in polja 5.2 ali 5.3 ni možna.");
+                    assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("IsTransferZGD", "Označeno mora biti vsaj eno od polj 5.1 ali 5.2 ali 5.3");
+                if (count > 1 && assessmentOfTaxStatus.CompanyTransferDetails.IsTransferZGD)
+                    assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("IsTransferZGD", "Sočasna označitev polja 5.1. in polja 5.2 ali 5.3 ni možna.");
 
-                if (ocdoan.CompanyTransferDetails.IsTransferZGD)
+                if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferZGD)
                 {
                     count = 0;
-                    if (ocdoan.CompanyTransferDetails.OdMarca)
+                    if (assessmentOfTaxStatus.CompanyTransferDetails.OdMarca)
                         count++;
-                    if (ocdoan.CompanyTransferDetails.DoMarca)
+                    if (assessmentOfTaxStatus.CompanyTransferDetails.DoMarca)
                         count++;
                     // When not exactly one of OdMarca and DoMarca is ticked, the same message is
                     // placed on both flags so that each field shows it.
                     if (count != 1)
                     {
-                        ocdoan.CompanyTransferDetails.AddPropertyError("OdMarca", "Označeno mora biti eno in le eno od polj a ali b");
-                        ocdoan.CompanyTransferDetails.AddPropertyError("DoMarca", "Označeno mora biti eno in le eno od polj a ali b");
+                        assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("OdMarca", "Označeno mora biti eno in le eno od polj a ali b");
+                        assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("DoMarca", "Označeno mora biti eno in le eno od polj a ali b");
 
                     }
 
-                    if (ocdoan.CompanyTransferDetails.DoMarca)
+                    if (assessmentOfTaxStatus.CompanyTransferDetails.DoMarca)
                     {
-                        if(ocdoan.CompanyTransferDetails.RegistrationDateDoMarca == null)
-                            ocdoan.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Datum mora biti vpisan");
+                        if(assessmentOfTaxStatus.CompanyTransferDetails.RegistrationDateDoMarca == null)
+                            assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Datum mora biti vpisan");
                         else
                         { 
                             // The transfer start may not come before the chosen registration date,
                             // and that date must equal the period end.
-                            if (ocdoan.CompanyTransferDetails.TransferStartDate < ocdoan.CompanyTransferDetails.RegistrationDateDoMarca)
-                                ocdoan.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Izbris podjetja iz Poslovnega registra ni možen pred obračunskim dnem prenosa podjetja na podjetnika prevzemnika");
-                            if (ocdoan.CompanyTransferDetails.RegistrationDateDoMarca != ddd.PeriodEnd)
-                                ocdoan.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem prenosa podjetja na podjetnika prevzemnika.");
+                            if (assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate < assessmentOfTaxStatus.CompanyTransferDetails.RegistrationDateDoMarca)
+                                assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Izbris podjetja iz Poslovnega registra ni možen pred obračunskim dnem prenosa podjetja na podjetnika prevzemnika");
+                            if (assessmentOfTaxStatus.CompanyTransferDetails.RegistrationDateDoMarca != ddd.PeriodEnd)
+                                assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem prenosa podjetja na podjetnika prevzemnika.");
 
                             // For DoMarca the transfer start must be no later than 31 March of the
                             // year after the period end; for example, with a period ending in year
                             // N, a start on 1 April of N+1 fails.
                             DateTime v = ddd.PeriodEnd.Value;
                             var leto1 = new DateTime(v.Year + 1, 3, 31);
-                            if (!(ocdoan.CompanyTransferDetails.TransferStartDate <= leto1))
-                                ocdoan.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Vpisani datumi za to izbiro niso pravilni. OVDO 5.1.a se označi le, kadar je izbris podjetnika zaradi prenosa podjetja na podjetnika prevzemika v PRS izveden po obračunskem dnevu prenosa podjetja, a še vedno v istem davčnem letu ali najkasneje do 31.3. naslednjega davčnega leta.");
+                            if (!(assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate <= leto1))
+                                assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("RegistrationDateDoMarca", "Vpisani datumi za to izbiro niso pravilni. OVDO 5.1.a se označi le, kadar je izbris podjetnika zaradi prenosa podjetja na podjetnika prevzemika v PRS izveden po obračunskem dnevu prenosa podjetja, a še vedno v istem davčnem letu ali najkasneje do 31.3. naslednjega davčnega leta.");
                         }
                     }
-                    if (ocdoan.CompanyTransferDetails.OdMarca)
+                    if (assessmentOfTaxStatus.CompanyTransferDetails.OdMarca)
                     {
                         // Choosing OdMarca always adds a warning about cancelling the earlier
                         // return first.
-                        ocdoan.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 5.1.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu prenosa podjetja na podjetnika prevzemnika za čas do konca koledarskega leta!", ErrorType.NonCritical);
+                        assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Pred oddajo popravka - (oznaka vrste davčnega obračuna 5.1.b) je potrebno stornirati davčni obračun, ki je bil za obdobje oddan po obračunskem dnevu prenosa podjetja na podjetnika prevzemnika za čas do konca koledarskega leta!", ErrorType.NonCritical);
 
-                        if (ocdoan.CompanyTransferDetails.RegistrationDateOdMarca == null)
-                            ocdoan.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Datum mora biti vpisan");
+                        if (assessmentOfTaxStatus.CompanyTransferDetails.RegistrationDateOdMarca == null)
+                            assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Datum mora biti vpisan");
                         else
                         {
-                            if (ocdoan.CompanyTransferDetails.TransferStartDate < ocdoan.CompanyTransferDetails.RegistrationDateOdMarca)
-                                ocdoan.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Izbris podjetja iz Poslovnega registra ni možen pred obračunskim dnem prenosa podjetja na podjetnika prevzemnika");
-                            if (ocdoan.CompanyTransferDetails.RegistrationDateOdMarca != ddd.PeriodEnd)
-                                ocdoan.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem prenosa podjetja na podjetnika prevzemnika.");
+                            if (assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate < assessmentOfTaxStatus.CompanyTransferDetails.RegistrationDateOdMarca)
+                                assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Izbris podjetja iz Poslovnega registra ni možen pred obračunskim dnem prenosa podjetja na podjetnika prevzemnika");
+                            if (assessmentOfTaxStatus.CompanyTransferDetails.RegistrationDateOdMarca != ddd.PeriodEnd)
+                                assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Zaključek obdobja obračuna mora biti skladen z obračunskim dnem prenosa podjetja na podjetnika prevzemnika.");
 
                             // For OdMarca the transfer start must fall after the same 31 March
                             // cutoff.
                             DateTime v = ddd.PeriodEnd.Value;
                             var leto1 = new DateTime(v.Year + 1, 3, 31);
-                            if (!(ocdoan.CompanyTransferDetails.TransferStartDate > leto1))
-                                ocdoan.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Vpisani datumi za to izbiro niso pravilni. OVDO 5.1.b se označi le, kadar je izbris podjetnika zaradi prenosa podjetja na podjetnika prevzemika v PRS  po obračunskem dnevu prenosa podjetja izveden šele po 31.3. naslednjega davčnega leta in se za to obdobje oddaja popravek obračuna po 297. a členu ZDavP-2.");
+                            if (!(assessmentOfTaxStatus.CompanyTransferDetails.TransferStartDate > leto1))
+                                assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("RegistrationDateOdMarca", "Vpisani datumi za to izbiro niso pravilni. OVDO 5.1.b se označi le, kadar je izbris podjetnika zaradi prenosa podjetja na podjetnika prevzemika v PRS  po obračunskem dnevu prenosa podjetja izveden šele po 31.3. naslednjega davčnega leta in se za to obdobje oddaja popravek obračuna po 297. a členu ZDavP-2.");
 
                         }
                     }
                     // A null or empty tax number gets one summary error, and ValidateZGD is
                     // skipped, because that method reads TaxNumber.Length and needs a non-null
                     // value.
-                    if (ocdoan.CompanyTransferDetails.ZGDTransferData.TaxNumber == null || ocdoan.CompanyTransferDetails.ZGDTransferData.TaxNumber == "")
+                    if (assessmentOfTaxStatus.CompanyTransferDetails.ZGDTransferData.TaxNumber == null || assessmentOfTaxStatus.CompanyTransferDetails.ZGDTransferData.TaxNumber == "")
                     {
-                        ocdoan.CompanyTransferDetails.ZGDTransferData.AddPropertyError("TaxNumber", "Obvezna je izpolnitev vseh polj za podjetnika prevzemnika", ErrorType.Critical);
+                        assessmentOfTaxStatus.CompanyTransferDetails.ZGDTransferData.AddPropertyError("TaxNumber", "Obvezna je izpolnitev vseh polj za podjetnika prevzemnika", ErrorType.Critical);
                     }
                     else
-                        this.ValidateZGD(ocdoan.CompanyTransferDetails.ZGDTransferData, ErrorType.Critical);
+                        this.ValidateZGD(assessmentOfTaxStatus.CompanyTransferDetails.ZGDTransferData, ErrorType.Critical);
                 }
                 // Natural-person recipients need at least one row, and each row is checked with
                 // the full-name label and a five-character minimum; legal persons are checked with
                 // the Naziv label and no length minimum.
-                if (ocdoan.CompanyTransferDetails.IsTransferFizicna)
+                if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferFizicna)
                 {
-                    if (ocdoan.CompanyTransferDetails.FizicnaTransferData.Count == 0)
-                        ocdoan.CompanyTransferDetails.AddPropertyError("IsTransferFizicna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj za eno fizično osebo", ErrorType.Critical);
+                    if (assessmentOfTaxStatus.CompanyTransferDetails.FizicnaTransferData.Count == 0)
+                        assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("IsTransferFizicna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj za eno fizično osebo", ErrorType.Critical);
                     else
-                        this.ValidateTable(ocdoan.CompanyTransferDetails.FizicnaTransferData, ErrorType.Critical, true);
+                        this.ValidateTable(assessmentOfTaxStatus.CompanyTransferDetails.FizicnaTransferData, ErrorType.Critical, true);
                 }
-                if (ocdoan.CompanyTransferDetails.IsTransferPravna)
+                if (assessmentOfTaxStatus.CompanyTransferDetails.IsTransferPravna)
                 {
-                    if (ocdoan.CompanyTransferDetails.PravnaTransferData.Count == 0)
-                        ocdoan.CompanyTransferDetails.AddPropertyError("IsTransferPravna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj za eno pravno osebo", ErrorType.Critical);
+                    if (assessmentOfTaxStatus.CompanyTransferDetails.PravnaTransferData.Count == 0)
+                        assessmentOfTaxStatus.CompanyTransferDetails.AddPropertyError("IsTransferPravna", "Pri prenosu podjetja morajo biti vpisani podatki za vsaj za eno pravno osebo", ErrorType.Critical);
                     else
-                        this.ValidateTable(ocdoan.CompanyTransferDetails.PravnaTransferData, ErrorType.Critical, false);
+                        this.ValidateTable(assessmentOfTaxStatus.CompanyTransferDetails.PravnaTransferData, ErrorType.Critical, false);
                 }
             }
-            if (ocdoan.IsDebtEnforcement)
+            if (assessmentOfTaxStatus.IsDebtEnforcement)
             {
-                if (ocdoan.DebtEnforcementDetails.DebtEnforcementStartDate == null)
-                    ocdoan.DebtEnforcementDetails.AddPropertyError("DebtEnforcementStartDate", "Obvezen podatek.");
+                if (assessmentOfTaxStatus.DebtEnforcementDetails.DebtEnforcementStartDate == null)
+                    assessmentOfTaxStatus.DebtEnforcementDetails.AddPropertyError("DebtEnforcementStartDate", "Obvezen podatek.");
                 else
                 {
                     // The enforcement start must be the day after the period end; for example, a
                     // period ending 9 March needs a start of 10 March.
-                    if (ocdoan.DebtEnforcementDetails.DebtEnforcementStartDate != ddd.PeriodEnd.Value.AddDays(1))
-                        ocdoan.DebtEnforcementDetails.AddPropertyError("DebtEnforcementStartDate", "Obračun ob začetem postopku prisilne poravnave se zaključi z dnem pred dnem začetka prisilne poravnave");
+                    if (assessmentOfTaxStatus.DebtEnforcementDetails.DebtEnforcementStartDate != ddd.PeriodEnd.Value.AddDays(1))
+                        assessmentOfTaxStatus.DebtEnforcementDetails.AddPropertyError("DebtEnforcementStartDate", "Obračun ob začetem postopku prisilne poravnave se zaključi z dnem pred dnem začetka prisilne poravnave");
                 }
-                if (ocdoan.DebtEnforcementDetails.DebtEnforcementStartDate != null)
+                if (assessmentOfTaxStatus.DebtEnforcementDetails.DebtEnforcementStartDate != null)
                 {
-                    if (ocdoan.DebtEnforcementDetails.DebtEnforcementStartDate > today)
-                        ocdoan.DebtEnforcementDetails.AddPropertyError("DebtEnforcementStartDate", "Datum ne more biti v prihodnosti!");
+                    if (assessmentOfTaxStatus.DebtEnforcementDetails.DebtEnforcementStartDate > today)
+                        assessmentOfTaxStatus.DebtEnforcementDetails.AddPropertyError("DebtEnforcementStartDate", "Datum ne more biti v prihodnosti!");
                 }
             }
 
             // After-termination returns need a termination date that is not in the future and that
             // comes strictly before the period start; expense method N is also refused under this
             // reason.
-            if (ocdoan.IsAfterTermination)
+            if (assessmentOfTaxStatus.IsAfterTermination)
             {
-                if (ocdoan.AfterTerminationDetails.AfterTerminationDate == null)
-                    ocdoan.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Obvezen podatek.");
+                if (assessmentOfTaxStatus.AfterTerminationDetails.AfterTerminationDate == null)
+                    assessmentOfTaxStatus.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Obvezen podatek.");
                 else
                 {
-                    if (ocdoan.AfterTerminationDetails.AfterTerminationDate > today)
-                        ocdoan.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Datum ne more biti v prihodnosti!");
+                    if (assessmentOfTaxStatus.AfterTerminationDetails.AfterTerminationDate > today)
+                        assessmentOfTaxStatus.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Datum ne more biti v prihodnosti!");
 
                     // The negated strict comparison means that a termination date equal to the
                     // period start fails, and so does a null PeriodStart.
-                    if (!(ocdoan.AfterTerminationDetails.AfterTerminationDate < ddd.PeriodStart))
-                        ocdoan.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Izbrana vrsta obračuna se lahko odda samo za obdobje, ki se začne po zaključku opravljanja dejavnosti");
+                    if (!(assessmentOfTaxStatus.AfterTerminationDetails.AfterTerminationDate < ddd.PeriodStart))
+                        assessmentOfTaxStatus.AfterTerminationDetails.AddPropertyError("AfterTerminationDate", "Izbrana vrsta obračuna se lahko odda samo za obdobje, ki se začne po zaključku opravljanja dejavnosti");
                 }
                 if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
                 {
-                    ocdoan.AddPropertyError("IsAfterTermination", "Izbrano vrsto obračuna je možno oddati le, kadar se šteje, da se po zaključku opravljanja dejavnosti ugotavlja normirane odhodke in je v delu I. Priloge 1. označeno N.");
+                    assessmentOfTaxStatus.AddPropertyError("IsAfterTermination", "Izbrano vrsto obračuna je možno oddati le, kadar se šteje, da se po zaključku opravljanja dejavnosti ugotavlja normirane odhodke in je v delu I. Priloge 1. označeno N.");
                 }
             }
         }
