@@ -31,24 +31,24 @@ namespace Quataza.Validation.Ddd.V009
             // The total accumulators start at 0, not null, so the null branch of each addition
             // below is never taken. Every total is therefore written as a number, which is 0 when
             // all six cells are empty.
-            decimal? nullable = 0M;
-            decimal? nullable2 = 0M;
-            decimal? nullable3 = 0M;
-            decimal? nullable4 = 0M;
-            decimal? nullable5 = 0M;
-            decimal? nullable6 = 0M;
-            decimal? nullable7 = 0M;
-            decimal? nullable8 = 0M;
+            decimal? e20Sum = 0M;
+            decimal? e30Sum = 0M;
+            decimal? e40Sum = 0M;
+            decimal? e60Sum = 0M;
+            decimal? e70Sum = 0M;
+            decimal? e80Sum = 0M;
+            decimal? e90Sum = 0M;
+            decimal? e100Sum = 0M;
             // This is 40% of E00: for example, E00 of 1234.56 gives 493.824 before
             // CurrencyHelper.EURRoundUp. An empty E00 gives 0.
-            decimal num = base.NullToZero(att.E00) * 0.4M;
-            num = CurrencyHelper.EURRoundUp(num);
+            decimal e20N = base.NullToZero(att.E00) * 0.4M;
+            e20N = CurrencyHelper.EURRoundUp(e20N);
 
             // Only a positive result is stored. Zero, which includes the empty-E00 case, clears
             // N.E20 to null instead of writing 0, and a negative E00 also leaves it null.
-            if (num > 0M)
+            if (e20N > 0M)
             {
-                att.N.E20 = num;
+                att.N.E20 = e20N;
             }
             else
             {
@@ -57,138 +57,138 @@ namespace Quataza.Validation.Ddd.V009
 
             // This reads the N.E20 just written above, so E20Sum includes the derived value, and a
             // cleared N.E20 counts as 0.
-            nullable = (nullable == null) ? null : new decimal?((nullable.GetValueOrDefault() + base.NullToZero(att.N5.E20)));
-            nullable = (nullable == null) ? null : new decimal?((nullable.GetValueOrDefault() + base.NullToZero(att.N4.E20)));
-            nullable = (nullable == null) ? null : new decimal?((nullable.GetValueOrDefault() + base.NullToZero(att.N3.E20)));
-            nullable = (nullable == null) ? null : new decimal?((nullable.GetValueOrDefault() + base.NullToZero(att.N2.E20)));
-            nullable = (nullable == null) ? null : new decimal?((nullable.GetValueOrDefault() + base.NullToZero(att.N1.E20)));
-            nullable = (nullable == null) ? null : new decimal?((nullable.GetValueOrDefault() + base.NullToZero(att.N.E20)));
-            att.E20Sum = nullable;
+            e20Sum = (e20Sum == null) ? null : new decimal?((e20Sum.GetValueOrDefault() + base.NullToZero(att.N5.E20)));
+            e20Sum = (e20Sum == null) ? null : new decimal?((e20Sum.GetValueOrDefault() + base.NullToZero(att.N4.E20)));
+            e20Sum = (e20Sum == null) ? null : new decimal?((e20Sum.GetValueOrDefault() + base.NullToZero(att.N3.E20)));
+            e20Sum = (e20Sum == null) ? null : new decimal?((e20Sum.GetValueOrDefault() + base.NullToZero(att.N2.E20)));
+            e20Sum = (e20Sum == null) ? null : new decimal?((e20Sum.GetValueOrDefault() + base.NullToZero(att.N1.E20)));
+            e20Sum = (e20Sum == null) ? null : new decimal?((e20Sum.GetValueOrDefault() + base.NullToZero(att.N.E20)));
+            att.E20Sum = e20Sum;
 
-            nullable2 = (nullable2 == null) ? null : new decimal?((nullable2.GetValueOrDefault() + base.NullToZero(att.N5.E30)));
-            nullable2 = (nullable2 == null) ? null : new decimal?((nullable2.GetValueOrDefault() + base.NullToZero(att.N4.E30)));
-            nullable2 = (nullable2 == null) ? null : new decimal?((nullable2.GetValueOrDefault() + base.NullToZero(att.N3.E30)));
-            nullable2 = (nullable2 == null) ? null : new decimal?((nullable2.GetValueOrDefault() + base.NullToZero(att.N2.E30)));
-            nullable2 = (nullable2 == null) ? null : new decimal?((nullable2.GetValueOrDefault() + base.NullToZero(att.N1.E30)));
-            nullable2 = (nullable2 == null) ? null : new decimal?((nullable2.GetValueOrDefault() + base.NullToZero(att.N.E30)));
-            att.E30Sum = nullable2;
+            e30Sum = (e30Sum == null) ? null : new decimal?((e30Sum.GetValueOrDefault() + base.NullToZero(att.N5.E30)));
+            e30Sum = (e30Sum == null) ? null : new decimal?((e30Sum.GetValueOrDefault() + base.NullToZero(att.N4.E30)));
+            e30Sum = (e30Sum == null) ? null : new decimal?((e30Sum.GetValueOrDefault() + base.NullToZero(att.N3.E30)));
+            e30Sum = (e30Sum == null) ? null : new decimal?((e30Sum.GetValueOrDefault() + base.NullToZero(att.N2.E30)));
+            e30Sum = (e30Sum == null) ? null : new decimal?((e30Sum.GetValueOrDefault() + base.NullToZero(att.N1.E30)));
+            e30Sum = (e30Sum == null) ? null : new decimal?((e30Sum.GetValueOrDefault() + base.NullToZero(att.N.E30)));
+            att.E30Sum = e30Sum;
 
-            nullable3 = (nullable3 == null) ? null : new decimal?((nullable3.GetValueOrDefault() + base.NullToZero(att.N5.E40)));
-            nullable3 = (nullable3 == null) ? null : new decimal?((nullable3.GetValueOrDefault() + base.NullToZero(att.N4.E40)));
-            nullable3 = (nullable3 == null) ? null : new decimal?((nullable3.GetValueOrDefault() + base.NullToZero(att.N3.E40)));
-            nullable3 = (nullable3 == null) ? null : new decimal?((nullable3.GetValueOrDefault() + base.NullToZero(att.N2.E40)));
-            nullable3 = (nullable3 == null) ? null : new decimal?((nullable3.GetValueOrDefault() + base.NullToZero(att.N1.E40)));
-            nullable3 = (nullable3 == null) ? null : new decimal?((nullable3.GetValueOrDefault() + base.NullToZero(att.N.E40)));
-            att.E40Sum = nullable3;
+            e40Sum = (e40Sum == null) ? null : new decimal?((e40Sum.GetValueOrDefault() + base.NullToZero(att.N5.E40)));
+            e40Sum = (e40Sum == null) ? null : new decimal?((e40Sum.GetValueOrDefault() + base.NullToZero(att.N4.E40)));
+            e40Sum = (e40Sum == null) ? null : new decimal?((e40Sum.GetValueOrDefault() + base.NullToZero(att.N3.E40)));
+            e40Sum = (e40Sum == null) ? null : new decimal?((e40Sum.GetValueOrDefault() + base.NullToZero(att.N2.E40)));
+            e40Sum = (e40Sum == null) ? null : new decimal?((e40Sum.GetValueOrDefault() + base.NullToZero(att.N1.E40)));
+            e40Sum = (e40Sum == null) ? null : new decimal?((e40Sum.GetValueOrDefault() + base.NullToZero(att.N.E40)));
+            att.E40Sum = e40Sum;
 
             // The E30, E40, E60 and E70 totals follow the same six-row pattern. The row balances
             // below read the row cells directly, not these totals.
-            nullable4 = (nullable4 == null) ? null : new decimal?((nullable4.GetValueOrDefault() + base.NullToZero(att.N5.E60)));
-            nullable4 = (nullable4 == null) ? null : new decimal?((nullable4.GetValueOrDefault() + base.NullToZero(att.N4.E60)));
-            nullable4 = (nullable4 == null) ? null : new decimal?((nullable4.GetValueOrDefault() + base.NullToZero(att.N3.E60)));
-            nullable4 = (nullable4 == null) ? null : new decimal?((nullable4.GetValueOrDefault() + base.NullToZero(att.N2.E60)));
-            nullable4 = (nullable4 == null) ? null : new decimal?((nullable4.GetValueOrDefault() + base.NullToZero(att.N1.E60)));
-            nullable4 = (nullable4 == null) ? null : new decimal?((nullable4.GetValueOrDefault() + base.NullToZero(att.N.E60)));
-            att.E60Sum = nullable4;
+            e60Sum = (e60Sum == null) ? null : new decimal?((e60Sum.GetValueOrDefault() + base.NullToZero(att.N5.E60)));
+            e60Sum = (e60Sum == null) ? null : new decimal?((e60Sum.GetValueOrDefault() + base.NullToZero(att.N4.E60)));
+            e60Sum = (e60Sum == null) ? null : new decimal?((e60Sum.GetValueOrDefault() + base.NullToZero(att.N3.E60)));
+            e60Sum = (e60Sum == null) ? null : new decimal?((e60Sum.GetValueOrDefault() + base.NullToZero(att.N2.E60)));
+            e60Sum = (e60Sum == null) ? null : new decimal?((e60Sum.GetValueOrDefault() + base.NullToZero(att.N1.E60)));
+            e60Sum = (e60Sum == null) ? null : new decimal?((e60Sum.GetValueOrDefault() + base.NullToZero(att.N.E60)));
+            att.E60Sum = e60Sum;
 
-            nullable5 = (nullable5 == null) ? null : new decimal?((nullable5.GetValueOrDefault() + base.NullToZero(att.N5.E70)));
-            nullable5 = (nullable5 == null) ? null : new decimal?((nullable5.GetValueOrDefault() + base.NullToZero(att.N4.E70)));
-            nullable5 = (nullable5 == null) ? null : new decimal?((nullable5.GetValueOrDefault() + base.NullToZero(att.N3.E70)));
-            nullable5 = (nullable5 == null) ? null : new decimal?((nullable5.GetValueOrDefault() + base.NullToZero(att.N2.E70)));
-            nullable5 = (nullable5 == null) ? null : new decimal?((nullable5.GetValueOrDefault() + base.NullToZero(att.N1.E70)));
-            nullable5 = (nullable5 == null) ? null : new decimal?((nullable5.GetValueOrDefault() + base.NullToZero(att.N.E70)));
-            att.E70Sum = nullable5;
+            e70Sum = (e70Sum == null) ? null : new decimal?((e70Sum.GetValueOrDefault() + base.NullToZero(att.N5.E70)));
+            e70Sum = (e70Sum == null) ? null : new decimal?((e70Sum.GetValueOrDefault() + base.NullToZero(att.N4.E70)));
+            e70Sum = (e70Sum == null) ? null : new decimal?((e70Sum.GetValueOrDefault() + base.NullToZero(att.N3.E70)));
+            e70Sum = (e70Sum == null) ? null : new decimal?((e70Sum.GetValueOrDefault() + base.NullToZero(att.N2.E70)));
+            e70Sum = (e70Sum == null) ? null : new decimal?((e70Sum.GetValueOrDefault() + base.NullToZero(att.N1.E70)));
+            e70Sum = (e70Sum == null) ? null : new decimal?((e70Sum.GetValueOrDefault() + base.NullToZero(att.N.E70)));
+            att.E70Sum = e70Sum;
 
-            decimal? nullable10 = 0M;
-            decimal? nullable11 = 0M;
-            decimal? nullable12 = 0M;
-            decimal? nullable13 = 0M;
-            decimal? nullable14 = 0M;
-            decimal? nullable15 = 0M;
+            decimal? e80N5 = 0M;
+            decimal? e80N4 = 0M;
+            decimal? e80N3 = 0M;
+            decimal? e80N2 = 0M;
+            decimal? e80N1 = 0M;
+            decimal? e80N = 0M;
 
             // The balance for each row is E20 + E30 − E40 + E60 + E70, with empty cells as 0. For
             // example, E20 100, E30 50 and E40 200 with the rest empty give −50.
-            nullable10 = base.NullToZero(att.N5.E20) + base.NullToZero(att.N5.E30) - base.NullToZero(att.N5.E40) + base.NullToZero(att.N5.E60) + base.NullToZero(att.N5.E70);
-            nullable11 = base.NullToZero(att.N4.E20) + base.NullToZero(att.N4.E30) - base.NullToZero(att.N4.E40) + base.NullToZero(att.N4.E60) + base.NullToZero(att.N4.E70);
-            nullable12 = base.NullToZero(att.N3.E20) + base.NullToZero(att.N3.E30) - base.NullToZero(att.N3.E40) + base.NullToZero(att.N3.E60) + base.NullToZero(att.N3.E70);
-            nullable13 = base.NullToZero(att.N2.E20) + base.NullToZero(att.N2.E30) - base.NullToZero(att.N2.E40) + base.NullToZero(att.N2.E60) + base.NullToZero(att.N2.E70);
-            nullable14 = base.NullToZero(att.N1.E20) + base.NullToZero(att.N1.E30) - base.NullToZero(att.N1.E40) + base.NullToZero(att.N1.E60) + base.NullToZero(att.N1.E70);
-            nullable15 = base.NullToZero(att.N.E20) + base.NullToZero(att.N.E30) - base.NullToZero(att.N.E40) + base.NullToZero(att.N.E60) + base.NullToZero(att.N.E70);
+            e80N5 = base.NullToZero(att.N5.E20) + base.NullToZero(att.N5.E30) - base.NullToZero(att.N5.E40) + base.NullToZero(att.N5.E60) + base.NullToZero(att.N5.E70);
+            e80N4 = base.NullToZero(att.N4.E20) + base.NullToZero(att.N4.E30) - base.NullToZero(att.N4.E40) + base.NullToZero(att.N4.E60) + base.NullToZero(att.N4.E70);
+            e80N3 = base.NullToZero(att.N3.E20) + base.NullToZero(att.N3.E30) - base.NullToZero(att.N3.E40) + base.NullToZero(att.N3.E60) + base.NullToZero(att.N3.E70);
+            e80N2 = base.NullToZero(att.N2.E20) + base.NullToZero(att.N2.E30) - base.NullToZero(att.N2.E40) + base.NullToZero(att.N2.E60) + base.NullToZero(att.N2.E70);
+            e80N1 = base.NullToZero(att.N1.E20) + base.NullToZero(att.N1.E30) - base.NullToZero(att.N1.E40) + base.NullToZero(att.N1.E60) + base.NullToZero(att.N1.E70);
+            e80N = base.NullToZero(att.N.E20) + base.NullToZero(att.N.E30) - base.NullToZero(att.N.E40) + base.NullToZero(att.N.E60) + base.NullToZero(att.N.E70);
             
             // A negative balance is floored at 0, so the −50 above stores E80 = 0. The same floor
             // repeats for each row below.
-            if (nullable10 < 0M)
+            if (e80N5 < 0M)
             {
                 att.N5.E80 = 0M;
             }
             else
             {
-                att.N5.E80 = nullable10;
+                att.N5.E80 = e80N5;
             }
 
-            if (nullable11 < 0M)
+            if (e80N4 < 0M)
             {
                 att.N4.E80 = 0M;
             }
             else
             {
-                att.N4.E80 = nullable11;
+                att.N4.E80 = e80N4;
             }
 
-            if (nullable12 < 0M)
+            if (e80N3 < 0M)
             {
                 att.N3.E80 = 0M;
             }
             else
             {
-                att.N3.E80 = nullable12;
+                att.N3.E80 = e80N3;
             }
 
-            if (nullable13 < 0M)
+            if (e80N2 < 0M)
             {
                 att.N2.E80 = 0M;
             }
             else
             {
-                att.N2.E80 = nullable13;
+                att.N2.E80 = e80N2;
             }
 
-            if (nullable14 < 0M)
+            if (e80N1 < 0M)
             {
                 att.N1.E80 = 0M;
             }
             else
             {
-                att.N1.E80 = nullable14;
+                att.N1.E80 = e80N1;
             }
 
-            if (nullable15 < 0M)
+            if (e80N < 0M)
             {
                 att.N.E80 = 0M;
             }
             else
             {
-                att.N.E80 = nullable15;
+                att.N.E80 = e80N;
             }
 
             // This totals the floored E80 values, so E80Sum is never below 0 and is not the sum of
             // the raw balances: raw balances of −50 and 80 give 80, not 30.
-            nullable6 = (nullable6 == null) ? null : new decimal?((nullable6.GetValueOrDefault() + base.NullToZero(att.N5.E80)));
-            nullable6 = (nullable6 == null) ? null : new decimal?((nullable6.GetValueOrDefault() + base.NullToZero(att.N4.E80)));
-            nullable6 = (nullable6 == null) ? null : new decimal?((nullable6.GetValueOrDefault() + base.NullToZero(att.N3.E80)));
-            nullable6 = (nullable6 == null) ? null : new decimal?((nullable6.GetValueOrDefault() + base.NullToZero(att.N2.E80)));
-            nullable6 = (nullable6 == null) ? null : new decimal?((nullable6.GetValueOrDefault() + base.NullToZero(att.N1.E80)));
-            nullable6 = (nullable6 == null) ? null : new decimal?((nullable6.GetValueOrDefault() + base.NullToZero(att.N.E80)));
-            att.E80Sum = nullable6;
+            e80Sum = (e80Sum == null) ? null : new decimal?((e80Sum.GetValueOrDefault() + base.NullToZero(att.N5.E80)));
+            e80Sum = (e80Sum == null) ? null : new decimal?((e80Sum.GetValueOrDefault() + base.NullToZero(att.N4.E80)));
+            e80Sum = (e80Sum == null) ? null : new decimal?((e80Sum.GetValueOrDefault() + base.NullToZero(att.N3.E80)));
+            e80Sum = (e80Sum == null) ? null : new decimal?((e80Sum.GetValueOrDefault() + base.NullToZero(att.N2.E80)));
+            e80Sum = (e80Sum == null) ? null : new decimal?((e80Sum.GetValueOrDefault() + base.NullToZero(att.N1.E80)));
+            e80Sum = (e80Sum == null) ? null : new decimal?((e80Sum.GetValueOrDefault() + base.NullToZero(att.N.E80)));
+            att.E80Sum = e80Sum;
 
             // E90 is read as entered and is not bounded by E80 here.
-            nullable7 = (nullable7 == null) ? null : new decimal?((nullable7.GetValueOrDefault() + base.NullToZero(att.N5.E90)));
-            nullable7 = (nullable7 == null) ? null : new decimal?((nullable7.GetValueOrDefault() + base.NullToZero(att.N4.E90)));
-            nullable7 = (nullable7 == null) ? null : new decimal?((nullable7.GetValueOrDefault() + base.NullToZero(att.N3.E90)));
-            nullable7 = (nullable7 == null) ? null : new decimal?((nullable7.GetValueOrDefault() + base.NullToZero(att.N2.E90)));
-            nullable7 = (nullable7 == null) ? null : new decimal?((nullable7.GetValueOrDefault() + base.NullToZero(att.N1.E90)));
-            nullable7 = (nullable7 == null) ? null : new decimal?((nullable7.GetValueOrDefault() + base.NullToZero(att.N.E90)));
-            att.E90Sum = nullable7;
+            e90Sum = (e90Sum == null) ? null : new decimal?((e90Sum.GetValueOrDefault() + base.NullToZero(att.N5.E90)));
+            e90Sum = (e90Sum == null) ? null : new decimal?((e90Sum.GetValueOrDefault() + base.NullToZero(att.N4.E90)));
+            e90Sum = (e90Sum == null) ? null : new decimal?((e90Sum.GetValueOrDefault() + base.NullToZero(att.N3.E90)));
+            e90Sum = (e90Sum == null) ? null : new decimal?((e90Sum.GetValueOrDefault() + base.NullToZero(att.N2.E90)));
+            e90Sum = (e90Sum == null) ? null : new decimal?((e90Sum.GetValueOrDefault() + base.NullToZero(att.N1.E90)));
+            e90Sum = (e90Sum == null) ? null : new decimal?((e90Sum.GetValueOrDefault() + base.NullToZero(att.N.E90)));
+            att.E90Sum = e90Sum;
 
             // E100 is E80 minus E90 with no floor, so it can go negative: E80 of 0 and E90 of 30
             // give −30. These lines must follow the E80 assignments above, or they would read the
@@ -203,13 +203,13 @@ namespace Quataza.Validation.Ddd.V009
             // The sum includes any negative E100 rows, so E100Sum can fall below 0. It always
             // equals E80Sum minus E90Sum, because every E80 was set above and empty E90 counts as
             // 0 in both.
-            nullable8 = (nullable8 == null) ? null : new decimal?((nullable8.GetValueOrDefault() + base.NullToZero(att.N5.E100)));
-            nullable8 = (nullable8 == null) ? null : new decimal?((nullable8.GetValueOrDefault() + base.NullToZero(att.N4.E100)));
-            nullable8 = (nullable8 == null) ? null : new decimal?((nullable8.GetValueOrDefault() + base.NullToZero(att.N3.E100)));
-            nullable8 = (nullable8 == null) ? null : new decimal?((nullable8.GetValueOrDefault() + base.NullToZero(att.N2.E100)));
-            nullable8 = (nullable8 == null) ? null : new decimal?((nullable8.GetValueOrDefault() + base.NullToZero(att.N1.E100)));
-            nullable8 = (nullable8 == null) ? null : new decimal?((nullable8.GetValueOrDefault() + base.NullToZero(att.N.E100)));
-            att.E100Sum = nullable8;
+            e100Sum = (e100Sum == null) ? null : new decimal?((e100Sum.GetValueOrDefault() + base.NullToZero(att.N5.E100)));
+            e100Sum = (e100Sum == null) ? null : new decimal?((e100Sum.GetValueOrDefault() + base.NullToZero(att.N4.E100)));
+            e100Sum = (e100Sum == null) ? null : new decimal?((e100Sum.GetValueOrDefault() + base.NullToZero(att.N3.E100)));
+            e100Sum = (e100Sum == null) ? null : new decimal?((e100Sum.GetValueOrDefault() + base.NullToZero(att.N2.E100)));
+            e100Sum = (e100Sum == null) ? null : new decimal?((e100Sum.GetValueOrDefault() + base.NullToZero(att.N1.E100)));
+            e100Sum = (e100Sum == null) ? null : new decimal?((e100Sum.GetValueOrDefault() + base.NullToZero(att.N.E100)));
+            att.E100Sum = e100Sum;
         }
     }
 }
