@@ -80,8 +80,8 @@ namespace Quataza.Validation.Ddd.V009
                 // The total offset is capped at half of Att01d.E630, passed through
                 // CurrencyHelper.EURRoundUp. For example, an E630 of 1000 gives a cap of 500, so
                 // an E40Sum of 500.01 is flagged, while an empty E40Sum counts as 0.
-                decimal num2 = CurrencyHelper.EURRoundUp(base.NullToZero(att01d.E630) / 2M);
-                if (base.NullToZero(att.E40Sum) > num2)
+                decimal e40SumCap = CurrencyHelper.EURRoundUp(base.NullToZero(att01d.E630) / 2M);
+                if (base.NullToZero(att.E40Sum) > e40SumCap)
                 {
                     att.AddPropertyError("E40Sum", "Za obdobja obračuna, ki se začnejo po 31.12.2012 velja, da se izguba v letu n lahko pokriva največ v višini 50% davčne osnove tega leta.", ErrorType.Critical);
                 }
