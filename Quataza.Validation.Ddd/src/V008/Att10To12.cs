@@ -31,191 +31,191 @@ namespace Quataza.Validation.Ddd.V008
 		public override void ValidateInternal ()
 		{
 			Root root = (Root)this.Root;
-			DDD_DDD att10 = root.Envelope.Body.DDD_DDD;
-			Att10 att101 = root.Envelope.Body.DDD_DDD.Att10;
-			Att01d att01d = att10.Att01d;
-			decimal num = 0m;
-			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
+			DDD_DDD ddd = root.Envelope.Body.DDD_DDD;
+			Att10 att10 = root.Envelope.Body.DDD_DDD.Att10;
+			Att01d att01d = ddd.Att01d;
+			decimal checkVal = 0m;
+			if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Normirani)
 			{
-				if (this.NullToZero (att101.TableA.E10) != 0m)
+				if (this.NullToZero (att10.TableA.E10) != 0m)
 				{
-					att10.Att10.TableA.AddPropertyError ("E10", Att10Validator._mustBeNullNorm, ErrorType.Critical);
+					ddd.Att10.TableA.AddPropertyError ("E10", Att10Validator._mustBeNullNorm, ErrorType.Critical);
 				}
-				if (this.NullToZero (att101.TableA.E20) != 0m)
+				if (this.NullToZero (att10.TableA.E20) != 0m)
 				{
-					att10.Att10.TableA.AddPropertyError ("E20", Att10Validator._mustBeNullNorm, ErrorType.Critical);
+					ddd.Att10.TableA.AddPropertyError ("E20", Att10Validator._mustBeNullNorm, ErrorType.Critical);
 				}
-				if (this.NullToZero (att101.TableA.CheckE10) != 0m)
+				if (this.NullToZero (att10.TableA.CheckE10) != 0m)
 				{
-					att10.Att10.TableA.AddPropertyError ("CheckE10", Att10Validator._mustBeNullNorm, ErrorType.Critical);
+					ddd.Att10.TableA.AddPropertyError ("CheckE10", Att10Validator._mustBeNullNorm, ErrorType.Critical);
 				}
-				if (this.NullToZero (att101.TableA.CheckE30) != 0m)
+				if (this.NullToZero (att10.TableA.CheckE30) != 0m)
 				{
-					att10.Att10.TableA.AddPropertyError ("CheckE30", Att10Validator._mustBeNullNorm, ErrorType.Critical);
+					ddd.Att10.TableA.AddPropertyError ("CheckE30", Att10Validator._mustBeNullNorm, ErrorType.Critical);
 				}
-				if (this.NullToZero (att101.TableA.ReliefE10) != 0m)
+				if (this.NullToZero (att10.TableA.ReliefE10) != 0m)
 				{
-					att10.Att10.TableA.AddPropertyError ("ReliefE10", Att10Validator._mustBeNullNorm, ErrorType.Critical);
+					ddd.Att10.TableA.AddPropertyError ("ReliefE10", Att10Validator._mustBeNullNorm, ErrorType.Critical);
 				}
 			}
-			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
+			if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				// A positive E740 needs at least one of E10 or CheckE10 entered; an entered zero
 				// counts as present here.
 				if (this.NullToZero (att01d.E740) > 0m)
 				{
-					decimal? e10 = att101.TableA.E10;
+					decimal? e10 = att10.TableA.E10;
 					if (!e10.HasValue)
 					{
-						decimal? checkE10 = att101.TableA.CheckE10;
+						decimal? checkE10 = att10.TableA.CheckE10;
 						if (!checkE10.HasValue)
 						{
-							att101.TableA.AddPropertyError ("E10", "Če je 15.10 obračuna večje od 0, mora biti izpolnjena vrstica A tabele A", ErrorType.Critical);
+							att10.TableA.AddPropertyError ("E10", "Če je 15.10 obračuna večje od 0, mora biti izpolnjena vrstica A tabele A", ErrorType.Critical);
 						}
 					}
 				}
-				// num becomes the smaller of E10 and CheckE10. For example, E10 = 500 and CheckE10
-				// = 300 give num = 300, so a ReliefE10 of 400 is flagged.
-				if (this.NullToZero (att101.TableA.E10) < this.NullToZero (att101.TableA.CheckE10))
+				// checkVal becomes the smaller of E10 and CheckE10. For example, E10 = 500 and CheckE10
+				// = 300 give checkVal = 300, so a ReliefE10 of 400 is flagged.
+				if (this.NullToZero (att10.TableA.E10) < this.NullToZero (att10.TableA.CheckE10))
 				{
-					num = this.NullToZero (att101.TableA.E10);
+					checkVal = this.NullToZero (att10.TableA.E10);
 				}
 				else
 				{
-					num = this.NullToZero (att101.TableA.CheckE10);
+					checkVal = this.NullToZero (att10.TableA.CheckE10);
 				}
-				if (num < this.NullToZero (att101.TableA.ReliefE10))
+				if (checkVal < this.NullToZero (att10.TableA.ReliefE10))
 				{
-					att101.TableA.AddPropertyError ("ReliefE10", "Vrstica A v tabeli A - znesek v koloni 4 ne sme biti večji od manjšega od zneskov iz kolon 2 in 3.", ErrorType.Critical);
+					att10.TableA.AddPropertyError ("ReliefE10", "Vrstica A v tabeli A - znesek v koloni 4 ne sme biti večji od manjšega od zneskov iz kolon 2 in 3.", ErrorType.Critical);
 				}
 				// Exact equality is required, with null treated as 0, so an empty ReliefE10
 				// matches an empty or zero E740.
-				if (this.NullToZero (att01d.E740) != this.NullToZero (att101.TableA.ReliefE10))
+				if (this.NullToZero (att01d.E740) != this.NullToZero (att10.TableA.ReliefE10))
 				{
-					att101.TableA.AddPropertyError ("ReliefE10", "15.10 obračuna mora biti enako koloni 4 vrstice A v tabeli A", ErrorType.Critical);
+					att10.TableA.AddPropertyError ("ReliefE10", "15.10 obračuna mora biti enako koloni 4 vrstice A v tabeli A", ErrorType.Critical);
 				}
-				if (this.NullToZero (att101.TableA.E30) < this.NullToZero (att101.TableA.CheckE30))
+				if (this.NullToZero (att10.TableA.E30) < this.NullToZero (att10.TableA.CheckE30))
 				{
-					num = this.NullToZero (att101.TableA.E30);
+					checkVal = this.NullToZero (att10.TableA.E30);
 				}
 				else
 				{
-					num = this.NullToZero (att101.TableA.CheckE30);
+					checkVal = this.NullToZero (att10.TableA.CheckE30);
 				}
-				if (num < this.NullToZero (att01d.E750))
+				if (checkVal < this.NullToZero (att01d.E750))
 				{
-					att101.TableA.AddPropertyError ("E30", "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C", ErrorType.Critical);
+					att10.TableA.AddPropertyError ("E30", "15.12 obračuna ne sme biti večje od manjšega od zneskov iz stolpcev 2 in 3 vrstice C", ErrorType.Critical);
 				}
 				// The sum of E10, E20 and E30 above E310 only raises a warning, not an error.
-				num = this.NullToZero (att101.TableA.E10) + this.NullToZero (att101.TableA.E20) + this.NullToZero (att101.TableA.E30);
-				if (num > this.NullToZero (att01d.E310))
+				checkVal = this.NullToZero (att10.TableA.E10) + this.NullToZero (att10.TableA.E20) + this.NullToZero (att10.TableA.E30);
+				if (checkVal > this.NullToZero (att01d.E310))
 				{
-					att101.TableA.AddPropertyError ("E10", "Znesek izplačil za donacije v davčnem obdobju (vsota podatkov v koloni 2 tabele A) praviloma ne more presegati zneska nepriznanih odhodkov za donacije v zap. 6.16.", ErrorType.NonCritical);
+					att10.TableA.AddPropertyError ("E10", "Znesek izplačil za donacije v davčnem obdobju (vsota podatkov v koloni 2 tabele A) praviloma ne more presegati zneska nepriznanih odhodkov za donacije v zap. 6.16.", ErrorType.NonCritical);
 				}
 			}
 			// This fires only when both dates of row N are set; rows with a missing date are
 			// reported by the loop further down.
-			if (att101.TableB.N.PeriodStart.HasValue && att101.TableB.N.PeriodEnd.HasValue &&
-				(att101.TableB.N.PeriodStart != att10.PeriodStart
-				|| att101.TableB.N.PeriodEnd != att10.PeriodEnd))
+			if (att10.TableB.N.PeriodStart.HasValue && att10.TableB.N.PeriodEnd.HasValue &&
+				(att10.TableB.N.PeriodStart != ddd.PeriodStart
+				|| att10.TableB.N.PeriodEnd != ddd.PeriodEnd))
 			{
-				att101.TableB.N.AddPropertyError ("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Critical);
+				att10.TableB.N.AddPropertyError ("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", ErrorType.Critical);
 			}
 			// E20 of row N must always be empty, whatever the return type.
-			if (att101.TableB.N.E20.HasValue)
+			if (att10.TableB.N.E20.HasValue)
 			{
-				att101.TableB.N.AddPropertyError ("E20", "Polje mora biti prazno.", ErrorType.Critical);
+				att10.TableB.N.AddPropertyError ("E20", "Polje mora biti prazno.", ErrorType.Critical);
 			}
-			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
+			if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				if (this.NullToZero (att01d.E745) > 0m)
 				{
 					// Any single date in any Table B row is enough to count the table as filled.
-					if (!(att101.TableB.N3.PeriodStart.HasValue || att101.TableB.N3.PeriodEnd.HasValue ||
-						att101.TableB.N2.PeriodStart.HasValue || att101.TableB.N2.PeriodEnd.HasValue ||
-						att101.TableB.N1.PeriodStart.HasValue || att101.TableB.N1.PeriodEnd.HasValue ||
-						att101.TableB.N.PeriodStart.HasValue || att101.TableB.N.PeriodEnd.HasValue))
+					if (!(att10.TableB.N3.PeriodStart.HasValue || att10.TableB.N3.PeriodEnd.HasValue ||
+						att10.TableB.N2.PeriodStart.HasValue || att10.TableB.N2.PeriodEnd.HasValue ||
+						att10.TableB.N1.PeriodStart.HasValue || att10.TableB.N1.PeriodEnd.HasValue ||
+						att10.TableB.N.PeriodStart.HasValue || att10.TableB.N.PeriodEnd.HasValue))
 					{
-						att101.TableB.AddObjectError ("Če je 15.11 obračuna večje od 0, mora biti izpolnjena tabela B priloge 10", ErrorType.Critical);
+						att10.TableB.AddObjectError ("Če je 15.11 obračuna večje od 0, mora biti izpolnjena tabela B priloge 10", ErrorType.Critical);
 					}
 				}
-				if (this.NullToZero (att01d.E745) != this.NullToZero (att101.TableB.E50Sum))
+				if (this.NullToZero (att01d.E745) != this.NullToZero (att10.TableB.E50Sum))
 				{
-					att101.TableB.AddPropertyError ("E50Sum", "Znesek v 15.11 obračuna mora biti enak skupaj koriščenju dav. olajšave (kolona 6) tabele B v prilogi 10", ErrorType.Critical);
+					att10.TableB.AddPropertyError ("E50Sum", "Znesek v 15.11 obračuna mora biti enak skupaj koriščenju dav. olajšave (kolona 6) tabele B v prilogi 10", ErrorType.Critical);
 				}
 			}
 			// The number of Table B rows allowed depends on the year of PeriodEnd. Before 2007
 			// none are allowed, in 2007 only N, in 2008 N1 and N, and in 2009 N2, N1 and N. From
 			// 2010 on this block adds no row limit.
-			if (att10.PeriodEnd.Value.Year < 2007 && (att101.TableB.N3.PeriodStart.HasValue || att101.TableB.N3.PeriodEnd.HasValue ||
-				att101.TableB.N2.PeriodStart.HasValue || att101.TableB.N2.PeriodEnd.HasValue ||
-				att101.TableB.N1.PeriodStart.HasValue || att101.TableB.N1.PeriodEnd.HasValue ||
-				att101.TableB.N.PeriodStart.HasValue || att101.TableB.N.PeriodEnd.HasValue))
+			if (ddd.PeriodEnd.Value.Year < 2007 && (att10.TableB.N3.PeriodStart.HasValue || att10.TableB.N3.PeriodEnd.HasValue ||
+				att10.TableB.N2.PeriodStart.HasValue || att10.TableB.N2.PeriodEnd.HasValue ||
+				att10.TableB.N1.PeriodStart.HasValue || att10.TableB.N1.PeriodEnd.HasValue ||
+				att10.TableB.N.PeriodStart.HasValue || att10.TableB.N.PeriodEnd.HasValue))
 			{
-				att101.TableB.AddObjectError ("Tabela B priloge 10 se lahko izpolnjuje le, če je davčno obdobje DO od leta 2007 dalje", ErrorType.Critical);
+				att10.TableB.AddObjectError ("Tabela B priloge 10 se lahko izpolnjuje le, če je davčno obdobje DO od leta 2007 dalje", ErrorType.Critical);
 			}
-			if (att10.PeriodEnd.Value.Year == 2007 && (att101.TableB.N3.PeriodStart.HasValue || att101.TableB.N3.PeriodEnd.HasValue ||
-				att101.TableB.N2.PeriodStart.HasValue || att101.TableB.N2.PeriodEnd.HasValue ||
-				att101.TableB.N1.PeriodStart.HasValue ||
-				att101.TableB.N1.PeriodEnd.HasValue))
+			if (ddd.PeriodEnd.Value.Year == 2007 && (att10.TableB.N3.PeriodStart.HasValue || att10.TableB.N3.PeriodEnd.HasValue ||
+				att10.TableB.N2.PeriodStart.HasValue || att10.TableB.N2.PeriodEnd.HasValue ||
+				att10.TableB.N1.PeriodStart.HasValue ||
+				att10.TableB.N1.PeriodEnd.HasValue))
 			{
-				att101.TableB.AddObjectError ("Za leto 2007 je lahko izpolnjena le vrstica n", ErrorType.Critical);
+				att10.TableB.AddObjectError ("Za leto 2007 je lahko izpolnjena le vrstica n", ErrorType.Critical);
 			}
-			if (att10.PeriodEnd.Value.Year == 2008 && (att101.TableB.N3.PeriodStart.HasValue || att101.TableB.N3.PeriodEnd.HasValue ||
-				att101.TableB.N2.PeriodStart.HasValue ||
-				att101.TableB.N2.PeriodEnd.HasValue))
+			if (ddd.PeriodEnd.Value.Year == 2008 && (att10.TableB.N3.PeriodStart.HasValue || att10.TableB.N3.PeriodEnd.HasValue ||
+				att10.TableB.N2.PeriodStart.HasValue ||
+				att10.TableB.N2.PeriodEnd.HasValue))
 			{
-				att101.TableB.AddObjectError ("Za leto 2008 sta lahko izpolnjeni le vrstici n-1 in n", ErrorType.Critical);
+				att10.TableB.AddObjectError ("Za leto 2008 sta lahko izpolnjeni le vrstici n-1 in n", ErrorType.Critical);
 			}
-			if (att10.PeriodEnd.Value.Year == 2009 && (att101.TableB.N3.PeriodStart.HasValue || att101.TableB.N3.PeriodEnd.HasValue))
+			if (ddd.PeriodEnd.Value.Year == 2009 && (att10.TableB.N3.PeriodStart.HasValue || att10.TableB.N3.PeriodEnd.HasValue))
 			{
-				att101.TableB.AddObjectError ("Za leto 2009 so lahko izpolnjene le vrstice n-2, n-1 in n", ErrorType.Critical);
+				att10.TableB.AddObjectError ("Za leto 2009 so lahko izpolnjene le vrstice n-2, n-1 in n", ErrorType.Critical);
 			}
 			// The relief cap is 0.5 % of E130, taken from Att01d for type R and from Att01n
 			// otherwise, then rounded by CurrencyHelper.EURRoundUp. For example, E130 = 200000
 			// gives a cap of 1000.
-			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
+			if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
-				num = this.NullToZero (att01d.E130) * 0.5m / 100m;
+				checkVal = this.NullToZero (att01d.E130) * 0.5m / 100m;
 			}
 			else
 			{
-				num = this.NullToZero (root.Envelope.Body.DDD_DDD.Att01n.E130) * 0.5m / 100m;
+				checkVal = this.NullToZero (root.Envelope.Body.DDD_DDD.Att01n.E130) * 0.5m / 100m;
 			}
-			num = CurrencyHelper.EURRoundUp (num);
-			if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
+			checkVal = CurrencyHelper.EURRoundUp (checkVal);
+			if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
-				if (this.NullToZero (att101.TableB.E50Sum) > num)
+				if (this.NullToZero (att10.TableB.E50Sum) > checkVal)
 				{
-					att101.TableB.AddPropertyError ("E50Sum", "Skupaj možna olajšava (kolona 6) tabele B ne sme biti večja od 0,5% vrstice 4 obračuna", ErrorType.Critical);
+					att10.TableB.AddPropertyError ("E50Sum", "Skupaj možna olajšava (kolona 6) tabele B ne sme biti večja od 0,5% vrstice 4 obračuna", ErrorType.Critical);
 				}
 				// Table B and Table A relief are also capped together. With a cap of 1000, E50Sum
 				// = 700 and ReliefE10 = 400 give 1100 and are flagged, although 700 alone passes
 				// the check above.
-				decimal num2 = this.NullToZero (att101.TableB.E50Sum) + this.NullToZero (att101.TableA.ReliefE10);
-				num2 = CurrencyHelper.EURRoundUp (num2);
-				if (num2 > num)
+				decimal reliefSum = this.NullToZero (att10.TableB.E50Sum) + this.NullToZero (att10.TableA.ReliefE10);
+				reliefSum = CurrencyHelper.EURRoundUp (reliefSum);
+				if (reliefSum > checkVal)
 				{
-					att101.TableB.AddPropertyError ("E50Sum", "Davčna olajšava se lahko koristi največ v višini, ki je 0,5 % od podatka v Polju 4 obračuna(Davčno priznani prihodki)", ErrorType.Critical);
+					att10.TableB.AddPropertyError ("E50Sum", "Davčna olajšava se lahko koristi največ v višini, ki je 0,5 % od podatka v Polju 4 obračuna(Davčno priznani prihodki)", ErrorType.Critical);
 				}
 			}
-			else if (this.NullToZero (att101.TableB.N.E10) > 0m)
+			else if (this.NullToZero (att10.TableB.N.E10) > 0m)
 			{
-				att101.TableB.N.AddPropertyError ("E10", "V tekočem obdobju zneska olajšave za donacije ne vpisujete, ker olajšava iz tega naslova ni možna. Davčna osnova se za obdobje obračuna ugotavlja na podlagi dejanskih prihodkov in normiranih odhodkov.", ErrorType.Critical);
+				att10.TableB.N.AddPropertyError ("E10", "V tekočem obdobju zneska olajšave za donacije ne vpisujete, ker olajšava iz tega naslova ni možna. Davčna osnova se za obdobje obračuna ugotavlja na podlagi dejanskih prihodkov in normiranih odhodkov.", ErrorType.Critical);
 			}
 			// The rows go from oldest to newest. The loop below relies on this order, because
 			// index i - 1 is always the next older row.
 			INPeriodRow[] nperiodRows = new INPeriodRow[]
 			{
-				att101.TableB.N3,
-				att101.TableB.N2,
-				att101.TableB.N1,
-				att101.TableB.N
+				att10.TableB.N3,
+				att10.TableB.N2,
+				att10.TableB.N1,
+				att10.TableB.N
 			};
 			// The shared helper receives all four rows together with 99999, 2007 and the return's
 			// PeriodEnd, and it adds its findings through the WarningForBackEndAndErrorForOther
 			// severity.
-			NPeriodValidationHelper.ValidatePeriods (nperiodRows, this.WarningForBackEndAndErrorForOther, att101, 99999, 2007, att10.PeriodEnd);
+			NPeriodValidationHelper.ValidatePeriods (nperiodRows, this.WarningForBackEndAndErrorForOther, att10, 99999, 2007, ddd.PeriodEnd);
 			for (int i = 0; i < nperiodRows.Length; i++)
 			{
 				// The cast expects every row in this array to be a PeriodAtt10Data.
@@ -230,15 +230,15 @@ namespace Quataza.Validation.Ddd.V008
 				{
 					periodAtt10Data.AddPropertyError ("PeriodEnd", "Če je v vrstici kateri-koli podatek, mora biti tudi podatek 'do'.", ErrorType.Critical);
 				}
-				if (att10.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
+				if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 				{
 					if (i > 0)
 					{
-						Att10.TableBData.PeriodAtt10Data periodAtt10Data2 = (Att10.TableBData.PeriodAtt10Data)nperiodRows[i - 1];
+						Att10.TableBData.PeriodAtt10Data previousRow = (Att10.TableBData.PeriodAtt10Data)nperiodRows[i - 1];
 						// If the older row still shows a positive E60 while this row claims E50,
 						// only a warning is added. For row N3 (i = 0) there is no older row, so no
 						// warning is possible.
-						if (this.NullToZero (periodAtt10Data2.E60) > 0m && this.NullToZero (periodAtt10Data.E50) > 0m)
+						if (this.NullToZero (previousRow.E60) > 0m && this.NullToZero (periodAtt10Data.E50) > 0m)
 						{
 							periodAtt10Data.AddPropertyError ("E50", "Priporočljivo je najprej črpati najstarejšo neizkoriščeno olajšavo.", ErrorType.NonCritical);
 						}
@@ -292,22 +292,22 @@ namespace Quataza.Validation.Ddd.V008
 			decimal? e100Sum = null;
 			Root root = (Root)this.Root;
 			Att11 att = root.Envelope.Body.DDD_DDD.Att11;
-			DDD_DDD dddDDD = root.Envelope.Body.DDD_DDD;
-			Att01d att01d = dddDDD.Att01d;
-			Att01n att01n = dddDDD.Att01n;
+			DDD_DDD ddd = root.Envelope.Body.DDD_DDD;
+			Att01d att01d = ddd.Att01d;
+			Att01n att01n = ddd.Att01n;
 			e90Sum = att.E90Sum;
 			e100Sum = att.E100Sum;
 			// CalcTable receives the stored sums by ref and the results are copied back. For
 			// corrections it never assigns e100Sum, so each stored E100Sum is written back
 			// unchanged.
-			this.CalcTable (att.CountryList, ref e90Sum, ref e100Sum, dddDDD, att01d, att01n, false);
+			this.CalcTable (att.CountryList, ref e90Sum, ref e100Sum, ddd, att01d, att01n, false);
 			att.E90Sum = e90Sum;
 			att.E100Sum = e100Sum;
 			foreach (Att11.CorrectionsRowData correctionsRowData in ((IEnumerable)att.Corrections))
 			{
 				e90Sum = correctionsRowData.E90Sum;
 				e100Sum = correctionsRowData.E100Sum;
-				this.CalcTable (correctionsRowData.CountryList, ref e90Sum, ref e100Sum, dddDDD, att01d, att01n, true);
+				this.CalcTable (correctionsRowData.CountryList, ref e90Sum, ref e100Sum, ddd, att01d, att01n, true);
 				correctionsRowData.E90Sum = e90Sum;
 				correctionsRowData.E100Sum = e100Sum;
 			}
@@ -322,11 +322,11 @@ namespace Quataza.Validation.Ddd.V008
 		{
 			// Running total of E90Sum. It starts at 0 and each E90Sum is always set below, so the
 			// lifted addition never yields null.
-			decimal? num = new decimal? (0m);
+			decimal? totalCountrySum = new decimal? (0m);
 			foreach (Att11.CountryRowData countryRowData in ((IEnumerable)countryTableData))
 			{
-				decimal? num2 = new decimal? (0m);
-				decimal? num3 = new decimal? (0m);
+				decimal? e10Sum = new decimal? (0m);
+				decimal? e70Sum = new decimal? (0m);
 				foreach (Att11.DeducationRowData deducationRowData in ((IEnumerable)countryRowData.DeducationList))
 				{
 					// E70 is the smaller of E50 and E60 when E50 is positive, and otherwise the
@@ -340,34 +340,34 @@ namespace Quataza.Validation.Ddd.V008
 					{
 						deducationRowData.E70 = new decimal? (Math.Min (this.NullToZero (deducationRowData.E30), this.NullToZero (deducationRowData.E60)));
 					}
-					// num2 and num3 start at 0, so the null branches here are never taken and the
+					// e10Sum and e70Sum start at 0, so the null branches here are never taken and the
 					// sums stay plain totals.
-					decimal? num4 = num2;
-					decimal? num6;
-					if (num4.HasValue)
+					decimal? previousE10Sum = e10Sum;
+					decimal? newE10Sum;
+					if (previousE10Sum.HasValue)
 					{
-						num6 = new decimal? (num4.GetValueOrDefault () + this.NullToZero (deducationRowData.E10));
+						newE10Sum = new decimal? (previousE10Sum.GetValueOrDefault () + this.NullToZero (deducationRowData.E10));
 					}
 					else
 					{
-						num6 = default(decimal?);
+						newE10Sum = default(decimal?);
 					}
-					num2 = num6;
-					decimal? num7 = num3;
-					decimal num5 = this.NullToZero (deducationRowData.E70);
-					decimal? num8;
-					if (num7.HasValue)
+					e10Sum = newE10Sum;
+					decimal? previousE70Sum = e70Sum;
+					decimal e70 = this.NullToZero (deducationRowData.E70);
+					decimal? newE70Sum;
+					if (previousE70Sum.HasValue)
 					{
-						num8 = new decimal? (num7.GetValueOrDefault () + num5);
+						newE70Sum = new decimal? (previousE70Sum.GetValueOrDefault () + e70);
 					}
 					else
 					{
-						num8 = default(decimal?);
+						newE70Sum = default(decimal?);
 					}
-					num3 = num8;
+					e70Sum = newE70Sum;
 				}
-				countryRowData.E10Sum = num2;
-				countryRowData.E70Sum = num3;
+				countryRowData.E10Sum = e10Sum;
+				countryRowData.E70Sum = e70Sum;
 				if (!correction)
 				{
 					// E80Sum is the country's share of E780, in proportion to E10Sum over E130 -
@@ -404,21 +404,21 @@ namespace Quataza.Validation.Ddd.V008
 				{
 					countryRowData.E90Sum = new decimal? (this.NullToZero (countryRowData.E70Sum));
 				}
-				decimal? num9 = num;
-				decimal? e90Sum2 = countryRowData.E90Sum;
-				decimal? num10;
-				if (!(num9.HasValue & e90Sum2.HasValue))
+				decimal? previousTotalCountrySum = totalCountrySum;
+				decimal? countryE90Sum = countryRowData.E90Sum;
+				decimal? sum;
+				if (!(previousTotalCountrySum.HasValue & countryE90Sum.HasValue))
 				{
-					num10 = default(decimal?);
+					sum = default(decimal?);
 				}
 				else
 				{
-					num10 = new decimal? (num9.GetValueOrDefault () + e90Sum2.GetValueOrDefault ());
+					sum = new decimal? (previousTotalCountrySum.GetValueOrDefault () + countryE90Sum.GetValueOrDefault ());
 				}
-				decimal? num11 = num10;
-				num = num11;
+				decimal? newTotalCountrySum = sum;
+				totalCountrySum = newTotalCountrySum;
 			}
-			e90Sum = num;
+			e90Sum = totalCountrySum;
 			// For the main table only, E100Sum is the total E90Sum capped at E780 of the form that
 			// matches VrstaOdhodkov.
 			if (!correction)
@@ -457,11 +457,11 @@ namespace Quataza.Validation.Ddd.V008
 		{
 			Root root = (Root)this.Root;
 			Att11 att = root.Envelope.Body.DDD_DDD.Att11;
-			DDD_DDD dDD_DDD = root.Envelope.Body.DDD_DDD;
-			Att01d att01d = dDD_DDD.Att01d;
-			Att01n att01n = dDD_DDD.Att01n;
+			DDD_DDD ddd = root.Envelope.Body.DDD_DDD;
+			Att01d att01d = ddd.Att01d;
+			Att01n att01n = ddd.Att01n;
 			// E790 from Att01d or Att01n may not exceed E100Sum; null values count as 0.
-			if (dDD_DDD.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
+			if (ddd.VrstaOdhodkov == DDD_DDD.VrstaOdhodkovEnum.Dejanski)
 			{
 				if (this.NullToZero (att01d.E790) > this.NullToZero (att.E100Sum))
 				{
@@ -491,28 +491,28 @@ namespace Quataza.Validation.Ddd.V008
 				{
 					correctionsRowData.AddPropertyError ("PeriodEnd", "Datum konca obdobja ne sme biti manjši od datuma pričetka obdobja", ErrorType.Critical);
 				}
-				string obdobje2;
+				string periodLabel;
 				// The prefix shown in front of each message of a correction is built from its
 				// dates, using the current culture's short date format "d".
 				if (!correctionsRowData.PeriodStart.HasValue || !correctionsRowData.PeriodEnd.HasValue)
 				{
-					obdobje2 = "(napačno obdobje)";
+					periodLabel = "(napačno obdobje)";
 				}
 				else
 				{
-					string[] array = new string[5];
-					array[0] = "(Od ";
-					int num = 1;
-					DateTime value = correctionsRowData.PeriodStart.Value;
-					array [num] = value.ToString ("d");
-					array[2] = " Do ";
-					int num2 = 3;
-					value = correctionsRowData.PeriodEnd.Value;
-					array [num2] = value.ToString ("d");
-					array[4] = ") ";
-					obdobje2 = string.Concat (array);
+					string[] labelParts = new string[5];
+					labelParts[0] = "(Od ";
+					int startDateIndex = 1;
+					DateTime date = correctionsRowData.PeriodStart.Value;
+					labelParts [startDateIndex] = date.ToString ("d");
+					labelParts[2] = " Do ";
+					int endDateIndex = 3;
+					date = correctionsRowData.PeriodEnd.Value;
+					labelParts [endDateIndex] = date.ToString ("d");
+					labelParts[4] = ") ";
+					periodLabel = string.Concat (labelParts);
 				}
-				this.CheckTable (correctionsRowData.CountryList, obdobje2);
+				this.CheckTable (correctionsRowData.CountryList, periodLabel);
 			}
 		}
 
@@ -534,17 +534,17 @@ namespace Quataza.Validation.Ddd.V008
 				{
 					countryRowData.AddPropertyError ("CountryCode", string.Format ("{0}Podatkov za Slovenijo ne vnašate v to prilogo", obdobje), ErrorType.Critical);
 				}
-				int num = 0;
-				// The count includes the row itself, so num > 1 means another row has the same
+				int count = 0;
+				// The count includes the row itself, so count > 1 means another row has the same
 				// code, and every row in the duplicate group gets the error.
-				foreach (Att11.CountryRowData countryRowData2 in ((IEnumerable)countryTableData))
+				foreach (Att11.CountryRowData otherCountryRowData in ((IEnumerable)countryTableData))
 				{
-					if (countryRowData.CountryCode == countryRowData2.CountryCode)
+					if (countryRowData.CountryCode == otherCountryRowData.CountryCode)
 					{
-						num++;
+						count++;
 					}
 				}
-				if (num > 1)
+				if (count > 1)
 				{
 					countryRowData.AddPropertyError ("CountryCode", string.Format ("{0}Ista država se ne sme ponoviti v več tabelah", obdobje), ErrorType.Critical);
 				}
@@ -587,21 +587,21 @@ namespace Quataza.Validation.Ddd.V008
 				// E30 = E10 - E20, with null read as 0. For example, 100 and 30 give 70; an empty
 				// table leaves E30Sum at 0.
 				rowData.E30 = new decimal? (this.NullToZero (rowData.E10) - this.NullToZero (rowData.E20));
-				decimal? num = e30Sum;
+				decimal? previousE30Sum = e30Sum;
 				decimal? e30 = rowData.E30;
-				decimal? num2;
+				decimal? sum;
 				// e30Sum starts at 0 and every E30 is set just above, so the null branch is never
 				// taken.
-				if (!(num.HasValue & e30.HasValue))
+				if (!(previousE30Sum.HasValue & e30.HasValue))
 				{
-					num2 = default(decimal?);
+					sum = default(decimal?);
 				}
 				else
 				{
-					num2 = new decimal? (num.GetValueOrDefault () + e30.GetValueOrDefault ());
+					sum = new decimal? (previousE30Sum.GetValueOrDefault () + e30.GetValueOrDefault ());
 				}
-				decimal? num3 = num2;
-				e30Sum = num3;
+				decimal? newE30Sum = sum;
+				e30Sum = newE30Sum;
 			}
 			att.E30Sum = e30Sum;
 		}
