@@ -1758,22 +1758,22 @@ namespace Quataza.Validation.Ddpo.V005
         /// </summary>
         private void ValidateVrstaOddanegaObracuna(DOD_DDPO ddpo)
         {
-            DOD_DDPO.AssessmentOfTaxStatusData starts = ddpo.AssessmentOfTaxStatus;
+            DOD_DDPO.AssessmentOfTaxStatusData assessmentOfTaxStatus = ddpo.AssessmentOfTaxStatus;
             int i = 0;
-            if (starts.IsAssessmentOfTaxRegular)
+            if (assessmentOfTaxStatus.IsAssessmentOfTaxRegular)
             {
                 i++;
             }
-            if (starts.IsStatusChange)
+            if (assessmentOfTaxStatus.IsStatusChange)
             {
                 i++;
             }
-            if (starts.IsDebtEnforcement)
+            if (assessmentOfTaxStatus.IsDebtEnforcement)
             {
                 i++;
             }
 
-            if (starts.IsDissolvingCorporation)
+            if (assessmentOfTaxStatus.IsDissolvingCorporation)
             {
                 i++;
             }
@@ -1786,13 +1786,13 @@ namespace Quataza.Validation.Ddpo.V005
                 ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti le ena vrsta oddanega obračuna", ErrorType.Critical);
             }
 
-            if (starts.IsAssessmentOfTaxRegular)
+            if (assessmentOfTaxStatus.IsAssessmentOfTaxRegular)
             {
-                if (starts.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.None)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.None)
                 {
                     ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Če je izbran redni obračun, mora biti izbrano tudi obdobje");
                 }
-                if (starts.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
                 {
                     // A full calendar year needs no message. A period ending 31 December but
                     // starting later only gets an informational hint. Any other end date is an
@@ -1810,7 +1810,7 @@ namespace Quataza.Validation.Ddpo.V005
                         ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Za Redni davčni obračun za koledarsko leto mora biti konec obdobja 31.12.");
                     }
                 }
-                if (starts.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
                 {
                     if ((ddpo.PeriodStart.Value.Day == 1) && (ddpo.PeriodStart.Value.Month == 1) && (ddpo.PeriodEnd.Value.Day == 31) && (ddpo.PeriodEnd.Value.Month == 12) && (ddpo.PeriodStart.Value.Year == ddpo.PeriodEnd.Value.Year))
                     {
@@ -1827,7 +1827,7 @@ namespace Quataza.Validation.Ddpo.V005
                         ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od začetka poslovnega leta, ki ni enako koledarskemu letu, lahko vpišejo le zavezanci, ki so novoustanovljeni in so ob ustanovitvi pisno obvestili davčni organ o poslovnem obdobju, ki je različno od koledarskega. V polje »obdobje od« se tedaj vpiše datum registracije pravne osebe v primarnem registru ali evidenci.", ErrorType.NonCritical);
                     }
                 }
-                if (starts.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
                 {
                     DateTime? startOnly = new DateTime(ddpo.PeriodStart.Value.Year, ddpo.PeriodStart.Value.Month, ddpo.PeriodStart.Value.Day);
                     DateTime? endOnly = new DateTime(ddpo.PeriodEnd.Value.Year, ddpo.PeriodEnd.Value.Month, ddpo.PeriodEnd.Value.Day);
@@ -1840,17 +1840,17 @@ namespace Quataza.Validation.Ddpo.V005
                 }
             }
 
-            if (starts.IsStatusChange)
+            if (assessmentOfTaxStatus.IsStatusChange)
             {
-                if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.None)
+                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.None)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Če je izbran obračun v primeru statusnih sprememb, mora biti izbrana vrsta spremembe");
                 }
-                if (starts.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.None)
+                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.None)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Če je izbran obračun v primeru statusnih sprememb, mora biti izbrano tudi, za katero družbo je");
                 }
-                if (!starts.StatusChangeDetails.AssessmentDate.HasValue)
+                if (!assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.HasValue)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "V primeru statusnih sprememb mora biti vpisan obračunski dat.");
                 }
@@ -1859,9 +1859,9 @@ namespace Quataza.Validation.Ddpo.V005
                     // The assessment date must equal PeriodEnd by calendar date. The only
                     // exception is the final return of a company that disappears after
                     // transformation, filed for the company in which the change happened.
-                    if (ddpo.PeriodEnd.Value.Year == starts.StatusChangeDetails.AssessmentDate.Value.Year &&
-                       ddpo.PeriodEnd.Value.Month == starts.StatusChangeDetails.AssessmentDate.Value.Month &&
-                       ddpo.PeriodEnd.Value.Day == starts.StatusChangeDetails.AssessmentDate.Value.Day)
+                    if (ddpo.PeriodEnd.Value.Year == assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.Value.Year &&
+                       ddpo.PeriodEnd.Value.Month == assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.Value.Month &&
+                       ddpo.PeriodEnd.Value.Day == assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.Value.Day)
                     {
                         //ok
                     }
@@ -1880,7 +1880,7 @@ namespace Quataza.Validation.Ddpo.V005
                     }
                 }
 
-                if (!starts.StatusChangeDetails.RegistrationDate.HasValue)
+                if (!assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate.HasValue)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDate", "V primeru statusnih sprememb mora biti vpisan datum vpisa spremembe v register.");
                 }
@@ -1888,41 +1888,41 @@ namespace Quataza.Validation.Ddpo.V005
                 {
                     // Both dates are nullable. The check runs only when both are present, and
                     // equal dates pass.
-                    if (starts.StatusChangeDetails.AssessmentDate.HasValue && starts.StatusChangeDetails.AssessmentDate > starts.StatusChangeDetails.RegistrationDate)
+                    if (assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.HasValue && assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate > assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate)
                     {
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDate", "Datum vpisa spremembe v register ne sme biti pred obračunskim dnem");
                     }
                 }
 
-                if ((starts.StatusChangeDetails.AssessmentDate.HasValue) && (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join))
+                if ((assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.HasValue) && (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join))
                 {
                     // The hint is given when the merger date is 31 December or the period is a
                     // full year from its start. In both cases the merger day coincides with the
                     // last day of a tax period.
-                    if ((starts.StatusChangeDetails.AssessmentDate.Value.Month == 12 && starts.StatusChangeDetails.AssessmentDate.Value.Day == 31) || (ddpo.PeriodStart.Value.AddYears(1).AddDays(-1) == ddpo.PeriodEnd.Value))
+                    if ((assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.Value.Month == 12 && assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.Value.Day == 31) || (ddpo.PeriodStart.Value.AddYears(1).AddDays(-1) == ddpo.PeriodEnd.Value))
                     {
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "Zavezanec, ki oddaja davčni obračun, ki je sestavljen na obračunski dan združitve in je ta dan enak zadnjemu dnevu davčnega obdobja je moral oz. mora oddati za to obdobje tudi davčni obračun po 358. členu ZDavP-2 (redni davčni obračun).", ErrorType.NonCritical);
                     }
                 }
 
-                if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
+                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogo 3a. Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve povečati davčno osnovo v zap. št. 12.7.", ErrorType.NonCritical);
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti pogodbo o združitvi. Prav tako mora pogodbo o združitvi priložiti k svojemu prvemu rednemu obračunu tudi prevzemna družba", ErrorType.NonCritical);
-                    if (starts.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
+                    if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                     {
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri združitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe");
                     }
                 }
 
-                if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
+                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri razdelitvah: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogi 3a (posebej za preneseno premoženje in posebej za preostalo premoženje). Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve za preneseno premoženje povečati davčno osnovo v zap. št. 12.7.", ErrorType.NonCritical);
                 }
 
-                if (starts.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
+                if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
                 {
-                    if (starts.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
+                    if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
                     {
                         ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri razdelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe");
                     }
@@ -1931,23 +1931,23 @@ namespace Quataza.Validation.Ddpo.V005
                 }
             }
 
-            if (starts.IsDissolvingCorporation)
+            if (assessmentOfTaxStatus.IsDissolvingCorporation)
             {
                 // The counter is reused to require exactly one cause of dissolution.
                 i = 0;
-                if (starts.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
                 {
                     i++;
                 }
-                if (starts.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
                 {
                     i++;
                 }
-                if (starts.DissolvingCorporationDetails.ReductionProcess)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.ReductionProcess)
                 {
                     i++;
                 }
-                if (starts.DissolvingCorporationDetails.OtherTermination)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.OtherTermination)
                 {
                     i++;
                 }
@@ -1962,22 +1962,22 @@ namespace Quataza.Validation.Ddpo.V005
                     ddpo.AssessmentOfTaxStatus.AddPropertyError("IsDissolvingCorporation", "Izbran je lahko le en vzrok prenehanja");
                 }
 
-                if (starts.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
                 {
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Bankruptcy", "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", ErrorType.NonCritical);
                 }
 
-                if (starts.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
                 {
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.NonCritical);
                 }
 
-                if (starts.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
                 {
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.NonCritical);
                 }
 
-                if (starts.DissolvingCorporationDetails.ReductionProcess)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.ReductionProcess)
                 {
                     // The refund note is added only when E1020 is positive. The notes that follow
                     // are always added for the shortened procedure.
