@@ -25,33 +25,33 @@ namespace Quataza.Validation.Ddpo.V009
 				throw new ApplicationException("Začetek obdobja ni določen");
 			if (!dodDdpo.PeriodEnd.HasValue)
 				throw new ApplicationException("Konec obdobja ni določen");
-			DateTime dateTime;
+			DateTime calcDate;
 			// The terminal app prices the return as of the day it was received, with the time cut
 			// off; otherwise it uses today's date.
 			if (Config.AppType == AppTypeEnum.BackEnd && root.MetaData.ReceivedOn.HasValue)
 			{
 				DateTime date = root.MetaData.ReceivedOn.Value;
-				dateTime = new DateTime(date.Year, date.Month, date.Day);
+				calcDate = new DateTime(date.Year, date.Month, date.Day);
 			}
 			else
-				dateTime = DateTime.Today;
+				calcDate = DateTime.Today;
 			dodDdpo.E30 = new decimal?( this.NullToZero(dodDdpo.E40) + this.NullToZero(dodDdpo.E50) + this.NullToZero(dodDdpo.E60) + this.NullToZero(dodDdpo.E70) + this.NullToZero(dodDdpo.E75) + this.NullToZero(dodDdpo.E80) + this.NullToZero(dodDdpo.E83) + this.NullToZero(dodDdpo.E86) + this.NullToZero(dodDdpo.E90) + this.NullToZero(dodDdpo.E95) + this.NullToZero(dodDdpo.E105) + this.NullToZero(dodDdpo.E110) + this.NullToZero(dodDdpo.E115) + this.NullToZero(dodDdpo.E117) );
 			dodDdpo.E120 = new decimal?( this.NullToZero(dodDdpo.E130) + this.NullToZero(dodDdpo.E140) + this.NullToZero(dodDdpo.E150) + this.NullToZero(dodDdpo.E155) + this.NullToZero(dodDdpo.E157) + this.NullToZero(dodDdpo.E158) );
 			dodDdpo.E170 = new decimal?( this.NullToZero((dodDdpo.E10)) - this.NullToZero((dodDdpo.E30)) + this.NullToZero((dodDdpo.E120)) );
 			// The standard-rate expense is E170 times NormRate percent, rounded up to the euro.
 			if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
-				Quataza.Common.Registers.NormRate normRateLine = NormRateLoader.GetNormRateLine(FormTypeEnum.Ddpo, dodDdpo.PeriodStart, new DateTime?(dateTime));
+				Quataza.Common.Registers.NormRate normRateLine = NormRateLoader.GetNormRateLine(FormTypeEnum.Ddpo, dodDdpo.PeriodStart, new DateTime?(calcDate));
 				dodDdpo.NormRate = new decimal?(normRateLine.Rate);
 				// The income ceiling for the standard-rate method is the maximum standard expense
 				// grossed up by the rate. Example: a maximum of 80000 at a rate of 80 gives
 				// 100000.
-				decimal val1 = normRateLine.MaxNormAmount1 * 100M / normRateLine.Rate;
+				decimal incomeCeiling = normRateLine.MaxNormAmount1 * 100M / normRateLine.Rate;
 				DateTime? periodEnd = dodDdpo.PeriodEnd;
-				DateTime dateTime1 = periodEnd.Value;
+				DateTime periodEndDate = periodEnd.Value;
 				// From 2018 on, E182 is only set when E170 is within the ceiling; otherwise it
 				// keeps whatever value it had before.
-				if (dateTime1.Year < 2018 || this.NullToZero( dodDdpo.E170) <= val1)
+				if (periodEndDate.Year < 2018 || this.NullToZero( dodDdpo.E170) <= incomeCeiling)
 					dodDdpo.E182 = new decimal?(CurrencyHelper.EURRoundUp(this.NullToZero( dodDdpo.E170) * this.NullToZero( dodDdpo.NormRate) / 100M));
 			}
 			else
@@ -67,15 +67,15 @@ namespace Quataza.Validation.Ddpo.V009
 				dodDdpo.E650 = new decimal?( this.NullToZero(dodDdpo.E180) - this.NullToZero(dodDdpo.E190) + this.NullToZero(dodDdpo.E580) );
 			// Only one of profit (E660) or loss (E670) is non-zero; a negative difference is
 			// stored as a positive loss.
-			decimal? e1 = new decimal?( this.NullToZero(dodDdpo.E170) - this.NullToZero(dodDdpo.E650) );
-			if (e1 < 0M)
+			decimal? profitOrLoss = new decimal?( this.NullToZero(dodDdpo.E170) - this.NullToZero(dodDdpo.E650) );
+			if (profitOrLoss < 0M)
 			{
-				dodDdpo.E670 = e1 * -1M;
+				dodDdpo.E670 = profitOrLoss * -1M;
 				dodDdpo.E660 = new decimal?(0M);
 			}
 			else
 			{
-				dodDdpo.E660 = e1;
+				dodDdpo.E660 = profitOrLoss;
 				dodDdpo.E670 = new decimal?(0M);
 			}
 			if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
@@ -93,28 +93,28 @@ namespace Quataza.Validation.Ddpo.V009
 			dodDdpo.E740 = new decimal?( this.NullToZero(dodDdpo.E750) + this.NullToZero(dodDdpo.E760) + this.NullToZero(dodDdpo.E743) + this.NullToZero(dodDdpo.E746) + this.NullToZero(dodDdpo.E753) + this.NullToZero(dodDdpo.E756) + this.NullToZero(dodDdpo.E763) + this.NullToZero(dodDdpo.E766) );
 			if (dodDdpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 			{
-				decimal? e2 = new decimal?( this.NullToZero(dodDdpo.E660) - this.NullToZero(dodDdpo.E670) + this.NullToZero(dodDdpo.E680) + this.NullToZero(dodDdpo.E740) );
-				if (e2 < 0M)
+				decimal? taxBaseOrLoss = new decimal?( this.NullToZero(dodDdpo.E660) - this.NullToZero(dodDdpo.E670) + this.NullToZero(dodDdpo.E680) + this.NullToZero(dodDdpo.E740) );
+				if (taxBaseOrLoss < 0M)
 				{
-					dodDdpo.E790 = e2 * -1M;
+					dodDdpo.E790 = taxBaseOrLoss * -1M;
 					dodDdpo.E780 = new decimal?(0M);
 				}
 				else
 				{
-					dodDdpo.E780 = e2;
+					dodDdpo.E780 = taxBaseOrLoss;
 					dodDdpo.E790 = new decimal?(0M);
 				}
 			}
 			else
 			{
-				decimal? e2 = new decimal?( this.NullToZero(dodDdpo.E680) + this.NullToZero(dodDdpo.E740) - this.NullToZero(dodDdpo.E670) );
+				decimal? taxBaseOrLoss = new decimal?( this.NullToZero(dodDdpo.E680) + this.NullToZero(dodDdpo.E740) - this.NullToZero(dodDdpo.E670) );
 				// A loss stays a loss only when income was negative, a loss exists and the
 				// adjusted sum is negative. Otherwise the base is built from E660, so any E670
 				// loss is left out.
-				if (this.NullToZero( dodDdpo.E170) < 0M && this.NullToZero(dodDdpo.E670) > 0M && e2 < 0M)
+				if (this.NullToZero( dodDdpo.E170) < 0M && this.NullToZero(dodDdpo.E670) > 0M && taxBaseOrLoss < 0M)
 				{
 					dodDdpo.E780 = new decimal?(0M);
-					dodDdpo.E790 = e2 * -1M;
+					dodDdpo.E790 = taxBaseOrLoss * -1M;
 				}
 				else
 				{
@@ -124,67 +124,67 @@ namespace Quataza.Validation.Ddpo.V009
 			}
 			dodDdpo.E800 = new decimal?( this.NullToZero(dodDdpo.E810) + this.NullToZero(dodDdpo.E815) + this.NullToZero(dodDdpo.E820) + this.NullToZero(dodDdpo.E830) + this.NullToZero(dodDdpo.E850) + this.NullToZero(dodDdpo.E843) + this.NullToZero(dodDdpo.E846) + this.NullToZero(dodDdpo.E853) + this.NullToZero(dodDdpo.E870) + this.NullToZero(dodDdpo.E880) + this.NullToZero(dodDdpo.E860) + this.NullToZero(dodDdpo.E890) + this.NullToZero(dodDdpo.E900) + this.NullToZero(dodDdpo.E903) + this.NullToZero(dodDdpo.E910) + this.NullToZero(dodDdpo.E920) + this.NullToZero(dodDdpo.E930) + this.NullToZero(dodDdpo.E932) + this.NullToZero(dodDdpo.E934) + this.NullToZero(dodDdpo.E936));
 			dodDdpo.E940 = new decimal?( this.NullToZero(dodDdpo.E780) - this.NullToZero(dodDdpo.E800) );
-			int differenceInMonths1 = 0;
-			int differenceInMonths2 = 0;
-			int differenceInMonths3 = 0;
+			int stMes = 0;
+			int stMesFirstYear = 0;
+			int stMesSecondYear = 0;
 			// The three month counts are set by CalcStMes and used for the rate and the annualised
 			// base below.
-			HelpCalculator.CalcStMes(dodDdpo, ref differenceInMonths1, ref differenceInMonths2, ref differenceInMonths3);
-			bool positiveInt = false;
-			bool positivePer = false;
+			HelpCalculator.CalcStMes(dodDdpo, ref stMes, ref stMesFirstYear, ref stMesSecondYear);
+			bool amountCalculated = false;
+			bool rateCalculated = false;
 			if (this.CalculateMode == CalculateModeEnum.Calculate)
 			{
-				decimal num2 = 0.0M;
-				decimal per1 = 0.0M;
+				decimal e950 = 0.0M;
+				decimal e950Per = 0.0M;
 				// Calc17 returns the amount and the percent, along with flags. Outside an economic
 				// zone, each value is written only if its flag is set, so a field without its flag
 				// keeps its earlier value.
-				HelpCalculator.Calc17(dodDdpo, differenceInMonths1, differenceInMonths2, differenceInMonths3, ref num2, ref positiveInt, ref per1, ref positivePer, root);
+				HelpCalculator.Calc17(dodDdpo, stMes, stMesFirstYear, stMesSecondYear, ref e950, ref amountCalculated, ref e950Per, ref rateCalculated, root);
 				if (dodDdpo.IsTaxPayerUserOfEconomicZone)
 				{
-					dodDdpo.E950 = new decimal?(num2);
+					dodDdpo.E950 = new decimal?(e950);
 					if (this.NullToZero(dodDdpo.E940) > 0.0M)
-						dodDdpo.E950Per = new decimal?(per1);
+						dodDdpo.E950Per = new decimal?(e950Per);
 					else
 						dodDdpo.E950Per = new decimal?(0.0M);
 				}
 				else
 				{
-					if (positiveInt)
-						dodDdpo.E950 = new decimal?(num2);
-					if (positivePer)
-						dodDdpo.E950Per = new decimal?(per1);
+					if (amountCalculated)
+						dodDdpo.E950 = new decimal?(e950);
+					if (rateCalculated)
+						dodDdpo.E950Per = new decimal?(e950Per);
 				}
 			}
 			dodDdpo.E980 = new decimal?( this.NullToZero(dodDdpo.E950) - this.NullToZero(dodDdpo.E960) + this.NullToZero(dodDdpo.E970) );
-			decimal? e1_1 = new decimal?( this.NullToZero(dodDdpo.E980) - this.NullToZero(dodDdpo.E990) - this.NullToZero(dodDdpo.E1000) );
+			decimal? taxDueOrOverpaid = new decimal?( this.NullToZero(dodDdpo.E980) - this.NullToZero(dodDdpo.E990) - this.NullToZero(dodDdpo.E1000) );
 			// The tax balance is split the same way: E1010 is tax due and E1020 is overpaid tax,
 			// and only one of them is non-zero.
-			if (e1_1 < 0.0M)
+			if (taxDueOrOverpaid < 0.0M)
 			{
-				dodDdpo.E1020 = e1_1 * -1M;
+				dodDdpo.E1020 = taxDueOrOverpaid * -1M;
 				dodDdpo.E1010 = new decimal?(0.0M);
 			}
 			else
 			{
-				dodDdpo.E1010 = e1_1;
+				dodDdpo.E1010 = taxDueOrOverpaid;
 				dodDdpo.E1020 = new decimal?(0.0M);
 			}
 			// Annualises the base for a short period. Example: 6 months with 5000 gives 10000. A
 			// zero month count would throw DivideByZeroException.
-			if (differenceInMonths1 == 12)
+			if (stMes == 12)
 				dodDdpo.E1030 = new decimal?( this.NullToZero(dodDdpo.E940));
 			else
-				dodDdpo.E1030 = new decimal?( this.NullToZero(dodDdpo.E940) * 12M / differenceInMonths1);
+				dodDdpo.E1030 = new decimal?( this.NullToZero(dodDdpo.E940) * 12M / stMes);
 			if (this.CalculateMode == CalculateModeEnum.Calculate)
 			{
-				decimal num2 = 0.0M;
-				decimal per = 0.0M;
-				int differenceInMonthsToAlg1 = 0;
-				int differenceInMonthsToAlg2 = 0;
-				// CalcStMesAko can overwrite differenceInMonths1, and the value it leaves is the
+				decimal e1040 = 0.0M;
+				decimal e1040Per = 0.0M;
+				int stMesFirstYearAko = 0;
+				int stMesSecondYearAko = 0;
+				// CalcStMesAko can overwrite stMes, and the value it leaves is the
 				// one the rate blend and Calc26 use.
-				HelpCalculator.CalcStMesAko(dodDdpo, ref differenceInMonths1, ref differenceInMonthsToAlg1, ref differenceInMonthsToAlg2);
+				HelpCalculator.CalcStMesAko(dodDdpo, ref stMes, ref stMesFirstYearAko, ref stMesSecondYearAko);
 				if (this.ValidationMode == ValidationMode.BackEnd || this.ValidationMode == ValidationMode.FrontEnd)
 				{
 					DateTime date;
@@ -204,36 +204,36 @@ namespace Quataza.Validation.Ddpo.V009
 					if (dodDdpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None)
 					{
 						DateTime dayAfterPeriodEnd = dodDdpo.PeriodEnd.Value.AddDays(1.0);
-						decimal num3;
+						decimal taxRate;
 						if (dayAfterPeriodEnd.Year == dodDdpo.PeriodEnd.Value.AddYears(1).Year)
 						{
-							num3 = TaxDdpoLoader.GetTaxClassesDdpoByYearDate(dodDdpo.PeriodEnd.Value.AddDays(1.0).Year, new DateTime?(date)).TaxRate;
+							taxRate = TaxDdpoLoader.GetTaxClassesDdpoByYearDate(dodDdpo.PeriodEnd.Value.AddDays(1.0).Year, new DateTime?(date)).TaxRate;
 						}
 						else
 						{
-							decimal taxRate = TaxDdpoLoader.GetTaxClassesDdpoByYearDate(dodDdpo.PeriodEnd.Value.AddDays(1.0).Year, new DateTime?(date)).TaxRate;
-							decimal num4 = TaxDdpoLoader.GetTaxClassesDdpoByYearDate(dodDdpo.PeriodEnd.Value.AddYears(1).Year, new DateTime?(date)).TaxRate;
-							num3 = (decimal) differenceInMonthsToAlg1 / differenceInMonths1 * taxRate + (decimal) differenceInMonthsToAlg2 / differenceInMonths1 * num4;
-							num3 = CurrencyHelper.TaxDegreeRoundUp(num3);
+							decimal rateFirst = TaxDdpoLoader.GetTaxClassesDdpoByYearDate(dodDdpo.PeriodEnd.Value.AddDays(1.0).Year, new DateTime?(date)).TaxRate;
+							decimal rateSecond = TaxDdpoLoader.GetTaxClassesDdpoByYearDate(dodDdpo.PeriodEnd.Value.AddYears(1).Year, new DateTime?(date)).TaxRate;
+							taxRate = (decimal) stMesFirstYearAko / stMes * rateFirst + (decimal) stMesSecondYearAko / stMes * rateSecond;
+							taxRate = CurrencyHelper.TaxDegreeRoundUp(taxRate);
 						}
 						// The percent is written only when it differs from the current E1040Per
 						// percent. E1040Per is then read back as the input to Calc26.
-						if (num3 != this.NullToZero(dodDdpo.E1040Per))
-							dodDdpo.E1040Per = new decimal?(num3);
+						if (taxRate != this.NullToZero(dodDdpo.E1040Per))
+							dodDdpo.E1040Per = new decimal?(taxRate);
 					}
 				}
-				per = this.NullToZero(dodDdpo.E1040Per);
-				HelpCalculator.Calc26(dodDdpo, differenceInMonths1, differenceInMonthsToAlg1, differenceInMonthsToAlg2, ref num2, ref positiveInt, ref per, ref positivePer);
+				e1040Per = this.NullToZero(dodDdpo.E1040Per);
+				HelpCalculator.Calc26(dodDdpo, stMes, stMesFirstYearAko, stMesSecondYearAko, ref e1040, ref amountCalculated, ref e1040Per, ref rateCalculated);
 				if (dodDdpo.IsTaxPayerUserOfEconomicZone)
 				{
-					dodDdpo.E1040 = new decimal?(num2);
+					dodDdpo.E1040 = new decimal?(e1040);
 					if (this.NullToZero(dodDdpo.E1030) > 0.0M)
-						dodDdpo.E1040Per = new decimal?(per);
+						dodDdpo.E1040Per = new decimal?(e1040Per);
 					else
 						dodDdpo.E1040Per = new decimal?(0.0M);
 				}
 				else
-					dodDdpo.E1040 = new decimal?(num2);
+					dodDdpo.E1040 = new decimal?(e1040);
 			}
 			// A tax above 400 is paid in twelve monthly advances and anything else in four
 			// quarterly ones. The other field is always zeroed.
