@@ -14,15 +14,15 @@ namespace Quataza.Validation.Ddpo.V008
 			Root root = (Root)base.Root;
 			Att11.TableData table = root.Envelope.Body.DOD_DDPO.Att11.Table;
 			Att11 att = root.Envelope.Body.DOD_DDPO.Att11;
-			decimal? num = 0m;
+			decimal? e30Sum = 0m;
 			foreach (Att11.RowData item in table)
 			{
 				item.E30 = base.NullToZero(item.E10) - base.NullToZero(item.E20);
-				decimal? num2 = num;
-				decimal? num3 = base.NullToZero(item.E30);
-				num = num2 + num3;
+				decimal? priorE30Sum = e30Sum;
+				decimal? row30 = base.NullToZero(item.E30);
+				e30Sum = priorE30Sum + row30;
 			}
-			att.E30Sum = num;
+			att.E30Sum = e30Sum;
 		}
 	}
 }

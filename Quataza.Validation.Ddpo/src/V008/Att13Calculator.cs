@@ -13,30 +13,30 @@ namespace Quataza.Validation.Ddpo.V008
 		{
 			Root root = (Root)base.Root;
 			Att13 att = root.Envelope.Body.DOD_DDPO.Att13;
-			decimal? num = 0m;
-			decimal? num2 = 0m;
-			decimal? num3 = 0m;
-			decimal? num4 = 0m;
+			decimal? e20Sum = 0m;
+			decimal? e30Sum = 0m;
+			decimal? e40Sum = 0m;
+			decimal? e50Sum = 0m;
 			foreach (Att13.RowData item in att.Table)
 			{
 				item.E50 = base.NullToZero(item.E10) + base.NullToZero(item.E20) - base.NullToZero(item.E30) - base.NullToZero(item.E40);
-				decimal? num5 = num;
-				decimal? num6 = base.NullToZero(item.E20);
-				num = num5 + num6;
-				decimal? num7 = num2;
-				decimal? num8 = base.NullToZero(item.E30);
-				num2 = num7 + num8;
-				decimal? num9 = num3;
-				decimal? num10 = base.NullToZero(item.E40);
-				num3 = num9 + num10;
-				decimal? num11 = num4;
-				decimal? num12 = base.NullToZero(item.E50);
-				num4 = num11 + num12;
+				decimal? priorE20Sum = e20Sum;
+				decimal? row20 = base.NullToZero(item.E20);
+				e20Sum = priorE20Sum + row20;
+				decimal? priorE30Sum = e30Sum;
+				decimal? row30 = base.NullToZero(item.E30);
+				e30Sum = priorE30Sum + row30;
+				decimal? priorE40Sum = e40Sum;
+				decimal? row40 = base.NullToZero(item.E40);
+				e40Sum = priorE40Sum + row40;
+				decimal? priorE50Sum = e50Sum;
+				decimal? row50 = base.NullToZero(item.E50);
+				e50Sum = priorE50Sum + row50;
 			}
-			att.E20Sum = num;
-			att.E30Sum = num2;
-			att.E40Sum = num3;
-			att.E50Sum = num4;
+			att.E20Sum = e20Sum;
+			att.E30Sum = e30Sum;
+			att.E40Sum = e40Sum;
+			att.E50Sum = e50Sum;
 		}
 	}
 }
