@@ -40,10 +40,10 @@ namespace Quataza.Validation.Ddpo.V008
 				{
 					item.AddPropertyError("E50", "Datum prodaje mora biti v obdobju obračuna", base.WarningForBackEndAndErrorForOther);
 				}
-				decimal? e = item.E90;
-				decimal num = new decimal(0);
+				decimal? gain = item.E90;
+				decimal zero = new decimal(0);
 				// Zero is allowed and null passes.
-				if (e.GetValueOrDefault() < num && e.HasValue)
+				if (gain.GetValueOrDefault() < zero && gain.HasValue)
 				{
 					item.AddPropertyError("E90", "Ustvarjeni dobiček mora biti pozitivno število", base.WarningForBackEndAndErrorForOther);
 				}
@@ -80,9 +80,9 @@ namespace Quataza.Validation.Ddpo.V008
 				{
 					item2.AddPropertyError("E50", "Datum prodaje mora biti v obdobju obračuna", base.WarningForBackEndAndErrorForOther);
 				}
-				decimal? e2 = item2.E90;
-				decimal num2 = new decimal(0);
-				if (e2.GetValueOrDefault() < num2 && e2.HasValue)
+				decimal? loss = item2.E90;
+				decimal zero = new decimal(0);
+				if (loss.GetValueOrDefault() < zero && loss.HasValue)
 				{
 					item2.AddPropertyError("E90", "Ustvarjena izguba mora biti pozitivno število", base.WarningForBackEndAndErrorForOther);
 				}

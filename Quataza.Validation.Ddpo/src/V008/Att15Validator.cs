@@ -35,17 +35,17 @@ namespace Quataza.Validation.Ddpo.V008
 				{
 					item.AddPropertyError("E10", "Za promet do 50.000 eurov se podatki ne izpolnjujejo", base.WarningForBackEndAndErrorForOther);
 				}
-				int num2 = 0;
+				int countTaxNo = 0;
 				// Counts the row itself. Null tax numbers compare equal, so rows that lack one
 				// also get the duplicate message.
 				foreach (Att15.RowData item2 in att.Table)
 				{
 					if (item.TaxNo == item2.TaxNo)
 					{
-						num2++;
+						countTaxNo++;
 					}
 				}
-				if (num2 > 1)
+				if (countTaxNo > 1)
 				{
 					item.AddPropertyError("TaxNo", "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", base.WarningForBackEndAndErrorForOther);
 				}
