@@ -1231,27 +1231,27 @@ namespace Quataza.Validation.Ddpo.V008
         /// </summary>
         private void ValidateVrstaOddanegaObracuna(DOD_DDPO ddpo)
         {
-            DOD_DDPO.AssessmentOfTaxStatusData o = ddpo.AssessmentOfTaxStatus;
+            DOD_DDPO.AssessmentOfTaxStatusData assessmentOfTaxStatus = ddpo.AssessmentOfTaxStatus;
             int co = 0;
-            if (o.IsAssessmentOfTaxRegular)
+            if (assessmentOfTaxStatus.IsAssessmentOfTaxRegular)
                 co++;
-            if (o.IsStatusChange)
+            if (assessmentOfTaxStatus.IsStatusChange)
                 co++;
-            if (o.IsDebtEnforcement)
+            if (assessmentOfTaxStatus.IsDebtEnforcement)
                 co++;
-            if (o.IsDissolvingCorporation)
+            if (assessmentOfTaxStatus.IsDissolvingCorporation)
                 co++;
             if (co == 0)
                 ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti vrsta oddanega obračuna",ErrorType.Critical);
             if (co > 1)
                 ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti le ena vrsta oddanega obračuna", ErrorType.Critical);
             // Redni DO
-            if (o.IsAssessmentOfTaxRegular)
+            if (assessmentOfTaxStatus.IsAssessmentOfTaxRegular)
             {
-                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.None)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.None)
                     ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Če je izbran redni obračun, mora biti izbrano tudi obdobje",ErrorType.Critical);
                 //1.1.LLLL - 31.12.LLLL
-                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.RegularYear)
                     if (ddpo.PeriodStart.Value.Day != 1 || ddpo.PeriodStart.Value.Month != 1 || ddpo.PeriodEnd.Value.Day != 31 || ddpo.PeriodEnd.Value.Month != 12 || ddpo.PeriodStart.Value.Year != ddpo.PeriodEnd.Value.Year)
                         //Za LLLL pa mora biti konec obdobja 31.12.
                         if (ddpo.PeriodEnd.Value.Day != 31 || ddpo.PeriodEnd.Value.Month != 12)
@@ -1259,11 +1259,11 @@ namespace Quataza.Validation.Ddpo.V008
                         else
                             ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "'Obdobje od', ki je različno od 1.1.LLLL lahko vpišejo le zavezanci, ki so bili v letu LLLL novoustanovljeni. V polje »obdobje od« se vpiše datum registracije pravne osebe v primarnem registru ali evidenci.", ErrorType.NonCritical);
                 //Če za obračun za poslovno leto obdobje obračuna ne sme biti 1.1.LLLL - 31.12.LLLL
-                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
                     if (ddpo.PeriodStart.Value.Day == 1 && ddpo.PeriodStart.Value.Month == 1 && ddpo.PeriodEnd.Value.Day == 31 && ddpo.PeriodEnd.Value.Month == 12 && ddpo.PeriodStart.Value.Year == ddpo.PeriodEnd.Value.Year)
                         ddpo.AssessmentOfTaxStatus.AddPropertyError("AssessmentOfTaxRegularDetails", "Za obračun za poslovno leto obdobje obračuna ne sme biti 1.1.LLLL - 31.12.LLLL", ErrorType.Critical); 
                 //Obdobje obračuna za poslovno leto mora trajati natanko eno leto
-                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.FiskalYear)
                 {
                     DateTime startDateMonthDay = new DateTime(ddpo.PeriodStart.Value.Year, ddpo.PeriodStart.Value.Month, ddpo.PeriodStart.Value.Day);
                     DateTime endDateMonthDay = new DateTime(ddpo.PeriodEnd.Value.Year, ddpo.PeriodEnd.Value.Month, ddpo.PeriodEnd.Value.Day);
@@ -1275,7 +1275,7 @@ namespace Quataza.Validation.Ddpo.V008
 
                 }
                 //•	Če izberete opcijo "obračun za prehodno obdobje", potem mora biti obdobje obračuna krajše od enega leta, sicer se od vas zahteva pojasnilo: "Za obračun za prehodno obdobje mora obdobje obračuna biti krajše od enega leta" 
-                if (o.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
+                if (assessmentOfTaxStatus.AssessmentOfTaxRegularDetails == DOD_DDPO.AssessmentOfTaxRegularEnum.TransitionPeriod)
                 {
                     DateTime startDateMonthDay = new DateTime(ddpo.PeriodStart.Value.Year, ddpo.PeriodStart.Value.Month, ddpo.PeriodStart.Value.Day);
                     DateTime endDateMonthDay = new DateTime(ddpo.PeriodEnd.Value.Year, ddpo.PeriodEnd.Value.Month, ddpo.PeriodEnd.Value.Day);
@@ -1286,24 +1286,24 @@ namespace Quataza.Validation.Ddpo.V008
                 }
             }
             //DAVČNI OBRAČUN V PRIMERU STATUSNIH SPREMEMB, POD katerimi se šteje zlasti:
-			if (o.IsStatusChange)
+			if (assessmentOfTaxStatus.IsStatusChange)
 			{
 				//. v primeru sprememb lastništva (DZU: 8014),
 				//b. v primeru združitev (DZU: 80141),
 				//c. v primeru delitev (DZU: 80142),
 				//č. v primeru oddelitev (DZU: 80143) in
 				//d. v primeru izčlenitev (DZU: 80144)
-				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.None)
+				if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.None)
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Če je izbran obračun v primeru statusnih sprememb, mora biti izbrana vrsta spremembe",ErrorType.Critical);
                 
-				if (o.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.None)
+				if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 == DOD_DDPO.StatusChangeTypeEnum2.None)
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Če je izbran obračun v primeru statusnih sprememb, mora biti izbrano tudi, za katero družbo je",ErrorType.Critical);
 				//Obdobje izdelave tega obračuna (obračunski dan) v primeru statusnih sprememb se določi na podlagi četrtega odstavka 345. člena  v povezavi s prvim odstavkom 402. člena ZDavP-2.  
-				if (o.StatusChangeDetails.AssessmentDate == null)
+				if (assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate == null)
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "V primeru statusnih sprememb mora biti vpisan obračunski dan", ErrorType.Critical);
-				else if (ddpo.PeriodEnd.Value.Year != o.StatusChangeDetails.AssessmentDate.Value.Year ||
-					ddpo.PeriodEnd.Value.Month != o.StatusChangeDetails.AssessmentDate.Value.Month ||
-					ddpo.PeriodEnd.Value.Day != o.StatusChangeDetails.AssessmentDate.Value.Day)
+				else if (ddpo.PeriodEnd.Value.Year != assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.Value.Year ||
+					ddpo.PeriodEnd.Value.Month != assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.Value.Month ||
+					ddpo.PeriodEnd.Value.Day != assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.Value.Day)
 				{
 					// && binds tighter than ||, so an acquired-company return never gets this
 					// error. Any other kind of return needs the assessment day to equal PeriodEnd,
@@ -1315,48 +1315,48 @@ namespace Quataza.Validation.Ddpo.V008
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "V primeru statusnih sprememb mora biti obračunski dan enak datumu konca obdobja obračuna.", ErrorType.Critical);
 				}
 				// Datum vpisa statusne spremembe v register se določi na podlagi 402. člena ZDavP-2. 
-				if (o.StatusChangeDetails.RegistrationDate == null)
+				if (assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate == null)
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDate", "V primeru statusnih sprememb mora biti vpisan datum vpisa spremembe v register.",ErrorType.Critical);
 				else
 				{
-					if (o.StatusChangeDetails.AssessmentDate != null && o.StatusChangeDetails.AssessmentDate > o.StatusChangeDetails.RegistrationDate)
+					if (assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate != null && assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate > assessmentOfTaxStatus.StatusChangeDetails.RegistrationDate)
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("RegistrationDate", "Datum vpisa spremembe v register ne sme biti pred obračunskim dnem",ErrorType.Critical);
 				}
 				// Zavezanec, ki oddaja davčni obračun, ki je sestavljen na obračunski dan združitve in je ta dan enak zadnjemu dnevu davčnega obdobja je moral oz. mora oddati za to obdobje tudi davčni obračun po 358. členu ZDavP-2 (redni davčni obračun).
-				if (o.StatusChangeDetails.AssessmentDate != null && o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
-					if ((o.StatusChangeDetails.AssessmentDate.Value.Month == 12 && o.StatusChangeDetails.AssessmentDate.Value.Day == 31) ||  
+				if (assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate != null && assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
+					if ((assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.Value.Month == 12 && assessmentOfTaxStatus.StatusChangeDetails.AssessmentDate.Value.Day == 31) ||  
 						(ddpo.PeriodStart.Value.AddYears(1).AddDays(-1) == ddpo.PeriodEnd.Value) )
 							ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("AssessmentDate", "Zavezanec, ki oddaja davčni obračun, ki je sestavljen na obračunski dan združitve in je ta dan enak zadnjemu dnevu davčnega obdobja je moral oz. mora oddati za to obdobje tudi davčni obračun po 358. členu ZDavP-2 (redni davčni obračun).", ErrorType.NonCritical); 
 				//Združitev
-				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
+				if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Join)
 				{
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogo 3a. Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve povečati davčno osnovo v zap. št. 12.7.", ErrorType.NonCritical);
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri združitvi: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti pogodbo o združitvi. Prav tako mora pogodbo o združitvi priložiti k svojemu prvemu rednemu obračunu tudi prevzemna družba", ErrorType.NonCritical);
-					if (o.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
+					if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri združitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe",ErrorType.Critical);
 				}
 				//Delitev
-				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
+				if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
 				{
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri razdelitvah: Zavezanec mora v tem obračunu razkriti skrite rezerve. Zavezanec razkrije skrite rezerve tako, da izpolni Prilogi 3a (posebej za preneseno premoženje in posebej za preostalo premoženje). Če zavezanec davčnemu organu ni predložil priglasitve posebne davčne obravnave, potem mora za izkazane skrite rezerve za preneseno premoženje povečati davčno osnovo v zap. št. 12.7.", ErrorType.NonCritical);
 				}
-				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
+				if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.Divide)
 				{
-					if (o.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
+					if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri razdelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Critical);
                     ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri razdelitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prilogo dodajte vloženemu obračunu na portalu eDavki. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).", ErrorType.NonCritical);
 				}
 				//Oddelitev
-				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
+				if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOff)
 				{
-					if (o.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
+					if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri oddelitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe",ErrorType.Critical);
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri oddelitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prilogo dodajte vloženemu obračunu na portalu eDavki. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).", ErrorType.NonCritical);
 				}
 				//Izčlenitev
-				if (o.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
+				if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType1 == DOD_DDPO.StatusChangeTypeEnum1.SpinOut)
 				{
-					if (o.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
+					if (assessmentOfTaxStatus.StatusChangeDetails.StatusChangeType2 != DOD_DDPO.StatusChangeTypeEnum2.Transmission)
 						ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType2", "Za davčni obračun pri izčlenitvah mora biti izbran Davčni obračun prevzete (prenosne) družbe", ErrorType.Critical);
 					ddpo.AssessmentOfTaxStatus.StatusChangeDetails.AddPropertyError("StatusChangeType1", "Obračun pri izčlenitvah: Zavezanec  - prevzeta družba mora kot prilogo k temu obračunu priložiti delitveni načrt oziroma pogodbo o delitvi in prevzemu. Prilogo dodajte vloženemu obračunu na portalu eDavki. Prav tako mora(-jo) delitveni načrt oziroma pogodbo o delitvi in prevzemu priložiti k svojemu prvemu rednemu obračunu tudi prevzemna(-e) oziroma nova(-e) družba(-e).", ErrorType.NonCritical);
 				}
@@ -1375,31 +1375,31 @@ namespace Quataza.Validation.Ddpo.V008
 				ddpo.AssessmentOfTaxStatus.AddObjectError("Če ne oddajate obračuna v primeru statusnih, mora biti tabela prevzetih in prevzemnih/novoustanovljenih družb prazna.", ErrorType.Critical);
 
             // Exactly one cause of dissolution must be chosen.
-            if (o.IsDissolvingCorporation)
+            if (assessmentOfTaxStatus.IsDissolvingCorporation)
             {
                 int dp = 0;
-                if (o.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy != DOD_DDPO.BankruptcyEnum.None)
                     dp++;
-                if (o.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation != DOD_DDPO.LiquidationEnum.None)
                     dp++;
-                if (o.DissolvingCorporationDetails.ReductionProcess)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.ReductionProcess)
                     dp++;
-                if (o.DissolvingCorporationDetails.OtherTermination)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.OtherTermination)
                     dp++;
                 if (dp == 0)
                     ddpo.AssessmentOfTaxStatus.AddPropertyError("IsDissolvingCorporation", "Vpisani morajo biti vsi dodatni podatki o prenehanju",ErrorType.Critical);
                 if (dp > 1)
                     ddpo.AssessmentOfTaxStatus.AddPropertyError("IsDissolvingCorporation", "Izbran je lahko le en vzrok prenehanja",ErrorType.Critical);
-                if (o.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Bankruptcy == DOD_DDPO.BankruptcyEnum.During)
                 {
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Bankruptcy", "Obračun v času stečajnega postopka: Zavezanec mora davčnemu obračunu priložiti tudi poročila upravitelja s prilogami. Če je le-te predložil DRADETRO-u mu navedenih podatkov ni potrebno prilagati.", ErrorType.NonCritical);
                     
                 }
-                if (o.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.Before)
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun na dan pred začetkom likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.NonCritical);
-                if (o.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.Liquidation == DOD_DDPO.LiquidationEnum.After)
                     ddpo.AssessmentOfTaxStatus.DissolvingCorporationDetails.AddPropertyError("Liquidation", "Obračun ob zaključku likvidacije: Zavezanec mora v primeru, da na dan sestavitve tega obračuna izkazuje skrite rezerve, sestaviti in predložiti davčnemu organu obračun davčnega odtegljaja (ODO-1 obrazec) v skladu s 70. in 74. členom ZDDPO-2.", ErrorType.NonCritical);
-                if (o.DissolvingCorporationDetails.ReductionProcess)
+                if (assessmentOfTaxStatus.DissolvingCorporationDetails.ReductionProcess)
                 {
                     if (NullToZero(ddpo.E1020) > 0)
                         ddpo.AddPropertyError("E1020", "Obračun v primeru prenehanja po skrajšanem postopku: Obračunu morate priložiti zahtevek za vračilo preveč plačanih akontacij, v katerem morate navesti razmerje oziroma deleže, v katerih se izvede vračilo preveč plačanih akontacij posameznim družbenikom oziroma delničarjem", ErrorType.NonCritical);
