@@ -409,15 +409,15 @@ namespace Quataza.UI.Ddd.V002
         private void silTableProperty108_EurCalculate(object sender, EurCalculateEventArgs e)
         {
             Root root = (Root)this.Root;
-            decimal? nullable = root.Envelope.Body.DDD_DDD.E860;
-            if (!nullable.HasValue)
+            decimal? e860 = root.Envelope.Body.DDD_DDD.E860;
+            if (!e860.HasValue)
             {
                 e.Eur = null;
             }
             else
             {
-                decimal? nullable2 = root.Envelope.Body.DDD_DDD.E860;
-                e.Eur = nullable2.HasValue ? new decimal?(nullable2.GetValueOrDefault() / 239.64M) : null;
+                decimal? e860ToConvert = root.Envelope.Body.DDD_DDD.E860;
+                e.Eur = e860ToConvert.HasValue ? new decimal?(e860ToConvert.GetValueOrDefault() / 239.64M) : null;
             }
         }
 
@@ -429,15 +429,15 @@ namespace Quataza.UI.Ddd.V002
         private void silTableProperty109_EurCalculate(object sender, EurCalculateEventArgs e)
         {
             Root root = (Root)this.Root;
-            decimal? nullable = root.Envelope.Body.DDD_DDD.E870;
-            if (!nullable.HasValue)
+            decimal? e870 = root.Envelope.Body.DDD_DDD.E870;
+            if (!e870.HasValue)
             {
                 e.Eur = new decimal?(0M);
             }
             else
             {
-                decimal? nullable2 = root.Envelope.Body.DDD_DDD.E870;
-                e.Eur = nullable2.HasValue ? new decimal?(nullable2.GetValueOrDefault() / 239.64M) : null;
+                decimal? e870ToConvert = root.Envelope.Body.DDD_DDD.E870;
+                e.Eur = e870ToConvert.HasValue ? new decimal?(e870ToConvert.GetValueOrDefault() / 239.64M) : null;
             }
         }
 
@@ -449,17 +449,17 @@ namespace Quataza.UI.Ddd.V002
         private void silTableProperty110_EurCalculate(object sender, EurCalculateEventArgs e)
         {
             Root root = (Root)this.Root;
-            decimal? nullable = root.Envelope.Body.DDD_DDD.E870;
-            if (!nullable.HasValue)
+            decimal? e870 = root.Envelope.Body.DDD_DDD.E870;
+            if (!e870.HasValue)
             {
                 e.Eur = new decimal?(0M);
             }
             else
             {
-                decimal num = root.Envelope.Body.DDD_DDD.E870.Value / 239.64M;
-                if (num > 400M)
+                decimal eur = root.Envelope.Body.DDD_DDD.E870.Value / 239.64M;
+                if (eur > 400M)
                 {
-                    e.Eur = new decimal?(num / 12M);
+                    e.Eur = new decimal?(eur / 12M);
                 }
                 else
                 {
@@ -476,21 +476,21 @@ namespace Quataza.UI.Ddd.V002
         private void silTableProperty111_EurCalculate(object sender, EurCalculateEventArgs e)
         {
             Root root = (Root)this.Root;
-            decimal? nullable = root.Envelope.Body.DDD_DDD.E870;
-            if (!nullable.HasValue)
+            decimal? e870 = root.Envelope.Body.DDD_DDD.E870;
+            if (!e870.HasValue)
             {
                 e.Eur = null;
             }
             else
             {
-                decimal num = root.Envelope.Body.DDD_DDD.E870.Value / 239.64M;
-                if (num > 400M)
+                decimal eur = root.Envelope.Body.DDD_DDD.E870.Value / 239.64M;
+                if (eur > 400M)
                 {
                     e.Eur = new decimal?(0M);
                 }
                 else
                 {
-                    e.Eur = new decimal?(num / 4M);
+                    e.Eur = new decimal?(eur / 4M);
                 }
             }
         }
