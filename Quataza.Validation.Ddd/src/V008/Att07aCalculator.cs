@@ -38,13 +38,13 @@ namespace Quataza.Validation.Ddd.V008
 
             // Row N's E20 is 40 percent of E00, with a null E00 read as zero, rounded by
             // EURRoundUp; for example, an E00 of 1000 gives 400.
-            decimal E20N5Norm = NullToZero(att07a.E00) * (decimal)0.4;
-            E20N5Norm = CurrencyHelper.EURRoundUp(E20N5Norm);
+            decimal E20N = NullToZero(att07a.E00) * (decimal)0.4;
+            E20N = CurrencyHelper.EURRoundUp(E20N);
 
             // A zero or negative result, such as from an empty or negative E00, clears the field
             // instead of storing 0. The sums and the E80 balance below still count it as zero.
-            if (E20N5Norm > 0)
-                att07a.N.E20 = E20N5Norm;
+            if (E20N > 0)
+                att07a.N.E20 = E20N;
             else
                 att07a.N.E20 = null;
 
