@@ -1232,18 +1232,18 @@ namespace Quataza.Validation.Ddpo.V008
         private void ValidateVrstaOddanegaObracuna(DOD_DDPO ddpo)
         {
             DOD_DDPO.AssessmentOfTaxStatusData assessmentOfTaxStatus = ddpo.AssessmentOfTaxStatus;
-            int co = 0;
+            int assessmentType = 0;
             if (assessmentOfTaxStatus.IsAssessmentOfTaxRegular)
-                co++;
+                assessmentType++;
             if (assessmentOfTaxStatus.IsStatusChange)
-                co++;
+                assessmentType++;
             if (assessmentOfTaxStatus.IsDebtEnforcement)
-                co++;
+                assessmentType++;
             if (assessmentOfTaxStatus.IsDissolvingCorporation)
-                co++;
-            if (co == 0)
+                assessmentType++;
+            if (assessmentType == 0)
                 ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti vrsta oddanega obračuna",ErrorType.Critical);
-            if (co > 1)
+            if (assessmentType > 1)
                 ddpo.AssessmentOfTaxStatus.AddObjectError("Izbrana mora biti le ena vrsta oddanega obračuna", ErrorType.Critical);
             // Redni DO
             if (assessmentOfTaxStatus.IsAssessmentOfTaxRegular)
