@@ -4,7 +4,7 @@ namespace Quataza.UI.Ddd.V004
     {
         private void InitializeComponentPart4()
         {
-            ((System.Windows.Forms.TableLayoutPanel)(this.silTableLayoutPanel1)).SetColumnSpan(this.silTableProperty58, 3);
+            this.silTableLayoutPanel1.SetColumnSpan(this.silTableProperty58, 3);
             this.silTableProperty58.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E666", true));
             this.silTableProperty58.Location = new System.Drawing.Point(1, 2136);
             this.silTableProperty58.Margin = new System.Windows.Forms.Padding(0);
@@ -13,7 +13,7 @@ namespace Quataza.UI.Ddd.V004
             this.silTableProperty58.TabIndex = 69;
             this.silTableProperty58.Value = "";
             this.silTableProperty92.AutoSize = true;
-            ((System.Windows.Forms.TableLayoutPanel)(this.silTableLayoutPanel1)).SetColumnSpan(this.silTableProperty92, 3);
+            this.silTableLayoutPanel1.SetColumnSpan(this.silTableProperty92, 3);
             this.silTableProperty92.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E710", true));
             this.silTableProperty92.Location = new System.Drawing.Point(1, 2271);
             this.silTableProperty92.Margin = new System.Windows.Forms.Padding(0);
@@ -22,7 +22,7 @@ namespace Quataza.UI.Ddd.V004
             this.silTableProperty92.TabIndex = 74;
             this.silTableProperty92.Value = "";
             this.silTableProperty93.AutoSize = true;
-            ((System.Windows.Forms.TableLayoutPanel)(this.silTableLayoutPanel1)).SetColumnSpan(this.silTableProperty93, 3);
+            this.silTableLayoutPanel1.SetColumnSpan(this.silTableProperty93, 3);
             this.silTableProperty93.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E720", true));
             this.silTableProperty93.Location = new System.Drawing.Point(1, 2298);
             this.silTableProperty93.Margin = new System.Windows.Forms.Padding(0);
@@ -31,7 +31,7 @@ namespace Quataza.UI.Ddd.V004
             this.silTableProperty93.TabIndex = 75;
             this.silTableProperty93.Value = "";
             this.silTableProperty94.AutoSize = true;
-            ((System.Windows.Forms.TableLayoutPanel)(this.silTableLayoutPanel1)).SetColumnSpan(this.silTableProperty94, 3);
+            this.silTableLayoutPanel1.SetColumnSpan(this.silTableProperty94, 3);
             this.silTableProperty94.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E730", true));
             this.silTableProperty94.Location = new System.Drawing.Point(1, 2325);
             this.silTableProperty94.Margin = new System.Windows.Forms.Padding(0);
@@ -40,7 +40,7 @@ namespace Quataza.UI.Ddd.V004
             this.silTableProperty94.TabIndex = 76;
             this.silTableProperty94.Value = "";
             this.silTableProperty95.AutoSize = true;
-            ((System.Windows.Forms.TableLayoutPanel)(this.silTableLayoutPanel1)).SetColumnSpan(this.silTableProperty95, 3);
+            this.silTableLayoutPanel1.SetColumnSpan(this.silTableProperty95, 3);
             this.silTableProperty95.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E740", true));
             this.silTableProperty95.Location = new System.Drawing.Point(1, 2352);
             this.silTableProperty95.Margin = new System.Windows.Forms.Padding(0);
@@ -48,7 +48,7 @@ namespace Quataza.UI.Ddd.V004
             this.silTableProperty95.Size = new System.Drawing.Size(811, 40);
             this.silTableProperty95.TabIndex = 77;
             this.silTableProperty95.Value = "";
-            ((System.Windows.Forms.TableLayoutPanel)(this.silTableLayoutPanel1)).SetColumnSpan(this.silTableProperty59, 3);
+            this.silTableLayoutPanel1.SetColumnSpan(this.silTableProperty59, 3);
             this.silTableProperty59.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E745", true));
             this.silTableProperty59.Location = new System.Drawing.Point(1, 2393);
             this.silTableProperty59.Margin = new System.Windows.Forms.Padding(0);
@@ -56,7 +56,7 @@ namespace Quataza.UI.Ddd.V004
             this.silTableProperty59.Size = new System.Drawing.Size(811, 40);
             this.silTableProperty59.TabIndex = 78;
             this.silTableProperty59.Value = "";
-            ((System.Windows.Forms.TableLayoutPanel)(this.silTableLayoutPanel1)).SetColumnSpan(this.silTableProperty60, 3);
+            this.silTableLayoutPanel1.SetColumnSpan(this.silTableProperty60, 3);
             this.silTableProperty60.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E766", true));
             this.silTableProperty60.Location = new System.Drawing.Point(1, 2515);
             this.silTableProperty60.Margin = new System.Windows.Forms.Padding(0);
@@ -64,7 +64,7 @@ namespace Quataza.UI.Ddd.V004
             this.silTableProperty60.Size = new System.Drawing.Size(811, 26);
             this.silTableProperty60.TabIndex = 83;
             this.silTableProperty60.Value = "";
-            ((System.Windows.Forms.TableLayoutPanel)(this.silTableLayoutPanel1)).SetColumnSpan(this.silTableProperty61, 3);
+            this.silTableLayoutPanel1.SetColumnSpan(this.silTableProperty61, 3);
             this.silTableProperty61.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E768", true));
             this.silTableProperty61.Location = new System.Drawing.Point(1, 2542);
             this.silTableProperty61.Margin = new System.Windows.Forms.Padding(0);
@@ -73,7 +73,7 @@ namespace Quataza.UI.Ddd.V004
             this.silTableProperty61.Size = new System.Drawing.Size(811, 40);
             this.silTableProperty61.TabIndex = 84;
             this.silTableProperty61.Value = "";
-            ((System.Windows.Forms.TableLayoutPanel)(this.silTableLayoutPanel1)).SetColumnSpan(this.silTableProperty62, 3);
+            this.silTableLayoutPanel1.SetColumnSpan(this.silTableProperty62, 3);
             this.silTableProperty62.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E770", true));
             this.silTableProperty62.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.silTableProperty62.Location = new System.Drawing.Point(1, 2583);
