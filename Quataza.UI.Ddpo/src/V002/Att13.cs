@@ -49,8 +49,8 @@ namespace Quataza.UI.Ddpo.V002
         public override void BindControls()
         {
             Root root = (Root) base.Root;
-            ((System.Windows.Forms.BindingSource) att13BS).DataSource = ((Root) Root).Envelope.Body.DOD_DDPO.Att13;
-            ((System.Windows.Forms.BindingSource) tableBS).DataSource = ((Root) Root).Envelope.Body.DOD_DDPO.Att13.Table;
+            att13BS.DataSource = ((Root) Root).Envelope.Body.DOD_DDPO.Att13;
+            tableBS.DataSource = ((Root) Root).Envelope.Body.DOD_DDPO.Att13.Table;
 
             // The call order matters: each insert index assumes the lower-numbered types are
             // already in the table.

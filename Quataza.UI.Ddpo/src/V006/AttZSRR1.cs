@@ -110,10 +110,10 @@ namespace Quataza.UI.Ddpo.V006
         /// </summary>
         private void cmbKrajOpravljanjaED_SelectionChanged(object sender, System.EventArgs e)
         {
-            if (((Infragistics.Win.UltraWinEditors.UltraComboEditor)cmbKrajOpravljanjaED).SelectedItem != null)
+            if (cmbKrajOpravljanjaED.SelectedItem != null)
             {
-                _settCode = ((RRSettlement)((Infragistics.Win.UltraWinEditors.UltraComboEditor)cmbKrajOpravljanjaED).SelectedItem.ListObject).Code;
-                _commCode = ((RRSettlement)((Infragistics.Win.UltraWinEditors.UltraComboEditor)cmbKrajOpravljanjaED).SelectedItem.ListObject).CommunityCode;
+                _settCode = ((RRSettlement)cmbKrajOpravljanjaED.SelectedItem.ListObject).Code;
+                _commCode = ((RRSettlement)cmbKrajOpravljanjaED.SelectedItem.ListObject).CommunityCode;
             }
         }
 

@@ -97,10 +97,10 @@ namespace Quataza.UI.Ddpo.V007
             this.cmbKrajOpravljanjaED.DisplayMember = "SettlementForCombo";
             this.cmbKrajOpravljanjaED.ValueMember = "FullCode";
             Si.Root rootNode = (Si.Root)Root;
-			((System.Windows.Forms.BindingSource)this.taxPayerBS).DataSource = rootNode.Envelope.Header.taxpayer;
-			((System.Windows.Forms.BindingSource)this.AttPomur2BS).DataSource = ((Si.Root)(this.Root)).Envelope.Body.DOD_DDPO.AttPomur2;
-            ((System.Windows.Forms.BindingSource)this.n2BS).DataSource = ((Si.Root)(this.Root)).Envelope.Body.DOD_DDPO.AttPomur2.IntangibleAssets;
-            ((System.Windows.Forms.BindingSource)this.n1BS).DataSource = ((Si.Root)(this.Root)).Envelope.Body.DOD_DDPO.AttPomur2.Equipment;
+			this.taxPayerBS.DataSource = rootNode.Envelope.Header.taxpayer;
+			this.AttPomur2BS.DataSource = ((Si.Root)(this.Root)).Envelope.Body.DOD_DDPO.AttPomur2;
+            this.n2BS.DataSource = ((Si.Root)(this.Root)).Envelope.Body.DOD_DDPO.AttPomur2.IntangibleAssets;
+            this.n1BS.DataSource = ((Si.Root)(this.Root)).Envelope.Body.DOD_DDPO.AttPomur2.Equipment;
             // This must run before the lookup below, so that an empty Settlement is already
             // defaulted when the combo is filled.
             CheckSettlement();

@@ -39,9 +39,9 @@ namespace Quataza.UI.Ddpo.V008
         {
             Root r = (Root)this.Root;
             
-            ((SilBindingSource)att17BS).DataSource = ((Root)Root).Envelope.Body.DOD_DDPO.Att17;
+            att17BS.DataSource = ((Root)Root).Envelope.Body.DOD_DDPO.Att17;
 
-			((SilBindingSource)tableBS).DataSource = ((Root)Root).Envelope.Body.DOD_DDPO.Att17.Table;
+			tableBS.DataSource = ((Root)Root).Envelope.Body.DOD_DDPO.Att17.Table;
         }
 
         public override void EndEdit()
@@ -50,8 +50,8 @@ namespace Quataza.UI.Ddpo.V008
             // Commit the grid's pending cell edit into the row objects first, so the binding
             // sources below end edit with the latest values.
             silGrid1.UpdateData();
-            ((SilBindingSource)att17BS).EndEdit();
-            ((SilBindingSource)tableBS).EndEdit();
+            att17BS.EndEdit();
+            tableBS.EndEdit();
 		}
 
         /// <summary>

@@ -28,8 +28,8 @@ namespace Quataza.UI.Ddpo.V008
         {
             // Root must be a V008 Root, or this cast throws InvalidCastException.
             Quataza.Classes.Ddpo.V008.Root itemRoot = (Quataza.Classes.Ddpo.V008.Root) this.Root;
-            ((System.Windows.Forms.BindingSource) this.AttachmentDdpoBS).DataSource = itemRoot.Envelope.Body.DOD_DDPO;
-            ((System.Windows.Forms.BindingSource) this.metaDataBS).DataSource = itemRoot.MetaData;
+            this.AttachmentDdpoBS.DataSource = itemRoot.Envelope.Body.DOD_DDPO;
+            this.metaDataBS.DataSource = itemRoot.MetaData;
         }
 
         #region PublicProperties
