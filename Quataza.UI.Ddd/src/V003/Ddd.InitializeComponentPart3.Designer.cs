@@ -28,7 +28,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty52.Value = "";
         this.silTableProperty51.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty51, 3);
-        this.silTableProperty51.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E500", true));
+        this.silTableProperty51.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E500", true));
         this.silTableProperty51.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
         this.silTableProperty51.Location = new System.Drawing.Point(1, 1501);
         this.silTableProperty51.Margin = new System.Windows.Forms.Padding(0);
@@ -40,7 +40,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty51.Value = "";
         this.silTableProperty50.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty50, 3);
-        this.silTableProperty50.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E490", true));
+        this.silTableProperty50.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E490", true));
         this.silTableProperty50.Location = new System.Drawing.Point(1, 1460);
         this.silTableProperty50.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty50.Name = "silTableProperty50";
@@ -49,7 +49,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty50.Value = "";
         this.silTableProperty49.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty49, 3);
-        this.silTableProperty49.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E480", true));
+        this.silTableProperty49.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E480", true));
         this.silTableProperty49.Location = new System.Drawing.Point(1, 1392);
         this.silTableProperty49.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty49.Name = "silTableProperty49";
@@ -58,7 +58,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty49.Value = "";
         this.silTableProperty48.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty48, 3);
-        this.silTableProperty48.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E455", true));
+        this.silTableProperty48.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E455", true));
         this.silTableProperty48.Location = new System.Drawing.Point(1, 1365);
         this.silTableProperty48.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty48.Name = "silTableProperty48";
@@ -67,7 +67,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty48.Value = "";
         this.silTableProperty46.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty46, 3);
-        this.silTableProperty46.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E450", true));
+        this.silTableProperty46.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E450", true));
         this.silTableProperty46.Location = new System.Drawing.Point(1, 1324);
         this.silTableProperty46.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty46.Name = "silTableProperty46";
@@ -76,7 +76,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty46.Value = "";
         this.silTableProperty45.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty45, 3);
-        this.silTableProperty45.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E440", true));
+        this.silTableProperty45.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E440", true));
         this.silTableProperty45.Location = new System.Drawing.Point(1, 1297);
         this.silTableProperty45.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty45.Name = "silTableProperty45";
@@ -85,7 +85,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty45.Value = "";
         this.silTableProperty44.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty44, 3);
-        this.silTableProperty44.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E430", true));
+        this.silTableProperty44.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E430", true));
         this.silTableProperty44.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
         this.silTableProperty44.Location = new System.Drawing.Point(1, 1270);
         this.silTableProperty44.Margin = new System.Windows.Forms.Padding(0);
@@ -97,7 +97,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty44.Value = "";
         this.silTableProperty43.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty43, 3);
-        this.silTableProperty43.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E420", true));
+        this.silTableProperty43.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E420", true));
         this.silTableProperty43.Location = new System.Drawing.Point(1, 1243);
         this.silTableProperty43.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty43.Name = "silTableProperty43";
@@ -106,7 +106,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty43.Value = "";
         this.silTableProperty42.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty42, 3);
-        this.silTableProperty42.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E410", true));
+        this.silTableProperty42.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E410", true));
         this.silTableProperty42.Location = new System.Drawing.Point(1, 1202);
         this.silTableProperty42.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty42.Name = "silTableProperty42";
@@ -115,7 +115,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty42.Value = "";
         this.silTableProperty41.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty41, 3);
-        this.silTableProperty41.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E400", true));
+        this.silTableProperty41.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E400", true));
         this.silTableProperty41.Location = new System.Drawing.Point(1, 1175);
         this.silTableProperty41.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty41.Name = "silTableProperty41";
@@ -124,7 +124,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty41.Value = "";
         this.silTableProperty40.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty40, 3);
-        this.silTableProperty40.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E395", true));
+        this.silTableProperty40.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E395", true));
         this.silTableProperty40.Location = new System.Drawing.Point(1, 1134);
         this.silTableProperty40.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty40.Name = "silTableProperty40";
@@ -133,7 +133,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty40.Value = "";
         this.silTableProperty39.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty39, 3);
-        this.silTableProperty39.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E385", true));
+        this.silTableProperty39.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E385", true));
         this.silTableProperty39.Location = new System.Drawing.Point(1, 1107);
         this.silTableProperty39.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty39.Name = "silTableProperty39";
@@ -142,7 +142,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty39.Value = "";
         this.silTableProperty38.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty38, 3);
-        this.silTableProperty38.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E380", true));
+        this.silTableProperty38.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E380", true));
         this.silTableProperty38.Location = new System.Drawing.Point(1, 1080);
         this.silTableProperty38.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty38.Name = "silTableProperty38";
@@ -151,7 +151,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty38.Value = "";
         this.silTableProperty36.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty36, 3);
-        this.silTableProperty36.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E370", true));
+        this.silTableProperty36.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E370", true));
         this.silTableProperty36.Location = new System.Drawing.Point(1, 1039);
         this.silTableProperty36.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty36.Name = "silTableProperty36";
@@ -160,7 +160,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty36.Value = "";
         this.silTableProperty34.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty34, 3);
-        this.silTableProperty34.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E350", true));
+        this.silTableProperty34.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E350", true));
         this.silTableProperty34.Location = new System.Drawing.Point(1, 998);
         this.silTableProperty34.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty34.Name = "silTableProperty34";
@@ -169,7 +169,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty34.Value = "";
         this.silTableProperty33.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty33, 3);
-        this.silTableProperty33.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E330", true));
+        this.silTableProperty33.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E330", true));
         this.silTableProperty33.Location = new System.Drawing.Point(1, 971);
         this.silTableProperty33.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty33.Name = "silTableProperty33";
@@ -178,7 +178,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty33.Value = "";
         this.silTableProperty32.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty32, 3);
-        this.silTableProperty32.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E280", true));
+        this.silTableProperty32.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E280", true));
         this.silTableProperty32.Location = new System.Drawing.Point(1, 836);
         this.silTableProperty32.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty32.Name = "silTableProperty32";
@@ -187,7 +187,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty32.Value = "";
         this.silTableProperty27.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty27, 3);
-        this.silTableProperty27.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E260", true));
+        this.silTableProperty27.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E260", true));
         this.silTableProperty27.Location = new System.Drawing.Point(1, 782);
         this.silTableProperty27.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty27.Name = "silTableProperty27";
@@ -196,7 +196,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty27.Value = "";
         this.silTableProperty26.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty26, 3);
-        this.silTableProperty26.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E250", true));
+        this.silTableProperty26.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E250", true));
         this.silTableProperty26.Location = new System.Drawing.Point(1, 755);
         this.silTableProperty26.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty26.Name = "silTableProperty26";
@@ -205,7 +205,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty26.Value = "";
         this.silTableProperty25.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty25, 3);
-        this.silTableProperty25.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E240", true));
+        this.silTableProperty25.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E240", true));
         this.silTableProperty25.Location = new System.Drawing.Point(1, 728);
         this.silTableProperty25.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty25.Name = "silTableProperty25";
@@ -214,7 +214,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty25.Value = "";
         this.silTableProperty2.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty2, 3);
-        this.silTableProperty2.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E20", true));
+        this.silTableProperty2.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E20", true));
         this.silTableProperty2.Location = new System.Drawing.Point(1, 28);
         this.silTableProperty2.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty2.Name = "silTableProperty2";
@@ -223,7 +223,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty2.Value = "";
         this.silTableProperty1.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty1, 3);
-        this.silTableProperty1.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E10", true));
+        this.silTableProperty1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E10", true));
         this.silTableProperty1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
         this.silTableProperty1.Location = new System.Drawing.Point(1, 1);
         this.silTableProperty1.Margin = new System.Windows.Forms.Padding(0);
@@ -233,7 +233,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty1.Value = "";
         this.silTableProperty3.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty3, 3);
-        this.silTableProperty3.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E30", true));
+        this.silTableProperty3.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E30", true));
         this.silTableProperty3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
         this.silTableProperty3.Location = new System.Drawing.Point(1, 55);
         this.silTableProperty3.Margin = new System.Windows.Forms.Padding(0);
@@ -245,7 +245,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty3.Value = "";
         this.silTableProperty4.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty4, 3);
-        this.silTableProperty4.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E40", true));
+        this.silTableProperty4.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E40", true));
         this.silTableProperty4.Location = new System.Drawing.Point(1, 82);
         this.silTableProperty4.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty4.Name = "silTableProperty4";
@@ -254,7 +254,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty4.Value = "";
         this.silTableProperty7.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty7, 3);
-        this.silTableProperty7.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E60", true));
+        this.silTableProperty7.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E60", true));
         this.silTableProperty7.Location = new System.Drawing.Point(1, 136);
         this.silTableProperty7.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty7.Name = "silTableProperty7";
@@ -263,7 +263,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty7.Value = "";
         this.silTableProperty6.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty6, 3);
-        this.silTableProperty6.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E50", true));
+        this.silTableProperty6.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E50", true));
         this.silTableProperty6.Location = new System.Drawing.Point(1, 109);
         this.silTableProperty6.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty6.Name = "silTableProperty6";
@@ -272,7 +272,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty6.Value = "";
         this.silTableProperty8.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty8, 3);
-        this.silTableProperty8.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E70", true));
+        this.silTableProperty8.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E70", true));
         this.silTableProperty8.Location = new System.Drawing.Point(1, 163);
         this.silTableProperty8.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty8.Name = "silTableProperty8";
@@ -281,7 +281,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty8.Value = "";
         this.silTableProperty9.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty9, 3);
-        this.silTableProperty9.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E80", true));
+        this.silTableProperty9.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E80", true));
         this.silTableProperty9.Location = new System.Drawing.Point(1, 245);
         this.silTableProperty9.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty9.Name = "silTableProperty9";
@@ -290,7 +290,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty9.Value = "";
         this.silTableProperty10.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty10, 3);
-        this.silTableProperty10.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E90", true));
+        this.silTableProperty10.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E90", true));
         this.silTableProperty10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
         this.silTableProperty10.Location = new System.Drawing.Point(1, 272);
         this.silTableProperty10.Margin = new System.Windows.Forms.Padding(0);
@@ -302,7 +302,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty10.Value = "";
         this.silTableProperty11.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty11, 3);
-        this.silTableProperty11.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E100", true));
+        this.silTableProperty11.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E100", true));
         this.silTableProperty11.Location = new System.Drawing.Point(1, 299);
         this.silTableProperty11.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty11.Name = "silTableProperty11";
@@ -311,7 +311,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty11.Value = "";
         this.silTableProperty12.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty12, 3);
-        this.silTableProperty12.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E110", true));
+        this.silTableProperty12.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E110", true));
         this.silTableProperty12.Location = new System.Drawing.Point(1, 326);
         this.silTableProperty12.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty12.Name = "silTableProperty12";
@@ -320,7 +320,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty12.Value = "";
         this.silTableProperty14.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty14, 3);
-        this.silTableProperty14.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E130", true));
+        this.silTableProperty14.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E130", true));
         this.silTableProperty14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
         this.silTableProperty14.Location = new System.Drawing.Point(1, 407);
         this.silTableProperty14.Margin = new System.Windows.Forms.Padding(0);
@@ -332,7 +332,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty14.Value = "";
         this.silTableProperty15.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty15, 3);
-        this.silTableProperty15.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E140", true));
+        this.silTableProperty15.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E140", true));
         this.silTableProperty15.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
         this.silTableProperty15.Location = new System.Drawing.Point(1, 434);
         this.silTableProperty15.Margin = new System.Windows.Forms.Padding(0);
@@ -342,7 +342,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty15.Value = "";
         this.silTableProperty17.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty17, 3);
-        this.silTableProperty17.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E170", true));
+        this.silTableProperty17.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E170", true));
         this.silTableProperty17.Location = new System.Drawing.Point(1, 515);
         this.silTableProperty17.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty17.Name = "silTableProperty17";
@@ -351,7 +351,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty17.Value = "";
         this.silTableProperty16.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty16, 3);
-        this.silTableProperty16.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E150", true));
+        this.silTableProperty16.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E150", true));
         this.silTableProperty16.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
         this.silTableProperty16.Location = new System.Drawing.Point(1, 461);
         this.silTableProperty16.Margin = new System.Windows.Forms.Padding(0);
@@ -363,7 +363,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty16.Value = "";
         this.silTableProperty18.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty18, 3);
-        this.silTableProperty18.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E160", true));
+        this.silTableProperty18.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E160", true));
         this.silTableProperty18.Location = new System.Drawing.Point(1, 488);
         this.silTableProperty18.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty18.Name = "silTableProperty18";
@@ -372,7 +372,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty18.Value = "";
         this.silTableProperty19.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty19, 3);
-        this.silTableProperty19.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E180", true));
+        this.silTableProperty19.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E180", true));
         this.silTableProperty19.Location = new System.Drawing.Point(1, 542);
         this.silTableProperty19.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty19.Name = "silTableProperty19";
@@ -381,7 +381,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty19.Value = "";
         this.silTableProperty20.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty20, 3);
-        this.silTableProperty20.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E196", true));
+        this.silTableProperty20.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E196", true));
         this.silTableProperty20.Location = new System.Drawing.Point(1, 596);
         this.silTableProperty20.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty20.Name = "silTableProperty20";
@@ -391,7 +391,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty20.Load += new System.EventHandler(this.silTableProperty20_Load);
         this.silTableProperty21.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty21, 3);
-        this.silTableProperty21.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E200", true));
+        this.silTableProperty21.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E200", true));
         this.silTableProperty21.Location = new System.Drawing.Point(1, 623);
         this.silTableProperty21.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty21.Name = "silTableProperty21";
@@ -400,7 +400,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty21.Value = "";
         this.silTableProperty22.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty22, 3);
-        this.silTableProperty22.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E210", true));
+        this.silTableProperty22.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E210", true));
         this.silTableProperty22.Location = new System.Drawing.Point(1, 674);
         this.silTableProperty22.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty22.Name = "silTableProperty22";
@@ -409,7 +409,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty22.Value = "";
         this.silTableProperty23.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty23, 3);
-        this.silTableProperty23.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E220", true));
+        this.silTableProperty23.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E220", true));
         this.silTableProperty23.Location = new System.Drawing.Point(1, 701);
         this.silTableProperty23.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty23.Name = "silTableProperty23";
@@ -418,7 +418,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty23.Value = "";
         this.silTableProperty30.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty30, 3);
-        this.silTableProperty30.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E290", true));
+        this.silTableProperty30.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E290", true));
         this.silTableProperty30.Location = new System.Drawing.Point(1, 863);
         this.silTableProperty30.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty30.Name = "silTableProperty30";
@@ -427,7 +427,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty30.Value = "";
         this.silTableProperty28.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty28, 3);
-        this.silTableProperty28.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E270", true));
+        this.silTableProperty28.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E270", true));
         this.silTableProperty28.Location = new System.Drawing.Point(1, 809);
         this.silTableProperty28.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty28.Name = "silTableProperty28";
@@ -436,7 +436,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty28.Value = "";
         this.silTableProperty106.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty106, 3);
-        this.silTableProperty106.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E840", true));
+        this.silTableProperty106.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E840", true));
         this.silTableProperty106.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
         this.silTableProperty106.Location = new System.Drawing.Point(1, 2828);
         this.silTableProperty106.Margin = new System.Windows.Forms.Padding(0);
@@ -456,14 +456,14 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silPanel1.Size = new System.Drawing.Size(658, 83);
         this.silPanel1.TabIndex = 87;
         this.silLabel6.AutoSize = true;
-        this.silLabel6.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.AttDddBS, "AdvanceIncomeTax", true));
+        this.silLabel6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.AttDddBS, "AdvanceIncomeTax", true));
         this.silLabel6.ForeColor = System.Drawing.SystemColors.ControlText;
         this.silLabel6.Location = new System.Drawing.Point(11, 0);
         this.silLabel6.Name = "silLabel6";
         this.silLabel6.Size = new System.Drawing.Size(319, 13);
         this.silLabel6.TabIndex = 79;
         this.silLabel6.Text = "Izračun akontacije dohodnine od osnove za akontacijo dohodnine";
-        this.silGrid1.DataSource = (object)this.AttDddTaxData;
+        this.silGrid1.DataSource = this.AttDddTaxData;
         Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
         appearance2.BackColor = System.Drawing.Color.FromArgb(234, 237, 242);
         this.silGrid1.DisplayLayout.Appearance = appearance2;
@@ -551,7 +551,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.AttDddTaxData.DataSource = typeof(Quataza.Classes.Ddd.V003.DDD_DDD.AdvanceIncomeTaxTableData);
         this.silTableProperty13.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty13, 3);
-        this.silTableProperty13.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E115", true));
+        this.silTableProperty13.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E115", true));
         this.silTableProperty13.Location = new System.Drawing.Point(1, 353);
         this.silTableProperty13.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty13.Name = "silTableProperty13";
@@ -559,7 +559,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty13.TabIndex = 12;
         this.silTableProperty13.Value = "";
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty5, 3);
-        this.silTableProperty5.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E125", true));
+        this.silTableProperty5.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E125", true));
         this.silTableProperty5.Location = new System.Drawing.Point(1, 380);
         this.silTableProperty5.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty5.Name = "silTableProperty5";
@@ -568,7 +568,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty5.Value = "";
         this.silTableProperty5.Load += new System.EventHandler(this.silTableProperty5_Load);
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty56, 3);
-        this.silTableProperty56.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E75", true));
+        this.silTableProperty56.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E75", true));
         this.silTableProperty56.Location = new System.Drawing.Point(1, 204);
         this.silTableProperty56.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty56.Name = "silTableProperty56";
@@ -576,7 +576,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty56.TabIndex = 7;
         this.silTableProperty56.Value = "";
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty57, 3);
-        this.silTableProperty57.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E193", true));
+        this.silTableProperty57.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E193", true));
         this.silTableProperty57.Location = new System.Drawing.Point(1, 569);
         this.silTableProperty57.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty57.Name = "silTableProperty57";
@@ -585,7 +585,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty57.Value = "";
         this.silTableProperty31.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty31, 3);
-        this.silTableProperty31.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E300", true));
+        this.silTableProperty31.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E300", true));
         this.silTableProperty31.Location = new System.Drawing.Point(1, 890);
         this.silTableProperty31.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty31.Name = "silTableProperty31";
@@ -594,7 +594,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty31.Value = "";
         this.silTableProperty29.AutoSize = true;
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty29, 3);
-        this.silTableProperty29.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E310", true));
+        this.silTableProperty29.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E310", true));
         this.silTableProperty29.Location = new System.Drawing.Point(1, 917);
         this.silTableProperty29.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty29.Name = "silTableProperty29";
@@ -602,7 +602,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty29.TabIndex = 32;
         this.silTableProperty29.Value = "";
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty24, 3);
-        this.silTableProperty24.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E320", true));
+        this.silTableProperty24.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E320", true));
         this.silTableProperty24.Location = new System.Drawing.Point(1, 944);
         this.silTableProperty24.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty24.Name = "silTableProperty24";
@@ -610,7 +610,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty24.TabIndex = 33;
         this.silTableProperty24.Value = "";
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty35, 3);
-        this.silTableProperty35.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E470", true));
+        this.silTableProperty35.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E470", true));
         this.silTableProperty35.Location = new System.Drawing.Point(1, 1433);
         this.silTableProperty35.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty35.Name = "silTableProperty35";
@@ -618,7 +618,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty35.TabIndex = 48;
         this.silTableProperty35.Value = "";
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty37, 3);
-        this.silTableProperty37.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E655", true));
+        this.silTableProperty37.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E655", true));
         this.silTableProperty37.Location = new System.Drawing.Point(1, 2027);
         this.silTableProperty37.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty37.Name = "silTableProperty37";
@@ -626,7 +626,7 @@ public partial class Ddd : BaseFormControl, IDocumentContainerControl {
         this.silTableProperty37.TabIndex = 66;
         this.silTableProperty37.Value = "";
         this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty47, 3);
-        this.silTableProperty47.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.AttDddBS, "E663", true));
+        this.silTableProperty47.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.AttDddBS, "E663", true));
         this.silTableProperty47.Location = new System.Drawing.Point(1, 2095);
         this.silTableProperty47.Margin = new System.Windows.Forms.Padding(0);
         this.silTableProperty47.Name = "silTableProperty47";

@@ -34,7 +34,7 @@ namespace Quataza.UI.Ddpo.V003
 
         public DocumentBaseClass Document
         {
-            get { return ((Quataza.Classes.Ddpo.V003.Root)(object)this.Root).Envelope.Body.DOD_DDPO.Att04; }
+            get { return ((Quataza.Classes.Ddpo.V003.Root)this.Root).Envelope.Body.DOD_DDPO.Att04; }
         }
 
         public override void BindControls()
@@ -42,9 +42,9 @@ namespace Quataza.UI.Ddpo.V003
             // Each BindingSource is bound to the same Att04 instance of the current Root. TableA
             // and TableB come from that instance, so a replaced Root needs this method to run
             // again.
-            att04BS.DataSource = ((Quataza.Classes.Ddpo.V003.Root)(object)Root).Envelope.Body.DOD_DDPO.Att04;
-            tableABS.DataSource = ((Quataza.Classes.Ddpo.V003.Root)(object)Root).Envelope.Body.DOD_DDPO.Att04.TableA;
-            tableBBS.DataSource = ((Quataza.Classes.Ddpo.V003.Root)(object)Root).Envelope.Body.DOD_DDPO.Att04.TableB;
+            att04BS.DataSource = ((Quataza.Classes.Ddpo.V003.Root)Root).Envelope.Body.DOD_DDPO.Att04;
+            tableABS.DataSource = ((Quataza.Classes.Ddpo.V003.Root)Root).Envelope.Body.DOD_DDPO.Att04.TableA;
+            tableBBS.DataSource = ((Quataza.Classes.Ddpo.V003.Root)Root).Envelope.Body.DOD_DDPO.Att04.TableB;
             // The grids are bound only after their binding sources hold the new data, so they read
             // the current CountryList.
             silCountriesGrid1.DataBind();

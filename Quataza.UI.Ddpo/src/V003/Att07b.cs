@@ -223,22 +223,22 @@ namespace Quataza.UI.Ddpo.V003
         {
             // The cast goes through object so it compiles whatever the declared type of Root is;
             // if Root holds another type at run time, it throws InvalidCastException here.
-            Quataza.Classes.Ddpo.V003.Root root = (Quataza.Classes.Ddpo.V003.Root)(object)this.Root;
+            Quataza.Classes.Ddpo.V003.Root root = (Quataza.Classes.Ddpo.V003.Root)this.Root;
             // BindControls does not check for null, unlike the Document getter. Root and the whole
             // chain down to Att07b must already exist when it is called, or it throws
             // NullReferenceException.
-            this.att07bBS.DataSource = (object)root.Envelope.Body.DOD_DDPO.Att07b;
+            this.att07bBS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b;
             // Each section gets its own binding source, bound straight to the section object, so
             // its fields stay tied to it. If a section object is replaced after binding, call
             // BindControls again so the controls follow the new object.
-            this.n7BS.DataSource =(object) root.Envelope.Body.DOD_DDPO.Att07b.N7;
-            this.n6BS.DataSource = (object)root.Envelope.Body.DOD_DDPO.Att07b.N6;
-            this.n5BS.DataSource = (object)root.Envelope.Body.DOD_DDPO.Att07b.N5;
-            this.n4BS.DataSource = (object)root.Envelope.Body.DOD_DDPO.Att07b.N4;
-            this.n3BS.DataSource = (object)root.Envelope.Body.DOD_DDPO.Att07b.N3;
-            this.n2BS.DataSource = (object)root.Envelope.Body.DOD_DDPO.Att07b.N2;
-            this.n1BS.DataSource = (object)root.Envelope.Body.DOD_DDPO.Att07b.N1;
-            this.nBS.DataSource = (object)root.Envelope.Body.DOD_DDPO.Att07b.N;
+            this.n7BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N7;
+            this.n6BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N6;
+            this.n5BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N5;
+            this.n4BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N4;
+            this.n3BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N3;
+            this.n2BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N2;
+            this.n1BS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N1;
+            this.nBS.DataSource = root.Envelope.Body.DOD_DDPO.Att07b.N;
         }
 
         public DocumentBaseClass Document
@@ -247,7 +247,7 @@ namespace Quataza.UI.Ddpo.V003
             {
                 // This is the same cast as in BindControls, so a Root of another type throws here
                 // too.
-                Quataza.Classes.Ddpo.V003.Root root = (Quataza.Classes.Ddpo.V003.Root)(object)this.Root;
+                Quataza.Classes.Ddpo.V003.Root root = (Quataza.Classes.Ddpo.V003.Root)this.Root;
                 // There is no root before a return is loaded. Callers must then handle a null
                 // document.
                 if (root != null)

@@ -29,7 +29,7 @@ namespace Quataza.UI.Ddpo.V004
             {
                 // Goes through object because Root's declared type cannot be cast directly to the
                 // Ddpo V004 root. A Root of any other type throws InvalidCastException.
-                return ((Quataza.Classes.Ddpo.V004.Root)(object)Root).Envelope.Body.DOD_DDPO.Att04;
+                return ((Quataza.Classes.Ddpo.V004.Root)Root).Envelope.Body.DOD_DDPO.Att04;
             }
         }
 
@@ -40,9 +40,9 @@ namespace Quataza.UI.Ddpo.V004
             // Each binding source is pointed at the live object from Root, replacing the
             // designer's typeof placeholders. The grids must be bound after their sources are set,
             // or they would bind to the placeholder type.
-            att04BS.DataSource = ((Quataza.Classes.Ddpo.V004.Root)(object)Root).Envelope.Body.DOD_DDPO.Att04;
-            tableABS.DataSource = ((Quataza.Classes.Ddpo.V004.Root)(object)Root).Envelope.Body.DOD_DDPO.Att04.TableA;
-            tableBBS.DataSource = ((Quataza.Classes.Ddpo.V004.Root)(object)Root).Envelope.Body.DOD_DDPO.Att04.TableB;
+            att04BS.DataSource = ((Quataza.Classes.Ddpo.V004.Root)Root).Envelope.Body.DOD_DDPO.Att04;
+            tableABS.DataSource = ((Quataza.Classes.Ddpo.V004.Root)Root).Envelope.Body.DOD_DDPO.Att04.TableA;
+            tableBBS.DataSource = ((Quataza.Classes.Ddpo.V004.Root)Root).Envelope.Body.DOD_DDPO.Att04.TableB;
             silCountriesGrid1.DataBind();
             silCountriesGrid2.DataBind();
 

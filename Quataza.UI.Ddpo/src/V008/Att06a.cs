@@ -213,7 +213,7 @@ namespace Quataza.UI.Ddpo.V008
         /// </summary>
         public override void BindControls()
         {
-            Root root = (Root)(object)this.Root;
+            Root root = (Root)this.Root;
             this.att006aBS.DataSource = root.Envelope.Body.DOD_DDPO.Att06a;
             // Each section list is taken from the same Att06a instance that feeds att006aBS. After
             // a rebind, the field controls and the section grids therefore always show one
@@ -242,7 +242,7 @@ namespace Quataza.UI.Ddpo.V008
                 {
                     // This is the same object that BindControls gives to att006aBS, so callers get
                     // the instance the controls are editing.
-                    return ((Root)(object)this.Root).Envelope.Body.DOD_DDPO.Att06a;
+                    return ((Root)this.Root).Envelope.Body.DOD_DDPO.Att06a;
                 }
                 return null;
             }

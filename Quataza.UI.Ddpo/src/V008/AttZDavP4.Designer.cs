@@ -64,12 +64,12 @@ namespace Quataza.UI.Ddpo.V008 {
         public AttZDavP4() {
             InitializeComponent();
         }
-        public Quataza.Common.DocumentBaseClass Document { get { return (Root == null) ? null : ((Classes.Ddpo.V008.Root)(object)Root).Envelope.Body.DOD_DDPO.AttZDavP4; } }
+        public Quataza.Common.DocumentBaseClass Document { get { return (Root == null) ? null : ((Classes.Ddpo.V008.Root)Root).Envelope.Body.DOD_DDPO.AttZDavP4; } }
 
         public override void BindControls() {
             Classes.Ddpo.V008.Root root = (Classes.Ddpo.V008.Root)Root;
-            AttZDavP4BS.DataSource = ((Classes.Ddpo.V008.Root)(object)Root).Envelope.Body.DOD_DDPO.AttZDavP4;
-            tableBS.DataSource = ((Classes.Ddpo.V008.Root)(object)Root).Envelope.Body.DOD_DDPO.AttZDavP4.Table;
+            AttZDavP4BS.DataSource = ((Classes.Ddpo.V008.Root)Root).Envelope.Body.DOD_DDPO.AttZDavP4;
+            tableBS.DataSource = ((Classes.Ddpo.V008.Root)Root).Envelope.Body.DOD_DDPO.AttZDavP4.Table;
             if (root.Envelope.Body.DOD_DDPO.AttZDavP4.PeriodStart != null)
                 silDTEPStart.Value = root.Envelope.Body.DOD_DDPO.AttZDavP4.PeriodStart.Value;
             if (root.Envelope.Body.DOD_DDPO.AttZDavP4.PeriodEnd != null)
@@ -113,7 +113,7 @@ namespace Quataza.UI.Ddpo.V008 {
 
         Quataza.Common.DocumentBaseClass Quataza.UI.Common.Interfaces.IDocumentContainerControl.Document {
             get { 
-                return ((Classes.Ddpo.V008.Root)(object)Root).Envelope.Body.DOD_DDPO.AttZDavP4;
+                return ((Classes.Ddpo.V008.Root)Root).Envelope.Body.DOD_DDPO.AttZDavP4;
             }
         }
 

@@ -24,7 +24,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTableProperty115.TabIndex = 22;
             this.silTableProperty115.Value = "";
             this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty51, 3);
-            this.silTableProperty51.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.ddpoBS, "E510", true));
+            this.silTableProperty51.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ddpoBS, "E510", true));
             this.silTableProperty51.Location = new System.Drawing.Point(1, 1649);
             this.silTableProperty51.Margin = new System.Windows.Forms.Padding(0);
             this.silTableProperty51.Name = "silTableProperty51";
@@ -32,7 +32,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTableProperty51.TabIndex = 56;
             this.silTableProperty51.Value = "";
             this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty46, 3);
-            this.silTableProperty46.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.ddpoBS, "E440", true));
+            this.silTableProperty46.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ddpoBS, "E440", true));
             this.silTableProperty46.Location = new System.Drawing.Point(1, 1504);
             this.silTableProperty46.Margin = new System.Windows.Forms.Padding(0);
             this.silTableProperty46.Name = "silTableProperty46";
@@ -40,7 +40,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTableProperty46.TabIndex = 51;
             this.silTableProperty46.Value = "";
             this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty45, 3);
-            this.silTableProperty45.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.ddpoBS, "E423", true));
+            this.silTableProperty45.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ddpoBS, "E423", true));
             this.silTableProperty45.Location = new System.Drawing.Point(1, 1478);
             this.silTableProperty45.Margin = new System.Windows.Forms.Padding(0);
             this.silTableProperty45.Name = "silTableProperty45";
@@ -48,7 +48,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTableProperty45.TabIndex = 50;
             this.silTableProperty45.Value = "";
             this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty44, 3);
-            this.silTableProperty44.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.ddpoBS, "E420", true));
+            this.silTableProperty44.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ddpoBS, "E420", true));
             this.silTableProperty44.Location = new System.Drawing.Point(1, 1452);
             this.silTableProperty44.Margin = new System.Windows.Forms.Padding(0);
             this.silTableProperty44.Name = "silTableProperty44";
@@ -56,7 +56,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTableProperty44.TabIndex = 49;
             this.silTableProperty44.Value = "";
             this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty42, 3);
-            this.silTableProperty42.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.ddpoBS, "E410", true));
+            this.silTableProperty42.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ddpoBS, "E410", true));
             this.silTableProperty42.Location = new System.Drawing.Point(1, 1400);
             this.silTableProperty42.Margin = new System.Windows.Forms.Padding(0);
             this.silTableProperty42.Name = "silTableProperty42";
@@ -70,7 +70,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silPanel2.Name = "silPanel2";
             this.silPanel2.Size = new System.Drawing.Size(658, 25);
             this.silPanel2.TabIndex = 136;
-            this.silTextBox4.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "E1040Per", true));
+            this.silTextBox4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E1040Per", true));
             this.silTextBox4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silTextBox4.Location = new System.Drawing.Point(76, 3);
             this.silTextBox4.Name = "silTextBox4";
@@ -81,7 +81,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTextBox4.MouseUp += new System.Windows.Forms.MouseEventHandler(this.silTextBox4_MouseUp);
             this.silLabel8.AttributeIndex = 1;
             this.silLabel8.AutoSize = true;
-            this.silLabel8.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "E1040", true));
+            this.silLabel8.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E1040", true));
             this.silLabel8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silLabel8.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel8.Location = new System.Drawing.Point(6, 6);
@@ -90,7 +90,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silLabel8.TabIndex = 0;
             this.silLabel8.Text = "Akontacija";
             this.silLabel7.AutoSize = true;
-            this.silLabel7.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "E1040", true));
+            this.silLabel7.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E1040", true));
             this.silLabel7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silLabel7.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel7.Location = new System.Drawing.Point(4, 4302);
@@ -108,7 +108,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silPanel1.TabIndex = 129;
             this.silLabel6.AttributeIndex = 4;
             this.silLabel6.AutoSize = true;
-            this.silLabel6.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "E950", true));
+            this.silLabel6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E950", true));
             this.silLabel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silLabel6.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel6.Location = new System.Drawing.Point(232, 6);
@@ -116,7 +116,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silLabel6.Size = new System.Drawing.Size(67, 13);
             this.silLabel6.TabIndex = 1;
             this.silLabel6.Text = "odstotkov)";
-            this.silTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "E950Per", true));
+            this.silTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E950Per", true));
             this.silTextBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silTextBox2.Location = new System.Drawing.Point(161, 3);
             this.silTextBox2.Name = "silTextBox2";
@@ -127,7 +127,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTextBox2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.silTextBox2_MouseUp);
             this.silLabel5.AttributeIndex = 3;
             this.silLabel5.AutoSize = true;
-            this.silLabel5.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "E950", true));
+            this.silLabel5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E950", true));
             this.silLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silLabel5.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel5.Location = new System.Drawing.Point(3, 6);
@@ -136,7 +136,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silLabel5.TabIndex = 125;
             this.silLabel5.Text = "DAVEK (zap. št. 16 krat";
             this.silLabel466.AutoSize = true;
-            this.silLabel466.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "E950", true));
+            this.silLabel466.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E950", true));
             this.silLabel466.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silLabel466.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel466.Location = new System.Drawing.Point(4, 4068);
@@ -144,7 +144,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silLabel466.Size = new System.Drawing.Size(25, 13);
             this.silLabel466.TabIndex = 128;
             this.silLabel466.Text = "17.";
-            this.silTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "E950", true));
+            this.silTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E950", true));
             this.silTextBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silTextBox1.Location = new System.Drawing.Point(713, 4065);
             this.silTextBox1.Name = "silTextBox1";
@@ -152,7 +152,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTextBox1.TabIndex = 130;
             this.silTextBox1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.silTextBox1_MouseUp);
             this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty117, 3);
-            this.silTableProperty117.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.ddpoBS, "E1060", true));
+            this.silTableProperty117.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ddpoBS, "E1060", true));
             this.silTableProperty117.Location = new System.Drawing.Point(1, 4348);
             this.silTableProperty117.Margin = new System.Windows.Forms.Padding(0);
             this.silTableProperty117.Name = "silTableProperty117";
@@ -161,7 +161,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTableProperty117.TabIndex = 141;
             this.silTableProperty117.Value = "";
             this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty116, 3);
-            this.silTableProperty116.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.ddpoBS, "E1050", true));
+            this.silTableProperty116.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ddpoBS, "E1050", true));
             this.silTableProperty116.Location = new System.Drawing.Point(1, 4322);
             this.silTableProperty116.Margin = new System.Windows.Forms.Padding(0);
             this.silTableProperty116.Name = "silTableProperty116";
@@ -170,7 +170,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTableProperty116.TabIndex = 140;
             this.silTableProperty116.Value = "";
             this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty19, 3);
-            this.silTableProperty19.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.ddpoBS, "E180", true));
+            this.silTableProperty19.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ddpoBS, "E180", true));
             this.silTableProperty19.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silTableProperty19.Location = new System.Drawing.Point(1, 772);
             this.silTableProperty19.Margin = new System.Windows.Forms.Padding(0);
@@ -179,7 +179,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTableProperty19.TabIndex = 25;
             this.silTableProperty19.Value = "";
             this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty22, 3);
-            this.silTableProperty22.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.ddpoBS, "E200", true));
+            this.silTableProperty22.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ddpoBS, "E200", true));
             this.silTableProperty22.Location = new System.Drawing.Point(1, 850);
             this.silTableProperty22.Margin = new System.Windows.Forms.Padding(0);
             this.silTableProperty22.Name = "silTableProperty22";
@@ -187,7 +187,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTableProperty22.TabIndex = 27;
             this.silTableProperty22.Value = "";
             this.silTableLayoutPanel1.SetColumnSpan((System.Windows.Forms.Control)this.silTableProperty20, 3);
-            this.silTableProperty20.DataBindings.Add(new System.Windows.Forms.Binding("Value", (object)this.ddpoBS, "E190", true));
+            this.silTableProperty20.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.ddpoBS, "E190", true));
             this.silTableProperty20.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silTableProperty20.Location = new System.Drawing.Point(1, 824);
             this.silTableProperty20.Margin = new System.Windows.Forms.Padding(0);
@@ -197,7 +197,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTableProperty20.TabIndex = 26;
             this.silTableProperty20.Value = "";
             this.silLabel4.AutoSize = true;
-            this.silLabel4.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "E182", true));
+            this.silLabel4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E182", true));
             this.silLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silLabel4.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel4.Location = new System.Drawing.Point(4, 804);
@@ -205,7 +205,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silLabel4.Size = new System.Drawing.Size(27, 13);
             this.silLabel4.TabIndex = 142;
             this.silLabel4.Text = "5.N";
-            this.silTextBox5.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "E182", true));
+            this.silTextBox5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E182", true));
             this.silTextBox5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silTextBox5.Location = new System.Drawing.Point(713, 801);
             this.silTextBox5.Name = "silTextBox5";
@@ -213,7 +213,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTextBox5.Size = new System.Drawing.Size(100, 20);
             this.silTextBox5.TabIndex = 1000;
             this.silTextBox5.TabStop = false;
-            this.label1.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "Naziv182", true));
+            this.label1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "Naziv182", true));
             this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.label1.Location = new System.Drawing.Point(54, 798);
             this.label1.Name = "label1";
@@ -222,7 +222,7 @@ namespace Quataza.UI.Ddpo.V008
             this.label1.Text = "label1";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.silLabel10.AutoSize = true;
-            this.silLabel10.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "E682", true));
+            this.silLabel10.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E682", true));
             this.silLabel10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silLabel10.ForeColor = System.Drawing.SystemColors.ControlText;
             this.silLabel10.Location = new System.Drawing.Point(4, 2813);
@@ -230,7 +230,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silLabel10.Size = new System.Drawing.Size(34, 13);
             this.silLabel10.TabIndex = 1003;
             this.silLabel10.Text = "11.N";
-            this.silTextBox6.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "E682", true));
+            this.silTextBox6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "E682", true));
             this.silTextBox6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.silTextBox6.Location = new System.Drawing.Point(713, 2810);
             this.silTextBox6.Name = "silTextBox6";
@@ -238,7 +238,7 @@ namespace Quataza.UI.Ddpo.V008
             this.silTextBox6.Size = new System.Drawing.Size(100, 20);
             this.silTextBox6.TabIndex = 1004;
             this.silTextBox6.TabStop = false;
-            this.label2.DataBindings.Add(new System.Windows.Forms.Binding("Text", (object)this.ddpoBS, "Naziv682", true));
+            this.label2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.ddpoBS, "Naziv682", true));
             this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)238);
             this.label2.Location = new System.Drawing.Point(54, 2807);
             this.label2.Name = "label2";

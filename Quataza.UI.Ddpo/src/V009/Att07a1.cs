@@ -51,7 +51,7 @@ namespace Quataza.UI.Ddpo.V009
         /// The cast goes through object so it compiles whatever static type Root has; at runtime it
         /// throws InvalidCastException unless Root is the V009 Root.
         /// </summary>
-        public DocumentBaseClass Document => ((Classes.Ddpo.V009.Root)(object)Root).Envelope.Body.DOD_DDPO.Att07a1;
+        public DocumentBaseClass Document => ((Classes.Ddpo.V009.Root)Root).Envelope.Body.DOD_DDPO.Att07a1;
 
         public Att07a1()
         {
@@ -77,7 +77,7 @@ namespace Quataza.UI.Ddpo.V009
         /// </summary>
         public override void BindControls()
         {
-            var root = (Classes.Ddpo.V009.Root)(object)Root;
+            var root = (Classes.Ddpo.V009.Root)Root;
             // Table1 holds the in-house rows; Table2 holds the external rows. The attachment
             // itself carries the number of projects and the E90 total.
             tableIBS.DataSource = root.Envelope.Body.DOD_DDPO.Att07a1.Table1;

@@ -52,7 +52,7 @@ namespace Quataza.UI.Ddpo.V009
         {
             try
             {
-                DS.Root doc = (DS.Root)(object)this.Root;
+                DS.Root doc = (DS.Root)this.Root;
 
                 doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.ReductionProcess = cbPrenehanjeKrajse.Checked;
                 doc.Envelope.Body.DOD_DDPO.AssessmentOfTaxStatus.DissolvingCorporationDetails.OtherTermination = cbPrenehanjaDrugi.Checked;
@@ -117,7 +117,7 @@ namespace Quataza.UI.Ddpo.V009
         {
             try
             {
-                DS.Root doc = (DS.Root)(object)this.Root;
+                DS.Root doc = (DS.Root)this.Root;
 
                 if (cbDanPredStecaj.Checked)
                 {
@@ -192,7 +192,7 @@ namespace Quataza.UI.Ddpo.V009
         {
             try
             {
-                DS.Root doc = (DS.Root)(object)this.Root;
+                DS.Root doc = (DS.Root)this.Root;
 
                 if (cbDanPredLikvidacijo.Checked)
                 {
@@ -232,7 +232,7 @@ namespace Quataza.UI.Ddpo.V009
         {
             // The cast sits outside the try, so a Root that is not a DS.Root throws here instead
             // of being passed to ErrorHandlerUI.
-            DS.Root doc = (DS.Root)(object)this.Root;
+            DS.Root doc = (DS.Root)this.Root;
 
             try
             {
@@ -322,7 +322,7 @@ namespace Quataza.UI.Ddpo.V009
             }
             // This handler only writes IsNotNormNextYear. The paired IsNormNextYear is updated by
             // silCheckBox13_CheckedChanged when the uncheck above fires it.
-            DS.Root doc = (DS.Root)(object)Root;
+            DS.Root doc = (DS.Root)Root;
             doc.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.IsNotNormNextYear = cbNotNormNextYear.Checked;
         }
 
@@ -336,7 +336,7 @@ namespace Quataza.UI.Ddpo.V009
             {
                 cbNotNormNextYear.Checked = false;
             }
-            DS.Root doc = (DS.Root)(object)Root;
+            DS.Root doc = (DS.Root)Root;
             doc.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.IsNormNextYear = cbNormNextYear.Checked;
         }         
         #endregion
