@@ -417,7 +417,7 @@ namespace Quataza.UI.Ddd.V002
             else
             {
                 decimal? e860ToConvert = root.Envelope.Body.DDD_DDD.E860;
-                e.Eur = e860ToConvert.HasValue ? new decimal?(e860ToConvert.GetValueOrDefault() / 239.64M) : null;
+                e.Eur = e860ToConvert.HasValue ? new decimal?(e860ToConvert.GetValueOrDefault() / Quataza.Classes.Common.V002.Constants.Eur) : null;
             }
         }
 
@@ -437,7 +437,7 @@ namespace Quataza.UI.Ddd.V002
             else
             {
                 decimal? e870ToConvert = root.Envelope.Body.DDD_DDD.E870;
-                e.Eur = e870ToConvert.HasValue ? new decimal?(e870ToConvert.GetValueOrDefault() / 239.64M) : null;
+                e.Eur = e870ToConvert.HasValue ? new decimal?(e870ToConvert.GetValueOrDefault() / Quataza.Classes.Common.V002.Constants.Eur) : null;
             }
         }
 
@@ -456,8 +456,8 @@ namespace Quataza.UI.Ddd.V002
             }
             else
             {
-                decimal eur = root.Envelope.Body.DDD_DDD.E870.Value / 239.64M;
-                if (eur > 400M)
+                decimal eur = root.Envelope.Body.DDD_DDD.E870.Value / Quataza.Classes.Common.V002.Constants.Eur;
+                if (eur > Quataza.Classes.Common.V002.Constants.AcontationLimitEur)
                 {
                     e.Eur = new decimal?(eur / 12M);
                 }
@@ -483,8 +483,8 @@ namespace Quataza.UI.Ddd.V002
             }
             else
             {
-                decimal eur = root.Envelope.Body.DDD_DDD.E870.Value / 239.64M;
-                if (eur > 400M)
+                decimal eur = root.Envelope.Body.DDD_DDD.E870.Value / Quataza.Classes.Common.V002.Constants.Eur;
+                if (eur > Quataza.Classes.Common.V002.Constants.AcontationLimitEur)
                 {
                     e.Eur = new decimal?(0M);
                 }

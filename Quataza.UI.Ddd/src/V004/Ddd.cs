@@ -447,7 +447,7 @@ namespace Quataza.UI.Ddd.V004
             }
             else
             {
-                e.Eur = _root.Envelope.Body.DDD_DDD.E860 / 239.64m;
+                e.Eur = _root.Envelope.Body.DDD_DDD.E860 / Quataza.Classes.Common.V004.Constants.Eur;
             }
         }
         #endregion
@@ -464,7 +464,7 @@ namespace Quataza.UI.Ddd.V004
             }
             else
             {
-                e.Eur = _root.Envelope.Body.DDD_DDD.E870 / 239.64m;
+                e.Eur = _root.Envelope.Body.DDD_DDD.E870 / Quataza.Classes.Common.V004.Constants.Eur;
             }
         }
         #endregion
@@ -482,8 +482,8 @@ namespace Quataza.UI.Ddd.V004
                 e.Eur = 0;
                 return;
             }
-            decimal eur = _root.Envelope.Body.DDD_DDD.E870.Value / 239.64m;
-            if (eur <= 400)
+            decimal eur = _root.Envelope.Body.DDD_DDD.E870.Value / Quataza.Classes.Common.V004.Constants.Eur;
+            if (eur <= Quataza.Classes.Common.V004.Constants.AcontationLimitEur)
             {
                 e.Eur = 0.0m;
             }
@@ -507,8 +507,8 @@ namespace Quataza.UI.Ddd.V004
                 e.Eur = null;
                 return;
             }
-            decimal eur = _root.Envelope.Body.DDD_DDD.E870.Value / 239.64m;
-            if (eur > 400)
+            decimal eur = _root.Envelope.Body.DDD_DDD.E870.Value / Quataza.Classes.Common.V004.Constants.Eur;
+            if (eur > Quataza.Classes.Common.V004.Constants.AcontationLimitEur)
             {
                 e.Eur = 0;
             }

@@ -495,7 +495,7 @@ namespace Quataza.UI.Ddd.V005
             }
             else
             {
-                e.Eur = root.Envelope.Body.DDD_DDD.E860 / 239.64M;
+                e.Eur = root.Envelope.Body.DDD_DDD.E860 / Quataza.Classes.Common.V005.Constants.Eur;
             }
         }
 
@@ -512,7 +512,7 @@ namespace Quataza.UI.Ddd.V005
             }
             else
             {
-                e.Eur = root.Envelope.Body.DDD_DDD.E870 / 239.64M;
+                e.Eur = root.Envelope.Body.DDD_DDD.E870 / Quataza.Classes.Common.V005.Constants.Eur;
             }
         }
 
@@ -531,8 +531,8 @@ namespace Quataza.UI.Ddd.V005
             }
             else
             { 
-                decimal nabralaGG=(root.Envelope.Body.DDD_DDD.E870.Value / 239.64M);
-                if(nabralaGG > 400)
+                decimal nabralaGG=(root.Envelope.Body.DDD_DDD.E870.Value / Quataza.Classes.Common.V005.Constants.Eur);
+                if(nabralaGG > Quataza.Classes.Common.V005.Constants.AcontationLimitEur)
                 {
                     e.Eur=(nabralaGG/12);
                 }
@@ -558,8 +558,8 @@ namespace Quataza.UI.Ddd.V005
             }
             else
             {
-                decimal nabralaGG = (root.Envelope.Body.DDD_DDD.E870.Value /239.64M);
-                if (nabralaGG > 400)
+                decimal nabralaGG = (root.Envelope.Body.DDD_DDD.E870.Value / Quataza.Classes.Common.V005.Constants.Eur);
+                if (nabralaGG > Quataza.Classes.Common.V005.Constants.AcontationLimitEur)
                 {
                     e.Eur = (0);
                 }
