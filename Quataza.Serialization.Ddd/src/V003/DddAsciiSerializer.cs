@@ -58,92 +58,92 @@ namespace Quataza.Serialization.Ddd.V003
                 // Each flag only decides whether that attachment is written. The order of these
                 // blocks sets the order of attachments in the output, so a new attachment must go
                 // where its records belong.
-                var seatt03 = new DddAtt03AsciiSerializer();
-                seatt03.Serialize(writer, root);
+                var att03Serializer = new DddAtt03AsciiSerializer();
+                att03Serializer.Serialize(writer, root);
             }
 
             // ATT04
             if (envelope.Body.DDD_DDD.EnclosedAtt04)
             {
-                var seatt04 = new DddAtt04AsciiSerializer();
-                seatt04.Serialize(writer, root);
+                var att04Serializer = new DddAtt04AsciiSerializer();
+                att04Serializer.Serialize(writer, root);
             }
 
             // ATT05
             if (envelope.Body.DDD_DDD.EnclosedAtt05)
             {
-                var seatt05 = new DddAtt05AsciiSerializer();
-                seatt05.Serialize(writer, root);
+                var att05Serializer = new DddAtt05AsciiSerializer();
+                att05Serializer.Serialize(writer, root);
             }
 
             // ATT06
             if (envelope.Body.DDD_DDD.EnclosedAtt06)
             {
-                var seatt06 = new DddAtt06AsciiSerializer();
-                seatt06.Serialize(writer, root);
+                var att06Serializer = new DddAtt06AsciiSerializer();
+                att06Serializer.Serialize(writer, root);
             }
 
             // ATT07
             if (envelope.Body.DDD_DDD.EnclosedAtt07)
             {
-                var seatt07 = new DddAtt07AsciiSerializer();
-                seatt07.Serialize(writer, root);
+                var att07Serializer = new DddAtt07AsciiSerializer();
+                att07Serializer.Serialize(writer, root);
             }
 
             // ATT08a
             if (envelope.Body.DDD_DDD.EnclosedAtt08a)
             {
-                var seatt08a = new DddAtt08aAsciiSerializer();
-                seatt08a.Serialize(writer, root);
+                var att08aSerializer = new DddAtt08aAsciiSerializer();
+                att08aSerializer.Serialize(writer, root);
             }
 
             // ATT08b
             if (envelope.Body.DDD_DDD.EnclosedAtt08b)
             {
-                var seatt08a = new DddAtt08bAsciiSerializer();
-                seatt08a.Serialize(writer, root);
+                var att08bSerializer = new DddAtt08bAsciiSerializer();
+                att08bSerializer.Serialize(writer, root);
             }
 
             // ATT09
             if (envelope.Body.DDD_DDD.EnclosedAtt09)
             {
-                var seatt09 = new DddAtt09AsciiSerializer();
-                seatt09.Serialize(writer, root);
+                var att09Serializer = new DddAtt09AsciiSerializer();
+                att09Serializer.Serialize(writer, root);
             }
 
             // ATT10
             if (envelope.Body.DDD_DDD.EnclosedAtt10)
             {
-                var seatt10 = new DddAtt10AsciiSerializer();
-                seatt10.Serialize(writer, root);
+                var att10Serializer = new DddAtt10AsciiSerializer();
+                att10Serializer.Serialize(writer, root);
             }
 
             // ATT11
             if (envelope.Body.DDD_DDD.EnclosedAtt11)
             {
-                var seatt11 = new DddAtt11AsciiSerializer();
-                seatt11.Serialize(writer, root);
+                var att11Serializer = new DddAtt11AsciiSerializer();
+                att11Serializer.Serialize(writer, root);
             }
 
             // ATT12
             if (envelope.Body.DDD_DDD.EnclosedAtt12)
             {
-                var seatt12 = new DddAtt12AsciiSerializer();
-                seatt12.Serialize(writer, root);
+                var att12Serializer = new DddAtt12AsciiSerializer();
+                att12Serializer.Serialize(writer, root);
             }
 
             // ATT13
             if (envelope.Body.DDD_DDD.EnclosedAtt13)
             {
-                var seatt13 = new DddAtt13AsciiSerializer();
-                seatt13.Serialize(writer, root);
+                var att13Serializer = new DddAtt13AsciiSerializer();
+                att13Serializer.Serialize(writer, root);
             }
 
             // ATT14
             if (envelope.Body.DDD_DDD.EnclosedAtt14)
             {
-                var seatt14 = new DddAtt14AsciiSerializer();
-                seatt14.Serialize(writer, root);
+                var att14Serializer = new DddAtt14AsciiSerializer();
+                att14Serializer.Serialize(writer, root);
             }
 
             // ========== DOCUMENT ERRORS

@@ -46,139 +46,139 @@ namespace Quataza.Serialization.Ddd.V009
             }
             if (envelope.Body.DDD_DDD.EnclosedAtt04)
             {
-                var serializer2 = new DddAtt04AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt04AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
             if (envelope.Body.DDD_DDD.EnclosedAtt05)
             {
-                var serializer2 = new DddAtt05AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt05AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt06)
             {
-                var serializer2 = new DddAtt06AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt06AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             // Suffixed attachments such as 07a and 08a1 each have their own flag and writer, so
             // 08a, 08a1 and 08b can all appear, in that order.
             if (envelope.Body.DDD_DDD.EnclosedAtt07a)
             {
-                var serializer2 = new DddAtt07aAsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt07aAsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt08a)
             {
-                var serializer2 = new DddAtt08aAsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt08aAsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt08a1)
             {
-                var serializer2 = new DddAtt08a1AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt08a1AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt08b)
             {
-                var serializer2 = new DddAtt08bAsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt08bAsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt09)
             {
-                var serializer2 = new DddAtt09AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt09AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt10)
             {
-                var serializer2 = new DddAtt10AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt10AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt11)
             {
-                var serializer2 = new DddAtt11AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt11AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt12)
             {
-                var serializer2 = new DddAtt12AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt12AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt13)
             {
-                var serializer2 = new DddAtt13AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt13AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt13a)
             {
-                var serializer2 = new DddAtt13aAsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt13aAsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt14a)
             {
-                var serializer2 = new DddAtt14aAsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt14aAsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt14b)
             {
-                var serializer2 = new DddAtt14bAsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt14bAsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAtt15)
             {
-                var serializer2 = new DddAtt15AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAtt15AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             // The Pomur, ZSRR and ZDavP4 blocks come after all the numbered attachments, in the
             // order listed here.
             if (envelope.Body.DDD_DDD.EnclosedAttPomur1)
             {
-                var serializer2 = new DddAttPomur1AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAttPomur1AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAttPomur2)
             {
-                var serializer2 = new DddAttPomur2AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAttPomur2AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAttZSRR1)
             {
-                var serializer2 = new DddAttZSRR1AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAttZSRR1AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAttZSRR2)
             {
-                var serializer2 = new DddAttZSRR2AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAttZSRR2AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             if (envelope.Body.DDD_DDD.EnclosedAttZDavP4)
             {
-                var serializer2 = new DddAttZDavP4AsciiSerializer();
-                serializer2.Serialize(writer, root);
+                var serializer = new DddAttZDavP4AsciiSerializer();
+                serializer.Serialize(writer, root);
             }
 
             // Error records use the plain taxpayer header. They come after all attachments and
             // before the closing records.
             if (documentErrors != null)
             {
-                var serializer2 = new DocumentErrorsSerializer();
-                serializer2.Serialize(writer, documentErrors, header);
+                var errorsSerializer = new DocumentErrorsSerializer();
+                errorsSerializer.Serialize(writer, documentErrors, header);
             }
 
             // This call must stay last. The closing total is computed from the writer's line
