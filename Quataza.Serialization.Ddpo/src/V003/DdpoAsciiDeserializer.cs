@@ -14,42 +14,42 @@ namespace Quataza.Serialization.Ddpo.V003
 	{
 		public override IRoot Deserialize(System.IO.TextReader reader)
 		{
-			string tmp;
+			string line;
 			Root myRoot = new Root();
 			DdpoDocumentAsciiDeserializer myDocumentDeserializer = new DdpoDocumentAsciiDeserializer();
 
 			decimal rowCounter = 0;
 			bool isControlRow = false; // da vemo, če je bila v podatkih kontrolna vrstica
 
-			while ((tmp = reader.ReadLine()) != null)
+			while ((line = reader.ReadLine()) != null)
 			{
 				rowCounter++;
-				string x = tmp.Substring(8, 3) == "999" ? "999" : tmp.Substring(17, 3);
+				string lineCode = line.Substring(8, 3) == "999" ? "999" : line.Substring(17, 3);
 
 				// Padding to 249 characters keeps the later Substring calls in range for rows with
 				// trailing spaces trimmed.
-				if (tmp.Length < 249)
-					tmp = tmp + new string(' ', 249 - tmp.Length);
+				if (line.Length < 249)
+					line = line + new string(' ', 249 - line.Length);
 
-				switch (x)
+				switch (lineCode)
 				{
 					case "001":
 						{
-							myDocumentDeserializer.DeserializeLine(tmp, myRoot);
+							myDocumentDeserializer.DeserializeLine(line, myRoot);
 							break;
 						}
 					case "999":
 						{
-							if (tmp.Substring(8, 6) == "999000")
-								myRoot.MetaData.QuatazaID = tmp.Substring(38, 36); // QuatazaID
+							if (line.Substring(8, 6) == "999000")
+								myRoot.MetaData.QuatazaID = line.Substring(38, 36); // QuatazaID
 							// The control row holds the expected row count at offset 24, 15
 							// digits, and that count includes the control row itself. For example,
 							// 2 data rows plus the control row gives 3.
-							if (tmp.Substring(8, 15) == "999999999999999")
+							if (line.Substring(8, 15) == "999999999999999")
 							{
 								isControlRow = true;
-								decimal tmpF = decimal.Parse(tmp.Substring(24, 15));
-								if (rowCounter != tmpF)
+								decimal numberOfLines = decimal.Parse(line.Substring(24, 15));
+								if (rowCounter != numberOfLines)
 									throw new Exception(@"Število vrstic se ne ujema s številom v kontrolni vrstici!");
 							}
 							break;

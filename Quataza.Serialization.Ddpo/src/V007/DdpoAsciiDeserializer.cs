@@ -16,44 +16,44 @@ namespace Quataza.Serialization.Ddpo.V007
     {
         public override IRoot Deserialize(TextReader reader)
         {
-            string S;
-            Root R = new Root();
+            string line;
+            Root root = new Root();
 
             DdpoAsciiDeserializer DdpoD = new DdpoAsciiDeserializer();
-            DdpoDocumentAsciiDeserializer DocD = new DdpoDocumentAsciiDeserializer();
+            DdpoDocumentAsciiDeserializer documentDeserializer = new DdpoDocumentAsciiDeserializer();
             
             
-            decimal nm = 0;
-            bool nm_set_ok = false;
-            while ((S = reader.ReadLine()) != null)
+            decimal reachedLines = 0;
+            bool lastLineFound = false;
+            while ((line = reader.ReadLine()) != null)
             {
                 // The counter includes the control line itself, which matches the Count + 1 that
                 // the serializer writes.
-                nm++;          
+                reachedLines++;          
                 // The form number is taken before padding, so a line shorter than 20 characters
                 // throws here, not in the switch.
-                string FormNumber = S.Substring(8, 3) == "999" ? "999" : S.Substring(17, 3);
+                string lineCode = line.Substring(8, 3) == "999" ? "999" : line.Substring(17, 3);
                 // Short lines are padded to 249 characters so that the fixed offsets used below
                 // stay within the string.
-                if (S.Length < 249)
-                    S += new string(' ', 249 - S.Length);
-                switch (FormNumber)
+                if (line.Length < 249)
+                    line += new string(' ', 249 - line.Length);
+                switch (lineCode)
                 {
                     case "001":
 
-                        DocD.DeserializeLine(S, R);
+                        documentDeserializer.DeserializeLine(line, root);
 
                         break;
                     case "999":
                         // The 999000 line carries the QuatazaID; the 999999999999999 line is the
                         // control record holding the count.
-                        if (S.Substring(8, 6) == "999000")
-                            R.MetaData.QuatazaID = S.Substring(38, 36);
-                        if (S.Substring(8, 15) == "999999999999999")
+                        if (line.Substring(8, 6) == "999000")
+                            root.MetaData.QuatazaID = line.Substring(38, 36);
+                        if (line.Substring(8, 15) == "999999999999999")
                         {
-                            nm_set_ok = true;
-                            decimal nm2 = decimal.Parse(S.Substring(24, 15));
-                            if (nm != nm2)
+                            lastLineFound = true;
+                            decimal numberOfLines = decimal.Parse(line.Substring(24, 15));
+                            if (reachedLines != numberOfLines)
                                 throw (new Exception("Število vrstic se ne ujema s številom v kontrolni vrstici!"));
                         }
                         break;
@@ -64,8 +64,8 @@ namespace Quataza.Serialization.Ddpo.V007
             }
 
             // A file without a control record is rejected even when every line in it parsed.
-            if (!nm_set_ok) throw (new Exception("V podatkih ni kontrolne vrstice"));
-            return R;
+            if (!lastLineFound) throw (new Exception("V podatkih ni kontrolne vrstice"));
+            return root;
         }
     }
 }

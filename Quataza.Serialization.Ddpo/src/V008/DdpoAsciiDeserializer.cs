@@ -55,8 +55,8 @@ namespace Quataza.Serialization.Ddpo.V008
                         {
                             atHasEnd = true;
                             // decimal.Parse throws on a blank or non-numeric count field.
-                            decimal cc = decimal.Parse(line.Substring(24, 15));
-                            if (count != cc)
+                            decimal numberOfLines = decimal.Parse(line.Substring(24, 15));
+                            if (count != numberOfLines)
                                 throw new Exception("Število vrstic se ne ujema s številom v kontrolni vrstici!");
                         }
                         break;
