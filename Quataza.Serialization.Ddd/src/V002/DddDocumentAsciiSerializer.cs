@@ -53,108 +53,108 @@ namespace Quataza.Serialization.Ddd.V002
 			// id is the tax number, then the year of PeriodEnd fitted to four characters by
 			// FixedLengthString, then "01". It prefixes every line below, so PeriodEnd must have a
 			// value.
-			string v101 = "";
+			string line = "";
 
 			// ID obrazca
-			v101 = id;
+			line = id;
 
 			// Sifra vrste obrazca
-			v101 += "001";
+			line += "001";
 
 			// Sifra vrste evidence 001 (1. evidenca obrazca)
-			v101 += "001";
+			line += "001";
 
 			// Sifra obdobja vlaganja
-			v101 += "000";
+			line += "000";
 
 			// Sifra vrste posla
-			v101 += "000";
+			line += "000";
 
 			// Sifra regije
-			v101 += "000";
+			line += "000";
 
 			// Sifra Evropske enote
-			v101 += "000";
+			line += "000";
 
 			// Sifra Evropske enote; stalcnega prebivalisca
-			v101 += "000";
+			line += "000";
 
 			// Sifra Evropske enote; sedeza
-			v101 += "000";
+			line += "000";
 
 			// Datum zacetka obdobja
-			v101 += AsciSerializer.Date(body.PeriodStart);
+			line += AsciSerializer.Date(body.PeriodStart);
 
 			// Datum konca obdobja
-			v101 += AsciSerializer.Date(body.PeriodEnd);
+			line += AsciSerializer.Date(body.PeriodEnd);
 
 			// Informacija  o verziji obrazca
-			v101 += AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(v002Root).CobolVersion, 5);
+			line += AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription(v002Root).CobolVersion, 5);
 
 			// Vir nastanka vloge
-			v101 += AsciSerializer.Origin(v002Root.MetaData.CreationOrgin);
+			line += AsciSerializer.Origin(v002Root.MetaData.CreationOrgin);
 
 			// Indikator zavrnitve
-			v101 += "0";
+			line += "0";
 
 			// Indikator - iz zaupnega registra
-			v101 += " ";
+			line += " ";
 
 			// FILLER
-			v101 += FixedLengthString(" ", 30);
+			line += FixedLengthString(" ", 30);
 
 			// podpis vlagatelja
-			v101 += FixedLengthString(v002Root.MetaData.CreatedBy, 2);
+			line += FixedLengthString(v002Root.MetaData.CreatedBy, 2);
 
 			// Datum izpolnitve
-			v101 += AsciSerializer.Date(DateTime.Today);
+			line += AsciSerializer.Date(DateTime.Today);
 
 			// Datum prejema vloge
-			v101 += AsciSerializer.Date(v002Root.MetaData.FirstReceivedOn);
+			line += AsciSerializer.Date(v002Root.MetaData.FirstReceivedOn);
 
 			// Osnova iz izracuna amortizacije
-			v101 += "00000000";
+			line += "00000000";
 
 			// Davcna osnova
-			v101 += "00000000";
+			line += "00000000";
 
 			// Razlika leasinga za osebni avto
-			v101 += "00000000";
+			line += "00000000";
 
 			// Skupna davcna obveznost
-			v101 += "00000000";
+			line += "00000000";
 
 			// Oddana predhodna vloga
-			v101 += "00000000";
+			line += "00000000";
 
 			// Sifra valute
-			v101 += "EUR";
+			line += "EUR";
 
 			// Polje za napako ob sprejemu
-			v101 += AsciSerializer.FixedLengthString(" ", 10);
+			line += AsciSerializer.FixedLengthString(" ", 10);
 
 			// Datum prevzemaj vloge
-			v101 += AsciSerializer.Date(v002Root.MetaData.ReceivedOn);
+			line += AsciSerializer.Date(v002Root.MetaData.ReceivedOn);
 
 			// Filler
-			v101 += FixedLengthString(" ", 75);
+			line += FixedLengthString(" ", 75);
 
 			// The header record ends here. Its fill date is the day of serialization rather than a
 			// stored value, so the same return written on different days produces different lines.
-			writer.WriteLine(v101);
+			writer.WriteLine(line);
 
 			// Obrazec
-			v101 = id;
+			line = id;
 			// Record 002 uses the same prefix as every record in this method: the id, form code
 			// 001, its record code, then six 000 codes.
-			v101 += "001";
-			v101 += "002";
-			v101 += "000";
-			v101 += "000";
-			v101 += "000";
-			v101 += "000";
-			v101 += "000";
-			v101 += "000";
+			line += "001";
+			line += "002";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += "000";
 
 			// Maticna stevilka
 			if (v002Root.Envelope.Header.taxpayer.maticnaStevilka == null)
@@ -162,80 +162,80 @@ namespace Quataza.Serialization.Ddd.V002
 				// A missing registration number is written as seven zeros so the field keeps its
 				// width. A missing country is likewise replaced by a fixed three-digit default
 				// below.
-				v101 += "0000000";
+				line += "0000000";
 			}
 			else
 			{
-				v101 += AsciSerializer.FixedLengthString(v002Root.Envelope.Header.taxpayer.maticnaStevilka, 7);
+				line += AsciSerializer.FixedLengthString(v002Root.Envelope.Header.taxpayer.maticnaStevilka, 7);
 			}
 
 			// Sifra dejavnosti
-			v101 += AsciSerializer.FixedLengthString(body.TaxSubjectExt.ActivityCode, 5);
+			line += AsciSerializer.FixedLengthString(body.TaxSubjectExt.ActivityCode, 5);
 
 			// Sifra zavezanca 1..5
-			v101 += Enum(body.AccountingType, 1);
+			line += Enum(body.AccountingType, 1);
 
 			// Indikator SRZ
-			v101 += (v002Root.Envelope.Header.taxpayer.resident) ? "1" : "0";
+			line += (v002Root.Envelope.Header.taxpayer.resident) ? "1" : "0";
 
 			// Sifra drzave stalnega prebivalisca
-			v101 += v002Root.Envelope.Header.taxpayer.countryID == null ? "705" : AsciSerializer.FixedLengthString(v002Root.Envelope.Header.taxpayer.countryID, 3);
+			line += v002Root.Envelope.Header.taxpayer.countryID == null ? "705" : AsciSerializer.FixedLengthString(v002Root.Envelope.Header.taxpayer.countryID, 3);
 
 			// The first true flag among SocialSecurityType1 to SocialSecurityType3 picks 1, 2 or
 			// 3. If none is true the code is 4, whatever SocialSecurityType4 holds. For example,
 			// Type1 false and Type2 true gives "2", and all four flags are still written one by
 			// one afterwards.
-			v101 += (body.SocialSecurityType1) ? "1" :
+			line += (body.SocialSecurityType1) ? "1" :
 (body.SocialSecurityType2) ? "2" :
 (body.SocialSecurityType3) ? "3" : "4";
-			v101 += AsciSerializer.FixedLengthString(body.SocialSecurityType3Country, 3);
+			line += AsciSerializer.FixedLengthString(body.SocialSecurityType3Country, 3);
 
-			v101 += Bool1(body.SocialSecurityType1);
-			v101 += Bool1(body.SocialSecurityType2);
-			v101 += Bool1(body.SocialSecurityType3);
-			v101 += Bool1(body.SocialSecurityType4);
+			line += Bool1(body.SocialSecurityType1);
+			line += Bool1(body.SocialSecurityType2);
+			line += Bool1(body.SocialSecurityType3);
+			line += Bool1(body.SocialSecurityType4);
 
-			v101 += CobolHelper.DecToDecNOverpunch(body.SocialSecurityType1Amount, 14, 2);
-			v101 += CobolHelper.DecToDecNOverpunch(body.SocialSecurityType3Amount, 14, 2);
+			line += CobolHelper.DecToDecNOverpunch(body.SocialSecurityType1Amount, 14, 2);
+			line += CobolHelper.DecToDecNOverpunch(body.SocialSecurityType3Amount, 14, 2);
 
 			// BenefitType1 and BenefitType2 are written here as flags and also decide below
 			// whether attachment records 003 and 004 are written at all.
-			v101 += Bool1(body.BenefitType1);
-			v101 += Bool1(body.BenefitType2);
-			v101 += Bool1(body.BenefitType3);
-			v101 += Bool1(body.StatementSendToDradetro);
+			line += Bool1(body.BenefitType1);
+			line += Bool1(body.BenefitType2);
+			line += Bool1(body.BenefitType3);
+			line += Bool1(body.StatementSendToDradetro);
 
 			// Indikator za posredovanje izjave na DRADETRO
-			v101 += " ";
+			line += " ";
 			// Filler
-			v101 += AsciSerializer.FixedLengthString(" ", 146);
+			line += AsciSerializer.FixedLengthString(" ", 146);
 
-			writer.WriteLine(v101);
+			writer.WriteLine(line);
 
 			// Priloga A1
 			if (body.BenefitType1)
 			{
 				// Attachment record 003 appears only when BenefitType1 is set. Its occupation and
 				// evidence texts take 75 positions each, followed by 58 blanks.
-				v101 = id;
-				v101 += "001";
-				v101 += "003";
-				v101 += "000";
-				v101 += "000";
-				v101 += "000";
-				v101 += "000";
-				v101 += "000";
-				v101 += "000";
+				line = id;
+				line += "001";
+				line += "003";
+				line += "000";
+				line += "000";
+				line += "000";
+				line += "000";
+				line += "000";
+				line += "000";
 
 				// Opis posebnih delovnih razmer 
-				v101 += AsciSerializer.FixedLengthString(body.BenefitType1Occupation, 75);
+				line += AsciSerializer.FixedLengthString(body.BenefitType1Occupation, 75);
 				// Dokazilo
-				v101 += AsciSerializer.FixedLengthString(body.BenefitType1Evidence, 75);
+				line += AsciSerializer.FixedLengthString(body.BenefitType1Evidence, 75);
 
 				// Filler
-				v101 += AsciSerializer.FixedLengthString(" ", 58);
+				line += AsciSerializer.FixedLengthString(" ", 58);
 
-				writer.WriteLine(v101);
+				writer.WriteLine(line);
 			}
 
 			// Priloga A2
@@ -243,56 +243,56 @@ namespace Quataza.Serialization.Ddd.V002
 			{
 				// Record 004 mirrors 003 for BenefitType2. The two attachments are independent:
 				// both can appear, and either is absent when its flag is false.
-				v101 = id;
-				v101 += "001";
-				v101 += "004";
-				v101 += "000";
-				v101 += "000";
-				v101 += "000";
-				v101 += "000";
-				v101 += "000";
-				v101 += "000";
+				line = id;
+				line += "001";
+				line += "004";
+				line += "000";
+				line += "000";
+				line += "000";
+				line += "000";
+				line += "000";
+				line += "000";
 
 				// Opis posebnih delovnih razmer 
-				v101 += AsciSerializer.FixedLengthString(body.BenefitType2Occupation, 75);
+				line += AsciSerializer.FixedLengthString(body.BenefitType2Occupation, 75);
 				// Dokazilo
-				v101 += AsciSerializer.FixedLengthString(body.BenefitType2Evidence, 75);
+				line += AsciSerializer.FixedLengthString(body.BenefitType2Evidence, 75);
 
 				// Filler
-				v101 += AsciSerializer.FixedLengthString(" ", 58);
+				line += AsciSerializer.FixedLengthString(" ", 58);
 
-				writer.WriteLine(v101);
+				writer.WriteLine(line);
 			}
 
 			// Header
-			v101 = id;
+			line = id;
 			// Record 009 carries DocID in 30 positions and RowGuid in 100. A null value becomes
 			// blanks of the same width, so the line length does not depend on which ids exist.
-			v101 += "001";
-			v101 += "009";
-			v101 += "000";
-			v101 += "000";
-			v101 += "000";
-			v101 += "000";
-			v101 += "000";
-			v101 += "000";
+			line += "001";
+			line += "009";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += "000";
 
 			// Id vloge
 			if (v002Root.MetaData.DocID != null)
-				v101 += AsciSerializer.FixedLengthString(v002Root.MetaData.DocID, 30);
+				line += AsciSerializer.FixedLengthString(v002Root.MetaData.DocID, 30);
 			else
-				v101 += AsciSerializer.FixedLengthString(" ", 30);
+				line += AsciSerializer.FixedLengthString(" ", 30);
 
 			// Id ddd obrazca
 			if (v002Root.MetaData.RowGuid != null)
-				v101 += AsciSerializer.FixedLengthString(v002Root.MetaData.RowGuid, 100);
+				line += AsciSerializer.FixedLengthString(v002Root.MetaData.RowGuid, 100);
 			else
-				v101 += AsciSerializer.FixedLengthString(" ", 100);
+				line += AsciSerializer.FixedLengthString(" ", 100);
 
 			// Filler
-			v101 += AsciSerializer.FixedLengthString(" ", 78);
+			line += AsciSerializer.FixedLengthString(" ", 78);
 
-			writer.WriteLine(v101);
+			writer.WriteLine(line);
 
 
 			// Each call passes the id, the combined form and record code 001010, the name of a
@@ -402,79 +402,79 @@ namespace Quataza.Serialization.Ddd.V002
 			WritePropertyCobolPodZneski(writer, id, "001010", "E780", 3, body);
 
 			// refundacijsko pravo
-			v101 = id;
+			line = id;
 			// These amount lines are built by hand. After the id and codes 001 and 010, an
 			// 18-character code takes the place of the six three-digit codes, followed by 16 zeros
 			// and one amount formatted by CobolHelper.
-			v101 += "001";
-			v101 += "010";
-			v101 += "020001001000000000";  // ena od variant, v elektronskem obrazcu se pojavijo lahko vse znane
-			v101 += new string('0', 16);
+			line += "001";
+			line += "010";
+			line += "020001001000000000";  // ena od variant, v elektronskem obrazcu se pojavijo lahko vse znane
+			line += new string('0', 16);
 			// AdvanceIncomeTax must hold at least two entries, because both index 0 and index 1
 			// are read. With fewer entries an index exception is thrown partway through the
 			// output, after earlier lines have already been written.
-			v101 += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[0].E10, 14, 2);
-			writer.WriteLine(v101);
+			line += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[0].E10, 14, 2);
+			writer.WriteLine(line);
 
-			v101 = id;
-			v101 += "001";
-			v101 += "010";
-			v101 += "020001002000000000";  // ena od variant, v elektronskem obrazcu se pojavijo lahko vse znane
-			v101 += new string('0', 16);
-			v101 += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[0].E20, 14, 2);
-			writer.WriteLine(v101);
+			line = id;
+			line += "001";
+			line += "010";
+			line += "020001002000000000";  // ena od variant, v elektronskem obrazcu se pojavijo lahko vse znane
+			line += new string('0', 16);
+			line += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[0].E20, 14, 2);
+			writer.WriteLine(line);
 
-			v101 = id;
-			v101 += "001";
-			v101 += "010";
-			v101 += "020001003000000000";  // ena od variant, v elektronskem obrazcu se pojavijo lahko vse znane
-			v101 += new string('0', 16);
-			v101 += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[0].E30, 14, 2);
-			writer.WriteLine(v101);
+			line = id;
+			line += "001";
+			line += "010";
+			line += "020001003000000000";  // ena od variant, v elektronskem obrazcu se pojavijo lahko vse znane
+			line += new string('0', 16);
+			line += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[0].E30, 14, 2);
+			writer.WriteLine(line);
 
-			v101 = id;
-			v101 += "001";
-			v101 += "010";
-			v101 += "020001004000000000";
-			v101 += new string('0', 16);
-			v101 += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[0].E40, 14, 2);
-			writer.WriteLine(v101);
+			line = id;
+			line += "001";
+			line += "010";
+			line += "020001004000000000";
+			line += new string('0', 16);
+			line += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[0].E40, 14, 2);
+			writer.WriteLine(line);
 
 
 			// VSOTA
-			v101 = id;
+			line = id;
 			// The second group repeats the four lines for AdvanceIncomeTax[1], using codes that
 			// begin 020002 instead of 020001. It writes E10, E20, E30 and E40 in that order.
-			v101 += "001";
-			v101 += "010";
-			v101 += "020002001000000000";  // ena od variant, v elektronskem obrazcu se pojavijo lahko vse znane
-			v101 += new string('0', 16);
-			v101 += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[1].E10, 14, 2);
-			writer.WriteLine(v101);
+			line += "001";
+			line += "010";
+			line += "020002001000000000";  // ena od variant, v elektronskem obrazcu se pojavijo lahko vse znane
+			line += new string('0', 16);
+			line += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[1].E10, 14, 2);
+			writer.WriteLine(line);
 
-			v101 = id;
-			v101 += "001";
-			v101 += "010";
-			v101 += "020002002000000000";  // ena od variant, v elektronskem obrazcu se pojavijo lahko vse znane
-			v101 += new string('0', 16);
-			v101 += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[1].E20, 14, 2);
-			writer.WriteLine(v101);
+			line = id;
+			line += "001";
+			line += "010";
+			line += "020002002000000000";  // ena od variant, v elektronskem obrazcu se pojavijo lahko vse znane
+			line += new string('0', 16);
+			line += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[1].E20, 14, 2);
+			writer.WriteLine(line);
 
-			v101 = id;
-			v101 += "001";
-			v101 += "010";
-			v101 += "020002003000000000";  // ena od variant, v elektronskem obrazcu se pojavijo lahko vse znane
-			v101 += new string('0', 16);
-			v101 += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[1].E30, 14, 2);
-			writer.WriteLine(v101);
+			line = id;
+			line += "001";
+			line += "010";
+			line += "020002003000000000";  // ena od variant, v elektronskem obrazcu se pojavijo lahko vse znane
+			line += new string('0', 16);
+			line += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[1].E30, 14, 2);
+			writer.WriteLine(line);
 
-			v101 = id;
-			v101 += "001";
-			v101 += "010";
-			v101 += "020002004000000000";
-			v101 += new string('0', 16);
-			v101 += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[1].E40, 14, 2);
-			writer.WriteLine(v101);
+			line = id;
+			line += "001";
+			line += "010";
+			line += "020002004000000000";
+			line += new string('0', 16);
+			line += CobolHelper.DecToDecNOverpunch(body.AdvanceIncomeTax[1].E40, 14, 2);
+			writer.WriteLine(line);
 
 
 			// The remaining amounts follow the eight AdvanceIncomeTax lines and must stay after

@@ -41,47 +41,47 @@ namespace Quataza.Serialization.Ddd.V002
 			string davcnaStevilkaFromTaxpayer = root.GetEdpTaxPayer().Item;
 
 			// glava obrazca
-			string v101 = "";
+			string line = "";
 
-			v101 = davcnaStevilkaFromTaxpayer;
+			line = davcnaStevilkaFromTaxpayer;
 
 			// 5  Sifra vrste obrazca
-			v101 += "999";
+			line += "999";
 
 			// Nicle
-			v101 += "000000000000000000000000000";
+			line += "000000000000000000000000000";
 
 			// 80 Monitorska oznaka
-			v101 += root.MetaData.QuatazaID;
+			line += root.MetaData.QuatazaID;
 
-			writer.WriteLine(v101);
+			writer.WriteLine(line);
 
-			v101 = "";
+			line = "";
 
-			v101 = davcnaStevilkaFromTaxpayer;
+			line = davcnaStevilkaFromTaxpayer;
 
 			// Sifra vrste obrazca
-			v101 += "999";
+			line += "999";
 
 			// 8  Sifra vrste evidence 999 (Finalna evidenca
-			v101 += "999";
+			line += "999";
 
 			// 11 Sifra obdobja vlaganja
-			v101 += "999";
+			line += "999";
 
 			// 14 Sifra vrste posla - neznano: OBR_EUMKK,PDPPM, 
-			v101 += "999";
+			line += "999";
 
 			// 17 Sifra regije
-			v101 += "999";
+			line += "999";
 
 			// Stevilo vrstic
-			v101 += AsciSerializer.FixedLengthInt( writer.Count + 1, 14 );
+			line += AsciSerializer.FixedLengthInt( writer.Count + 1, 14 );
 
 			// writer.Count is read after the first closing line has been written, and the + 1
 			// counts this line as well. For example, if 12 lines are already written, 13 is stored
 			// in 14 positions.
-			writer.WriteLine(v101);
+			writer.WriteLine(line);
 		} // Serialize1101
 		#endregion Serijalizacija Roota v ASCII
 

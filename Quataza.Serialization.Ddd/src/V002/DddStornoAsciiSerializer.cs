@@ -42,148 +42,148 @@ namespace Quataza.Serialization.Ddd.V002
 
 			// id is built exactly as for a return, from the tax number, the year of PeriodEnd and
 			// "01", so PeriodEnd must have a value.
-			string v101 = "";
+			string line = "";
 
 			// ID obrazca
-			v101 = id;
+			line = id;
 			
 			// Sifra vrste obrazca
-			v101 += "001";
+			line += "001";
 
 			// Sifra vrste evidence 001 (1. evidenca obrazca)
-			v101 += "001";
+			line += "001";
 
 			// Sifra obdobja vlaganja
-			v101 += "000";
+			line += "000";
 
 			// Sifra vrste posla
-			v101 += "000";
+			line += "000";
 			
 			// Sifra regije
-			v101 += "000";
+			line += "000";
 
 			// Sifra Evropske enote
-			v101 += "000";
+			line += "000";
 			
 			// Sifra Evropske enote; stalcnega prebivalisca
-			v101 += "000";
+			line += "000";
 		
 			// Sifra Evropske enote; sedeza
-			v101 += "000";
+			line += "000";
 
 			// Datum zacetka obdobja
-			v101 += AsciSerializer.Date( body.PeriodStart );
+			line += AsciSerializer.Date( body.PeriodStart );
 			
 			// Datum konca obdobja
-			v101 += AsciSerializer.Date( body.PeriodEnd );
+			line += AsciSerializer.Date( body.PeriodEnd );
 
 			// Informacija  o verziji obrazca
-			v101 += AsciSerializer.FixedLengthString( Quataza.Common.FormsLoader.GetFormDescription( v002Root ).CobolVersion, 5 );
+			line += AsciSerializer.FixedLengthString( Quataza.Common.FormsLoader.GetFormDescription( v002Root ).CobolVersion, 5 );
 
 			// Vir nastanka vloge
-			v101 += AsciSerializer.Origin( v002Root.MetaData.CreationOrgin );
+			line += AsciSerializer.Origin( v002Root.MetaData.CreationOrgin );
 
 			// Indikator zavrnitve
-			v101 += "0";
+			line += "0";
 
 			// Indikator za storniran obrazec
-			v101 += "S";
+			line += "S";
 
 			// FILLER
-			v101 += FixedLengthString( " ", 30 );
+			line += FixedLengthString( " ", 30 );
 
 			// podpis vlagatelja
-			v101 += FixedLengthString( v002Root.MetaData.CreatedBy, 2 );
+			line += FixedLengthString( v002Root.MetaData.CreatedBy, 2 );
 			
 			// Datum izpolnitve
-			v101 += AsciSerializer.Date( DateTime.Today );
+			line += AsciSerializer.Date( DateTime.Today );
 
 			// Datum prejema vloge
-			v101 += AsciSerializer.Date( DateTime.Today );
+			line += AsciSerializer.Date( DateTime.Today );
 			
 			// Osnova iz izracuna amortizacije
-			v101 += "00000000";
+			line += "00000000";
 			
 			// Davcna osnova
-			v101 += "00000000";
+			line += "00000000";
 			
 			// Razlika leasinga za osebni avto
-			v101 += "00000000";
+			line += "00000000";
 
 			// Oddana predhodna vloga
-			v101 += AsciSerializer.Date( DateTime.Today );
+			line += AsciSerializer.Date( DateTime.Today );
 
 			// Nadomestilo za uporabo stavbnega zemljisca
-			v101 += "00000000";
+			line += "00000000";
 	
 			// Sifra valute
-			v101 += "EUR";
+			line += "EUR";
 
 			// Indikator - MMICA
-			v101 += "S";
+			line += "S";
 				
 			// Polje za napako ob sprejemu
-			v101 += AsciSerializer.FixedLengthString( " ", 9 );
+			line += AsciSerializer.FixedLengthString( " ", 9 );
 			
 			// Datum prevzemaj vloge
-			v101 += AsciSerializer.Date( v002Root.MetaData.ReceivedOn );
+			line += AsciSerializer.Date( v002Root.MetaData.ReceivedOn );
 
 			// Filler
-			v101 += FixedLengthString( " ", 75 );
+			line += FixedLengthString( " ", 75 );
 
 			// Compared with the return header, this one has three differences. Both the receipt
 			// date and the previous-filing field hold today's date, and an extra 00000000 field
 			// precedes EUR. S plus a 9-position error field fill the same 10 positions as the
 			// return header's error field.
-			writer.WriteLine( v101 );
+			writer.WriteLine( line );
 
 			// obrazec storno
-			v101 = id;
-			v101 += "001";
-			v101 += "009";
-			v101 += "000";
-			v101 += "000";
-			v101 += "000";
-			v101 += "000";
-			v101 += "000";
-			v101 += "000";
+			line = id;
+			line += "001";
+			line += "009";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += "000";
+			line += "000";
 
 			// Null ids become 30 blanks each, so the 009 line keeps a fixed width.
 			if( v002Root.MetaData.DocID != null )
-				v101 += AsciSerializer.FixedLengthString( v002Root.MetaData.DocID, 30 );
+				line += AsciSerializer.FixedLengthString( v002Root.MetaData.DocID, 30 );
 			else
-				v101 += AsciSerializer.FixedLengthString( " ", 30 );
+				line += AsciSerializer.FixedLengthString( " ", 30 );
 				
 			if ( v002Root.MetaData.DocChangedID != null )
-				v101 += AsciSerializer.FixedLengthString( v002Root.MetaData.DocChangedID, 30 );
+				line += AsciSerializer.FixedLengthString( v002Root.MetaData.DocChangedID, 30 );
 			else
-				v101 += AsciSerializer.FixedLengthString( " ", 30 );
+				line += AsciSerializer.FixedLengthString( " ", 30 );
 
-			v101 += AsciSerializer.Date( DateTime.Today );
+			line += AsciSerializer.Date( DateTime.Today );
 
 			// Filler
-			v101 += AsciSerializer.FixedLengthString( " ", 140 );
+			line += AsciSerializer.FixedLengthString( " ", 140 );
 
-			writer.WriteLine( v101 );
+			writer.WriteLine( line );
 
 			// obrazec finale
-			v101 = davcnaStevilkaFromTaxpayer;
+			line = davcnaStevilkaFromTaxpayer;
 
-			v101 += "999";
+			line += "999";
 
-			v101 += "999";    // 7
+			line += "999";    // 7
 
-			v101 += "999";    // 10
+			line += "999";    // 10
 
-			v101 += "999";    //  13
+			line += "999";    //  13
 
-			v101 += "999";
+			line += "999";
 
 			// The count is fixed at 3 in 14 positions, matching the three lines this method writes
 			// including this one. Unlike DddFinalAsciiSerializer, it does not read writer.Count.
-			v101 += "00000000000003";
+			line += "00000000000003";
 
-			writer.WriteLine( v101 );
+			writer.WriteLine( line );
 
 		} // Serialize1101
 		#endregion Serijalizacija Roota v ASCII
