@@ -226,34 +226,34 @@ namespace Quataza.Serialization.Ddd.V004
                 tableAAllSum += NullToZero(data.TableAllSum);
             }
             s += CobolHelper.DecToDecNOverpunch(tableAAllSum, 14, 2);
-            // The loop overwrites som for every bracket whose TaxAbove is below the base, so the
+            // The loop overwrites incomeTax for every bracket whose TaxAbove is below the base, so the
             // last matching bracket in list order wins; this relies on TaxBases ascending by
             // TaxAbove. Example with brackets (0, 16%) and (8000, 26%, IncomeTax 1280) and a base
             // of 10000: first 1600, then 1280 + 2000*26/100 = 1800. A base of 0 or less matches no
-            // bracket, because 0 > 0 is false, so som stays 0.
+            // bracket, because 0 > 0 is false, so incomeTax stays 0.
             TaxClasses taxbasesByYear = TaxLoader.GetTaxClassesByYear(ddd.PeriodEnd.Value.Year);
             // The tax base is E770 plus E675, each counted as zero when null.
             decimal taxbase = NullToZero(ddd.E770) + NullToZero(ddd.E675);
-            decimal som = 0;
+            decimal incomeTax = 0;
             foreach (TaxBase tax in taxbasesByYear.TaxBases)
             {
                 if (taxbase > tax.TaxAbove)
                 {
                     if (tax.TaxAbove == 0)
                     {
-                        som = taxbase * tax.TaxRate / 100;
+                        incomeTax = taxbase * tax.TaxRate / 100;
                     }
                     else
                     {
-                        som = tax.IncomeTax + (taxbase - tax.TaxAbove)*tax.TaxRate/100;
+                        incomeTax = tax.IncomeTax + (taxbase - tax.TaxAbove)*tax.TaxRate/100;
                     }
                 }
             }
             // Rounded before both writing and the difference, so the two written figures agree.
-            som = CurrencyHelper.EURRoundUp(som);
-            s += CobolHelper.DecToDecNOverpunch(som, 14, 2);
+            incomeTax = CurrencyHelper.EURRoundUp(incomeTax);
+            s += CobolHelper.DecToDecNOverpunch(incomeTax, 14, 2);
             // Recomputed tax minus the reported E780; it is negative when E780 is larger.
-            decimal dif = som - NullToZero(ddd.E780);
+            decimal dif = incomeTax - NullToZero(ddd.E780);
             s += CobolHelper.DecToDecNOverpunch(dif, 14, 2);
             // Space padding to the fixed record width.
             s += FixedLengthString(" ", 99);
