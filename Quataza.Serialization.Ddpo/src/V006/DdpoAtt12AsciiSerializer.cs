@@ -5,12 +5,12 @@ namespace Quataza.Serialization.Ddpo.V006 {
 	/// </summary>
 	internal class DdpoAtt12AsciiSerializer : Quataza.Serialization.Common.AsciSerializer {
 		public void Serialize(Quataza.Common.Interfaces.IAsciiStringWriter writer, Quataza.Common.Interfaces.IRoot root) {
-			Quataza.Classes.Ddpo.V006.Root root2 = (Quataza.Classes.Ddpo.V006.Root)root;
-			_ = root2.Envelope.Body.DOD_DDPO.Att12;
-			_ = root2.GetEdpTaxPayer().Item;
+			Quataza.Classes.Ddpo.V006.Root typedRoot = (Quataza.Classes.Ddpo.V006.Root)root;
+			_ = typedRoot.Envelope.Body.DOD_DDPO.Att12;
+			_ = typedRoot.GetEdpTaxPayer().Item;
 			// Every record starts with this prefix: the taxpayer item, a one-digit economic zone
 			// number and the period end date.
-			string key = root2.GetEdpTaxPayer().Item + Quataza.Serialization.Common.AsciSerializer.FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Quataza.Serialization.Common.AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			string key = typedRoot.GetEdpTaxPayer().Item + Quataza.Serialization.Common.AsciSerializer.FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Quataza.Serialization.Common.AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			string line = "";
 			line = key;
 			// The header record carries attachment code 012 and record type 001, followed by six
@@ -24,9 +24,9 @@ namespace Quataza.Serialization.Ddpo.V006 {
 			line += "000";
 			line += "000";
 			// The version string is padded or cut to five characters.
-			line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription((Quataza.Common.Interfaces.IRoot)root2).CobolVersion, 5);
-			line += Quataza.Serialization.Common.AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
-			line += Quataza.Serialization.Common.AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription((Quataza.Common.Interfaces.IRoot)typedRoot).CobolVersion, 5);
+			line += Quataza.Serialization.Common.AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+			line += Quataza.Serialization.Common.AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			line += "  ";
 			line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(" ", 185);
 			writer.WriteLine(line);
@@ -35,7 +35,7 @@ namespace Quataza.Serialization.Ddpo.V006 {
 			System.Nullable<decimal> e60Times100;
 			// Row numbers start at 1 and are shared by both records of the same row, so rowNumber rises
 			// once per row and not once per line.
-			foreach (Quataza.Classes.Ddpo.V006.Att12.RowData item in (System.Collections.ObjectModel.Collection<Quataza.Classes.Ddpo.V006.Att12.RowData>)(object)root2.Envelope.Body.DOD_DDPO.Att12.TableA) {
+			foreach (Quataza.Classes.Ddpo.V006.Att12.RowData item in (System.Collections.ObjectModel.Collection<Quataza.Classes.Ddpo.V006.Att12.RowData>)(object)typedRoot.Envelope.Body.DOD_DDPO.Att12.TableA) {
 				rowNumber++;
 				line = key;
 				line += "012";
@@ -88,7 +88,7 @@ namespace Quataza.Serialization.Ddpo.V006 {
 			}
 			// Table B numbering restarts at 1 and does not continue from table A.
 			rowNumber = 0;
-			foreach (Quataza.Classes.Ddpo.V006.Att12.RowData item2 in (System.Collections.ObjectModel.Collection<Quataza.Classes.Ddpo.V006.Att12.RowData>)(object)root2.Envelope.Body.DOD_DDPO.Att12.TableB) {
+			foreach (Quataza.Classes.Ddpo.V006.Att12.RowData item in (System.Collections.ObjectModel.Collection<Quataza.Classes.Ddpo.V006.Att12.RowData>)(object)typedRoot.Envelope.Body.DOD_DDPO.Att12.TableB) {
 				rowNumber++;
 				line = key;
 				line += "012";
@@ -99,7 +99,7 @@ namespace Quataza.Serialization.Ddpo.V006 {
 				line += "000";
 				line += "000";
 				line += "000";
-				line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(item2.E20, 208);
+				line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(item.E20, 208);
 				writer.WriteLine(line);
 				line = key;
 				line += "012";
@@ -110,11 +110,11 @@ namespace Quataza.Serialization.Ddpo.V006 {
 				line += "000";
 				line += "000";
 				line += "000";
-				line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(item2.E10, 12);
-				line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(item2.E30, 12);
-				line += Enum(item2.E40, 1);
-				line += Quataza.Serialization.Common.AsciSerializer.Date(item2.E50);
-				e60 = item2.E60;
+				line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(item.E10, 12);
+				line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(item.E30, 12);
+				line += Enum(item.E40, 1);
+				line += Quataza.Serialization.Common.AsciSerializer.Date(item.E50);
+				e60 = item.E60;
 				System.Nullable<decimal> scaledE60;
 				if (!e60.HasValue) {
 					System.Nullable<decimal> noE60;
@@ -125,9 +125,9 @@ namespace Quataza.Serialization.Ddpo.V006 {
 				}
 				e60Times100 = scaledE60;
 				line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(e60Times100, 14, 2);
-				line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(item2.E70, 14, 2);
-				line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(item2.E80, 14, 2);
-				line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(item2.E90, 14, 2);
+				line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(item.E70, 14, 2);
+				line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(item.E80, 14, 2);
+				line += Quataza.Common.Helpers.CobolHelper.DecToDecNOverpunch(item.E90, 14, 2);
 				line += new string('0', 112);
 				line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(" ", 15);
 				writer.WriteLine(line);

@@ -5,10 +5,10 @@ namespace Quataza.Serialization.Ddpo.V006 {
 	/// </summary>
 	internal class DdpoAtt18AsciiSerializer : Quataza.Serialization.Common.AsciSerializer {
 		public void Serialize(Quataza.Common.Interfaces.IAsciiStringWriter writer, Quataza.Common.Interfaces.IRoot root) {
-			Quataza.Classes.Ddpo.V006.Root root2 = (Quataza.Classes.Ddpo.V006.Root)root;
-			Quataza.Classes.Ddpo.V006.Att18 att = root2.Envelope.Body.DOD_DDPO.Att18;
-			_ = root2.GetEdpTaxPayer().Item;
-			string key = root2.GetEdpTaxPayer().Item + Quataza.Serialization.Common.AsciSerializer.FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Quataza.Serialization.Common.AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			Quataza.Classes.Ddpo.V006.Root typedRoot = (Quataza.Classes.Ddpo.V006.Root)root;
+			Quataza.Classes.Ddpo.V006.Att18 att = typedRoot.Envelope.Body.DOD_DDPO.Att18;
+			_ = typedRoot.GetEdpTaxPayer().Item;
+			string key = typedRoot.GetEdpTaxPayer().Item + Quataza.Serialization.Common.AsciSerializer.FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Quataza.Serialization.Common.AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			string line = "";
 			line = key;
 			line += "018";
@@ -19,14 +19,14 @@ namespace Quataza.Serialization.Ddpo.V006 {
 			line += "000";
 			line += "000";
 			line += "000";
-			line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription((Quataza.Common.Interfaces.IRoot)root2).CobolVersion, 5);
-			line += Quataza.Serialization.Common.AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
-			line += Quataza.Serialization.Common.AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(Quataza.Common.FormsLoader.GetFormDescription((Quataza.Common.Interfaces.IRoot)typedRoot).CobolVersion, 5);
+			line += Quataza.Serialization.Common.AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+			line += Quataza.Serialization.Common.AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			line += "  ";
 			line += Quataza.Serialization.Common.AsciSerializer.FixedLengthString(" ", 185);
 			writer.WriteLine(line);
 			int rowNumber = 0;
-			foreach (Quataza.Classes.Ddpo.V006.Att18.RowData item in (System.Collections.ObjectModel.Collection<Quataza.Classes.Ddpo.V006.Att18.RowData>)(object)root2.Envelope.Body.DOD_DDPO.Att18.Table) {
+			foreach (Quataza.Classes.Ddpo.V006.Att18.RowData item in (System.Collections.ObjectModel.Collection<Quataza.Classes.Ddpo.V006.Att18.RowData>)(object)typedRoot.Envelope.Body.DOD_DDPO.Att18.Table) {
 				rowNumber++;
 				line = key;
 				line += "018";
