@@ -78,7 +78,7 @@ namespace Quataza.Serialization.Ddpo.V006
                 // assume at most 7 resources and 2 obligations, otherwise numbers collide or run
                 // past the sums.
                 var m = 0;
-                foreach (var item2 in item.Resource)
+                foreach (var resource in item.Resource)
                 {
                     m++;
 
@@ -97,9 +97,9 @@ namespace Quataza.Serialization.Ddpo.V006
                     s += "00000000";   // DPO 
                     // Each amount takes 14 digits with 2 decimals and the sign overpunched into
                     // the last digit, so no separate sign column is needed.
-                    s += CobolHelper.DecToDecNOverpunch(item2.FairValue, 14, 2); //Primerna vrednost vsote
-                    s += CobolHelper.DecToDecNOverpunch(item2.TaxValue, 14, 2);  // Davčna osnova
-                    s += CobolHelper.DecToDecNOverpunch(item2.ReserveOrLoss, 14, 2);  // Rezerva ali izguba na izdelkih
+                    s += CobolHelper.DecToDecNOverpunch(resource.FairValue, 14, 2); //Primerna vrednost vsote
+                    s += CobolHelper.DecToDecNOverpunch(resource.TaxValue, 14, 2);  // Davčna osnova
+                    s += CobolHelper.DecToDecNOverpunch(resource.ReserveOrLoss, 14, 2);  // Rezerva ali izguba na izdelkih
                     s += new string('0', 144);
                     writer.WriteLine(s);                    
                 }
@@ -126,7 +126,7 @@ namespace Quataza.Serialization.Ddpo.V006
                 writer.WriteLine(s);
 
                 //foreach reserve
-                foreach (var item2 in item.ObligationToResource)
+                foreach (var resource in item.ObligationToResource)
                 {
                     // Continues after 8, so the first obligation becomes sub-record 9.
                     m++;
@@ -144,9 +144,9 @@ namespace Quataza.Serialization.Ddpo.V006
                     s += "000"; // O15-TIP
                     s += "00000000";   // DE
                     s += "00000000";   // DPO 
-                    s += CobolHelper.DecToDecNOverpunch(item2.FairValue, 14, 2); //Primerna vrednost vsote
-                    s += CobolHelper.DecToDecNOverpunch(item2.TaxValue, 14, 2);  // Davčna osnova
-                    s += CobolHelper.DecToDecNOverpunch(item2.ReserveOrLoss, 14, 2);  // Rezerva ali izguba na izdelkih
+                    s += CobolHelper.DecToDecNOverpunch(resource.FairValue, 14, 2); //Primerna vrednost vsote
+                    s += CobolHelper.DecToDecNOverpunch(resource.TaxValue, 14, 2);  // Davčna osnova
+                    s += CobolHelper.DecToDecNOverpunch(resource.ReserveOrLoss, 14, 2);  // Rezerva ali izguba na izdelkih
                     s += new string('0', 144);
                     writer.WriteLine(s);
                 }

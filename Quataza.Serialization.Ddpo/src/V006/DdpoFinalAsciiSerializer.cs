@@ -12,7 +12,7 @@ namespace Quataza.Serialization.Ddpo.V006
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             var data = (Classes.Ddpo.V006.Root)root;
-            var data2 = data.Envelope;
+            var envelope = data.Envelope;
 
             string PayerItem = root.GetEdpTaxPayer().Item;
             string Res = "";

@@ -15,22 +15,22 @@ namespace Quataza.Serialization.Ddpo.V007
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             var data = (Root)root;
-            Envelope data2 = (Envelope)data.Envelope;
-            var data3 = data2.Body.DOD_DDPO;
-            var data4 = data3.Att03a;
+            Envelope envelope = (Envelope)data.Envelope;
+            var ddpo = envelope.Body.DOD_DDPO;
+            var att03a = ddpo.Att03a;
             string PayerItem = data.GetEdpTaxPayer().Item;
-            string Res = data.GetEdpTaxPayer().Item + FixedLengthInt(data2.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(data2.Body.DOD_DDPO.PeriodEnd);
+            string Res = data.GetEdpTaxPayer().Item + FixedLengthInt(envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(envelope.Body.DOD_DDPO.PeriodEnd);
 
             // iX numbers the rows from 1 and is written in a 3-digit field, so each row's records
             // carry their own row number.
             int iX = 0;
-            foreach (Att03a.RowData x in data4.List)
+            foreach (Att03a.RowData row in att03a.List)
             {
                 iX++;
                 Res = "";
                 Res = PayerItem;     //1-18
-                Res += FixedLengthInt(data2.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
-                Res += Date(data2.Body.DOD_DDPO.PeriodEnd);     //20-27  
+                Res += FixedLengthInt(envelope.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
+                Res += Date(envelope.Body.DOD_DDPO.PeriodEnd);     //20-27  
                 Res += "351";          //28-30 
                 Res += "001";                //31-33
                 Res += FixedLengthInt(iX, 3);                     //34-36 
@@ -40,16 +40,16 @@ namespace Quataza.Serialization.Ddpo.V007
                 Res += "000";                   //46-48
                 Res += "000";
                 Res += FixedLengthString(FormsLoader.GetFormDescription(data).CobolVersion, 5); //49-53
-                Res += Date(x.Date);            //54-61
+                Res += Date(row.Date);            //54-61
                 Res += "00000000";              //62-69
-                if (x.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
+                if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.RemainingProperty)
                     Res += "OP";                 //70-71
-                else if (x.FormRelatingToType == Att03a.FormRelatingToTypeEnum.TransferredProperty)
+                else if (row.FormRelatingToType == Att03a.FormRelatingToTypeEnum.TransferredProperty)
                     Res += "NP";
                 else Res += "  ";
-                if (x.TransformationType == Att03a.TransformationTypeEnum.Join)
+                if (row.TransformationType == Att03a.TransformationTypeEnum.Join)
                     Res += "Z";                 //72
-                else if (x.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
+                else if (row.TransformationType == Att03a.TransformationTypeEnum.Segmentation)
                     Res += "D";
                 else Res += " ";
                 // The 184 blanks fill the record to a fixed length; the position comment here does
@@ -61,13 +61,13 @@ namespace Quataza.Serialization.Ddpo.V007
                 // Resource lines are numbered from 1 upward, and the sum line is then fixed at 8,
                 // so up to 7 resource lines are assumed to fit before the sum.
                 int iR = 0;
-                foreach (Att03a.ResourceData n in x.Resource)
+                foreach (Att03a.ResourceData resource in row.Resource)
                 {
                     iR++;
                     Res = "";
                     Res = PayerItem;     //1-18
-                    Res += FixedLengthInt(data2.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
-                    Res += Date(data2.Body.DOD_DDPO.PeriodEnd);     //20-27  
+                    Res += FixedLengthInt(envelope.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
+                    Res += Date(envelope.Body.DOD_DDPO.PeriodEnd);     //20-27  
                     Res += "351";          //28-30 
                     Res += "002";                //31-33
                     Res += FixedLengthInt(iX, 3);                     //34-36 
@@ -80,9 +80,9 @@ namespace Quataza.Serialization.Ddpo.V007
                     Res += "00000000";
                     // Each amount is written as 14 digits with 2 decimals in overpunch form, where
                     // the sign is carried in the last digit.
-                    Res += CobolHelper.DecToDecNOverpunch(n.FairValue, 14, 2);
-                    Res += CobolHelper.DecToDecNOverpunch(n.TaxValue, 14, 2);
-                    Res += CobolHelper.DecToDecNOverpunch(n.ReserveOrLoss, 14, 2);
+                    Res += CobolHelper.DecToDecNOverpunch(resource.FairValue, 14, 2);
+                    Res += CobolHelper.DecToDecNOverpunch(resource.TaxValue, 14, 2);
+                    Res += CobolHelper.DecToDecNOverpunch(resource.ReserveOrLoss, 14, 2);
                     Res += new string('0', 144);
                     writer.WriteLine(Res);
                 }
@@ -91,8 +91,8 @@ namespace Quataza.Serialization.Ddpo.V007
                 iR = 8;
                 Res = "";
                 Res = PayerItem;     //1-18
-                Res += FixedLengthInt(data2.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
-                Res += Date(data2.Body.DOD_DDPO.PeriodEnd);     //20-27  
+                Res += FixedLengthInt(envelope.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
+                Res += Date(envelope.Body.DOD_DDPO.PeriodEnd);     //20-27  
                 Res += "351";          //28-30 
                 Res += "002";                //31-33
                 Res += FixedLengthInt(iX, 3);                     //34-36 
@@ -103,22 +103,22 @@ namespace Quataza.Serialization.Ddpo.V007
                 Res += "000";
                 Res += "00000000";
                 Res += "00000000";
-                Res += CobolHelper.DecToDecNOverpunch(x.Sum1.FairValue, 14, 2);
-                Res += CobolHelper.DecToDecNOverpunch(x.Sum1.TaxValue, 14, 2);
-                Res += CobolHelper.DecToDecNOverpunch(x.Sum1.ReserveOrLoss, 14, 2);
+                Res += CobolHelper.DecToDecNOverpunch(row.Sum1.FairValue, 14, 2);
+                Res += CobolHelper.DecToDecNOverpunch(row.Sum1.TaxValue, 14, 2);
+                Res += CobolHelper.DecToDecNOverpunch(row.Sum1.ReserveOrLoss, 14, 2);
                 Res += new string('0', 144);
                 writer.WriteLine(Res);
 
                 // Obligation lines continue from 8, giving 9 and 10 with two entries; the second
                 // subtotal is fixed at 11, so more than two entries would reach or pass that
                 // number.
-                foreach (Att03a.ResourceData n in x.ObligationToResource)
+                foreach (Att03a.ResourceData resource in row.ObligationToResource)
                 {
                     iR++;
                     Res = "";
                     Res = PayerItem;     //1-18
-                    Res += FixedLengthInt(data2.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
-                    Res += Date(data2.Body.DOD_DDPO.PeriodEnd);     //20-27  
+                    Res += FixedLengthInt(envelope.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
+                    Res += Date(envelope.Body.DOD_DDPO.PeriodEnd);     //20-27  
                     Res += "351";          //28-30 
                     Res += "002";                //31-33
                     Res += FixedLengthInt(iX, 3);                     //34-36 
@@ -129,9 +129,9 @@ namespace Quataza.Serialization.Ddpo.V007
                     Res += "000";
                     Res += "00000000";
                     Res += "00000000";
-                    Res += CobolHelper.DecToDecNOverpunch(n.FairValue, 14, 2);
-                    Res += CobolHelper.DecToDecNOverpunch(n.TaxValue, 14, 2);
-                    Res += CobolHelper.DecToDecNOverpunch(n.ReserveOrLoss, 14, 2);
+                    Res += CobolHelper.DecToDecNOverpunch(resource.FairValue, 14, 2);
+                    Res += CobolHelper.DecToDecNOverpunch(resource.TaxValue, 14, 2);
+                    Res += CobolHelper.DecToDecNOverpunch(resource.ReserveOrLoss, 14, 2);
                     Res += new string('0', 144);
                     writer.WriteLine(Res);
                 }
@@ -141,8 +141,8 @@ namespace Quataza.Serialization.Ddpo.V007
                 iR = 11;
                 Res = "";
                 Res = PayerItem;     //1-18
-                Res += FixedLengthInt(data2.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
-                Res += Date(data2.Body.DOD_DDPO.PeriodEnd);     //20-27  
+                Res += FixedLengthInt(envelope.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
+                Res += Date(envelope.Body.DOD_DDPO.PeriodEnd);     //20-27  
                 Res += "351";          //28-30 
                 Res += "002";                //31-33
                 Res += FixedLengthInt(iX, 3);                     //34-36 
@@ -153,17 +153,17 @@ namespace Quataza.Serialization.Ddpo.V007
                 Res += "000";
                 Res += "00000000";
                 Res += "00000000";
-                Res += CobolHelper.DecToDecNOverpunch(x.Sum2.FairValue, 14, 2);
-                Res += CobolHelper.DecToDecNOverpunch(x.Sum2.TaxValue, 14, 2);
-                Res += CobolHelper.DecToDecNOverpunch(x.Sum2.ReserveOrLoss, 14, 2);
+                Res += CobolHelper.DecToDecNOverpunch(row.Sum2.FairValue, 14, 2);
+                Res += CobolHelper.DecToDecNOverpunch(row.Sum2.TaxValue, 14, 2);
+                Res += CobolHelper.DecToDecNOverpunch(row.Sum2.ReserveOrLoss, 14, 2);
                 Res += new string('0', 144);
                 writer.WriteLine(Res);
      
                 iR = 12;
                 Res = "";
                 Res = PayerItem;     //1-18
-                Res += FixedLengthInt(data2.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
-                Res += Date(data2.Body.DOD_DDPO.PeriodEnd);     //20-27  
+                Res += FixedLengthInt(envelope.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
+                Res += Date(envelope.Body.DOD_DDPO.PeriodEnd);     //20-27  
                 Res += "351";          //28-30 
                 Res += "002";                //31-33
                 Res += FixedLengthInt(iX, 3);                     //34-36 
@@ -174,9 +174,9 @@ namespace Quataza.Serialization.Ddpo.V007
                 Res += "000";
                 Res += "00000000";
                 Res += "00000000";
-                Res += CobolHelper.DecToDecNOverpunch(x.TotalSum.FairValue, 14, 2);
-                Res += CobolHelper.DecToDecNOverpunch(x.TotalSum.TaxValue, 14, 2);
-                Res += CobolHelper.DecToDecNOverpunch(x.TotalSum.ReserveOrLoss, 14, 2);
+                Res += CobolHelper.DecToDecNOverpunch(row.TotalSum.FairValue, 14, 2);
+                Res += CobolHelper.DecToDecNOverpunch(row.TotalSum.TaxValue, 14, 2);
+                Res += CobolHelper.DecToDecNOverpunch(row.TotalSum.ReserveOrLoss, 14, 2);
                 Res += new string('0', 144);
                 writer.WriteLine(Res);
             }

@@ -13,17 +13,17 @@ namespace Quataza.Serialization.Ddpo.V007
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
             var data = (Root)root;
-            Envelope data2 = (Envelope)data.Envelope;
-            var data3 = data2.Body.DOD_DDPO;
-            var data4 = data3.Att20;
+            Envelope envelope = (Envelope)data.Envelope;
+            var ddpo = envelope.Body.DOD_DDPO;
+            var att20 = ddpo.Att20;
             string PayerItem = data.GetEdpTaxPayer().Item;
             // This value is overwritten on the next line and never used; the record is built field
             // by field below.
-            string Res = data.GetEdpTaxPayer().Item + FixedLengthInt(data2.Body.DOD_DDPO.EconomicZoneNo, 1)+Date(data2.Body.DOD_DDPO.PeriodEnd);
+            string Res = data.GetEdpTaxPayer().Item + FixedLengthInt(envelope.Body.DOD_DDPO.EconomicZoneNo, 1)+Date(envelope.Body.DOD_DDPO.PeriodEnd);
             Res = "";
             Res = PayerItem;     //1-18
-            Res += FixedLengthInt(data2.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
-            Res += Date(data2.Body.DOD_DDPO.PeriodEnd);     //20-27  
+            Res += FixedLengthInt(envelope.Body.DOD_DDPO.EconomicZoneNo, 1);   //19 
+            Res += Date(envelope.Body.DOD_DDPO.PeriodEnd);     //20-27  
             Res += "020";           //28-30 
             Res += "001";                     //31-33
             Res += "000";                     //34-36 
@@ -35,20 +35,20 @@ namespace Quataza.Serialization.Ddpo.V007
             // the right of the position comments.
             Res += "000";
             Res += FixedLengthString(FormsLoader.GetFormDescription(data).CobolVersion, 5); //49-53
-            Res += Date(data2.Body.DOD_DDPO.PeriodStart);            //54-61
-            Res += Date(data2.Body.DOD_DDPO.PeriodEnd);              //62-69
-            Res += FixedLengthInt(data4.YearNorm, 4);                 //70-73
+            Res += Date(envelope.Body.DOD_DDPO.PeriodStart);            //54-61
+            Res += Date(envelope.Body.DOD_DDPO.PeriodEnd);              //62-69
+            Res += FixedLengthInt(att20.YearNorm, 4);                 //70-73
             // Each flag takes one character: "D" when set, otherwise a blank, so the record length
             // stays the same either way.
-            if (data4.Is_I) Res += "D";                             //74
+            if (att20.Is_I) Res += "D";                             //74
             else Res += " ";
-            if (data4.Is_II) Res += "D";                            //75
+            if (att20.Is_II) Res += "D";                            //75
             else Res += " ";
-            if (data4.Is_III_1) Res += "D";                       //76
+            if (att20.Is_III_1) Res += "D";                       //76
             else Res += " ";
-            if (data4.Is_III_2) Res += "D";                          //77
+            if (att20.Is_III_2) Res += "D";                          //77
             else Res += " ";
-            Res += FixedLengthInt(data4.Statement2_year, 4);         //78-81
+            Res += FixedLengthInt(att20.Statement2_year, 4);         //78-81
             Res += FixedLengthString(" ", 174);                   //82-255
             writer.WriteLine(Res);
 
