@@ -20,8 +20,8 @@ namespace Quataza.Serialization.Ddd.V001
         /// </summary>
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            Root root1 = (Root)root;
-            string edp = root1.GetEdpTaxPayer().Item;
+            Root typedRoot = (Root)root;
+            string edp = typedRoot.GetEdpTaxPayer().Item;
 
             String outputLine;
 
@@ -32,15 +32,15 @@ namespace Quataza.Serialization.Ddd.V001
             outputLine = outputLine + "000";
             outputLine = outputLine + "000";
             // CobolVerzija
-            outputLine = outputLine + FixedLengthString(FormsLoader.GetFormDescription(root1).CobolVersion, 5);
+            outputLine = outputLine + FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
             // B1StLeta
-            outputLine = outputLine + FixedLengthString(root1.Envelope.Body.DDD_DDD.PeriodEnd.Value.Year.ToString(), 4);
+            outputLine = outputLine + FixedLengthString(typedRoot.Envelope.Body.DDD_DDD.PeriodEnd.Value.Year.ToString(), 4);
             // B1DatumOd
-            outputLine = outputLine + Date(root1.Envelope.Body.DDD_DDD.PeriodStart);
+            outputLine = outputLine + Date(typedRoot.Envelope.Body.DDD_DDD.PeriodStart);
             // B1DatumDo
-            outputLine = outputLine + Date(root1.Envelope.Body.DDD_DDD.PeriodEnd);
+            outputLine = outputLine + Date(typedRoot.Envelope.Body.DDD_DDD.PeriodEnd);
             // B1Napotitelja
-            outputLine = outputLine + FixedLengthString(root1.Envelope.Header.taxpayer.name, 116);
+            outputLine = outputLine + FixedLengthString(typedRoot.Envelope.Header.taxpayer.name, 116);
             // The date is the current day rather than FirstReceivedOn, so the same root gives
             // different output on different days. The name before it takes 116 positions, four
             // more than in the regular header, and no data-kind, origin or exposure fields follow
@@ -66,17 +66,17 @@ namespace Quataza.Serialization.Ddd.V001
             outputLine = outputLine + "000";
 
             // PrejemnaStevilka
-            if (root1.MetaData.DocID == null)
+            if (typedRoot.MetaData.DocID == null)
             {
                 outputLine = outputLine + FixedLengthString(" ", 30);
             }
             else
             {
-                outputLine = outputLine + FixedLengthString(root1.MetaData.DocID, 30);
+                outputLine = outputLine + FixedLengthString(typedRoot.MetaData.DocID, 30);
             }
 
             // SprejemnaStevilka
-            if (root1.MetaData.DocChangedID == null)
+            if (typedRoot.MetaData.DocChangedID == null)
             {
                 // A null DocChangedID falls back to a single space at width 30, like DocID above,
                 // so the date column stays fixed.
@@ -84,7 +84,7 @@ namespace Quataza.Serialization.Ddd.V001
             }
             else
             {
-                outputLine = outputLine + FixedLengthString(root1.MetaData.DocChangedID, 30);
+                outputLine = outputLine + FixedLengthString(typedRoot.MetaData.DocChangedID, 30);
             }
 
             // Datum

@@ -28,14 +28,14 @@ namespace Quataza.Serialization.Ddd.V003
         protected override void SerializeInternal(IAsciiStringWriter writer, IRoot root,
             Quataza.Common.DocumentErrors documentErrors)
         {
-            var root1 = (Root)root;
+            var typedRoot = (Root)root;
             // The taxpayer is read up front because its Item is passed to the error serializer
             // near the end.
-            var taxpayer = root1.GetEdpTaxPayer();
+            var taxpayer = typedRoot.GetEdpTaxPayer();
             var envelope = ((Root)root).Envelope;
 
             // STORNO
-            if (root1.MetaData.ProcessingType == ProcessingTypeEnum.S)
+            if (typedRoot.MetaData.ProcessingType == ProcessingTypeEnum.S)
             {
                 // Returning here means a cancellation gets no header, attachments, error records
                 // or footer from this method, and documentErrors is never written for it. The

@@ -32,10 +32,10 @@ namespace Quataza.Serialization.Ddd.V003
         /// </summary>
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            var root1 = (Root)root;
-            var ddd = root1.Envelope.Body.DDD_DDD;
+            var typedRoot = (Root)root;
+            var ddd = typedRoot.Envelope.Body.DDD_DDD;
             var att = ddd.Att03;
-            var taxpayer = root1.GetEdpTaxPayer();
+            var taxpayer = typedRoot.GetEdpTaxPayer();
             // This prefix is shared by every record written here: the taxpayer item, then the
             // period-end year fitted to four characters, then "01". Because header and data
             // records use the same prefix, they always agree on taxpayer and year.
@@ -57,7 +57,7 @@ namespace Quataza.Serialization.Ddd.V003
             strout += "000"; // correction reason
             // The form version comes from the form description of the same root and is fitted to
             // five characters. It appears only in the header, and data records do not repeat it.
-            strout += FixedLengthString(FormsLoader.GetFormDescription(root1).CobolVersion, 5); // form type version
+            strout += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5); // form type version
             // Both full period dates come from the filing, while the common prefix uses only the
             // period-end year.
             strout += AsciSerializer.Date(ddd.PeriodStart); // period start

@@ -32,10 +32,10 @@ namespace Quataza.Serialization.Ddd.V003
         /// </summary>
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            var root1 = (Root)root;
-            var ddd = root1.Envelope.Body.DDD_DDD;
+            var typedRoot = (Root)root;
+            var ddd = typedRoot.Envelope.Body.DDD_DDD;
             var att = ddd.Att04;
-            var taxpayer = root1.GetEdpTaxPayer();
+            var taxpayer = typedRoot.GetEdpTaxPayer();
             // The prefix is built the same way as in attachment 03: the taxpayer item, the
             // period-end year fitted to four characters, then "01". A change to its layout has to
             // be made in both serializers.
@@ -56,7 +56,7 @@ namespace Quataza.Serialization.Ddd.V003
             strout += "000"; // correction reason
             // The form version and both period dates appear only in the header; the data records
             // carry none of them.
-            strout += FixedLengthString(FormsLoader.GetFormDescription(root1).CobolVersion, 5); // form type version
+            strout += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5); // form type version
             strout += AsciSerializer.Date(ddd.PeriodStart); // period start
             strout += AsciSerializer.Date(ddd.PeriodEnd); // period end
             // The reporting period is left as two spaces, and a 185-character space filler closes

@@ -63,20 +63,20 @@ namespace Quataza.Serialization.Ddd.V009
             line += FixedLengthString(" ", 185);//fill
             writer.WriteLine(line);
             //datatype VrstaB A "A"
-            int num = 0;
-            num = 0;
-            // Rows are written in the enumeration order of TableA. With three rows, num becomes 1,
+            int rowNumber = 0;
+            rowNumber = 0;
+            // Rows are written in the enumeration order of TableA. With three rows, rowNumber becomes 1,
             // 2 and 3, and the total record follows with 999999.
             foreach (Att09.RowAData item in att09.TableA)
             {
-                num++;
+                rowNumber++;
                 line = key;
                 line += "008";
                 line += "002";//vrsta zapisa
                 line += "  A";//vrstaB
                 // FixedLengthInt formats the counter into six characters, the same width as the
                 // "999999" used by the total record.
-                line += FixedLengthInt(num, 6);//redni broj
+                line += FixedLengthInt(rowNumber, 6);//redni broj
                 line += "000000000";//šifra poreznog obveznika
                 line += FixedLengthString(item.NameSurname, 23);// M.PREZ!;
                 line += FixedLengthString(item.TaxNo, 8);//"E.OIB";
@@ -120,17 +120,17 @@ namespace Quataza.Serialization.Ddd.V009
             writer.WriteLine(line);
 
             //datatype VrstaB A "B"
-            num = 0;
+            rowNumber = 0;
             // Table B rows have no relief type or date: a space and eight zeros are written in
             // those slots.
             foreach (Att09.RowBData item in att09.TableB)
             {
-                num++;
+                rowNumber++;
                 line = key;
                 line += "008";
                 line += "002";//vrsta zapisa
                 line += "  B";//vrstaB
-                line += FixedLengthInt(num, 6);
+                line += FixedLengthInt(rowNumber, 6);
                 line += "000000000";
                 line += FixedLengthString(item.NameSurname, 23);// M.PREZ!;
                 line += FixedLengthString(item.TaxNo, 8);//"E.OIB";
@@ -170,18 +170,18 @@ namespace Quataza.Serialization.Ddd.V009
             writer.WriteLine(line);
 
             //datatype VrstaB A "C"
-            num = 0;
+            rowNumber = 0;
             // Table C rows use the same layout as table A but carry only two amounts, Salary and
             // FortyFivePerSalary.
             foreach (Att09.RowCData item in att09.TableC)
             {
-                num++;
+                rowNumber++;
 
                 line = key;
                 line += "008";
                 line += "002";//vrsta zapisa
                 line += "  C";//vrstaB
-                line += FixedLengthInt(num, 6);
+                line += FixedLengthInt(rowNumber, 6);
                 line += "000000000";
                 line += FixedLengthString(item.NameSurname, 23);// M.PREZ!;
                 line += FixedLengthString(item.TaxNo, 8);//"E.OIB";

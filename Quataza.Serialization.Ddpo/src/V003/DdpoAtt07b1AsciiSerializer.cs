@@ -20,15 +20,15 @@ namespace Quataza.Serialization.Ddpo.V003
         /// </summary>
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            var root2 = (Root)root;
+            var typedRoot = (Root)root;
 
-            var att07b1 = root2.Envelope.Body.DOD_DDPO.Att07b1;
+            var att07b1 = typedRoot.Envelope.Body.DOD_DDPO.Att07b1;
 
             // Every line starts with this key: taxpayer item, one-digit economic zone number and
             // period end date, so all lines of one return share the same prefix.
-            var key = root2.GetEdpTaxPayer().Item;
-            key += FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1);
-            key += Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+            var key = typedRoot.GetEdpTaxPayer().Item;
+            key += FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1);
+            key += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 
             string line = "";
             // Running block number, starting at 1, written as three digits into every line of the

@@ -21,14 +21,14 @@ namespace Quataza.Serialization.Ddpo.V003
         /// </summary>
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            var root2 = (Root)root;
+            var typedRoot = (Root)root;
 
-            var data = root2.Envelope.Body.DOD_DDPO;
+            var data = typedRoot.Envelope.Body.DOD_DDPO;
             var att07b = data.Att07b;
 
-            var key = root2.GetEdpTaxPayer().Item;
-            key += FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1);
-            key += Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+            var key = typedRoot.GetEdpTaxPayer().Item;
+            key += FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1);
+            key += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 
             string line = "";
             //vrstica 1
@@ -42,7 +42,7 @@ namespace Quataza.Serialization.Ddpo.V003
             line += "000"; // VrstaSk	000	999	3	3	X	X	2.16 Vrsta SK	int	Zap.št.SK	Zap.št.SK, na katero je pritisnil uporabnik v tabeli A.3 “Vrste socialnih kapitalov (SK)”	Se vpiše iz tabele A.4 “Šifrant vrst socialnih kapitalov (SK)”
             line += "000";
             // Form version is cut or padded to 5 characters.
-            line += FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion, 5);
+            line += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
             line += Date(data.PeriodStart);
             line += Date(data.PeriodEnd);
             line += "  "; // Za25AIli50	Naslov vrstice: Storitev v zvezi z osnovno ali poslovno dejavnostjo je lahko na vrhu obrazca ali poleg vrste SK katerega...	(Upis 25%, oz. 50%)	3	X		Z	Z		int	Naslov vrstice: Storitev v zvezi z osnovno ali poslovno dejavnostjo je lahko na vrhu obrazca ali poleg vrste SK katerega koli X (ne pozabi izbrati %)	Se vpiše v polje 72.2.1.999.000.000.000.000 ALI 72.1.1.999.000.000.000	Uporabi se šifra zneska 02, polje je zaklenjeno in dostopno oz. aktivno le, ko je polje “Vrsta SK” izpolnjen
@@ -136,7 +136,7 @@ namespace Quataza.Serialization.Ddpo.V003
             line += "000";
             line += "000";
             line += "000";
-            line += Date(root2.MetaData.FirstReceivedOn);
+            line += Date(typedRoot.MetaData.FirstReceivedOn);
             // This line uses a 3-digit width for the rate. An unknown relief type writes 0 here
             // instead of throwing, though the header line has already thrown by then.
             if (data.Att07b.ReliefType == Att07b.ReliefTypeEnum.Relief10)

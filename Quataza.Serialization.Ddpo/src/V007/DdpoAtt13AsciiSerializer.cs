@@ -15,17 +15,17 @@ namespace Quataza.Serialization.Ddpo.V007
     {
         public void Serialize(IAsciiStringWriter writer,IRoot root)
         {
-            var root2=(Quataza.Classes.Ddpo.V007.Root)root;
-            var t=root2.Envelope.Body.DOD_DDPO.Att13;
+            var typedRoot=(Quataza.Classes.Ddpo.V007.Root)root;
+            var t=typedRoot.Envelope.Body.DOD_DDPO.Att13;
 
-            var edp=root2.GetEdpTaxPayer().Item;
+            var edp=typedRoot.GetEdpTaxPayer().Item;
 
             // Common prefix for every line: taxpayer item, a one-digit economic zone number and
             // the period end date. It is rebuilt from scratch for each line through s=x.
             string x=""
-                +root2.GetEdpTaxPayer().Item
-                +AsciSerializer.FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo,1)
-                +AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+                +typedRoot.GetEdpTaxPayer().Item
+                +AsciSerializer.FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo,1)
+                +AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 
             string s="";
             s=x;
@@ -40,9 +40,9 @@ namespace Quataza.Serialization.Ddpo.V007
             s+="000";
             // The form version is padded or cut to five characters so the later fields keep their
             // positions.
-            s+=AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion,5);
-            s+=AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
-            s+=AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+            s+=AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion,5);
+            s+=AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+            s+=AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
             s+="  ";
             s+=AsciSerializer.FixedLengthString(" ",185);
 
@@ -51,7 +51,7 @@ namespace Quataza.Serialization.Ddpo.V007
             // Rows of type Other are numbered from 8 upward: 8 for the first, 9 for the second.
             // Fixed types use their enum value.
             int customTypeNo=7;
-            foreach(Att13.RowData row in root2.Envelope.Body.DOD_DDPO.Att13.Table)
+            foreach(Att13.RowData row in typedRoot.Envelope.Body.DOD_DDPO.Att13.Table)
             {
                 // The number is taken once and reused for both lines of the row. Calling
                 // GetTypeNumber again would advance the counter for Other rows and split the pair.

@@ -16,15 +16,15 @@ namespace Quataza.Serialization.Ddpo.V007
     {
         public void Serialize(IAsciiStringWriter writer, IRoot root)
         {
-            var root2 = (Quataza.Classes.Ddpo.V007.Root)root;
-            var t = root2.Envelope.Body.DOD_DDPO.Att19;
+            var typedRoot = (Quataza.Classes.Ddpo.V007.Root)root;
+            var t = typedRoot.Envelope.Body.DOD_DDPO.Att19;
 
-            var edp = root2.GetEdpTaxPayer().Item;
+            var edp = typedRoot.GetEdpTaxPayer().Item;
 
             string x = ""
-                + root2.GetEdpTaxPayer().Item
-                + AsciSerializer.FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1)
-                + AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+                + typedRoot.GetEdpTaxPayer().Item
+                + AsciSerializer.FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1)
+                + AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 
             string s = "";
             s = x;
@@ -36,16 +36,16 @@ namespace Quataza.Serialization.Ddpo.V007
             s += "000";
             s += "000";
             s += "000";
-            s += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion, 5);
-            s += AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
-            s += AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+            s += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+            s += AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+            s += AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
             s += "  ";
             s += AsciSerializer.FixedLengthString(" ", 185);
 
             writer.WriteLine(s);
 
             int rowNo = 0;
-            foreach (var row in root2.Envelope.Body.DOD_DDPO.Att19.Table)
+            foreach (var row in typedRoot.Envelope.Body.DOD_DDPO.Att19.Table)
             {
                 rowNo++;
 

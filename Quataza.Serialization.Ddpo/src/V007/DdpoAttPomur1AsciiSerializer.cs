@@ -15,12 +15,12 @@ namespace Quataza.Serialization.Ddpo.V007
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			global::Quataza.Classes.Ddpo.V007.Root root2 = (global::Quataza.Classes.Ddpo.V007.Root)root;
-			AttPomur1 attPomur = root2.Envelope.Body.DOD_DDPO.AttPomur1;
-			string item = root2.GetEdpTaxPayer().Item;
+			global::Quataza.Classes.Ddpo.V007.Root typedRoot = (global::Quataza.Classes.Ddpo.V007.Root)root;
+			AttPomur1 attPomur = typedRoot.Envelope.Body.DOD_DDPO.AttPomur1;
+			string item = typedRoot.GetEdpTaxPayer().Item;
 			// Every record starts with this prefix of taxpayer item, one-digit economic zone and
 			// period end, so records from one return share the same lead.
-			string text = root2.GetEdpTaxPayer().Item + FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			string text = typedRoot.GetEdpTaxPayer().Item + FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			string value = "";
 			value = text;
 			value += "801";
@@ -31,25 +31,25 @@ namespace Quataza.Serialization.Ddpo.V007
 			value += "000";
 			value += "000";
 			value += "000";
-			value += FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion, 5);
-			value += Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
-			value += Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
-			value += FixedLengthStringInt(root2.Envelope.Body.DOD_DDPO.AttPomur1.Community, 4);
-			value += FixedLengthStringInt(root2.Envelope.Body.DOD_DDPO.AttPomur1.Settlement, 4);
+			value += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+			value += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+			value += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
+			value += FixedLengthStringInt(typedRoot.Envelope.Body.DOD_DDPO.AttPomur1.Community, 4);
+			value += FixedLengthStringInt(typedRoot.Envelope.Body.DOD_DDPO.AttPomur1.Settlement, 4);
 			// Pads the header with spaces so it stays fixed width. Adding or widening a header
 			// field means shrinking this pad by the same count.
 			value += FixedLengthString(" ", 179);
 			writer.WriteLine(value);
-			int num = 0;
-			foreach (AttPomur1.RowData row in root2.Envelope.Body.DOD_DDPO.AttPomur1.Table)
+			int rowNumber = 0;
+			foreach (AttPomur1.RowData row in typedRoot.Envelope.Body.DOD_DDPO.AttPomur1.Table)
 			{
-				num++;
+				rowNumber++;
 				value = text;
 				value += "801";
 				value += "002";
 				// Row numbers are three digits, so a table with 999 or more rows would reach or
 				// pass the number reserved for the totals record.
-				value += FixedLengthInt(num, 3);
+				value += FixedLengthInt(rowNumber, 3);
 				value += "000";
 				value += "000";
 				value += "000";
@@ -82,7 +82,7 @@ namespace Quataza.Serialization.Ddpo.V007
 			}
 			// The counter is not read again after this increment. The totals record takes its
 			// fixed number 999 instead.
-			num++;
+			rowNumber++;
 			value = text;
 			value += "801";
 			value += "002";

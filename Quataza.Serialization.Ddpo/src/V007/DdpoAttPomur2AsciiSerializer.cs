@@ -15,10 +15,10 @@ namespace Quataza.Serialization.Ddpo.V007
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			global::Quataza.Classes.Ddpo.V007.Root root2 = (global::Quataza.Classes.Ddpo.V007.Root)root;
-			AttPomur2 attPomur = root2.Envelope.Body.DOD_DDPO.AttPomur2;
-			string item = root2.GetEdpTaxPayer().Item;
-			string text = root2.GetEdpTaxPayer().Item + FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			global::Quataza.Classes.Ddpo.V007.Root typedRoot = (global::Quataza.Classes.Ddpo.V007.Root)root;
+			AttPomur2 attPomur = typedRoot.Envelope.Body.DOD_DDPO.AttPomur2;
+			string item = typedRoot.GetEdpTaxPayer().Item;
+			string text = typedRoot.GetEdpTaxPayer().Item + FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			string value = "";
 			value = text;
 			value += "802";
@@ -29,11 +29,11 @@ namespace Quataza.Serialization.Ddpo.V007
 			value += "000";
 			value += "000";
 			value += "000";
-			value += FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion, 5);
-			value += Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
-			value += Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
-			value += FixedLengthStringInt(root2.Envelope.Body.DOD_DDPO.AttPomur2.Community, 4);
-			value += FixedLengthStringInt(root2.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, 4);
+			value += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+			value += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+			value += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
+			value += FixedLengthStringInt(typedRoot.Envelope.Body.DOD_DDPO.AttPomur2.Community, 4);
+			value += FixedLengthStringInt(typedRoot.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, 4);
 			value += FixedLengthString(" ", 179);
 			writer.WriteLine(value);
 			int k = 1;

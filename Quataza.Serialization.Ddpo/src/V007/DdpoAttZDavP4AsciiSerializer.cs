@@ -14,10 +14,10 @@ namespace Quataza.Serialization.Ddpo.V007
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			global::Quataza.Classes.Ddpo.V007.Root root2 = (global::Quataza.Classes.Ddpo.V007.Root)root;
-			AttZDavP4 attZDavP = root2.Envelope.Body.DOD_DDPO.AttZDavP4;
-			string item = root2.GetEdpTaxPayer().Item;
-			string text = root2.GetEdpTaxPayer().Item + FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			global::Quataza.Classes.Ddpo.V007.Root typedRoot = (global::Quataza.Classes.Ddpo.V007.Root)root;
+			AttZDavP4 attZDavP = typedRoot.Envelope.Body.DOD_DDPO.AttZDavP4;
+			string item = typedRoot.GetEdpTaxPayer().Item;
+			string text = typedRoot.GetEdpTaxPayer().Item + FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			string value = "";
 			value = text;
 			// Unlike the other attachments, the record-type code comes from the data object rather
@@ -31,9 +31,9 @@ namespace Quataza.Serialization.Ddpo.V007
 			value += "000";
 			value += "000";
 			value += "000";
-			value += FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion, 5);
-			value += Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
-			value += Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			value += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+			value += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+			value += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			value += Date(attZDavP.Deadline);
 			value += Bool(attZDavP.WasReceived);
 			value += Date(attZDavP.Submited);
@@ -45,14 +45,14 @@ namespace Quataza.Serialization.Ddpo.V007
 			// it at fixed width.
 			value += FixedLengthString(" ", 45);
 			writer.WriteLine(value);
-			int num = 0;
+			int rowNumber = 0;
 			foreach (AttZDavP4.RowData row in attZDavP.Table)
 			{
-				num++;
+				rowNumber++;
 				value = text;
 				value += attZDavP.CobolId;
 				value += "002";
-				value += FixedLengthInt(num, 3);
+				value += FixedLengthInt(rowNumber, 3);
 				value += "000";
 				value += "000";
 				value += "000";

@@ -15,10 +15,10 @@ namespace Quataza.Serialization.Ddpo.V007
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			global::Quataza.Classes.Ddpo.V007.Root root2 = (global::Quataza.Classes.Ddpo.V007.Root)root;
-			AttZSRR1 attZSRR = root2.Envelope.Body.DOD_DDPO.AttZSRR1;
-			string item = root2.GetEdpTaxPayer().Item;
-			string text = root2.GetEdpTaxPayer().Item + FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			global::Quataza.Classes.Ddpo.V007.Root typedRoot = (global::Quataza.Classes.Ddpo.V007.Root)root;
+			AttZSRR1 attZSRR = typedRoot.Envelope.Body.DOD_DDPO.AttZSRR1;
+			string item = typedRoot.GetEdpTaxPayer().Item;
+			string text = typedRoot.GetEdpTaxPayer().Item + FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			string value = "";
 			value = text;
 			value += "811";
@@ -29,9 +29,9 @@ namespace Quataza.Serialization.Ddpo.V007
 			value += "000";
 			value += "000";
 			value += "000";
-			value += FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion, 5);
-			value += Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
-			value += Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			value += FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+			value += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+			value += Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			value += FixedLengthStringInt(attZSRR.Community, 4);
 			value += FixedLengthStringInt(attZSRR.Settlement, 4);
 			// Any failure in looking up the settlement, including one thrown by the loader, leaves
@@ -66,14 +66,14 @@ namespace Quataza.Serialization.Ddpo.V007
 			// takes that room.
 			value += FixedLengthString(" ", 177);
 			writer.WriteLine(value);
-			int num = 0;
+			int rowNumber = 0;
 			foreach (AttZSRR1.RowData row in attZSRR.Table)
 			{
-				num++;
+				rowNumber++;
 				value = text;
 				value += "811";
 				value += "002";
-				value += FixedLengthInt(num, 3);
+				value += FixedLengthInt(rowNumber, 3);
 				value += "000";
 				value += "000";
 				value += "000";
@@ -105,7 +105,7 @@ namespace Quataza.Serialization.Ddpo.V007
 				value += "   ";
 				writer.WriteLine(value);
 			}
-			num++;
+			rowNumber++;
 			value = text;
 			value += "811";
 			value += "002";

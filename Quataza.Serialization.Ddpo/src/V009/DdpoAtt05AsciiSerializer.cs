@@ -16,13 +16,13 @@ namespace Quataza.Serialization.Ddpo.V009
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			Quataza.Classes.Ddpo.V009.Root root2 = (Quataza.Classes.Ddpo.V009.Root)root;
-			Quataza.Classes.Ddpo.V009.Att05 att = root2.Envelope.Body.DOD_DDPO.Att05;
-			_ = root2.GetEdpTaxPayer().Item;
+			Quataza.Classes.Ddpo.V009.Root typedRoot = (Quataza.Classes.Ddpo.V009.Root)root;
+			Quataza.Classes.Ddpo.V009.Att05 att = typedRoot.Envelope.Body.DOD_DDPO.Att05;
+			_ = typedRoot.GetEdpTaxPayer().Item;
 			// Zone number is padded to one character and the date uses the shared Date format, so
 			// the key length depends on the taxpayer item's length; every record reuses this exact
 			// prefix.
-			string keyStart = root2.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			string keyStart = typedRoot.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			string text = "";
 			text = keyStart;
 			// Attachment code 005 and record type 001 mark the header; the six "000" groups fill
@@ -35,12 +35,12 @@ namespace Quataza.Serialization.Ddpo.V009
 			text += "000";
 			text += "000";
 			text += "000";
-			text += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion, 5);
-			text += AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
-			text += AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			text += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+			text += AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+			text += AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			// The ownership-change flag is written as a two-letter code, "DA" when true and "NE"
 			// when false.
-			if (root2.Envelope.Body.DOD_DDPO.Att05.ChangeOfOwnership50)
+			if (typedRoot.Envelope.Body.DOD_DDPO.Att05.ChangeOfOwnership50)
 			{
 				text += "DA";
 			}

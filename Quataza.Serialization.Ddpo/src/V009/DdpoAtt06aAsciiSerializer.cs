@@ -15,10 +15,10 @@ namespace Quataza.Serialization.Ddpo.V009
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			Quataza.Classes.Ddpo.V009.Root root2 = (Quataza.Classes.Ddpo.V009.Root)root;
-			Quataza.Classes.Ddpo.V009.Att06a att6a = root2.Envelope.Body.DOD_DDPO.Att06a;
-			_ = root2.GetEdpTaxPayer().Item;
-			string keyStart = root2.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			Quataza.Classes.Ddpo.V009.Root typedRoot = (Quataza.Classes.Ddpo.V009.Root)root;
+			Quataza.Classes.Ddpo.V009.Att06a att6a = typedRoot.Envelope.Body.DOD_DDPO.Att06a;
+			_ = typedRoot.GetEdpTaxPayer().Item;
+			string keyStart = typedRoot.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			string text = "";
 			text = keyStart;
 			text += "061";
@@ -29,9 +29,9 @@ namespace Quataza.Serialization.Ddpo.V009
 			text += "000";
 			text += "000";
 			text += "000";
-			text += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion, 5);
-			text += AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
-			text += AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			text += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+			text += AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+			text += AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			// Two blanks fill the flag position that attachment 05 uses; E00 comes right after it,
 			// and 169 spaces pad the rest of the header.
 			text += "  ";

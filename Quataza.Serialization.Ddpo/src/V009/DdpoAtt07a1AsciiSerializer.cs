@@ -14,11 +14,11 @@ namespace Quataza.Serialization.Ddpo.V009
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			Quataza.Classes.Ddpo.V009.Root root2 = (Quataza.Classes.Ddpo.V009.Root)root;
-			DOD_DDPO dOD_DDPO = root2.Envelope.Body.DOD_DDPO;
-			Quataza.Classes.Ddpo.V009.Att07a1 att7a = root2.Envelope.Body.DOD_DDPO.Att07a1;
-			_ = root2.GetEdpTaxPayer().Item;
-			string keyStart = root2.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			Quataza.Classes.Ddpo.V009.Root typedRoot = (Quataza.Classes.Ddpo.V009.Root)root;
+			DOD_DDPO dOD_DDPO = typedRoot.Envelope.Body.DOD_DDPO;
+			Quataza.Classes.Ddpo.V009.Att07a1 att7a = typedRoot.Envelope.Body.DOD_DDPO.Att07a1;
+			_ = typedRoot.GetEdpTaxPayer().Item;
+			string keyStart = typedRoot.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			string text = "";
 			text = keyStart;
 			text += "711";
@@ -29,7 +29,7 @@ namespace Quataza.Serialization.Ddpo.V009
 			text += "000";
 			text += "000";
 			text += "000";
-			text += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion, 5);
+			text += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
 			text += AsciSerializer.Date(dOD_DDPO.PeriodStart);
 			text += AsciSerializer.Date(dOD_DDPO.PeriodEnd);
 			// Blank flag position, then the project count as a 12-digit fixed-length number and

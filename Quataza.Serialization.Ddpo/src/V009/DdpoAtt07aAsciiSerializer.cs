@@ -16,10 +16,10 @@ namespace Quataza.Serialization.Ddpo.V009
 	{
 		public void Serialize(IAsciiStringWriter writer, IRoot root)
 		{
-			Quataza.Classes.Ddpo.V009.Root root2 = (Quataza.Classes.Ddpo.V009.Root)root;
-			Quataza.Classes.Ddpo.V009.Att07a att7a = root2.Envelope.Body.DOD_DDPO.Att07a;
-			_ = root2.GetEdpTaxPayer().Item;
-			string keyStart = root2.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthInt(root2.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			Quataza.Classes.Ddpo.V009.Root typedRoot = (Quataza.Classes.Ddpo.V009.Root)root;
+			Quataza.Classes.Ddpo.V009.Att07a att7a = typedRoot.Envelope.Body.DOD_DDPO.Att07a;
+			_ = typedRoot.GetEdpTaxPayer().Item;
+			string keyStart = typedRoot.GetEdpTaxPayer().Item + AsciSerializer.FixedLengthInt(typedRoot.Envelope.Body.DOD_DDPO.EconomicZoneNo, 1) + AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			string text = "";
 			text = keyStart;
 			text += "071";
@@ -30,9 +30,9 @@ namespace Quataza.Serialization.Ddpo.V009
 			text += "000";
 			text += "000";
 			text += "000";
-			text += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(root2).CobolVersion, 5);
-			text += AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodStart);
-			text += AsciSerializer.Date(root2.Envelope.Body.DOD_DDPO.PeriodEnd);
+			text += AsciSerializer.FixedLengthString(FormsLoader.GetFormDescription(typedRoot).CobolVersion, 5);
+			text += AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodStart);
+			text += AsciSerializer.Date(typedRoot.Envelope.Body.DOD_DDPO.PeriodEnd);
 			// Two blanks fill the flag position, and with 185 spaces of padding the header has no
 			// data fields after the dates.
 			text += "  ";
