@@ -77,8 +77,8 @@ namespace Quataza.Validation.Ddd.V001
             {
                 ddd.AdvanceIncomeTax.Add(new DDD_DDD.AdvanceIncomeTaxRowData());
             }
-            DDD_DDD.AdvanceIncomeTaxRowData item = ddd.AdvanceIncomeTax[0];
-            DDD_DDD.AdvanceIncomeTaxRowData item2 = ddd.AdvanceIncomeTax[1];
+            DDD_DDD.AdvanceIncomeTaxRowData firstRow = ddd.AdvanceIncomeTax[0];
+            DDD_DDD.AdvanceIncomeTaxRowData secondRow = ddd.AdvanceIncomeTax[1];
             decimal E10_A = 0;
             decimal E20_A = 0;
             decimal E30_A1 = 0;
@@ -94,12 +94,12 @@ namespace Quataza.Validation.Ddd.V001
             // TaxAbove order. Example: bases (0, 16%) and (8000, 26%, IncomeTax 1280) with E770 of
             // 10000. Row A gets upper bound 8000 and tax 1280. Row B gets 8000 to 10000 and (10000
             // - 8000) * 26 / 100 = 520.
-            foreach (TaxBase item3 in tc.TaxBases)
+            foreach (TaxBase taxBase in tc.TaxBases)
             {
-                if (this.NullToZero(ddd.E770) > item3.TaxAbove)
+                if (this.NullToZero(ddd.E770) > taxBase.TaxAbove)
                 {
                     ////first level:
-                    if (item3.TaxAbove == 0)
+                    if (taxBase.TaxAbove == 0)
                     {
                         E10_A = 0;
                         E20_A = 0;
@@ -107,20 +107,20 @@ namespace Quataza.Validation.Ddd.V001
                         E40_A = 0;
                         E10_B = 0;
                         E20_B = this.NullToZero(ddd.E770);
-                        E30_B1 = this.NullToZero(ddd.E770) * item3.TaxRate / 100;
-                        E40_B = item3.TaxRate;
+                        E30_B1 = this.NullToZero(ddd.E770) * taxBase.TaxRate / 100;
+                        E40_B = taxBase.TaxRate;
                     }
                     ////second, third... level
                     else
                     {
                         E10_A = 0;
-                        E20_A = item3.TaxAbove;
-                        E30_A1 = item3.IncomeTax;
+                        E20_A = taxBase.TaxAbove;
+                        E30_A1 = taxBase.IncomeTax;
                         E40_A = 0;
-                        E10_B = item3.TaxAbove;
+                        E10_B = taxBase.TaxAbove;
                         E20_B = this.NullToZero(ddd.E770);
-                        E30_B1 = (this.NullToZero(ddd.E770) - item3.TaxAbove) * item3.TaxRate / 100;
-                        E40_B = item3.TaxRate;
+                        E30_B1 = (this.NullToZero(ddd.E770) - taxBase.TaxAbove) * taxBase.TaxRate / 100;
+                        E40_B = taxBase.TaxRate;
                     }
                 }
             }
@@ -137,16 +137,16 @@ namespace Quataza.Validation.Ddd.V001
                 E40_B = 0;
             }
 
-            item.E10 = E10_A;
-            item.E20 = E20_A;
-            item.E30 = E30_A1;
-            item.E40 = E40_A;
-            item2.E10 = E10_B;
-            item2.E20 = E20_B;
-            item2.E30 = E30_B1;
-            item2.E40 = E40_B;
+            firstRow.E10 = E10_A;
+            firstRow.E20 = E20_A;
+            firstRow.E30 = E30_A1;
+            firstRow.E40 = E40_A;
+            secondRow.E10 = E10_B;
+            secondRow.E20 = E20_B;
+            secondRow.E30 = E30_B1;
+            secondRow.E40 = E40_B;
             // E780 is the sum of the two row taxes, 1800 in the example above.
-            ddd.E780 = item.E30 + item2.E30;
+            ddd.E780 = firstRow.E30 + secondRow.E30;
             ddd.E810 = this.NullToZero(ddd.E780) - this.NullToZero(ddd.E790) + this.NullToZero(ddd.E800);
             decimal? E30 = this.NullToZero(ddd.E810) - this.NullToZero(ddd.E820) - this.NullToZero(ddd.E830);
             if (E30 < 0 && E30 != null)
@@ -229,19 +229,19 @@ namespace Quataza.Validation.Ddd.V001
             decimal E10_C = 0;
             // Uses the same last-matching-base rule as above, but computes the whole tax as one
             // value. 12000 with the example bases gives 1280 + (12000 - 8000) * 26 / 100 = 2320.
-            foreach (TaxBase item3 in tc.TaxBases)
+            foreach (TaxBase taxBase in tc.TaxBases)
             {
-                if (this.NullToZero(ddd.E860) > item3.TaxAbove)
+                if (this.NullToZero(ddd.E860) > taxBase.TaxAbove)
                 {
                     ////first level:
-                    if (item3.TaxAbove == 0)
+                    if (taxBase.TaxAbove == 0)
                     {
-                        E10_C = this.NullToZero(ddd.E860) * item3.TaxRate / 100;
+                        E10_C = this.NullToZero(ddd.E860) * taxBase.TaxRate / 100;
                     }
                     ////second, third... level
                     else
                     {
-                        E10_C = item3.IncomeTax + (this.NullToZero(ddd.E860) - item3.TaxAbove) * item3.TaxRate / 100;
+                        E10_C = taxBase.IncomeTax + (this.NullToZero(ddd.E860) - taxBase.TaxAbove) * taxBase.TaxRate / 100;
                     }
                 }
             }

@@ -25,11 +25,11 @@ namespace Quataza.Validation.Ddd.V004
             Att11 prilozna11 = r.Envelope.Body.DDD_DDD.Att11;
 
 
-            var dDD_DDD = r.Envelope.Body.DDD_DDD;
+            var dddDdd = r.Envelope.Body.DDD_DDD;
 
             // Both sides go through NullToZero, so an empty E800 and an empty E30Sum count as
             // equal, while an empty sum against a nonzero E800 fails.
-            if (NullToZero(dDD_DDD.E800)!=NullToZero(prilozna.E30Sum))
+            if (NullToZero(dddDdd.E800)!=NullToZero(prilozna.E30Sum))
             {
                 prilozna.AddPropertyError(nameof(prilozna.E30Sum), "Podatek v 22 obračuna mora biti enak znesku Skupaj povečanje ali zmanjšanje davka priloge 12",WarningForBackEndAndErrorForOther);
             }
@@ -85,7 +85,7 @@ namespace Quataza.Validation.Ddd.V004
 
                 // A row for the return's own period needs nothing more. Any other period must
                 // equal, on both dates, the period of some correction in Att11.
-                if (row.PeriodStart!=dDD_DDD.PeriodStart || row.PeriodEnd != dDD_DDD.PeriodEnd)
+                if (row.PeriodStart!=dddDdd.PeriodStart || row.PeriodEnd != dddDdd.PeriodEnd)
                 {
                     bool ok = false;
                     foreach (var row11 in prilozna11.Corrections)

@@ -15,10 +15,10 @@ namespace Quataza.Validation.Ddd.V004
         protected override void CalculateInternal()
         {
             Root r = (Root)this.Root;
-            DDD_DDD dDD_DDD = r.Envelope.Body.DDD_DDD;
+            DDD_DDD dddDdd = r.Envelope.Body.DDD_DDD;
             Att13a priloga=r.Envelope.Body.DDD_DDD.Att13a;
 
-            priloga.TableB.E10 = NullToZero(dDD_DDD.E770);
+            priloga.TableB.E10 = NullToZero(dddDdd.E770);
 
 
             if (ValidationMode == ValidationMode.BackEnd)

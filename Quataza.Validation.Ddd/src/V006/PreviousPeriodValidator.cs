@@ -135,13 +135,13 @@ namespace Quataza.Validation.Ddd.V006
                 // return does not enclose the attachment. The error fires if at least one earlier
                 // amount is above zero, so earlier entries that are all zero or empty are
                 // accepted.
-                bool val = false;
+                bool nonEmptyPeriod = false;
                 foreach (ValueInPeriod per in prevPerData.PeriodsOfAtt06Values)
                 {
                     if (NullToZero(per.PerValue) > 0m)
-                        val = true;
+                        nonEmptyPeriod = true;
                 }
-                if (val)
+                if (nonEmptyPeriod)
                     ddd.Att06.AddObjectError("Za preteklo obdobje obstaja priloga 6 s podatki, v tem obračunu pa je ni", ErrorType.Critical);
             }
 
@@ -197,13 +197,13 @@ namespace Quataza.Validation.Ddd.V006
             {
                 // The attachment 7 error for a missing attachment needs at least one earlier
                 // amount above zero.
-                bool val = false;
+                bool nonEmptyPeriod = false;
                 foreach (ValueInPeriod per in prevPerData.PeriodsOfAtt07Values)
                 {
                     if (NullToZero(per.PerValue) > 0m)
-                        val = true;
+                        nonEmptyPeriod = true;
                 }
-                if (val)
+                if (nonEmptyPeriod)
                     ddd.Att07.AddObjectError("Za preteklo obdobje obstaja priloga 7 s podatki, v tem obračunu pa je ni", ErrorType.Critical);
             }
 
@@ -257,13 +257,13 @@ namespace Quataza.Validation.Ddd.V006
                 }
                 else if (!ddd.EnclosedAtt07a)
                 {
-                    bool val = false;
+                    bool nonEmptyPeriod = false;
                     foreach (ValueInPeriod per in prevPerData.PeriodsOfAtt07aValues)
                     {
                         if (NullToZero(per.PerValue) > 0m)
-                            val = true;
+                            nonEmptyPeriod = true;
                     }
-                    if (val)
+                    if (nonEmptyPeriod)
                         ddd.Att07a.AddObjectError("Za preteklo obdobje obstaja priloga 7a s podatki, v tem obračunu pa je ni", ErrorType.Critical);
                 }
             }
@@ -316,13 +316,13 @@ namespace Quataza.Validation.Ddd.V006
             }
             else if (!ddd.EnclosedAtt08a)
             {
-                bool val = false;
+                bool nonEmptyPeriod = false;
                 foreach (ValueInPeriod per in prevPerData.PeriodsOfAtt08aValues)
                 {
                     if (NullToZero(per.PerValue) > 0m)
-                        val = true;
+                        nonEmptyPeriod = true;
                 }
-                if (val)
+                if (nonEmptyPeriod)
                     ddd.Att08a.AddObjectError("Za preteklo obdobje obstaja priloga 8a s podatki, v tem obračunu pa je ni", ErrorType.Critical);
             }
 
@@ -373,13 +373,13 @@ namespace Quataza.Validation.Ddd.V006
             }
             else if (!ddd.EnclosedAtt08b)
             {
-                bool val = false;
+                bool nonEmptyPeriod = false;
                 foreach (ValueInPeriod per in prevPerData.PeriodsOfAtt08bValues)
                 {
                     if (NullToZero(per.PerValue) > 0m)
-                        val = true;
+                        nonEmptyPeriod = true;
                 }
-                if (val)
+                if (nonEmptyPeriod)
                     ddd.Att08b.AddObjectError("Za preteklo obdobje obstaja priloga 8b s podatki, v tem obračunu pa je ni", ErrorType.Critical);
             }
 
@@ -434,13 +434,13 @@ namespace Quataza.Validation.Ddd.V006
                 // This uses the same positive-amount test as the other attachments. For example,
                 // earlier values of 0 and null raise nothing, while a single amount of 1 raises
                 // the error.
-                bool val = false;
+                bool nonEmptyPeriod = false;
                 foreach (ValueInPeriod per in prevPerData.PeriodsOfAtt10Values)
                 {
                     if (NullToZero(per.PerValue) > 0m)
-                        val = true;
+                        nonEmptyPeriod = true;
                 }
-                if (val)
+                if (nonEmptyPeriod)
                     ddd.Att10.AddObjectError("Za preteklo obdobje obstaja priloga 10 s podatki, v tem obračunu pa je ni", ErrorType.Critical);
             }
         }

@@ -27,14 +27,14 @@ namespace Quataza.Validation.Ddd.V007
             // The accumulators start at 0 and each term goes through NullToZero, because adding a
             // null decimal? would make the whole total null; an attachment with all rows empty
             // gets totals of 0, not empty.
-            decimal? item10 = 0;
-            decimal? item30 = 0;
-            decimal? item40 = 0;
-            decimal? item60 = 0;
-            decimal? item70 = 0;
-            decimal? item80 = 0;
-            decimal? item90 = 0;
-            decimal? item100 = 0;
+            decimal? e20Sum = 0;
+            decimal? e30Sum = 0;
+            decimal? e40Sum = 0;
+            decimal? e60Sum = 0;
+            decimal? e70Sum = 0;
+            decimal? e80Sum = 0;
+            decimal? e90Sum = 0;
+            decimal? e100Sum = 0;
             // N20
             decimal N20_20 = this.NullToZero(att07a.E00) * Convert.ToDecimal(0.4);
             N20_20 = Quataza.Common.Helpers.CurrencyHelper.EURRoundUp(N20_20);
@@ -49,47 +49,47 @@ namespace Quataza.Validation.Ddd.V007
                 att07a.N.E20 = null;
             }
             // Calculate Sum
-            item10 += this.NullToZero(att07a.N5.E20);
-            item10 += this.NullToZero(att07a.N4.E20);
-            item10 += this.NullToZero(att07a.N3.E20);
-            item10 += this.NullToZero(att07a.N2.E20);
-            item10 += this.NullToZero(att07a.N1.E20);
-            item10 += this.NullToZero(att07a.N.E20);
+            e20Sum += this.NullToZero(att07a.N5.E20);
+            e20Sum += this.NullToZero(att07a.N4.E20);
+            e20Sum += this.NullToZero(att07a.N3.E20);
+            e20Sum += this.NullToZero(att07a.N2.E20);
+            e20Sum += this.NullToZero(att07a.N1.E20);
+            e20Sum += this.NullToZero(att07a.N.E20);
             // This total includes the N.E20 written just above, so moving this block before that
             // step would sum an old value.
-            att07a.E20Sum = item10;
+            att07a.E20Sum = e20Sum;
             // Calculate Sum
-            item30 += this.NullToZero(att07a.N5.E30);
-            item30 += this.NullToZero(att07a.N4.E30);
-            item30 += this.NullToZero(att07a.N3.E30);
-            item30 += this.NullToZero(att07a.N2.E30);
-            item30 += this.NullToZero(att07a.N1.E30);
-            item30 += this.NullToZero(att07a.N.E30);
-            att07a.E30Sum = item30;
+            e30Sum += this.NullToZero(att07a.N5.E30);
+            e30Sum += this.NullToZero(att07a.N4.E30);
+            e30Sum += this.NullToZero(att07a.N3.E30);
+            e30Sum += this.NullToZero(att07a.N2.E30);
+            e30Sum += this.NullToZero(att07a.N1.E30);
+            e30Sum += this.NullToZero(att07a.N.E30);
+            att07a.E30Sum = e30Sum;
             // Calculate Sum
-            item40 += this.NullToZero(att07a.N5.E40);
-            item40 += this.NullToZero(att07a.N4.E40);
-            item40 += this.NullToZero(att07a.N3.E40);
-            item40 += this.NullToZero(att07a.N2.E40);
-            item40 += this.NullToZero(att07a.N1.E40);
-            item40 += this.NullToZero(att07a.N.E40);
-            att07a.E40Sum = item40;
+            e40Sum += this.NullToZero(att07a.N5.E40);
+            e40Sum += this.NullToZero(att07a.N4.E40);
+            e40Sum += this.NullToZero(att07a.N3.E40);
+            e40Sum += this.NullToZero(att07a.N2.E40);
+            e40Sum += this.NullToZero(att07a.N1.E40);
+            e40Sum += this.NullToZero(att07a.N.E40);
+            att07a.E40Sum = e40Sum;
             // Calculate Sum
-            item60 += this.NullToZero(att07a.N5.E60);
-            item60 += this.NullToZero(att07a.N4.E60);
-            item60 += this.NullToZero(att07a.N3.E60);
-            item60 += this.NullToZero(att07a.N2.E60);
-            item60 += this.NullToZero(att07a.N1.E60);
-            item60 += this.NullToZero(att07a.N.E60);
-            att07a.E60Sum = item60;
+            e60Sum += this.NullToZero(att07a.N5.E60);
+            e60Sum += this.NullToZero(att07a.N4.E60);
+            e60Sum += this.NullToZero(att07a.N3.E60);
+            e60Sum += this.NullToZero(att07a.N2.E60);
+            e60Sum += this.NullToZero(att07a.N1.E60);
+            e60Sum += this.NullToZero(att07a.N.E60);
+            att07a.E60Sum = e60Sum;
             // Calculate Sum
-            item70 += this.NullToZero(att07a.N5.E70);
-            item70 += this.NullToZero(att07a.N4.E70);
-            item70 += this.NullToZero(att07a.N3.E70);
-            item70 += this.NullToZero(att07a.N2.E70);
-            item70 += this.NullToZero(att07a.N1.E70);
-            item70 += this.NullToZero(att07a.N.E70);
-            att07a.E70Sum = item70;
+            e70Sum += this.NullToZero(att07a.N5.E70);
+            e70Sum += this.NullToZero(att07a.N4.E70);
+            e70Sum += this.NullToZero(att07a.N3.E70);
+            e70Sum += this.NullToZero(att07a.N2.E70);
+            e70Sum += this.NullToZero(att07a.N1.E70);
+            e70Sum += this.NullToZero(att07a.N.E70);
+            att07a.E70Sum = e70Sum;
             // E80 
             decimal? N19_20 = new Nullable<decimal>(0);
             decimal? N19_30 = new Nullable<decimal>(0);
@@ -156,21 +156,21 @@ namespace Quataza.Validation.Ddd.V007
                 att07a.N.E80 = N19_80;
             }
             // Calculate Sum
-            item80 += this.NullToZero(att07a.N5.E80);
-            item80 += this.NullToZero(att07a.N4.E80);
-            item80 += this.NullToZero(att07a.N3.E80);
-            item80 += this.NullToZero(att07a.N2.E80);
-            item80 += this.NullToZero(att07a.N1.E80);
-            item80 += this.NullToZero(att07a.N.E80);
-            att07a.E80Sum = item80;
+            e80Sum += this.NullToZero(att07a.N5.E80);
+            e80Sum += this.NullToZero(att07a.N4.E80);
+            e80Sum += this.NullToZero(att07a.N3.E80);
+            e80Sum += this.NullToZero(att07a.N2.E80);
+            e80Sum += this.NullToZero(att07a.N1.E80);
+            e80Sum += this.NullToZero(att07a.N.E80);
+            att07a.E80Sum = e80Sum;
             // Calculate Sum
-            item90 += this.NullToZero(att07a.N5.E90);
-            item90 += this.NullToZero(att07a.N4.E90);
-            item90 += this.NullToZero(att07a.N3.E90);
-            item90 += this.NullToZero(att07a.N2.E90);
-            item90 += this.NullToZero(att07a.N1.E90);
-            item90 += this.NullToZero(att07a.N.E90);
-            att07a.E90Sum = item90;
+            e90Sum += this.NullToZero(att07a.N5.E90);
+            e90Sum += this.NullToZero(att07a.N4.E90);
+            e90Sum += this.NullToZero(att07a.N3.E90);
+            e90Sum += this.NullToZero(att07a.N2.E90);
+            e90Sum += this.NullToZero(att07a.N1.E90);
+            e90Sum += this.NullToZero(att07a.N.E90);
+            att07a.E90Sum = e90Sum;
             // E100
             att07a.N5.E100 = this.NullToZero(att07a.N5.E80) - this.NullToZero(att07a.N5.E90);
             att07a.N4.E100 = this.NullToZero(att07a.N4.E80) - this.NullToZero(att07a.N4.E90);
@@ -179,15 +179,15 @@ namespace Quataza.Validation.Ddd.V007
             att07a.N1.E100 = this.NullToZero(att07a.N1.E80) - this.NullToZero(att07a.N1.E90);
             att07a.N.E100 = this.NullToZero(att07a.N.E80) - this.NullToZero(att07a.N.E90);
             // E100Sum;
-            item100 += this.NullToZero(att07a.N5.E100);
-            item100 += this.NullToZero(att07a.N4.E100);
-            item100 += this.NullToZero(att07a.N3.E100);
-            item100 += this.NullToZero(att07a.N2.E100);
-            item100 += this.NullToZero(att07a.N1.E100);
-            item100 += this.NullToZero(att07a.N.E100);
+            e100Sum += this.NullToZero(att07a.N5.E100);
+            e100Sum += this.NullToZero(att07a.N4.E100);
+            e100Sum += this.NullToZero(att07a.N3.E100);
+            e100Sum += this.NullToZero(att07a.N2.E100);
+            e100Sum += this.NullToZero(att07a.N1.E100);
+            e100Sum += this.NullToZero(att07a.N.E100);
             // This total can be negative, and it equals E80Sum minus E90Sum because each row's
             // E100 is its E80 minus its E90.
-            att07a.E100Sum = item100;
+            att07a.E100Sum = e100Sum;
         }
     }
 }

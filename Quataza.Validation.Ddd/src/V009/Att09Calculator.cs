@@ -24,7 +24,7 @@ namespace Quataza.Validation.Ddd.V009
 			var tableC = root.Envelope.Body.DDD_DDD.Att09.TableC;
 			var att09 = root.Envelope.Body.DDD_DDD.Att09;
 
-			string val;
+			string nameSurname;
 			decimal? tableARowsSum;
 			decimal? tableAFifthyPerSalarySum;
 			decimal? tableASeventyPerSalarySum;
@@ -38,14 +38,14 @@ namespace Quataza.Validation.Ddd.V009
 			// unchanged.
 			foreach (var row in tableA)
 			{
-				val = null;
+				nameSurname = null;
 				if (ValidationMode == ValidationMode.BackEnd && row.TaxNo != null && row.TaxNo.Length == 8)
 				{
-					val = RdzfoDataManager.NameFromDs(row.TaxNo);
-					if (val != null)
+					nameSurname = RdzfoDataManager.NameFromDs(row.TaxNo);
+					if (nameSurname != null)
 					{
-						if (val.Length < 23) row.NameSurname = val;
-						else row.NameSurname = val.Substring(0, 23);
+						if (nameSurname.Length < 23) row.NameSurname = nameSurname;
+						else row.NameSurname = nameSurname.Substring(0, 23);
 					}
 				}
 
@@ -77,14 +77,14 @@ namespace Quataza.Validation.Ddd.V009
 
 			foreach (var row in tableB)
 			{
-				val = null;
+				nameSurname = null;
 				if (ValidationMode == ValidationMode.BackEnd && row.TaxNo != null && row.TaxNo.Length == 8)
 				{
-					val = RdzfoDataManager.NameFromDs(row.TaxNo);
-					if (val != null)
+					nameSurname = RdzfoDataManager.NameFromDs(row.TaxNo);
+					if (nameSurname != null)
 					{
-						if (val.Length < 23) row.NameSurname = val;
-						else row.NameSurname = val.Substring(0, 23);
+						if (nameSurname.Length < 23) row.NameSurname = nameSurname;
+						else row.NameSurname = nameSurname.Substring(0, 23);
 					}
 				}
 

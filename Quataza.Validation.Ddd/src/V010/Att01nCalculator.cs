@@ -66,14 +66,14 @@ namespace Quataza.Validation.Ddd.V010
 
             // The base E510 is E130 minus the expenses, floored at zero. Example: 46,000 − 27,600
             // = 18,400.
-            decimal? val = NullToZero(att01.E130) - NullToZero(att01.E500);
-            if (val < 0 && val != null)
+            decimal? e510 = NullToZero(att01.E130) - NullToZero(att01.E500);
+            if (e510 < 0 && e510 != null)
             {
                 att01.E510 = 0;
             }
             else
             {
-                att01.E510 = val;
+                att01.E510 = e510;
             }
 
             // Only the non-expense share of E560 and E580 is added. Example: a sum of 1,000 at a
@@ -83,15 +83,15 @@ namespace Quataza.Validation.Ddd.V010
 
             att01.E590 = NullToZero(att01.E600) + NullToZero(att01.E610) + NullToZero(att01.E626);
 
-            var val2 = NullToZero(att01.E510) + NullToZero(att01.E530) + NullToZero(att01.E590);
+            var e630 = NullToZero(att01.E510) + NullToZero(att01.E530) + NullToZero(att01.E590);
 
-            if (val2 < 0 && val2 != null)
+            if (e630 < 0 && e630 != null)
             {
                 att01.E630 = 0;
             }
             else
             {
-                att01.E630 = val2;
+                att01.E630 = e630;
             }
 
             att01.E763 = NullToZero(att01.E630);

@@ -26,7 +26,7 @@ namespace Quataza.Validation.Ddd.V010
             var tableB = root.Envelope.Body.DDD_DDD.Att09.TableB;
             var tableC = root.Envelope.Body.DDD_DDD.Att09.TableC;
             var att09 = root.Envelope.Body.DDD_DDD.Att09;
-            String ns;
+            String nameSurname;
 
             // The running totals start at 0, not null, so a table with no rows still writes 0 sums
             // onto the annex.
@@ -34,47 +34,47 @@ namespace Quataza.Validation.Ddd.V010
             decimal? tableAFifthyPerSalarySum = 0;
             decimal? tableASeventyPerSalarySum = 0;
 
-            foreach (var val in tableA)
+            foreach (var row in tableA)
             {
-                // ns is reset for every row, so a name found for one row cannot leak into the
+                // nameSurname is reset for every row, so a name found for one row cannot leak into the
                 // next.
-                ns = null;
+                nameSurname = null;
                 // The registry lookup runs only in prevalidation and only for tax numbers of
                 // exactly 8 characters. Otherwise the name already entered in the row is kept.
                 if (ValidationMode == ValidationMode.BackEnd
-                    && val.TaxNo != null && val.TaxNo.Length == 8)
+                    && row.TaxNo != null && row.TaxNo.Length == 8)
                 {
-                    ns = RdzfoDataManager.NameFromDs(val.TaxNo);
-                    if (ns != null)
+                    nameSurname = RdzfoDataManager.NameFromDs(row.TaxNo);
+                    if (nameSurname != null)
                     {
                         // Names are capped at 23 characters: a 30-character registry name keeps
                         // its first 23. A name of exactly 23 characters also goes through
                         // Substring, with the same result. A null lookup result leaves the row's
                         // name unchanged.
-                        if (ns.Length < 23)
-                            val.NameSurname = ns;
+                        if (nameSurname.Length < 23)
+                            row.NameSurname = nameSurname;
                         else
-                            val.NameSurname = ns.Substring(0, 23);
+                            row.NameSurname = nameSurname.Substring(0, 23);
                     }
                 }
 
                 // Item0 rows get 50% of salary and every other type gets 70%. Exactly one of the
                 // two columns is non-zero. Example: salary 1000 with Item0 gives 500 and 0; with
                 // Item1 it gives 0 and 700. A null salary counts as 0.
-                if (val.ReliefType == RowAData.ReliefTypeEnum.C)
+                if (row.ReliefType == RowAData.ReliefTypeEnum.C)
                 {
-                    val.FifthyPerSalary = NullToZero(val.Salary) * (decimal)0.5;
-                    val.SeventyPerSalary = 0;
+                    row.FifthyPerSalary = NullToZero(row.Salary) * (decimal)0.5;
+                    row.SeventyPerSalary = 0;
                 }
                 else
                 {
-                    val.FifthyPerSalary = 0;
-                    val.SeventyPerSalary = NullToZero(val.Salary) * (decimal)0.7;
+                    row.FifthyPerSalary = 0;
+                    row.SeventyPerSalary = NullToZero(row.Salary) * (decimal)0.7;
                 }
 
-                tableASalarySum += NullToZero(val.Salary);
-                tableAFifthyPerSalarySum += NullToZero(val.FifthyPerSalary);
-                tableASeventyPerSalarySum += NullToZero(val.SeventyPerSalary);
+                tableASalarySum += NullToZero(row.Salary);
+                tableAFifthyPerSalarySum += NullToZero(row.FifthyPerSalary);
+                tableASeventyPerSalarySum += NullToZero(row.SeventyPerSalary);
             }
 
             att09.TableASalarySum = tableASalarySum;
@@ -82,27 +82,27 @@ namespace Quataza.Validation.Ddd.V010
             att09.TableASeventyPerSalarySum = tableASeventyPerSalarySum;
 
             decimal? tableBMinimumOf5And6 = 0;
-            foreach (var val in tableB)
+            foreach (var row in tableB)
             {
-                ns = null;
+                nameSurname = null;
                 if (ValidationMode == ValidationMode.BackEnd
-                    && val.TaxNo != null && val.TaxNo.Length == 8)
+                    && row.TaxNo != null && row.TaxNo.Length == 8)
                 {
-                    ns = RdzfoDataManager.NameFromDs(val.TaxNo);
-                    if (ns != null)
+                    nameSurname = RdzfoDataManager.NameFromDs(row.TaxNo);
+                    if (nameSurname != null)
                     {
-                        if (ns.Length < 23)
-                            val.NameSurname = ns;
+                        if (nameSurname.Length < 23)
+                            row.NameSurname = nameSurname;
                         else
-                            val.NameSurname = ns.Substring(0, 23);
+                            row.NameSurname = nameSurname.Substring(0, 23);
                     }
                 }
 
                 // Column 7 of table B is the smaller of salary and maximum relief, with nulls
                 // counted as 0. Example: salary 1200 and max 800 give 800. Salary 500 and a null
                 // max give 0.
-                val.MinimumOf5And6 = Math.Min(NullToZero(val.Salary), NullToZero(val.MaxRelief));
-                tableBMinimumOf5And6 += NullToZero(val.MinimumOf5And6);
+                row.MinimumOf5And6 = Math.Min(NullToZero(row.Salary), NullToZero(row.MaxRelief));
+                tableBMinimumOf5And6 += NullToZero(row.MinimumOf5And6);
             }
 
             att09.TableBMinimumOf5And6Sum = tableBMinimumOf5And6;
@@ -110,12 +110,12 @@ namespace Quataza.Validation.Ddd.V010
             decimal? tableCSalarySum = 0;
             decimal? tableCFortyFivePerSalarySum = 0;
 
-            foreach (var val in tableC)
+            foreach (var row in tableC)
             {
                 // Table C relief is a flat 45% of salary. Example: 2000 gives 900.
-                val.FortyFivePerSalary = NullToZero(val.Salary) * (decimal)0.45;
-                tableCSalarySum += NullToZero(val.Salary);
-                tableCFortyFivePerSalarySum += NullToZero(val.FortyFivePerSalary);
+                row.FortyFivePerSalary = NullToZero(row.Salary) * (decimal)0.45;
+                tableCSalarySum += NullToZero(row.Salary);
+                tableCFortyFivePerSalarySum += NullToZero(row.FortyFivePerSalary);
             }
 
             att09.TableCSalarySum = tableCSalarySum;
@@ -142,9 +142,9 @@ namespace Quataza.Validation.Ddd.V010
 
             var root = (Root)Root;
             var att09 = root.Envelope.Body.DDD_DDD.Att09;
-            var ddddd = root.Envelope.Body.DDD_DDD;
+            var dddDdd = root.Envelope.Body.DDD_DDD;
 
-            var scheme = ddddd.Att01d;
+            var scheme = dddDdd.Att01d;
 
             // The checks against the return rely on the column totals that Att09Calculator writes
             // onto att09. Each return line that is greater than 0 requires at least one row in its
@@ -181,11 +181,11 @@ namespace Quataza.Validation.Ddd.V010
 
             // Row checks for tables A and C go to the shared helper with the period end and the
             // severity choice. Table B is checked inline below.
-            Att08ValidationHelper.ValidateTable(att09.TableA, ddddd.PeriodEnd, WarningForBackEndAndErrorForOther);
+            Att08ValidationHelper.ValidateTable(att09.TableA, dddDdd.PeriodEnd, WarningForBackEndAndErrorForOther);
 
             int yob;
             int age;
-            foreach (RowBData rowb in ddddd.Att09.TableB)
+            foreach (RowBData rowb in dddDdd.Att09.TableB)
             {             
                 if (rowb.NameSurname == null)
                     rowb.AddPropertyError("NameSurname", "Ime in priimek mora biti vnešeno");
@@ -208,7 +208,7 @@ namespace Quataza.Validation.Ddd.V010
                 // The month limit is the span of months in the period. Example: period start month
                 // 1 and end month 12 allow 12; start 4 and end 12 allow 9. Both period dates must
                 // have values, or .Value throws InvalidOperationException.
-                if (NullToZero(rowb.NumberOfMonths) > ddddd.PeriodEnd.Value.Month - ddddd.PeriodStart.Value.Month + 1)
+                if (NullToZero(rowb.NumberOfMonths) > dddDdd.PeriodEnd.Value.Month - dddDdd.PeriodStart.Value.Month + 1)
                     rowb.AddPropertyError("NumberOfMonths", "Število mesecev izvajanja praktičnega dela ne more biti daljše od obdobja obračuna.");
 
                 // The registry checks run only in prevalidation. A number the registry rejects, or
@@ -226,7 +226,7 @@ namespace Quataza.Validation.Ddd.V010
                         {
                             // Age is the period-end year minus the birth year, with no months or
                             // days taken into account. Under 16 gives a warning.
-                            age = ddddd.PeriodEnd.Value.Year - yob;
+                            age = dddDdd.PeriodEnd.Value.Year - yob;
                             if (age < 16)
                             {
                                 rowb.AddPropertyError("TaxNo", "Davčna številka pripada osebi mlajši od 16 let", Quataza.Common.ErrorType.NonCritical);
@@ -240,9 +240,9 @@ namespace Quataza.Validation.Ddd.V010
                 }
             }
 
-            Att08ValidationHelper.ValidateTable(att09.TableC, ddddd.PeriodEnd, WarningForBackEndAndErrorForOther);
+            Att08ValidationHelper.ValidateTable(att09.TableC, dddDdd.PeriodEnd, WarningForBackEndAndErrorForOther);
 
-            foreach (RowAData rowa in ddddd.Att09.TableA)
+            foreach (RowAData rowa in dddDdd.Att09.TableA)
             {
                 // Table A accepts only Item0, Item1 and Item2 as relief type. Table C, further
                 // down, accepts only Item0 and Item1.
@@ -259,7 +259,7 @@ namespace Quataza.Validation.Ddd.V010
                 }
             }
 
-            foreach (RowBData rowb in ddddd.Att09.TableB)
+            foreach (RowBData rowb in dddDdd.Att09.TableB)
             {
                 if (rowb.TaxNo == root.GetEdpTaxPayer().Item)
                 {
@@ -267,7 +267,7 @@ namespace Quataza.Validation.Ddd.V010
                 }
             }
 
-            foreach (RowCData rowc in ddddd.Att09.TableC)
+            foreach (RowCData rowc in dddDdd.Att09.TableC)
             {
                 if (rowc.ReliefType != RowCData.ReliefCTypeEnum.A && rowc.ReliefType != RowCData.ReliefCTypeEnum.B)
                 {
@@ -282,8 +282,8 @@ namespace Quataza.Validation.Ddd.V010
 
             // Every row of A is compared with every row of C. A shared tax number puts a warning
             // on both rows, so the user sees it in either table.
-            foreach (var valuea in ddddd.Att09.TableA)
-               foreach (var valuec in ddddd.Att09.TableC)
+            foreach (var valuea in dddDdd.Att09.TableA)
+               foreach (var valuec in dddDdd.Att09.TableC)
                     if (valuea.TaxNo == valuec.TaxNo)
                      {
                         valuea.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.NonCritical);
@@ -293,9 +293,9 @@ namespace Quataza.Validation.Ddd.V010
 
             // The cross-check with the ZSRR1 annex runs only when that annex is marked as
             // enclosed. It marks both matching rows in the same way.
-            if (ddddd.EnclosedAttZSRR1)
-                foreach (var valuec in ddddd.Att09.TableC)
-                    foreach (var valued in ddddd.AttZSRR1.Table)
+            if (dddDdd.EnclosedAttZSRR1)
+                foreach (var valuec in dddDdd.Att09.TableC)
+                    foreach (var valued in dddDdd.AttZSRR1.Table)
                         if (valuec.TaxNo == valued.TaxNo)
                         {
                             valuec.AddPropertyError("TaxNo", "Za istega zaposlenega in za isto časovno obdobje zaposlitve se istovrstne olajšave medsebojno izključujejo.", Quataza.Common.ErrorType.NonCritical);
