@@ -11,27 +11,27 @@ namespace Quataza.Validation.Ddpo.V002
   {
     public override void ValidateInternal()
     {
-      Quataza.Classes.Ddpo.V002.Root root1 = (Quataza.Classes.Ddpo.V002.Root) this.Root;
-      Quataza.Classes.Ddpo.V002.Att14 att14 = root1.Envelope.Body.DOD_DDPO.Att14;
-      Quataza.Classes.Ddpo.V002.DOD_DDPO dodDDPO = root1.Envelope.Body.DOD_DDPO;
+      Quataza.Classes.Ddpo.V002.Root root = (Quataza.Classes.Ddpo.V002.Root) this.Root;
+      Quataza.Classes.Ddpo.V002.Att14 att14 = root.Envelope.Body.DOD_DDPO.Att14;
+      Quataza.Classes.Ddpo.V002.DOD_DDPO dodDDPO = root.Envelope.Body.DOD_DDPO;
       
-      foreach (var index in att14.Table) {
-        if (index.SupplierName == null)
-          index.AddPropertyError("SupplierName", "Naziv povezane osebe mora biti vpisan");
-        if (index.TaxNo == null)
-          index.AddPropertyError("TaxNo", "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko, ki se uporablja za davčne namene v državi, katere rezident je povezana oseba", WarningForBackEndAndErrorForOther);
-        if (!Registers.IsCountryCodeValid(index.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
-          index.AddPropertyError("CountryCode", $"{index.CountryCode} - Napačna šifra države");
+      foreach (var row in att14.Table) {
+        if (row.SupplierName == null)
+          row.AddPropertyError("SupplierName", "Naziv povezane osebe mora biti vpisan");
+        if (row.TaxNo == null)
+          row.AddPropertyError("TaxNo", "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko, ki se uporablja za davčne namene v državi, katere rezident je povezana oseba", WarningForBackEndAndErrorForOther);
+        if (!Registers.IsCountryCodeValid(row.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
+          row.AddPropertyError("CountryCode", $"{row.CountryCode} - Napačna šifra države");
         // Counts rows with the same tax number, including this row itself, so one occurrence gives
         // 1. Two rows with null tax numbers also match each other and are flagged as duplicates.
-        int num = 0;
+        int countTaxNo = 0;
         foreach (var tableData in att14.Table) {
-            if (index.TaxNo == tableData.TaxNo)
-              ++num;
+            if (row.TaxNo == tableData.TaxNo)
+              ++countTaxNo;
         }
         // Every row sharing the number is flagged, not only the later ones.
-        if (num > 1)
-          index.AddPropertyError("TaxNo", "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", WarningForBackEndAndErrorForOther);
+        if (countTaxNo > 1)
+          row.AddPropertyError("TaxNo", "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", WarningForBackEndAndErrorForOther);
       }
     }
   }

@@ -12,35 +12,35 @@ namespace Quataza.Validation.Ddpo.V002
   {
     public override void ValidateInternal()
     {
-      Quataza.Classes.Ddpo.V002.Root root1 = (Quataza.Classes.Ddpo.V002.Root) this.Root;
-      Quataza.Classes.Ddpo.V002.Att15 att15 = root1.Envelope.Body.DOD_DDPO.Att15;
-      Quataza.Classes.Ddpo.V002.DOD_DDPO dodDDPO = root1.Envelope.Body.DOD_DDPO;
+      Quataza.Classes.Ddpo.V002.Root root = (Quataza.Classes.Ddpo.V002.Root) this.Root;
+      Quataza.Classes.Ddpo.V002.Att15 att15 = root.Envelope.Body.DOD_DDPO.Att15;
+      Quataza.Classes.Ddpo.V002.DOD_DDPO dodDDPO = root.Envelope.Body.DOD_DDPO;
 
-      foreach (var index in att15.Table) {
-        if (index.RelatedPersonName == null)
-          index.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan");
-        if (!Registers.IsCountryCodeValid(index.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
-          index.AddPropertyError("CountryCode", $"{index.CountryCode} - Napačna šifra države");
-        if (index.TaxNo == null)
-          index.AddPropertyError("TaxNo", "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko", WarningForBackEndAndErrorForOther);
-        if (!index.RelationA && !index.RelationB && !index.RelationC && (!index.RelationD && !index.RelationE) && (!index.RelationF && !index.RelationG))
-          index.AddObjectError("Izbrana mora biti vsaj ena oznaka povezanosti", WarningForBackEndAndErrorForOther);
+      foreach (var row in att15.Table) {
+        if (row.RelatedPersonName == null)
+          row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan");
+        if (!Registers.IsCountryCodeValid(row.CountryCode, FormDescription.VersionNumber, FormDescription.ApplicationType))
+          row.AddPropertyError("CountryCode", $"{row.CountryCode} - Napačna šifra države");
+        if (row.TaxNo == null)
+          row.AddPropertyError("TaxNo", "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko", WarningForBackEndAndErrorForOther);
+        if (!row.RelationA && !row.RelationB && !row.RelationC && (!row.RelationD && !row.RelationE) && (!row.RelationF && !row.RelationG))
+          row.AddObjectError("Izbrana mora biti vsaj ena oznaka povezanosti", WarningForBackEndAndErrorForOther);
         // Answering yes to no adjustment is allowed only together with relation E or F.
-        if (index.NoAdjustment && !index.RelationE && !index.RelationF)
-          index.AddPropertyError("NoAdjustment", "V polju 'Ni prilagoditve davčne osnove' je lahko DA le, če ima zavezanec oznako povezanosti E ali F", WarningForBackEndAndErrorForOther);
+        if (row.NoAdjustment && !row.RelationE && !row.RelationF)
+          row.AddPropertyError("NoAdjustment", "V polju 'Ni prilagoditve davčne osnove' je lahko DA le, če ima zavezanec oznako povezanosti E ali F", WarningForBackEndAndErrorForOther);
         // The row is rejected when both amounts are at most 50,000; a missing amount counts as 0.
         // For example, E10 50,000 and E20 null is rejected, while E10 50,000.01 passes.
-        if (NullToZero(index.E10) <= 50000M && NullToZero(index.E20) <= 50000M)
-          index.AddPropertyError("E10", "Za promet do 50.000 eurov se podatki ne izpolnjujejo", WarningForBackEndAndErrorForOther);
+        if (NullToZero(row.E10) <= 50000M && NullToZero(row.E20) <= 50000M)
+          row.AddPropertyError("E10", "Za promet do 50.000 eurov se podatki ne izpolnjujejo", WarningForBackEndAndErrorForOther);
         // The count includes the row itself, so only a value above 1 means a repeat. Null tax
         // numbers also count as equal.
-        int num = 0;
+        int countTaxNo = 0;
         foreach (var tableData in att15.Table) {
-            if (index.TaxNo == tableData.TaxNo)
-                ++num;
+            if (row.TaxNo == tableData.TaxNo)
+                ++countTaxNo;
         }
-        if (num > 1)
-          index.AddPropertyError("TaxNo", "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", WarningForBackEndAndErrorForOther);
+        if (countTaxNo > 1)
+          row.AddPropertyError("TaxNo", "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", WarningForBackEndAndErrorForOther);
       }
     }
   }

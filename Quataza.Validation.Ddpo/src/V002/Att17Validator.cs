@@ -11,34 +11,34 @@ namespace Quataza.Validation.Ddpo.V002
   {
     public override void ValidateInternal()
     {
-      Quataza.Classes.Ddpo.V002.Root root1 = (Quataza.Classes.Ddpo.V002.Root) this.Root;
-      Quataza.Classes.Ddpo.V002.Att17 att17 = root1.Envelope.Body.DOD_DDPO.Att17;
-      Quataza.Classes.Ddpo.V002.DOD_DDPO dodDDPO = root1.Envelope.Body.DOD_DDPO;
+      Quataza.Classes.Ddpo.V002.Root root = (Quataza.Classes.Ddpo.V002.Root) this.Root;
+      Quataza.Classes.Ddpo.V002.Att17 att17 = root.Envelope.Body.DOD_DDPO.Att17;
+      Quataza.Classes.Ddpo.V002.DOD_DDPO dodDDPO = root.Envelope.Body.DOD_DDPO;
 
-      foreach (var index in att17.Table) {
-        if (index.RelatedPersonName == null)
-          index.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan");
-        if (index.TaxNo == null)
-          index.AddPropertyError("TaxNo", "Potrebno je vpisati davčno številko", WarningForBackEndAndErrorForOther);
+      foreach (var row in att17.Table) {
+        if (row.RelatedPersonName == null)
+          row.AddPropertyError("RelatedPersonName", "Naziv povezane osebe mora biti vpisan");
+        if (row.TaxNo == null)
+          row.AddPropertyError("TaxNo", "Potrebno je vpisati davčno številko", WarningForBackEndAndErrorForOther);
         // This runs even when TaxNo is null, so a missing number may get both errors.
-        if (!NumberValidator.ValidateDS(index.TaxNo))
-          index.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", WarningForBackEndAndErrorForOther);
-        if (NullToZero(index.E10) <= 50000M && NullToZero(index.E20) <= 50000M)
-          index.AddPropertyError("E10", "Za promet do 50.000 eurov se podatki ne izpolnjujejo", WarningForBackEndAndErrorForOther);
-        if (!index.RelationA && !index.RelationB && !index.RelationC)
-          index.AddObjectError("Izbrana mora biti vsaj ena oznaka povezanosti", WarningForBackEndAndErrorForOther);
+        if (!NumberValidator.ValidateDS(row.TaxNo))
+          row.AddPropertyError("TaxNo", "Davčna številka ni formalno pravilna (po modulu 11)", WarningForBackEndAndErrorForOther);
+        if (NullToZero(row.E10) <= 50000M && NullToZero(row.E20) <= 50000M)
+          row.AddPropertyError("E10", "Za promet do 50.000 eurov se podatki ne izpolnjujejo", WarningForBackEndAndErrorForOther);
+        if (!row.RelationA && !row.RelationB && !row.RelationC)
+          row.AddObjectError("Izbrana mora biti vsaj ena oznaka povezanosti", WarningForBackEndAndErrorForOther);
         // Here no adjustment is allowed only with relation A or B; the Att15 rule uses E or F.
-        if (index.NoAdjustment && !index.RelationA && !index.RelationB)
-          index.AddPropertyError("NoAdjustment", "V polju 'Ni prilagoditve davčne osnove' je lahko DA le, če ima zavezanec oznako povezanosti A ali B", WarningForBackEndAndErrorForOther);
+        if (row.NoAdjustment && !row.RelationA && !row.RelationB)
+          row.AddPropertyError("NoAdjustment", "V polju 'Ni prilagoditve davčne osnove' je lahko DA le, če ima zavezanec oznako povezanosti A ali B", WarningForBackEndAndErrorForOther);
         // Duplicate count, including the row itself; a value above 1 means a repeat.
-        int num = 0;
+        int countTaxNo = 0;
         foreach (Att17.RowData tableData in att17.Table)
         {
-          if (index.TaxNo == tableData.TaxNo)
-            ++num;
+          if (row.TaxNo == tableData.TaxNo)
+            ++countTaxNo;
         }
-        if (num > 1)
-          index.AddPropertyError("TaxNo", "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", WarningForBackEndAndErrorForOther);
+        if (countTaxNo > 1)
+          row.AddPropertyError("TaxNo", "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", WarningForBackEndAndErrorForOther);
       }
     }
   }

@@ -19,7 +19,7 @@ namespace Quataza.Validation.Ddpo.V004
             var root = (Root)this.Root;
             Att06a o = root.Envelope.Body.DOD_DDPO.Att06a;
             Root _root = root;
-            DOD_DDPO root2 = _root.Envelope.Body.DOD_DDPO;
+            DOD_DDPO ddpo = _root.Envelope.Body.DOD_DDPO;
             // Certain columns are locked per row: E20 in all earlier rows, E40 in N4 to N6, and
             // E30 to E50 in the current row.
             if (o.N5.E20 != null)
@@ -72,7 +72,7 @@ namespace Quataza.Validation.Ddpo.V004
             }
             // The column 9 total must equal E853 of the return and may not exceed 30000. Nulls
             // count as zero on both sides.
-            if ((NullToZero(root2.E853) != NullToZero(o.E90Sum)))
+            if ((NullToZero(ddpo.E853) != NullToZero(o.E90Sum)))
             {
                 o.AddPropertyError("E90Sum", "Skupaj koriščenje davčne olajšave v stolpcu 9 mora biti enako 15.8 obračuna.", WarningForBackEndAndErrorForOther);
             }
@@ -82,14 +82,14 @@ namespace Quataza.Validation.Ddpo.V004
             }
             // Compared only when both dates of row N are filled, so a partly empty row passes here
             // and is caught by the row checks below.
-            if (((o.N.PeriodStart != null) && (o.N.PeriodEnd != null)) && (((o.N.PeriodStart != root2.PeriodStart) || (o.N.PeriodEnd != root2.PeriodEnd))))
+            if (((o.N.PeriodStart != null) && (o.N.PeriodEnd != null)) && (((o.N.PeriodStart != ddpo.PeriodStart) || (o.N.PeriodEnd != ddpo.PeriodEnd))))
             {
                 o.N.AddPropertyError("PeriodStart", "Obdobje v vrstici N mora biti enako obdobju obračuna", WarningForBackEndAndErrorForOther);
             }
             // The order runs from oldest to newest. The loop and the "use the oldest relief first"
             // warning rely on it.
             INPeriodRow[] periodRows = new INPeriodRow[] { o.N6, o.N5, o.N4, o.N3, o.N2, o.N1, o.N };
-            NPeriodValidationHelper.ValidatePeriods(periodRows, WarningForBackEndAndErrorForOther, o, 72, 2007, root2.PeriodEnd);
+            NPeriodValidationHelper.ValidatePeriods(periodRows, WarningForBackEndAndErrorForOther, o, 72, 2007, ddpo.PeriodEnd);
             for (int i = 0; i < periodRows.Length; i++)
             {
                 Att06a.PeriodAtt06aData row = (Att06a.PeriodAtt06aData)periodRows[i];

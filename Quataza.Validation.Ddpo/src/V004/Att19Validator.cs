@@ -16,13 +16,13 @@ namespace Quataza.Validation.Ddpo.V004
             var root = (Root)this.Root;
             var o = root.Envelope.Body.DOD_DDPO.Att19;
             Root _root = root;
-            DOD_DDPO root2 = _root.Envelope.Body.DOD_DDPO;
+            DOD_DDPO ddpo = _root.Envelope.Body.DOD_DDPO;
             // Total profit must equal E83 and total loss must equal E550 of the return.
-            if (NullToZero(o.SumE70) != NullToZero(root2.E83))
+            if (NullToZero(o.SumE70) != NullToZero(ddpo.E83))
             {
                 o.AddPropertyError("SumE70", "Skupaj znesek dobička mora biti enak 2.7 obračuna", WarningForBackEndAndErrorForOther);
             }
-            if (NullToZero(o.SumE80) != NullToZero(root2.E550))
+            if (NullToZero(o.SumE80) != NullToZero(ddpo.E550))
             {
                 o.AddPropertyError("SumE80", "Skupaj znesek izgube mora biti enak 6.36 obračuna", WarningForBackEndAndErrorForOther);
             }
@@ -50,7 +50,7 @@ namespace Quataza.Validation.Ddpo.V004
                 // Counts rows with the same tax number, acquisition date and disposal date. The
                 // row always matches itself, so a count above 1 means a duplicate, and each
                 // duplicate row is flagged.
-                int num = 0;
+                int countSameRow = 0;
                 foreach (var row2 in o.Table)
                 {
                     Att19.RowData inrow = row2 as Att19.RowData;
@@ -58,10 +58,10 @@ namespace Quataza.Validation.Ddpo.V004
                         && _row.E50 == inrow.E50 && _row.E60 == inrow.E60
                         )
                     {
-                        num++;
+                        countSameRow++;
                     }
                 }
-                if (num > 1)
+                if (countSameRow > 1)
                 {
                     _row.AddPropertyError("E30", "V več vrsticah ne sme biti ista kombinacija Davčna številka/Datum odsvojitve/Datum pridobitve", WarningForBackEndAndErrorForOther);
                 }
@@ -70,7 +70,7 @@ namespace Quataza.Validation.Ddpo.V004
                 {
                     _row.AddPropertyError("E50", "Datum pridobitve ne sme biti starejši od 16.1.2008 (ko je bila vpisana v register družb TK prva družba)", WarningForBackEndAndErrorForOther);
                 }
-                if ((_row.E60 < root2.PeriodStart) || (_row.E60 > root2.PeriodEnd))
+                if ((_row.E60 < ddpo.PeriodStart) || (_row.E60 > ddpo.PeriodEnd))
                 {
                     _row.AddPropertyError("E60", "Datum odsvojitve mora biti v obdobju obračuna", WarningForBackEndAndErrorForOther);
                 }

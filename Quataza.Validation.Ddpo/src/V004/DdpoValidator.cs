@@ -27,12 +27,12 @@ namespace Quataza.Validation.Ddpo.V004
         /// </summary>
         public override void ValidateInternal()
         {
-            Quataza.Classes.Ddpo.V004.Root root1 = (Quataza.Classes.Ddpo.V004.Root)this.Root;
-            Quataza.Classes.Ddpo.V004.DOD_DDPO dod = root1.Envelope.Body.DOD_DDPO;
+            Quataza.Classes.Ddpo.V004.Root root = (Quataza.Classes.Ddpo.V004.Root)this.Root;
+            Quataza.Classes.Ddpo.V004.DOD_DDPO dod = root.Envelope.Body.DOD_DDPO;
 
             // The taxpayer header is checked by a shared helper before any return-specific rule,
             // so its errors come first in the list.
-            Quataza.Validation.Common.Helpers.TaxPayerValidator.ValidateTaxPayer(root1.Envelope.Header.taxpayer);
+            Quataza.Validation.Common.Helpers.TaxPayerValidator.ValidateTaxPayer(root.Envelope.Header.taxpayer);
 
             // Scratch value reused by several rules below. Each rule sets it before reading it, so
             // a value left over from an earlier rule is never read.
@@ -44,9 +44,9 @@ namespace Quataza.Validation.Ddpo.V004
             // re-validated return gets the same result on any later day. Anywhere else, today's
             // date is used.
             if (Quataza.Common.Config.AppType == Quataza.Classes.Common.Enumerators.AppTypeEnum.BackEnd
-                && root1.MetaData.ReceivedOn != null)
+                && root.MetaData.ReceivedOn != null)
             {
-                now = (DateTime)root1.MetaData.ReceivedOn;
+                now = (DateTime)root.MetaData.ReceivedOn;
             }
             else
             {
@@ -323,42 +323,42 @@ namespace Quataza.Validation.Ddpo.V004
             // filled in.
             if (ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd)
             {
-                if (root1.MetaData.ReceivedOn == null)
+                if (root.MetaData.ReceivedOn == null)
                 {
-                    root1.MetaData.AddPropertyError("ReceivedOn", "Datum je obvezen", Quataza.Common.ErrorType.Critical);
+                    root.MetaData.AddPropertyError("ReceivedOn", "Datum je obvezen", Quataza.Common.ErrorType.Critical);
                 }
                 else
                 {
                     // The two hours are added before the date is taken, so a receipt stamped up to
                     // two hours ahead still counts as today. For example, at 23:00 a value on the
                     // next day is accepted.
-                    if (((DateTime)root1.MetaData.ReceivedOn).Date > DateTime.Now.AddHours(2).Date)
+                    if (((DateTime)root.MetaData.ReceivedOn).Date > DateTime.Now.AddHours(2).Date)
                     {
-                        root1.MetaData.AddPropertyError("ReceivedOn", "Datum ne more biti večji od današnjega", Quataza.Common.ErrorType.Critical);
+                        root.MetaData.AddPropertyError("ReceivedOn", "Datum ne more biti večji od današnjega", Quataza.Common.ErrorType.Critical);
                     }
 
                     // A receipt before the period end cannot happen. A null PeriodEnd makes this
                     // comparison false.
-                    if (root1.MetaData.ReceivedOn < dod.PeriodEnd)
+                    if (root.MetaData.ReceivedOn < dod.PeriodEnd)
                     {
-                        root1.MetaData.AddPropertyError("ReceivedOn", "Datum ne more biti manjši od datuma zaključka obdobja obračuna", Quataza.Common.ErrorType.Critical);
+                        root.MetaData.AddPropertyError("ReceivedOn", "Datum ne more biti manjši od datuma zaključka obdobja obračuna", Quataza.Common.ErrorType.Critical);
                     }
                 }
 
-                if (root1.MetaData.FirstReceivedOn == null)
+                if (root.MetaData.FirstReceivedOn == null)
                 {
-                    root1.MetaData.AddPropertyError("FirstReceivedOn", "Datum je obvezen", Quataza.Common.ErrorType.Critical);
+                    root.MetaData.AddPropertyError("FirstReceivedOn", "Datum je obvezen", Quataza.Common.ErrorType.Critical);
                 }
                 else
                 {
-                    if (((DateTime)root1.MetaData.FirstReceivedOn).Date > DateTime.Now.AddHours(2).Date)
+                    if (((DateTime)root.MetaData.FirstReceivedOn).Date > DateTime.Now.AddHours(2).Date)
                     {
-                        root1.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more biti večji od današnjega", Quataza.Common.ErrorType.Critical);
+                        root.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more biti večji od današnjega", Quataza.Common.ErrorType.Critical);
                     }
 
-                    if (root1.MetaData.FirstReceivedOn < dod.PeriodEnd)
+                    if (root.MetaData.FirstReceivedOn < dod.PeriodEnd)
                     {
-                        root1.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more biti manjši od datuma zaključka obdobja obračuna", Quataza.Common.ErrorType.Critical);
+                        root.MetaData.AddPropertyError("FirstReceivedOn", "Datum ne more biti manjši od datuma zaključka obdobja obračuna", Quataza.Common.ErrorType.Critical);
                     }
                 }
             }
@@ -367,18 +367,18 @@ namespace Quataza.Validation.Ddpo.V004
 
             // Missing attachments 15, 16 and 17 produce warnings on the attachment object, not on
             // the flag that requires it.
-            if ((dod.Loan16Article || dod.Loan17Article) && !root1.Envelope.Body.DOD_DDPO.EnclosedAtt15)
+            if ((dod.Loan16Article || dod.Loan17Article) && !root.Envelope.Body.DOD_DDPO.EnclosedAtt15)
             {
                 dod.Att15.AddObjectError("Za prejeta ali dana posojila nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 15.", Quataza.Common.ErrorType.NonCritical);
             }
             
-            if ((dod.IsTax16Article && !root1.Envelope.Body.DOD_DDPO.EnclosedAtt16))
+            if ((dod.IsTax16Article && !root.Envelope.Body.DOD_DDPO.EnclosedAtt16))
             {
                 dod.Att16.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 16.", Quataza.Common.ErrorType.NonCritical);
             }
         
             // Either article 17 flag requires attachment 17.
-            if ((dod.IsTax17Article && !root1.Envelope.Body.DOD_DDPO.EnclosedAtt17) || (dod.IsTax17Article6Item && !root1.Envelope.Body.DOD_DDPO.EnclosedAtt17))
+            if ((dod.IsTax17Article && !root.Envelope.Body.DOD_DDPO.EnclosedAtt17) || (dod.IsTax17Article6Item && !root.Envelope.Body.DOD_DDPO.EnclosedAtt17))
             {
                 dod.Att17.AddObjectError("Ob transakciji nad 50.000 eurov s posamezno povezano osebo je obvezna oddaja priloge 17.", Quataza.Common.ErrorType.NonCritical);
             }
@@ -1477,7 +1477,7 @@ namespace Quataza.Validation.Ddpo.V004
                 }
                 else if (ValidationMode == Quataza.Classes.Common.ValidationMode.BackEnd)
                 {
-                    if (dod.SubmitedToDRADETROOnDate > root1.MetaData.ReceivedOn)
+                    if (dod.SubmitedToDRADETROOnDate > root.MetaData.ReceivedOn)
                     {
                         dod.AddPropertyError("SubmitedToDRADETROOnDate", "Datum na izjavi ne more biti večji od datuma oddaje obračuna", Quataza.Common.ErrorType.Critical);
                     }

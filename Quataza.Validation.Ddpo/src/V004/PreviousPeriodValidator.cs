@@ -171,13 +171,13 @@ namespace Quataza.Validation.Ddpo.V004
                         // Remaining amount = 2006 attachment 3a amount minus what 2007 used in
                         // 11.1. For example, 1000 - 400 = 600, so E690 or E700 above 600 gets a
                         // warning. Null counts as zero.
-                        decimal val = NullToZero(per2006Data.att3aPppi) - NullToZero(per2007Data.Field11dot1);
+                        decimal remainingAmount = NullToZero(per2006Data.att3aPppi) - NullToZero(per2007Data.Field11dot1);
 
-                        if (NullToZero(ddpo.E690) > val)
-                            ddpo.AddPropertyError("E690", "Znesek 11.1 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: " + val.ToString(), ErrorType.NonCritical);
+                        if (NullToZero(ddpo.E690) > remainingAmount)
+                            ddpo.AddPropertyError("E690", "Znesek 11.1 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: " + remainingAmount.ToString(), ErrorType.NonCritical);
 
-                        if (NullToZero(ddpo.E700) > val)
-                            ddpo.AddPropertyError("E700", "Znesek 11.2 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: " + val.ToString(), ErrorType.NonCritical);
+                        if (NullToZero(ddpo.E700) > remainingAmount)
+                            ddpo.AddPropertyError("E700", "Znesek 11.2 ne sme biti večji kot razlika med vrstico 18 priloge 3a obračuna za leto 2006 in 11.1 iz obračuna za leto 2007: " + remainingAmount.ToString(), ErrorType.NonCritical);
                     }
                     else
                     {

@@ -19,33 +19,33 @@ namespace Quataza.Validation.Ddpo.V005
             Root root = (Root)this.Root;
 
 
-            AttPomur1 obj = root.Envelope.Body.DOD_DDPO.AttPomur1;
+            AttPomur1 attPomur1 = root.Envelope.Body.DOD_DDPO.AttPomur1;
 
             // The region test uses the community code from the validation context, while the
             // settlement test below uses the community entered on the attachment; the two are
             // checked separately.
             if (!CommunityLoader.IsPomurje(ValidationExtraData.CommunityCode))
             {
-                obj.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za zavezanca možno le, če ima sedež dejavnosti v območju Pomurske regije po ZRPPR1015");
+                attPomur1.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za zavezanca možno le, če ima sedež dejavnosti v območju Pomurske regije po ZRPPR1015");
             }
 
-            if (!SettlementLoader.IsInSettlements(obj.Settlement, obj.Community))
+            if (!SettlementLoader.IsInSettlements(attPomur1.Settlement, attPomur1.Community))
             {
-                obj.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava za Pomurje", WarningForBackEndAndErrorForOther);
+                attPomur1.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava za Pomurje", WarningForBackEndAndErrorForOther);
             }
 
             // A null activity code, or one shorter than two characters, is skipped before
             // Substring(0, 2).
             if (root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode != null && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Length >= 2 && root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "05")
             {
-                obj.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje v Pomurju");
+                attPomur1.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje v Pomurju");
             }
 
             // Added on every run with no condition, so this notice always appears on the
             // attachment.
-            obj.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave");
+            attPomur1.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave");
 
-            foreach (AttPomur1.RowData row in obj.Table)
+            foreach (AttPomur1.RowData row in attPomur1.Table)
             {
                 if (row.NameSurname == null)
                 {
@@ -143,31 +143,31 @@ namespace Quataza.Validation.Ddpo.V005
 
             // The three sum checks run independently, so one relief sum can collect several
             // errors. Null sums count as zero.
-            if (NullToZero(obj.ReliefSum) > NullToZero(obj.SeventyPerSalarySum))
+            if (NullToZero(attPomur1.ReliefSum) > NullToZero(attPomur1.SeventyPerSalarySum))
             {
-                obj.AddPropertyError("ReliefSum", "Znesek koriščenja olajšave (vsota v stolpcu 9) ne more biti večji od zneska možne olajšave (vsota v stolpcu 8)", WarningForBackEndAndErrorForOther);
+                attPomur1.AddPropertyError("ReliefSum", "Znesek koriščenja olajšave (vsota v stolpcu 9) ne more biti večji od zneska možne olajšave (vsota v stolpcu 8)", WarningForBackEndAndErrorForOther);
 
             }
 
-            if (NullToZero(obj.ReliefSum) > NullToZero(root.Envelope.Body.DOD_DDPO.E780))
+            if (NullToZero(attPomur1.ReliefSum) > NullToZero(root.Envelope.Body.DOD_DDPO.E780))
             {
-                obj.AddPropertyError("ReliefSum", "Znesek koriščenja olajšave (vsota v stolpcu 9) ne more biti večji od davčne osnove (vrstica 13 obračuna)", WarningForBackEndAndErrorForOther);
+                attPomur1.AddPropertyError("ReliefSum", "Znesek koriščenja olajšave (vsota v stolpcu 9) ne more biti večji od davčne osnove (vrstica 13 obračuna)", WarningForBackEndAndErrorForOther);
 
             }
 
             // Must equal exactly, unlike the two upper-bound checks above, so a smaller relief is
             // also flagged.
-            if (NullToZero(obj.ReliefSum) != NullToZero(root.Envelope.Body.DOD_DDPO.E934))
+            if (NullToZero(attPomur1.ReliefSum) != NullToZero(root.Envelope.Body.DOD_DDPO.E934))
             {
-                obj.AddPropertyError("ReliefSum", "Znesek koriščenja olajšave (vsota v stolpcu 9) mora biti enak vrstici 15.19 obračuna", WarningForBackEndAndErrorForOther);
+                attPomur1.AddPropertyError("ReliefSum", "Znesek koriščenja olajšave (vsota v stolpcu 9) mora biti enak vrstici 15.19 obračuna", WarningForBackEndAndErrorForOther);
 
             }
 
             // Catches a relief amount entered with an empty employee table; with no rows the loop
             // above adds nothing.
-            if (obj.Table.Count == 0 && NullToZero(obj.ReliefSum) != 0)
+            if (attPomur1.Table.Count == 0 && NullToZero(attPomur1.ReliefSum) != 0)
             {
-                obj.AddPropertyError("ReliefSum", "Ne more biti vpisan znesek koriščenja olajšave, če ni nobene vrstice s podatki o zaposlenih", WarningForBackEndAndErrorForOther);
+                attPomur1.AddPropertyError("ReliefSum", "Ne more biti vpisan znesek koriščenja olajšave, če ni nobene vrstice s podatki o zaposlenih", WarningForBackEndAndErrorForOther);
             }
 
 

@@ -17,17 +17,17 @@ namespace Quataza.Validation.Ddpo.V005
             Root root = (Root)this.Root;
 
 
-            AttPomur2 obj = root.Envelope.Body.DOD_DDPO.AttPomur2;
+            AttPomur2 attPomur2 = root.Envelope.Body.DOD_DDPO.AttPomur2;
 
 
             if (!CommunityLoader.IsPomurje(ValidationExtraData.CommunityCode))
             {
-                obj.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za zavezanca možno le, če ima sedež dejavnosti v območju Pomurske regije po ZRPPR1015");
+                attPomur2.AddObjectError("Uveljavljanje olajšav po ZRPPR1015 je za zavezanca možno le, če ima sedež dejavnosti v območju Pomurske regije po ZRPPR1015");
             }
 
-            if (!SettlementLoader.IsInSettlements(obj.Settlement, obj.Community))
+            if (!SettlementLoader.IsInSettlements(attPomur2.Settlement, attPomur2.Community))
             {
-                obj.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava za Pomurje", WarningForBackEndAndErrorForOther);
+                attPomur2.AddPropertyError("Settlement", "Za to naselje in občino ni podatka v šifrantu naselij, kjer je dovoljena olajšava za Pomurje", WarningForBackEndAndErrorForOther);
             }
 
 
@@ -45,7 +45,7 @@ namespace Quataza.Validation.Ddpo.V005
 
                     )
                 {
-                    obj.AddObjectError("Zavezanci iz sektorjev premogovništva, jeklarstva sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ne morejo uveljavljati te olajšave");
+                    attPomur2.AddObjectError("Zavezanci iz sektorjev premogovništva, jeklarstva sintetičnih vlaken, pridelave kmetijskih proizvodov in ribištva ne morejo uveljavljati te olajšave");
                 }
 
                 // Transport sectors still get through, but with a separate message about transport
@@ -57,7 +57,7 @@ namespace Quataza.Validation.Ddpo.V005
                     root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "53"
                     )
                 {
-                    obj.AddObjectError("Za nove začetne investicije v opremo in neopredmetena sredstva se ne šteje nakup prevozne opreme v sektorju transporta.");
+                    attPomur2.AddObjectError("Za nove začetne investicije v opremo in neopredmetena sredstva se ne šteje nakup prevozne opreme v sektorju transporta.");
                 }
             }
 
@@ -66,32 +66,32 @@ namespace Quataza.Validation.Ddpo.V005
             // here.
             if (NullToZero(root.Envelope.Body.DOD_DDPO.Att06a.E00) > 0)
             {
-                obj.AddObjectError("Davčna olajšava po 55.a členu ZDDPO-2 (investicije, vključene v Prilogo 6a) in davčna olajšava po 6. členu ZRPPR1015 (investicije, vključene v prilogo ZRPPR1015-2) se med seboj izključujeta. Zavezanec lahko za isto opremo ali neopredmeteno sredstvo uveljavlja le eno od obeh olajšav.");
+                attPomur2.AddObjectError("Davčna olajšava po 55.a členu ZDDPO-2 (investicije, vključene v Prilogo 6a) in davčna olajšava po 6. členu ZRPPR1015 (investicije, vključene v prilogo ZRPPR1015-2) se med seboj izključujeta. Zavezanec lahko za isto opremo ali neopredmeteno sredstvo uveljavlja le eno od obeh olajšav.");
             }
 
             // Added with no condition, so it always appears.
-            obj.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave");
+            attPomur2.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave");
 
 
 
             // E30Sum is filled by AttPomur2Calculator, so this comparison depends on that having
             // run first.
-            if (NullToZero(obj.E40Sum) > NullToZero(obj.E30Sum))
+            if (NullToZero(attPomur2.E40Sum) > NullToZero(attPomur2.E30Sum))
             {
-                obj.AddPropertyError("E40Sum", "Znesek koriščenja olajšave ne more biti večji od zneska možne olajšave", WarningForBackEndAndErrorForOther);
+                attPomur2.AddPropertyError("E40Sum", "Znesek koriščenja olajšave ne more biti večji od zneska možne olajšave", WarningForBackEndAndErrorForOther);
 
             }
 
-            if (NullToZero(obj.E40Sum) > NullToZero(root.Envelope.Body.DOD_DDPO.E780))
+            if (NullToZero(attPomur2.E40Sum) > NullToZero(root.Envelope.Body.DOD_DDPO.E780))
             {
-                obj.AddPropertyError("E40Sum", "Znesek koriščenja davčne olajšave ne more biti večji od davčne osnove (vrstica 13 obračuna)", WarningForBackEndAndErrorForOther);
+                attPomur2.AddPropertyError("E40Sum", "Znesek koriščenja davčne olajšave ne more biti večji od davčne osnove (vrstica 13 obračuna)", WarningForBackEndAndErrorForOther);
 
             }
 
             // Exact equality with the return line, so an under-claim is flagged as well.
-            if (NullToZero(obj.E40Sum) != NullToZero(root.Envelope.Body.DOD_DDPO.E936))
+            if (NullToZero(attPomur2.E40Sum) != NullToZero(root.Envelope.Body.DOD_DDPO.E936))
             {
-                obj.AddPropertyError("E40Sum", "Znesek koriščenja davčne olajšave  mora biti enak vrstici 15.20 obračuna", WarningForBackEndAndErrorForOther);
+                attPomur2.AddPropertyError("E40Sum", "Znesek koriščenja davčne olajšave  mora biti enak vrstici 15.20 obračuna", WarningForBackEndAndErrorForOther);
 
             }
 

@@ -18,14 +18,14 @@ namespace Quataza.Validation.Ddpo.V005
             Root root = (Root)this.Root;
 
             DOD_DDPO ddpo = root.Envelope.Body.DOD_DDPO;
-            AttZDavP4 obj = root.Envelope.Body.DOD_DDPO.AttZDavP4;
+            AttZDavP4 attZDavP4 = root.Envelope.Body.DOD_DDPO.AttZDavP4;
 
 
-            obj.Settlement = "Obračun DDPO";
-            obj.PeriodStart = ddpo.PeriodStart;
-            obj.PeriodEnd = ddpo.PeriodEnd;
+            attZDavP4.Settlement = "Obračun DDPO";
+            attZDavP4.PeriodStart = ddpo.PeriodStart;
+            attZDavP4.PeriodEnd = ddpo.PeriodEnd;
 
-            foreach (AttZDavP4.RowData row in obj.Table)
+            foreach (AttZDavP4.RowData row in attZDavP4.Table)
             {
                 row.KindOfObligation = "Davek od dohodkov pravnih oseb";
                 // Row total is E10 plus E20 with nulls as zero, e.g. 120 + 30 = 150.
@@ -35,30 +35,30 @@ namespace Quataza.Validation.Ddpo.V005
 
             // An entered due date is never overwritten; one is derived only when both submission
             // date and deadline exist.
-            if (!obj.DueDate.HasValue)
+            if (!attZDavP4.DueDate.HasValue)
             {
 
-                if (obj.Submited.HasValue && obj.Deadline.HasValue)
+                if (attZDavP4.Submited.HasValue && attZDavP4.Deadline.HasValue)
                 {
-                    if (obj.WasReceived == true)
+                    if (attZDavP4.WasReceived == true)
                     {
                         // Due date is 30 days after the earlier of submission and deadline, moved
                         // to the next workday. Example: submitted 1 March, deadline 31 March,
                         // gives 31 March.
-                        if (obj.Submited.Value < obj.Deadline.Value)
+                        if (attZDavP4.Submited.Value < attZDavP4.Deadline.Value)
                         {
-                            obj.DueDate = WorkdayHelper.ThisOrNextWorkdayDate(
-                                                                    obj.Submited.Value.AddDays(30));
+                            attZDavP4.DueDate = WorkdayHelper.ThisOrNextWorkdayDate(
+                                                                    attZDavP4.Submited.Value.AddDays(30));
                         }
                         else
                         {
-                            obj.DueDate = WorkdayHelper.ThisOrNextWorkdayDate(
-                                                                    obj.Deadline.Value.AddDays(30));
+                            attZDavP4.DueDate = WorkdayHelper.ThisOrNextWorkdayDate(
+                                                                    attZDavP4.Deadline.Value.AddDays(30));
                         }
                     }
                     else
                     {
-                        obj.DueDate = WorkdayHelper.ThisOrNextWorkdayDate(obj.Deadline.Value.AddDays(30));
+                        attZDavP4.DueDate = WorkdayHelper.ThisOrNextWorkdayDate(attZDavP4.Deadline.Value.AddDays(30));
                     }
                 }
 
@@ -68,13 +68,13 @@ namespace Quataza.Validation.Ddpo.V005
             // missing.
             if (ValidationMode != ValidationMode.BackEnd)
             {
-                if (!obj.SelfReportDate.HasValue)
+                if (!attZDavP4.SelfReportDate.HasValue)
                 {
-                    obj.SelfReportDate = DateTime.Today;
+                    attZDavP4.SelfReportDate = DateTime.Today;
                 }
-                if (!obj.PaymentDate.HasValue)
+                if (!attZDavP4.PaymentDate.HasValue)
                 {
-                    obj.PaymentDate = DateTime.Today;
+                    attZDavP4.PaymentDate = DateTime.Today;
                 }
             }
 

@@ -1633,30 +1633,30 @@ namespace Quataza.Validation.Ddpo.V006
                     // is not checked here.
                     if ((NullToZero(ddpo.E950Per) > tax || NullToZero(ddpo.E950Per) < 10) && ddpo.E950Per!=null)
                     {
-                        string minValue;
+                        string messageStart;
                         if (ddpo.EconomicZoneNo == 1)
                         {
-                            minValue = "Stopnja davka za obračun v ekonomski coni z oznako 1 mora biti med 10 in ";
+                            messageStart = "Stopnja davka za obračun v ekonomski coni z oznako 1 mora biti med 10 in ";
                         }
                         else
                         {
-                            minValue = "Stopnja davka za obračun v ekonomski coni z oznako 3 mora biti med stopnjo na obračunu z oznako 1 in ";
+                            messageStart = "Stopnja davka za obračun v ekonomski coni z oznako 3 mora biti med stopnjo na obračunu z oznako 1 in ";
                         }
 
                         // The message is built with the rate's own string form, so its decimal
                         // separator follows the current culture.
-                        string val = tax.ToString();
-                        ddpo.AddPropertyError("E950Per", minValue + val);
+                        string rateText = tax.ToString();
+                        ddpo.AddPropertyError("E950Per", messageStart + rateText);
                     }
                 }
                 else if (ddpo.EconomicZoneNo == 2)
                 {
                     if (ddpo.E950Per != tax)
                     {
-                        string minValue = "Stopnja davka za obračun v ekonomski coni z oznako 2 mora biti ";
+                        string messageStart = "Stopnja davka za obračun v ekonomski coni z oznako 2 mora biti ";
 
-                        string val = tax.ToString();
-                        ddpo.AddPropertyError("E950Per", minValue + val);
+                        string rateText = tax.ToString();
+                        ddpo.AddPropertyError("E950Per", messageStart + rateText);
                     }
                 }
             }
@@ -1666,16 +1666,16 @@ namespace Quataza.Validation.Ddpo.V006
                 // An empty rate counts as 0 and always passes.
                 if (NullToZero(ddpo.E950Per) < 0 || NullToZero(ddpo.E950Per) > tax)
                 {
-                    string result = "Stopnja davka mora biti med 0 in ";
-                    string val = tax.ToString();
-                    ddpo.AddPropertyError("E950Per", result + val);
+                    string messageStart = "Stopnja davka mora biti med 0 in ";
+                    string rateText = tax.ToString();
+                    ddpo.AddPropertyError("E950Per", messageStart + rateText);
                 }
 
                 if (NullToZero(ddpo.E1040Per) < 0 || NullToZero(ddpo.E1040Per) > nextTax)
                 {
-                    string result = "Stopnja davka za izračun akontacije mora biti med 0 in ";
-                    string val = nextTax.ToString();
-                    ddpo.AddPropertyError("E1040Per", result + val);
+                    string messageStart = "Stopnja davka za izračun akontacije mora biti med 0 in ";
+                    string rateText = nextTax.ToString();
+                    ddpo.AddPropertyError("E1040Per", messageStart + rateText);
                 }
             }
 

@@ -12,7 +12,7 @@ namespace Quataza.Validation.Ddpo.V007
             Att20 att = root.Envelope.Body.DOD_DDPO.Att20;
             DOD_DDPO dod = root.Envelope.Body.DOD_DDPO;
 
-            int num;
+            int checkedBoxes;
 
             if (att.YearNorm == null)
             {
@@ -51,24 +51,24 @@ namespace Quataza.Validation.Ddpo.V007
             }
 
             // Counts the ticked III options, so zero and two get separate messages on both fields.
-            num = 0;
+            checkedBoxes = 0;
             if (att.Is_III_1)
             {
-                num = num + 1;
+                checkedBoxes = checkedBoxes + 1;
             }
 
             if (att.Is_III_2)
             {
-                num = num + 1;
+                checkedBoxes = checkedBoxes + 1;
             }
 
-            if (num == 0)
+            if (checkedBoxes == 0)
             {
                 att.AddPropertyError("Is_III_1", "Označena mora biti ali izjava III.1 ali III.2");
                 att.AddPropertyError("Is_III_2", "Označena mora biti ali izjava III.1 ali III.2");
             }
 
-            if (num > 1)
+            if (checkedBoxes > 1)
             {
                 att.AddPropertyError("Is_III_1", "Označi se samo ena od izjav III.1 ali III.2");
                 att.AddPropertyError("Is_III_2", "Označi se samo ena od izjav III.1 ali III.2");

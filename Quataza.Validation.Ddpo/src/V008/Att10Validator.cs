@@ -13,10 +13,10 @@ namespace Quataza.Validation.Ddpo.V008
 		{
 			Root root = (Root)base.Root;
 			Att10 att = root.Envelope.Body.DOD_DDPO.Att10;
-			DOD_DDPO dOD_DDPO = root.Envelope.Body.DOD_DDPO;
+			DOD_DDPO ddpo = root.Envelope.Body.DOD_DDPO;
 			// Missing values count as zero, so an absent E960 never fails this check, and an
 			// absent E100Sum fails it only when E960 is positive.
-			if (base.NullToZero(dOD_DDPO.E960) > base.NullToZero(att.E100Sum))
+			if (base.NullToZero(ddpo.E960) > base.NullToZero(att.E100Sum))
 			{
 				att.AddPropertyError("E100Sum", "Podatek v 18 obračuna ne sme biti večji od zneska Skupaj priznani odbitek priloge 10");
 			}
@@ -68,12 +68,12 @@ namespace Quataza.Validation.Ddpo.V008
 				// Counts every row with this code, including the row itself, so a code that
 				// appears once gives 1. Each pass scans the whole table, so the check grows with
 				// the square of the row count.
-				int num = 0;
-				foreach (Att10.CountryRowData countryRowData2 in countryTableData)
+				int countCountryCode = 0;
+				foreach (Att10.CountryRowData otherCountryRow in countryTableData)
 				{
-					if (countryRowData.CountryCode == countryRowData2.CountryCode)
+					if (countryRowData.CountryCode == otherCountryRow.CountryCode)
 					{
-						num++;
+						countCountryCode++;
 					}
 				}
 				if (countryRowData.DeducationList.Count == 0)
@@ -81,7 +81,7 @@ namespace Quataza.Validation.Ddpo.V008
 					countryRowData.AddPropertyError("CountryCode", string.Format("{0}Država nima nobene vrstice s podatki", obdobje));
 				}
 				// Every copy of a repeated code is flagged, not only the second one.
-				if (num > 1)
+				if (countCountryCode > 1)
 				{
 					countryRowData.AddPropertyError("CountryCode", "Ista država se ne sme ponoviti v več tabelah");
 				}

@@ -10,47 +10,47 @@ namespace Quataza.Validation.Ddpo.V008
 		{
 			Root root = (Root)base.Root;
 			Att12 att = root.Envelope.Body.DOD_DDPO.Att12;
-			DOD_DDPO dOD_DDPO = root.Envelope.Body.DOD_DDPO;
+			DOD_DDPO ddpo = root.Envelope.Body.DOD_DDPO;
 			// More than ten rows gives only a warning and does not stop the per-row checks.
 			if (att.TableA.Count > 10)
 			{
 				att.TableA.AddObjectError("Dovolj je vpisati 10 najvišjih dobičkov", ErrorType.NonCritical);
 			}
-			foreach (Att12.RowData item in att.TableA)
+			foreach (Att12.RowData rowA in att.TableA)
 			{
-				if (item.E10 == null)
+				if (rowA.E10 == null)
 				{
-					item.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan");
+					rowA.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan");
 				}
-				if (item.E20 == null)
+				if (rowA.E20 == null)
 				{
-					item.AddPropertyError("E20", "Izdajatelj mora biti vpisan");
+					rowA.AddPropertyError("E20", "Izdajatelj mora biti vpisan");
 				}
-				if (item.E30 == null)
+				if (rowA.E30 == null)
 				{
-					item.AddPropertyError("E30", "Oznaka mora biti vpisana");
+					rowA.AddPropertyError("E30", "Oznaka mora biti vpisana");
 				}
-				if (!item.E50.HasValue)
+				if (!rowA.E50.HasValue)
 				{
-					item.AddPropertyError("E50", "Datum prodaje mora biti vpisan");
+					rowA.AddPropertyError("E50", "Datum prodaje mora biti vpisan");
 				}
 				// Compared against the return's period, ends included. A missing bound skips only
 				// its own side of the check.
-				if ((item.E50.GetValueOrDefault() < dOD_DDPO.PeriodStart.GetValueOrDefault() && item.E50.HasValue && dOD_DDPO.PeriodStart.HasValue) || (item.E50.GetValueOrDefault() > dOD_DDPO.PeriodEnd.GetValueOrDefault() && item.E50.HasValue && dOD_DDPO.PeriodEnd.HasValue))
+				if ((rowA.E50.GetValueOrDefault() < ddpo.PeriodStart.GetValueOrDefault() && rowA.E50.HasValue && ddpo.PeriodStart.HasValue) || (rowA.E50.GetValueOrDefault() > ddpo.PeriodEnd.GetValueOrDefault() && rowA.E50.HasValue && ddpo.PeriodEnd.HasValue))
 				{
-					item.AddPropertyError("E50", "Datum prodaje mora biti v obdobju obračuna", base.WarningForBackEndAndErrorForOther);
+					rowA.AddPropertyError("E50", "Datum prodaje mora biti v obdobju obračuna", base.WarningForBackEndAndErrorForOther);
 				}
-				decimal? gain = item.E90;
+				decimal? gain = rowA.E90;
 				decimal zero = new decimal(0);
 				// Zero is allowed and null passes.
 				if (gain.GetValueOrDefault() < zero && gain.HasValue)
 				{
-					item.AddPropertyError("E90", "Ustvarjeni dobiček mora biti pozitivno število", base.WarningForBackEndAndErrorForOther);
+					rowA.AddPropertyError("E90", "Ustvarjeni dobiček mora biti pozitivno število", base.WarningForBackEndAndErrorForOther);
 				}
 				// Any value outside A to F is rejected, which covers undefined enum values.
-				if (item.E40 != Att12.SaleTypeEnum.A && item.E40 != Att12.SaleTypeEnum.B && item.E40 != Att12.SaleTypeEnum.C && item.E40 != Att12.SaleTypeEnum.D && item.E40 != Att12.SaleTypeEnum.E && item.E40 != Att12.SaleTypeEnum.F)
+				if (rowA.E40 != Att12.SaleTypeEnum.A && rowA.E40 != Att12.SaleTypeEnum.B && rowA.E40 != Att12.SaleTypeEnum.C && rowA.E40 != Att12.SaleTypeEnum.D && rowA.E40 != Att12.SaleTypeEnum.E && rowA.E40 != Att12.SaleTypeEnum.F)
 				{
-					item.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", base.WarningForBackEndAndErrorForOther);
+					rowA.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", base.WarningForBackEndAndErrorForOther);
 				}
 			}
 			if (att.TableB.Count > 10)
@@ -58,37 +58,37 @@ namespace Quataza.Validation.Ddpo.V008
 				att.TableB.AddObjectError("Dovolj je vpisati 10 najvišjih izgub", ErrorType.NonCritical);
 			}
 			// Same rules as table A, but with the loss wording.
-			foreach (Att12.RowData item2 in att.TableB)
+			foreach (Att12.RowData rowB in att.TableB)
 			{
-				if (item2.E10 == null)
+				if (rowB.E10 == null)
 				{
-					item2.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan");
+					rowB.AddPropertyError("E10", "Vrednostni papir oz. delež mora biti vpisan");
 				}
-				if (item2.E20 == null)
+				if (rowB.E20 == null)
 				{
-					item2.AddPropertyError("E20", "Izdajatelj mora biti vpisan");
+					rowB.AddPropertyError("E20", "Izdajatelj mora biti vpisan");
 				}
-				if (item2.E30 == null)
+				if (rowB.E30 == null)
 				{
-					item2.AddPropertyError("E30", "Oznaka mora biti vpisana");
+					rowB.AddPropertyError("E30", "Oznaka mora biti vpisana");
 				}
-				if (!item2.E50.HasValue)
+				if (!rowB.E50.HasValue)
 				{
-					item2.AddPropertyError("E50", "Datum prodaje mora biti vpisan");
+					rowB.AddPropertyError("E50", "Datum prodaje mora biti vpisan");
 				}
-				if ((item2.E50.GetValueOrDefault() < dOD_DDPO.PeriodStart.GetValueOrDefault() && item2.E50.HasValue && dOD_DDPO.PeriodStart.HasValue) || (item2.E50.GetValueOrDefault() > dOD_DDPO.PeriodEnd.GetValueOrDefault() && item2.E50.HasValue && dOD_DDPO.PeriodEnd.HasValue))
+				if ((rowB.E50.GetValueOrDefault() < ddpo.PeriodStart.GetValueOrDefault() && rowB.E50.HasValue && ddpo.PeriodStart.HasValue) || (rowB.E50.GetValueOrDefault() > ddpo.PeriodEnd.GetValueOrDefault() && rowB.E50.HasValue && ddpo.PeriodEnd.HasValue))
 				{
-					item2.AddPropertyError("E50", "Datum prodaje mora biti v obdobju obračuna", base.WarningForBackEndAndErrorForOther);
+					rowB.AddPropertyError("E50", "Datum prodaje mora biti v obdobju obračuna", base.WarningForBackEndAndErrorForOther);
 				}
-				decimal? loss = item2.E90;
+				decimal? loss = rowB.E90;
 				decimal zero = new decimal(0);
 				if (loss.GetValueOrDefault() < zero && loss.HasValue)
 				{
-					item2.AddPropertyError("E90", "Ustvarjena izguba mora biti pozitivno število", base.WarningForBackEndAndErrorForOther);
+					rowB.AddPropertyError("E90", "Ustvarjena izguba mora biti pozitivno število", base.WarningForBackEndAndErrorForOther);
 				}
-				if (item2.E40 != Att12.SaleTypeEnum.A && item2.E40 != Att12.SaleTypeEnum.B && item2.E40 != Att12.SaleTypeEnum.C && item2.E40 != Att12.SaleTypeEnum.D && item2.E40 != Att12.SaleTypeEnum.E && item2.E40 != Att12.SaleTypeEnum.F)
+				if (rowB.E40 != Att12.SaleTypeEnum.A && rowB.E40 != Att12.SaleTypeEnum.B && rowB.E40 != Att12.SaleTypeEnum.C && rowB.E40 != Att12.SaleTypeEnum.D && rowB.E40 != Att12.SaleTypeEnum.E && rowB.E40 != Att12.SaleTypeEnum.F)
 				{
-					item2.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", base.WarningForBackEndAndErrorForOther);
+					rowB.AddPropertyError("E40", "Napačna vrsta prodaje v vrstici", base.WarningForBackEndAndErrorForOther);
 				}
 			}
 		}

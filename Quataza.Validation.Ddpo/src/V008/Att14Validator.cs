@@ -9,36 +9,36 @@ namespace Quataza.Validation.Ddpo.V008
 		{
 			Root root = (Root)base.Root;
 			Att14 att = root.Envelope.Body.DOD_DDPO.Att14;
-			DOD_DDPO dOD_DDPO = root.Envelope.Body.DOD_DDPO;
-			foreach (Att14.RowData item in att.Table)
+			DOD_DDPO ddpo = root.Envelope.Body.DOD_DDPO;
+			foreach (Att14.RowData row in att.Table)
 			{
 				// Related-party names are required. A missing tax number gives only a warning on
 				// the back end.
-				if (item.SupplierName == null)
+				if (row.SupplierName == null)
 				{
-					item.AddPropertyError("SupplierName", "Naziv povezane osebe mora biti vpisan");
+					row.AddPropertyError("SupplierName", "Naziv povezane osebe mora biti vpisan");
 				}
-				if (item.TaxNo == null)
+				if (row.TaxNo == null)
 				{
-					item.AddPropertyError("TaxNo", "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko, ki se uporablja za davčne namene v državi, katere rezident je povezana oseba", base.WarningForBackEndAndErrorForOther);
+					row.AddPropertyError("TaxNo", "Potrebno je vpisati DŠ oz. drugo identifikacijsko številko, ki se uporablja za davčne namene v državi, katere rezident je povezana oseba", base.WarningForBackEndAndErrorForOther);
 				}
-				if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(item.CountryCode, base.FormDescription.VersionNumber, base.FormDescription.ApplicationType))
+				if (!Quataza.Common.Registers.Registers.IsCountryCodeValid(row.CountryCode, base.FormDescription.VersionNumber, base.FormDescription.ApplicationType))
 				{
-					item.AddPropertyError("CountryCode", $"{item.CountryCode} - Napačna šifra države");
+					row.AddPropertyError("CountryCode", $"{row.CountryCode} - Napačna šifra države");
 				}
-				int num = 0;
+				int countTaxNo = 0;
 				// Counts the row itself, so a single row gives 1. Null tax numbers compare equal,
 				// so two rows without a number are also flagged as duplicates.
-				foreach (Att14.RowData item2 in att.Table)
+				foreach (Att14.RowData otherRow in att.Table)
 				{
-					if (item.TaxNo == item2.TaxNo)
+					if (row.TaxNo == otherRow.TaxNo)
 					{
-						num++;
+						countTaxNo++;
 					}
 				}
-				if (num > 1)
+				if (countTaxNo > 1)
 				{
-					item.AddPropertyError("TaxNo", "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", base.WarningForBackEndAndErrorForOther);
+					row.AddPropertyError("TaxNo", "Davčna oz. identifikacijska številka se ne sme ponoviti v več vrsticah", base.WarningForBackEndAndErrorForOther);
 				}
 			}
 		}

@@ -19,13 +19,13 @@ namespace Quataza.Validation.Ddpo.V008
 		protected override void CalculateInternal()
 		{
 			Root rootCasted = (Root)base.Root;
-			DOD_DDPO obj = rootCasted.Envelope.Body.DOD_DDPO;
+			DOD_DDPO ddpo = rootCasted.Envelope.Body.DOD_DDPO;
 
 			// Both period bounds are read with .Value further on, so a missing bound is rejected
 			// here before any field is changed.
-			if (obj.PeriodStart == null)
+			if (ddpo.PeriodStart == null)
 				throw new ApplicationException("Začetek obdobja ni določen");
-			if (obj.PeriodEnd == null)
+			if (ddpo.PeriodEnd == null)
 				throw new ApplicationException("Konec obdobja ni določen");
 
 			System.DateTime calculationDate;
@@ -40,188 +40,188 @@ namespace Quataza.Validation.Ddpo.V008
 
 
 			// 30. AKUMULACIJSKA OSNOVA
-			obj.E30 =
-				base.NullToZero(obj.E40) +
-				base.NullToZero(obj.E50) +
-				base.NullToZero(obj.E60) +
-				base.NullToZero(obj.E70) +
-				base.NullToZero(obj.E75) +
-				base.NullToZero(obj.E80) +
-				base.NullToZero(obj.E83) +
-				base.NullToZero(obj.E86) +
-				base.NullToZero(obj.E90) +
-				base.NullToZero(obj.E95) +
-				base.NullToZero(obj.E105) +
-				base.NullToZero(obj.E110) +
-				base.NullToZero(obj.E115) +
-				base.NullToZero(obj.E117);
+			ddpo.E30 =
+				base.NullToZero(ddpo.E40) +
+				base.NullToZero(ddpo.E50) +
+				base.NullToZero(ddpo.E60) +
+				base.NullToZero(ddpo.E70) +
+				base.NullToZero(ddpo.E75) +
+				base.NullToZero(ddpo.E80) +
+				base.NullToZero(ddpo.E83) +
+				base.NullToZero(ddpo.E86) +
+				base.NullToZero(ddpo.E90) +
+				base.NullToZero(ddpo.E95) +
+				base.NullToZero(ddpo.E105) +
+				base.NullToZero(ddpo.E110) +
+				base.NullToZero(ddpo.E115) +
+				base.NullToZero(ddpo.E117);
 
 			// 120. razlika
-			obj.E120 =
-				base.NullToZero(obj.E130) +
-				base.NullToZero(obj.E140) +
-				base.NullToZero(obj.E150) +
-				base.NullToZero(obj.E155) +
-				base.NullToZero(obj.E157) +
-				base.NullToZero(obj.E158);
+			ddpo.E120 =
+				base.NullToZero(ddpo.E130) +
+				base.NullToZero(ddpo.E140) +
+				base.NullToZero(ddpo.E150) +
+				base.NullToZero(ddpo.E155) +
+				base.NullToZero(ddpo.E157) +
+				base.NullToZero(ddpo.E158);
 
 			// 170. DAVČNO RAZLIČNA OSNOVA
-			obj.E170 = base.NullToZero(obj.E10) - base.NullToZero(obj.E30) + base.NullToZero(obj.E120);
+			ddpo.E170 = base.NullToZero(ddpo.E10) - base.NullToZero(ddpo.E30) + base.NullToZero(ddpo.E120);
 
 			/* za ustrezne obveznike v sektorjih predelovalnih dejavnosti, kmetijstva, trgovine in turizma in storitev 
 			 * izračuna vrednost 180 */
-			if (obj.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
 				// The norm rate is looked up by period start and calculation date, then reused
 				// below for E682.
-				obj.NormRate = NormRateLoader.GetNormRate(FormTypeEnum.Ddpo, obj.PeriodStart, calculationDate);
+				ddpo.NormRate = NormRateLoader.GetNormRate(FormTypeEnum.Ddpo, ddpo.PeriodStart, calculationDate);
 
 				// Only a positive E170 gives a normed amount. For E170 = 10000 and a rate of 80,
 				// E182 is 8000 after rounding up.
-				if (base.NullToZero(obj.E170) > 0)
-					obj.E182 = CurrencyHelper.EURRoundUp(base.NullToZero(obj.E170) * base.NullToZero(obj.NormRate) / 100);
+				if (base.NullToZero(ddpo.E170) > 0)
+					ddpo.E182 = CurrencyHelper.EURRoundUp(base.NullToZero(ddpo.E170) * base.NullToZero(ddpo.NormRate) / 100);
 				else 
-					obj.E182 = 0;
+					ddpo.E182 = 0;
 			}
 			else
-				obj.E182 = 0;
+				ddpo.E182 = 0;
 
 			// 190
-			obj.E330 = base.NullToZero(obj.E340) + base.NullToZero(obj.E350);
+			ddpo.E330 = base.NullToZero(ddpo.E340) + base.NullToZero(ddpo.E350);
 			
 
-			obj.E190 =
-				base.NullToZero(obj.E200) +
-				base.NullToZero(obj.E210) +
-				base.NullToZero(obj.E220) +
-				base.NullToZero(obj.E230) +
-				base.NullToZero(obj.E233) +
-				base.NullToZero(obj.E236) +
-				base.NullToZero(obj.E260) +
-				base.NullToZero(obj.E263) +
-				base.NullToZero(obj.E266) +
-				base.NullToZero(obj.E273) +
-				base.NullToZero(obj.E280) +
-				base.NullToZero(obj.E300) +
-				base.NullToZero(obj.E310) +
-				base.NullToZero(obj.E330) +
-				base.NullToZero(obj.E370) +
-				base.NullToZero(obj.E380) +
-				base.NullToZero(obj.E390) +
-				base.NullToZero(obj.E400) +
-				base.NullToZero(obj.E410) +
-				base.NullToZero(obj.E430) +
-				base.NullToZero(obj.E420) +
-				base.NullToZero(obj.E423) +
-				base.NullToZero(obj.E440) +
-				base.NullToZero(obj.E450) +
-				base.NullToZero(obj.E460) +
-				base.NullToZero(obj.E480) +
-				base.NullToZero(obj.E490) +
-				base.NullToZero(obj.E510) +
-				base.NullToZero(obj.E570) +
-				base.NullToZero(obj.E515) +
-				base.NullToZero(obj.E520) +
-				base.NullToZero(obj.E530) +
-				base.NullToZero(obj.E535) +
-				base.NullToZero(obj.E540) +
-				base.NullToZero(obj.E545) +
-				base.NullToZero(obj.E550) +
-				base.NullToZero(obj.E555) +
-				base.NullToZero(obj.E567) +
-				base.NullToZero(obj.E569) +
-				base.NullToZero(obj.E571) +
-				base.NullToZero(obj.E573) +
-				base.NullToZero(obj.E578) +
-				base.NullToZero(obj.E579);
+			ddpo.E190 =
+				base.NullToZero(ddpo.E200) +
+				base.NullToZero(ddpo.E210) +
+				base.NullToZero(ddpo.E220) +
+				base.NullToZero(ddpo.E230) +
+				base.NullToZero(ddpo.E233) +
+				base.NullToZero(ddpo.E236) +
+				base.NullToZero(ddpo.E260) +
+				base.NullToZero(ddpo.E263) +
+				base.NullToZero(ddpo.E266) +
+				base.NullToZero(ddpo.E273) +
+				base.NullToZero(ddpo.E280) +
+				base.NullToZero(ddpo.E300) +
+				base.NullToZero(ddpo.E310) +
+				base.NullToZero(ddpo.E330) +
+				base.NullToZero(ddpo.E370) +
+				base.NullToZero(ddpo.E380) +
+				base.NullToZero(ddpo.E390) +
+				base.NullToZero(ddpo.E400) +
+				base.NullToZero(ddpo.E410) +
+				base.NullToZero(ddpo.E430) +
+				base.NullToZero(ddpo.E420) +
+				base.NullToZero(ddpo.E423) +
+				base.NullToZero(ddpo.E440) +
+				base.NullToZero(ddpo.E450) +
+				base.NullToZero(ddpo.E460) +
+				base.NullToZero(ddpo.E480) +
+				base.NullToZero(ddpo.E490) +
+				base.NullToZero(ddpo.E510) +
+				base.NullToZero(ddpo.E570) +
+				base.NullToZero(ddpo.E515) +
+				base.NullToZero(ddpo.E520) +
+				base.NullToZero(ddpo.E530) +
+				base.NullToZero(ddpo.E535) +
+				base.NullToZero(ddpo.E540) +
+				base.NullToZero(ddpo.E545) +
+				base.NullToZero(ddpo.E550) +
+				base.NullToZero(ddpo.E555) +
+				base.NullToZero(ddpo.E567) +
+				base.NullToZero(ddpo.E569) +
+				base.NullToZero(ddpo.E571) +
+				base.NullToZero(ddpo.E573) +
+				base.NullToZero(ddpo.E578) +
+				base.NullToZero(ddpo.E579);
 
 			//200
-			obj.E580 =
-				base.NullToZero(obj.E590) +
-				base.NullToZero(obj.E600) +
-				base.NullToZero(obj.E605) +
-				base.NullToZero(obj.E615) +
-				base.NullToZero(obj.E625) +
-				base.NullToZero(obj.E630) +
-				base.NullToZero(obj.E620) +
-				base.NullToZero(obj.E640) +
-				base.NullToZero(obj.E645) +
-				base.NullToZero(obj.E646) +
-				base.NullToZero(obj.E647) +
-				base.NullToZero(obj.E648);
+			ddpo.E580 =
+				base.NullToZero(ddpo.E590) +
+				base.NullToZero(ddpo.E600) +
+				base.NullToZero(ddpo.E605) +
+				base.NullToZero(ddpo.E615) +
+				base.NullToZero(ddpo.E625) +
+				base.NullToZero(ddpo.E630) +
+				base.NullToZero(ddpo.E620) +
+				base.NullToZero(ddpo.E640) +
+				base.NullToZero(ddpo.E645) +
+				base.NullToZero(ddpo.E646) +
+				base.NullToZero(ddpo.E647) +
+				base.NullToZero(ddpo.E648);
 
 			// 650
-			if (obj.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
-				obj.E650 = base.NullToZero(obj.E182);
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
+				ddpo.E650 = base.NullToZero(ddpo.E182);
 			else
-				obj.E650 = base.NullToZero(obj.E180) - base.NullToZero(obj.E190) + base.NullToZero(obj.E580);
+				ddpo.E650 = base.NullToZero(ddpo.E180) - base.NullToZero(ddpo.E190) + base.NullToZero(ddpo.E580);
 
 			// 210
-			decimal? E210 = base.NullToZero(obj.E170) - base.NullToZero(obj.E650);
+			decimal? E210 = base.NullToZero(ddpo.E170) - base.NullToZero(ddpo.E650);
 
 			
 			// A negative difference goes to E670 as a positive loss and a non-negative one goes to
 			// E660, so at most one of the two is non-zero.
 			if (E210 < 0 && E210 != null)
 			{
-				obj.E670 = E210 * -1;
-				obj.E660 = 0;
+				ddpo.E670 = E210 * -1;
+				ddpo.E660 = 0;
 			}
 			else
 			{
-				obj.E660 = E210;
-				obj.E670 = 0;
+				ddpo.E660 = E210;
+				ddpo.E670 = 0;
 			}
-			if (obj.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Normirani)
 			{
-				obj.E680 =
-					base.NullToZero(obj.E690) +
-					base.NullToZero(obj.E710) +
-					base.NullToZero(obj.E730);
+				ddpo.E680 =
+					base.NullToZero(ddpo.E690) +
+					base.NullToZero(ddpo.E710) +
+					base.NullToZero(ddpo.E730);
 
 				// Applies the complement of the norm rate. For E680 = 1000 and a rate of 80, E682
 				// = 1000 * 0.2 = 200, rounded up.
-				obj.E682 = CurrencyHelper.EURRoundUp(
-				base.NullToZero(obj.E680) * (1 - (base.NullToZero(obj.NormRate) / 100)));
+				ddpo.E682 = CurrencyHelper.EURRoundUp(
+				base.NullToZero(ddpo.E680) * (1 - (base.NullToZero(ddpo.NormRate) / 100)));
 			}
 			else
 			{
-				obj.E680 =
-					base.NullToZero(obj.E690) -
-					base.NullToZero(obj.E700) +
-					base.NullToZero(obj.E710) -
-					base.NullToZero(obj.E720) +
-					base.NullToZero(obj.E730) -
-					base.NullToZero(obj.E732);
-				obj.E682 = 0;
+				ddpo.E680 =
+					base.NullToZero(ddpo.E690) -
+					base.NullToZero(ddpo.E700) +
+					base.NullToZero(ddpo.E710) -
+					base.NullToZero(ddpo.E720) +
+					base.NullToZero(ddpo.E730) -
+					base.NullToZero(ddpo.E732);
+				ddpo.E682 = 0;
 			}
 
-			obj.E740 =
-				base.NullToZero(obj.E750) +
-				base.NullToZero(obj.E760) +
-				base.NullToZero(obj.E743) +
-				base.NullToZero(obj.E746) +
-				base.NullToZero(obj.E753) +
-				base.NullToZero(obj.E756) +
-				base.NullToZero(obj.E763) +
-				base.NullToZero(obj.E766);
+			ddpo.E740 =
+				base.NullToZero(ddpo.E750) +
+				base.NullToZero(ddpo.E760) +
+				base.NullToZero(ddpo.E743) +
+				base.NullToZero(ddpo.E746) +
+				base.NullToZero(ddpo.E753) +
+				base.NullToZero(ddpo.E756) +
+				base.NullToZero(ddpo.E763) +
+				base.NullToZero(ddpo.E766);
 
-			if (obj.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
+			if (ddpo.UgotavljanjeNorm.VrstaOdhodkov == DOD_DDPO.VrstaOdhodkovEnum.Dejanski)
 			{
 				decimal? d270 =
-					base.NullToZero(obj.E660) -
-					base.NullToZero(obj.E670) +
-					base.NullToZero(obj.E680) +
-					base.NullToZero(obj.E740);//260
+					base.NullToZero(ddpo.E660) -
+					base.NullToZero(ddpo.E670) +
+					base.NullToZero(ddpo.E680) +
+					base.NullToZero(ddpo.E740);//260
 				if (d270 < 0 && d270 != null)
 				{
-					obj.E790 = d270 * (-1);
-					obj.E780 = 0;
+					ddpo.E790 = d270 * (-1);
+					ddpo.E780 = 0;
 				}
 				else
 				{
-					obj.E780 = d270;
-					obj.E790 = 0;
+					ddpo.E780 = d270;
+					ddpo.E790 = 0;
 				}
 				/*---------------------konec 260-------------------------------*/
 
@@ -231,48 +231,48 @@ namespace Quataza.Validation.Ddpo.V008
 				// For normed expenses a loss is carried into E790 only when E170 is negative, E670
 				// is positive and the net is still negative. Otherwise the base is built from
 				// E660, E682 and E740.
-				decimal? resultLoss = base.NullToZero(obj.E680) + base.NullToZero(obj.E740) - base.NullToZero(obj.E670);
-				if (base.NullToZero(obj.E170) < 0 && base.NullToZero(obj.E670) > 0 && resultLoss < 0)
+				decimal? resultLoss = base.NullToZero(ddpo.E680) + base.NullToZero(ddpo.E740) - base.NullToZero(ddpo.E670);
+				if (base.NullToZero(ddpo.E170) < 0 && base.NullToZero(ddpo.E670) > 0 && resultLoss < 0)
 				{
-					obj.E780 = 0;
-					obj.E790 = resultLoss * (-1);
+					ddpo.E780 = 0;
+					ddpo.E790 = resultLoss * (-1);
 				}
 				else
 				{
-					obj.E780 =
-					base.NullToZero(obj.E660) +
-					base.NullToZero(obj.E682) +
-					base.NullToZero(obj.E740);//250
-					obj.E790 = 0;
+					ddpo.E780 =
+					base.NullToZero(ddpo.E660) +
+					base.NullToZero(ddpo.E682) +
+					base.NullToZero(ddpo.E740);//250
+					ddpo.E790 = 0;
 				}
 
 
 			}
 			/*---------------------konec elsa 260-------------------------------*/
 
-			obj.E800 =
-				base.NullToZero(obj.E810) +
-				base.NullToZero(obj.E815) +
-				base.NullToZero(obj.E820) +
-				base.NullToZero(obj.E830) +
-				base.NullToZero(obj.E850) +
-				base.NullToZero(obj.E843) +
-				base.NullToZero(obj.E846) +
-				base.NullToZero(obj.E853) +
-				base.NullToZero(obj.E870) +
-				base.NullToZero(obj.E880) +
-				base.NullToZero(obj.E860) +
-				base.NullToZero(obj.E890) +
-				base.NullToZero(obj.E900) +
-				base.NullToZero(obj.E903) +
-				base.NullToZero(obj.E910) +
-				base.NullToZero(obj.E920) +
-				base.NullToZero(obj.E930) +
-				base.NullToZero(obj.E932) +
-				base.NullToZero(obj.E934) +
-				base.NullToZero(obj.E936);
+			ddpo.E800 =
+				base.NullToZero(ddpo.E810) +
+				base.NullToZero(ddpo.E815) +
+				base.NullToZero(ddpo.E820) +
+				base.NullToZero(ddpo.E830) +
+				base.NullToZero(ddpo.E850) +
+				base.NullToZero(ddpo.E843) +
+				base.NullToZero(ddpo.E846) +
+				base.NullToZero(ddpo.E853) +
+				base.NullToZero(ddpo.E870) +
+				base.NullToZero(ddpo.E880) +
+				base.NullToZero(ddpo.E860) +
+				base.NullToZero(ddpo.E890) +
+				base.NullToZero(ddpo.E900) +
+				base.NullToZero(ddpo.E903) +
+				base.NullToZero(ddpo.E910) +
+				base.NullToZero(ddpo.E920) +
+				base.NullToZero(ddpo.E930) +
+				base.NullToZero(ddpo.E932) +
+				base.NullToZero(ddpo.E934) +
+				base.NullToZero(ddpo.E936);
 
-			obj.E940 = base.NullToZero(obj.E780) - base.NullToZero(obj.E800);//270
+			ddpo.E940 = base.NullToZero(ddpo.E780) - base.NullToZero(ddpo.E800);//270
 
 			int stMesDejMirovanje = 0;
 			int stMesBebOProstoIzpo = 0;
@@ -280,7 +280,7 @@ namespace Quataza.Validation.Ddpo.V008
 
 			// The month counts are passed by ref and filled in by the helper. stMesDejMirovanje is
 			// later used as a divisor.
-			HelpCalculator.CalcStMes(obj, ref stMesDejMirovanje, ref stMesBebOProstoIzpo, ref stMesZaMirovanje);
+			HelpCalculator.CalcStMes(ddpo, ref stMesDejMirovanje, ref stMesBebOProstoIzpo, ref stMesZaMirovanje);
 
 			bool BelongsToECPresent = false;
 			bool BelongsToECPresentPer = false;
@@ -290,53 +290,53 @@ namespace Quataza.Validation.Ddpo.V008
 				decimal E17 = 0;
 				decimal E17Per = 0;
 
-				HelpCalculator.Calc17(obj, stMesDejMirovanje, stMesBebOProstoIzpo, stMesZaMirovanje, ref E17, ref BelongsToECPresent, ref E17Per, ref BelongsToECPresentPer, rootCasted);
+				HelpCalculator.Calc17(ddpo, stMesDejMirovanje, stMesBebOProstoIzpo, stMesZaMirovanje, ref E17, ref BelongsToECPresent, ref E17Per, ref BelongsToECPresentPer, rootCasted);
 
 				// For taxpayers using an economic zone, E950Per is kept only while E940 is
 				// positive. For others, E950 and E950Per are set only when the helper reports them
 				// present, so earlier values stay otherwise.
-				if (obj.IsTaxPayerUserOfEconomicZone == true)
+				if (ddpo.IsTaxPayerUserOfEconomicZone == true)
 				{
-					obj.E950 = E17;
-					if (base.NullToZero(obj.E940) > 0)
-						obj.E950Per = E17Per;
+					ddpo.E950 = E17;
+					if (base.NullToZero(ddpo.E940) > 0)
+						ddpo.E950Per = E17Per;
 					else
-						obj.E950Per = 0;
+						ddpo.E950Per = 0;
 				}
 				else
 				{
 					if (BelongsToECPresent == true)
-						obj.E950 = E17;
+						ddpo.E950 = E17;
 
 					if (BelongsToECPresentPer == true)
-						obj.E950Per = E17Per;
+						ddpo.E950Per = E17Per;
 				}
 			}
 			/***********************konec 17-**********************/
-			obj.E980 = base.NullToZero(obj.E950) - base.NullToZero(obj.E960) + base.NullToZero(obj.E970);
+			ddpo.E980 = base.NullToZero(ddpo.E950) - base.NullToZero(ddpo.E960) + base.NullToZero(ddpo.E970);
 
-			decimal? E980 = base.NullToZero(obj.E980) - base.NullToZero(obj.E990) - base.NullToZero(obj.E1000);
+			decimal? E980 = base.NullToZero(ddpo.E980) - base.NullToZero(ddpo.E990) - base.NullToZero(ddpo.E1000);
 
 			// Same split as E660 and E670: a negative result goes to E1020 as a positive amount
 			// and leaves E1010 at zero.
 			if (E980 < 0 && E980 != null)
 			{
-				obj.E1020 = E980 * -1;
-				obj.E1010 = 0;
+				ddpo.E1020 = E980 * -1;
+				ddpo.E1010 = 0;
 			}
 			else
 			{
-				obj.E1010 = E980;
-				obj.E1020 = 0;
+				ddpo.E1010 = E980;
+				ddpo.E1020 = 0;
 			}
 
 			if (stMesDejMirovanje == 12)
-				obj.E1030 = base.NullToZero(obj.E940);
+				ddpo.E1030 = base.NullToZero(ddpo.E940);
 			else
 			{
 				// Scales to a full year. For E940 = 6000 over 6 months, E1030 = 12000. A count of
 				// 0 would throw DivideByZeroException.
-				obj.E1030 = base.NullToZero(obj.E940) * 12 / stMesDejMirovanje;
+				ddpo.E1030 = base.NullToZero(ddpo.E940) * 12 / stMesDejMirovanje;
 			}
 
 			
@@ -349,7 +349,7 @@ namespace Quataza.Validation.Ddpo.V008
 
 				// This recomputes stMesDejMirovanje and splits it into stMesMed and stMesMan,
 				// which weight the two yearly rates below.
-				HelpCalculator.CalcStMesAko(obj, ref stMesDejMirovanje, ref stMesMed, ref stMesMan);
+				HelpCalculator.CalcStMesAko(ddpo, ref stMesDejMirovanje, ref stMesMed, ref stMesMan);
 
 				if (base.ValidationMode == ValidationMode.FrontEnd || base.ValidationMode == ValidationMode.BackEnd)
 				{
@@ -366,16 +366,16 @@ namespace Quataza.Validation.Ddpo.V008
 					else
 						CalcDate = DateTime.Now;
 
-					if (obj.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None)
+					if (ddpo.Tax61Article == DOD_DDPO.Tax61ArticleEnum.None)
 					{
 						decimal taxRate;
 						//dolocitev davčne stopnje za mirovanja v naslednjem poslovnem letu
-						if (obj.PeriodEnd.Value.AddDays(1).Year == obj.PeriodEnd.Value.AddYears(1).Year)
-							taxRate = TaxDdpoLoader.GetTaxClassesDdpoByYearDate(obj.PeriodEnd.Value.AddDays(1).Year, CalcDate).TaxRate;
+						if (ddpo.PeriodEnd.Value.AddDays(1).Year == ddpo.PeriodEnd.Value.AddYears(1).Year)
+							taxRate = TaxDdpoLoader.GetTaxClassesDdpoByYearDate(ddpo.PeriodEnd.Value.AddDays(1).Year, CalcDate).TaxRate;
 						else
 						{
-							decimal TaxRateMedletjema = TaxDdpoLoader.GetTaxClassesDdpoByYearDate(obj.PeriodEnd.Value.AddDays(1).Year, CalcDate).TaxRate;
-							decimal TaxRateNaslednjeMedletje = TaxDdpoLoader.GetTaxClassesDdpoByYearDate(obj.PeriodEnd.Value.AddYears(1).Year, CalcDate).TaxRate;
+							decimal TaxRateMedletjema = TaxDdpoLoader.GetTaxClassesDdpoByYearDate(ddpo.PeriodEnd.Value.AddDays(1).Year, CalcDate).TaxRate;
+							decimal TaxRateNaslednjeMedletje = TaxDdpoLoader.GetTaxClassesDdpoByYearDate(ddpo.PeriodEnd.Value.AddYears(1).Year, CalcDate).TaxRate;
 
 							taxRate = (decimal)stMesMed / stMesDejMirovanje * TaxRateMedletjema + (decimal)stMesMan / stMesDejMirovanje * TaxRateNaslednjeMedletje;
 
@@ -384,39 +384,39 @@ namespace Quataza.Validation.Ddpo.V008
 
 						// E1040Per is overwritten only when the rate differs from E1040Per, before
 						// Calc26 reads it through E26Per.
-						if (taxRate != base.NullToZero(obj.E1040Per))
-							obj.E1040Per = taxRate;
+						if (taxRate != base.NullToZero(ddpo.E1040Per))
+							ddpo.E1040Per = taxRate;
 					}
 				}
-				E26Per = base.NullToZero(obj.E1040Per);
+				E26Per = base.NullToZero(ddpo.E1040Per);
 
 
-				HelpCalculator.Calc26(obj, stMesDejMirovanje, stMesMed, stMesMan, ref E26, ref BelongsToECPresent, ref E26Per, ref BelongsToECPresentPer);
+				HelpCalculator.Calc26(ddpo, stMesDejMirovanje, stMesMed, stMesMan, ref E26, ref BelongsToECPresent, ref E26Per, ref BelongsToECPresentPer);
 
-				if (obj.IsTaxPayerUserOfEconomicZone == true)
+				if (ddpo.IsTaxPayerUserOfEconomicZone == true)
 				{
-					obj.E1040 = E26;
-					if (base.NullToZero(obj.E1030) > 0)
-						obj.E1040Per = E26Per;
+					ddpo.E1040 = E26;
+					if (base.NullToZero(ddpo.E1030) > 0)
+						ddpo.E1040Per = E26Per;
 					else
-						obj.E1040Per = 0;
+						ddpo.E1040Per = 0;
 				}
 				else
 				{
-					obj.E1040 = E26;
+					ddpo.E1040 = E26;
 				}
 			}
 			/*---------konec 26-------------------------*/
 
-			if (base.NullToZero(obj.E1040) > 400)
+			if (base.NullToZero(ddpo.E1040) > 400)
 			{
-				obj.E1050 = base.NullToZero(obj.E1040) / 12;
-				obj.E1060 = 0;
+				ddpo.E1050 = base.NullToZero(ddpo.E1040) / 12;
+				ddpo.E1060 = 0;
 			}
 			else
 			{
-				obj.E1060 = base.NullToZero(obj.E1040) / 4;
-				obj.E1050 = 0;
+				ddpo.E1060 = base.NullToZero(ddpo.E1040) / 4;
+				ddpo.E1050 = 0;
 			}
 
 			// Only a network-deployed desktop app in preview mode signs the return. Any failure
@@ -427,11 +427,11 @@ namespace Quataza.Validation.Ddpo.V008
 				try
 				{
 					ApplicationDeployment currentDeployment = ApplicationDeployment.CurrentDeployment;
-					obj.ProgramSignature = "Quataza Pelias verzija " + currentDeployment.CurrentVersion.ToString();
+					ddpo.ProgramSignature = "Quataza Pelias verzija " + currentDeployment.CurrentVersion.ToString();
 				}
 				catch (System.Exception)
 				{
-					obj.ProgramSignature = "Quataza Pelias verzija neznana";
+					ddpo.ProgramSignature = "Quataza Pelias verzija neznana";
 				}
 			}
 		}

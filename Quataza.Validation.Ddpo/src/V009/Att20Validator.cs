@@ -106,26 +106,26 @@ namespace Quataza.Validation.Ddpo.V009
 					}
 				}
 			}
-			int num = 0;
+			int checkedBoxes = 0;
 			if (att20.Is_III_1)
 			{
-				num++;
+				checkedBoxes++;
 			}
 			if (att20.Is_III_2_a)
 			{
-				num++;
+				checkedBoxes++;
 			}
 			if (att20.Is_III_2_b)
 			{
-				num++;
+				checkedBoxes++;
 			}
-			if (num == 0)
+			if (checkedBoxes == 0)
 			{
 				att20.AddPropertyError("Is_III_1", "Obvezno mora biti označena ena od izjav III.1, III.2.a ali III.2.b");
 			}
 			// With more than one III box set, the errors go on the III.2 boxes rather than on
 			// III.1.
-			if (num > 1)
+			if (checkedBoxes > 1)
 			{
 				if (att20.Is_III_1)
 				{
@@ -159,29 +159,29 @@ namespace Quataza.Validation.Ddpo.V009
 			{
 				att20.AddPropertyError("Is_II_1", "Izjava II.1 mora biti obvezno označena");
 			}
-			int num = 0;
+			int checkedBoxes = 0;
 			if (att20.Is_II_2_a)
 			{
-				num++;
+				checkedBoxes++;
 			}
 			if (att20.Is_II_2_b)
 			{
-				num++;
+				checkedBoxes++;
 			}
-			if (num != 1)
+			if (checkedBoxes != 1)
 			{
 				att20.AddPropertyError("Is_II_2_a", "Obvezno mora biti označena natančno ena od izjav II.2.a) ali II.2.b)");
 			}
-			num = 0;
+			checkedBoxes = 0;
 			if (att20.Is_III_2_a)
 			{
-				num++;
+				checkedBoxes++;
 			}
 			if (att20.Is_III_2_b)
 			{
-				num++;
+				checkedBoxes++;
 			}
-			if (num != 1)
+			if (checkedBoxes != 1)
 			{
 				att20.AddPropertyError("Is_III_2_a", "Obvezno mora biti označena natančno ena od izjav III.a) ali III.b)");
 			}

@@ -120,7 +120,7 @@ namespace Quataza.Validation.Ddpo.V009
 					}
 				}				
 
-                int num = 0;
+                int countTaxNo = 0;
                 // Each row is compared with all rows including itself, so one match is normal; two
                 // or more means the tax number repeats. Rows with a null TaxNo also count as equal
                 // to each other.
@@ -128,10 +128,10 @@ namespace Quataza.Validation.Ddpo.V009
                 {
                     if (row.TaxNo == e.TaxNo)
                     {
-                        num++;
+                        countTaxNo++;
                     }
                 }
-                if (num > 1)
+                if (countTaxNo > 1)
                 {
                     row.AddPropertyError("TaxNo", "Ista davčna številka je vpisana v več kot eni vrstici");
                 }

@@ -13,13 +13,13 @@ namespace Quataza.Validation.Ddpo.V009
         {
             Root root = (Root) this.Root;
             DOD_DDPO ddpo = root.Envelope.Body.DOD_DDPO;
-            AttPomur2 obj = root.Envelope.Body.DOD_DDPO.AttPomur2;
+            AttPomur2 attPomur2 = root.Envelope.Body.DOD_DDPO.AttPomur2;
             
-            obj.Equipment.E30 = NullToZero(obj.Equipment.E20)*0.7m;
-            obj.IntangibleAssets.E30 = NullToZero(obj.IntangibleAssets.E20)*0.7m;
+            attPomur2.Equipment.E30 = NullToZero(attPomur2.Equipment.E20)*0.7m;
+            attPomur2.IntangibleAssets.E30 = NullToZero(attPomur2.IntangibleAssets.E20)*0.7m;
 
-            obj.E20Sum = NullToZero(obj.Equipment.E20) + NullToZero(obj.IntangibleAssets.E20);
-            obj.E30Sum = NullToZero(obj.Equipment.E30) + NullToZero(obj.IntangibleAssets.E30);
+            attPomur2.E20Sum = NullToZero(attPomur2.Equipment.E20) + NullToZero(attPomur2.IntangibleAssets.E20);
+            attPomur2.E30Sum = NullToZero(attPomur2.Equipment.E30) + NullToZero(attPomur2.IntangibleAssets.E30);
 
         }
     }
