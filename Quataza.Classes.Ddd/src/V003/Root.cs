@@ -729,14 +729,14 @@ namespace Quataza.Classes.Ddd.V003
 			DDD_DDD doc = this.Envelope.Body.DDD_DDD;
 			PreviousPeriodsData result = new PreviousPeriodsData();
 
-			var t = doc.Att06;
+			var att06 = doc.Att06;
 			// Rows are listed from N7 down to N so the result runs oldest to newest; if only N1
 			// and N have both bounds set, the array holds two entries, N1 then N.
-			Att06.PeriodAtt006Data[] ptArr = new Att06.PeriodAtt006Data[] {
-					t.N7, t.N6, t.N5, t.N4, t.N3, t.N2, t.N1, t.N
+			Att06.PeriodAtt006Data[] att06Periods = new Att06.PeriodAtt006Data[] {
+					att06.N7, att06.N6, att06.N5, att06.N4, att06.N3, att06.N2, att06.N1, att06.N
 				};
 			System.Collections.ArrayList arr = new System.Collections.ArrayList();
-			foreach (Att06.PeriodAtt006Data pt in ptArr) {
+			foreach (Att06.PeriodAtt006Data pt in att06Periods) {
 				// A row is kept only when both period bounds are set; a row with just one bound is
 				// dropped without error.
 				if (pt.PeriodStart != null && pt.PeriodEnd != null) {
@@ -753,12 +753,12 @@ namespace Quataza.Classes.Ddd.V003
 
 			// Att07, Att08a and Att08b follow the same pattern with six rows each (N5 to N); they
 			// take E80, E70 and E70 as the period value.
-			var t7 = doc.Att07;
-			Att07.PeriodAtt007Data[] pt7Arr = new Att07.PeriodAtt007Data[] {
-					t7.N5, t7.N4, t7.N3, t7.N2, t7.N1, t7.N
+			var att07 = doc.Att07;
+			Att07.PeriodAtt007Data[] att07Periods = new Att07.PeriodAtt007Data[] {
+					att07.N5, att07.N4, att07.N3, att07.N2, att07.N1, att07.N
 				};
 			arr = new System.Collections.ArrayList();
-			foreach (Att07.PeriodAtt007Data pt in pt7Arr) {
+			foreach (Att07.PeriodAtt007Data pt in att07Periods) {
 				if (pt.PeriodStart != null && pt.PeriodEnd != null) {
 					var d = new Quataza.Common.ValueInPeriod();
 					d.PeriodStart = pt.PeriodStart;
@@ -770,11 +770,11 @@ namespace Quataza.Classes.Ddd.V003
 			result.PeriodsOfAtt07Values = (Quataza.Common.ValueInPeriod[])arr.ToArray(typeof(Quataza.Common.ValueInPeriod));
 
 			var t8a = doc.Att08a;
-			Att08a.PeriodAtt008aData[] pt8aArr = new Att08a.PeriodAtt008aData[] {
+			Att08a.PeriodAtt008aData[] att08aPeriods = new Att08a.PeriodAtt008aData[] {
 					t8a.N5, t8a.N4, t8a.N3, t8a.N2, t8a.N1, t8a.N
 				};
 			arr = new System.Collections.ArrayList();
-			foreach (Att08a.PeriodAtt008aData pt in pt8aArr) {
+			foreach (Att08a.PeriodAtt008aData pt in att08aPeriods) {
 				if (pt.PeriodStart != null && pt.PeriodEnd != null) {
 					var d = new Quataza.Common.ValueInPeriod();
 					d.PeriodStart = pt.PeriodStart;
@@ -786,11 +786,11 @@ namespace Quataza.Classes.Ddd.V003
 			result.PeriodsOfAtt08aValues = (Quataza.Common.ValueInPeriod[])arr.ToArray(typeof(Quataza.Common.ValueInPeriod));
 
 			var t8b = doc.Att08b;
-			Att08b.PeriodAtt008bData[] pt8bArr = new Att08b.PeriodAtt008bData[] {
+			Att08b.PeriodAtt008bData[] att08bPeriods = new Att08b.PeriodAtt008bData[] {
 					t8b.N5, t8b.N4, t8b.N3, t8b.N2, t8b.N1, t8b.N
 				};
 			arr = new System.Collections.ArrayList();
-			foreach (Att08b.PeriodAtt008bData pt in pt8bArr) {
+			foreach (Att08b.PeriodAtt008bData pt in att08bPeriods) {
 				if (pt.PeriodStart != null && pt.PeriodEnd != null) {
 					var d = new Quataza.Common.ValueInPeriod();
 					d.PeriodStart = pt.PeriodStart;
@@ -803,12 +803,12 @@ namespace Quataza.Classes.Ddd.V003
 
 			// Only table B of Att10 holds period rows, four of them (N3 to N), and E60 is the
 			// value taken from each.
-			var t10 = doc.Att10.TableB;
-			Att10.TableBData.PeriodAtt10Data[] pt10Arr = new Att10.TableBData.PeriodAtt10Data[] {
-					t10.N3, t10.N2, t10.N1, t10.N
+			var att10TableB = doc.Att10.TableB;
+			Att10.TableBData.PeriodAtt10Data[] att10Periods = new Att10.TableBData.PeriodAtt10Data[] {
+					att10TableB.N3, att10TableB.N2, att10TableB.N1, att10TableB.N
 				};
 			arr = new System.Collections.ArrayList();
-			foreach (Att10.TableBData.PeriodAtt10Data pt in pt10Arr) {
+			foreach (Att10.TableBData.PeriodAtt10Data pt in att10Periods) {
 				if (pt.PeriodStart != null && pt.PeriodEnd != null) {
 					var d = new Quataza.Common.ValueInPeriod();
 					d.PeriodStart = pt.PeriodStart;

@@ -1217,7 +1217,7 @@ namespace Quataza.Classes.Ddd.V009
 			Att07a odmeraNOPR = doc.Att07a;
 
 			// Six rows, N5 down to N; the kept value is E100.
-			Quataza.Common.Interfaces.INPeriodRow[] attr1 = 
+			Quataza.Common.Interfaces.INPeriodRow[] att07aPeriods = 
 					{
 						odmeraNOPR.N5, 	
 						odmeraNOPR.N4, 	
@@ -1227,8 +1227,8 @@ namespace Quataza.Classes.Ddd.V009
 						odmeraNOPR.N
 					};
 
-			System.Collections.ArrayList tmp1 = new System.Collections.ArrayList();
-			foreach (Att07a.PeriodAtt07aData row in attr1)
+			System.Collections.ArrayList att07aValues = new System.Collections.ArrayList();
+			foreach (Att07a.PeriodAtt07aData row in att07aPeriods)
 			{
 				if (row.PeriodStart != null && row.PeriodEnd != null)
 				{
@@ -1237,19 +1237,19 @@ namespace Quataza.Classes.Ddd.V009
 					tmpValueInPeriod.PeriodEnd = row.PeriodEnd;
 					tmpValueInPeriod.PerValue = row.E100;
 
-					tmp1.Add(tmpValueInPeriod);
+					att07aValues.Add(tmpValueInPeriod);
 				}
 			}
 
 
-			ret.PeriodsOfAtt07aValues = (Quataza.Common.ValueInPeriod[])tmp1.ToArray(typeof(Quataza.Common.ValueInPeriod));
+			ret.PeriodsOfAtt07aValues = (Quataza.Common.ValueInPeriod[])att07aValues.ToArray(typeof(Quataza.Common.ValueInPeriod));
 			// Att7 - END
 
 			// Att8
 			Att08a odmeraTuji = doc.Att08a;
 
 			// Six rows, N5 down to N; the kept value is E70.
-			Quataza.Common.Interfaces.INPeriodRow[] attr2 = 
+			Quataza.Common.Interfaces.INPeriodRow[] att08aPeriods = 
 					{
 						odmeraTuji.N5, 	
 						odmeraTuji.N4, 	
@@ -1259,8 +1259,8 @@ namespace Quataza.Classes.Ddd.V009
 						odmeraTuji.N
 					};
 
-			System.Collections.ArrayList tmp2 = new System.Collections.ArrayList();
-			foreach (Att08a.PeriodAtt008aData row in attr2)
+			System.Collections.ArrayList att08aValues = new System.Collections.ArrayList();
+			foreach (Att08a.PeriodAtt008aData row in att08aPeriods)
 			{
 				if (row.PeriodStart != null && row.PeriodEnd != null)
 				{
@@ -1269,19 +1269,19 @@ namespace Quataza.Classes.Ddd.V009
 					tmpValueInPeriod.PeriodEnd = row.PeriodEnd;
 					tmpValueInPeriod.PerValue = row.E70;
 
-					tmp2.Add(tmpValueInPeriod);
+					att08aValues.Add(tmpValueInPeriod);
 				}
 			}
 
 
-			ret.PeriodsOfAtt08aValues = (Quataza.Common.ValueInPeriod[])tmp2.ToArray(typeof(Quataza.Common.ValueInPeriod));
+			ret.PeriodsOfAtt08aValues = (Quataza.Common.ValueInPeriod[])att08aValues.ToArray(typeof(Quataza.Common.ValueInPeriod));
 			// Att8 - END
 
 			// Att10B
 			Att10.TableBData odmeraOBD = doc.Att10.TableB;
 
 			// Four rows from table B, N3 down to N; the kept value is E60.
-			Quataza.Common.Interfaces.INPeriodRow[] attr3 = 
+			Quataza.Common.Interfaces.INPeriodRow[] att10Periods = 
 					{
 						odmeraOBD.N3, 	
 						odmeraOBD.N2, 	
@@ -1289,8 +1289,8 @@ namespace Quataza.Classes.Ddd.V009
 						odmeraOBD.N
 					};
 
-			System.Collections.ArrayList tmp3 = new System.Collections.ArrayList();
-			foreach (Att10.TableBData.PeriodAtt10Data row in attr3)
+			System.Collections.ArrayList att10Values = new System.Collections.ArrayList();
+			foreach (Att10.TableBData.PeriodAtt10Data row in att10Periods)
 			{
 				if (row.PeriodStart != null && row.PeriodEnd != null)
 				{
@@ -1299,13 +1299,13 @@ namespace Quataza.Classes.Ddd.V009
 					tmpValueInPeriod.PeriodEnd = row.PeriodEnd;
 					tmpValueInPeriod.PerValue = row.E60;
 
-					tmp3.Add(tmpValueInPeriod);
+					att10Values.Add(tmpValueInPeriod);
 				}
 			}
 
 
 			// All four arrays are always assigned, possibly empty, before the result is returned.
-			ret.PeriodsOfAtt10Values = (Quataza.Common.ValueInPeriod[])tmp3.ToArray(typeof(Quataza.Common.ValueInPeriod));
+			ret.PeriodsOfAtt10Values = (Quataza.Common.ValueInPeriod[])att10Values.ToArray(typeof(Quataza.Common.ValueInPeriod));
 			// Att10B - END
 
 			return ret;

@@ -185,8 +185,8 @@ namespace Quataza.Classes.Ddpo.V004
 						// The description is cut to at most 99 characters, one below the MaxChars
 						// of 100. For example, a 120-character description yields its first 99
 						// characters, while a 30-character one is returned whole.
-						string text = EnumUtil.GetDescription(Type);
-						return text.Substring(0, Math.Min(text.Length, 99));
+						string description = EnumUtil.GetDescription(Type);
+						return description.Substring(0, Math.Min(description.Length, 99));
 					}
 					// Only CustomType reaches this line. It returns the stored text, which may be
 					// null.
