@@ -56,7 +56,7 @@ namespace Quataza.Common.Migration
         /// </summary>
         public virtual string FormTypeAsString
         {
-            get { return Quataza.Common.Util.EnumUtil.GetName(FormType); }
+            get { return FormType.ToString(); }
             set
             {
                 if (value == "Ddpo")

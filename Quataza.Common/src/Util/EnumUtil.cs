@@ -23,8 +23,6 @@ namespace Quataza.Common.Util
 			EnumValue ev;
 			foreach(Enum value in  Enum.GetValues(enumType))
 			{
-				// Aliases repeat a value right after it; each value is listed once.
-				if (a.Count > 0 && ((EnumValue)a[a.Count - 1]).Value.Equals(value)) continue;
 				ev = new EnumValue();
 				ev.Value = Convert.ChangeType(value,enumType);
 				ev.Text = GetDescription((Enum)value);
@@ -35,24 +33,13 @@ namespace Quataza.Common.Util
 
 		}
 
-		public static string GetName(Enum value)
-		{
-			// Aliases share a value, so ToString may give any of their names; the member declared
-			// first is the real one.
-			foreach (FieldInfo fi in value.GetType().GetFields(BindingFlags.Public | BindingFlags.Static))
-			{
-				if (fi.GetValue(null).Equals(value)) return fi.Name;
-			}
-			return value.ToString();
-		}
-
 		/// <summary>
 		/// Throws when the value has no named member, for example a combined or out-of-range
 		/// number.
 		/// </summary>
 		public static string GetDescription(Enum value)
 		{
-			FieldInfo fi = value.GetType().GetField(GetName(value));
+			FieldInfo fi = value.GetType().GetField(value.ToString());
 			if (fi == null)
 			{ 
 				throw new ApplicationException(String.Format(_enumNotExists ,value.ToString(),
