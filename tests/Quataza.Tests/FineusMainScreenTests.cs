@@ -314,6 +314,25 @@ namespace Quataza.Tests
 			Assert.Equal("7", grid.EditingControl.Text);
 		}
 
+		/// <summary>
+		/// A 2008 return that needs attachment 14, which has no screen there: its error names no
+		/// attachment, not the screen of attachment 13a.
+		/// </summary>
+		[Fact]
+		public void AnErrorOfAnAttachmentWithoutAScreenNamesNoOtherAttachment()
+		{
+			ReturnJobTests.Start("Fineus");
+			Quataza.Classes.Ddd.V005.DDD_DDD ddd = ((Quataza.Classes.Ddd.V005.Root)NewReturn(2008)).Envelope.Body.DDD_DDD;
+			ddd.EnclosedAtt10 = true;
+			ddd.Att10.TableB.N.E30 = 100m;
+			ReturnJobTests.WithDialogs(() => ReturnJobTests.Get<ToolStripButton>(UIControler.MainForm, "tsbtnValidate").PerformClick(), errors =>
+			{
+				ListViewItem item = ReturnJobTests.Get<ListView>(errors, "lvErrors").Items.Cast<ListViewItem>().Single(i => i.SubItems[3].Text.EndsWith("je obvezna oddaja priloge 14."));
+				Assert.Equal("", item.SubItems[2].Text);
+				errors.DialogResult = DialogResult.Cancel;
+			});
+		}
+
 		/// <summary>A country chosen from the list of the foreign business units' grid is saved as its code.</summary>
 		[Fact]
 		public void ACountryChosenFromTheForeignUnitsListIsSavedAsItsCode()

@@ -57,7 +57,7 @@ public class Att13a : AttachmentBaseClass
     /// Has no setter, so XmlSerializer, which writes only read-write properties here, leaves it out
     /// of the XML.
     /// </summary>
-    public override string CobolId => "014";
+    public override string CobolId => "131";
 
     /// <summary>
     /// Both tables are created with the attachment, so neither starts as null.

@@ -174,7 +174,7 @@ namespace Quataza.Classes.Ddd.V005
 		/// </summary>
 		[XmlElement(Order=1)] public TableBData TableB{get{return _tableB;} set{if(OnPropertyChanging("TableB", _tableB, value)){_tableB = value; OnPropertyChanged("TableB");}}}
         
-        public override string CobolId { get { return "014"; } }
+        public override string CobolId { get { return "131"; } }
 
         /// <summary>
 		/// TABELA A – Člani kmečkega gospodinjstva, ki so obvezno pokojninsko in invalidsko zavarovani iz naslova kmetijske in dopolnilne dejavnosti
