@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Quataza.BLL.Common.Interfaces;
 using Quataza.Classes.Common;
@@ -7,6 +8,8 @@ using Xunit;
 using V001 = Quataza.Classes.Ddd.V001;
 using V005 = Quataza.Classes.Ddd.V005;
 using V006 = Quataza.Classes.Ddd.V006;
+using V008 = Quataza.Classes.Ddd.V008;
+using V009 = Quataza.Classes.Ddd.V009;
 using V010 = Quataza.Classes.Ddd.V010;
 
 namespace Quataza.Tests
@@ -148,6 +151,41 @@ namespace Quataza.Tests
 
 			DocumentErrorsError[] onN1 = ddd.Att07a.N1.GetPropertyErrors("E80") ?? new DocumentErrorsError[0];
 			Assert.Contains(onN1, e => e.Message.StartsWith("Priporočljivo je najprej črpati"));
+		}
+
+		static void Calculate(IRoot root)
+		{
+			FormsLoader.GetFormDescription(root).CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
+		}
+
+		// Across a year end a start after the 15th and an end before the 16th drop their months as
+		// within one year: 20.11. to 31.1. counts 2 months, 20.11. to 10.1. counts 1.
+		[Fact]
+		public void CalculatorDropsThePartialMonthsOfAPeriodAcrossAYearEnd()
+		{
+			V001.Root root1 = (V001.Root)Fineus.NewReturn(Fineus.Manager(), 1);
+			V001.DDD_DDD ddd1 = root1.Envelope.Body.DDD_DDD;
+			ddd1.PeriodStart = new DateTime(2005, 11, 20);
+			ddd1.PeriodEnd = new DateTime(2006, 1, 31);
+			ddd1.E10 = 90000m;
+			Calculate(root1);
+			Assert.Equal(ddd1.E770 * 6, ddd1.E860);
+
+			V008.Root root8 = (V008.Root)Fineus.NewReturn(Fineus.Manager(), 8);
+			V008.DDD_DDD ddd8 = root8.Envelope.Body.DDD_DDD;
+			ddd8.PeriodStart = new DateTime(2015, 11, 20);
+			ddd8.PeriodEnd = new DateTime(2016, 1, 31);
+			ddd8.Att01n.E10 = 90000m;
+			Calculate(root8);
+			Assert.Equal(ddd8.Att01n.E763 * 6, ddd8.Att01n.E860);
+
+			V009.Root root9 = (V009.Root)Fineus.NewReturn(Fineus.Manager(), 9);
+			V009.DDD_DDD ddd9 = root9.Envelope.Body.DDD_DDD;
+			ddd9.PeriodStart = new DateTime(2015, 11, 20);
+			ddd9.PeriodEnd = new DateTime(2016, 1, 10);
+			ddd9.Att01n.E10 = 90000m;
+			Calculate(root9);
+			Assert.Equal(ddd9.Att01n.E763 * 12, ddd9.Att01n.E860);
 		}
 
 		static int SocialSecurityErrors(DocumentErrors errors)

@@ -183,30 +183,17 @@ namespace Quataza.Validation.Ddd.V001
             }
             else
             {
-                // Across a year boundary the count is 12 + end month - start month + 1. Each
-                // adjustment applies only when the start day exceeds the end day by more than 15.
-                // From day 20 of month 6 to day 3 of month 5 of the next year gives 12, and both
-                // conditions hold (20 - 3 = 17), so the result is 10.
+                // Across a year boundary the count is 12 + end month - start month + 1, with the
+                // same two adjustments. From day 20 of month 11 to day 31 of month 1 of the next
+                // year gives 3, less one for the late start, so 2.
                 stMes = 12 + ddd.PeriodEnd.Value.Month - ddd.PeriodStart.Value.Month + 1;
                 if (ddd.PeriodStart.Value.Day > 15)
                 {
-                    if (ddd.PeriodStart.Value.Day > ddd.PeriodEnd.Value.Day)
-                    {
-                        if (ddd.PeriodStart.Value.Day - ddd.PeriodEnd.Value.Day > 15)
-                        {
-                            stMes -= 1;
-                        }
-                    }
+                    stMes -= 1;
                 }
                 if (ddd.PeriodEnd.Value.Day < 16)
                 {
-                    if (ddd.PeriodStart.Value.Day > ddd.PeriodEnd.Value.Day)
-                    {
-                        if (ddd.PeriodStart.Value.Day - ddd.PeriodEnd.Value.Day > 15)
-                        {
-                            stMes -= 1;
-                        }
-                    }
+                    stMes -= 1;
                 }
                 if (stMes < 1)
                 {

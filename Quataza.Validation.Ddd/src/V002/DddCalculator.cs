@@ -266,16 +266,15 @@ namespace Quataza.Validation.Ddd.V002
             }
             else
             {
-                // Treats the end year as the one right after the start year. The day rules apply
-                // only when the start day exceeds the end day by more than 15. For example, 20
-                // July to 3 June gives 12 + 6 - 7 + 1 = 12, and since 20 - 3 = 17, both rules fire
-                // and the result is 10.
+                // Treats the end year as the one right after the start year, with the same day
+                // rules. For example, 20 July to 3 June gives 12 + 6 - 7 + 1 = 12, and both rules
+                // fire, so the result is 10.
                 monthCount = (12 + body.PeriodEnd.Value.Month) - body.PeriodStart.Value.Month + 1;
 
-                if (body.PeriodStart.Value.Day > 15 && (body.PeriodStart.Value.Day > body.PeriodEnd.Value.Day && body.PeriodStart.Value.Day - body.PeriodEnd.Value.Day > 15))
+                if (body.PeriodStart.Value.Day > 15)
                     monthCount--;
 
-                if (body.PeriodEnd.Value.Day < 16 && (body.PeriodStart.Value.Day > body.PeriodEnd.Value.Day && body.PeriodStart.Value.Day - body.PeriodEnd.Value.Day > 15))
+                if (body.PeriodEnd.Value.Day < 16)
                     monthCount--;
 
                 if (monthCount < 1)

@@ -255,14 +255,14 @@ namespace Quataza.Validation.Ddd.V003
 			else
 			{
 				// For a period that crosses a year the months are counted as though the end fell
-				// in the next year. A start in July and an end in June give 12 + 6 − 7 + 1 = 12. A
-				// month is dropped only when the start day exceeds the end day by more than 15.
+				// in the next year. A start in July and an end in June give 12 + 6 − 7 + 1 = 12. The
+				// same two rules then drop the partial months.
 				stMesecev = (12 + DDD_DDD.PeriodEnd.Value.Month) - DDD_DDD.PeriodStart.Value.Month + 1;
 				
-				if(DDD_DDD.PeriodStart.Value.Day > 15 && DDD_DDD.PeriodStart.Value.Day > DDD_DDD.PeriodEnd.Value.Day && (DDD_DDD.PeriodStart.Value.Day - DDD_DDD.PeriodEnd.Value.Day) > 15)
+				if(DDD_DDD.PeriodStart.Value.Day > 15)
 					stMesecev--;
 
-				if(DDD_DDD.PeriodEnd.Value.Day < 16 & DDD_DDD.PeriodStart.Value.Day > DDD_DDD.PeriodEnd.Value.Day && ( DDD_DDD.PeriodStart.Value.Day - DDD_DDD.PeriodEnd.Value.Day) > 15)
+				if(DDD_DDD.PeriodEnd.Value.Day < 16)
 					stMesecev--;
 
 				if(stMesecev < 1)

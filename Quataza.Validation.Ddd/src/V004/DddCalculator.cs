@@ -317,16 +317,15 @@ namespace Quataza.Validation.Ddd.V004
             else
             {
                 // A period crossing a year adds 12 to the end month, counting exactly one year
-                // boundary. The day adjustments here apply only when the start day exceeds the end
-                // day by more than 15. Example: start day 5 of month 10 and end day 31 of month 3
-                // give 12 + 3 - 10 + 1 = 6, with no adjustment.
+                // boundary, with the same day adjustments. Example: start day 5 of month 10 and
+                // end day 31 of month 3 give 12 + 3 - 10 + 1 = 6, with no adjustment.
                 monthCount = (12 + DDD_DDD.PeriodEnd.Value.Month) - DDD_DDD.PeriodStart.Value.Month + 1; //načeloma
 
-                if (DDD_DDD.PeriodStart.Value.Day > 15 && DDD_DDD.PeriodStart.Value.Day > DDD_DDD.PeriodEnd.Value.Day && DDD_DDD.PeriodStart.Value.Day - DDD_DDD.PeriodEnd.Value.Day > 15)
+                if (DDD_DDD.PeriodStart.Value.Day > 15)
                 {
                     monthCount--;
                 }
-                if (DDD_DDD.PeriodEnd.Value.Day < 16 && DDD_DDD.PeriodStart.Value.Day > DDD_DDD.PeriodEnd.Value.Day && DDD_DDD.PeriodStart.Value.Day - DDD_DDD.PeriodEnd.Value.Day > 15)
+                if (DDD_DDD.PeriodEnd.Value.Day < 16)
                 {
                     monthCount--;
                 }

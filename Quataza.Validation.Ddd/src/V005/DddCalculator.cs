@@ -320,19 +320,16 @@ namespace Quataza.Validation.Ddd.V005
 			}
 			else
 			{
-				// Across a year change, 12 is added to the month difference. A month is dropped
-				// only when the start day is past the 15th, exceeds the end day and exceeds it by
-				// more than 15. For example, 1 July to 30 June gives 12 + 6 - 7 + 1 = 12.
+				// Across a year change, 12 is added to the month difference, and the same two rules
+				// drop months. For example, 1 July to 30 June gives 12 + 6 - 7 + 1 = 12.
 				count = 12 + dddData.PeriodEnd.Value.Month - dddData.PeriodStart.Value.Month + 1;
 
-				if (dddData.PeriodStart.Value.Day > 15 && dddData.PeriodStart.Value.Day > dddData.PeriodEnd.Value.Day &&
-				    dddData.PeriodStart.Value.Day - dddData.PeriodEnd.Value.Day > 15)
+				if (dddData.PeriodStart.Value.Day > 15)
 				{
 					count--;
 				}
 
-				if (dddData.PeriodEnd.Value.Day < 16 && dddData.PeriodStart.Value.Day > dddData.PeriodEnd.Value.Day &&
-				    dddData.PeriodStart.Value.Day - dddData.PeriodEnd.Value.Day > 15)
+				if (dddData.PeriodEnd.Value.Day < 16)
 				{
 					count--;
 				}

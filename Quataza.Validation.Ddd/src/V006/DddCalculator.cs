@@ -296,21 +296,11 @@ namespace Quataza.Validation.Ddd.V006
 				// gives 12 + 3 - 11 + 1 = 5.
 				MesecOpravljanja = 12 + ddd.PeriodEnd.Value.Month
 					- ddd.PeriodStart.Value.Month + 1;
-				// Here a month is dropped only when the start day exceeds the end day by more than
-				// 15. Both the start-day test and the end-day test apply this condition, so both
-				// can subtract for the same period.
+				// The same start-day and end-day tests as within one year drop the partial months.
 				if (ddd.PeriodStart.Value.Day > 15)
-				{
-					if (ddd.PeriodStart.Value.Day > ddd.PeriodEnd.Value.Day)
-						if (ddd.PeriodStart.Value.Day - ddd.PeriodEnd.Value.Day > 15)
-							MesecOpravljanja = MesecOpravljanja - 1;
-				}
+					MesecOpravljanja = MesecOpravljanja - 1;
 				if (ddd.PeriodEnd.Value.Day < 16)
-				{
-					if (ddd.PeriodStart.Value.Day > ddd.PeriodEnd.Value.Day)
-						if (ddd.PeriodStart.Value.Day - ddd.PeriodEnd.Value.Day > 15)
-							MesecOpravljanja = MesecOpravljanja - 1;
-				}
+					MesecOpravljanja = MesecOpravljanja - 1;
 				if (MesecOpravljanja < 1)
 					MesecOpravljanja = 1;
 			}

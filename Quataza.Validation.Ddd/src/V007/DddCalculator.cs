@@ -315,12 +315,11 @@ namespace Quataza.Validation.Ddd.V007
             else
             {
                 // Across a year change the period is assumed to end in the following calendar
-                // year. Each deduction applies only when the start day exceeds the end day by more
-                // than 15. Example: 20 Jul to 3 Jun gives 12+6-7+1 = 12; since 20-3 = 17, both
-                // deductions apply, giving 10.
+                // year, with the same deductions. Example: 20 Jul to 3 Jun gives 12+6-7+1 = 12;
+                // both deductions apply, giving 10.
                 number_Months = (12 + ddd.PeriodEnd.Value.Month) - ddd.PeriodStart.Value.Month + 1;
-                number_Months -= ddd.PeriodStart.Value.Day > 15 ? (ddd.PeriodStart.Value.Day > ddd.PeriodEnd.Value.Day ? ddd.PeriodStart.Value.Day - ddd.PeriodEnd.Value.Day > 15 ? 1 : 0 : 0) : 0;
-                number_Months -= ddd.PeriodEnd.Value.Day < 16 ? (ddd.PeriodStart.Value.Day > ddd.PeriodEnd.Value.Day ? ddd.PeriodStart.Value.Day - ddd.PeriodEnd.Value.Day > 15 ? 1 : 0 : 0) : 0;
+                number_Months -= ddd.PeriodStart.Value.Day > 15 ? 1 : 0;
+                number_Months -= ddd.PeriodEnd.Value.Day < 16 ? 1 : 0;
                 if (number_Months < 1)
                     number_Months = 1;
 

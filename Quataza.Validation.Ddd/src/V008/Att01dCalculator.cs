@@ -332,15 +332,14 @@ namespace Quataza.Validation.Ddd.V008
             else
             {
                 // For a period that crosses a year end, the end month is counted in the following
-                // year; for example, start month 7 and end month 6 give 12 + 6 - 7 + 1 = 12. A
-                // partial month is dropped only when the start day exceeds the end day by more
-                // than 15.
+                // year; for example, start month 7 and end month 6 give 12 + 6 - 7 + 1 = 12. The
+                // partial months are dropped as above.
                 monthCount = 12 + ddd.PeriodEnd.Value.Month - ddd.PeriodStart.Value.Month + 1;
-                if (ddd.PeriodStart.Value.Day > 15 && ddd.PeriodStart.Value.Day > ddd.PeriodEnd.Value.Day && ddd.PeriodStart.Value.Day - ddd.PeriodEnd.Value.Day > 15)
+                if (ddd.PeriodStart.Value.Day > 15)
                 {
                     monthCount--;
                 }
-                if (ddd.PeriodEnd.Value.Day < 16 && ddd.PeriodStart.Value.Day > ddd.PeriodEnd.Value.Day && ddd.PeriodStart.Value.Day - ddd.PeriodEnd.Value.Day > 15)
+                if (ddd.PeriodEnd.Value.Day < 16)
                 {
                     monthCount--;
                 }

@@ -98,29 +98,11 @@ namespace Quataza.Validation.Ddd.V008
             }
             else
             {
-                // Across a year boundary each edge month is dropped only when the start day
-                // exceeds the end day by more than 15: 30 November to 5 February gives 4, then 2.
+                // Across a year boundary the same edge months are dropped: 30 November to 5
+                // February gives 4, then 2.
                 MonthCount = 12 + DDD_DDD.PeriodEnd.Value.Month - DDD_DDD.PeriodStart.Value.Month + 1;
-                if (DDD_DDD.PeriodStart.Value.Day > 15)
-                {
-                    if (DDD_DDD.PeriodStart.Value.Day > DDD_DDD.PeriodEnd.Value.Day)
-                    {
-                        if (DDD_DDD.PeriodStart.Value.Day - DDD_DDD.PeriodEnd.Value.Day > 15)
-                        {
-                            MonthCount--;
-                        }
-                    }
-                }
-                if (DDD_DDD.PeriodEnd.Value.Day < 16)
-                {
-                    if (DDD_DDD.PeriodStart.Value.Day > DDD_DDD.PeriodEnd.Value.Day)
-                    {
-                        if (DDD_DDD.PeriodStart.Value.Day - DDD_DDD.PeriodEnd.Value.Day > 15)
-                        {
-                            MonthCount--;
-                        }
-                    }
-                }
+                if (DDD_DDD.PeriodStart.Value.Day > 15) MonthCount--;
+                if (DDD_DDD.PeriodEnd.Value.Day < 16) MonthCount--;
                 // The floor of one keeps the later division by MonthCount from dividing by zero.
                 if (MonthCount < 1) MonthCount = 1;
             }

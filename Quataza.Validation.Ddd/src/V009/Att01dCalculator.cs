@@ -300,13 +300,12 @@ namespace Quataza.Validation.Ddd.V009
             }
             else
             {
-                // Across a year end, the partial-month reductions apply only when the start day
-                // exceeds the end day by more than 15. Example: 31 July to 10 July gives 13, then
-                // 12, then 11.
+                // Across a year end, the same partial-month reductions apply. Example: 31 July to
+                // 10 July gives 13, then 12, then 11.
                 noMonths = 12 + ((DateTime)data.PeriodEnd).Month - ((DateTime)data.PeriodStart).Month + 1;
-                if (((DateTime)data.PeriodStart).Day > 15 && ((DateTime)data.PeriodStart).Day > ((DateTime)data.PeriodEnd).Day && ((DateTime)data.PeriodStart).Day - ((DateTime)data.PeriodEnd).Day > 15)
+                if (((DateTime)data.PeriodStart).Day > 15)
                     noMonths--;
-                if (((DateTime)data.PeriodEnd).Day < 16 && ((DateTime)data.PeriodStart).Day > ((DateTime)data.PeriodEnd).Day && ((DateTime)data.PeriodStart).Day - ((DateTime)data.PeriodEnd).Day > 15)
+                if (((DateTime)data.PeriodEnd).Day < 16)
                     noMonths--;
                 if (noMonths < 1)
                     noMonths = 1;

@@ -114,20 +114,14 @@ namespace Quataza.Validation.Ddd.V009 {
             } else {
 
                 // A start on day 20 of month 11 and an end on day 3 of month 2 give 12 + 2 - 11 +
-                // 1 = 4. Because 20 - 3 exceeds 15, both checks below fire and Months becomes 2. A
-                // gap over 15 already implies a start day over 15 and an end day under 16, so the
-                // two checks always fire together.
+                // 1 = 4. Both checks below fire, as within one year, and Months becomes 2.
                 Months = 12 + body.PeriodEnd.Value.Month - body.PeriodStart.Value.Month + 1;
 
                 if (body.PeriodStart.Value.Day > 15)
-                    if (body.PeriodStart.Value.Day > body.PeriodEnd.Value.Day)
-                        if (body.PeriodStart.Value.Day - body.PeriodEnd.Value.Day > 15)
-                            Months--;
+                    Months--;
 
                 if (body.PeriodEnd.Value.Day < 16)
-                    if (body.PeriodStart.Value.Day > body.PeriodEnd.Value.Day)
-                        if (body.PeriodStart.Value.Day - body.PeriodEnd.Value.Day > 15)
-                            Months--;
+                    Months--;
                 if (Months < 1)
                     Months = 1;
             }

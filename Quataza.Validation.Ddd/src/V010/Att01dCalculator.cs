@@ -391,14 +391,13 @@ namespace Quataza.Validation.Ddd.V010
             {
                 // For a period that crosses a year boundary the year difference is assumed to be
                 // one. For example, the 1st of July to the 30th of June of the next year gives 12
-                // + 6 - 7 + 1 = 12. A month is dropped only when the start day is more than 15
-                // days later in the month than the end day.
+                // + 6 - 7 + 1 = 12. Months are dropped by the same day rules as above.
                 monthCount = 12 + body.PeriodEnd.Value.Month - body.PeriodStart.Value.Month + 1;
 
-                if (body.PeriodStart.Value.Day > 15 && body.PeriodStart.Value.Day > body.PeriodEnd.Value.Day && ((body.PeriodStart.Value.Day - body.PeriodEnd.Value.Day) > 15))
+                if (body.PeriodStart.Value.Day > 15)
                     monthCount--;
 
-                if (body.PeriodEnd.Value.Day < 16 && body.PeriodStart.Value.Day > body.PeriodEnd.Value.Day && ((body.PeriodStart.Value.Day - body.PeriodEnd.Value.Day) > 15))
+                if (body.PeriodEnd.Value.Day < 16)
                     monthCount--;
                 if (monthCount < 1)
                     monthCount = 1;

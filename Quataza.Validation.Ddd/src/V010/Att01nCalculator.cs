@@ -138,32 +138,15 @@ namespace Quataza.Validation.Ddd.V010
             }
             else
             {
-                // Across a year boundary, each check only drops a month when the start day exceeds
-                // the end day by more than 15. Example: 25 March to 5 February gives 12, and since
-                // the difference is 20, each check drops one month, leaving 10.
+                // Across a year boundary the same checks apply. Example: 25 March to 5 February
+                // gives 12, and each check drops one month, leaving 10.
                 monthCount = 12 + dddDdd.PeriodEnd.Value.Month - dddDdd.PeriodStart.Value.Month + 1;
 
                 if (dddDdd.PeriodStart.Value.Day > 15)
-                {
-                    if (dddDdd.PeriodStart.Value.Day > dddDdd.PeriodEnd.Value.Day)
-                    {
-                        if (dddDdd.PeriodStart.Value.Day - dddDdd.PeriodEnd.Value.Day > 15)
-                        {
-                            monthCount--;
-                        }
-                    }
-                }
+                    monthCount--;
 
                 if (dddDdd.PeriodEnd.Value.Day < 16)
-                {
-                    if (dddDdd.PeriodStart.Value.Day > dddDdd.PeriodEnd.Value.Day)
-                    {
-                        if (dddDdd.PeriodStart.Value.Day - dddDdd.PeriodEnd.Value.Day > 15)
-                        {
-                            monthCount--;
-                        }
-                    }
-                }
+                    monthCount--;
 
                 if (monthCount < 1)
                     monthCount = 1;
