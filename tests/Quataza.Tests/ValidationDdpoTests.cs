@@ -34,6 +34,21 @@ namespace Quataza.Tests
 		}
 
 		[Fact]
+		public void CalculatorOfV001DropsThePartialMonthsOfAPeriodAcrossAYearEnd()
+		{
+			V001.Root root = (V001.Root)Pelias.NewReturn(Pelias.Manager(), 1);
+			V001.DOD_DDPO ddpo = root.Envelope.Body.DOD_DDPO;
+			ddpo.PeriodStart = new DateTime(2005, 11, 20);
+			ddpo.PeriodEnd = new DateTime(2006, 1, 31);
+			ddpo.E10 = 90000m;
+
+			Calculate(root);
+
+			Assert.NotEqual(0m, ddpo.E940);
+			Assert.Equal(ddpo.E940 * 6, ddpo.E1030);
+		}
+
+		[Fact]
 		public void CalculatorSumsTheReturnOfV009AndTaxesItAtTheRateOfTheYear()
 		{
 			V009.Root root = (V009.Root)Pelias.NewReturn(Pelias.Manager(), 9);

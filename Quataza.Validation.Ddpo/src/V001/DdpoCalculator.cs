@@ -136,20 +136,12 @@ namespace Quataza.Validation.Ddpo.V001
                 ObdobjeInt = 12 + doddpo.PeriodEnd.Value.Month - doddpo.PeriodStart.Value.Month + 1;
 
                 // Across a year end the count starts at 12 plus the month difference, and edge
-                // months are dropped only when the start day exceeds the end day by more than 15.
+                // months are dropped as within one year.
                 if (doddpo.PeriodStart.Value.Day > 15)
-                {
-                    if(doddpo.PeriodStart.Value.Day > doddpo.PeriodEnd.Value.Day)
-                        if (doddpo.PeriodStart.Value.Day - doddpo.PeriodEnd.Value.Day > 15)
-                            ObdobjeInt--;
-                }
+                    ObdobjeInt--;
 
                 if (doddpo.PeriodEnd.Value.Day < 16)
-                {
-                    if (doddpo.PeriodStart.Value.Day > doddpo.PeriodEnd.Value.Day)
-                        if (doddpo.PeriodStart.Value.Day - doddpo.PeriodEnd.Value.Day > 15)
-                            ObdobjeInt--;
-                }
+                    ObdobjeInt--;
                 if (ObdobjeInt < 1)
                     ObdobjeInt = 1;
             }
