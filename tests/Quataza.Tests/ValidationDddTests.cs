@@ -188,6 +188,21 @@ namespace Quataza.Tests
 			Assert.Equal(ddd9.Att01n.E763 * 12, ddd9.Att01n.E860);
 		}
 
+		[Theory]
+		[InlineData(V009.Att14b.TypeOfAcquiringEnum.Death, 1)]
+		[InlineData(V009.Att14b.TypeOfAcquiringEnum.TransmissionZGD, 0)]
+		public void ValidatorAsksForTheDateOfDeathOnlyForATakeoverAfterDeathInV009(V009.Att14b.TypeOfAcquiringEnum type, int errors)
+		{
+			IDocumentManager manager = Fineus.Manager();
+			V009.Root root = (V009.Root)Fineus.NewReturn(manager, 9);
+			root.Envelope.Body.DDD_DDD.EnclosedAtt14b = true;
+			root.Envelope.Body.DDD_DDD.Att14b.StatementI.TypeOfAcquiring = type;
+
+			manager.Validate(root, ValidationMode.FrontEnd, true);
+
+			Assert.Equal(errors, (root.Envelope.Body.DDD_DDD.Att14b.StatementI.GetPropertyErrors("DateOfDeath") ?? new DocumentErrorsError[0]).Length);
+		}
+
 		static int SocialSecurityErrors(DocumentErrors errors)
 		{
 			return errors.Error.Count(e => e.Message.Contains("socialnega zavarovanja"));

@@ -165,8 +165,8 @@ namespace Quataza.Classes.Ddd.V009
             Retirement,
 
             /// <summary>
-            /// Nothing in this file links this member to DateOfDeath. Choosing Death does not
-            /// require a date, and a date can be set while another reason is selected.
+            /// Nothing in this file links this member to DateOfDeath; Att14bValidator requires the
+            /// date when Death is chosen, and a date can be set while another reason is selected.
             /// </summary>
             [Caption( "ki je prenehal opravljati dejavnost zaradi smrti dne:", 0, Doc = true )]
             [Caption( "Smrt", 1, ShortDoc = true )]

@@ -60,7 +60,7 @@ namespace Quataza.Validation.Ddd.V009
          {
             model.StatementI.TransferDataAcquiring.AddPropertyError("TaxNumber", "DŠ naslednika opravljanja dejavnosti ne more biti enaka DŠ prenosnika dejavnosti!");
          }
-         if (model.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.TransmissionZGD)
+         if (model.StatementI.TypeOfAcquiring == Att14b.TypeOfAcquiringEnum.Death)
          {
 
             if (model.StatementI.DateOfDeath == null)
