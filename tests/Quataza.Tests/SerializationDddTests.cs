@@ -120,5 +120,33 @@ namespace Quataza.Tests
 			Assert.True(ddd.EnclosedAtt03);
 			Assert.Equal(54321m, ddd.Att03.Group1.E10.CurrentYear);
 		}
+
+		static string Ascii(IRoot root)
+		{
+			FormDescription form = FormsLoader.GetFormDescription(root);
+			form.CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
+			LineWriter writer = new LineWriter();
+			form.CreateSerializer().SerializeToAsci(writer, root);
+			return writer.Text.ToString();
+		}
+
+		/// <summary>A table B row of attachment 8 has no relief column, so its thirty-percent amount starts at 77.</summary>
+		[Fact]
+		public void Att08TableBAmountIsReadBackWhole()
+		{
+			V001.Root root = (V001.Root)MadeReturn(1);
+			V001.DDD_DDD ddd = root.Envelope.Body.DDD_DDD;
+			ddd.EnclosedAtt08 = true;
+			V001.Att08.RowBData row = new V001.Att08.RowBData();
+			row.NameSurname = "Ana Kos";
+			row.TaxNo = "87654321";
+			row.Salary = 40000000000000m;
+			ddd.Att08.TableB.Add(row);
+
+			IRoot read = FormsLoader.GetFormDescription(root).CreateSerializer().DeserializeFromAsci(new StringReader(Ascii(root)));
+			V001.Att08 back = ((V001.Root)read).Envelope.Body.DDD_DDD.Att08;
+			Assert.Equal(12000000000000m, back.TableB[0].ThirtyPerSalary);
+			Assert.Equal(12000000000000m, back.TableBThirtyPerSalarySum);
+		}
 	}
 }

@@ -71,19 +71,18 @@ namespace Quataza.Serialization.Ddd.V001
                         root.Envelope.Body.DDD_DDD.Att08.TableBSalarySum = decimal.Parse(line.Substring(
                                     62, 15));
                         root.Envelope.Body.DDD_DDD.Att08.TableBThirtyPerSalarySum = decimal.Parse(line.Substring(
-                                    78, 15));
+                                    77, 15));
                     }
                     else
                     {
-                        // Table B has no relief-flag column, so its date and salary start one
-                        // column earlier than in table A (54 and 62). The thirty-percent amount
-                        // still starts at 78.
+                        // Table B has no relief-flag column, so its date and amounts start one
+                        // column earlier than in table A (54, 62 and 77).
                         Att08.RowBData row = new Att08.RowBData();
                         row.NameSurname = AsciDeserializer.String(line.Substring(23, 23));
                         row.TaxNo = AsciDeserializer.String(line.Substring(46, 8));
                         row.EmploymentDate = AsciDeserializer.Date(line.Substring(54, 8));
                         row.Salary = decimal.Parse(line.Substring(62, 15));
-                        row.ThirtyPerSalary = decimal.Parse(line.Substring(78, 15));
+                        row.ThirtyPerSalary = decimal.Parse(line.Substring(77, 15));
                         root.Envelope.Body.DDD_DDD.Att08.TableB.Add(row);
                     }
                 }
