@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Text;
 using Quataza.Classes.Common;
@@ -5,6 +6,7 @@ using Quataza.Common;
 using Quataza.Common.Interfaces;
 using Xunit;
 using V001 = Quataza.Classes.Ddd.V001;
+using V008 = Quataza.Classes.Ddd.V008;
 using V010 = Quataza.Classes.Ddd.V010;
 
 namespace Quataza.Tests
@@ -130,6 +132,11 @@ namespace Quataza.Tests
 			return writer.Text.ToString();
 		}
 
+		static string[] AsciiLines(IRoot root)
+		{
+			return Ascii(root).Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+		}
+
 		/// <summary>A table B row of attachment 8 has no relief column, so its thirty-percent amount starts at 77.</summary>
 		[Fact]
 		public void Att08TableBAmountIsReadBackWhole()
@@ -147,6 +154,21 @@ namespace Quataza.Tests
 			V001.Att08 back = ((V001.Root)read).Envelope.Body.DDD_DDD.Att08;
 			Assert.Equal(12000000000000m, back.TableB[0].ThirtyPerSalary);
 			Assert.Equal(12000000000000m, back.TableBThirtyPerSalarySum);
+		}
+
+		/// <summary>The period records of attachment 7a have the header's 24-character key, so their dates start at 38.</summary>
+		[Fact]
+		public void Att07aPeriodRecordsKeepTheHeaderKeyWidth()
+		{
+			V008.Root root = (V008.Root)Fineus.NewReturn(Fineus.Manager(), 8);
+			root.Envelope.Body.DDD_DDD.EnclosedAtt07a = true;
+			root.Envelope.Body.DDD_DDD.Att07a.N5.PeriodStart = new DateTime(2010, 1, 1);
+			root.Envelope.Body.DDD_DDD.Att07a.N5.PeriodEnd = new DateTime(2010, 12, 31);
+
+			string[] lines = Array.FindAll(AsciiLines(root), l => l.Substring(14, 3) == "061");
+			Assert.Equal("20100101", lines[1].Substring(38, 8));
+			Assert.Equal(lines[0].Length, lines[1].Length);
+			Assert.Equal(lines[0].Length, lines[2].Length);
 		}
 	}
 }

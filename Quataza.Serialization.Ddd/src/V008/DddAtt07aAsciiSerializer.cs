@@ -47,8 +47,9 @@ namespace Quataza.Serialization.Ddd.V008
             row += deklID;
             // "061" marks this attachment in every record. The next group is 001 only for the
             // header and 002 for all later records. The group after that numbers the data rows:
-            // 001 to 006 for the period blocks and 999 for totals. The remaining six "000" groups
-            // never change in this file.
+            // 001 to 006 for the period blocks and 999 for totals. The remaining "000" groups
+            // (six in the header, five after a row number) never change in this file, so every
+            // record's key is 24 characters.
             row += "061";
             row += "001";
             row += "000";
@@ -90,7 +91,6 @@ namespace Quataza.Serialization.Ddd.V008
                 row += "000";
                 row += "000";
                 row += "000";
-                row += "000";
                 // These dates come from the block itself, not from the return period.
                 row += Date(obj.N5.PeriodStart);
                 row += Date(obj.N5.PeriodEnd);
@@ -126,7 +126,6 @@ namespace Quataza.Serialization.Ddd.V008
                 row += "000";
                 row += "000";
                 row += "000";
-                row += "000";
                 row += Date(obj.N4.PeriodStart);
                 row += Date(obj.N4.PeriodEnd);
                 row += (string)CobolHelper.DecToDecNOverpunch(obj.N4.E20, 14, 2);
@@ -152,7 +151,6 @@ namespace Quataza.Serialization.Ddd.V008
                 row += "061";
                 row += "002";
                 row += "003";
-                row += "000";
                 row += "000";
                 row += "000";
                 row += "000";
@@ -187,7 +185,6 @@ namespace Quataza.Serialization.Ddd.V008
                 row += "000";
                 row += "000";
                 row += "000";
-                row += "000";
                 row += Date(obj.N2.PeriodStart);
                 row += Date(obj.N2.PeriodEnd);
                 row += (string)CobolHelper.DecToDecNOverpunch(obj.N2.E20, 14, 2);
@@ -212,7 +209,6 @@ namespace Quataza.Serialization.Ddd.V008
                 row += "061";
                 row += "002";
                 row += "005";
-                row += "000";
                 row += "000";
                 row += "000";
                 row += "000";
@@ -247,7 +243,6 @@ namespace Quataza.Serialization.Ddd.V008
                 row += "000";
                 row += "000";
                 row += "000";
-                row += "000";
                 row += Date(obj.N.PeriodStart);
                 row += Date(obj.N.PeriodEnd);
                 row += (string)CobolHelper.DecToDecNOverpunch(obj.N.E20, 14, 2);
@@ -271,7 +266,6 @@ namespace Quataza.Serialization.Ddd.V008
             row += "061";
             row += "002";
             row += "999";
-            row += "000";
             row += "000";
             row += "000";
             row += "000";
