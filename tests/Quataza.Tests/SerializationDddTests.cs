@@ -7,6 +7,7 @@ using Quataza.Common.Interfaces;
 using Xunit;
 using V001 = Quataza.Classes.Ddd.V001;
 using V008 = Quataza.Classes.Ddd.V008;
+using V009 = Quataza.Classes.Ddd.V009;
 using V010 = Quataza.Classes.Ddd.V010;
 
 namespace Quataza.Tests
@@ -169,6 +170,18 @@ namespace Quataza.Tests
 			Assert.Equal("20100101", lines[1].Substring(38, 8));
 			Assert.Equal(lines[0].Length, lines[1].Length);
 			Assert.Equal(lines[0].Length, lines[2].Length);
+		}
+
+		/// <summary>Record 001009 gives the row guid 100 places whether or not it is set, so the telephone starts at 168.</summary>
+		[Fact]
+		public void RecordWithoutRowGuidKeepsItsColumns()
+		{
+			V009.Root root = (V009.Root)Fineus.NewReturn(Fineus.Manager(), 9);
+			root.Envelope.Body.DDD_DDD.TaxSubjectExt.Telephone = "041 123 456";
+			root.MetaData.RowGuid = null;
+
+			string line = Array.Find(AsciiLines(root), l => l.Substring(14, 6) == "001009");
+			Assert.Equal("041 123 456", line.Substring(168, 20).TrimEnd());
 		}
 	}
 }

@@ -803,7 +803,7 @@ namespace Quataza.Serialization.Ddd.V009
             }
             if (pr.MetaData.RowGuid == null)
             {
-                cob += FixedLengthString(" ", 60);
+                cob += FixedLengthString(" ", 100);
             }
             else
             {
