@@ -172,6 +172,29 @@ namespace Quataza.Tests
 			Assert.Equal(lines[0].Length, lines[2].Length);
 		}
 
+		/// <summary>Every record of these attachments has the header's 24-character key after the return key, so all are as wide as the header.</summary>
+		[Theory]
+		[InlineData(8, "071")]
+		[InlineData(8, "711")]
+		public void AttachmentRecordsKeepTheHeaderWidth(int version, string attachment)
+		{
+			IRoot root = Fineus.NewReturn(Fineus.Manager(), version);
+			if (version == 8)
+			{
+				V008.DDD_DDD ddd = ((V008.Root)root).Envelope.Body.DDD_DDD;
+				ddd.EnclosedAtt08a = ddd.EnclosedAtt08a1 = ddd.EnclosedAtt08b = true;
+			}
+			else
+			{
+				V009.DDD_DDD ddd = ((V009.Root)root).Envelope.Body.DDD_DDD;
+				ddd.EnclosedAtt03 = ddd.EnclosedAtt08b = true;
+			}
+
+			string[] lines = Array.FindAll(AsciiLines(root), l => l.Substring(14, 3) == attachment);
+			Assert.True(lines.Length > 1);
+			Assert.All(lines, l => Assert.Equal(lines[0].Length, l.Length));
+		}
+
 		/// <summary>Record 001009 gives the row guid 100 places whether or not it is set, so the telephone starts at 168.</summary>
 		[Fact]
 		public void RecordWithoutRowGuidKeepsItsColumns()

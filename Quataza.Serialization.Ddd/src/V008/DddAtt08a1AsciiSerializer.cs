@@ -64,7 +64,6 @@ namespace Quataza.Serialization.Ddd.V008
             row += "000";
             row += "000";
             row += "000";
-            row += "000";
             row += "".PadRight(8, '0');
             row += "".PadRight(8, '0');
             // E10 to E50 come from Table1, E60 to E80 from Table2 and E90 from the attachment

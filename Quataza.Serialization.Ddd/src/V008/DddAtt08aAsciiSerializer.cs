@@ -41,8 +41,9 @@ namespace Quataza.Serialization.Ddd.V008
             string row = "";
             row += deklID;
             // "071" marks this attachment in every record. The next group is 001 for the header
-            // and 002 for all later records. The third group numbers the data rows, and the six
-            // "000" groups stay constant.
+            // and 002 for all later records. The third group numbers the data rows. The "000"
+            // groups (six in the header, five after a row number) stay constant, so every key is
+            // 24 characters.
             row += "071";
             row += "001";
             row += "000";
@@ -74,7 +75,6 @@ namespace Quataza.Serialization.Ddd.V008
                 row += "071";
                 row += "002";
                 row += "001";
-                row += "000";
                 row += "000";
                 row += "000";
                 row += "000";
@@ -116,7 +116,6 @@ namespace Quataza.Serialization.Ddd.V008
                 row += "000";
                 row += "000";
                 row += "000";
-                row += "000";
                 row += Date(obj.N4.PeriodStart);
                 row += Date(obj.N4.PeriodEnd);
                 row += (string)CobolHelper.DecToDecNOverpunch(obj.N4.E10, 14, 2);
@@ -141,7 +140,6 @@ namespace Quataza.Serialization.Ddd.V008
                 row += "071";
                 row += "002";
                 row += "003";
-                row += "000";
                 row += "000";
                 row += "000";
                 row += "000";
@@ -175,7 +173,6 @@ namespace Quataza.Serialization.Ddd.V008
                 row += "000";
                 row += "000";
                 row += "000";
-                row += "000";
                 row += Date(obj.N2.PeriodStart);
                 row += Date(obj.N2.PeriodEnd);
                 row += (string)CobolHelper.DecToDecNOverpunch(obj.N2.E10, 14, 2);
@@ -199,7 +196,6 @@ namespace Quataza.Serialization.Ddd.V008
                 row += "071";
                 row += "002";
                 row += "005";
-                row += "000";
                 row += "000";
                 row += "000";
                 row += "000";
@@ -233,7 +229,6 @@ namespace Quataza.Serialization.Ddd.V008
                 row += "000";
                 row += "000";
                 row += "000";
-                row += "000";
                 row += Date(obj.N.PeriodStart);
                 row += Date(obj.N.PeriodEnd);
                 row += (string)CobolHelper.DecToDecNOverpunch(obj.N.E10, 14, 2);
@@ -255,7 +250,6 @@ namespace Quataza.Serialization.Ddd.V008
             row += "071";
             row += "002";
             row += "999";
-            row += "000";
             row += "000";
             row += "000";
             row += "000";
