@@ -176,6 +176,7 @@ namespace Quataza.Tests
 		[Theory]
 		[InlineData(8, "071")]
 		[InlineData(8, "711")]
+		[InlineData(9, "311")]
 		public void AttachmentRecordsKeepTheHeaderWidth(int version, string attachment)
 		{
 			IRoot root = Fineus.NewReturn(Fineus.Manager(), version);

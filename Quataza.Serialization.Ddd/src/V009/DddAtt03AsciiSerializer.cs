@@ -69,7 +69,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             // Each item row opens with 16 zeros before the amounts and ends with 160 zeros, and
             // this is the same in all 26 rows. If the layout changes, keep both widths in step
             // across every row.
@@ -87,10 +86,9 @@ namespace Quataza.Serialization.Ddd.V009
             line = shortHeader;
             line += "311";
             line += "002";
-            // Row 002 takes Group1.E20. The six "000" fields after the row number are the same in
-            // every record of this attachment.
+            // Row 002 takes Group1.E20. The five "000" fields after the row number are the same
+            // in every item row, so its key is 24 characters like the heading record's.
             line += "002";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
@@ -114,7 +112,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             line += new string('0', 16);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E30.CurrentYear, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E30.LastYear, 14, 2);
@@ -128,7 +125,6 @@ namespace Quataza.Serialization.Ddd.V009
             // Rows are written one at a time as they are built, so the output order is 001, 002,
             // 003 and onward, with no sorting afterwards.
             line += "004";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
@@ -152,7 +148,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             line += new string('0', 16);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E50.CurrentYear, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E50.LastYear, 14, 2);
@@ -171,7 +166,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             line += new string('0', 16);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E60.CurrentYear, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E60.LastYear, 14, 2);
@@ -184,7 +178,6 @@ namespace Quataza.Serialization.Ddd.V009
             // Row 007 takes its amounts only from Group1.E70, never from Group2, even though
             // Group2 also has an E70.
             line += "007";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
@@ -208,7 +201,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             line += new string('0', 16);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E80.CurrentYear, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E80.LastYear, 14, 2);
@@ -221,7 +213,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "002";
             // Row 009 holds E90, the last Group1 item with a single-digit row number.
             line += "009";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
@@ -245,7 +236,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             line += new string('0', 16);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E100.CurrentYear, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E100.LastYear, 14, 2);
@@ -257,7 +247,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "311";
             line += "002";
             line += "011";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
@@ -275,7 +264,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "002";
             // Row 012 follows the same rule: E120 divided by ten gives 12.
             line += "012";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
@@ -299,7 +287,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             line += new string('0', 16);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E130.CurrentYear, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E130.LastYear, 14, 2);
@@ -312,7 +299,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "002";
             // Row 014 holds Group1.E140, since 140 divided by ten is 14, as with every Group1 row.
             line += "014";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
@@ -335,7 +321,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             line += new string('0', 16);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E150.CurrentYear, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(att.Group1.E150.LastYear, 14, 2);
@@ -348,7 +333,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "002";
             // Row 016 holds E160, the last Group1 item, so Group1 fills rows 001 to 016.
             line += "016";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
@@ -373,7 +357,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             line += new string('0', 16);
             line += CobolHelper.DecToDecNOverpunch(att.Group2.E10.CurrentYear, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(att.Group2.E10.LastYear, 14, 2);
@@ -392,7 +375,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             line += new string('0', 16);
             line += CobolHelper.DecToDecNOverpunch(att.Group2.E20.CurrentYear, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(att.Group2.E20.LastYear, 14, 2);
@@ -404,7 +386,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "002";
             // Group2.E30 goes to row 16 + 3 = 019.
             line += "019";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
@@ -427,7 +408,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             line += new string('0', 16);
             line += CobolHelper.DecToDecNOverpunch(att.Group2.E40.CurrentYear, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(att.Group2.E40.LastYear, 14, 2);
@@ -440,7 +420,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "002";
             // Group2.E50 goes to row 16 + 5 = 021.
             line += "021";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
@@ -464,7 +443,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             line += new string('0', 16);
             line += CobolHelper.DecToDecNOverpunch(att.Group2.E60.CurrentYear, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(att.Group2.E60.LastYear, 14, 2);
@@ -476,7 +454,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "002";
             // Group2.E70 goes to row 16 + 7 = 023.
             line += "023";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
@@ -499,7 +476,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "000";
             line += "000";
             line += "000";
-            line += "000";
             line += new string('0', 16);
             line += CobolHelper.DecToDecNOverpunch(att.Group2.E80.CurrentYear, 14, 2);
             line += CobolHelper.DecToDecNOverpunch(att.Group2.E80.LastYear, 14, 2);
@@ -512,7 +488,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "002";
             // Group2.E90 goes to row 16 + 9 = 025.
             line += "025";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
@@ -531,7 +506,6 @@ namespace Quataza.Serialization.Ddd.V009
             // Group2.E100 is the last item, on row 026. That makes 26 item rows plus the heading
             // record, 27 lines in all.
             line += "026";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
