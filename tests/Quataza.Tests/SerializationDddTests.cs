@@ -176,7 +176,9 @@ namespace Quataza.Tests
 		[Theory]
 		[InlineData(8, "071")]
 		[InlineData(8, "711")]
+		[InlineData(8, "072")]
 		[InlineData(9, "311")]
+		[InlineData(9, "072")]
 		public void AttachmentRecordsKeepTheHeaderWidth(int version, string attachment)
 		{
 			IRoot root = Fineus.NewReturn(Fineus.Manager(), version);

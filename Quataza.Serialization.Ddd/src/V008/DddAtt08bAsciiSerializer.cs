@@ -79,7 +79,7 @@ namespace Quataza.Serialization.Ddd.V008
                 line += "000";//FIELD 09 Redni broj primitka
                 line += "000";//FIELD 09 Sifra oslobodjenja placanja
                 line += "000";//FIELD 11 Spol
-                line += "0"; //FIELD 12 Oznaka za vrstu dohotka
+                line += "000"; //FIELD 12 Oznaka za vrstu dohotka
 
                 line += AsciSerializer.Date(att08b.N5.PeriodStart); //FIELD 13 Datum pocetka razdoblja za koje se specifikacija podnosi
                 line += AsciSerializer.Date(att08b.N5.PeriodEnd); //FIELD 14 Datum zavrsetka razdoblja za koje se specifikacija podnosi
@@ -112,7 +112,7 @@ namespace Quataza.Serialization.Ddd.V008
                 line += "000";//FIELD 09 Redni broj primitka
                 line += "000";//FIELD 09
                 line += "000";//FIELD 11 Spol
-                line += "0"; //FIELD 12 Oznaka za vrstu dohotka
+                line += "000"; //FIELD 12 Oznaka za vrstu dohotka
 
                 line += AsciSerializer.Date(att08b.N4.PeriodStart); //FIELD 13 Datum pocetka razdoblja za koje se specifikacija podnosi
                 line += AsciSerializer.Date(att08b.N4.PeriodEnd); //FIELD 14 Datum zavrsetka razdoblja za koje se specifikacija podnosi
@@ -137,7 +137,7 @@ namespace Quataza.Serialization.Ddd.V008
                 line += "000";//FIELD 09 Redni broj primitka
                 line += "000";//FIELD 09
                 line += "000";//FIELD 11 Spol
-                line += "0"; //FIELD 12 Oznaka za vrstu dohotka
+                line += "000"; //FIELD 12 Oznaka za vrstu dohotka
                 line += AsciSerializer.Date(att08b.N3.PeriodStart); //FIELD 13 Datum pocetka razdoblja za koje se specifikacija podnosi
                 line += AsciSerializer.Date(att08b.N3.PeriodEnd); //FIELD 14 Datum zavrsetka razdoblja za koje se specifikacija podnosi
                 line += CobolHelper.DecToDecNOverpunch(att08b.N3.E20, 14, 2);
@@ -160,7 +160,7 @@ namespace Quataza.Serialization.Ddd.V008
                 line += "000";//FIELD 09 Redni broj primitka
                 line += "000";//FIELD 09
                 line += "000";//FIELD 11 Spol
-                line += "0"; //FIELD 12 Oznaka za vrstu dohotka
+                line += "000"; //FIELD 12 Oznaka za vrstu dohotka
                 line += AsciSerializer.Date(att08b.N2.PeriodStart); //FIELD 13 Datum pocetka razdoblja za koje se specifikacija podnosi
                 line += AsciSerializer.Date(att08b.N2.PeriodEnd); //FIELD 14 Datum zavrsetka razdoblja za koje se specifikacija podnosi
                 line += CobolHelper.DecToDecNOverpunch(att08b.N2.E20, 14, 2);
@@ -183,7 +183,7 @@ namespace Quataza.Serialization.Ddd.V008
                 line += "000";//FIELD 09 Redni broj primitka
                 line += "000";//FIELD 09
                 line += "000";//FIELD 11 Spol
-                line += "0"; //FIELD 12 Oznaka za vrstu dohotka
+                line += "000"; //FIELD 12 Oznaka za vrstu dohotka
                 line += AsciSerializer.Date(att08b.N1.PeriodStart); //FIELD 13 Datum pocetka razdoblja za koje se specifikacija podnosi
                 line += AsciSerializer.Date(att08b.N1.PeriodEnd); //FIELD 14 Datum zavrsetka razdoblja za koje se specifikacija podnosi
                 line += CobolHelper.DecToDecNOverpunch(att08b.N1.E20, 14, 2);
@@ -206,7 +206,7 @@ namespace Quataza.Serialization.Ddd.V008
                 line += "000";//FIELD 09 Redni broj primitka
                 line += "000";//FIELD 09
                 line += "000";//FIELD 11 Spol
-                line += "0"; //FIELD 12 Oznaka za vrstu dohotka
+                line += "000"; //FIELD 12 Oznaka za vrstu dohotka
                 line += AsciSerializer.Date(att08b.N.PeriodStart); //FIELD 13 Datum pocetka razdoblja za koje se specifikacija podnosi
                 line += AsciSerializer.Date(att08b.N.PeriodEnd); //FIELD 14 Datum zavrsetka razdoblja za koje se specifikacija podnosi
                 line += CobolHelper.DecToDecNOverpunch(att08b.N.E20, 14, 2);
@@ -230,7 +230,7 @@ namespace Quataza.Serialization.Ddd.V008
                 line += "000";//FIELD 09 Redni broj primitka
                 line += "000";//FIELD 09
                 line += "000";//FIELD 11 Spol
-                line += "0"; //FIELD 12 Oznaka za vrstu dohotka
+                line += "000"; //FIELD 12 Oznaka za vrstu dohotka
                 // Zeros fill the two 8-character date positions, so the amounts that follow line
                 // up with the period records.
                 line += new String('0', 8);
@@ -254,7 +254,7 @@ namespace Quataza.Serialization.Ddd.V008
                 line += "000";//FIELD 09 Redni broj primitka
                 line += "000";//FIELD 09
                 line += "000";//FIELD 11 Spol
-                line += "0"; //FIELD 12 Oznaka za vrstu dohotka
+                line += "000"; //FIELD 12 Oznaka za vrstu dohotka
 
                 // Writes MetaData.FirstReceivedOn in the first date position.
                 line += AsciSerializer.Date(typedRoot.MetaData.FirstReceivedOn); //FIELD 13 Datum pocetka razdoblja za koje se specifikacija podnosi

@@ -82,9 +82,6 @@ namespace Quataza.Serialization.Ddd.V009
                 line += "000";
                 line += "000";
                 line += "000";
-                line += "000";
-                line += "000";
-                line += "000";
 
                 line += Date(att08b.N5.PeriodStart);
                 line += Date(att08b.N5.PeriodEnd);
@@ -109,9 +106,6 @@ namespace Quataza.Serialization.Ddd.V009
                 line += "002";//zapis
                 line += "002";//položaj
                 line += "000";//zapis
-                line += "000";
-                line += "000";
-                line += "000";
                 line += "000";
                 line += "000";
                 line += "000";
@@ -143,9 +137,6 @@ namespace Quataza.Serialization.Ddd.V009
                 line += "000";
                 line += "000";
                 line += "000";
-                line += "000";
-                line += "000";
-                line += "000";
 
                 line += Date(att08b.N3.PeriodStart);
                 line += Date(att08b.N3.PeriodEnd);
@@ -169,9 +160,6 @@ namespace Quataza.Serialization.Ddd.V009
                 line += "002";//zapis
                 line += "004";//položaj
                 line += "000";//zapis
-                line += "000";
-                line += "000";
-                line += "000";
                 line += "000";
                 line += "000";
                 line += "000";
@@ -203,9 +191,6 @@ namespace Quataza.Serialization.Ddd.V009
                 line += "000";
                 line += "000";
                 line += "000";
-                line += "000";
-                line += "000";
-                line += "000";
 
                 line += Date(att08b.N1.PeriodStart);
                 line += Date(att08b.N1.PeriodEnd);
@@ -233,9 +218,6 @@ namespace Quataza.Serialization.Ddd.V009
                 line += "000";
                 line += "000";
                 line += "000";
-                line += "000";
-                line += "000";
-                line += "000";
 
                 line += Date(att08b.N.PeriodStart);
                 line += Date(att08b.N.PeriodEnd);
@@ -259,9 +241,6 @@ namespace Quataza.Serialization.Ddd.V009
             line += "002";//zapis
             line += "999";//položaj
             line += "000";//zapis
-            line += "000";
-            line += "000";
-            line += "000";
             line += "000";
             line += "000";
             line += "000";
