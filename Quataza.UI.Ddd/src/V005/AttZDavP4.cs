@@ -232,7 +232,8 @@ namespace Quataza.UI.Ddd.V005
 		private void EditTrue() 
 		{
 			// Ce je obrazec vlozen v casu
-			DueDateNo = silDTEDebtorIf.DateTime;
+			if (!silDTEDebtor.Enabled)
+				DueDateNo = silDTEDebtorIf.DateTime;
 			silDTEPStart2.Value = silDTEPStart.Value;
 			silDTEPEnd2.Value = silDTEPEnd.Value;
 			silDTEDebtor.Value = DueDateYes;

@@ -242,7 +242,8 @@ namespace Quataza.UI.Ddd.V006
         /// </summary>
         private void EditTrue()
         {
-             DueDateNo = silDTEDebtorIf.DateTime;
+             if (!silDTEDebtor.Enabled)
+                 DueDateNo = silDTEDebtorIf.DateTime;
              silDTEPStart2.Value = silDTEPStart.Value;
              silDTEPEnd2.Value = silDTEPEnd.Value;
              silDTEDebtor.Value = DueDateYes;

@@ -172,7 +172,8 @@ namespace Quataza.UI.Ddd.V007
         /// </summary>
         private void EditTrue()
         {
-            DueDateNo = this.silDTEDebtorIf.DateTime;
+            if (!this.silDTEDebtor.Enabled)
+                DueDateNo = this.silDTEDebtorIf.DateTime;
 
             this.silDTEPStart2.Value = this.silDTEPStart.Value;
             this.silDTEPEnd2.Value = this.silDTEPEnd.Value;

@@ -219,7 +219,8 @@ namespace Quataza.UI.Ddd.V008
             // Saves the hypothetical due date before that editor is cleared below, so a later
             // EditFalse can restore it. The first row then takes the period and the saved
             // DueDateYes.
-            DueDateNo = silDTEDebtorIf.DateTime;
+            if (!silDTEDebtor.Enabled)
+                DueDateNo = silDTEDebtorIf.DateTime;
             
             silDTEPStart2.Value = silDTEPStart.Value;
             silDTEPEnd2.Value = silDTEPEnd.Value;

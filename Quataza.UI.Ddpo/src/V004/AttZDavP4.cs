@@ -242,7 +242,8 @@ namespace Quataza.UI.Ddpo.V004
 		{
 			// The "No" date is saved before silDTEDebtorIf is cleared below, so switching back to
 			// "No" restores it.
-			DueDateNo = this.silDTEDebtorIf.DateTime;
+			if (!this.silDTEDebtor.Enabled)
+				DueDateNo = this.silDTEDebtorIf.DateTime;
 			this.silDTEPStart2.Value = this.silDTEPStart.Value;
 			this.silDTEPEnd2.Value = this.silDTEPEnd.Value;
 			// Setting the value raises silDTEDebtor_ValueChanged. That handler writes DueDate only

@@ -172,7 +172,8 @@ namespace Quataza.UI.Ddpo.V005
 		{
 			// The No date is saved before silDTEDebtorIf is cleared below. Switching back to No
 			// then restores it. Keep this order.
-			DueDateNo = silDTEDebtorIf.DateTime;
+			if (!silDTEDebtor.Enabled)
+				DueDateNo = silDTEDebtorIf.DateTime;
 			silDTEPStart2.Value = silDTEPStart.Value;
 			silDTEPEnd2.Value = silDTEPEnd.Value;
 			silDTEDebtor.Value = DueDateYes;

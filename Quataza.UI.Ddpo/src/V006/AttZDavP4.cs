@@ -164,7 +164,8 @@ namespace Quataza.UI.Ddpo.V006
             // This saves the "not filed" date before its editor is cleared, so switching back
             // restores it. The "filed" date needs no such step because silDTEDebtor_ValueChanged
             // keeps DueDateYes current.
-            DueDateNo = this.silDTEDebtorIf.DateTime;
+            if (!this.silDTEDebtor.Enabled)
+                DueDateNo = this.silDTEDebtorIf.DateTime;
             this.silDTEPStart2.Value = this.silDTEPStart.Value;
             this.silDTEPEnd2.Value = this.silDTEPEnd.Value;
             this.silDTEDebtor.Value = DueDateYes;

@@ -237,7 +237,8 @@ namespace Quataza.UI.Ddpo.V007
 		/// </summary>
 		private void EditTrue ()
 		{
-			DueDateNo = silDTEDebtorIf.DateTime;
+			if (!silDTEDebtor.Enabled)
+				DueDateNo = silDTEDebtorIf.DateTime;
  
 			silDTEPStart2.Value = silDTEPStart.Value;
 			silDTEPEnd2.Value = silDTEPEnd.Value;

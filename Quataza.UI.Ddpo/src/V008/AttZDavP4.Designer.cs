@@ -156,7 +156,8 @@ namespace Quataza.UI.Ddpo.V008 {
         }
 
         private void EditTrue() {
-            DueDateNo = silDTEDebtorIf.DateTime;
+            if (!silDTEDebtor.Enabled)
+                DueDateNo = silDTEDebtorIf.DateTime;
             silDTEPStart2.Value = silDTEPStart.Value;
             silDTEPEnd2.Value = silDTEPEnd.Value;
             silDTEDebtor.Value = DueDateYes;
