@@ -202,6 +202,31 @@ namespace Quataza.Tests
 		}
 
 		[Fact]
+		public void APomurje2PlaceIsStoredOnlyWhenChosenAndAgainAfterTheScreenRepaints()
+		{
+			New(2011);
+			Quataza.UI.Ddpo.V005.AttPomur2 screen = Include<Quataza.UI.Ddpo.V005.AttPomur2>();
+			ReturnJobTests.WithDialogs(() => UIControler.UIDocumentControler.Save());
+			Quataza.Classes.Ddpo.V005.AttPomur2 stored = ((Quataza.Classes.Ddpo.V005.Root)UIControler.UIDocumentControler.Root).Envelope.Body.DOD_DDPO.AttPomur2;
+			// no place chosen yet: none is stored
+			Assert.True(string.IsNullOrEmpty(stored.Settlement), stored.Settlement);
+
+			// a place chosen and saved, then another, each with the top of the screen drawn again before the save
+			ComboBox place = ReturnJobTests.Get<SilComboBox>(screen, "cmbKrajOpravljanjaED");
+			foreach (int index in new[] { 1, 2 })
+			{
+				place.Focus();
+				place.SelectedIndex = index;
+				Settlement chosen = (Settlement)place.SelectedItem;
+				ReturnJobTests.Get<Control>(screen, "silFlowLayoutPanel1").Refresh();
+				ReturnJobTests.Settle();
+				UIControler.MainForm.SelectNextControl(place, true, true, true, true);
+				ReturnJobTests.WithDialogs(() => UIControler.UIDocumentControler.Save());
+				Assert.Equal(chosen.Code + "/" + chosen.CommunityCode, stored.Settlement + "/" + stored.Community);
+			}
+		}
+
+		[Fact]
 		public void ARegionalAidPlaceChosenAgainIsSavedAfterTheScreenIsRepainted()
 		{
 			New(2017);

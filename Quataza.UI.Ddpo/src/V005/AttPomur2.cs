@@ -43,7 +43,7 @@ namespace Quataza.UI.Ddpo.V005
             try
             {
                 // A failed lookup, for example an empty or unknown code pair, clears the combo.
-                // The cached codes then keep their earlier values, and EndEdit writes those back.
+                // The cached codes then take the annex's codes as well, so EndEdit keeps them.
                 cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, z.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
                 _settCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
                 _commCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Community;
@@ -51,6 +51,8 @@ namespace Quataza.UI.Ddpo.V005
             catch (Exception)
             {
                 cmbKrajOpravljanjaED.Value = "";
+                _settCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
+                _commCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Community;
             }
         }
 
@@ -71,8 +73,7 @@ namespace Quataza.UI.Ddpo.V005
 
             Root z = (Root)Root;
             // The combo is not data-bound, so the chosen place reaches the annex only here, from
-            // the codes cached by selection or by the last load. If nothing was ever loaded or
-            // chosen, the "0000"/"000" defaults are written.
+            // the codes cached by selection or by the last load.
             if (z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement != _settCode || z.Envelope.Body.DOD_DDPO.AttPomur2.Community != _commCode)
             {
                 ((Root)Root).Envelope.Body.DOD_DDPO.AttPomur2.Settlement = _settCode;
@@ -114,9 +115,14 @@ namespace Quataza.UI.Ddpo.V005
 
         private void silFlowLayoutPanel1_Paint(object sender, PaintEventArgs e)
         {
-            // This runs on every paint of the panel. It reloads the combo and the cache from the
-            // annex, which replaces any selection that EndEdit has not yet stored.
+            // This runs on every paint of the panel. It reloads the combo from the annex only
+            // while the annex still holds the cached codes, so a selection that EndEdit has not
+            // yet stored is kept.
             Root z = (Root)Root;
+            if (z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement != _settCode || z.Envelope.Body.DOD_DDPO.AttPomur2.Community != _commCode)
+            {
+                return;
+            }
             try
             {
                 cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, z.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
