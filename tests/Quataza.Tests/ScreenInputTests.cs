@@ -234,6 +234,23 @@ namespace Quataza.Tests
 			Assert.True(Option(field, value).Checked);
 		}
 
+		/// <summary>A click on the method of assessment already chosen on the Pelias main screen (V007, V008, V009) asks nothing and leaves it chosen.</summary>
+		[Theory]
+		[InlineData(2013)]
+		[InlineData(2014)]
+		[InlineData(2017)]
+		public void AClickOnTheChosenMethodLeavesItChosen(int year)
+		{
+			ReturnJobTests.Start("Pelias");
+			ReturnJobTests.WithDialogs(() => UIControler.CreateOrOpenDocument(new Period(new DateTime(year, 1, 1), new DateTime(year, 12, 31)), EconomicZoneEnum.NoZone, ReturnJobTests.Subject("Pelias")));
+			SilRadioButton[] methods = ProgramJobTests.AllControls(ReturnJobTests.Field("VrstaOdhodkov").Parent).OfType<SilRadioButton>().ToArray();
+			SilRadioButton chosen = methods.Single(b => b.Checked);
+			// the other method clicked and the question cancelled, then the chosen one clicked
+			ReturnJobTests.WithDialogs(() => methods.Single(b => b != chosen).PerformClick(), question => question.DialogResult = DialogResult.Cancel);
+			ReturnJobTests.WithDialogs(() => chosen.PerformClick());
+			Assert.True(chosen.Checked);
+		}
+
 		[Fact]
 		public void AfterTabTheNextAmountGoesIntoTheNextTwoYearBox()
 		{

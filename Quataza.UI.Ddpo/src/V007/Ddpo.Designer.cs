@@ -748,6 +748,7 @@ namespace Quataza.UI.Ddpo.V007
             this.rbRedni.Text = "davčni obračun na podlagi dejanskih prihodkov in dejanskih odhodkov";
             this.rbRedni.UseVisualStyleBackColor = true;
             this.rbRedni.Click += new System.EventHandler(this.rbRedni_Click);
+            this.rbRedni.CheckedChanged += new System.EventHandler(this.rbMethod_CheckedChanged);
             // 
             // silLabel49
             // 
@@ -773,6 +774,7 @@ namespace Quataza.UI.Ddpo.V007
             this.rbNorm.Text = "davčni obračun na podlagi dejanskih prihodkov in normiranih odhodkov";
             this.rbNorm.UseVisualStyleBackColor = true;
             this.rbNorm.Click += new System.EventHandler(this.rbNorm_Click);
+            this.rbNorm.CheckedChanged += new System.EventHandler(this.rbMethod_CheckedChanged);
             // 
             // silLabel53
             // 

@@ -154,8 +154,22 @@ namespace Quataza.UI.Ddpo.V007
             }
         }        
 
+        /// <summary>
+        /// Set when one of the two method buttons becomes checked: SilRadioButton raises
+        /// CheckedChanged only then, and not while the binding shows the stored method. A click on
+        /// the method already chosen finds it unset, so it neither asks nor changes the method.
+        /// </summary>
+        private bool _methodSwitched;
+
+        private void rbMethod_CheckedChanged(object sender, EventArgs e)
+        {
+            _methodSwitched = true;
+        }
+
         private void rbNorm_Click(object sender, EventArgs e)
         {   
+            if (!_methodSwitched)
+                return;
             if (MessageBox.Show("Če spremenite izbiro načina ugotavljanja davčne osnove, se bo v obračunu izbrisala vrednost v vseh poljih, v katera za novo izbrani način vnos ni dovoljen \n" +
                                         "OK: Da, izbriši podatke \n" +
                                         "Cancel: Ne, preklic zamenjave načina (ne zavrzi vpisanih podatkov)", "Quataza", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.OK)
@@ -167,10 +181,13 @@ namespace Quataza.UI.Ddpo.V007
             {
                 rbRedni.Checked = true;                
             }
+            _methodSwitched = false;
         }
 
         private void rbRedni_Click(object sender, EventArgs e)
         {            
+            if (!_methodSwitched)
+                return;
             if (MessageBox.Show("Če spremenite izbiro načina ugotavljanja davčne osnove, se bo v obračunu izbrisala vrednost v vseh poljih, v katera za novo izbrani način vnos ni dovoljen \n" +
                                         "OK: Da, izbriši podatke \n" +
                                         "Cancel: Ne, preklic zamenjave načina (ne zavrzi vpisanih podatkov)", "Quataza", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.OK)
@@ -182,6 +199,7 @@ namespace Quataza.UI.Ddpo.V007
             {
                 rbNorm.Checked = true;
             }           
+            _methodSwitched = false;
         }
               
         private void silCheckBox12_CheckedChanged(object sender, EventArgs e)

@@ -249,8 +249,22 @@ namespace Quataza.UI.Ddpo.V008
         }
         #endregion
 
+        /// <summary>
+        /// Set when one of the two method buttons becomes checked: SilRadioButton raises
+        /// CheckedChanged only then, and not while the binding shows the stored method. A click on
+        /// the method already chosen finds it unset, so it neither asks nor changes the method.
+        /// </summary>
+        private bool _methodSwitched;
+
+        private void rbMethod_CheckedChanged(object sender, EventArgs e)
+        {
+            _methodSwitched = true;
+        }
+
         private void rbNorm_Click(object sender, EventArgs e)
         {
+            if (!_methodSwitched)
+                return;
             // Cancel is the default button, so pressing Enter keeps the entered data. A Click
             // handler runs after the radio button has already changed, so on OK rbNorm.Checked
             // holds the newly chosen method.
@@ -274,10 +288,13 @@ namespace Quataza.UI.Ddpo.V008
                 // second time.
                 rbRedni.Checked = true;
             }
+            _methodSwitched = false;
         }
 
         private void rbRedni_Click(object sender, EventArgs e)
         {
+            if (!_methodSwitched)
+                return;
             if (MessageBox.Show(
     "Če spremenite izbiro načina ugotavljanja davčne osnove, se bo v obračunu izbrisala vrednost v vseh poljih, v katera za novo izbrani način vnos ni dovoljen \nOK: Da, izbriši podatke \nCancel: Ne, preklic zamenjave načina (ne zavrzi vpisanih podatkov)",
     "Quataza",
@@ -294,6 +311,7 @@ namespace Quataza.UI.Ddpo.V008
                 // code raises no Click event, so the prompt is not shown again.
                 rbNorm.Checked = true;
             }
+            _methodSwitched = false;
         }
 
         private void silCheckBox12_CheckedChanged(object sender, EventArgs e)

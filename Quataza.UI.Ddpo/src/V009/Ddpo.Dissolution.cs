@@ -263,8 +263,22 @@ namespace Quataza.UI.Ddpo.V009
             }
         }
 
+        /// <summary>
+        /// Set when one of the two method buttons becomes checked: SilRadioButton raises
+        /// CheckedChanged only then, and not while the binding shows the stored method. A click on
+        /// the method already chosen finds it unset, so it neither asks nor changes the method.
+        /// </summary>
+        private bool _methodSwitched;
+
+        private void rbMethod_CheckedChanged(object sender, EventArgs e)
+        {
+            _methodSwitched = true;
+        }
+
         private void rbNorm_Click(object sender, EventArgs e)
         {
+            if (!_methodSwitched)
+                return;
             string documenty;
             documenty = "Če spremenite izbiro načina ugotavljanja davčne osnove, se bo v obračunu izbrisala vrednost v vseh poljih, v katera za novo izbrani način vnos ni dovoljen" +												
                         " \nOK: Da, izbriši podatke" +
@@ -288,10 +302,13 @@ namespace Quataza.UI.Ddpo.V009
                 // did not leave.
                 rbRedni.Checked = true;
             }
+            _methodSwitched = false;
         }
 
         private void rbRedni_Click(object sender, EventArgs e)
         {
+            if (!_methodSwitched)
+                return;
             string documenty;
             documenty = "Če spremenite izbiro načina ugotavljanja davčne osnove, se bo v obračunu izbrisala vrednost v vseh poljih, v katera za novo izbrani način vnos ni dovoljen" +												
                         " \nOK: Da, izbriši podatke" +
@@ -308,6 +325,7 @@ namespace Quataza.UI.Ddpo.V009
                 // back the method in force before this click.
                 rbNorm.Checked = true;
             }
+            _methodSwitched = false;
         }
 
         /// <summary>
