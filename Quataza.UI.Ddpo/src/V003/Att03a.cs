@@ -155,7 +155,7 @@ namespace Quataza.UI.Ddpo.V003
             this._rowControls.Add(newItem);
 
             // New rows go just before silRowsStart, so each one lands below the first row and
-            // above the earlier added rows, and the add button stays last.
+            // the earlier added rows, and the add button stays last.
             int buttonNewIndex = this.silFlowLayoutPanel.Controls.IndexOf(this.silRowsStart);
 
             // The new row takes the button's tab index and the button moves one further on, so
