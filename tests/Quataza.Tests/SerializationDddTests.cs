@@ -157,23 +157,9 @@ namespace Quataza.Tests
 			Assert.Equal(12000000000000m, back.TableBThirtyPerSalarySum);
 		}
 
-		/// <summary>The period records of attachment 7a have the header's 24-character key, so their dates start at 38.</summary>
-		[Fact]
-		public void Att07aPeriodRecordsKeepTheHeaderKeyWidth()
-		{
-			V008.Root root = (V008.Root)Fineus.NewReturn(Fineus.Manager(), 8);
-			root.Envelope.Body.DDD_DDD.EnclosedAtt07a = true;
-			root.Envelope.Body.DDD_DDD.Att07a.N5.PeriodStart = new DateTime(2010, 1, 1);
-			root.Envelope.Body.DDD_DDD.Att07a.N5.PeriodEnd = new DateTime(2010, 12, 31);
-
-			string[] lines = Array.FindAll(AsciiLines(root), l => l.Substring(14, 3) == "061");
-			Assert.Equal("20100101", lines[1].Substring(38, 8));
-			Assert.Equal(lines[0].Length, lines[1].Length);
-			Assert.Equal(lines[0].Length, lines[2].Length);
-		}
-
 		/// <summary>Every record of these attachments has the header's 24-character key after the return key, so all are as wide as the header.</summary>
 		[Theory]
+		[InlineData(8, "061")]
 		[InlineData(8, "071")]
 		[InlineData(8, "711")]
 		[InlineData(8, "072")]
@@ -185,7 +171,7 @@ namespace Quataza.Tests
 			if (version == 8)
 			{
 				V008.DDD_DDD ddd = ((V008.Root)root).Envelope.Body.DDD_DDD;
-				ddd.EnclosedAtt08a = ddd.EnclosedAtt08a1 = ddd.EnclosedAtt08b = true;
+				ddd.EnclosedAtt07a = ddd.EnclosedAtt08a = ddd.EnclosedAtt08a1 = ddd.EnclosedAtt08b = true;
 			}
 			else
 			{
