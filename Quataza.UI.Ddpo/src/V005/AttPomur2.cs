@@ -43,17 +43,15 @@ namespace Quataza.UI.Ddpo.V005
             try
             {
                 // A failed lookup, for example an empty or unknown code pair, clears the combo.
-                // The cached codes then take the annex's codes as well, so EndEdit keeps them.
                 cmbKrajOpravljanjaED.Value = SettlementLoader.GetSettlementByCode(z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement, z.Envelope.Body.DOD_DDPO.AttPomur2.Community).SettlementForCombo;
-                _settCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
-                _commCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Community;
             }
             catch (Exception)
             {
                 cmbKrajOpravljanjaED.Value = "";
-                _settCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
-                _commCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Community;
             }
+            // Either way the cached codes take the annex's codes, so EndEdit keeps them.
+            _settCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Settlement;
+            _commCode = z.Envelope.Body.DOD_DDPO.AttPomur2.Community;
         }
 
         private void CheckSettlement()
