@@ -105,10 +105,7 @@ namespace Quataza.Tests
 		{
 			IRoot root = MadeReturn(version);
 			FormDescription form = FormsLoader.GetFormDescription(root);
-			form.CreateCalculator().Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
-			LineWriter writer = new LineWriter();
-			form.CreateSerializer().SerializeToAsci(writer, root);
-			string ascii = writer.Text.ToString();
+			string ascii = Ascii(root);
 
 			Assert.Same(form, FormsLoader.GetFormDescriptionFromAsci(new StringReader(ascii)));
 			IRoot back = form.CreateSerializer().DeserializeFromAsci(new StringReader(ascii));
