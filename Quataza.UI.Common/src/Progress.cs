@@ -93,8 +93,9 @@ namespace Quataza.UI.Common
 					// StopProgress is released once the previous request has been carried out.
 					Monitor.Pulse(_threadLock);
 
-					// wait Pulse
-					Monitor.Wait(_threadLock);
+					// wait Pulse, unless a StartProgress already waits for the window: the first
+					// call can pulse before this thread holds the lock, and that pulse is lost
+					if (_running <= 0 || _visible) Monitor.Wait(_threadLock);
 
 					if (_running > 0 && !_visible)
 					{
