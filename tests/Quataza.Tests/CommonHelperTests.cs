@@ -25,6 +25,8 @@ namespace Quataza.Tests
 			Assert.Equal(EconomicZoneEnum.Zone2, AsciDeserializer.EZ(record.Substring(51, 1)));
 			Assert.Null(AsciDeserializer.Date(AsciSerializer.Date(null)));
 			Assert.Throws<ApplicationException>(() => AsciSerializer.Decimal(123456.78m, 2, 6));
+			// digits that fill the field leave no place for the sign
+			Assert.Throws<ApplicationException>(() => AsciSerializer.Decimal(12345.67m, 2, 7));
 		}
 	}
 

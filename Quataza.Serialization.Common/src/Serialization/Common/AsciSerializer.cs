@@ -58,9 +58,8 @@ namespace Quataza.Serialization.Common
 				// separators and the decimal mark disappear alike.
 				input = input.Replace(",","");
 				input = input.Replace(".","");
-                // The check runs before the sign is added, so an input of exactly length digits
-                // passes but loses its last digit in the Substring.
-                if (input.Length > length)
+                // The last character is the sign, so the digits may fill length-1 places.
+                if (input.Length > length - 1)
                 {
                     throw new ApplicationException(string.Format("Podatek {0} je daljši od predvidenih {1} znakov",
                                 input, length));
