@@ -332,6 +332,62 @@ namespace Quataza.Tests
 			Assert.Contains(errors.Error, e => e.Message.Contains("Napačna šifra dejavnosti"));
 		}
 
+		[Fact]
+		public void CalculatorTotalsColumn4OfAttachment7bWithRowN4()
+		{
+			// row n-4 may hold column 4 when the periods n-3 to n-1 are shorter than three years
+			V004.Root r4 = (V004.Root)Pelias.NewReturn(Pelias.Manager(), 4);
+			V005.Root r5 = (V005.Root)Pelias.NewReturn(Pelias.Manager(), 5);
+			V006.Root r6 = (V006.Root)Pelias.NewReturn(Pelias.Manager(), 6);
+			r4.Envelope.Body.DOD_DDPO.Att07b.N4.E30 = r5.Envelope.Body.DOD_DDPO.Att07b.N4.E30 = r6.Envelope.Body.DOD_DDPO.Att07b.N4.E30 = 100m;
+			r4.Envelope.Body.DOD_DDPO.Att07b.N3.E30 = r5.Envelope.Body.DOD_DDPO.Att07b.N3.E30 = r6.Envelope.Body.DOD_DDPO.Att07b.N3.E30 = 50m;
+
+			foreach (IRoot root in new IRoot[] { r4, r5, r6 })
+				Calculate(root);
+
+			Assert.Equal(new decimal?[] { 150m, 150m, 150m }, new[] { r4.Envelope.Body.DOD_DDPO.Att07b.E30Sum,
+				r5.Envelope.Body.DOD_DDPO.Att07b.E30Sum, r6.Envelope.Body.DOD_DDPO.Att07b.E30Sum });
+		}
+
+		[Theory]
+		[InlineData(5, new[] { "EnclosedAttPomur1", "EnclosedAttPomur2" })]
+		[InlineData(6, new[] { "EnclosedAttPomur1", "EnclosedAttPomur2", "EnclosedAttZSRR1", "EnclosedAttZSRR2" })]
+		[InlineData(7, new[] { "EnclosedAttZSRR1", "EnclosedAttZSRR2" })]
+		[InlineData(9, new[] { "EnclosedAttZSRR1", "EnclosedAttZSRR2" })]
+		public void TheNoticeOnCompaniesInDifficultyIsAWarning(int version, string[] attachments)
+		{
+			// no data of the return tells whether a company is in difficulty, so the notice stands on every such attachment
+			IRoot root = Pelias.NewReturn(Pelias.Manager(), version);
+			object envelope = root.GetType().GetProperty("Envelope").GetValue(root);
+			object body = envelope.GetType().GetProperty("Body").GetValue(envelope);
+			object ddpo = body.GetType().GetProperty("DOD_DDPO").GetValue(body);
+			foreach (string enclosed in attachments)
+				ddpo.GetType().GetProperty(enclosed).SetValue(ddpo, true);
+			// the codes that the screen stores while no place is chosen
+			if (attachments.Contains("EnclosedAttZSRR2"))
+			{
+				object zsrr2 = ddpo.GetType().GetProperty("AttZSRR2").GetValue(ddpo);
+				zsrr2.GetType().GetProperty("Settlement").SetValue(zsrr2, "000");
+				zsrr2.GetType().GetProperty("Community").SetValue(zsrr2, "0000");
+			}
+
+			DocumentErrors errors = Pelias.Manager().Validate(root, ValidationMode.FrontEnd, true);
+
+			DocumentErrorsError[] notices = errors.Error.Where(e => e.Message.Contains("Družbe v težavah")).ToArray();
+			Assert.Equal(attachments.Length, notices.Length);
+			Assert.All(notices, e => Assert.Equal(ErrorType.NonCritical, e.Type));
+		}
+
+		[Fact]
+		public void ValidatorOfV007AsksForAttachmentZDavP4OfASelfReportUnderStandardizedCosts()
+		{
+			V007.Root root = (V007.Root)Pelias.NewReturn(Pelias.Manager(), 7);
+			root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov = V007.DOD_DDPO.VrstaOdhodkovEnum.Normirani;
+			root.Envelope.Body.DOD_DDPO.TypeOfDocument = "I";
+
+			Assert.Contains("je obvezna oddaja Priloge 4", Describe(Pelias.Manager().Validate(root, ValidationMode.FrontEnd, true)));
+		}
+
 		static void SetPredominantActivity(IRoot root, string code)
 		{
 			if (root is V009.Root)

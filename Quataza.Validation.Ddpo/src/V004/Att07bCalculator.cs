@@ -41,6 +41,7 @@ namespace Quataza.Validation.Ddpo.V004
             sumB += NullToZero(att07B.N2.E20);
             sumB += NullToZero(att07B.N1.E20);
 
+            sumC += NullToZero(att07B.N4.E30);
             sumC += NullToZero(att07B.N3.E30);
             sumC += NullToZero(att07B.N2.E30);
             sumC += NullToZero(att07B.N1.E30);

@@ -21,11 +21,11 @@ namespace Quataza.Validation.Ddpo.V005 {
             decimal? e70Sum = 0;
             decimal? e80Sum = 0;
             // Only row N carries an E10 value in this total, and E20 and E40 leave row N out,
-            // while E30 takes only rows N1 to N3; changing which rows feed a total changes the
+            // while E30 takes only rows N1 to N4; changing which rows feed a total changes the
             // reported figure.
             att07b.E10Sum = (e10Sum + this.NullToZero(att07b.N.E10));
             att07b.E20Sum = (((((((e20Sum + this.NullToZero(att07b.N7.E20)) + this.NullToZero(att07b.N6.E20)) + this.NullToZero(att07b.N5.E20)) + this.NullToZero(att07b.N4.E20)) + this.NullToZero(att07b.N3.E20)) + this.NullToZero(att07b.N2.E20)) + this.NullToZero(att07b.N1.E20));
-            att07b.E30Sum = ((e30Sum + this.NullToZero(att07b.N3.E30) + this.NullToZero(att07b.N2.E30) + this.NullToZero(att07b.N1.E30)));
+            att07b.E30Sum = ((e30Sum + this.NullToZero(att07b.N4.E30) + this.NullToZero(att07b.N3.E30) + this.NullToZero(att07b.N2.E30) + this.NullToZero(att07b.N1.E30)));
             att07b.E40Sum = (((((((e40Sum + this.NullToZero(att07b.N7.E40)) + this.NullToZero(att07b.N6.E40)) + this.NullToZero(att07b.N5.E40)) + this.NullToZero(att07b.N4.E40)) + this.NullToZero(att07b.N3.E40)) + this.NullToZero(att07b.N2.E40)) + this.NullToZero(att07b.N1.E40));
             att07b.E50Sum = (((((((((e50Sum + this.NullToZero(att07b.N7.E50)) + this.NullToZero(att07b.N6.E50)) + this.NullToZero(att07b.N5.E50)) + this.NullToZero(att07b.N4.E50)) + this.NullToZero(att07b.N3.E50)) + this.NullToZero(att07b.N2.E50)) + this.NullToZero(att07b.N1.E50)) + this.NullToZero(att07b.N.E50)));
             att07b.E55Sum = (((((((((e55Sum + this.NullToZero(att07b.N7.E55)) + this.NullToZero(att07b.N6.E55)) + this.NullToZero(att07b.N5.E55)) + this.NullToZero(att07b.N4.E55)) + this.NullToZero(att07b.N3.E55)) + this.NullToZero(att07b.N2.E55)) + this.NullToZero(att07b.N1.E55)) + this.NullToZero(att07b.N.E55)));

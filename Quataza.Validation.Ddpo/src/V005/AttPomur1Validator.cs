@@ -43,7 +43,7 @@ namespace Quataza.Validation.Ddpo.V005
 
             // Added on every run with no condition, so this notice always appears on the
             // attachment.
-            attPomur1.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave");
+            attPomur1.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
 
             foreach (AttPomur1.RowData row in attPomur1.Table)
             {

@@ -49,8 +49,9 @@ namespace Quataza.Validation.Ddpo.V006
             sumE20 = sumE20 + NullToZero(AttDate.N1.E20);
             AttDate.E20Sum = sumE20;
 
-            // The E30 total covers only N3..N1. E30 from N7..N4 and N is still subtracted in each
+            // The E30 total covers only N4..N1. E30 from N7..N5 and N is still subtracted in each
             // year's result.
+            sumE30 = sumE30 + NullToZero(AttDate.N4.E30);
             sumE30 = sumE30 + NullToZero(AttDate.N3.E30);
             sumE30 = sumE30 + NullToZero(AttDate.N2.E30);
             sumE30 = sumE30 + NullToZero(AttDate.N1.E30);

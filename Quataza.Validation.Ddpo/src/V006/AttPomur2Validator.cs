@@ -42,7 +42,7 @@ namespace Quataza.Validation.Ddpo.V006
                 att.AddObjectError("Zavezanec lahko za isto investicijo uveljavlja davčno olajšavo le enkrat – ali v Prilogi 6a ali v Prilogi Pomurje - investicije (investicije).");
 
             // Added unconditionally for every return with this attachment.
-            att.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave");
+            att.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", Quataza.Common.ErrorType.NonCritical);
 
             // Used relief may not exceed possible relief or the tax base (E780), and must equal
             // return line E936.

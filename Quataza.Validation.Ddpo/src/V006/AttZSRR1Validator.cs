@@ -35,8 +35,8 @@ namespace Quataza.Validation.Ddpo.V006
                 current.AddObjectError("Zavezanci iz sektorja premogovništva ne morejo uveljavljati olajšave za zaposlovanje po ZSRR-2", ErrorType.Critical);
             }
 
-            // Added unconditionally on every run, so this attachment always carries this error.
-            current.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.Critical);
+            // Added unconditionally on every run, so this attachment always carries this warning.
+            current.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
 
             #endregion
 

@@ -78,7 +78,7 @@ namespace Quataza.Validation.Ddpo.V006
             }
 
             // Added unconditionally on every run, as in the employment attachment.
-            current.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.Critical);
+            current.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
 
             #endregion
 

@@ -193,8 +193,8 @@ namespace Quataza.Validation.Ddpo.V007
                 }
             }
 
-            // This error is added unconditionally on every validation.
-            att.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.Critical);
+            // This warning is added unconditionally on every validation.
+            att.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 800/2008/ES ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
 
             foreach (AttZSRR1.RowData row in att.Table)
             {

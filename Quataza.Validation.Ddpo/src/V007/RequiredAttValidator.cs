@@ -416,27 +416,27 @@ namespace Quataza.Validation.Ddpo.V007
                     dodDdpo.AttPomur2.RequiredAttachment = false;
                     dodDdpo.AttZSRR2.RequiredAttachment = false;
                 }
+            }
 
-                // Document type "I" makes form ZDavP4 required. Any other type makes an enclosed
-                // ZDavP4 an error.
-                if (dodDdpo.TypeOfDocument == "I")
+            // Document type "I" makes form ZDavP4 required. Any other type makes an enclosed
+            // ZDavP4 an error.
+            if (dodDdpo.TypeOfDocument == "I")
+            {
+                dodDdpo.AttZDavP4.RequiredAttachment = true;
+                if (!root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 && !OnlyMarkRequired)
                 {
-                    dodDdpo.AttZDavP4.RequiredAttachment = true;
-                    if (!root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 && !OnlyMarkRequired)
-                    {
-                        dodDdpo.AttZDavP4.AddObjectError("Za vrsto dokumenta \"SAMOPRIJAVA – pri zvišanju (po 55. čl. ZDavP-2)\" je obvezna oddaja Priloge 4 Pravilnika o izvajanju ZDavP", ErrorType.Critical);
-                    }
+                    dodDdpo.AttZDavP4.AddObjectError("Za vrsto dokumenta \"SAMOPRIJAVA – pri zvišanju (po 55. čl. ZDavP-2)\" je obvezna oddaja Priloge 4 Pravilnika o izvajanju ZDavP", ErrorType.Critical);
                 }
-                else
+            }
+            else
+            {
+                // The error is added before the flag is cleared. The order has no effect,
+                // because the check reads EnclosedAttZDavP4, not RequiredAttachment.
+                if (root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 && !OnlyMarkRequired)
                 {
-                    // The error is added before the flag is cleared. The order has no effect,
-                    // because the check reads EnclosedAttZDavP4, not RequiredAttachment.
-                    if (root.Envelope.Body.DOD_DDPO.EnclosedAttZDavP4 && !OnlyMarkRequired)
-                    {
-                        dodDdpo.AttZDavP4.AddObjectError("Oddaja Priloge 4 Pravilnika o izvajanju ZDavP-2 je možna le, če je za vrsto dokumenta izbrana Samoprijava", ErrorType.Critical);
-                    }
-                    dodDdpo.AttZDavP4.RequiredAttachment = false;
+                    dodDdpo.AttZDavP4.AddObjectError("Oddaja Priloge 4 Pravilnika o izvajanju ZDavP-2 je možna le, če je za vrsto dokumenta izbrana Samoprijava", ErrorType.Critical);
                 }
+                dodDdpo.AttZDavP4.RequiredAttachment = false;
             }
         }
 

@@ -31,7 +31,7 @@ namespace Quataza.Validation.Ddpo.V009
 					|| root.Envelope.Body.DOD_DDPO.TaxSubjectExt.ActivitySkdCode.Substring(0, 2) == "35")
 				{ attZsrr1.AddObjectError("Zavezanci, ki so delodajalci iz dejavnosti v sektorju  ribištva, ladjedelništva, energetike, premogovništva in kmetijstva, ne morejo uveljavljati te olajšave", ErrorType.Critical); }
 			}
-			attZsrr1.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi Komisije (EU) 651/2014 ne morejo uveljavljati te olajšave", ErrorType.Critical);
+			attZsrr1.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi Komisije (EU) 651/2014 ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
 			// Each row is one employee, and every check below attaches its message to that row.
 			foreach (var row in attZsrr1.Table)
 			{

@@ -52,7 +52,7 @@ namespace Quataza.Validation.Ddpo.V009
 				{ attZsrr2.AddObjectError("Zavezanci iz sektorjev ribištva, ladjedelništva, energetike, premogovništva, jeklarstva, sintetičnih vlaken in kmetijstva, ne morejo uveljavljati te olajšave.", ErrorType.Critical); }
 
 			}
-			attZsrr2.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 651/2014 ne morejo uveljavljati te olajšave", ErrorType.Critical);
+			attZsrr2.AddObjectError("Družbe v težavah po Zakonu o pomoči za reševanje in prestrukturiranje gospodarskih družb v težavah in Uredbi 651/2014 ne morejo uveljavljati te olajšave", ErrorType.NonCritical);
 			attZsrr2.AddObjectError("Najvišja dovoljena državna pomoč na posameznih območjih in v posameznih vrstah podjetij ne sme presegati odstotkov vrednosti investicije, navedenih v Uredbi o karti regionalne pomoči za obdobje 2014-2020 (Ur.l. RS, št. 103/13).", ErrorType.Critical);
 
 			// The claimed relief is capped by the computed 70 percent total E30Sum and by the tax
