@@ -30,8 +30,8 @@ namespace Quataza.Serialization.Ddpo.V006
             Res += "000";                   //40-42 
             Res += "000";                 //43-45 
             Res += "000";                   //46-48
-            // This extra "000" makes positions 28-48 span 24 characters, which pushes every field
-            // after it three places to the right of its comment.
+            // The eighth group: the codes take 24 characters, as in the record below and in the
+            // headers of the other versions.
             Res += "000";
             Res += Date(data.Envelope.Body.DOD_DDPO.PeriodStart);      //49-56 
             // The version is cut or padded to 5 characters so that the fields after it stay at

@@ -23,9 +23,8 @@ namespace Quataza.Validation.Ddpo.V007
             decimal? tableAFifthyPerSalarySum = 0;
             decimal? tableASeventyPerSalarySum = 0;
 
-            // Each row fills exactly one of the two relief columns and zeroes the other. A K50 row
-            // with salary 1000 gets 500 and 0; any other type gets 0 and 700. This means both K70
-            // and K50odstotek_za_nevpoklicane take the 70% branch.
+            // Each row fills exactly one of the two relief columns and zeroes the other. A D row
+            // with salary 1000 gets 500 and 0; an E or F row gets 0 and 700.
             foreach (Att08.RowAData rowAData in tableA)
             {
                 if (rowAData.ReliefType == Att08.RowAData.ReliefTypeEnum.D)

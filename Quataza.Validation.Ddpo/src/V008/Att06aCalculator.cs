@@ -34,7 +34,7 @@ namespace Quataza.Validation.Ddpo.V008
 				}
 				else if (root.Envelope.Body.DOD_DDPO.UgotavljanjeNorm.VrstaOdhodkov == VrstaOdhodkovEnum.Dejanski && NullToZero(sum.E00) != 0M)
 				{
-					// From 2012 on, N.E20 is recomputed only for VrstaOdhodkovEnum.Porabnik with a
+					// From 2012 on, N.E20 is recomputed only for VrstaOdhodkovEnum.Dejanski with a
 					// non-zero E00; in any other case the existing N.E20 stays, e.g. E00 = 10000
 					// gives 4000.
 					var amount = NullToZero(sum.E00)*0.4M;
