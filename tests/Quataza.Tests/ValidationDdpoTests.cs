@@ -310,9 +310,7 @@ namespace Quataza.Tests
 			foreach (string date in new[] { "PeriodStart", "PeriodEnd" })
 			{
 				IRoot root = Pelias.NewReturn(Pelias.Manager(), version);
-				object envelope = root.GetType().GetProperty("Envelope").GetValue(root);
-				object body = envelope.GetType().GetProperty("Body").GetValue(envelope);
-				object ddpo = body.GetType().GetProperty("DOD_DDPO").GetValue(body);
+				object ddpo = Ddpo(root);
 				ddpo.GetType().GetProperty(date).SetValue(ddpo, null);
 
 				Assert.Contains("Obdobje obračuna mora biti vpisano", Describe(Pelias.Manager().Validate(root, ValidationMode.FrontEnd, false)));
@@ -358,9 +356,7 @@ namespace Quataza.Tests
 		{
 			// no data of the return tells whether a company is in difficulty, so the notice stands on every such attachment
 			IRoot root = Pelias.NewReturn(Pelias.Manager(), version);
-			object envelope = root.GetType().GetProperty("Envelope").GetValue(root);
-			object body = envelope.GetType().GetProperty("Body").GetValue(envelope);
-			object ddpo = body.GetType().GetProperty("DOD_DDPO").GetValue(body);
+			object ddpo = Ddpo(root);
 			foreach (string enclosed in attachments)
 				ddpo.GetType().GetProperty(enclosed).SetValue(ddpo, true);
 			// the codes that the screen stores while no place is chosen
@@ -386,6 +382,14 @@ namespace Quataza.Tests
 			root.Envelope.Body.DOD_DDPO.TypeOfDocument = "I";
 
 			Assert.Contains("je obvezna oddaja Priloge 4", Describe(Pelias.Manager().Validate(root, ValidationMode.FrontEnd, true)));
+		}
+
+		/// <summary>The main form of a return of any version, whose class differs from version to version.</summary>
+		static object Ddpo(IRoot root)
+		{
+			object envelope = root.GetType().GetProperty("Envelope").GetValue(root);
+			object body = envelope.GetType().GetProperty("Body").GetValue(envelope);
+			return body.GetType().GetProperty("DOD_DDPO").GetValue(body);
 		}
 
 		static void SetPredominantActivity(IRoot root, string code)
