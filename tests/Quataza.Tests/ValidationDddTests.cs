@@ -230,5 +230,30 @@ namespace Quataza.Tests
 			Assert.Equal(0, SocialSecurityErrors(corrected));
 			Assert.Equal(errors.Summary.Critical - 1, corrected.Summary.Critical);
 		}
+
+		[Theory]
+		[InlineData(2)]
+		[InlineData(3)]
+		[InlineData(4)]
+		[InlineData(5)]
+		[InlineData(6)]
+		[InlineData(7)]
+		[InlineData(8)]
+		[InlineData(9)]
+		[InlineData(10)]
+		public void ValidatorReportsAMissingPeriodDateInsteadOfThrowing(int version)
+		{
+			foreach (string date in new[] { "PeriodStart", "PeriodEnd" })
+			{
+				IRoot root = Fineus.NewReturn(Fineus.Manager(), version);
+				object envelope = root.GetType().GetProperty("Envelope").GetValue(root);
+				object body = envelope.GetType().GetProperty("Body").GetValue(envelope);
+				object ddd = body.GetType().GetProperty("DDD_DDD").GetValue(body);
+				ddd.GetType().GetProperty(date).SetValue(ddd, null);
+
+				DocumentErrors errors = Fineus.Manager().Validate(root, ValidationMode.FrontEnd, false);
+				Assert.Contains(errors.Error, e => (e.Source ?? e).Message == "Obdobje obračuna mora biti vpisano");
+			}
+		}
 	}
 }

@@ -38,8 +38,9 @@ namespace Quataza.Validation.Ddd.V002
 		#region Validate
 
 		/// <summary>
-		/// Runs every check in sequence and never returns early. Each failing rule adds its own
-		/// entry, so one run reports all problems. The amount rules use PeriodStart, PeriodEnd,
+		/// Runs every check in sequence and returns early only when a period date is missing.
+		/// Each failing rule adds its own entry, so one run reports all problems. The amount rules
+		/// use PeriodStart, PeriodEnd,
 		/// E130 and E10 as inputs for the limits they compute.
 		/// </summary>
 		public override void ValidateInternal()
@@ -67,6 +68,10 @@ namespace Quataza.Validation.Ddd.V002
 
 			if (!ddd.PeriodEnd.HasValue)
 				ddd.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
+
+			// The remaining checks read both period dates.
+			if (!ddd.PeriodStart.HasValue || !ddd.PeriodEnd.HasValue)
+				return;
 
 			// Returns whose period ends before 2007 are rejected.
 			if (ddd.PeriodEnd.Value.Year < 2007)

@@ -26,6 +26,9 @@ namespace Quataza.Validation.Ddd.V002
 
 
             var ddd = ((Root)Root).Envelope.Body.DDD_DDD;
+            // Without a period start there is no previous period to compare with.
+            if (!ddd.PeriodStart.HasValue)
+                return;
             // Reads every document already sent for the taxpayer named in the current return; the
             // previous return is chosen only from these.
             var documents = DocumentManager.GetSendDocumentsForTaxSubject(Root.GetEdpTaxPayer().Item);

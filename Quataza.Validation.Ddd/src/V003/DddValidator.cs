@@ -6,7 +6,8 @@
  * details. After that it runs a sign check on every amount line, rules between lines, limits
  * computed from the income lines, and last the advance payment rows. Registers, ActivityNewLoader
  * and TaxLoader supply code lists and yearly limits, and CurrencyHelper rounds the computed
- * limits. Because no check returns early, one field can collect several messages, as E740 can.
+ * limits. Because no check returns early (only a missing period date stops the run), one field
+ * can collect several messages, as E740 can.
  */
 using System;
 using Quataza.Common;
@@ -56,6 +57,11 @@ namespace Quataza.Validation.Ddd.V003
 			// one past year passes all of them.
 			if (form.PeriodStart == null) form.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
 			if (form.PeriodEnd == null) form.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
+
+			// The remaining checks read both period dates.
+			if (!form.PeriodStart.HasValue || !form.PeriodEnd.HasValue)
+				return;
+
 			if (form.PeriodEnd.Value.Year < 2007) form.AddPropertyError("PeriodEnd", "Na tej verziji obrazca je možna le oddaja obračunov od leta 2007 dalje", ErrorType.Critical);
 			if (form.PeriodStart.Value.Year != form.PeriodEnd.Value.Year) form.AddPropertyError("PeriodEnd", "OD in DO obračuna morata biti v istem letu", ErrorType.Critical);
 			if (form.PeriodStart > form.PeriodEnd) form.AddPropertyError("PeriodEnd", "Datum OD obračuna ne sme biti večji kot datum DO obračuna", ErrorType.Critical);

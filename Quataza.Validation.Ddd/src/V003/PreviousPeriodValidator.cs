@@ -21,6 +21,9 @@ namespace Quataza.Validation.Ddd.V003
         public override void ValidateInternal()
         {
             DDD_DDD ddd = ((Root)Root).Envelope.Body.DDD_DDD;                    
+            // Without a period start there is no previous period to compare with.
+            if (!ddd.PeriodStart.HasValue)
+                return;
 
             // Only the documents returned by this call for the tax subject are considered as the
             // earlier return.

@@ -2,8 +2,9 @@
  * Runs as one override, ValidateInternal, which reads the typed form root, takes the body section
  * and the taxpayer header from its envelope, and works through a fixed sequence of checks. Each
  * failed check is recorded on the object that owns the field through AddPropertyError, with a
- * field name, a message and a severity. The method returns nothing and has no early return, so
- * later checks still run after earlier ones have recorded errors. Receipt-date checks run only in
+ * field name, a message and a severity. The method returns nothing and returns early only when a
+ * period date is missing, so later checks still run after earlier ones have recorded errors.
+ * Receipt-date checks run only in
  * Submit mode. Register lookups and relief limits depend on the year of PeriodEnd, and the relief
  * caps are worked out in scratch decimals that are reused from one check to the next.
  */
@@ -70,6 +71,10 @@ namespace Quataza.Validation.Ddd.V004
             {
                 data.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
             }
+
+            // The remaining checks read both period dates.
+            if (!data.PeriodStart.HasValue || !data.PeriodEnd.HasValue)
+                return;
 
             // Only the year of PeriodEnd is compared. For example, an end date in 2006 is
             // rejected, while any date in 2007 passes.

@@ -16,6 +16,9 @@ namespace Quataza.Validation.Ddd.V004
         public override void ValidateInternal()
         {
             Quataza.Classes.Ddd.V004.DDD_DDD ddd = ((Quataza.Classes.Ddd.V004.Root)this.Root).Envelope.Body.DDD_DDD;
+            // Without a period start there is no previous period to compare with.
+            if (!ddd.PeriodStart.HasValue)
+                return;
             // Searches the documents that the document manager reports as sent for the same tax
             // subject as this return.
             Quataza.Common.Interfaces.IRoot[] docList = this.DocumentManager.GetSendDocumentsForTaxSubject(base.Root.GetEdpTaxPayer().Item);

@@ -73,7 +73,9 @@ namespace Quataza.Validation.Ddd.V005
             // The period end is passed as a plain DateTime together with the submission date, so
             // the document type rules in TypeOfDocumentHelper see the same values that the period
             // checks below test.
-            TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, (DateTime)ddd.PeriodEnd, formSentDate);
+            // It runs only when PeriodEnd is set. A missing date is reported below.
+            if (ddd.PeriodEnd.HasValue)
+                TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, (DateTime)ddd.PeriodEnd, formSentDate);
 
             if (formSentDate.Year > 2016 && ddd.TypeOfDocument == "I")
             {
@@ -92,6 +94,10 @@ namespace Quataza.Validation.Ddd.V005
             {
                 ddd.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
             }
+
+            // The remaining checks read both period dates.
+            if (!ddd.PeriodStart.HasValue || !ddd.PeriodEnd.HasValue)
+                return;
 
             if (ddd.PeriodEnd.Value.Year < 2007)
             {

@@ -26,6 +26,9 @@ namespace Quataza.Validation.Ddd.V005
 		public override void ValidateInternal()
 		{
 			DDD_DDD ddd = ((Root)Root).Envelope.Body.DDD_DDD;
+			// Without a period start there is no previous period to compare with.
+			if (!ddd.PeriodStart.HasValue)
+				return;
 
 			// Every sent return of the same taxpayer is a candidate, and the loop below picks the
 			// one for the preceding period.

@@ -37,8 +37,9 @@ namespace Quataza.Validation.Ddd.V006
         private const string _positive = "Vrednost polja mora biti pozitivna.";
        
         /// <summary>
-        /// Each check only adds an error or a warning and never returns early, so all problems of a
-        /// return are collected in one pass. The sequence matters where a check reads a value
+        /// Each check only adds an error or a warning and returns early only when a period date is
+        /// missing, so all problems of a return are collected in one pass. The sequence matters
+        /// where a check reads a value
         /// prepared earlier, such as the reference date, the scratch sums or the tax classes.
         /// </summary>
         public override void ValidateInternal()
@@ -71,7 +72,9 @@ namespace Quataza.Validation.Ddd.V006
 
             // The helper receives the period end and the reference date so it can judge the chosen
             // document type relative to both.
-            TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, ddd.PeriodEnd.Value, today);
+            // It runs only when PeriodEnd is set. A missing date is reported below.
+            if (ddd.PeriodEnd.HasValue)
+                TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, ddd.PeriodEnd.Value, today);
 
             if (today.Year > 2016)
                 if (ddd.TypeOfDocument == "I")
@@ -87,6 +90,10 @@ namespace Quataza.Validation.Ddd.V006
 
             if (ddd.PeriodEnd == null)
                 ddd.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
+
+            // The remaining checks read both period dates.
+            if (!ddd.PeriodStart.HasValue || !ddd.PeriodEnd.HasValue)
+                return;
 
             // The period-end year is compared with the lower limit for this form version, and
             // anything earlier is rejected on PeriodEnd.

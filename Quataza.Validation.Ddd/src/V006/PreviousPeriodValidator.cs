@@ -35,6 +35,9 @@ namespace Quataza.Validation.Ddd.V006
         public override void ValidateInternal()
         {
             DDD_DDD body = ((Root)Root).Envelope.Body.DDD_DDD;
+            // Without a period start there is no previous period to compare with.
+            if (!body.PeriodStart.HasValue)
+                return;
 
             // Only documents already sent for the tax subject returned by GetEdpTaxPayer().Item
             // are searched.

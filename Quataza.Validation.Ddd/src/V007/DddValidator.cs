@@ -36,8 +36,9 @@ namespace Quataza.Validation.Ddd.V007
         private const string _positive = "Vrednost polja mora biti pozitivna.";
 
         /// <summary>
-        /// Runs every check in sequence with no early return. Later steps read PeriodStart and
-        /// PeriodEnd directly as DateTime values, so they expect both period dates to be filled.
+        /// Runs every check in sequence. Later steps read PeriodStart and PeriodEnd directly as
+        /// DateTime values, so validation stops after the missing-date errors when either date
+        /// is missing.
         /// The scratch totals and the reference date are local to this call.
         /// </summary>
         public override void ValidateInternal()
@@ -69,7 +70,9 @@ namespace Quataza.Validation.Ddd.V007
 
             // The shared helper judges the document type against the period end and the reference
             // date.
-            TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, ddd.PeriodEnd.Value, today);
+            // It runs only when PeriodEnd is set. A missing date is reported below.
+            if (ddd.PeriodEnd.HasValue)
+                TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, ddd.PeriodEnd.Value, today);
             if (today.Year > 2016 && ddd.TypeOfDocument == "I")
             {
                 ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki oddaja davčni obračun kot samoprijavo, mora od premalo plačanega oziroma neplačanega davka obračunati in plačati obresti od poteka roka za plačilo do predložitve davčnega obračuna na podlagi samoprijave. Obrestna mera za izračun obresti znaša 3 % letno. Ta obrestna mera velja za vse primere, ko je davčni obračun predložen od 1. 1. 2017 dalje. Zavezanec izpolni prilogo 4 Pravilnika o izvajanju ZDavP-2.", ErrorType.NonCritical);
@@ -83,6 +86,10 @@ namespace Quataza.Validation.Ddd.V007
             //1.10.
             if (ddd.PeriodEnd == null)
                 ddd.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano");
+
+            // The remaining checks read both period dates.
+            if (!ddd.PeriodStart.HasValue || !ddd.PeriodEnd.HasValue)
+                return;
 
             // Periods starting before 2012 are refused for this form version. The error is
             // attached to PeriodEnd, not PeriodStart.

@@ -33,6 +33,9 @@ namespace Quataza.Validation.Ddd.V007
     public override void ValidateInternal()
     {
       DDD_DDD ddd = ((Root)this.Root).Envelope.Body.DDD_DDD;
+      // Without a period start there is no previous period to compare with.
+      if (!ddd.PeriodStart.HasValue)
+        return;
       // The candidates are whatever the DocumentManager returns for the taxpayer item taken from
       // this root.
       IRoot[] documents = this.DocumentManager.GetSendDocumentsForTaxSubject(this.Root.GetEdpTaxPayer().Item);

@@ -25,8 +25,8 @@ namespace Quataza.Validation.Ddd.V008
     /// <summary>
     /// Every rule adds to what earlier rules found: a failing check appends one message to the
     /// property it concerns and later checks still run, so one field can carry several messages.
-    /// Only the balance-statement check can end ValidateInternal early, and it is the last block,
-    /// so only its own date rule is skipped.
+    /// Besides a missing period date, only the balance-statement check can end ValidateInternal
+    /// early, and it is the last block, so only its own date rule is skipped.
     /// </summary>
     public class DddValidator : Validator
     {
@@ -61,8 +61,9 @@ namespace Quataza.Validation.Ddd.V008
             }
             else today = DateTime.Today;
             // The shared helper judges the document type against the period end and the reference
-            // day; the period end must already hold a value at this point.
-            TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, ddd.PeriodEnd.Value, today);
+            // day. It runs only when PeriodEnd is set. A missing date is reported below.
+            if (ddd.PeriodEnd.HasValue)
+                TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, ddd.PeriodEnd.Value, today);
             if (today.Year > 2016 && ddd.TypeOfDocument == "I")
             {
                 ddd.AddPropertyError("TypeOfDocument", "Zavezanec, ki oddaja davčni obračun kot samoprijavo, mora od premalo plačanega oziroma neplačanega davka obračunati in plačati obresti od poteka roka za plačilo do predložitve davčnega obračuna na podlagi samoprijave. Obrestna mera za izračun obresti znaša 3 % letno. Ta obrestna mera velja za vse primere, ko je davčni obračun predložen od 1. 1. 2017 dalje. Zavezanec izpolni prilogo 4 Pravilnika o izvajanju ZDavP-2.", ErrorType.NonCritical);
@@ -74,6 +75,11 @@ namespace Quataza.Validation.Ddd.V008
                 ddd.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano");
             if (ddd.PeriodEnd == null)
                 ddd.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano");
+
+            // The remaining checks read both period dates.
+            if (!ddd.PeriodStart.HasValue || !ddd.PeriodEnd.HasValue)
+                return;
+
             // This form version only accepts periods starting in 2013 or later; the message goes
             // on PeriodEnd even though the test reads the start year.
             if (ddd.PeriodStart.Value.Year < 2013)

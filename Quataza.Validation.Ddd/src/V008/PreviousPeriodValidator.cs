@@ -26,6 +26,9 @@ namespace Quataza.Validation.Ddd.V008
             // Root is cast to this version's sdib.Root, so it must hold a V008 document. Its
             // DDD_DDD body is both the data checked and the object that errors are attached to.
             sdib.DDD_DDD ddd = ((sdib.Root)Root).Envelope.Body.DDD_DDD;
+            // Without a period start there is no previous period to compare with.
+            if (!ddd.PeriodStart.HasValue)
+                return;
 
             // Only documents already sent for the same tax subject, identified by
             // GetEdpTaxPayer().Item, are searched for the earlier return.

@@ -75,7 +75,9 @@ namespace Quataza.Validation.Ddd.V009
 			#region Document Type
 			// Document type rules are handed to a helper that also gets the period end and the
 			// receive date.
-			TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, ddd.PeriodEnd.Value, dateReceive);
+			// It runs only when PeriodEnd is set. A missing date is reported below.
+			if (ddd.PeriodEnd.HasValue)
+				TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, ddd.PeriodEnd.Value, dateReceive);
 			#endregion
 
 			#region Dodatne kontrole
@@ -93,6 +95,11 @@ namespace Quataza.Validation.Ddd.V009
                 ddd.AddPropertyError("PeriodStart", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
             if (ddd.PeriodEnd == null)
                 ddd.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano", ErrorType.Critical);
+
+            // The remaining checks read both period dates.
+            if (!ddd.PeriodStart.HasValue || !ddd.PeriodEnd.HasValue)
+                return;
+
             // Returns for periods starting before the earliest year this form version accepts are
             // rejected. The error is put on PeriodEnd, not PeriodStart.
             if (((DateTime)ddd.PeriodStart).Year<2014)

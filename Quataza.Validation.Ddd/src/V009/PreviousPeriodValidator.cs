@@ -25,6 +25,9 @@ namespace Quataza.Validation.Ddd.V009
         public override void ValidateInternal()
         {
             var ddd = ((Quataza.Classes.Ddd.V009.Root)Root).Envelope.Body.DDD_DDD;
+            // Without a period start there is no previous period to compare with.
+            if (!ddd.PeriodStart.HasValue)
+                return;
 
             // Every return already sent for this taxpayer is scanned, and the period end date is
             // the only key used to pick one.

@@ -89,16 +89,15 @@ namespace Quataza.Validation.Ddd.V009 {
                     doc.Att04.AddObjectError(
                         "Prilogo lahko izpolnjujejo le zavezanci, ki so v obdobju obračuna obdavčeni po dejanskih odhodkih.");
                 }
-            } else if (doc.PeriodStart.Value.Year > 2015) {
+            } else if (doc.PeriodStart.GetValueOrDefault().Year > 2015) {
                 //obvezen zajem v eDavkih za leto 2016						
                 //te prilogi nista več dovoljeni
                 doc.Att03.ForbiddenAttachment = true;
                 doc.Att04.ForbiddenAttachment = true;
                 // This branch covers the other expense methods when the tax period starts in 2016
                 // or later. For example, a PeriodStart in 2016 gives a year above 2015 and lands
-                // here. PeriodStart must hold a value at this point, because reading Value on an
-                // empty nullable throws InvalidOperationException. Both attachments are marked
-                // forbidden on this form.
+                // here. An empty PeriodStart counts as year 1 and does not. Both attachments are
+                // marked forbidden on this form.
                 if (!this.OnlyMarkRequired) {
                     // The outer test decides which finding is reported. If either attachment is
                     // enclosed, each enclosed one gets its own error and the statement is not

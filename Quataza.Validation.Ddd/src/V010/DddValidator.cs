@@ -77,7 +77,9 @@ namespace Quataza.Validation.Ddd.V010
             }
             // TypeOfDocumentHelper checks the document type against the period end and the filing
             // date worked out above.
-            TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, ddd.PeriodEnd.Value, returnDate);
+            // It runs only when PeriodEnd is set. A missing date is reported below.
+            if (ddd.PeriodEnd.HasValue)
+                TypeOfDocumentHelper.ValidateTypeOfDocument(ddd, ddd.TypeOfDocument, ddd.PeriodEnd.Value, returnDate);
             // Each missing period boundary is reported on its own property, so the form shows the
             // error next to the empty date.
             if (ddd.PeriodStart == null)
@@ -88,6 +90,11 @@ namespace Quataza.Validation.Ddd.V010
             {
                 ddd.AddPropertyError("PeriodEnd", "Obdobje obračuna mora biti vpisano");
             }
+
+            // The remaining checks read both period dates.
+            if (!ddd.PeriodStart.HasValue || !ddd.PeriodEnd.HasValue)
+                return;
+
             // This form version accepts only returns whose period starts in 2016 or later. The
             // message is attached to PeriodEnd.
             if (ddd.PeriodStart.Value.Year < 2016)

@@ -29,9 +29,10 @@ namespace Quataza.Validation.Ddd.V010
         /// </summary>
         public override void ValidateInternal()
         {
-          // PeriodStart is read with .Value below, so a return without a period start throws
-          // before any check runs.
           var ddd = ((Root)Root).Envelope.Body.DDD_DDD;
+            // Without a period start there is no previous period to compare with.
+            if (!ddd.PeriodStart.HasValue)
+                return;
 
             // Only documents already sent for this same taxpayer are candidates for the earlier
             // return.

@@ -127,10 +127,9 @@ namespace Quataza.Validation.Ddd.V010 {
             #endregion
             #region preverjanje priloge 5
 
-            // PeriodStart must have a value here; Nullable.Value throws InvalidOperationException
-            // when it is empty. A start year of 2017 or lower keeps the amount-driven rule, and
-            // any later year forbids attachment 5.
-            if (ddd.PeriodStart.Value.Year <= 2017) {
+            // A start year of 2017 or lower, or an empty PeriodStart (year 1), keeps the
+            // amount-driven rule, and any later year forbids attachment 5.
+            if (ddd.PeriodStart.GetValueOrDefault().Year <= 2017) {
 
                 // Unlike the earlier sections, this tests for Dejanski, so the else branch takes
                 // every other value and reads att1n.
@@ -241,7 +240,7 @@ namespace Quataza.Validation.Ddd.V010 {
 
             // Same year split as attachment 5. Up to 2017 it follows att1d.E675; later it is
             // forbidden.
-            if (ddd.PeriodStart.Value.Year <= 2017) {
+            if (ddd.PeriodStart.GetValueOrDefault().Year <= 2017) {
                 if (NullToZero(att1d.E675) > 0) {
                     ddd.Att08b.RequiredAttachment = true;
                     if (!root.Envelope.Body.DDD_DDD.EnclosedAtt08b && !OnlyMarkRequired) {
