@@ -40,8 +40,7 @@ namespace Quataza.Validation.Ddd.V002
 		/// <summary>
 		/// Runs every check in sequence and returns early only when a period date is missing.
 		/// Each failing rule adds its own entry, so one run reports all problems. The amount rules
-		/// use PeriodStart, PeriodEnd,
-		/// E130 and E10 as inputs for the limits they compute.
+		/// use PeriodStart, PeriodEnd, E130 and E10 as inputs for the limits they compute.
 		/// </summary>
 		public override void ValidateInternal()
 		{

@@ -4,9 +4,9 @@
  * failed check is recorded on the object that owns the field through AddPropertyError, with a
  * field name, a message and a severity. The method returns nothing and returns early only when a
  * period date is missing, so later checks still run after earlier ones have recorded errors.
- * Receipt-date checks run only in
- * Submit mode. Register lookups and relief limits depend on the year of PeriodEnd, and the relief
- * caps are worked out in scratch decimals that are reused from one check to the next.
+ * Receipt-date checks run only in Submit mode. Register lookups and relief limits depend on the
+ * year of PeriodEnd, and the relief caps are worked out in scratch decimals that are reused from
+ * one check to the next.
  */
 using System;
 using Quataza.Common;

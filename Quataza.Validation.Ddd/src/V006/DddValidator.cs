@@ -39,8 +39,8 @@ namespace Quataza.Validation.Ddd.V006
         /// <summary>
         /// Each check only adds an error or a warning and returns early only when a period date is
         /// missing, so all problems of a return are collected in one pass. The sequence matters
-        /// where a check reads a value
-        /// prepared earlier, such as the reference date, the scratch sums or the tax classes.
+        /// where a check reads a value prepared earlier, such as the reference date, the scratch
+        /// sums or the tax classes.
         /// </summary>
         public override void ValidateInternal()
         {
