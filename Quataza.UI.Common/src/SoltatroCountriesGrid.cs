@@ -167,6 +167,9 @@ namespace Quataza.UI.Common
             // Only the first item of the bound list is used, so the list must not be empty.
             object dataClass = list[0];
 
+            // The focused line of an earlier load belongs to the rows dropped here; BuildTable
+            // focuses the first line of the new ones.
+            _focusedCountryLine = null;
             _countries = new GridCountryRows(dataClass, this);
 
             System.Reflection.PropertyInfo pi = dataClass.GetType().GetProperty(ListProperty);

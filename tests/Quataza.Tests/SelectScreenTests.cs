@@ -228,6 +228,26 @@ namespace Quataza.Tests
 		}
 
 		/// <summary>
+		/// A typed line clicked, Priloga 5 removed and included again: the grid, bound anew to the
+		/// emptied attachment, focuses its own first line, so no line of the removed one can be deleted.
+		/// </summary>
+		[Fact]
+		public void AnIncludedAgainGridFocusesItsOwnFirstLine()
+		{
+			SelectScreenTests.New2016Return();
+			SoltatroCountriesGrid grid = ScreenInputTests.CountryGrid("Priloga 5");
+			TypeCountryLine(grid, "752", "Storitve", "500,25");
+			grid.Controls.OfType<SilTextBox>().Single(b => b.Text == "Storitve").Focus();
+			ReturnJobTests.Settle();
+			Assert.True(grid.CanDeleteFocusedCountryLine);
+
+			Assert.Equal(new[] { "MessageBox: Ste prepričani, da želite izbrisati prilogo?" }, ProgramJobTests.Answering(() => Toolbar(UIControler.MainForm.tsbtnDeleteAttachmnet)));
+			Assert.Same(grid, ScreenInputTests.CountryGrid("Priloga 5"));
+			Assert.DoesNotContain(Shown(grid), l => l.Contains("Storitve"));
+			Assert.False(grid.CanDeleteFocusedCountryLine);
+		}
+
+		/// <summary>
 		/// Two blocks of one country (2.2 as their sum), marked by Preveri; the second deleted with
 		/// Briši državo: once Preveri no longer reports an error, no error icon is left in the grid.
 		/// </summary>
