@@ -352,25 +352,26 @@ namespace Quataza.Tests
 		[InlineData(6, new[] { "EnclosedAttPomur1", "EnclosedAttPomur2", "EnclosedAttZSRR1", "EnclosedAttZSRR2" })]
 		[InlineData(7, new[] { "EnclosedAttZSRR1", "EnclosedAttZSRR2" })]
 		[InlineData(9, new[] { "EnclosedAttZSRR1", "EnclosedAttZSRR2" })]
-		public void TheNoticeOnCompaniesInDifficultyIsAWarning(int version, string[] attachments)
+		public void TheNoticesOnCompaniesInDifficultyAndOnTheWindowOfInvestmentsAreWarnings(int version, string[] attachments)
 		{
-			// no data of the return tells whether a company is in difficulty, so the notice stands on every such attachment
+			// no data of the return tells whether a company is in difficulty or when an investment began, so the notices stand on every such attachment
 			IRoot root = Pelias.NewReturn(Pelias.Manager(), version);
 			object ddpo = Ddpo(root);
 			foreach (string enclosed in attachments)
 				ddpo.GetType().GetProperty(enclosed).SetValue(ddpo, true);
-			// the codes that the screen stores while no place is chosen
-			if (attachments.Contains("EnclosedAttZSRR2"))
+			// a place of Pokolpje (Črnomelj), whose notice also gives the window of the investments
+			bool zsrr2Enclosed = attachments.Contains("EnclosedAttZSRR2");
+			if (zsrr2Enclosed)
 			{
 				object zsrr2 = ddpo.GetType().GetProperty("AttZSRR2").GetValue(ddpo);
-				zsrr2.GetType().GetProperty("Settlement").SetValue(zsrr2, "000");
-				zsrr2.GetType().GetProperty("Community").SetValue(zsrr2, "0000");
+				zsrr2.GetType().GetProperty("Settlement").SetValue(zsrr2, "001");
+				zsrr2.GetType().GetProperty("Community").SetValue(zsrr2, "0017");
 			}
 
 			DocumentErrors errors = Pelias.Manager().Validate(root, ValidationMode.FrontEnd, true);
 
-			DocumentErrorsError[] notices = errors.Error.Where(e => e.Message.Contains("Družbe v težavah")).ToArray();
-			Assert.Equal(attachments.Length, notices.Length);
+			DocumentErrorsError[] notices = errors.Error.Where(e => e.Message.Contains("Družbe v težavah") || e.Message.Contains("le za investicije, začete od")).ToArray();
+			Assert.Equal(attachments.Length + (zsrr2Enclosed ? 1 : 0), notices.Length);
 			Assert.All(notices, e => Assert.Equal(ErrorType.NonCritical, e.Type));
 		}
 

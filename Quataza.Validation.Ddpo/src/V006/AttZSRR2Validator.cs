@@ -58,22 +58,23 @@ namespace Quataza.Validation.Ddpo.V006
                 }
                 
             }
-            // Whenever the settlement has an area A, B or C, a date-window error is always added,
-            // with the end taken from PeriodEndInv; a null PeriodEndInv there would throw.
+            // Whenever the settlement has an area A, B or C, the window of the investments is
+            // given as a warning, as in V008: no investment date is entered to compare with it.
+            // Its end is taken from PeriodEndInv; a null PeriodEndInv there would throw.
             currentSettlement = RRSettlementLoader.GetRRSettlementByCode(current.Settlement, current.Community);
             if (currentSettlement != null)
             {
                 if (currentSettlement.Obmocje == RRSettlement.ObmocjeEnum.Pokolpje)
                 {
-                    current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od dneva notifikacije sheme državnih pomoči (tj. od 17.2.2012) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.Critical);
+                    current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od dneva notifikacije sheme državnih pomoči (tj. od 17.2.2012) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.NonCritical);
                 }
                 else if (currentSettlement.Obmocje == RRSettlement.ObmocjeEnum.Maribor)
                 {
-                    current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 22.6.2013) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.Critical);
+                    current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 22.6.2013) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.NonCritical);
                 }
                 else if (currentSettlement.Obmocje == RRSettlement.ObmocjeEnum.Hrastnik)
                 {
-                    current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 27.7.2013) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.Critical);
+                    current.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 27.7.2013) do " + currentSettlement.PeriodEndInv.Value.Day + "." + currentSettlement.PeriodEndInv.Value.Month + "." + currentSettlement.PeriodEndInv.Value.Year, ErrorType.NonCritical);
                 }
             }
 

@@ -61,15 +61,15 @@ namespace Quataza.Validation.Ddpo.V007
                 // the settlement's PeriodEndZap. Value throws when that date is empty.
                 if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Pokolpje)
                 {
-                    att.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od dneva notifikacije sheme državnih pomoči (tj. od 17.2.2012) do " + settlement.PeriodEndZap.Value.Day + "." + settlement.PeriodEndZap.Value.Month + "." + settlement.PeriodEndZap.Value.Year, ErrorType.Critical);
+                    att.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od dneva notifikacije sheme državnih pomoči (tj. od 17.2.2012) do " + settlement.PeriodEndZap.Value.Day + "." + settlement.PeriodEndZap.Value.Month + "." + settlement.PeriodEndZap.Value.Year, ErrorType.NonCritical);
                 }
                 else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Maribor)
                 {
-                    att.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 22.6.2013) do " + settlement.PeriodEndZap.Value.Day + "." + settlement.PeriodEndZap.Value.Month + "." + settlement.PeriodEndZap.Value.Year, ErrorType.Critical);
+                    att.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 22.6.2013) do " + settlement.PeriodEndZap.Value.Day + "." + settlement.PeriodEndZap.Value.Month + "." + settlement.PeriodEndZap.Value.Year, ErrorType.NonCritical);
                 }
                 else if (settlement.Obmocje == RRSettlement.ObmocjeEnum.Hrastnik)
                 {
-                    att.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 27.7.2013) do " + settlement.PeriodEndZap.Value.Day + "." + settlement.PeriodEndZap.Value.Month + "." + settlement.PeriodEndZap.Value.Year, ErrorType.Critical);
+                    att.AddObjectError("Zavezanec lahko vpisuje podatke v to prilogo le za investicije, začete od veljavnosti Sklepa Vlade (tj. od 27.7.2013) do " + settlement.PeriodEndZap.Value.Day + "." + settlement.PeriodEndZap.Value.Month + "." + settlement.PeriodEndZap.Value.Year, ErrorType.NonCritical);
                 }
             }
 
