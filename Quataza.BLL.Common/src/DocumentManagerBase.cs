@@ -353,7 +353,7 @@ namespace Quataza.BLL.Common
             ValidateSchema(root);
             ProcessingTypeEnum processingType = ProcessingTypeEnum.O;
 
-            if (root.MetaData.DocStatus == DocStatusEnum.Archived &&
+            if (root.MetaData.DocStatus == DocStatusEnum.Archived ||
                 root.MetaData.DocStatus == DocStatusEnum.Sent)
             {
                 throw new ApplicationException(String.Format("Dokumenta s statusom '{0}' ni mogoče poslati.", root.MetaData.DocStatus));
