@@ -126,8 +126,8 @@ namespace Quataza.UI.Common
                                 PropertyInfo pi = item.GetType().GetProperty(ValueMember);
                                 if (pi == null)
                                 {
-                                    // This exception and any from AddValue are caught below, which
-                                    // returns the list filled up to the failing item.
+                                    // This exception and any from AddValue reach the caller, not a
+                                    // list filled up to the failing item.
                                     throw new ApplicationException(string.Format("Na tipu '{0}' ne obstaja property '{1}'.", item.GetType(), ValueMember));
                                 }
 
@@ -148,7 +148,7 @@ namespace Quataza.UI.Common
                 }
                 catch (Exception)
                 {
-                    return _checkedValuesList;
+                    throw;
                 }
             }
             set

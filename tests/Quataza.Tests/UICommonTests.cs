@@ -258,6 +258,19 @@ namespace Quataza.Tests
 		}
 
 		[Fact]
+		public void ReadingTheCheckedValuesReportsAnItemWithoutTheValueMember()
+		{
+			using (SilCheckedListBox box = new SilCheckedListBox())
+			{
+				box.CheckedValues = new List<string>();
+				box.Items.Add("DDD");
+				box.SetItemChecked(0, true);
+				box.ValueMember = "Code";
+				Assert.Throws<ApplicationException>(() => box.CheckedValues);
+			}
+		}
+
+		[Fact]
 		public void PrintingTheReturnWritesItsEnclosedAttachmentsToAPdfFile()
 		{
 			V010.Root made = (V010.Root)SerializationDddTests.MadeReturn(10);
