@@ -274,37 +274,43 @@ namespace Quataza.BLL.Common
                 CalculatorControler.GlobalCalculator.SuspendCalculation();
             }
 
-            //Reverse
-            FormDescription fdExisting;
-            if (otherDocumentKeys.Length == 1)
+            DocumentErrors errorsFromExtSys;
+            try
             {
-                rootToReverse = GetDocument(otherDocumentKeys[0]);
-                fdExisting = FormsLoader.GetFormDescription(rootToReverse);
-                if (fd.CobolVersion != fdExisting.CobolVersion)
+                //Reverse
+                FormDescription fdExisting;
+                if (otherDocumentKeys.Length == 1)
                 {
-                    Reverse(rootToReverse.GetDocumentKey(), "");
+                    rootToReverse = GetDocument(otherDocumentKeys[0]);
+                    fdExisting = FormsLoader.GetFormDescription(rootToReverse);
+                    if (fd.CobolVersion != fdExisting.CobolVersion)
+                    {
+                        Reverse(rootToReverse.GetDocumentKey(), "");
+                    }
+                    processingType = ProcessingTypeEnum.P;
                 }
-                processingType = ProcessingTypeEnum.P;
-            }
 
-            //Send To External System
-            DocumentErrors errorsFromExtSys = SendToExternalSystem(root, errors);
-            if (errorsFromExtSys != null && errorsFromExtSys.Summary.Critical > 0)
-            {
-                throw new ValidationException("Napaka pri prenosu v zunanji sistem.",
-                    DocumentErrors.Merge(errorsFromExtSys, errors));
-            }
+                //Send To External System
+                errorsFromExtSys = SendToExternalSystem(root, errors);
+                if (errorsFromExtSys != null && errorsFromExtSys.Summary.Critical > 0)
+                {
+                    throw new ValidationException("Napaka pri prenosu v zunanji sistem.",
+                        DocumentErrors.Merge(errorsFromExtSys, errors));
+                }
 
-            //Archive Last
-            if (rootToReverse != null)
-            {
-                Archive(rootToReverse);
+                //Archive Last
+                if (rootToReverse != null)
+                {
+                    Archive(rootToReverse);
+                }
             }
-
-            // Resume calculation
-            if (CalculatorControler.GlobalCalculator != null)
+            finally
             {
-                CalculatorControler.GlobalCalculator.ResumeCalculation();
+                // Resume calculation
+                if (CalculatorControler.GlobalCalculator != null)
+                {
+                    CalculatorControler.GlobalCalculator.ResumeCalculation();
+                }
             }
 
             DateTime now = DateTime.Now;

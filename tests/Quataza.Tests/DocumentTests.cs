@@ -89,6 +89,43 @@ namespace Quataza.Tests
 			Assert.Empty(_manager.GetDocumentKeys("12345679", false, true, false));
 		}
 
+		/// <summary>An external system that refuses every return with a critical error.</summary>
+		public class RefusingExternalSystem : ITransceiverManager
+		{
+			public TransceiverVersionEnum TransceiverVersion { get; private set; }
+			public bool Opened { get { return true; } }
+			public void Inicializiraj(TransceiverVersionEnum transceiverVersion) { TransceiverVersion = transceiverVersion; }
+			public void Open() { }
+			public void Close() { }
+			public void Dispose() { }
+
+			public DocumentErrors SendToDP(IRoot root, DocumentErrors documentErrors, string oznaka)
+			{
+				DocumentErrors refused = new DocumentErrors();
+				refused.AddError(new DocumentErrorsError { Type = ErrorType.Critical });
+				return refused;
+			}
+		}
+
+		[Fact]
+		public void AReturnRefusedByTheExternalSystemIsNotSentAndCalculationGoesOn()
+		{
+			IRoot root = SendableReturn();
+			_manager.SaveDraft(root);
+			ICalculator calculator = FormsLoader.GetFormDescription(root).CreateCalculator();
+			calculator.Calculate(root, CalculateModeEnum.Calculate, ValidationMode.FrontEnd);
+			CalculatorControler.GlobalCalculator = calculator;
+			Config.TransceiverManager = typeof(RefusingExternalSystem).AssemblyQualifiedName;
+
+			Assert.Throws<ValidationException>(() => _manager.Send(root));
+
+			Assert.Empty(_manager.GetDocumentKeys("12345679", false, true, false));
+			bool calculated = false;
+			calculator.DocumentChanged += () => calculated = true;
+			calculator.RunCalculator();
+			Assert.True(calculated);
+		}
+
 		[Fact]
 		public void ASentReturnIsNeitherSavedAsDraftNorSentAgain()
 		{
